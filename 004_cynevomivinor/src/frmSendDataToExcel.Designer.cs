@@ -81,7 +81,7 @@ namespace cynevo.mivinor
             // labelAmin2
             // 
             this.labelAmin2.Anchor = ( ( System.Windows.Forms.AnchorStyles ) ( ( System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right ) ) );
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.ForeColor = System.Drawing.Color.Red;
             this.labelAmin2.Location = new System.Drawing.Point( 61, 18 );
             this.labelAmin2.Name = "labelAmin2";
@@ -95,7 +95,7 @@ namespace cynevo.mivinor
             // lblTedadSanadSelected
             // 
             this.lblTedadSanadSelected.Anchor = ( ( System.Windows.Forms.AnchorStyles ) ( ( System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right ) ) );
-            this.lblTedadSanadSelected.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTedadSanadSelected.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadSanadSelected.ForeColor = System.Drawing.Color.Blue;
             this.lblTedadSanadSelected.Location = new System.Drawing.Point( 211, 18 );
             this.lblTedadSanadSelected.Name = "lblTedadSanadSelected";

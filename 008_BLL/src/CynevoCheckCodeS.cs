@@ -30,7 +30,7 @@ namespace BLL
             if (id == 0) return false;
             CL.EntityClasses.Pay.pyGadavel gd = new CL.EntityClasses.Pay.pyGadavel { SN_tbl_pyGadavel = id };
             pyGadavelComponent _pyGadavelComponent = new pyGadavelComponent();
-            _pyGadavelComponent.LoadGadavelFromSerial(gd, GadavelControlDataBase.BackgroundWorkerProcessAndErrorNonHandled);
+            _pyGadavelComponent.LoadGadavelFromSerial(gd, GadavelControlDataBase.DataBaseSalMali);
             // The loader fills the object in place. A missing row leaves SharhGadavel at its empty
             // value, so empty is read as "not found".
             return gd.SharhGadavel != "";

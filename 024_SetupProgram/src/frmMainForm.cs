@@ -443,7 +443,7 @@ namespace SetupProgram
             // 
             this.lblSal.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSal.AutoSize = true;
-            this.lblSal.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingCash;
+            this.lblSal.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSal.ForeColor = System.Drawing.Color.Navy;
             this.lblSal.Location = new System.Drawing.Point(359, 27);
             this.lblSal.Name = "lblSal";
@@ -510,7 +510,7 @@ namespace SetupProgram
             // 
             this.labelFennotro1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro1.AutoSize = true;
-            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingCash;
+            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.ForeColor = System.Drawing.Color.Navy;
             this.labelFennotro1.Location = new System.Drawing.Point(359, 54);
             this.labelFennotro1.Name = "labelFennotro1";
@@ -562,7 +562,7 @@ namespace SetupProgram
             // 
             this.lblLock.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblLock.AutoSize = true;
-            this.lblLock.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingCash;
+            this.lblLock.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblLock.Location = new System.Drawing.Point(341, 110);
             this.lblLock.Name = "lblLock";
             this.lblLock.NameField = "";
@@ -603,7 +603,7 @@ namespace SetupProgram
             // 
             this.lblPasword.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPasword.AutoSize = true;
-            this.lblPasword.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingCash;
+            this.lblPasword.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPasword.Location = new System.Drawing.Point(341, 77);
             this.lblPasword.Name = "lblPasword";
             this.lblPasword.NameField = "";
@@ -643,7 +643,7 @@ namespace SetupProgram
             // 
             this.lblUser.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblUser.AutoSize = true;
-            this.lblUser.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingCash;
+            this.lblUser.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblUser.Location = new System.Drawing.Point(341, 50);
             this.lblUser.Name = "lblUser";
             this.lblUser.NameField = "";
@@ -682,7 +682,7 @@ namespace SetupProgram
             // 
             this.lblNameDaftar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNameDaftar.AutoSize = true;
-            this.lblNameDaftar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingCash;
+            this.lblNameDaftar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameDaftar.Location = new System.Drawing.Point(341, 145);
             this.lblNameDaftar.Name = "lblNameDaftar";
             this.lblNameDaftar.NameField = "";
@@ -695,7 +695,7 @@ namespace SetupProgram
             // 
             this.lblDataBaseName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDataBaseName.AutoSize = true;
-            this.lblDataBaseName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingCash;
+            this.lblDataBaseName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDataBaseName.Location = new System.Drawing.Point(341, 23);
             this.lblDataBaseName.Name = "lblDataBaseName";
             this.lblDataBaseName.NameField = "";

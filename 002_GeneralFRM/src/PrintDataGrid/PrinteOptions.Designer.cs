@@ -175,7 +175,7 @@ namespace PrintDataGrid
             // 
             this.lblFontSizeMenu.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFontSizeMenu.AutoSize = true;
-            this.lblFontSizeMenu.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Bank;
+            this.lblFontSizeMenu.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFontSizeMenu.ForeColor = System.Drawing.Color.Black;
             this.lblFontSizeMenu.Location = new System.Drawing.Point(223, 47);
             this.lblFontSizeMenu.Name = "lblFontSizeMenu";
@@ -232,7 +232,7 @@ namespace PrintDataGrid
             // 
             this.lblFontNameMenu.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFontNameMenu.AutoSize = true;
-            this.lblFontNameMenu.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Bank;
+            this.lblFontNameMenu.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFontNameMenu.ForeColor = System.Drawing.Color.Black;
             this.lblFontNameMenu.Location = new System.Drawing.Point(223, 22);
             this.lblFontNameMenu.Name = "lblFontNameMenu";
@@ -339,7 +339,7 @@ namespace PrintDataGrid
             // 
             this.labelFennotro1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro1.AutoSize = true;
-            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Bank;
+            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.Location = new System.Drawing.Point(223, 73);
             this.labelFennotro1.Name = "labelFennotro1";
             this.labelFennotro1.NameField = "";
@@ -416,7 +416,7 @@ namespace PrintDataGrid
             // 
             this.lblMarginBotton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMarginBotton.AutoSize = true;
-            this.lblMarginBotton.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Bank;
+            this.lblMarginBotton.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarginBotton.Location = new System.Drawing.Point(46, 62);
             this.lblMarginBotton.Name = "lblMarginBotton";
             this.lblMarginBotton.NameField = "";
@@ -453,7 +453,7 @@ namespace PrintDataGrid
             // 
             this.lblMarginRight.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMarginRight.AutoSize = true;
-            this.lblMarginRight.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Bank;
+            this.lblMarginRight.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarginRight.Location = new System.Drawing.Point(46, 26);
             this.lblMarginRight.Name = "lblMarginRight";
             this.lblMarginRight.NameField = "";
@@ -513,7 +513,7 @@ namespace PrintDataGrid
             // 
             this.lblMarginTop.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMarginTop.AutoSize = true;
-            this.lblMarginTop.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Bank;
+            this.lblMarginTop.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarginTop.Location = new System.Drawing.Point(202, 62);
             this.lblMarginTop.Name = "lblMarginTop";
             this.lblMarginTop.NameField = "";
@@ -526,7 +526,7 @@ namespace PrintDataGrid
             // 
             this.lblMarginLeft.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMarginLeft.AutoSize = true;
-            this.lblMarginLeft.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Bank;
+            this.lblMarginLeft.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarginLeft.Location = new System.Drawing.Point(202, 26);
             this.lblMarginLeft.Name = "lblMarginLeft";
             this.lblMarginLeft.NameField = "";
@@ -567,7 +567,7 @@ namespace PrintDataGrid
             // 
             this.lblPaperSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPaperSize.AutoSize = true;
-            this.lblPaperSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Bank;
+            this.lblPaperSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPaperSize.Location = new System.Drawing.Point(223, 102);
             this.lblPaperSize.Name = "lblPaperSize";
             this.lblPaperSize.NameField = "";

@@ -37,7 +37,7 @@ namespace cynevo.oc.Control
             // 
             this.lblSignaturePersonels.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSignaturePersonels.AutoSize = true;
-            this.lblSignaturePersonels.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseDefult;
+            this.lblSignaturePersonels.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSignaturePersonels.Location = new System.Drawing.Point(96, 3);
             this.lblSignaturePersonels.Name = "lblSignaturePersonels";
             this.lblSignaturePersonels.NameField = "";

@@ -154,8 +154,8 @@ namespace cynevo.oc.PotentialCustomer
             // cmbIndustry
             // 
             this.cmbIndustry.Control1ShowHide = null;
-            this.cmbIndustry.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Official;
-            this.cmbIndustry.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Official;
+            this.cmbIndustry.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbIndustry.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbIndustry.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbIndustry.LabelText = "زمینه فعالیت :";
             this.cmbIndustry.Location = new System.Drawing.Point(232, 31);
@@ -173,8 +173,8 @@ namespace cynevo.oc.PotentialCustomer
             // cmbOwnerShip
             // 
             this.cmbOwnerShip.Control1ShowHide = null;
-            this.cmbOwnerShip.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Official;
-            this.cmbOwnerShip.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Official;
+            this.cmbOwnerShip.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbOwnerShip.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbOwnerShip.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbOwnerShip.LabelText = "نوع مالکیت :";
             this.cmbOwnerShip.Location = new System.Drawing.Point(232, 61);
@@ -192,7 +192,7 @@ namespace cynevo.oc.PotentialCustomer
             // txtCodeMeli
             // 
             this.txtCodeMeli.ButtonShowHide = null;
-            this.txtCodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Official;
+            this.txtCodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMeli.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeMeli.HistoryString = "";
             this.txtCodeMeli.HistoryType = CL.General.HistoyType.Active;
@@ -223,8 +223,8 @@ namespace cynevo.oc.PotentialCustomer
             // cmbFilter1
             // 
             this.cmbFilter1.Control1ShowHide = null;
-            this.cmbFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Official;
-            this.cmbFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Official;
+            this.cmbFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbFilter1.LabelText = "فیلتر 1 :";
             this.cmbFilter1.Location = new System.Drawing.Point(232, 91);
@@ -242,8 +242,8 @@ namespace cynevo.oc.PotentialCustomer
             // cmbTypeCustomer
             // 
             this.cmbTypeCustomer.Control1ShowHide = null;
-            this.cmbTypeCustomer.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Official;
-            this.cmbTypeCustomer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Official;
+            this.cmbTypeCustomer.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTypeCustomer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTypeCustomer.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbTypeCustomer.LabelText = "طبقه بندی :";
             this.cmbTypeCustomer.Location = new System.Drawing.Point(1, 31);
@@ -261,8 +261,8 @@ namespace cynevo.oc.PotentialCustomer
             // cmbLead_Source
             // 
             this.cmbLead_Source.Control1ShowHide = null;
-            this.cmbLead_Source.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Official;
-            this.cmbLead_Source.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Official;
+            this.cmbLead_Source.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbLead_Source.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbLead_Source.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbLead_Source.LabelText = "نحوه آشنایی :";
             this.cmbLead_Source.Location = new System.Drawing.Point(1, 61);
@@ -280,8 +280,8 @@ namespace cynevo.oc.PotentialCustomer
             // cmbFilter2
             // 
             this.cmbFilter2.Control1ShowHide = null;
-            this.cmbFilter2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFilter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Official;
+            this.cmbFilter2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbFilter2.LabelText = "فیلتر 2 :";
             this.cmbFilter2.Location = new System.Drawing.Point(1, 91);
@@ -299,7 +299,7 @@ namespace cynevo.oc.PotentialCustomer
             // txtCodeEghtesadi
             // 
             this.txtCodeEghtesadi.ButtonShowHide = null;
-            this.txtCodeEghtesadi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Official;
+            this.txtCodeEghtesadi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeEghtesadi.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeEghtesadi.HistoryString = "";
             this.txtCodeEghtesadi.HistoryType = CL.General.HistoyType.Active;
@@ -330,7 +330,7 @@ namespace cynevo.oc.PotentialCustomer
             // txtSabtCode
             // 
             this.txtSabtCode.ButtonShowHide = null;
-            this.txtSabtCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Official;
+            this.txtSabtCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSabtCode.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSabtCode.HistoryString = "";
             this.txtSabtCode.HistoryType = CL.General.HistoyType.Active;
@@ -361,7 +361,7 @@ namespace cynevo.oc.PotentialCustomer
             // txtWebSite
             // 
             this.txtWebSite.ButtonShowHide = null;
-            this.txtWebSite.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Official;
+            this.txtWebSite.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtWebSite.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtWebSite.HistoryString = null;
             this.txtWebSite.HistoryType = CL.General.HistoyType.None;
@@ -416,7 +416,7 @@ namespace cynevo.oc.PotentialCustomer
             this.txtDescription1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDescription1.ButtonShowHide = null;
-            this.txtDescription1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Official;
+            this.txtDescription1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDescription1.HistoryString = "PotiCustDes1";
             this.txtDescription1.HistoryType = CL.General.HistoyType.Active;
             this.txtDescription1.InsertVirgol = false;
@@ -448,7 +448,7 @@ namespace cynevo.oc.PotentialCustomer
             this.txtDescription2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDescription2.ButtonShowHide = null;
-            this.txtDescription2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Official;
+            this.txtDescription2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDescription2.HistoryString = "PotiCustDes2";
             this.txtDescription2.HistoryType = CL.General.HistoyType.Active;
             this.txtDescription2.InsertVirgol = false;
@@ -518,7 +518,7 @@ namespace cynevo.oc.PotentialCustomer
             // labelFennotro1
             // 
             this.labelFennotro1.AutoSize = true;
-            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.ForeColor = System.Drawing.Color.Blue;
             this.labelFennotro1.Location = new System.Drawing.Point(202, 66);
             this.labelFennotro1.Name = "labelFennotro1";

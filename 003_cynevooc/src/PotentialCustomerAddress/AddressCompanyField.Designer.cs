@@ -77,7 +77,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             // lblName
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Small;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.ForeColor = System.Drawing.Color.Navy;
             this.lblName.Location = new System.Drawing.Point(376, 0);
             this.lblName.Name = "lblName";

@@ -229,7 +229,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             // 
             this.lblCodePosti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodePosti.AutoSize = true;
-            this.lblCodePosti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.lblCodePosti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodePosti.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCodePosti.Location = new System.Drawing.Point(311, 269);
             this.lblCodePosti.Name = "lblCodePosti";
@@ -673,7 +673,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             // 
             this.lblShahr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblShahr.AutoSize = true;
-            this.lblShahr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.lblShahr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblShahr.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblShahr.Location = new System.Drawing.Point(311, 149);
             this.lblShahr.Name = "lblShahr";
@@ -687,7 +687,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             // 
             this.lblShahrestan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblShahrestan.AutoSize = true;
-            this.lblShahrestan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.lblShahrestan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblShahrestan.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblShahrestan.Location = new System.Drawing.Point(312, 122);
             this.lblShahrestan.Name = "lblShahrestan";
@@ -701,7 +701,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             // 
             this.lblOstan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblOstan.AutoSize = true;
-            this.lblOstan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.lblOstan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblOstan.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblOstan.Location = new System.Drawing.Point(311, 95);
             this.lblOstan.Name = "lblOstan";
@@ -741,7 +741,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             // 
             this.lblAddress.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAddress.AutoSize = true;
-            this.lblAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.lblAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddress.Location = new System.Drawing.Point(312, 174);
             this.lblAddress.Name = "lblAddress";
             this.lblAddress.NameField = "";
@@ -754,7 +754,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(312, 23);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";

@@ -189,7 +189,7 @@ namespace cynevo.oc.PotentialCustomerContact
 			this.txtSemat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top|System.Windows.Forms.AnchorStyles.Right)));
 			this.txtSemat.ButtonShowHide = null;
 			this.txtSemat.CurrentNamingControlDataBase =
-				CL.General.NamingControlDataBase.InMenuControlAndInForm;
+				CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtSemat.ForeColor = System.Drawing.Color.Blue;
 			this.txtSemat.HistoryString = "PersonelExtraInfoAttribute";
 			this.txtSemat.HistoryType = CL.General.HistoyType.Form;
@@ -221,7 +221,7 @@ namespace cynevo.oc.PotentialCustomerContact
 			this.txtFamily.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtFamily.ButtonShowHide = null;
 			this.txtFamily.CurrentNamingControlDataBase =
-				CL.General.NamingControlDataBase.InMenuControlAndInForm;
+				CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtFamily.HistoryString = "PersonelExtraInfoFamily";
 			this.txtFamily.HistoryType = CL.General.HistoyType.Form;
 			this.txtFamily.InsertVirgol = false;
@@ -252,7 +252,7 @@ namespace cynevo.oc.PotentialCustomerContact
 			this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtName.ButtonShowHide = null;
 			this.txtName.CurrentNamingControlDataBase =
-				CL.General.NamingControlDataBase.InMenuControlAndInForm;
+				CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtName.HistoryString = "PersonelExtraInfoName";
 			this.txtName.HistoryType = CL.General.HistoyType.Form;
 			this.txtName.InsertVirgol = false;
@@ -283,7 +283,7 @@ namespace cynevo.oc.PotentialCustomerContact
 			this.txtAttribute.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtAttribute.ButtonShowHide = null;
 			this.txtAttribute.CurrentNamingControlDataBase =
-				CL.General.NamingControlDataBase.InMenuControlAndInForm;
+				CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtAttribute.ForeColor = System.Drawing.Color.Blue;
 			this.txtAttribute.HistoryString = "PersonelExtraInfoAttribute";
 			this.txtAttribute.HistoryType = CL.General.HistoyType.Form;
@@ -385,7 +385,7 @@ namespace cynevo.oc.PotentialCustomerContact
 			// 
 			this.lblMobileNumber.AutoSize = true;
 			this.lblMobileNumber.CurrentNamingControlDataBase =
-				CL.General.NamingControlDataBase.InMenuControlAndInForm;
+				CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblMobileNumber.ForeColor = System.Drawing.Color.Blue;
 			this.lblMobileNumber.Location = new System.Drawing.Point(332, 21);
 			this.lblMobileNumber.Name = "lblMobileNumber";

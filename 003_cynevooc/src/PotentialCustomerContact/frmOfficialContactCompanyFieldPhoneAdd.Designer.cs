@@ -46,7 +46,7 @@ namespace cynevo.oc.PotentialCustomerContact
             // 
             this.labelFennotro1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro1.AutoSize = true;
-            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Small;
+            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.Location = new System.Drawing.Point(176, 22);
             this.labelFennotro1.Name = "labelFennotro1";
             this.labelFennotro1.NameField = "";

@@ -185,7 +185,7 @@ namespace Acc.Pay.Control
             this.txtCodePersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodePersonel.ButtonShowHide = null;
             this.txtCodePersonel.Control1ShowHide = null;
-            this.txtCodePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodePersonel.HistoryString = null;
             this.txtCodePersonel.HistoryType = CL.General.HistoyType.MSSQL;
             this.txtCodePersonel.InsertVirgol = false;

@@ -91,7 +91,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif1.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif1.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif1.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif1.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagHokmHogugRadif1.InsertVirgol = true;
@@ -135,7 +135,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif2.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif2.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif2.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif2.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagHokmHogugRadif2.InsertVirgol = true;
@@ -179,7 +179,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif3.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif3.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif3.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif3.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagHokmHogugRadif3.InsertVirgol = true;
@@ -223,7 +223,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif4.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif4.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif4.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif4.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagHokmHogugRadif4.InsertVirgol = true;
@@ -267,7 +267,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif5.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif5.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif5.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif5.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagHokmHogugRadif5.InsertVirgol = true;
@@ -311,7 +311,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif6.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif6.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif6.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif6.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagHokmHogugRadif6.InsertVirgol = true;
@@ -355,7 +355,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif7.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif7.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif7.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif7.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagHokmHogugRadif7.InsertVirgol = true;
@@ -399,7 +399,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif8.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif8.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif8.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif8.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagHokmHogugRadif8.InsertVirgol = true;
@@ -443,7 +443,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif9.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif9.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif9.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif9.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagHokmHogugRadif9.InsertVirgol = true;
@@ -487,7 +487,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif10.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif10.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif10.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif10.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagHokmHogugRadif10.InsertVirgol = true;
@@ -531,7 +531,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif11.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif11.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif11.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif11.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagHokmHogugRadif11.InsertVirgol = true;
@@ -575,7 +575,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif12.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif12.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif12.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif12.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagHokmHogugRadif12.InsertVirgol = true;
@@ -619,7 +619,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif13.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif13.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif13.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif13.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagHokmHogugRadif13.InsertVirgol = true;
@@ -663,7 +663,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif14.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif14.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif14.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif14.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagHokmHogugRadif14.InsertVirgol = true;
@@ -707,7 +707,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif15.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif15.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif15.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif15.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagHokmHogugRadif15.InsertVirgol = true;
@@ -751,7 +751,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif16.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif16.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif16.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif16.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagHokmHogugRadif16.InsertVirgol = true;
@@ -795,7 +795,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif17.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif17.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif17.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif17.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagHokmHogugRadif17.InsertVirgol = true;
@@ -839,7 +839,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif18.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif18.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif18.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif18.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagHokmHogugRadif18.InsertVirgol = true;
@@ -883,7 +883,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif19.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif19.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif19.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif19.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagHokmHogugRadif19.InsertVirgol = true;
@@ -927,7 +927,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif20.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif20.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif20.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif20.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagHokmHogugRadif20.InsertVirgol = true;
@@ -1010,7 +1010,7 @@ namespace Acc.Pay.Control
             // 
             this.txtSharhHokm.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtSharhHokm.ButtonShowHide = null;
-            this.txtSharhHokm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSharhHokm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhHokm.HistoryString = "Hokm_SharhHokm";
             this.txtSharhHokm.HistoryType = CL.General.HistoyType.Local;
             this.txtSharhHokm.InsertVirgol = false;
@@ -1034,7 +1034,7 @@ namespace Acc.Pay.Control
             // labelAmin1
             // 
             this.labelAmin1.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new Point(420, 9);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";
@@ -1047,7 +1047,7 @@ namespace Acc.Pay.Control
             // labelAmin2
             // 
             this.labelAmin2.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.Location = new Point(347, 9);
             this.labelAmin2.Name = "labelAmin2";
             this.labelAmin2.NameField = "";
@@ -1060,7 +1060,7 @@ namespace Acc.Pay.Control
             // labelAmin3
             // 
             this.labelAmin3.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.labelAmin3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin3.Location = new Point(19, 9);
             this.labelAmin3.Name = "labelAmin3";
             this.labelAmin3.NameField = "";
@@ -1073,7 +1073,7 @@ namespace Acc.Pay.Control
             // labelAmin4
             // 
             this.labelAmin4.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.labelAmin4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin4.Location = new Point(88, 9);
             this.labelAmin4.Name = "labelAmin4";
             this.labelAmin4.NameField = "";
@@ -1165,7 +1165,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.ButtonShowHide = null;
-            this.txtMablagSaghfKasrBedehiHesabdariPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagSaghfKasrBedehiHesabdariPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.HistoryString = "MablagHokmHogugi";
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.InsertVirgol = true;
@@ -1190,7 +1190,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsBazKharidSanavat.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsBazKharidSanavat.Checked = false;
-            this.ckIsBazKharidSanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsBazKharidSanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBazKharidSanavat.HistoryString = null;
             this.ckIsBazKharidSanavat.HistoryType = CL.General.HistoyType.None;
             this.ckIsBazKharidSanavat.IsLoadNaming = true;
@@ -1209,7 +1209,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsBazKharidMorkhasi.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsBazKharidMorkhasi.Checked = false;
-            this.ckIsBazKharidMorkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsBazKharidMorkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBazKharidMorkhasi.HistoryString = null;
             this.ckIsBazKharidMorkhasi.HistoryType = CL.General.HistoyType.None;
             this.ckIsBazKharidMorkhasi.IsLoadNaming = true;
@@ -1228,7 +1228,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsBazKharidEidi.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsBazKharidEidi.Checked = false;
-            this.ckIsBazKharidEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsBazKharidEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBazKharidEidi.HistoryString = null;
             this.ckIsBazKharidEidi.HistoryType = CL.General.HistoyType.None;
             this.ckIsBazKharidEidi.IsLoadNaming = true;
@@ -1247,7 +1247,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsBazKharidBon.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsBazKharidBon.Checked = false;
-            this.ckIsBazKharidBon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsBazKharidBon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBazKharidBon.HistoryString = null;
             this.ckIsBazKharidBon.HistoryType = CL.General.HistoyType.None;
             this.ckIsBazKharidBon.IsLoadNaming = true;
@@ -1266,7 +1266,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsMaliat.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsMaliat.Checked = false;
-            this.ckIsMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsMaliat.HistoryString = null;
             this.ckIsMaliat.HistoryType = CL.General.HistoyType.None;
             this.ckIsMaliat.IsLoadNaming = true;
@@ -1285,7 +1285,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsTadilMaliat.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsTadilMaliat.Checked = false;
-            this.ckIsTadilMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsTadilMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsTadilMaliat.HistoryString = null;
             this.ckIsTadilMaliat.HistoryType = CL.General.HistoyType.None;
             this.ckIsTadilMaliat.IsLoadNaming = true;
@@ -1304,7 +1304,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsMoafiatAzadegan.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsMoafiatAzadegan.Checked = false;
-            this.ckIsMoafiatAzadegan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsMoafiatAzadegan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsMoafiatAzadegan.HistoryString = null;
             this.ckIsMoafiatAzadegan.HistoryType = CL.General.HistoyType.None;
             this.ckIsMoafiatAzadegan.IsLoadNaming = true;
@@ -1323,7 +1323,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsMoafiatMantagei.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsMoafiatMantagei.Checked = false;
-            this.ckIsMoafiatMantagei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsMoafiatMantagei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsMoafiatMantagei.HistoryString = null;
             this.ckIsMoafiatMantagei.HistoryType = CL.General.HistoyType.None;
             this.ckIsMoafiatMantagei.IsLoadNaming = true;
@@ -1342,7 +1342,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsBimeTakmili.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsBimeTakmili.Checked = false;
-            this.ckIsBimeTakmili.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsBimeTakmili.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBimeTakmili.HistoryString = null;
             this.ckIsBimeTakmili.HistoryType = CL.General.HistoyType.None;
             this.ckIsBimeTakmili.IsLoadNaming = true;
@@ -1361,7 +1361,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsKhadamatDarmani.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsKhadamatDarmani.Checked = false;
-            this.ckIsKhadamatDarmani.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsKhadamatDarmani.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsKhadamatDarmani.HistoryString = null;
             this.ckIsKhadamatDarmani.HistoryType = CL.General.HistoyType.None;
             this.ckIsKhadamatDarmani.IsLoadNaming = true;
@@ -1380,7 +1380,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsMoafiatKarfarma.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsMoafiatKarfarma.Checked = false;
-            this.ckIsMoafiatKarfarma.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsMoafiatKarfarma.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsMoafiatKarfarma.HistoryString = null;
             this.ckIsMoafiatKarfarma.HistoryType = CL.General.HistoyType.None;
             this.ckIsMoafiatKarfarma.IsLoadNaming = true;
@@ -1399,7 +1399,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsBime.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsBime.Checked = false;
-            this.ckIsBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBime.HistoryString = null;
             this.ckIsBime.HistoryType = CL.General.HistoyType.None;
             this.ckIsBime.IsLoadNaming = true;
@@ -1418,7 +1418,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsTaminEgtemaei.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsTaminEgtemaei.Checked = false;
-            this.ckIsTaminEgtemaei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsTaminEgtemaei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsTaminEgtemaei.HistoryString = null;
             this.ckIsTaminEgtemaei.HistoryType = CL.General.HistoyType.None;
             this.ckIsTaminEgtemaei.IsLoadNaming = true;

@@ -182,7 +182,7 @@ namespace Acc.Pay.Control
             // 
             this.lblTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTozihat.AutoSize = true;
-            this.lblTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.lblTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTozihat.Location = new System.Drawing.Point(387, 158);
             this.lblTozihat.Name = "lblTozihat";
             this.lblTozihat.NameField = "";
@@ -218,7 +218,7 @@ namespace Acc.Pay.Control
             // 
             this.labelAmin2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin2.AutoSize = true;
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.Location = new System.Drawing.Point(387, 117);
             this.labelAmin2.Name = "labelAmin2";
             this.labelAmin2.NameField = "";
@@ -254,7 +254,7 @@ namespace Acc.Pay.Control
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(387, 91);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";
@@ -314,7 +314,7 @@ namespace Acc.Pay.Control
             // 
             this.lblShomareHesabBankPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblShomareHesabBankPersonel.AutoSize = true;
-            this.lblShomareHesabBankPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.lblShomareHesabBankPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblShomareHesabBankPersonel.Location = new System.Drawing.Point(387, 22);
             this.lblShomareHesabBankPersonel.Name = "lblShomareHesabBankPersonel";
             this.lblShomareHesabBankPersonel.NameField = "";
@@ -338,7 +338,7 @@ namespace Acc.Pay.Control
             // 
             this.txtFamily.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFamily.ButtonShowHide = null;
-            this.txtFamily.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.txtFamily.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtFamily.HistoryString = "PayFamily";
             this.txtFamily.HistoryType = CL.General.HistoyType.Pay;
             this.txtFamily.InsertVirgol = false;
@@ -367,7 +367,7 @@ namespace Acc.Pay.Control
             // 
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName.ButtonShowHide = null;
-            this.txtName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.txtName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtName.HistoryString = "PayName";
             this.txtName.HistoryType = CL.General.HistoyType.Pay;
             this.txtName.InsertVirgol = false;
@@ -396,7 +396,7 @@ namespace Acc.Pay.Control
             // 
             this.txtCodePersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodePersonel.ButtonShowHide = null;
-            this.txtCodePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.txtCodePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodePersonel.HistoryString = "CodePersonely";
             this.txtCodePersonel.HistoryType = CL.General.HistoyType.Pay;
             this.txtCodePersonel.InsertVirgol = false;

@@ -403,7 +403,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3MagsadGoruhi
             // 
             this.lblMarkaz3MagsadGoruhi.AutoSize = true;
-            this.lblMarkaz3MagsadGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz3MagsadGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3MagsadGoruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3MagsadGoruhi.Location = new System.Drawing.Point(119, 100);
             this.lblMarkaz3MagsadGoruhi.Name = "lblMarkaz3MagsadGoruhi";
@@ -416,7 +416,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2MagsadGoruhi
             // 
             this.lblMarkaz2MagsadGoruhi.AutoSize = true;
-            this.lblMarkaz2MagsadGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz2MagsadGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2MagsadGoruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2MagsadGoruhi.Location = new System.Drawing.Point(119, 74);
             this.lblMarkaz2MagsadGoruhi.Name = "lblMarkaz2MagsadGoruhi";
@@ -429,7 +429,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1MagsadGoruhi
             // 
             this.lblMarkaz1MagsadGoruhi.AutoSize = true;
-            this.lblMarkaz1MagsadGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz1MagsadGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1MagsadGoruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1MagsadGoruhi.Location = new System.Drawing.Point(119, 48);
             this.lblMarkaz1MagsadGoruhi.Name = "lblMarkaz1MagsadGoruhi";
@@ -442,7 +442,7 @@ namespace Acc.Pay.Control
             // lblHesabMagsadGoruhi
             // 
             this.lblHesabMagsadGoruhi.AutoSize = true;
-            this.lblHesabMagsadGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblHesabMagsadGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabMagsadGoruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabMagsadGoruhi.Location = new System.Drawing.Point(119, 22);
             this.lblHesabMagsadGoruhi.Name = "lblHesabMagsadGoruhi";
@@ -569,7 +569,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3Vaset2Goruhi
             // 
             this.lblMarkaz3Vaset2Goruhi.AutoSize = true;
-            this.lblMarkaz3Vaset2Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz3Vaset2Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3Vaset2Goruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3Vaset2Goruhi.Location = new System.Drawing.Point(122, 100);
             this.lblMarkaz3Vaset2Goruhi.Name = "lblMarkaz3Vaset2Goruhi";
@@ -606,7 +606,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2Vaset2Goruhi
             // 
             this.lblMarkaz2Vaset2Goruhi.AutoSize = true;
-            this.lblMarkaz2Vaset2Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz2Vaset2Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2Vaset2Goruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2Vaset2Goruhi.Location = new System.Drawing.Point(122, 74);
             this.lblMarkaz2Vaset2Goruhi.Name = "lblMarkaz2Vaset2Goruhi";
@@ -643,7 +643,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1Vaset2Goruhi
             // 
             this.lblMarkaz1Vaset2Goruhi.AutoSize = true;
-            this.lblMarkaz1Vaset2Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz1Vaset2Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1Vaset2Goruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1Vaset2Goruhi.Location = new System.Drawing.Point(122, 48);
             this.lblMarkaz1Vaset2Goruhi.Name = "lblMarkaz1Vaset2Goruhi";
@@ -680,7 +680,7 @@ namespace Acc.Pay.Control
             // lblHesabVaset2Goruhi
             // 
             this.lblHesabVaset2Goruhi.AutoSize = true;
-            this.lblHesabVaset2Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblHesabVaset2Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabVaset2Goruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabVaset2Goruhi.Location = new System.Drawing.Point(122, 22);
             this.lblHesabVaset2Goruhi.Name = "lblHesabVaset2Goruhi";
@@ -756,7 +756,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3Vaset1Goruhi
             // 
             this.lblMarkaz3Vaset1Goruhi.AutoSize = true;
-            this.lblMarkaz3Vaset1Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz3Vaset1Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3Vaset1Goruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3Vaset1Goruhi.Location = new System.Drawing.Point(119, 100);
             this.lblMarkaz3Vaset1Goruhi.Name = "lblMarkaz3Vaset1Goruhi";
@@ -769,7 +769,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2Vaset1Goruhi
             // 
             this.lblMarkaz2Vaset1Goruhi.AutoSize = true;
-            this.lblMarkaz2Vaset1Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz2Vaset1Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2Vaset1Goruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2Vaset1Goruhi.Location = new System.Drawing.Point(119, 74);
             this.lblMarkaz2Vaset1Goruhi.Name = "lblMarkaz2Vaset1Goruhi";
@@ -782,7 +782,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1Vaset1Goruhi
             // 
             this.lblMarkaz1Vaset1Goruhi.AutoSize = true;
-            this.lblMarkaz1Vaset1Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz1Vaset1Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1Vaset1Goruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1Vaset1Goruhi.Location = new System.Drawing.Point(119, 48);
             this.lblMarkaz1Vaset1Goruhi.Name = "lblMarkaz1Vaset1Goruhi";
@@ -795,7 +795,7 @@ namespace Acc.Pay.Control
             // lblHesabVaset1Goruhi
             // 
             this.lblHesabVaset1Goruhi.AutoSize = true;
-            this.lblHesabVaset1Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblHesabVaset1Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabVaset1Goruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabVaset1Goruhi.Location = new System.Drawing.Point(119, 22);
             this.lblHesabVaset1Goruhi.Name = "lblHesabVaset1Goruhi";
@@ -922,7 +922,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3MabdaGoruhi
             // 
             this.lblMarkaz3MabdaGoruhi.AutoSize = true;
-            this.lblMarkaz3MabdaGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz3MabdaGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3MabdaGoruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3MabdaGoruhi.Location = new System.Drawing.Point(120, 100);
             this.lblMarkaz3MabdaGoruhi.Name = "lblMarkaz3MabdaGoruhi";
@@ -935,7 +935,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2MabdaGoruhi
             // 
             this.lblMarkaz2MabdaGoruhi.AutoSize = true;
-            this.lblMarkaz2MabdaGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz2MabdaGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2MabdaGoruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2MabdaGoruhi.Location = new System.Drawing.Point(120, 74);
             this.lblMarkaz2MabdaGoruhi.Name = "lblMarkaz2MabdaGoruhi";
@@ -948,7 +948,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1MabdaGoruhi
             // 
             this.lblMarkaz1MabdaGoruhi.AutoSize = true;
-            this.lblMarkaz1MabdaGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz1MabdaGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1MabdaGoruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1MabdaGoruhi.Location = new System.Drawing.Point(120, 48);
             this.lblMarkaz1MabdaGoruhi.Name = "lblMarkaz1MabdaGoruhi";
@@ -961,7 +961,7 @@ namespace Acc.Pay.Control
             // lblHesabMabdaGoruhi
             // 
             this.lblHesabMabdaGoruhi.AutoSize = true;
-            this.lblHesabMabdaGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblHesabMabdaGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabMabdaGoruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabMabdaGoruhi.Location = new System.Drawing.Point(120, 22);
             this.lblHesabMabdaGoruhi.Name = "lblHesabMabdaGoruhi";
@@ -1152,7 +1152,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3MagsadPersonel
             // 
             this.lblMarkaz3MagsadPersonel.AutoSize = true;
-            this.lblMarkaz3MagsadPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz3MagsadPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3MagsadPersonel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3MagsadPersonel.Location = new System.Drawing.Point(119, 100);
             this.lblMarkaz3MagsadPersonel.Name = "lblMarkaz3MagsadPersonel";
@@ -1165,7 +1165,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2MagsadPersonel
             // 
             this.lblMarkaz2MagsadPersonel.AutoSize = true;
-            this.lblMarkaz2MagsadPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz2MagsadPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2MagsadPersonel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2MagsadPersonel.Location = new System.Drawing.Point(119, 74);
             this.lblMarkaz2MagsadPersonel.Name = "lblMarkaz2MagsadPersonel";
@@ -1178,7 +1178,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1MagsadPersonel
             // 
             this.lblMarkaz1MagsadPersonel.AutoSize = true;
-            this.lblMarkaz1MagsadPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz1MagsadPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1MagsadPersonel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1MagsadPersonel.Location = new System.Drawing.Point(119, 48);
             this.lblMarkaz1MagsadPersonel.Name = "lblMarkaz1MagsadPersonel";
@@ -1191,7 +1191,7 @@ namespace Acc.Pay.Control
             // lblHesabMagsadPersonel
             // 
             this.lblHesabMagsadPersonel.AutoSize = true;
-            this.lblHesabMagsadPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblHesabMagsadPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabMagsadPersonel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabMagsadPersonel.Location = new System.Drawing.Point(119, 22);
             this.lblHesabMagsadPersonel.Name = "lblHesabMagsadPersonel";
@@ -1318,7 +1318,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3Vaset2Personel
             // 
             this.lblMarkaz3Vaset2Personel.AutoSize = true;
-            this.lblMarkaz3Vaset2Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz3Vaset2Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3Vaset2Personel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3Vaset2Personel.Location = new System.Drawing.Point(122, 100);
             this.lblMarkaz3Vaset2Personel.Name = "lblMarkaz3Vaset2Personel";
@@ -1355,7 +1355,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2Vaset2Personel
             // 
             this.lblMarkaz2Vaset2Personel.AutoSize = true;
-            this.lblMarkaz2Vaset2Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz2Vaset2Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2Vaset2Personel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2Vaset2Personel.Location = new System.Drawing.Point(122, 74);
             this.lblMarkaz2Vaset2Personel.Name = "lblMarkaz2Vaset2Personel";
@@ -1392,7 +1392,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1Vaset2Personel
             // 
             this.lblMarkaz1Vaset2Personel.AutoSize = true;
-            this.lblMarkaz1Vaset2Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz1Vaset2Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1Vaset2Personel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1Vaset2Personel.Location = new System.Drawing.Point(122, 48);
             this.lblMarkaz1Vaset2Personel.Name = "lblMarkaz1Vaset2Personel";
@@ -1429,7 +1429,7 @@ namespace Acc.Pay.Control
             // lblHesabVaset2Personel
             // 
             this.lblHesabVaset2Personel.AutoSize = true;
-            this.lblHesabVaset2Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblHesabVaset2Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabVaset2Personel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabVaset2Personel.Location = new System.Drawing.Point(122, 22);
             this.lblHesabVaset2Personel.Name = "lblHesabVaset2Personel";
@@ -1505,7 +1505,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3Vaset1Personel
             // 
             this.lblMarkaz3Vaset1Personel.AutoSize = true;
-            this.lblMarkaz3Vaset1Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz3Vaset1Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3Vaset1Personel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3Vaset1Personel.Location = new System.Drawing.Point(119, 100);
             this.lblMarkaz3Vaset1Personel.Name = "lblMarkaz3Vaset1Personel";
@@ -1518,7 +1518,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2Vaset1Personel
             // 
             this.lblMarkaz2Vaset1Personel.AutoSize = true;
-            this.lblMarkaz2Vaset1Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz2Vaset1Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2Vaset1Personel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2Vaset1Personel.Location = new System.Drawing.Point(119, 74);
             this.lblMarkaz2Vaset1Personel.Name = "lblMarkaz2Vaset1Personel";
@@ -1531,7 +1531,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1Vaset1Personel
             // 
             this.lblMarkaz1Vaset1Personel.AutoSize = true;
-            this.lblMarkaz1Vaset1Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz1Vaset1Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1Vaset1Personel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1Vaset1Personel.Location = new System.Drawing.Point(119, 48);
             this.lblMarkaz1Vaset1Personel.Name = "lblMarkaz1Vaset1Personel";
@@ -1544,7 +1544,7 @@ namespace Acc.Pay.Control
             // lblHesabVaset1Personel
             // 
             this.lblHesabVaset1Personel.AutoSize = true;
-            this.lblHesabVaset1Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblHesabVaset1Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabVaset1Personel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabVaset1Personel.Location = new System.Drawing.Point(119, 22);
             this.lblHesabVaset1Personel.Name = "lblHesabVaset1Personel";
@@ -1671,7 +1671,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3MabdaPersonel
             // 
             this.lblMarkaz3MabdaPersonel.AutoSize = true;
-            this.lblMarkaz3MabdaPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz3MabdaPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3MabdaPersonel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3MabdaPersonel.Location = new System.Drawing.Point(120, 100);
             this.lblMarkaz3MabdaPersonel.Name = "lblMarkaz3MabdaPersonel";
@@ -1684,7 +1684,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2MabdaPersonel
             // 
             this.lblMarkaz2MabdaPersonel.AutoSize = true;
-            this.lblMarkaz2MabdaPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz2MabdaPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2MabdaPersonel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2MabdaPersonel.Location = new System.Drawing.Point(120, 74);
             this.lblMarkaz2MabdaPersonel.Name = "lblMarkaz2MabdaPersonel";
@@ -1697,7 +1697,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1MabdaPersonel
             // 
             this.lblMarkaz1MabdaPersonel.AutoSize = true;
-            this.lblMarkaz1MabdaPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz1MabdaPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1MabdaPersonel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1MabdaPersonel.Location = new System.Drawing.Point(120, 48);
             this.lblMarkaz1MabdaPersonel.Name = "lblMarkaz1MabdaPersonel";
@@ -1710,7 +1710,7 @@ namespace Acc.Pay.Control
             // lblHesabMabdaPersonel
             // 
             this.lblHesabMabdaPersonel.AutoSize = true;
-            this.lblHesabMabdaPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblHesabMabdaPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabMabdaPersonel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabMabdaPersonel.Location = new System.Drawing.Point(120, 22);
             this.lblHesabMabdaPersonel.Name = "lblHesabMabdaPersonel";

@@ -102,7 +102,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3Magsad
             // 
             this.lblMarkaz3Magsad.AutoSize = true;
-            this.lblMarkaz3Magsad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz3Magsad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3Magsad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3Magsad.Location = new System.Drawing.Point(119, 100);
             this.lblMarkaz3Magsad.Name = "lblMarkaz3Magsad";
@@ -115,7 +115,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2Magsad
             // 
             this.lblMarkaz2Magsad.AutoSize = true;
-            this.lblMarkaz2Magsad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz2Magsad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2Magsad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2Magsad.Location = new System.Drawing.Point(119, 74);
             this.lblMarkaz2Magsad.Name = "lblMarkaz2Magsad";
@@ -128,7 +128,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1Magsad
             // 
             this.lblMarkaz1Magsad.AutoSize = true;
-            this.lblMarkaz1Magsad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz1Magsad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1Magsad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1Magsad.Location = new System.Drawing.Point(119, 48);
             this.lblMarkaz1Magsad.Name = "lblMarkaz1Magsad";
@@ -141,7 +141,7 @@ namespace Acc.Pay.Control
             // lblHesabMagsad
             // 
             this.lblHesabMagsad.AutoSize = true;
-            this.lblHesabMagsad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHesabMagsad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabMagsad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabMagsad.Location = new System.Drawing.Point(119, 22);
             this.lblHesabMagsad.Name = "lblHesabMagsad";
@@ -268,7 +268,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3Vaset2
             // 
             this.lblMarkaz3Vaset2.AutoSize = true;
-            this.lblMarkaz3Vaset2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz3Vaset2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3Vaset2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3Vaset2.Location = new System.Drawing.Point(122, 100);
             this.lblMarkaz3Vaset2.Name = "lblMarkaz3Vaset2";
@@ -305,7 +305,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2Vaset2
             // 
             this.lblMarkaz2Vaset2.AutoSize = true;
-            this.lblMarkaz2Vaset2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz2Vaset2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2Vaset2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2Vaset2.Location = new System.Drawing.Point(122, 74);
             this.lblMarkaz2Vaset2.Name = "lblMarkaz2Vaset2";
@@ -342,7 +342,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1Vaset2
             // 
             this.lblMarkaz1Vaset2.AutoSize = true;
-            this.lblMarkaz1Vaset2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz1Vaset2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1Vaset2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1Vaset2.Location = new System.Drawing.Point(122, 48);
             this.lblMarkaz1Vaset2.Name = "lblMarkaz1Vaset2";
@@ -379,7 +379,7 @@ namespace Acc.Pay.Control
             // lblHesabVaset2
             // 
             this.lblHesabVaset2.AutoSize = true;
-            this.lblHesabVaset2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHesabVaset2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabVaset2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabVaset2.Location = new System.Drawing.Point(122, 22);
             this.lblHesabVaset2.Name = "lblHesabVaset2";
@@ -434,7 +434,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3Vaset1
             // 
             this.lblMarkaz3Vaset1.AutoSize = true;
-            this.lblMarkaz3Vaset1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz3Vaset1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3Vaset1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3Vaset1.Location = new System.Drawing.Point(119, 100);
             this.lblMarkaz3Vaset1.Name = "lblMarkaz3Vaset1";
@@ -447,7 +447,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2Vaset1
             // 
             this.lblMarkaz2Vaset1.AutoSize = true;
-            this.lblMarkaz2Vaset1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz2Vaset1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2Vaset1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2Vaset1.Location = new System.Drawing.Point(119, 74);
             this.lblMarkaz2Vaset1.Name = "lblMarkaz2Vaset1";
@@ -460,7 +460,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1Vaset1
             // 
             this.lblMarkaz1Vaset1.AutoSize = true;
-            this.lblMarkaz1Vaset1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz1Vaset1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1Vaset1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1Vaset1.Location = new System.Drawing.Point(119, 48);
             this.lblMarkaz1Vaset1.Name = "lblMarkaz1Vaset1";
@@ -473,7 +473,7 @@ namespace Acc.Pay.Control
             // lblHesabVaset1
             // 
             this.lblHesabVaset1.AutoSize = true;
-            this.lblHesabVaset1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHesabVaset1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabVaset1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabVaset1.Location = new System.Drawing.Point(119, 22);
             this.lblHesabVaset1.Name = "lblHesabVaset1";
@@ -600,7 +600,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3Mabda
             // 
             this.lblMarkaz3Mabda.AutoSize = true;
-            this.lblMarkaz3Mabda.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz3Mabda.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3Mabda.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3Mabda.Location = new System.Drawing.Point(120, 100);
             this.lblMarkaz3Mabda.Name = "lblMarkaz3Mabda";
@@ -613,7 +613,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2Mabda
             // 
             this.lblMarkaz2Mabda.AutoSize = true;
-            this.lblMarkaz2Mabda.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz2Mabda.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2Mabda.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2Mabda.Location = new System.Drawing.Point(120, 74);
             this.lblMarkaz2Mabda.Name = "lblMarkaz2Mabda";
@@ -626,7 +626,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1Mabda
             // 
             this.lblMarkaz1Mabda.AutoSize = true;
-            this.lblMarkaz1Mabda.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz1Mabda.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1Mabda.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1Mabda.Location = new System.Drawing.Point(120, 48);
             this.lblMarkaz1Mabda.Name = "lblMarkaz1Mabda";
@@ -639,7 +639,7 @@ namespace Acc.Pay.Control
             // lblHesabMabda
             // 
             this.lblHesabMabda.AutoSize = true;
-            this.lblHesabMabda.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHesabMabda.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabMabda.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabMabda.Location = new System.Drawing.Point(120, 22);
             this.lblHesabMabda.Name = "lblHesabMabda";

@@ -258,7 +258,7 @@ namespace Acc.Pay.Hogugi
 			// labelFennotro7
 			// 
 			this.labelFennotro7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.labelFennotro7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+			this.labelFennotro7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.labelFennotro7.ForeColor = System.Drawing.Color.Blue;
 			this.labelFennotro7.Location = new System.Drawing.Point(6, 7);
 			this.labelFennotro7.Name = "labelFennotro7";
@@ -278,7 +278,7 @@ namespace Acc.Pay.Hogugi
 			this.txtDateStart10.CheckDateOnEnterKey = true;
 			this.txtDateStart10.CheckDoreMali = false;
 			this.txtDateStart10.Control1ShowHide = null;
-			this.txtDateStart10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+			this.txtDateStart10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtDateStart10.HistoryString = null;
 			this.txtDateStart10.HistoryType = CL.General.HistoyType.None;
 			this.txtDateStart10.LabelText = "تاریخ شروع :";
@@ -305,7 +305,7 @@ namespace Acc.Pay.Hogugi
 			this.txtDateStart9.CheckDateOnEnterKey = true;
 			this.txtDateStart9.CheckDoreMali = false;
 			this.txtDateStart9.Control1ShowHide = null;
-			this.txtDateStart9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+			this.txtDateStart9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtDateStart9.HistoryString = null;
 			this.txtDateStart9.HistoryType = CL.General.HistoyType.None;
 			this.txtDateStart9.LabelText = "تاریخ شروع :";
@@ -332,7 +332,7 @@ namespace Acc.Pay.Hogugi
 			this.txtDateStart8.CheckDateOnEnterKey = true;
 			this.txtDateStart8.CheckDoreMali = false;
 			this.txtDateStart8.Control1ShowHide = null;
-			this.txtDateStart8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+			this.txtDateStart8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtDateStart8.HistoryString = null;
 			this.txtDateStart8.HistoryType = CL.General.HistoyType.None;
 			this.txtDateStart8.LabelText = "تاریخ شروع :";
@@ -359,7 +359,7 @@ namespace Acc.Pay.Hogugi
 			this.txtDateStart7.CheckDateOnEnterKey = true;
 			this.txtDateStart7.CheckDoreMali = false;
 			this.txtDateStart7.Control1ShowHide = null;
-			this.txtDateStart7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+			this.txtDateStart7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtDateStart7.HistoryString = null;
 			this.txtDateStart7.HistoryType = CL.General.HistoyType.None;
 			this.txtDateStart7.LabelText = "تاریخ شروع :";
@@ -386,7 +386,7 @@ namespace Acc.Pay.Hogugi
 			this.txtDateStart6.CheckDateOnEnterKey = true;
 			this.txtDateStart6.CheckDoreMali = false;
 			this.txtDateStart6.Control1ShowHide = null;
-			this.txtDateStart6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+			this.txtDateStart6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtDateStart6.HistoryString = null;
 			this.txtDateStart6.HistoryType = CL.General.HistoyType.None;
 			this.txtDateStart6.LabelText = "تاریخ شروع :";
@@ -413,7 +413,7 @@ namespace Acc.Pay.Hogugi
 			this.txtDateStart5.CheckDateOnEnterKey = true;
 			this.txtDateStart5.CheckDoreMali = false;
 			this.txtDateStart5.Control1ShowHide = null;
-			this.txtDateStart5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+			this.txtDateStart5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtDateStart5.HistoryString = null;
 			this.txtDateStart5.HistoryType = CL.General.HistoyType.None;
 			this.txtDateStart5.LabelText = "تاریخ شروع :";
@@ -440,7 +440,7 @@ namespace Acc.Pay.Hogugi
 			this.txtDateStart4.CheckDateOnEnterKey = true;
 			this.txtDateStart4.CheckDoreMali = false;
 			this.txtDateStart4.Control1ShowHide = null;
-			this.txtDateStart4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+			this.txtDateStart4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtDateStart4.HistoryString = null;
 			this.txtDateStart4.HistoryType = CL.General.HistoyType.None;
 			this.txtDateStart4.LabelText = "تاریخ شروع :";
@@ -467,7 +467,7 @@ namespace Acc.Pay.Hogugi
 			this.txtDateStart3.CheckDateOnEnterKey = true;
 			this.txtDateStart3.CheckDoreMali = false;
 			this.txtDateStart3.Control1ShowHide = null;
-			this.txtDateStart3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+			this.txtDateStart3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtDateStart3.HistoryString = null;
 			this.txtDateStart3.HistoryType = CL.General.HistoyType.None;
 			this.txtDateStart3.LabelText = "تاریخ شروع :";
@@ -494,7 +494,7 @@ namespace Acc.Pay.Hogugi
 			this.txtDateStart2.CheckDateOnEnterKey = true;
 			this.txtDateStart2.CheckDoreMali = false;
 			this.txtDateStart2.Control1ShowHide = null;
-			this.txtDateStart2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+			this.txtDateStart2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtDateStart2.HistoryString = null;
 			this.txtDateStart2.HistoryType = CL.General.HistoyType.None;
 			this.txtDateStart2.LabelText = "تاریخ شروع :";
@@ -521,7 +521,7 @@ namespace Acc.Pay.Hogugi
 			this.txtDateStart1.CheckDateOnEnterKey = true;
 			this.txtDateStart1.CheckDoreMali = false;
 			this.txtDateStart1.Control1ShowHide = null;
-			this.txtDateStart1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+			this.txtDateStart1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtDateStart1.HistoryString = null;
 			this.txtDateStart1.HistoryType = CL.General.HistoyType.None;
 			this.txtDateStart1.LabelText = "تاریخ شروع :";
@@ -543,7 +543,7 @@ namespace Acc.Pay.Hogugi
 			// labelFennotro6
 			// 
 			this.labelFennotro6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.labelFennotro6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+			this.labelFennotro6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.labelFennotro6.ForeColor = System.Drawing.Color.Blue;
 			this.labelFennotro6.Location = new System.Drawing.Point(91, 7);
 			this.labelFennotro6.Name = "labelFennotro6";
@@ -559,7 +559,7 @@ namespace Acc.Pay.Hogugi
 			this.txtMablagMande1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtMablagMande1.ButtonShowHide = null;
 			this.txtMablagMande1.Control1ShowHide = null;
-			this.txtMablagMande1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+			this.txtMablagMande1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtMablagMande1.Enabled = false;
 			this.txtMablagMande1.HistoryString = "";
 			this.txtMablagMande1.HistoryType = CL.General.HistoyType.None;
@@ -592,7 +592,7 @@ namespace Acc.Pay.Hogugi
 			this.txtMablagMande2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtMablagMande2.ButtonShowHide = null;
 			this.txtMablagMande2.Control1ShowHide = null;
-			this.txtMablagMande2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+			this.txtMablagMande2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtMablagMande2.Enabled = false;
 			this.txtMablagMande2.HistoryString = "";
 			this.txtMablagMande2.HistoryType = CL.General.HistoyType.None;
@@ -625,7 +625,7 @@ namespace Acc.Pay.Hogugi
 			this.txtMablagMande3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtMablagMande3.ButtonShowHide = null;
 			this.txtMablagMande3.Control1ShowHide = null;
-			this.txtMablagMande3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+			this.txtMablagMande3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtMablagMande3.Enabled = false;
 			this.txtMablagMande3.HistoryString = "";
 			this.txtMablagMande3.HistoryType = CL.General.HistoyType.None;
@@ -658,7 +658,7 @@ namespace Acc.Pay.Hogugi
 			this.txtMablagMande4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtMablagMande4.ButtonShowHide = null;
 			this.txtMablagMande4.Control1ShowHide = null;
-			this.txtMablagMande4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+			this.txtMablagMande4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtMablagMande4.Enabled = false;
 			this.txtMablagMande4.HistoryString = "";
 			this.txtMablagMande4.HistoryType = CL.General.HistoyType.None;
@@ -691,7 +691,7 @@ namespace Acc.Pay.Hogugi
 			this.txtMablagMande5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtMablagMande5.ButtonShowHide = null;
 			this.txtMablagMande5.Control1ShowHide = null;
-			this.txtMablagMande5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+			this.txtMablagMande5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtMablagMande5.Enabled = false;
 			this.txtMablagMande5.HistoryString = "";
 			this.txtMablagMande5.HistoryType = CL.General.HistoyType.None;
@@ -724,7 +724,7 @@ namespace Acc.Pay.Hogugi
 			this.txtMablagMande6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtMablagMande6.ButtonShowHide = null;
 			this.txtMablagMande6.Control1ShowHide = null;
-			this.txtMablagMande6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+			this.txtMablagMande6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtMablagMande6.Enabled = false;
 			this.txtMablagMande6.HistoryString = "";
 			this.txtMablagMande6.HistoryType = CL.General.HistoyType.None;

@@ -290,7 +290,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametrBazkharid5.ButtonShowHide = null;
             this.txtMablagParametrBazkharid5.Control1ShowHide = null;
-            this.txtMablagParametrBazkharid5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name_to_name;
+            this.txtMablagParametrBazkharid5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametrBazkharid5.HistoryString = null;
             this.txtMablagParametrBazkharid5.HistoryType = CL.General.HistoyType.none;
             this.txtMablagParametrBazkharid5.InsertVirgol = true;
@@ -321,7 +321,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametrBazkharid4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametrBazkharid4.ButtonShowHide = null;
             this.txtMablagParametrBazkharid4.Control1ShowHide = null;
-            this.txtMablagParametrBazkharid4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name_to_name;
+            this.txtMablagParametrBazkharid4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametrBazkharid4.HistoryString = null;
             this.txtMablagParametrBazkharid4.HistoryType = CL.General.HistoyType.none;
             this.txtMablagParametrBazkharid4.InsertVirgol = true;
@@ -352,7 +352,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametrBazkharid3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametrBazkharid3.ButtonShowHide = null;
             this.txtMablagParametrBazkharid3.Control1ShowHide = null;
-            this.txtMablagParametrBazkharid3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name_to_name;
+            this.txtMablagParametrBazkharid3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametrBazkharid3.HistoryString = null;
             this.txtMablagParametrBazkharid3.HistoryType = CL.General.HistoyType.none;
             this.txtMablagParametrBazkharid3.InsertVirgol = true;
@@ -383,7 +383,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametrBazkharid2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametrBazkharid2.ButtonShowHide = null;
             this.txtMablagParametrBazkharid2.Control1ShowHide = null;
-            this.txtMablagParametrBazkharid2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name_to_name;
+            this.txtMablagParametrBazkharid2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametrBazkharid2.HistoryString = null;
             this.txtMablagParametrBazkharid2.HistoryType = CL.General.HistoyType.none;
             this.txtMablagParametrBazkharid2.InsertVirgol = true;
@@ -414,7 +414,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametrBazkharid1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametrBazkharid1.ButtonShowHide = null;
             this.txtMablagParametrBazkharid1.Control1ShowHide = null;
-            this.txtMablagParametrBazkharid1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name_to_name;
+            this.txtMablagParametrBazkharid1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametrBazkharid1.HistoryString = null;
             this.txtMablagParametrBazkharid1.HistoryType = CL.General.HistoyType.none;
             this.txtMablagParametrBazkharid1.InsertVirgol = true;
@@ -1825,7 +1825,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiMandehInMahSaati.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMorkhasiMandehInMahSaati.ButtonShowHide = null;
             this.txtMorkhasiMandehInMahSaati.Control1ShowHide = null;
-            this.txtMorkhasiMandehInMahSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name_to_name;
+            this.txtMorkhasiMandehInMahSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiMandehInMahSaati.HistoryString = null;
             this.txtMorkhasiMandehInMahSaati.HistoryType = CL.General.HistoyType.none;
             this.txtMorkhasiMandehInMahSaati.LabelText = "ساعت :";
@@ -1848,7 +1848,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiMandehInMahRuzane.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMorkhasiMandehInMahRuzane.ButtonShowHide = null;
             this.txtMorkhasiMandehInMahRuzane.Control1ShowHide = null;
-            this.txtMorkhasiMandehInMahRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name_to_name;
+            this.txtMorkhasiMandehInMahRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiMandehInMahRuzane.HistoryString = null;
             this.txtMorkhasiMandehInMahRuzane.HistoryType = CL.General.HistoyType.none;
             this.txtMorkhasiMandehInMahRuzane.InsertVirgol = false;
@@ -1892,7 +1892,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiKharidInMahSaati.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMorkhasiKharidInMahSaati.ButtonShowHide = null;
             this.txtMorkhasiKharidInMahSaati.Control1ShowHide = null;
-            this.txtMorkhasiKharidInMahSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name_to_name;
+            this.txtMorkhasiKharidInMahSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiKharidInMahSaati.HistoryString = null;
             this.txtMorkhasiKharidInMahSaati.HistoryType = CL.General.HistoyType.none;
             this.txtMorkhasiKharidInMahSaati.LabelText = "ساعت :";
@@ -1915,7 +1915,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiKharidInMahRuzane.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMorkhasiKharidInMahRuzane.ButtonShowHide = null;
             this.txtMorkhasiKharidInMahRuzane.Control1ShowHide = null;
-            this.txtMorkhasiKharidInMahRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name_to_name;
+            this.txtMorkhasiKharidInMahRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiKharidInMahRuzane.HistoryString = null;
             this.txtMorkhasiKharidInMahRuzane.HistoryType = CL.General.HistoyType.none;
             this.txtMorkhasiKharidInMahRuzane.InsertVirgol = false;
@@ -2175,7 +2175,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiMandehBeforeMahSaati.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMorkhasiMandehBeforeMahSaati.ButtonShowHide = null;
             this.txtMorkhasiMandehBeforeMahSaati.Control1ShowHide = null;
-            this.txtMorkhasiMandehBeforeMahSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name_to_name;
+            this.txtMorkhasiMandehBeforeMahSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiMandehBeforeMahSaati.HistoryString = null;
             this.txtMorkhasiMandehBeforeMahSaati.HistoryType = CL.General.HistoyType.none;
             this.txtMorkhasiMandehBeforeMahSaati.LabelText = "ساعت :";
@@ -2198,7 +2198,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiMandehBeforeMahRuzane.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMorkhasiMandehBeforeMahRuzane.ButtonShowHide = null;
             this.txtMorkhasiMandehBeforeMahRuzane.Control1ShowHide = null;
-            this.txtMorkhasiMandehBeforeMahRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name_to_name;
+            this.txtMorkhasiMandehBeforeMahRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiMandehBeforeMahRuzane.HistoryString = null;
             this.txtMorkhasiMandehBeforeMahRuzane.HistoryType = CL.General.HistoyType.none;
             this.txtMorkhasiMandehBeforeMahRuzane.InsertVirgol = false;
@@ -2243,7 +2243,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiUsedInMahSaati.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMorkhasiUsedInMahSaati.ButtonShowHide = null;
             this.txtMorkhasiUsedInMahSaati.Control1ShowHide = null;
-            this.txtMorkhasiUsedInMahSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name_to_name;
+            this.txtMorkhasiUsedInMahSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiUsedInMahSaati.ForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMorkhasiUsedInMahSaati.HistoryString = null;
             this.txtMorkhasiUsedInMahSaati.HistoryType = CL.General.HistoyType.none;
@@ -2267,7 +2267,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiUsedInMahRuzane.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMorkhasiUsedInMahRuzane.ButtonShowHide = null;
             this.txtMorkhasiUsedInMahRuzane.Control1ShowHide = null;
-            this.txtMorkhasiUsedInMahRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name_to_name;
+            this.txtMorkhasiUsedInMahRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiUsedInMahRuzane.ForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMorkhasiUsedInMahRuzane.HistoryString = null;
             this.txtMorkhasiUsedInMahRuzane.HistoryType = CL.General.HistoyType.none;
@@ -2330,7 +2330,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiInsertInMahSaati.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMorkhasiInsertInMahSaati.ButtonShowHide = null;
             this.txtMorkhasiInsertInMahSaati.Control1ShowHide = null;
-            this.txtMorkhasiInsertInMahSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name_to_name;
+            this.txtMorkhasiInsertInMahSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiInsertInMahSaati.HistoryString = null;
             this.txtMorkhasiInsertInMahSaati.HistoryType = CL.General.HistoyType.none;
             this.txtMorkhasiInsertInMahSaati.LabelText = "ساعت :";
@@ -2353,7 +2353,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiInsertInMahRuzane.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMorkhasiInsertInMahRuzane.ButtonShowHide = null;
             this.txtMorkhasiInsertInMahRuzane.Control1ShowHide = null;
-            this.txtMorkhasiInsertInMahRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name_to_name;
+            this.txtMorkhasiInsertInMahRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiInsertInMahRuzane.HistoryString = null;
             this.txtMorkhasiInsertInMahRuzane.HistoryType = CL.General.HistoyType.none;
             this.txtMorkhasiInsertInMahRuzane.InsertVirgol = false;
@@ -2398,7 +2398,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiShamelInMahSaati.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMorkhasiShamelInMahSaati.ButtonShowHide = null;
             this.txtMorkhasiShamelInMahSaati.Control1ShowHide = null;
-            this.txtMorkhasiShamelInMahSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name_to_name;
+            this.txtMorkhasiShamelInMahSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiShamelInMahSaati.ForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMorkhasiShamelInMahSaati.HistoryString = null;
             this.txtMorkhasiShamelInMahSaati.HistoryType = CL.General.HistoyType.none;
@@ -2422,7 +2422,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiShamelInMahRuzane.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMorkhasiShamelInMahRuzane.ButtonShowHide = null;
             this.txtMorkhasiShamelInMahRuzane.Control1ShowHide = null;
-            this.txtMorkhasiShamelInMahRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name_to_name;
+            this.txtMorkhasiShamelInMahRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiShamelInMahRuzane.ForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMorkhasiShamelInMahRuzane.HistoryString = null;
             this.txtMorkhasiShamelInMahRuzane.HistoryType = CL.General.HistoyType.none;

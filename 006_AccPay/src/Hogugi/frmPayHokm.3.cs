@@ -107,7 +107,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmHogugRadif1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmHogugRadif1.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmHogugRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif1.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif1.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmHogugRadif1.InsertVirgol = true;
@@ -137,7 +137,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmHogugRadif2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmHogugRadif2.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmHogugRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif2.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif2.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmHogugRadif2.InsertVirgol = true;
@@ -167,7 +167,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmHogugRadif3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmHogugRadif3.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmHogugRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif3.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif3.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmHogugRadif3.InsertVirgol = true;
@@ -197,7 +197,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmHogugRadif4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmHogugRadif4.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmHogugRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif4.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif4.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmHogugRadif4.InsertVirgol = true;
@@ -227,7 +227,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmHogugRadif5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmHogugRadif5.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmHogugRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif5.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif5.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmHogugRadif5.InsertVirgol = true;
@@ -257,7 +257,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmHogugRadif6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmHogugRadif6.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmHogugRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif6.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif6.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmHogugRadif6.InsertVirgol = true;
@@ -287,7 +287,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmHogugRadif7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmHogugRadif7.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmHogugRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif7.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif7.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmHogugRadif7.InsertVirgol = true;
@@ -317,7 +317,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmHogugRadif8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmHogugRadif8.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmHogugRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif8.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif8.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmHogugRadif8.InsertVirgol = true;
@@ -347,7 +347,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmHogugRadif9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmHogugRadif9.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmHogugRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif9.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif9.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmHogugRadif9.InsertVirgol = true;
@@ -377,7 +377,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmHogugRadif10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmHogugRadif10.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmHogugRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif10.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif10.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmHogugRadif10.InsertVirgol = true;
@@ -407,7 +407,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmHogugRadif11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmHogugRadif11.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmHogugRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif11.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif11.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmHogugRadif11.InsertVirgol = true;
@@ -437,7 +437,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmHogugRadif12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmHogugRadif12.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmHogugRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif12.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif12.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmHogugRadif12.InsertVirgol = true;
@@ -467,7 +467,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmHogugRadif13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmHogugRadif13.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmHogugRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif13.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif13.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmHogugRadif13.InsertVirgol = true;
@@ -497,7 +497,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmHogugRadif14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmHogugRadif14.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmHogugRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif14.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif14.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmHogugRadif14.InsertVirgol = true;
@@ -527,7 +527,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmHogugRadif15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmHogugRadif15.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmHogugRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif15.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif15.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmHogugRadif15.InsertVirgol = true;
@@ -557,7 +557,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmHogugRadif16.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmHogugRadif16.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmHogugRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif16.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif16.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmHogugRadif16.InsertVirgol = true;
@@ -587,7 +587,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmHogugRadif17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmHogugRadif17.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmHogugRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif17.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif17.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmHogugRadif17.InsertVirgol = true;
@@ -617,7 +617,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmHogugRadif18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmHogugRadif18.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmHogugRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif18.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif18.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmHogugRadif18.InsertVirgol = true;
@@ -647,7 +647,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmHogugRadif19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmHogugRadif19.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmHogugRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif19.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif19.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmHogugRadif19.InsertVirgol = true;
@@ -677,7 +677,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmHogugRadif20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmHogugRadif20.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmHogugRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif20.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmHogugRadif20.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmHogugRadif20.InsertVirgol = true;
@@ -865,7 +865,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmParametrRadif20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmParametrRadif20.ButtonShowHide = null;
-            this.txtMablagHokmParametrRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmParametrRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif20.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmParametrRadif20.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmParametrRadif20.InsertVirgol = true;
@@ -894,7 +894,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmParametrRadif19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmParametrRadif19.ButtonShowHide = null;
-            this.txtMablagHokmParametrRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmParametrRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif19.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmParametrRadif19.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmParametrRadif19.InsertVirgol = true;
@@ -923,7 +923,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmParametrRadif18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmParametrRadif18.ButtonShowHide = null;
-            this.txtMablagHokmParametrRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmParametrRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif18.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmParametrRadif18.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmParametrRadif18.InsertVirgol = true;
@@ -952,7 +952,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmParametrRadif17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmParametrRadif17.ButtonShowHide = null;
-            this.txtMablagHokmParametrRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmParametrRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif17.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmParametrRadif17.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmParametrRadif17.InsertVirgol = true;
@@ -981,7 +981,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmParametrRadif16.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmParametrRadif16.ButtonShowHide = null;
-            this.txtMablagHokmParametrRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmParametrRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif16.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmParametrRadif16.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmParametrRadif16.InsertVirgol = true;
@@ -1010,7 +1010,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmParametrRadif15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmParametrRadif15.ButtonShowHide = null;
-            this.txtMablagHokmParametrRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmParametrRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif15.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmParametrRadif15.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmParametrRadif15.InsertVirgol = true;
@@ -1039,7 +1039,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmParametrRadif14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmParametrRadif14.ButtonShowHide = null;
-            this.txtMablagHokmParametrRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmParametrRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif14.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmParametrRadif14.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmParametrRadif14.InsertVirgol = true;
@@ -1068,7 +1068,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmParametrRadif13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmParametrRadif13.ButtonShowHide = null;
-            this.txtMablagHokmParametrRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmParametrRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif13.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmParametrRadif13.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmParametrRadif13.InsertVirgol = true;
@@ -1097,7 +1097,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmParametrRadif12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmParametrRadif12.ButtonShowHide = null;
-            this.txtMablagHokmParametrRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmParametrRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif12.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmParametrRadif12.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmParametrRadif12.InsertVirgol = true;
@@ -1126,7 +1126,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmParametrRadif11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmParametrRadif11.ButtonShowHide = null;
-            this.txtMablagHokmParametrRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmParametrRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif11.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmParametrRadif11.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmParametrRadif11.InsertVirgol = true;
@@ -1155,7 +1155,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmParametrRadif10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmParametrRadif10.ButtonShowHide = null;
-            this.txtMablagHokmParametrRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmParametrRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif10.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmParametrRadif10.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmParametrRadif10.InsertVirgol = true;
@@ -1184,7 +1184,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmParametrRadif9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmParametrRadif9.ButtonShowHide = null;
-            this.txtMablagHokmParametrRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmParametrRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif9.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmParametrRadif9.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmParametrRadif9.InsertVirgol = true;
@@ -1213,7 +1213,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmParametrRadif8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmParametrRadif8.ButtonShowHide = null;
-            this.txtMablagHokmParametrRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmParametrRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif8.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmParametrRadif8.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmParametrRadif8.InsertVirgol = true;
@@ -1242,7 +1242,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmParametrRadif7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmParametrRadif7.ButtonShowHide = null;
-            this.txtMablagHokmParametrRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmParametrRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif7.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmParametrRadif7.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmParametrRadif7.InsertVirgol = true;
@@ -1271,7 +1271,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmParametrRadif6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmParametrRadif6.ButtonShowHide = null;
-            this.txtMablagHokmParametrRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmParametrRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif6.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmParametrRadif6.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmParametrRadif6.InsertVirgol = true;
@@ -1300,7 +1300,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmParametrRadif5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmParametrRadif5.ButtonShowHide = null;
-            this.txtMablagHokmParametrRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmParametrRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif5.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmParametrRadif5.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmParametrRadif5.InsertVirgol = true;
@@ -1329,7 +1329,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmParametrRadif4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmParametrRadif4.ButtonShowHide = null;
-            this.txtMablagHokmParametrRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmParametrRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif4.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmParametrRadif4.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmParametrRadif4.InsertVirgol = true;
@@ -1358,7 +1358,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmParametrRadif3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmParametrRadif3.ButtonShowHide = null;
-            this.txtMablagHokmParametrRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmParametrRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif3.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmParametrRadif3.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmParametrRadif3.InsertVirgol = true;
@@ -1387,7 +1387,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmParametrRadif2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmParametrRadif2.ButtonShowHide = null;
-            this.txtMablagHokmParametrRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmParametrRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif2.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmParametrRadif2.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmParametrRadif2.InsertVirgol = true;
@@ -1416,7 +1416,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagHokmParametrRadif1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagHokmParametrRadif1.ButtonShowHide = null;
-            this.txtMablagHokmParametrRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagHokmParametrRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif1.HistoryString = "MablagHokmHogugi";
             this.txtMablagHokmParametrRadif1.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagHokmParametrRadif1.InsertVirgol = true;
@@ -1471,7 +1471,7 @@ namespace Acc.Pay.Hogugi
             // txtSharhHokm
             // 
             this.txtSharhHokm.ButtonShowHide = null;
-            this.txtSharhHokm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtSharhHokm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhHokm.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhHokm.HistoryString = "Hokm_SharhHokm";
             this.txtSharhHokm.HistoryType = CL.General.HistoyType.Name;
@@ -1522,7 +1522,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumHokm.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumHokm.ButtonShowHide = null;
-            this.txtNumHokm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtNumHokm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumHokm.HistoryString = null;
             this.txtNumHokm.HistoryType = CL.General.HistoyType.Not;
             this.txtNumHokm.InsertVirgol = false;
@@ -1554,7 +1554,7 @@ namespace Acc.Pay.Hogugi
             this.txtDateHokm.CheckDateOnEmptyNoEror = false;
             this.txtDateHokm.CheckDateOnEnterKey = true;
             this.txtDateHokm.CheckDoreMali = false;
-            this.txtDateHokm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtDateHokm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateHokm.HistoryString = null;
             this.txtDateHokm.HistoryType = CL.General.HistoyType.Not;
             this.txtDateHokm.LabelText = "تاریخ حکم :";
@@ -1599,7 +1599,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagMoafiatMaliatVamMaskan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagMoafiatMaliatVamMaskan.ButtonShowHide = null;
-            this.txtMablagMoafiatMaliatVamMaskan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagMoafiatMaliatVamMaskan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagMoafiatMaliatVamMaskan.ForeColor = System.Drawing.Color.Blue;
             this.txtMablagMoafiatMaliatVamMaskan.HistoryString = "MablagHokmHogugi";
             this.txtMablagMoafiatMaliatVamMaskan.HistoryType = CL.General.HistoyType.Name;
@@ -1629,7 +1629,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.ButtonShowHide = null;
-            this.txtMablagSaghfKasrBedehiHesabdariPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagSaghfKasrBedehiHesabdariPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.HistoryString = "MablagHokmHogugi";
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.InsertVirgol = true;
@@ -1658,7 +1658,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.ckIsBazKharidSanavat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ckIsBazKharidSanavat.Checked = false;
-            this.ckIsBazKharidSanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.ckIsBazKharidSanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBazKharidSanavat.HistoryString = null;
             this.ckIsBazKharidSanavat.HistoryType = CL.General.HistoyType.Not;
             this.ckIsBazKharidSanavat.IsLoadNaming = true;
@@ -1677,7 +1677,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.ckIsBazKharidMorkhasi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ckIsBazKharidMorkhasi.Checked = false;
-            this.ckIsBazKharidMorkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.ckIsBazKharidMorkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBazKharidMorkhasi.HistoryString = null;
             this.ckIsBazKharidMorkhasi.HistoryType = CL.General.HistoyType.Not;
             this.ckIsBazKharidMorkhasi.IsLoadNaming = true;
@@ -1696,7 +1696,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.ckIsBazKharidEidi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ckIsBazKharidEidi.Checked = false;
-            this.ckIsBazKharidEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.ckIsBazKharidEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBazKharidEidi.HistoryString = null;
             this.ckIsBazKharidEidi.HistoryType = CL.General.HistoyType.Not;
             this.ckIsBazKharidEidi.IsLoadNaming = true;
@@ -1715,7 +1715,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.ckIsBazKharidBon.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ckIsBazKharidBon.Checked = false;
-            this.ckIsBazKharidBon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.ckIsBazKharidBon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBazKharidBon.HistoryString = null;
             this.ckIsBazKharidBon.HistoryType = CL.General.HistoyType.Not;
             this.ckIsBazKharidBon.IsLoadNaming = true;
@@ -1734,7 +1734,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.ckIsMaliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ckIsMaliat.Checked = false;
-            this.ckIsMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.ckIsMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsMaliat.HistoryString = null;
             this.ckIsMaliat.HistoryType = CL.General.HistoyType.Not;
             this.ckIsMaliat.IsLoadNaming = true;
@@ -1753,7 +1753,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.ckIsTadilMaliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ckIsTadilMaliat.Checked = false;
-            this.ckIsTadilMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.ckIsTadilMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsTadilMaliat.HistoryString = null;
             this.ckIsTadilMaliat.HistoryType = CL.General.HistoyType.Not;
             this.ckIsTadilMaliat.IsLoadNaming = true;
@@ -1772,7 +1772,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.ckIsMoafiatAzadegan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ckIsMoafiatAzadegan.Checked = false;
-            this.ckIsMoafiatAzadegan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.ckIsMoafiatAzadegan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsMoafiatAzadegan.HistoryString = null;
             this.ckIsMoafiatAzadegan.HistoryType = CL.General.HistoyType.Not;
             this.ckIsMoafiatAzadegan.IsLoadNaming = true;
@@ -1791,7 +1791,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.ckIsMoafiatMantagei.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ckIsMoafiatMantagei.Checked = false;
-            this.ckIsMoafiatMantagei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.ckIsMoafiatMantagei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsMoafiatMantagei.HistoryString = null;
             this.ckIsMoafiatMantagei.HistoryType = CL.General.HistoyType.Not;
             this.ckIsMoafiatMantagei.IsLoadNaming = true;
@@ -1810,7 +1810,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.ckIsBimeTakmili.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ckIsBimeTakmili.Checked = false;
-            this.ckIsBimeTakmili.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.ckIsBimeTakmili.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBimeTakmili.HistoryString = null;
             this.ckIsBimeTakmili.HistoryType = CL.General.HistoyType.Not;
             this.ckIsBimeTakmili.IsLoadNaming = true;
@@ -1829,7 +1829,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.ckIsKhadamatDarmani.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ckIsKhadamatDarmani.Checked = false;
-            this.ckIsKhadamatDarmani.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.ckIsKhadamatDarmani.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsKhadamatDarmani.HistoryString = null;
             this.ckIsKhadamatDarmani.HistoryType = CL.General.HistoyType.Not;
             this.ckIsKhadamatDarmani.IsLoadNaming = true;
@@ -1848,7 +1848,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.ckIsMoafiatKarfarma.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ckIsMoafiatKarfarma.Checked = false;
-            this.ckIsMoafiatKarfarma.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.ckIsMoafiatKarfarma.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsMoafiatKarfarma.HistoryString = null;
             this.ckIsMoafiatKarfarma.HistoryType = CL.General.HistoyType.Not;
             this.ckIsMoafiatKarfarma.IsLoadNaming = true;
@@ -1867,7 +1867,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.ckIsBime.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ckIsBime.Checked = false;
-            this.ckIsBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.ckIsBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBime.HistoryString = null;
             this.ckIsBime.HistoryType = CL.General.HistoyType.Not;
             this.ckIsBime.IsLoadNaming = true;
@@ -1886,7 +1886,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.ckIsTaminEgtemaei.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ckIsTaminEgtemaei.Checked = false;
-            this.ckIsTaminEgtemaei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.ckIsTaminEgtemaei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsTaminEgtemaei.HistoryString = null;
             this.ckIsTaminEgtemaei.HistoryType = CL.General.HistoyType.Not;
             this.ckIsTaminEgtemaei.IsLoadNaming = true;
@@ -1932,7 +1932,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagJamHogugPaye.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagJamHogugPaye.ButtonShowHide = null;
-            this.txtMablagJamHogugPaye.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagJamHogugPaye.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagJamHogugPaye.HistoryString = "MablagHokmHogugi";
             this.txtMablagJamHogugPaye.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagJamHogugPaye.InsertVirgol = true;
@@ -1961,7 +1961,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagJamHogugTalmenex.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagJamHogugTalmenex.ButtonShowHide = null;
-            this.txtMablagJamHogugTalmenex.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Not;
+            this.txtMablagJamHogugTalmenex.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagJamHogugTalmenex.HistoryString = "MablagHokmHogugi";
             this.txtMablagJamHogugTalmenex.HistoryType = CL.General.HistoyType.Name;
             this.txtMablagJamHogugTalmenex.InsertVirgol = true;

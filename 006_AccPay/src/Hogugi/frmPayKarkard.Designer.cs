@@ -124,7 +124,7 @@ namespace Acc.Pay.Hogugi
             // txtMorkhasiEstehghaghiSaati
             // 
             this.txtMorkhasiEstehghaghiSaati.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMorkhasiEstehghaghiSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMorkhasiEstehghaghiSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiEstehghaghiSaati.HistoryString = null;
             this.txtMorkhasiEstehghaghiSaati.HistoryType = CL.General.HistoyType.None;
             this.txtMorkhasiEstehghaghiSaati.LabelText = "مرخصی ساعتی :";
@@ -143,7 +143,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtParametrRuzane5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrRuzane5.ButtonShowHide = null;
-            this.txtParametrRuzane5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrRuzane5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrRuzane5.HistoryString = null;
             this.txtParametrRuzane5.HistoryType = CL.General.HistoyType.None;
             this.txtParametrRuzane5.InsertVirgol = false;
@@ -168,7 +168,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtParametrRuzane4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrRuzane4.ButtonShowHide = null;
-            this.txtParametrRuzane4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrRuzane4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrRuzane4.HistoryString = null;
             this.txtParametrRuzane4.HistoryType = CL.General.HistoyType.None;
             this.txtParametrRuzane4.InsertVirgol = false;
@@ -193,7 +193,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtParametrRuzane3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrRuzane3.ButtonShowHide = null;
-            this.txtParametrRuzane3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrRuzane3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrRuzane3.HistoryString = null;
             this.txtParametrRuzane3.HistoryType = CL.General.HistoyType.None;
             this.txtParametrRuzane3.InsertVirgol = false;
@@ -218,7 +218,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtParametrRuzane2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrRuzane2.ButtonShowHide = null;
-            this.txtParametrRuzane2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrRuzane2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrRuzane2.HistoryString = null;
             this.txtParametrRuzane2.HistoryType = CL.General.HistoyType.None;
             this.txtParametrRuzane2.InsertVirgol = false;
@@ -242,7 +242,7 @@ namespace Acc.Pay.Hogugi
             // txtParametrSaati5
             // 
             this.txtParametrSaati5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametrSaati5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrSaati5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrSaati5.HistoryString = null;
             this.txtParametrSaati5.HistoryType = CL.General.HistoyType.None;
             this.txtParametrSaati5.LabelText = "پارامتر ساعتی 5 :";
@@ -260,7 +260,7 @@ namespace Acc.Pay.Hogugi
             // txtParametrSaati4
             // 
             this.txtParametrSaati4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametrSaati4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrSaati4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrSaati4.HistoryString = null;
             this.txtParametrSaati4.HistoryType = CL.General.HistoyType.None;
             this.txtParametrSaati4.LabelText = "پارامتر ساعتی 4 :";
@@ -278,7 +278,7 @@ namespace Acc.Pay.Hogugi
             // txtParametrSaati3
             // 
             this.txtParametrSaati3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametrSaati3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrSaati3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrSaati3.HistoryString = null;
             this.txtParametrSaati3.HistoryType = CL.General.HistoyType.None;
             this.txtParametrSaati3.LabelText = "پارامتر ساعتی 3 :";
@@ -296,7 +296,7 @@ namespace Acc.Pay.Hogugi
             // txtParametrSaati2
             // 
             this.txtParametrSaati2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametrSaati2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrSaati2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrSaati2.HistoryString = null;
             this.txtParametrSaati2.HistoryType = CL.General.HistoyType.None;
             this.txtParametrSaati2.LabelText = "پارامتر ساعتی 2 :";
@@ -315,7 +315,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtParametrRuzane1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrRuzane1.ButtonShowHide = null;
-            this.txtParametrRuzane1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrRuzane1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrRuzane1.HistoryString = null;
             this.txtParametrRuzane1.HistoryType = CL.General.HistoyType.None;
             this.txtParametrRuzane1.InsertVirgol = false;
@@ -339,7 +339,7 @@ namespace Acc.Pay.Hogugi
             // txtParametrSaati1
             // 
             this.txtParametrSaati1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametrSaati1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrSaati1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrSaati1.HistoryString = null;
             this.txtParametrSaati1.HistoryType = CL.General.HistoyType.None;
             this.txtParametrSaati1.LabelText = "پارامتر ساعتی 1 :";
@@ -358,7 +358,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMorkhasiEstehghaghiRuzane.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMorkhasiEstehghaghiRuzane.ButtonShowHide = null;
-            this.txtMorkhasiEstehghaghiRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMorkhasiEstehghaghiRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiEstehghaghiRuzane.HistoryString = null;
             this.txtMorkhasiEstehghaghiRuzane.HistoryType = CL.General.HistoyType.None;
             this.txtMorkhasiEstehghaghiRuzane.InsertVirgol = false;
@@ -383,7 +383,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMorkhasiEstehlagiRuzane.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMorkhasiEstehlagiRuzane.ButtonShowHide = null;
-            this.txtMorkhasiEstehlagiRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMorkhasiEstehlagiRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiEstehlagiRuzane.HistoryString = null;
             this.txtMorkhasiEstehlagiRuzane.HistoryType = CL.General.HistoyType.None;
             this.txtMorkhasiEstehlagiRuzane.InsertVirgol = false;
@@ -408,7 +408,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMorkhasiTashvighiRuzane.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMorkhasiTashvighiRuzane.ButtonShowHide = null;
-            this.txtMorkhasiTashvighiRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMorkhasiTashvighiRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiTashvighiRuzane.HistoryString = null;
             this.txtMorkhasiTashvighiRuzane.HistoryType = CL.General.HistoyType.None;
             this.txtMorkhasiTashvighiRuzane.InsertVirgol = false;
@@ -433,7 +433,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMorkhasiBedonHogugRuzane.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMorkhasiBedonHogugRuzane.ButtonShowHide = null;
-            this.txtMorkhasiBedonHogugRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMorkhasiBedonHogugRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiBedonHogugRuzane.HistoryString = null;
             this.txtMorkhasiBedonHogugRuzane.HistoryType = CL.General.HistoyType.None;
             this.txtMorkhasiBedonHogugRuzane.InsertVirgol = false;
@@ -458,7 +458,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMorkhasiSayerRuzane.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMorkhasiSayerRuzane.ButtonShowHide = null;
-            this.txtMorkhasiSayerRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMorkhasiSayerRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiSayerRuzane.HistoryString = null;
             this.txtMorkhasiSayerRuzane.HistoryType = CL.General.HistoyType.None;
             this.txtMorkhasiSayerRuzane.InsertVirgol = false;
@@ -483,7 +483,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtKasrKarRuzane.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKasrKarRuzane.ButtonShowHide = null;
-            this.txtKasrKarRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtKasrKarRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtKasrKarRuzane.HistoryString = null;
             this.txtKasrKarRuzane.HistoryType = CL.General.HistoyType.None;
             this.txtKasrKarRuzane.InsertVirgol = false;
@@ -508,7 +508,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtGibatRuzane.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGibatRuzane.ButtonShowHide = null;
-            this.txtGibatRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtGibatRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtGibatRuzane.HistoryString = null;
             this.txtGibatRuzane.HistoryType = CL.General.HistoyType.None;
             this.txtGibatRuzane.InsertVirgol = false;
@@ -533,7 +533,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNobatKariRuzane3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNobatKariRuzane3.ButtonShowHide = null;
-            this.txtNobatKariRuzane3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNobatKariRuzane3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNobatKariRuzane3.HistoryString = null;
             this.txtNobatKariRuzane3.HistoryType = CL.General.HistoyType.None;
             this.txtNobatKariRuzane3.InsertVirgol = false;
@@ -558,7 +558,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNobatKariRuzane2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNobatKariRuzane2.ButtonShowHide = null;
-            this.txtNobatKariRuzane2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNobatKariRuzane2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNobatKariRuzane2.HistoryString = null;
             this.txtNobatKariRuzane2.HistoryType = CL.General.HistoyType.None;
             this.txtNobatKariRuzane2.InsertVirgol = false;
@@ -583,7 +583,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNobatKariRuzane1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNobatKariRuzane1.ButtonShowHide = null;
-            this.txtNobatKariRuzane1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNobatKariRuzane1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNobatKariRuzane1.HistoryString = null;
             this.txtNobatKariRuzane1.HistoryType = CL.General.HistoyType.None;
             this.txtNobatKariRuzane1.InsertVirgol = false;
@@ -608,7 +608,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMamoriatRuzane5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMamoriatRuzane5.ButtonShowHide = null;
-            this.txtMamoriatRuzane5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMamoriatRuzane5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMamoriatRuzane5.HistoryString = null;
             this.txtMamoriatRuzane5.HistoryType = CL.General.HistoyType.None;
             this.txtMamoriatRuzane5.InsertVirgol = false;
@@ -633,7 +633,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMamoriatRuzane4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMamoriatRuzane4.ButtonShowHide = null;
-            this.txtMamoriatRuzane4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMamoriatRuzane4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMamoriatRuzane4.HistoryString = null;
             this.txtMamoriatRuzane4.HistoryType = CL.General.HistoyType.None;
             this.txtMamoriatRuzane4.InsertVirgol = false;
@@ -658,7 +658,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMamoriatRuzane3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMamoriatRuzane3.ButtonShowHide = null;
-            this.txtMamoriatRuzane3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMamoriatRuzane3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMamoriatRuzane3.HistoryString = null;
             this.txtMamoriatRuzane3.HistoryType = CL.General.HistoyType.None;
             this.txtMamoriatRuzane3.InsertVirgol = false;
@@ -683,7 +683,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMamoriatRuzane2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMamoriatRuzane2.ButtonShowHide = null;
-            this.txtMamoriatRuzane2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMamoriatRuzane2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMamoriatRuzane2.HistoryString = null;
             this.txtMamoriatRuzane2.HistoryType = CL.General.HistoyType.None;
             this.txtMamoriatRuzane2.InsertVirgol = false;
@@ -707,7 +707,7 @@ namespace Acc.Pay.Hogugi
             // txtTagilSaati
             // 
             this.txtTagilSaati.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTagilSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTagilSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTagilSaati.HistoryString = null;
             this.txtTagilSaati.HistoryType = CL.General.HistoyType.None;
             this.txtTagilSaati.LabelText = "تعجیل :";
@@ -725,7 +725,7 @@ namespace Acc.Pay.Hogugi
             // txtTakhirSaati
             // 
             this.txtTakhirSaati.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTakhirSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTakhirSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTakhirSaati.HistoryString = null;
             this.txtTakhirSaati.HistoryType = CL.General.HistoyType.None;
             this.txtTakhirSaati.LabelText = "تاخیر :";
@@ -743,7 +743,7 @@ namespace Acc.Pay.Hogugi
             // txtShabKariSaati
             // 
             this.txtShabKariSaati.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtShabKariSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtShabKariSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShabKariSaati.HistoryString = null;
             this.txtShabKariSaati.HistoryType = CL.General.HistoyType.None;
             this.txtShabKariSaati.LabelText = "شب کاری :";
@@ -761,7 +761,7 @@ namespace Acc.Pay.Hogugi
             // txtTatilKariSaati
             // 
             this.txtTatilKariSaati.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTatilKariSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTatilKariSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTatilKariSaati.HistoryString = null;
             this.txtTatilKariSaati.HistoryType = CL.General.HistoyType.None;
             this.txtTatilKariSaati.LabelText = "تعطیل کاری :";
@@ -779,7 +779,7 @@ namespace Acc.Pay.Hogugi
             // txtGomeKariSaati
             // 
             this.txtGomeKariSaati.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtGomeKariSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtGomeKariSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtGomeKariSaati.HistoryString = null;
             this.txtGomeKariSaati.HistoryType = CL.General.HistoyType.None;
             this.txtGomeKariSaati.LabelText = "جمعه کاری :";
@@ -797,7 +797,7 @@ namespace Acc.Pay.Hogugi
             // txtEzafeKariSaati5
             // 
             this.txtEzafeKariSaati5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtEzafeKariSaati5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtEzafeKariSaati5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEzafeKariSaati5.HistoryString = null;
             this.txtEzafeKariSaati5.HistoryType = CL.General.HistoyType.None;
             this.txtEzafeKariSaati5.LabelText = "اضافه کاری 5 :";
@@ -815,7 +815,7 @@ namespace Acc.Pay.Hogugi
             // txtEzafeKariSaati4
             // 
             this.txtEzafeKariSaati4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtEzafeKariSaati4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtEzafeKariSaati4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEzafeKariSaati4.HistoryString = null;
             this.txtEzafeKariSaati4.HistoryType = CL.General.HistoyType.None;
             this.txtEzafeKariSaati4.LabelText = "اضافه کاری 4 :";
@@ -833,7 +833,7 @@ namespace Acc.Pay.Hogugi
             // txtEzafeKariSaati3
             // 
             this.txtEzafeKariSaati3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtEzafeKariSaati3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtEzafeKariSaati3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEzafeKariSaati3.HistoryString = null;
             this.txtEzafeKariSaati3.HistoryType = CL.General.HistoyType.None;
             this.txtEzafeKariSaati3.LabelText = "اضافه کاری 3 :";
@@ -851,7 +851,7 @@ namespace Acc.Pay.Hogugi
             // txtEzafeKariSaati2
             // 
             this.txtEzafeKariSaati2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtEzafeKariSaati2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtEzafeKariSaati2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEzafeKariSaati2.HistoryString = null;
             this.txtEzafeKariSaati2.HistoryType = CL.General.HistoyType.None;
             this.txtEzafeKariSaati2.LabelText = "اضافه کاری 2 :";
@@ -870,7 +870,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMamoriatRuzane1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMamoriatRuzane1.ButtonShowHide = null;
-            this.txtMamoriatRuzane1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMamoriatRuzane1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMamoriatRuzane1.HistoryString = null;
             this.txtMamoriatRuzane1.HistoryType = CL.General.HistoyType.None;
             this.txtMamoriatRuzane1.InsertVirgol = false;
@@ -894,7 +894,7 @@ namespace Acc.Pay.Hogugi
             // txtKarkardMahSaati
             // 
             this.txtKarkardMahSaati.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKarkardMahSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtKarkardMahSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtKarkardMahSaati.HistoryString = null;
             this.txtKarkardMahSaati.HistoryType = CL.General.HistoyType.None;
             this.txtKarkardMahSaati.LabelText = "کارکرد ساعتی :";
@@ -913,7 +913,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtKarkardMahRuzane.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKarkardMahRuzane.ButtonShowHide = null;
-            this.txtKarkardMahRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtKarkardMahRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtKarkardMahRuzane.HistoryString = null;
             this.txtKarkardMahRuzane.HistoryType = CL.General.HistoyType.None;
             this.txtKarkardMahRuzane.InsertVirgol = false;
@@ -937,7 +937,7 @@ namespace Acc.Pay.Hogugi
             // txtEzafeKariSaati1
             // 
             this.txtEzafeKariSaati1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtEzafeKariSaati1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtEzafeKariSaati1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEzafeKariSaati1.HistoryString = null;
             this.txtEzafeKariSaati1.HistoryType = CL.General.HistoyType.None;
             this.txtEzafeKariSaati1.LabelText = "اضافه کاری :";

@@ -593,7 +593,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif1.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif1.HistoryString = "MablagHokmHogugi";
             this.txtMablagKosorMahaneHogugRadif1.HistoryType = CL.General.HistoyType.Public;
             this.txtMablagKosorMahaneHogugRadif1.InsertVirgol = true;
@@ -618,7 +618,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif2.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif2.HistoryString = "MablagHokmHogugi";
             this.txtMablagKosorMahaneHogugRadif2.HistoryType = CL.General.HistoyType.Public;
             this.txtMablagKosorMahaneHogugRadif2.InsertVirgol = true;
@@ -643,7 +643,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif3.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif3.HistoryString = "MablagHokmHogugi";
             this.txtMablagKosorMahaneHogugRadif3.HistoryType = CL.General.HistoyType.Public;
             this.txtMablagKosorMahaneHogugRadif3.InsertVirgol = true;
@@ -668,7 +668,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif4.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif4.HistoryString = "MablagHokmHogugi";
             this.txtMablagKosorMahaneHogugRadif4.HistoryType = CL.General.HistoyType.Public;
             this.txtMablagKosorMahaneHogugRadif4.InsertVirgol = true;
@@ -693,7 +693,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif5.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif5.HistoryString = "MablagHokmHogugi";
             this.txtMablagKosorMahaneHogugRadif5.HistoryType = CL.General.HistoyType.Public;
             this.txtMablagKosorMahaneHogugRadif5.InsertVirgol = true;
@@ -718,7 +718,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif6.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif6.HistoryString = "MablagHokmHogugi";
             this.txtMablagKosorMahaneHogugRadif6.HistoryType = CL.General.HistoyType.Public;
             this.txtMablagKosorMahaneHogugRadif6.InsertVirgol = true;
@@ -743,7 +743,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif20.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif20.HistoryString = "MablagHokmHogugi";
             this.txtMablagKosorMahaneHogugRadif20.HistoryType = CL.General.HistoyType.Public;
             this.txtMablagKosorMahaneHogugRadif20.InsertVirgol = true;
@@ -768,7 +768,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif7.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif7.HistoryString = "MablagHokmHogugi";
             this.txtMablagKosorMahaneHogugRadif7.HistoryType = CL.General.HistoyType.Public;
             this.txtMablagKosorMahaneHogugRadif7.InsertVirgol = true;
@@ -793,7 +793,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif19.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif19.HistoryString = "MablagHokmHogugi";
             this.txtMablagKosorMahaneHogugRadif19.HistoryType = CL.General.HistoyType.Public;
             this.txtMablagKosorMahaneHogugRadif19.InsertVirgol = true;
@@ -818,7 +818,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif8.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif8.HistoryString = "MablagHokmHogugi";
             this.txtMablagKosorMahaneHogugRadif8.HistoryType = CL.General.HistoyType.Public;
             this.txtMablagKosorMahaneHogugRadif8.InsertVirgol = true;
@@ -843,7 +843,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif18.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif18.HistoryString = "MablagHokmHogugi";
             this.txtMablagKosorMahaneHogugRadif18.HistoryType = CL.General.HistoyType.Public;
             this.txtMablagKosorMahaneHogugRadif18.InsertVirgol = true;
@@ -868,7 +868,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif9.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif9.HistoryString = "MablagHokmHogugi";
             this.txtMablagKosorMahaneHogugRadif9.HistoryType = CL.General.HistoyType.Public;
             this.txtMablagKosorMahaneHogugRadif9.InsertVirgol = true;
@@ -893,7 +893,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif17.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif17.HistoryString = "MablagHokmHogugi";
             this.txtMablagKosorMahaneHogugRadif17.HistoryType = CL.General.HistoyType.Public;
             this.txtMablagKosorMahaneHogugRadif17.InsertVirgol = true;
@@ -918,7 +918,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif10.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif10.HistoryString = "MablagHokmHogugi";
             this.txtMablagKosorMahaneHogugRadif10.HistoryType = CL.General.HistoyType.Public;
             this.txtMablagKosorMahaneHogugRadif10.InsertVirgol = true;
@@ -943,7 +943,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif16.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif16.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif16.HistoryString = "MablagHokmHogugi";
             this.txtMablagKosorMahaneHogugRadif16.HistoryType = CL.General.HistoyType.Public;
             this.txtMablagKosorMahaneHogugRadif16.InsertVirgol = true;
@@ -968,7 +968,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif11.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif11.HistoryString = "MablagHokmHogugi";
             this.txtMablagKosorMahaneHogugRadif11.HistoryType = CL.General.HistoyType.Public;
             this.txtMablagKosorMahaneHogugRadif11.InsertVirgol = true;
@@ -993,7 +993,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif15.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif15.HistoryString = "MablagHokmHogugi";
             this.txtMablagKosorMahaneHogugRadif15.HistoryType = CL.General.HistoyType.Public;
             this.txtMablagKosorMahaneHogugRadif15.InsertVirgol = true;
@@ -1018,7 +1018,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif12.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif12.HistoryString = "MablagHokmHogugi";
             this.txtMablagKosorMahaneHogugRadif12.HistoryType = CL.General.HistoyType.Public;
             this.txtMablagKosorMahaneHogugRadif12.InsertVirgol = true;
@@ -1043,7 +1043,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif14.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif14.HistoryString = "MablagHokmHogugi";
             this.txtMablagKosorMahaneHogugRadif14.HistoryType = CL.General.HistoyType.Public;
             this.txtMablagKosorMahaneHogugRadif14.InsertVirgol = true;
@@ -1068,7 +1068,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosorMahaneHogugRadif13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosorMahaneHogugRadif13.ButtonShowHide = null;
-            this.txtMablagKosorMahaneHogugRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosorMahaneHogugRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif13.HistoryString = "MablagHokmHogugi";
             this.txtMablagKosorMahaneHogugRadif13.HistoryType = CL.General.HistoyType.Public;
             this.txtMablagKosorMahaneHogugRadif13.InsertVirgol = true;

@@ -26,7 +26,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah3.ButtonShowHide = null;
             this.txtMablagInMah3.Control1ShowHide = null;
-            this.txtMablagInMah3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hogug;
+            this.txtMablagInMah3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah3.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah3.HistoryType = CL.General.HistoyType.Personeli;
             this.txtMablagInMah3.InsertVirgol = true;
@@ -58,7 +58,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah4.ButtonShowHide = null;
             this.txtMablagInMah4.Control1ShowHide = null;
-            this.txtMablagInMah4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hogug;
+            this.txtMablagInMah4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah4.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah4.HistoryType = CL.General.HistoyType.Personeli;
             this.txtMablagInMah4.InsertVirgol = true;
@@ -90,7 +90,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah5.ButtonShowHide = null;
             this.txtMablagInMah5.Control1ShowHide = null;
-            this.txtMablagInMah5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hogug;
+            this.txtMablagInMah5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah5.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah5.HistoryType = CL.General.HistoyType.Personeli;
             this.txtMablagInMah5.InsertVirgol = true;
@@ -122,7 +122,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah6.ButtonShowHide = null;
             this.txtMablagInMah6.Control1ShowHide = null;
-            this.txtMablagInMah6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hogug;
+            this.txtMablagInMah6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah6.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah6.HistoryType = CL.General.HistoyType.Personeli;
             this.txtMablagInMah6.InsertVirgol = true;
@@ -154,7 +154,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah7.ButtonShowHide = null;
             this.txtMablagInMah7.Control1ShowHide = null;
-            this.txtMablagInMah7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hogug;
+            this.txtMablagInMah7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah7.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah7.HistoryType = CL.General.HistoyType.Personeli;
             this.txtMablagInMah7.InsertVirgol = true;
@@ -186,7 +186,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah8.ButtonShowHide = null;
             this.txtMablagInMah8.Control1ShowHide = null;
-            this.txtMablagInMah8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hogug;
+            this.txtMablagInMah8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah8.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah8.HistoryType = CL.General.HistoyType.Personeli;
             this.txtMablagInMah8.InsertVirgol = true;
@@ -218,7 +218,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah9.ButtonShowHide = null;
             this.txtMablagInMah9.Control1ShowHide = null;
-            this.txtMablagInMah9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hogug;
+            this.txtMablagInMah9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah9.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah9.HistoryType = CL.General.HistoyType.Personeli;
             this.txtMablagInMah9.InsertVirgol = true;
@@ -250,7 +250,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah10.ButtonShowHide = null;
             this.txtMablagInMah10.Control1ShowHide = null;
-            this.txtMablagInMah10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hogug;
+            this.txtMablagInMah10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah10.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah10.HistoryType = CL.General.HistoyType.Personeli;
             this.txtMablagInMah10.InsertVirgol = true;
@@ -496,7 +496,7 @@ namespace Acc.Pay.Hogugi
             // labelFennotro8
             // 
             this.labelFennotro8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelFennotro8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hogug;
+            this.labelFennotro8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro8.ForeColor = System.Drawing.Color.Brown;
             this.labelFennotro8.Location = new System.Drawing.Point(6, 7);
             this.labelFennotro8.Name = "labelFennotro8";
@@ -516,7 +516,7 @@ namespace Acc.Pay.Hogugi
             this.txtDateStart20.CheckDateOnEnterKey = true;
             this.txtDateStart20.CheckDoreMali = false;
             this.txtDateStart20.Control1ShowHide = null;
-            this.txtDateStart20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hogug;
+            this.txtDateStart20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStart20.HistoryString = null;
             this.txtDateStart20.HistoryType = CL.General.HistoyType.None;
             this.txtDateStart20.LabelText = "تاریخ شروع :";
@@ -543,7 +543,7 @@ namespace Acc.Pay.Hogugi
             this.txtDateStart19.CheckDateOnEnterKey = true;
             this.txtDateStart19.CheckDoreMali = false;
             this.txtDateStart19.Control1ShowHide = null;
-            this.txtDateStart19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hogug;
+            this.txtDateStart19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStart19.HistoryString = null;
             this.txtDateStart19.HistoryType = CL.General.HistoyType.None;
             this.txtDateStart19.LabelText = "تاریخ شروع :";
@@ -567,7 +567,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah20.ButtonShowHide = null;
             this.txtMablagInMah20.Control1ShowHide = null;
-            this.txtMablagInMah20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hogug;
+            this.txtMablagInMah20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah20.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah20.HistoryType = CL.General.HistoyType.Personeli;
             this.txtMablagInMah20.InsertVirgol = true;
@@ -602,7 +602,7 @@ namespace Acc.Pay.Hogugi
             this.txtDateStart18.CheckDateOnEnterKey = true;
             this.txtDateStart18.CheckDoreMali = false;
             this.txtDateStart18.Control1ShowHide = null;
-            this.txtDateStart18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hogug;
+            this.txtDateStart18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStart18.HistoryString = null;
             this.txtDateStart18.HistoryType = CL.General.HistoyType.None;
             this.txtDateStart18.LabelText = "تاریخ شروع :";
@@ -626,7 +626,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah19.ButtonShowHide = null;
             this.txtMablagInMah19.Control1ShowHide = null;
-            this.txtMablagInMah19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hogug;
+            this.txtMablagInMah19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah19.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah19.HistoryType = CL.General.HistoyType.Personeli;
             this.txtMablagInMah19.InsertVirgol = true;
@@ -661,7 +661,7 @@ namespace Acc.Pay.Hogugi
             this.txtDateStart17.CheckDateOnEnterKey = true;
             this.txtDateStart17.CheckDoreMali = false;
             this.txtDateStart17.Control1ShowHide = null;
-            this.txtDateStart17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hogug;
+            this.txtDateStart17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStart17.HistoryString = null;
             this.txtDateStart17.HistoryType = CL.General.HistoyType.None;
             this.txtDateStart17.LabelText = "تاریخ شروع :";
@@ -685,7 +685,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah18.ButtonShowHide = null;
             this.txtMablagInMah18.Control1ShowHide = null;
-            this.txtMablagInMah18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hogug;
+            this.txtMablagInMah18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah18.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah18.HistoryType = CL.General.HistoyType.Personeli;
             this.txtMablagInMah18.InsertVirgol = true;
@@ -720,7 +720,7 @@ namespace Acc.Pay.Hogugi
             this.txtDateStart16.CheckDateOnEnterKey = true;
             this.txtDateStart16.CheckDoreMali = false;
             this.txtDateStart16.Control1ShowHide = null;
-            this.txtDateStart16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hogug;
+            this.txtDateStart16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStart16.HistoryString = null;
             this.txtDateStart16.HistoryType = CL.General.HistoyType.None;
             this.txtDateStart16.LabelText = "تاریخ شروع :";
@@ -744,7 +744,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah17.ButtonShowHide = null;
             this.txtMablagInMah17.Control1ShowHide = null;
-            this.txtMablagInMah17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hogug;
+            this.txtMablagInMah17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah17.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah17.HistoryType = CL.General.HistoyType.Personeli;
             this.txtMablagInMah17.InsertVirgol = true;
@@ -779,7 +779,7 @@ namespace Acc.Pay.Hogugi
             this.txtDateStart15.CheckDateOnEnterKey = true;
             this.txtDateStart15.CheckDoreMali = false;
             this.txtDateStart15.Control1ShowHide = null;
-            this.txtDateStart15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hogug;
+            this.txtDateStart15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStart15.HistoryString = null;
             this.txtDateStart15.HistoryType = CL.General.HistoyType.None;
             this.txtDateStart15.LabelText = "تاریخ شروع :";

@@ -8,7 +8,7 @@ namespace Acc.Pay.Hogugi {
             ((System.Windows.Forms.Control)(this.txtMablagMande7)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande7).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande7).Control1ShowHide = null;
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande7).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande7).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagMande7)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande7).HistoryString = "";
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande7).HistoryType = CL.General.HistoyType.nothing;
@@ -38,7 +38,7 @@ namespace Acc.Pay.Hogugi {
             ((System.Windows.Forms.Control)(this.txtMablagMande8)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande8).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande8).Control1ShowHide = null;
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande8).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande8).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagMande8)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande8).HistoryString = "";
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande8).HistoryType = CL.General.HistoyType.nothing;
@@ -68,7 +68,7 @@ namespace Acc.Pay.Hogugi {
             ((System.Windows.Forms.Control)(this.txtMablagMande9)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande9).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande9).Control1ShowHide = null;
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande9).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande9).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagMande9)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande9).HistoryString = "";
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande9).HistoryType = CL.General.HistoyType.nothing;
@@ -98,7 +98,7 @@ namespace Acc.Pay.Hogugi {
             ((System.Windows.Forms.Control)(this.txtMablagMande10)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande10).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande10).Control1ShowHide = null;
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande10).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande10).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagMande10)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande10).HistoryString = "";
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande10).HistoryType = CL.General.HistoyType.nothing;
@@ -126,7 +126,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagMande10.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande10).ValueCheck = ((byte)(0));
             ((System.Windows.Forms.Control)(this.labelFennotro5)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelFennotro5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            this.labelFennotro5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.labelFennotro5)).ForeColor = System.Drawing.Color.Blue;
             ((System.Windows.Forms.Control)(this.labelFennotro5)).Location = new System.Drawing.Point(182, 7);
             ((System.Windows.Forms.Control)(this.labelFennotro5)).Name = "labelFennotro5";
@@ -139,7 +139,7 @@ namespace Acc.Pay.Hogugi {
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode1)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode1).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode1).Control1ShowHide = null;
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode1).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode1).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode1)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode1).HistoryString = "";
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode1).HistoryType = CL.General.HistoyType.nothing;
@@ -169,7 +169,7 @@ namespace Acc.Pay.Hogugi {
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode2)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode2).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode2).Control1ShowHide = null;
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode2).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode2).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode2)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode2).HistoryString = "";
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode2).HistoryType = CL.General.HistoyType.nothing;
@@ -199,7 +199,7 @@ namespace Acc.Pay.Hogugi {
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode3)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode3).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode3).Control1ShowHide = null;
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode3).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode3).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode3)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode3).HistoryString = "";
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode3).HistoryType = CL.General.HistoyType.nothing;
@@ -229,7 +229,7 @@ namespace Acc.Pay.Hogugi {
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode4)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode4).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode4).Control1ShowHide = null;
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode4).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode4).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode4)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode4).HistoryString = "";
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode4).HistoryType = CL.General.HistoyType.nothing;
@@ -259,7 +259,7 @@ namespace Acc.Pay.Hogugi {
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode5)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode5).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode5).Control1ShowHide = null;
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode5).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode5).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode5)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode5).HistoryString = "";
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode5).HistoryType = CL.General.HistoyType.nothing;
@@ -289,7 +289,7 @@ namespace Acc.Pay.Hogugi {
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode6)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode6).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode6).Control1ShowHide = null;
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode6).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode6).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode6)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode6).HistoryString = "";
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode6).HistoryType = CL.General.HistoyType.nothing;
@@ -319,7 +319,7 @@ namespace Acc.Pay.Hogugi {
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode7)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode7).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode7).Control1ShowHide = null;
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode7).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode7).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode7)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode7).HistoryString = "";
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode7).HistoryType = CL.General.HistoyType.nothing;
@@ -349,7 +349,7 @@ namespace Acc.Pay.Hogugi {
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode8)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode8).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode8).Control1ShowHide = null;
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode8).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode8).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode8)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode8).HistoryString = "";
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode8).HistoryType = CL.General.HistoyType.nothing;
@@ -379,7 +379,7 @@ namespace Acc.Pay.Hogugi {
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode9)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode9).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode9).Control1ShowHide = null;
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode9).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode9).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode9)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode9).HistoryString = "";
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode9).HistoryType = CL.General.HistoyType.nothing;
@@ -409,7 +409,7 @@ namespace Acc.Pay.Hogugi {
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode10)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode10).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode10).Control1ShowHide = null;
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode10).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode10).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode10)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode10).HistoryString = "";
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode10).HistoryType = CL.General.HistoyType.nothing;
@@ -437,7 +437,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagPardakhtShode10.TextValueTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode10).ValueCheck = ((byte)(0));
             ((System.Windows.Forms.Control)(this.labelFennotro4)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelFennotro4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            this.labelFennotro4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.labelFennotro4)).ForeColor = System.Drawing.Color.Blue;
             ((System.Windows.Forms.Control)(this.labelFennotro4)).Location = new System.Drawing.Point(455, 7);
             ((System.Windows.Forms.Control)(this.labelFennotro4)).Name = "labelFennotro4";
@@ -450,7 +450,7 @@ namespace Acc.Pay.Hogugi {
             ((System.Windows.Forms.Control)(this.txtNumGest1)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest1).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest1).Control1ShowHide = null;
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest1).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest1).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtNumGest1)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest1).HistoryString = "";
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest1).HistoryType = CL.General.HistoyType.nothing;
@@ -480,7 +480,7 @@ namespace Acc.Pay.Hogugi {
             ((System.Windows.Forms.Control)(this.txtNumGest2)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest2).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest2).Control1ShowHide = null;
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest2).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest2).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtNumGest2)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest2).HistoryString = "";
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest2).HistoryType = CL.General.HistoyType.nothing;
@@ -510,7 +510,7 @@ namespace Acc.Pay.Hogugi {
             ((System.Windows.Forms.Control)(this.txtNumGest3)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest3).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest3).Control1ShowHide = null;
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest3).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest3).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtNumGest3)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest3).HistoryString = "";
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest3).HistoryType = CL.General.HistoyType.nothing;
@@ -540,7 +540,7 @@ namespace Acc.Pay.Hogugi {
             ((System.Windows.Forms.Control)(this.txtNumGest4)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest4).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest4).Control1ShowHide = null;
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest4).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest4).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtNumGest4)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest4).HistoryString = "";
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest4).HistoryType = CL.General.HistoyType.nothing;
@@ -570,7 +570,7 @@ namespace Acc.Pay.Hogugi {
             ((System.Windows.Forms.Control)(this.txtNumGest5)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest5).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest5).Control1ShowHide = null;
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest5).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest5).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtNumGest5)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest5).HistoryString = "";
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest5).HistoryType = CL.General.HistoyType.nothing;
@@ -600,7 +600,7 @@ namespace Acc.Pay.Hogugi {
             ((System.Windows.Forms.Control)(this.txtNumGest6)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest6).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest6).Control1ShowHide = null;
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest6).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest6).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtNumGest6)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest6).HistoryString = "";
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest6).HistoryType = CL.General.HistoyType.nothing;
@@ -630,7 +630,7 @@ namespace Acc.Pay.Hogugi {
             ((System.Windows.Forms.Control)(this.txtNumGest7)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest7).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest7).Control1ShowHide = null;
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest7).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest7).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtNumGest7)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest7).HistoryString = "";
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest7).HistoryType = CL.General.HistoyType.nothing;
@@ -660,7 +660,7 @@ namespace Acc.Pay.Hogugi {
             ((System.Windows.Forms.Control)(this.txtNumGest8)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest8).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest8).Control1ShowHide = null;
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest8).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest8).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtNumGest8)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest8).HistoryString = "";
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest8).HistoryType = CL.General.HistoyType.nothing;
@@ -690,7 +690,7 @@ namespace Acc.Pay.Hogugi {
             ((System.Windows.Forms.Control)(this.txtNumGest9)).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest9).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest9).Control1ShowHide = null;
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest9).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotLookForDataBase;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest9).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtNumGest9)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest9).HistoryString = "";
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest9).HistoryType = CL.General.HistoyType.nothing;

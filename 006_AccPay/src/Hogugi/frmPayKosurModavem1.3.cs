@@ -22,7 +22,7 @@ namespace Acc.Pay.Hogugi
             //===== 
             ((PayControl.PayControlGeneral)txtMablagInMah16).ButtonShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagInMah16).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtMablagInMah16).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtMablagInMah16).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagInMah16).HistoryString = "MablagHokmHogugi";
             ((PayControl.PayControlGeneral)txtMablagInMah16).HistoryType = CL.General.HistoyType.Field;
             this.txtMablagInMah16.InsertVirgol = true;
@@ -51,7 +51,7 @@ namespace Acc.Pay.Hogugi
             this.txtDateStart14.CheckDateOnEnterKey = true;
             this.txtDateStart14.CheckDoreMali = false;
             ((PayControl.PayControlGeneral)txtDateStart14).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtDateStart14).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtDateStart14).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtDateStart14).HistoryString = null;
             ((PayControl.PayControlGeneral)txtDateStart14).HistoryType = CL.General.HistoyType.None;
             ((PayControl.PayControlGeneral)txtDateStart14).LabelText = "تاریخ شروع :";
@@ -73,7 +73,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagInMah15).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right))); 
             ((PayControl.PayControlGeneral)txtMablagInMah15).ButtonShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagInMah15).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtMablagInMah15).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtMablagInMah15).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagInMah15).HistoryString = "MablagHokmHogugi";
             ((PayControl.PayControlGeneral)txtMablagInMah15).HistoryType = CL.General.HistoyType.Field;
             this.txtMablagInMah15.InsertVirgol = true;
@@ -102,7 +102,7 @@ namespace Acc.Pay.Hogugi
             this.txtDateStart13.CheckDateOnEnterKey = true;
             this.txtDateStart13.CheckDoreMali = false;
             ((PayControl.PayControlGeneral)txtDateStart13).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtDateStart13).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtDateStart13).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtDateStart13).HistoryString = null;
             ((PayControl.PayControlGeneral)txtDateStart13).HistoryType = CL.General.HistoyType.None;
             ((PayControl.PayControlGeneral)txtDateStart13).LabelText = "تاریخ شروع :";
@@ -124,7 +124,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagInMah14).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right))); 
             ((PayControl.PayControlGeneral)txtMablagInMah14).ButtonShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagInMah14).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtMablagInMah14).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtMablagInMah14).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagInMah14).HistoryString = "MablagHokmHogugi";
             ((PayControl.PayControlGeneral)txtMablagInMah14).HistoryType = CL.General.HistoyType.Field;
             this.txtMablagInMah14.InsertVirgol = true;
@@ -153,7 +153,7 @@ namespace Acc.Pay.Hogugi
             this.txtDateStart12.CheckDateOnEnterKey = true;
             this.txtDateStart12.CheckDoreMali = false;
             ((PayControl.PayControlGeneral)txtDateStart12).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtDateStart12).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtDateStart12).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtDateStart12).HistoryString = null;
             ((PayControl.PayControlGeneral)txtDateStart12).HistoryType = CL.General.HistoyType.None;
             ((PayControl.PayControlGeneral)txtDateStart12).LabelText = "تاریخ شروع :";
@@ -175,7 +175,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagInMah13).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((PayControl.PayControlGeneral)txtMablagInMah13).ButtonShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagInMah13).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtMablagInMah13).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtMablagInMah13).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagInMah13).HistoryString = "MablagHokmHogugi";
             ((PayControl.PayControlGeneral)txtMablagInMah13).HistoryType = CL.General.HistoyType.Field;
             this.txtMablagInMah13.InsertVirgol = true;
@@ -204,7 +204,7 @@ namespace Acc.Pay.Hogugi
             this.txtDateStart11.CheckDateOnEnterKey = true;
             this.txtDateStart11.CheckDoreMali = false;
             ((PayControl.PayControlGeneral)txtDateStart11).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtDateStart11).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtDateStart11).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtDateStart11).HistoryString = null;
             ((PayControl.PayControlGeneral)txtDateStart11).HistoryType = CL.General.HistoyType.None;
             ((PayControl.PayControlGeneral)txtDateStart11).LabelText = "تاریخ شروع :";
@@ -226,7 +226,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagInMah12).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((PayControl.PayControlGeneral)txtMablagInMah12).ButtonShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagInMah12).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtMablagInMah12).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtMablagInMah12).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagInMah12).HistoryString = "MablagHokmHogugi";
             ((PayControl.PayControlGeneral)txtMablagInMah12).HistoryType = CL.General.HistoyType.Field;
             this.txtMablagInMah12.InsertVirgol = true;
@@ -250,7 +250,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagInMah12).ValueCheck = ((byte)(0));
             //===========================================================
             ((System.Windows.Forms.Control)labelFennotro9).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            labelFennotro9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            labelFennotro9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)labelFennotro9).ForeColor = System.Drawing.Color.Brown;
             ((System.Windows.Forms.Control)labelFennotro9).Location = new System.Drawing.Point(91, 7);
             ((System.Windows.Forms.Control)labelFennotro9).Name = "labelFennotro9";
@@ -264,7 +264,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagInMah11).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((PayControl.PayControlGeneral)txtMablagInMah11).ButtonShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagInMah11).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtMablagInMah11).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtMablagInMah11).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagInMah11).HistoryString = "MablagHokmHogugi";
             ((PayControl.PayControlGeneral)txtMablagInMah11).HistoryType = CL.General.HistoyType.Field;
             this.txtMablagInMah11.InsertVirgol = true;
@@ -290,7 +290,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagMande11).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((PayControl.PayControlGeneral)txtMablagMande11).ButtonShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagMande11).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtMablagMande11).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtMablagMande11).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagMande11).Enabled = false;
             ((PayControl.PayControlGeneral)txtMablagMande11).HistoryString = "";
             ((PayControl.PayControlGeneral)txtMablagMande11).HistoryType = CL.General.HistoyType.None;
@@ -317,7 +317,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagGestMahane20).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((PayControl.PayControlGeneral)txtMablagGestMahane20).ButtonShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagGestMahane20).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtMablagGestMahane20).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtMablagGestMahane20).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagGestMahane20).Enabled = false;
             ((PayControl.PayControlGeneral)txtMablagGestMahane20).HistoryString = "";
             ((PayControl.PayControlGeneral)txtMablagGestMahane20).HistoryType = CL.General.HistoyType.None;
@@ -344,7 +344,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagMande12).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right))); 
             ((PayControl.PayControlGeneral)txtMablagMande12).ButtonShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagMande12).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtMablagMande12).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtMablagMande12).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagMande12).Enabled = false;
             ((PayControl.PayControlGeneral)txtMablagMande12).HistoryString = "";
             ((PayControl.PayControlGeneral)txtMablagMande12).HistoryType = CL.General.HistoyType.None;
@@ -371,7 +371,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagGestMahane19).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((PayControl.PayControlGeneral)txtMablagGestMahane19).ButtonShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagGestMahane19).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtMablagGestMahane19).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtMablagGestMahane19).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagGestMahane19).Enabled = false;
             ((PayControl.PayControlGeneral)txtMablagGestMahane19).HistoryString = "";
             ((PayControl.PayControlGeneral)txtMablagGestMahane19).HistoryType = CL.General.HistoyType.None;
@@ -398,7 +398,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagMande13).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((PayControl.PayControlGeneral)txtMablagMande13).ButtonShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagMande13).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtMablagMande13).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtMablagMande13).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagMande13).Enabled = false;
             ((PayControl.PayControlGeneral)txtMablagMande13).HistoryString = "";
             ((PayControl.PayControlGeneral)txtMablagMande13).HistoryType = CL.General.HistoyType.None;
@@ -425,7 +425,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagGestMahane18).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right))); 
             ((PayControl.PayControlGeneral)txtMablagGestMahane18).ButtonShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagGestMahane18).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtMablagGestMahane18).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtMablagGestMahane18).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagGestMahane18).Enabled = false;
             ((PayControl.PayControlGeneral)txtMablagGestMahane18).HistoryString = "";
             ((PayControl.PayControlGeneral)txtMablagGestMahane18).HistoryType = CL.General.HistoyType.None;
@@ -452,7 +452,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagMande14).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((PayControl.PayControlGeneral)txtMablagMande14).ButtonShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagMande14).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtMablagMande14).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtMablagMande14).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagMande14).Enabled = false;
             ((PayControl.PayControlGeneral)txtMablagMande14).HistoryString = "";
             ((PayControl.PayControlGeneral)txtMablagMande14).HistoryType = CL.General.HistoyType.None;
@@ -479,7 +479,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagGestMahane17).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((PayControl.PayControlGeneral)txtMablagGestMahane17).ButtonShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagGestMahane17).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtMablagGestMahane17).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtMablagGestMahane17).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagGestMahane17).Enabled = false;
             ((PayControl.PayControlGeneral)txtMablagGestMahane17).HistoryString = "";
             ((PayControl.PayControlGeneral)txtMablagGestMahane17).HistoryType = CL.General.HistoyType.None;
@@ -506,7 +506,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagMande15).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right))); 
             ((PayControl.PayControlGeneral)txtMablagMande15).ButtonShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagMande15).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtMablagMande15).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtMablagMande15).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagMande15).Enabled = false;
             ((PayControl.PayControlGeneral)txtMablagMande15).HistoryString = "";
             ((PayControl.PayControlGeneral)txtMablagMande15).HistoryType = CL.General.HistoyType.None;
@@ -533,7 +533,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagGestMahane16).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((PayControl.PayControlGeneral)txtMablagGestMahane16).ButtonShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagGestMahane16).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtMablagGestMahane16).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtMablagGestMahane16).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagGestMahane16).Enabled = false;
             ((PayControl.PayControlGeneral)txtMablagGestMahane16).HistoryString = "";
             ((PayControl.PayControlGeneral)txtMablagGestMahane16).HistoryType = CL.General.HistoyType.None;
@@ -560,7 +560,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagMande16).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((PayControl.PayControlGeneral)txtMablagMande16).ButtonShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagMande16).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtMablagMande16).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtMablagMande16).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagMande16).Enabled = false;
             ((PayControl.PayControlGeneral)txtMablagMande16).HistoryString = "";
             ((PayControl.PayControlGeneral)txtMablagMande16).HistoryType = CL.General.HistoyType.None;
@@ -587,7 +587,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagGestMahane15).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((PayControl.PayControlGeneral)txtMablagGestMahane15).ButtonShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagGestMahane15).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtMablagGestMahane15).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtMablagGestMahane15).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagGestMahane15).Enabled = false;
             ((PayControl.PayControlGeneral)txtMablagGestMahane15).HistoryString = "";
             ((PayControl.PayControlGeneral)txtMablagGestMahane15).HistoryType = CL.General.HistoyType.None;
@@ -614,7 +614,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagMande17).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right))); 
             ((PayControl.PayControlGeneral)txtMablagMande17).ButtonShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagMande17).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtMablagMande17).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtMablagMande17).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagMande17).Enabled = false;
             ((PayControl.PayControlGeneral)txtMablagMande17).HistoryString = "";
             ((PayControl.PayControlGeneral)txtMablagMande17).HistoryType = CL.General.HistoyType.None;
@@ -641,7 +641,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagGestMahane14).Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             ((PayControl.PayControlGeneral)txtMablagGestMahane14).ButtonShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagGestMahane14).Control1ShowHide = null;
-            ((PayControl.PayControlGeneral)txtMablagGestMahane14).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment_BookKeepingPayment_Account;
+            ((PayControl.PayControlGeneral)txtMablagGestMahane14).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagGestMahane14).Enabled = false;
             ((PayControl.PayControlGeneral)txtMablagGestMahane14).HistoryString = "";
             ((PayControl.PayControlGeneral)txtMablagGestMahane14).HistoryType = CL.General.HistoyType.None;

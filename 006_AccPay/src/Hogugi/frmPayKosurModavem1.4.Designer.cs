@@ -7,7 +7,7 @@ namespace Acc.Pay.Hogugi {
             this.txtNumGest10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGest10.ButtonShowHide = null;
             this.txtNumGest10.Control1ShowHide = null;
-            this.txtNumGest10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtNumGest10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest10.Enabled = false;
             this.txtNumGest10.HistoryString = "";
             this.txtNumGest10.HistoryType = CL.General.HistoyType.N;
@@ -38,7 +38,7 @@ namespace Acc.Pay.Hogugi {
             // labelAmin3
             // 
             this.labelAmin3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.labelAmin3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin3.ForeColor = System.Drawing.Color.Blue;
             this.labelAmin3.Location = new System.Drawing.Point(273, 7);
             this.labelAmin3.Name = "labelAmin3";
@@ -54,7 +54,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol1.ButtonShowHide = null;
             this.txtMablagKol1.Control1ShowHide = null;
-            this.txtMablagKol1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagKol1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol1.Enabled = false;
             this.txtMablagKol1.HistoryString = "";
             this.txtMablagKol1.HistoryType = CL.General.HistoyType.N;
@@ -87,7 +87,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol2.ButtonShowHide = null;
             this.txtMablagKol2.Control1ShowHide = null;
-            this.txtMablagKol2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagKol2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol2.Enabled = false;
             this.txtMablagKol2.HistoryString = "";
             this.txtMablagKol2.HistoryType = CL.General.HistoyType.N;
@@ -120,7 +120,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol3.ButtonShowHide = null;
             this.txtMablagKol3.Control1ShowHide = null;
-            this.txtMablagKol3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagKol3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol3.Enabled = false;
             this.txtMablagKol3.HistoryString = "";
             this.txtMablagKol3.HistoryType = CL.General.HistoyType.N;
@@ -153,7 +153,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol4.ButtonShowHide = null;
             this.txtMablagKol4.Control1ShowHide = null;
-            this.txtMablagKol4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagKol4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol4.Enabled = false;
             this.txtMablagKol4.HistoryString = "";
             this.txtMablagKol4.HistoryType = CL.General.HistoyType.N;
@@ -186,7 +186,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol5.ButtonShowHide = null;
             this.txtMablagKol5.Control1ShowHide = null;
-            this.txtMablagKol5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagKol5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol5.Enabled = false;
             this.txtMablagKol5.HistoryString = "";
             this.txtMablagKol5.HistoryType = CL.General.HistoyType.N;
@@ -219,7 +219,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol6.ButtonShowHide = null;
             this.txtMablagKol6.Control1ShowHide = null;
-            this.txtMablagKol6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagKol6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol6.Enabled = false;
             this.txtMablagKol6.HistoryString = "";
             this.txtMablagKol6.HistoryType = CL.General.HistoyType.N;
@@ -252,7 +252,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol7.ButtonShowHide = null;
             this.txtMablagKol7.Control1ShowHide = null;
-            this.txtMablagKol7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagKol7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol7.Enabled = false;
             this.txtMablagKol7.HistoryString = "";
             this.txtMablagKol7.HistoryType = CL.General.HistoyType.N;
@@ -285,7 +285,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol8.ButtonShowHide = null;
             this.txtMablagKol8.Control1ShowHide = null;
-            this.txtMablagKol8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagKol8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol8.Enabled = false;
             this.txtMablagKol8.HistoryString = "";
             this.txtMablagKol8.HistoryType = CL.General.HistoyType.N;
@@ -318,7 +318,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol9.ButtonShowHide = null;
             this.txtMablagKol9.Control1ShowHide = null;
-            this.txtMablagKol9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagKol9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol9.Enabled = false;
             this.txtMablagKol9.HistoryString = "";
             this.txtMablagKol9.HistoryType = CL.General.HistoyType.N;
@@ -351,7 +351,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol10.ButtonShowHide = null;
             this.txtMablagKol10.Control1ShowHide = null;
-            this.txtMablagKol10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagKol10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol10.Enabled = false;
             this.txtMablagKol10.HistoryString = "";
             this.txtMablagKol10.HistoryType = CL.General.HistoyType.N;
@@ -382,7 +382,7 @@ namespace Acc.Pay.Hogugi {
             // labelAmin2
             // 
             this.labelAmin2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.ForeColor = System.Drawing.Color.Blue;
             this.labelAmin2.Location = new System.Drawing.Point(364, 7);
             this.labelAmin2.Name = "labelAmin2";
@@ -396,7 +396,7 @@ namespace Acc.Pay.Hogugi {
             // labelAmin1
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.ForeColor = System.Drawing.Color.Blue;
             this.labelAmin1.Location = new System.Drawing.Point(495, 7);
             this.labelAmin1.Name = "labelAmin1";
@@ -412,7 +412,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane1.ButtonShowHide = null;
             this.txtMablagGestMahane1.Control1ShowHide = null;
-            this.txtMablagGestMahane1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagGestMahane1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane1.Enabled = false;
             this.txtMablagGestMahane1.HistoryString = "";
             this.txtMablagGestMahane1.HistoryType = CL.General.HistoyType.N;
@@ -445,7 +445,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane2.ButtonShowHide = null;
             this.txtMablagGestMahane2.Control1ShowHide = null;
-            this.txtMablagGestMahane2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagGestMahane2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane2.Enabled = false;
             this.txtMablagGestMahane2.HistoryString = "";
             this.txtMablagGestMahane2.HistoryType = CL.General.HistoyType.N;
@@ -478,7 +478,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane3.ButtonShowHide = null;
             this.txtMablagGestMahane3.Control1ShowHide = null;
-            this.txtMablagGestMahane3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagGestMahane3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane3.Enabled = false;
             this.txtMablagGestMahane3.HistoryString = "";
             this.txtMablagGestMahane3.HistoryType = CL.General.HistoyType.N;
@@ -511,7 +511,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane4.ButtonShowHide = null;
             this.txtMablagGestMahane4.Control1ShowHide = null;
-            this.txtMablagGestMahane4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagGestMahane4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane4.Enabled = false;
             this.txtMablagGestMahane4.HistoryString = "";
             this.txtMablagGestMahane4.HistoryType = CL.General.HistoyType.N;
@@ -544,7 +544,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane5.ButtonShowHide = null;
             this.txtMablagGestMahane5.Control1ShowHide = null;
-            this.txtMablagGestMahane5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagGestMahane5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane5.Enabled = false;
             this.txtMablagGestMahane5.HistoryString = "";
             this.txtMablagGestMahane5.HistoryType = CL.General.HistoyType.N;
@@ -577,7 +577,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane6.ButtonShowHide = null;
             this.txtMablagGestMahane6.Control1ShowHide = null;
-            this.txtMablagGestMahane6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagGestMahane6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane6.Enabled = false;
             this.txtMablagGestMahane6.HistoryString = "";
             this.txtMablagGestMahane6.HistoryType = CL.General.HistoyType.N;
@@ -610,7 +610,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane7.ButtonShowHide = null;
             this.txtMablagGestMahane7.Control1ShowHide = null;
-            this.txtMablagGestMahane7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagGestMahane7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane7.Enabled = false;
             this.txtMablagGestMahane7.HistoryString = "";
             this.txtMablagGestMahane7.HistoryType = CL.General.HistoyType.N;
@@ -643,7 +643,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane8.ButtonShowHide = null;
             this.txtMablagGestMahane8.Control1ShowHide = null;
-            this.txtMablagGestMahane8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagGestMahane8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane8.Enabled = false;
             this.txtMablagGestMahane8.HistoryString = "";
             this.txtMablagGestMahane8.HistoryType = CL.General.HistoyType.N;
@@ -676,7 +676,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane9.ButtonShowHide = null;
             this.txtMablagGestMahane9.Control1ShowHide = null;
-            this.txtMablagGestMahane9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagGestMahane9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane9.Enabled = false;
             this.txtMablagGestMahane9.HistoryString = "";
             this.txtMablagGestMahane9.HistoryType = CL.General.HistoyType.N;
@@ -709,7 +709,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane10.ButtonShowHide = null;
             this.txtMablagGestMahane10.Control1ShowHide = null;
-            this.txtMablagGestMahane10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagGestMahane10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane10.Enabled = false;
             this.txtMablagGestMahane10.HistoryString = "";
             this.txtMablagGestMahane10.HistoryType = CL.General.HistoyType.N;
@@ -742,7 +742,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagInMah1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah1.ButtonShowHide = null;
             this.txtMablagInMah1.Control1ShowHide = null;
-            this.txtMablagInMah1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagInMah1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah1.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah1.HistoryType = CL.General.HistoyType.Y;
             this.txtMablagInMah1.InsertVirgol = true;
@@ -774,7 +774,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagInMah2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah2.ButtonShowHide = null;
             this.txtMablagInMah2.Control1ShowHide = null;
-            this.txtMablagInMah2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.R;
+            this.txtMablagInMah2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah2.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah2.HistoryType = CL.General.HistoyType.Y;
             this.txtMablagInMah2.InsertVirgol = true;

@@ -11,7 +11,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagMande18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagMande18.ButtonShowHide = null;
             this.txtMablagMande18.Control1ShowHide = null;
-            this.txtMablagMande18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.txtMablagMande18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagMande18.Enabled = false;
             this.txtMablagMande18.HistoryString = "";
             this.txtMablagMande18.HistoryType = CL.General.HistoyType.Input;
@@ -44,7 +44,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagGestMahane13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane13.ButtonShowHide = null;
             this.txtMablagGestMahane13.Control1ShowHide = null;
-            this.txtMablagGestMahane13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.txtMablagGestMahane13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane13.Enabled = false;
             this.txtMablagGestMahane13.HistoryString = "";
             this.txtMablagGestMahane13.HistoryType = CL.General.HistoyType.Input;
@@ -77,7 +77,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagMande19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagMande19.ButtonShowHide = null;
             this.txtMablagMande19.Control1ShowHide = null;
-            this.txtMablagMande19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.txtMablagMande19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagMande19.Enabled = false;
             this.txtMablagMande19.HistoryString = "";
             this.txtMablagMande19.HistoryType = CL.General.HistoyType.Input;
@@ -110,7 +110,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagGestMahane12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane12.ButtonShowHide = null;
             this.txtMablagGestMahane12.Control1ShowHide = null;
-            this.txtMablagGestMahane12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.txtMablagGestMahane12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane12.Enabled = false;
             this.txtMablagGestMahane12.HistoryString = "";
             this.txtMablagGestMahane12.HistoryType = CL.General.HistoyType.Input;
@@ -143,7 +143,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagMande20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagMande20.ButtonShowHide = null;
             this.txtMablagMande20.Control1ShowHide = null;
-            this.txtMablagMande20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.txtMablagMande20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagMande20.Enabled = false;
             this.txtMablagMande20.HistoryString = "";
             this.txtMablagMande20.HistoryType = CL.General.HistoyType.Input;
@@ -176,7 +176,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagGestMahane11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane11.ButtonShowHide = null;
             this.txtMablagGestMahane11.Control1ShowHide = null;
-            this.txtMablagGestMahane11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.txtMablagGestMahane11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane11.Enabled = false;
             this.txtMablagGestMahane11.HistoryString = "";
             this.txtMablagGestMahane11.HistoryType = CL.General.HistoyType.Input;
@@ -207,7 +207,7 @@ namespace Acc.Pay.Hogugi
             // labelAmin10
             // 
             this.labelAmin10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.labelAmin10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin10.ForeColor = System.Drawing.Color.Brown;
             this.labelAmin10.Location = new System.Drawing.Point(182, 7);
             this.labelAmin10.Name = "labelAmin10";
@@ -221,7 +221,7 @@ namespace Acc.Pay.Hogugi
             // labelAmin11
             // 
             this.labelAmin11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.labelAmin11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin11.ForeColor = System.Drawing.Color.Brown;
             this.labelAmin11.Location = new System.Drawing.Point(495, 7);
             this.labelAmin11.Name = "labelAmin11";
@@ -237,7 +237,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode11.ButtonShowHide = null;
             this.txtMablagPardakhtShode11.Control1ShowHide = null;
-            this.txtMablagPardakhtShode11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.txtMablagPardakhtShode11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode11.Enabled = false;
             this.txtMablagPardakhtShode11.HistoryString = "";
             this.txtMablagPardakhtShode11.HistoryType = CL.General.HistoyType.Input;
@@ -268,7 +268,7 @@ namespace Acc.Pay.Hogugi
             // labelAmin12
             // 
             this.labelAmin12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.labelAmin12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin12.ForeColor = System.Drawing.Color.Brown;
             this.labelAmin12.Location = new System.Drawing.Point(364, 7);
             this.labelAmin12.Name = "labelAmin12";
@@ -284,7 +284,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode12.ButtonShowHide = null;
             this.txtMablagPardakhtShode12.Control1ShowHide = null;
-            this.txtMablagPardakhtShode12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.txtMablagPardakhtShode12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode12.Enabled = false;
             this.txtMablagPardakhtShode12.HistoryString = "";
             this.txtMablagPardakhtShode12.HistoryType = CL.General.HistoyType.Input;
@@ -317,7 +317,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKol20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol20.ButtonShowHide = null;
             this.txtMablagKol20.Control1ShowHide = null;
-            this.txtMablagKol20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.txtMablagKol20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol20.Enabled = false;
             this.txtMablagKol20.HistoryString = "";
             this.txtMablagKol20.HistoryType = CL.General.HistoyType.Input;
@@ -350,7 +350,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode13.ButtonShowHide = null;
             this.txtMablagPardakhtShode13.Control1ShowHide = null;
-            this.txtMablagPardakhtShode13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.txtMablagPardakhtShode13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode13.Enabled = false;
             this.txtMablagPardakhtShode13.HistoryString = "";
             this.txtMablagPardakhtShode13.HistoryType = CL.General.HistoyType.Input;
@@ -383,7 +383,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKol19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol19.ButtonShowHide = null;
             this.txtMablagKol19.Control1ShowHide = null;
-            this.txtMablagKol19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.txtMablagKol19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol19.Enabled = false;
             this.txtMablagKol19.HistoryString = "";
             this.txtMablagKol19.HistoryType = CL.General.HistoyType.Input;
@@ -416,7 +416,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode14.ButtonShowHide = null;
             this.txtMablagPardakhtShode14.Control1ShowHide = null;
-            this.txtMablagPardakhtShode14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.txtMablagPardakhtShode14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode14.Enabled = false;
             this.txtMablagPardakhtShode14.HistoryString = "";
             this.txtMablagPardakhtShode14.HistoryType = CL.General.HistoyType.Input;
@@ -449,7 +449,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKol18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol18.ButtonShowHide = null;
             this.txtMablagKol18.Control1ShowHide = null;
-            this.txtMablagKol18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.txtMablagKol18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol18.Enabled = false;
             this.txtMablagKol18.HistoryString = "";
             this.txtMablagKol18.HistoryType = CL.General.HistoyType.Input;
@@ -482,7 +482,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode15.ButtonShowHide = null;
             this.txtMablagPardakhtShode15.Control1ShowHide = null;
-            this.txtMablagPardakhtShode15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.txtMablagPardakhtShode15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode15.Enabled = false;
             this.txtMablagPardakhtShode15.HistoryString = "";
             this.txtMablagPardakhtShode15.HistoryType = CL.General.HistoyType.Input;
@@ -515,7 +515,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKol17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol17.ButtonShowHide = null;
             this.txtMablagKol17.Control1ShowHide = null;
-            this.txtMablagKol17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.txtMablagKol17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol17.Enabled = false;
             this.txtMablagKol17.HistoryString = "";
             this.txtMablagKol17.HistoryType = CL.General.HistoyType.Input;
@@ -548,7 +548,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode16.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode16.ButtonShowHide = null;
             this.txtMablagPardakhtShode16.Control1ShowHide = null;
-            this.txtMablagPardakhtShode16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.txtMablagPardakhtShode16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode16.Enabled = false;
             this.txtMablagPardakhtShode16.HistoryString = "";
             this.txtMablagPardakhtShode16.HistoryType = CL.General.HistoyType.Input;
@@ -581,7 +581,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKol16.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol16.ButtonShowHide = null;
             this.txtMablagKol16.Control1ShowHide = null;
-            this.txtMablagKol16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.txtMablagKol16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol16.Enabled = false;
             this.txtMablagKol16.HistoryString = "";
             this.txtMablagKol16.HistoryType = CL.General.HistoyType.Input;
@@ -614,7 +614,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode17.ButtonShowHide = null;
             this.txtMablagPardakhtShode17.Control1ShowHide = null;
-            this.txtMablagPardakhtShode17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.txtMablagPardakhtShode17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode17.Enabled = false;
             this.txtMablagPardakhtShode17.HistoryString = "";
             this.txtMablagPardakhtShode17.HistoryType = CL.General.HistoyType.Input;
@@ -647,7 +647,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKol15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol15.ButtonShowHide = null;
             this.txtMablagKol15.Control1ShowHide = null;
-            this.txtMablagKol15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.txtMablagKol15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol15.Enabled = false;
             this.txtMablagKol15.HistoryString = "";
             this.txtMablagKol15.HistoryType = CL.General.HistoyType.Input;
@@ -680,7 +680,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode18.ButtonShowHide = null;
             this.txtMablagPardakhtShode18.Control1ShowHide = null;
-            this.txtMablagPardakhtShode18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.txtMablagPardakhtShode18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode18.Enabled = false;
             this.txtMablagPardakhtShode18.HistoryString = "";
             this.txtMablagPardakhtShode18.HistoryType = CL.General.HistoyType.Input;
@@ -713,7 +713,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKol14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKol14.ButtonShowHide = null;
             this.txtMablagKol14.Control1ShowHide = null;
-            this.txtMablagKol14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.txtMablagKol14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol14.Enabled = false;
             this.txtMablagKol14.HistoryString = "";
             this.txtMablagKol14.HistoryType = CL.General.HistoyType.Input;
@@ -746,7 +746,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode19.ButtonShowHide = null;
             this.txtMablagPardakhtShode19.Control1ShowHide = null;
-            this.txtMablagPardakhtShode19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.txtMablagPardakhtShode19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode19.Enabled = false;
             this.txtMablagPardakhtShode19.HistoryString = "";
             this.txtMablagPardakhtShode19.HistoryType = CL.General.HistoyType.Input;

@@ -151,7 +151,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtTedadGest.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTedadGest.ButtonShowHide = null;
-            this.txtTedadGest.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTedadGest.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTedadGest.HistoryString = "MablagHokmHogugi";
             this.txtTedadGest.HistoryType = CL.General.HistoyType.Save;
             this.txtTedadGest.InsertVirgol = true;
@@ -181,7 +181,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGest.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGest.ButtonShowHide = null;
-            this.txtMablagGest.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagGest.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGest.HistoryString = "MablagHokmHogugi";
             this.txtMablagGest.HistoryType = CL.General.HistoyType.Save;
             this.txtMablagGest.InsertVirgol = true;
@@ -213,7 +213,7 @@ namespace Acc.Pay.Hogugi
             this.txtDateStart.CheckDateOnEmptyNoEror = false;
             this.txtDateStart.CheckDateOnEnterKey = true;
             this.txtDateStart.CheckDoreMali = false;
-            this.txtDateStart.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateStart.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStart.HistoryString = null;
             this.txtDateStart.HistoryType = CL.General.HistoyType.None;
             this.txtDateStart.LabelText = "تاریخ شروع :";
@@ -235,7 +235,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagKosur.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKosur.ButtonShowHide = null;
-            this.txtMablagKosur.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKosur.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosur.HistoryString = "MablagHokmHogugi";
             this.txtMablagKosur.HistoryType = CL.General.HistoyType.Save;
             this.txtMablagKosur.InsertVirgol = true;
@@ -264,7 +264,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTozihat.ButtonShowHide = null;
-            this.txtTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihat.HistoryString = "PayFamily";
             this.txtTozihat.HistoryType = CL.General.HistoyType.Save;
             this.txtTozihat.InsertVirgol = false;
@@ -293,7 +293,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh.ButtonShowHide = null;
-            this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh.HistoryString = "PayFamily";
             this.txtSharh.HistoryType = CL.General.HistoyType.Save;
             this.txtSharh.InsertVirgol = false;
@@ -324,7 +324,7 @@ namespace Acc.Pay.Hogugi
             this.txtDateDarkhast.CheckDateOnEmptyNoEror = false;
             this.txtDateDarkhast.CheckDateOnEnterKey = true;
             this.txtDateDarkhast.CheckDoreMali = false;
-            this.txtDateDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateDarkhast.HistoryString = null;
             this.txtDateDarkhast.HistoryType = CL.General.HistoyType.None;
             this.txtDateDarkhast.LabelText = "تاریخ درخواست :";
@@ -345,7 +345,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagDarkhasti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagDarkhasti.ButtonShowHide = null;
-            this.txtMablagDarkhasti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagDarkhasti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagDarkhasti.HistoryString = "MablagHokmHogugi";
             this.txtMablagDarkhasti.HistoryType = CL.General.HistoyType.Save;
             this.txtMablagDarkhasti.InsertVirgol = true;
@@ -373,8 +373,8 @@ namespace Acc.Pay.Hogugi
             // cmbDarkhastType
             // 
             this.cmbDarkhastType.Control1ShowHide = null;
-            this.cmbDarkhastType.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbDarkhastType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbDarkhastType.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbDarkhastType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbDarkhastType.LabelText = "نوع درخواست :";
             this.cmbDarkhastType.Location = new System.Drawing.Point(579, 51);
             this.cmbDarkhastType.Name = "cmbDarkhastType";
@@ -396,7 +396,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumDarkhast.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumDarkhast.ButtonShowHide = this.btnListVam;
-            this.txtNumDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNumDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumDarkhast.HistoryString = "MablagHokmHogugi";
             this.txtNumDarkhast.HistoryType = CL.General.HistoyType.Save;
             this.txtNumDarkhast.InsertVirgol = true;
@@ -426,8 +426,8 @@ namespace Acc.Pay.Hogugi
             // cmbVamType
             // 
             this.cmbVamType.Control1ShowHide = null;
-            this.cmbVamType.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbVamType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbVamType.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbVamType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbVamType.LabelText = "نوع وام :";
             this.cmbVamType.Location = new System.Drawing.Point(579, 83);
             this.cmbVamType.Name = "cmbVamType";

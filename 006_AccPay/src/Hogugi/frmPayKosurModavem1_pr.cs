@@ -13,7 +13,7 @@ namespace Acc.Pay.Hogugi
         /// </summary>
         private void InitializeComponentPart7()
         {
-            this.txtMablagKol13.CurrentNamingControlDataBase = NamingControlDataBase.Alphbet;
+            this.txtMablagKol13.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol13.Enabled = false;
             this.txtMablagKol13.HistoryString = "";
             this.txtMablagKol13.HistoryType = HistoyType.None;
@@ -39,7 +39,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode20.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagPardakhtShode20.ButtonShowHide = null;
             this.txtMablagPardakhtShode20.Control1ShowHide = null;
-            this.txtMablagPardakhtShode20.CurrentNamingControlDataBase = NamingControlDataBase.Alphbet;
+            this.txtMablagPardakhtShode20.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode20.Enabled = false;
             this.txtMablagPardakhtShode20.HistoryString = "";
             this.txtMablagPardakhtShode20.HistoryType = HistoyType.None;
@@ -65,7 +65,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKol12.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagKol12.ButtonShowHide = null;
             this.txtMablagKol12.Control1ShowHide = null;
-            this.txtMablagKol12.CurrentNamingControlDataBase = NamingControlDataBase.Alphbet;
+            this.txtMablagKol12.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol12.Enabled = false;
             this.txtMablagKol12.HistoryString = "";
             this.txtMablagKol12.HistoryType = HistoyType.None;
@@ -89,7 +89,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKol12.TextValueTextAlign = HorizontalAlignment.Left;
             this.txtMablagKol12.ValueCheck = 0;
             this.labelAmin13.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.labelAmin13.CurrentNamingControlDataBase = NamingControlDataBase.Alphbet;
+            this.labelAmin13.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.labelAmin13.ForeColor = Color.Brown;
             this.labelAmin13.Location = new Point(0x1c7, 7);
             this.labelAmin13.Name = "labelAmin13";
@@ -102,7 +102,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKol11.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagKol11.ButtonShowHide = null;
             this.txtMablagKol11.Control1ShowHide = null;
-            this.txtMablagKol11.CurrentNamingControlDataBase = NamingControlDataBase.Alphbet;
+            this.txtMablagKol11.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol11.Enabled = false;
             this.txtMablagKol11.HistoryString = "";
             this.txtMablagKol11.HistoryType = HistoyType.None;
@@ -128,7 +128,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumGest11.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNumGest11.ButtonShowHide = null;
             this.txtNumGest11.Control1ShowHide = null;
-            this.txtNumGest11.CurrentNamingControlDataBase = NamingControlDataBase.Alphbet;
+            this.txtNumGest11.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest11.Enabled = false;
             this.txtNumGest11.HistoryString = "";
             this.txtNumGest11.HistoryType = HistoyType.None;
@@ -152,7 +152,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumGest11.TextValueTextAlign = HorizontalAlignment.Left;
             this.txtNumGest11.ValueCheck = 0;
             this.labelAmin14.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.labelAmin14.CurrentNamingControlDataBase = NamingControlDataBase.Alphbet;
+            this.labelAmin14.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.labelAmin14.ForeColor = Color.Brown;
             this.labelAmin14.Location = new Point(0x111, 7);
             this.labelAmin14.Name = "labelAmin14";
@@ -165,7 +165,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumGest12.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNumGest12.ButtonShowHide = null;
             this.txtNumGest12.Control1ShowHide = null;
-            this.txtNumGest12.CurrentNamingControlDataBase = NamingControlDataBase.Alphbet;
+            this.txtNumGest12.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest12.Enabled = false;
             this.txtNumGest12.HistoryString = "";
             this.txtNumGest12.HistoryType = HistoyType.None;
@@ -191,7 +191,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumGest20.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNumGest20.ButtonShowHide = null;
             this.txtNumGest20.Control1ShowHide = null;
-            this.txtNumGest20.CurrentNamingControlDataBase = NamingControlDataBase.Alphbet;
+            this.txtNumGest20.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest20.Enabled = false;
             this.txtNumGest20.HistoryString = "";
             this.txtNumGest20.HistoryType = HistoyType.None;
@@ -217,7 +217,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumGest13.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNumGest13.ButtonShowHide = null;
             this.txtNumGest13.Control1ShowHide = null;
-            this.txtNumGest13.CurrentNamingControlDataBase = NamingControlDataBase.Alphbet;
+            this.txtNumGest13.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest13.Enabled = false;
             this.txtNumGest13.HistoryString = "";
             this.txtNumGest13.HistoryType = HistoyType.None;
@@ -243,7 +243,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumGest19.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNumGest19.ButtonShowHide = null;
             this.txtNumGest19.Control1ShowHide = null;
-            this.txtNumGest19.CurrentNamingControlDataBase = NamingControlDataBase.Alphbet;
+            this.txtNumGest19.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest19.Enabled = false;
             this.txtNumGest19.HistoryString = "";
             this.txtNumGest19.HistoryType = HistoyType.None;
@@ -269,7 +269,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumGest14.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNumGest14.ButtonShowHide = null;
             this.txtNumGest14.Control1ShowHide = null;
-            this.txtNumGest14.CurrentNamingControlDataBase = NamingControlDataBase.Alphbet;
+            this.txtNumGest14.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest14.Enabled = false;
             this.txtNumGest14.HistoryString = "";
             this.txtNumGest14.HistoryType = HistoyType.None;
@@ -295,7 +295,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumGest18.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNumGest18.ButtonShowHide = null;
             this.txtNumGest18.Control1ShowHide = null;
-            this.txtNumGest18.CurrentNamingControlDataBase = NamingControlDataBase.Alphbet;
+            this.txtNumGest18.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest18.Enabled = false;
             this.txtNumGest18.HistoryString = "";
             this.txtNumGest18.HistoryType = HistoyType.None;
@@ -321,7 +321,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumGest15.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNumGest15.ButtonShowHide = null;
             this.txtNumGest15.Control1ShowHide = null;
-            this.txtNumGest15.CurrentNamingControlDataBase = NamingControlDataBase.Alphbet;
+            this.txtNumGest15.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest15.Enabled = false;
             this.txtNumGest15.HistoryString = "";
             this.txtNumGest15.HistoryType = HistoyType.None;
@@ -347,7 +347,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumGest17.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNumGest17.ButtonShowHide = null;
             this.txtNumGest17.Control1ShowHide = null;
-            this.txtNumGest17.CurrentNamingControlDataBase = NamingControlDataBase.Alphbet;
+            this.txtNumGest17.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest17.Enabled = false;
             this.txtNumGest17.HistoryString = "";
             this.txtNumGest17.HistoryType = HistoyType.None;
@@ -373,7 +373,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumGest16.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNumGest16.ButtonShowHide = null;
             this.txtNumGest16.Control1ShowHide = null;
-            this.txtNumGest16.CurrentNamingControlDataBase = NamingControlDataBase.Alphbet;
+            this.txtNumGest16.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest16.Enabled = false;
             this.txtNumGest16.HistoryString = "";
             this.txtNumGest16.HistoryType = HistoyType.None;

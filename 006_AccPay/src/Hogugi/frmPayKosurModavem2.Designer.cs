@@ -261,7 +261,7 @@ namespace Acc.Pay.Hogugi
             // labelAmin5
             // 
             this.labelAmin5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.labelAmin5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin5.ForeColor = System.Drawing.Color.Blue;
             this.labelAmin5.Location = new System.Drawing.Point(277, 11);
             this.labelAmin5.Name = "labelAmin5";
@@ -276,7 +276,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagPardakhtShode1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode1.ButtonShowHide = null;
-            this.txtMablagPardakhtShode1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagPardakhtShode1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode1.Enabled = false;
             this.txtMablagPardakhtShode1.HistoryString = "";
             this.txtMablagPardakhtShode1.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -306,7 +306,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagPardakhtShode2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode2.ButtonShowHide = null;
-            this.txtMablagPardakhtShode2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagPardakhtShode2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode2.Enabled = false;
             this.txtMablagPardakhtShode2.HistoryString = "";
             this.txtMablagPardakhtShode2.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -336,7 +336,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagPardakhtShode3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode3.ButtonShowHide = null;
-            this.txtMablagPardakhtShode3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagPardakhtShode3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode3.Enabled = false;
             this.txtMablagPardakhtShode3.HistoryString = "";
             this.txtMablagPardakhtShode3.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -366,7 +366,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagPardakhtShode4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode4.ButtonShowHide = null;
-            this.txtMablagPardakhtShode4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagPardakhtShode4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode4.Enabled = false;
             this.txtMablagPardakhtShode4.HistoryString = "";
             this.txtMablagPardakhtShode4.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -396,7 +396,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagPardakhtShode5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode5.ButtonShowHide = null;
-            this.txtMablagPardakhtShode5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagPardakhtShode5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode5.Enabled = false;
             this.txtMablagPardakhtShode5.HistoryString = "";
             this.txtMablagPardakhtShode5.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -426,7 +426,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagPardakhtShode6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode6.ButtonShowHide = null;
-            this.txtMablagPardakhtShode6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagPardakhtShode6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode6.Enabled = false;
             this.txtMablagPardakhtShode6.HistoryString = "";
             this.txtMablagPardakhtShode6.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -456,7 +456,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagPardakhtShode7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode7.ButtonShowHide = null;
-            this.txtMablagPardakhtShode7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagPardakhtShode7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode7.Enabled = false;
             this.txtMablagPardakhtShode7.HistoryString = "";
             this.txtMablagPardakhtShode7.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -486,7 +486,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagPardakhtShode8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode8.ButtonShowHide = null;
-            this.txtMablagPardakhtShode8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagPardakhtShode8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode8.Enabled = false;
             this.txtMablagPardakhtShode8.HistoryString = "";
             this.txtMablagPardakhtShode8.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -516,7 +516,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagPardakhtShode9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode9.ButtonShowHide = null;
-            this.txtMablagPardakhtShode9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagPardakhtShode9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode9.Enabled = false;
             this.txtMablagPardakhtShode9.HistoryString = "";
             this.txtMablagPardakhtShode9.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -546,7 +546,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagPardakhtShode10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode10.ButtonShowHide = null;
-            this.txtMablagPardakhtShode10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagPardakhtShode10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode10.Enabled = false;
             this.txtMablagPardakhtShode10.HistoryString = "";
             this.txtMablagPardakhtShode10.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -575,7 +575,7 @@ namespace Acc.Pay.Hogugi
             // labelAmin4
             // 
             this.labelAmin4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.labelAmin4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin4.ForeColor = System.Drawing.Color.Blue;
             this.labelAmin4.Location = new System.Drawing.Point(461, 11);
             this.labelAmin4.Name = "labelAmin4";
@@ -590,7 +590,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumGest1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGest1.ButtonShowHide = null;
-            this.txtNumGest1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtNumGest1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest1.Enabled = false;
             this.txtNumGest1.HistoryString = "";
             this.txtNumGest1.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -620,7 +620,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumGest2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGest2.ButtonShowHide = null;
-            this.txtNumGest2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtNumGest2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest2.Enabled = false;
             this.txtNumGest2.HistoryString = "";
             this.txtNumGest2.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -650,7 +650,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumGest3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGest3.ButtonShowHide = null;
-            this.txtNumGest3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtNumGest3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest3.Enabled = false;
             this.txtNumGest3.HistoryString = "";
             this.txtNumGest3.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -680,7 +680,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumGest4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGest4.ButtonShowHide = null;
-            this.txtNumGest4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtNumGest4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest4.Enabled = false;
             this.txtNumGest4.HistoryString = "";
             this.txtNumGest4.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -710,7 +710,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumGest5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGest5.ButtonShowHide = null;
-            this.txtNumGest5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtNumGest5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest5.Enabled = false;
             this.txtNumGest5.HistoryString = "";
             this.txtNumGest5.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -740,7 +740,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumGest6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGest6.ButtonShowHide = null;
-            this.txtNumGest6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtNumGest6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest6.Enabled = false;
             this.txtNumGest6.HistoryString = "";
             this.txtNumGest6.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -770,7 +770,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumGest7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGest7.ButtonShowHide = null;
-            this.txtNumGest7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtNumGest7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest7.Enabled = false;
             this.txtNumGest7.HistoryString = "";
             this.txtNumGest7.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -800,7 +800,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumGest8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGest8.ButtonShowHide = null;
-            this.txtNumGest8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtNumGest8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest8.Enabled = false;
             this.txtNumGest8.HistoryString = "";
             this.txtNumGest8.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -830,7 +830,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumGest9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGest9.ButtonShowHide = null;
-            this.txtNumGest9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtNumGest9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest9.Enabled = false;
             this.txtNumGest9.HistoryString = "";
             this.txtNumGest9.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -860,7 +860,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumGest10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGest10.ButtonShowHide = null;
-            this.txtNumGest10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtNumGest10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest10.Enabled = false;
             this.txtNumGest10.HistoryString = "";
             this.txtNumGest10.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -889,7 +889,7 @@ namespace Acc.Pay.Hogugi
             // labelAmin2
             // 
             this.labelAmin2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.ForeColor = System.Drawing.Color.Blue;
             this.labelAmin2.Location = new System.Drawing.Point(370, 11);
             this.labelAmin2.Name = "labelAmin2";
@@ -903,7 +903,7 @@ namespace Acc.Pay.Hogugi
             // labelAmin1
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.ForeColor = System.Drawing.Color.Blue;
             this.labelAmin1.Location = new System.Drawing.Point(501, 11);
             this.labelAmin1.Name = "labelAmin1";
@@ -918,7 +918,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGestMahane1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane1.ButtonShowHide = null;
-            this.txtMablagGestMahane1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagGestMahane1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane1.Enabled = false;
             this.txtMablagGestMahane1.HistoryString = "";
             this.txtMablagGestMahane1.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -948,7 +948,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGestMahane2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane2.ButtonShowHide = null;
-            this.txtMablagGestMahane2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagGestMahane2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane2.Enabled = false;
             this.txtMablagGestMahane2.HistoryString = "";
             this.txtMablagGestMahane2.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -978,7 +978,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGestMahane3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane3.ButtonShowHide = null;
-            this.txtMablagGestMahane3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagGestMahane3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane3.Enabled = false;
             this.txtMablagGestMahane3.HistoryString = "";
             this.txtMablagGestMahane3.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -1008,7 +1008,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGestMahane4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane4.ButtonShowHide = null;
-            this.txtMablagGestMahane4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagGestMahane4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane4.Enabled = false;
             this.txtMablagGestMahane4.HistoryString = "";
             this.txtMablagGestMahane4.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -1038,7 +1038,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGestMahane5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane5.ButtonShowHide = null;
-            this.txtMablagGestMahane5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagGestMahane5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane5.Enabled = false;
             this.txtMablagGestMahane5.HistoryString = "";
             this.txtMablagGestMahane5.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -1068,7 +1068,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGestMahane6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane6.ButtonShowHide = null;
-            this.txtMablagGestMahane6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagGestMahane6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane6.Enabled = false;
             this.txtMablagGestMahane6.HistoryString = "";
             this.txtMablagGestMahane6.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -1098,7 +1098,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGestMahane7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane7.ButtonShowHide = null;
-            this.txtMablagGestMahane7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagGestMahane7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane7.Enabled = false;
             this.txtMablagGestMahane7.HistoryString = "";
             this.txtMablagGestMahane7.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -1128,7 +1128,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGestMahane8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane8.ButtonShowHide = null;
-            this.txtMablagGestMahane8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagGestMahane8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane8.Enabled = false;
             this.txtMablagGestMahane8.HistoryString = "";
             this.txtMablagGestMahane8.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -1158,7 +1158,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGestMahane9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane9.ButtonShowHide = null;
-            this.txtMablagGestMahane9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagGestMahane9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane9.Enabled = false;
             this.txtMablagGestMahane9.HistoryString = "";
             this.txtMablagGestMahane9.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -1188,7 +1188,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGestMahane10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane10.ButtonShowHide = null;
-            this.txtMablagGestMahane10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagGestMahane10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane10.Enabled = false;
             this.txtMablagGestMahane10.HistoryString = "";
             this.txtMablagGestMahane10.HistoryType = CL.General.HistoyType.PreValueAtuo;
@@ -1218,7 +1218,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagInMah1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah1.ButtonShowHide = null;
-            this.txtMablagInMah1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagInMah1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah1.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah1.HistoryType = CL.General.HistoyType.AfterShowMessage;
             this.txtMablagInMah1.InsertVirgol = true;
@@ -1247,7 +1247,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagInMah2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah2.ButtonShowHide = null;
-            this.txtMablagInMah2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagInMah2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah2.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah2.HistoryType = CL.General.HistoyType.AfterShowMessage;
             this.txtMablagInMah2.InsertVirgol = true;
@@ -1276,7 +1276,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagInMah3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah3.ButtonShowHide = null;
-            this.txtMablagInMah3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagInMah3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah3.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah3.HistoryType = CL.General.HistoyType.AfterShowMessage;
             this.txtMablagInMah3.InsertVirgol = true;
@@ -1305,7 +1305,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagInMah4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah4.ButtonShowHide = null;
-            this.txtMablagInMah4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagInMah4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah4.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah4.HistoryType = CL.General.HistoyType.AfterShowMessage;
             this.txtMablagInMah4.InsertVirgol = true;
@@ -1334,7 +1334,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagInMah5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah5.ButtonShowHide = null;
-            this.txtMablagInMah5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagInMah5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah5.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah5.HistoryType = CL.General.HistoyType.AfterShowMessage;
             this.txtMablagInMah5.InsertVirgol = true;
@@ -1363,7 +1363,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagInMah6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah6.ButtonShowHide = null;
-            this.txtMablagInMah6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagInMah6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah6.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah6.HistoryType = CL.General.HistoyType.AfterShowMessage;
             this.txtMablagInMah6.InsertVirgol = true;
@@ -1392,7 +1392,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagInMah7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah7.ButtonShowHide = null;
-            this.txtMablagInMah7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagInMah7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah7.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah7.HistoryType = CL.General.HistoyType.AfterShowMessage;
             this.txtMablagInMah7.InsertVirgol = true;
@@ -1421,7 +1421,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagInMah8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah8.ButtonShowHide = null;
-            this.txtMablagInMah8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagInMah8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah8.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah8.HistoryType = CL.General.HistoyType.AfterShowMessage;
             this.txtMablagInMah8.InsertVirgol = true;
@@ -1450,7 +1450,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagInMah9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah9.ButtonShowHide = null;
-            this.txtMablagInMah9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagInMah9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah9.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah9.HistoryType = CL.General.HistoyType.AfterShowMessage;
             this.txtMablagInMah9.InsertVirgol = true;
@@ -1479,7 +1479,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagInMah10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah10.ButtonShowHide = null;
-            this.txtMablagInMah10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagInMah10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah10.HistoryString = "MablagHokmHogugi";
             this.txtMablagInMah10.HistoryType = CL.General.HistoyType.AfterShowMessage;
             this.txtMablagInMah10.InsertVirgol = true;

@@ -145,7 +145,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGest.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGest.ButtonShowHide = null;
-            this.txtMablagGest.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pay;
+            this.txtMablagGest.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGest.HistoryString = "MablagHokmHogugi";
             this.txtMablagGest.HistoryType = CL.General.HistoyType.Local;
             this.txtMablagGest.InsertVirgol = true;
@@ -176,7 +176,7 @@ namespace Acc.Pay.Hogugi
             this.txtDateStart.CheckDateOnEmptyNoEror = false;
             this.txtDateStart.CheckDateOnEnterKey = true;
             this.txtDateStart.CheckDoreMali = false;
-            this.txtDateStart.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pay;
+            this.txtDateStart.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStart.HistoryString = null;
             this.txtDateStart.HistoryType = CL.General.HistoyType.None;
             this.txtDateStart.LabelText = "تاریخ  :";
@@ -198,7 +198,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTozihat.ButtonShowHide = null;
-            this.txtTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pay;
+            this.txtTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihat.HistoryString = "PayFamily";
             this.txtTozihat.HistoryType = CL.General.HistoyType.Local;
             this.txtTozihat.InsertVirgol = false;
@@ -227,7 +227,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh.ButtonShowHide = null;
-            this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pay;
+            this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh.HistoryString = "PayFamily";
             this.txtSharh.HistoryType = CL.General.HistoyType.Local;
             this.txtSharh.InsertVirgol = false;
@@ -255,8 +255,8 @@ namespace Acc.Pay.Hogugi
             // cmbDarkhastType
             // 
             this.cmbDarkhastType.Control1ShowHide = null;
-            this.cmbDarkhastType.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbDarkhastType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pay;
+            this.cmbDarkhastType.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbDarkhastType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbDarkhastType.LabelText = "نوع تغییرات :";
             this.cmbDarkhastType.Location = new System.Drawing.Point(579, 51);
             this.cmbDarkhastType.Name = "cmbDarkhastType";
@@ -277,7 +277,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumDarkhast.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumDarkhast.ButtonShowHide = this.btnListVam;
-            this.txtNumDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pay;
+            this.txtNumDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumDarkhast.HistoryString = "MablagHokmHogugi";
             this.txtNumDarkhast.HistoryType = CL.General.HistoyType.Local;
             this.txtNumDarkhast.InsertVirgol = true;
@@ -307,8 +307,8 @@ namespace Acc.Pay.Hogugi
             // cmbVamType
             // 
             this.cmbVamType.Control1ShowHide = null;
-            this.cmbVamType.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbVamType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pay;
+            this.cmbVamType.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbVamType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbVamType.LabelText = "نوع کسور :";
             this.cmbVamType.Location = new System.Drawing.Point(579, 83);
             this.cmbVamType.Name = "cmbVamType";

@@ -79,7 +79,7 @@ namespace Acc.Pay.Hogugi
         private string ReturnCodeGadvalField(pyGadavel pyGad)
         {
             pyGadavelComponent pyGadCmp = new pyGadavelComponent();
-            pyGadCmp.LoadGadavelFromCodeAndType(pyGad, GadavelControlDataBase.tbl_pyGadavel);
+            pyGadCmp.LoadGadavelFromCodeAndType(pyGad, GadavelControlDataBase.DataBaseSalMali);
             return pyGad.CodeGadavel.ToString();
         }
 

@@ -346,8 +346,8 @@ namespace Acc.Pay.Hogugi
             // 
             this.cmbFilter3Ta.ButtonShowHide = null;
             this.cmbFilter3Ta.Control1ShowHide = null;
-            this.cmbFilter3Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.PersonelPey_Az;
-            this.cmbFilter3Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.PersonelPey_Az;
+            this.cmbFilter3Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter3Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter3Ta.HistoryString = null;
             this.cmbFilter3Ta.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter3Ta.LabelText = "فیلتر سوم :";
@@ -368,8 +368,8 @@ namespace Acc.Pay.Hogugi
             // 
             this.cmbFilter2Ta.ButtonShowHide = null;
             this.cmbFilter2Ta.Control1ShowHide = null;
-            this.cmbFilter2Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.PersonelPey_Az;
-            this.cmbFilter2Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.PersonelPey_Az;
+            this.cmbFilter2Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter2Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter2Ta.HistoryString = null;
             this.cmbFilter2Ta.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter2Ta.LabelText = "فیلتر دوم :";
@@ -390,8 +390,8 @@ namespace Acc.Pay.Hogugi
             // 
             this.cmbFilter1Ta.ButtonShowHide = null;
             this.cmbFilter1Ta.Control1ShowHide = null;
-            this.cmbFilter1Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.PersonelPey_Az;
-            this.cmbFilter1Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.PersonelPey_Az;
+            this.cmbFilter1Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter1Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter1Ta.HistoryString = null;
             this.cmbFilter1Ta.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter1Ta.LabelText = "فیلتر اول :";
@@ -412,8 +412,8 @@ namespace Acc.Pay.Hogugi
             // 
             this.cmbFilter3Az.ButtonShowHide = null;
             this.cmbFilter3Az.Control1ShowHide = null;
-            this.cmbFilter3Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.PersonelPey_Az;
-            this.cmbFilter3Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.PersonelPey_Az;
+            this.cmbFilter3Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter3Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter3Az.HistoryString = null;
             this.cmbFilter3Az.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter3Az.LabelText = "فیلتر سوم :";
@@ -476,8 +476,8 @@ namespace Acc.Pay.Hogugi
             // 
             this.cmbFilter2Az.ButtonShowHide = null;
             this.cmbFilter2Az.Control1ShowHide = null;
-            this.cmbFilter2Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.PersonelPey_Az;
-            this.cmbFilter2Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.PersonelPey_Az;
+            this.cmbFilter2Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter2Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter2Az.HistoryString = null;
             this.cmbFilter2Az.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter2Az.LabelText = "فیلتر دوم :";
@@ -540,8 +540,8 @@ namespace Acc.Pay.Hogugi
             // 
             this.cmbFilter1Az.ButtonShowHide = null;
             this.cmbFilter1Az.Control1ShowHide = null;
-            this.cmbFilter1Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.PersonelPey_Az;
-            this.cmbFilter1Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.PersonelPey_Az;
+            this.cmbFilter1Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter1Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter1Az.HistoryString = null;
             this.cmbFilter1Az.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter1Az.LabelText = "فیلتر اول :";

@@ -150,7 +150,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif1.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif1.HistoryString = "MablagHokmHogugi";
             this.txtMablagParametr1HogugRadif1.HistoryType = CL.General.HistoyType.Mablag;
             this.txtMablagParametr1HogugRadif1.InsertVirgol = true;
@@ -175,7 +175,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif2.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif2.HistoryString = "MablagHokmHogugi";
             this.txtMablagParametr1HogugRadif2.HistoryType = CL.General.HistoyType.Mablag;
             this.txtMablagParametr1HogugRadif2.InsertVirgol = true;
@@ -200,7 +200,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif3.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif3.HistoryString = "MablagHokmHogugi";
             this.txtMablagParametr1HogugRadif3.HistoryType = CL.General.HistoyType.Mablag;
             this.txtMablagParametr1HogugRadif3.InsertVirgol = true;
@@ -225,7 +225,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif4.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif4.HistoryString = "MablagHokmHogugi";
             this.txtMablagParametr1HogugRadif4.HistoryType = CL.General.HistoyType.Mablag;
             this.txtMablagParametr1HogugRadif4.InsertVirgol = true;
@@ -250,7 +250,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif5.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif5.HistoryString = "MablagHokmHogugi";
             this.txtMablagParametr1HogugRadif5.HistoryType = CL.General.HistoyType.Mablag;
             this.txtMablagParametr1HogugRadif5.InsertVirgol = true;
@@ -275,7 +275,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif6.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif6.HistoryString = "MablagHokmHogugi";
             this.txtMablagParametr1HogugRadif6.HistoryType = CL.General.HistoyType.Mablag;
             this.txtMablagParametr1HogugRadif6.InsertVirgol = true;
@@ -300,7 +300,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif20.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif20.HistoryString = "MablagHokmHogugi";
             this.txtMablagParametr1HogugRadif20.HistoryType = CL.General.HistoyType.Mablag;
             this.txtMablagParametr1HogugRadif20.InsertVirgol = true;
@@ -325,7 +325,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif7.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif7.HistoryString = "MablagHokmHogugi";
             this.txtMablagParametr1HogugRadif7.HistoryType = CL.General.HistoyType.Mablag;
             this.txtMablagParametr1HogugRadif7.InsertVirgol = true;
@@ -350,7 +350,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif19.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif19.HistoryString = "MablagHokmHogugi";
             this.txtMablagParametr1HogugRadif19.HistoryType = CL.General.HistoyType.Mablag;
             this.txtMablagParametr1HogugRadif19.InsertVirgol = true;
@@ -375,7 +375,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif8.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif8.HistoryString = "MablagHokmHogugi";
             this.txtMablagParametr1HogugRadif8.HistoryType = CL.General.HistoyType.Mablag;
             this.txtMablagParametr1HogugRadif8.InsertVirgol = true;
@@ -400,7 +400,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif18.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif18.HistoryString = "MablagHokmHogugi";
             this.txtMablagParametr1HogugRadif18.HistoryType = CL.General.HistoyType.Mablag;
             this.txtMablagParametr1HogugRadif18.InsertVirgol = true;
@@ -425,7 +425,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif9.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif9.HistoryString = "MablagHokmHogugi";
             this.txtMablagParametr1HogugRadif9.HistoryType = CL.General.HistoyType.Mablag;
             this.txtMablagParametr1HogugRadif9.InsertVirgol = true;
@@ -450,7 +450,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif17.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif17.HistoryString = "MablagHokmHogugi";
             this.txtMablagParametr1HogugRadif17.HistoryType = CL.General.HistoyType.Mablag;
             this.txtMablagParametr1HogugRadif17.InsertVirgol = true;
@@ -475,7 +475,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif10.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif10.HistoryString = "MablagHokmHogugi";
             this.txtMablagParametr1HogugRadif10.HistoryType = CL.General.HistoyType.Mablag;
             this.txtMablagParametr1HogugRadif10.InsertVirgol = true;
@@ -500,7 +500,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif16.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif16.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif16.HistoryString = "MablagHokmHogugi";
             this.txtMablagParametr1HogugRadif16.HistoryType = CL.General.HistoyType.Mablag;
             this.txtMablagParametr1HogugRadif16.InsertVirgol = true;
@@ -525,7 +525,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif11.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif11.HistoryString = "MablagHokmHogugi";
             this.txtMablagParametr1HogugRadif11.HistoryType = CL.General.HistoyType.Mablag;
             this.txtMablagParametr1HogugRadif11.InsertVirgol = true;
@@ -550,7 +550,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif15.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif15.HistoryString = "MablagHokmHogugi";
             this.txtMablagParametr1HogugRadif15.HistoryType = CL.General.HistoyType.Mablag;
             this.txtMablagParametr1HogugRadif15.InsertVirgol = true;
@@ -575,7 +575,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif12.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif12.HistoryString = "MablagHokmHogugi";
             this.txtMablagParametr1HogugRadif12.HistoryType = CL.General.HistoyType.Mablag;
             this.txtMablagParametr1HogugRadif12.InsertVirgol = true;
@@ -600,7 +600,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif14.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif14.HistoryString = "MablagHokmHogugi";
             this.txtMablagParametr1HogugRadif14.HistoryType = CL.General.HistoyType.Mablag;
             this.txtMablagParametr1HogugRadif14.InsertVirgol = true;
@@ -625,7 +625,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif13.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif13.HistoryString = "MablagHokmHogugi";
             this.txtMablagParametr1HogugRadif13.HistoryType = CL.General.HistoyType.Mablag;
             this.txtMablagParametr1HogugRadif13.InsertVirgol = true;

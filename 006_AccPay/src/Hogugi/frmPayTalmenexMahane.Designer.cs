@@ -591,7 +591,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif1.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif1.HistoryString = "MablagHokmHogugi";
             this.txtMablagTalmenexHogugRadif1.HistoryType = CL.General.HistoyType.HistoryString;
             this.txtMablagTalmenexHogugRadif1.InsertVirgol = true;
@@ -616,7 +616,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif2.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif2.HistoryString = "MablagHokmHogugi";
             this.txtMablagTalmenexHogugRadif2.HistoryType = CL.General.HistoyType.HistoryString;
             this.txtMablagTalmenexHogugRadif2.InsertVirgol = true;
@@ -641,7 +641,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif3.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif3.HistoryString = "MablagHokmHogugi";
             this.txtMablagTalmenexHogugRadif3.HistoryType = CL.General.HistoyType.HistoryString;
             this.txtMablagTalmenexHogugRadif3.InsertVirgol = true;
@@ -666,7 +666,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif4.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif4.HistoryString = "MablagHokmHogugi";
             this.txtMablagTalmenexHogugRadif4.HistoryType = CL.General.HistoyType.HistoryString;
             this.txtMablagTalmenexHogugRadif4.InsertVirgol = true;
@@ -691,7 +691,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif5.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif5.HistoryString = "MablagHokmHogugi";
             this.txtMablagTalmenexHogugRadif5.HistoryType = CL.General.HistoyType.HistoryString;
             this.txtMablagTalmenexHogugRadif5.InsertVirgol = true;
@@ -716,7 +716,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif6.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif6.HistoryString = "MablagHokmHogugi";
             this.txtMablagTalmenexHogugRadif6.HistoryType = CL.General.HistoyType.HistoryString;
             this.txtMablagTalmenexHogugRadif6.InsertVirgol = true;
@@ -741,7 +741,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif20.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif20.HistoryString = "MablagHokmHogugi";
             this.txtMablagTalmenexHogugRadif20.HistoryType = CL.General.HistoyType.HistoryString;
             this.txtMablagTalmenexHogugRadif20.InsertVirgol = true;
@@ -766,7 +766,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif7.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif7.HistoryString = "MablagHokmHogugi";
             this.txtMablagTalmenexHogugRadif7.HistoryType = CL.General.HistoyType.HistoryString;
             this.txtMablagTalmenexHogugRadif7.InsertVirgol = true;
@@ -791,7 +791,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif19.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif19.HistoryString = "MablagHokmHogugi";
             this.txtMablagTalmenexHogugRadif19.HistoryType = CL.General.HistoyType.HistoryString;
             this.txtMablagTalmenexHogugRadif19.InsertVirgol = true;
@@ -816,7 +816,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif8.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif8.HistoryString = "MablagHokmHogugi";
             this.txtMablagTalmenexHogugRadif8.HistoryType = CL.General.HistoyType.HistoryString;
             this.txtMablagTalmenexHogugRadif8.InsertVirgol = true;
@@ -841,7 +841,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif18.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif18.HistoryString = "MablagHokmHogugi";
             this.txtMablagTalmenexHogugRadif18.HistoryType = CL.General.HistoyType.HistoryString;
             this.txtMablagTalmenexHogugRadif18.InsertVirgol = true;
@@ -866,7 +866,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif9.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif9.HistoryString = "MablagHokmHogugi";
             this.txtMablagTalmenexHogugRadif9.HistoryType = CL.General.HistoyType.HistoryString;
             this.txtMablagTalmenexHogugRadif9.InsertVirgol = true;
@@ -891,7 +891,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif17.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif17.HistoryString = "MablagHokmHogugi";
             this.txtMablagTalmenexHogugRadif17.HistoryType = CL.General.HistoyType.HistoryString;
             this.txtMablagTalmenexHogugRadif17.InsertVirgol = true;
@@ -916,7 +916,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif10.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif10.HistoryString = "MablagHokmHogugi";
             this.txtMablagTalmenexHogugRadif10.HistoryType = CL.General.HistoyType.HistoryString;
             this.txtMablagTalmenexHogugRadif10.InsertVirgol = true;
@@ -941,7 +941,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif16.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif16.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif16.HistoryString = "MablagHokmHogugi";
             this.txtMablagTalmenexHogugRadif16.HistoryType = CL.General.HistoyType.HistoryString;
             this.txtMablagTalmenexHogugRadif16.InsertVirgol = true;
@@ -966,7 +966,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif11.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif11.HistoryString = "MablagHokmHogugi";
             this.txtMablagTalmenexHogugRadif11.HistoryType = CL.General.HistoyType.HistoryString;
             this.txtMablagTalmenexHogugRadif11.InsertVirgol = true;
@@ -991,7 +991,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif15.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif15.HistoryString = "MablagHokmHogugi";
             this.txtMablagTalmenexHogugRadif15.HistoryType = CL.General.HistoyType.HistoryString;
             this.txtMablagTalmenexHogugRadif15.InsertVirgol = true;
@@ -1016,7 +1016,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif12.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif12.HistoryString = "MablagHokmHogugi";
             this.txtMablagTalmenexHogugRadif12.HistoryType = CL.General.HistoyType.HistoryString;
             this.txtMablagTalmenexHogugRadif12.InsertVirgol = true;
@@ -1041,7 +1041,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif14.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif14.HistoryString = "MablagHokmHogugi";
             this.txtMablagTalmenexHogugRadif14.HistoryType = CL.General.HistoyType.HistoryString;
             this.txtMablagTalmenexHogugRadif14.InsertVirgol = true;
@@ -1066,7 +1066,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif13.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif13.HistoryString = "MablagHokmHogugi";
             this.txtMablagTalmenexHogugRadif13.HistoryType = CL.General.HistoyType.HistoryString;
             this.txtMablagTalmenexHogugRadif13.InsertVirgol = true;

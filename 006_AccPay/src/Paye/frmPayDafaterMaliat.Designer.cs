@@ -110,7 +110,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtNameDaftarMaliat.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtNameDaftarMaliat.ButtonShowHide = null;
-            this.txtNameDaftarMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNameDaftarMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameDaftarMaliat.HistoryString = null;
             this.txtNameDaftarMaliat.HistoryType = CL.General.HistoyType.None;
             this.txtNameDaftarMaliat.InsertVirgol = false;
@@ -135,7 +135,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtCodeDaftarMaliat.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeDaftarMaliat.ButtonShowHide = null;
-            this.txtCodeDaftarMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeDaftarMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeDaftarMaliat.HistoryString = null;
             this.txtCodeDaftarMaliat.HistoryType = CL.General.HistoyType.None;
             this.txtCodeDaftarMaliat.InsertVirgol = false;
@@ -191,7 +191,7 @@ namespace Acc.Pay.Paye
             // 
             this.lblNoeMoadi.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNoeMoadi.AutoSize = true;
-            this.lblNoeMoadi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNoeMoadi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNoeMoadi.Location = new System.Drawing.Point(603, 39);
             this.lblNoeMoadi.Name = "lblNoeMoadi";
             this.lblNoeMoadi.NameField = "";
@@ -249,7 +249,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtAdress.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtAdress.ButtonShowHide = null;
-            this.txtAdress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtAdress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress.HistoryString = null;
             this.txtAdress.HistoryType = CL.General.HistoyType.None;
             this.txtAdress.InsertVirgol = false;
@@ -274,7 +274,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtNameEdareKol.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtNameEdareKol.ButtonShowHide = null;
-            this.txtNameEdareKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNameEdareKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameEdareKol.HistoryString = null;
             this.txtNameEdareKol.HistoryType = CL.General.HistoyType.None;
             this.txtNameEdareKol.InsertVirgol = false;
@@ -299,7 +299,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtCodeVahedMaliat.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeVahedMaliat.ButtonShowHide = null;
-            this.txtCodeVahedMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeVahedMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeVahedMaliat.HistoryString = null;
             this.txtCodeVahedMaliat.HistoryType = CL.General.HistoyType.None;
             this.txtCodeVahedMaliat.InsertVirgol = false;
@@ -324,7 +324,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtTel.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtTel.ButtonShowHide = null;
-            this.txtTel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel.HistoryString = null;
             this.txtTel.HistoryType = CL.General.HistoyType.None;
             this.txtTel.InsertVirgol = false;
@@ -349,7 +349,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtCodePosti.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodePosti.ButtonShowHide = null;
-            this.txtCodePosti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodePosti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodePosti.HistoryString = null;
             this.txtCodePosti.HistoryType = CL.General.HistoyType.None;
             this.txtCodePosti.InsertVirgol = false;
@@ -374,7 +374,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtShomareEqtesadi.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtShomareEqtesadi.ButtonShowHide = null;
-            this.txtShomareEqtesadi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtShomareEqtesadi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShomareEqtesadi.HistoryString = null;
             this.txtShomareEqtesadi.HistoryType = CL.General.HistoyType.None;
             this.txtShomareEqtesadi.InsertVirgol = false;
@@ -399,7 +399,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtNameShobe.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtNameShobe.ButtonShowHide = null;
-            this.txtNameShobe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNameShobe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameShobe.HistoryString = null;
             this.txtNameShobe.HistoryType = CL.General.HistoyType.None;
             this.txtNameShobe.InsertVirgol = false;
@@ -424,7 +424,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtFamilyMoadi.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtFamilyMoadi.ButtonShowHide = null;
-            this.txtFamilyMoadi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtFamilyMoadi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtFamilyMoadi.HistoryString = null;
             this.txtFamilyMoadi.HistoryType = CL.General.HistoyType.None;
             this.txtFamilyMoadi.InsertVirgol = false;
@@ -449,7 +449,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtNameMoadi.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtNameMoadi.ButtonShowHide = null;
-            this.txtNameMoadi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNameMoadi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameMoadi.HistoryString = null;
             this.txtNameMoadi.HistoryType = CL.General.HistoyType.None;
             this.txtNameMoadi.InsertVirgol = false;
@@ -474,7 +474,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtCodeShobe.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeShobe.ButtonShowHide = null;
-            this.txtCodeShobe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeShobe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeShobe.ForeColor = System.Drawing.Color.Red;
             this.txtCodeShobe.HistoryString = null;
             this.txtCodeShobe.HistoryType = CL.General.HistoyType.None;
@@ -500,7 +500,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtShomareParvande_TFN.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtShomareParvande_TFN.ButtonShowHide = null;
-            this.txtShomareParvande_TFN.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtShomareParvande_TFN.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShomareParvande_TFN.ForeColor = System.Drawing.Color.Red;
             this.txtShomareParvande_TFN.HistoryString = null;
             this.txtShomareParvande_TFN.HistoryType = CL.General.HistoyType.None;
@@ -541,7 +541,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtNafar2Semat.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtNafar2Semat.ButtonShowHide = null;
-            this.txtNafar2Semat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNafar2Semat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNafar2Semat.ForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNafar2Semat.HistoryString = null;
             this.txtNafar2Semat.HistoryType = CL.General.HistoyType.None;
@@ -567,7 +567,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtNafar2Family.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtNafar2Family.ButtonShowHide = null;
-            this.txtNafar2Family.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNafar2Family.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNafar2Family.ForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNafar2Family.HistoryString = null;
             this.txtNafar2Family.HistoryType = CL.General.HistoyType.None;
@@ -593,7 +593,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtNafar2Name.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtNafar2Name.ButtonShowHide = null;
-            this.txtNafar2Name.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNafar2Name.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNafar2Name.ForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNafar2Name.HistoryString = null;
             this.txtNafar2Name.HistoryType = CL.General.HistoyType.None;
@@ -619,7 +619,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtNafar2CodeMeli.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtNafar2CodeMeli.ButtonShowHide = null;
-            this.txtNafar2CodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNafar2CodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNafar2CodeMeli.ForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNafar2CodeMeli.HistoryString = null;
             this.txtNafar2CodeMeli.HistoryType = CL.General.HistoyType.None;
@@ -660,7 +660,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtNafar1Semat.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtNafar1Semat.ButtonShowHide = null;
-            this.txtNafar1Semat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNafar1Semat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNafar1Semat.ForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNafar1Semat.HistoryString = null;
             this.txtNafar1Semat.HistoryType = CL.General.HistoyType.None;
@@ -686,7 +686,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtNafar1Family.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtNafar1Family.ButtonShowHide = null;
-            this.txtNafar1Family.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNafar1Family.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNafar1Family.ForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNafar1Family.HistoryString = null;
             this.txtNafar1Family.HistoryType = CL.General.HistoyType.None;
@@ -712,7 +712,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtNafar1Name.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtNafar1Name.ButtonShowHide = null;
-            this.txtNafar1Name.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNafar1Name.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNafar1Name.ForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNafar1Name.HistoryString = null;
             this.txtNafar1Name.HistoryType = CL.General.HistoyType.None;
@@ -738,7 +738,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtNafar1CodeMeli.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtNafar1CodeMeli.ButtonShowHide = null;
-            this.txtNafar1CodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNafar1CodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNafar1CodeMeli.ForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNafar1CodeMeli.HistoryString = null;
             this.txtNafar1CodeMeli.HistoryType = CL.General.HistoyType.None;
@@ -1078,7 +1078,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtCodeMarkaz3_1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeMarkaz3_1.ButtonShowHide = this.btnCodeMarkaz3_1;
-            this.txtCodeMarkaz3_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeMarkaz3_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMarkaz3_1.HistoryString = null;
             this.txtCodeMarkaz3_1.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtCodeMarkaz3_1.InsertVirgol = false;
@@ -1106,7 +1106,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtCodeMarkaz2_1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeMarkaz2_1.ButtonShowHide = this.btnCodeMarkaz2_1;
-            this.txtCodeMarkaz2_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeMarkaz2_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMarkaz2_1.HistoryString = null;
             this.txtCodeMarkaz2_1.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtCodeMarkaz2_1.InsertVirgol = false;
@@ -1134,7 +1134,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtCodeMarkaz1_1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeMarkaz1_1.ButtonShowHide = this.btnCodeMarkaz1_1;
-            this.txtCodeMarkaz1_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeMarkaz1_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMarkaz1_1.HistoryString = null;
             this.txtCodeMarkaz1_1.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtCodeMarkaz1_1.InsertVirgol = false;
@@ -1162,7 +1162,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtCodeHesab1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeHesab1.ButtonShowHide = this.btnCodeHesab1;
-            this.txtCodeHesab1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeHesab1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeHesab1.HistoryString = null;
             this.txtCodeHesab1.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesab1.InsertVirgol = false;
@@ -1356,7 +1356,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtCodeMarkaz3_2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeMarkaz3_2.ButtonShowHide = this.btnCodeMarkaz3_2;
-            this.txtCodeMarkaz3_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeMarkaz3_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMarkaz3_2.HistoryString = null;
             this.txtCodeMarkaz3_2.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtCodeMarkaz3_2.InsertVirgol = false;
@@ -1384,7 +1384,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtCodeMarkaz2_2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeMarkaz2_2.ButtonShowHide = this.btnCodeMarkaz2_2;
-            this.txtCodeMarkaz2_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeMarkaz2_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMarkaz2_2.HistoryString = null;
             this.txtCodeMarkaz2_2.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtCodeMarkaz2_2.InsertVirgol = false;
@@ -1412,7 +1412,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtCodeMarkaz1_2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeMarkaz1_2.ButtonShowHide = this.btnCodeMarkaz1_2;
-            this.txtCodeMarkaz1_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeMarkaz1_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMarkaz1_2.HistoryString = null;
             this.txtCodeMarkaz1_2.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtCodeMarkaz1_2.InsertVirgol = false;
@@ -1440,7 +1440,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtCodeHesab2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeHesab2.ButtonShowHide = this.btnCodeHesab2;
-            this.txtCodeHesab2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeHesab2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeHesab2.HistoryString = null;
             this.txtCodeHesab2.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesab2.InsertVirgol = false;

@@ -523,7 +523,7 @@ namespace Acc.Pay.Paye
             this.txtNameGharadadType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameGharadadType.ButtonShowHide = null;
             this.txtNameGharadadType.Control1ShowHide = null;
-            this.txtNameGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotDateBastan;
+            this.txtNameGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameGharadadType.HistoryString = null;
             this.txtNameGharadadType.HistoryType = CL.General.HistoyType.All;
             this.txtNameGharadadType.InsertVirgol = false;
@@ -554,7 +554,7 @@ namespace Acc.Pay.Paye
             this.txtCodeGharadadType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeGharadadType.ButtonShowHide = null;
             this.txtCodeGharadadType.Control1ShowHide = null;
-            this.txtCodeGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotDateBastan;
+            this.txtCodeGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeGharadadType.HistoryString = null;
             this.txtCodeGharadadType.HistoryType = CL.General.HistoyType.All;
             this.txtCodeGharadadType.InsertVirgol = false;
@@ -637,8 +637,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTasirBonInFishHogug.ButtonShowHide = null;
             this.cmbTasirBonInFishHogug.Control1ShowHide = null;
-            this.cmbTasirBonInFishHogug.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Notdatabase;
-            this.cmbTasirBonInFishHogug.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotDateBastan;
+            this.cmbTasirBonInFishHogug.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTasirBonInFishHogug.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTasirBonInFishHogug.HistoryString = null;
             this.cmbTasirBonInFishHogug.HistoryType = CL.General.HistoyType.All;
             this.cmbTasirBonInFishHogug.LabelText = "تاثیر بن در فیش حقوق :";
@@ -661,8 +661,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTasirSanavatInFishHogugi.ButtonShowHide = null;
             this.cmbTasirSanavatInFishHogugi.Control1ShowHide = null;
-            this.cmbTasirSanavatInFishHogugi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Notdatabase;
-            this.cmbTasirSanavatInFishHogugi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotDateBastan;
+            this.cmbTasirSanavatInFishHogugi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTasirSanavatInFishHogugi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTasirSanavatInFishHogugi.HistoryString = null;
             this.cmbTasirSanavatInFishHogugi.HistoryType = CL.General.HistoyType.All;
             this.cmbTasirSanavatInFishHogugi.LabelText = "تاثیر سنوات در فیش حقوق :";
@@ -685,8 +685,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTasirEidiInFishHogugi.ButtonShowHide = null;
             this.cmbTasirEidiInFishHogugi.Control1ShowHide = null;
-            this.cmbTasirEidiInFishHogugi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Notdatabase;
-            this.cmbTasirEidiInFishHogugi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotDateBastan;
+            this.cmbTasirEidiInFishHogugi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTasirEidiInFishHogugi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTasirEidiInFishHogugi.HistoryString = null;
             this.cmbTasirEidiInFishHogugi.HistoryType = CL.General.HistoyType.All;
             this.cmbTasirEidiInFishHogugi.LabelText = "تاثیر عیدی در فیش حقوق :";
@@ -709,8 +709,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTasirMorkhasiInFishHogugi.ButtonShowHide = null;
             this.cmbTasirMorkhasiInFishHogugi.Control1ShowHide = null;
-            this.cmbTasirMorkhasiInFishHogugi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Notdatabase;
-            this.cmbTasirMorkhasiInFishHogugi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotDateBastan;
+            this.cmbTasirMorkhasiInFishHogugi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTasirMorkhasiInFishHogugi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTasirMorkhasiInFishHogugi.HistoryString = null;
             this.cmbTasirMorkhasiInFishHogugi.HistoryType = CL.General.HistoyType.All;
             this.cmbTasirMorkhasiInFishHogugi.LabelText = "تاثیر مرخصی در فیش حقوق :";
@@ -733,8 +733,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTypeOfMohasebeBimeBazKharidEidi.ButtonShowHide = null;
             this.cmbTypeOfMohasebeBimeBazKharidEidi.Control1ShowHide = null;
-            this.cmbTypeOfMohasebeBimeBazKharidEidi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Notdatabase;
-            this.cmbTypeOfMohasebeBimeBazKharidEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotDateBastan;
+            this.cmbTypeOfMohasebeBimeBazKharidEidi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTypeOfMohasebeBimeBazKharidEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTypeOfMohasebeBimeBazKharidEidi.ForeColor = System.Drawing.Color.Chocolate;
             this.cmbTypeOfMohasebeBimeBazKharidEidi.HistoryString = null;
             this.cmbTypeOfMohasebeBimeBazKharidEidi.HistoryType = CL.General.HistoyType.All;
@@ -759,8 +759,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTypeOfMohasebeMaliatBazKharidEidi.ButtonShowHide = null;
             this.cmbTypeOfMohasebeMaliatBazKharidEidi.Control1ShowHide = null;
-            this.cmbTypeOfMohasebeMaliatBazKharidEidi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Notdatabase;
-            this.cmbTypeOfMohasebeMaliatBazKharidEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotDateBastan;
+            this.cmbTypeOfMohasebeMaliatBazKharidEidi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTypeOfMohasebeMaliatBazKharidEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTypeOfMohasebeMaliatBazKharidEidi.ForeColor = System.Drawing.Color.OrangeRed;
             this.cmbTypeOfMohasebeMaliatBazKharidEidi.HistoryString = null;
             this.cmbTypeOfMohasebeMaliatBazKharidEidi.HistoryType = CL.General.HistoyType.All;
@@ -792,7 +792,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtRoundMablagEidi.ButtonShowHide = null;
             this.txtRoundMablagEidi.Control1ShowHide = null;
-            this.txtRoundMablagEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotDateBastan;
+            this.txtRoundMablagEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtRoundMablagEidi.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtRoundMablagEidi.HistoryString = null;
             this.txtRoundMablagEidi.HistoryType = CL.General.HistoyType.All;
@@ -909,7 +909,7 @@ namespace Acc.Pay.Paye
             this.txtSaat1RuzMorkhasiiEstehghaghi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSaat1RuzMorkhasiiEstehghaghi.ButtonShowHide = null;
             this.txtSaat1RuzMorkhasiiEstehghaghi.Control1ShowHide = null;
-            this.txtSaat1RuzMorkhasiiEstehghaghi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotDateBastan;
+            this.txtSaat1RuzMorkhasiiEstehghaghi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSaat1RuzMorkhasiiEstehghaghi.HistoryString = null;
             this.txtSaat1RuzMorkhasiiEstehghaghi.HistoryType = CL.General.HistoyType.All;
             this.txtSaat1RuzMorkhasiiEstehghaghi.LabelText = "معادل یک روز مرخصی  :";

@@ -10,7 +10,7 @@ namespace Acc.Pay.Paye
     {
         private void InitializeComponentPart3()
         {
-            this.cmbHokmHogugMaliatMablag11.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbHokmHogugMaliatMablag11.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag11.HistoryString = null;
             this.cmbHokmHogugMaliatMablag11.HistoryType = HistoyType.None;
             this.cmbHokmHogugMaliatMablag11.LabelText = "حکم حقوقی ردیف 11 :";
@@ -32,8 +32,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag10.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag10.Control1ShowHide = null;
-            this.cmbHokmHogugMaliatMablag10.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbHokmHogugMaliatMablag10.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbHokmHogugMaliatMablag10.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag10.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag10.HistoryString = null;
             this.cmbHokmHogugMaliatMablag10.HistoryType = HistoyType.None;
             this.cmbHokmHogugMaliatMablag10.LabelText = "حکم حقوقی ردیف 10 :";
@@ -55,8 +55,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag9.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag9.Control1ShowHide = null;
-            this.cmbHokmHogugMaliatMablag9.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbHokmHogugMaliatMablag9.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbHokmHogugMaliatMablag9.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag9.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag9.HistoryString = null;
             this.cmbHokmHogugMaliatMablag9.HistoryType = HistoyType.None;
             this.cmbHokmHogugMaliatMablag9.LabelText = "حکم حقوقی ردیف 9 :";
@@ -78,8 +78,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag8.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag8.Control1ShowHide = null;
-            this.cmbHokmHogugMaliatMablag8.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbHokmHogugMaliatMablag8.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbHokmHogugMaliatMablag8.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag8.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag8.HistoryString = null;
             this.cmbHokmHogugMaliatMablag8.HistoryType = HistoyType.None;
             this.cmbHokmHogugMaliatMablag8.LabelText = "حکم حقوقی ردیف 8 :";
@@ -101,8 +101,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag7.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag7.Control1ShowHide = null;
-            this.cmbHokmHogugMaliatMablag7.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbHokmHogugMaliatMablag7.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbHokmHogugMaliatMablag7.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag7.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag7.HistoryString = null;
             this.cmbHokmHogugMaliatMablag7.HistoryType = HistoyType.None;
             this.cmbHokmHogugMaliatMablag7.LabelText = "حکم حقوقی ردیف 7 :";
@@ -124,8 +124,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag6.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag6.Control1ShowHide = null;
-            this.cmbHokmHogugMaliatMablag6.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbHokmHogugMaliatMablag6.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbHokmHogugMaliatMablag6.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag6.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag6.HistoryString = null;
             this.cmbHokmHogugMaliatMablag6.HistoryType = HistoyType.None;
             this.cmbHokmHogugMaliatMablag6.LabelText = "حکم حقوقی ردیف 6 :";
@@ -147,8 +147,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag5.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag5.Control1ShowHide = null;
-            this.cmbHokmHogugMaliatMablag5.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbHokmHogugMaliatMablag5.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbHokmHogugMaliatMablag5.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag5.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag5.HistoryString = null;
             this.cmbHokmHogugMaliatMablag5.HistoryType = HistoyType.None;
             this.cmbHokmHogugMaliatMablag5.LabelText = "حکم حقوقی ردیف 5 :";
@@ -170,8 +170,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag4.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag4.Control1ShowHide = null;
-            this.cmbHokmHogugMaliatMablag4.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbHokmHogugMaliatMablag4.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbHokmHogugMaliatMablag4.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag4.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag4.HistoryString = null;
             this.cmbHokmHogugMaliatMablag4.HistoryType = HistoyType.None;
             this.cmbHokmHogugMaliatMablag4.LabelText = "حکم حقوقی ردیف 4 :";
@@ -193,8 +193,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag3.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag3.Control1ShowHide = null;
-            this.cmbHokmHogugMaliatMablag3.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbHokmHogugMaliatMablag3.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbHokmHogugMaliatMablag3.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag3.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag3.HistoryString = null;
             this.cmbHokmHogugMaliatMablag3.HistoryType = HistoyType.None;
             this.cmbHokmHogugMaliatMablag3.LabelText = "حکم حقوقی ردیف 3 :";
@@ -216,8 +216,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag2.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag2.Control1ShowHide = null;
-            this.cmbHokmHogugMaliatMablag2.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbHokmHogugMaliatMablag2.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbHokmHogugMaliatMablag2.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag2.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag2.HistoryString = null;
             this.cmbHokmHogugMaliatMablag2.HistoryType = HistoyType.None;
             this.cmbHokmHogugMaliatMablag2.LabelText = "حکم حقوقی ردیف 2 :";
@@ -239,8 +239,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag1.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag1.Control1ShowHide = null;
-            this.cmbHokmHogugMaliatMablag1.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbHokmHogugMaliatMablag1.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbHokmHogugMaliatMablag1.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag1.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag1.HistoryString = null;
             this.cmbHokmHogugMaliatMablag1.HistoryType = HistoyType.None;
             this.cmbHokmHogugMaliatMablag1.LabelText = "حکم حقوقی ردیف 1 :";
@@ -292,8 +292,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTalmenexHogugMaliatMablag20.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag20.Control1ShowHide = null;
-            this.cmbTalmenexHogugMaliatMablag20.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag20.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag20.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag20.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag20.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag20.HistoryType = HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag20.LabelText = "مزایای حقوق ردیف 20 :";
@@ -315,8 +315,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTalmenexHogugMaliatMablag19.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag19.Control1ShowHide = null;
-            this.cmbTalmenexHogugMaliatMablag19.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag19.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag19.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag19.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag19.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag19.HistoryType = HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag19.LabelText = "مزایای حقوق ردیف 19 :";
@@ -338,8 +338,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTalmenexHogugMaliatMablag18.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag18.Control1ShowHide = null;
-            this.cmbTalmenexHogugMaliatMablag18.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag18.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag18.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag18.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag18.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag18.HistoryType = HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag18.LabelText = "مزایای حقوق ردیف 18 :";
@@ -361,8 +361,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTalmenexHogugMaliatMablag17.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag17.Control1ShowHide = null;
-            this.cmbTalmenexHogugMaliatMablag17.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag17.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag17.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag17.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag17.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag17.HistoryType = HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag17.LabelText = "مزایای حقوق ردیف 17 :";
@@ -384,8 +384,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTalmenexHogugMaliatMablag16.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag16.Control1ShowHide = null;
-            this.cmbTalmenexHogugMaliatMablag16.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag16.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag16.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag16.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag16.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag16.HistoryType = HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag16.LabelText = "مزایای حقوق ردیف 16 :";
@@ -407,8 +407,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTalmenexHogugMaliatMablag15.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag15.Control1ShowHide = null;
-            this.cmbTalmenexHogugMaliatMablag15.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag15.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag15.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag15.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag15.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag15.HistoryType = HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag15.LabelText = "مزایای حقوق ردیف 15 :";
@@ -430,8 +430,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTalmenexHogugMaliatMablag14.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag14.Control1ShowHide = null;
-            this.cmbTalmenexHogugMaliatMablag14.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag14.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag14.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag14.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag14.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag14.HistoryType = HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag14.LabelText = "مزایای حقوق ردیف 14 :";
@@ -453,8 +453,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTalmenexHogugMaliatMablag13.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag13.Control1ShowHide = null;
-            this.cmbTalmenexHogugMaliatMablag13.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag13.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag13.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag13.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag13.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag13.HistoryType = HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag13.LabelText = "مزایای حقوق ردیف 13 :";
@@ -476,8 +476,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTalmenexHogugMaliatMablag12.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag12.Control1ShowHide = null;
-            this.cmbTalmenexHogugMaliatMablag12.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag12.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag12.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag12.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag12.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag12.HistoryType = HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag12.LabelText = "مزایای حقوق ردیف 12 :";
@@ -499,8 +499,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTalmenexHogugMaliatMablag11.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag11.Control1ShowHide = null;
-            this.cmbTalmenexHogugMaliatMablag11.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag11.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag11.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag11.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag11.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag11.HistoryType = HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag11.LabelText = "مزایای حقوق ردیف 11 :";
@@ -522,8 +522,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTalmenexHogugMaliatMablag10.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag10.Control1ShowHide = null;
-            this.cmbTalmenexHogugMaliatMablag10.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag10.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag10.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag10.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag10.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag10.HistoryType = HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag10.LabelText = "مزایای حقوق ردیف 10 :";
@@ -545,8 +545,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTalmenexHogugMaliatMablag9.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag9.Control1ShowHide = null;
-            this.cmbTalmenexHogugMaliatMablag9.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag9.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag9.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag9.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag9.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag9.HistoryType = HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag9.LabelText = "مزایای حقوق ردیف 9 :";
@@ -568,8 +568,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTalmenexHogugMaliatMablag8.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag8.Control1ShowHide = null;
-            this.cmbTalmenexHogugMaliatMablag8.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag8.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag8.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag8.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
         }
     }
 }

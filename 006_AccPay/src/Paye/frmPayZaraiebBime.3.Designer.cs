@@ -27,8 +27,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKarkardMaliatEzafeKari4.ButtonShowHide = null;
             this.cmbKarkardMaliatEzafeKari4.Control1ShowHide = null;
-            this.cmbKarkardMaliatEzafeKari4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MahaneKarkard;
-            this.cmbKarkardMaliatEzafeKari4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.cmbKarkardMaliatEzafeKari4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKarkardMaliatEzafeKari4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKarkardMaliatEzafeKari4.HistoryString = null;
             this.cmbKarkardMaliatEzafeKari4.HistoryType = CL.General.HistoyType.Free;
             this.cmbKarkardMaliatEzafeKari4.LabelText = "اضافه کاری 4 :";
@@ -53,8 +53,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKarkardMaliatEzafeKari3.ButtonShowHide = null;
             this.cmbKarkardMaliatEzafeKari3.Control1ShowHide = null;
-            this.cmbKarkardMaliatEzafeKari3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MahaneKarkard;
-            this.cmbKarkardMaliatEzafeKari3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.cmbKarkardMaliatEzafeKari3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKarkardMaliatEzafeKari3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKarkardMaliatEzafeKari3.HistoryString = null;
             this.cmbKarkardMaliatEzafeKari3.HistoryType = CL.General.HistoyType.Free;
             this.cmbKarkardMaliatEzafeKari3.LabelText = "اضافه کاری 3 :";
@@ -79,8 +79,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKarkardMaliatEzafeKari2.ButtonShowHide = null;
             this.cmbKarkardMaliatEzafeKari2.Control1ShowHide = null;
-            this.cmbKarkardMaliatEzafeKari2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MahaneKarkard;
-            this.cmbKarkardMaliatEzafeKari2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.cmbKarkardMaliatEzafeKari2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKarkardMaliatEzafeKari2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKarkardMaliatEzafeKari2.HistoryString = null;
             this.cmbKarkardMaliatEzafeKari2.HistoryType = CL.General.HistoyType.Free;
             this.cmbKarkardMaliatEzafeKari2.LabelText = "اضافه کاری 2 :";
@@ -105,8 +105,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKarkardMaliatEzafeKari1.ButtonShowHide = null;
             this.cmbKarkardMaliatEzafeKari1.Control1ShowHide = null;
-            this.cmbKarkardMaliatEzafeKari1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MahaneKarkard;
-            this.cmbKarkardMaliatEzafeKari1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.cmbKarkardMaliatEzafeKari1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKarkardMaliatEzafeKari1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKarkardMaliatEzafeKari1.HistoryString = null;
             this.cmbKarkardMaliatEzafeKari1.HistoryType = CL.General.HistoyType.Free;
             this.cmbKarkardMaliatEzafeKari1.LabelText = "اضافه کاری :";
@@ -165,8 +165,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneMaliatMablag20.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag20.Control1ShowHide = null;
-            this.cmbKosorMahaneMaliatMablag20.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MahaneKarkard;
-            this.cmbKosorMahaneMaliatMablag20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.cmbKosorMahaneMaliatMablag20.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag20.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag20.HistoryType = CL.General.HistoyType.Free;
             this.cmbKosorMahaneMaliatMablag20.LabelText = "کسورموردی حقوق ردیف 20 :\r\n";
@@ -197,8 +197,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneMaliatMablag19.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag19.Control1ShowHide = null;
-            this.cmbKosorMahaneMaliatMablag19.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MahaneKarkard;
-            this.cmbKosorMahaneMaliatMablag19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.cmbKosorMahaneMaliatMablag19.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag19.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag19.HistoryType = CL.General.HistoyType.Free;
             this.cmbKosorMahaneMaliatMablag19.LabelText = "کسورموردی حقوق ردیف 19 :\r\n";
@@ -229,8 +229,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneMaliatMablag18.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag18.Control1ShowHide = null;
-            this.cmbKosorMahaneMaliatMablag18.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MahaneKarkard;
-            this.cmbKosorMahaneMaliatMablag18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.cmbKosorMahaneMaliatMablag18.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag18.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag18.HistoryType = CL.General.HistoyType.Free;
             this.cmbKosorMahaneMaliatMablag18.LabelText = "کسورموردی حقوق ردیف 18 :\r\n";
@@ -261,8 +261,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneMaliatMablag17.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag17.Control1ShowHide = null;
-            this.cmbKosorMahaneMaliatMablag17.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MahaneKarkard;
-            this.cmbKosorMahaneMaliatMablag17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.cmbKosorMahaneMaliatMablag17.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag17.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag17.HistoryType = CL.General.HistoyType.Free;
             this.cmbKosorMahaneMaliatMablag17.LabelText = "کسورموردی حقوق ردیف 17 :\r\n";
@@ -293,8 +293,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneMaliatMablag16.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag16.Control1ShowHide = null;
-            this.cmbKosorMahaneMaliatMablag16.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MahaneKarkard;
-            this.cmbKosorMahaneMaliatMablag16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.cmbKosorMahaneMaliatMablag16.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag16.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag16.HistoryType = CL.General.HistoyType.Free;
             this.cmbKosorMahaneMaliatMablag16.LabelText = "کسورموردی حقوق ردیف 16 :\r\n";
@@ -325,8 +325,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneMaliatMablag15.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag15.Control1ShowHide = null;
-            this.cmbKosorMahaneMaliatMablag15.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MahaneKarkard;
-            this.cmbKosorMahaneMaliatMablag15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.cmbKosorMahaneMaliatMablag15.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag15.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag15.HistoryType = CL.General.HistoyType.Free;
             this.cmbKosorMahaneMaliatMablag15.LabelText = "کسورموردی حقوق ردیف 15 :\r\n";
@@ -357,8 +357,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneMaliatMablag14.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag14.Control1ShowHide = null;
-            this.cmbKosorMahaneMaliatMablag14.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MahaneKarkard;
-            this.cmbKosorMahaneMaliatMablag14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.cmbKosorMahaneMaliatMablag14.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag14.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag14.HistoryType = CL.General.HistoyType.Free;
             this.cmbKosorMahaneMaliatMablag14.LabelText = "کسورموردی حقوق ردیف 14 :\r\n";
@@ -389,8 +389,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneMaliatMablag13.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag13.Control1ShowHide = null;
-            this.cmbKosorMahaneMaliatMablag13.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MahaneKarkard;
-            this.cmbKosorMahaneMaliatMablag13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.cmbKosorMahaneMaliatMablag13.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag13.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag13.HistoryType = CL.General.HistoyType.Free;
             this.cmbKosorMahaneMaliatMablag13.LabelText = "کسورموردی حقوق ردیف 13 :\r\n";
@@ -421,8 +421,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneMaliatMablag12.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag12.Control1ShowHide = null;
-            this.cmbKosorMahaneMaliatMablag12.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MahaneKarkard;
-            this.cmbKosorMahaneMaliatMablag12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.cmbKosorMahaneMaliatMablag12.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag12.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag12.HistoryType = CL.General.HistoyType.Free;
             this.cmbKosorMahaneMaliatMablag12.LabelText = "کسورموردی حقوق ردیف 12 :\r\n";
@@ -453,8 +453,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneMaliatMablag11.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag11.Control1ShowHide = null;
-            this.cmbKosorMahaneMaliatMablag11.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MahaneKarkard;
-            this.cmbKosorMahaneMaliatMablag11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.cmbKosorMahaneMaliatMablag11.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag11.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag11.HistoryType = CL.General.HistoyType.Free;
             this.cmbKosorMahaneMaliatMablag11.LabelText = "کسورموردی حقوق ردیف 11 :\r\n";
@@ -485,8 +485,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneMaliatMablag10.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag10.Control1ShowHide = null;
-            this.cmbKosorMahaneMaliatMablag10.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MahaneKarkard;
-            this.cmbKosorMahaneMaliatMablag10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.cmbKosorMahaneMaliatMablag10.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag10.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag10.HistoryType = CL.General.HistoyType.Free;
             this.cmbKosorMahaneMaliatMablag10.LabelText = "کسورموردی حقوق ردیف 10 :\r\n";
@@ -517,8 +517,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneMaliatMablag9.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag9.Control1ShowHide = null;
-            this.cmbKosorMahaneMaliatMablag9.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MahaneKarkard;
-            this.cmbKosorMahaneMaliatMablag9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.cmbKosorMahaneMaliatMablag9.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag9.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag9.HistoryType = CL.General.HistoyType.Free;
             this.cmbKosorMahaneMaliatMablag9.LabelText = "کسورموردی حقوق ردیف 9 :\r\n";
@@ -549,8 +549,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneMaliatMablag8.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag8.Control1ShowHide = null;
-            this.cmbKosorMahaneMaliatMablag8.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MahaneKarkard;
-            this.cmbKosorMahaneMaliatMablag8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.cmbKosorMahaneMaliatMablag8.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag8.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag8.HistoryType = CL.General.HistoyType.Free;
             this.cmbKosorMahaneMaliatMablag8.LabelText = "کسورموردی حقوق ردیف 8 :\r\n";
@@ -581,8 +581,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneMaliatMablag7.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag7.Control1ShowHide = null;
-            this.cmbKosorMahaneMaliatMablag7.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MahaneKarkard;
-            this.cmbKosorMahaneMaliatMablag7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.cmbKosorMahaneMaliatMablag7.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag7.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag7.HistoryType = CL.General.HistoyType.Free;
             this.cmbKosorMahaneMaliatMablag7.LabelText = "کسورموردی حقوق ردیف 7 :\r\n";
@@ -613,8 +613,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneMaliatMablag6.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag6.Control1ShowHide = null;
-            this.cmbKosorMahaneMaliatMablag6.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MahaneKarkard;
-            this.cmbKosorMahaneMaliatMablag6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.cmbKosorMahaneMaliatMablag6.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag6.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag6.HistoryType = CL.General.HistoyType.Free;
             this.cmbKosorMahaneMaliatMablag6.LabelText = "کسورموردی حقوق ردیف 6 :\r\n";
@@ -645,8 +645,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneMaliatMablag5.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag5.Control1ShowHide = null;
-            this.cmbKosorMahaneMaliatMablag5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MahaneKarkard;
-            this.cmbKosorMahaneMaliatMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.cmbKosorMahaneMaliatMablag5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag5.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag5.HistoryType = CL.General.HistoyType.Free;
             this.cmbKosorMahaneMaliatMablag5.LabelText = "کسورموردی حقوق ردیف 5 :\r\n";
@@ -677,8 +677,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneMaliatMablag4.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag4.Control1ShowHide = null;
-            this.cmbKosorMahaneMaliatMablag4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MahaneKarkard;
-            this.cmbKosorMahaneMaliatMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.cmbKosorMahaneMaliatMablag4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag4.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag4.HistoryType = CL.General.HistoyType.Free;
             this.cmbKosorMahaneMaliatMablag4.LabelText = "کسورموردی حقوق ردیف 4 :\r\n";
@@ -709,8 +709,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneMaliatMablag3.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag3.Control1ShowHide = null;
-            this.cmbKosorMahaneMaliatMablag3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MahaneKarkard;
-            this.cmbKosorMahaneMaliatMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.cmbKosorMahaneMaliatMablag3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag3.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag3.HistoryType = CL.General.HistoyType.Free;
             this.cmbKosorMahaneMaliatMablag3.LabelText = "کسورموردی حقوق ردیف 3 :\r\n";

@@ -191,7 +191,7 @@ namespace Acc.Pay.Paye
             this.txtNameGharadadType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameGharadadType.ButtonShowHide = null;
             this.txtNameGharadadType.Control1ShowHide = null;
-            this.txtNameGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Character;
+            this.txtNameGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameGharadadType.HistoryString = null;
             this.txtNameGharadadType.HistoryType = CL.General.HistoyType.Character;
             this.txtNameGharadadType.InsertVirgol = false;
@@ -222,7 +222,7 @@ namespace Acc.Pay.Paye
             this.txtCodeGharadadType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeGharadadType.ButtonShowHide = null;
             this.txtCodeGharadadType.Control1ShowHide = null;
-            this.txtCodeGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Character;
+            this.txtCodeGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeGharadadType.HistoryString = null;
             this.txtCodeGharadadType.HistoryType = CL.General.HistoyType.Character;
             this.txtCodeGharadadType.InsertVirgol = false;
@@ -484,7 +484,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribBimeMoafiatMantaghe.ButtonShowHide = null;
             this.txtZaribBimeMoafiatMantaghe.Control1ShowHide = null;
-            this.txtZaribBimeMoafiatMantaghe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Character;
+            this.txtZaribBimeMoafiatMantaghe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribBimeMoafiatMantaghe.HistoryString = null;
             this.txtZaribBimeMoafiatMantaghe.HistoryType = CL.General.HistoyType.Character;
             this.txtZaribBimeMoafiatMantaghe.InsertVirgol = true;
@@ -514,7 +514,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribBimeMoafiatAzadegan.ButtonShowHide = null;
             this.txtZaribBimeMoafiatAzadegan.Control1ShowHide = null;
-            this.txtZaribBimeMoafiatAzadegan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Character;
+            this.txtZaribBimeMoafiatAzadegan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribBimeMoafiatAzadegan.HistoryString = null;
             this.txtZaribBimeMoafiatAzadegan.HistoryType = CL.General.HistoyType.Character;
             this.txtZaribBimeMoafiatAzadegan.InsertVirgol = true;
@@ -544,7 +544,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribBimeHadeaghalMashmolBime.ButtonShowHide = null;
             this.txtZaribBimeHadeaghalMashmolBime.Control1ShowHide = null;
-            this.txtZaribBimeHadeaghalMashmolBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Character;
+            this.txtZaribBimeHadeaghalMashmolBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribBimeHadeaghalMashmolBime.HistoryString = null;
             this.txtZaribBimeHadeaghalMashmolBime.HistoryType = CL.General.HistoyType.Character;
             this.txtZaribBimeHadeaghalMashmolBime.InsertVirgol = true;
@@ -573,7 +573,7 @@ namespace Acc.Pay.Paye
             // ckZaribBimeRoundDastMozdRuzane
             // 
             this.ckZaribBimeRoundDastMozdRuzane.Checked = false;
-            this.ckZaribBimeRoundDastMozdRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Character;
+            this.ckZaribBimeRoundDastMozdRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckZaribBimeRoundDastMozdRuzane.Enabled = false;
             this.ckZaribBimeRoundDastMozdRuzane.HistoryString = null;
             this.ckZaribBimeRoundDastMozdRuzane.HistoryType = CL.General.HistoyType.Character;
@@ -593,7 +593,7 @@ namespace Acc.Pay.Paye
             // ckZaribBimeHadeaksarBeNesbatKarkard
             // 
             this.ckZaribBimeHadeaksarBeNesbatKarkard.Checked = false;
-            this.ckZaribBimeHadeaksarBeNesbatKarkard.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Character;
+            this.ckZaribBimeHadeaksarBeNesbatKarkard.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckZaribBimeHadeaksarBeNesbatKarkard.HistoryString = null;
             this.ckZaribBimeHadeaksarBeNesbatKarkard.HistoryType = CL.General.HistoyType.Character;
             this.ckZaribBimeHadeaksarBeNesbatKarkard.IsLoadNaming = true;
@@ -612,7 +612,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribBimeHadeaksarMashmolBime.ButtonShowHide = null;
             this.txtZaribBimeHadeaksarMashmolBime.Control1ShowHide = null;
-            this.txtZaribBimeHadeaksarMashmolBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Character;
+            this.txtZaribBimeHadeaksarMashmolBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribBimeHadeaksarMashmolBime.HistoryString = null;
             this.txtZaribBimeHadeaksarMashmolBime.HistoryType = CL.General.HistoyType.Character;
             this.txtZaribBimeHadeaksarMashmolBime.InsertVirgol = true;
@@ -642,7 +642,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribBimeSahmBikari.ButtonShowHide = null;
             this.txtZaribBimeSahmBikari.Control1ShowHide = null;
-            this.txtZaribBimeSahmBikari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Character;
+            this.txtZaribBimeSahmBikari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribBimeSahmBikari.HistoryString = null;
             this.txtZaribBimeSahmBikari.HistoryType = CL.General.HistoyType.Character;
             this.txtZaribBimeSahmBikari.InsertVirgol = true;
@@ -672,7 +672,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribBimeSahmKarfarma.ButtonShowHide = null;
             this.txtZaribBimeSahmKarfarma.Control1ShowHide = null;
-            this.txtZaribBimeSahmKarfarma.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Character;
+            this.txtZaribBimeSahmKarfarma.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribBimeSahmKarfarma.HistoryString = null;
             this.txtZaribBimeSahmKarfarma.HistoryType = CL.General.HistoyType.Character;
             this.txtZaribBimeSahmKarfarma.InsertVirgol = true;
@@ -702,7 +702,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribBimeSahmKargar.ButtonShowHide = null;
             this.txtZaribBimeSahmKargar.Control1ShowHide = null;
-            this.txtZaribBimeSahmKargar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Character;
+            this.txtZaribBimeSahmKargar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribBimeSahmKargar.HistoryString = null;
             this.txtZaribBimeSahmKargar.HistoryType = CL.General.HistoyType.Character;
             this.txtZaribBimeSahmKargar.InsertVirgol = true;

@@ -445,8 +445,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag20.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag20.Control1ShowHide = null;
-            this.cmbHokmHogugMaliatMablag20.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.GadavelHoquq_MaliatAzMablagh;
-            this.cmbHokmHogugMaliatMablag20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hoquq_MaliatAzMablagh;
+            this.cmbHokmHogugMaliatMablag20.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag20.HistoryString = null;
             this.cmbHokmHogugMaliatMablag20.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag20.LabelText = "حکم حقوقی ردیف 20 :";
@@ -471,8 +471,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag19.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag19.Control1ShowHide = null;
-            this.cmbHokmHogugMaliatMablag19.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.GadavelHoquq_MaliatAzMablagh;
-            this.cmbHokmHogugMaliatMablag19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hoquq_MaliatAzMablagh;
+            this.cmbHokmHogugMaliatMablag19.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag19.HistoryString = null;
             this.cmbHokmHogugMaliatMablag19.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag19.LabelText = "حکم حقوقی ردیف 19 :";
@@ -497,8 +497,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag18.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag18.Control1ShowHide = null;
-            this.cmbHokmHogugMaliatMablag18.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.GadavelHoquq_MaliatAzMablagh;
-            this.cmbHokmHogugMaliatMablag18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hoquq_MaliatAzMablagh;
+            this.cmbHokmHogugMaliatMablag18.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag18.HistoryString = null;
             this.cmbHokmHogugMaliatMablag18.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag18.LabelText = "حکم حقوقی ردیف 18 :";
@@ -523,8 +523,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag17.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag17.Control1ShowHide = null;
-            this.cmbHokmHogugMaliatMablag17.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.GadavelHoquq_MaliatAzMablagh;
-            this.cmbHokmHogugMaliatMablag17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hoquq_MaliatAzMablagh;
+            this.cmbHokmHogugMaliatMablag17.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag17.HistoryString = null;
             this.cmbHokmHogugMaliatMablag17.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag17.LabelText = "حکم حقوقی ردیف 17 :";
@@ -549,8 +549,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag16.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag16.Control1ShowHide = null;
-            this.cmbHokmHogugMaliatMablag16.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.GadavelHoquq_MaliatAzMablagh;
-            this.cmbHokmHogugMaliatMablag16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hoquq_MaliatAzMablagh;
+            this.cmbHokmHogugMaliatMablag16.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag16.HistoryString = null;
             this.cmbHokmHogugMaliatMablag16.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag16.LabelText = "حکم حقوقی ردیف 16 :";
@@ -575,8 +575,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag15.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag15.Control1ShowHide = null;
-            this.cmbHokmHogugMaliatMablag15.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.GadavelHoquq_MaliatAzMablagh;
-            this.cmbHokmHogugMaliatMablag15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hoquq_MaliatAzMablagh;
+            this.cmbHokmHogugMaliatMablag15.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag15.HistoryString = null;
             this.cmbHokmHogugMaliatMablag15.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag15.LabelText = "حکم حقوقی ردیف 15 :";
@@ -601,8 +601,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag14.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag14.Control1ShowHide = null;
-            this.cmbHokmHogugMaliatMablag14.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.GadavelHoquq_MaliatAzMablagh;
-            this.cmbHokmHogugMaliatMablag14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hoquq_MaliatAzMablagh;
+            this.cmbHokmHogugMaliatMablag14.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag14.HistoryString = null;
             this.cmbHokmHogugMaliatMablag14.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag14.LabelText = "حکم حقوقی ردیف 14 :";
@@ -627,8 +627,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag13.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag13.Control1ShowHide = null;
-            this.cmbHokmHogugMaliatMablag13.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.GadavelHoquq_MaliatAzMablagh;
-            this.cmbHokmHogugMaliatMablag13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hoquq_MaliatAzMablagh;
+            this.cmbHokmHogugMaliatMablag13.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag13.HistoryString = null;
             this.cmbHokmHogugMaliatMablag13.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag13.LabelText = "حکم حقوقی ردیف 13 :";
@@ -653,8 +653,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag12.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag12.Control1ShowHide = null;
-            this.cmbHokmHogugMaliatMablag12.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.GadavelHoquq_MaliatAzMablagh;
-            this.cmbHokmHogugMaliatMablag12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hoquq_MaliatAzMablagh;
+            this.cmbHokmHogugMaliatMablag12.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag12.HistoryString = null;
             this.cmbHokmHogugMaliatMablag12.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag12.LabelText = "حکم حقوقی ردیف 12 :";
@@ -679,7 +679,7 @@ namespace Acc.Pay.Paye
             // 
             this.cmbHokmHogugMaliatMablag11.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag11.Control1ShowHide = null;
-            this.cmbHokmHogugMaliatMablag11.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.GadavelHoquq_MaliatAzMablagh;
+            this.cmbHokmHogugMaliatMablag11.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
         }
     }
 }

@@ -410,7 +410,7 @@ namespace Acc.Pay.Paye
             this.txtCodeGharadadType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeGharadadType.ButtonShowHide = null;
             this.txtCodeGharadadType.Control1ShowHide = null;
-            this.txtCodeGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Numric;
+            this.txtCodeGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeGharadadType.HistoryString = null;
             this.txtCodeGharadadType.HistoryType = CL.General.HistoyType.StaticData;
             this.txtCodeGharadadType.InsertVirgol = false;
@@ -444,7 +444,7 @@ namespace Acc.Pay.Paye
             this.txtNameGharadadType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameGharadadType.ButtonShowHide = null;
             this.txtNameGharadadType.Control1ShowHide = null;
-            this.txtNameGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Numric;
+            this.txtNameGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameGharadadType.HistoryString = null;
             this.txtNameGharadadType.HistoryType = CL.General.HistoyType.StaticData;
             this.txtNameGharadadType.InsertVirgol = false;
@@ -550,8 +550,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbRuzaneDarMahKasrKari.ButtonShowHide = null;
             this.cmbRuzaneDarMahKasrKari.Control1ShowHide = null;
-            this.cmbRuzaneDarMahKasrKari.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Numric;
-            this.cmbRuzaneDarMahKasrKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Numric;
+            this.cmbRuzaneDarMahKasrKari.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbRuzaneDarMahKasrKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbRuzaneDarMahKasrKari.ForeColor = System.Drawing.Color.Blue;
             this.cmbRuzaneDarMahKasrKari.HistoryString = null;
             this.cmbRuzaneDarMahKasrKari.HistoryType = CL.General.HistoyType.StaticData;
@@ -575,8 +575,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbRuzaneDarMahEzafeKari.ButtonShowHide = null;
             this.cmbRuzaneDarMahEzafeKari.Control1ShowHide = null;
-            this.cmbRuzaneDarMahEzafeKari.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Numric;
-            this.cmbRuzaneDarMahEzafeKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Numric;
+            this.cmbRuzaneDarMahEzafeKari.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbRuzaneDarMahEzafeKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbRuzaneDarMahEzafeKari.ForeColor = System.Drawing.Color.Red;
             this.cmbRuzaneDarMahEzafeKari.HistoryString = null;
             this.cmbRuzaneDarMahEzafeKari.HistoryType = CL.General.HistoyType.StaticData;
@@ -601,7 +601,7 @@ namespace Acc.Pay.Paye
             this.txtSaatDarMahEzafeKari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSaatDarMahEzafeKari.ButtonShowHide = null;
             this.txtSaatDarMahEzafeKari.Control1ShowHide = null;
-            this.txtSaatDarMahEzafeKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Numric;
+            this.txtSaatDarMahEzafeKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSaatDarMahEzafeKari.ForeColor = System.Drawing.Color.Red;
             this.txtSaatDarMahEzafeKari.HistoryString = null;
             this.txtSaatDarMahEzafeKari.HistoryType = CL.General.HistoyType.StaticData;

@@ -17,7 +17,7 @@ namespace Acc.Pay.Paye
         {
             this.ckRoundEzafeKariSaati.Anchor = ((AnchorStyles.Top | AnchorStyles.Right));
             this.ckRoundEzafeKariSaati.Checked = false;
-            this.ckRoundEzafeKariSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+            this.ckRoundEzafeKariSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckRoundEzafeKariSaati.HistoryString = null;
             this.ckRoundEzafeKariSaati.HistoryType = CL.General.HistoyType.Null;
             this.ckRoundEzafeKariSaati.IsLoadNaming = true;
@@ -34,7 +34,7 @@ namespace Acc.Pay.Paye
             this.txtSaatDarMahKasrKari.Anchor = ((AnchorStyles.Top | AnchorStyles.Right));
             this.txtSaatDarMahKasrKari.ButtonShowHide = null;
             this.txtSaatDarMahKasrKari.Control1ShowHide = null;
-            this.txtSaatDarMahKasrKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+            this.txtSaatDarMahKasrKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSaatDarMahKasrKari.ForeColor = Color.Blue;
             this.txtSaatDarMahKasrKari.HistoryString = null;
             this.txtSaatDarMahKasrKari.HistoryType = CL.General.HistoyType.Null;
@@ -179,7 +179,7 @@ namespace Acc.Pay.Paye
             this.txtCodeMarkaz3_1.Anchor = ((AnchorStyles.Top | AnchorStyles.Right));
             this.txtCodeMarkaz3_1.ButtonShowHide = this.btnCodeMarkaz3_1;
             this.txtCodeMarkaz3_1.Control1ShowHide = null;
-            this.txtCodeMarkaz3_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+            this.txtCodeMarkaz3_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMarkaz3_1.HistoryString = null;
             this.txtCodeMarkaz3_1.HistoryType = CL.General.HistoyType.HesabMarkazHazene31;
             this.txtCodeMarkaz3_1.InsertVirgol = false;
@@ -206,7 +206,7 @@ namespace Acc.Pay.Paye
             this.txtCodeMarkaz2_1.Anchor = ((AnchorStyles.Top | AnchorStyles.Right));
             this.txtCodeMarkaz2_1.ButtonShowHide = this.btnCodeMarkaz2_1;
             this.txtCodeMarkaz2_1.Control1ShowHide = null;
-            this.txtCodeMarkaz2_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+            this.txtCodeMarkaz2_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMarkaz2_1.HistoryString = null;
             this.txtCodeMarkaz2_1.HistoryType = CL.General.HistoyType.HesabMarkazHazene21;
             this.txtCodeMarkaz2_1.InsertVirgol = false;
@@ -233,7 +233,7 @@ namespace Acc.Pay.Paye
             this.txtCodeMarkaz1_1.Anchor = ((AnchorStyles.Top | AnchorStyles.Right));
             this.txtCodeMarkaz1_1.ButtonShowHide = this.btnCodeMarkaz1_1;
             this.txtCodeMarkaz1_1.Control1ShowHide = null;
-            this.txtCodeMarkaz1_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+            this.txtCodeMarkaz1_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMarkaz1_1.HistoryString = null;
             this.txtCodeMarkaz1_1.HistoryType = CL.General.HistoyType.HesabMarkazHazene1;
             this.txtCodeMarkaz1_1.InsertVirgol = false;
@@ -260,7 +260,7 @@ namespace Acc.Pay.Paye
             this.txtCodeHesab1.Anchor = ((AnchorStyles.Top | AnchorStyles.Right));
             this.txtCodeHesab1.ButtonShowHide = this.btnCodeHesab1;
             this.txtCodeHesab1.Control1ShowHide = null;
-            this.txtCodeHesab1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+            this.txtCodeHesab1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeHesab1.HistoryString = null;
             this.txtCodeHesab1.HistoryType = CL.General.HistoyType.HesabHogugi;
             this.txtCodeHesab1.InsertVirgol = false;
@@ -398,7 +398,7 @@ namespace Acc.Pay.Paye
             this.txtCodeMarkaz3_2.Anchor = ((AnchorStyles.Top | AnchorStyles.Right));
             this.txtCodeMarkaz3_2.ButtonShowHide = this.btnCodeMarkaz3_2;
             this.txtCodeMarkaz3_2.Control1ShowHide = null;
-            this.txtCodeMarkaz3_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+            this.txtCodeMarkaz3_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMarkaz3_2.HistoryString = null;
             this.txtCodeMarkaz3_2.HistoryType = CL.General.HistoyType.HesabMarkazHazene31;
             this.txtCodeMarkaz3_2.InsertVirgol = false;
@@ -425,7 +425,7 @@ namespace Acc.Pay.Paye
             this.txtCodeMarkaz2_2.Anchor = ((AnchorStyles.Top | AnchorStyles.Right));
             this.txtCodeMarkaz2_2.ButtonShowHide = this.btnCodeMarkaz2_2;
             this.txtCodeMarkaz2_2.Control1ShowHide = null;
-            this.txtCodeMarkaz2_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+            this.txtCodeMarkaz2_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMarkaz2_2.HistoryString = null;
             this.txtCodeMarkaz2_2.HistoryType = CL.General.HistoyType.HesabMarkazHazene21;
             this.txtCodeMarkaz2_2.InsertVirgol = false;
@@ -452,7 +452,7 @@ namespace Acc.Pay.Paye
             this.txtCodeMarkaz1_2.Anchor = ((AnchorStyles.Top | AnchorStyles.Right));
             this.txtCodeMarkaz1_2.ButtonShowHide = this.btnCodeMarkaz1_2;
             this.txtCodeMarkaz1_2.Control1ShowHide = null;
-            this.txtCodeMarkaz1_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+            this.txtCodeMarkaz1_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMarkaz1_2.HistoryString = null;
             this.txtCodeMarkaz1_2.HistoryType = CL.General.HistoyType.HesabMarkazHazene1;
             this.txtCodeMarkaz1_2.InsertVirgol = false;
@@ -479,7 +479,7 @@ namespace Acc.Pay.Paye
             this.txtCodeHesab2.Anchor = ((AnchorStyles.Top | AnchorStyles.Right));
             this.txtCodeHesab2.ButtonShowHide = this.btnCodeHesab2;
             this.txtCodeHesab2.Control1ShowHide = null;
-            this.txtCodeHesab2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+            this.txtCodeHesab2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeHesab2.HistoryString = null;
             this.txtCodeHesab2.HistoryType = CL.General.HistoyType.HesabHogugi;
             this.txtCodeHesab2.InsertVirgol = false;
@@ -505,7 +505,7 @@ namespace Acc.Pay.Paye
             this.txtCodeHesab2.OnTextValueKeyPress += new PayLabelAndTextBox._OnTextValueKeyPress(this.txtCodeHesab2_OnTextValueKeyPress);
             this.txtRoundHogug.ButtonShowHide = null;
             this.txtRoundHogug.Control1ShowHide = null;
-            this.txtRoundHogug.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+            this.txtRoundHogug.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtRoundHogug.ForeColor = Color.DarkGreen;
             this.txtRoundHogug.HistoryString = null;
             this.txtRoundHogug.HistoryType = CL.General.HistoyType.Null;
@@ -557,7 +557,7 @@ namespace Acc.Pay.Paye
             this.tpgZaraieb.Text = "ضرایب حقوقی";
             this.txtZaribMamoriat5.ButtonShowHide = null;
             this.txtZaribMamoriat5.Control1ShowHide = null;
-            this.txtZaribMamoriat5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+            this.txtZaribMamoriat5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribMamoriat5.HistoryString = null;
             this.txtZaribMamoriat5.HistoryType = CL.General.HistoyType.Null;
             this.txtZaribMamoriat5.InsertVirgol = true;
@@ -580,7 +580,7 @@ namespace Acc.Pay.Paye
             this.txtZaribMamoriat5.ValueCheck = 0;
             this.txtZaribMamoriat4.ButtonShowHide = null;
             this.txtZaribMamoriat4.Control1ShowHide = null;
-            this.txtZaribMamoriat4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+            this.txtZaribMamoriat4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribMamoriat4.HistoryString = null;
             this.txtZaribMamoriat4.HistoryType = CL.General.HistoyType.Null;
             this.txtZaribMamoriat4.InsertVirgol = true;

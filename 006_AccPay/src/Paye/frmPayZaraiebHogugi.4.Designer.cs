@@ -17,7 +17,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribMamoriat3.ButtonShowHide = null;
             this.txtZaribMamoriat3.Control1ShowHide = null;
-            this.txtZaribMamoriat3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TrnKarkardHeader;
+            this.txtZaribMamoriat3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribMamoriat3.HistoryString = null;
             this.txtZaribMamoriat3.HistoryType = CL.General.HistoyType.NoHistoy;
             this.txtZaribMamoriat3.InsertVirgol = true;
@@ -47,7 +47,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribMamoriat2.ButtonShowHide = null;
             this.txtZaribMamoriat2.Control1ShowHide = null;
-            this.txtZaribMamoriat2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TrnKarkardHeader;
+            this.txtZaribMamoriat2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribMamoriat2.HistoryString = null;
             this.txtZaribMamoriat2.HistoryType = CL.General.HistoyType.NoHistoy;
             this.txtZaribMamoriat2.InsertVirgol = true;
@@ -77,7 +77,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribMamoriat1.ButtonShowHide = null;
             this.txtZaribMamoriat1.Control1ShowHide = null;
-            this.txtZaribMamoriat1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TrnKarkardHeader;
+            this.txtZaribMamoriat1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribMamoriat1.HistoryString = null;
             this.txtZaribMamoriat1.HistoryType = CL.General.HistoyType.NoHistoy;
             this.txtZaribMamoriat1.InsertVirgol = true;
@@ -107,7 +107,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribKasrKar.ButtonShowHide = null;
             this.txtZaribKasrKar.Control1ShowHide = null;
-            this.txtZaribKasrKar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TrnKarkardHeader;
+            this.txtZaribKasrKar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribKasrKar.HistoryString = null;
             this.txtZaribKasrKar.HistoryType = CL.General.HistoyType.NoHistoy;
             this.txtZaribKasrKar.InsertVirgol = true;
@@ -137,7 +137,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribGeibat.ButtonShowHide = null;
             this.txtZaribGeibat.Control1ShowHide = null;
-            this.txtZaribGeibat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TrnKarkardHeader;
+            this.txtZaribGeibat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribGeibat.HistoryString = null;
             this.txtZaribGeibat.HistoryType = CL.General.HistoyType.NoHistoy;
             this.txtZaribGeibat.InsertVirgol = true;
@@ -167,7 +167,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribTagil.ButtonShowHide = null;
             this.txtZaribTagil.Control1ShowHide = null;
-            this.txtZaribTagil.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TrnKarkardHeader;
+            this.txtZaribTagil.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribTagil.HistoryString = null;
             this.txtZaribTagil.HistoryType = CL.General.HistoyType.NoHistoy;
             this.txtZaribTagil.InsertVirgol = true;
@@ -197,7 +197,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribTakhir.ButtonShowHide = null;
             this.txtZaribTakhir.Control1ShowHide = null;
-            this.txtZaribTakhir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TrnKarkardHeader;
+            this.txtZaribTakhir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribTakhir.HistoryString = null;
             this.txtZaribTakhir.HistoryType = CL.General.HistoyType.NoHistoy;
             this.txtZaribTakhir.InsertVirgol = true;
@@ -227,7 +227,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribNobatKari3.ButtonShowHide = null;
             this.txtZaribNobatKari3.Control1ShowHide = null;
-            this.txtZaribNobatKari3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TrnKarkardHeader;
+            this.txtZaribNobatKari3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribNobatKari3.HistoryString = null;
             this.txtZaribNobatKari3.HistoryType = CL.General.HistoyType.NoHistoy;
             this.txtZaribNobatKari3.InsertVirgol = true;
@@ -257,7 +257,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribNobatKari2.ButtonShowHide = null;
             this.txtZaribNobatKari2.Control1ShowHide = null;
-            this.txtZaribNobatKari2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TrnKarkardHeader;
+            this.txtZaribNobatKari2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribNobatKari2.HistoryString = null;
             this.txtZaribNobatKari2.HistoryType = CL.General.HistoyType.NoHistoy;
             this.txtZaribNobatKari2.InsertVirgol = true;
@@ -287,7 +287,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribNobatKari1.ButtonShowHide = null;
             this.txtZaribNobatKari1.Control1ShowHide = null;
-            this.txtZaribNobatKari1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TrnKarkardHeader;
+            this.txtZaribNobatKari1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribNobatKari1.HistoryString = null;
             this.txtZaribNobatKari1.HistoryType = CL.General.HistoyType.NoHistoy;
             this.txtZaribNobatKari1.InsertVirgol = true;
@@ -317,7 +317,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribShabKari.ButtonShowHide = null;
             this.txtZaribShabKari.Control1ShowHide = null;
-            this.txtZaribShabKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TrnKarkardHeader;
+            this.txtZaribShabKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribShabKari.HistoryString = null;
             this.txtZaribShabKari.HistoryType = CL.General.HistoyType.NoHistoy;
             this.txtZaribShabKari.InsertVirgol = true;
@@ -347,7 +347,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribTatilKari.ButtonShowHide = null;
             this.txtZaribTatilKari.Control1ShowHide = null;
-            this.txtZaribTatilKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TrnKarkardHeader;
+            this.txtZaribTatilKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribTatilKari.HistoryString = null;
             this.txtZaribTatilKari.HistoryType = CL.General.HistoyType.NoHistoy;
             this.txtZaribTatilKari.InsertVirgol = true;
@@ -377,7 +377,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribGomeKari.ButtonShowHide = null;
             this.txtZaribGomeKari.Control1ShowHide = null;
-            this.txtZaribGomeKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TrnKarkardHeader;
+            this.txtZaribGomeKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribGomeKari.HistoryString = null;
             this.txtZaribGomeKari.HistoryType = CL.General.HistoyType.NoHistoy;
             this.txtZaribGomeKari.InsertVirgol = true;
@@ -407,7 +407,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribEzafeKari5.ButtonShowHide = null;
             this.txtZaribEzafeKari5.Control1ShowHide = null;
-            this.txtZaribEzafeKari5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TrnKarkardHeader;
+            this.txtZaribEzafeKari5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribEzafeKari5.HistoryString = null;
             this.txtZaribEzafeKari5.HistoryType = CL.General.HistoyType.NoHistoy;
             this.txtZaribEzafeKari5.InsertVirgol = true;
@@ -437,7 +437,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribEzafeKari4.ButtonShowHide = null;
             this.txtZaribEzafeKari4.Control1ShowHide = null;
-            this.txtZaribEzafeKari4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TrnKarkardHeader;
+            this.txtZaribEzafeKari4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribEzafeKari4.HistoryString = null;
             this.txtZaribEzafeKari4.HistoryType = CL.General.HistoyType.NoHistoy;
             this.txtZaribEzafeKari4.InsertVirgol = true;
@@ -467,7 +467,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribEzafeKari3.ButtonShowHide = null;
             this.txtZaribEzafeKari3.Control1ShowHide = null;
-            this.txtZaribEzafeKari3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TrnKarkardHeader;
+            this.txtZaribEzafeKari3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribEzafeKari3.HistoryString = null;
             this.txtZaribEzafeKari3.HistoryType = CL.General.HistoyType.NoHistoy;
             this.txtZaribEzafeKari3.InsertVirgol = true;
@@ -497,7 +497,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribEzafeKari2.ButtonShowHide = null;
             this.txtZaribEzafeKari2.Control1ShowHide = null;
-            this.txtZaribEzafeKari2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TrnKarkardHeader;
+            this.txtZaribEzafeKari2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribEzafeKari2.HistoryString = null;
             this.txtZaribEzafeKari2.HistoryType = CL.General.HistoyType.NoHistoy;
             this.txtZaribEzafeKari2.InsertVirgol = true;
@@ -527,7 +527,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribEzafeKari1.ButtonShowHide = null;
             this.txtZaribEzafeKari1.Control1ShowHide = null;
-            this.txtZaribEzafeKari1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TrnKarkardHeader;
+            this.txtZaribEzafeKari1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribEzafeKari1.HistoryString = null;
             this.txtZaribEzafeKari1.HistoryType = CL.General.HistoyType.NoHistoy;
             this.txtZaribEzafeKari1.InsertVirgol = true;

@@ -19,7 +19,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif20SaatiKasr
             // 
             this.ckPayeHokmRadif20SaatiKasr.Checked = false;
-            this.ckPayeHokmRadif20SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif20SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif20SaatiKasr.HistoryString = null;
             this.ckPayeHokmRadif20SaatiKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif20SaatiKasr.IsLoadNaming = false;
@@ -37,7 +37,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif20RuzaneKasr
             // 
             this.ckPayeHokmRadif20RuzaneKasr.Checked = false;
-            this.ckPayeHokmRadif20RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif20RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif20RuzaneKasr.HistoryString = null;
             this.ckPayeHokmRadif20RuzaneKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif20RuzaneKasr.IsLoadNaming = false;
@@ -55,7 +55,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif20RuzaneEzafe
             // 
             this.ckPayeHokmRadif20RuzaneEzafe.Checked = false;
-            this.ckPayeHokmRadif20RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif20RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif20RuzaneEzafe.HistoryString = null;
             this.ckPayeHokmRadif20RuzaneEzafe.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif20RuzaneEzafe.IsLoadNaming = false;
@@ -73,7 +73,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif20Sanavat
             // 
             this.ckPayeHokmRadif20Sanavat.Checked = false;
-            this.ckPayeHokmRadif20Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif20Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif20Sanavat.HistoryString = null;
             this.ckPayeHokmRadif20Sanavat.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif20Sanavat.IsLoadNaming = false;
@@ -91,7 +91,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif20Morkhasi
             // 
             this.ckPayeHokmRadif20Morkhasi.Checked = false;
-            this.ckPayeHokmRadif20Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif20Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif20Morkhasi.HistoryString = null;
             this.ckPayeHokmRadif20Morkhasi.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif20Morkhasi.IsLoadNaming = false;
@@ -109,7 +109,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif20Eidi
             // 
             this.ckPayeHokmRadif20Eidi.Checked = false;
-            this.ckPayeHokmRadif20Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif20Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif20Eidi.HistoryString = null;
             this.ckPayeHokmRadif20Eidi.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif20Eidi.IsLoadNaming = false;
@@ -127,7 +127,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif19SaatiKasr
             // 
             this.ckPayeHokmRadif19SaatiKasr.Checked = false;
-            this.ckPayeHokmRadif19SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif19SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif19SaatiKasr.HistoryString = null;
             this.ckPayeHokmRadif19SaatiKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif19SaatiKasr.IsLoadNaming = false;
@@ -145,7 +145,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif19RuzaneKasr
             // 
             this.ckPayeHokmRadif19RuzaneKasr.Checked = false;
-            this.ckPayeHokmRadif19RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif19RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif19RuzaneKasr.HistoryString = null;
             this.ckPayeHokmRadif19RuzaneKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif19RuzaneKasr.IsLoadNaming = false;
@@ -163,7 +163,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif19RuzaneEzafe
             // 
             this.ckPayeHokmRadif19RuzaneEzafe.Checked = false;
-            this.ckPayeHokmRadif19RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif19RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif19RuzaneEzafe.HistoryString = null;
             this.ckPayeHokmRadif19RuzaneEzafe.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif19RuzaneEzafe.IsLoadNaming = false;
@@ -181,7 +181,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif19Sanavat
             // 
             this.ckPayeHokmRadif19Sanavat.Checked = false;
-            this.ckPayeHokmRadif19Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif19Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif19Sanavat.HistoryString = null;
             this.ckPayeHokmRadif19Sanavat.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif19Sanavat.IsLoadNaming = false;
@@ -199,7 +199,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif19Morkhasi
             // 
             this.ckPayeHokmRadif19Morkhasi.Checked = false;
-            this.ckPayeHokmRadif19Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif19Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif19Morkhasi.HistoryString = null;
             this.ckPayeHokmRadif19Morkhasi.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif19Morkhasi.IsLoadNaming = false;
@@ -217,7 +217,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif19Eidi
             // 
             this.ckPayeHokmRadif19Eidi.Checked = false;
-            this.ckPayeHokmRadif19Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif19Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif19Eidi.HistoryString = null;
             this.ckPayeHokmRadif19Eidi.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif19Eidi.IsLoadNaming = false;
@@ -235,7 +235,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif18SaatiKasr
             // 
             this.ckPayeHokmRadif18SaatiKasr.Checked = false;
-            this.ckPayeHokmRadif18SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif18SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif18SaatiKasr.HistoryString = null;
             this.ckPayeHokmRadif18SaatiKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif18SaatiKasr.IsLoadNaming = false;
@@ -253,7 +253,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif18RuzaneKasr
             // 
             this.ckPayeHokmRadif18RuzaneKasr.Checked = false;
-            this.ckPayeHokmRadif18RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif18RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif18RuzaneKasr.HistoryString = null;
             this.ckPayeHokmRadif18RuzaneKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif18RuzaneKasr.IsLoadNaming = false;
@@ -271,7 +271,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif18RuzaneEzafe
             // 
             this.ckPayeHokmRadif18RuzaneEzafe.Checked = false;
-            this.ckPayeHokmRadif18RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif18RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif18RuzaneEzafe.HistoryString = null;
             this.ckPayeHokmRadif18RuzaneEzafe.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif18RuzaneEzafe.IsLoadNaming = false;
@@ -289,7 +289,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif18Sanavat
             // 
             this.ckPayeHokmRadif18Sanavat.Checked = false;
-            this.ckPayeHokmRadif18Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif18Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif18Sanavat.HistoryString = null;
             this.ckPayeHokmRadif18Sanavat.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif18Sanavat.IsLoadNaming = false;
@@ -307,7 +307,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif18Morkhasi
             // 
             this.ckPayeHokmRadif18Morkhasi.Checked = false;
-            this.ckPayeHokmRadif18Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif18Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif18Morkhasi.HistoryString = null;
             this.ckPayeHokmRadif18Morkhasi.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif18Morkhasi.IsLoadNaming = false;
@@ -325,7 +325,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif18Eidi
             // 
             this.ckPayeHokmRadif18Eidi.Checked = false;
-            this.ckPayeHokmRadif18Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif18Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif18Eidi.HistoryString = null;
             this.ckPayeHokmRadif18Eidi.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif18Eidi.IsLoadNaming = false;
@@ -343,7 +343,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif17SaatiKasr
             // 
             this.ckPayeHokmRadif17SaatiKasr.Checked = false;
-            this.ckPayeHokmRadif17SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif17SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif17SaatiKasr.HistoryString = null;
             this.ckPayeHokmRadif17SaatiKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif17SaatiKasr.IsLoadNaming = false;
@@ -361,7 +361,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif17RuzaneKasr
             // 
             this.ckPayeHokmRadif17RuzaneKasr.Checked = false;
-            this.ckPayeHokmRadif17RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif17RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif17RuzaneKasr.HistoryString = null;
             this.ckPayeHokmRadif17RuzaneKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif17RuzaneKasr.IsLoadNaming = false;
@@ -379,7 +379,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif17RuzaneEzafe
             // 
             this.ckPayeHokmRadif17RuzaneEzafe.Checked = false;
-            this.ckPayeHokmRadif17RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif17RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif17RuzaneEzafe.HistoryString = null;
             this.ckPayeHokmRadif17RuzaneEzafe.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif17RuzaneEzafe.IsLoadNaming = false;
@@ -397,7 +397,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif17Sanavat
             // 
             this.ckPayeHokmRadif17Sanavat.Checked = false;
-            this.ckPayeHokmRadif17Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif17Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif17Sanavat.HistoryString = null;
             this.ckPayeHokmRadif17Sanavat.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif17Sanavat.IsLoadNaming = false;
@@ -415,7 +415,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif17Morkhasi
             // 
             this.ckPayeHokmRadif17Morkhasi.Checked = false;
-            this.ckPayeHokmRadif17Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif17Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif17Morkhasi.HistoryString = null;
             this.ckPayeHokmRadif17Morkhasi.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif17Morkhasi.IsLoadNaming = false;
@@ -433,7 +433,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif17Eidi
             // 
             this.ckPayeHokmRadif17Eidi.Checked = false;
-            this.ckPayeHokmRadif17Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif17Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif17Eidi.HistoryString = null;
             this.ckPayeHokmRadif17Eidi.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif17Eidi.IsLoadNaming = false;
@@ -451,7 +451,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif16SaatiKasr
             // 
             this.ckPayeHokmRadif16SaatiKasr.Checked = false;
-            this.ckPayeHokmRadif16SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif16SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif16SaatiKasr.HistoryString = null;
             this.ckPayeHokmRadif16SaatiKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif16SaatiKasr.IsLoadNaming = false;
@@ -469,7 +469,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif16RuzaneKasr
             // 
             this.ckPayeHokmRadif16RuzaneKasr.Checked = false;
-            this.ckPayeHokmRadif16RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif16RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif16RuzaneKasr.HistoryString = null;
             this.ckPayeHokmRadif16RuzaneKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif16RuzaneKasr.IsLoadNaming = false;
@@ -487,7 +487,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif16RuzaneEzafe
             // 
             this.ckPayeHokmRadif16RuzaneEzafe.Checked = false;
-            this.ckPayeHokmRadif16RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif16RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif16RuzaneEzafe.HistoryString = null;
             this.ckPayeHokmRadif16RuzaneEzafe.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif16RuzaneEzafe.IsLoadNaming = false;
@@ -505,7 +505,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif16Sanavat
             // 
             this.ckPayeHokmRadif16Sanavat.Checked = false;
-            this.ckPayeHokmRadif16Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif16Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif16Sanavat.HistoryString = null;
             this.ckPayeHokmRadif16Sanavat.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif16Sanavat.IsLoadNaming = false;
@@ -523,7 +523,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif16Morkhasi
             // 
             this.ckPayeHokmRadif16Morkhasi.Checked = false;
-            this.ckPayeHokmRadif16Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif16Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif16Morkhasi.HistoryString = null;
             this.ckPayeHokmRadif16Morkhasi.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif16Morkhasi.IsLoadNaming = false;
@@ -541,7 +541,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif16Eidi
             // 
             this.ckPayeHokmRadif16Eidi.Checked = false;
-            this.ckPayeHokmRadif16Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif16Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif16Eidi.HistoryString = null;
             this.ckPayeHokmRadif16Eidi.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif16Eidi.IsLoadNaming = false;
@@ -559,7 +559,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif15SaatiKasr
             // 
             this.ckPayeHokmRadif15SaatiKasr.Checked = false;
-            this.ckPayeHokmRadif15SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif15SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif15SaatiKasr.HistoryString = null;
             this.ckPayeHokmRadif15SaatiKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif15SaatiKasr.IsLoadNaming = false;
@@ -577,7 +577,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif15RuzaneKasr
             // 
             this.ckPayeHokmRadif15RuzaneKasr.Checked = false;
-            this.ckPayeHokmRadif15RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif15RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif15RuzaneKasr.HistoryString = null;
             this.ckPayeHokmRadif15RuzaneKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif15RuzaneKasr.IsLoadNaming = false;
@@ -595,7 +595,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif15RuzaneEzafe
             // 
             this.ckPayeHokmRadif15RuzaneEzafe.Checked = false;
-            this.ckPayeHokmRadif15RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif15RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif15RuzaneEzafe.HistoryString = null;
             this.ckPayeHokmRadif15RuzaneEzafe.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif15RuzaneEzafe.IsLoadNaming = false;
@@ -613,7 +613,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif15Sanavat
             // 
             this.ckPayeHokmRadif15Sanavat.Checked = false;
-            this.ckPayeHokmRadif15Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif15Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif15Sanavat.HistoryString = null;
             this.ckPayeHokmRadif15Sanavat.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif15Sanavat.IsLoadNaming = false;
@@ -631,7 +631,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif15Morkhasi
             // 
             this.ckPayeHokmRadif15Morkhasi.Checked = false;
-            this.ckPayeHokmRadif15Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif15Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif15Morkhasi.HistoryString = null;
             this.ckPayeHokmRadif15Morkhasi.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif15Morkhasi.IsLoadNaming = false;
@@ -649,7 +649,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif15Eidi
             // 
             this.ckPayeHokmRadif15Eidi.Checked = false;
-            this.ckPayeHokmRadif15Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif15Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif15Eidi.HistoryString = null;
             this.ckPayeHokmRadif15Eidi.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif15Eidi.IsLoadNaming = false;
@@ -667,7 +667,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif14SaatiKasr
             // 
             this.ckPayeHokmRadif14SaatiKasr.Checked = false;
-            this.ckPayeHokmRadif14SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif14SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif14SaatiKasr.HistoryString = null;
             this.ckPayeHokmRadif14SaatiKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif14SaatiKasr.IsLoadNaming = false;
@@ -685,7 +685,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif14RuzaneKasr
             // 
             this.ckPayeHokmRadif14RuzaneKasr.Checked = false;
-            this.ckPayeHokmRadif14RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif14RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif14RuzaneKasr.HistoryString = null;
             this.ckPayeHokmRadif14RuzaneKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif14RuzaneKasr.IsLoadNaming = false;
@@ -703,7 +703,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif14RuzaneEzafe
             // 
             this.ckPayeHokmRadif14RuzaneEzafe.Checked = false;
-            this.ckPayeHokmRadif14RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif14RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif14RuzaneEzafe.HistoryString = null;
             this.ckPayeHokmRadif14RuzaneEzafe.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif14RuzaneEzafe.IsLoadNaming = false;
@@ -721,7 +721,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif14Sanavat
             // 
             this.ckPayeHokmRadif14Sanavat.Checked = false;
-            this.ckPayeHokmRadif14Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif14Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif14Sanavat.HistoryString = null;
             this.ckPayeHokmRadif14Sanavat.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif14Sanavat.IsLoadNaming = false;
@@ -739,7 +739,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif14Morkhasi
             // 
             this.ckPayeHokmRadif14Morkhasi.Checked = false;
-            this.ckPayeHokmRadif14Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif14Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif14Morkhasi.HistoryString = null;
             this.ckPayeHokmRadif14Morkhasi.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif14Morkhasi.IsLoadNaming = false;
@@ -757,7 +757,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif14Eidi
             // 
             this.ckPayeHokmRadif14Eidi.Checked = false;
-            this.ckPayeHokmRadif14Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif14Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif14Eidi.HistoryString = null;
             this.ckPayeHokmRadif14Eidi.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif14Eidi.IsLoadNaming = false;
@@ -775,7 +775,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif13SaatiKasr
             // 
             this.ckPayeHokmRadif13SaatiKasr.Checked = false;
-            this.ckPayeHokmRadif13SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif13SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif13SaatiKasr.HistoryString = null;
             this.ckPayeHokmRadif13SaatiKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif13SaatiKasr.IsLoadNaming = false;
@@ -793,7 +793,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif13RuzaneKasr
             // 
             this.ckPayeHokmRadif13RuzaneKasr.Checked = false;
-            this.ckPayeHokmRadif13RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif13RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif13RuzaneKasr.HistoryString = null;
             this.ckPayeHokmRadif13RuzaneKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif13RuzaneKasr.IsLoadNaming = false;
@@ -811,7 +811,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif13RuzaneEzafe
             // 
             this.ckPayeHokmRadif13RuzaneEzafe.Checked = false;
-            this.ckPayeHokmRadif13RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Master;
+            this.ckPayeHokmRadif13RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif13RuzaneEzafe.HistoryString = null;
             this.ckPayeHokmRadif13RuzaneEzafe.HistoryType = CL.General.HistoyType.History_Date_UserName;
             this.ckPayeHokmRadif13RuzaneEzafe.IsLoadNaming = false;

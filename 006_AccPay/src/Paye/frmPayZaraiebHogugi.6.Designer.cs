@@ -5,7 +5,7 @@ namespace Acc.Pay.Paye
         private void InitializeComponentPart5()
         {
             this.ckPayeHokmRadif13Sanavat.Checked = false;
-            this.ckPayeHokmRadif13Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif13Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif13Sanavat.HistoryString = null;
             this.ckPayeHokmRadif13Sanavat.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif13Sanavat.IsLoadNaming = false;
@@ -23,7 +23,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif13Morkhasi
             // 
             this.ckPayeHokmRadif13Morkhasi.Checked = false;
-            this.ckPayeHokmRadif13Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif13Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif13Morkhasi.HistoryString = null;
             this.ckPayeHokmRadif13Morkhasi.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif13Morkhasi.IsLoadNaming = false;
@@ -41,7 +41,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif13Eidi
             // 
             this.ckPayeHokmRadif13Eidi.Checked = false;
-            this.ckPayeHokmRadif13Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif13Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif13Eidi.HistoryString = null;
             this.ckPayeHokmRadif13Eidi.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif13Eidi.IsLoadNaming = false;
@@ -59,7 +59,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif12SaatiKasr
             // 
             this.ckPayeHokmRadif12SaatiKasr.Checked = false;
-            this.ckPayeHokmRadif12SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif12SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif12SaatiKasr.HistoryString = null;
             this.ckPayeHokmRadif12SaatiKasr.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif12SaatiKasr.IsLoadNaming = false;
@@ -77,7 +77,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif12RuzaneKasr
             // 
             this.ckPayeHokmRadif12RuzaneKasr.Checked = false;
-            this.ckPayeHokmRadif12RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif12RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif12RuzaneKasr.HistoryString = null;
             this.ckPayeHokmRadif12RuzaneKasr.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif12RuzaneKasr.IsLoadNaming = false;
@@ -95,7 +95,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif12RuzaneEzafe
             // 
             this.ckPayeHokmRadif12RuzaneEzafe.Checked = false;
-            this.ckPayeHokmRadif12RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif12RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif12RuzaneEzafe.HistoryString = null;
             this.ckPayeHokmRadif12RuzaneEzafe.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif12RuzaneEzafe.IsLoadNaming = false;
@@ -113,7 +113,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif12Sanavat
             // 
             this.ckPayeHokmRadif12Sanavat.Checked = false;
-            this.ckPayeHokmRadif12Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif12Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif12Sanavat.HistoryString = null;
             this.ckPayeHokmRadif12Sanavat.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif12Sanavat.IsLoadNaming = false;
@@ -131,7 +131,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif12Morkhasi
             // 
             this.ckPayeHokmRadif12Morkhasi.Checked = false;
-            this.ckPayeHokmRadif12Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif12Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif12Morkhasi.HistoryString = null;
             this.ckPayeHokmRadif12Morkhasi.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif12Morkhasi.IsLoadNaming = false;
@@ -149,7 +149,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif12Eidi
             // 
             this.ckPayeHokmRadif12Eidi.Checked = false;
-            this.ckPayeHokmRadif12Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif12Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif12Eidi.HistoryString = null;
             this.ckPayeHokmRadif12Eidi.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif12Eidi.IsLoadNaming = false;
@@ -167,7 +167,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif11SaatiKasr
             // 
             this.ckPayeHokmRadif11SaatiKasr.Checked = false;
-            this.ckPayeHokmRadif11SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif11SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif11SaatiKasr.HistoryString = null;
             this.ckPayeHokmRadif11SaatiKasr.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif11SaatiKasr.IsLoadNaming = false;
@@ -185,7 +185,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif11RuzaneKasr
             // 
             this.ckPayeHokmRadif11RuzaneKasr.Checked = false;
-            this.ckPayeHokmRadif11RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif11RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif11RuzaneKasr.HistoryString = null;
             this.ckPayeHokmRadif11RuzaneKasr.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif11RuzaneKasr.IsLoadNaming = false;
@@ -203,7 +203,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif11RuzaneEzafe
             // 
             this.ckPayeHokmRadif11RuzaneEzafe.Checked = false;
-            this.ckPayeHokmRadif11RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif11RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif11RuzaneEzafe.HistoryString = null;
             this.ckPayeHokmRadif11RuzaneEzafe.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif11RuzaneEzafe.IsLoadNaming = false;
@@ -221,7 +221,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif11Sanavat
             // 
             this.ckPayeHokmRadif11Sanavat.Checked = false;
-            this.ckPayeHokmRadif11Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif11Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif11Sanavat.HistoryString = null;
             this.ckPayeHokmRadif11Sanavat.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif11Sanavat.IsLoadNaming = false;
@@ -239,7 +239,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif11Morkhasi
             // 
             this.ckPayeHokmRadif11Morkhasi.Checked = false;
-            this.ckPayeHokmRadif11Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif11Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif11Morkhasi.HistoryString = null;
             this.ckPayeHokmRadif11Morkhasi.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif11Morkhasi.IsLoadNaming = false;
@@ -257,7 +257,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif11Eidi
             // 
             this.ckPayeHokmRadif11Eidi.Checked = false;
-            this.ckPayeHokmRadif11Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif11Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif11Eidi.HistoryString = null;
             this.ckPayeHokmRadif11Eidi.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif11Eidi.IsLoadNaming = false;
@@ -352,7 +352,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif20SaatiEzafe
             // 
             this.ckPayeHokmRadif20SaatiEzafe.Checked = false;
-            this.ckPayeHokmRadif20SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif20SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif20SaatiEzafe.HistoryString = null;
             this.ckPayeHokmRadif20SaatiEzafe.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif20SaatiEzafe.IsLoadNaming = true;
@@ -370,7 +370,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif19SaatiEzafe
             // 
             this.ckPayeHokmRadif19SaatiEzafe.Checked = false;
-            this.ckPayeHokmRadif19SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif19SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif19SaatiEzafe.HistoryString = null;
             this.ckPayeHokmRadif19SaatiEzafe.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif19SaatiEzafe.IsLoadNaming = true;
@@ -388,7 +388,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif18SaatiEzafe
             // 
             this.ckPayeHokmRadif18SaatiEzafe.Checked = false;
-            this.ckPayeHokmRadif18SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif18SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif18SaatiEzafe.HistoryString = null;
             this.ckPayeHokmRadif18SaatiEzafe.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif18SaatiEzafe.IsLoadNaming = true;
@@ -406,7 +406,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif17SaatiEzafe
             // 
             this.ckPayeHokmRadif17SaatiEzafe.Checked = false;
-            this.ckPayeHokmRadif17SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif17SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif17SaatiEzafe.HistoryString = null;
             this.ckPayeHokmRadif17SaatiEzafe.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif17SaatiEzafe.IsLoadNaming = true;
@@ -424,7 +424,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif16SaatiEzafe
             // 
             this.ckPayeHokmRadif16SaatiEzafe.Checked = false;
-            this.ckPayeHokmRadif16SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif16SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif16SaatiEzafe.HistoryString = null;
             this.ckPayeHokmRadif16SaatiEzafe.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif16SaatiEzafe.IsLoadNaming = true;
@@ -442,7 +442,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif15SaatiEzafe
             // 
             this.ckPayeHokmRadif15SaatiEzafe.Checked = false;
-            this.ckPayeHokmRadif15SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif15SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif15SaatiEzafe.HistoryString = null;
             this.ckPayeHokmRadif15SaatiEzafe.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif15SaatiEzafe.IsLoadNaming = true;
@@ -460,7 +460,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif14SaatiEzafe
             // 
             this.ckPayeHokmRadif14SaatiEzafe.Checked = false;
-            this.ckPayeHokmRadif14SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif14SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif14SaatiEzafe.HistoryString = null;
             this.ckPayeHokmRadif14SaatiEzafe.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif14SaatiEzafe.IsLoadNaming = true;
@@ -478,7 +478,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif13SaatiEzafe
             // 
             this.ckPayeHokmRadif13SaatiEzafe.Checked = false;
-            this.ckPayeHokmRadif13SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif13SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif13SaatiEzafe.HistoryString = null;
             this.ckPayeHokmRadif13SaatiEzafe.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif13SaatiEzafe.IsLoadNaming = true;
@@ -496,7 +496,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif12SaatiEzafe
             // 
             this.ckPayeHokmRadif12SaatiEzafe.Checked = false;
-            this.ckPayeHokmRadif12SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif12SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif12SaatiEzafe.HistoryString = null;
             this.ckPayeHokmRadif12SaatiEzafe.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif12SaatiEzafe.IsLoadNaming = true;
@@ -514,7 +514,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif11SaatiEzafe
             // 
             this.ckPayeHokmRadif11SaatiEzafe.Checked = false;
-            this.ckPayeHokmRadif11SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif11SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif11SaatiEzafe.HistoryString = null;
             this.ckPayeHokmRadif11SaatiEzafe.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif11SaatiEzafe.IsLoadNaming = true;
@@ -532,7 +532,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif10SaatiKasr
             // 
             this.ckPayeHokmRadif10SaatiKasr.Checked = false;
-            this.ckPayeHokmRadif10SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif10SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif10SaatiKasr.HistoryString = null;
             this.ckPayeHokmRadif10SaatiKasr.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif10SaatiKasr.IsLoadNaming = false;
@@ -550,7 +550,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif10RuzaneKasr
             // 
             this.ckPayeHokmRadif10RuzaneKasr.Checked = false;
-            this.ckPayeHokmRadif10RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif10RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif10RuzaneKasr.HistoryString = null;
             this.ckPayeHokmRadif10RuzaneKasr.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif10RuzaneKasr.IsLoadNaming = false;
@@ -568,7 +568,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif10RuzaneEzafe
             // 
             this.ckPayeHokmRadif10RuzaneEzafe.Checked = false;
-            this.ckPayeHokmRadif10RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif10RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif10RuzaneEzafe.HistoryString = null;
             this.ckPayeHokmRadif10RuzaneEzafe.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif10RuzaneEzafe.IsLoadNaming = false;
@@ -586,7 +586,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif10Sanavat
             // 
             this.ckPayeHokmRadif10Sanavat.Checked = false;
-            this.ckPayeHokmRadif10Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif10Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif10Sanavat.HistoryString = null;
             this.ckPayeHokmRadif10Sanavat.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif10Sanavat.IsLoadNaming = false;
@@ -604,7 +604,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif10Morkhasi
             // 
             this.ckPayeHokmRadif10Morkhasi.Checked = false;
-            this.ckPayeHokmRadif10Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif10Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif10Morkhasi.HistoryString = null;
             this.ckPayeHokmRadif10Morkhasi.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif10Morkhasi.IsLoadNaming = false;
@@ -622,7 +622,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif10Eidi
             // 
             this.ckPayeHokmRadif10Eidi.Checked = false;
-            this.ckPayeHokmRadif10Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif10Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif10Eidi.HistoryString = null;
             this.ckPayeHokmRadif10Eidi.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif10Eidi.IsLoadNaming = false;
@@ -640,7 +640,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif9SaatiKasr
             // 
             this.ckPayeHokmRadif9SaatiKasr.Checked = false;
-            this.ckPayeHokmRadif9SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif9SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif9SaatiKasr.HistoryString = null;
             this.ckPayeHokmRadif9SaatiKasr.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif9SaatiKasr.IsLoadNaming = false;
@@ -658,7 +658,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif9RuzaneKasr
             // 
             this.ckPayeHokmRadif9RuzaneKasr.Checked = false;
-            this.ckPayeHokmRadif9RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif9RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif9RuzaneKasr.HistoryString = null;
             this.ckPayeHokmRadif9RuzaneKasr.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif9RuzaneKasr.IsLoadNaming = false;
@@ -676,7 +676,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif9RuzaneEzafe
             // 
             this.ckPayeHokmRadif9RuzaneEzafe.Checked = false;
-            this.ckPayeHokmRadif9RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif9RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif9RuzaneEzafe.HistoryString = null;
             this.ckPayeHokmRadif9RuzaneEzafe.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif9RuzaneEzafe.IsLoadNaming = false;
@@ -694,7 +694,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif9Sanavat
             // 
             this.ckPayeHokmRadif9Sanavat.Checked = false;
-            this.ckPayeHokmRadif9Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif9Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif9Sanavat.HistoryString = null;
             this.ckPayeHokmRadif9Sanavat.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif9Sanavat.IsLoadNaming = false;
@@ -712,7 +712,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif9Morkhasi
             // 
             this.ckPayeHokmRadif9Morkhasi.Checked = false;
-            this.ckPayeHokmRadif9Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif9Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif9Morkhasi.HistoryString = null;
             this.ckPayeHokmRadif9Morkhasi.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif9Morkhasi.IsLoadNaming = false;
@@ -730,7 +730,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif9Eidi
             // 
             this.ckPayeHokmRadif9Eidi.Checked = false;
-            this.ckPayeHokmRadif9Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif9Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif9Eidi.HistoryString = null;
             this.ckPayeHokmRadif9Eidi.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif9Eidi.IsLoadNaming = false;
@@ -748,7 +748,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif8SaatiKasr
             // 
             this.ckPayeHokmRadif8SaatiKasr.Checked = false;
-            this.ckPayeHokmRadif8SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif8SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif8SaatiKasr.HistoryString = null;
             this.ckPayeHokmRadif8SaatiKasr.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif8SaatiKasr.IsLoadNaming = false;
@@ -766,7 +766,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif8RuzaneKasr
             // 
             this.ckPayeHokmRadif8RuzaneKasr.Checked = false;
-            this.ckPayeHokmRadif8RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif8RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif8RuzaneKasr.HistoryString = null;
             this.ckPayeHokmRadif8RuzaneKasr.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif8RuzaneKasr.IsLoadNaming = false;
@@ -784,7 +784,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif8RuzaneEzafe
             // 
             this.ckPayeHokmRadif8RuzaneEzafe.Checked = false;
-            this.ckPayeHokmRadif8RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif8RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif8RuzaneEzafe.HistoryString = null;
             this.ckPayeHokmRadif8RuzaneEzafe.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif8RuzaneEzafe.IsLoadNaming = false;
@@ -802,7 +802,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif8Sanavat
             // 
             this.ckPayeHokmRadif8Sanavat.Checked = false;
-            this.ckPayeHokmRadif8Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif8Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif8Sanavat.HistoryString = null;
             this.ckPayeHokmRadif8Sanavat.HistoryType = CL.General.HistoyType.Save;
             this.ckPayeHokmRadif8Sanavat.IsLoadNaming = false;
@@ -820,7 +820,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif8Morkhasi
             // 
             this.ckPayeHokmRadif8Morkhasi.Checked = false;
-            this.ckPayeHokmRadif8Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.True;
+            this.ckPayeHokmRadif8Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif8Morkhasi.HistoryString = null;
             this.ckPayeHokmRadif8Morkhasi.HistoryType = CL.General.HistoyType.Save;
         }

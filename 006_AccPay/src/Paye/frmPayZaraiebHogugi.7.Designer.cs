@@ -22,7 +22,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif8Eidi
             // 
             ckPayeHokmRadif8Eidi.Checked = false;
-            ckPayeHokmRadif8Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif8Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif8Eidi.HistoryString = null;
             ckPayeHokmRadif8Eidi.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif8Eidi.IsLoadNaming = false;
@@ -40,7 +40,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif7SaatiKasr
             // 
             ckPayeHokmRadif7SaatiKasr.Checked = false;
-            ckPayeHokmRadif7SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif7SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif7SaatiKasr.HistoryString = null;
             ckPayeHokmRadif7SaatiKasr.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif7SaatiKasr.IsLoadNaming = false;
@@ -58,7 +58,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif7RuzaneKasr
             // 
             ckPayeHokmRadif7RuzaneKasr.Checked = false;
-            ckPayeHokmRadif7RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif7RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif7RuzaneKasr.HistoryString = null;
             ckPayeHokmRadif7RuzaneKasr.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif7RuzaneKasr.IsLoadNaming = false;
@@ -76,7 +76,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif7RuzaneEzafe
             // 
             ckPayeHokmRadif7RuzaneEzafe.Checked = false;
-            ckPayeHokmRadif7RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif7RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif7RuzaneEzafe.HistoryString = null;
             ckPayeHokmRadif7RuzaneEzafe.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif7RuzaneEzafe.IsLoadNaming = false;
@@ -94,7 +94,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif7Sanavat
             // 
             ckPayeHokmRadif7Sanavat.Checked = false;
-            ckPayeHokmRadif7Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif7Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif7Sanavat.HistoryString = null;
             ckPayeHokmRadif7Sanavat.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif7Sanavat.IsLoadNaming = false;
@@ -112,7 +112,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif7Morkhasi
             // 
             ckPayeHokmRadif7Morkhasi.Checked = false;
-            ckPayeHokmRadif7Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif7Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif7Morkhasi.HistoryString = null;
             ckPayeHokmRadif7Morkhasi.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif7Morkhasi.IsLoadNaming = false;
@@ -130,7 +130,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif7Eidi
             // 
             ckPayeHokmRadif7Eidi.Checked = false;
-            ckPayeHokmRadif7Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif7Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif7Eidi.HistoryString = null;
             ckPayeHokmRadif7Eidi.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif7Eidi.IsLoadNaming = false;
@@ -148,7 +148,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif6SaatiKasr
             // 
             ckPayeHokmRadif6SaatiKasr.Checked = false;
-            ckPayeHokmRadif6SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif6SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif6SaatiKasr.HistoryString = null;
             ckPayeHokmRadif6SaatiKasr.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif6SaatiKasr.IsLoadNaming = false;
@@ -166,7 +166,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif6RuzaneKasr
             // 
             ckPayeHokmRadif6RuzaneKasr.Checked = false;
-            ckPayeHokmRadif6RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif6RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif6RuzaneKasr.HistoryString = null;
             ckPayeHokmRadif6RuzaneKasr.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif6RuzaneKasr.IsLoadNaming = false;
@@ -184,7 +184,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif6RuzaneEzafe
             // 
             ckPayeHokmRadif6RuzaneEzafe.Checked = false;
-            ckPayeHokmRadif6RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif6RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif6RuzaneEzafe.HistoryString = null;
             ckPayeHokmRadif6RuzaneEzafe.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif6RuzaneEzafe.IsLoadNaming = false;
@@ -202,7 +202,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif6Sanavat
             // 
             ckPayeHokmRadif6Sanavat.Checked = false;
-            ckPayeHokmRadif6Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif6Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif6Sanavat.HistoryString = null;
             ckPayeHokmRadif6Sanavat.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif6Sanavat.IsLoadNaming = false;
@@ -220,7 +220,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif6Morkhasi
             // 
             ckPayeHokmRadif6Morkhasi.Checked = false;
-            ckPayeHokmRadif6Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif6Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif6Morkhasi.HistoryString = null;
             ckPayeHokmRadif6Morkhasi.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif6Morkhasi.IsLoadNaming = false;
@@ -238,7 +238,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif6Eidi
             // 
             ckPayeHokmRadif6Eidi.Checked = false;
-            ckPayeHokmRadif6Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif6Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif6Eidi.HistoryString = null;
             ckPayeHokmRadif6Eidi.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif6Eidi.IsLoadNaming = false;
@@ -256,7 +256,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif5SaatiKasr
             // 
             ckPayeHokmRadif5SaatiKasr.Checked = false;
-            ckPayeHokmRadif5SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif5SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif5SaatiKasr.HistoryString = null;
             ckPayeHokmRadif5SaatiKasr.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif5SaatiKasr.IsLoadNaming = false;
@@ -274,7 +274,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif5RuzaneKasr
             // 
             ckPayeHokmRadif5RuzaneKasr.Checked = false;
-            ckPayeHokmRadif5RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif5RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif5RuzaneKasr.HistoryString = null;
             ckPayeHokmRadif5RuzaneKasr.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif5RuzaneKasr.IsLoadNaming = false;
@@ -292,7 +292,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif5RuzaneEzafe
             // 
             ckPayeHokmRadif5RuzaneEzafe.Checked = false;
-            ckPayeHokmRadif5RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif5RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif5RuzaneEzafe.HistoryString = null;
             ckPayeHokmRadif5RuzaneEzafe.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif5RuzaneEzafe.IsLoadNaming = false;
@@ -310,7 +310,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif5Sanavat
             // 
             ckPayeHokmRadif5Sanavat.Checked = false;
-            ckPayeHokmRadif5Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif5Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif5Sanavat.HistoryString = null;
             ckPayeHokmRadif5Sanavat.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif5Sanavat.IsLoadNaming = false;
@@ -328,7 +328,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif5Morkhasi
             // 
             ckPayeHokmRadif5Morkhasi.Checked = false;
-            ckPayeHokmRadif5Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif5Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif5Morkhasi.HistoryString = null;
             ckPayeHokmRadif5Morkhasi.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif5Morkhasi.IsLoadNaming = false;
@@ -346,7 +346,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif5Eidi
             // 
             ckPayeHokmRadif5Eidi.Checked = false;
-            ckPayeHokmRadif5Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif5Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif5Eidi.HistoryString = null;
             ckPayeHokmRadif5Eidi.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif5Eidi.IsLoadNaming = false;
@@ -364,7 +364,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif4SaatiKasr
             // 
             ckPayeHokmRadif4SaatiKasr.Checked = false;
-            ckPayeHokmRadif4SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif4SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif4SaatiKasr.HistoryString = null;
             ckPayeHokmRadif4SaatiKasr.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif4SaatiKasr.IsLoadNaming = false;
@@ -382,7 +382,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif4RuzaneKasr
             // 
             ckPayeHokmRadif4RuzaneKasr.Checked = false;
-            ckPayeHokmRadif4RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif4RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif4RuzaneKasr.HistoryString = null;
             ckPayeHokmRadif4RuzaneKasr.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif4RuzaneKasr.IsLoadNaming = false;
@@ -400,7 +400,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif4RuzaneEzafe
             // 
             ckPayeHokmRadif4RuzaneEzafe.Checked = false;
-            ckPayeHokmRadif4RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif4RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif4RuzaneEzafe.HistoryString = null;
             ckPayeHokmRadif4RuzaneEzafe.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif4RuzaneEzafe.IsLoadNaming = false;
@@ -418,7 +418,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif4Sanavat
             // 
             ckPayeHokmRadif4Sanavat.Checked = false;
-            ckPayeHokmRadif4Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif4Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif4Sanavat.HistoryString = null;
             ckPayeHokmRadif4Sanavat.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif4Sanavat.IsLoadNaming = false;
@@ -436,7 +436,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif4Morkhasi
             // 
             ckPayeHokmRadif4Morkhasi.Checked = false;
-            ckPayeHokmRadif4Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif4Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif4Morkhasi.HistoryString = null;
             ckPayeHokmRadif4Morkhasi.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif4Morkhasi.IsLoadNaming = false;
@@ -454,7 +454,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif4Eidi
             // 
             ckPayeHokmRadif4Eidi.Checked = false;
-            ckPayeHokmRadif4Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif4Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif4Eidi.HistoryString = null;
             ckPayeHokmRadif4Eidi.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif4Eidi.IsLoadNaming = false;
@@ -472,7 +472,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif3SaatiKasr
             // 
             ckPayeHokmRadif3SaatiKasr.Checked = false;
-            ckPayeHokmRadif3SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif3SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif3SaatiKasr.HistoryString = null;
             ckPayeHokmRadif3SaatiKasr.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif3SaatiKasr.IsLoadNaming = false;
@@ -490,7 +490,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif3RuzaneKasr
             // 
             ckPayeHokmRadif3RuzaneKasr.Checked = false;
-            ckPayeHokmRadif3RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif3RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif3RuzaneKasr.HistoryString = null;
             ckPayeHokmRadif3RuzaneKasr.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif3RuzaneKasr.IsLoadNaming = false;
@@ -508,7 +508,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif3RuzaneEzafe
             // 
             ckPayeHokmRadif3RuzaneEzafe.Checked = false;
-            ckPayeHokmRadif3RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif3RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif3RuzaneEzafe.HistoryString = null;
             ckPayeHokmRadif3RuzaneEzafe.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif3RuzaneEzafe.IsLoadNaming = false;
@@ -526,7 +526,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif3Sanavat
             // 
             ckPayeHokmRadif3Sanavat.Checked = false;
-            ckPayeHokmRadif3Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif3Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif3Sanavat.HistoryString = null;
             ckPayeHokmRadif3Sanavat.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif3Sanavat.IsLoadNaming = false;
@@ -544,7 +544,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif3Morkhasi
             // 
             ckPayeHokmRadif3Morkhasi.Checked = false;
-            ckPayeHokmRadif3Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif3Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif3Morkhasi.HistoryString = null;
             ckPayeHokmRadif3Morkhasi.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif3Morkhasi.IsLoadNaming = false;
@@ -562,7 +562,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif3Eidi
             // 
             ckPayeHokmRadif3Eidi.Checked = false;
-            ckPayeHokmRadif3Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif3Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif3Eidi.HistoryString = null;
             ckPayeHokmRadif3Eidi.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif3Eidi.IsLoadNaming = false;
@@ -580,7 +580,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif2SaatiKasr
             // 
             ckPayeHokmRadif2SaatiKasr.Checked = false;
-            ckPayeHokmRadif2SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif2SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif2SaatiKasr.HistoryString = null;
             ckPayeHokmRadif2SaatiKasr.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif2SaatiKasr.IsLoadNaming = false;
@@ -598,7 +598,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif2RuzaneKasr
             // 
             ckPayeHokmRadif2RuzaneKasr.Checked = false;
-            ckPayeHokmRadif2RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif2RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif2RuzaneKasr.HistoryString = null;
             ckPayeHokmRadif2RuzaneKasr.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif2RuzaneKasr.IsLoadNaming = false;
@@ -616,7 +616,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif2RuzaneEzafe
             // 
             ckPayeHokmRadif2RuzaneEzafe.Checked = false;
-            ckPayeHokmRadif2RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif2RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif2RuzaneEzafe.HistoryString = null;
             ckPayeHokmRadif2RuzaneEzafe.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif2RuzaneEzafe.IsLoadNaming = false;
@@ -634,7 +634,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif2Sanavat
             // 
             ckPayeHokmRadif2Sanavat.Checked = false;
-            ckPayeHokmRadif2Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif2Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif2Sanavat.HistoryString = null;
             ckPayeHokmRadif2Sanavat.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif2Sanavat.IsLoadNaming = false;
@@ -652,7 +652,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif2Morkhasi
             // 
             ckPayeHokmRadif2Morkhasi.Checked = false;
-            ckPayeHokmRadif2Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif2Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif2Morkhasi.HistoryString = null;
             ckPayeHokmRadif2Morkhasi.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif2Morkhasi.IsLoadNaming = false;
@@ -670,7 +670,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif2Eidi
             // 
             ckPayeHokmRadif2Eidi.Checked = false;
-            ckPayeHokmRadif2Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif2Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif2Eidi.HistoryString = null;
             ckPayeHokmRadif2Eidi.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif2Eidi.IsLoadNaming = false;
@@ -688,7 +688,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif1SaatiKasr
             // 
             ckPayeHokmRadif1SaatiKasr.Checked = false;
-            ckPayeHokmRadif1SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif1SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif1SaatiKasr.HistoryString = null;
             ckPayeHokmRadif1SaatiKasr.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif1SaatiKasr.IsLoadNaming = false;
@@ -706,7 +706,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif1RuzaneKasr
             // 
             ckPayeHokmRadif1RuzaneKasr.Checked = false;
-            ckPayeHokmRadif1RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif1RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif1RuzaneKasr.HistoryString = null;
             ckPayeHokmRadif1RuzaneKasr.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif1RuzaneKasr.IsLoadNaming = false;
@@ -724,7 +724,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif1RuzaneEzafe
             // 
             ckPayeHokmRadif1RuzaneEzafe.Checked = false;
-            ckPayeHokmRadif1RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif1RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif1RuzaneEzafe.HistoryString = null;
             ckPayeHokmRadif1RuzaneEzafe.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif1RuzaneEzafe.IsLoadNaming = false;
@@ -742,7 +742,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif1Sanavat
             // 
             ckPayeHokmRadif1Sanavat.Checked = false;
-            ckPayeHokmRadif1Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif1Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif1Sanavat.HistoryString = null;
             ckPayeHokmRadif1Sanavat.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif1Sanavat.IsLoadNaming = false;
@@ -760,7 +760,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif1Morkhasi
             // 
             ckPayeHokmRadif1Morkhasi.Checked = false;
-            ckPayeHokmRadif1Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif1Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif1Morkhasi.HistoryString = null;
             ckPayeHokmRadif1Morkhasi.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif1Morkhasi.IsLoadNaming = false;
@@ -778,7 +778,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif1Eidi
             // 
             ckPayeHokmRadif1Eidi.Checked = false;
-            ckPayeHokmRadif1Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Base;
+            ckPayeHokmRadif1Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif1Eidi.HistoryString = null;
             ckPayeHokmRadif1Eidi.HistoryType = CL.General.HistoyType.Both;
             ckPayeHokmRadif1Eidi.IsLoadNaming = false;

@@ -29,7 +29,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif10SaatiEzafe
             // 
             this.ckPayeHokmRadif10SaatiEzafe.Checked = false;
-            this.ckPayeHokmRadif10SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckPayeHokmRadif10SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif10SaatiEzafe.HistoryString = null;
             this.ckPayeHokmRadif10SaatiEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif10SaatiEzafe.IsLoadNaming = true;
@@ -47,7 +47,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif9SaatiEzafe
             // 
             this.ckPayeHokmRadif9SaatiEzafe.Checked = false;
-            this.ckPayeHokmRadif9SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckPayeHokmRadif9SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif9SaatiEzafe.HistoryString = null;
             this.ckPayeHokmRadif9SaatiEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif9SaatiEzafe.IsLoadNaming = true;
@@ -65,7 +65,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif8SaatiEzafe
             // 
             this.ckPayeHokmRadif8SaatiEzafe.Checked = false;
-            this.ckPayeHokmRadif8SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckPayeHokmRadif8SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif8SaatiEzafe.HistoryString = null;
             this.ckPayeHokmRadif8SaatiEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif8SaatiEzafe.IsLoadNaming = true;
@@ -83,7 +83,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif7SaatiEzafe
             // 
             this.ckPayeHokmRadif7SaatiEzafe.Checked = false;
-            this.ckPayeHokmRadif7SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckPayeHokmRadif7SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif7SaatiEzafe.HistoryString = null;
             this.ckPayeHokmRadif7SaatiEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif7SaatiEzafe.IsLoadNaming = true;
@@ -101,7 +101,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif6SaatiEzafe
             // 
             this.ckPayeHokmRadif6SaatiEzafe.Checked = false;
-            this.ckPayeHokmRadif6SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckPayeHokmRadif6SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif6SaatiEzafe.HistoryString = null;
             this.ckPayeHokmRadif6SaatiEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif6SaatiEzafe.IsLoadNaming = true;
@@ -119,7 +119,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif5SaatiEzafe
             // 
             this.ckPayeHokmRadif5SaatiEzafe.Checked = false;
-            this.ckPayeHokmRadif5SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckPayeHokmRadif5SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif5SaatiEzafe.HistoryString = null;
             this.ckPayeHokmRadif5SaatiEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif5SaatiEzafe.IsLoadNaming = true;
@@ -137,7 +137,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif4SaatiEzafe
             // 
             this.ckPayeHokmRadif4SaatiEzafe.Checked = false;
-            this.ckPayeHokmRadif4SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckPayeHokmRadif4SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif4SaatiEzafe.HistoryString = null;
             this.ckPayeHokmRadif4SaatiEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif4SaatiEzafe.IsLoadNaming = true;
@@ -155,7 +155,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif3SaatiEzafe
             // 
             this.ckPayeHokmRadif3SaatiEzafe.Checked = false;
-            this.ckPayeHokmRadif3SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckPayeHokmRadif3SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif3SaatiEzafe.HistoryString = null;
             this.ckPayeHokmRadif3SaatiEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif3SaatiEzafe.IsLoadNaming = true;
@@ -173,7 +173,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif2SaatiEzafe
             // 
             this.ckPayeHokmRadif2SaatiEzafe.Checked = false;
-            this.ckPayeHokmRadif2SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckPayeHokmRadif2SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif2SaatiEzafe.HistoryString = null;
             this.ckPayeHokmRadif2SaatiEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif2SaatiEzafe.IsLoadNaming = true;
@@ -191,7 +191,7 @@ namespace Acc.Pay.Paye
             // ckPayeHokmRadif1SaatiEzafe
             // 
             this.ckPayeHokmRadif1SaatiEzafe.Checked = false;
-            this.ckPayeHokmRadif1SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckPayeHokmRadif1SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif1SaatiEzafe.HistoryString = null;
             this.ckPayeHokmRadif1SaatiEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif1SaatiEzafe.IsLoadNaming = true;
@@ -580,8 +580,8 @@ namespace Acc.Pay.Paye
             // 
             ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif20)).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif20)).Control1ShowHide = null;
-            this.cmbNesbatKarkardHokmRadif20.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif20)).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbNesbatKarkardHokmRadif20.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif20)).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif20)).HistoryString = null;
             ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif20)).HistoryType = CL.General.HistoyType.None;
             ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif20)).LabelText = "حکم حقوقی ردیف 20 :";
@@ -608,8 +608,8 @@ namespace Acc.Pay.Paye
             // 
             ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif19)).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif19)).Control1ShowHide = null;
-            this.cmbNesbatKarkardHokmRadif19.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif19)).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbNesbatKarkardHokmRadif19.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif19)).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif19)).HistoryString = null;
             ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif19)).HistoryType = CL.General.HistoyType.None;
             ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif19)).LabelText = "حکم حقوقی ردیف 19 :";
@@ -636,8 +636,8 @@ namespace Acc.Pay.Paye
             // 
             ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif18)).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif18)).Control1ShowHide = null;
-            this.cmbNesbatKarkardHokmRadif18.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif18)).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbNesbatKarkardHokmRadif18.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif18)).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif18)).HistoryString = null;
             ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif18)).HistoryType = CL.General.HistoyType.None;
             ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif18)).LabelText = "حکم حقوقی ردیف 18 :";
@@ -664,8 +664,8 @@ namespace Acc.Pay.Paye
             // 
             ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif17)).ButtonShowHide = null;
             ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif17)).Control1ShowHide = null;
-            this.cmbNesbatKarkardHokmRadif17.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif17)).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbNesbatKarkardHokmRadif17.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif17)).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif17)).HistoryString = null;
             ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif17)).HistoryType = CL.General.HistoyType.None;
             ((cynevo.controls.PayControl.PayControlGeneral)(this.cmbNesbatKarkardHokmRadif17)).LabelText = "حکم حقوقی ردیف 17 :";

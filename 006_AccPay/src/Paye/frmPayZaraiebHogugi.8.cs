@@ -62,7 +62,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMablagParametr3.ButtonShowHide = null;
             this.txtMablagParametr3.Control1ShowHide = null;
-            this.txtMablagParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ZarayebHogugi;
+            this.txtMablagParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr3.HistoryString = "MablagHokmHogugi";
             this.txtMablagParametr3.HistoryType = CL.General.HistoyType.Main;
             this.txtMablagParametr3.InsertVirgol = true;
@@ -92,7 +92,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMablagParametr2.ButtonShowHide = null;
             this.txtMablagParametr2.Control1ShowHide = null;
-            this.txtMablagParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ZarayebHogugi;
+            this.txtMablagParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr2.HistoryString = "MablagHokmHogugi";
             this.txtMablagParametr2.HistoryType = CL.General.HistoyType.Main;
             this.txtMablagParametr2.InsertVirgol = true;
@@ -122,7 +122,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMablagParametr1.ButtonShowHide = null;
             this.txtMablagParametr1.Control1ShowHide = null;
-            this.txtMablagParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ZarayebHogugi;
+            this.txtMablagParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1.HistoryString = "MablagHokmHogugi";
             this.txtMablagParametr1.HistoryType = CL.General.HistoyType.Main;
             this.txtMablagParametr1.InsertVirgol = true;
@@ -218,8 +218,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtMablag1.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtMablag1.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtMablag1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.KosorMahane;
-            this.cmbKosorMahaneBazPardakhtMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.KosorMahane;
+            this.cmbKosorMahaneBazPardakhtMablag1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbKosorMahaneBazPardakhtMablag1.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtMablag1.HistoryType = CL.General.HistoyType.None;
@@ -245,8 +245,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtMablag2.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtMablag2.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtMablag2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.KosorMahane;
-            this.cmbKosorMahaneBazPardakhtMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.KosorMahane;
+            this.cmbKosorMahaneBazPardakhtMablag2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbKosorMahaneBazPardakhtMablag2.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtMablag2.HistoryType = CL.General.HistoyType.None;
@@ -272,8 +272,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtMablag3.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtMablag3.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtMablag3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.KosorMahane;
-            this.cmbKosorMahaneBazPardakhtMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.KosorMahane;
+            this.cmbKosorMahaneBazPardakhtMablag3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbKosorMahaneBazPardakhtMablag3.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtMablag3.HistoryType = CL.General.HistoyType.None;
@@ -299,8 +299,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtMablag4.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtMablag4.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtMablag4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.KosorMahane;
-            this.cmbKosorMahaneBazPardakhtMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.KosorMahane;
+            this.cmbKosorMahaneBazPardakhtMablag4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbKosorMahaneBazPardakhtMablag4.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtMablag4.HistoryType = CL.General.HistoyType.None;
@@ -326,8 +326,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtMablag5.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtMablag5.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtMablag5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.KosorMahane;
-            this.cmbKosorMahaneBazPardakhtMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.KosorMahane;
+            this.cmbKosorMahaneBazPardakhtMablag5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag5.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbKosorMahaneBazPardakhtMablag5.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtMablag5.HistoryType = CL.General.HistoyType.None;
@@ -353,8 +353,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtMablag6.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtMablag6.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtMablag6.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.KosorMahane;
-            this.cmbKosorMahaneBazPardakhtMablag6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.KosorMahane;
+            this.cmbKosorMahaneBazPardakhtMablag6.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtMablag6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag6.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbKosorMahaneBazPardakhtMablag6.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtMablag6.HistoryType = CL.General.HistoyType.None;
@@ -380,8 +380,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtMablag7.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtMablag7.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtMablag7.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.KosorMahane;
-            this.cmbKosorMahaneBazPardakhtMablag7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.KosorMahane;
+            this.cmbKosorMahaneBazPardakhtMablag7.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtMablag7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag7.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbKosorMahaneBazPardakhtMablag7.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtMablag7.HistoryType = CL.General.HistoyType.None;
@@ -407,8 +407,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtMablag8.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtMablag8.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtMablag8.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.KosorMahane;
-            this.cmbKosorMahaneBazPardakhtMablag8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.KosorMahane;
+            this.cmbKosorMahaneBazPardakhtMablag8.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtMablag8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag8.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbKosorMahaneBazPardakhtMablag8.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtMablag8.HistoryType = CL.General.HistoyType.None;
@@ -434,8 +434,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtMablag9.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtMablag9.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtMablag9.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.KosorMahane;
-            this.cmbKosorMahaneBazPardakhtMablag9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.KosorMahane;
+            this.cmbKosorMahaneBazPardakhtMablag9.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtMablag9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag9.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbKosorMahaneBazPardakhtMablag9.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtMablag9.HistoryType = CL.General.HistoyType.None;
@@ -461,8 +461,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtMablag10.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtMablag10.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtMablag10.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.KosorMahane;
-            this.cmbKosorMahaneBazPardakhtMablag10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.KosorMahane;
+            this.cmbKosorMahaneBazPardakhtMablag10.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtMablag10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag10.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbKosorMahaneBazPardakhtMablag10.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtMablag10.HistoryType = CL.General.HistoyType.None;
@@ -488,8 +488,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtMablag11.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtMablag11.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtMablag11.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.KosorMahane;
-            this.cmbKosorMahaneBazPardakhtMablag11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.KosorMahane;
+            this.cmbKosorMahaneBazPardakhtMablag11.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtMablag11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag11.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbKosorMahaneBazPardakhtMablag11.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtMablag11.HistoryType = CL.General.HistoyType.None;
@@ -515,8 +515,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtMablag12.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtMablag12.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtMablag12.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.KosorMahane;
-            this.cmbKosorMahaneBazPardakhtMablag12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.KosorMahane;
+            this.cmbKosorMahaneBazPardakhtMablag12.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtMablag12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag12.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbKosorMahaneBazPardakhtMablag12.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtMablag12.HistoryType = CL.General.HistoyType.None;
@@ -542,8 +542,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtMablag13.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtMablag13.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtMablag13.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.KosorMahane;
-            this.cmbKosorMahaneBazPardakhtMablag13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.KosorMahane;
+            this.cmbKosorMahaneBazPardakhtMablag13.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtMablag13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag13.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbKosorMahaneBazPardakhtMablag13.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtMablag13.HistoryType = CL.General.HistoyType.None;
@@ -569,8 +569,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtMablag14.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtMablag14.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtMablag14.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.KosorMahane;
-            this.cmbKosorMahaneBazPardakhtMablag14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.KosorMahane;
+            this.cmbKosorMahaneBazPardakhtMablag14.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtMablag14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag14.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbKosorMahaneBazPardakhtMablag14.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtMablag14.HistoryType = CL.General.HistoyType.None;
@@ -596,8 +596,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtMablag15.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtMablag15.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtMablag15.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.KosorMahane;
-            this.cmbKosorMahaneBazPardakhtMablag15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.KosorMahane;
+            this.cmbKosorMahaneBazPardakhtMablag15.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtMablag15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag15.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbKosorMahaneBazPardakhtMablag15.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtMablag15.HistoryType = CL.General.HistoyType.None;
@@ -623,8 +623,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtMablag16.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtMablag16.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtMablag16.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.KosorMahane;
-            this.cmbKosorMahaneBazPardakhtMablag16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.KosorMahane;
+            this.cmbKosorMahaneBazPardakhtMablag16.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtMablag16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag16.Dock = System.Windows.Forms.DockStyle.Fill;
         }
     }

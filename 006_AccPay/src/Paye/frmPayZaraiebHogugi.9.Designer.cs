@@ -54,8 +54,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtMablag17.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtMablag17.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtMablag17.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Pardakht;
-            this.cmbKosorMahaneBazPardakhtMablag17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pardakht;
+            this.cmbKosorMahaneBazPardakhtMablag17.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtMablag17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag17.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbKosorMahaneBazPardakhtMablag17.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtMablag17.HistoryType = CL.General.HistoyType.False;
@@ -80,8 +80,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtMablag18.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtMablag18.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtMablag18.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Pardakht;
-            this.cmbKosorMahaneBazPardakhtMablag18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pardakht;
+            this.cmbKosorMahaneBazPardakhtMablag18.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtMablag18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag18.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbKosorMahaneBazPardakhtMablag18.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtMablag18.HistoryType = CL.General.HistoyType.False;
@@ -106,8 +106,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtMablag19.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtMablag19.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtMablag19.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Pardakht;
-            this.cmbKosorMahaneBazPardakhtMablag19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pardakht;
+            this.cmbKosorMahaneBazPardakhtMablag19.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtMablag19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag19.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbKosorMahaneBazPardakhtMablag19.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtMablag19.HistoryType = CL.General.HistoyType.False;
@@ -132,8 +132,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtMablag20.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtMablag20.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtMablag20.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Pardakht;
-            this.cmbKosorMahaneBazPardakhtMablag20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pardakht;
+            this.cmbKosorMahaneBazPardakhtMablag20.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtMablag20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag20.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbKosorMahaneBazPardakhtMablag20.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtMablag20.HistoryType = CL.General.HistoyType.False;
@@ -158,8 +158,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtGheybat.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtGheybat.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtGheybat.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Pardakht;
-            this.cmbKosorMahaneBazPardakhtGheybat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pardakht;
+            this.cmbKosorMahaneBazPardakhtGheybat.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtGheybat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtGheybat.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtGheybat.HistoryType = CL.General.HistoyType.False;
             this.cmbKosorMahaneBazPardakhtGheybat.LabelText = "غیبت :";
@@ -182,8 +182,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtTakhir.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtTakhir.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtTakhir.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Pardakht;
-            this.cmbKosorMahaneBazPardakhtTakhir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pardakht;
+            this.cmbKosorMahaneBazPardakhtTakhir.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtTakhir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtTakhir.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtTakhir.HistoryType = CL.General.HistoyType.False;
             this.cmbKosorMahaneBazPardakhtTakhir.LabelText = "تاخیر :";
@@ -206,8 +206,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtTajil.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtTajil.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtTajil.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Pardakht;
-            this.cmbKosorMahaneBazPardakhtTajil.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pardakht;
+            this.cmbKosorMahaneBazPardakhtTajil.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtTajil.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtTajil.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtTajil.HistoryType = CL.General.HistoyType.False;
             this.cmbKosorMahaneBazPardakhtTajil.LabelText = "تعجیل :";
@@ -230,8 +230,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtKasrKar.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtKasrKar.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtKasrKar.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Pardakht;
-            this.cmbKosorMahaneBazPardakhtKasrKar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pardakht;
+            this.cmbKosorMahaneBazPardakhtKasrKar.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtKasrKar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtKasrKar.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtKasrKar.HistoryType = CL.General.HistoyType.False;
             this.cmbKosorMahaneBazPardakhtKasrKar.LabelText = "کسر کار :";
@@ -254,8 +254,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtMaliatFish.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtMaliatFish.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtMaliatFish.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Pardakht;
-            this.cmbKosorMahaneBazPardakhtMaliatFish.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pardakht;
+            this.cmbKosorMahaneBazPardakhtMaliatFish.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtMaliatFish.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMaliatFish.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtMaliatFish.HistoryType = CL.General.HistoyType.False;
             this.cmbKosorMahaneBazPardakhtMaliatFish.LabelText = "مالیات فیش :";
@@ -278,8 +278,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorMahaneBazPardakhtBimeFish.ButtonShowHide = null;
             this.cmbKosorMahaneBazPardakhtBimeFish.Control1ShowHide = null;
-            this.cmbKosorMahaneBazPardakhtBimeFish.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Pardakht;
-            this.cmbKosorMahaneBazPardakhtBimeFish.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pardakht;
+            this.cmbKosorMahaneBazPardakhtBimeFish.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneBazPardakhtBimeFish.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtBimeFish.HistoryString = null;
             this.cmbKosorMahaneBazPardakhtBimeFish.HistoryType = CL.General.HistoyType.False;
             this.cmbKosorMahaneBazPardakhtBimeFish.LabelText = "بیمه فیش :";

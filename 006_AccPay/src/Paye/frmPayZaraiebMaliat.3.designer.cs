@@ -5,7 +5,7 @@ namespace Acc.Pay.Paye
 
         private void InitializeComponentPart4()
         {
-            this.cmbHokmHogugMaliatMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbHokmHogugMaliatMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag5.HistoryString = null;
             this.cmbHokmHogugMaliatMablag5.HistoryType = CL.General.HistoyType.NoChange;
             this.cmbHokmHogugMaliatMablag5.LabelText = "حکم حقوقی ردیف 5 :";
@@ -34,8 +34,8 @@ namespace Acc.Pay.Paye
             this.cmbHokmHogugMaliatMablag5.ValueCheck = ((byte)(0));
             this.cmbHokmHogugMaliatMablag4.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag4.Control1ShowHide = ((System.Windows.Forms.Control)(this.cmbHokmHogugMaliatListType4));
-            this.cmbHokmHogugMaliatMablag4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbHokmHogugMaliatMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbHokmHogugMaliatMablag4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag4.HistoryString = null;
             this.cmbHokmHogugMaliatMablag4.HistoryType = CL.General.HistoyType.NoChange;
             this.cmbHokmHogugMaliatMablag4.LabelText = "حکم حقوقی ردیف 4 :";
@@ -64,8 +64,8 @@ namespace Acc.Pay.Paye
             this.cmbHokmHogugMaliatMablag4.ValueCheck = ((byte)(0));
             this.cmbHokmHogugMaliatMablag3.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag3.Control1ShowHide = ((System.Windows.Forms.Control)(this.cmbHokmHogugMaliatListType3));
-            this.cmbHokmHogugMaliatMablag3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbHokmHogugMaliatMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbHokmHogugMaliatMablag3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag3.HistoryString = null;
             this.cmbHokmHogugMaliatMablag3.HistoryType = CL.General.HistoyType.NoChange;
             this.cmbHokmHogugMaliatMablag3.LabelText = "حکم حقوقی ردیف 3 :";
@@ -94,8 +94,8 @@ namespace Acc.Pay.Paye
             this.cmbHokmHogugMaliatMablag3.ValueCheck = ((byte)(0));
             this.cmbHokmHogugMaliatMablag2.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag2.Control1ShowHide = ((System.Windows.Forms.Control)(this.cmbHokmHogugMaliatListType2));
-            this.cmbHokmHogugMaliatMablag2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbHokmHogugMaliatMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbHokmHogugMaliatMablag2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag2.HistoryString = null;
             this.cmbHokmHogugMaliatMablag2.HistoryType = CL.General.HistoyType.NoChange;
             this.cmbHokmHogugMaliatMablag2.LabelText = "حکم حقوقی ردیف 2 :";
@@ -124,8 +124,8 @@ namespace Acc.Pay.Paye
             this.cmbHokmHogugMaliatMablag2.ValueCheck = ((byte)(0));
             this.cmbHokmHogugMaliatMablag1.ButtonShowHide = null;
             this.cmbHokmHogugMaliatMablag1.Control1ShowHide = ((System.Windows.Forms.Control)(this.cmbHokmHogugMaliatListType1));
-            this.cmbHokmHogugMaliatMablag1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbHokmHogugMaliatMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbHokmHogugMaliatMablag1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbHokmHogugMaliatMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag1.HistoryString = null;
             this.cmbHokmHogugMaliatMablag1.HistoryType = CL.General.HistoyType.NoChange;
             this.cmbHokmHogugMaliatMablag1.LabelText = "حکم حقوقی ردیف 1 :";
@@ -321,8 +321,8 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatListType1.TabIndex = 1;
             this.cmbTalmenexHogugMaliatMablag20.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag20.Control1ShowHide = ((System.Windows.Forms.Control)(this.cmbTalmenexHogugMaliatListType20));
-            this.cmbTalmenexHogugMaliatMablag20.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag20.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag20.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag20.HistoryType = CL.General.HistoyType.NoChange;
             this.cmbTalmenexHogugMaliatMablag20.LabelText = "مزایای حقوق ردیف 20 :";
@@ -351,8 +351,8 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag20.ValueCheck = ((byte)(0));
             this.cmbTalmenexHogugMaliatMablag19.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag19.Control1ShowHide = ((System.Windows.Forms.Control)(this.cmbTalmenexHogugMaliatListType19));
-            this.cmbTalmenexHogugMaliatMablag19.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag19.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag19.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag19.HistoryType = CL.General.HistoyType.NoChange;
             this.cmbTalmenexHogugMaliatMablag19.LabelText = "مزایای حقوق ردیف 19 :";
@@ -381,8 +381,8 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag19.ValueCheck = ((byte)(0));
             this.cmbTalmenexHogugMaliatMablag18.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag18.Control1ShowHide = ((System.Windows.Forms.Control)(this.cmbTalmenexHogugMaliatListType18));
-            this.cmbTalmenexHogugMaliatMablag18.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag18.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag18.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag18.HistoryType = CL.General.HistoyType.NoChange;
             this.cmbTalmenexHogugMaliatMablag18.LabelText = "مزایای حقوق ردیف 18 :";
@@ -411,8 +411,8 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag18.ValueCheck = ((byte)(0));
             this.cmbTalmenexHogugMaliatMablag17.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag17.Control1ShowHide = ((System.Windows.Forms.Control)(this.cmbTalmenexHogugMaliatListType17));
-            this.cmbTalmenexHogugMaliatMablag17.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag17.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag17.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag17.HistoryType = CL.General.HistoyType.NoChange;
             this.cmbTalmenexHogugMaliatMablag17.LabelText = "مزایای حقوق ردیف 17 :";
@@ -441,8 +441,8 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag17.ValueCheck = ((byte)(0));
             this.cmbTalmenexHogugMaliatMablag16.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag16.Control1ShowHide = ((System.Windows.Forms.Control)(this.cmbTalmenexHogugMaliatListType16));
-            this.cmbTalmenexHogugMaliatMablag16.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag16.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag16.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag16.HistoryType = CL.General.HistoyType.NoChange;
             this.cmbTalmenexHogugMaliatMablag16.LabelText = "مزایای حقوق ردیف 16 :";
@@ -471,8 +471,8 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag16.ValueCheck = ((byte)(0));
             this.cmbTalmenexHogugMaliatMablag15.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag15.Control1ShowHide = ((System.Windows.Forms.Control)(this.cmbTalmenexHogugMaliatListType15));
-            this.cmbTalmenexHogugMaliatMablag15.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag15.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag15.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag15.HistoryType = CL.General.HistoyType.NoChange;
             this.cmbTalmenexHogugMaliatMablag15.LabelText = "مزایای حقوق ردیف 15 :";
@@ -501,8 +501,8 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag15.ValueCheck = ((byte)(0));
             this.cmbTalmenexHogugMaliatMablag14.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag14.Control1ShowHide = ((System.Windows.Forms.Control)(this.cmbTalmenexHogugMaliatListType14));
-            this.cmbTalmenexHogugMaliatMablag14.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag14.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag14.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag14.HistoryType = CL.General.HistoyType.NoChange;
             this.cmbTalmenexHogugMaliatMablag14.LabelText = "مزایای حقوق ردیف 14 :";
@@ -531,8 +531,8 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag14.ValueCheck = ((byte)(0));
             this.cmbTalmenexHogugMaliatMablag13.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag13.Control1ShowHide = ((System.Windows.Forms.Control)(this.cmbTalmenexHogugMaliatListType13));
-            this.cmbTalmenexHogugMaliatMablag13.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag13.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag13.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag13.HistoryType = CL.General.HistoyType.NoChange;
             this.cmbTalmenexHogugMaliatMablag13.LabelText = "مزایای حقوق ردیف 13 :";
@@ -561,8 +561,8 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag13.ValueCheck = ((byte)(0));
             this.cmbTalmenexHogugMaliatMablag12.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag12.Control1ShowHide = ((System.Windows.Forms.Control)(this.cmbTalmenexHogugMaliatListType12));
-            this.cmbTalmenexHogugMaliatMablag12.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag12.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag12.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag12.HistoryType = CL.General.HistoyType.NoChange;
             this.cmbTalmenexHogugMaliatMablag12.LabelText = "مزایای حقوق ردیف 12 :";
@@ -591,8 +591,8 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag12.ValueCheck = ((byte)(0));
             this.cmbTalmenexHogugMaliatMablag11.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag11.Control1ShowHide = ((System.Windows.Forms.Control)(this.cmbTalmenexHogugMaliatListType11));
-            this.cmbTalmenexHogugMaliatMablag11.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag11.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag11.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag11.HistoryType = CL.General.HistoyType.NoChange;
             this.cmbTalmenexHogugMaliatMablag11.LabelText = "مزایای حقوق ردیف 11 :";
@@ -621,8 +621,8 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag11.ValueCheck = ((byte)(0));
             this.cmbTalmenexHogugMaliatMablag10.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag10.Control1ShowHide = ((System.Windows.Forms.Control)(this.cmbTalmenexHogugMaliatListType10));
-            this.cmbTalmenexHogugMaliatMablag10.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbTalmenexHogugMaliatMablag10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbTalmenexHogugMaliatMablag10.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag10.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag10.HistoryType = CL.General.HistoyType.NoChange;
             this.cmbTalmenexHogugMaliatMablag10.LabelText = "مزایای حقوق ردیف 10 :";

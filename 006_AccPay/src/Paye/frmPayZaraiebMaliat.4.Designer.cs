@@ -20,8 +20,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTalmenexHogugMaliatMablag9.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag9.Control1ShowHide = this.cmbTalmenexHogugMaliatListType9;
-            this.cmbTalmenexHogugMaliatMablag9.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MoshakhastatGhotaratBime;
-            this.cmbTalmenexHogugMaliatMablag9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.VezarateNiroo;
+            this.cmbTalmenexHogugMaliatMablag9.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag9.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag9.HistoryType = CL.General.HistoyType.All;
             this.cmbTalmenexHogugMaliatMablag9.LabelText = "مزایای حقوق ردیف 9 :";
@@ -53,8 +53,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTalmenexHogugMaliatMablag8.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag8.Control1ShowHide = this.cmbTalmenexHogugMaliatListType8;
-            this.cmbTalmenexHogugMaliatMablag8.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MoshakhastatGhotaratBime;
-            this.cmbTalmenexHogugMaliatMablag8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.VezarateNiroo;
+            this.cmbTalmenexHogugMaliatMablag8.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag8.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag8.HistoryType = CL.General.HistoyType.All;
             this.cmbTalmenexHogugMaliatMablag8.LabelText = "مزایای حقوق ردیف 8 :";
@@ -86,8 +86,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTalmenexHogugMaliatMablag7.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag7.Control1ShowHide = this.cmbTalmenexHogugMaliatListType7;
-            this.cmbTalmenexHogugMaliatMablag7.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MoshakhastatGhotaratBime;
-            this.cmbTalmenexHogugMaliatMablag7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.VezarateNiroo;
+            this.cmbTalmenexHogugMaliatMablag7.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag7.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag7.HistoryType = CL.General.HistoyType.All;
             this.cmbTalmenexHogugMaliatMablag7.LabelText = "مزایای حقوق ردیف 7 :";
@@ -119,8 +119,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTalmenexHogugMaliatMablag6.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag6.Control1ShowHide = this.cmbTalmenexHogugMaliatListType6;
-            this.cmbTalmenexHogugMaliatMablag6.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MoshakhastatGhotaratBime;
-            this.cmbTalmenexHogugMaliatMablag6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.VezarateNiroo;
+            this.cmbTalmenexHogugMaliatMablag6.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag6.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag6.HistoryType = CL.General.HistoyType.All;
             this.cmbTalmenexHogugMaliatMablag6.LabelText = "مزایای حقوق ردیف 6 :";
@@ -152,8 +152,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTalmenexHogugMaliatMablag5.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag5.Control1ShowHide = this.cmbTalmenexHogugMaliatListType5;
-            this.cmbTalmenexHogugMaliatMablag5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MoshakhastatGhotaratBime;
-            this.cmbTalmenexHogugMaliatMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.VezarateNiroo;
+            this.cmbTalmenexHogugMaliatMablag5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag5.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag5.HistoryType = CL.General.HistoyType.All;
             this.cmbTalmenexHogugMaliatMablag5.LabelText = "مزایای حقوق ردیف 5 :";
@@ -185,8 +185,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTalmenexHogugMaliatMablag4.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag4.Control1ShowHide = this.cmbTalmenexHogugMaliatListType4;
-            this.cmbTalmenexHogugMaliatMablag4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MoshakhastatGhotaratBime;
-            this.cmbTalmenexHogugMaliatMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.VezarateNiroo;
+            this.cmbTalmenexHogugMaliatMablag4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag4.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag4.HistoryType = CL.General.HistoyType.All;
             this.cmbTalmenexHogugMaliatMablag4.LabelText = "مزایای حقوق ردیف 4 :";
@@ -218,8 +218,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTalmenexHogugMaliatMablag3.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag3.Control1ShowHide = this.cmbTalmenexHogugMaliatListType3;
-            this.cmbTalmenexHogugMaliatMablag3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MoshakhastatGhotaratBime;
-            this.cmbTalmenexHogugMaliatMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.VezarateNiroo;
+            this.cmbTalmenexHogugMaliatMablag3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag3.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag3.HistoryType = CL.General.HistoyType.All;
             this.cmbTalmenexHogugMaliatMablag3.LabelText = "مزایای حقوق ردیف 3 :";
@@ -251,8 +251,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTalmenexHogugMaliatMablag2.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag2.Control1ShowHide = this.cmbTalmenexHogugMaliatListType2;
-            this.cmbTalmenexHogugMaliatMablag2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MoshakhastatGhotaratBime;
-            this.cmbTalmenexHogugMaliatMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.VezarateNiroo;
+            this.cmbTalmenexHogugMaliatMablag2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag2.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag2.HistoryType = CL.General.HistoyType.All;
             this.cmbTalmenexHogugMaliatMablag2.LabelText = "مزایای حقوق ردیف 2 :";
@@ -284,8 +284,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTalmenexHogugMaliatMablag1.ButtonShowHide = null;
             this.cmbTalmenexHogugMaliatMablag1.Control1ShowHide = this.cmbTalmenexHogugMaliatListType1;
-            this.cmbTalmenexHogugMaliatMablag1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MoshakhastatGhotaratBime;
-            this.cmbTalmenexHogugMaliatMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.VezarateNiroo;
+            this.cmbTalmenexHogugMaliatMablag1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTalmenexHogugMaliatMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag1.HistoryString = null;
             this.cmbTalmenexHogugMaliatMablag1.HistoryType = CL.General.HistoyType.All;
             this.cmbTalmenexHogugMaliatMablag1.LabelText = "مزایای حقوق ردیف 1 :";
@@ -549,8 +549,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKarkardMaliatBazKharidSanavat.ButtonShowHide = null;
             this.cmbKarkardMaliatBazKharidSanavat.Control1ShowHide = this.cmbKarkardMaliatListTypeBazKharidSanavat;
-            this.cmbKarkardMaliatBazKharidSanavat.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MoshakhastatGhotaratBime;
-            this.cmbKarkardMaliatBazKharidSanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.VezarateNiroo;
+            this.cmbKarkardMaliatBazKharidSanavat.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKarkardMaliatBazKharidSanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatBazKharidSanavat.HistoryString = null;
             this.cmbKarkardMaliatBazKharidSanavat.HistoryType = CL.General.HistoyType.All;
             this.cmbKarkardMaliatBazKharidSanavat.LabelText = "بازخرید سنوات :";
@@ -582,8 +582,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKarkardMaliatBazKharidMorkhasi.ButtonShowHide = null;
             this.cmbKarkardMaliatBazKharidMorkhasi.Control1ShowHide = this.cmbKarkardMaliatListTypeBazKharidMorkhasi;
-            this.cmbKarkardMaliatBazKharidMorkhasi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MoshakhastatGhotaratBime;
-            this.cmbKarkardMaliatBazKharidMorkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.VezarateNiroo;
+            this.cmbKarkardMaliatBazKharidMorkhasi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKarkardMaliatBazKharidMorkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatBazKharidMorkhasi.HistoryString = null;
             this.cmbKarkardMaliatBazKharidMorkhasi.HistoryType = CL.General.HistoyType.All;
             this.cmbKarkardMaliatBazKharidMorkhasi.LabelText = "بازخرید مرخصی :";
@@ -615,8 +615,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKarkardMaliatBazKharidEidi.ButtonShowHide = null;
             this.cmbKarkardMaliatBazKharidEidi.Control1ShowHide = this.cmbKarkardMaliatListTypeBazKharidEidi;
-            this.cmbKarkardMaliatBazKharidEidi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MoshakhastatGhotaratBime;
-            this.cmbKarkardMaliatBazKharidEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.VezarateNiroo;
+            this.cmbKarkardMaliatBazKharidEidi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKarkardMaliatBazKharidEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatBazKharidEidi.HistoryString = null;
             this.cmbKarkardMaliatBazKharidEidi.HistoryType = CL.General.HistoyType.All;
             this.cmbKarkardMaliatBazKharidEidi.LabelText = "بازخرید عیدی :";
@@ -648,8 +648,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKarkardMaliatBazKharidBon.ButtonShowHide = null;
             this.cmbKarkardMaliatBazKharidBon.Control1ShowHide = this.cmbKarkardMaliatListTypeBazKharidBon;
-            this.cmbKarkardMaliatBazKharidBon.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MoshakhastatGhotaratBime;
-            this.cmbKarkardMaliatBazKharidBon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.VezarateNiroo;
+            this.cmbKarkardMaliatBazKharidBon.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKarkardMaliatBazKharidBon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatBazKharidBon.HistoryString = null;
             this.cmbKarkardMaliatBazKharidBon.HistoryType = CL.General.HistoyType.All;
             this.cmbKarkardMaliatBazKharidBon.LabelText = "بازخرید بن :";
@@ -681,8 +681,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKarkardMaliatNobatKari3.ButtonShowHide = null;
             this.cmbKarkardMaliatNobatKari3.Control1ShowHide = this.cmbKarkardMaliatListTypeNobatKari3;
-            this.cmbKarkardMaliatNobatKari3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MoshakhastatGhotaratBime;
-            this.cmbKarkardMaliatNobatKari3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.VezarateNiroo;
+            this.cmbKarkardMaliatNobatKari3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKarkardMaliatNobatKari3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatNobatKari3.HistoryString = null;
             this.cmbKarkardMaliatNobatKari3.HistoryType = CL.General.HistoyType.All;
             this.cmbKarkardMaliatNobatKari3.LabelText = "نوبت کاری 3 :";
@@ -714,8 +714,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKarkardMaliatNobatKari2.ButtonShowHide = null;
             this.cmbKarkardMaliatNobatKari2.Control1ShowHide = this.cmbKarkardMaliatListTypeNobatKari2;
-            this.cmbKarkardMaliatNobatKari2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MoshakhastatGhotaratBime;
-            this.cmbKarkardMaliatNobatKari2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.VezarateNiroo;
+            this.cmbKarkardMaliatNobatKari2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKarkardMaliatNobatKari2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatNobatKari2.HistoryString = null;
             this.cmbKarkardMaliatNobatKari2.HistoryType = CL.General.HistoyType.All;
             this.cmbKarkardMaliatNobatKari2.LabelText = "نوبت کاری 2 :";
@@ -747,7 +747,7 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKarkardMaliatNobatKari1.ButtonShowHide = null;
             this.cmbKarkardMaliatNobatKari1.Control1ShowHide = this.cmbKarkardMaliatListTypeNobatKari1;
-            this.cmbKarkardMaliatNobatKari1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MoshakhastatGhotaratBime;
+            this.cmbKarkardMaliatNobatKari1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
         }
 
         #endregion

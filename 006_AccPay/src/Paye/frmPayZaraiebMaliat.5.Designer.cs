@@ -9,7 +9,7 @@ namespace Acc.Pay.Paye
             // 
             // cmbKarkardMaliatNobatKari1
             // 
-            this.cmbKarkardMaliatNobatKari1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.cmbKarkardMaliatNobatKari1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatNobatKari1.HistoryString = null;
             this.cmbKarkardMaliatNobatKari1.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatNobatKari1.LabelText = "نوبت کاری 1 :";
@@ -42,8 +42,8 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatMamoriat5.ButtonShowHide = null;
             this.cmbKarkardMaliatMamoriat5.Control1ShowHide = this.cmbKarkardMaliatListTypeMamoriat5;
             this.cmbKarkardMaliatMamoriat5.CurrentGadavelControlDataBase =
-                CL.General.GadavelControlDataBase.DataBase;
-            this.cmbKarkardMaliatMamoriat5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+                CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKarkardMaliatMamoriat5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatMamoriat5.GadavelControlButtonShowDataBase = null;
             this.cmbKarkardMaliatMamoriat5.HistoryString = null;
             this.cmbKarkardMaliatMamoriat5.HistoryType = CL.General.HistoyType.None;
@@ -77,8 +77,8 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatMamoriat4.ButtonShowHide = null;
             this.cmbKarkardMaliatMamoriat4.Control1ShowHide = this.cmbKarkardMaliatListTypeMamoriat4;
             this.cmbKarkardMaliatMamoriat4.CurrentGadavelControlDataBase =
-                CL.General.GadavelControlDataBase.DataBase;
-            this.cmbKarkardMaliatMamoriat4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+                CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKarkardMaliatMamoriat4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatMamoriat4.GadavelControlButtonShowDataBase = null;
             this.cmbKarkardMaliatMamoriat4.HistoryString = null;
             this.cmbKarkardMaliatMamoriat4.HistoryType = CL.General.HistoyType.None;
@@ -112,8 +112,8 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatMamoriat3.ButtonShowHide = null;
             this.cmbKarkardMaliatMamoriat3.Control1ShowHide = this.cmbKarkardMaliatListTypeMamoriat3;
             this.cmbKarkardMaliatMamoriat3.CurrentGadavelControlDataBase =
-                CL.General.GadavelControlDataBase.DataBase;
-            this.cmbKarkardMaliatMamoriat3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+                CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKarkardMaliatMamoriat3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatMamoriat3.GadavelControlButtonShowDataBase = null;
             this.cmbKarkardMaliatMamoriat3.HistoryString = null;
             this.cmbKarkardMaliatMamoriat3.HistoryType = CL.General.HistoyType.None;
@@ -147,8 +147,8 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatMamoriat2.ButtonShowHide = null;
             this.cmbKarkardMaliatMamoriat2.Control1ShowHide = this.cmbKarkardMaliatListTypeMamoriat2;
             this.cmbKarkardMaliatMamoriat2.CurrentGadavelControlDataBase =
-                CL.General.GadavelControlDataBase.DataBase;
-            this.cmbKarkardMaliatMamoriat2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+                CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKarkardMaliatMamoriat2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatMamoriat2.GadavelControlButtonShowDataBase = null;
             this.cmbKarkardMaliatMamoriat2.HistoryString = null;
             this.cmbKarkardMaliatMamoriat2.HistoryType = CL.General.HistoyType.None;
@@ -182,8 +182,8 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatMamoriat1.ButtonShowHide = null;
             this.cmbKarkardMaliatMamoriat1.Control1ShowHide = this.cmbKarkardMaliatListTypeMamoriat1;
             this.cmbKarkardMaliatMamoriat1.CurrentGadavelControlDataBase =
-                CL.General.GadavelControlDataBase.DataBase;
-            this.cmbKarkardMaliatMamoriat1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+                CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKarkardMaliatMamoriat1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatMamoriat1.GadavelControlButtonShowDataBase = null;
             this.cmbKarkardMaliatMamoriat1.HistoryString = null;
             this.cmbKarkardMaliatMamoriat1.HistoryType = CL.General.HistoyType.None;
@@ -217,8 +217,8 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatShabKari.ButtonShowHide = null;
             this.cmbKarkardMaliatShabKari.Control1ShowHide = this.cmbKarkardMaliatListTypeShabKari;
             this.cmbKarkardMaliatShabKari.CurrentGadavelControlDataBase =
-                CL.General.GadavelControlDataBase.DataBase;
-            this.cmbKarkardMaliatShabKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+                CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKarkardMaliatShabKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatShabKari.GadavelControlButtonShowDataBase = null;
             this.cmbKarkardMaliatShabKari.HistoryString = null;
             this.cmbKarkardMaliatShabKari.HistoryType = CL.General.HistoyType.None;
@@ -252,8 +252,8 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatTatilKari.ButtonShowHide = null;
             this.cmbKarkardMaliatTatilKari.Control1ShowHide = this.cmbKarkardMaliatListTypeTatilKari;
             this.cmbKarkardMaliatTatilKari.CurrentGadavelControlDataBase =
-                CL.General.GadavelControlDataBase.DataBase;
-            this.cmbKarkardMaliatTatilKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+                CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKarkardMaliatTatilKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatTatilKari.GadavelControlButtonShowDataBase = null;
             this.cmbKarkardMaliatTatilKari.HistoryString = null;
             this.cmbKarkardMaliatTatilKari.HistoryType = CL.General.HistoyType.None;
@@ -287,8 +287,8 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatGomeKari.ButtonShowHide = null;
             this.cmbKarkardMaliatGomeKari.Control1ShowHide = this.cmbKarkardMaliatListTypeGomeKari;
             this.cmbKarkardMaliatGomeKari.CurrentGadavelControlDataBase =
-                CL.General.GadavelControlDataBase.DataBase;
-            this.cmbKarkardMaliatGomeKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+                CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKarkardMaliatGomeKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatGomeKari.GadavelControlButtonShowDataBase = null;
             this.cmbKarkardMaliatGomeKari.HistoryString = null;
             this.cmbKarkardMaliatGomeKari.HistoryType = CL.General.HistoyType.None;
@@ -322,8 +322,8 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatEzafeKari5.ButtonShowHide = null;
             this.cmbKarkardMaliatEzafeKari5.Control1ShowHide = this.cmbKarkardMaliatListTypeEzafeKari5;
             this.cmbKarkardMaliatEzafeKari5.CurrentGadavelControlDataBase =
-                CL.General.GadavelControlDataBase.DataBase;
-            this.cmbKarkardMaliatEzafeKari5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+                CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKarkardMaliatEzafeKari5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatEzafeKari5.GadavelControlButtonShowDataBase = null;
             this.cmbKarkardMaliatEzafeKari5.HistoryString = null;
             this.cmbKarkardMaliatEzafeKari5.HistoryType = CL.General.HistoyType.None;
@@ -357,8 +357,8 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatEzafeKari4.ButtonShowHide = null;
             this.cmbKarkardMaliatEzafeKari4.Control1ShowHide = this.cmbKarkardMaliatListTypeEzafeKari4;
             this.cmbKarkardMaliatEzafeKari4.CurrentGadavelControlDataBase =
-                CL.General.GadavelControlDataBase.DataBase;
-            this.cmbKarkardMaliatEzafeKari4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+                CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKarkardMaliatEzafeKari4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatEzafeKari4.GadavelControlButtonShowDataBase = null;
             this.cmbKarkardMaliatEzafeKari4.HistoryString = null;
             this.cmbKarkardMaliatEzafeKari4.HistoryType = CL.General.HistoyType.None;
@@ -392,8 +392,8 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatEzafeKari3.ButtonShowHide = null;
             this.cmbKarkardMaliatEzafeKari3.Control1ShowHide = this.cmbKarkardMaliatListTypeEzafeKari3;
             this.cmbKarkardMaliatEzafeKari3.CurrentGadavelControlDataBase =
-                CL.General.GadavelControlDataBase.DataBase;
-            this.cmbKarkardMaliatEzafeKari3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+                CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKarkardMaliatEzafeKari3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatEzafeKari3.GadavelControlButtonShowDataBase = null;
             this.cmbKarkardMaliatEzafeKari3.HistoryString = null;
             this.cmbKarkardMaliatEzafeKari3.HistoryType = CL.General.HistoyType.None;
@@ -427,8 +427,8 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatEzafeKari2.ButtonShowHide = null;
             this.cmbKarkardMaliatEzafeKari2.Control1ShowHide = this.cmbKarkardMaliatListTypeEzafeKari2;
             this.cmbKarkardMaliatEzafeKari2.CurrentGadavelControlDataBase =
-                CL.General.GadavelControlDataBase.DataBase;
-            this.cmbKarkardMaliatEzafeKari2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+                CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKarkardMaliatEzafeKari2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatEzafeKari2.GadavelControlButtonShowDataBase = null;
             this.cmbKarkardMaliatEzafeKari2.HistoryString = null;
             this.cmbKarkardMaliatEzafeKari2.HistoryType = CL.General.HistoyType.None;
@@ -462,8 +462,8 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatEzafeKari1.ButtonShowHide = null;
             this.cmbKarkardMaliatEzafeKari1.Control1ShowHide = this.cmbKarkardMaliatListTypeEzafeKari1;
             this.cmbKarkardMaliatEzafeKari1.CurrentGadavelControlDataBase =
-                CL.General.GadavelControlDataBase.DataBase;
-            this.cmbKarkardMaliatEzafeKari1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+                CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKarkardMaliatEzafeKari1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatEzafeKari1.GadavelControlButtonShowDataBase = null;
             this.cmbKarkardMaliatEzafeKari1.HistoryString = null;
             this.cmbKarkardMaliatEzafeKari1.HistoryType = CL.General.HistoyType.None;
@@ -531,8 +531,8 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag20.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag20.Control1ShowHide = null;
             this.cmbKosorMahaneMaliatMablag20.CurrentGadavelControlDataBase =
-                CL.General.GadavelControlDataBase.DataBase;
-            this.cmbKosorMahaneMaliatMablag20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+                CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag20.GadavelControlButtonShowDataBase = null;
             this.cmbKosorMahaneMaliatMablag20.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag20.HistoryType = CL.General.HistoyType.None;
@@ -566,8 +566,8 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag19.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag19.Control1ShowHide = null;
             this.cmbKosorMahaneMaliatMablag19.CurrentGadavelControlDataBase =
-                CL.General.GadavelControlDataBase.DataBase;
-            this.cmbKosorMahaneMaliatMablag19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+                CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag19.GadavelControlButtonShowDataBase = null;
             this.cmbKosorMahaneMaliatMablag19.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag19.HistoryType = CL.General.HistoyType.None;
@@ -601,8 +601,8 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag18.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag18.Control1ShowHide = null;
             this.cmbKosorMahaneMaliatMablag18.CurrentGadavelControlDataBase =
-                CL.General.GadavelControlDataBase.DataBase;
-            this.cmbKosorMahaneMaliatMablag18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+                CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag18.GadavelControlButtonShowDataBase = null;
             this.cmbKosorMahaneMaliatMablag18.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag18.HistoryType = CL.General.HistoyType.None;
@@ -636,8 +636,8 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag17.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag17.Control1ShowHide = null;
             this.cmbKosorMahaneMaliatMablag17.CurrentGadavelControlDataBase =
-                CL.General.GadavelControlDataBase.DataBase;
-            this.cmbKosorMahaneMaliatMablag17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+                CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag17.GadavelControlButtonShowDataBase = null;
             this.cmbKosorMahaneMaliatMablag17.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag17.HistoryType = CL.General.HistoyType.None;
@@ -671,8 +671,8 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag16.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag16.Control1ShowHide = null;
             this.cmbKosorMahaneMaliatMablag16.CurrentGadavelControlDataBase =
-                CL.General.GadavelControlDataBase.DataBase;
-            this.cmbKosorMahaneMaliatMablag16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+                CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag16.GadavelControlButtonShowDataBase = null;
             this.cmbKosorMahaneMaliatMablag16.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag16.HistoryType = CL.General.HistoyType.None;
@@ -706,8 +706,8 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag15.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag15.Control1ShowHide = null;
             this.cmbKosorMahaneMaliatMablag15.CurrentGadavelControlDataBase =
-                CL.General.GadavelControlDataBase.DataBase;
-            this.cmbKosorMahaneMaliatMablag15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+                CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag15.GadavelControlButtonShowDataBase = null;
             this.cmbKosorMahaneMaliatMablag15.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag15.HistoryType = CL.General.HistoyType.None;
@@ -741,8 +741,8 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag14.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag14.Control1ShowHide = null;
             this.cmbKosorMahaneMaliatMablag14.CurrentGadavelControlDataBase =
-                CL.General.GadavelControlDataBase.DataBase;
-            this.cmbKosorMahaneMaliatMablag14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+                CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag14.GadavelControlButtonShowDataBase = null;
             this.cmbKosorMahaneMaliatMablag14.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag14.HistoryType = CL.General.HistoyType.None;
@@ -776,8 +776,8 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag13.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag13.Control1ShowHide = null;
             this.cmbKosorMahaneMaliatMablag13.CurrentGadavelControlDataBase =
-                CL.General.GadavelControlDataBase.DataBase;
-            this.cmbKosorMahaneMaliatMablag13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+                CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag13.GadavelControlButtonShowDataBase = null;
             this.cmbKosorMahaneMaliatMablag13.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag13.HistoryType = CL.General.HistoyType.None;
@@ -811,8 +811,8 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag12.ButtonShowHide = null;
             this.cmbKosorMahaneMaliatMablag12.Control1ShowHide = null;
             this.cmbKosorMahaneMaliatMablag12.CurrentGadavelControlDataBase =
-                CL.General.GadavelControlDataBase.DataBase;
-            this.cmbKosorMahaneMaliatMablag12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+                CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorMahaneMaliatMablag12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag12.GadavelControlButtonShowDataBase = null;
             this.cmbKosorMahaneMaliatMablag12.HistoryString = null;
             this.cmbKosorMahaneMaliatMablag12.HistoryType = CL.General.HistoyType.None;

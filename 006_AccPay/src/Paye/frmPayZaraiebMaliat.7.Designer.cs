@@ -22,8 +22,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorModavem1MaliatMablag2.ButtonShowHide = null;
             this.cmbKosorModavem1MaliatMablag2.Control1ShowHide = null;
-            this.cmbKosorModavem1MaliatMablag2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Without;
-            this.cmbKosorModavem1MaliatMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Without;
+            this.cmbKosorModavem1MaliatMablag2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorModavem1MaliatMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem1MaliatMablag2.HistoryString = null;
             this.cmbKosorModavem1MaliatMablag2.HistoryType = CL.General.HistoyType.Without;
             this.cmbKosorModavem1MaliatMablag2.LabelText = "2:";
@@ -55,8 +55,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorModavem1MaliatMablag1.ButtonShowHide = null;
             this.cmbKosorModavem1MaliatMablag1.Control1ShowHide = null;
-            this.cmbKosorModavem1MaliatMablag1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Without;
-            this.cmbKosorModavem1MaliatMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Without;
+            this.cmbKosorModavem1MaliatMablag1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorModavem1MaliatMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem1MaliatMablag1.HistoryString = null;
             this.cmbKosorModavem1MaliatMablag1.HistoryType = CL.General.HistoyType.Without;
             this.cmbKosorModavem1MaliatMablag1.LabelText = "کسور مداوم 1 حقوق ردیف 1:";
@@ -108,8 +108,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorModavem2MaliatMablag10.ButtonShowHide = null;
             this.cmbKosorModavem2MaliatMablag10.Control1ShowHide = null;
-            this.cmbKosorModavem2MaliatMablag10.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Without;
-            this.cmbKosorModavem2MaliatMablag10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Without;
+            this.cmbKosorModavem2MaliatMablag10.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorModavem2MaliatMablag10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag10.HistoryString = null;
             this.cmbKosorModavem2MaliatMablag10.HistoryType = CL.General.HistoyType.Without;
             this.cmbKosorModavem2MaliatMablag10.LabelText = "کسور مداوم 2 حقوق ردیف 10:";
@@ -141,8 +141,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorModavem2MaliatMablag9.ButtonShowHide = null;
             this.cmbKosorModavem2MaliatMablag9.Control1ShowHide = null;
-            this.cmbKosorModavem2MaliatMablag9.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Without;
-            this.cmbKosorModavem2MaliatMablag9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Without;
+            this.cmbKosorModavem2MaliatMablag9.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorModavem2MaliatMablag9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag9.HistoryString = null;
             this.cmbKosorModavem2MaliatMablag9.HistoryType = CL.General.HistoyType.Without;
             this.cmbKosorModavem2MaliatMablag9.LabelText = "کسور مداوم 2 حقوق ردیف 9:";
@@ -174,8 +174,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorModavem2MaliatMablag8.ButtonShowHide = null;
             this.cmbKosorModavem2MaliatMablag8.Control1ShowHide = null;
-            this.cmbKosorModavem2MaliatMablag8.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Without;
-            this.cmbKosorModavem2MaliatMablag8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Without;
+            this.cmbKosorModavem2MaliatMablag8.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorModavem2MaliatMablag8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag8.HistoryString = null;
             this.cmbKosorModavem2MaliatMablag8.HistoryType = CL.General.HistoyType.Without;
             this.cmbKosorModavem2MaliatMablag8.LabelText = "کسور مداوم 2 حقوق ردیف 8:";
@@ -207,8 +207,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorModavem2MaliatMablag7.ButtonShowHide = null;
             this.cmbKosorModavem2MaliatMablag7.Control1ShowHide = null;
-            this.cmbKosorModavem2MaliatMablag7.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Without;
-            this.cmbKosorModavem2MaliatMablag7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Without;
+            this.cmbKosorModavem2MaliatMablag7.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorModavem2MaliatMablag7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag7.HistoryString = null;
             this.cmbKosorModavem2MaliatMablag7.HistoryType = CL.General.HistoyType.Without;
             this.cmbKosorModavem2MaliatMablag7.LabelText = "کسور مداوم 2 حقوق ردیف 7:";
@@ -240,8 +240,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorModavem2MaliatMablag6.ButtonShowHide = null;
             this.cmbKosorModavem2MaliatMablag6.Control1ShowHide = null;
-            this.cmbKosorModavem2MaliatMablag6.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Without;
-            this.cmbKosorModavem2MaliatMablag6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Without;
+            this.cmbKosorModavem2MaliatMablag6.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorModavem2MaliatMablag6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag6.HistoryString = null;
             this.cmbKosorModavem2MaliatMablag6.HistoryType = CL.General.HistoyType.Without;
             this.cmbKosorModavem2MaliatMablag6.LabelText = "کسور مداوم 2 حقوق ردیف 6:";
@@ -273,8 +273,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorModavem2MaliatMablag5.ButtonShowHide = null;
             this.cmbKosorModavem2MaliatMablag5.Control1ShowHide = null;
-            this.cmbKosorModavem2MaliatMablag5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Without;
-            this.cmbKosorModavem2MaliatMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Without;
+            this.cmbKosorModavem2MaliatMablag5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorModavem2MaliatMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag5.HistoryString = null;
             this.cmbKosorModavem2MaliatMablag5.HistoryType = CL.General.HistoyType.Without;
             this.cmbKosorModavem2MaliatMablag5.LabelText = "کسور مداوم 2 حقوق ردیف 5:";
@@ -306,8 +306,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorModavem2MaliatMablag4.ButtonShowHide = null;
             this.cmbKosorModavem2MaliatMablag4.Control1ShowHide = null;
-            this.cmbKosorModavem2MaliatMablag4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Without;
-            this.cmbKosorModavem2MaliatMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Without;
+            this.cmbKosorModavem2MaliatMablag4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorModavem2MaliatMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag4.HistoryString = null;
             this.cmbKosorModavem2MaliatMablag4.HistoryType = CL.General.HistoyType.Without;
             this.cmbKosorModavem2MaliatMablag4.LabelText = "کسور مداوم 2 حقوق ردیف 4:";
@@ -339,8 +339,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorModavem2MaliatMablag3.ButtonShowHide = null;
             this.cmbKosorModavem2MaliatMablag3.Control1ShowHide = null;
-            this.cmbKosorModavem2MaliatMablag3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Without;
-            this.cmbKosorModavem2MaliatMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Without;
+            this.cmbKosorModavem2MaliatMablag3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorModavem2MaliatMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag3.HistoryString = null;
             this.cmbKosorModavem2MaliatMablag3.HistoryType = CL.General.HistoyType.Without;
             this.cmbKosorModavem2MaliatMablag3.LabelText = "کسور مداوم 2 حقوق ردیف 3:";
@@ -372,8 +372,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorModavem2MaliatMablag2.ButtonShowHide = null;
             this.cmbKosorModavem2MaliatMablag2.Control1ShowHide = null;
-            this.cmbKosorModavem2MaliatMablag2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Without;
-            this.cmbKosorModavem2MaliatMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Without;
+            this.cmbKosorModavem2MaliatMablag2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorModavem2MaliatMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag2.HistoryString = null;
             this.cmbKosorModavem2MaliatMablag2.HistoryType = CL.General.HistoyType.Without;
             this.cmbKosorModavem2MaliatMablag2.LabelText = "کسور مداوم 2 حقوق ردیف 2:";
@@ -405,8 +405,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbKosorModavem2MaliatMablag1.ButtonShowHide = null;
             this.cmbKosorModavem2MaliatMablag1.Control1ShowHide = null;
-            this.cmbKosorModavem2MaliatMablag1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Without;
-            this.cmbKosorModavem2MaliatMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Without;
+            this.cmbKosorModavem2MaliatMablag1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbKosorModavem2MaliatMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag1.HistoryString = null;
             this.cmbKosorModavem2MaliatMablag1.HistoryType = CL.General.HistoyType.Without;
             this.cmbKosorModavem2MaliatMablag1.LabelText = "کسور مداوم 2 حقوق ردیف 1:";

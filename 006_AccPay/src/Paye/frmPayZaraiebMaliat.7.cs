@@ -282,7 +282,7 @@ namespace Acc.Pay.Paye
             this.txtNameGharadadType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameGharadadType.ButtonShowHide = null;
             this.txtNameGharadadType.Control1ShowHide = null;
-            this.txtNameGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TBL_Historique;
+            this.txtNameGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameGharadadType.HistoryString = null;
             this.txtNameGharadadType.HistoryType = CL.General.HistoyType.DisableNoOne;
             this.txtNameGharadadType.InsertVirgol = false;
@@ -313,7 +313,7 @@ namespace Acc.Pay.Paye
             this.txtCodeGharadadType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeGharadadType.ButtonShowHide = null;
             this.txtCodeGharadadType.Control1ShowHide = null;
-            this.txtCodeGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TBL_Historique;
+            this.txtCodeGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeGharadadType.HistoryString = null;
             this.txtCodeGharadadType.HistoryType = CL.General.HistoyType.DisableNoOne;
             this.txtCodeGharadadType.InsertVirgol = false;
@@ -510,7 +510,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMade131Mablag1.ButtonShowHide = null;
             this.txtMade131Mablag1.Control1ShowHide = null;
-            this.txtMade131Mablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TBL_Historique;
+            this.txtMade131Mablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Mablag1.HistoryString = null;
             this.txtMade131Mablag1.HistoryType = CL.General.HistoyType.DisableNoOne;
             this.txtMade131Mablag1.InsertVirgol = true;
@@ -541,7 +541,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMade131Mablag2.ButtonShowHide = null;
             this.txtMade131Mablag2.Control1ShowHide = null;
-            this.txtMade131Mablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TBL_Historique;
+            this.txtMade131Mablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Mablag2.HistoryString = null;
             this.txtMade131Mablag2.HistoryType = CL.General.HistoyType.DisableNoOne;
             this.txtMade131Mablag2.InsertVirgol = true;
@@ -571,7 +571,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMade131Mablag3.ButtonShowHide = null;
             this.txtMade131Mablag3.Control1ShowHide = null;
-            this.txtMade131Mablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TBL_Historique;
+            this.txtMade131Mablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Mablag3.HistoryString = null;
             this.txtMade131Mablag3.HistoryType = CL.General.HistoyType.DisableNoOne;
             this.txtMade131Mablag3.InsertVirgol = true;
@@ -601,7 +601,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMade131Mablag4.ButtonShowHide = null;
             this.txtMade131Mablag4.Control1ShowHide = null;
-            this.txtMade131Mablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TBL_Historique;
+            this.txtMade131Mablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Mablag4.HistoryString = null;
             this.txtMade131Mablag4.HistoryType = CL.General.HistoyType.DisableNoOne;
             this.txtMade131Mablag4.InsertVirgol = true;
@@ -632,7 +632,7 @@ namespace Acc.Pay.Paye
             this.txtMade131MablagMoafiatEidi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMade131MablagMoafiatEidi.ButtonShowHide = null;
             this.txtMade131MablagMoafiatEidi.Control1ShowHide = null;
-            this.txtMade131MablagMoafiatEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TBL_Historique;
+            this.txtMade131MablagMoafiatEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131MablagMoafiatEidi.HistoryString = null;
             this.txtMade131MablagMoafiatEidi.HistoryType = CL.General.HistoyType.DisableNoOne;
             this.txtMade131MablagMoafiatEidi.InsertVirgol = true;

@@ -7,7 +7,7 @@ namespace Acc.Pay.Paye
             this.txtMade131MablagMoafiatEidi.OnTextValueChange += new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox._OnTextValueChange(this.txtMade131MablagMoafiatEidi_OnTextValueChange);
             this.txtMade131Mablag5.ButtonShowHide = null;
             this.txtMade131Mablag5.Control1ShowHide = null;
-            this.txtMade131Mablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.txtMade131Mablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Mablag5.HistoryString = null;
             this.txtMade131Mablag5.HistoryType = CL.General.HistoyType.NonSelect;
             this.txtMade131Mablag5.InsertVirgol = true;
@@ -37,7 +37,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMade131Mablag6.ButtonShowHide = null;
             this.txtMade131Mablag6.Control1ShowHide = null;
-            this.txtMade131Mablag6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.txtMade131Mablag6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Mablag6.HistoryString = null;
             this.txtMade131Mablag6.HistoryType = CL.General.HistoyType.NonSelect;
             this.txtMade131Mablag6.InsertVirgol = true;
@@ -67,7 +67,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMade131Mablag7.ButtonShowHide = null;
             this.txtMade131Mablag7.Control1ShowHide = null;
-            this.txtMade131Mablag7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.txtMade131Mablag7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Mablag7.HistoryString = null;
             this.txtMade131Mablag7.HistoryType = CL.General.HistoyType.NonSelect;
             this.txtMade131Mablag7.InsertVirgol = true;
@@ -97,7 +97,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMade131Zarib1.ButtonShowHide = null;
             this.txtMade131Zarib1.Control1ShowHide = null;
-            this.txtMade131Zarib1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.txtMade131Zarib1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Zarib1.HistoryString = null;
             this.txtMade131Zarib1.HistoryType = CL.General.HistoyType.NonSelect;
             this.txtMade131Zarib1.InsertVirgol = false;
@@ -127,7 +127,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMade131MablagMoafiatSalane.ButtonShowHide = null;
             this.txtMade131MablagMoafiatSalane.Control1ShowHide = null;
-            this.txtMade131MablagMoafiatSalane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.txtMade131MablagMoafiatSalane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131MablagMoafiatSalane.HistoryString = null;
             this.txtMade131MablagMoafiatSalane.HistoryType = CL.General.HistoyType.NonSelect;
             this.txtMade131MablagMoafiatSalane.InsertVirgol = true;
@@ -157,7 +157,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMade131Zarib2.ButtonShowHide = null;
             this.txtMade131Zarib2.Control1ShowHide = null;
-            this.txtMade131Zarib2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.txtMade131Zarib2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Zarib2.HistoryString = null;
             this.txtMade131Zarib2.HistoryType = CL.General.HistoyType.NonSelect;
             this.txtMade131Zarib2.InsertVirgol = false;
@@ -187,7 +187,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMade131Zarib3.ButtonShowHide = null;
             this.txtMade131Zarib3.Control1ShowHide = null;
-            this.txtMade131Zarib3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.txtMade131Zarib3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Zarib3.HistoryString = null;
             this.txtMade131Zarib3.HistoryType = CL.General.HistoyType.NonSelect;
             this.txtMade131Zarib3.InsertVirgol = false;
@@ -217,7 +217,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMade131Zarib4.ButtonShowHide = null;
             this.txtMade131Zarib4.Control1ShowHide = null;
-            this.txtMade131Zarib4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.txtMade131Zarib4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Zarib4.HistoryString = null;
             this.txtMade131Zarib4.HistoryType = CL.General.HistoyType.NonSelect;
             this.txtMade131Zarib4.InsertVirgol = false;
@@ -247,7 +247,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMade131Zarib7.ButtonShowHide = null;
             this.txtMade131Zarib7.Control1ShowHide = null;
-            this.txtMade131Zarib7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.txtMade131Zarib7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Zarib7.HistoryString = null;
             this.txtMade131Zarib7.HistoryType = CL.General.HistoyType.NonSelect;
             this.txtMade131Zarib7.InsertVirgol = false;
@@ -277,7 +277,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMade131Zarib5.ButtonShowHide = null;
             this.txtMade131Zarib5.Control1ShowHide = null;
-            this.txtMade131Zarib5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.txtMade131Zarib5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Zarib5.HistoryString = null;
             this.txtMade131Zarib5.HistoryType = CL.General.HistoyType.NonSelect;
             this.txtMade131Zarib5.InsertVirgol = false;
@@ -307,7 +307,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMade131Zarib6.ButtonShowHide = null;
             this.txtMade131Zarib6.Control1ShowHide = null;
-            this.txtMade131Zarib6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.txtMade131Zarib6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Zarib6.HistoryString = null;
             this.txtMade131Zarib6.HistoryType = CL.General.HistoyType.NonSelect;
             this.txtMade131Zarib6.InsertVirgol = false;
@@ -337,7 +337,7 @@ namespace Acc.Pay.Paye
             // 
             this.ckMoafiatMaliatSalaneEidiMohasebeShavad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ckMoafiatMaliatSalaneEidiMohasebeShavad.Checked = false;
-            this.ckMoafiatMaliatSalaneEidiMohasebeShavad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.ckMoafiatMaliatSalaneEidiMohasebeShavad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckMoafiatMaliatSalaneEidiMohasebeShavad.ForeColor = System.Drawing.Color.Red;
             this.ckMoafiatMaliatSalaneEidiMohasebeShavad.HistoryString = null;
             this.ckMoafiatMaliatSalaneEidiMohasebeShavad.HistoryType = CL.General.HistoyType.NonSelect;
@@ -358,8 +358,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbMade131MohasebeMoafiatBeNesbatKarNew.ButtonShowHide = null;
             this.cmbMade131MohasebeMoafiatBeNesbatKarNew.Control1ShowHide = null;
-            this.cmbMade131MohasebeMoafiatBeNesbatKarNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Nothing;
-            this.cmbMade131MohasebeMoafiatBeNesbatKarNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.cmbMade131MohasebeMoafiatBeNesbatKarNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbMade131MohasebeMoafiatBeNesbatKarNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbMade131MohasebeMoafiatBeNesbatKarNew.HistoryString = null;
             this.cmbMade131MohasebeMoafiatBeNesbatKarNew.HistoryType = CL.General.HistoyType.NonSelect;
             this.cmbMade131MohasebeMoafiatBeNesbatKarNew.LabelText = "کسر کارکرد ماه در محاسبه مالیات :";
@@ -382,7 +382,7 @@ namespace Acc.Pay.Paye
             // ckKasrHaftHaftomAzBimeSahmKargar
             // 
             this.ckKasrHaftHaftomAzBimeSahmKargar.Checked = false;
-            this.ckKasrHaftHaftomAzBimeSahmKargar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.ckKasrHaftHaftomAzBimeSahmKargar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckKasrHaftHaftomAzBimeSahmKargar.HistoryString = null;
             this.ckKasrHaftHaftomAzBimeSahmKargar.HistoryType = CL.General.HistoyType.NonSelect;
             this.ckKasrHaftHaftomAzBimeSahmKargar.IsLoadNaming = true;
@@ -401,7 +401,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMade131MoafiatManateqMahrom.ButtonShowHide = null;
             this.txtMade131MoafiatManateqMahrom.Control1ShowHide = null;
-            this.txtMade131MoafiatManateqMahrom.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.txtMade131MoafiatManateqMahrom.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131MoafiatManateqMahrom.HistoryString = null;
             this.txtMade131MoafiatManateqMahrom.HistoryType = CL.General.HistoyType.NonSelect;
             this.txtMade131MoafiatManateqMahrom.InsertVirgol = true;
@@ -430,7 +430,7 @@ namespace Acc.Pay.Paye
             // ckKasrDoHaftomAzBimeSahmKargar
             // 
             this.ckKasrDoHaftomAzBimeSahmKargar.Checked = false;
-            this.ckKasrDoHaftomAzBimeSahmKargar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.ckKasrDoHaftomAzBimeSahmKargar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckKasrDoHaftomAzBimeSahmKargar.HistoryString = null;
             this.ckKasrDoHaftomAzBimeSahmKargar.HistoryType = CL.General.HistoyType.NonSelect;
             this.ckKasrDoHaftomAzBimeSahmKargar.IsLoadNaming = true;
@@ -448,7 +448,7 @@ namespace Acc.Pay.Paye
             // ckMade131MohasebeMoafiatBeNesbatKar
             // 
             this.ckMade131MohasebeMoafiatBeNesbatKar.Checked = false;
-            this.ckMade131MohasebeMoafiatBeNesbatKar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.ckMade131MohasebeMoafiatBeNesbatKar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckMade131MohasebeMoafiatBeNesbatKar.Enabled = false;
             this.ckMade131MohasebeMoafiatBeNesbatKar.HistoryString = null;
             this.ckMade131MohasebeMoafiatBeNesbatKar.HistoryType = CL.General.HistoyType.NonSelect;
@@ -468,8 +468,8 @@ namespace Acc.Pay.Paye
             // 
             this.cmbMade131NahveMohasebeMaliat.ButtonShowHide = null;
             this.cmbMade131NahveMohasebeMaliat.Control1ShowHide = null;
-            this.cmbMade131NahveMohasebeMaliat.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Nothing;
-            this.cmbMade131NahveMohasebeMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.cmbMade131NahveMohasebeMaliat.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbMade131NahveMohasebeMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbMade131NahveMohasebeMaliat.HistoryString = null;
             this.cmbMade131NahveMohasebeMaliat.HistoryType = CL.General.HistoyType.NonSelect;
             this.cmbMade131NahveMohasebeMaliat.LabelText = "نحوه محاسبه مالیات :";
@@ -496,7 +496,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMade131MoafiatAzadegan.ButtonShowHide = null;
             this.txtMade131MoafiatAzadegan.Control1ShowHide = null;
-            this.txtMade131MoafiatAzadegan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.txtMade131MoafiatAzadegan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131MoafiatAzadegan.HistoryString = null;
             this.txtMade131MoafiatAzadegan.HistoryType = CL.General.HistoyType.NonSelect;
             this.txtMade131MoafiatAzadegan.InsertVirgol = true;
@@ -526,7 +526,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMade131MoafiatMantaghe.ButtonShowHide = null;
             this.txtMade131MoafiatMantaghe.Control1ShowHide = null;
-            this.txtMade131MoafiatMantaghe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.txtMade131MoafiatMantaghe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131MoafiatMantaghe.HistoryString = null;
             this.txtMade131MoafiatMantaghe.HistoryType = CL.General.HistoyType.NonSelect;
             this.txtMade131MoafiatMantaghe.InsertVirgol = true;

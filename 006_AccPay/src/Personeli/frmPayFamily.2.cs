@@ -366,7 +366,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtTedadFarzandanDokhtars.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtTedadFarzandanDokhtars.ButtonShowHide = null;
-            this.txtTedadFarzandanDokhtars.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtTedadFarzandanDokhtars.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtTedadFarzandanDokhtars.HistoryString = null;
             this.txtTedadFarzandanDokhtars.HistoryType = HistoyType.None;
             this.txtTedadFarzandanDokhtars.InsertVirgol = true;
@@ -391,7 +391,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtTedadFarzandanPesar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtTedadFarzandanPesar.ButtonShowHide = null;
-            this.txtTedadFarzandanPesar.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtTedadFarzandanPesar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtTedadFarzandanPesar.HistoryString = null;
             this.txtTedadFarzandanPesar.HistoryType = HistoyType.None;
             this.txtTedadFarzandanPesar.InsertVirgol = true;
@@ -416,7 +416,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtTedadFarzandan.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtTedadFarzandan.ButtonShowHide = null;
-            this.txtTedadFarzandan.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtTedadFarzandan.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtTedadFarzandan.HistoryString = null;
             this.txtTedadFarzandan.HistoryType = HistoyType.None;
             this.txtTedadFarzandan.InsertVirgol = true;
@@ -441,7 +441,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtTedadTahteTakafol.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtTedadTahteTakafol.ButtonShowHide = null;
-            this.txtTedadTahteTakafol.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtTedadTahteTakafol.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtTedadTahteTakafol.HistoryString = null;
             this.txtTedadTahteTakafol.HistoryType = HistoyType.None;
             this.txtTedadTahteTakafol.InsertVirgol = true;
@@ -466,7 +466,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtShoghlHamsar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtShoghlHamsar.ButtonShowHide = null;
-            this.txtShoghlHamsar.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtShoghlHamsar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtShoghlHamsar.HistoryString = null;
             this.txtShoghlHamsar.HistoryType = HistoyType.None;
             this.txtShoghlHamsar.InsertVirgol = false;
@@ -491,8 +491,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelVaziatMaskan.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.cmbFK_tbl_pyGadavelVaziatMaskan.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelVaziatMaskan.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelVaziatMaskan.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelVaziatMaskan.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelVaziatMaskan.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelVaziatMaskan.LabelText = "وضعیت مسکن :";
             this.cmbFK_tbl_pyGadavelVaziatMaskan.Location = new Point(14, 6);
             this.cmbFK_tbl_pyGadavelVaziatMaskan.Name = "cmbFK_tbl_pyGadavelVaziatMaskan";
@@ -511,7 +511,7 @@ namespace Acc.Pay.Personeli
             this.txtDateVafatHamsar.CheckDateOnEmptyNoEror = false;
             this.txtDateVafatHamsar.CheckDateOnEnterKey = true;
             this.txtDateVafatHamsar.CheckDoreMali = false;
-            this.txtDateVafatHamsar.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtDateVafatHamsar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtDateVafatHamsar.HistoryString = null;
             this.txtDateVafatHamsar.HistoryType = HistoyType.None;
             this.txtDateVafatHamsar.LabelText = "تاریخ فوت :";
@@ -535,7 +535,7 @@ namespace Acc.Pay.Personeli
             this.txtDateMotareke.CheckDateOnEmptyNoEror = false;
             this.txtDateMotareke.CheckDateOnEnterKey = true;
             this.txtDateMotareke.CheckDoreMali = false;
-            this.txtDateMotareke.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtDateMotareke.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtDateMotareke.HistoryString = null;
             this.txtDateMotareke.HistoryType = HistoyType.None;
             this.txtDateMotareke.LabelText = "تاریخ متارکه :";
@@ -559,7 +559,7 @@ namespace Acc.Pay.Personeli
             this.txtDateEzdevag.CheckDateOnEmptyNoEror = false;
             this.txtDateEzdevag.CheckDateOnEnterKey = true;
             this.txtDateEzdevag.CheckDoreMali = false;
-            this.txtDateEzdevag.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtDateEzdevag.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtDateEzdevag.HistoryString = null;
             this.txtDateEzdevag.HistoryType = HistoyType.None;
             this.txtDateEzdevag.LabelText = "تاریخ ازدواج :";
@@ -580,7 +580,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtFamilyMadarHamsar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtFamilyMadarHamsar.ButtonShowHide = null;
-            this.txtFamilyMadarHamsar.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtFamilyMadarHamsar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtFamilyMadarHamsar.HistoryString = null;
             this.txtFamilyMadarHamsar.HistoryType = HistoyType.None;
             this.txtFamilyMadarHamsar.InsertVirgol = false;
@@ -605,7 +605,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNameMadarHamsar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNameMadarHamsar.ButtonShowHide = null;
-            this.txtNameMadarHamsar.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNameMadarHamsar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNameMadarHamsar.HistoryString = null;
             this.txtNameMadarHamsar.HistoryType = HistoyType.None;
             this.txtNameMadarHamsar.InsertVirgol = false;
@@ -630,7 +630,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtFamilyPedarHamsar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtFamilyPedarHamsar.ButtonShowHide = null;
-            this.txtFamilyPedarHamsar.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtFamilyPedarHamsar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtFamilyPedarHamsar.HistoryString = null;
             this.txtFamilyPedarHamsar.HistoryType = HistoyType.None;
             this.txtFamilyPedarHamsar.InsertVirgol = false;
@@ -655,7 +655,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtMosalsalShenasnameHamsar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMosalsalShenasnameHamsar.ButtonShowHide = null;
-            this.txtMosalsalShenasnameHamsar.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtMosalsalShenasnameHamsar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtMosalsalShenasnameHamsar.HistoryString = null;
             this.txtMosalsalShenasnameHamsar.HistoryType = HistoyType.None;
             this.txtMosalsalShenasnameHamsar.InsertVirgol = false;
@@ -680,7 +680,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtShomareShenasnameHamsar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtShomareShenasnameHamsar.ButtonShowHide = null;
-            this.txtShomareShenasnameHamsar.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtShomareShenasnameHamsar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtShomareShenasnameHamsar.HistoryString = null;
             this.txtShomareShenasnameHamsar.HistoryType = HistoyType.None;
             this.txtShomareShenasnameHamsar.InsertVirgol = false;
@@ -708,7 +708,7 @@ namespace Acc.Pay.Personeli
             this.txtDateTavalodHamsar.CheckDateOnEmptyNoEror = false;
             this.txtDateTavalodHamsar.CheckDateOnEnterKey = true;
             this.txtDateTavalodHamsar.CheckDoreMali = false;
-            this.txtDateTavalodHamsar.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtDateTavalodHamsar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtDateTavalodHamsar.HistoryString = null;
             this.txtDateTavalodHamsar.HistoryType = HistoyType.None;
             this.txtDateTavalodHamsar.LabelText = "تاریخ تولد :";
@@ -729,7 +729,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtMahalTavalodHamsar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMahalTavalodHamsar.ButtonShowHide = null;
-            this.txtMahalTavalodHamsar.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtMahalTavalodHamsar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtMahalTavalodHamsar.HistoryString = null;
             this.txtMahalTavalodHamsar.HistoryType = HistoyType.None;
             this.txtMahalTavalodHamsar.InsertVirgol = false;
@@ -757,7 +757,7 @@ namespace Acc.Pay.Personeli
             this.txtDateSodorHamsar.CheckDateOnEmptyNoEror = false;
             this.txtDateSodorHamsar.CheckDateOnEnterKey = true;
             this.txtDateSodorHamsar.CheckDoreMali = false;
-            this.txtDateSodorHamsar.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtDateSodorHamsar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtDateSodorHamsar.HistoryString = null;
             this.txtDateSodorHamsar.HistoryType = HistoyType.None;
             this.txtDateSodorHamsar.LabelText = "تاریخ صدور :";
@@ -778,7 +778,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtMahalSodorHamsar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMahalSodorHamsar.ButtonShowHide = null;
-            this.txtMahalSodorHamsar.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtMahalSodorHamsar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtMahalSodorHamsar.HistoryString = null;
             this.txtMahalSodorHamsar.HistoryType = HistoyType.None;
             this.txtMahalSodorHamsar.InsertVirgol = false;
@@ -803,7 +803,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtCodeMeliHamsar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtCodeMeliHamsar.ButtonShowHide = null;
-            this.txtCodeMeliHamsar.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtCodeMeliHamsar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMeliHamsar.HistoryString = null;
             this.txtCodeMeliHamsar.HistoryType = HistoyType.None;
             this.txtCodeMeliHamsar.InsertVirgol = false;
@@ -828,7 +828,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNamePedarHamsar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNamePedarHamsar.ButtonShowHide = null;
-            this.txtNamePedarHamsar.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNamePedarHamsar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNamePedarHamsar.HistoryString = null;
             this.txtNamePedarHamsar.HistoryType = HistoyType.None;
             this.txtNamePedarHamsar.InsertVirgol = false;
@@ -853,7 +853,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtFamilyHamsar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtFamilyHamsar.ButtonShowHide = null;
-            this.txtFamilyHamsar.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtFamilyHamsar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtFamilyHamsar.HistoryString = null;
             this.txtFamilyHamsar.HistoryType = HistoyType.None;
             this.txtFamilyHamsar.InsertVirgol = false;
@@ -878,7 +878,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNameHamsar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNameHamsar.ButtonShowHide = null;
-            this.txtNameHamsar.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNameHamsar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNameHamsar.HistoryString = null;
             this.txtNameHamsar.HistoryType = HistoyType.None;
             this.txtNameHamsar.InsertVirgol = false;
@@ -903,8 +903,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelVaziatTahol.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.cmbFK_tbl_pyGadavelVaziatTahol.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelVaziatTahol.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelVaziatTahol.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelVaziatTahol.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelVaziatTahol.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelVaziatTahol.LabelText = "وضعیت تاهل :";
             this.cmbFK_tbl_pyGadavelVaziatTahol.Location = new Point(554, 6);
             this.cmbFK_tbl_pyGadavelVaziatTahol.Name = "cmbFK_tbl_pyGadavelVaziatTahol";
@@ -979,7 +979,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar6CodeMeli.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar6CodeMeli.ButtonShowHide = null;
-            this.txtNafar6CodeMeli.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar6CodeMeli.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar6CodeMeli.HistoryString = null;
             this.txtNafar6CodeMeli.HistoryType = HistoyType.None;
             this.txtNafar6CodeMeli.InsertVirgol = false;
@@ -1004,8 +1004,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelNafar6Nesbat.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.cmbFK_tbl_pyGadavelNafar6Nesbat.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelNafar6Nesbat.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelNafar6Nesbat.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelNafar6Nesbat.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelNafar6Nesbat.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelNafar6Nesbat.LabelText = "";
             this.cmbFK_tbl_pyGadavelNafar6Nesbat.Location = new Point(3, 177);
             this.cmbFK_tbl_pyGadavelNafar6Nesbat.Name = "cmbFK_tbl_pyGadavelNafar6Nesbat";
@@ -1021,7 +1021,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar6NamePedar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar6NamePedar.ButtonShowHide = null;
-            this.txtNafar6NamePedar.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar6NamePedar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar6NamePedar.HistoryString = null;
             this.txtNafar6NamePedar.HistoryType = HistoyType.None;
             this.txtNafar6NamePedar.InsertVirgol = false;
@@ -1047,7 +1047,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar6MahalSodor.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar6MahalSodor.ButtonShowHide = null;
-            this.txtNafar6MahalSodor.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar6MahalSodor.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar6MahalSodor.HistoryString = null;
             this.txtNafar6MahalSodor.HistoryType = HistoyType.None;
             this.txtNafar6MahalSodor.InsertVirgol = false;
@@ -1076,7 +1076,7 @@ namespace Acc.Pay.Personeli
             this.txtNafar6DateTavalod.CheckDateOnEmptyNoEror = false;
             this.txtNafar6DateTavalod.CheckDateOnEnterKey = true;
             this.txtNafar6DateTavalod.CheckDoreMali = false;
-            this.txtNafar6DateTavalod.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar6DateTavalod.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar6DateTavalod.HistoryString = null;
             this.txtNafar6DateTavalod.HistoryType = HistoyType.None;
             this.txtNafar6DateTavalod.LabelText = "تاریخ تولد :";
@@ -1097,7 +1097,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar6Family.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar6Family.ButtonShowHide = null;
-            this.txtNafar6Family.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar6Family.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar6Family.HistoryString = null;
             this.txtNafar6Family.HistoryType = HistoyType.None;
             this.txtNafar6Family.InsertVirgol = false;
@@ -1122,7 +1122,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar6Name.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar6Name.ButtonShowHide = null;
-            this.txtNafar6Name.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar6Name.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar6Name.HistoryString = null;
             this.txtNafar6Name.HistoryType = HistoyType.None;
             this.txtNafar6Name.InsertVirgol = false;
@@ -1147,7 +1147,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar5CodeMeli.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar5CodeMeli.ButtonShowHide = null;
-            this.txtNafar5CodeMeli.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar5CodeMeli.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar5CodeMeli.HistoryString = null;
             this.txtNafar5CodeMeli.HistoryType = HistoyType.None;
             this.txtNafar5CodeMeli.InsertVirgol = false;
@@ -1172,8 +1172,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelNafar5Nesbat.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.cmbFK_tbl_pyGadavelNafar5Nesbat.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelNafar5Nesbat.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelNafar5Nesbat.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelNafar5Nesbat.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelNafar5Nesbat.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelNafar5Nesbat.LabelText = "";
             this.cmbFK_tbl_pyGadavelNafar5Nesbat.Location = new Point(3, 148);
             this.cmbFK_tbl_pyGadavelNafar5Nesbat.Name = "cmbFK_tbl_pyGadavelNafar5Nesbat";
@@ -1189,7 +1189,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar5NamePedar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar5NamePedar.ButtonShowHide = null;
-            this.txtNafar5NamePedar.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar5NamePedar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar5NamePedar.HistoryString = null;
             this.txtNafar5NamePedar.HistoryType = HistoyType.None;
             this.txtNafar5NamePedar.InsertVirgol = false;
@@ -1215,7 +1215,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar5MahalSodor.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar5MahalSodor.ButtonShowHide = null;
-            this.txtNafar5MahalSodor.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar5MahalSodor.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar5MahalSodor.HistoryString = null;
             this.txtNafar5MahalSodor.HistoryType = HistoyType.None;
             this.txtNafar5MahalSodor.InsertVirgol = false;
@@ -1244,7 +1244,7 @@ namespace Acc.Pay.Personeli
             this.txtNafar5DateTavalod.CheckDateOnEmptyNoEror = false;
             this.txtNafar5DateTavalod.CheckDateOnEnterKey = true;
             this.txtNafar5DateTavalod.CheckDoreMali = false;
-            this.txtNafar5DateTavalod.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar5DateTavalod.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar5DateTavalod.HistoryString = null;
             this.txtNafar5DateTavalod.HistoryType = HistoyType.None;
             this.txtNafar5DateTavalod.LabelText = "تاریخ تولد :";
@@ -1265,7 +1265,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar5Family.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar5Family.ButtonShowHide = null;
-            this.txtNafar5Family.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar5Family.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar5Family.HistoryString = null;
             this.txtNafar5Family.HistoryType = HistoyType.None;
             this.txtNafar5Family.InsertVirgol = false;
@@ -1290,7 +1290,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar5Name.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar5Name.ButtonShowHide = null;
-            this.txtNafar5Name.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar5Name.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar5Name.HistoryString = null;
             this.txtNafar5Name.HistoryType = HistoyType.None;
             this.txtNafar5Name.InsertVirgol = false;
@@ -1315,7 +1315,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar4CodeMeli.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar4CodeMeli.ButtonShowHide = null;
-            this.txtNafar4CodeMeli.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar4CodeMeli.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar4CodeMeli.HistoryString = null;
             this.txtNafar4CodeMeli.HistoryType = HistoyType.None;
             this.txtNafar4CodeMeli.InsertVirgol = false;
@@ -1340,8 +1340,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelNafar4Nesbat.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.cmbFK_tbl_pyGadavelNafar4Nesbat.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelNafar4Nesbat.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelNafar4Nesbat.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelNafar4Nesbat.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelNafar4Nesbat.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelNafar4Nesbat.LabelText = "";
             this.cmbFK_tbl_pyGadavelNafar4Nesbat.Location = new Point(3, 119);
             this.cmbFK_tbl_pyGadavelNafar4Nesbat.Name = "cmbFK_tbl_pyGadavelNafar4Nesbat";
@@ -1357,7 +1357,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar4NamePedar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar4NamePedar.ButtonShowHide = null;
-            this.txtNafar4NamePedar.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar4NamePedar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar4NamePedar.HistoryString = null;
             this.txtNafar4NamePedar.HistoryType = HistoyType.None;
             this.txtNafar4NamePedar.InsertVirgol = false;
@@ -1383,7 +1383,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar4MahalSodor.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar4MahalSodor.ButtonShowHide = null;
-            this.txtNafar4MahalSodor.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar4MahalSodor.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar4MahalSodor.HistoryString = null;
             this.txtNafar4MahalSodor.HistoryType = HistoyType.None;
             this.txtNafar4MahalSodor.InsertVirgol = false;
@@ -1412,7 +1412,7 @@ namespace Acc.Pay.Personeli
             this.txtNafar4DateTavalod.CheckDateOnEmptyNoEror = false;
             this.txtNafar4DateTavalod.CheckDateOnEnterKey = true;
             this.txtNafar4DateTavalod.CheckDoreMali = false;
-            this.txtNafar4DateTavalod.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar4DateTavalod.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar4DateTavalod.HistoryString = null;
             this.txtNafar4DateTavalod.HistoryType = HistoyType.None;
             this.txtNafar4DateTavalod.LabelText = "تاریخ تولد :";
@@ -1433,7 +1433,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar4Family.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar4Family.ButtonShowHide = null;
-            this.txtNafar4Family.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar4Family.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar4Family.HistoryString = null;
             this.txtNafar4Family.HistoryType = HistoyType.None;
             this.txtNafar4Family.InsertVirgol = false;
@@ -1458,7 +1458,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar4Name.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar4Name.ButtonShowHide = null;
-            this.txtNafar4Name.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar4Name.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar4Name.HistoryString = null;
             this.txtNafar4Name.HistoryType = HistoyType.None;
             this.txtNafar4Name.InsertVirgol = false;
@@ -1483,7 +1483,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar3CodeMeli.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar3CodeMeli.ButtonShowHide = null;
-            this.txtNafar3CodeMeli.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar3CodeMeli.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar3CodeMeli.HistoryString = null;
             this.txtNafar3CodeMeli.HistoryType = HistoyType.None;
             this.txtNafar3CodeMeli.InsertVirgol = false;
@@ -1509,8 +1509,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelNafar3Nesbat.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.cmbFK_tbl_pyGadavelNafar3Nesbat.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelNafar3Nesbat.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelNafar3Nesbat.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelNafar3Nesbat.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelNafar3Nesbat.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelNafar3Nesbat.LabelText = "";
             this.cmbFK_tbl_pyGadavelNafar3Nesbat.Location = new Point(3, 90);
             this.cmbFK_tbl_pyGadavelNafar3Nesbat.Name = "cmbFK_tbl_pyGadavelNafar3Nesbat";
@@ -1526,7 +1526,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar3NamePedar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar3NamePedar.ButtonShowHide = null;
-            this.txtNafar3NamePedar.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar3NamePedar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar3NamePedar.HistoryString = null;
             this.txtNafar3NamePedar.HistoryType = HistoyType.None;
             this.txtNafar3NamePedar.InsertVirgol = false;
@@ -1552,7 +1552,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar3MahalSodor.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar3MahalSodor.ButtonShowHide = null;
-            this.txtNafar3MahalSodor.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar3MahalSodor.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar3MahalSodor.HistoryString = null;
             this.txtNafar3MahalSodor.HistoryType = HistoyType.None;
             this.txtNafar3MahalSodor.InsertVirgol = false;
@@ -1581,7 +1581,7 @@ namespace Acc.Pay.Personeli
             this.txtNafar3DateTavalod.CheckDateOnEmptyNoEror = false;
             this.txtNafar3DateTavalod.CheckDateOnEnterKey = true;
             this.txtNafar3DateTavalod.CheckDoreMali = false;
-            this.txtNafar3DateTavalod.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar3DateTavalod.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar3DateTavalod.HistoryString = null;
             this.txtNafar3DateTavalod.HistoryType = HistoyType.None;
             this.txtNafar3DateTavalod.LabelText = "تاریخ تولد :";
@@ -1602,7 +1602,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar3Family.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar3Family.ButtonShowHide = null;
-            this.txtNafar3Family.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar3Family.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar3Family.HistoryString = null;
             this.txtNafar3Family.HistoryType = HistoyType.None;
             this.txtNafar3Family.InsertVirgol = false;
@@ -1627,7 +1627,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar3Name.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar3Name.ButtonShowHide = null;
-            this.txtNafar3Name.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar3Name.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar3Name.HistoryString = null;
             this.txtNafar3Name.HistoryType = HistoyType.None;
             this.txtNafar3Name.InsertVirgol = false;
@@ -1652,7 +1652,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar2CodeMeli.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar2CodeMeli.ButtonShowHide = null;
-            this.txtNafar2CodeMeli.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar2CodeMeli.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar2CodeMeli.HistoryString = null;
             this.txtNafar2CodeMeli.HistoryType = HistoyType.None;
             this.txtNafar2CodeMeli.InsertVirgol = false;
@@ -1678,8 +1678,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelNafar2Nesbat.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.cmbFK_tbl_pyGadavelNafar2Nesbat.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelNafar2Nesbat.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelNafar2Nesbat.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelNafar2Nesbat.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelNafar2Nesbat.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelNafar2Nesbat.LabelText = "";
             this.cmbFK_tbl_pyGadavelNafar2Nesbat.Location = new Point(3, 61);
             this.cmbFK_tbl_pyGadavelNafar2Nesbat.Name = "cmbFK_tbl_pyGadavelNafar2Nesbat";
@@ -1695,7 +1695,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar2NamePedar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar2NamePedar.ButtonShowHide = null;
-            this.txtNafar2NamePedar.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar2NamePedar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar2NamePedar.HistoryString = null;
             this.txtNafar2NamePedar.HistoryType = HistoyType.None;
             this.txtNafar2NamePedar.InsertVirgol = false;
@@ -1721,7 +1721,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar2MahalSodor.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar2MahalSodor.ButtonShowHide = null;
-            this.txtNafar2MahalSodor.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar2MahalSodor.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar2MahalSodor.HistoryString = null;
             this.txtNafar2MahalSodor.HistoryType = HistoyType.None;
             this.txtNafar2MahalSodor.InsertVirgol = false;
@@ -1750,7 +1750,7 @@ namespace Acc.Pay.Personeli
             this.txtNafar2DateTavalod.CheckDateOnEmptyNoEror = false;
             this.txtNafar2DateTavalod.CheckDateOnEnterKey = true;
             this.txtNafar2DateTavalod.CheckDoreMali = false;
-            this.txtNafar2DateTavalod.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar2DateTavalod.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar2DateTavalod.HistoryString = null;
             this.txtNafar2DateTavalod.HistoryType = HistoyType.None;
             this.txtNafar2DateTavalod.LabelText = "تاریخ تولد :";
@@ -1771,7 +1771,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar2Family.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar2Family.ButtonShowHide = null;
-            this.txtNafar2Family.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar2Family.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar2Family.HistoryString = null;
             this.txtNafar2Family.HistoryType = HistoyType.None;
             this.txtNafar2Family.InsertVirgol = false;
@@ -1796,7 +1796,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar2Name.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar2Name.ButtonShowHide = null;
-            this.txtNafar2Name.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar2Name.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar2Name.HistoryString = null;
             this.txtNafar2Name.HistoryType = HistoyType.None;
             this.txtNafar2Name.InsertVirgol = false;
@@ -1821,7 +1821,7 @@ namespace Acc.Pay.Personeli
             // 
             this.labelFennotro7.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.labelFennotro7.AutoSize = true;
-            this.labelFennotro7.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.labelFennotro7.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro7.Location = new Point(38, 16);
             this.labelFennotro7.Name = "labelFennotro7";
             this.labelFennotro7.NameField = "";
@@ -1834,7 +1834,7 @@ namespace Acc.Pay.Personeli
             // 
             this.labelFennotro6.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.labelFennotro6.AutoSize = true;
-            this.labelFennotro6.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.labelFennotro6.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro6.Location = new Point(142, 16);
             this.labelFennotro6.Name = "labelFennotro6";
             this.labelFennotro6.NameField = "";
@@ -1847,7 +1847,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar1CodeMeli.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar1CodeMeli.ButtonShowHide = null;
-            this.txtNafar1CodeMeli.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar1CodeMeli.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar1CodeMeli.HistoryString = null;
             this.txtNafar1CodeMeli.HistoryType = HistoyType.None;
             this.txtNafar1CodeMeli.InsertVirgol = false;
@@ -1873,8 +1873,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelNafar1Nesbat.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.cmbFK_tbl_pyGadavelNafar1Nesbat.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelNafar1Nesbat.CurrentGadavelControlDataBase = GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelNafar1Nesbat.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelNafar1Nesbat.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelNafar1Nesbat.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelNafar1Nesbat.LabelText = "";
             this.cmbFK_tbl_pyGadavelNafar1Nesbat.Location = new Point(3, 32);
             this.cmbFK_tbl_pyGadavelNafar1Nesbat.Name = "cmbFK_tbl_pyGadavelNafar1Nesbat";
@@ -1890,7 +1890,7 @@ namespace Acc.Pay.Personeli
             // 
             this.labelFennotro5.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.labelFennotro5.AutoSize = true;
-            this.labelFennotro5.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.labelFennotro5.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro5.Location = new Point(253, 16);
             this.labelFennotro5.Name = "labelFennotro5";
             this.labelFennotro5.NameField = "";
@@ -1903,7 +1903,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar1NamePedar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar1NamePedar.ButtonShowHide = null;
-            this.txtNafar1NamePedar.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar1NamePedar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar1NamePedar.HistoryString = null;
             this.txtNafar1NamePedar.HistoryType = HistoyType.None;
             this.txtNafar1NamePedar.InsertVirgol = false;
@@ -1929,7 +1929,7 @@ namespace Acc.Pay.Personeli
             // 
             this.labelFennotro4.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.labelFennotro4.AutoSize = true;
-            this.labelFennotro4.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.labelFennotro4.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro4.Location = new Point(348, 16);
             this.labelFennotro4.Name = "labelFennotro4";
             this.labelFennotro4.NameField = "";
@@ -1942,7 +1942,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar1MahalSodor.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar1MahalSodor.ButtonShowHide = null;
-            this.txtNafar1MahalSodor.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar1MahalSodor.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar1MahalSodor.HistoryString = null;
             this.txtNafar1MahalSodor.HistoryType = HistoyType.None;
             this.txtNafar1MahalSodor.InsertVirgol = false;
@@ -1968,7 +1968,7 @@ namespace Acc.Pay.Personeli
             // 
             this.labelFennotro3.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.labelFennotro3.AutoSize = true;
-            this.labelFennotro3.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.labelFennotro3.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro3.Location = new Point(455, 16);
             this.labelFennotro3.Name = "labelFennotro3";
             this.labelFennotro3.NameField = "";
@@ -1984,7 +1984,7 @@ namespace Acc.Pay.Personeli
             this.txtNafar1DateTavalod.CheckDateOnEmptyNoEror = false;
             this.txtNafar1DateTavalod.CheckDateOnEnterKey = true;
             this.txtNafar1DateTavalod.CheckDoreMali = false;
-            this.txtNafar1DateTavalod.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar1DateTavalod.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar1DateTavalod.HistoryString = null;
             this.txtNafar1DateTavalod.HistoryType = HistoyType.None;
             this.txtNafar1DateTavalod.LabelText = "تاریخ تولد :";
@@ -2005,7 +2005,7 @@ namespace Acc.Pay.Personeli
             // 
             this.labelFennotro2.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.labelFennotro2.AutoSize = true;
-            this.labelFennotro2.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.labelFennotro2.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro2.Location = new Point(562, 16);
             this.labelFennotro2.Name = "labelFennotro2";
             this.labelFennotro2.NameField = "";
@@ -2018,7 +2018,7 @@ namespace Acc.Pay.Personeli
             // 
             this.labelFennotro1.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.labelFennotro1.AutoSize = true;
-            this.labelFennotro1.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.labelFennotro1.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.Location = new Point(692, 16);
             this.labelFennotro1.Name = "labelFennotro1";
             this.labelFennotro1.NameField = "";
@@ -2031,7 +2031,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar1Family.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar1Family.ButtonShowHide = null;
-            this.txtNafar1Family.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar1Family.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar1Family.HistoryString = null;
             this.txtNafar1Family.HistoryType = HistoyType.None;
             this.txtNafar1Family.InsertVirgol = false;
@@ -2056,7 +2056,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNafar1Name.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNafar1Name.ButtonShowHide = null;
-            this.txtNafar1Name.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtNafar1Name.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtNafar1Name.HistoryString = null;
             this.txtNafar1Name.HistoryType = HistoyType.None;
             this.txtNafar1Name.InsertVirgol = false;

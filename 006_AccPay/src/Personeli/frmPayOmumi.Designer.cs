@@ -138,7 +138,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtCodeFaragir.ButtonShowHide = null;
             this.txtCodeFaragir.Control1ShowHide = null;
-            this.txtCodeFaragir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeFaragir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeFaragir.HistoryString = "Omumi_CodeMeli";
             this.txtCodeFaragir.HistoryType = CL.General.HistoyType.Field;
             this.txtCodeFaragir.InsertVirgol = false;
@@ -165,8 +165,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelMeliat.ButtonShowHide = null;
             this.cmbFK_tbl_pyGadavelMeliat.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelMeliat.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelMeliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelMeliat.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelMeliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelMeliat.HistoryString = null;
             this.cmbFK_tbl_pyGadavelMeliat.HistoryType = CL.General.HistoyType.None;
             this.cmbFK_tbl_pyGadavelMeliat.LabelText = "ملیت :";
@@ -190,7 +190,7 @@ namespace Acc.Pay.Personeli
             this.txtDateEndSarbazi.CheckDateOnEnterKey = false;
             this.txtDateEndSarbazi.CheckDoreMali = false;
             this.txtDateEndSarbazi.Control1ShowHide = null;
-            this.txtDateEndSarbazi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateEndSarbazi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateEndSarbazi.HistoryString = "Omumi_DateEndSarbazi";
             this.txtDateEndSarbazi.HistoryType = CL.General.HistoyType.Field;
             this.txtDateEndSarbazi.LabelText = "تاریخ پایان سربازی :";
@@ -215,7 +215,7 @@ namespace Acc.Pay.Personeli
             this.txtDateStartSarbazi.CheckDateOnEnterKey = false;
             this.txtDateStartSarbazi.CheckDoreMali = false;
             this.txtDateStartSarbazi.Control1ShowHide = null;
-            this.txtDateStartSarbazi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateStartSarbazi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStartSarbazi.HistoryString = "Omumi_DateStartSarbazi";
             this.txtDateStartSarbazi.HistoryType = CL.General.HistoyType.Field;
             this.txtDateStartSarbazi.LabelText = "تاریخ شروع سربازی :";
@@ -237,8 +237,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelVaziatSabazi.ButtonShowHide = null;
             this.cmbFK_tbl_pyGadavelVaziatSabazi.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelVaziatSabazi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelVaziatSabazi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelVaziatSabazi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelVaziatSabazi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelVaziatSabazi.HistoryString = null;
             this.cmbFK_tbl_pyGadavelVaziatSabazi.HistoryType = CL.General.HistoyType.None;
             this.cmbFK_tbl_pyGadavelVaziatSabazi.LabelText = "وضعیت سربازی :";
@@ -262,7 +262,7 @@ namespace Acc.Pay.Personeli
             this.txtDateAkhzeMadrak.CheckDateOnEnterKey = false;
             this.txtDateAkhzeMadrak.CheckDoreMali = false;
             this.txtDateAkhzeMadrak.Control1ShowHide = null;
-            this.txtDateAkhzeMadrak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateAkhzeMadrak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateAkhzeMadrak.HistoryString = "Omumi_AkhzeMadrak";
             this.txtDateAkhzeMadrak.HistoryType = CL.General.HistoyType.Field;
             this.txtDateAkhzeMadrak.LabelText = "تاریخ اخذ مدرک :";
@@ -284,7 +284,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtFamilyMadar.ButtonShowHide = null;
             this.txtFamilyMadar.Control1ShowHide = null;
-            this.txtFamilyMadar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtFamilyMadar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtFamilyMadar.HistoryString = "Omumi_FamilyMadar";
             this.txtFamilyMadar.HistoryType = CL.General.HistoyType.Field;
             this.txtFamilyMadar.InsertVirgol = false;
@@ -310,7 +310,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtFamilyPedar.ButtonShowHide = null;
             this.txtFamilyPedar.Control1ShowHide = null;
-            this.txtFamilyPedar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtFamilyPedar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtFamilyPedar.HistoryString = "Omumi_FamilyPedar";
             this.txtFamilyPedar.HistoryType = CL.General.HistoyType.Field;
             this.txtFamilyPedar.InsertVirgol = false;
@@ -336,8 +336,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelMazhab.ButtonShowHide = null;
             this.cmbFK_tbl_pyGadavelMazhab.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelMazhab.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelMazhab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelMazhab.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelMazhab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelMazhab.HistoryString = null;
             this.cmbFK_tbl_pyGadavelMazhab.HistoryType = CL.General.HistoyType.None;
             this.cmbFK_tbl_pyGadavelMazhab.LabelText = "مذهب :";
@@ -358,8 +358,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelAhliat.ButtonShowHide = null;
             this.cmbFK_tbl_pyGadavelAhliat.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelAhliat.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelAhliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelAhliat.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelAhliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelAhliat.HistoryString = null;
             this.cmbFK_tbl_pyGadavelAhliat.HistoryType = CL.General.HistoyType.None;
             this.cmbFK_tbl_pyGadavelAhliat.LabelText = "اهلیت :";
@@ -380,7 +380,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtShomareBime.ButtonShowHide = null;
             this.txtShomareBime.Control1ShowHide = null;
-            this.txtShomareBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtShomareBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShomareBime.HistoryString = "Omumi_ShomareBime";
             this.txtShomareBime.HistoryType = CL.General.HistoyType.Field;
             this.txtShomareBime.InsertVirgol = false;
@@ -406,7 +406,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNameMadar.ButtonShowHide = null;
             this.txtNameMadar.Control1ShowHide = null;
-            this.txtNameMadar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNameMadar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameMadar.HistoryString = "Omumi_NameMadar";
             this.txtNameMadar.HistoryType = CL.General.HistoyType.Field;
             this.txtNameMadar.InsertVirgol = false;
@@ -432,7 +432,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtMosalsalShenasname.ButtonShowHide = null;
             this.txtMosalsalShenasname.Control1ShowHide = null;
-            this.txtMosalsalShenasname.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMosalsalShenasname.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMosalsalShenasname.HistoryString = "Omumi_MosalsalShenasname";
             this.txtMosalsalShenasname.HistoryType = CL.General.HistoyType.Field;
             this.txtMosalsalShenasname.InsertVirgol = false;
@@ -458,7 +458,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtShomareShenasname.ButtonShowHide = null;
             this.txtShomareShenasname.Control1ShowHide = null;
-            this.txtShomareShenasname.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtShomareShenasname.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShomareShenasname.HistoryString = "Omumi_ShomareShenasname";
             this.txtShomareShenasname.HistoryType = CL.General.HistoyType.Field;
             this.txtShomareShenasname.InsertVirgol = false;
@@ -484,7 +484,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtShomareGavahiname.ButtonShowHide = null;
             this.txtShomareGavahiname.Control1ShowHide = null;
-            this.txtShomareGavahiname.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtShomareGavahiname.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShomareGavahiname.HistoryString = "Omumi_ShomareGavahiname";
             this.txtShomareGavahiname.HistoryType = CL.General.HistoyType.Field;
             this.txtShomareGavahiname.InsertVirgol = false;
@@ -513,7 +513,7 @@ namespace Acc.Pay.Personeli
             this.txtDateTavalod.CheckDateOnEnterKey = false;
             this.txtDateTavalod.CheckDoreMali = false;
             this.txtDateTavalod.Control1ShowHide = null;
-            this.txtDateTavalod.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateTavalod.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateTavalod.HistoryString = "Omumi_DateTavalod";
             this.txtDateTavalod.HistoryType = CL.General.HistoyType.Field;
             this.txtDateTavalod.LabelText = "تاریخ تولد :";
@@ -535,8 +535,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelVaziatGavahiname.ButtonShowHide = null;
             this.cmbFK_tbl_pyGadavelVaziatGavahiname.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelVaziatGavahiname.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelVaziatGavahiname.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelVaziatGavahiname.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelVaziatGavahiname.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelVaziatGavahiname.HistoryString = null;
             this.cmbFK_tbl_pyGadavelVaziatGavahiname.HistoryType = CL.General.HistoyType.None;
             this.cmbFK_tbl_pyGadavelVaziatGavahiname.LabelText = "وضعیت گواهینامه :";
@@ -557,7 +557,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtMahalTavalod.ButtonShowHide = null;
             this.txtMahalTavalod.Control1ShowHide = null;
-            this.txtMahalTavalod.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMahalTavalod.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMahalTavalod.HistoryString = "Omumi_MahalTavalod";
             this.txtMahalTavalod.HistoryType = CL.General.HistoyType.Field;
             this.txtMahalTavalod.InsertVirgol = false;
@@ -583,8 +583,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelGrohKhon.ButtonShowHide = null;
             this.cmbFK_tbl_pyGadavelGrohKhon.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelGrohKhon.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelGrohKhon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelGrohKhon.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelGrohKhon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelGrohKhon.HistoryString = null;
             this.cmbFK_tbl_pyGadavelGrohKhon.HistoryType = CL.General.HistoyType.None;
             this.cmbFK_tbl_pyGadavelGrohKhon.LabelText = "گروه خون :";
@@ -608,7 +608,7 @@ namespace Acc.Pay.Personeli
             this.txtDateSodor.CheckDateOnEnterKey = false;
             this.txtDateSodor.CheckDoreMali = false;
             this.txtDateSodor.Control1ShowHide = null;
-            this.txtDateSodor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateSodor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateSodor.HistoryString = "Omumi_DateSodor";
             this.txtDateSodor.HistoryType = CL.General.HistoyType.Field;
             this.txtDateSodor.LabelText = "تاریخ صدور :";
@@ -630,7 +630,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtReshteTahsili.ButtonShowHide = null;
             this.txtReshteTahsili.Control1ShowHide = null;
-            this.txtReshteTahsili.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtReshteTahsili.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtReshteTahsili.HistoryString = "Omumi_ReshteTahsili";
             this.txtReshteTahsili.HistoryType = CL.General.HistoyType.Field;
             this.txtReshteTahsili.InsertVirgol = false;
@@ -656,7 +656,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtMahalSodor.ButtonShowHide = null;
             this.txtMahalSodor.Control1ShowHide = null;
-            this.txtMahalSodor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMahalSodor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMahalSodor.HistoryString = "Omumi_MahalSodor";
             this.txtMahalSodor.HistoryType = CL.General.HistoyType.Field;
             this.txtMahalSodor.InsertVirgol = false;
@@ -682,8 +682,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelMadrakTahsili.ButtonShowHide = null;
             this.cmbFK_tbl_pyGadavelMadrakTahsili.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelMadrakTahsili.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelMadrakTahsili.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelMadrakTahsili.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelMadrakTahsili.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelMadrakTahsili.HistoryString = null;
             this.cmbFK_tbl_pyGadavelMadrakTahsili.HistoryType = CL.General.HistoyType.None;
             this.cmbFK_tbl_pyGadavelMadrakTahsili.LabelText = "مدرک تحصیلی :";
@@ -704,7 +704,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtCodeMeli.ButtonShowHide = null;
             this.txtCodeMeli.Control1ShowHide = null;
-            this.txtCodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMeli.HistoryString = "Omumi_CodeMeli";
             this.txtCodeMeli.HistoryType = CL.General.HistoyType.Field;
             this.txtCodeMeli.InsertVirgol = false;
@@ -731,7 +731,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNamePedar.ButtonShowHide = null;
             this.txtNamePedar.Control1ShowHide = null;
-            this.txtNamePedar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNamePedar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNamePedar.HistoryString = "Omumi_NamePedar";
             this.txtNamePedar.HistoryType = CL.General.HistoyType.Field;
             this.txtNamePedar.InsertVirgol = false;
@@ -757,7 +757,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtShomareBimeTakmili.ButtonShowHide = null;
             this.txtShomareBimeTakmili.Control1ShowHide = null;
-            this.txtShomareBimeTakmili.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtShomareBimeTakmili.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShomareBimeTakmili.HistoryString = "Omumi_ShomareBimeTakmili";
             this.txtShomareBimeTakmili.HistoryType = CL.General.HistoyType.Field;
             this.txtShomareBimeTakmili.InsertVirgol = false;
@@ -783,8 +783,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelSex.ButtonShowHide = null;
             this.cmbFK_tbl_pyGadavelSex.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelSex.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelSex.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelSex.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelSex.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelSex.HistoryString = null;
             this.cmbFK_tbl_pyGadavelSex.HistoryType = CL.General.HistoyType.None;
             this.cmbFK_tbl_pyGadavelSex.LabelText = "جنسیت :";
@@ -827,7 +827,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtTel3.ButtonShowHide = null;
             this.txtTel3.Control1ShowHide = null;
-            this.txtTel3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTel3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel3.HistoryString = null;
             this.txtTel3.HistoryType = CL.General.HistoyType.None;
             this.txtTel3.InsertVirgol = false;
@@ -853,7 +853,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtOstan.ButtonShowHide = null;
             this.txtOstan.Control1ShowHide = null;
-            this.txtOstan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtOstan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtOstan.HistoryString = null;
             this.txtOstan.HistoryType = CL.General.HistoyType.None;
             this.txtOstan.InsertVirgol = false;
@@ -879,7 +879,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtCodePosti.ButtonShowHide = null;
             this.txtCodePosti.Control1ShowHide = null;
-            this.txtCodePosti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodePosti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodePosti.HistoryString = null;
             this.txtCodePosti.HistoryType = CL.General.HistoyType.None;
             this.txtCodePosti.InsertVirgol = false;
@@ -905,7 +905,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtShahrestan.ButtonShowHide = null;
             this.txtShahrestan.Control1ShowHide = null;
-            this.txtShahrestan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtShahrestan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShahrestan.HistoryString = null;
             this.txtShahrestan.HistoryType = CL.General.HistoyType.None;
             this.txtShahrestan.InsertVirgol = false;
@@ -931,7 +931,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtMobile1.ButtonShowHide = null;
             this.txtMobile1.Control1ShowHide = null;
-            this.txtMobile1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMobile1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMobile1.HistoryString = null;
             this.txtMobile1.HistoryType = CL.General.HistoyType.None;
             this.txtMobile1.InsertVirgol = false;
@@ -957,7 +957,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtShahr.ButtonShowHide = null;
             this.txtShahr.Control1ShowHide = null;
-            this.txtShahr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtShahr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShahr.HistoryString = null;
             this.txtShahr.HistoryType = CL.General.HistoyType.None;
             this.txtShahr.InsertVirgol = false;
@@ -983,7 +983,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtTel2.ButtonShowHide = null;
             this.txtTel2.Control1ShowHide = null;
-            this.txtTel2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTel2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel2.HistoryString = null;
             this.txtTel2.HistoryType = CL.General.HistoyType.None;
             this.txtTel2.InsertVirgol = false;
@@ -1009,7 +1009,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtAdrress1.ButtonShowHide = null;
             this.txtAdrress1.Control1ShowHide = null;
-            this.txtAdrress1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtAdrress1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdrress1.HistoryString = null;
             this.txtAdrress1.HistoryType = CL.General.HistoyType.None;
             this.txtAdrress1.InsertVirgol = false;
@@ -1035,7 +1035,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtTel1.ButtonShowHide = null;
             this.txtTel1.Control1ShowHide = null;
-            this.txtTel1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTel1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel1.HistoryString = null;
             this.txtTel1.HistoryType = CL.General.HistoyType.None;
             this.txtTel1.InsertVirgol = false;
@@ -1061,7 +1061,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtAdrress2.ButtonShowHide = null;
             this.txtAdrress2.Control1ShowHide = null;
-            this.txtAdrress2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtAdrress2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdrress2.HistoryString = null;
             this.txtAdrress2.HistoryType = CL.General.HistoyType.None;
             this.txtAdrress2.InsertVirgol = false;
@@ -1087,7 +1087,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtEmail.ButtonShowHide = null;
             this.txtEmail.Control1ShowHide = null;
-            this.txtEmail.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtEmail.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEmail.HistoryString = null;
             this.txtEmail.HistoryType = CL.General.HistoyType.None;
             this.txtEmail.InsertVirgol = false;
@@ -1113,7 +1113,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtAdrress3.ButtonShowHide = null;
             this.txtAdrress3.Control1ShowHide = null;
-            this.txtAdrress3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtAdrress3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdrress3.HistoryString = null;
             this.txtAdrress3.HistoryType = CL.General.HistoyType.None;
             this.txtAdrress3.InsertVirgol = false;

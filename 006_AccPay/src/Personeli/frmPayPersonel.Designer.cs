@@ -205,7 +205,7 @@ namespace Acc.Pay.Personeli
             this.txtShomareCart.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtShomareCart.ButtonShowHide = null;
             this.txtShomareCart.Control1ShowHide = null;
-            this.txtShomareCart.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtShomareCart.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtShomareCart.HistoryString = "PayShomareCart";
             this.txtShomareCart.HistoryType = CL.General.HistoyType.Normal;
             this.txtShomareCart.InsertVirgol = false;
@@ -228,7 +228,7 @@ namespace Acc.Pay.Personeli
             this.txtShomareCart.ValueCheck = 0;
             this.ckInActive.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.ckInActive.Checked = false;
-            this.ckInActive.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.ckInActive.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckInActive.HistoryString = null;
             this.ckInActive.HistoryType = CL.General.HistoyType.NotSave;
             this.ckInActive.IsLoadNaming = true;
@@ -254,7 +254,7 @@ namespace Acc.Pay.Personeli
             this.txtDateEnd.CheckDateOnEnterKey = false;
             this.txtDateEnd.CheckDoreMali = false;
             this.txtDateEnd.Control1ShowHide = null;
-            this.txtDateEnd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtDateEnd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtDateEnd.HistoryString = null;
             this.txtDateEnd.HistoryType = CL.General.HistoyType.NotSave;
             this.txtDateEnd.LabelText = "تاریخ پایان کار :";
@@ -278,7 +278,7 @@ namespace Acc.Pay.Personeli
             this.txtDateStart.CheckDateOnEnterKey = true;
             this.txtDateStart.CheckDoreMali = false;
             this.txtDateStart.Control1ShowHide = null;
-            this.txtDateStart.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtDateStart.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtDateStart.HistoryString = null;
             this.txtDateStart.HistoryType = CL.General.HistoyType.NotSave;
             this.txtDateStart.LabelText = "تاریخ شروع کار :";
@@ -298,8 +298,8 @@ namespace Acc.Pay.Personeli
             this.cmbFilter3.ButtonShowHide = null;
             this.cmbFilter3.CheckFreeShowListByEnterKey = true;
             this.cmbFilter3.Control1ShowHide = null;
-            this.cmbFilter3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.GadavelControlDataBaseOne;
-            this.cmbFilter3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.cmbFilter3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseCtl;
+            this.cmbFilter3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbFilter3.HistoryString = null;
             this.cmbFilter3.HistoryType = CL.General.HistoyType.NotSave;
             this.cmbFilter3.LabelText = "فیلتر سوم :";
@@ -318,8 +318,8 @@ namespace Acc.Pay.Personeli
             this.cmbFilter2.ButtonShowHide = null;
             this.cmbFilter2.CheckFreeShowListByEnterKey = true;
             this.cmbFilter2.Control1ShowHide = null;
-            this.cmbFilter2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.GadavelControlDataBaseOne;
-            this.cmbFilter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.cmbFilter2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseCtl;
+            this.cmbFilter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbFilter2.HistoryString = null;
             this.cmbFilter2.HistoryType = CL.General.HistoyType.NotSave;
             this.cmbFilter2.LabelText = "فیلتر دوم :";
@@ -338,8 +338,8 @@ namespace Acc.Pay.Personeli
             this.cmbFilter1.ButtonShowHide = null;
             this.cmbFilter1.CheckFreeShowListByEnterKey = true;
             this.cmbFilter1.Control1ShowHide = null;
-            this.cmbFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.GadavelControlDataBaseOne;
-            this.cmbFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.cmbFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseCtl;
+            this.cmbFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbFilter1.HistoryString = null;
             this.cmbFilter1.HistoryType = CL.General.HistoyType.NotSave;
             this.cmbFilter1.LabelText = "فیلتر اول :";
@@ -397,7 +397,7 @@ namespace Acc.Pay.Personeli
             this.tpgHesab1.Text = "اطلاعات حسابداری 1";
             this.ckIsSodorSanad.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.ckIsSodorSanad.Checked = true;
-            this.ckIsSodorSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.ckIsSodorSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckIsSodorSanad.HistoryString = null;
             this.ckIsSodorSanad.HistoryType = CL.General.HistoyType.NotSave;
             this.ckIsSodorSanad.IsLoadNaming = true;
@@ -506,7 +506,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz3_1.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtCodeMarkaz3_1.ButtonShowHide = this.btnCodeMarkaz3_1;
             this.txtCodeMarkaz3_1.Control1ShowHide = null;
-            this.txtCodeMarkaz3_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtCodeMarkaz3_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz3_1.HistoryString = null;
             this.txtCodeMarkaz3_1.HistoryType = CL.General.HistoyType.CodeAccMarkaz3Person;
             this.txtCodeMarkaz3_1.InsertVirgol = false;
@@ -533,7 +533,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz2_1.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtCodeMarkaz2_1.ButtonShowHide = this.btnCodeMarkaz2_1;
             this.txtCodeMarkaz2_1.Control1ShowHide = null;
-            this.txtCodeMarkaz2_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtCodeMarkaz2_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz2_1.HistoryString = null;
             this.txtCodeMarkaz2_1.HistoryType = CL.General.HistoyType.CodeAccMarkaz2Person;
             this.txtCodeMarkaz2_1.InsertVirgol = false;
@@ -560,7 +560,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz1_1.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtCodeMarkaz1_1.ButtonShowHide = this.btnCodeMarkaz1_1;
             this.txtCodeMarkaz1_1.Control1ShowHide = null;
-            this.txtCodeMarkaz1_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtCodeMarkaz1_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz1_1.HistoryString = null;
             this.txtCodeMarkaz1_1.HistoryType = CL.General.HistoyType.CodeAccMarkaz1Person;
             this.txtCodeMarkaz1_1.InsertVirgol = false;
@@ -587,7 +587,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeHesab1.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtCodeHesab1.ButtonShowHide = this.btnCodeHesab1;
             this.txtCodeHesab1.Control1ShowHide = null;
-            this.txtCodeHesab1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtCodeHesab1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeHesab1.HistoryString = null;
             this.txtCodeHesab1.HistoryType = CL.General.HistoyType.CodeAccHesabPerson;
             this.txtCodeHesab1.InsertVirgol = false;
@@ -725,7 +725,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz3_2.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtCodeMarkaz3_2.ButtonShowHide = this.btnCodeMarkaz3_2;
             this.txtCodeMarkaz3_2.Control1ShowHide = null;
-            this.txtCodeMarkaz3_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtCodeMarkaz3_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz3_2.HistoryString = null;
             this.txtCodeMarkaz3_2.HistoryType = CL.General.HistoyType.CodeAccMarkaz3Person;
             this.txtCodeMarkaz3_2.InsertVirgol = false;
@@ -752,7 +752,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz2_2.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtCodeMarkaz2_2.ButtonShowHide = this.btnCodeMarkaz2_2;
             this.txtCodeMarkaz2_2.Control1ShowHide = null;
-            this.txtCodeMarkaz2_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtCodeMarkaz2_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz2_2.HistoryString = null;
             this.txtCodeMarkaz2_2.HistoryType = CL.General.HistoyType.CodeAccMarkaz2Person;
             this.txtCodeMarkaz2_2.InsertVirgol = false;
@@ -779,7 +779,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz1_2.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtCodeMarkaz1_2.ButtonShowHide = this.btnCodeMarkaz1_2;
             this.txtCodeMarkaz1_2.Control1ShowHide = null;
-            this.txtCodeMarkaz1_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtCodeMarkaz1_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz1_2.HistoryString = null;
             this.txtCodeMarkaz1_2.HistoryType = CL.General.HistoyType.CodeAccMarkaz1Person;
             this.txtCodeMarkaz1_2.InsertVirgol = false;
@@ -806,7 +806,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeHesab2.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtCodeHesab2.ButtonShowHide = this.btnCodeHesab2;
             this.txtCodeHesab2.Control1ShowHide = null;
-            this.txtCodeHesab2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtCodeHesab2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeHesab2.HistoryString = null;
             this.txtCodeHesab2.HistoryType = CL.General.HistoyType.CodeAccHesabPerson;
             this.txtCodeHesab2.InsertVirgol = false;
@@ -944,7 +944,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz3_3.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtCodeMarkaz3_3.ButtonShowHide = this.btnCodeMarkaz3_3;
             this.txtCodeMarkaz3_3.Control1ShowHide = null;
-            this.txtCodeMarkaz3_3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtCodeMarkaz3_3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz3_3.HistoryString = null;
             this.txtCodeMarkaz3_3.HistoryType = CL.General.HistoyType.CodeAccMarkaz3Person;
             this.txtCodeMarkaz3_3.InsertVirgol = false;
@@ -971,7 +971,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz2_3.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtCodeMarkaz2_3.ButtonShowHide = this.btnCodeMarkaz2_3;
             this.txtCodeMarkaz2_3.Control1ShowHide = null;
-            this.txtCodeMarkaz2_3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtCodeMarkaz2_3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz2_3.HistoryString = null;
             this.txtCodeMarkaz2_3.HistoryType = CL.General.HistoyType.CodeAccMarkaz2Person;
             this.txtCodeMarkaz2_3.InsertVirgol = false;
@@ -998,7 +998,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz1_3.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtCodeMarkaz1_3.ButtonShowHide = this.btnCodeMarkaz1_3;
             this.txtCodeMarkaz1_3.Control1ShowHide = null;
-            this.txtCodeMarkaz1_3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtCodeMarkaz1_3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz1_3.HistoryString = null;
             this.txtCodeMarkaz1_3.HistoryType = CL.General.HistoyType.CodeAccMarkaz1Person;
             this.txtCodeMarkaz1_3.InsertVirgol = false;
@@ -1025,7 +1025,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeHesab3.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtCodeHesab3.ButtonShowHide = this.btnCodeHesab3;
             this.txtCodeHesab3.Control1ShowHide = null;
-            this.txtCodeHesab3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtCodeHesab3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeHesab3.HistoryString = null;
             this.txtCodeHesab3.HistoryType = CL.General.HistoyType.CodeAccHesabPerson;
             this.txtCodeHesab3.InsertVirgol = false;
@@ -1163,7 +1163,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz3_4.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtCodeMarkaz3_4.ButtonShowHide = this.btnCodeMarkaz3_4;
             this.txtCodeMarkaz3_4.Control1ShowHide = null;
-            this.txtCodeMarkaz3_4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtCodeMarkaz3_4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz3_4.HistoryString = null;
             this.txtCodeMarkaz3_4.HistoryType = CL.General.HistoyType.CodeAccMarkaz3Person;
             this.txtCodeMarkaz3_4.InsertVirgol = false;
@@ -1190,7 +1190,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz2_4.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtCodeMarkaz2_4.ButtonShowHide = this.btnCodeMarkaz2_4;
             this.txtCodeMarkaz2_4.Control1ShowHide = null;
-            this.txtCodeMarkaz2_4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtCodeMarkaz2_4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz2_4.HistoryString = null;
             this.txtCodeMarkaz2_4.HistoryType = CL.General.HistoyType.CodeAccMarkaz2Person;
             this.txtCodeMarkaz2_4.InsertVirgol = false;
@@ -1217,7 +1217,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz1_4.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtCodeMarkaz1_4.ButtonShowHide = this.btnCodeMarkaz1_4;
             this.txtCodeMarkaz1_4.Control1ShowHide = null;
-            this.txtCodeMarkaz1_4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtCodeMarkaz1_4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz1_4.HistoryString = null;
             this.txtCodeMarkaz1_4.HistoryType = CL.General.HistoyType.CodeAccMarkaz1Person;
             this.txtCodeMarkaz1_4.InsertVirgol = false;
@@ -1244,7 +1244,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeHesab4.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtCodeHesab4.ButtonShowHide = this.btnCodeHesab4;
             this.txtCodeHesab4.Control1ShowHide = null;
-            this.txtCodeHesab4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtCodeHesab4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeHesab4.HistoryString = null;
             this.txtCodeHesab4.HistoryType = CL.General.HistoyType.CodeAccHesabPerson;
             this.txtCodeHesab4.InsertVirgol = false;
@@ -1271,7 +1271,7 @@ namespace Acc.Pay.Personeli
             this.txtShomareHesab3.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtShomareHesab3.ButtonShowHide = this.btnListShomareHesab3;
             this.txtShomareHesab3.Control1ShowHide = null;
-            this.txtShomareHesab3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtShomareHesab3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtShomareHesab3.HistoryString = "PayShomareHesab";
             this.txtShomareHesab3.HistoryType = CL.General.HistoyType.Normal;
             this.txtShomareHesab3.InsertVirgol = false;
@@ -1296,7 +1296,7 @@ namespace Acc.Pay.Personeli
             this.txtShomareHesab2.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtShomareHesab2.ButtonShowHide = this.btnListShomareHesab2;
             this.txtShomareHesab2.Control1ShowHide = null;
-            this.txtShomareHesab2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtShomareHesab2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtShomareHesab2.HistoryString = "PayShomareHesab";
             this.txtShomareHesab2.HistoryType = CL.General.HistoyType.Normal;
             this.txtShomareHesab2.InsertVirgol = false;
@@ -1321,7 +1321,7 @@ namespace Acc.Pay.Personeli
             this.txtShomareHesab1.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtShomareHesab1.ButtonShowHide = this.btnListShomareHesab1;
             this.txtShomareHesab1.Control1ShowHide = null;
-            this.txtShomareHesab1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtShomareHesab1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtShomareHesab1.HistoryString = "PayShomareHesab";
             this.txtShomareHesab1.HistoryType = CL.General.HistoyType.Normal;
             this.txtShomareHesab1.InsertVirgol = false;
@@ -1391,7 +1391,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeGharadadType.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtCodeGharadadType.ButtonShowHide = this.btnCodeGharadadType;
             this.txtCodeGharadadType.Control1ShowHide = null;
-            this.txtCodeGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtCodeGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeGharadadType.HistoryString = null;
             this.txtCodeGharadadType.HistoryType = CL.General.HistoyType.NotSave;
             this.txtCodeGharadadType.InsertVirgol = false;
@@ -1430,7 +1430,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeDaftarMaliat.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtCodeDaftarMaliat.ButtonShowHide = this.btnCodeDaftarMaliat;
             this.txtCodeDaftarMaliat.Control1ShowHide = null;
-            this.txtCodeDaftarMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtCodeDaftarMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeDaftarMaliat.HistoryString = null;
             this.txtCodeDaftarMaliat.HistoryType = CL.General.HistoyType.NotSave;
             this.txtCodeDaftarMaliat.InsertVirgol = false;
@@ -1469,7 +1469,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeDaftarBime.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtCodeDaftarBime.ButtonShowHide = this.btnCodeDaftarBime;
             this.txtCodeDaftarBime.Control1ShowHide = null;
-            this.txtCodeDaftarBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtCodeDaftarBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeDaftarBime.HistoryString = null;
             this.txtCodeDaftarBime.HistoryType = CL.General.HistoyType.NotSave;
             this.txtCodeDaftarBime.InsertVirgol = false;
@@ -1508,7 +1508,7 @@ namespace Acc.Pay.Personeli
             this.txtFamily.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtFamily.ButtonShowHide = null;
             this.txtFamily.Control1ShowHide = null;
-            this.txtFamily.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtFamily.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtFamily.HistoryString = "PayFamily";
             this.txtFamily.HistoryType = CL.General.HistoyType.Normal;
             this.txtFamily.InsertVirgol = false;
@@ -1532,7 +1532,7 @@ namespace Acc.Pay.Personeli
             this.txtName.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtName.ButtonShowHide = null;
             this.txtName.Control1ShowHide = null;
-            this.txtName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtName.HistoryString = "PayName";
             this.txtName.HistoryType = CL.General.HistoyType.Normal;
             this.txtName.InsertVirgol = false;
@@ -1556,7 +1556,7 @@ namespace Acc.Pay.Personeli
             this.txtCodePersonel.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.txtCodePersonel.ButtonShowHide = null;
             this.txtCodePersonel.Control1ShowHide = null;
-            this.txtCodePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControlDataBaseOne;
+            this.txtCodePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodePersonel.HistoryString = "CodePersonely";
             this.txtCodePersonel.HistoryType = CL.General.HistoyType.Normal;
             this.txtCodePersonel.InsertVirgol = false;

@@ -200,7 +200,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtVazeiatMahalKhedmat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtVazeiatMahalKhedmat.ButtonShowHide = null;
-            this.txtVazeiatMahalKhedmat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.pyNaming;
+            this.txtVazeiatMahalKhedmat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtVazeiatMahalKhedmat.HistoryString = null;
             this.txtVazeiatMahalKhedmat.HistoryType = CL.General.HistoyType.NoHistory;
             this.txtVazeiatMahalKhedmat.InsertVirgol = false;
@@ -228,8 +228,8 @@ namespace Acc.Pay.Personeli
             // cmbFK_tbl_pyGadavelCodeArz
             // 
             this.cmbFK_tbl_pyGadavelCodeArz.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelCodeArz.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.pyGadavel;
-            this.cmbFK_tbl_pyGadavelCodeArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.pyNaming;
+            this.cmbFK_tbl_pyGadavelCodeArz.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelCodeArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelCodeArz.LabelText = "ارز :";
             this.cmbFK_tbl_pyGadavelCodeArz.Location = new System.Drawing.Point(24, 326);
             this.cmbFK_tbl_pyGadavelCodeArz.Name = "cmbFK_tbl_pyGadavelCodeArz";
@@ -245,8 +245,8 @@ namespace Acc.Pay.Personeli
             // cmbFK_tbl_pyGadavelCodeNoeGhararDad
             // 
             this.cmbFK_tbl_pyGadavelCodeNoeGhararDad.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelCodeNoeGhararDad.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.pyGadavel;
-            this.cmbFK_tbl_pyGadavelCodeNoeGhararDad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.pyNaming;
+            this.cmbFK_tbl_pyGadavelCodeNoeGhararDad.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelCodeNoeGhararDad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelCodeNoeGhararDad.LabelText = "نوع قرارداد :";
             this.cmbFK_tbl_pyGadavelCodeNoeGhararDad.Location = new System.Drawing.Point(24, 45);
             this.cmbFK_tbl_pyGadavelCodeNoeGhararDad.Name = "cmbFK_tbl_pyGadavelCodeNoeGhararDad";
@@ -263,8 +263,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelCodeCountry.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFK_tbl_pyGadavelCodeCountry.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelCodeCountry.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.pyGadavel;
-            this.cmbFK_tbl_pyGadavelCodeCountry.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.pyNaming;
+            this.cmbFK_tbl_pyGadavelCodeCountry.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelCodeCountry.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelCodeCountry.LabelText = "کشور :";
             this.cmbFK_tbl_pyGadavelCodeCountry.Location = new System.Drawing.Point(24, 294);
             this.cmbFK_tbl_pyGadavelCodeCountry.Name = "cmbFK_tbl_pyGadavelCodeCountry";
@@ -281,8 +281,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelCodeNoeVasileNaghlie.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFK_tbl_pyGadavelCodeNoeVasileNaghlie.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelCodeNoeVasileNaghlie.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.pyGadavel;
-            this.cmbFK_tbl_pyGadavelCodeNoeVasileNaghlie.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.pyNaming;
+            this.cmbFK_tbl_pyGadavelCodeNoeVasileNaghlie.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelCodeNoeVasileNaghlie.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelCodeNoeVasileNaghlie.LabelText = "وسیله نقلیه :";
             this.cmbFK_tbl_pyGadavelCodeNoeVasileNaghlie.Location = new System.Drawing.Point(24, 230);
             this.cmbFK_tbl_pyGadavelCodeNoeVasileNaghlie.Name = "cmbFK_tbl_pyGadavelCodeNoeVasileNaghlie";
@@ -299,8 +299,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelCodeNoeMaskan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFK_tbl_pyGadavelCodeNoeMaskan.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelCodeNoeMaskan.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.pyGadavel;
-            this.cmbFK_tbl_pyGadavelCodeNoeMaskan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.pyNaming;
+            this.cmbFK_tbl_pyGadavelCodeNoeMaskan.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelCodeNoeMaskan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelCodeNoeMaskan.LabelText = "وضعیت مسکن :";
             this.cmbFK_tbl_pyGadavelCodeNoeMaskan.Location = new System.Drawing.Point(24, 198);
             this.cmbFK_tbl_pyGadavelCodeNoeMaskan.Name = "cmbFK_tbl_pyGadavelCodeNoeMaskan";
@@ -317,8 +317,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelCodeVazeiatKarmand.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFK_tbl_pyGadavelCodeVazeiatKarmand.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelCodeVazeiatKarmand.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.pyGadavel;
-            this.cmbFK_tbl_pyGadavelCodeVazeiatKarmand.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.pyNaming;
+            this.cmbFK_tbl_pyGadavelCodeVazeiatKarmand.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelCodeVazeiatKarmand.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelCodeVazeiatKarmand.LabelText = "وضعیت کارمند :";
             this.cmbFK_tbl_pyGadavelCodeVazeiatKarmand.Location = new System.Drawing.Point(24, 166);
             this.cmbFK_tbl_pyGadavelCodeVazeiatKarmand.Name = "cmbFK_tbl_pyGadavelCodeVazeiatKarmand";
@@ -335,8 +335,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelCodeVazeiatMahalKhedmat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFK_tbl_pyGadavelCodeVazeiatMahalKhedmat.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelCodeVazeiatMahalKhedmat.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.pyGadavel;
-            this.cmbFK_tbl_pyGadavelCodeVazeiatMahalKhedmat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.pyNaming;
+            this.cmbFK_tbl_pyGadavelCodeVazeiatMahalKhedmat.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelCodeVazeiatMahalKhedmat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelCodeVazeiatMahalKhedmat.LabelText = "وضعیت محل خدمت :";
             this.cmbFK_tbl_pyGadavelCodeVazeiatMahalKhedmat.Location = new System.Drawing.Point(24, 134);
             this.cmbFK_tbl_pyGadavelCodeVazeiatMahalKhedmat.Name = "cmbFK_tbl_pyGadavelCodeVazeiatMahalKhedmat";
@@ -352,8 +352,8 @@ namespace Acc.Pay.Personeli
             // cmbFK_tbl_pyGadavelVaziat5
             // 
             this.cmbFK_tbl_pyGadavelVaziat5.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelVaziat5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.pyGadavel;
-            this.cmbFK_tbl_pyGadavelVaziat5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.pyNaming;
+            this.cmbFK_tbl_pyGadavelVaziat5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelVaziat5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelVaziat5.LabelText = "وضعیت پنجم :";
             this.cmbFK_tbl_pyGadavelVaziat5.Location = new System.Drawing.Point(598, 307);
             this.cmbFK_tbl_pyGadavelVaziat5.Name = "cmbFK_tbl_pyGadavelVaziat5";
@@ -368,8 +368,8 @@ namespace Acc.Pay.Personeli
             // cmbFK_tbl_pyGadavelVaziat4
             // 
             this.cmbFK_tbl_pyGadavelVaziat4.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelVaziat4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.pyGadavel;
-            this.cmbFK_tbl_pyGadavelVaziat4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.pyNaming;
+            this.cmbFK_tbl_pyGadavelVaziat4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelVaziat4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelVaziat4.LabelText = "وضعیت چهارم :";
             this.cmbFK_tbl_pyGadavelVaziat4.Location = new System.Drawing.Point(598, 275);
             this.cmbFK_tbl_pyGadavelVaziat4.Name = "cmbFK_tbl_pyGadavelVaziat4";
@@ -384,8 +384,8 @@ namespace Acc.Pay.Personeli
             // cmbFK_tbl_pyGadavelVaziat3
             // 
             this.cmbFK_tbl_pyGadavelVaziat3.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelVaziat3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.pyGadavel;
-            this.cmbFK_tbl_pyGadavelVaziat3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.pyNaming;
+            this.cmbFK_tbl_pyGadavelVaziat3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelVaziat3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelVaziat3.LabelText = "وضعیت سوم :";
             this.cmbFK_tbl_pyGadavelVaziat3.Location = new System.Drawing.Point(598, 243);
             this.cmbFK_tbl_pyGadavelVaziat3.Name = "cmbFK_tbl_pyGadavelVaziat3";
@@ -400,8 +400,8 @@ namespace Acc.Pay.Personeli
             // cmbFK_tbl_pyGadavelVaziat2
             // 
             this.cmbFK_tbl_pyGadavelVaziat2.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelVaziat2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.pyGadavel;
-            this.cmbFK_tbl_pyGadavelVaziat2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.pyNaming;
+            this.cmbFK_tbl_pyGadavelVaziat2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelVaziat2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelVaziat2.LabelText = "وضعیت دوم :";
             this.cmbFK_tbl_pyGadavelVaziat2.Location = new System.Drawing.Point(598, 211);
             this.cmbFK_tbl_pyGadavelVaziat2.Name = "cmbFK_tbl_pyGadavelVaziat2";
@@ -416,8 +416,8 @@ namespace Acc.Pay.Personeli
             // cmbFK_tbl_pyGadavelVaziat1
             // 
             this.cmbFK_tbl_pyGadavelVaziat1.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelVaziat1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.pyGadavel;
-            this.cmbFK_tbl_pyGadavelVaziat1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.pyNaming;
+            this.cmbFK_tbl_pyGadavelVaziat1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelVaziat1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelVaziat1.LabelText = "وضعیت اول :";
             this.cmbFK_tbl_pyGadavelVaziat1.Location = new System.Drawing.Point(598, 179);
             this.cmbFK_tbl_pyGadavelVaziat1.Name = "cmbFK_tbl_pyGadavelVaziat1";
@@ -460,7 +460,7 @@ namespace Acc.Pay.Personeli
             this.txtDateEndGharardad.CheckDateOnEmptyNoEror = false;
             this.txtDateEndGharardad.CheckDateOnEnterKey = false;
             this.txtDateEndGharardad.CheckDoreMali = false;
-            this.txtDateEndGharardad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.pyNaming;
+            this.txtDateEndGharardad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateEndGharardad.HistoryString = "Shogli_DateEndGharardad";
             this.txtDateEndGharardad.HistoryType = CL.General.HistoyType.History;
             this.txtDateEndGharardad.LabelText = "تاریخ پایان قرارداد :";
@@ -498,7 +498,7 @@ namespace Acc.Pay.Personeli
             this.txtDateStartGharardad.CheckDateOnEmptyNoEror = false;
             this.txtDateStartGharardad.CheckDateOnEnterKey = false;
             this.txtDateStartGharardad.CheckDoreMali = false;
-            this.txtDateStartGharardad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.pyNaming;
+            this.txtDateStartGharardad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStartGharardad.HistoryString = "Shogli_DateStartGharardad";
             this.txtDateStartGharardad.HistoryType = CL.General.HistoyType.History;
             this.txtDateStartGharardad.LabelText = "تاریخ شروع قرارداد :";
@@ -518,7 +518,7 @@ namespace Acc.Pay.Personeli
             // txtCodeShogli
             // 
             this.txtCodeShogli.ButtonShowHide = this.btnCodeShogli;
-            this.txtCodeShogli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.pyNaming;
+            this.txtCodeShogli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeShogli.HistoryString = "Shogli_CodeShogli";
             this.txtCodeShogli.HistoryType = CL.General.HistoyType.History;
             this.txtCodeShogli.InsertVirgol = false;
@@ -550,7 +550,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtSemat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSemat.ButtonShowHide = null;
-            this.txtSemat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.pyNaming;
+            this.txtSemat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSemat.HistoryString = "Shogli_Semat";
             this.txtSemat.HistoryType = CL.General.HistoyType.History;
             this.txtSemat.InsertVirgol = false;
@@ -579,7 +579,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtMasoliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMasoliat.ButtonShowHide = null;
-            this.txtMasoliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.pyNaming;
+            this.txtMasoliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMasoliat.HistoryString = "Shogli_Masoiat";
             this.txtMasoliat.HistoryType = CL.General.HistoyType.History;
             this.txtMasoliat.InsertVirgol = false;
@@ -608,8 +608,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelNoeBime.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFK_tbl_pyGadavelNoeBime.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelNoeBime.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.pyGadavel;
-            this.cmbFK_tbl_pyGadavelNoeBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.pyNaming;
+            this.cmbFK_tbl_pyGadavelNoeBime.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelNoeBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelNoeBime.LabelText = "نوع بیمه :";
             this.cmbFK_tbl_pyGadavelNoeBime.Location = new System.Drawing.Point(24, 262);
             this.cmbFK_tbl_pyGadavelNoeBime.Name = "cmbFK_tbl_pyGadavelNoeBime";
@@ -626,8 +626,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelNoeRaste.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFK_tbl_pyGadavelNoeRaste.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelNoeRaste.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.pyGadavel;
-            this.cmbFK_tbl_pyGadavelNoeRaste.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.pyNaming;
+            this.cmbFK_tbl_pyGadavelNoeRaste.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelNoeRaste.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelNoeRaste.LabelText = "نوع رسته :";
             this.cmbFK_tbl_pyGadavelNoeRaste.Location = new System.Drawing.Point(24, 77);
             this.cmbFK_tbl_pyGadavelNoeRaste.Name = "cmbFK_tbl_pyGadavelNoeRaste";
@@ -643,8 +643,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelCodeNoeEstekhdam.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFK_tbl_pyGadavelCodeNoeEstekhdam.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelCodeNoeEstekhdam.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.pyGadavel;
-            this.cmbFK_tbl_pyGadavelCodeNoeEstekhdam.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.pyNaming;
+            this.cmbFK_tbl_pyGadavelCodeNoeEstekhdam.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelCodeNoeEstekhdam.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelCodeNoeEstekhdam.LabelText = "نوع استخدام :";
             this.cmbFK_tbl_pyGadavelCodeNoeEstekhdam.Location = new System.Drawing.Point(24, 13);
             this.cmbFK_tbl_pyGadavelCodeNoeEstekhdam.Name = "cmbFK_tbl_pyGadavelCodeNoeEstekhdam";
@@ -670,7 +670,7 @@ namespace Acc.Pay.Personeli
             // 
             // labelAmin1
             // 
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.pyNaming;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.labelAmin1.Location = new System.Drawing.Point(0, 0);
             this.labelAmin1.Name = "labelAmin1";
@@ -682,7 +682,7 @@ namespace Acc.Pay.Personeli
             // 
             // labelAmin2
             // 
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.pyNaming;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.labelAmin2.Location = new System.Drawing.Point(0, 0);
             this.labelAmin2.Name = "labelAmin2";

@@ -98,7 +98,7 @@ namespace Acc.Pay.Report
             // 
             this.lblFileListKarkard.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileListKarkard.AutoSize = true;
-            this.lblFileListKarkard.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileListKarkard.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileListKarkard.Location = new System.Drawing.Point(618, 21);
             this.lblFileListKarkard.Name = "lblFileListKarkard";
             this.lblFileListKarkard.NameField = "";
@@ -138,7 +138,7 @@ namespace Acc.Pay.Report
             // 
             this.labelFennotro1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro1.AutoSize = true;
-            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.Location = new System.Drawing.Point(635, 16);
             this.labelFennotro1.Name = "labelFennotro1";
             this.labelFennotro1.NameField = "";

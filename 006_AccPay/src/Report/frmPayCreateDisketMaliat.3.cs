@@ -239,7 +239,7 @@ namespace Acc.Pay.Report
             // 
             this.lblFileListMaliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileListMaliat.AutoSize = true;
-            this.lblFileListMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileListMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileListMaliat.Location = new System.Drawing.Point(518, 21);
             this.lblFileListMaliat.Name = "lblFileListMaliat";
             this.lblFileListMaliat.NameField = "";
@@ -279,7 +279,7 @@ namespace Acc.Pay.Report
             // 
             this.lblFileRizListMaliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileRizListMaliat.AutoSize = true;
-            this.lblFileRizListMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileRizListMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileRizListMaliat.Location = new System.Drawing.Point(518, 52);
             this.lblFileRizListMaliat.Name = "lblFileRizListMaliat";
             this.lblFileRizListMaliat.NameField = "";
@@ -358,7 +358,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField7.AutoSize = true;
-            this.lblHHField7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField7.Location = new System.Drawing.Point(514, 149);
             this.lblHHField7.Name = "lblHHField7";
             this.lblHHField7.NameField = "";
@@ -395,7 +395,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField3.AutoSize = true;
-            this.lblHHField3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField3.ForeColor = System.Drawing.Color.Blue;
             this.lblHHField3.Location = new System.Drawing.Point(517, 70);
             this.lblHHField3.Name = "lblHHField3";
@@ -433,7 +433,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField4.AutoSize = true;
-            this.lblHHField4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField4.ForeColor = System.Drawing.Color.Blue;
             this.lblHHField4.Location = new System.Drawing.Point(415, 70);
             this.lblHHField4.Name = "lblHHField4";
@@ -471,7 +471,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField1.AutoSize = true;
-            this.lblHHField1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField1.ForeColor = System.Drawing.Color.Blue;
             this.lblHHField1.Location = new System.Drawing.Point(514, 18);
             this.lblHHField1.Name = "lblHHField1";
@@ -575,7 +575,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField20.AutoSize = true;
-            this.lblKField20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField20.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblKField20.Location = new System.Drawing.Point(527, 21);
             this.lblKField20.Name = "lblKField20";
@@ -650,7 +650,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField22.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField22.AutoSize = true;
-            this.lblKField22.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField22.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField22.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblKField22.Location = new System.Drawing.Point(211, 48);
             this.lblKField22.Name = "lblKField22";
@@ -664,7 +664,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField24.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField24.AutoSize = true;
-            this.lblKField24.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField24.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField24.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblKField24.Location = new System.Drawing.Point(211, 22);
             this.lblKField24.Name = "lblKField24";
@@ -678,7 +678,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField23.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField23.AutoSize = true;
-            this.lblKField23.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField23.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField23.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblKField23.Location = new System.Drawing.Point(211, 75);
             this.lblKField23.Name = "lblKField23";
@@ -776,7 +776,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField17.AutoSize = true;
-            this.lblKField17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField17.ForeColor = System.Drawing.Color.Blue;
             this.lblKField17.Location = new System.Drawing.Point(78, 46);
             this.lblKField17.Name = "lblKField17";
@@ -814,7 +814,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField25.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField25.AutoSize = true;
-            this.lblKField25.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField25.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField25.ForeColor = System.Drawing.Color.Red;
             this.lblKField25.Location = new System.Drawing.Point(134, 152);
             this.lblKField25.Name = "lblKField25";
@@ -852,7 +852,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField18.AutoSize = true;
-            this.lblKField18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField18.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblKField18.Location = new System.Drawing.Point(78, 72);
             this.lblKField18.Name = "lblKField18";
@@ -889,7 +889,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField19.AutoSize = true;
-            this.lblKField19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField19.ForeColor = System.Drawing.Color.Blue;
             this.lblKField19.Location = new System.Drawing.Point(153, 102);
             this.lblKField19.Name = "lblKField19";
@@ -931,7 +931,7 @@ namespace Acc.Pay.Report
             // lblKMablagHeaderTaMah
             // 
             this.lblKMablagHeaderTaMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblKMablagHeaderTaMah.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKMablagHeaderTaMah.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKMablagHeaderTaMah.ForeColor = System.Drawing.Color.Navy;
             this.lblKMablagHeaderTaMah.Location = new System.Drawing.Point(5, 13);
             this.lblKMablagHeaderTaMah.Name = "lblKMablagHeaderTaMah";
@@ -945,7 +945,7 @@ namespace Acc.Pay.Report
             // lblKMablagHeaderMahGari
             // 
             this.lblKMablagHeaderMahGari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblKMablagHeaderMahGari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKMablagHeaderMahGari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKMablagHeaderMahGari.ForeColor = System.Drawing.Color.Navy;
             this.lblKMablagHeaderMahGari.Location = new System.Drawing.Point(137, 13);
             this.lblKMablagHeaderMahGari.Name = "lblKMablagHeaderMahGari";
@@ -1136,7 +1136,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField6.AutoSize = true;
-            this.lblKField6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField6.ForeColor = System.Drawing.Color.Blue;
             this.lblKField6.Location = new System.Drawing.Point(253, 81);
             this.lblKField6.Name = "lblKField6";
@@ -1176,7 +1176,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField5.AutoSize = true;
-            this.lblKField5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField5.ForeColor = System.Drawing.Color.Blue;
             this.lblKField5.Location = new System.Drawing.Point(253, 58);
             this.lblKField5.Name = "lblKField5";
@@ -1242,7 +1242,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField4.AutoSize = true;
-            this.lblKField4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField4.ForeColor = System.Drawing.Color.Blue;
             this.lblKField4.Location = new System.Drawing.Point(253, 35);
             this.lblKField4.Name = "lblKField4";
@@ -1257,7 +1257,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField9.AutoSize = true;
-            this.lblKField9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField9.ForeColor = System.Drawing.Color.Red;
             this.lblKField9.Location = new System.Drawing.Point(253, 150);
             this.lblKField9.Name = "lblKField9";
@@ -1273,7 +1273,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField7.AutoSize = true;
-            this.lblKField7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField7.ForeColor = System.Drawing.Color.Red;
             this.lblKField7.Location = new System.Drawing.Point(253, 104);
             this.lblKField7.Name = "lblKField7";
@@ -1341,7 +1341,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField8.AutoSize = true;
-            this.lblKField8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField8.ForeColor = System.Drawing.Color.Red;
             this.lblKField8.Location = new System.Drawing.Point(253, 127);
             this.lblKField8.Name = "lblKField8";
@@ -1396,7 +1396,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField1.AutoSize = true;
-            this.lblKField1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField1.ForeColor = System.Drawing.Color.Blue;
             this.lblKField1.Location = new System.Drawing.Point(598, 22);
             this.lblKField1.Name = "lblKField1";
@@ -1410,7 +1410,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField3.AutoSize = true;
-            this.lblKField3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField3.ForeColor = System.Drawing.Color.Blue;
             this.lblKField3.Location = new System.Drawing.Point(153, 23);
             this.lblKField3.Name = "lblKField3";
@@ -1448,7 +1448,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField2.AutoSize = true;
-            this.lblKField2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField2.ForeColor = System.Drawing.Color.Blue;
             this.lblKField2.Location = new System.Drawing.Point(83, 23);
             this.lblKField2.Name = "lblKField2";
@@ -1564,7 +1564,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField21.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField21.AutoSize = true;
-            this.lblHHField21.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField21.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField21.Location = new System.Drawing.Point(184, 223);
             this.lblHHField21.Name = "lblHHField21";
             this.lblHHField21.NameField = "";
@@ -1603,7 +1603,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField20.AutoSize = true;
-            this.lblHHField20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField20.Location = new System.Drawing.Point(184, 197);
             this.lblHHField20.Name = "lblHHField20";
             this.lblHHField20.NameField = "";
@@ -1642,7 +1642,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField19.AutoSize = true;
-            this.lblHHField19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField19.Location = new System.Drawing.Point(184, 171);
             this.lblHHField19.Name = "lblHHField19";
             this.lblHHField19.NameField = "";
@@ -1680,7 +1680,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField18.AutoSize = true;
-            this.lblHHField18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField18.Location = new System.Drawing.Point(184, 146);
             this.lblHHField18.Name = "lblHHField18";
             this.lblHHField18.NameField = "";
@@ -1719,7 +1719,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField17.AutoSize = true;
-            this.lblHHField17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField17.Location = new System.Drawing.Point(184, 95);
             this.lblHHField17.Name = "lblHHField17";
             this.lblHHField17.NameField = "";
@@ -1758,7 +1758,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField16.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField16.AutoSize = true;
-            this.lblHHField16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField16.Location = new System.Drawing.Point(184, 69);
             this.lblHHField16.Name = "lblHHField16";
             this.lblHHField16.NameField = "";
@@ -1797,7 +1797,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField15.AutoSize = true;
-            this.lblHHField15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField15.Location = new System.Drawing.Point(184, 43);
             this.lblHHField15.Name = "lblHHField15";
             this.lblHHField15.NameField = "";
@@ -1835,7 +1835,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField14.AutoSize = true;
-            this.lblHHField14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField14.Location = new System.Drawing.Point(184, 18);
             this.lblHHField14.Name = "lblHHField14";
             this.lblHHField14.NameField = "";
@@ -1873,7 +1873,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField13.AutoSize = true;
-            this.lblHHField13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField13.Location = new System.Drawing.Point(514, 306);
             this.lblHHField13.Name = "lblHHField13";
             this.lblHHField13.NameField = "";
@@ -1910,7 +1910,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField12.AutoSize = true;
-            this.lblHHField12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField12.Location = new System.Drawing.Point(514, 280);
             this.lblHHField12.Name = "lblHHField12";
             this.lblHHField12.NameField = "";
@@ -1947,7 +1947,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField11.AutoSize = true;
-            this.lblHHField11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField11.Location = new System.Drawing.Point(514, 254);
             this.lblHHField11.Name = "lblHHField11";
             this.lblHHField11.NameField = "";
@@ -1984,7 +1984,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField10.AutoSize = true;
-            this.lblHHField10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField10.Location = new System.Drawing.Point(514, 228);
             this.lblHHField10.Name = "lblHHField10";
             this.lblHHField10.NameField = "";
@@ -2022,7 +2022,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField9.AutoSize = true;
-            this.lblHHField9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField9.Location = new System.Drawing.Point(514, 201);
             this.lblHHField9.Name = "lblHHField9";
             this.lblHHField9.NameField = "";
@@ -2060,7 +2060,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField8.AutoSize = true;
-            this.lblHHField8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField8.Location = new System.Drawing.Point(517, 175);
             this.lblHHField8.Name = "lblHHField8";
             this.lblHHField8.NameField = "";
@@ -2073,7 +2073,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField6.AutoSize = true;
-            this.lblHHField6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField6.Location = new System.Drawing.Point(517, 122);
             this.lblHHField6.Name = "lblHHField6";
             this.lblHHField6.NameField = "";
@@ -2086,7 +2086,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField5.AutoSize = true;
-            this.lblHHField5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField5.Location = new System.Drawing.Point(514, 96);
             this.lblHHField5.Name = "lblHHField5";
             this.lblHHField5.NameField = "";
@@ -2170,7 +2170,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField2.AutoSize = true;
-            this.lblHHField2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField2.Location = new System.Drawing.Point(517, 44);
             this.lblHHField2.Name = "lblHHField2";
             this.lblHHField2.NameField = "";

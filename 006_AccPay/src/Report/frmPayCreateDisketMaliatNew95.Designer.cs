@@ -230,7 +230,7 @@ namespace Acc.Pay.Report
             // 
             this.lblFileP.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileP.AutoSize = true;
-            this.lblFileP.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblFileP.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileP.Location = new System.Drawing.Point(518, 83);
             this.lblFileP.Name = "lblFileP";
             this.lblFileP.NameField = "";
@@ -297,7 +297,7 @@ namespace Acc.Pay.Report
             // 
             this.lblFileH.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileH.AutoSize = true;
-            this.lblFileH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblFileH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileH.Location = new System.Drawing.Point(518, 21);
             this.lblFileH.Name = "lblFileH";
             this.lblFileH.NameField = "";
@@ -337,7 +337,7 @@ namespace Acc.Pay.Report
             // 
             this.lblFileK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileK.AutoSize = true;
-            this.lblFileK.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblFileK.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileK.Location = new System.Drawing.Point(518, 52);
             this.lblFileK.Name = "lblFileK";
             this.lblFileK.NameField = "";
@@ -417,7 +417,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKBedehiMaliatiMahGari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKBedehiMaliatiMahGari.AutoSize = true;
-            this.lblKBedehiMaliatiMahGari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKBedehiMaliatiMahGari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKBedehiMaliatiMahGari.ForeColor = System.Drawing.Color.Red;
             this.lblKBedehiMaliatiMahGari.Location = new System.Drawing.Point(133, 107);
             this.lblKBedehiMaliatiMahGari.Name = "lblKBedehiMaliatiMahGari";
@@ -433,7 +433,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField4.AutoSize = true;
-            this.lblKField4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKField4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField4.ForeColor = System.Drawing.Color.Blue;
             this.lblKField4.Location = new System.Drawing.Point(133, 35);
             this.lblKField4.Name = "lblKField4";
@@ -473,7 +473,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField5.AutoSize = true;
-            this.lblKField5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKField5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField5.ForeColor = System.Drawing.Color.Blue;
             this.lblKField5.Location = new System.Drawing.Point(133, 58);
             this.lblKField5.Name = "lblKField5";
@@ -513,7 +513,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField6.AutoSize = true;
-            this.lblKField6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKField6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField6.ForeColor = System.Drawing.Color.Blue;
             this.lblKField6.Location = new System.Drawing.Point(133, 81);
             this.lblKField6.Name = "lblKField6";
@@ -579,7 +579,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKBedehiMaliatiMahGozashte.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKBedehiMaliatiMahGozashte.AutoSize = true;
-            this.lblKBedehiMaliatiMahGozashte.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKBedehiMaliatiMahGozashte.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKBedehiMaliatiMahGozashte.ForeColor = System.Drawing.Color.Red;
             this.lblKBedehiMaliatiMahGozashte.Location = new System.Drawing.Point(133, 132);
             this.lblKBedehiMaliatiMahGozashte.Name = "lblKBedehiMaliatiMahGozashte";
@@ -1219,7 +1219,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKMablagPardakhtyKhazane.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKMablagPardakhtyKhazane.AutoSize = true;
-            this.lblKMablagPardakhtyKhazane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKMablagPardakhtyKhazane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKMablagPardakhtyKhazane.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblKMablagPardakhtyKhazane.Location = new System.Drawing.Point(112, 65);
             this.lblKMablagPardakhtyKhazane.Name = "lblKMablagPardakhtyKhazane";
@@ -1312,7 +1312,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKShomareSerialCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKShomareSerialCheq.AutoSize = true;
-            this.lblKShomareSerialCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKShomareSerialCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKShomareSerialCheq.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblKShomareSerialCheq.Location = new System.Drawing.Point(319, 21);
             this.lblKShomareSerialCheq.Name = "lblKShomareSerialCheq";
@@ -1398,7 +1398,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKCodeBank.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKCodeBank.AutoSize = true;
-            this.lblKCodeBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKCodeBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKCodeBank.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblKCodeBank.Location = new System.Drawing.Point(153, 48);
             this.lblKCodeBank.Name = "lblKCodeBank";
@@ -1412,7 +1412,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKShomareHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKShomareHesab.AutoSize = true;
-            this.lblKShomareHesab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKShomareHesab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKShomareHesab.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblKShomareHesab.Location = new System.Drawing.Point(153, 22);
             this.lblKShomareHesab.Name = "lblKShomareHesab";
@@ -1426,7 +1426,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKNameShobe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKNameShobe.AutoSize = true;
-            this.lblKNameShobe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKNameShobe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKNameShobe.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblKNameShobe.Location = new System.Drawing.Point(153, 75);
             this.lblKNameShobe.Name = "lblKNameShobe";
@@ -1524,7 +1524,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField17.AutoSize = true;
-            this.lblKField17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKField17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField17.ForeColor = System.Drawing.Color.Blue;
             this.lblKField17.Location = new System.Drawing.Point(198, 46);
             this.lblKField17.Name = "lblKField17";
@@ -1562,7 +1562,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField25.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField25.AutoSize = true;
-            this.lblKField25.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKField25.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField25.ForeColor = System.Drawing.Color.Red;
             this.lblKField25.Location = new System.Drawing.Point(259, 132);
             this.lblKField25.Name = "lblKField25";
@@ -1600,7 +1600,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField18.AutoSize = true;
-            this.lblKField18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKField18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField18.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblKField18.Location = new System.Drawing.Point(198, 72);
             this.lblKField18.Name = "lblKField18";
@@ -1642,7 +1642,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKNahvePardakht.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKNahvePardakht.AutoSize = true;
-            this.lblKNahvePardakht.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKNahvePardakht.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKNahvePardakht.ForeColor = System.Drawing.Color.Blue;
             this.lblKNahvePardakht.Location = new System.Drawing.Point(273, 102);
             this.lblKNahvePardakht.Name = "lblKNahvePardakht";
@@ -1675,7 +1675,7 @@ namespace Acc.Pay.Report
             // lblKMablagHeaderMahGari
             // 
             this.lblKMablagHeaderMahGari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblKMablagHeaderMahGari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKMablagHeaderMahGari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKMablagHeaderMahGari.ForeColor = System.Drawing.Color.Navy;
             this.lblKMablagHeaderMahGari.Location = new System.Drawing.Point(17, 13);
             this.lblKMablagHeaderMahGari.Name = "lblKMablagHeaderMahGari";
@@ -1729,7 +1729,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField1.AutoSize = true;
-            this.lblKField1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKField1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField1.ForeColor = System.Drawing.Color.Blue;
             this.lblKField1.Location = new System.Drawing.Point(598, 22);
             this.lblKField1.Name = "lblKField1";
@@ -1743,7 +1743,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField3.AutoSize = true;
-            this.lblKField3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKField3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField3.ForeColor = System.Drawing.Color.Blue;
             this.lblKField3.Location = new System.Drawing.Point(153, 23);
             this.lblKField3.Name = "lblKField3";
@@ -1781,7 +1781,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField2.AutoSize = true;
-            this.lblKField2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.vwAll_Sal_Mahi_Detail;
+            this.lblKField2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField2.ForeColor = System.Drawing.Color.Blue;
             this.lblKField2.Location = new System.Drawing.Point(83, 23);
             this.lblKField2.Name = "lblKField2";

@@ -92,7 +92,7 @@ namespace Acc.Pay.Report
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(219, 410);
             this.lblInform.Name = "lblInform";
@@ -142,7 +142,7 @@ namespace Acc.Pay.Report
             // lblNameCodePersenoly
             // 
             this.lblNameCodePersenoly.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameCodePersenoly.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameCodePersenoly.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameCodePersenoly.ForeColor = System.Drawing.Color.Blue;
             this.lblNameCodePersenoly.Location = new System.Drawing.Point(342, 2);
             this.lblNameCodePersenoly.Name = "lblNameCodePersenoly";
@@ -156,7 +156,7 @@ namespace Acc.Pay.Report
             // lblTaCodePersonel
             // 
             this.lblTaCodePersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblTaCodePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaCodePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaCodePersonel.Location = new System.Drawing.Point(109, 1);
             this.lblTaCodePersonel.Name = "lblTaCodePersonel";
             this.lblTaCodePersonel.NameField = "";
@@ -169,7 +169,7 @@ namespace Acc.Pay.Report
             // lblAzCodePersonel
             // 
             this.lblAzCodePersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblAzCodePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzCodePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzCodePersonel.Location = new System.Drawing.Point(306, 1);
             this.lblAzCodePersonel.Name = "lblAzCodePersonel";
             this.lblAzCodePersonel.NameField = "";
@@ -201,7 +201,7 @@ namespace Acc.Pay.Report
             // lblNameCode
             // 
             this.lblNameCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameCode.ForeColor = System.Drawing.Color.Blue;
             this.lblNameCode.Location = new System.Drawing.Point(268, 4);
             this.lblNameCode.Name = "lblNameCode";
@@ -215,7 +215,7 @@ namespace Acc.Pay.Report
             // lblTaCode
             // 
             this.lblTaCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblTaCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaCode.Location = new System.Drawing.Point(85, 3);
             this.lblTaCode.Name = "lblTaCode";
             this.lblTaCode.NameField = "";
@@ -228,7 +228,7 @@ namespace Acc.Pay.Report
             // lblAzCode
             // 
             this.lblAzCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblAzCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzCode.Location = new System.Drawing.Point(232, 3);
             this.lblAzCode.Name = "lblAzCode";
             this.lblAzCode.NameField = "";
@@ -241,7 +241,7 @@ namespace Acc.Pay.Report
             // labelFennotro1
             // 
             this.labelFennotro1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.ForeColor = System.Drawing.Color.Blue;
             this.labelFennotro1.Location = new System.Drawing.Point(268, 4);
             this.labelFennotro1.Name = "labelFennotro1";
@@ -255,7 +255,7 @@ namespace Acc.Pay.Report
             // labelFennotro2
             // 
             this.labelFennotro2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelFennotro2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelFennotro2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro2.Location = new System.Drawing.Point(85, 3);
             this.labelFennotro2.Name = "labelFennotro2";
             this.labelFennotro2.NameField = "";
@@ -268,7 +268,7 @@ namespace Acc.Pay.Report
             // labelFennotro3
             // 
             this.labelFennotro3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelFennotro3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelFennotro3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro3.Location = new System.Drawing.Point(232, 3);
             this.labelFennotro3.Name = "labelFennotro3";
             this.labelFennotro3.NameField = "";
@@ -338,8 +338,8 @@ namespace Acc.Pay.Report
             // cmbFilter3Ta
             // 
             this.cmbFilter3Ta.Control1ShowHide = null;
-            this.cmbFilter3Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFilter3Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFilter3Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter3Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter3Ta.LabelText = "فیلتر سوم :";
             this.cmbFilter3Ta.Location = new System.Drawing.Point(25, 62);
             this.cmbFilter3Ta.Name = "cmbFilter3Ta";
@@ -354,8 +354,8 @@ namespace Acc.Pay.Report
             // cmbFilter2Ta
             // 
             this.cmbFilter2Ta.Control1ShowHide = null;
-            this.cmbFilter2Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFilter2Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFilter2Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter2Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter2Ta.LabelText = "فیلتر دوم :";
             this.cmbFilter2Ta.Location = new System.Drawing.Point(25, 34);
             this.cmbFilter2Ta.Name = "cmbFilter2Ta";
@@ -370,8 +370,8 @@ namespace Acc.Pay.Report
             // cmbFilter1Ta
             // 
             this.cmbFilter1Ta.Control1ShowHide = null;
-            this.cmbFilter1Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFilter1Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFilter1Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter1Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter1Ta.LabelText = "فیلتر اول :";
             this.cmbFilter1Ta.Location = new System.Drawing.Point(25, 6);
             this.cmbFilter1Ta.Name = "cmbFilter1Ta";
@@ -386,8 +386,8 @@ namespace Acc.Pay.Report
             // cmbFilter3Az
             // 
             this.cmbFilter3Az.Control1ShowHide = null;
-            this.cmbFilter3Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFilter3Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFilter3Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter3Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter3Az.LabelText = "فیلتر سوم :";
             this.cmbFilter3Az.Location = new System.Drawing.Point(292, 62);
             this.cmbFilter3Az.Name = "cmbFilter3Az";
@@ -444,8 +444,8 @@ namespace Acc.Pay.Report
             // cmbFilter2Az
             // 
             this.cmbFilter2Az.Control1ShowHide = null;
-            this.cmbFilter2Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFilter2Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFilter2Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter2Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter2Az.LabelText = "فیلتر دوم :";
             this.cmbFilter2Az.Location = new System.Drawing.Point(292, 34);
             this.cmbFilter2Az.Name = "cmbFilter2Az";
@@ -502,8 +502,8 @@ namespace Acc.Pay.Report
             // cmbFilter1Az
             // 
             this.cmbFilter1Az.Control1ShowHide = null;
-            this.cmbFilter1Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFilter1Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFilter1Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter1Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter1Az.LabelText = "فیلتر اول :";
             this.cmbFilter1Az.Location = new System.Drawing.Point(292, 6);
             this.cmbFilter1Az.Name = "cmbFilter1Az";

@@ -41,7 +41,7 @@ namespace Acc.Pay.Report
             if (strSharh.Contains(strFind))
             {
                 BLL.Pay.pyGadavelComponent pyCom = new BLL.Pay.pyGadavelComponent();
-                pyCom.LoadGadavelFromCodeAndType(pyGad, CL.General.GadavelControlDataBase.SHOW_Layout);
+                pyCom.LoadGadavelFromCodeAndType(pyGad, CL.General.GadavelControlDataBase.DataBaseSalMali);
                 return pyGad.SharhGadavel;
             }
             return "";
@@ -54,7 +54,7 @@ namespace Acc.Pay.Report
             if (strCode.Contains(strFind))
             {
                 BLL.Pay.pyGadavelComponent pyCom = new BLL.Pay.pyGadavelComponent();
-                pyCom.LoadGadavelFromCodeAndType(pyGad, CL.General.GadavelControlDataBase.SHOW_Layout);
+                pyCom.LoadGadavelFromCodeAndType(pyGad, CL.General.GadavelControlDataBase.DataBaseSalMali);
                 return pyGad.CodeGadavel.ToString();
             }
             return "";

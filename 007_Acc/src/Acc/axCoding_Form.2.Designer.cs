@@ -598,8 +598,8 @@ namespace Acc
             resources.ApplyResources(this.cmbMahiatCodeKharidForush, "cmbMahiatCodeKharidForush");
             this.cmbMahiatCodeKharidForush.ButtonShowHide = null;
             this.cmbMahiatCodeKharidForush.Control1ShowHide = null;
-            this.cmbMahiatCodeKharidForush.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.ax_tbl_Gadavel;
-            this.cmbMahiatCodeKharidForush.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ax_tbl_Naming;
+            this.cmbMahiatCodeKharidForush.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbMahiatCodeKharidForush.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbMahiatCodeKharidForush.HistoryString = null;
             this.cmbMahiatCodeKharidForush.HistoryType = CL.General.HistoyType.byFromToProgram;
             this.cmbMahiatCodeKharidForush.LabelText = "ماهیت شخص :";
@@ -628,8 +628,8 @@ namespace Acc
             resources.ApplyResources(this.cmbTypeCodeKharidForush, "cmbTypeCodeKharidForush");
             this.cmbTypeCodeKharidForush.ButtonShowHide = null;
             this.cmbTypeCodeKharidForush.Control1ShowHide = null;
-            this.cmbTypeCodeKharidForush.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.ax_tbl_Gadavel;
-            this.cmbTypeCodeKharidForush.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ax_tbl_Naming;
+            this.cmbTypeCodeKharidForush.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTypeCodeKharidForush.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTypeCodeKharidForush.HistoryString = null;
             this.cmbTypeCodeKharidForush.HistoryType = CL.General.HistoyType.byFromToProgram;
             this.cmbTypeCodeKharidForush.LabelText = "نوع شخص :";
@@ -1091,7 +1091,7 @@ namespace Acc
             resources.ApplyResources(this.txtCodeMeli, "txtCodeMeli");
             this.txtCodeMeli.ButtonShowHide = null;
             this.txtCodeMeli.Control1ShowHide = null;
-            this.txtCodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ax_tbl_Naming;
+            this.txtCodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMeli.HistoryString = "frmaxGroh_CodeMeli";
             this.txtCodeMeli.HistoryType = CL.General.HistoyType.byString;
             this.txtCodeMeli.InsertVirgol = false;
@@ -1119,7 +1119,7 @@ namespace Acc
             resources.ApplyResources(this.txtCodeEghtesadi, "txtCodeEghtesadi");
             this.txtCodeEghtesadi.ButtonShowHide = null;
             this.txtCodeEghtesadi.Control1ShowHide = null;
-            this.txtCodeEghtesadi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ax_tbl_Naming;
+            this.txtCodeEghtesadi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeEghtesadi.HistoryString = "frmaxGroh_CodeEghtesadi";
             this.txtCodeEghtesadi.HistoryType = CL.General.HistoyType.byString;
             this.txtCodeEghtesadi.InsertVirgol = false;
@@ -1146,7 +1146,7 @@ namespace Acc
             resources.ApplyResources(this.txtSabtCode, "txtSabtCode");
             this.txtSabtCode.ButtonShowHide = null;
             this.txtSabtCode.Control1ShowHide = null;
-            this.txtSabtCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ax_tbl_Naming;
+            this.txtSabtCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSabtCode.HistoryString = "frmaxGroh_NumSabt";
             this.txtSabtCode.HistoryType = CL.General.HistoyType.byString;
             this.txtSabtCode.InsertVirgol = false;
@@ -1173,7 +1173,7 @@ namespace Acc
             resources.ApplyResources(this.txtWebSiteNew, "txtWebSiteNew");
             this.txtWebSiteNew.ButtonShowHide = null;
             this.txtWebSiteNew.Control1ShowHide = null;
-            this.txtWebSiteNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ax_tbl_Naming;
+            this.txtWebSiteNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtWebSiteNew.HistoryString = "frmaxGroh_Internet";
             this.txtWebSiteNew.HistoryType = CL.General.HistoyType.byString;
             this.txtWebSiteNew.InsertVirgol = false;
@@ -1200,7 +1200,7 @@ namespace Acc
             resources.ApplyResources(this.txtEmailNew, "txtEmailNew");
             this.txtEmailNew.ButtonShowHide = null;
             this.txtEmailNew.Control1ShowHide = null;
-            this.txtEmailNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ax_tbl_Naming;
+            this.txtEmailNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEmailNew.HistoryString = "frmaxGroh_Email";
             this.txtEmailNew.HistoryType = CL.General.HistoyType.byString;
             this.txtEmailNew.InsertVirgol = false;
@@ -1227,7 +1227,7 @@ namespace Acc
             resources.ApplyResources(this.txtRabetNew, "txtRabetNew");
             this.txtRabetNew.ButtonShowHide = null;
             this.txtRabetNew.Control1ShowHide = null;
-            this.txtRabetNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ax_tbl_Naming;
+            this.txtRabetNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtRabetNew.HistoryString = "frmaxGroh_Rabet";
             this.txtRabetNew.HistoryType = CL.General.HistoyType.byString;
             this.txtRabetNew.InsertVirgol = false;
@@ -1254,7 +1254,7 @@ namespace Acc
             resources.ApplyResources(this.txtMasolNew, "txtMasolNew");
             this.txtMasolNew.ButtonShowHide = null;
             this.txtMasolNew.Control1ShowHide = null;
-            this.txtMasolNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ax_tbl_Naming;
+            this.txtMasolNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMasolNew.HistoryString = "frmaxGroh_Masol";
             this.txtMasolNew.HistoryType = CL.General.HistoyType.byString;
             this.txtMasolNew.InsertVirgol = false;
@@ -1281,7 +1281,7 @@ namespace Acc
             resources.ApplyResources(this.txtFaliatNew, "txtFaliatNew");
             this.txtFaliatNew.ButtonShowHide = null;
             this.txtFaliatNew.Control1ShowHide = null;
-            this.txtFaliatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ax_tbl_Naming;
+            this.txtFaliatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtFaliatNew.HistoryString = "frmaxGroh_Faliat";
             this.txtFaliatNew.HistoryType = CL.General.HistoyType.byString;
             this.txtFaliatNew.InsertVirgol = false;
@@ -1308,7 +1308,7 @@ namespace Acc
             resources.ApplyResources(this.txtCodePostiNew, "txtCodePostiNew");
             this.txtCodePostiNew.ButtonShowHide = null;
             this.txtCodePostiNew.Control1ShowHide = null;
-            this.txtCodePostiNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ax_tbl_Naming;
+            this.txtCodePostiNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodePostiNew.HistoryString = "frmaxGroh_CodePosti";
             this.txtCodePostiNew.HistoryType = CL.General.HistoyType.byString;
             this.txtCodePostiNew.InsertVirgol = false;
@@ -1335,7 +1335,7 @@ namespace Acc
             resources.ApplyResources(this.txtMobail2New, "txtMobail2New");
             this.txtMobail2New.ButtonShowHide = null;
             this.txtMobail2New.Control1ShowHide = null;
-            this.txtMobail2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ax_tbl_Naming;
+            this.txtMobail2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMobail2New.HistoryString = "frmaxGroh_Mobile2";
             this.txtMobail2New.HistoryType = CL.General.HistoyType.byString;
             this.txtMobail2New.InsertVirgol = false;
@@ -1362,7 +1362,7 @@ namespace Acc
             resources.ApplyResources(this.txtMobail1New, "txtMobail1New");
             this.txtMobail1New.ButtonShowHide = null;
             this.txtMobail1New.Control1ShowHide = null;
-            this.txtMobail1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ax_tbl_Naming;
+            this.txtMobail1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMobail1New.HistoryString = "frmaxGroh_Mobile1";
             this.txtMobail1New.HistoryType = CL.General.HistoyType.byString;
             this.txtMobail1New.InsertVirgol = false;
@@ -1407,7 +1407,7 @@ namespace Acc
             resources.ApplyResources(this.txtTel4New, "txtTel4New");
             this.txtTel4New.ButtonShowHide = null;
             this.txtTel4New.Control1ShowHide = null;
-            this.txtTel4New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ax_tbl_Naming;
+            this.txtTel4New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel4New.HistoryString = "frmaxGroh_Tel4";
             this.txtTel4New.HistoryType = CL.General.HistoyType.byString;
             this.txtTel4New.InsertVirgol = false;
@@ -1434,7 +1434,7 @@ namespace Acc
             resources.ApplyResources(this.txtTel3New, "txtTel3New");
             this.txtTel3New.ButtonShowHide = null;
             this.txtTel3New.Control1ShowHide = null;
-            this.txtTel3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ax_tbl_Naming;
+            this.txtTel3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel3New.HistoryString = "frmaxGroh_Tel3";
             this.txtTel3New.HistoryType = CL.General.HistoyType.byString;
             this.txtTel3New.InsertVirgol = false;
@@ -1461,7 +1461,7 @@ namespace Acc
             resources.ApplyResources(this.txtTel2New, "txtTel2New");
             this.txtTel2New.ButtonShowHide = null;
             this.txtTel2New.Control1ShowHide = null;
-            this.txtTel2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ax_tbl_Naming;
+            this.txtTel2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel2New.HistoryString = "frmaxGroh_Tel2";
             this.txtTel2New.HistoryType = CL.General.HistoyType.byString;
             this.txtTel2New.InsertVirgol = false;
@@ -1488,7 +1488,7 @@ namespace Acc
             resources.ApplyResources(this.txtTel1New, "txtTel1New");
             this.txtTel1New.ButtonShowHide = null;
             this.txtTel1New.Control1ShowHide = null;
-            this.txtTel1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ax_tbl_Naming;
+            this.txtTel1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel1New.HistoryString = "frmaxGroh_Tel1";
             this.txtTel1New.HistoryType = CL.General.HistoyType.byString;
             this.txtTel1New.InsertVirgol = false;
@@ -1515,7 +1515,7 @@ namespace Acc
             resources.ApplyResources(this.txtAdress4New, "txtAdress4New");
             this.txtAdress4New.ButtonShowHide = null;
             this.txtAdress4New.Control1ShowHide = null;
-            this.txtAdress4New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ax_tbl_Naming;
+            this.txtAdress4New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress4New.HistoryString = "frmaxGroh_Address4";
             this.txtAdress4New.HistoryType = CL.General.HistoyType.byString;
             this.txtAdress4New.InsertVirgol = false;
@@ -1542,7 +1542,7 @@ namespace Acc
             resources.ApplyResources(this.txtAdress3New, "txtAdress3New");
             this.txtAdress3New.ButtonShowHide = null;
             this.txtAdress3New.Control1ShowHide = null;
-            this.txtAdress3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ax_tbl_Naming;
+            this.txtAdress3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress3New.HistoryString = "frmaxGroh_Address3";
             this.txtAdress3New.HistoryType = CL.General.HistoyType.byString;
             this.txtAdress3New.InsertVirgol = false;
@@ -1569,7 +1569,7 @@ namespace Acc
             resources.ApplyResources(this.txtAdress2New, "txtAdress2New");
             this.txtAdress2New.ButtonShowHide = null;
             this.txtAdress2New.Control1ShowHide = null;
-            this.txtAdress2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ax_tbl_Naming;
+            this.txtAdress2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress2New.HistoryString = "frmaxGroh_Address2";
             this.txtAdress2New.HistoryType = CL.General.HistoyType.byString;
             this.txtAdress2New.InsertVirgol = false;
@@ -1596,7 +1596,7 @@ namespace Acc
             resources.ApplyResources(this.txtAdress1New, "txtAdress1New");
             this.txtAdress1New.ButtonShowHide = null;
             this.txtAdress1New.Control1ShowHide = null;
-            this.txtAdress1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ax_tbl_Naming;
+            this.txtAdress1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress1New.HistoryString = "MarGroh_Address1";
             this.txtAdress1New.HistoryType = CL.General.HistoyType.byString;
             this.txtAdress1New.InsertVirgol = false;
@@ -2294,7 +2294,7 @@ namespace Acc
             // 
             resources.ApplyResources(this.ckMohasebeAvarez, "ckMohasebeAvarez");
             this.ckMohasebeAvarez.Checked = false;
-            this.ckMohasebeAvarez.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ax_tbl_Naming;
+            this.ckMohasebeAvarez.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckMohasebeAvarez.HistoryString = null;
             this.ckMohasebeAvarez.HistoryType = CL.General.HistoyType.byFromToProgram;
             this.ckMohasebeAvarez.IsLoadNaming = true;

@@ -128,7 +128,7 @@ namespace Acc
             // 
             this.lblDriveBackup.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDriveBackup.AutoSize = true;
-            this.lblDriveBackup.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+            this.lblDriveBackup.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDriveBackup.Location = new System.Drawing.Point(143, 122);
             this.lblDriveBackup.Name = "lblDriveBackup";
             this.lblDriveBackup.NameField = "";
@@ -160,7 +160,7 @@ namespace Acc
             // 
             this.lblBackupType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblBackupType.AutoSize = true;
-            this.lblBackupType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+            this.lblBackupType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBackupType.Location = new System.Drawing.Point(113, 68);
             this.lblBackupType.Name = "lblBackupType";
             this.lblBackupType.NameField = "";
@@ -173,7 +173,7 @@ namespace Acc
             // 
             this.lblBackupMode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblBackupMode.AutoSize = true;
-            this.lblBackupMode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+            this.lblBackupMode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBackupMode.Location = new System.Drawing.Point(115, 19);
             this.lblBackupMode.Name = "lblBackupMode";
             this.lblBackupMode.NameField = "";
@@ -261,7 +261,7 @@ namespace Acc
             // 
             this.lblFileNmae.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileNmae.AutoSize = true;
-            this.lblFileNmae.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+            this.lblFileNmae.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileNmae.Location = new System.Drawing.Point(611, 64);
             this.lblFileNmae.Name = "lblFileNmae";
             this.lblFileNmae.NameField = "";
@@ -317,7 +317,7 @@ namespace Acc
             // 
             this.lblMasir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMasir.AutoSize = true;
-            this.lblMasir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+            this.lblMasir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMasir.Location = new System.Drawing.Point(611, 24);
             this.lblMasir.Name = "lblMasir";
             this.lblMasir.NameField = "";

@@ -119,7 +119,7 @@ namespace Acc
             // 
             this.lblMasir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMasir.AutoSize = true;
-            this.lblMasir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblMasir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMasir.Location = new System.Drawing.Point(458, 175);
             this.lblMasir.Name = "lblMasir";
             this.lblMasir.NameField = "";
@@ -154,7 +154,7 @@ namespace Acc
             // lblExistsArz
             // 
             this.lblExistsArz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblExistsArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblExistsArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblExistsArz.ForeColor = System.Drawing.Color.Red;
             this.lblExistsArz.Location = new System.Drawing.Point(78, 158);
             this.lblExistsArz.Name = "lblExistsArz";
@@ -184,7 +184,7 @@ namespace Acc
             // lblExistsMarkaz2
             // 
             this.lblExistsMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblExistsMarkaz2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblExistsMarkaz2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblExistsMarkaz2.ForeColor = System.Drawing.Color.Red;
             this.lblExistsMarkaz2.Location = new System.Drawing.Point(78, 66);
             this.lblExistsMarkaz2.Name = "lblExistsMarkaz2";
@@ -214,7 +214,7 @@ namespace Acc
             // lblExistsMarkaz1
             // 
             this.lblExistsMarkaz1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblExistsMarkaz1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblExistsMarkaz1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblExistsMarkaz1.ForeColor = System.Drawing.Color.Red;
             this.lblExistsMarkaz1.Location = new System.Drawing.Point(78, 43);
             this.lblExistsMarkaz1.Name = "lblExistsMarkaz1";
@@ -244,7 +244,7 @@ namespace Acc
             // lblExistsKalahaInfo
             // 
             this.lblExistsKalahaInfo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblExistsKalahaInfo.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblExistsKalahaInfo.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblExistsKalahaInfo.ForeColor = System.Drawing.Color.Red;
             this.lblExistsKalahaInfo.Location = new System.Drawing.Point(78, 135);
             this.lblExistsKalahaInfo.Name = "lblExistsKalahaInfo";
@@ -274,7 +274,7 @@ namespace Acc
             // lblExistsMoshtarian
             // 
             this.lblExistsMoshtarian.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblExistsMoshtarian.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblExistsMoshtarian.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblExistsMoshtarian.ForeColor = System.Drawing.Color.Red;
             this.lblExistsMoshtarian.Location = new System.Drawing.Point(78, 112);
             this.lblExistsMoshtarian.Name = "lblExistsMoshtarian";
@@ -304,7 +304,7 @@ namespace Acc
             // lblExistsAsnad
             // 
             this.lblExistsAsnad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblExistsAsnad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblExistsAsnad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblExistsAsnad.ForeColor = System.Drawing.Color.Red;
             this.lblExistsAsnad.Location = new System.Drawing.Point(78, 89);
             this.lblExistsAsnad.Name = "lblExistsAsnad";
@@ -317,7 +317,7 @@ namespace Acc
             // lblExistsHesab
             // 
             this.lblExistsHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblExistsHesab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblExistsHesab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblExistsHesab.ForeColor = System.Drawing.Color.Red;
             this.lblExistsHesab.Location = new System.Drawing.Point(78, 20);
             this.lblExistsHesab.Name = "lblExistsHesab";
@@ -508,7 +508,7 @@ namespace Acc
             // 
             this.label2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label2.AutoSize = true;
-            this.label2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.label2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label2.Location = new System.Drawing.Point(154, 100);
             this.label2.Name = "label2";
             this.label2.NameField = "";
@@ -548,7 +548,7 @@ namespace Acc
             // 
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
-            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label1.Location = new System.Drawing.Point(370, 126);
             this.label1.Name = "label1";
             this.label1.NameField = "";
@@ -587,7 +587,7 @@ namespace Acc
             // 
             this.lblCodingMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodingMarkaz2.AutoSize = true;
-            this.lblCodingMarkaz2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblCodingMarkaz2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodingMarkaz2.Location = new System.Drawing.Point(150, 74);
             this.lblCodingMarkaz2.Name = "lblCodingMarkaz2";
             this.lblCodingMarkaz2.NameField = "";
@@ -626,7 +626,7 @@ namespace Acc
             // 
             this.lblCodingMarkaz1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodingMarkaz1.AutoSize = true;
-            this.lblCodingMarkaz1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblCodingMarkaz1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodingMarkaz1.Location = new System.Drawing.Point(366, 74);
             this.lblCodingMarkaz1.Name = "lblCodingMarkaz1";
             this.lblCodingMarkaz1.NameField = "";
@@ -666,7 +666,7 @@ namespace Acc
             // 
             this.lblCodingKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodingKala.AutoSize = true;
-            this.lblCodingKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblCodingKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodingKala.Location = new System.Drawing.Point(150, 48);
             this.lblCodingKala.Name = "lblCodingKala";
             this.lblCodingKala.NameField = "";
@@ -706,7 +706,7 @@ namespace Acc
             // 
             this.lblCodeHesabFroush.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeHesabFroush.AutoSize = true;
-            this.lblCodeHesabFroush.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblCodeHesabFroush.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeHesabFroush.Location = new System.Drawing.Point(150, 126);
             this.lblCodeHesabFroush.Name = "lblCodeHesabFroush";
             this.lblCodeHesabFroush.NameField = "";
@@ -747,7 +747,7 @@ namespace Acc
             // 
             this.lblCodeHesabKharid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeHesabKharid.AutoSize = true;
-            this.lblCodeHesabKharid.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblCodeHesabKharid.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeHesabKharid.Location = new System.Drawing.Point(370, 100);
             this.lblCodeHesabKharid.Name = "lblCodeHesabKharid";
             this.lblCodeHesabKharid.NameField = "";
@@ -788,7 +788,7 @@ namespace Acc
             // 
             this.lblCodingHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodingHesab.AutoSize = true;
-            this.lblCodingHesab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblCodingHesab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodingHesab.Location = new System.Drawing.Point(366, 48);
             this.lblCodingHesab.Name = "lblCodingHesab";
             this.lblCodingHesab.NameField = "";
@@ -823,7 +823,7 @@ namespace Acc
             // 
             this.lblSal.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSal.AutoSize = true;
-            this.lblSal.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblSal.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSal.Location = new System.Drawing.Point(370, 22);
             this.lblSal.Name = "lblSal";
             this.lblSal.NameField = "";
@@ -863,7 +863,7 @@ namespace Acc
             // 
             this.lblSystemName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSystemName.AutoSize = true;
-            this.lblSystemName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblSystemName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSystemName.Location = new System.Drawing.Point(426, 9);
             this.lblSystemName.Name = "lblSystemName";
             this.lblSystemName.NameField = "";
@@ -963,7 +963,7 @@ namespace Acc
             // 
             this.label3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label3.AutoSize = true;
-            this.label3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.label3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label3.Location = new System.Drawing.Point(185, 22);
             this.label3.Name = "label3";
             this.label3.NameField = "";
@@ -996,7 +996,7 @@ namespace Acc
             // 
             this.lblIdakState.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblIdakState.AutoSize = true;
-            this.lblIdakState.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblIdakState.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblIdakState.Location = new System.Drawing.Point(398, 357);
             this.lblIdakState.Name = "lblIdakState";
             this.lblIdakState.NameField = "";
@@ -1036,7 +1036,7 @@ namespace Acc
             // 
             this.lblLastNumEniak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblLastNumEniak.AutoSize = true;
-            this.lblLastNumEniak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblLastNumEniak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblLastNumEniak.Location = new System.Drawing.Point(144, 74);
             this.lblLastNumEniak.Name = "lblLastNumEniak";
             this.lblLastNumEniak.NameField = "";
@@ -1076,7 +1076,7 @@ namespace Acc
             // 
             this.lblFirstNumEniak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFirstNumEniak.AutoSize = true;
-            this.lblFirstNumEniak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblFirstNumEniak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFirstNumEniak.Location = new System.Drawing.Point(305, 75);
             this.lblFirstNumEniak.Name = "lblFirstNumEniak";
             this.lblFirstNumEniak.NameField = "";
@@ -1116,7 +1116,7 @@ namespace Acc
             // 
             this.lblTedadEniak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedadEniak.AutoSize = true;
-            this.lblTedadEniak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblTedadEniak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadEniak.Location = new System.Drawing.Point(438, 77);
             this.lblTedadEniak.Name = "lblTedadEniak";
             this.lblTedadEniak.NameField = "";
@@ -1156,7 +1156,7 @@ namespace Acc
             // 
             this.lblSystemMagsadEniak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSystemMagsadEniak.AutoSize = true;
-            this.lblSystemMagsadEniak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblSystemMagsadEniak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSystemMagsadEniak.Location = new System.Drawing.Point(398, 22);
             this.lblSystemMagsadEniak.Name = "lblSystemMagsadEniak";
             this.lblSystemMagsadEniak.NameField = "";
@@ -1207,7 +1207,7 @@ namespace Acc
             // 
             this.lblMasirEniak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMasirEniak.AutoSize = true;
-            this.lblMasirEniak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblMasirEniak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMasirEniak.Location = new System.Drawing.Point(438, 49);
             this.lblMasirEniak.Name = "lblMasirEniak";
             this.lblMasirEniak.NameField = "";
@@ -1332,7 +1332,7 @@ namespace Acc
             // 
             this.lblTextFileNumSanadImport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTextFileNumSanadImport.AutoSize = true;
-            this.lblTextFileNumSanadImport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblTextFileNumSanadImport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTextFileNumSanadImport.Location = new System.Drawing.Point(106, 361);
             this.lblTextFileNumSanadImport.Name = "lblTextFileNumSanadImport";
             this.lblTextFileNumSanadImport.NameField = "";
@@ -1424,7 +1424,7 @@ namespace Acc
             // 
             this.lblSplitCountTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSplitCountTextFile.AutoSize = true;
-            this.lblSplitCountTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblSplitCountTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSplitCountTextFile.Location = new System.Drawing.Point(175, 73);
             this.lblSplitCountTextFile.Name = "lblSplitCountTextFile";
             this.lblSplitCountTextFile.NameField = "";
@@ -1464,7 +1464,7 @@ namespace Acc
             // 
             this.lblSplitTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSplitTextFile.AutoSize = true;
-            this.lblSplitTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblSplitTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSplitTextFile.Location = new System.Drawing.Point(305, 73);
             this.lblSplitTextFile.Name = "lblSplitTextFile";
             this.lblSplitTextFile.NameField = "";
@@ -1505,7 +1505,7 @@ namespace Acc
             // 
             this.lblTedadTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedadTextFile.AutoSize = true;
-            this.lblTedadTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblTedadTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadTextFile.Location = new System.Drawing.Point(435, 73);
             this.lblTedadTextFile.Name = "lblTedadTextFile";
             this.lblTedadTextFile.NameField = "";
@@ -1545,7 +1545,7 @@ namespace Acc
             // 
             this.lblSystemTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSystemTextFile.AutoSize = true;
-            this.lblSystemTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblSystemTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSystemTextFile.Location = new System.Drawing.Point(395, 18);
             this.lblSystemTextFile.Name = "lblSystemTextFile";
             this.lblSystemTextFile.NameField = "";
@@ -1598,7 +1598,7 @@ namespace Acc
             // 
             this.lblMasirTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMasirTextFile.AutoSize = true;
-            this.lblMasirTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.هیچکدام;
+            this.lblMasirTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMasirTextFile.Location = new System.Drawing.Point(435, 45);
             this.lblMasirTextFile.Name = "lblMasirTextFile";
             this.lblMasirTextFile.NameField = "";

@@ -63,7 +63,7 @@ namespace Acc
             // lblInform1
             // 
             this.lblInform1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotExistInDataBase;
+            this.lblInform1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform1.ForeColor = System.Drawing.Color.Red;
             this.lblInform1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblInform1.Location = new System.Drawing.Point(21, 3);

@@ -141,7 +141,7 @@ namespace Acc {
             // lblFindCode
             this.lblFindCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFindCode.AutoSize = true;
-            this.lblFindCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameFa;
+            this.lblFindCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFindCode.Location = new System.Drawing.Point(393, 369);
             this.lblFindCode.Name = "lblFindCode";
             this.lblFindCode.NameField = "";

@@ -249,7 +249,7 @@ namespace Acc
             this.txtMablagFroush10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagFroush10.ButtonShowHide = null;
             this.txtMablagFroush10.Control1ShowHide = null;
-            this.txtMablagFroush10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagFroush10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagFroush10.HistoryString = null;
             this.txtMablagFroush10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagFroush10.InsertVirgol = true;
@@ -279,7 +279,7 @@ namespace Acc
             this.txtMablagFroush9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagFroush9.ButtonShowHide = null;
             this.txtMablagFroush9.Control1ShowHide = null;
-            this.txtMablagFroush9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagFroush9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagFroush9.HistoryString = null;
             this.txtMablagFroush9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagFroush9.InsertVirgol = true;
@@ -309,7 +309,7 @@ namespace Acc
             this.txtMablagFroush8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagFroush8.ButtonShowHide = null;
             this.txtMablagFroush8.Control1ShowHide = null;
-            this.txtMablagFroush8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagFroush8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagFroush8.HistoryString = null;
             this.txtMablagFroush8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagFroush8.InsertVirgol = true;
@@ -339,7 +339,7 @@ namespace Acc
             this.txtMablagFroush6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagFroush6.ButtonShowHide = null;
             this.txtMablagFroush6.Control1ShowHide = null;
-            this.txtMablagFroush6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagFroush6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagFroush6.HistoryString = null;
             this.txtMablagFroush6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagFroush6.InsertVirgol = false;
@@ -369,7 +369,7 @@ namespace Acc
             this.txtMablagFroush7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagFroush7.ButtonShowHide = null;
             this.txtMablagFroush7.Control1ShowHide = null;
-            this.txtMablagFroush7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagFroush7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagFroush7.HistoryString = null;
             this.txtMablagFroush7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagFroush7.InsertVirgol = true;
@@ -399,7 +399,7 @@ namespace Acc
             this.txtMablagKharid1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKharid1.ButtonShowHide = null;
             this.txtMablagKharid1.Control1ShowHide = null;
-            this.txtMablagKharid1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKharid1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKharid1.HistoryString = null;
             this.txtMablagKharid1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKharid1.InsertVirgol = true;

@@ -20,7 +20,7 @@ namespace Acc
             this.txtSharhParametr11Kalaha.ValueCheck = ((byte)(0));
             this.txtSharhParametr15Kalaha.ButtonShowHide = null;
             this.txtSharhParametr15Kalaha.Control1ShowHide = null;
-            this.txtSharhParametr15Kalaha.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.BasicStandarad;
+            this.txtSharhParametr15Kalaha.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr15Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr15Kalaha.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr15Kalaha.HistoryString = "SharhParametr15Kalaha";
@@ -48,7 +48,7 @@ namespace Acc
             this.txtSharhParametr15Kalaha.ValueCheck = ((byte)(0));
             this.txtSharhParametr12Kalaha.ButtonShowHide = null;
             this.txtSharhParametr12Kalaha.Control1ShowHide = null;
-            this.txtSharhParametr12Kalaha.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.BasicStandarad;
+            this.txtSharhParametr12Kalaha.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr12Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr12Kalaha.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr12Kalaha.HistoryString = "SharhParametr12Kalaha";
@@ -76,7 +76,7 @@ namespace Acc
             this.txtSharhParametr12Kalaha.ValueCheck = ((byte)(0));
             this.txtSharhParametr14Kalaha.ButtonShowHide = null;
             this.txtSharhParametr14Kalaha.Control1ShowHide = null;
-            this.txtSharhParametr14Kalaha.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.BasicStandarad;
+            this.txtSharhParametr14Kalaha.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr14Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr14Kalaha.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr14Kalaha.HistoryString = "SharhParametr14Kalaha";
@@ -104,7 +104,7 @@ namespace Acc
             this.txtSharhParametr14Kalaha.ValueCheck = ((byte)(0));
             this.txtSharhParametr13Kalaha.ButtonShowHide = null;
             this.txtSharhParametr13Kalaha.Control1ShowHide = null;
-            this.txtSharhParametr13Kalaha.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.BasicStandarad;
+            this.txtSharhParametr13Kalaha.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr13Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr13Kalaha.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr13Kalaha.HistoryString = "SharhParametr13Kalaha";
@@ -171,7 +171,7 @@ namespace Acc
             this.txtInActiveDate.CheckDateOnEnterKey = true;
             this.txtInActiveDate.CheckDoreMali = false;
             this.txtInActiveDate.Control1ShowHide = null;
-            this.txtInActiveDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.BasicStandarad;
+            this.txtInActiveDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtInActiveDate.ForeColor = System.Drawing.Color.Red;
             this.txtInActiveDate.HistoryString = null;
             this.txtInActiveDate.HistoryType = CL.General.HistoyType.Never;

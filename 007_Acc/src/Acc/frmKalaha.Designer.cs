@@ -739,7 +739,7 @@ namespace Acc
             //             
             this.txtTechnicalInfo1.ButtonShowHide = null;
             this.txtTechnicalInfo1.Control1ShowHide = null;
-            this.txtTechnicalInfo1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Kala;
+            this.txtTechnicalInfo1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTechnicalInfo1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTechnicalInfo1.HistoryString = null;
             this.txtTechnicalInfo1.HistoryType = CL.General.HistoyType.None;
@@ -769,7 +769,7 @@ namespace Acc
             //             
             this.txtTechnicalInfo2.ButtonShowHide = null;
             this.txtTechnicalInfo2.Control1ShowHide = null;
-            this.txtTechnicalInfo2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Kala;
+            this.txtTechnicalInfo2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTechnicalInfo2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTechnicalInfo2.HistoryString = null;
             this.txtTechnicalInfo2.HistoryType = CL.General.HistoyType.None;
@@ -799,7 +799,7 @@ namespace Acc
             //             
             this.txtTechnicalInfo3.ButtonShowHide = null;
             this.txtTechnicalInfo3.Control1ShowHide = null;
-            this.txtTechnicalInfo3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Kala;
+            this.txtTechnicalInfo3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTechnicalInfo3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTechnicalInfo3.HistoryString = null;
             this.txtTechnicalInfo3.HistoryType = CL.General.HistoyType.None;

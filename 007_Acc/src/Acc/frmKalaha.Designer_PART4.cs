@@ -21,7 +21,7 @@ namespace Acc
             this.txtMablagFroush5.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.txtMablagFroush5.ButtonShowHide = null;
             this.txtMablagFroush5.Control1ShowHide = null;
-            this.txtMablagFroush5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.txtMablagFroush5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagFroush5.HistoryString = null;
             this.txtMablagFroush5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagFroush5.InsertVirgol = true;
@@ -51,7 +51,7 @@ namespace Acc
             this.txtMablagKharid2.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.txtMablagKharid2.ButtonShowHide = null;
             this.txtMablagKharid2.Control1ShowHide = null;
-            this.txtMablagKharid2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.txtMablagKharid2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKharid2.HistoryString = null;
             this.txtMablagKharid2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKharid2.InsertVirgol = true;
@@ -81,7 +81,7 @@ namespace Acc
             this.txtMablagFroush4.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.txtMablagFroush4.ButtonShowHide = null;
             this.txtMablagFroush4.Control1ShowHide = null;
-            this.txtMablagFroush4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.txtMablagFroush4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagFroush4.HistoryString = null;
             this.txtMablagFroush4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagFroush4.InsertVirgol = true;
@@ -111,7 +111,7 @@ namespace Acc
             this.txtMablagKharid3.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.txtMablagKharid3.ButtonShowHide = null;
             this.txtMablagKharid3.Control1ShowHide = null;
-            this.txtMablagKharid3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.txtMablagKharid3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKharid3.HistoryString = null;
             this.txtMablagKharid3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKharid3.InsertVirgol = true;
@@ -141,7 +141,7 @@ namespace Acc
             this.txtMablagFroush3.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.txtMablagFroush3.ButtonShowHide = null;
             this.txtMablagFroush3.Control1ShowHide = null;
-            this.txtMablagFroush3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.txtMablagFroush3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagFroush3.HistoryString = null;
             this.txtMablagFroush3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagFroush3.InsertVirgol = true;
@@ -171,7 +171,7 @@ namespace Acc
             this.txtMablagFroush1.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.txtMablagFroush1.ButtonShowHide = null;
             this.txtMablagFroush1.Control1ShowHide = null;
-            this.txtMablagFroush1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.txtMablagFroush1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagFroush1.HistoryString = null;
             this.txtMablagFroush1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagFroush1.InsertVirgol = true;
@@ -201,7 +201,7 @@ namespace Acc
             this.txtMablagFroush2.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.txtMablagFroush2.ButtonShowHide = null;
             this.txtMablagFroush2.Control1ShowHide = null;
-            this.txtMablagFroush2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.txtMablagFroush2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagFroush2.HistoryString = null;
             this.txtMablagFroush2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagFroush2.InsertVirgol = true;
@@ -634,7 +634,7 @@ namespace Acc
             this.txtCodeTozinBascol.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeTozinBascol.ButtonShowHide = null;
             this.txtCodeTozinBascol.Control1ShowHide = null;
-            this.txtCodeTozinBascol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.txtCodeTozinBascol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeTozinBascol.HistoryString = "CodeTozinBaskolKalaha";
             this.txtCodeTozinBascol.HistoryType = CL.General.HistoyType.User;
             this.txtCodeTozinBascol.InsertVirgol = false;
@@ -790,7 +790,7 @@ namespace Acc
             // 
             this.txtSharhParametr1Kalaha.ButtonShowHide = null;
             this.txtSharhParametr1Kalaha.Control1ShowHide = null;
-            this.txtSharhParametr1Kalaha.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.txtSharhParametr1Kalaha.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr1Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr1Kalaha.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr1Kalaha.HistoryString = "SharhParametr1Kalaha";
@@ -821,7 +821,7 @@ namespace Acc
             // 
             this.txtContentParametr5Kalaha.ButtonShowHide = null;
             this.txtContentParametr5Kalaha.Control1ShowHide = null;
-            this.txtContentParametr5Kalaha.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.txtContentParametr5Kalaha.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtContentParametr5Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtContentParametr5Kalaha.ForeColor = System.Drawing.Color.Brown;
             this.txtContentParametr5Kalaha.HistoryString = "ContentParametr5Kalaha";

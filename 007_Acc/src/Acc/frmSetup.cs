@@ -816,7 +816,7 @@ namespace Acc
             this.txtDateEndDaftarNew.CheckDateOnEnterKey = true;
             this.txtDateEndDaftarNew.CheckDoreMali = false;
             this.txtDateEndDaftarNew.Control1ShowHide = null;
-            this.txtDateEndDaftarNew.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtDateEndDaftarNew.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtDateEndDaftarNew.HistoryString = null;
             this.txtDateEndDaftarNew.HistoryType = HistoyType.None;
             this.txtDateEndDaftarNew.LabelText = "تا :";
@@ -853,7 +853,7 @@ namespace Acc
             this.txtDateStartDaftarNew.CheckDateOnEnterKey = true;
             this.txtDateStartDaftarNew.CheckDoreMali = false;
             this.txtDateStartDaftarNew.Control1ShowHide = null;
-            this.txtDateStartDaftarNew.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.txtDateStartDaftarNew.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.txtDateStartDaftarNew.HistoryString = null;
             this.txtDateStartDaftarNew.HistoryType = HistoyType.None;
             this.txtDateStartDaftarNew.LabelText = "از :";

@@ -263,7 +263,7 @@ namespace Acc
             // 
             this.lblGimatType.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimatType.AutoSize = true;
-            this.lblGimatType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblGimatType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatType.Location = new System.Drawing.Point(560, 12);
             this.lblGimatType.Name = "lblGimatType";
             this.lblGimatType.NameField = "";
@@ -300,7 +300,7 @@ namespace Acc
             // 
             this.lblSharhMogodiKala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblSharhMogodiKala.AutoSize = true;
-            this.lblSharhMogodiKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSharhMogodiKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharhMogodiKala.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSharhMogodiKala.Location = new System.Drawing.Point(560, 135);
             this.lblSharhMogodiKala.Name = "lblSharhMogodiKala";
@@ -338,7 +338,7 @@ namespace Acc
             // 
             this.lblSharhGimatTamamShode.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblSharhGimatTamamShode.AutoSize = true;
-            this.lblSharhGimatTamamShode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSharhGimatTamamShode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharhGimatTamamShode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSharhGimatTamamShode.Location = new System.Drawing.Point(560, 63);
             this.lblSharhGimatTamamShode.Name = "lblSharhGimatTamamShode";
@@ -532,7 +532,7 @@ namespace Acc
             // 
             this.lblSodorSanadBestankar.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblSodorSanadBestankar.AutoSize = true;
-            this.lblSodorSanadBestankar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSodorSanadBestankar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSodorSanadBestankar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSodorSanadBestankar.Location = new System.Drawing.Point(560, 109);
             this.lblSodorSanadBestankar.Name = "lblSodorSanadBestankar";
@@ -702,7 +702,7 @@ namespace Acc
             // 
             this.lblSodorSanadBedehkar.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblSodorSanadBedehkar.AutoSize = true;
-            this.lblSodorSanadBedehkar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSodorSanadBedehkar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSodorSanadBedehkar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSodorSanadBedehkar.Location = new System.Drawing.Point(560, 37);
             this.lblSodorSanadBedehkar.Name = "lblSodorSanadBedehkar";
@@ -728,7 +728,7 @@ namespace Acc
             // lblInform
             // 
             this.lblInform.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblInform.Location = new System.Drawing.Point(53, -2);

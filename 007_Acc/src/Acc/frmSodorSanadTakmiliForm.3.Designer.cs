@@ -44,7 +44,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 (this.lblParametr1SharhBedehkar).AutoSize = true;
                 lblParametr1SharhBedehkar.CurrentNamingControlDataBase =
-                    CL.General.NamingControlDataBase.History;
+                    CL.General.NamingControlDataBase.DataBaseSalMali;
                 (this.lblParametr1SharhBedehkar).ImeMode = System.Windows.Forms.ImeMode.NoControl;
                 (this.lblParametr1SharhBedehkar).Location = new System.Drawing.Point(588, 35);
                 (this.lblParametr1SharhBedehkar).Name = "lblParametr1SharhBedehkar";
@@ -193,7 +193,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.lblParametr1TarafBestankar.AutoSize = true;
                 lblParametr1TarafBestankar.CurrentNamingControlDataBase =
-                    CL.General.NamingControlDataBase.History;
+                    CL.General.NamingControlDataBase.DataBaseSalMali;
                 this.lblParametr1TarafBestankar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
                 this.lblParametr1TarafBestankar.Location = new System.Drawing.Point(588, 61);
                 this.lblParametr1TarafBestankar.Name = "lblParametr1TarafBestankar";
@@ -316,7 +316,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.lblParametr1TarafBedehkar.AutoSize = true;
                 lblParametr1TarafBedehkar.CurrentNamingControlDataBase =
-                    CL.General.NamingControlDataBase.History;
+                    CL.General.NamingControlDataBase.DataBaseSalMali;
                 this.lblParametr1TarafBedehkar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
                 this.lblParametr1TarafBedehkar.Location = new System.Drawing.Point(588, 9);
                 this.lblParametr1TarafBedehkar.Name = "lblParametr1TarafBedehkar";
@@ -474,7 +474,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.lblParametr2SharhBestankar.AutoSize = true;
                 lblParametr2SharhBestankar.CurrentNamingControlDataBase =
-                    CL.General.NamingControlDataBase.History;
+                    CL.General.NamingControlDataBase.DataBaseSalMali;
                 this.lblParametr2SharhBestankar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
                 this.lblParametr2SharhBestankar.Location = new System.Drawing.Point(588, 87);
                 this.lblParametr2SharhBestankar.Name = "lblParametr2SharhBestankar";
@@ -515,7 +515,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.lblParametr2SharhBedehkar.AutoSize = true;
                 lblParametr2SharhBedehkar.CurrentNamingControlDataBase =
-                    CL.General.NamingControlDataBase.History;
+                    CL.General.NamingControlDataBase.DataBaseSalMali;
                 this.lblParametr2SharhBedehkar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
                 this.lblParametr2SharhBedehkar.Location = new System.Drawing.Point(588, 35);
                 this.lblParametr2SharhBedehkar.Name = "lblParametr2SharhBedehkar";
@@ -664,7 +664,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.lblParametr2TarafBestankar.AutoSize = true;
                 lblParametr2TarafBestankar.CurrentNamingControlDataBase =
-                    CL.General.NamingControlDataBase.History;
+                    CL.General.NamingControlDataBase.DataBaseSalMali;
                 this.lblParametr2TarafBestankar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
                 this.lblParametr2TarafBestankar.Location = new System.Drawing.Point(588, 61);
                 this.lblParametr2TarafBestankar.Name = "lblParametr2TarafBestankar";
@@ -787,7 +787,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.lblParametr2TarafBedehkar.AutoSize = true;
                 lblParametr2TarafBedehkar.CurrentNamingControlDataBase =
-                    CL.General.NamingControlDataBase.History;
+                    CL.General.NamingControlDataBase.DataBaseSalMali;
                 this.lblParametr2TarafBedehkar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
                 this.lblParametr2TarafBedehkar.Location = new System.Drawing.Point(588, 9);
                 this.lblParametr2TarafBedehkar.Name = "lblParametr2TarafBedehkar";

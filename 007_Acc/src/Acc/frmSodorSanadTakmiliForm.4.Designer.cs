@@ -118,7 +118,7 @@ namespace Acc
             //
             this.lblParametr3SharhBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblParametr3SharhBestankar.AutoSize = true;
-            this.lblParametr3SharhBestankar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Empty;
+            this.lblParametr3SharhBestankar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblParametr3SharhBestankar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblParametr3SharhBestankar.Location = new System.Drawing.Point(588, 87);
             this.lblParametr3SharhBestankar.Name = "lblParametr3SharhBestankar";
@@ -156,7 +156,7 @@ namespace Acc
             //
             this.lblParametr3SharhBedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblParametr3SharhBedehkar.AutoSize = true;
-            this.lblParametr3SharhBedehkar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Empty;
+            this.lblParametr3SharhBedehkar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblParametr3SharhBedehkar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblParametr3SharhBedehkar.Location = new System.Drawing.Point(588, 35);
             this.lblParametr3SharhBedehkar.Name = "lblParametr3SharhBedehkar";
@@ -294,7 +294,7 @@ namespace Acc
             //
             this.lblParametr3TarafBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblParametr3TarafBestankar.AutoSize = true;
-            this.lblParametr3TarafBestankar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Empty;
+            this.lblParametr3TarafBestankar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblParametr3TarafBestankar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblParametr3TarafBestankar.Location = new System.Drawing.Point(588, 61);
             this.lblParametr3TarafBestankar.Name = "lblParametr3TarafBestankar";
@@ -408,7 +408,7 @@ namespace Acc
             //
             this.lblParametr3TarafBedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblParametr3TarafBedehkar.AutoSize = true;
-            this.lblParametr3TarafBedehkar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Empty;
+            this.lblParametr3TarafBedehkar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblParametr3TarafBedehkar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblParametr3TarafBedehkar.Location = new System.Drawing.Point(588, 9);
             this.lblParametr3TarafBedehkar.Name = "lblParametr3TarafBedehkar";
@@ -566,7 +566,7 @@ namespace Acc
             //
             this.lblParametr4SharhBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblParametr4SharhBestankar.AutoSize = true;
-            this.lblParametr4SharhBestankar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Empty;
+            this.lblParametr4SharhBestankar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblParametr4SharhBestankar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblParametr4SharhBestankar.Location = new System.Drawing.Point(588, 87);
             this.lblParametr4SharhBestankar.Name = "lblParametr4SharhBestankar";
@@ -604,7 +604,7 @@ namespace Acc
             //
             this.lblParametr4SharhBedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblParametr4SharhBedehkar.AutoSize = true;
-            this.lblParametr4SharhBedehkar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Empty;
+            this.lblParametr4SharhBedehkar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblParametr4SharhBedehkar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblParametr4SharhBedehkar.Location = new System.Drawing.Point(588, 35);
             this.lblParametr4SharhBedehkar.Name = "lblParametr4SharhBedehkar";
@@ -742,7 +742,7 @@ namespace Acc
             //
             this.lblParametr4TarafBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblParametr4TarafBestankar.AutoSize = true;
-            this.lblParametr4TarafBestankar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Empty;
+            this.lblParametr4TarafBestankar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblParametr4TarafBestankar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblParametr4TarafBestankar.Location = new System.Drawing.Point(588, 61);
             this.lblParametr4TarafBestankar.Name = "lblParametr4TarafBestankar";

@@ -101,7 +101,7 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.lblParametr4TarafBedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             ((System.Windows.Forms.Control)this.lblParametr4TarafBedehkar).AutoSize = true;
-            this.lblParametr4TarafBedehkar.CurrentNamingControlDataBase = NamingControlDataBase.One;
+            this.lblParametr4TarafBedehkar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Label)this.lblParametr4TarafBedehkar).ImeMode = System.Windows.Forms.ImeMode.NoControl;
             ((System.Windows.Forms.Control)this.lblParametr4TarafBedehkar).Location = new System.Drawing.Point(588, 9);
             ((System.Windows.Forms.Control)this.lblParametr4TarafBedehkar).Name = "lblParametr4TarafBedehkar";
@@ -259,7 +259,7 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.lblParametr5SharhBestankar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             ((System.Windows.Forms.Control)this.lblParametr5SharhBestankar).AutoSize = true;
-            this.lblParametr5SharhBestankar.CurrentNamingControlDataBase = NamingControlDataBase.One;
+            this.lblParametr5SharhBestankar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Label)this.lblParametr5SharhBestankar).ImeMode = System.Windows.Forms.ImeMode.NoControl;
             ((System.Windows.Forms.Control)this.lblParametr5SharhBestankar).Location = new System.Drawing.Point(588, 87);
             ((System.Windows.Forms.Control)this.lblParametr5SharhBestankar).Name = "lblParametr5SharhBestankar";
@@ -297,7 +297,7 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.lblParametr5SharhBedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             ((System.Windows.Forms.Control)this.lblParametr5SharhBedehkar).AutoSize = true;
-            this.lblParametr5SharhBedehkar.CurrentNamingControlDataBase = NamingControlDataBase.One;
+            this.lblParametr5SharhBedehkar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Label)this.lblParametr5SharhBedehkar).ImeMode = System.Windows.Forms.ImeMode.NoControl;
             ((System.Windows.Forms.Control)this.lblParametr5SharhBedehkar).Location = new System.Drawing.Point(588, 35);
             ((System.Windows.Forms.Control)this.lblParametr5SharhBedehkar).Name = "lblParametr5SharhBedehkar";
@@ -435,7 +435,7 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.lblParametr5TarafBestankar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             ((System.Windows.Forms.Control)this.lblParametr5TarafBestankar).AutoSize = true;
-            this.lblParametr5TarafBestankar.CurrentNamingControlDataBase = NamingControlDataBase.One;
+            this.lblParametr5TarafBestankar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Label)this.lblParametr5TarafBestankar).ImeMode = System.Windows.Forms.ImeMode.NoControl;
             ((System.Windows.Forms.Control)this.lblParametr5TarafBestankar).Location = new System.Drawing.Point(588, 61);
             ((System.Windows.Forms.Control)this.lblParametr5TarafBestankar).Name = "lblParametr5TarafBestankar";
@@ -549,7 +549,7 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.lblParametr5TarafBedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             ((System.Windows.Forms.Control)this.lblParametr5TarafBedehkar).AutoSize = true;
-            this.lblParametr5TarafBedehkar.CurrentNamingControlDataBase = NamingControlDataBase.One;
+            this.lblParametr5TarafBedehkar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Label)this.lblParametr5TarafBedehkar).ImeMode = System.Windows.Forms.ImeMode.NoControl;
             ((System.Windows.Forms.Control)this.lblParametr5TarafBedehkar).Location = new System.Drawing.Point(588, 9);
             ((System.Windows.Forms.Control)this.lblParametr5TarafBedehkar).Name = "lblParametr5TarafBedehkar";

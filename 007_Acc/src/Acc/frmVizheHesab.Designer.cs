@@ -341,7 +341,7 @@ namespace Acc
             // lblSelectCashsCode
             // 
             this.lblSelectCashsCode.AutoSize = true;
-            this.lblSelectCashsCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSelectCashsCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSelectCashsCode.ForeColor = System.Drawing.Color.Navy;
             this.lblSelectCashsCode.Location = new System.Drawing.Point(550, 90);
             this.lblSelectCashsCode.Name = "lblSelectCashsCode";
@@ -368,7 +368,7 @@ namespace Acc
             // lblSelectBankCode
             // 
             this.lblSelectBankCode.AutoSize = true;
-            this.lblSelectBankCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSelectBankCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSelectBankCode.ForeColor = System.Drawing.Color.Navy;
             this.lblSelectBankCode.Location = new System.Drawing.Point(711, 90);
             this.lblSelectBankCode.Name = "lblSelectBankCode";
@@ -553,7 +553,7 @@ namespace Acc
             // 
             this.label2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label2.AutoSize = true;
-            this.label2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.label2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.label2.Location = new System.Drawing.Point(170, 40);
             this.label2.Name = "label2";
@@ -567,7 +567,7 @@ namespace Acc
             // 
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
-            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.label1.Location = new System.Drawing.Point(170, 16);
             this.label1.Name = "label1";
@@ -594,7 +594,7 @@ namespace Acc
             // lblSelectGrohDaraeiCode
             // 
             this.lblSelectGrohDaraeiCode.AutoSize = true;
-            this.lblSelectGrohDaraeiCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSelectGrohDaraeiCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSelectGrohDaraeiCode.ForeColor = System.Drawing.Color.Navy;
             this.lblSelectGrohDaraeiCode.Location = new System.Drawing.Point(359, 90);
             this.lblSelectGrohDaraeiCode.Name = "lblSelectGrohDaraeiCode";

@@ -878,7 +878,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             // 
             this.lblTypeMarkaz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTypeMarkaz.AutoSize = true;
-            this.lblTypeMarkaz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.lblTypeMarkaz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTypeMarkaz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTypeMarkaz.Location = new System.Drawing.Point(162, 43);
             this.lblTypeMarkaz.Name = "lblTypeMarkaz";
@@ -968,7 +968,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             // lblInform1
             // 
             this.lblInform1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.lblInform1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform1.ForeColor = System.Drawing.Color.Red;
             this.lblInform1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblInform1.Location = new System.Drawing.Point(50, -2);

@@ -128,7 +128,7 @@ namespace Acc
             // 
             this.lblTypeVasl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTypeVasl.AutoSize = true;
-            this.lblTypeVasl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTypeVasl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTypeVasl.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTypeVasl.Location = new System.Drawing.Point(162, 16);
             this.lblTypeVasl.Name = "lblTypeVasl";
@@ -164,7 +164,7 @@ namespace Acc
             // 
             this.lblTypeMarkaz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTypeMarkaz.AutoSize = true;
-            this.lblTypeMarkaz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTypeMarkaz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTypeMarkaz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTypeMarkaz.Location = new System.Drawing.Point(162, 43);
             this.lblTypeMarkaz.Name = "lblTypeMarkaz";
@@ -255,7 +255,7 @@ namespace Acc
             // lblInform1
             // 
             this.lblInform1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInform1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform1.ForeColor = System.Drawing.Color.Red;
             this.lblInform1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblInform1.Location = new System.Drawing.Point(50, -2);

@@ -780,7 +780,7 @@ namespace Acc
             // 
             this.txtAdress1New.ButtonShowHide = null;
             this.txtAdress1New.Control1ShowHide = null;
-            this.txtAdress1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table_Name_Field_Name;
+            this.txtAdress1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress1New.HistoryString = "MarGroh_Address1";
             this.txtAdress1New.HistoryType = CL.General.HistoyType.WriteDataBase;
             this.txtAdress1New.InsertVirgol = false;
@@ -810,7 +810,7 @@ namespace Acc
             this.txtAdress2New.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAdress2New.ButtonShowHide = null;
             this.txtAdress2New.Control1ShowHide = null;
-            this.txtAdress2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table_Name_Field_Name;
+            this.txtAdress2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress2New.HistoryString = "frmaxGroh_Address2";
             this.txtAdress2New.HistoryType = CL.General.HistoyType.WriteDataBase;
             this.txtAdress2New.InsertVirgol = false;
@@ -840,7 +840,7 @@ namespace Acc
             this.txtAdress3New.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAdress3New.ButtonShowHide = null;
             this.txtAdress3New.Control1ShowHide = null;
-            this.txtAdress3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table_Name_Field_Name;
+            this.txtAdress3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress3New.HistoryString = "frmaxGroh_Address3";
             this.txtAdress3New.HistoryType = CL.General.HistoyType.WriteDataBase;
             this.txtAdress3New.InsertVirgol = false;
@@ -870,7 +870,7 @@ namespace Acc
             this.txtAdress4New.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAdress4New.ButtonShowHide = null;
             this.txtAdress4New.Control1ShowHide = null;
-            this.txtAdress4New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table_Name_Field_Name;
+            this.txtAdress4New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress4New.HistoryString = "frmaxGroh_Address4";
             this.txtAdress4New.HistoryType = CL.General.HistoyType.WriteDataBase;
             this.txtAdress4New.InsertVirgol = false;
@@ -900,7 +900,7 @@ namespace Acc
             this.txtTel1New.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTel1New.ButtonShowHide = null;
             this.txtTel1New.Control1ShowHide = null;
-            this.txtTel1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table_Name_Field_Name;
+            this.txtTel1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel1New.HistoryString = "frmaxGroh_Tel1";
             this.txtTel1New.HistoryType = CL.General.HistoyType.WriteDataBase;
             this.txtTel1New.InsertVirgol = false;
@@ -930,7 +930,7 @@ namespace Acc
             this.txtTel2New.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTel2New.ButtonShowHide = null;
             this.txtTel2New.Control1ShowHide = null;
-            this.txtTel2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table_Name_Field_Name;
+            this.txtTel2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel2New.HistoryString = "frmaxGroh_Tel2";
             this.txtTel2New.HistoryType = CL.General.HistoyType.WriteDataBase;
             this.txtTel2New.InsertVirgol = false;
@@ -960,7 +960,7 @@ namespace Acc
             this.txtTel3New.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTel3New.ButtonShowHide = null;
             this.txtTel3New.Control1ShowHide = null;
-            this.txtTel3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table_Name_Field_Name;
+            this.txtTel3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel3New.HistoryString = "frmaxGroh_Tel3";
             this.txtTel3New.HistoryType = CL.General.HistoyType.WriteDataBase;
             this.txtTel3New.InsertVirgol = false;
@@ -990,7 +990,7 @@ namespace Acc
             this.txtTel4New.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTel4New.ButtonShowHide = null;
             this.txtTel4New.Control1ShowHide = null;
-            this.txtTel4New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table_Name_Field_Name;
+            this.txtTel4New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel4New.HistoryString = "frmaxGroh_Tel4";
             this.txtTel4New.HistoryType = CL.General.HistoyType.WriteDataBase;
             this.txtTel4New.InsertVirgol = false;
@@ -1054,7 +1054,7 @@ namespace Acc
             this.txtCodePostiNew.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodePostiNew.ButtonShowHide = null;
             this.txtCodePostiNew.Control1ShowHide = null;
-            this.txtCodePostiNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table_Name_Field_Name;
+            this.txtCodePostiNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodePostiNew.HistoryString = "frmaxGroh_CodePosti";
             this.txtCodePostiNew.HistoryType = CL.General.HistoyType.WriteDataBase;
             this.txtCodePostiNew.InsertVirgol = false;
@@ -1101,7 +1101,7 @@ namespace Acc
             this.txtFaliatNew.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFaliatNew.ButtonShowHide = null;
             this.txtFaliatNew.Control1ShowHide = null;
-            this.txtFaliatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table_Name_Field_Name;
+            this.txtFaliatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtFaliatNew.HistoryString = "frmaxGroh_Faliat";
             this.txtFaliatNew.HistoryType = CL.General.HistoyType.WriteDataBase;
             this.txtFaliatNew.InsertVirgol = false;

@@ -23,8 +23,8 @@ namespace Acc
         {
             ((cynevo.controls.PayControl.PayControlGeneral)cmbMahiatCodeKharidForush).ButtonShowHide = (Button)null;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbMahiatCodeKharidForush).Control1ShowHide = (Control)null;
-            this.cmbMahiatCodeKharidForush.CurrentGadavelControlDataBase = GadavelControlDataBase.Non;
-            ((cynevo.controls.PayControl.PayControlGeneral)cmbMahiatCodeKharidForush).CurrentNamingControlDataBase = NamingControlDataBase.Non;
+            this.cmbMahiatCodeKharidForush.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            ((cynevo.controls.PayControl.PayControlGeneral)cmbMahiatCodeKharidForush).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((Control)this.cmbMahiatCodeKharidForush).Dock = DockStyle.Fill;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbMahiatCodeKharidForush).HistoryString = (string)null;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbMahiatCodeKharidForush).HistoryType = HistoyType.Non;
@@ -55,7 +55,7 @@ namespace Acc
             ((Control)this.txtMobail1New).Anchor = AnchorStyles.Top | AnchorStyles.Right;
             ((cynevo.controls.PayControl.PayControlGeneral)txtMobail1New).ButtonShowHide = (Button)null;
             ((cynevo.controls.PayControl.PayControlGeneral)txtMobail1New).Control1ShowHide = (Control)null;
-            ((cynevo.controls.PayControl.PayControlGeneral)txtMobail1New).CurrentNamingControlDataBase = NamingControlDataBase.Non;
+            ((cynevo.controls.PayControl.PayControlGeneral)txtMobail1New).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)txtMobail1New).HistoryString = "frmaxGroh_Mobile1";
             ((cynevo.controls.PayControl.PayControlGeneral)txtMobail1New).HistoryType = HistoyType.History_LastValue;
             this.txtMobail1New.InsertVirgol = false;
@@ -77,8 +77,8 @@ namespace Acc
             ((cynevo.controls.PayControl.PayControlGeneral)txtMobail1New).ValueCheck = (byte)0;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbTypeCodeKharidForush).ButtonShowHide = (Button)null;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbTypeCodeKharidForush).Control1ShowHide = (Control)null;
-            this.cmbTypeCodeKharidForush.CurrentGadavelControlDataBase = GadavelControlDataBase.Non;
-            ((cynevo.controls.PayControl.PayControlGeneral)cmbTypeCodeKharidForush).CurrentNamingControlDataBase = NamingControlDataBase.Non;
+            this.cmbTypeCodeKharidForush.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            ((cynevo.controls.PayControl.PayControlGeneral)cmbTypeCodeKharidForush).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((Control)this.cmbTypeCodeKharidForush).Dock = DockStyle.Fill;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbTypeCodeKharidForush).HistoryString = (string)null;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbTypeCodeKharidForush).HistoryType = HistoyType.Non;
@@ -136,7 +136,7 @@ namespace Acc
             ((Control)this.txtCodeMeli).Anchor = AnchorStyles.Top | AnchorStyles.Right;
             ((cynevo.controls.PayControl.PayControlGeneral)txtCodeMeli).ButtonShowHide = (Button)null;
             ((cynevo.controls.PayControl.PayControlGeneral)txtCodeMeli).Control1ShowHide = (Control)null;
-            ((cynevo.controls.PayControl.PayControlGeneral)txtCodeMeli).CurrentNamingControlDataBase = NamingControlDataBase.Non;
+            ((cynevo.controls.PayControl.PayControlGeneral)txtCodeMeli).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)txtCodeMeli).HistoryString = "frmaxGroh_CodeMeli";
             ((cynevo.controls.PayControl.PayControlGeneral)txtCodeMeli).HistoryType = HistoyType.History_LastValue;
             this.txtCodeMeli.InsertVirgol = false;
@@ -160,7 +160,7 @@ namespace Acc
             ((Control)this.txtMasolNew).Anchor = AnchorStyles.Top | AnchorStyles.Right;
             ((cynevo.controls.PayControl.PayControlGeneral)txtMasolNew).ButtonShowHide = (Button)null;
             ((cynevo.controls.PayControl.PayControlGeneral)txtMasolNew).Control1ShowHide = (Control)null;
-            ((cynevo.controls.PayControl.PayControlGeneral)txtMasolNew).CurrentNamingControlDataBase = NamingControlDataBase.Non;
+            ((cynevo.controls.PayControl.PayControlGeneral)txtMasolNew).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)txtMasolNew).HistoryString = "frmaxGroh_Masol";
             ((cynevo.controls.PayControl.PayControlGeneral)txtMasolNew).HistoryType = HistoyType.History_LastValue;
             this.txtMasolNew.InsertVirgol = false;
@@ -183,7 +183,7 @@ namespace Acc
             ((Control)this.txtCodeEghtesadi).Anchor = AnchorStyles.Top | AnchorStyles.Right;
             ((cynevo.controls.PayControl.PayControlGeneral)txtCodeEghtesadi).ButtonShowHide = (Button)null;
             ((cynevo.controls.PayControl.PayControlGeneral)txtCodeEghtesadi).Control1ShowHide = (Control)null;
-            ((cynevo.controls.PayControl.PayControlGeneral)txtCodeEghtesadi).CurrentNamingControlDataBase = NamingControlDataBase.Non;
+            ((cynevo.controls.PayControl.PayControlGeneral)txtCodeEghtesadi).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)txtCodeEghtesadi).HistoryString = "frmaxGroh_CodeEghtesadi";
             ((cynevo.controls.PayControl.PayControlGeneral)txtCodeEghtesadi).HistoryType = HistoyType.History_LastValue;
             this.txtCodeEghtesadi.InsertVirgol = false;
@@ -206,7 +206,7 @@ namespace Acc
             ((Control)this.txtRabetNew).Anchor = AnchorStyles.Top | AnchorStyles.Right;
             ((cynevo.controls.PayControl.PayControlGeneral)txtRabetNew).ButtonShowHide = (Button)null;
             ((cynevo.controls.PayControl.PayControlGeneral)txtRabetNew).Control1ShowHide = (Control)null;
-            ((cynevo.controls.PayControl.PayControlGeneral)txtRabetNew).CurrentNamingControlDataBase = NamingControlDataBase.Non;
+            ((cynevo.controls.PayControl.PayControlGeneral)txtRabetNew).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)txtRabetNew).HistoryString = "frmaxGroh_Rabet";
             ((cynevo.controls.PayControl.PayControlGeneral)txtRabetNew).HistoryType = HistoyType.History_LastValue;
             this.txtRabetNew.InsertVirgol = false;
@@ -229,7 +229,7 @@ namespace Acc
             ((Control)this.txtSabtCode).Anchor = AnchorStyles.Top | AnchorStyles.Right;
             ((cynevo.controls.PayControl.PayControlGeneral)txtSabtCode).ButtonShowHide = (Button)null;
             ((cynevo.controls.PayControl.PayControlGeneral)txtSabtCode).Control1ShowHide = (Control)null;
-            ((cynevo.controls.PayControl.PayControlGeneral)txtSabtCode).CurrentNamingControlDataBase = NamingControlDataBase.Non;
+            ((cynevo.controls.PayControl.PayControlGeneral)txtSabtCode).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)txtSabtCode).HistoryString = "frmaxGroh_NumSabt";
             ((cynevo.controls.PayControl.PayControlGeneral)txtSabtCode).HistoryType = HistoyType.History_LastValue;
             this.txtSabtCode.InsertVirgol = false;
@@ -252,7 +252,7 @@ namespace Acc
             ((Control)this.txtMobail2New).Anchor = AnchorStyles.Top | AnchorStyles.Right;
             ((cynevo.controls.PayControl.PayControlGeneral)txtMobail2New).ButtonShowHide = (Button)null;
             ((cynevo.controls.PayControl.PayControlGeneral)txtMobail2New).Control1ShowHide = (Control)null;
-            ((cynevo.controls.PayControl.PayControlGeneral)txtMobail2New).CurrentNamingControlDataBase = NamingControlDataBase.Non;
+            ((cynevo.controls.PayControl.PayControlGeneral)txtMobail2New).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)txtMobail2New).HistoryString = "frmaxGroh_Mobile2";
             ((cynevo.controls.PayControl.PayControlGeneral)txtMobail2New).HistoryType = HistoyType.History_LastValue;
             this.txtMobail2New.InsertVirgol = false;
@@ -275,7 +275,7 @@ namespace Acc
             ((Control)this.txtEmailNew).Anchor = AnchorStyles.Top | AnchorStyles.Right;
             ((cynevo.controls.PayControl.PayControlGeneral)txtEmailNew).ButtonShowHide = (Button)null;
             ((cynevo.controls.PayControl.PayControlGeneral)txtEmailNew).Control1ShowHide = (Control)null;
-            ((cynevo.controls.PayControl.PayControlGeneral)txtEmailNew).CurrentNamingControlDataBase = NamingControlDataBase.Non;
+            ((cynevo.controls.PayControl.PayControlGeneral)txtEmailNew).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)txtEmailNew).HistoryString = "frmaxGroh_Email";
             ((cynevo.controls.PayControl.PayControlGeneral)txtEmailNew).HistoryType = HistoyType.History_LastValue;
             this.txtEmailNew.InsertVirgol = false;
@@ -298,7 +298,7 @@ namespace Acc
             ((Control)this.txtWebSiteNew).Anchor = AnchorStyles.Top | AnchorStyles.Right;
             ((cynevo.controls.PayControl.PayControlGeneral)txtWebSiteNew).ButtonShowHide = (Button)null;
             ((cynevo.controls.PayControl.PayControlGeneral)txtWebSiteNew).Control1ShowHide = (Control)null;
-            ((cynevo.controls.PayControl.PayControlGeneral)txtWebSiteNew).CurrentNamingControlDataBase = NamingControlDataBase.Non;
+            ((cynevo.controls.PayControl.PayControlGeneral)txtWebSiteNew).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)txtWebSiteNew).HistoryString = "frmaxGroh_Internet";
             ((cynevo.controls.PayControl.PayControlGeneral)txtWebSiteNew).HistoryType = HistoyType.History_LastValue;
             this.txtWebSiteNew.InsertVirgol = false;
@@ -458,7 +458,7 @@ namespace Acc
             this.txtFK_tbl_axCoding.TabIndex = 0;
             ((cynevo.controls.PayControl.PayControlGeneral)txtSayerCodeLinkHesab1).ButtonShowHide = (Button)null;
             ((cynevo.controls.PayControl.PayControlGeneral)txtSayerCodeLinkHesab1).Control1ShowHide = (Control)null;
-            ((cynevo.controls.PayControl.PayControlGeneral)txtSayerCodeLinkHesab1).CurrentNamingControlDataBase = NamingControlDataBase.Non;
+            ((cynevo.controls.PayControl.PayControlGeneral)txtSayerCodeLinkHesab1).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((Control)this.txtSayerCodeLinkHesab1).Dock = DockStyle.Fill;
             ((cynevo.controls.PayControl.PayControlGeneral)txtSayerCodeLinkHesab1).HistoryString = (string)null;
             ((cynevo.controls.PayControl.PayControlGeneral)txtSayerCodeLinkHesab1).HistoryType = HistoyType.Non;
@@ -481,7 +481,7 @@ namespace Acc
             ((cynevo.controls.PayControl.PayControlGeneral)txtSayerCodeLinkHesab1).ValueCheck = (byte)0;
             ((cynevo.controls.PayControl.PayControlGeneral)txtSayerCodeLinkHesab2).ButtonShowHide = (Button)null;
             ((cynevo.controls.PayControl.PayControlGeneral)txtSayerCodeLinkHesab2).Control1ShowHide = (Control)null;
-            ((cynevo.controls.PayControl.PayControlGeneral)txtSayerCodeLinkHesab2).CurrentNamingControlDataBase = NamingControlDataBase.Non;
+            ((cynevo.controls.PayControl.PayControlGeneral)txtSayerCodeLinkHesab2).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((Control)this.txtSayerCodeLinkHesab2).Dock = DockStyle.Fill;
             ((cynevo.controls.PayControl.PayControlGeneral)txtSayerCodeLinkHesab2).HistoryString = (string)null;
             ((cynevo.controls.PayControl.PayControlGeneral)txtSayerCodeLinkHesab2).HistoryType = HistoyType.Non;
@@ -597,8 +597,8 @@ namespace Acc
             ((Control)this.cmbCodeParametr4).Anchor = AnchorStyles.Top | AnchorStyles.Right;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr4).ButtonShowHide = (Button)null;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr4).Control1ShowHide = (Control)null;
-            this.cmbCodeParametr4.CurrentGadavelControlDataBase = GadavelControlDataBase.Non;
-            ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr4).CurrentNamingControlDataBase = NamingControlDataBase.Non;
+            this.cmbCodeParametr4.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr4).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr4).HistoryString = (string)null;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr4).HistoryType = HistoyType.Non;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr4).LabelText = "پارامتر 4 :";
@@ -616,8 +616,8 @@ namespace Acc
             ((Control)this.cmbCodeParametr3).Anchor = AnchorStyles.Top | AnchorStyles.Right;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr3).ButtonShowHide = (Button)null;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr3).Control1ShowHide = (Control)null;
-            this.cmbCodeParametr3.CurrentGadavelControlDataBase = GadavelControlDataBase.Non;
-            ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr3).CurrentNamingControlDataBase = NamingControlDataBase.Non;
+            this.cmbCodeParametr3.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr3).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr3).HistoryString = (string)null;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr3).HistoryType = HistoyType.Non;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr3).LabelText = "پارامتر 3 :";
@@ -635,8 +635,8 @@ namespace Acc
             ((Control)this.cmbCodeParametr2).Anchor = AnchorStyles.Top | AnchorStyles.Right;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr2).ButtonShowHide = (Button)null;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr2).Control1ShowHide = (Control)null;
-            this.cmbCodeParametr2.CurrentGadavelControlDataBase = GadavelControlDataBase.Non;
-            ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr2).CurrentNamingControlDataBase = NamingControlDataBase.Non;
+            this.cmbCodeParametr2.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr2).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr2).HistoryString = (string)null;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr2).HistoryType = HistoyType.Non;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr2).LabelText = "پارامتر 2 :";
@@ -654,8 +654,8 @@ namespace Acc
             ((Control)this.cmbCodeParametr1).Anchor = AnchorStyles.Top | AnchorStyles.Right;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr1).ButtonShowHide = (Button)null;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr1).Control1ShowHide = (Control)null;
-            this.cmbCodeParametr1.CurrentGadavelControlDataBase = GadavelControlDataBase.Non;
-            ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr1).CurrentNamingControlDataBase = NamingControlDataBase.Non;
+            this.cmbCodeParametr1.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
+            ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr1).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr1).HistoryString = (string)null;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr1).HistoryType = HistoyType.Non;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr1).LabelText = "پارامتر 1 :";

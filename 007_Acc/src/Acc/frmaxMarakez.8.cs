@@ -49,7 +49,7 @@ namespace Acc
             // 
             this.txtSharhParametr18.ButtonShowHide = null;
             this.txtSharhParametr18.Control1ShowHide = null;
-            this.txtSharhParametr18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr18.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr18.HistoryString = "SharhParametr18";
             this.txtSharhParametr18.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
@@ -79,7 +79,7 @@ namespace Acc
             // 
             this.txtSharhParametr17.ButtonShowHide = null;
             this.txtSharhParametr17.Control1ShowHide = null;
-            this.txtSharhParametr17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr17.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr17.HistoryString = "SharhParametr17";
             this.txtSharhParametr17.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
@@ -109,7 +109,7 @@ namespace Acc
             // 
             this.txtSharhParametr16.ButtonShowHide = null;
             this.txtSharhParametr16.Control1ShowHide = null;
-            this.txtSharhParametr16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr16.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr16.HistoryString = "SharhParametr16";
             this.txtSharhParametr16.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
@@ -139,7 +139,7 @@ namespace Acc
             // 
             this.txtSharhParametr15.ButtonShowHide = null;
             this.txtSharhParametr15.Control1ShowHide = null;
-            this.txtSharhParametr15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr15.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr15.HistoryString = "SharhParametr15";
             this.txtSharhParametr15.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
@@ -169,7 +169,7 @@ namespace Acc
             // 
             this.txtSharhParametr14.ButtonShowHide = null;
             this.txtSharhParametr14.Control1ShowHide = null;
-            this.txtSharhParametr14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr14.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr14.HistoryString = "SharhParametr14";
             this.txtSharhParametr14.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
@@ -199,7 +199,7 @@ namespace Acc
             // 
             this.txtSharhParametr13.ButtonShowHide = null;
             this.txtSharhParametr13.Control1ShowHide = null;
-            this.txtSharhParametr13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr13.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr13.HistoryString = "SharhParametr13";
             this.txtSharhParametr13.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
@@ -229,7 +229,7 @@ namespace Acc
             // 
             this.txtSharhParametr12.ButtonShowHide = null;
             this.txtSharhParametr12.Control1ShowHide = null;
-            this.txtSharhParametr12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr12.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr12.HistoryString = "SharhParametr12";
             this.txtSharhParametr12.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
@@ -259,7 +259,7 @@ namespace Acc
             // 
             this.txtSharhParametr11.ButtonShowHide = null;
             this.txtSharhParametr11.Control1ShowHide = null;
-            this.txtSharhParametr11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr11.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr11.HistoryString = "SharhParametr11";
             this.txtSharhParametr11.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
@@ -289,7 +289,7 @@ namespace Acc
             // 
             this.txtSharhParametr10.ButtonShowHide = null;
             this.txtSharhParametr10.Control1ShowHide = null;
-            this.txtSharhParametr10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr10.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr10.HistoryString = "SharhParametr10";
             this.txtSharhParametr10.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
@@ -319,7 +319,7 @@ namespace Acc
             // 
             this.txtSharhParametr9.ButtonShowHide = null;
             this.txtSharhParametr9.Control1ShowHide = null;
-            this.txtSharhParametr9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr9.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr9.HistoryString = "SharhParametr9";
             this.txtSharhParametr9.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
@@ -349,7 +349,7 @@ namespace Acc
             // 
             this.txtSharhParametr8.ButtonShowHide = null;
             this.txtSharhParametr8.Control1ShowHide = null;
-            this.txtSharhParametr8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr8.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr8.HistoryString = "SharhParametr8";
             this.txtSharhParametr8.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
@@ -379,7 +379,7 @@ namespace Acc
             // 
             this.txtSharhParametr7.ButtonShowHide = null;
             this.txtSharhParametr7.Control1ShowHide = null;
-            this.txtSharhParametr7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr7.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr7.HistoryString = "SharhParametr7";
             this.txtSharhParametr7.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
@@ -409,7 +409,7 @@ namespace Acc
             // 
             this.txtSharhParametr6.ButtonShowHide = null;
             this.txtSharhParametr6.Control1ShowHide = null;
-            this.txtSharhParametr6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr6.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr6.HistoryString = "SharhParametr6";
             this.txtSharhParametr6.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
@@ -439,7 +439,7 @@ namespace Acc
             // 
             this.txtMablagParametr5.ButtonShowHide = null;
             this.txtMablagParametr5.Control1ShowHide = null;
-            this.txtMablagParametr5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtMablagParametr5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr5.ForeColor = System.Drawing.Color.Brown;
             this.txtMablagParametr5.HistoryString = "MablagParametr5";
             this.txtMablagParametr5.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
@@ -469,7 +469,7 @@ namespace Acc
             // 
             this.txtMablagParametr4.ButtonShowHide = null;
             this.txtMablagParametr4.Control1ShowHide = null;
-            this.txtMablagParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtMablagParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr4.ForeColor = System.Drawing.Color.Brown;
             this.txtMablagParametr4.HistoryString = "MablagParametr4";
             this.txtMablagParametr4.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
@@ -499,7 +499,7 @@ namespace Acc
             // 
             this.txtMablagParametr3.ButtonShowHide = null;
             this.txtMablagParametr3.Control1ShowHide = null;
-            this.txtMablagParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtMablagParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr3.ForeColor = System.Drawing.Color.Brown;
             this.txtMablagParametr3.HistoryString = "MablagParametr3";
             this.txtMablagParametr3.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
@@ -529,7 +529,7 @@ namespace Acc
             // 
             this.txtMablagParametr2.ButtonShowHide = null;
             this.txtMablagParametr2.Control1ShowHide = null;
-            this.txtMablagParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtMablagParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr2.ForeColor = System.Drawing.Color.Brown;
             this.txtMablagParametr2.HistoryString = "MablagParametr2";
             this.txtMablagParametr2.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
@@ -559,7 +559,7 @@ namespace Acc
             // 
             this.txtMablagParametr1.ButtonShowHide = null;
             this.txtMablagParametr1.Control1ShowHide = null;
-            this.txtMablagParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtMablagParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1.ForeColor = System.Drawing.Color.Brown;
             this.txtMablagParametr1.HistoryString = "MablagParametr1";
             this.txtMablagParametr1.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
@@ -589,7 +589,7 @@ namespace Acc
             // 
             this.txtSharhParametr5.ButtonShowHide = null;
             this.txtSharhParametr5.Control1ShowHide = null;
-            this.txtSharhParametr5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr5.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr5.HistoryString = "SharhParametr5";
             this.txtSharhParametr5.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
@@ -619,7 +619,7 @@ namespace Acc
             // 
             this.txtSharhParametr4.ButtonShowHide = null;
             this.txtSharhParametr4.Control1ShowHide = null;
-            this.txtSharhParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr4.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr4.HistoryString = "SharhParametr4";
             this.txtSharhParametr4.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
@@ -649,7 +649,7 @@ namespace Acc
             // 
             this.txtSharhParametr3.ButtonShowHide = null;
             this.txtSharhParametr3.Control1ShowHide = null;
-            this.txtSharhParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr3.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr3.HistoryString = "SharhParametr3";
             this.txtSharhParametr3.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
@@ -679,7 +679,7 @@ namespace Acc
             // 
             this.txtSharhParametr2.ButtonShowHide = null;
             this.txtSharhParametr2.Control1ShowHide = null;
-            this.txtSharhParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr2.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr2.HistoryString = "SharhParametr2";
             this.txtSharhParametr2.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
@@ -709,7 +709,7 @@ namespace Acc
             // 
             this.txtSharhParametr1.ButtonShowHide = null;
             this.txtSharhParametr1.Control1ShowHide = null;
-            this.txtSharhParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr1.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr1.HistoryString = "SharhParametr1";
             this.txtSharhParametr1.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;

@@ -786,7 +786,7 @@ namespace GarbeZo
             // 
             this.txtDateMiladi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateMiladi.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtDateMiladi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.txtDateMiladi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateMiladi.ForeColor = System.Drawing.Color.Blue;
             this.txtDateMiladi.Location = new System.Drawing.Point(518, 34);
             this.txtDateMiladi.Name = "txtDateMiladi";
@@ -800,7 +800,7 @@ namespace GarbeZo
             // 
             this.txtDateStr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateStr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtDateStr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.txtDateStr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStr.ForeColor = System.Drawing.Color.Blue;
             this.txtDateStr.Location = new System.Drawing.Point(518, 8);
             this.txtDateStr.Name = "txtDateStr";
@@ -814,7 +814,7 @@ namespace GarbeZo
             // 
             this.lblDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDate.AutoSize = true;
-            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDate.ForeColor = System.Drawing.Color.Blue;
             this.lblDate.Location = new System.Drawing.Point(681, 37);
             this.lblDate.Name = "lblDate";
@@ -828,7 +828,7 @@ namespace GarbeZo
             // 
             this.lblDateStr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDateStr.AutoSize = true;
-            this.lblDateStr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.lblDateStr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateStr.ForeColor = System.Drawing.Color.Blue;
             this.lblDateStr.Location = new System.Drawing.Point(681, 11);
             this.lblDateStr.Name = "lblDateStr";
@@ -987,7 +987,7 @@ namespace GarbeZo
             // 
             this.lblAttachedFileCount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAttachedFileCount.AutoSize = true;
-            this.lblAttachedFileCount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.lblAttachedFileCount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAttachedFileCount.Location = new System.Drawing.Point(128, 40);
             this.lblAttachedFileCount.Name = "lblAttachedFileCount";
             this.lblAttachedFileCount.NameField = "";
@@ -1022,7 +1022,7 @@ namespace GarbeZo
             this.txtLetterNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLetterNumber.ButtonShowHide = null;
             this.txtLetterNumber.Control1ShowHide = null;
-            this.txtLetterNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.txtLetterNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLetterNumber.HistoryString = "PayShomareCart";
             this.txtLetterNumber.HistoryType = CL.General.HistoyType.تگ_فرم;
             this.txtLetterNumber.InsertVirgol = false;
@@ -1058,7 +1058,7 @@ namespace GarbeZo
             this.txtDateCreatAz.CheckDateOnEnterKey = true;
             this.txtDateCreatAz.CheckDoreMali = false;
             this.txtDateCreatAz.Control1ShowHide = null;
-            this.txtDateCreatAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.txtDateCreatAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateCreatAz.Enabled = false;
             this.txtDateCreatAz.ForeColor = System.Drawing.Color.Navy;
             this.txtDateCreatAz.HistoryString = null;
@@ -1108,7 +1108,7 @@ namespace GarbeZo
             // 
             this.lblPrivateType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPrivateType.AutoSize = true;
-            this.lblPrivateType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.lblPrivateType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPrivateType.Location = new System.Drawing.Point(128, 13);
             this.lblPrivateType.Name = "lblPrivateType";
             this.lblPrivateType.NameField = "";
@@ -1121,7 +1121,7 @@ namespace GarbeZo
             // 
             this.lblDescriptionAndSubjectLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDescriptionAndSubjectLetter.AutoSize = true;
-            this.lblDescriptionAndSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.lblDescriptionAndSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDescriptionAndSubjectLetter.Location = new System.Drawing.Point(643, 91);
             this.lblDescriptionAndSubjectLetter.Name = "lblDescriptionAndSubjectLetter";
             this.lblDescriptionAndSubjectLetter.NameField = "";
@@ -1184,7 +1184,7 @@ namespace GarbeZo
             // 
             this.lblDescriptionLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDescriptionLetter.AutoSize = true;
-            this.lblDescriptionLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.lblDescriptionLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDescriptionLetter.Location = new System.Drawing.Point(643, 66);
             this.lblDescriptionLetter.Name = "lblDescriptionLetter";
             this.lblDescriptionLetter.NameField = "";
@@ -1221,7 +1221,7 @@ namespace GarbeZo
             // 
             this.lblSubjectLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSubjectLetter.AutoSize = true;
-            this.lblSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.lblSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSubjectLetter.Location = new System.Drawing.Point(643, 40);
             this.lblSubjectLetter.Name = "lblSubjectLetter";
             this.lblSubjectLetter.NameField = "";
@@ -1238,7 +1238,7 @@ namespace GarbeZo
             this.txtDateCreatTa.CheckDateOnEnterKey = true;
             this.txtDateCreatTa.CheckDoreMali = false;
             this.txtDateCreatTa.Control1ShowHide = null;
-            this.txtDateCreatTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.txtDateCreatTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateCreatTa.Enabled = false;
             this.txtDateCreatTa.ForeColor = System.Drawing.Color.Navy;
             this.txtDateCreatTa.HistoryString = null;
@@ -1320,7 +1320,7 @@ namespace GarbeZo
             // 
             this.lblTitleLetterInBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTitleLetterInBox.AutoSize = true;
-            this.lblTitleLetterInBox.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.lblTitleLetterInBox.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTitleLetterInBox.Location = new System.Drawing.Point(634, 115);
             this.lblTitleLetterInBox.Name = "lblTitleLetterInBox";
             this.lblTitleLetterInBox.NameField = "";
@@ -1337,7 +1337,7 @@ namespace GarbeZo
             this.payLabelAndDateBox11.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox11.CheckDoreMali = false;
             this.payLabelAndDateBox11.Control1ShowHide = null;
-            this.payLabelAndDateBox11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox11.Enabled = false;
             this.payLabelAndDateBox11.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox11.HistoryString = null;
@@ -1366,7 +1366,7 @@ namespace GarbeZo
             this.payLabelAndDateBox12.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox12.CheckDoreMali = false;
             this.payLabelAndDateBox12.Control1ShowHide = null;
-            this.payLabelAndDateBox12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox12.Enabled = false;
             this.payLabelAndDateBox12.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox12.HistoryString = null;
@@ -1477,7 +1477,7 @@ namespace GarbeZo
             this.payLabelAndDateBox5.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox5.CheckDoreMali = false;
             this.payLabelAndDateBox5.Control1ShowHide = null;
-            this.payLabelAndDateBox5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox5.Enabled = false;
             this.payLabelAndDateBox5.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox5.HistoryString = null;
@@ -1506,7 +1506,7 @@ namespace GarbeZo
             this.payLabelAndDateBox3.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox3.CheckDoreMali = false;
             this.payLabelAndDateBox3.Control1ShowHide = null;
-            this.payLabelAndDateBox3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox3.Enabled = false;
             this.payLabelAndDateBox3.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox3.HistoryString = null;
@@ -1535,7 +1535,7 @@ namespace GarbeZo
             this.payLabelAndDateBox4.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox4.CheckDoreMali = false;
             this.payLabelAndDateBox4.Control1ShowHide = null;
-            this.payLabelAndDateBox4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox4.Enabled = false;
             this.payLabelAndDateBox4.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox4.HistoryString = null;
@@ -1609,7 +1609,7 @@ namespace GarbeZo
             this.payLabelAndDateBox2.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox2.CheckDoreMali = false;
             this.payLabelAndDateBox2.Control1ShowHide = null;
-            this.payLabelAndDateBox2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox2.Enabled = false;
             this.payLabelAndDateBox2.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox2.HistoryString = null;
@@ -1691,7 +1691,7 @@ namespace GarbeZo
             // 
             this.lblTitleLetterOutBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTitleLetterOutBox.AutoSize = true;
-            this.lblTitleLetterOutBox.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.lblTitleLetterOutBox.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTitleLetterOutBox.Location = new System.Drawing.Point(631, 115);
             this.lblTitleLetterOutBox.Name = "lblTitleLetterOutBox";
             this.lblTitleLetterOutBox.NameField = "";
@@ -1708,7 +1708,7 @@ namespace GarbeZo
             this.payLabelAndDateBox1.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox1.CheckDoreMali = false;
             this.payLabelAndDateBox1.Control1ShowHide = null;
-            this.payLabelAndDateBox1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox1.Enabled = false;
             this.payLabelAndDateBox1.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox1.HistoryString = null;
@@ -1737,7 +1737,7 @@ namespace GarbeZo
             this.payLabelAndDateBox10.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox10.CheckDoreMali = false;
             this.payLabelAndDateBox10.Control1ShowHide = null;
-            this.payLabelAndDateBox10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox10.Enabled = false;
             this.payLabelAndDateBox10.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox10.HistoryString = null;
@@ -1848,7 +1848,7 @@ namespace GarbeZo
             this.payLabelAndDateBox6.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox6.CheckDoreMali = false;
             this.payLabelAndDateBox6.Control1ShowHide = null;
-            this.payLabelAndDateBox6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox6.Enabled = false;
             this.payLabelAndDateBox6.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox6.HistoryString = null;
@@ -1877,7 +1877,7 @@ namespace GarbeZo
             this.payLabelAndDateBox8.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox8.CheckDoreMali = false;
             this.payLabelAndDateBox8.Control1ShowHide = null;
-            this.payLabelAndDateBox8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox8.Enabled = false;
             this.payLabelAndDateBox8.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox8.HistoryString = null;
@@ -1906,7 +1906,7 @@ namespace GarbeZo
             this.payLabelAndDateBox7.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox7.CheckDoreMali = false;
             this.payLabelAndDateBox7.Control1ShowHide = null;
-            this.payLabelAndDateBox7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox7.Enabled = false;
             this.payLabelAndDateBox7.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox7.HistoryString = null;
@@ -1980,7 +1980,7 @@ namespace GarbeZo
             this.payLabelAndDateBox9.CheckDateOnEnterKey = true;
             this.payLabelAndDateBox9.CheckDoreMali = false;
             this.payLabelAndDateBox9.Control1ShowHide = null;
-            this.payLabelAndDateBox9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.بدون_محل_جستجو;
+            this.payLabelAndDateBox9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndDateBox9.Enabled = false;
             this.payLabelAndDateBox9.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox9.HistoryString = null;

@@ -328,7 +328,7 @@ namespace GarbeZo
             this.txtDateExpire.CheckDateOnEnterKey = true;
             this.txtDateExpire.CheckDoreMali = false;
             this.txtDateExpire.Control1ShowHide = null;
-            this.txtDateExpire.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateExpire.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateExpire.HistoryString = null;
             this.txtDateExpire.HistoryType = CL.General.HistoyType.None;
             this.txtDateExpire.LabelText = "مهلت پاسخگویی :";
@@ -397,7 +397,7 @@ namespace GarbeZo
             this.txtDateAdd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateAdd.ButtonShowHide = null;
             this.txtDateAdd.Control1ShowHide = null;
-            this.txtDateAdd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateAdd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateAdd.HistoryString = "PayNameKargah";
             this.txtDateAdd.HistoryType = CL.General.HistoyType.Text;
             this.txtDateAdd.InsertVirgol = false;
@@ -544,7 +544,7 @@ namespace GarbeZo
             this.txtLetterNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLetterNumber.ButtonShowHide = null;
             this.txtLetterNumber.Control1ShowHide = null;
-            this.txtLetterNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtLetterNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLetterNumber.HistoryString = "PayShomareCart";
             this.txtLetterNumber.HistoryType = CL.General.HistoyType.Text;
             this.txtLetterNumber.InsertVirgol = false;
@@ -578,7 +578,7 @@ namespace GarbeZo
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSubjectLetter.ButtonShowHide = null;
             this.txtSubjectLetter.Control1ShowHide = null;
-            this.txtSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSubjectLetter.HistoryString = "OfficalSubjectLetter";
             this.txtSubjectLetter.HistoryType = CL.General.HistoyType.Text;
             this.txtSubjectLetter.InsertVirgol = false;

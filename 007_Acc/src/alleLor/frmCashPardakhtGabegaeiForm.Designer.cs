@@ -156,7 +156,7 @@ namespace alleLor
             // lblCountPos
             // 
             this.lblCountPos.AutoSize = true;
-            this.lblCountPos.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblCountPos.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountPos.ForeColor = System.Drawing.Color.Indigo;
             this.lblCountPos.Location = new System.Drawing.Point(342, 11);
             this.lblCountPos.Name = "lblCountPos";
@@ -196,7 +196,7 @@ namespace alleLor
             // lblSumPos
             // 
             this.lblSumPos.AutoSize = true;
-            this.lblSumPos.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblSumPos.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSumPos.ForeColor = System.Drawing.Color.Indigo;
             this.lblSumPos.Location = new System.Drawing.Point(118, 10);
             this.lblSumPos.Name = "lblSumPos";
@@ -209,7 +209,7 @@ namespace alleLor
             // lblSumPosIcon
             // 
             this.lblSumPosIcon.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.lblSumPosIcon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblSumPosIcon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSumPosIcon.Cursor = System.Windows.Forms.Cursors.SizeAll;
             this.lblSumPosIcon.ForeColor = System.Drawing.Color.Indigo;
             this.lblSumPosIcon.Image = global::cynevo.renvivex.Properties.Resources.pos24;
@@ -274,7 +274,7 @@ namespace alleLor
             // lblDateRasCheq
             // 
             this.lblDateRasCheq.AutoSize = true;
-            this.lblDateRasCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblDateRasCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateRasCheq.ForeColor = System.Drawing.Color.Blue;
             this.lblDateRasCheq.Location = new System.Drawing.Point(636, 9);
             this.lblDateRasCheq.Name = "lblDateRasCheq";
@@ -314,7 +314,7 @@ namespace alleLor
             // lblTedadRuzCheq
             // 
             this.lblTedadRuzCheq.AutoSize = true;
-            this.lblTedadRuzCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblTedadRuzCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadRuzCheq.ForeColor = System.Drawing.Color.Blue;
             this.lblTedadRuzCheq.Location = new System.Drawing.Point(492, 9);
             this.lblTedadRuzCheq.Name = "lblTedadRuzCheq";
@@ -354,7 +354,7 @@ namespace alleLor
             // lblCountCheq
             // 
             this.lblCountCheq.AutoSize = true;
-            this.lblCountCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblCountCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountCheq.ForeColor = System.Drawing.Color.Blue;
             this.lblCountCheq.Location = new System.Drawing.Point(338, 9);
             this.lblCountCheq.Name = "lblCountCheq";
@@ -394,7 +394,7 @@ namespace alleLor
             // lblSumCheq
             // 
             this.lblSumCheq.AutoSize = true;
-            this.lblSumCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblSumCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSumCheq.ForeColor = System.Drawing.Color.Blue;
             this.lblSumCheq.Location = new System.Drawing.Point(114, 9);
             this.lblSumCheq.Name = "lblSumCheq";
@@ -407,7 +407,7 @@ namespace alleLor
             // lblSumCheqIcon
             // 
             this.lblSumCheqIcon.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.lblSumCheqIcon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblSumCheqIcon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSumCheqIcon.Cursor = System.Windows.Forms.Cursors.SizeAll;
             this.lblSumCheqIcon.ForeColor = System.Drawing.Color.Blue;
             this.lblSumCheqIcon.Image = global::cynevo.renvivex.Properties.Resources.cheque;
@@ -471,7 +471,7 @@ namespace alleLor
             // lblDateRas
             // 
             this.lblDateRas.AutoSize = true;
-            this.lblDateRas.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblDateRas.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateRas.ForeColor = System.Drawing.Color.Navy;
             this.lblDateRas.Location = new System.Drawing.Point(506, 10);
             this.lblDateRas.Name = "lblDateRas";
@@ -510,7 +510,7 @@ namespace alleLor
             // lblTedadRuz
             // 
             this.lblTedadRuz.AutoSize = true;
-            this.lblTedadRuz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblTedadRuz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadRuz.ForeColor = System.Drawing.Color.Navy;
             this.lblTedadRuz.Location = new System.Drawing.Point(334, 10);
             this.lblTedadRuz.Name = "lblTedadRuz";
@@ -549,7 +549,7 @@ namespace alleLor
             // lblTedadArticle
             // 
             this.lblTedadArticle.AutoSize = true;
-            this.lblTedadArticle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblTedadArticle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadArticle.ForeColor = System.Drawing.Color.Navy;
             this.lblTedadArticle.Location = new System.Drawing.Point(218, 10);
             this.lblTedadArticle.Name = "lblTedadArticle";
@@ -562,7 +562,7 @@ namespace alleLor
             // lblMablagForm
             // 
             this.lblMablagForm.AutoSize = true;
-            this.lblMablagForm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblMablagForm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagForm.ForeColor = System.Drawing.Color.Navy;
             this.lblMablagForm.Location = new System.Drawing.Point(118, 10);
             this.lblMablagForm.Name = "lblMablagForm";

@@ -98,7 +98,7 @@ namespace alleLor
             // lblSumPos
             // 
             this.lblSumPos.AutoSize = true;
-            this.lblSumPos.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Label;
+            this.lblSumPos.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSumPos.ForeColor = System.Drawing.Color.Crimson;
             this.lblSumPos.Location = new System.Drawing.Point(119, 11);
             this.lblSumPos.Name = "lblSumPos";
@@ -111,7 +111,7 @@ namespace alleLor
             // lblSumPosIcon
             // 
             this.lblSumPosIcon.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblSumPosIcon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Label;
+            this.lblSumPosIcon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSumPosIcon.Cursor = System.Windows.Forms.Cursors.SizeAll;
             this.lblSumPosIcon.ForeColor = System.Drawing.Color.Crimson;
             this.lblSumPosIcon.Image = global::cynevo.renvivex.Properties.Resources.cashier_of_vintage_design_in_side_view_1_;
@@ -171,7 +171,7 @@ namespace alleLor
             // lblSumCheq
             // 
             this.lblSumCheq.AutoSize = true;
-            this.lblSumCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Label;
+            this.lblSumCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSumCheq.ForeColor = System.Drawing.Color.Blue;
             this.lblSumCheq.Location = new System.Drawing.Point(119, 9);
             this.lblSumCheq.Name = "lblSumCheq";
@@ -184,7 +184,7 @@ namespace alleLor
             // lblSumCheqIcon
             // 
             this.lblSumCheqIcon.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblSumCheqIcon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Label;
+            this.lblSumCheqIcon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSumCheqIcon.Cursor = System.Windows.Forms.Cursors.SizeAll;
             this.lblSumCheqIcon.ForeColor = System.Drawing.Color.Blue;
             this.lblSumCheqIcon.Image = global::cynevo.renvivex.Properties.Resources.cheque;
@@ -217,7 +217,7 @@ namespace alleLor
             // lblMablagForm
             // 
             this.lblMablagForm.AutoSize = true;
-            this.lblMablagForm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Label;
+            this.lblMablagForm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagForm.ForeColor = System.Drawing.Color.Navy;
             this.lblMablagForm.Location = new System.Drawing.Point(119, 9);
             this.lblMablagForm.Name = "lblMablagForm";

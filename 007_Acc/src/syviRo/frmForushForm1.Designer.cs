@@ -328,7 +328,7 @@ namespace syviRo
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.ForeColor = System.Drawing.SystemColors.HotTrack;
             this.labelAmin1.Location = new System.Drawing.Point(245, 9);
             this.labelAmin1.Name = "labelAmin1";
@@ -394,7 +394,7 @@ namespace syviRo
             // 
             this.lblJamGhabelPardakht.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblJamGhabelPardakht.AutoSize = true;
-            this.lblJamGhabelPardakht.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblJamGhabelPardakht.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblJamGhabelPardakht.ForeColor = System.Drawing.SystemColors.HotTrack;
             this.lblJamGhabelPardakht.Location = new System.Drawing.Point(90, 9);
             this.lblJamGhabelPardakht.Name = "lblJamGhabelPardakht";
@@ -465,7 +465,7 @@ namespace syviRo
             // 
             this.lblDateFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDateFaktor.AutoSize = true;
-            this.lblDateFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateFaktor.ForeColor = System.Drawing.SystemColors.HotTrack;
             this.lblDateFaktor.Location = new System.Drawing.Point(84, 9);
             this.lblDateFaktor.Name = "lblDateFaktor";
@@ -479,7 +479,7 @@ namespace syviRo
             // 
             this.lblNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNum1.AutoSize = true;
-            this.lblNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNum1.ForeColor = System.Drawing.SystemColors.HotTrack;
             this.lblNum1.Location = new System.Drawing.Point(242, 10);
             this.lblNum1.Name = "lblNum1";
@@ -567,7 +567,7 @@ namespace syviRo
             // 
             this.labelAmin3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin3.AutoSize = true;
-            this.labelAmin3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin3.ForeColor = System.Drawing.SystemColors.HotTrack;
             this.labelAmin3.Location = new System.Drawing.Point(219, 48);
             this.labelAmin3.Name = "labelAmin3";
@@ -631,7 +631,7 @@ namespace syviRo
             // lblAvarez3
             // 
             this.lblAvarez3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblAvarez3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAvarez3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAvarez3.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblAvarez3.ForeColor = System.Drawing.Color.DarkCyan;
             this.lblAvarez3.ImeMode = System.Windows.Forms.ImeMode.NoControl;
@@ -674,7 +674,7 @@ namespace syviRo
             // label6
             // 
             this.label6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.label6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.label6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label6.ForeColor = System.Drawing.Color.DarkCyan;
             this.label6.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.label6.Location = new System.Drawing.Point(446, 41);
@@ -714,7 +714,7 @@ namespace syviRo
             // lblDarSadAvarez
             // 
             this.lblDarSadAvarez.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblDarSadAvarez.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDarSadAvarez.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDarSadAvarez.ForeColor = System.Drawing.Color.DarkCyan;
             this.lblDarSadAvarez.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDarSadAvarez.Location = new System.Drawing.Point(446, 14);
@@ -748,7 +748,7 @@ namespace syviRo
             // 
             this.lblJamMablagPasAzTakhfif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblJamMablagPasAzTakhfif.AutoSize = true;
-            this.lblJamMablagPasAzTakhfif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblJamMablagPasAzTakhfif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblJamMablagPasAzTakhfif.ForeColor = System.Drawing.Color.Navy;
             this.lblJamMablagPasAzTakhfif.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblJamMablagPasAzTakhfif.Location = new System.Drawing.Point(219, 47);
@@ -790,7 +790,7 @@ namespace syviRo
             // lblTakhfif3
             // 
             this.lblTakhfif3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblTakhfif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTakhfif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTakhfif3.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblTakhfif3.ForeColor = System.Drawing.Color.Red;
             this.lblTakhfif3.ImeMode = System.Windows.Forms.ImeMode.NoControl;
@@ -859,7 +859,7 @@ namespace syviRo
             // lblTakhfifKol2
             // 
             this.lblTakhfifKol2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblTakhfifKol2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTakhfifKol2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTakhfifKol2.ForeColor = System.Drawing.Color.Red;
             this.lblTakhfifKol2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTakhfifKol2.Location = new System.Drawing.Point(447, 41);
@@ -899,7 +899,7 @@ namespace syviRo
             // lblDarSadTakhfif
             // 
             this.lblDarSadTakhfif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblDarSadTakhfif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDarSadTakhfif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDarSadTakhfif.ForeColor = System.Drawing.Color.Red;
             this.lblDarSadTakhfif.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDarSadTakhfif.Location = new System.Drawing.Point(447, 14);
@@ -941,7 +941,7 @@ namespace syviRo
             // lblNameKala
             // 
             this.lblNameKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKala.ForeColor = System.Drawing.Color.Red;
             this.lblNameKala.Location = new System.Drawing.Point(213, 82);
             this.lblNameKala.Name = "lblNameKala";
@@ -1021,7 +1021,7 @@ namespace syviRo
             // 
             this.lblCodeKalaCash.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKalaCash.AutoSize = true;
-            this.lblCodeKalaCash.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeKalaCash.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKalaCash.ForeColor = System.Drawing.Color.Navy;
             this.lblCodeKalaCash.Location = new System.Drawing.Point(410, 53);
             this.lblCodeKalaCash.Name = "lblCodeKalaCash";
@@ -1144,7 +1144,7 @@ namespace syviRo
             // 
             this.lblBarCodeKalaCash.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblBarCodeKalaCash.AutoSize = true;
-            this.lblBarCodeKalaCash.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblBarCodeKalaCash.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBarCodeKalaCash.ForeColor = System.Drawing.Color.Navy;
             this.lblBarCodeKalaCash.Location = new System.Drawing.Point(397, 53);
             this.lblBarCodeKalaCash.Name = "lblBarCodeKalaCash";

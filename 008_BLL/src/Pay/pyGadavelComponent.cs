@@ -25,7 +25,7 @@ namespace BLL.Pay
 
              // The Rooba test is an equality check, so any other GadavelControlDataBase value,
              // present or added later, takes the non-CTL branch.
-             if (_CurrentGadavelControlDataBase == GadavelControlDataBase.Rooba)
+             if (_CurrentGadavelControlDataBase == GadavelControlDataBase.DataBaseSalMali)
 
              {
                  OperationStatus opStatus = pg.InsertGadavelCTL(pyGad);
@@ -62,7 +62,7 @@ namespace BLL.Pay
             // data layer is touched.
             if (ManageObject.MainForm == null) return ComponentStatus.InvalidArgument;
             pyGadavelComponentDB pg = new pyGadavelComponentDB();
-            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.Rooba)
+            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.DataBaseSalMali)
             {
                 OperationStatus opStatus = pg.LoadGadavelCTL(pyLst, pyFilter);
                 switch (opStatus)
@@ -94,7 +94,7 @@ namespace BLL.Pay
         {
 
             pyGadavelComponentDB pg = new pyGadavelComponentDB();
-            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.Rooba)
+            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.DataBaseSalMali)
             {
                 OperationStatus opStatus = pg.LoadGadavelFromCodeAndTypeCTL(pyGad);
                 switch (opStatus)
@@ -128,7 +128,7 @@ namespace BLL.Pay
             // Under Rooba this calls LoadGadavelFromCodeAndTypeCTL, not a serial lookup, so on
             // that database the code and type on pyGad decide which row is read.
             pyGadavelComponentDB pg = new pyGadavelComponentDB();
-            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.Rooba)
+            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.DataBaseSalMali)
             {
                 OperationStatus opStatus = pg.LoadGadavelFromCodeAndTypeCTL(pyGad);
                 switch (opStatus)
@@ -161,7 +161,7 @@ namespace BLL.Pay
         public ComponentStatus DeleteGadavel(pyGadavel pyGad, GadavelControlDataBase _CurrentGadavelControlDataBase)
         {
             pyGadavelComponentDB pg = new pyGadavelComponentDB();
-            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.Rooba)
+            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.DataBaseSalMali)
             {
                 OperationStatus opStatus = pg.DeleteGadavelCTL(pyGad);
                 switch (opStatus)
@@ -194,7 +194,7 @@ namespace BLL.Pay
         public ComponentStatus NewCodeGadval(pyGadavel pyGad, GadavelControlDataBase _CurrentGadavelControlDataBase)
         {
             pyGadavelComponentDB pg = new pyGadavelComponentDB();
-            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.Rooba)
+            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.DataBaseSalMali)
             {
                 OperationStatus opStatus = pg.NewCodeGadvalCTL(pyGad);
                 switch (opStatus)

@@ -27,7 +27,7 @@ namespace BLL.Pay
         {
             pyNamingComponent oPyNamingComponent = new pyNamingComponent();
 
-            oPyNamingComponent.LoadNaming(cynevo.Setup.CynevoSettingItem.ReturnListNamingCTL, NamingControlDataBase.CTL);
+            oPyNamingComponent.LoadNaming(cynevo.Setup.CynevoSettingItem.ReturnListNamingCTL, NamingControlDataBase.DataBaseCtl);
         }
 
         //---------------------------
@@ -39,13 +39,13 @@ namespace BLL.Pay
 
             pyNamingComponent oPyNamingComponent = new pyNamingComponent();
 
-            oPyNamingComponent.LoadNaming(cynevo.Setup.Entities.ActiveDataBaseInformation.ReturnListNamingDataBase, NamingControlDataBase.DataBase);
+            oPyNamingComponent.LoadNaming(cynevo.Setup.Entities.ActiveDataBaseInformation.ReturnListNamingDataBase, NamingControlDataBase.DataBaseSalMali);
         }
         //---------------------------
         public static string ReturnNameField(string _NameField, string _DeafaultSharh)
         {
             // Without an explicit source, the lookup goes against the active database cache.
-            return ReturnNameField(_NameField, _DeafaultSharh, NamingControlDataBase.DataBase);
+            return ReturnNameField(_NameField, _DeafaultSharh, NamingControlDataBase.DataBaseSalMali);
         }
         /// <summary>
         /// Returns the custom label for a field. A stored entry with a non-empty NameForm gives
@@ -82,7 +82,7 @@ namespace BLL.Pay
 
         public void LoadNaming(pyNaming pyNam)
         {
-            LoadNaming(pyNam, NamingControlDataBase.DataBase);
+            LoadNaming(pyNam, NamingControlDataBase.DataBaseSalMali);
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace BLL.Pay
 
             pyNaming _pyNaming;
 
-            if (_CurrentNamingControlDataBase == NamingControlDataBase.DataBase)
+            if (_CurrentNamingControlDataBase == NamingControlDataBase.DataBaseSalMali)
             { 
                 // FirstOrDefault takes the first entry with that field name. Any later duplicates
                 // are ignored.
@@ -134,7 +134,7 @@ namespace BLL.Pay
 
             // After a successful insert, only the cache for the chosen source is rebuilt. The
             // other cache keeps its current contents.
-            if (_CurrentNamingControlDataBase == NamingControlDataBase.CTL)
+            if (_CurrentNamingControlDataBase == NamingControlDataBase.DataBaseCtl)
             {
                 switch (oPyNamingDB.InsertNamingCTL(pyNam))
                 {
@@ -176,7 +176,7 @@ namespace BLL.Pay
         { 
             pyNamingComponentDB oPyNamingDB = new pyNamingComponentDB();
 
-            if (_CurrentNamingControlDataBase == NamingControlDataBase.CTL)
+            if (_CurrentNamingControlDataBase == NamingControlDataBase.DataBaseCtl)
             {
                 switch (oPyNamingDB.DeleteNamingCTL(pyNam))
                 {
@@ -217,7 +217,7 @@ namespace BLL.Pay
 
             // Unlike single deletes, deleting all entries leaves the cached lists untouched.
             // Callers must refresh them or later lookups will still return removed labels.
-            if (_CurrentNamingControlDataBase == NamingControlDataBase.CTL)
+            if (_CurrentNamingControlDataBase == NamingControlDataBase.DataBaseCtl)
             {
                 switch (oPyNamingDB.DeleteAllNamingCTL())
                 {
@@ -255,7 +255,7 @@ namespace BLL.Pay
         {
 
             // Reads one entry straight from storage, bypassing the caches and the main form check.
-            if (_CurrentNamingControlDataBase == NamingControlDataBase.CTL)
+            if (_CurrentNamingControlDataBase == NamingControlDataBase.DataBaseCtl)
             {
                 switch (pyNamingComponentDB.LoadNamingCTL(pyNam))
                 {
@@ -309,7 +309,7 @@ namespace BLL.Pay
         public ComponentStatus LoadNaming(List<pyNaming> pyNam, NamingControlDataBase _CurrentNamingControlDataBase)
         {
 
-            if (_CurrentNamingControlDataBase == NamingControlDataBase.CTL)
+            if (_CurrentNamingControlDataBase == NamingControlDataBase.DataBaseCtl)
             {
                 switch (pyNamingComponentDB.LoadNamingCTL(pyNam))
                 {

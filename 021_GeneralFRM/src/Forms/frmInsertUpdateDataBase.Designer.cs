@@ -41,7 +41,7 @@ namespace GeneralFRM.Forms
             // labelFennotro1
             // 
             this.labelFennotro1.AutoSize = true;
-            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.Location = new System.Drawing.Point(743, 9);
             this.labelFennotro1.Name = "labelFennotro1";
             this.labelFennotro1.NameField = "";
@@ -101,7 +101,7 @@ namespace GeneralFRM.Forms
             // labelFennotro2
             // 
             this.labelFennotro2.AutoSize = true;
-            this.labelFennotro2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelFennotro2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro2.Location = new System.Drawing.Point(583, 9);
             this.labelFennotro2.Name = "labelFennotro2";
             this.labelFennotro2.NameField = "";
@@ -138,7 +138,7 @@ namespace GeneralFRM.Forms
             // labelFennotro3
             // 
             this.labelFennotro3.AutoSize = true;
-            this.labelFennotro3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelFennotro3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro3.Location = new System.Drawing.Point(276, 9);
             this.labelFennotro3.Name = "labelFennotro3";
             this.labelFennotro3.NameField = "";
@@ -300,7 +300,7 @@ namespace GeneralFRM.Forms
             // lblVersion
             // 
             this.lblVersion.AutoSize = true;
-            this.lblVersion.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblVersion.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblVersion.Location = new System.Drawing.Point(92, 9);
             this.lblVersion.Name = "lblVersion";
             this.lblVersion.NameField = "";

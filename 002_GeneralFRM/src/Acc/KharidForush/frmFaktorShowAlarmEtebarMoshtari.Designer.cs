@@ -70,7 +70,7 @@ namespace Acc.KharidForush
             // lbltxt1
             // 
             this.lbltxt1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lbltxt1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lbltxt1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lbltxt1.ForeColor = System.Drawing.Color.Red;
             this.lbltxt1.Location = new System.Drawing.Point(7, 4);
             this.lbltxt1.Name = "lbltxt1";
@@ -84,7 +84,7 @@ namespace Acc.KharidForush
             // lblNameMablagMande
             // 
             this.lblNameMablagMande.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameMablagMande.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameMablagMande.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameMablagMande.ForeColor = System.Drawing.Color.Blue;
             this.lblNameMablagMande.Location = new System.Drawing.Point(204, 69);
             this.lblNameMablagMande.Name = "lblNameMablagMande";
@@ -98,7 +98,7 @@ namespace Acc.KharidForush
             // lblNameMablagEtebar
             // 
             this.lblNameMablagEtebar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameMablagEtebar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameMablagEtebar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameMablagEtebar.ForeColor = System.Drawing.Color.Blue;
             this.lblNameMablagEtebar.Location = new System.Drawing.Point(204, 101);
             this.lblNameMablagEtebar.Name = "lblNameMablagEtebar";
@@ -112,7 +112,7 @@ namespace Acc.KharidForush
             // lblNameKasri
             // 
             this.lblNameKasri.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameKasri.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameKasri.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKasri.ForeColor = System.Drawing.Color.Red;
             this.lblNameKasri.Location = new System.Drawing.Point(204, 133);
             this.lblNameKasri.Name = "lblNameKasri";

@@ -43,8 +43,8 @@ namespace GeneralFRM.FennotroControl
         }
 
         public LabelAmin ReturnLabelFennotroForDictionary { get; set; }
-        [DefaultValue(NamingControlDataBase.BED)]
-        private NamingControlDataBase _CurrentNamingControlDataBase = NamingControlDataBase.BED;
+        [DefaultValue(NamingControlDataBase.DataBaseSalMali)]
+        private NamingControlDataBase _CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
         public string NameField { get; set; } = "";
         //#####################################################################################################
         public frmLabelFennotroTextByNamingEdit(NamingControlDataBase _CurrentNamingControlDataBase, string _Namefld, string _defultText, LabelAmin labelFennotro)

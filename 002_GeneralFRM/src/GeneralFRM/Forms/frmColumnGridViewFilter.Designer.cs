@@ -364,7 +364,7 @@ namespace GeneralFRM.Forms
             this.txtTaDateNew.CheckDateOnEnterKey = true;
             this.txtTaDateNew.CheckDoreMali = false;
             this.txtTaDateNew.Control1ShowHide = null;
-            this.txtTaDateNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DMY;
+            this.txtTaDateNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTaDateNew.HistoryString = null;
             this.txtTaDateNew.HistoryType = CL.General.HistoyType.Date;
             this.txtTaDateNew.LabelText = "تا تاریخ :";
@@ -388,7 +388,7 @@ namespace GeneralFRM.Forms
             this.txtAzDateNew.CheckDateOnEnterKey = true;
             this.txtAzDateNew.CheckDoreMali = false;
             this.txtAzDateNew.Control1ShowHide = null;
-            this.txtAzDateNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DMY;
+            this.txtAzDateNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAzDateNew.HistoryString = null;
             this.txtAzDateNew.HistoryType = CL.General.HistoyType.Date;
             this.txtAzDateNew.LabelText = "از تاریخ :";

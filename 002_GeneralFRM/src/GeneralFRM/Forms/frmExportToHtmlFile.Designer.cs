@@ -154,7 +154,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSizeFontHeaderColumns.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSizeFontHeaderColumns.AutoSize = true;
-            this.lblSizeFontHeaderColumns.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSizeFontHeaderColumns.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSizeFontHeaderColumns.Location = new System.Drawing.Point(108, 74);
             this.lblSizeFontHeaderColumns.Name = "lblSizeFontHeaderColumns";
             this.lblSizeFontHeaderColumns.NameField = "";
@@ -195,7 +195,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSizeFont.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSizeFont.AutoSize = true;
-            this.lblSizeFont.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSizeFont.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSizeFont.Location = new System.Drawing.Point(108, 48);
             this.lblSizeFont.Name = "lblSizeFont";
             this.lblSizeFont.NameField = "";
@@ -323,7 +323,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileName.AutoSize = true;
-            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileName.Location = new System.Drawing.Point(488, 135);
             this.lblFileName.Name = "lblFileName";
             this.lblFileName.NameField = "";
@@ -336,7 +336,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblExportType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblExportType.AutoSize = true;
-            this.lblExportType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblExportType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblExportType.ForeColor = System.Drawing.SystemColors.Highlight;
             this.lblExportType.Location = new System.Drawing.Point(246, 103);
             this.lblExportType.Name = "lblExportType";
@@ -405,7 +405,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblCellpadding.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCellpadding.AutoSize = true;
-            this.lblCellpadding.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCellpadding.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCellpadding.Location = new System.Drawing.Point(429, 74);
             this.lblCellpadding.Name = "lblCellpadding";
             this.lblCellpadding.NameField = "";
@@ -442,7 +442,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblCellspacing.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCellspacing.AutoSize = true;
-            this.lblCellspacing.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCellspacing.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCellspacing.Location = new System.Drawing.Point(429, 48);
             this.lblCellspacing.Name = "lblCellspacing";
             this.lblCellspacing.NameField = "";
@@ -479,7 +479,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblBorder.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblBorder.AutoSize = true;
-            this.lblBorder.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblBorder.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBorder.Location = new System.Drawing.Point(429, 22);
             this.lblBorder.Name = "lblBorder";
             this.lblBorder.NameField = "";
@@ -564,7 +564,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(166, 210);
             this.lblInform.Name = "lblInform";

@@ -367,7 +367,7 @@ namespace GeneralFRM.Forms
             // lblOnvan4
             // 
             this.lblOnvan4.AutoSize = true;
-            this.lblOnvan4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblOnvan4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblOnvan4.Location = new System.Drawing.Point(233, 45);
             this.lblOnvan4.Name = "lblOnvan4";
             this.lblOnvan4.NameField = "";
@@ -401,7 +401,7 @@ namespace GeneralFRM.Forms
             // lblOnvan3
             // 
             this.lblOnvan3.AutoSize = true;
-            this.lblOnvan3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblOnvan3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblOnvan3.Location = new System.Drawing.Point(538, 45);
             this.lblOnvan3.Name = "lblOnvan3";
             this.lblOnvan3.NameField = "";
@@ -435,7 +435,7 @@ namespace GeneralFRM.Forms
             // lblOnvan2
             // 
             this.lblOnvan2.AutoSize = true;
-            this.lblOnvan2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblOnvan2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblOnvan2.Location = new System.Drawing.Point(233, 19);
             this.lblOnvan2.Name = "lblOnvan2";
             this.lblOnvan2.NameField = "";
@@ -469,7 +469,7 @@ namespace GeneralFRM.Forms
             // lblOnvan1
             // 
             this.lblOnvan1.AutoSize = true;
-            this.lblOnvan1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblOnvan1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblOnvan1.Location = new System.Drawing.Point(538, 19);
             this.lblOnvan1.Name = "lblOnvan1";
             this.lblOnvan1.NameField = "";
@@ -528,7 +528,7 @@ namespace GeneralFRM.Forms
             // lblFormatTypeFormPrintFaktor
             // 
             this.lblFormatTypeFormPrintFaktor.AutoSize = true;
-            this.lblFormatTypeFormPrintFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFormatTypeFormPrintFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFormatTypeFormPrintFaktor.Location = new System.Drawing.Point(161, 16);
             this.lblFormatTypeFormPrintFaktor.Name = "lblFormatTypeFormPrintFaktor";
             this.lblFormatTypeFormPrintFaktor.NameField = "";
@@ -571,7 +571,7 @@ namespace GeneralFRM.Forms
             // lblPrinterName
             // 
             this.lblPrinterName.AutoSize = true;
-            this.lblPrinterName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPrinterName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPrinterName.Location = new System.Drawing.Point(527, 16);
             this.lblPrinterName.Name = "lblPrinterName";
             this.lblPrinterName.NameField = "";
@@ -606,7 +606,7 @@ namespace GeneralFRM.Forms
             // lblNumReport
             // 
             this.lblNumReport.AutoSize = true;
-            this.lblNumReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumReport.Location = new System.Drawing.Point(516, 16);
             this.lblNumReport.Name = "lblNumReport";
             this.lblNumReport.NameField = "";
@@ -640,7 +640,7 @@ namespace GeneralFRM.Forms
             // lblNameReport
             // 
             this.lblNameReport.AutoSize = true;
-            this.lblNameReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameReport.Location = new System.Drawing.Point(366, 16);
             this.lblNameReport.Name = "lblNameReport";
             this.lblNameReport.NameField = "";

@@ -29,7 +29,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblText1FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblText1FontName.AutoSize = true;
-            this.lblText1FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FalseAndSameAsName;
+            this.lblText1FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText1FontName.ForeColor = System.Drawing.Color.Black;
             this.lblText1FontName.Location = new System.Drawing.Point(237, 48);
             this.lblText1FontName.Name = "lblText1FontName";
@@ -133,7 +133,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblText2Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblText2Y.AutoSize = true;
-            this.lblText2Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FalseAndSameAsName;
+            this.lblText2Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText2Y.Location = new System.Drawing.Point(18, 74);
             this.lblText2Y.Name = "lblText2Y";
             this.lblText2Y.NameField = "";
@@ -195,7 +195,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblText2X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblText2X.AutoSize = true;
-            this.lblText2X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FalseAndSameAsName;
+            this.lblText2X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText2X.Location = new System.Drawing.Point(18, 48);
             this.lblText2X.Name = "lblText2X";
             this.lblText2X.NameField = "";
@@ -224,7 +224,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblText2FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblText2FontSize.AutoSize = true;
-            this.lblText2FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FalseAndSameAsName;
+            this.lblText2FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText2FontSize.ForeColor = System.Drawing.Color.Black;
             this.lblText2FontSize.Location = new System.Drawing.Point(237, 74);
             this.lblText2FontSize.Name = "lblText2FontSize";
@@ -265,7 +265,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblText2FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblText2FontName.AutoSize = true;
-            this.lblText2FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FalseAndSameAsName;
+            this.lblText2FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText2FontName.ForeColor = System.Drawing.Color.Black;
             this.lblText2FontName.Location = new System.Drawing.Point(237, 48);
             this.lblText2FontName.Name = "lblText2FontName";
@@ -365,7 +365,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblText3Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblText3Y.AutoSize = true;
-            this.lblText3Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FalseAndSameAsName;
+            this.lblText3Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText3Y.Location = new System.Drawing.Point(18, 74);
             this.lblText3Y.Name = "lblText3Y";
             this.lblText3Y.NameField = "";
@@ -427,7 +427,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblText3X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblText3X.AutoSize = true;
-            this.lblText3X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FalseAndSameAsName;
+            this.lblText3X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText3X.Location = new System.Drawing.Point(18, 48);
             this.lblText3X.Name = "lblText3X";
             this.lblText3X.NameField = "";
@@ -456,7 +456,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblText3FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblText3FontSize.AutoSize = true;
-            this.lblText3FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FalseAndSameAsName;
+            this.lblText3FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText3FontSize.ForeColor = System.Drawing.Color.Black;
             this.lblText3FontSize.Location = new System.Drawing.Point(237, 74);
             this.lblText3FontSize.Name = "lblText3FontSize";
@@ -497,7 +497,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblText3FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblText3FontName.AutoSize = true;
-            this.lblText3FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FalseAndSameAsName;
+            this.lblText3FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText3FontName.ForeColor = System.Drawing.Color.Black;
             this.lblText3FontName.Location = new System.Drawing.Point(237, 48);
             this.lblText3FontName.Name = "lblText3FontName";
@@ -597,7 +597,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblText4Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblText4Y.AutoSize = true;
-            this.lblText4Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FalseAndSameAsName;
+            this.lblText4Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText4Y.Location = new System.Drawing.Point(18, 74);
             this.lblText4Y.Name = "lblText4Y";
             this.lblText4Y.NameField = "";
@@ -659,7 +659,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblText4X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblText4X.AutoSize = true;
-            this.lblText4X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FalseAndSameAsName;
+            this.lblText4X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText4X.Location = new System.Drawing.Point(18, 48);
             this.lblText4X.Name = "lblText4X";
             this.lblText4X.NameField = "";
@@ -688,7 +688,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblText4FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblText4FontSize.AutoSize = true;
-            this.lblText4FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FalseAndSameAsName;
+            this.lblText4FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText4FontSize.ForeColor = System.Drawing.Color.Black;
             this.lblText4FontSize.Location = new System.Drawing.Point(237, 74);
             this.lblText4FontSize.Name = "lblText4FontSize";
@@ -729,7 +729,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblText4FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblText4FontName.AutoSize = true;
-            this.lblText4FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FalseAndSameAsName;
+            this.lblText4FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText4FontName.ForeColor = System.Drawing.Color.Black;
             this.lblText4FontName.Location = new System.Drawing.Point(237, 48);
             this.lblText4FontName.Name = "lblText4FontName";
@@ -863,7 +863,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblPic1H.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPic1H.AutoSize = true;
-            this.lblPic1H.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FalseAndSameAsName;
+            this.lblPic1H.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic1H.Location = new System.Drawing.Point(18, 100);
             this.lblPic1H.Name = "lblPic1H";
             this.lblPic1H.NameField = "";
@@ -901,7 +901,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblPic1W.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPic1W.AutoSize = true;
-            this.lblPic1W.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FalseAndSameAsName;
+            this.lblPic1W.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic1W.Location = new System.Drawing.Point(18, 74);
             this.lblPic1W.Name = "lblPic1W";
             this.lblPic1W.NameField = "";
@@ -915,7 +915,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblPic1Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPic1Y.AutoSize = true;
-            this.lblPic1Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FalseAndSameAsName;
+            this.lblPic1Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic1Y.Location = new System.Drawing.Point(18, 48);
             this.lblPic1Y.Name = "lblPic1Y";
             this.lblPic1Y.NameField = "";
@@ -977,7 +977,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblPic1X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPic1X.AutoSize = true;
-            this.lblPic1X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FalseAndSameAsName;
+            this.lblPic1X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic1X.Location = new System.Drawing.Point(18, 22);
             this.lblPic1X.Name = "lblPic1X";
             this.lblPic1X.NameField = "";
@@ -1046,7 +1046,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblPic2H.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPic2H.AutoSize = true;
-            this.lblPic2H.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FalseAndSameAsName;
+            this.lblPic2H.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic2H.Location = new System.Drawing.Point(18, 100);
             this.lblPic2H.Name = "lblPic2H";
             this.lblPic2H.NameField = "";
@@ -1084,7 +1084,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblPic2W.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPic2W.AutoSize = true;
-            this.lblPic2W.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FalseAndSameAsName;
+            this.lblPic2W.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic2W.Location = new System.Drawing.Point(18, 74);
             this.lblPic2W.Name = "lblPic2W";
             this.lblPic2W.NameField = "";
@@ -1098,7 +1098,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblPic2Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPic2Y.AutoSize = true;
-            this.lblPic2Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FalseAndSameAsName;
+            this.lblPic2Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic2Y.Location = new System.Drawing.Point(18, 48);
             this.lblPic2Y.Name = "lblPic2Y";
             this.lblPic2Y.NameField = "";
@@ -1160,7 +1160,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblPic2X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPic2X.AutoSize = true;
-            this.lblPic2X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FalseAndSameAsName;
+            this.lblPic2X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic2X.Location = new System.Drawing.Point(18, 22);
             this.lblPic2X.Name = "lblPic2X";
             this.lblPic2X.NameField = "";
@@ -1219,7 +1219,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblColumn3X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblColumn3X.AutoSize = true;
-            this.lblColumn3X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FalseAndSameAsName;
+            this.lblColumn3X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblColumn3X.Location = new System.Drawing.Point(88, 42);
             this.lblColumn3X.Name = "lblColumn3X";
             this.lblColumn3X.NameField = "";
@@ -1256,7 +1256,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblColumn2X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblColumn2X.AutoSize = true;
-            this.lblColumn2X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FalseAndSameAsName;
+            this.lblColumn2X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblColumn2X.Location = new System.Drawing.Point(88, 16);
             this.lblColumn2X.Name = "lblColumn2X";
             this.lblColumn2X.NameField = "";

@@ -755,7 +755,7 @@ namespace GeneralFRM.Forms
             // lblNumReport
             // 
             this.lblNumReport.AutoSize = true;
-            this.lblNumReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name;
+            this.lblNumReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumReport.Location = new System.Drawing.Point(516, 16);
             this.lblNumReport.Name = "lblNumReport";
             this.lblNumReport.NameField = "";
@@ -789,7 +789,7 @@ namespace GeneralFRM.Forms
             // lblNameReport
             // 
             this.lblNameReport.AutoSize = true;
-            this.lblNameReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name;
+            this.lblNameReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameReport.Location = new System.Drawing.Point(366, 16);
             this.lblNameReport.Name = "lblNameReport";
             this.lblNameReport.NameField = "";
@@ -823,7 +823,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblText1Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblText1Y.AutoSize = true;
-            this.lblText1Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name;
+            this.lblText1Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText1Y.Location = new System.Drawing.Point(18, 74);
             this.lblText1Y.Name = "lblText1Y";
             this.lblText1Y.NameField = "";
@@ -885,7 +885,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblText1X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblText1X.AutoSize = true;
-            this.lblText1X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name;
+            this.lblText1X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText1X.Location = new System.Drawing.Point(18, 48);
             this.lblText1X.Name = "lblText1X";
             this.lblText1X.NameField = "";
@@ -914,7 +914,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblText1FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblText1FontSize.AutoSize = true;
-            this.lblText1FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name;
+            this.lblText1FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText1FontSize.ForeColor = System.Drawing.Color.Black;
             this.lblText1FontSize.Location = new System.Drawing.Point(237, 74);
             this.lblText1FontSize.Name = "lblText1FontSize";

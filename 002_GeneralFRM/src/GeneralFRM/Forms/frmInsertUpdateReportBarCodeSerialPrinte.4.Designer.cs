@@ -79,7 +79,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblPrinterName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPrinterName.AutoSize = true;
-            this.lblPrinterName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblPrinterName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPrinterName.Location = new System.Drawing.Point(351, 16);
             this.lblPrinterName.Name = "lblPrinterName";
             this.lblPrinterName.NameField = "";
@@ -92,7 +92,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblPageSizeY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPageSizeY.AutoSize = true;
-            this.lblPageSizeY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblPageSizeY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPageSizeY.Location = new System.Drawing.Point(8, 15);
             this.lblPageSizeY.Name = "lblPageSizeY";
             this.lblPageSizeY.NameField = "";
@@ -156,7 +156,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblPageSizeX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPageSizeX.AutoSize = true;
-            this.lblPageSizeX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblPageSizeX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPageSizeX.Location = new System.Drawing.Point(8, 42);
             this.lblPageSizeX.Name = "lblPageSizeX";
             this.lblPageSizeX.NameField = "";
@@ -221,7 +221,7 @@ namespace GeneralFRM.Forms
             this.lblGimat5KalaH.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat5KalaH.AutoSize = true;
-            this.lblGimat5KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat5KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat5KalaH.Location = new System.Drawing.Point(71, 48);
             this.lblGimat5KalaH.Name = "lblGimat5KalaH";
             this.lblGimat5KalaH.NameField = "";
@@ -286,7 +286,7 @@ namespace GeneralFRM.Forms
             this.lblGimat5KalaW.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat5KalaW.AutoSize = true;
-            this.lblGimat5KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat5KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat5KalaW.Location = new System.Drawing.Point(68, 22);
             this.lblGimat5KalaW.Name = "lblGimat5KalaW";
             this.lblGimat5KalaW.NameField = "";
@@ -301,7 +301,7 @@ namespace GeneralFRM.Forms
             this.lblGimat5KalaY.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat5KalaY.AutoSize = true;
-            this.lblGimat5KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat5KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat5KalaY.Location = new System.Drawing.Point(6, 48);
             this.lblGimat5KalaY.Name = "lblGimat5KalaY";
             this.lblGimat5KalaY.NameField = "";
@@ -366,7 +366,7 @@ namespace GeneralFRM.Forms
             this.lblGimat5KalaX.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat5KalaX.AutoSize = true;
-            this.lblGimat5KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat5KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat5KalaX.Location = new System.Drawing.Point(6, 22);
             this.lblGimat5KalaX.Name = "lblGimat5KalaX";
             this.lblGimat5KalaX.NameField = "";
@@ -397,7 +397,7 @@ namespace GeneralFRM.Forms
             this.lblGimat5KalaFontSize.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat5KalaFontSize.AutoSize = true;
-            this.lblGimat5KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat5KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat5KalaFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblGimat5KalaFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblGimat5KalaFontSize.Name = "lblGimat5KalaFontSize";
@@ -440,7 +440,7 @@ namespace GeneralFRM.Forms
             this.lblGimat5KalaFontName.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat5KalaFontName.AutoSize = true;
-            this.lblGimat5KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat5KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat5KalaFontName.ForeColor = System.Drawing.Color.Black;
             this.lblGimat5KalaFontName.Location = new System.Drawing.Point(237, 22);
             this.lblGimat5KalaFontName.Name = "lblGimat5KalaFontName";
@@ -524,7 +524,7 @@ namespace GeneralFRM.Forms
             this.lblGimat4KalaH.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat4KalaH.AutoSize = true;
-            this.lblGimat4KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat4KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat4KalaH.Location = new System.Drawing.Point(71, 48);
             this.lblGimat4KalaH.Name = "lblGimat4KalaH";
             this.lblGimat4KalaH.NameField = "";
@@ -589,7 +589,7 @@ namespace GeneralFRM.Forms
             this.lblGimat4KalaW.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat4KalaW.AutoSize = true;
-            this.lblGimat4KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat4KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat4KalaW.Location = new System.Drawing.Point(68, 22);
             this.lblGimat4KalaW.Name = "lblGimat4KalaW";
             this.lblGimat4KalaW.NameField = "";
@@ -604,7 +604,7 @@ namespace GeneralFRM.Forms
             this.lblGimat4KalaY.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat4KalaY.AutoSize = true;
-            this.lblGimat4KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat4KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat4KalaY.Location = new System.Drawing.Point(6, 48);
             this.lblGimat4KalaY.Name = "lblGimat4KalaY";
             this.lblGimat4KalaY.NameField = "";
@@ -669,7 +669,7 @@ namespace GeneralFRM.Forms
             this.lblGimat4KalaX.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat4KalaX.AutoSize = true;
-            this.lblGimat4KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat4KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat4KalaX.Location = new System.Drawing.Point(6, 22);
             this.lblGimat4KalaX.Name = "lblGimat4KalaX";
             this.lblGimat4KalaX.NameField = "";
@@ -700,7 +700,7 @@ namespace GeneralFRM.Forms
             this.lblGimat4KalaFontSize.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat4KalaFontSize.AutoSize = true;
-            this.lblGimat4KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat4KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat4KalaFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblGimat4KalaFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblGimat4KalaFontSize.Name = "lblGimat4KalaFontSize";
@@ -743,7 +743,7 @@ namespace GeneralFRM.Forms
             this.lblGimat4KalaFontName.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat4KalaFontName.AutoSize = true;
-            this.lblGimat4KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat4KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat4KalaFontName.ForeColor = System.Drawing.Color.Black;
             this.lblGimat4KalaFontName.Location = new System.Drawing.Point(237, 22);
             this.lblGimat4KalaFontName.Name = "lblGimat4KalaFontName";
@@ -827,7 +827,7 @@ namespace GeneralFRM.Forms
             this.lblGimat3KalaH.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat3KalaH.AutoSize = true;
-            this.lblGimat3KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat3KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat3KalaH.Location = new System.Drawing.Point(71, 48);
             this.lblGimat3KalaH.Name = "lblGimat3KalaH";
             this.lblGimat3KalaH.NameField = "";
@@ -892,7 +892,7 @@ namespace GeneralFRM.Forms
             this.lblGimat3KalaW.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat3KalaW.AutoSize = true;
-            this.lblGimat3KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat3KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat3KalaW.Location = new System.Drawing.Point(68, 22);
             this.lblGimat3KalaW.Name = "lblGimat3KalaW";
             this.lblGimat3KalaW.NameField = "";
@@ -907,7 +907,7 @@ namespace GeneralFRM.Forms
             this.lblGimat3KalaY.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat3KalaY.AutoSize = true;
-            this.lblGimat3KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat3KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat3KalaY.Location = new System.Drawing.Point(6, 48);
             this.lblGimat3KalaY.Name = "lblGimat3KalaY";
             this.lblGimat3KalaY.NameField = "";
@@ -972,7 +972,7 @@ namespace GeneralFRM.Forms
             this.lblGimat3KalaX.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat3KalaX.AutoSize = true;
-            this.lblGimat3KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat3KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat3KalaX.Location = new System.Drawing.Point(6, 22);
             this.lblGimat3KalaX.Name = "lblGimat3KalaX";
             this.lblGimat3KalaX.NameField = "";
@@ -1003,7 +1003,7 @@ namespace GeneralFRM.Forms
             this.lblGimat3KalaFontSize.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat3KalaFontSize.AutoSize = true;
-            this.lblGimat3KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat3KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat3KalaFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblGimat3KalaFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblGimat3KalaFontSize.Name = "lblGimat3KalaFontSize";
@@ -1046,7 +1046,7 @@ namespace GeneralFRM.Forms
             this.lblGimat3KalaFontName.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat3KalaFontName.AutoSize = true;
-            this.lblGimat3KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat3KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat3KalaFontName.ForeColor = System.Drawing.Color.Black;
             this.lblGimat3KalaFontName.Location = new System.Drawing.Point(237, 22);
             this.lblGimat3KalaFontName.Name = "lblGimat3KalaFontName";
@@ -1130,7 +1130,7 @@ namespace GeneralFRM.Forms
             this.lblGimatListKalaH.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimatListKalaH.AutoSize = true;
-            this.lblGimatListKalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimatListKalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatListKalaH.Location = new System.Drawing.Point(71, 48);
             this.lblGimatListKalaH.Name = "lblGimatListKalaH";
             this.lblGimatListKalaH.NameField = "";

@@ -57,7 +57,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblTedad1X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedad1X.AutoSize = true;
-            this.lblTedad1X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.lblTedad1X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad1X.Location = new System.Drawing.Point(18, 22);
             this.lblTedad1X.Name = "lblTedad1X";
             this.lblTedad1X.NameField = "";
@@ -86,7 +86,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblTedad1FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedad1FontSize.AutoSize = true;
-            this.lblTedad1FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.lblTedad1FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad1FontSize.ForeColor = System.Drawing.Color.Black;
             this.lblTedad1FontSize.Location = new System.Drawing.Point(237, 48);
             this.lblTedad1FontSize.Name = "lblTedad1FontSize";
@@ -127,7 +127,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblTedad1FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedad1FontName.AutoSize = true;
-            this.lblTedad1FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.lblTedad1FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad1FontName.ForeColor = System.Drawing.Color.Black;
             this.lblTedad1FontName.Location = new System.Drawing.Point(237, 22);
             this.lblTedad1FontName.Name = "lblTedad1FontName";
@@ -230,7 +230,7 @@ namespace GeneralFRM.Forms
             // 
             this.labelFennotro23.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro23.AutoSize = true;
-            this.labelFennotro23.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.labelFennotro23.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro23.Location = new System.Drawing.Point(73, 48);
             this.labelFennotro23.Name = "labelFennotro23";
             this.labelFennotro23.NameField = "";
@@ -292,7 +292,7 @@ namespace GeneralFRM.Forms
             // 
             this.labelFennotro24.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro24.AutoSize = true;
-            this.labelFennotro24.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.labelFennotro24.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro24.Location = new System.Drawing.Point(70, 22);
             this.labelFennotro24.Name = "labelFennotro24";
             this.labelFennotro24.NameField = "";
@@ -306,7 +306,7 @@ namespace GeneralFRM.Forms
             // 
             this.labelFennotro25.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro25.AutoSize = true;
-            this.labelFennotro25.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.labelFennotro25.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro25.Location = new System.Drawing.Point(8, 48);
             this.labelFennotro25.Name = "labelFennotro25";
             this.labelFennotro25.NameField = "";
@@ -368,7 +368,7 @@ namespace GeneralFRM.Forms
             // 
             this.labelFennotro26.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro26.AutoSize = true;
-            this.labelFennotro26.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.labelFennotro26.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro26.Location = new System.Drawing.Point(8, 22);
             this.labelFennotro26.Name = "labelFennotro26";
             this.labelFennotro26.NameField = "";
@@ -397,7 +397,7 @@ namespace GeneralFRM.Forms
             // 
             this.labelFennotro27.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro27.AutoSize = true;
-            this.labelFennotro27.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.labelFennotro27.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro27.ForeColor = System.Drawing.Color.Black;
             this.labelFennotro27.Location = new System.Drawing.Point(258, 48);
             this.labelFennotro27.Name = "labelFennotro27";
@@ -438,7 +438,7 @@ namespace GeneralFRM.Forms
             // 
             this.labelFennotro28.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro28.AutoSize = true;
-            this.labelFennotro28.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.labelFennotro28.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro28.ForeColor = System.Drawing.Color.Black;
             this.labelFennotro28.Location = new System.Drawing.Point(258, 22);
             this.labelFennotro28.Name = "labelFennotro28";
@@ -518,7 +518,7 @@ namespace GeneralFRM.Forms
             // 
             this.labelFennotro17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro17.AutoSize = true;
-            this.labelFennotro17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.labelFennotro17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro17.Location = new System.Drawing.Point(73, 48);
             this.labelFennotro17.Name = "labelFennotro17";
             this.labelFennotro17.NameField = "";
@@ -580,7 +580,7 @@ namespace GeneralFRM.Forms
             // 
             this.labelFennotro18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro18.AutoSize = true;
-            this.labelFennotro18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.labelFennotro18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro18.Location = new System.Drawing.Point(70, 22);
             this.labelFennotro18.Name = "labelFennotro18";
             this.labelFennotro18.NameField = "";
@@ -594,7 +594,7 @@ namespace GeneralFRM.Forms
             // 
             this.labelFennotro19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro19.AutoSize = true;
-            this.labelFennotro19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.labelFennotro19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro19.Location = new System.Drawing.Point(8, 48);
             this.labelFennotro19.Name = "labelFennotro19";
             this.labelFennotro19.NameField = "";
@@ -656,7 +656,7 @@ namespace GeneralFRM.Forms
             // 
             this.labelFennotro20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro20.AutoSize = true;
-            this.labelFennotro20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.labelFennotro20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro20.Location = new System.Drawing.Point(8, 22);
             this.labelFennotro20.Name = "labelFennotro20";
             this.labelFennotro20.NameField = "";
@@ -685,7 +685,7 @@ namespace GeneralFRM.Forms
             // 
             this.labelFennotro21.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro21.AutoSize = true;
-            this.labelFennotro21.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.labelFennotro21.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro21.ForeColor = System.Drawing.Color.Black;
             this.labelFennotro21.Location = new System.Drawing.Point(258, 48);
             this.labelFennotro21.Name = "labelFennotro21";
@@ -726,7 +726,7 @@ namespace GeneralFRM.Forms
             // 
             this.labelFennotro22.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro22.AutoSize = true;
-            this.labelFennotro22.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.labelFennotro22.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro22.ForeColor = System.Drawing.Color.Black;
             this.labelFennotro22.Location = new System.Drawing.Point(258, 22);
             this.labelFennotro22.Name = "labelFennotro22";
@@ -806,7 +806,7 @@ namespace GeneralFRM.Forms
             // 
             this.labelFennotro9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro9.AutoSize = true;
-            this.labelFennotro9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.labelFennotro9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro9.Location = new System.Drawing.Point(73, 48);
             this.labelFennotro9.Name = "labelFennotro9";
             this.labelFennotro9.NameField = "";
@@ -820,7 +820,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblHeadGrp8Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHeadGrp8Y.AutoSize = true;
-            this.lblHeadGrp8Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.lblHeadGrp8Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHeadGrp8Y.Location = new System.Drawing.Point(8, 48);
             this.lblHeadGrp8Y.Name = "lblHeadGrp8Y";
             this.lblHeadGrp8Y.NameField = "";
@@ -930,7 +930,7 @@ namespace GeneralFRM.Forms
             // 
             this.labelFennotro10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro10.AutoSize = true;
-            this.labelFennotro10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.labelFennotro10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro10.Location = new System.Drawing.Point(70, 22);
             this.labelFennotro10.Name = "labelFennotro10";
             this.labelFennotro10.NameField = "";
@@ -944,7 +944,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblHeadGrp8X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHeadGrp8X.AutoSize = true;
-            this.lblHeadGrp8X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.lblHeadGrp8X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHeadGrp8X.Location = new System.Drawing.Point(8, 22);
             this.lblHeadGrp8X.Name = "lblHeadGrp8X";
             this.lblHeadGrp8X.NameField = "";
@@ -973,7 +973,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblHeadGrp8FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHeadGrp8FontSize.AutoSize = true;
-            this.lblHeadGrp8FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.lblHeadGrp8FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHeadGrp8FontSize.ForeColor = System.Drawing.Color.Black;
             this.lblHeadGrp8FontSize.Location = new System.Drawing.Point(258, 48);
             this.lblHeadGrp8FontSize.Name = "lblHeadGrp8FontSize";
@@ -1014,7 +1014,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblHeadGrp8FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHeadGrp8FontName.AutoSize = true;
-            this.lblHeadGrp8FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.lblHeadGrp8FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHeadGrp8FontName.ForeColor = System.Drawing.Color.Black;
             this.lblHeadGrp8FontName.Location = new System.Drawing.Point(258, 22);
             this.lblHeadGrp8FontName.Name = "lblHeadGrp8FontName";
@@ -1094,7 +1094,7 @@ namespace GeneralFRM.Forms
             // 
             this.labelFennotro7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro7.AutoSize = true;
-            this.labelFennotro7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.labelFennotro7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro7.Location = new System.Drawing.Point(73, 48);
             this.labelFennotro7.Name = "labelFennotro7";
             this.labelFennotro7.NameField = "";
@@ -1156,7 +1156,7 @@ namespace GeneralFRM.Forms
             // 
             this.labelFennotro8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro8.AutoSize = true;
-            this.labelFennotro8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.labelFennotro8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro8.Location = new System.Drawing.Point(70, 22);
             this.labelFennotro8.Name = "labelFennotro8";
             this.labelFennotro8.NameField = "";
@@ -1170,7 +1170,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblHeadGrp6Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHeadGrp6Y.AutoSize = true;
-            this.lblHeadGrp6Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FennotroControl;
+            this.lblHeadGrp6Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHeadGrp6Y.Location = new System.Drawing.Point(8, 48);
             this.lblHeadGrp6Y.Name = "lblHeadGrp6Y";
             this.lblHeadGrp6Y.NameField = "";

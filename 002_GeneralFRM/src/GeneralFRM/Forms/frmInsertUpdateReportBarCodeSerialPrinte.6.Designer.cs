@@ -68,7 +68,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblArtMarkaz3Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblArtMarkaz3Y.AutoSize = true;
-            this.lblArtMarkaz3Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotSet;
+            this.lblArtMarkaz3Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblArtMarkaz3Y.Location = new System.Drawing.Point(18, 48);
             this.lblArtMarkaz3Y.Name = "lblArtMarkaz3Y";
             this.lblArtMarkaz3Y.NameField = "";
@@ -130,7 +130,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblArtMarkaz3X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblArtMarkaz3X.AutoSize = true;
-            this.lblArtMarkaz3X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotSet;
+            this.lblArtMarkaz3X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblArtMarkaz3X.Location = new System.Drawing.Point(18, 22);
             this.lblArtMarkaz3X.Name = "lblArtMarkaz3X";
             this.lblArtMarkaz3X.NameField = "";
@@ -159,7 +159,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblArtMarkaz3FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblArtMarkaz3FontSize.AutoSize = true;
-            this.lblArtMarkaz3FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotSet;
+            this.lblArtMarkaz3FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblArtMarkaz3FontSize.ForeColor = System.Drawing.Color.Black;
             this.lblArtMarkaz3FontSize.Location = new System.Drawing.Point(237, 48);
             this.lblArtMarkaz3FontSize.Name = "lblArtMarkaz3FontSize";
@@ -200,7 +200,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblArtMarkaz3FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblArtMarkaz3FontName.AutoSize = true;
-            this.lblArtMarkaz3FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotSet;
+            this.lblArtMarkaz3FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblArtMarkaz3FontName.ForeColor = System.Drawing.Color.Black;
             this.lblArtMarkaz3FontName.Location = new System.Drawing.Point(237, 22);
             this.lblArtMarkaz3FontName.Name = "lblArtMarkaz3FontName";
@@ -276,7 +276,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblArtMarkaz2Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblArtMarkaz2Y.AutoSize = true;
-            this.lblArtMarkaz2Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotSet;
+            this.lblArtMarkaz2Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblArtMarkaz2Y.Location = new System.Drawing.Point(18, 48);
             this.lblArtMarkaz2Y.Name = "lblArtMarkaz2Y";
             this.lblArtMarkaz2Y.NameField = "";
@@ -338,7 +338,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblArtMarkaz2X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblArtMarkaz2X.AutoSize = true;
-            this.lblArtMarkaz2X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotSet;
+            this.lblArtMarkaz2X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblArtMarkaz2X.Location = new System.Drawing.Point(18, 22);
             this.lblArtMarkaz2X.Name = "lblArtMarkaz2X";
             this.lblArtMarkaz2X.NameField = "";
@@ -367,7 +367,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblArtMarkaz2FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblArtMarkaz2FontSize.AutoSize = true;
-            this.lblArtMarkaz2FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotSet;
+            this.lblArtMarkaz2FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblArtMarkaz2FontSize.ForeColor = System.Drawing.Color.Black;
             this.lblArtMarkaz2FontSize.Location = new System.Drawing.Point(237, 48);
             this.lblArtMarkaz2FontSize.Name = "lblArtMarkaz2FontSize";
@@ -408,7 +408,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblArtMarkaz2FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblArtMarkaz2FontName.AutoSize = true;
-            this.lblArtMarkaz2FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotSet;
+            this.lblArtMarkaz2FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblArtMarkaz2FontName.ForeColor = System.Drawing.Color.Black;
             this.lblArtMarkaz2FontName.Location = new System.Drawing.Point(237, 22);
             this.lblArtMarkaz2FontName.Name = "lblArtMarkaz2FontName";
@@ -484,7 +484,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblArtMarkaz1Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblArtMarkaz1Y.AutoSize = true;
-            this.lblArtMarkaz1Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotSet;
+            this.lblArtMarkaz1Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblArtMarkaz1Y.Location = new System.Drawing.Point(18, 48);
             this.lblArtMarkaz1Y.Name = "lblArtMarkaz1Y";
             this.lblArtMarkaz1Y.NameField = "";
@@ -546,7 +546,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblArtMarkaz1X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblArtMarkaz1X.AutoSize = true;
-            this.lblArtMarkaz1X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotSet;
+            this.lblArtMarkaz1X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblArtMarkaz1X.Location = new System.Drawing.Point(18, 22);
             this.lblArtMarkaz1X.Name = "lblArtMarkaz1X";
             this.lblArtMarkaz1X.NameField = "";
@@ -575,7 +575,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblArtMarkaz1FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblArtMarkaz1FontSize.AutoSize = true;
-            this.lblArtMarkaz1FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotSet;
+            this.lblArtMarkaz1FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblArtMarkaz1FontSize.ForeColor = System.Drawing.Color.Black;
             this.lblArtMarkaz1FontSize.Location = new System.Drawing.Point(237, 48);
             this.lblArtMarkaz1FontSize.Name = "lblArtMarkaz1FontSize";
@@ -616,7 +616,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblArtMarkaz1FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblArtMarkaz1FontName.AutoSize = true;
-            this.lblArtMarkaz1FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotSet;
+            this.lblArtMarkaz1FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblArtMarkaz1FontName.ForeColor = System.Drawing.Color.Black;
             this.lblArtMarkaz1FontName.Location = new System.Drawing.Point(237, 22);
             this.lblArtMarkaz1FontName.Name = "lblArtMarkaz1FontName";
@@ -692,7 +692,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblArtHesabY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblArtHesabY.AutoSize = true;
-            this.lblArtHesabY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotSet;
+            this.lblArtHesabY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblArtHesabY.Location = new System.Drawing.Point(18, 48);
             this.lblArtHesabY.Name = "lblArtHesabY";
             this.lblArtHesabY.NameField = "";
@@ -754,7 +754,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblArtHesabX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblArtHesabX.AutoSize = true;
-            this.lblArtHesabX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotSet;
+            this.lblArtHesabX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblArtHesabX.Location = new System.Drawing.Point(18, 22);
             this.lblArtHesabX.Name = "lblArtHesabX";
             this.lblArtHesabX.NameField = "";
@@ -783,7 +783,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblArtHesabFontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblArtHesabFontSize.AutoSize = true;
-            this.lblArtHesabFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotSet;
+            this.lblArtHesabFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblArtHesabFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblArtHesabFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblArtHesabFontSize.Name = "lblArtHesabFontSize";
@@ -824,7 +824,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblArtHesabFontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblArtHesabFontName.AutoSize = true;
-            this.lblArtHesabFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotSet;
+            this.lblArtHesabFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblArtHesabFontName.ForeColor = System.Drawing.Color.Black;
             this.lblArtHesabFontName.Location = new System.Drawing.Point(237, 22);
             this.lblArtHesabFontName.Name = "lblArtHesabFontName";
@@ -900,7 +900,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblTedad2Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedad2Y.AutoSize = true;
-            this.lblTedad2Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotSet;
+            this.lblTedad2Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad2Y.Location = new System.Drawing.Point(18, 48);
             this.lblTedad2Y.Name = "lblTedad2Y";
             this.lblTedad2Y.NameField = "";
@@ -962,7 +962,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblTedad2X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedad2X.AutoSize = true;
-            this.lblTedad2X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotSet;
+            this.lblTedad2X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad2X.Location = new System.Drawing.Point(18, 22);
             this.lblTedad2X.Name = "lblTedad2X";
             this.lblTedad2X.NameField = "";
@@ -991,7 +991,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblTedad2FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedad2FontSize.AutoSize = true;
-            this.lblTedad2FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotSet;
+            this.lblTedad2FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad2FontSize.ForeColor = System.Drawing.Color.Black;
             this.lblTedad2FontSize.Location = new System.Drawing.Point(237, 48);
             this.lblTedad2FontSize.Name = "lblTedad2FontSize";
@@ -1032,7 +1032,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblTedad2FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedad2FontName.AutoSize = true;
-            this.lblTedad2FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotSet;
+            this.lblTedad2FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad2FontName.ForeColor = System.Drawing.Color.Black;
             this.lblTedad2FontName.Location = new System.Drawing.Point(237, 22);
             this.lblTedad2FontName.Name = "lblTedad2FontName";
@@ -1108,7 +1108,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblTedad1Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedad1Y.AutoSize = true;
-            this.lblTedad1Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotSet;
+            this.lblTedad1Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad1Y.Location = new System.Drawing.Point(18, 48);
             this.lblTedad1Y.Name = "lblTedad1Y";
             this.lblTedad1Y.NameField = "";

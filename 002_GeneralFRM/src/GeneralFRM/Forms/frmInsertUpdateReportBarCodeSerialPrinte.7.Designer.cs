@@ -40,7 +40,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp6X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp6X.AutoSize = true;
-			this.lblHeadGrp6X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp6X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp6X.Location = new System.Drawing.Point(8, 22);
 			this.lblHeadGrp6X.Name = "lblHeadGrp6X";
 			this.lblHeadGrp6X.NameField = "";
@@ -69,7 +69,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp6FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp6FontSize.AutoSize = true;
-			this.lblHeadGrp6FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp6FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp6FontSize.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadGrp6FontSize.Location = new System.Drawing.Point(258, 48);
 			this.lblHeadGrp6FontSize.Name = "lblHeadGrp6FontSize";
@@ -110,7 +110,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp6FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp6FontName.AutoSize = true;
-			this.lblHeadGrp6FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp6FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp6FontName.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadGrp6FontName.Location = new System.Drawing.Point(258, 22);
 			this.lblHeadGrp6FontName.Name = "lblHeadGrp6FontName";
@@ -190,7 +190,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.labelFennotro15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.labelFennotro15.AutoSize = true;
-			this.labelFennotro15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.labelFennotro15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.labelFennotro15.Location = new System.Drawing.Point(71, 48);
 			this.labelFennotro15.Name = "labelFennotro15";
 			this.labelFennotro15.NameField = "";
@@ -252,7 +252,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.labelFennotro16.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.labelFennotro16.AutoSize = true;
-			this.labelFennotro16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.labelFennotro16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.labelFennotro16.Location = new System.Drawing.Point(68, 22);
 			this.labelFennotro16.Name = "labelFennotro16";
 			this.labelFennotro16.NameField = "";
@@ -266,7 +266,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp7Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp7Y.AutoSize = true;
-			this.lblHeadGrp7Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp7Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp7Y.Location = new System.Drawing.Point(6, 48);
 			this.lblHeadGrp7Y.Name = "lblHeadGrp7Y";
 			this.lblHeadGrp7Y.NameField = "";
@@ -328,7 +328,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp7X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp7X.AutoSize = true;
-			this.lblHeadGrp7X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp7X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp7X.Location = new System.Drawing.Point(6, 22);
 			this.lblHeadGrp7X.Name = "lblHeadGrp7X";
 			this.lblHeadGrp7X.NameField = "";
@@ -357,7 +357,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp7FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp7FontSize.AutoSize = true;
-			this.lblHeadGrp7FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp7FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp7FontSize.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadGrp7FontSize.Location = new System.Drawing.Point(258, 48);
 			this.lblHeadGrp7FontSize.Name = "lblHeadGrp7FontSize";
@@ -398,7 +398,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp7FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp7FontName.AutoSize = true;
-			this.lblHeadGrp7FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp7FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp7FontName.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadGrp7FontName.Location = new System.Drawing.Point(258, 22);
 			this.lblHeadGrp7FontName.Name = "lblHeadGrp7FontName";
@@ -478,7 +478,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.labelFennotro13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.labelFennotro13.AutoSize = true;
-			this.labelFennotro13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.labelFennotro13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.labelFennotro13.Location = new System.Drawing.Point(71, 48);
 			this.labelFennotro13.Name = "labelFennotro13";
 			this.labelFennotro13.NameField = "";
@@ -540,7 +540,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.labelFennotro14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.labelFennotro14.AutoSize = true;
-			this.labelFennotro14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.labelFennotro14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.labelFennotro14.Location = new System.Drawing.Point(68, 22);
 			this.labelFennotro14.Name = "labelFennotro14";
 			this.labelFennotro14.NameField = "";
@@ -554,7 +554,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp5Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp5Y.AutoSize = true;
-			this.lblHeadGrp5Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp5Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp5Y.Location = new System.Drawing.Point(6, 48);
 			this.lblHeadGrp5Y.Name = "lblHeadGrp5Y";
 			this.lblHeadGrp5Y.NameField = "";
@@ -616,7 +616,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp5X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp5X.AutoSize = true;
-			this.lblHeadGrp5X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp5X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp5X.Location = new System.Drawing.Point(6, 22);
 			this.lblHeadGrp5X.Name = "lblHeadGrp5X";
 			this.lblHeadGrp5X.NameField = "";
@@ -645,7 +645,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp5FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp5FontSize.AutoSize = true;
-			this.lblHeadGrp5FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp5FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp5FontSize.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadGrp5FontSize.Location = new System.Drawing.Point(258, 48);
 			this.lblHeadGrp5FontSize.Name = "lblHeadGrp5FontSize";
@@ -686,7 +686,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp5FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp5FontName.AutoSize = true;
-			this.lblHeadGrp5FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp5FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp5FontName.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadGrp5FontName.Location = new System.Drawing.Point(258, 22);
 			this.lblHeadGrp5FontName.Name = "lblHeadGrp5FontName";
@@ -766,7 +766,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.labelFennotro5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.labelFennotro5.AutoSize = true;
-			this.labelFennotro5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.labelFennotro5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.labelFennotro5.Location = new System.Drawing.Point(73, 48);
 			this.labelFennotro5.Name = "labelFennotro5";
 			this.labelFennotro5.NameField = "";
@@ -828,7 +828,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.labelFennotro6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.labelFennotro6.AutoSize = true;
-			this.labelFennotro6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.labelFennotro6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.labelFennotro6.Location = new System.Drawing.Point(70, 22);
 			this.labelFennotro6.Name = "labelFennotro6";
 			this.labelFennotro6.NameField = "";
@@ -842,7 +842,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp4Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp4Y.AutoSize = true;
-			this.lblHeadGrp4Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp4Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp4Y.Location = new System.Drawing.Point(8, 48);
 			this.lblHeadGrp4Y.Name = "lblHeadGrp4Y";
 			this.lblHeadGrp4Y.NameField = "";
@@ -904,7 +904,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp4X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp4X.AutoSize = true;
-			this.lblHeadGrp4X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp4X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp4X.Location = new System.Drawing.Point(8, 22);
 			this.lblHeadGrp4X.Name = "lblHeadGrp4X";
 			this.lblHeadGrp4X.NameField = "";
@@ -933,7 +933,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp4FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp4FontSize.AutoSize = true;
-			this.lblHeadGrp4FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp4FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp4FontSize.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadGrp4FontSize.Location = new System.Drawing.Point(258, 48);
 			this.lblHeadGrp4FontSize.Name = "lblHeadGrp4FontSize";
@@ -974,7 +974,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp4FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp4FontName.AutoSize = true;
-			this.lblHeadGrp4FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp4FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp4FontName.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadGrp4FontName.Location = new System.Drawing.Point(258, 22);
 			this.lblHeadGrp4FontName.Name = "lblHeadGrp4FontName";
@@ -1054,7 +1054,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.labelFennotro11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.labelFennotro11.AutoSize = true;
-			this.labelFennotro11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.labelFennotro11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.labelFennotro11.Location = new System.Drawing.Point(71, 48);
 			this.labelFennotro11.Name = "labelFennotro11";
 			this.labelFennotro11.NameField = "";
@@ -1116,7 +1116,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.labelFennotro12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.labelFennotro12.AutoSize = true;
-			this.labelFennotro12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.labelFennotro12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.labelFennotro12.Location = new System.Drawing.Point(68, 22);
 			this.labelFennotro12.Name = "labelFennotro12";
 			this.labelFennotro12.NameField = "";
@@ -1130,7 +1130,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp3Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp3Y.AutoSize = true;
-			this.lblHeadGrp3Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp3Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp3Y.Location = new System.Drawing.Point(6, 48);
 			this.lblHeadGrp3Y.Name = "lblHeadGrp3Y";
 			this.lblHeadGrp3Y.NameField = "";

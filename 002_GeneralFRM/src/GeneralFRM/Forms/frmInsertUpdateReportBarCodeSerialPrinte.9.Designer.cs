@@ -55,7 +55,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblHeadDate1X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHeadDate1X.AutoSize = true;
-            this.lblHeadDate1X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WindowXp;
+            this.lblHeadDate1X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHeadDate1X.Location = new System.Drawing.Point(18, 22);
             this.lblHeadDate1X.Name = "lblHeadDate1X";
             this.lblHeadDate1X.NameField = "";
@@ -84,7 +84,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblHeadDate1FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHeadDate1FontSize.AutoSize = true;
-            this.lblHeadDate1FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WindowXp;
+            this.lblHeadDate1FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHeadDate1FontSize.ForeColor = System.Drawing.Color.Black;
             this.lblHeadDate1FontSize.Location = new System.Drawing.Point(227, 48);
             this.lblHeadDate1FontSize.Name = "lblHeadDate1FontSize";
@@ -125,7 +125,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblHeadDate1FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHeadDate1FontName.AutoSize = true;
-            this.lblHeadDate1FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WindowXp;
+            this.lblHeadDate1FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHeadDate1FontName.ForeColor = System.Drawing.Color.Black;
             this.lblHeadDate1FontName.Location = new System.Drawing.Point(227, 22);
             this.lblHeadDate1FontName.Name = "lblHeadDate1FontName";
@@ -201,7 +201,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblHeadNum2Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHeadNum2Y.AutoSize = true;
-            this.lblHeadNum2Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WindowXp;
+            this.lblHeadNum2Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHeadNum2Y.Location = new System.Drawing.Point(8, 48);
             this.lblHeadNum2Y.Name = "lblHeadNum2Y";
             this.lblHeadNum2Y.NameField = "";
@@ -263,7 +263,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblHeadNum2X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHeadNum2X.AutoSize = true;
-            this.lblHeadNum2X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WindowXp;
+            this.lblHeadNum2X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHeadNum2X.Location = new System.Drawing.Point(8, 22);
             this.lblHeadNum2X.Name = "lblHeadNum2X";
             this.lblHeadNum2X.NameField = "";
@@ -292,7 +292,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblHeadNum2FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHeadNum2FontSize.AutoSize = true;
-            this.lblHeadNum2FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WindowXp;
+            this.lblHeadNum2FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHeadNum2FontSize.ForeColor = System.Drawing.Color.Black;
             this.lblHeadNum2FontSize.Location = new System.Drawing.Point(227, 48);
             this.lblHeadNum2FontSize.Name = "lblHeadNum2FontSize";
@@ -333,7 +333,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblHeadNum2FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHeadNum2FontName.AutoSize = true;
-            this.lblHeadNum2FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WindowXp;
+            this.lblHeadNum2FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHeadNum2FontName.ForeColor = System.Drawing.Color.Black;
             this.lblHeadNum2FontName.Location = new System.Drawing.Point(227, 22);
             this.lblHeadNum2FontName.Name = "lblHeadNum2FontName";

@@ -56,7 +56,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimatKalaW.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimatKalaW.AutoSize = true;
-            this.lblGimatKalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblGimatKalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatKalaW.Location = new System.Drawing.Point(68, 22);
             this.lblGimatKalaW.Name = "lblGimatKalaW";
             this.lblGimatKalaW.NameField = "";
@@ -70,7 +70,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimatKalaY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimatKalaY.AutoSize = true;
-            this.lblGimatKalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblGimatKalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatKalaY.Location = new System.Drawing.Point(6, 48);
             this.lblGimatKalaY.Name = "lblGimatKalaY";
             this.lblGimatKalaY.NameField = "";
@@ -132,7 +132,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimatKalaX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimatKalaX.AutoSize = true;
-            this.lblGimatKalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblGimatKalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatKalaX.Location = new System.Drawing.Point(6, 22);
             this.lblGimatKalaX.Name = "lblGimatKalaX";
             this.lblGimatKalaX.NameField = "";
@@ -161,7 +161,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimatKalaFontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimatKalaFontSize.AutoSize = true;
-            this.lblGimatKalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblGimatKalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatKalaFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblGimatKalaFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblGimatKalaFontSize.Name = "lblGimatKalaFontSize";
@@ -202,7 +202,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimatKalaFontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimatKalaFontName.AutoSize = true;
-            this.lblGimatKalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblGimatKalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatKalaFontName.ForeColor = System.Drawing.Color.Black;
             this.lblGimatKalaFontName.Location = new System.Drawing.Point(237, 22);
             this.lblGimatKalaFontName.Name = "lblGimatKalaFontName";
@@ -314,7 +314,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblPicKalaH.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPicKalaH.AutoSize = true;
-            this.lblPicKalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblPicKalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPicKalaH.Location = new System.Drawing.Point(7, 100);
             this.lblPicKalaH.Name = "lblPicKalaH";
             this.lblPicKalaH.NameField = "";
@@ -352,7 +352,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblPicKalaW.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPicKalaW.AutoSize = true;
-            this.lblPicKalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblPicKalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPicKalaW.Location = new System.Drawing.Point(7, 74);
             this.lblPicKalaW.Name = "lblPicKalaW";
             this.lblPicKalaW.NameField = "";
@@ -366,7 +366,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblPicKalaY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPicKalaY.AutoSize = true;
-            this.lblPicKalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblPicKalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPicKalaY.Location = new System.Drawing.Point(7, 48);
             this.lblPicKalaY.Name = "lblPicKalaY";
             this.lblPicKalaY.NameField = "";
@@ -428,7 +428,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblPicKalaX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPicKalaX.AutoSize = true;
-            this.lblPicKalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblPicKalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPicKalaX.Location = new System.Drawing.Point(7, 22);
             this.lblPicKalaX.Name = "lblPicKalaX";
             this.lblPicKalaX.NameField = "";
@@ -466,7 +466,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblBarCodeH.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblBarCodeH.AutoSize = true;
-            this.lblBarCodeH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblBarCodeH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBarCodeH.Location = new System.Drawing.Point(71, 48);
             this.lblBarCodeH.Name = "lblBarCodeH";
             this.lblBarCodeH.NameField = "";
@@ -528,7 +528,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblBarCodeW.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblBarCodeW.AutoSize = true;
-            this.lblBarCodeW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblBarCodeW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBarCodeW.Location = new System.Drawing.Point(68, 22);
             this.lblBarCodeW.Name = "lblBarCodeW";
             this.lblBarCodeW.NameField = "";
@@ -542,7 +542,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblBarCodeY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblBarCodeY.AutoSize = true;
-            this.lblBarCodeY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblBarCodeY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBarCodeY.Location = new System.Drawing.Point(6, 48);
             this.lblBarCodeY.Name = "lblBarCodeY";
             this.lblBarCodeY.NameField = "";
@@ -604,7 +604,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblBarCodeX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblBarCodeX.AutoSize = true;
-            this.lblBarCodeX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblBarCodeX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBarCodeX.Location = new System.Drawing.Point(6, 22);
             this.lblBarCodeX.Name = "lblBarCodeX";
             this.lblBarCodeX.NameField = "";
@@ -633,7 +633,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblBarCodeFontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblBarCodeFontSize.AutoSize = true;
-            this.lblBarCodeFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblBarCodeFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBarCodeFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblBarCodeFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblBarCodeFontSize.Name = "lblBarCodeFontSize";
@@ -674,7 +674,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblBarCodeFontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblBarCodeFontName.AutoSize = true;
-            this.lblBarCodeFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblBarCodeFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBarCodeFontName.ForeColor = System.Drawing.Color.Black;
             this.lblBarCodeFontName.Location = new System.Drawing.Point(237, 22);
             this.lblBarCodeFontName.Name = "lblBarCodeFontName";
@@ -750,7 +750,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSerialY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSerialY.AutoSize = true;
-            this.lblSerialY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblSerialY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSerialY.Location = new System.Drawing.Point(7, 48);
             this.lblSerialY.Name = "lblSerialY";
             this.lblSerialY.NameField = "";
@@ -812,7 +812,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSerialX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSerialX.AutoSize = true;
-            this.lblSerialX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblSerialX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSerialX.Location = new System.Drawing.Point(7, 22);
             this.lblSerialX.Name = "lblSerialX";
             this.lblSerialX.NameField = "";
@@ -841,7 +841,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSerialFontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSerialFontSize.AutoSize = true;
-            this.lblSerialFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblSerialFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSerialFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblSerialFontSize.Location = new System.Drawing.Point(195, 48);
             this.lblSerialFontSize.Name = "lblSerialFontSize";
@@ -882,7 +882,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSerialFontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSerialFontName.AutoSize = true;
-            this.lblSerialFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblSerialFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSerialFontName.ForeColor = System.Drawing.Color.Black;
             this.lblSerialFontName.Location = new System.Drawing.Point(195, 22);
             this.lblSerialFontName.Name = "lblSerialFontName";
@@ -962,7 +962,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblNameKalaH.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNameKalaH.AutoSize = true;
-            this.lblNameKalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblNameKalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKalaH.Location = new System.Drawing.Point(71, 48);
             this.lblNameKalaH.Name = "lblNameKalaH";
             this.lblNameKalaH.NameField = "";
@@ -1024,7 +1024,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblNameKalaW.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNameKalaW.AutoSize = true;
-            this.lblNameKalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblNameKalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKalaW.Location = new System.Drawing.Point(68, 22);
             this.lblNameKalaW.Name = "lblNameKalaW";
             this.lblNameKalaW.NameField = "";
@@ -1038,7 +1038,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblNameKalaY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNameKalaY.AutoSize = true;
-            this.lblNameKalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblNameKalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKalaY.Location = new System.Drawing.Point(6, 48);
             this.lblNameKalaY.Name = "lblNameKalaY";
             this.lblNameKalaY.NameField = "";
@@ -1100,7 +1100,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblNameKalaX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNameKalaX.AutoSize = true;
-            this.lblNameKalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblNameKalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKalaX.Location = new System.Drawing.Point(6, 22);
             this.lblNameKalaX.Name = "lblNameKalaX";
             this.lblNameKalaX.NameField = "";
@@ -1129,7 +1129,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblNameKalaFontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNameKalaFontSize.AutoSize = true;
-            this.lblNameKalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblNameKalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKalaFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblNameKalaFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblNameKalaFontSize.Name = "lblNameKalaFontSize";
@@ -1170,7 +1170,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblNameKalaFontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNameKalaFontName.AutoSize = true;
-            this.lblNameKalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBase;
+            this.lblNameKalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKalaFontName.ForeColor = System.Drawing.Color.Black;
             this.lblNameKalaFontName.Location = new System.Drawing.Point(237, 22);
             this.lblNameKalaFontName.Name = "lblNameKalaFontName";

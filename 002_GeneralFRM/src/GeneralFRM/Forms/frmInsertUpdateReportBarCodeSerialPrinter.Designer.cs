@@ -4,7 +4,7 @@ namespace GeneralFRM.Forms
     {
         private void InitializeComponentPart4()
         {
-            this.lblGimatListKalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimatListKalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatListKalaW.Location = new System.Drawing.Point(68, 22);
             this.lblGimatListKalaW.Name = "lblGimatListKalaW";
             this.lblGimatListKalaW.NameField = "";
@@ -17,7 +17,7 @@ namespace GeneralFRM.Forms
 
             this.lblGimatListKalaY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimatListKalaY.AutoSize = true;
-            this.lblGimatListKalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimatListKalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatListKalaY.Location = new System.Drawing.Point(6, 48);
             this.lblGimatListKalaY.Name = "lblGimatListKalaY";
             this.lblGimatListKalaY.NameField = "";
@@ -80,7 +80,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimatListKalaX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimatListKalaX.AutoSize = true;
-            this.lblGimatListKalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimatListKalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatListKalaX.Location = new System.Drawing.Point(6, 22);
             this.lblGimatListKalaX.Name = "lblGimatListKalaX";
             this.lblGimatListKalaX.NameField = "";
@@ -109,7 +109,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimatListKalaFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimatListKalaFontSize.AutoSize = true;
-            this.lblGimatListKalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimatListKalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatListKalaFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblGimatListKalaFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblGimatListKalaFontSize.Name = "lblGimatListKalaFontSize";
@@ -150,7 +150,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimatListKalaFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimatListKalaFontName.AutoSize = true;
-            this.lblGimatListKalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimatListKalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatListKalaFontName.ForeColor = System.Drawing.Color.Black;
             this.lblGimatListKalaFontName.Location = new System.Drawing.Point(237, 22);
             this.lblGimatListKalaFontName.Name = "lblGimatListKalaFontName";
@@ -230,7 +230,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimat2KalaH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimat2KalaH.AutoSize = true;
-            this.lblGimat2KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimat2KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat2KalaH.Location = new System.Drawing.Point(71, 48);
             this.lblGimat2KalaH.Name = "lblGimat2KalaH";
             this.lblGimat2KalaH.NameField = "";
@@ -292,7 +292,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimat2KalaW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimat2KalaW.AutoSize = true;
-            this.lblGimat2KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimat2KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat2KalaW.Location = new System.Drawing.Point(68, 22);
             this.lblGimat2KalaW.Name = "lblGimat2KalaW";
             this.lblGimat2KalaW.NameField = "";
@@ -306,7 +306,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimat2KalaY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimat2KalaY.AutoSize = true;
-            this.lblGimat2KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimat2KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat2KalaY.Location = new System.Drawing.Point(6, 48);
             this.lblGimat2KalaY.Name = "lblGimat2KalaY";
             this.lblGimat2KalaY.NameField = "";
@@ -368,7 +368,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimat2KalaX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimat2KalaX.AutoSize = true;
-            this.lblGimat2KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimat2KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat2KalaX.Location = new System.Drawing.Point(6, 22);
             this.lblGimat2KalaX.Name = "lblGimat2KalaX";
             this.lblGimat2KalaX.NameField = "";
@@ -397,7 +397,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimat2KalaFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimat2KalaFontSize.AutoSize = true;
-            this.lblGimat2KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimat2KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat2KalaFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblGimat2KalaFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblGimat2KalaFontSize.Name = "lblGimat2KalaFontSize";
@@ -438,7 +438,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimat2KalaFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimat2KalaFontName.AutoSize = true;
-            this.lblGimat2KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimat2KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat2KalaFontName.ForeColor = System.Drawing.Color.Black;
             this.lblGimat2KalaFontName.Location = new System.Drawing.Point(237, 22);
             this.lblGimat2KalaFontName.Name = "lblGimat2KalaFontName";
@@ -518,7 +518,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSayer1KalaH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblSayer1KalaH.AutoSize = true;
-            this.lblSayer1KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblSayer1KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSayer1KalaH.Location = new System.Drawing.Point(71, 48);
             this.lblSayer1KalaH.Name = "lblSayer1KalaH";
             this.lblSayer1KalaH.NameField = "";
@@ -580,7 +580,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSayer1KalaW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblSayer1KalaW.AutoSize = true;
-            this.lblSayer1KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblSayer1KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSayer1KalaW.Location = new System.Drawing.Point(68, 22);
             this.lblSayer1KalaW.Name = "lblSayer1KalaW";
             this.lblSayer1KalaW.NameField = "";
@@ -594,7 +594,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSayer1KalaY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblSayer1KalaY.AutoSize = true;
-            this.lblSayer1KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblSayer1KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSayer1KalaY.Location = new System.Drawing.Point(6, 48);
             this.lblSayer1KalaY.Name = "lblSayer1KalaY";
             this.lblSayer1KalaY.NameField = "";
@@ -656,7 +656,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSayer1KalaX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblSayer1KalaX.AutoSize = true;
-            this.lblSayer1KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblSayer1KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSayer1KalaX.Location = new System.Drawing.Point(6, 22);
             this.lblSayer1KalaX.Name = "lblSayer1KalaX";
             this.lblSayer1KalaX.NameField = "";
@@ -685,7 +685,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSayer1KalaFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblSayer1KalaFontSize.AutoSize = true;
-            this.lblSayer1KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblSayer1KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSayer1KalaFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblSayer1KalaFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblSayer1KalaFontSize.Name = "lblSayer1KalaFontSize";
@@ -726,7 +726,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSayer1KalaFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblSayer1KalaFontName.AutoSize = true;
-            this.lblSayer1KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblSayer1KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSayer1KalaFontName.ForeColor = System.Drawing.Color.Black;
             this.lblSayer1KalaFontName.Location = new System.Drawing.Point(237, 22);
             this.lblSayer1KalaFontName.Name = "lblSayer1KalaFontName";
@@ -806,7 +806,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblEsteghrar1KalaH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblEsteghrar1KalaH.AutoSize = true;
-            this.lblEsteghrar1KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblEsteghrar1KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEsteghrar1KalaH.Location = new System.Drawing.Point(71, 48);
             this.lblEsteghrar1KalaH.Name = "lblEsteghrar1KalaH";
             this.lblEsteghrar1KalaH.NameField = "";
@@ -868,7 +868,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblEsteghrar1KalaW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblEsteghrar1KalaW.AutoSize = true;
-            this.lblEsteghrar1KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblEsteghrar1KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEsteghrar1KalaW.Location = new System.Drawing.Point(68, 22);
             this.lblEsteghrar1KalaW.Name = "lblEsteghrar1KalaW";
             this.lblEsteghrar1KalaW.NameField = "";
@@ -882,7 +882,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblEsteghrar1KalaY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblEsteghrar1KalaY.AutoSize = true;
-            this.lblEsteghrar1KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblEsteghrar1KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEsteghrar1KalaY.Location = new System.Drawing.Point(6, 48);
             this.lblEsteghrar1KalaY.Name = "lblEsteghrar1KalaY";
             this.lblEsteghrar1KalaY.NameField = "";
@@ -944,7 +944,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblEsteghrar1KalaX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblEsteghrar1KalaX.AutoSize = true;
-            this.lblEsteghrar1KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblEsteghrar1KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEsteghrar1KalaX.Location = new System.Drawing.Point(6, 22);
             this.lblEsteghrar1KalaX.Name = "lblEsteghrar1KalaX";
             this.lblEsteghrar1KalaX.NameField = "";
@@ -973,7 +973,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblEsteghrar1KalaFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblEsteghrar1KalaFontSize.AutoSize = true;
-            this.lblEsteghrar1KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblEsteghrar1KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEsteghrar1KalaFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblEsteghrar1KalaFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblEsteghrar1KalaFontSize.Name = "lblEsteghrar1KalaFontSize";
@@ -1014,7 +1014,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblEsteghrar1KalaFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblEsteghrar1KalaFontName.AutoSize = true;
-            this.lblEsteghrar1KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblEsteghrar1KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEsteghrar1KalaFontName.ForeColor = System.Drawing.Color.Black;
             this.lblEsteghrar1KalaFontName.Location = new System.Drawing.Point(237, 22);
             this.lblEsteghrar1KalaFontName.Name = "lblEsteghrar1KalaFontName";
@@ -1094,7 +1094,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimatKalaH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimatKalaH.AutoSize = true;
-            this.lblGimatKalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimatKalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatKalaH.Location = new System.Drawing.Point(71, 48);
             this.lblGimatKalaH.Name = "lblGimatKalaH";
             this.lblGimatKalaH.NameField = "";

@@ -256,7 +256,7 @@ namespace GeneralFRM.Forms {
             // lblNumReport
             // 
             this.lblNumReport.AutoSize = true;
-            this.lblNumReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumReport.Location = new System.Drawing.Point(516, 16);
             this.lblNumReport.Name = "lblNumReport";
             this.lblNumReport.NameField = "";
@@ -290,7 +290,7 @@ namespace GeneralFRM.Forms {
             // lblNameReport
             // 
             this.lblNameReport.AutoSize = true;
-            this.lblNameReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameReport.Location = new System.Drawing.Point(366, 16);
             this.lblNameReport.Name = "lblNameReport";
             this.lblNameReport.NameField = "";
@@ -346,7 +346,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNameCartH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNameCartH.AutoSize = true;
-            this.lblNameCartH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameCartH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameCartH.Location = new System.Drawing.Point(71, 48);
             this.lblNameCartH.Name = "lblNameCartH";
             this.lblNameCartH.NameField = "";
@@ -408,7 +408,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNameCartW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNameCartW.AutoSize = true;
-            this.lblNameCartW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameCartW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameCartW.Location = new System.Drawing.Point(68, 22);
             this.lblNameCartW.Name = "lblNameCartW";
             this.lblNameCartW.NameField = "";
@@ -422,7 +422,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNameCartY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNameCartY.AutoSize = true;
-            this.lblNameCartY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameCartY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameCartY.Location = new System.Drawing.Point(6, 48);
             this.lblNameCartY.Name = "lblNameCartY";
             this.lblNameCartY.NameField = "";
@@ -484,7 +484,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNameCartX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNameCartX.AutoSize = true;
-            this.lblNameCartX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameCartX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameCartX.Location = new System.Drawing.Point(6, 22);
             this.lblNameCartX.Name = "lblNameCartX";
             this.lblNameCartX.NameField = "";
@@ -513,7 +513,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNameCartFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNameCartFontSize.AutoSize = true;
-            this.lblNameCartFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameCartFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameCartFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblNameCartFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblNameCartFontSize.Name = "lblNameCartFontSize";
@@ -554,7 +554,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNameCartFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNameCartFontName.AutoSize = true;
-            this.lblNameCartFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameCartFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameCartFontName.ForeColor = System.Drawing.Color.Black;
             this.lblNameCartFontName.Location = new System.Drawing.Point(237, 22);
             this.lblNameCartFontName.Name = "lblNameCartFontName";
@@ -634,7 +634,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblCodeCartH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCodeCartH.AutoSize = true;
-            this.lblCodeCartH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeCartH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeCartH.Location = new System.Drawing.Point(71, 48);
             this.lblCodeCartH.Name = "lblCodeCartH";
             this.lblCodeCartH.NameField = "";
@@ -696,7 +696,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblCodeCartW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCodeCartW.AutoSize = true;
-            this.lblCodeCartW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeCartW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeCartW.Location = new System.Drawing.Point(68, 22);
             this.lblCodeCartW.Name = "lblCodeCartW";
             this.lblCodeCartW.NameField = "";
@@ -710,7 +710,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblCodeCartY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCodeCartY.AutoSize = true;
-            this.lblCodeCartY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeCartY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeCartY.Location = new System.Drawing.Point(6, 48);
             this.lblCodeCartY.Name = "lblCodeCartY";
             this.lblCodeCartY.NameField = "";
@@ -772,7 +772,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblCodeCartX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCodeCartX.AutoSize = true;
-            this.lblCodeCartX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeCartX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeCartX.Location = new System.Drawing.Point(6, 22);
             this.lblCodeCartX.Name = "lblCodeCartX";
             this.lblCodeCartX.NameField = "";
@@ -801,7 +801,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblCodeCartFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCodeCartFontSize.AutoSize = true;
-            this.lblCodeCartFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeCartFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeCartFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblCodeCartFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblCodeCartFontSize.Name = "lblCodeCartFontSize";
@@ -842,7 +842,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblCodeCartFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCodeCartFontName.AutoSize = true;
-            this.lblCodeCartFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeCartFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeCartFontName.ForeColor = System.Drawing.Color.Black;
             this.lblCodeCartFontName.Location = new System.Drawing.Point(237, 22);
             this.lblCodeCartFontName.Name = "lblCodeCartFontName";
@@ -922,7 +922,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNumPelakH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumPelakH.AutoSize = true;
-            this.lblNumPelakH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelakH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelakH.Location = new System.Drawing.Point(71, 48);
             this.lblNumPelakH.Name = "lblNumPelakH";
             this.lblNumPelakH.NameField = "";
@@ -984,7 +984,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNumPelakW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumPelakW.AutoSize = true;
-            this.lblNumPelakW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelakW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelakW.Location = new System.Drawing.Point(68, 22);
             this.lblNumPelakW.Name = "lblNumPelakW";
             this.lblNumPelakW.NameField = "";
@@ -998,7 +998,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNumPelakY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumPelakY.AutoSize = true;
-            this.lblNumPelakY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelakY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelakY.Location = new System.Drawing.Point(6, 48);
             this.lblNumPelakY.Name = "lblNumPelakY";
             this.lblNumPelakY.NameField = "";
@@ -1060,7 +1060,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNumPelakX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumPelakX.AutoSize = true;
-            this.lblNumPelakX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelakX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelakX.Location = new System.Drawing.Point(6, 22);
             this.lblNumPelakX.Name = "lblNumPelakX";
             this.lblNumPelakX.NameField = "";
@@ -1089,7 +1089,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNumPelakFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumPelakFontSize.AutoSize = true;
-            this.lblNumPelakFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelakFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelakFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblNumPelakFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblNumPelakFontSize.Name = "lblNumPelakFontSize";
@@ -1130,7 +1130,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNumPelakFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumPelakFontName.AutoSize = true;
-            this.lblNumPelakFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelakFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelakFontName.ForeColor = System.Drawing.Color.Black;
             this.lblNumPelakFontName.Location = new System.Drawing.Point(237, 22);
             this.lblNumPelakFontName.Name = "lblNumPelakFontName";
@@ -1228,7 +1228,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNumPelakPicH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumPelakPicH.AutoSize = true;
-            this.lblNumPelakPicH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelakPicH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelakPicH.Location = new System.Drawing.Point(119, 43);
             this.lblNumPelakPicH.Name = "lblNumPelakPicH";
             this.lblNumPelakPicH.NameField = "";
@@ -1266,7 +1266,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNumPelakPicW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumPelakPicW.AutoSize = true;
-            this.lblNumPelakPicW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelakPicW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelakPicW.Location = new System.Drawing.Point(119, 17);
             this.lblNumPelakPicW.Name = "lblNumPelakPicW";
             this.lblNumPelakPicW.NameField = "";
@@ -1280,7 +1280,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNumPelakPicY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumPelakPicY.AutoSize = true;
-            this.lblNumPelakPicY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelakPicY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelakPicY.Location = new System.Drawing.Point(7, 43);
             this.lblNumPelakPicY.Name = "lblNumPelakPicY";
             this.lblNumPelakPicY.NameField = "";
@@ -1342,7 +1342,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNumPelakPicX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumPelakPicX.AutoSize = true;
-            this.lblNumPelakPicX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelakPicX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelakPicX.Location = new System.Drawing.Point(7, 17);
             this.lblNumPelakPicX.Name = "lblNumPelakPicX";
             this.lblNumPelakPicX.NameField = "";
@@ -1398,7 +1398,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblCodeCartPicH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCodeCartPicH.AutoSize = true;
-            this.lblCodeCartPicH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeCartPicH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeCartPicH.Location = new System.Drawing.Point(119, 43);
             this.lblCodeCartPicH.Name = "lblCodeCartPicH";
             this.lblCodeCartPicH.NameField = "";
@@ -1436,7 +1436,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblCodeCartPicW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCodeCartPicW.AutoSize = true;
-            this.lblCodeCartPicW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeCartPicW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeCartPicW.Location = new System.Drawing.Point(119, 17);
             this.lblCodeCartPicW.Name = "lblCodeCartPicW";
             this.lblCodeCartPicW.NameField = "";
@@ -1450,7 +1450,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblCodeCartPicY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCodeCartPicY.AutoSize = true;
-            this.lblCodeCartPicY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeCartPicY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeCartPicY.Location = new System.Drawing.Point(7, 43);
             this.lblCodeCartPicY.Name = "lblCodeCartPicY";
             this.lblCodeCartPicY.NameField = "";
@@ -1512,7 +1512,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblCodeCartPicX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCodeCartPicX.AutoSize = true;
-            this.lblCodeCartPicX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeCartPicX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeCartPicX.Location = new System.Drawing.Point(7, 17);
             this.lblCodeCartPicX.Name = "lblCodeCartPicX";
             this.lblCodeCartPicX.NameField = "";
@@ -1592,7 +1592,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblPrinterName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblPrinterName.AutoSize = true;
-            this.lblPrinterName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPrinterName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPrinterName.Location = new System.Drawing.Point(525, 16);
             this.lblPrinterName.Name = "lblPrinterName";
             this.lblPrinterName.NameField = "";
@@ -1605,7 +1605,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblPageSizeY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblPageSizeY.AutoSize = true;
-            this.lblPageSizeY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPageSizeY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPageSizeY.Location = new System.Drawing.Point(182, 15);
             this.lblPageSizeY.Name = "lblPageSizeY";
             this.lblPageSizeY.NameField = "";
@@ -1667,7 +1667,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblPageSizeX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblPageSizeX.AutoSize = true;
-            this.lblPageSizeX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPageSizeX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPageSizeX.Location = new System.Drawing.Point(182, 42);
             this.lblPageSizeX.Name = "lblPageSizeX";
             this.lblPageSizeX.NameField = "";
@@ -1702,7 +1702,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText1Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText1Y.AutoSize = true;
-            this.lblText1Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText1Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText1Y.Location = new System.Drawing.Point(18, 74);
             this.lblText1Y.Name = "lblText1Y";
             this.lblText1Y.NameField = "";
@@ -1764,7 +1764,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText1X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText1X.AutoSize = true;
-            this.lblText1X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText1X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText1X.Location = new System.Drawing.Point(18, 48);
             this.lblText1X.Name = "lblText1X";
             this.lblText1X.NameField = "";
@@ -1793,7 +1793,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText1FontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText1FontSize.AutoSize = true;
-            this.lblText1FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText1FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText1FontSize.ForeColor = System.Drawing.Color.Black;
             this.lblText1FontSize.Location = new System.Drawing.Point(237, 74);
             this.lblText1FontSize.Name = "lblText1FontSize";
@@ -1834,7 +1834,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText1FontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText1FontName.AutoSize = true;
-            this.lblText1FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText1FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText1FontName.ForeColor = System.Drawing.Color.Black;
             this.lblText1FontName.Location = new System.Drawing.Point(237, 48);
             this.lblText1FontName.Name = "lblText1FontName";
@@ -1968,7 +1968,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblPic2H.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblPic2H.AutoSize = true;
-            this.lblPic2H.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPic2H.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic2H.Location = new System.Drawing.Point(18, 100);
             this.lblPic2H.Name = "lblPic2H";
             this.lblPic2H.NameField = "";
@@ -2006,7 +2006,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblPic2W.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblPic2W.AutoSize = true;
-            this.lblPic2W.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPic2W.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic2W.Location = new System.Drawing.Point(18, 74);
             this.lblPic2W.Name = "lblPic2W";
             this.lblPic2W.NameField = "";
@@ -2020,7 +2020,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblPic2Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblPic2Y.AutoSize = true;
-            this.lblPic2Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPic2Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic2Y.Location = new System.Drawing.Point(18, 48);
             this.lblPic2Y.Name = "lblPic2Y";
             this.lblPic2Y.NameField = "";
@@ -2082,7 +2082,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblPic2X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblPic2X.AutoSize = true;
-            this.lblPic2X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPic2X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic2X.Location = new System.Drawing.Point(18, 22);
             this.lblPic2X.Name = "lblPic2X";
             this.lblPic2X.NameField = "";
@@ -2117,7 +2117,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText2Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText2Y.AutoSize = true;
-            this.lblText2Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText2Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText2Y.Location = new System.Drawing.Point(18, 74);
             this.lblText2Y.Name = "lblText2Y";
             this.lblText2Y.NameField = "";
@@ -2179,7 +2179,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText2X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText2X.AutoSize = true;
-            this.lblText2X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText2X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText2X.Location = new System.Drawing.Point(18, 48);
             this.lblText2X.Name = "lblText2X";
             this.lblText2X.NameField = "";
@@ -2208,7 +2208,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText2FontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText2FontSize.AutoSize = true;
-            this.lblText2FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText2FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText2FontSize.ForeColor = System.Drawing.Color.Black;
             this.lblText2FontSize.Location = new System.Drawing.Point(237, 74);
             this.lblText2FontSize.Name = "lblText2FontSize";
@@ -2249,7 +2249,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText2FontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText2FontName.AutoSize = true;
-            this.lblText2FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText2FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText2FontName.ForeColor = System.Drawing.Color.Black;
             this.lblText2FontName.Location = new System.Drawing.Point(237, 48);
             this.lblText2FontName.Name = "lblText2FontName";
@@ -2349,7 +2349,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText3Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText3Y.AutoSize = true;
-            this.lblText3Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText3Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText3Y.Location = new System.Drawing.Point(18, 74);
             this.lblText3Y.Name = "lblText3Y";
             this.lblText3Y.NameField = "";
@@ -2411,7 +2411,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText3X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText3X.AutoSize = true;
-            this.lblText3X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText3X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText3X.Location = new System.Drawing.Point(18, 48);
             this.lblText3X.Name = "lblText3X";
             this.lblText3X.NameField = "";
@@ -2440,7 +2440,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText3FontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText3FontSize.AutoSize = true;
-            this.lblText3FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText3FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText3FontSize.ForeColor = System.Drawing.Color.Black;
             this.lblText3FontSize.Location = new System.Drawing.Point(237, 74);
             this.lblText3FontSize.Name = "lblText3FontSize";
@@ -2481,7 +2481,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText3FontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText3FontName.AutoSize = true;
-            this.lblText3FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText3FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText3FontName.ForeColor = System.Drawing.Color.Black;
             this.lblText3FontName.Location = new System.Drawing.Point(237, 48);
             this.lblText3FontName.Name = "lblText3FontName";
@@ -2615,7 +2615,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblPic1H.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblPic1H.AutoSize = true;
-            this.lblPic1H.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPic1H.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic1H.Location = new System.Drawing.Point(18, 100);
             this.lblPic1H.Name = "lblPic1H";
             this.lblPic1H.NameField = "";
@@ -2653,7 +2653,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblPic1W.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblPic1W.AutoSize = true;
-            this.lblPic1W.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPic1W.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic1W.Location = new System.Drawing.Point(18, 74);
             this.lblPic1W.Name = "lblPic1W";
             this.lblPic1W.NameField = "";
@@ -2667,7 +2667,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblPic1Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblPic1Y.AutoSize = true;
-            this.lblPic1Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPic1Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic1Y.Location = new System.Drawing.Point(18, 48);
             this.lblPic1Y.Name = "lblPic1Y";
             this.lblPic1Y.NameField = "";
@@ -2729,7 +2729,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblPic1X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblPic1X.AutoSize = true;
-            this.lblPic1X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPic1X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic1X.Location = new System.Drawing.Point(18, 22);
             this.lblPic1X.Name = "lblPic1X";
             this.lblPic1X.NameField = "";
@@ -2764,7 +2764,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText4Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText4Y.AutoSize = true;
-            this.lblText4Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText4Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText4Y.Location = new System.Drawing.Point(18, 74);
             this.lblText4Y.Name = "lblText4Y";
             this.lblText4Y.NameField = "";
@@ -2826,7 +2826,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText4X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText4X.AutoSize = true;
-            this.lblText4X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText4X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText4X.Location = new System.Drawing.Point(18, 48);
             this.lblText4X.Name = "lblText4X";
             this.lblText4X.NameField = "";
@@ -2855,7 +2855,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText4FontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText4FontSize.AutoSize = true;
-            this.lblText4FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText4FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText4FontSize.ForeColor = System.Drawing.Color.Black;
             this.lblText4FontSize.Location = new System.Drawing.Point(237, 74);
             this.lblText4FontSize.Name = "lblText4FontSize";
@@ -2896,7 +2896,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText4FontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText4FontName.AutoSize = true;
-            this.lblText4FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText4FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText4FontName.ForeColor = System.Drawing.Color.Black;
             this.lblText4FontName.Location = new System.Drawing.Point(237, 48);
             this.lblText4FontName.Name = "lblText4FontName";

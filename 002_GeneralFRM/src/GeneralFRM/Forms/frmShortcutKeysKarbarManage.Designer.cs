@@ -107,7 +107,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblTextMenu.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTextMenu.AutoSize = true;
-            this.lblTextMenu.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Non;
+            this.lblTextMenu.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTextMenu.ForeColor = System.Drawing.Color.Navy;
             this.lblTextMenu.Location = new System.Drawing.Point(623, 33);
             this.lblTextMenu.Name = "lblTextMenu";

@@ -64,7 +64,7 @@ namespace GeneralFRM.Forms
             // lblMasir
             // 
             this.lblMasir.AutoSize = true;
-            this.lblMasir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Normal;
+            this.lblMasir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMasir.Location = new System.Drawing.Point(728, 9);
             this.lblMasir.Name = "lblMasir";
             this.lblMasir.NameField = "";

@@ -811,7 +811,7 @@ namespace cynevo.code
                 BLL.Pay.pyGadavelComponent pyGdlB = new BLL.Pay.pyGadavelComponent();
                 // Fills the code and type from the serial already set on pyGdl, using the pay-row
                 // table list.
-                pyGdlB.LoadGadavelFromSerial(pyGdl,CL.General.GadavelControlDataBase.pyGadavelListPaySatr);
+                pyGdlB.LoadGadavelFromSerial(pyGdl,CL.General.GadavelControlDataBase.DataBaseSalMali);
             }
 
 

@@ -315,7 +315,7 @@ namespace cynevo.renvivex
         /// </summary>
         private string ReturnNameField(string _NameField, string _Default)
         {
-            return pyNamingComponent.ReturnNameField(_NameField, _Default, NamingControlDataBase.mdb);
+            return pyNamingComponent.ReturnNameField(_NameField, _Default, NamingControlDataBase.DataBaseSalMali);
         }
     }
 }

@@ -76,8 +76,8 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.cmbMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbMah.ButtonShowHide = null;
             this.cmbMah.Control1ShowHide = null;
-            this.cmbMah.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbMah.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbMah.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbMah.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbMah.ForeColor = System.Drawing.Color.Blue;
             this.cmbMah.HistoryString = null;
             this.cmbMah.HistoryType = CL.General.HistoyType.Text;
@@ -136,7 +136,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.txtTozihatMosaede.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTozihatMosaede.ButtonShowHide = null;
             this.txtTozihatMosaede.Control1ShowHide = null;
-            this.txtTozihatMosaede.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTozihatMosaede.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihatMosaede.HistoryString = "MosaedeDarkhast_Tozihat";
             this.txtTozihatMosaede.HistoryType = CL.General.HistoyType.Text;
             this.txtTozihatMosaede.InsertVirgol = false;
@@ -168,7 +168,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.txtSharhMosaede.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharhMosaede.ButtonShowHide = null;
             this.txtSharhMosaede.Control1ShowHide = null;
-            this.txtSharhMosaede.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSharhMosaede.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhMosaede.HistoryString = "MosaedeDarkhast_Sharh";
             this.txtSharhMosaede.HistoryType = CL.General.HistoyType.Text;
             this.txtSharhMosaede.InsertVirgol = false;
@@ -203,7 +203,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.txtDateMosaede.CheckDateOnEnterKey = true;
             this.txtDateMosaede.CheckDoreMali = true;
             this.txtDateMosaede.Control1ShowHide = null;
-            this.txtDateMosaede.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateMosaede.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateMosaede.HistoryString = "MosaedeDarkhast_Date";
             this.txtDateMosaede.HistoryType = CL.General.HistoyType.Date;
             this.txtDateMosaede.LabelText = "تاریخ :";

@@ -299,8 +299,8 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.cmbMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbMah.ButtonShowHide = null;
             this.cmbMah.Control1ShowHide = null;
-            this.cmbMah.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbMah.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbMah.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbMah.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbMah.Enabled = false;
             this.cmbMah.ForeColor = System.Drawing.Color.Blue;
             this.cmbMah.HistoryString = null;

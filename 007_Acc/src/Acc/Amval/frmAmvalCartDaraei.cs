@@ -777,7 +777,7 @@ namespace Acc.Amval
 			// 
 			this.lblNameCartGaranti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblNameCartGaranti.AutoSize = true;
-			this.lblNameCartGaranti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.lblNameCartGaranti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblNameCartGaranti.Location = new System.Drawing.Point(550, 18);
 			this.lblNameCartGaranti.Name = "lblNameCartGaranti";
 			this.lblNameCartGaranti.NameField = "";
@@ -790,7 +790,7 @@ namespace Acc.Amval
 			// 
 			this.lblCodeCartGaranti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblCodeCartGaranti.AutoSize = true;
-			this.lblCodeCartGaranti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.lblCodeCartGaranti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblCodeCartGaranti.Location = new System.Drawing.Point(767, 18);
 			this.lblCodeCartGaranti.Name = "lblCodeCartGaranti";
 			this.lblCodeCartGaranti.NameField = "";
@@ -896,7 +896,7 @@ namespace Acc.Amval
 			// 
 			this.lblMablagGimatTamamShodeEbtedaieDore.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblMablagGimatTamamShodeEbtedaieDore.AutoSize = true;
-			this.lblMablagGimatTamamShodeEbtedaieDore.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.lblMablagGimatTamamShodeEbtedaieDore.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblMablagGimatTamamShodeEbtedaieDore.Location = new System.Drawing.Point(123, 126);
 			this.lblMablagGimatTamamShodeEbtedaieDore.Name = "lblMablagGimatTamamShodeEbtedaieDore";
 			this.lblMablagGimatTamamShodeEbtedaieDore.NameField = "";
@@ -910,7 +910,7 @@ namespace Acc.Amval
 			// 
 			this.lblMablagArz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblMablagArz.AutoSize = true;
-			this.lblMablagArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.lblMablagArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblMablagArz.Enabled = false;
 			this.lblMablagArz.ForeColor = System.Drawing.Color.Navy;
 			this.lblMablagArz.Location = new System.Drawing.Point(123, 153);
@@ -950,7 +950,7 @@ namespace Acc.Amval
 			// 
 			this.lblMablagKharid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblMablagKharid.AutoSize = true;
-			this.lblMablagKharid.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.lblMablagKharid.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblMablagKharid.Location = new System.Drawing.Point(123, 74);
 			this.lblMablagKharid.Name = "lblMablagKharid";
 			this.lblMablagKharid.NameField = "";
@@ -964,7 +964,7 @@ namespace Acc.Amval
 			// 
 			this.lblNumPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblNumPelak.AutoSize = true;
-			this.lblNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.lblNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblNumPelak.Location = new System.Drawing.Point(384, 21);
 			this.lblNumPelak.Name = "lblNumPelak";
 			this.lblNumPelak.NameField = "";
@@ -1106,7 +1106,7 @@ namespace Acc.Amval
 			// 
 			this.lblMablagEstehlakGhabl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblMablagEstehlakGhabl.AutoSize = true;
-			this.lblMablagEstehlakGhabl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.lblMablagEstehlakGhabl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblMablagEstehlakGhabl.Location = new System.Drawing.Point(123, 100);
 			this.lblMablagEstehlakGhabl.Name = "lblMablagEstehlakGhabl";
 			this.lblMablagEstehlakGhabl.NameField = "";
@@ -1119,7 +1119,7 @@ namespace Acc.Amval
 			// lblTimeMohasebe
 			// 
 			this.lblTimeMohasebe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.lblTimeMohasebe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.lblTimeMohasebe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblTimeMohasebe.ForeColor = System.Drawing.Color.Navy;
 			this.lblTimeMohasebe.Location = new System.Drawing.Point(144, 46);
 			this.lblTimeMohasebe.Name = "lblTimeMohasebe";
@@ -1178,7 +1178,7 @@ namespace Acc.Amval
 			// 
 			this.lblTypeMohasebe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblTypeMohasebe.AutoSize = true;
-			this.lblTypeMohasebe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.lblTypeMohasebe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblTypeMohasebe.Location = new System.Drawing.Point(381, 46);
 			this.lblTypeMohasebe.Name = "lblTypeMohasebe";
 			this.lblTypeMohasebe.NameField = "";
@@ -1445,7 +1445,7 @@ namespace Acc.Amval
 			// 
 			this.lblNumSanadDasti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblNumSanadDasti.AutoSize = true;
-			this.lblNumSanadDasti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.lblNumSanadDasti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblNumSanadDasti.Location = new System.Drawing.Point(379, 22);
 			this.lblNumSanadDasti.Name = "lblNumSanadDasti";
 			this.lblNumSanadDasti.NameField = "";
@@ -1540,7 +1540,7 @@ namespace Acc.Amval
 			// 
 			this.btnNameMoshtariDasti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnNameMoshtariDasti.AutoSize = true;
-			this.btnNameMoshtariDasti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.btnNameMoshtariDasti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.btnNameMoshtariDasti.Location = new System.Drawing.Point(298, 50);
 			this.btnNameMoshtariDasti.Name = "btnNameMoshtariDasti";
 			this.btnNameMoshtariDasti.NameField = "";
@@ -1567,7 +1567,7 @@ namespace Acc.Amval
 			// 
 			this.lblNumFaktorDasti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblNumFaktorDasti.AutoSize = true;
-			this.lblNumFaktorDasti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.lblNumFaktorDasti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblNumFaktorDasti.Location = new System.Drawing.Point(280, 22);
 			this.lblNumFaktorDasti.Name = "lblNumFaktorDasti";
 			this.lblNumFaktorDasti.NameField = "";
@@ -1745,7 +1745,7 @@ namespace Acc.Amval
 			// 
 			this.lblNumBargeResidAnbarDasti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblNumBargeResidAnbarDasti.AutoSize = true;
-			this.lblNumBargeResidAnbarDasti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.lblNumBargeResidAnbarDasti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblNumBargeResidAnbarDasti.Location = new System.Drawing.Point(280, 22);
 			this.lblNumBargeResidAnbarDasti.Name = "lblNumBargeResidAnbarDasti";
 			this.lblNumBargeResidAnbarDasti.NameField = "";
@@ -1796,7 +1796,7 @@ namespace Acc.Amval
 			// 
 			this.lblNumBargeHavaleAnbarDasti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblNumBargeHavaleAnbarDasti.AutoSize = true;
-			this.lblNumBargeHavaleAnbarDasti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.lblNumBargeHavaleAnbarDasti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblNumBargeHavaleAnbarDasti.Location = new System.Drawing.Point(280, 48);
 			this.lblNumBargeHavaleAnbarDasti.Name = "lblNumBargeHavaleAnbarDasti";
 			this.lblNumBargeHavaleAnbarDasti.NameField = "";
@@ -1907,7 +1907,7 @@ namespace Acc.Amval
 			// 
 			this.txtMahalEsteghrar1.ButtonShowHide = null;
 			this.tableLayoutPanel1.SetColumnSpan(this.txtMahalEsteghrar1, 2);
-			this.txtMahalEsteghrar1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.txtMahalEsteghrar1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtMahalEsteghrar1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.txtMahalEsteghrar1.HistoryString = null;
 			this.txtMahalEsteghrar1.HistoryType = CL.General.HistoyType.None;
@@ -1937,7 +1937,7 @@ namespace Acc.Amval
 			// 
 			this.txtMahalEsteghrar2.ButtonShowHide = null;
 			this.tableLayoutPanel1.SetColumnSpan(this.txtMahalEsteghrar2, 2);
-			this.txtMahalEsteghrar2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.txtMahalEsteghrar2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtMahalEsteghrar2.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.txtMahalEsteghrar2.HistoryString = null;
 			this.txtMahalEsteghrar2.HistoryType = CL.General.HistoyType.None;
@@ -1966,7 +1966,7 @@ namespace Acc.Amval
 			// txtSayerMoshakhasat1
 			// 
 			this.txtSayerMoshakhasat1.ButtonShowHide = null;
-			this.txtSayerMoshakhasat1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.txtSayerMoshakhasat1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtSayerMoshakhasat1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.txtSayerMoshakhasat1.HistoryString = null;
 			this.txtSayerMoshakhasat1.HistoryType = CL.General.HistoyType.None;
@@ -1995,7 +1995,7 @@ namespace Acc.Amval
 			// txtSayerMoshakhasat3
 			// 
 			this.txtSayerMoshakhasat3.ButtonShowHide = null;
-			this.txtSayerMoshakhasat3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.txtSayerMoshakhasat3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtSayerMoshakhasat3.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.txtSayerMoshakhasat3.HistoryString = null;
 			this.txtSayerMoshakhasat3.HistoryType = CL.General.HistoyType.None;
@@ -2024,7 +2024,7 @@ namespace Acc.Amval
 			// txtSayerMoshakhasat5
 			// 
 			this.txtSayerMoshakhasat5.ButtonShowHide = null;
-			this.txtSayerMoshakhasat5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.txtSayerMoshakhasat5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtSayerMoshakhasat5.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.txtSayerMoshakhasat5.HistoryString = null;
 			this.txtSayerMoshakhasat5.HistoryType = CL.General.HistoyType.None;
@@ -2053,7 +2053,7 @@ namespace Acc.Amval
 			// txtSayerMoshakhasat2
 			// 
 			this.txtSayerMoshakhasat2.ButtonShowHide = null;
-			this.txtSayerMoshakhasat2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.txtSayerMoshakhasat2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtSayerMoshakhasat2.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.txtSayerMoshakhasat2.HistoryString = null;
 			this.txtSayerMoshakhasat2.HistoryType = CL.General.HistoyType.None;
@@ -2082,7 +2082,7 @@ namespace Acc.Amval
 			// txtSayerMoshakhasat4
 			// 
 			this.txtSayerMoshakhasat4.ButtonShowHide = null;
-			this.txtSayerMoshakhasat4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.txtSayerMoshakhasat4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtSayerMoshakhasat4.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.txtSayerMoshakhasat4.HistoryString = null;
 			this.txtSayerMoshakhasat4.HistoryType = CL.General.HistoyType.None;
@@ -2111,7 +2111,7 @@ namespace Acc.Amval
 			// txtSayerMoshakhasat6
 			// 
 			this.txtSayerMoshakhasat6.ButtonShowHide = null;
-			this.txtSayerMoshakhasat6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.txtSayerMoshakhasat6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtSayerMoshakhasat6.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.txtSayerMoshakhasat6.HistoryString = null;
 			this.txtSayerMoshakhasat6.HistoryType = CL.General.HistoyType.None;
@@ -2140,8 +2140,8 @@ namespace Acc.Amval
 			// cmbFK_tbl_pyGadavelFilter1
 			// 
 			this.cmbFK_tbl_pyGadavelFilter1.Control1ShowHide = null;
-			this.cmbFK_tbl_pyGadavelFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-			this.cmbFK_tbl_pyGadavelFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.cmbFK_tbl_pyGadavelFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+			this.cmbFK_tbl_pyGadavelFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.cmbFK_tbl_pyGadavelFilter1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.cmbFK_tbl_pyGadavelFilter1.LabelText = "فیلتر 1 :";
 			this.cmbFK_tbl_pyGadavelFilter1.Location = new System.Drawing.Point(186, 153);
@@ -2157,8 +2157,8 @@ namespace Acc.Amval
 			// cmbFK_tbl_pyGadavelFilter2
 			// 
 			this.cmbFK_tbl_pyGadavelFilter2.Control1ShowHide = null;
-			this.cmbFK_tbl_pyGadavelFilter2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-			this.cmbFK_tbl_pyGadavelFilter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.cmbFK_tbl_pyGadavelFilter2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+			this.cmbFK_tbl_pyGadavelFilter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.cmbFK_tbl_pyGadavelFilter2.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.cmbFK_tbl_pyGadavelFilter2.LabelText = "فیلتر 2 :";
 			this.cmbFK_tbl_pyGadavelFilter2.Location = new System.Drawing.Point(3, 153);
@@ -2174,8 +2174,8 @@ namespace Acc.Amval
 			// cmbFK_tbl_pyGadavelFilter3
 			// 
 			this.cmbFK_tbl_pyGadavelFilter3.Control1ShowHide = null;
-			this.cmbFK_tbl_pyGadavelFilter3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-			this.cmbFK_tbl_pyGadavelFilter3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.cmbFK_tbl_pyGadavelFilter3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+			this.cmbFK_tbl_pyGadavelFilter3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.cmbFK_tbl_pyGadavelFilter3.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.cmbFK_tbl_pyGadavelFilter3.LabelText = "فیلتر 3 :";
 			this.cmbFK_tbl_pyGadavelFilter3.Location = new System.Drawing.Point(186, 185);
@@ -2191,8 +2191,8 @@ namespace Acc.Amval
 			// cmbFK_tbl_pyGadavelFilter4
 			// 
 			this.cmbFK_tbl_pyGadavelFilter4.Control1ShowHide = null;
-			this.cmbFK_tbl_pyGadavelFilter4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-			this.cmbFK_tbl_pyGadavelFilter4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.cmbFK_tbl_pyGadavelFilter4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+			this.cmbFK_tbl_pyGadavelFilter4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.cmbFK_tbl_pyGadavelFilter4.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.cmbFK_tbl_pyGadavelFilter4.LabelText = "فیلتر 4 :";
 			this.cmbFK_tbl_pyGadavelFilter4.Location = new System.Drawing.Point(3, 185);

@@ -773,7 +773,7 @@ namespace Acc.Amval
             // 
             // lblAmval5
             // 
-            this.lblAmval5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAmval5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAmval5.ForeColor = System.Drawing.Color.DarkViolet;
             this.lblAmval5.Location = new System.Drawing.Point(264, 23);
             this.lblAmval5.Name = "lblAmval5";
@@ -786,7 +786,7 @@ namespace Acc.Amval
             // 
             // lblAmval4
             // 
-            this.lblAmval4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAmval4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAmval4.ForeColor = System.Drawing.Color.Red;
             this.lblAmval4.Location = new System.Drawing.Point(516, 23);
             this.lblAmval4.Name = "lblAmval4";
@@ -799,7 +799,7 @@ namespace Acc.Amval
             // 
             // lblAmval6
             // 
-            this.lblAmval6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAmval6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAmval6.Location = new System.Drawing.Point(12, 23);
             this.lblAmval6.Name = "lblAmval6";
             this.lblAmval6.NameField = "";
@@ -811,7 +811,7 @@ namespace Acc.Amval
             // 
             // lblAmval1
             // 
-            this.lblAmval1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAmval1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAmval1.ForeColor = System.Drawing.Color.Blue;
             this.lblAmval1.Location = new System.Drawing.Point(516, 3);
             this.lblAmval1.Name = "lblAmval1";
@@ -824,7 +824,7 @@ namespace Acc.Amval
             // 
             // lblAmval2
             // 
-            this.lblAmval2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAmval2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAmval2.ForeColor = System.Drawing.Color.Navy;
             this.lblAmval2.Location = new System.Drawing.Point(264, 3);
             this.lblAmval2.Name = "lblAmval2";
@@ -837,7 +837,7 @@ namespace Acc.Amval
             // 
             // lblAmval3
             // 
-            this.lblAmval3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAmval3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAmval3.ForeColor = System.Drawing.Color.Crimson;
             this.lblAmval3.Location = new System.Drawing.Point(12, 3);
             this.lblAmval3.Name = "lblAmval3";
@@ -852,7 +852,7 @@ namespace Acc.Amval
             // 
             this.lblPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPelak.AutoSize = true;
-            this.lblPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPelak.Location = new System.Drawing.Point(926, 13);
             this.lblPelak.Name = "lblPelak";
             this.lblPelak.NameField = "";

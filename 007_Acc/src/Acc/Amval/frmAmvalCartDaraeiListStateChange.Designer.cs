@@ -460,7 +460,7 @@ namespace Acc.Amval
             // 
             this.lblMablagGimatTamamShodeEbtedaieDore.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblMablagGimatTamamShodeEbtedaieDore.AutoSize = true;
-            this.lblMablagGimatTamamShodeEbtedaieDore.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagGimatTamamShodeEbtedaieDore.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagGimatTamamShodeEbtedaieDore.Location = new System.Drawing.Point(302, 106);
             this.lblMablagGimatTamamShodeEbtedaieDore.Name = "lblMablagGimatTamamShodeEbtedaieDore";
             this.lblMablagGimatTamamShodeEbtedaieDore.NameField = "";
@@ -498,7 +498,7 @@ namespace Acc.Amval
             // 
             this.lblMablagKharid.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblMablagKharid.AutoSize = true;
-            this.lblMablagKharid.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagKharid.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagKharid.Location = new System.Drawing.Point(869, 107);
             this.lblMablagKharid.Name = "lblMablagKharid";
             this.lblMablagKharid.NameField = "";
@@ -536,7 +536,7 @@ namespace Acc.Amval
             // 
             this.lblMablagEstehlakGhabl.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblMablagEstehlakGhabl.AutoSize = true;
-            this.lblMablagEstehlakGhabl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagEstehlakGhabl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagEstehlakGhabl.Location = new System.Drawing.Point(599, 107);
             this.lblMablagEstehlakGhabl.Name = "lblMablagEstehlakGhabl";
             this.lblMablagEstehlakGhabl.NameField = "";
@@ -670,7 +670,7 @@ namespace Acc.Amval
             // 
             this.lblNumPelak.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumPelak.AutoSize = true;
-            this.lblNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelak.Location = new System.Drawing.Point(868, 85);
             this.lblNumPelak.Name = "lblNumPelak";
             this.lblNumPelak.NameField = "";
@@ -757,7 +757,7 @@ namespace Acc.Amval
             // 
             this.lblTypeMohasebe.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblTypeMohasebe.AutoSize = true;
-            this.lblTypeMohasebe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTypeMohasebe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTypeMohasebe.Location = new System.Drawing.Point(673, 80);
             this.lblTypeMohasebe.Name = "lblTypeMohasebe";
             this.lblTypeMohasebe.NameField = "";

@@ -164,7 +164,7 @@ namespace Acc.Amval
             // 
             this.lblMablagGimatTamamShodeEbtedaieDore.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagGimatTamamShodeEbtedaieDore.AutoSize = true;
-            this.lblMablagGimatTamamShodeEbtedaieDore.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagGimatTamamShodeEbtedaieDore.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagGimatTamamShodeEbtedaieDore.Location = new System.Drawing.Point(140, 110);
             this.lblMablagGimatTamamShodeEbtedaieDore.Name = "lblMablagGimatTamamShodeEbtedaieDore";
             this.lblMablagGimatTamamShodeEbtedaieDore.NameField = "";
@@ -202,7 +202,7 @@ namespace Acc.Amval
             // 
             this.lblMablagKharid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagKharid.AutoSize = true;
-            this.lblMablagKharid.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagKharid.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagKharid.Location = new System.Drawing.Point(707, 111);
             this.lblMablagKharid.Name = "lblMablagKharid";
             this.lblMablagKharid.NameField = "";
@@ -240,7 +240,7 @@ namespace Acc.Amval
             // 
             this.lblMablagEstehlakGhabl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagEstehlakGhabl.AutoSize = true;
-            this.lblMablagEstehlakGhabl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagEstehlakGhabl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagEstehlakGhabl.Location = new System.Drawing.Point(437, 111);
             this.lblMablagEstehlakGhabl.Name = "lblMablagEstehlakGhabl";
             this.lblMablagEstehlakGhabl.NameField = "";
@@ -355,7 +355,7 @@ namespace Acc.Amval
             // 
             this.lblNumPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNumPelak.AutoSize = true;
-            this.lblNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelak.Location = new System.Drawing.Point(706, 85);
             this.lblNumPelak.Name = "lblNumPelak";
             this.lblNumPelak.NameField = "";
@@ -442,7 +442,7 @@ namespace Acc.Amval
             // 
             this.lblTypeMohasebe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTypeMohasebe.AutoSize = true;
-            this.lblTypeMohasebe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTypeMohasebe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTypeMohasebe.Location = new System.Drawing.Point(511, 85);
             this.lblTypeMohasebe.Name = "lblTypeMohasebe";
             this.lblTypeMohasebe.NameField = "";
@@ -534,7 +534,7 @@ namespace Acc.Amval
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(215, 285);
             this.lblInform.Name = "lblInform";
@@ -581,7 +581,7 @@ namespace Acc.Amval
             // lblTimeMohasebe
             // 
             this.lblTimeMohasebe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblTimeMohasebe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTimeMohasebe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTimeMohasebe.ForeColor = System.Drawing.Color.Navy;
             this.lblTimeMohasebe.Location = new System.Drawing.Point(177, 24);
             this.lblTimeMohasebe.Name = "lblTimeMohasebe";
@@ -638,7 +638,7 @@ namespace Acc.Amval
             // 
             this.lblTypeMohasebeChange.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTypeMohasebeChange.AutoSize = true;
-            this.lblTypeMohasebeChange.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTypeMohasebeChange.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTypeMohasebeChange.Location = new System.Drawing.Point(414, 24);
             this.lblTypeMohasebeChange.Name = "lblTypeMohasebeChange";
             this.lblTypeMohasebeChange.NameField = "";
@@ -675,7 +675,7 @@ namespace Acc.Amval
             // 
             this.lblEstegrar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblEstegrar.AutoSize = true;
-            this.lblEstegrar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblEstegrar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEstegrar.Location = new System.Drawing.Point(706, 52);
             this.lblEstegrar.Name = "lblEstegrar";
             this.lblEstegrar.NameField = "";

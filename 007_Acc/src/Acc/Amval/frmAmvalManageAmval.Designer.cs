@@ -212,8 +212,8 @@ namespace Acc.Amval
             // 
             this.cmbTypeMohasebeEstehlak.ButtonShowHide = null;
             this.cmbTypeMohasebeEstehlak.Control1ShowHide = null;
-            this.cmbTypeMohasebeEstehlak.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbTypeMohasebeEstehlak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbTypeMohasebeEstehlak.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTypeMohasebeEstehlak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTypeMohasebeEstehlak.HistoryString = null;
             this.cmbTypeMohasebeEstehlak.HistoryType = CL.General.HistoyType.None;
             this.cmbTypeMohasebeEstehlak.LabelText = "روش محاسبه :";

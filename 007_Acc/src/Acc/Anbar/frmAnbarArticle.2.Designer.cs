@@ -720,7 +720,7 @@ namespace Acc.Anbar
             this.txtParametrsMablag5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag5.ButtonShowHide = null;
             this.txtParametrsMablag5.Control1ShowHide = null;
-            this.txtParametrsMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameInsertName;
+            this.txtParametrsMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag5.HistoryString = "MablagParametrAnbar";
             this.txtParametrsMablag5.HistoryType = CL.General.HistoyType.StartWith;
             this.txtParametrsMablag5.InsertVirgol = true;
@@ -752,7 +752,7 @@ namespace Acc.Anbar
             this.txtParametrsMablag4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag4.ButtonShowHide = null;
             this.txtParametrsMablag4.Control1ShowHide = null;
-            this.txtParametrsMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameInsertName;
+            this.txtParametrsMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag4.HistoryString = "MablagParametrAnbar";
             this.txtParametrsMablag4.HistoryType = CL.General.HistoyType.StartWith;
             this.txtParametrsMablag4.InsertVirgol = true;
@@ -784,7 +784,7 @@ namespace Acc.Anbar
             this.txtParametrsMablag3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag3.ButtonShowHide = null;
             this.txtParametrsMablag3.Control1ShowHide = null;
-            this.txtParametrsMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameInsertName;
+            this.txtParametrsMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag3.HistoryString = "MablagParametrAnbar";
             this.txtParametrsMablag3.HistoryType = CL.General.HistoyType.StartWith;
             this.txtParametrsMablag3.InsertVirgol = true;
@@ -816,7 +816,7 @@ namespace Acc.Anbar
             this.txtParametrsMablag2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag2.ButtonShowHide = null;
             this.txtParametrsMablag2.Control1ShowHide = null;
-            this.txtParametrsMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameInsertName;
+            this.txtParametrsMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag2.HistoryString = "MablagParametrAnbar";
             this.txtParametrsMablag2.HistoryType = CL.General.HistoyType.StartWith;
             this.txtParametrsMablag2.InsertVirgol = true;
@@ -848,7 +848,7 @@ namespace Acc.Anbar
             this.txtParametrsMablag1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag1.ButtonShowHide = null;
             this.txtParametrsMablag1.Control1ShowHide = null;
-            this.txtParametrsMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameInsertName;
+            this.txtParametrsMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag1.HistoryString = "MablagParametrAnbar";
             this.txtParametrsMablag1.HistoryType = CL.General.HistoyType.StartWith;
             this.txtParametrsMablag1.InsertVirgol = true;

@@ -93,7 +93,7 @@ namespace Acc.Anbar
             this.txtParametr2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr2.ButtonShowHide = null;
             this.txtParametr2.Control1ShowHide = null;
-            this.txtParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TableField;
+            this.txtParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametr2.HistoryString = "IvAnbarBOMListParametr2";
             this.txtParametr2.HistoryType = CL.General.HistoyType.TextBox;
             this.txtParametr2.InsertVirgol = false;
@@ -126,7 +126,7 @@ namespace Acc.Anbar
             this.txtParametr1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr1.ButtonShowHide = null;
             this.txtParametr1.Control1ShowHide = null;
-            this.txtParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TableField;
+            this.txtParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametr1.HistoryString = "IvAnbarBOMListParametr1";
             this.txtParametr1.HistoryType = CL.General.HistoyType.TextBox;
             this.txtParametr1.InsertVirgol = false;

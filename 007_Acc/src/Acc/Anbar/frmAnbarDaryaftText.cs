@@ -1461,7 +1461,7 @@ namespace Acc.Anbar
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(10, 360);
             this.lblInform.Name = "lblInform";
@@ -1559,7 +1559,7 @@ namespace Acc.Anbar
             // 
             this.lblFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileName.AutoSize = true;
-            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileName.Location = new System.Drawing.Point(444, 11);
             this.lblFileName.Name = "lblFileName";
             this.lblFileName.NameField = "";
@@ -1740,7 +1740,7 @@ namespace Acc.Anbar
             // 
             this.lblSplitCountTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSplitCountTextFile.AutoSize = true;
-            this.lblSplitCountTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.lblSplitCountTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSplitCountTextFile.Location = new System.Drawing.Point(415, 71);
             this.lblSplitCountTextFile.Name = "lblSplitCountTextFile";
             this.lblSplitCountTextFile.NameField = "";
@@ -1780,7 +1780,7 @@ namespace Acc.Anbar
             // 
             this.lblSplitTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSplitTextFile.AutoSize = true;
-            this.lblSplitTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.lblSplitTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSplitTextFile.Location = new System.Drawing.Point(415, 45);
             this.lblSplitTextFile.Name = "lblSplitTextFile";
             this.lblSplitTextFile.NameField = "";
@@ -1820,7 +1820,7 @@ namespace Acc.Anbar
             // 
             this.lblTedadTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedadTextFile.AutoSize = true;
-            this.lblTedadTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.lblTedadTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadTextFile.Location = new System.Drawing.Point(415, 19);
             this.lblTedadTextFile.Name = "lblTedadTextFile";
             this.lblTedadTextFile.NameField = "";

@@ -35,7 +35,7 @@ namespace Acc.Anbar {
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(14, 201);
             this.lblInform.Name = "lblInform";
@@ -152,7 +152,7 @@ namespace Acc.Anbar {
             // 
             this.lblMasir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMasir.AutoSize = true;
-            this.lblMasir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMasir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMasir.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMasir.Location = new System.Drawing.Point(560, 167);
             this.lblMasir.Name = "lblMasir";
@@ -260,7 +260,7 @@ namespace Acc.Anbar {
             // 
             this.lblErsalMogadad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblErsalMogadad.AutoSize = true;
-            this.lblErsalMogadad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblErsalMogadad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblErsalMogadad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblErsalMogadad.Location = new System.Drawing.Point(495, 122);
             this.lblErsalMogadad.Name = "lblErsalMogadad";

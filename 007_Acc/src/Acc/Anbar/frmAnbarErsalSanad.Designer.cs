@@ -51,7 +51,7 @@ namespace Acc.Anbar
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(14, 347);
             this.lblInform.Name = "lblInform";
@@ -172,7 +172,7 @@ namespace Acc.Anbar
             // 
             this.lblMasir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMasir.AutoSize = true;
-            this.lblMasir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMasir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMasir.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMasir.Location = new System.Drawing.Point(560, 313);
             this.lblMasir.Name = "lblMasir";
@@ -404,7 +404,7 @@ namespace Acc.Anbar
             // 
             this.lblErsalMogadad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblErsalMogadad.AutoSize = true;
-            this.lblErsalMogadad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblErsalMogadad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblErsalMogadad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblErsalMogadad.Location = new System.Drawing.Point(487, 219);
             this.lblErsalMogadad.Name = "lblErsalMogadad";

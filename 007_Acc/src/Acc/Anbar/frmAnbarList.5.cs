@@ -1754,8 +1754,8 @@ namespace Acc.Anbar
             // 
             this.cmbFilter1.ButtonShowHide = null;
             this.cmbFilter1.Control1ShowHide = null;
-            this.cmbFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter1.HistoryString = null;
             this.cmbFilter1.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter1.LabelText = "فیلتر 1 :";
@@ -2251,7 +2251,7 @@ namespace Acc.Anbar
             this.txtEditDateTa.CheckDateOnEnterKey = false;
             this.txtEditDateTa.CheckDoreMali = false;
             this.txtEditDateTa.Control1ShowHide = null;
-            this.txtEditDateTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtEditDateTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEditDateTa.HistoryString = "Date2Form";
             this.txtEditDateTa.HistoryType = CL.General.HistoyType.Save;
             this.txtEditDateTa.LabelText = "تا تاریخ :";
@@ -2278,7 +2278,7 @@ namespace Acc.Anbar
             this.txtEditDateAz.CheckDateOnEnterKey = false;
             this.txtEditDateAz.CheckDoreMali = false;
             this.txtEditDateAz.Control1ShowHide = null;
-            this.txtEditDateAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtEditDateAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEditDateAz.HistoryString = "Date2Form";
             this.txtEditDateAz.HistoryType = CL.General.HistoyType.Save;
             this.txtEditDateAz.LabelText = "از تاریخ :";
@@ -2317,7 +2317,7 @@ namespace Acc.Anbar
             this.txtInsertDateTa.CheckDateOnEnterKey = false;
             this.txtInsertDateTa.CheckDoreMali = false;
             this.txtInsertDateTa.Control1ShowHide = null;
-            this.txtInsertDateTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtInsertDateTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtInsertDateTa.HistoryString = "Date2Form";
             this.txtInsertDateTa.HistoryType = CL.General.HistoyType.Save;
             this.txtInsertDateTa.LabelText = "تا تاریخ :";
@@ -2344,7 +2344,7 @@ namespace Acc.Anbar
             this.txtInsertDateAz.CheckDateOnEnterKey = false;
             this.txtInsertDateAz.CheckDoreMali = false;
             this.txtInsertDateAz.Control1ShowHide = null;
-            this.txtInsertDateAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtInsertDateAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtInsertDateAz.HistoryString = "Date2Form";
             this.txtInsertDateAz.HistoryType = CL.General.HistoyType.Save;
             this.txtInsertDateAz.LabelText = "از تاریخ :";

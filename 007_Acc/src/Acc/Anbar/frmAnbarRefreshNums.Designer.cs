@@ -68,7 +68,7 @@ namespace Acc.Anbar
             // 
             this.lblStartNum.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblStartNum.AutoSize = true;
-            this.lblStartNum.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.lblStartNum.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblStartNum.ForeColor = System.Drawing.Color.Blue;
             this.lblStartNum.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblStartNum.Location = new System.Drawing.Point(235, 214);
@@ -159,7 +159,7 @@ namespace Acc.Anbar
             // 
             this.lblGimatGozari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimatGozari.AutoSize = true;
-            this.lblGimatGozari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.lblGimatGozari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatGozari.Location = new System.Drawing.Point(257, 129);
             this.lblGimatGozari.Name = "lblGimatGozari";
             this.lblGimatGozari.NameField = "";
@@ -242,7 +242,7 @@ namespace Acc.Anbar
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(6, -2);
             this.lblInform.Name = "lblInform";

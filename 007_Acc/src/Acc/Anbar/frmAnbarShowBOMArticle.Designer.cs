@@ -83,7 +83,7 @@ namespace Acc.Anbar
             // 
             this.lblSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh.AutoSize = true;
-            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh.Location = new System.Drawing.Point(597, 41);
             this.lblSharh.Name = "lblSharh";
             this.lblSharh.NameField = "";
@@ -122,7 +122,7 @@ namespace Acc.Anbar
             // 
             this.lblCodeBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeBOM.AutoSize = true;
-            this.lblCodeBOM.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeBOM.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeBOM.Location = new System.Drawing.Point(718, 41);
             this.lblCodeBOM.Name = "lblCodeBOM";
             this.lblCodeBOM.NameField = "";
@@ -383,7 +383,7 @@ namespace Acc.Anbar
             // 
             this.lblTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedad1.AutoSize = true;
-            this.lblTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad1.Location = new System.Drawing.Point(78, 41);
             this.lblTedad1.Name = "lblTedad1";
             this.lblTedad1.NameField = "";

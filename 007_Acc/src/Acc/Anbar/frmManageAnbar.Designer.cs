@@ -2170,7 +2170,7 @@ namespace Acc.Anbar
             this.txtNamingSizeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNamingSizeKala.ButtonShowHide = null;
             this.txtNamingSizeKala.Control1ShowHide = null;
-            this.txtNamingSizeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.tbl_Kala;
+            this.txtNamingSizeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNamingSizeKala.HistoryString = null;
             this.txtNamingSizeKala.HistoryType = CL.General.HistoyType.String;
             this.txtNamingSizeKala.InsertVirgol = false;
@@ -2201,7 +2201,7 @@ namespace Acc.Anbar
             this.txtNamingNumCabinet.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNamingNumCabinet.ButtonShowHide = null;
             this.txtNamingNumCabinet.Control1ShowHide = null;
-            this.txtNamingNumCabinet.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.tbl_Kala;
+            this.txtNamingNumCabinet.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNamingNumCabinet.HistoryString = null;
             this.txtNamingNumCabinet.HistoryType = CL.General.HistoyType.String;
             this.txtNamingNumCabinet.InsertVirgol = false;
@@ -2232,7 +2232,7 @@ namespace Acc.Anbar
             this.txtNamingNumKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNamingNumKala.ButtonShowHide = null;
             this.txtNamingNumKala.Control1ShowHide = null;
-            this.txtNamingNumKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.tbl_Kala;
+            this.txtNamingNumKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNamingNumKala.HistoryString = null;
             this.txtNamingNumKala.HistoryType = CL.General.HistoyType.String;
             this.txtNamingNumKala.InsertVirgol = false;

@@ -506,8 +506,8 @@ namespace Acc.Cash
             // The second argument is the default name used by ReturnNameField. The colon is
             // removed and the text trimmed because the name is placed after a prefix in the column
             // headers. A stored "X:" yields headers "درصد X" and "مبلغ X".
-            string sNomTakhfif1 = BLL.Pay.pyNamingComponent.ReturnNameField("ForushTakhfif1", "تخفیف1", NamingControlDataBase.None).Replace(":", "").Trim();
-            string sNomTakhfif4 = BLL.Pay.pyNamingComponent.ReturnNameField("ForushTakhfif4", "تخفیف4", NamingControlDataBase.None).Replace(":", "").Trim();
+            string sNomTakhfif1 = BLL.Pay.pyNamingComponent.ReturnNameField("ForushTakhfif1", "تخفیف1", NamingControlDataBase.DataBaseSalMali).Replace(":", "").Trim();
+            string sNomTakhfif4 = BLL.Pay.pyNamingComponent.ReturnNameField("ForushTakhfif4", "تخفیف4", NamingControlDataBase.DataBaseSalMali).Replace(":", "").Trim();
             clmnDarSadTakhfif.HeaderText = "درصد " + sNomTakhfif1;
             clmnMablagTakhfif1.HeaderText = "مبلغ " + sNomTakhfif1;
             clmnDarSadTakhfif4.HeaderText = "درصد " + sNomTakhfif4;

@@ -620,7 +620,7 @@ namespace Acc.Cash
             this.txtDateMogodiAnbar.CheckDateOnEnterKey = true;
             this.txtDateMogodiAnbar.CheckDoreMali = false;
             this.txtDateMogodiAnbar.Control1ShowHide = null;
-            this.txtDateMogodiAnbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateMogodiAnbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateMogodiAnbar.ForeColor = System.Drawing.Color.Blue;
             this.txtDateMogodiAnbar.HistoryString = null;
             this.txtDateMogodiAnbar.HistoryType = CL.General.HistoyType.None;
@@ -722,7 +722,7 @@ namespace Acc.Cash
             this.txtDateListGimatKala.CheckDateOnEnterKey = true;
             this.txtDateListGimatKala.CheckDoreMali = false;
             this.txtDateListGimatKala.Control1ShowHide = null;
-            this.txtDateListGimatKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateListGimatKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateListGimatKala.Enabled = false;
             this.txtDateListGimatKala.ForeColor = System.Drawing.Color.Blue;
             this.txtDateListGimatKala.HistoryString = null;

@@ -148,7 +148,7 @@ namespace Acc.Cash
             // 
             this.txtNum2Form.ButtonShowHide = null;
             this.txtNum2Form.Control1ShowHide = null;
-            this.txtNum2Form.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNum2Form.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNum2Form.HistoryString = "Num2FormCash";
             this.txtNum2Form.HistoryType = CL.General.HistoyType.User;
             this.txtNum2Form.InsertVirgol = true;
@@ -322,7 +322,7 @@ namespace Acc.Cash
             // 
             this.txtSharhForm.ButtonShowHide = null;
             this.txtSharhForm.Control1ShowHide = null;
-            this.txtSharhForm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSharhForm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhForm.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhForm.HistoryString = "SharhFormCash";
             this.txtSharhForm.HistoryType = CL.General.HistoyType.User;
@@ -354,7 +354,7 @@ namespace Acc.Cash
             // 
             this.txtNum1Form.ButtonShowHide = null;
             this.txtNum1Form.Control1ShowHide = null;
-            this.txtNum1Form.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNum1Form.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNum1Form.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtNum1Form.HistoryString = "BabatCash";
             this.txtNum1Form.HistoryType = CL.General.HistoyType.User;

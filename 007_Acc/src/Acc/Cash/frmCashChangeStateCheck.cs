@@ -941,7 +941,7 @@ namespace Acc.Cash
             this.txtNumSanad.TypeCode = TypeCode.Empty;
             this.lblNumSanad.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblNumSanad.AutoSize = true;
-            this.lblNumSanad.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblNumSanad.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblNumSanad.ImeMode = ImeMode.NoControl;
             this.lblNumSanad.Location = new Point(0x221, 0x13);
             this.lblNumSanad.Name = "lblNumSanad";
@@ -969,7 +969,7 @@ namespace Acc.Cash
             this.txtDateSanad.TextAlign = HorizontalAlignment.Right;
             this.lblDateSanad.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblDateSanad.AutoSize = true;
-            this.lblDateSanad.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblDateSanad.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblDateSanad.ImeMode = ImeMode.NoControl;
             this.lblDateSanad.Location = new Point(380, 0x13);
             this.lblDateSanad.Name = "lblDateSanad";
@@ -1000,7 +1000,7 @@ namespace Acc.Cash
             this.txtMablagSanad.TypeCode = TypeCode.Empty;
             this.lblMablagSanad.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblMablagSanad.AutoSize = true;
-            this.lblMablagSanad.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblMablagSanad.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblMablagSanad.ImeMode = ImeMode.NoControl;
             this.lblMablagSanad.Location = new Point(0xd9, 0x12);
             this.lblMablagSanad.Name = "lblMablagSanad";
@@ -1040,7 +1040,7 @@ namespace Acc.Cash
             this.txtDateAmaliat.KeyDown += new KeyEventHandler(this.txtDateAmaliat_KeyDown);
             this.lblDateAmaliat.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblDateAmaliat.AutoSize = true;
-            this.lblDateAmaliat.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblDateAmaliat.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblDateAmaliat.ImeMode = ImeMode.NoControl;
             this.lblDateAmaliat.Location = new Point(550, 20);
             this.lblDateAmaliat.Name = "lblDateAmaliat";
@@ -1118,7 +1118,7 @@ namespace Acc.Cash
             this.txtShobe.TypeCode = TypeCode.Empty;
             this.lblShobe.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblShobe.AutoSize = true;
-            this.lblShobe.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblShobe.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblShobe.ImeMode = ImeMode.NoControl;
             this.lblShobe.Location = new Point(0xd8, 0x2c);
             this.lblShobe.Name = "lblShobe";
@@ -1200,7 +1200,7 @@ namespace Acc.Cash
             this.txtNum3Head.TypeCode = TypeCode.Empty;
             this.lblNum3Head.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblNum3Head.AutoSize = true;
-            this.lblNum3Head.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblNum3Head.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblNum3Head.ImeMode = ImeMode.NoControl;
             this.lblNum3Head.Location = new Point(0x232, 0x5d);
             this.lblNum3Head.Name = "lblNum3Head";
@@ -1231,7 +1231,7 @@ namespace Acc.Cash
             this.txtNum2Head.TypeCode = TypeCode.Empty;
             this.lblNum2Head.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblNum2Head.AutoSize = true;
-            this.lblNum2Head.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblNum2Head.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblNum2Head.ImeMode = ImeMode.NoControl;
             this.lblNum2Head.Location = new Point(0x232, 0x43);
             this.lblNum2Head.Name = "lblNum2Head";
@@ -1259,7 +1259,7 @@ namespace Acc.Cash
             this.txtTozihatHead.TypeCode = TypeCode.Empty;
             this.label4.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.label4.AutoSize = true;
-            this.label4.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.label4.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.label4.ImeMode = ImeMode.NoControl;
             this.label4.Location = new Point(0xc5, 15);
             this.label4.Name = "label4";
@@ -1287,7 +1287,7 @@ namespace Acc.Cash
             this.txtSharhHead.TypeCode = TypeCode.Empty;
             this.lblSharh.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblSharh.AutoSize = true;
-            this.lblSharh.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblSharh.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblSharh.ImeMode = ImeMode.NoControl;
             this.lblSharh.Location = new Point(0x1c0, 15);
             this.lblSharh.Name = "lblSharh";
@@ -1363,7 +1363,7 @@ namespace Acc.Cash
             this.txtNum1Head.TypeCode = TypeCode.Empty;
             this.lblNum1Head.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblNum1Head.AutoSize = true;
-            this.lblNum1Head.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblNum1Head.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblNum1Head.ImeMode = ImeMode.NoControl;
             this.lblNum1Head.Location = new Point(0x232, 0x29);
             this.lblNum1Head.Name = "lblNum1Head";
@@ -1374,7 +1374,7 @@ namespace Acc.Cash
             this.lblNum1Head.Text = "شماره 1 :";
             this.lblDate.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblDate.AutoSize = true;
-            this.lblDate.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblDate.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblDate.ImeMode = ImeMode.NoControl;
             this.lblDate.Location = new Point(564, 15);
             this.lblDate.Name = "lblDate";
@@ -1500,7 +1500,7 @@ namespace Acc.Cash
             this.tpgM2.Text = "اسناد/صندوق";
             this.lblDatePishBini.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblDatePishBini.AutoSize = true;
-            this.lblDatePishBini.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblDatePishBini.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblDatePishBini.ImeMode = ImeMode.NoControl;
             this.lblDatePishBini.Location = new Point(540, 15);
             this.lblDatePishBini.Name = "lblDatePishBini";
@@ -1615,7 +1615,7 @@ namespace Acc.Cash
             this.ckIsSanad2.UseVisualStyleBackColor = true;
             this.lblDateVagozari.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblDateVagozari.AutoSize = true;
-            this.lblDateVagozari.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblDateVagozari.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblDateVagozari.ImeMode = ImeMode.NoControl;
             this.lblDateVagozari.Location = new Point(0x21b, 15);
             this.lblDateVagozari.Name = "lblDateVagozari";
@@ -1746,7 +1746,7 @@ namespace Acc.Cash
             this.ckIsSanadBargasht.UseVisualStyleBackColor = true;
             this.lblDateVosol.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblDateVosol.AutoSize = true;
-            this.lblDateVosol.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblDateVosol.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblDateVosol.ImeMode = ImeMode.NoControl;
             this.lblDateVosol.Location = new Point(0x21b, 15);
             this.lblDateVosol.Name = "lblDateVosol";
@@ -1757,7 +1757,7 @@ namespace Acc.Cash
             this.lblDateVosol.Text = "تاریخ وصول :";
             this.lblDateBargasht.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblDateBargasht.AutoSize = true;
-            this.lblDateBargasht.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblDateBargasht.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblDateBargasht.ImeMode = ImeMode.NoControl;
             this.lblDateBargasht.Location = new Point(0x21b, 0x2f);
             this.lblDateBargasht.Name = "lblDateBargasht";

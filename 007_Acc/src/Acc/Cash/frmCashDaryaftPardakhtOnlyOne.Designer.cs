@@ -110,7 +110,7 @@ namespace Acc.Cash
             // 
             this.lblMablagNaghd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagNaghd.AutoSize = true;
-            this.lblMablagNaghd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagNaghd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagNaghd.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMablagNaghd.Location = new System.Drawing.Point(485, 23);
             this.lblMablagNaghd.Name = "lblMablagNaghd";
@@ -161,7 +161,7 @@ namespace Acc.Cash
             // 
             this.txtShobe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtShobe.ButtonShowHide = null;
-            this.txtShobe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtShobe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShobe.HistoryString = "ShobeBank";
             this.txtShobe.HistoryType = CL.General.HistoyType.Local;
             this.txtShobe.InsertVirgol = false;
@@ -236,7 +236,7 @@ namespace Acc.Cash
             // lblNumSanad
             // 
             this.lblNumSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNumSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNumSanad.Location = new System.Drawing.Point(457, 23);
             this.lblNumSanad.Name = "lblNumSanad";
@@ -294,7 +294,7 @@ namespace Acc.Cash
             // 
             this.lblMablagCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagCheq.AutoSize = true;
-            this.lblMablagCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagCheq.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMablagCheq.Location = new System.Drawing.Point(141, 25);
             this.lblMablagCheq.Name = "lblMablagCheq";
@@ -363,7 +363,7 @@ namespace Acc.Cash
             // 
             this.payLabelAndTextBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.payLabelAndTextBox1.ButtonShowHide = null;
-            this.payLabelAndTextBox1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.payLabelAndTextBox1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndTextBox1.HistoryString = "ShobeBank";
             this.payLabelAndTextBox1.HistoryType = CL.General.HistoyType.Local;
             this.payLabelAndTextBox1.InsertVirgol = false;
@@ -438,7 +438,7 @@ namespace Acc.Cash
             // labelAmin2
             // 
             this.labelAmin2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.labelAmin2.Location = new System.Drawing.Point(457, 23);
             this.labelAmin2.Name = "labelAmin2";
@@ -478,7 +478,7 @@ namespace Acc.Cash
             // 
             this.lblMablagBank.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagBank.AutoSize = true;
-            this.lblMablagBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagBank.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMablagBank.Location = new System.Drawing.Point(141, 25);
             this.lblMablagBank.Name = "lblMablagBank";
@@ -557,7 +557,7 @@ namespace Acc.Cash
             // 
             this.lblMablagGhabelTasvieh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagGhabelTasvieh.AutoSize = true;
-            this.lblMablagGhabelTasvieh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagGhabelTasvieh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagGhabelTasvieh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMablagGhabelTasvieh.Location = new System.Drawing.Point(151, 15);
             this.lblMablagGhabelTasvieh.Name = "lblMablagGhabelTasvieh";

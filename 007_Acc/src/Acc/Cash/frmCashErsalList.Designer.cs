@@ -40,7 +40,7 @@ namespace Acc.Cash
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(22, 280);
             this.lblInform.Name = "lblInform";
@@ -160,7 +160,7 @@ namespace Acc.Cash
             // 
             this.lblMasir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMasir.AutoSize = true;
-            this.lblMasir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMasir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMasir.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMasir.Location = new System.Drawing.Point(571, 245);
             this.lblMasir.Name = "lblMasir";
@@ -269,7 +269,7 @@ namespace Acc.Cash
             // 
             this.lblErsalMogadad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblErsalMogadad.AutoSize = true;
-            this.lblErsalMogadad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblErsalMogadad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblErsalMogadad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblErsalMogadad.Location = new System.Drawing.Point(494, 156);
             this.lblErsalMogadad.Name = "lblErsalMogadad";

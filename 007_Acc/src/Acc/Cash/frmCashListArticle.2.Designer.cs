@@ -1954,8 +1954,8 @@ namespace Acc.Cash
             | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbCashArticleFilter1.ButtonShowHide = null;
             this.cmbCashArticleFilter1.Control1ShowHide = null;
-            this.cmbCashArticleFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.System;
-            this.cmbCashArticleFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Custom;
+            this.cmbCashArticleFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCashArticleFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCashArticleFilter1.HistoryString = null;
             this.cmbCashArticleFilter1.HistoryType = CL.General.HistoyType.None;
             this.cmbCashArticleFilter1.LabelText = "فیلتر 1 :";
@@ -1978,8 +1978,8 @@ namespace Acc.Cash
             | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbCashArticleFilter2.ButtonShowHide = null;
             this.cmbCashArticleFilter2.Control1ShowHide = null;
-            this.cmbCashArticleFilter2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.System;
-            this.cmbCashArticleFilter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Custom;
+            this.cmbCashArticleFilter2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCashArticleFilter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCashArticleFilter2.HistoryString = null;
             this.cmbCashArticleFilter2.HistoryType = CL.General.HistoyType.None;
             this.cmbCashArticleFilter2.LabelText = "فیلتر 2 :";

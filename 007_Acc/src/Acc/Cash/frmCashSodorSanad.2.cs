@@ -30,10 +30,10 @@ namespace Acc.Cash
             // Each Contains guard skips a lookup whose token is absent. Replace evaluates its
             // argument first, so without the guard every lookup would run for every template. Each
             // of the four Filter1 variants makes its own lookup.
-            strCode = strCode.Replace("%Filter1H", strCode.Contains("%Filter1H") ? Gadavel.ReturnGadavelFromCodeAndType("CashArticleFilter1", art.FK_tbl_pyGadavelFilter1, GadavelControlDataBase.Acc).GadavelCodeHesab : "");
-            strCode = strCode.Replace("%Filter1M1", strCode.Contains("%Filter1M1") ? Gadavel.ReturnGadavelFromCodeAndType("CashArticleFilter1", art.FK_tbl_pyGadavelFilter1, GadavelControlDataBase.Acc).GadavelCodeMarkaz1 : ""); ;
-            strCode = strCode.Replace("%Filter1M2", strCode.Contains("%Filter1M2") ? Gadavel.ReturnGadavelFromCodeAndType("CashArticleFilter1", art.FK_tbl_pyGadavelFilter1, GadavelControlDataBase.Acc).GadavelCodeMarkaz2 : ""); ;
-            strCode = strCode.Replace("%Filter1M3", strCode.Contains("%Filter1M3") ? Gadavel.ReturnGadavelFromCodeAndType("CashArticleFilter1", art.FK_tbl_pyGadavelFilter1, GadavelControlDataBase.Acc).GadavelCodeMarkaz3 : ""); ;
+            strCode = strCode.Replace("%Filter1H", strCode.Contains("%Filter1H") ? Gadavel.ReturnGadavelFromCodeAndType("CashArticleFilter1", art.FK_tbl_pyGadavelFilter1, GadavelControlDataBase.DataBaseSalMali).GadavelCodeHesab : "");
+            strCode = strCode.Replace("%Filter1M1", strCode.Contains("%Filter1M1") ? Gadavel.ReturnGadavelFromCodeAndType("CashArticleFilter1", art.FK_tbl_pyGadavelFilter1, GadavelControlDataBase.DataBaseSalMali).GadavelCodeMarkaz1 : ""); ;
+            strCode = strCode.Replace("%Filter1M2", strCode.Contains("%Filter1M2") ? Gadavel.ReturnGadavelFromCodeAndType("CashArticleFilter1", art.FK_tbl_pyGadavelFilter1, GadavelControlDataBase.DataBaseSalMali).GadavelCodeMarkaz2 : ""); ;
+            strCode = strCode.Replace("%Filter1M3", strCode.Contains("%Filter1M3") ? Gadavel.ReturnGadavelFromCodeAndType("CashArticleFilter1", art.FK_tbl_pyGadavelFilter1, GadavelControlDataBase.DataBaseSalMali).GadavelCodeMarkaz3 : ""); ;
             // Must follow the H, M1, M2 and M3 variants, because "%Filter1" is their prefix. This
             // plain form inserts the raw key, not a looked-up code.
             strCode = strCode.Replace("%Filter1", art.FK_tbl_pyGadavelFilter1.ToString());

@@ -122,7 +122,7 @@ namespace Acc.Cash
             // 
             this.lblAzDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzDate.AutoSize = true;
-            this.lblAzDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.lblAzDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzDate.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzDate.Location = new System.Drawing.Point(424, 29);
             this.lblAzDate.Name = "lblAzDate";
@@ -171,7 +171,7 @@ namespace Acc.Cash
             // 
             this.lblTaDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTaDate.AutoSize = true;
-            this.lblTaDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.lblTaDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaDate.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaDate.Location = new System.Drawing.Point(174, 26);
             this.lblTaDate.Name = "lblTaDate";
@@ -212,7 +212,7 @@ namespace Acc.Cash
             // 
             this.lblAzNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzNum1.AutoSize = true;
-            this.lblAzNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.lblAzNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzNum1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzNum1.Location = new System.Drawing.Point(424, 57);
             this.lblAzNum1.Name = "lblAzNum1";
@@ -252,7 +252,7 @@ namespace Acc.Cash
             // 
             this.lblTaNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTaNum1.AutoSize = true;
-            this.lblTaNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.lblTaNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaNum1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaNum1.Location = new System.Drawing.Point(174, 57);
             this.lblTaNum1.Name = "lblTaNum1";
@@ -383,7 +383,7 @@ namespace Acc.Cash
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.ForeColor = System.Drawing.Color.Blue;
             this.labelAmin1.Location = new System.Drawing.Point(368, 25);
             this.labelAmin1.Name = "labelAmin1";
@@ -417,8 +417,8 @@ namespace Acc.Cash
             // 
             this.cmbFilter1CashArticle.ButtonShowHide = null;
             this.cmbFilter1CashArticle.Control1ShowHide = null;
-            this.cmbFilter1CashArticle.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Default;
-            this.cmbFilter1CashArticle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.cmbFilter1CashArticle.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter1CashArticle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter1CashArticle.HistoryString = null;
             this.cmbFilter1CashArticle.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter1CashArticle.LabelText = "فیلتر 1:";

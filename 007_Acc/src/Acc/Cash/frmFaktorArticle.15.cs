@@ -477,7 +477,7 @@ namespace Acc.Cash
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = false;
             this.txtDate.Control1ShowHide = null;
-            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Old_Type;
+            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDate.HistoryString = null;
             this.txtDate.HistoryType = CL.General.HistoyType._DateTimePerstianDate;
@@ -501,8 +501,8 @@ namespace Acc.Cash
             this.cmbPardakhTypeNew.ButtonShowHide = null;
             this.cmbPardakhTypeNew.CheckFreeShowListByEnterKey = true;
             this.cmbPardakhTypeNew.Control1ShowHide = null;
-            this.cmbPardakhTypeNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Old_Type;
-            this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Old_Type;
+            this.cmbPardakhTypeNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbPardakhTypeNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbPardakhTypeNew.HistoryString = null;
             this.cmbPardakhTypeNew.HistoryType = CL.General.HistoyType._DateTimePerstianDate;
@@ -527,7 +527,7 @@ namespace Acc.Cash
             this.txtDate2New.CheckDateOnEnterKey = false;
             this.txtDate2New.CheckDoreMali = false;
             this.txtDate2New.Control1ShowHide = null;
-            this.txtDate2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Old_Type;
+            this.txtDate2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDate2New.HistoryString = "Date2Form";
             this.txtDate2New.HistoryType = CL.General.HistoyType._String;
@@ -550,7 +550,7 @@ namespace Acc.Cash
             // 
             this.txtSh2New.ButtonShowHide = null;
             this.txtSh2New.Control1ShowHide = null;
-            this.txtSh2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Old_Type;
+            this.txtSh2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSh2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSh2New.HistoryString = "Num2Form";
             this.txtSh2New.HistoryType = CL.General.HistoyType._String;
@@ -643,7 +643,7 @@ namespace Acc.Cash
             // 
             this.txtSharhNew.ButtonShowHide = null;
             this.txtSharhNew.Control1ShowHide = null;
-            this.txtSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Old_Type;
+            this.txtSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhNew.HistoryString = "SharhForm";
             this.txtSharhNew.HistoryType = CL.General.HistoyType._String;
@@ -674,7 +674,7 @@ namespace Acc.Cash
             // 
             this.txtTozihatNew.ButtonShowHide = null;
             this.txtTozihatNew.Control1ShowHide = null;
-            this.txtTozihatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Old_Type;
+            this.txtTozihatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihatNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTozihatNew.HistoryString = "TozihatForm";
             this.txtTozihatNew.HistoryType = CL.General.HistoyType._DateTimePerstianDate;
@@ -705,7 +705,7 @@ namespace Acc.Cash
             // 
             this.txtSh3New.ButtonShowHide = null;
             this.txtSh3New.Control1ShowHide = null;
-            this.txtSh3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Old_Type;
+            this.txtSh3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSh3New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSh3New.HistoryString = "Num3Form";
             this.txtSh3New.HistoryType = CL.General.HistoyType._String;
@@ -737,7 +737,7 @@ namespace Acc.Cash
             // 
             this.txtDarSadAvarezNew.ButtonShowHide = null;
             this.txtDarSadAvarezNew.Control1ShowHide = null;
-            this.txtDarSadAvarezNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Old_Type;
+            this.txtDarSadAvarezNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDarSadAvarezNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDarSadAvarezNew.HistoryString = null;
             this.txtDarSadAvarezNew.HistoryType = CL.General.HistoyType._DateTimePerstianDate;
@@ -769,7 +769,7 @@ namespace Acc.Cash
             // 
             this.txtDarSadTakhfifNew.ButtonShowHide = null;
             this.txtDarSadTakhfifNew.Control1ShowHide = null;
-            this.txtDarSadTakhfifNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Old_Type;
+            this.txtDarSadTakhfifNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDarSadTakhfifNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDarSadTakhfifNew.HistoryString = null;
             this.txtDarSadTakhfifNew.HistoryType = CL.General.HistoyType._DateTimePerstianDate;

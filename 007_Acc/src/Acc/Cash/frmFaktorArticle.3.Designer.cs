@@ -421,7 +421,7 @@ namespace Acc.Cash
             this.txtParametrsMablag1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag1.ButtonShowHide = null;
             this.txtParametrsMablag1.Control1ShowHide = null;
-            this.txtParametrsMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.frmEditor;
+            this.txtParametrsMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag1.HistoryString = "MablagParametrFaktor";
             this.txtParametrsMablag1.HistoryType = CL.General.HistoyType.Next;
             this.txtParametrsMablag1.InsertVirgol = true;
@@ -455,7 +455,7 @@ namespace Acc.Cash
             this.txtParametrsDate5.CheckDateOnEnterKey = true;
             this.txtParametrsDate5.CheckDoreMali = false;
             this.txtParametrsDate5.Control1ShowHide = null;
-            this.txtParametrsDate5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.frmEditor;
+            this.txtParametrsDate5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate5.HistoryString = "KharidForushDateParametr5";
             this.txtParametrsDate5.HistoryType = CL.General.HistoyType.Next;
             this.txtParametrsDate5.LabelText = "تاریخ پارامتر 5 :";
@@ -478,7 +478,7 @@ namespace Acc.Cash
             this.txtParametrsMablag2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag2.ButtonShowHide = null;
             this.txtParametrsMablag2.Control1ShowHide = null;
-            this.txtParametrsMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.frmEditor;
+            this.txtParametrsMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag2.HistoryString = "MablagParametrFaktor";
             this.txtParametrsMablag2.HistoryType = CL.General.HistoyType.Next;
             this.txtParametrsMablag2.InsertVirgol = true;
@@ -512,7 +512,7 @@ namespace Acc.Cash
             this.txtParametrsDate4.CheckDateOnEnterKey = true;
             this.txtParametrsDate4.CheckDoreMali = false;
             this.txtParametrsDate4.Control1ShowHide = null;
-            this.txtParametrsDate4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.frmEditor;
+            this.txtParametrsDate4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate4.HistoryString = "KharidForushDateParametr4";
             this.txtParametrsDate4.HistoryType = CL.General.HistoyType.Next;
             this.txtParametrsDate4.LabelText = "تاریخ پارامتر 4 :";
@@ -535,7 +535,7 @@ namespace Acc.Cash
             this.txtParametrsMablag3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag3.ButtonShowHide = null;
             this.txtParametrsMablag3.Control1ShowHide = null;
-            this.txtParametrsMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.frmEditor;
+            this.txtParametrsMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag3.HistoryString = "MablagParametrFaktor";
             this.txtParametrsMablag3.HistoryType = CL.General.HistoyType.Next;
             this.txtParametrsMablag3.InsertVirgol = true;
@@ -569,7 +569,7 @@ namespace Acc.Cash
             this.txtParametrsDate3.CheckDateOnEnterKey = true;
             this.txtParametrsDate3.CheckDoreMali = false;
             this.txtParametrsDate3.Control1ShowHide = null;
-            this.txtParametrsDate3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.frmEditor;
+            this.txtParametrsDate3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate3.HistoryString = "KharidForushDateParametr3";
             this.txtParametrsDate3.HistoryType = CL.General.HistoyType.Next;
             this.txtParametrsDate3.LabelText = "تاریخ پارامتر 3 :";
@@ -592,7 +592,7 @@ namespace Acc.Cash
             this.txtParametrsMablag4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag4.ButtonShowHide = null;
             this.txtParametrsMablag4.Control1ShowHide = null;
-            this.txtParametrsMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.frmEditor;
+            this.txtParametrsMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag4.HistoryString = "MablagParametrFaktor";
             this.txtParametrsMablag4.HistoryType = CL.General.HistoyType.Next;
             this.txtParametrsMablag4.InsertVirgol = true;
@@ -626,7 +626,7 @@ namespace Acc.Cash
             this.txtParametrsDate2.CheckDateOnEnterKey = true;
             this.txtParametrsDate2.CheckDoreMali = false;
             this.txtParametrsDate2.Control1ShowHide = null;
-            this.txtParametrsDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.frmEditor;
+            this.txtParametrsDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate2.HistoryString = "KharidForushDateParametr2";
             this.txtParametrsDate2.HistoryType = CL.General.HistoyType.Next;
             this.txtParametrsDate2.LabelText = "تاریخ پارامتر 2 :";
@@ -649,7 +649,7 @@ namespace Acc.Cash
             this.txtParametrsMablag5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag5.ButtonShowHide = null;
             this.txtParametrsMablag5.Control1ShowHide = null;
-            this.txtParametrsMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.frmEditor;
+            this.txtParametrsMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag5.HistoryString = "MablagParametrFaktor";
             this.txtParametrsMablag5.HistoryType = CL.General.HistoyType.Next;
             this.txtParametrsMablag5.InsertVirgol = true;
@@ -683,7 +683,7 @@ namespace Acc.Cash
             this.txtParametrsDate1.CheckDateOnEnterKey = true;
             this.txtParametrsDate1.CheckDoreMali = false;
             this.txtParametrsDate1.Control1ShowHide = null;
-            this.txtParametrsDate1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.frmEditor;
+            this.txtParametrsDate1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate1.HistoryString = "KharidForushDateParametr1";
             this.txtParametrsDate1.HistoryType = CL.General.HistoyType.Next;
             this.txtParametrsDate1.LabelText = "تاریخ پارامتر 1 :";

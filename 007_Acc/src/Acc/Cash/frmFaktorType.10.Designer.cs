@@ -395,8 +395,8 @@ namespace Acc.Cash
             this.cmbNum2AutoBySystem.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbNum2AutoBySystem.ButtonShowHide = null;
             this.cmbNum2AutoBySystem.Control1ShowHide = null;
-            this.cmbNum2AutoBySystem.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.NotControl;
-            this.cmbNum2AutoBySystem.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.AutoByDataBase;
+            this.cmbNum2AutoBySystem.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbNum2AutoBySystem.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbNum2AutoBySystem.HistoryString = null;
             this.cmbNum2AutoBySystem.HistoryType = CL.General.HistoyType.NotUse;
             this.cmbNum2AutoBySystem.LabelText = "شماره 2 :";
@@ -418,8 +418,8 @@ namespace Acc.Cash
             this.cmbNum3AutoBySystem.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbNum3AutoBySystem.ButtonShowHide = null;
             this.cmbNum3AutoBySystem.Control1ShowHide = null;
-            this.cmbNum3AutoBySystem.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.NotControl;
-            this.cmbNum3AutoBySystem.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.AutoByDataBase;
+            this.cmbNum3AutoBySystem.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbNum3AutoBySystem.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbNum3AutoBySystem.HistoryString = null;
             this.cmbNum3AutoBySystem.HistoryType = CL.General.HistoyType.NotUse;
             this.cmbNum3AutoBySystem.LabelText = "شماره 3 :";

@@ -91,8 +91,8 @@ namespace Acc.Cash
 				this.cmbNumFormCashAutoBySystem.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 				this.cmbNumFormCashAutoBySystem.ButtonShowHide = null;
 				this.cmbNumFormCashAutoBySystem.Control1ShowHide = null;
-				this.cmbNumFormCashAutoBySystem.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.ControlDataBase;
-				this.cmbNumFormCashAutoBySystem.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ControlDataBase;
+				this.cmbNumFormCashAutoBySystem.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseCtl;
+				this.cmbNumFormCashAutoBySystem.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
 				this.cmbNumFormCashAutoBySystem.HistoryString = null;
 				this.cmbNumFormCashAutoBySystem.HistoryType = CL.General.HistoyType.NoHistory;
 				this.cmbNumFormCashAutoBySystem.LabelText = "شماره فیش مشترک :";

@@ -239,7 +239,7 @@ namespace Acc.Cash
             // 
             this.lblFileName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblFileName.AutoSize = true;
-            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblFileName.Location = new System.Drawing.Point(165, 16);
             this.lblFileName.Name = "lblFileName";
@@ -334,7 +334,7 @@ namespace Acc.Cash
             // 
             this.txtCodeMeli.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeMeli.ButtonShowHide = null;
-            this.txtCodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.txtCodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMeli.HistoryString = "frmaxGroh_CodeMeli";
             this.txtCodeMeli.HistoryType = CL.General.HistoyType.Always;
             this.txtCodeMeli.InsertVirgol = false;
@@ -363,7 +363,7 @@ namespace Acc.Cash
             // 
             this.txtCodeEghtesadi.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeEghtesadi.ButtonShowHide = null;
-            this.txtCodeEghtesadi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.txtCodeEghtesadi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeEghtesadi.HistoryString = "frmaxGroh_CodeEghtesadi";
             this.txtCodeEghtesadi.HistoryType = CL.General.HistoyType.Always;
             this.txtCodeEghtesadi.InsertVirgol = false;
@@ -392,7 +392,7 @@ namespace Acc.Cash
             // 
             this.txtSabtCode.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSabtCode.ButtonShowHide = null;
-            this.txtSabtCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.txtSabtCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSabtCode.HistoryString = "frmaxGroh_NumSabt";
             this.txtSabtCode.HistoryType = CL.General.HistoyType.Always;
             this.txtSabtCode.InsertVirgol = false;
@@ -847,7 +847,7 @@ namespace Acc.Cash
             // 
             this.lblShahr.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblShahr.AutoSize = true;
-            this.lblShahr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.lblShahr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblShahr.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblShahr.Location = new System.Drawing.Point(405, 132);
             this.lblShahr.Name = "lblShahr";
@@ -861,7 +861,7 @@ namespace Acc.Cash
             // 
             this.lblShahrestan.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblShahrestan.AutoSize = true;
-            this.lblShahrestan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.lblShahrestan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblShahrestan.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblShahrestan.Location = new System.Drawing.Point(406, 105);
             this.lblShahrestan.Name = "lblShahrestan";
@@ -875,7 +875,7 @@ namespace Acc.Cash
             // 
             this.lblOstan.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblOstan.AutoSize = true;
-            this.lblOstan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.lblOstan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblOstan.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblOstan.Location = new System.Drawing.Point(405, 78);
             this.lblOstan.Name = "lblOstan";
@@ -889,8 +889,8 @@ namespace Acc.Cash
             // 
             this.cmbCodeParametr4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.cmbCodeParametr4.Control1ShowHide = null;
-            this.cmbCodeParametr4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.General;
-            this.cmbCodeParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.cmbCodeParametr4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr4.LabelText = "پارامتر 4 :";
             this.cmbCodeParametr4.Location = new System.Drawing.Point(24, 291);
             this.cmbCodeParametr4.Name = "cmbCodeParametr4";
@@ -906,8 +906,8 @@ namespace Acc.Cash
             // 
             this.cmbCodeParametr3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.cmbCodeParametr3.Control1ShowHide = null;
-            this.cmbCodeParametr3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.General;
-            this.cmbCodeParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.cmbCodeParametr3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr3.LabelText = "پارامتر 3 :";
             this.cmbCodeParametr3.Location = new System.Drawing.Point(256, 291);
             this.cmbCodeParametr3.Name = "cmbCodeParametr3";
@@ -923,8 +923,8 @@ namespace Acc.Cash
             // 
             this.cmbCodeParametr2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.cmbCodeParametr2.Control1ShowHide = null;
-            this.cmbCodeParametr2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.General;
-            this.cmbCodeParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.cmbCodeParametr2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr2.LabelText = "پارامتر 2 :";
             this.cmbCodeParametr2.Location = new System.Drawing.Point(24, 259);
             this.cmbCodeParametr2.Name = "cmbCodeParametr2";
@@ -940,8 +940,8 @@ namespace Acc.Cash
             // 
             this.cmbCodeParametr1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.cmbCodeParametr1.Control1ShowHide = null;
-            this.cmbCodeParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.General;
-            this.cmbCodeParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.cmbCodeParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr1.LabelText = "پارامتر 1 :";
             this.cmbCodeParametr1.Location = new System.Drawing.Point(256, 259);
             this.cmbCodeParametr1.Name = "cmbCodeParametr1";

@@ -414,7 +414,7 @@ namespace Acc.Cash
             // 
             this.lblMablagMandeFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagMandeFaktor.AutoSize = true;
-            this.lblMablagMandeFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagMandeFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagMandeFaktor.Location = new System.Drawing.Point(842, 7);
             this.lblMablagMandeFaktor.Name = "lblMablagMandeFaktor";
             this.lblMablagMandeFaktor.NameField = "";
@@ -800,7 +800,7 @@ namespace Acc.Cash
             // 
             this.lblMablagTasviehShode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagTasviehShode.AutoSize = true;
-            this.lblMablagTasviehShode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagTasviehShode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagTasviehShode.ForeColor = System.Drawing.Color.Blue;
             this.lblMablagTasviehShode.Location = new System.Drawing.Point(543, 7);
             this.lblMablagTasviehShode.Name = "lblMablagTasviehShode";
@@ -839,7 +839,7 @@ namespace Acc.Cash
             // 
             this.lblMablagCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagCheq.AutoSize = true;
-            this.lblMablagCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagCheq.ForeColor = System.Drawing.Color.Blue;
             this.lblMablagCheq.Location = new System.Drawing.Point(842, 33);
             this.lblMablagCheq.Name = "lblMablagCheq";
@@ -877,7 +877,7 @@ namespace Acc.Cash
             // 
             this.lblMablagTasvieh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagTasvieh.AutoSize = true;
-            this.lblMablagTasvieh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagTasvieh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagTasvieh.ForeColor = System.Drawing.Color.Blue;
             this.lblMablagTasvieh.Location = new System.Drawing.Point(326, 33);
             this.lblMablagTasvieh.Name = "lblMablagTasvieh";
@@ -1032,7 +1032,7 @@ namespace Acc.Cash
             // 
             this.lblMablagGhabelTasvieBythisCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagGhabelTasvieBythisCheq.AutoSize = true;
-            this.lblMablagGhabelTasvieBythisCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagGhabelTasvieBythisCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagGhabelTasvieBythisCheq.ForeColor = System.Drawing.Color.Red;
             this.lblMablagGhabelTasvieBythisCheq.Location = new System.Drawing.Point(543, 33);
             this.lblMablagGhabelTasvieBythisCheq.Name = "lblMablagGhabelTasvieBythisCheq";
@@ -1088,7 +1088,7 @@ namespace Acc.Cash
             // 
             this.lblMablagGhabelTasvie.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagGhabelTasvie.AutoSize = true;
-            this.lblMablagGhabelTasvie.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagGhabelTasvie.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagGhabelTasvie.ForeColor = System.Drawing.Color.DarkCyan;
             this.lblMablagGhabelTasvie.Location = new System.Drawing.Point(326, 7);
             this.lblMablagGhabelTasvie.Name = "lblMablagGhabelTasvie";
@@ -1125,7 +1125,7 @@ namespace Acc.Cash
             // lblGhabelPardakhtFaktor
             // 
             this.lblGhabelPardakhtFaktor.AutoSize = true;
-            this.lblGhabelPardakhtFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblGhabelPardakhtFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGhabelPardakhtFaktor.Location = new System.Drawing.Point(252, 13);
             this.lblGhabelPardakhtFaktor.Name = "lblGhabelPardakhtFaktor";
             this.lblGhabelPardakhtFaktor.NameField = "";
@@ -1137,7 +1137,7 @@ namespace Acc.Cash
             // lblSh1
             // 
             this.lblSh1.AutoSize = true;
-            this.lblSh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSh1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSh1.Location = new System.Drawing.Point(591, 13);
             this.lblSh1.Name = "lblSh1";

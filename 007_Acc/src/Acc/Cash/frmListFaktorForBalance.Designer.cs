@@ -523,7 +523,7 @@ namespace Acc.Cash
             // 
             this.lblMablagCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagCheq.AutoSize = true;
-            this.lblMablagCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagCheq.Location = new System.Drawing.Point(913, 254);
             this.lblMablagCheq.Name = "lblMablagCheq";
             this.lblMablagCheq.NameField = "";
@@ -1016,7 +1016,7 @@ namespace Acc.Cash
             // 
             this.lblMablagTasviehShode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagTasviehShode.AutoSize = true;
-            this.lblMablagTasviehShode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagTasviehShode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagTasviehShode.Location = new System.Drawing.Point(713, 254);
             this.lblMablagTasviehShode.Name = "lblMablagTasviehShode";
             this.lblMablagTasviehShode.NameField = "";
@@ -1054,7 +1054,7 @@ namespace Acc.Cash
             // 
             this.lblMablagMandeCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagMandeCheq.AutoSize = true;
-            this.lblMablagMandeCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagMandeCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagMandeCheq.Location = new System.Drawing.Point(536, 254);
             this.lblMablagMandeCheq.Name = "lblMablagMandeCheq";
             this.lblMablagMandeCheq.NameField = "";
@@ -1092,7 +1092,7 @@ namespace Acc.Cash
             // 
             this.lblMablagMandeFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagMandeFaktor.AutoSize = true;
-            this.lblMablagMandeFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagMandeFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagMandeFaktor.Location = new System.Drawing.Point(913, 280);
             this.lblMablagMandeFaktor.Name = "lblMablagMandeFaktor";
             this.lblMablagMandeFaktor.NameField = "";
@@ -1129,7 +1129,7 @@ namespace Acc.Cash
             // 
             this.lblMablagTasvieh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagTasvieh.AutoSize = true;
-            this.lblMablagTasvieh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagTasvieh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagTasvieh.ForeColor = System.Drawing.Color.Blue;
             this.lblMablagTasvieh.Location = new System.Drawing.Point(536, 280);
             this.lblMablagTasvieh.Name = "lblMablagTasvieh";
@@ -1285,7 +1285,7 @@ namespace Acc.Cash
             // 
             this.lblMablagGhabelTasvie.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagGhabelTasvie.AutoSize = true;
-            this.lblMablagGhabelTasvie.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagGhabelTasvie.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagGhabelTasvie.ForeColor = System.Drawing.Color.Red;
             this.lblMablagGhabelTasvie.Location = new System.Drawing.Point(713, 280);
             this.lblMablagGhabelTasvie.Name = "lblMablagGhabelTasvie";
@@ -1335,7 +1335,7 @@ namespace Acc.Cash
             // 
             this.lblNumCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNumCheq.AutoSize = true;
-            this.lblNumCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumCheq.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNumCheq.Location = new System.Drawing.Point(517, 10);
             this.lblNumCheq.Name = "lblNumCheq";
@@ -1420,7 +1420,7 @@ namespace Acc.Cash
             // 
             this.lblMablagCheqNaghd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagCheqNaghd.AutoSize = true;
-            this.lblMablagCheqNaghd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagCheqNaghd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagCheqNaghd.Location = new System.Drawing.Point(115, 10);
             this.lblMablagCheqNaghd.Name = "lblMablagCheqNaghd";
             this.lblMablagCheqNaghd.NameField = "";

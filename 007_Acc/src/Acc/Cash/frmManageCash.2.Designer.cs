@@ -257,7 +257,7 @@ namespace Acc.Cash
             this.txtCashListArticleGrohHead4Pardakht.TypeCode = CL.General.TypeCode.Int;
             this.lblCashListArticleGrohHead4Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCashListArticleGrohHead4Pardakht.AutoSize = true;
-            this.lblCashListArticleGrohHead4Pardakht.CurrentNamingControlDataBase = global::CL.General.NamingControlDataBase.Main;
+            this.lblCashListArticleGrohHead4Pardakht.CurrentNamingControlDataBase = global::CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCashListArticleGrohHead4Pardakht.Location = new System.Drawing.Point(50, 88);
             this.lblCashListArticleGrohHead4Pardakht.Name = "lblCashListArticleGrohHead4Pardakht";
             this.lblCashListArticleGrohHead4Pardakht.NameField = "";
@@ -289,7 +289,7 @@ namespace Acc.Cash
             this.txtCashListArticleGrohHead3Pardakht.TypeCode = CL.General.TypeCode.Int;
             this.lblCashListArticleGrohHead3Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCashListArticleGrohHead3Pardakht.AutoSize = true;
-            this.lblCashListArticleGrohHead3Pardakht.CurrentNamingControlDataBase = global::CL.General.NamingControlDataBase.Main;
+            this.lblCashListArticleGrohHead3Pardakht.CurrentNamingControlDataBase = global::CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCashListArticleGrohHead3Pardakht.Location = new System.Drawing.Point(50, 64);
             this.lblCashListArticleGrohHead3Pardakht.Name = "lblCashListArticleGrohHead3Pardakht";
             this.lblCashListArticleGrohHead3Pardakht.NameField = "";
@@ -321,7 +321,7 @@ namespace Acc.Cash
             this.txtCashListArticleGrohHead2Pardakht.TypeCode = CL.General.TypeCode.Int;
             this.lblCashListArticleGrohHead2Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCashListArticleGrohHead2Pardakht.AutoSize = true;
-            this.lblCashListArticleGrohHead2Pardakht.CurrentNamingControlDataBase = global::CL.General.NamingControlDataBase.Main;
+            this.lblCashListArticleGrohHead2Pardakht.CurrentNamingControlDataBase = global::CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCashListArticleGrohHead2Pardakht.Location = new System.Drawing.Point(50, 40);
             this.lblCashListArticleGrohHead2Pardakht.Name = "lblCashListArticleGrohHead2Pardakht";
             this.lblCashListArticleGrohHead2Pardakht.NameField = "";
@@ -423,7 +423,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh4Pardakht.TypeCode = CL.General.TypeCode.Int;
             this.lblCashListArticleGroh1Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCashListArticleGroh1Pardakht.AutoSize = true;
-            this.lblCashListArticleGroh1Pardakht.CurrentNamingControlDataBase = global::CL.General.NamingControlDataBase.Main;
+            this.lblCashListArticleGroh1Pardakht.CurrentNamingControlDataBase = global::CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCashListArticleGroh1Pardakht.Location = new System.Drawing.Point(300, 88);
             this.lblCashListArticleGroh1Pardakht.Name = "lblCashListArticleGroh1Pardakht";
             this.lblCashListArticleGroh1Pardakht.NameField = "";
@@ -433,7 +433,7 @@ namespace Acc.Cash
             this.lblCashListArticleGroh1Pardakht.Text = "مرحله 4 :";
             this.lblCashListArticleGroh2Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCashListArticleGroh2Pardakht.AutoSize = true;
-            this.lblCashListArticleGroh2Pardakht.CurrentNamingControlDataBase = global::CL.General.NamingControlDataBase.Main;
+            this.lblCashListArticleGroh2Pardakht.CurrentNamingControlDataBase = global::CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCashListArticleGroh2Pardakht.Location = new System.Drawing.Point(300, 65);
             this.lblCashListArticleGroh2Pardakht.Name = "lblCashListArticleGroh2Pardakht";
             this.lblCashListArticleGroh2Pardakht.NameField = "";
@@ -443,7 +443,7 @@ namespace Acc.Cash
             this.lblCashListArticleGroh2Pardakht.Text = "مرحله 3 :";
             this.lblCashListArticleGroh4Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCashListArticleGroh4Pardakht.AutoSize = true;
-            this.lblCashListArticleGroh4Pardakht.CurrentNamingControlDataBase = global::CL.General.NamingControlDataBase.Main;
+            this.lblCashListArticleGroh4Pardakht.CurrentNamingControlDataBase = global::CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCashListArticleGroh4Pardakht.Location = new System.Drawing.Point(300, 17);
             this.lblCashListArticleGroh4Pardakht.Name = "lblCashListArticleGroh4Pardakht";
             this.lblCashListArticleGroh4Pardakht.NameField = "";
@@ -453,7 +453,7 @@ namespace Acc.Cash
             this.lblCashListArticleGroh4Pardakht.Text = "مرحله 1 :";
             this.lblCashListArticleGroh3Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCashListArticleGroh3Pardakht.AutoSize = true;
-            this.lblCashListArticleGroh3Pardakht.CurrentNamingControlDataBase = global::CL.General.NamingControlDataBase.Main;
+            this.lblCashListArticleGroh3Pardakht.CurrentNamingControlDataBase = global::CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCashListArticleGroh3Pardakht.Location = new System.Drawing.Point(300, 40);
             this.lblCashListArticleGroh3Pardakht.Name = "lblCashListArticleGroh3Pardakht";
             this.lblCashListArticleGroh3Pardakht.NameField = "";

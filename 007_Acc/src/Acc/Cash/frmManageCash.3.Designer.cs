@@ -120,7 +120,7 @@ namespace Acc.Cash {
       this.txtCashListArticleGrohHead4Daryaft.TypeCode = CL.General.TypeCode.Article;
       this.lblCashListArticleGrohHead4Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.lblCashListArticleGrohHead4Daryaft.AutoSize = true;
-      this.lblCashListArticleGrohHead4Daryaft.CurrentNamingControlDataBase = NamingControlDataBase.Person;
+      this.lblCashListArticleGrohHead4Daryaft.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
       this.lblCashListArticleGrohHead4Daryaft.Location = new System.Drawing.Point(50, 86);
       this.lblCashListArticleGrohHead4Daryaft.Name = "lblCashListArticleGrohHead4Daryaft";
       this.lblCashListArticleGrohHead4Daryaft.NameField = "";
@@ -148,7 +148,7 @@ namespace Acc.Cash {
       this.txtCashListArticleGrohHead3Daryaft.TypeCode = CL.General.TypeCode.Article;
       this.lblCashListArticleGrohHead3Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.lblCashListArticleGrohHead3Daryaft.AutoSize = true;
-      this.lblCashListArticleGrohHead3Daryaft.CurrentNamingControlDataBase = NamingControlDataBase.Person;
+      this.lblCashListArticleGrohHead3Daryaft.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
       this.lblCashListArticleGrohHead3Daryaft.Location = new System.Drawing.Point(50, 62);
       this.lblCashListArticleGrohHead3Daryaft.Name = "lblCashListArticleGrohHead3Daryaft";
       this.lblCashListArticleGrohHead3Daryaft.NameField = "";
@@ -176,7 +176,7 @@ namespace Acc.Cash {
       this.txtCashListArticleGrohHead2Daryaft.TypeCode = CL.General.TypeCode.Article;
       this.lblCashListArticleGrohHead2Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.lblCashListArticleGrohHead2Daryaft.AutoSize = true;
-      this.lblCashListArticleGrohHead2Daryaft.CurrentNamingControlDataBase = NamingControlDataBase.Person;
+      this.lblCashListArticleGrohHead2Daryaft.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
       this.lblCashListArticleGrohHead2Daryaft.Location = new System.Drawing.Point(50, 38);
       this.lblCashListArticleGrohHead2Daryaft.Name = "lblCashListArticleGrohHead2Daryaft";
       this.lblCashListArticleGrohHead2Daryaft.NameField = "";
@@ -262,7 +262,7 @@ namespace Acc.Cash {
       this.txtCashListArticleGroh4Daryaft.TypeCode = CL.General.TypeCode.Article;
       this.lblCashListArticleGroh1Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.lblCashListArticleGroh1Daryaft.AutoSize = true;
-      this.lblCashListArticleGroh1Daryaft.CurrentNamingControlDataBase = NamingControlDataBase.Person;
+      this.lblCashListArticleGroh1Daryaft.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
       this.lblCashListArticleGroh1Daryaft.Location = new System.Drawing.Point(300, 15);
       this.lblCashListArticleGroh1Daryaft.Name = "lblCashListArticleGroh1Daryaft";
       this.lblCashListArticleGroh1Daryaft.NameField = "";
@@ -272,7 +272,7 @@ namespace Acc.Cash {
       this.lblCashListArticleGroh1Daryaft.Text = "مرحله 1 :";
       this.lblCashListArticleGroh2Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.lblCashListArticleGroh2Daryaft.AutoSize = true;
-      this.lblCashListArticleGroh2Daryaft.CurrentNamingControlDataBase = NamingControlDataBase.Person;
+      this.lblCashListArticleGroh2Daryaft.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
       this.lblCashListArticleGroh2Daryaft.Location = new System.Drawing.Point(300, 38);
       this.lblCashListArticleGroh2Daryaft.Name = "lblCashListArticleGroh2Daryaft";
       this.lblCashListArticleGroh2Daryaft.NameField = "";
@@ -282,7 +282,7 @@ namespace Acc.Cash {
       this.lblCashListArticleGroh2Daryaft.Text = "مرحله 2 :";
       this.lblCashListArticleGroh4Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.lblCashListArticleGroh4Daryaft.AutoSize = true;
-      this.lblCashListArticleGroh4Daryaft.CurrentNamingControlDataBase = NamingControlDataBase.Person;
+      this.lblCashListArticleGroh4Daryaft.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
       this.lblCashListArticleGroh4Daryaft.Location = new System.Drawing.Point(300, 86);
       this.lblCashListArticleGroh4Daryaft.Name = "lblCashListArticleGroh4Daryaft";
       this.lblCashListArticleGroh4Daryaft.NameField = "";
@@ -292,7 +292,7 @@ namespace Acc.Cash {
       this.lblCashListArticleGroh4Daryaft.Text = "مرحله 4 :";
       this.lblCashListArticleGroh3Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.lblCashListArticleGroh3Daryaft.AutoSize = true;
-      this.lblCashListArticleGroh3Daryaft.CurrentNamingControlDataBase = NamingControlDataBase.Person;
+      this.lblCashListArticleGroh3Daryaft.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
       this.lblCashListArticleGroh3Daryaft.Location = new System.Drawing.Point(300, 62);
       this.lblCashListArticleGroh3Daryaft.Name = "lblCashListArticleGroh3Daryaft";
       this.lblCashListArticleGroh3Daryaft.NameField = "";
@@ -350,7 +350,7 @@ namespace Acc.Cash {
       this.ckListArticleNum3.UseVisualStyleBackColor = true;
       this.lblCashListArticleBabatCheck.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.lblCashListArticleBabatCheck.AutoSize = true;
-      this.lblCashListArticleBabatCheck.CurrentNamingControlDataBase = NamingControlDataBase.Person;
+      this.lblCashListArticleBabatCheck.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
       this.lblCashListArticleBabatCheck.Location = new System.Drawing.Point(638, 159);
       this.lblCashListArticleBabatCheck.Name = "lblCashListArticleBabatCheck";
       this.lblCashListArticleBabatCheck.NameField = "";
@@ -444,7 +444,7 @@ namespace Acc.Cash {
       this.ckListArticleDatePishBini.UseVisualStyleBackColor = true;
       this.lblCashListArticleShobeh.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.lblCashListArticleShobeh.AutoSize = true;
-      this.lblCashListArticleShobeh.CurrentNamingControlDataBase = NamingControlDataBase.Person;
+      this.lblCashListArticleShobeh.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
       this.lblCashListArticleShobeh.Location = new System.Drawing.Point(638, 136);
       this.lblCashListArticleShobeh.Name = "lblCashListArticleShobeh";
       this.lblCashListArticleShobeh.NameField = "";
@@ -454,7 +454,7 @@ namespace Acc.Cash {
       this.lblCashListArticleShobeh.Text = "شعبه :";
       this.lblCashListArticleBankName.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.lblCashListArticleBankName.AutoSize = true;
-      this.lblCashListArticleBankName.CurrentNamingControlDataBase = NamingControlDataBase.Person;
+      this.lblCashListArticleBankName.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
       this.lblCashListArticleBankName.Location = new System.Drawing.Point(638, 113);
       this.lblCashListArticleBankName.Name = "lblCashListArticleBankName";
       this.lblCashListArticleBankName.NameField = "";
@@ -464,7 +464,7 @@ namespace Acc.Cash {
       this.lblCashListArticleBankName.Text = "بانک :";
       this.lblCashListArticleMablagCheck.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.lblCashListArticleMablagCheck.AutoSize = true;
-      this.lblCashListArticleMablagCheck.CurrentNamingControlDataBase = NamingControlDataBase.Person;
+      this.lblCashListArticleMablagCheck.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
       this.lblCashListArticleMablagCheck.Location = new System.Drawing.Point(638, 90);
       this.lblCashListArticleMablagCheck.Name = "lblCashListArticleMablagCheck";
       this.lblCashListArticleMablagCheck.NameField = "";
@@ -486,7 +486,7 @@ namespace Acc.Cash {
       this.ckListArticleDateCheck.UseVisualStyleBackColor = true;
       this.lblCashListArticleNumberCheck.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.lblCashListArticleNumberCheck.AutoSize = true;
-      this.lblCashListArticleNumberCheck.CurrentNamingControlDataBase = NamingControlDataBase.Person;
+      this.lblCashListArticleNumberCheck.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
       this.lblCashListArticleNumberCheck.Location = new System.Drawing.Point(638, 67);
       this.lblCashListArticleNumberCheck.Name = "lblCashListArticleNumberCheck";
       this.lblCashListArticleNumberCheck.NameField = "";

@@ -434,7 +434,7 @@ namespace Acc.Cash
             // 
             this.lblBalanceFaktorAndCashSathCodeMoshtariType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblBalanceFaktorAndCashSathCodeMoshtariType.AutoSize = true;
-            this.lblBalanceFaktorAndCashSathCodeMoshtariType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.LabelText;
+            this.lblBalanceFaktorAndCashSathCodeMoshtariType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBalanceFaktorAndCashSathCodeMoshtariType.Location = new System.Drawing.Point(165, 16);
             this.lblBalanceFaktorAndCashSathCodeMoshtariType.Name = "lblBalanceFaktorAndCashSathCodeMoshtariType";
             this.lblBalanceFaktorAndCashSathCodeMoshtariType.NameField = "";
@@ -492,7 +492,7 @@ namespace Acc.Cash
             // 
             this.lblStateListCashLockForSodorSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblStateListCashLockForSodorSanad.AutoSize = true;
-            this.lblStateListCashLockForSodorSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.LabelText;
+            this.lblStateListCashLockForSodorSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblStateListCashLockForSodorSanad.ForeColor = System.Drawing.Color.Blue;
             this.lblStateListCashLockForSodorSanad.Location = new System.Drawing.Point(232, 156);
             this.lblStateListCashLockForSodorSanad.Name = "lblStateListCashLockForSodorSanad";
@@ -526,7 +526,7 @@ namespace Acc.Cash
             // 
             this.lblSodorSanadPardakhtTarafBedehkarType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSodorSanadPardakhtTarafBedehkarType.AutoSize = true;
-            this.lblSodorSanadPardakhtTarafBedehkarType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.LabelText;
+            this.lblSodorSanadPardakhtTarafBedehkarType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSodorSanadPardakhtTarafBedehkarType.ForeColor = System.Drawing.Color.Blue;
             this.lblSodorSanadPardakhtTarafBedehkarType.Location = new System.Drawing.Point(232, 100);
             this.lblSodorSanadPardakhtTarafBedehkarType.Name = "lblSodorSanadPardakhtTarafBedehkarType";
@@ -560,7 +560,7 @@ namespace Acc.Cash
             // 
             this.lblSodorSanadDaryaftTarafBestankarType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSodorSanadDaryaftTarafBestankarType.AutoSize = true;
-            this.lblSodorSanadDaryaftTarafBestankarType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.LabelText;
+            this.lblSodorSanadDaryaftTarafBestankarType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSodorSanadDaryaftTarafBestankarType.ForeColor = System.Drawing.Color.Blue;
             this.lblSodorSanadDaryaftTarafBestankarType.Location = new System.Drawing.Point(232, 73);
             this.lblSodorSanadDaryaftTarafBestankarType.Name = "lblSodorSanadDaryaftTarafBestankarType";
@@ -627,7 +627,7 @@ namespace Acc.Cash
             // 
             this.lblFormDaryaftPardakhtFormFaktorType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFormDaryaftPardakhtFormFaktorType.AutoSize = true;
-            this.lblFormDaryaftPardakhtFormFaktorType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.LabelText;
+            this.lblFormDaryaftPardakhtFormFaktorType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFormDaryaftPardakhtFormFaktorType.Location = new System.Drawing.Point(232, 183);
             this.lblFormDaryaftPardakhtFormFaktorType.Name = "lblFormDaryaftPardakhtFormFaktorType";
             this.lblFormDaryaftPardakhtFormFaktorType.NameField = "";
@@ -675,7 +675,7 @@ namespace Acc.Cash
             // 
             this.lblSodorMogadadType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSodorMogadadType.AutoSize = true;
-            this.lblSodorMogadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.LabelText;
+            this.lblSodorMogadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSodorMogadadType.ForeColor = System.Drawing.Color.Red;
             this.lblSodorMogadadType.Location = new System.Drawing.Point(232, 129);
             this.lblSodorMogadadType.Name = "lblSodorMogadadType";
@@ -689,7 +689,7 @@ namespace Acc.Cash
             // 
             this.lblPardakhtFromDaryaftLevel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPardakhtFromDaryaftLevel.AutoSize = true;
-            this.lblPardakhtFromDaryaftLevel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.LabelText;
+            this.lblPardakhtFromDaryaftLevel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPardakhtFromDaryaftLevel.Location = new System.Drawing.Point(232, 47);
             this.lblPardakhtFromDaryaftLevel.Name = "lblPardakhtFromDaryaftLevel";
             this.lblPardakhtFromDaryaftLevel.NameField = "";

@@ -48,7 +48,7 @@ namespace Acc.Cash
 			// lblPrintMasir10
 			// 
 			this.lblPrintMasir10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.lblPrintMasir10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.List;
+			this.lblPrintMasir10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblPrintMasir10.Location = new System.Drawing.Point(11, 247);
 			this.lblPrintMasir10.Name = "lblPrintMasir10";
 			this.lblPrintMasir10.NameField = "";
@@ -102,7 +102,7 @@ namespace Acc.Cash
 			// 
 			this.lblPrint10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblPrint10.AutoSize = true;
-			this.lblPrint10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.List;
+			this.lblPrint10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblPrint10.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.lblPrint10.Location = new System.Drawing.Point(301, 250);
 			this.lblPrint10.Name = "lblPrint10";
@@ -115,7 +115,7 @@ namespace Acc.Cash
 			// lblPrintMasir9
 			// 
 			this.lblPrintMasir9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.lblPrintMasir9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.List;
+			this.lblPrintMasir9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblPrintMasir9.Location = new System.Drawing.Point(11, 221);
 			this.lblPrintMasir9.Name = "lblPrintMasir9";
 			this.lblPrintMasir9.NameField = "";
@@ -169,7 +169,7 @@ namespace Acc.Cash
 			// 
 			this.lblPrint9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblPrint9.AutoSize = true;
-			this.lblPrint9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.List;
+			this.lblPrint9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblPrint9.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.lblPrint9.Location = new System.Drawing.Point(301, 224);
 			this.lblPrint9.Name = "lblPrint9";
@@ -182,7 +182,7 @@ namespace Acc.Cash
 			// lblPrintMasir8
 			// 
 			this.lblPrintMasir8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.lblPrintMasir8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.List;
+			this.lblPrintMasir8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblPrintMasir8.Location = new System.Drawing.Point(11, 194);
 			this.lblPrintMasir8.Name = "lblPrintMasir8";
 			this.lblPrintMasir8.NameField = "";
@@ -236,7 +236,7 @@ namespace Acc.Cash
 			// 
 			this.lblPrint8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblPrint8.AutoSize = true;
-			this.lblPrint8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.List;
+			this.lblPrint8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblPrint8.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.lblPrint8.Location = new System.Drawing.Point(301, 197);
 			this.lblPrint8.Name = "lblPrint8";
@@ -249,7 +249,7 @@ namespace Acc.Cash
 			// lblPrintMasir7
 			// 
 			this.lblPrintMasir7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.lblPrintMasir7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.List;
+			this.lblPrintMasir7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblPrintMasir7.Location = new System.Drawing.Point(11, 169);
 			this.lblPrintMasir7.Name = "lblPrintMasir7";
 			this.lblPrintMasir7.NameField = "";
@@ -260,7 +260,7 @@ namespace Acc.Cash
 			// lblPrintMasir6
 			// 
 			this.lblPrintMasir6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.lblPrintMasir6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.List;
+			this.lblPrintMasir6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblPrintMasir6.Location = new System.Drawing.Point(11, 144);
 			this.lblPrintMasir6.Name = "lblPrintMasir6";
 			this.lblPrintMasir6.NameField = "";
@@ -271,7 +271,7 @@ namespace Acc.Cash
 			// lblPrintMasir5
 			// 
 			this.lblPrintMasir5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.lblPrintMasir5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.List;
+			this.lblPrintMasir5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblPrintMasir5.Location = new System.Drawing.Point(11, 118);
 			this.lblPrintMasir5.Name = "lblPrintMasir5";
 			this.lblPrintMasir5.NameField = "";
@@ -282,7 +282,7 @@ namespace Acc.Cash
 			// lblPrintMasir4
 			// 
 			this.lblPrintMasir4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.lblPrintMasir4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.List;
+			this.lblPrintMasir4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblPrintMasir4.Location = new System.Drawing.Point(11, 95);
 			this.lblPrintMasir4.Name = "lblPrintMasir4";
 			this.lblPrintMasir4.NameField = "";
@@ -293,7 +293,7 @@ namespace Acc.Cash
 			// lblPrintMasir3
 			// 
 			this.lblPrintMasir3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.lblPrintMasir3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.List;
+			this.lblPrintMasir3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblPrintMasir3.Location = new System.Drawing.Point(11, 71);
 			this.lblPrintMasir3.Name = "lblPrintMasir3";
 			this.lblPrintMasir3.NameField = "";
@@ -304,7 +304,7 @@ namespace Acc.Cash
 			// lblPrintMasir2
 			// 
 			this.lblPrintMasir2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.lblPrintMasir2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.List;
+			this.lblPrintMasir2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblPrintMasir2.Location = new System.Drawing.Point(11, 44);
 			this.lblPrintMasir2.Name = "lblPrintMasir2";
 			this.lblPrintMasir2.NameField = "";
@@ -315,7 +315,7 @@ namespace Acc.Cash
 			// lblPrintMasir1
 			// 
 			this.lblPrintMasir1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.lblPrintMasir1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.List;
+			this.lblPrintMasir1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblPrintMasir1.Location = new System.Drawing.Point(11, 18);
 			this.lblPrintMasir1.Name = "lblPrintMasir1";
 			this.lblPrintMasir1.NameField = "";
@@ -411,7 +411,7 @@ namespace Acc.Cash
 			// 
 			this.lblPrint7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblPrint7.AutoSize = true;
-			this.lblPrint7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.List;
+			this.lblPrint7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblPrint7.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.lblPrint7.Location = new System.Drawing.Point(301, 172);
 			this.lblPrint7.Name = "lblPrint7";
@@ -425,7 +425,7 @@ namespace Acc.Cash
 			// 
 			this.lblPrint6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblPrint6.AutoSize = true;
-			this.lblPrint6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.List;
+			this.lblPrint6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblPrint6.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.lblPrint6.Location = new System.Drawing.Point(301, 147);
 			this.lblPrint6.Name = "lblPrint6";
@@ -649,7 +649,7 @@ namespace Acc.Cash
 			// 
 			this.lblPrint5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblPrint5.AutoSize = true;
-			this.lblPrint5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.List;
+			this.lblPrint5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblPrint5.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.lblPrint5.Location = new System.Drawing.Point(303, 121);
 			this.lblPrint5.Name = "lblPrint5";
@@ -663,7 +663,7 @@ namespace Acc.Cash
 			// 
 			this.lblPrint4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblPrint4.AutoSize = true;
-			this.lblPrint4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.List;
+			this.lblPrint4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblPrint4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.lblPrint4.Location = new System.Drawing.Point(303, 96);
 			this.lblPrint4.Name = "lblPrint4";
@@ -677,7 +677,7 @@ namespace Acc.Cash
 			// 
 			this.lblPrint3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblPrint3.AutoSize = true;
-			this.lblPrint3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.List;
+			this.lblPrint3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblPrint3.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.lblPrint3.Location = new System.Drawing.Point(303, 71);
 			this.lblPrint3.Name = "lblPrint3";
@@ -691,7 +691,7 @@ namespace Acc.Cash
 			// 
 			this.lblPrint2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblPrint2.AutoSize = true;
-			this.lblPrint2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.List;
+			this.lblPrint2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblPrint2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.lblPrint2.Location = new System.Drawing.Point(303, 46);
 			this.lblPrint2.Name = "lblPrint2";
@@ -705,7 +705,7 @@ namespace Acc.Cash
 			// 
 			this.lblPrint1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblPrint1.AutoSize = true;
-			this.lblPrint1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.List;
+			this.lblPrint1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblPrint1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.lblPrint1.Location = new System.Drawing.Point(303, 21);
 			this.lblPrint1.Name = "lblPrint1";

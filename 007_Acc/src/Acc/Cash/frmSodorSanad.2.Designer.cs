@@ -332,7 +332,7 @@ namespace Acc.Cash
             this.txtAzDateNew.CheckDateOnEnterKey = true;
             this.txtAzDateNew.CheckDoreMali = false;
             this.txtAzDateNew.Control1ShowHide = null;
-            this.txtAzDateNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtAzDateNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAzDateNew.HistoryString = null;
             this.txtAzDateNew.HistoryType = CL.General.HistoyType.None;
             this.txtAzDateNew.LabelText = "از تاریخ :";
@@ -356,7 +356,7 @@ namespace Acc.Cash
             this.txtTaDateNew.CheckDateOnEnterKey = true;
             this.txtTaDateNew.CheckDoreMali = false;
             this.txtTaDateNew.Control1ShowHide = null;
-            this.txtTaDateNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTaDateNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTaDateNew.HistoryString = null;
             this.txtTaDateNew.HistoryType = CL.General.HistoyType.None;
             this.txtTaDateNew.LabelText = "تا تاریخ :";

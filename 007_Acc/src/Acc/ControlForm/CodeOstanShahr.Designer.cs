@@ -68,7 +68,7 @@ namespace Acc.ControlForm
             // lblCode
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.Location = new System.Drawing.Point(89, 2);
             this.lblCode.Name = "lblCode";
             this.lblCode.NameField = "";

@@ -119,7 +119,7 @@ namespace Acc.ControlForm
             // lblTaShAtf
             // 
             this.lblTaShAtf.AutoSize = true;
-            this.lblTaShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaShAtf.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaShAtf.Location = new System.Drawing.Point(138, 73);
             this.lblTaShAtf.Name = "lblTaShAtf";
@@ -163,7 +163,7 @@ namespace Acc.ControlForm
             // 
             this.lblAzShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzShAtf.AutoSize = true;
-            this.lblAzShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzShAtf.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzShAtf.Location = new System.Drawing.Point(357, 73);
             this.lblAzShAtf.Name = "lblAzShAtf";
@@ -234,7 +234,7 @@ namespace Acc.ControlForm
             // lblTaShSanad
             // 
             this.lblTaShSanad.AutoSize = true;
-            this.lblTaShSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaShSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaShSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaShSanad.Location = new System.Drawing.Point(138, 45);
             this.lblTaShSanad.Name = "lblTaShSanad";
@@ -268,7 +268,7 @@ namespace Acc.ControlForm
             // lblTaDateSanad
             // 
             this.lblTaDateSanad.AutoSize = true;
-            this.lblTaDateSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaDateSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaDateSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaDateSanad.Location = new System.Drawing.Point(138, 18);
             this.lblTaDateSanad.Name = "lblTaDateSanad";
@@ -304,7 +304,7 @@ namespace Acc.ControlForm
             // 
             this.lblAzDateSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzDateSanad.AutoSize = true;
-            this.lblAzDateSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzDateSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzDateSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzDateSanad.Location = new System.Drawing.Point(357, 18);
             this.lblAzDateSanad.Name = "lblAzDateSanad";
@@ -348,7 +348,7 @@ namespace Acc.ControlForm
             // 
             this.lblAzShSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzShSanad.AutoSize = true;
-            this.lblAzShSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzShSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzShSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzShSanad.Location = new System.Drawing.Point(357, 45);
             this.lblAzShSanad.Name = "lblAzShSanad";
@@ -477,7 +477,7 @@ namespace Acc.ControlForm
             // lblDateAzMultiDataBase
             // 
             this.lblDateAzMultiDataBase.AutoSize = true;
-            this.lblDateAzMultiDataBase.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateAzMultiDataBase.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateAzMultiDataBase.ForeColor = System.Drawing.Color.Blue;
             this.lblDateAzMultiDataBase.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDateAzMultiDataBase.Location = new System.Drawing.Point(100, 12);
@@ -510,7 +510,7 @@ namespace Acc.ControlForm
             // lblDateTaMultiDataBase
             // 
             this.lblDateTaMultiDataBase.AutoSize = true;
-            this.lblDateTaMultiDataBase.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateTaMultiDataBase.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateTaMultiDataBase.ForeColor = System.Drawing.Color.Blue;
             this.lblDateTaMultiDataBase.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDateTaMultiDataBase.Location = new System.Drawing.Point(100, 43);

@@ -113,7 +113,7 @@ namespace Acc.ControlForm
             // lblNameArz
             // 
             resources.ApplyResources(this.lblNameArz, "lblNameArz");
-            this.lblNameArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.lblNameArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameArz.Name = "lblNameArz";
             this.lblNameArz.NameField = "";
             this.lblNameArz.Tag = "نام ارز :";
@@ -121,7 +121,7 @@ namespace Acc.ControlForm
             // lblCodeArz
             // 
             resources.ApplyResources(this.lblCodeArz, "lblCodeArz");
-            this.lblCodeArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.lblCodeArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeArz.Name = "lblCodeArz";
             this.lblCodeArz.NameField = "";
             this.lblCodeArz.Tag = "کد ارز :";
@@ -129,7 +129,7 @@ namespace Acc.ControlForm
             // lblArzeshArz
             // 
             resources.ApplyResources(this.lblArzeshArz, "lblArzeshArz");
-            this.lblArzeshArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.lblArzeshArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblArzeshArz.Name = "lblArzeshArz";
             this.lblArzeshArz.NameField = "";
             this.lblArzeshArz.Tag = "ارزش :";

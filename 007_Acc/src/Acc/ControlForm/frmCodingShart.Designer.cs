@@ -177,8 +177,8 @@ namespace Acc.ControlForm
             // 
             this.cmbCodeParametr4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbCodeParametr4.Control1ShowHide = null;
-            this.cmbCodeParametr4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbCodeParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbCodeParametr4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr4.LabelText = "پارامتر 4 :";
             this.cmbCodeParametr4.Location = new System.Drawing.Point(9, 218);
             this.cmbCodeParametr4.Name = "cmbCodeParametr4";
@@ -217,7 +217,7 @@ namespace Acc.ControlForm
             // 
             this.txtCodeMeli.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMeli.ButtonShowHide = null;
-            this.txtCodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMeli.HistoryString = "frmaxGroh_CodeMeli";
             this.txtCodeMeli.HistoryType = CL.General.HistoyType.Text;
             this.txtCodeMeli.InsertVirgol = false;
@@ -298,8 +298,8 @@ namespace Acc.ControlForm
             // 
             this.cmbCodeParametr3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbCodeParametr3.Control1ShowHide = null;
-            this.cmbCodeParametr3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbCodeParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbCodeParametr3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr3.LabelText = "پارامتر 3 :";
             this.cmbCodeParametr3.Location = new System.Drawing.Point(241, 218);
             this.cmbCodeParametr3.Name = "cmbCodeParametr3";
@@ -315,7 +315,7 @@ namespace Acc.ControlForm
             // 
             this.lblShahr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblShahr.AutoSize = true;
-            this.lblShahr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblShahr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblShahr.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblShahr.Location = new System.Drawing.Point(389, 68);
             this.lblShahr.Name = "lblShahr";
@@ -329,7 +329,7 @@ namespace Acc.ControlForm
             // 
             this.lblOstan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblOstan.AutoSize = true;
-            this.lblOstan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblOstan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblOstan.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblOstan.Location = new System.Drawing.Point(389, 14);
             this.lblOstan.Name = "lblOstan";
@@ -343,7 +343,7 @@ namespace Acc.ControlForm
             // 
             this.txtSabtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSabtCode.ButtonShowHide = null;
-            this.txtSabtCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSabtCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSabtCode.HistoryString = "frmaxGroh_NumSabt";
             this.txtSabtCode.HistoryType = CL.General.HistoyType.Text;
             this.txtSabtCode.InsertVirgol = false;
@@ -372,8 +372,8 @@ namespace Acc.ControlForm
             // 
             this.cmbCodeParametr2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbCodeParametr2.Control1ShowHide = null;
-            this.cmbCodeParametr2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbCodeParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbCodeParametr2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr2.LabelText = "پارامتر 2 :";
             this.cmbCodeParametr2.Location = new System.Drawing.Point(9, 186);
             this.cmbCodeParametr2.Name = "cmbCodeParametr2";
@@ -389,7 +389,7 @@ namespace Acc.ControlForm
             // 
             this.lblShahrestan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblShahrestan.AutoSize = true;
-            this.lblShahrestan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblShahrestan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblShahrestan.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblShahrestan.Location = new System.Drawing.Point(390, 41);
             this.lblShahrestan.Name = "lblShahrestan";
@@ -403,8 +403,8 @@ namespace Acc.ControlForm
             // 
             this.cmbCodeParametr1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbCodeParametr1.Control1ShowHide = null;
-            this.cmbCodeParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbCodeParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbCodeParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr1.LabelText = "پارامتر 1 :";
             this.cmbCodeParametr1.Location = new System.Drawing.Point(241, 186);
             this.cmbCodeParametr1.Name = "cmbCodeParametr1";
@@ -420,7 +420,7 @@ namespace Acc.ControlForm
             // 
             this.txtCodeEghtesadi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeEghtesadi.ButtonShowHide = null;
-            this.txtCodeEghtesadi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeEghtesadi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeEghtesadi.HistoryString = "frmaxGroh_CodeEghtesadi";
             this.txtCodeEghtesadi.HistoryType = CL.General.HistoyType.Text;
             this.txtCodeEghtesadi.InsertVirgol = false;
@@ -462,7 +462,7 @@ namespace Acc.ControlForm
             // 
             this.lblCodeState.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeState.AutoSize = true;
-            this.lblCodeState.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeState.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeState.ForeColor = System.Drawing.Color.SaddleBrown;
             this.lblCodeState.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCodeState.Location = new System.Drawing.Point(377, 48);
@@ -501,7 +501,7 @@ namespace Acc.ControlForm
             this.txtInActiveDate.CheckDateOnEmptyNoEror = false;
             this.txtInActiveDate.CheckDateOnEnterKey = true;
             this.txtInActiveDate.CheckDoreMali = false;
-            this.txtInActiveDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtInActiveDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtInActiveDate.ForeColor = System.Drawing.Color.Red;
             this.txtInActiveDate.HistoryString = null;
             this.txtInActiveDate.HistoryType = CL.General.HistoyType.None;
@@ -524,7 +524,7 @@ namespace Acc.ControlForm
             // 
             this.lblSathReport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSathReport.AutoSize = true;
-            this.lblSathReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSathReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSathReport.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSathReport.Location = new System.Drawing.Point(401, 57);
             this.lblSathReport.Name = "lblSathReport";
@@ -628,7 +628,7 @@ namespace Acc.ControlForm
             // 
             this.lblFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileName.AutoSize = true;
-            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblFileName.Location = new System.Drawing.Point(134, 16);
             this.lblFileName.Name = "lblFileName";

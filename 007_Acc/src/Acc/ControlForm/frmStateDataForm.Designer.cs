@@ -179,7 +179,7 @@ namespace Acc.ControlForm
             // 
             this.lblDateAction1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDateAction1.AutoSize = true;
-            this.lblDateAction1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateAction1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateAction1.Location = new System.Drawing.Point(237, 105);
             this.lblDateAction1.Name = "lblDateAction1";
             this.lblDateAction1.NameField = "";
@@ -271,7 +271,7 @@ namespace Acc.ControlForm
             // 
             this.lblTozihat1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTozihat1.AutoSize = true;
-            this.lblTozihat1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTozihat1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTozihat1.Location = new System.Drawing.Point(348, 73);
             this.lblTozihat1.Name = "lblTozihat1";
             this.lblTozihat1.NameField = "";
@@ -305,7 +305,7 @@ namespace Acc.ControlForm
             // 
             this.lblKarbar1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKarbar1.AutoSize = true;
-            this.lblKarbar1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKarbar1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKarbar1.Location = new System.Drawing.Point(348, 142);
             this.lblKarbar1.Name = "lblKarbar1";
             this.lblKarbar1.NameField = "";
@@ -337,7 +337,7 @@ namespace Acc.ControlForm
             // 
             this.lblSharh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh1.AutoSize = true;
-            this.lblSharh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSharh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh1.Location = new System.Drawing.Point(348, 47);
             this.lblSharh1.Name = "lblSharh1";
             this.lblSharh1.NameField = "";
@@ -371,7 +371,7 @@ namespace Acc.ControlForm
             // 
             this.lblState1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblState1.AutoSize = true;
-            this.lblState1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblState1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblState1.Location = new System.Drawing.Point(348, 21);
             this.lblState1.Name = "lblState1";
             this.lblState1.NameField = "";
@@ -406,7 +406,7 @@ namespace Acc.ControlForm
             // 
             this.lblDateAction2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDateAction2.AutoSize = true;
-            this.lblDateAction2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateAction2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateAction2.Location = new System.Drawing.Point(237, 105);
             this.lblDateAction2.Name = "lblDateAction2";
             this.lblDateAction2.NameField = "";
@@ -498,7 +498,7 @@ namespace Acc.ControlForm
             // 
             this.lblTozihat2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTozihat2.AutoSize = true;
-            this.lblTozihat2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTozihat2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTozihat2.Location = new System.Drawing.Point(348, 73);
             this.lblTozihat2.Name = "lblTozihat2";
             this.lblTozihat2.NameField = "";
@@ -532,7 +532,7 @@ namespace Acc.ControlForm
             // 
             this.lblKarbar2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKarbar2.AutoSize = true;
-            this.lblKarbar2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKarbar2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKarbar2.Location = new System.Drawing.Point(348, 142);
             this.lblKarbar2.Name = "lblKarbar2";
             this.lblKarbar2.NameField = "";
@@ -564,7 +564,7 @@ namespace Acc.ControlForm
             // 
             this.lblSharh2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh2.AutoSize = true;
-            this.lblSharh2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSharh2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh2.Location = new System.Drawing.Point(348, 47);
             this.lblSharh2.Name = "lblSharh2";
             this.lblSharh2.NameField = "";
@@ -598,7 +598,7 @@ namespace Acc.ControlForm
             // 
             this.lblState2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblState2.AutoSize = true;
-            this.lblState2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblState2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblState2.Location = new System.Drawing.Point(348, 21);
             this.lblState2.Name = "lblState2";
             this.lblState2.NameField = "";
@@ -633,7 +633,7 @@ namespace Acc.ControlForm
             // 
             this.lblDateAction3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDateAction3.AutoSize = true;
-            this.lblDateAction3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateAction3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateAction3.Location = new System.Drawing.Point(237, 105);
             this.lblDateAction3.Name = "lblDateAction3";
             this.lblDateAction3.NameField = "";
@@ -725,7 +725,7 @@ namespace Acc.ControlForm
             // 
             this.lblTozihat3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTozihat3.AutoSize = true;
-            this.lblTozihat3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTozihat3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTozihat3.Location = new System.Drawing.Point(348, 73);
             this.lblTozihat3.Name = "lblTozihat3";
             this.lblTozihat3.NameField = "";
@@ -759,7 +759,7 @@ namespace Acc.ControlForm
             // 
             this.lblKarbar3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKarbar3.AutoSize = true;
-            this.lblKarbar3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKarbar3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKarbar3.Location = new System.Drawing.Point(348, 142);
             this.lblKarbar3.Name = "lblKarbar3";
             this.lblKarbar3.NameField = "";
@@ -791,7 +791,7 @@ namespace Acc.ControlForm
             // 
             this.lblSharh3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh3.AutoSize = true;
-            this.lblSharh3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSharh3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh3.Location = new System.Drawing.Point(348, 47);
             this.lblSharh3.Name = "lblSharh3";
             this.lblSharh3.NameField = "";
@@ -825,7 +825,7 @@ namespace Acc.ControlForm
             // 
             this.lblState3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblState3.AutoSize = true;
-            this.lblState3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblState3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblState3.Location = new System.Drawing.Point(348, 21);
             this.lblState3.Name = "lblState3";
             this.lblState3.NameField = "";
@@ -860,7 +860,7 @@ namespace Acc.ControlForm
             // 
             this.lblDateAction4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDateAction4.AutoSize = true;
-            this.lblDateAction4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateAction4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateAction4.Location = new System.Drawing.Point(237, 105);
             this.lblDateAction4.Name = "lblDateAction4";
             this.lblDateAction4.NameField = "";
@@ -952,7 +952,7 @@ namespace Acc.ControlForm
             // 
             this.lblTozihat4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTozihat4.AutoSize = true;
-            this.lblTozihat4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTozihat4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTozihat4.Location = new System.Drawing.Point(348, 73);
             this.lblTozihat4.Name = "lblTozihat4";
             this.lblTozihat4.NameField = "";
@@ -986,7 +986,7 @@ namespace Acc.ControlForm
             // 
             this.lblKarbar4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKarbar4.AutoSize = true;
-            this.lblKarbar4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKarbar4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKarbar4.Location = new System.Drawing.Point(348, 142);
             this.lblKarbar4.Name = "lblKarbar4";
             this.lblKarbar4.NameField = "";
@@ -1018,7 +1018,7 @@ namespace Acc.ControlForm
             // 
             this.lblSharh4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh4.AutoSize = true;
-            this.lblSharh4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSharh4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh4.Location = new System.Drawing.Point(348, 47);
             this.lblSharh4.Name = "lblSharh4";
             this.lblSharh4.NameField = "";
@@ -1052,7 +1052,7 @@ namespace Acc.ControlForm
             // 
             this.lblState4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblState4.AutoSize = true;
-            this.lblState4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblState4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblState4.Location = new System.Drawing.Point(348, 21);
             this.lblState4.Name = "lblState4";
             this.lblState4.NameField = "";

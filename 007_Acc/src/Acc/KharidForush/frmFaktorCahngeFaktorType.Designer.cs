@@ -51,7 +51,7 @@ namespace Acc.KharidForush
             // 
             this.lblChangeFaktorType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblChangeFaktorType.AutoSize = true;
-            this.lblChangeFaktorType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblChangeFaktorType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblChangeFaktorType.Location = new System.Drawing.Point(333, 15);
             this.lblChangeFaktorType.Name = "lblChangeFaktorType";
             this.lblChangeFaktorType.NameField = "";

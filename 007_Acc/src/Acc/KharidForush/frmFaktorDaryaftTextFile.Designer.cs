@@ -47,7 +47,7 @@ namespace Acc.KharidForush
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(10, 360);
             this.lblInform.Name = "lblInform";
@@ -147,7 +147,7 @@ namespace Acc.KharidForush
             // 
             this.lblFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileName.AutoSize = true;
-            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileName.Location = new System.Drawing.Point(444, 11);
             this.lblFileName.Name = "lblFileName";
             this.lblFileName.NameField = "";
@@ -383,7 +383,7 @@ namespace Acc.KharidForush
             // 
             this.lblSplitCountTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSplitCountTextFile.AutoSize = true;
-            this.lblSplitCountTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSplitCountTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSplitCountTextFile.Location = new System.Drawing.Point(415, 71);
             this.lblSplitCountTextFile.Name = "lblSplitCountTextFile";
             this.lblSplitCountTextFile.NameField = "";
@@ -423,7 +423,7 @@ namespace Acc.KharidForush
             // 
             this.lblSplitTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSplitTextFile.AutoSize = true;
-            this.lblSplitTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSplitTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSplitTextFile.Location = new System.Drawing.Point(415, 45);
             this.lblSplitTextFile.Name = "lblSplitTextFile";
             this.lblSplitTextFile.NameField = "";
@@ -463,7 +463,7 @@ namespace Acc.KharidForush
             // 
             this.lblTedadTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedadTextFile.AutoSize = true;
-            this.lblTedadTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTedadTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadTextFile.Location = new System.Drawing.Point(415, 19);
             this.lblTedadTextFile.Name = "lblTedadTextFile";
             this.lblTedadTextFile.NameField = "";

@@ -235,8 +235,8 @@ namespace Acc.KharidForush
             // 
             this.cmbPardakhTypeNew.ButtonShowHide = null;
             this.cmbPardakhTypeNew.Control1ShowHide = null;
-            this.cmbPardakhTypeNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbPardakhTypeNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbPardakhTypeNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbPardakhTypeNew.HistoryString = null;
             this.cmbPardakhTypeNew.HistoryType = CL.General.HistoyType.None;
@@ -261,7 +261,7 @@ namespace Acc.KharidForush
             this.txtDate2New.CheckDateOnEnterKey = false;
             this.txtDate2New.CheckDoreMali = false;
             this.txtDate2New.Control1ShowHide = null;
-            this.txtDate2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDate2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDate2New.HistoryString = "Date2Form";
             this.txtDate2New.HistoryType = CL.General.HistoyType.Save;
@@ -285,7 +285,7 @@ namespace Acc.KharidForush
             // 
             this.txtSh2New.ButtonShowHide = null;
             this.txtSh2New.Control1ShowHide = null;
-            this.txtSh2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSh2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSh2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSh2New.HistoryString = "Num2Form";
             this.txtSh2New.HistoryType = CL.General.HistoyType.Save;
@@ -342,7 +342,7 @@ namespace Acc.KharidForush
             // 
             this.lblSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSh1.AutoSize = true;
-            this.lblSh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSh1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSh1.Location = new System.Drawing.Point(108, 7);
             this.lblSh1.Name = "lblSh1";
@@ -395,7 +395,7 @@ namespace Acc.KharidForush
             // 
             this.txtSharhNew.ButtonShowHide = null;
             this.txtSharhNew.Control1ShowHide = null;
-            this.txtSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhNew.HistoryString = "SharhForm";
             this.txtSharhNew.HistoryType = CL.General.HistoyType.Save;
@@ -423,7 +423,7 @@ namespace Acc.KharidForush
             // 
             this.txtTozihatNew.ButtonShowHide = null;
             this.txtTozihatNew.Control1ShowHide = null;
-            this.txtTozihatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTozihatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihatNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTozihatNew.HistoryString = "TozihatForm";
             this.txtTozihatNew.HistoryType = CL.General.HistoyType.None;
@@ -451,7 +451,7 @@ namespace Acc.KharidForush
             // 
             this.txtSh3New.ButtonShowHide = null;
             this.txtSh3New.Control1ShowHide = null;
-            this.txtSh3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSh3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSh3New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSh3New.HistoryString = "Num3Form";
             this.txtSh3New.HistoryType = CL.General.HistoyType.Save;
@@ -511,7 +511,7 @@ namespace Acc.KharidForush
             this.txtParametrsDate5.CheckDateOnEnterKey = true;
             this.txtParametrsDate5.CheckDoreMali = false;
             this.txtParametrsDate5.Control1ShowHide = null;
-            this.txtParametrsDate5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsDate5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate5.HistoryString = "KharidForushDateParametr5";
             this.txtParametrsDate5.HistoryType = CL.General.HistoyType.Save;
             this.txtParametrsDate5.LabelText = "تاریخ پارامتر 5 :";
@@ -538,7 +538,7 @@ namespace Acc.KharidForush
             this.txtParametrsDate4.CheckDateOnEnterKey = true;
             this.txtParametrsDate4.CheckDoreMali = false;
             this.txtParametrsDate4.Control1ShowHide = null;
-            this.txtParametrsDate4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsDate4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate4.HistoryString = "KharidForushDateParametr4";
             this.txtParametrsDate4.HistoryType = CL.General.HistoyType.Save;
             this.txtParametrsDate4.LabelText = "تاریخ پارامتر 4 :";
@@ -565,7 +565,7 @@ namespace Acc.KharidForush
             this.txtParametrsDate3.CheckDateOnEnterKey = true;
             this.txtParametrsDate3.CheckDoreMali = false;
             this.txtParametrsDate3.Control1ShowHide = null;
-            this.txtParametrsDate3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsDate3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate3.HistoryString = "KharidForushDateParametr3";
             this.txtParametrsDate3.HistoryType = CL.General.HistoyType.Save;
             this.txtParametrsDate3.LabelText = "تاریخ پارامتر 3 :";
@@ -592,7 +592,7 @@ namespace Acc.KharidForush
             this.txtParametrsDate2.CheckDateOnEnterKey = true;
             this.txtParametrsDate2.CheckDoreMali = false;
             this.txtParametrsDate2.Control1ShowHide = null;
-            this.txtParametrsDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate2.HistoryString = "KharidForushDateParametr2";
             this.txtParametrsDate2.HistoryType = CL.General.HistoyType.Save;
             this.txtParametrsDate2.LabelText = "تاریخ پارامتر 2 :";
@@ -619,7 +619,7 @@ namespace Acc.KharidForush
             this.txtParametrsDate1.CheckDateOnEnterKey = true;
             this.txtParametrsDate1.CheckDoreMali = false;
             this.txtParametrsDate1.Control1ShowHide = null;
-            this.txtParametrsDate1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsDate1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate1.HistoryString = "KharidForushDateParametr1";
             this.txtParametrsDate1.HistoryType = CL.General.HistoyType.Save;
             this.txtParametrsDate1.LabelText = "تاریخ پارامتر 1 :";
@@ -643,7 +643,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag5.ButtonShowHide = null;
             this.txtParametrsMablag5.Control1ShowHide = null;
-            this.txtParametrsMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag5.HistoryString = "MablagParametrFaktor";
             this.txtParametrsMablag5.HistoryType = CL.General.HistoyType.Save;
             this.txtParametrsMablag5.InsertVirgol = true;
@@ -671,7 +671,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag4.ButtonShowHide = null;
             this.txtParametrsMablag4.Control1ShowHide = null;
-            this.txtParametrsMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag4.HistoryString = "MablagParametrFaktor";
             this.txtParametrsMablag4.HistoryType = CL.General.HistoyType.Save;
             this.txtParametrsMablag4.InsertVirgol = true;
@@ -699,7 +699,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag3.ButtonShowHide = null;
             this.txtParametrsMablag3.Control1ShowHide = null;
-            this.txtParametrsMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag3.HistoryString = "MablagParametrFaktor";
             this.txtParametrsMablag3.HistoryType = CL.General.HistoyType.Save;
             this.txtParametrsMablag3.InsertVirgol = true;
@@ -727,7 +727,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag2.ButtonShowHide = null;
             this.txtParametrsMablag2.Control1ShowHide = null;
-            this.txtParametrsMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag2.HistoryString = "MablagParametrFaktor";
             this.txtParametrsMablag2.HistoryType = CL.General.HistoyType.Save;
             this.txtParametrsMablag2.InsertVirgol = true;
@@ -755,7 +755,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag1.ButtonShowHide = null;
             this.txtParametrsMablag1.Control1ShowHide = null;
-            this.txtParametrsMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag1.HistoryString = "MablagParametrFaktor";
             this.txtParametrsMablag1.HistoryType = CL.General.HistoyType.Save;
             this.txtParametrsMablag1.InsertVirgol = true;

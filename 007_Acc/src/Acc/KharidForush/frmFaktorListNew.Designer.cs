@@ -1613,8 +1613,8 @@ namespace Acc.KharidForush
             this.cmbPardakhTypeNew.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbPardakhTypeNew.ButtonShowHide = null;
             this.cmbPardakhTypeNew.Control1ShowHide = null;
-            this.cmbPardakhTypeNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Cheque;
-            this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Bank;
+            this.cmbPardakhTypeNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbPardakhTypeNew.HistoryString = null;
             this.cmbPardakhTypeNew.HistoryType = CL.General.HistoyType.unknown;
             this.cmbPardakhTypeNew.LabelText = "نحوه تسویه :";
@@ -1870,7 +1870,7 @@ namespace Acc.KharidForush
             this.txtDate2Ta.CheckDateOnEnterKey = false;
             this.txtDate2Ta.CheckDoreMali = false;
             this.txtDate2Ta.Control1ShowHide = null;
-            this.txtDate2Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Bank;
+            this.txtDate2Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2Ta.HistoryString = "Date2Form";
             this.txtDate2Ta.HistoryType = CL.General.HistoyType.String;
             this.txtDate2Ta.LabelText = "تا تاریخ 2 :";
@@ -1896,7 +1896,7 @@ namespace Acc.KharidForush
             this.txtDate2Az.CheckDateOnEnterKey = false;
             this.txtDate2Az.CheckDoreMali = false;
             this.txtDate2Az.Control1ShowHide = null;
-            this.txtDate2Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Bank;
+            this.txtDate2Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2Az.HistoryString = "Date2Form";
             this.txtDate2Az.HistoryType = CL.General.HistoyType.String;
             this.txtDate2Az.LabelText = "از تاریخ 2 :";
@@ -2119,7 +2119,7 @@ namespace Acc.KharidForush
             // 
             this.txtSharhRadif.ButtonShowHide = null;
             this.txtSharhRadif.Control1ShowHide = null;
-            this.txtSharhRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Bank;
+            this.txtSharhRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhRadif.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhRadif.HistoryString = null;
             this.txtSharhRadif.HistoryType = CL.General.HistoyType.unknown;
@@ -2257,7 +2257,7 @@ namespace Acc.KharidForush
             this.txtDateInsertFaktorTa.CheckDateOnEnterKey = true;
             this.txtDateInsertFaktorTa.CheckDoreMali = false;
             this.txtDateInsertFaktorTa.Control1ShowHide = null;
-            this.txtDateInsertFaktorTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Bank;
+            this.txtDateInsertFaktorTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateInsertFaktorTa.ForeColor = System.Drawing.Color.Navy;
             this.txtDateInsertFaktorTa.HistoryString = null;
             this.txtDateInsertFaktorTa.HistoryType = CL.General.HistoyType.unknown;
@@ -2285,7 +2285,7 @@ namespace Acc.KharidForush
             this.txtDateInsertFaktorAz.CheckDateOnEnterKey = true;
             this.txtDateInsertFaktorAz.CheckDoreMali = false;
             this.txtDateInsertFaktorAz.Control1ShowHide = null;
-            this.txtDateInsertFaktorAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Bank;
+            this.txtDateInsertFaktorAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateInsertFaktorAz.ForeColor = System.Drawing.Color.Navy;
             this.txtDateInsertFaktorAz.HistoryString = null;
             this.txtDateInsertFaktorAz.HistoryType = CL.General.HistoyType.unknown;

@@ -962,7 +962,7 @@ namespace Acc.KharidForush
             // lblSalMali
             // 
             this.lblSalMali.AutoSize = true;
-            this.lblSalMali.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSalMali.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSalMali.ForeColor = System.Drawing.Color.Navy;
             this.lblSalMali.Location = new System.Drawing.Point(155, 19);
             this.lblSalMali.Name = "lblSalMali";
@@ -1015,7 +1015,7 @@ namespace Acc.KharidForush
             this.txtDateTa.CheckDateOnEnterKey = true;
             this.txtDateTa.CheckDoreMali = false;
             this.txtDateTa.Control1ShowHide = null;
-            this.txtDateTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateTa.HistoryString = null;
             this.txtDateTa.HistoryType = CL.General.HistoyType.None;
             this.txtDateTa.LabelText = "تا :";
@@ -1043,7 +1043,7 @@ namespace Acc.KharidForush
             this.txtDateAz.CheckDateOnEnterKey = true;
             this.txtDateAz.CheckDoreMali = false;
             this.txtDateAz.Control1ShowHide = null;
-            this.txtDateAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateAz.HistoryString = null;
             this.txtDateAz.HistoryType = CL.General.HistoyType.None;
             this.txtDateAz.LabelText = "تاریخ از :";

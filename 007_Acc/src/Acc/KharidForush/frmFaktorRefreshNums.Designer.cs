@@ -86,7 +86,7 @@ namespace Acc.KharidForush
             // 
             this.lblStartRefreshNums.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblStartRefreshNums.AutoSize = true;
-            this.lblStartRefreshNums.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name;
+            this.lblStartRefreshNums.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblStartRefreshNums.Location = new System.Drawing.Point(257, 132);
             this.lblStartRefreshNums.Name = "lblStartRefreshNums";
             this.lblStartRefreshNums.NameField = "";
@@ -120,7 +120,7 @@ namespace Acc.KharidForush
             // 
             this.lblGimatGozari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimatGozari.AutoSize = true;
-            this.lblGimatGozari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name;
+            this.lblGimatGozari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatGozari.Location = new System.Drawing.Point(257, 82);
             this.lblGimatGozari.Name = "lblGimatGozari";
             this.lblGimatGozari.NameField = "";
@@ -183,7 +183,7 @@ namespace Acc.KharidForush
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Name;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(6, -2);
             this.lblInform.Name = "lblInform";

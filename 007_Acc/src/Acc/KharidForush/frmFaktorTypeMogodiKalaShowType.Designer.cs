@@ -224,7 +224,7 @@ namespace Acc.KharidForush
             // 
             this.lblMogodiKalaShowType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMogodiKalaShowType.AutoSize = true;
-            this.lblMogodiKalaShowType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMogodiKalaShowType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMogodiKalaShowType.ForeColor = System.Drawing.Color.Red;
             this.lblMogodiKalaShowType.Location = new System.Drawing.Point(738, 22);
             this.lblMogodiKalaShowType.Name = "lblMogodiKalaShowType";

@@ -243,7 +243,7 @@ namespace Acc.KharidForush
             // 
             this.lblCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKala.AutoSize = true;
-            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKala.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCodeKala.Location = new System.Drawing.Point(307, 15);
             this.lblCodeKala.Name = "lblCodeKala";
@@ -282,7 +282,7 @@ namespace Acc.KharidForush
             // 
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
-            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.label1.Location = new System.Drawing.Point(129, 15);
             this.label1.Name = "label1";

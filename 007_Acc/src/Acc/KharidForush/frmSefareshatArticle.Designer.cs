@@ -470,7 +470,7 @@ namespace Acc.KharidForush
             this.txtDateNew.CheckDateOnEnterKey = true;
             this.txtDateNew.CheckDoreMali = false;
             this.txtDateNew.Control1ShowHide = null;
-            this.txtDateNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtDateNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDateNew.HistoryString = null;
             this.txtDateNew.HistoryType = CL.General.HistoyType.Not;
@@ -515,8 +515,8 @@ namespace Acc.KharidForush
             this.cmbPardakhTypeNew.ButtonShowHide = null;
             this.cmbPardakhTypeNew.CheckFreeShowListByEnterKey = true;
             this.cmbPardakhTypeNew.Control1ShowHide = null;
-            this.cmbPardakhTypeNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.NotUsed;
-            this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.cmbPardakhTypeNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbPardakhTypeNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbPardakhTypeNew.HistoryString = null;
             this.cmbPardakhTypeNew.HistoryType = CL.General.HistoyType.Not;
@@ -739,7 +739,7 @@ namespace Acc.KharidForush
             this.txtDate2New.CheckDateOnEnterKey = true;
             this.txtDate2New.CheckDoreMali = false;
             this.txtDate2New.Control1ShowHide = null;
-            this.txtDate2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtDate2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDate2New.HistoryString = null;
             this.txtDate2New.HistoryType = CL.General.HistoyType.Not;
@@ -2130,7 +2130,7 @@ namespace Acc.KharidForush
             this.txtParametrsString5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsString5.ButtonShowHide = null;
             this.txtParametrsString5.Control1ShowHide = null;
-            this.txtParametrsString5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsString5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsString5.HistoryString = "StringParametrSefaresh";
             this.txtParametrsString5.HistoryType = CL.General.HistoyType.Farmani;
             this.txtParametrsString5.InsertVirgol = false;
@@ -2161,7 +2161,7 @@ namespace Acc.KharidForush
             this.txtParametrsString4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsString4.ButtonShowHide = null;
             this.txtParametrsString4.Control1ShowHide = null;
-            this.txtParametrsString4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsString4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsString4.HistoryString = "StringParametrSefaresh";
             this.txtParametrsString4.HistoryType = CL.General.HistoyType.Farmani;
             this.txtParametrsString4.InsertVirgol = false;
@@ -2192,7 +2192,7 @@ namespace Acc.KharidForush
             this.txtParametrsString3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsString3.ButtonShowHide = null;
             this.txtParametrsString3.Control1ShowHide = null;
-            this.txtParametrsString3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsString3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsString3.HistoryString = "StringParametrSefaresh";
             this.txtParametrsString3.HistoryType = CL.General.HistoyType.Farmani;
             this.txtParametrsString3.InsertVirgol = false;
@@ -2223,7 +2223,7 @@ namespace Acc.KharidForush
             this.txtParametrsString2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsString2.ButtonShowHide = null;
             this.txtParametrsString2.Control1ShowHide = null;
-            this.txtParametrsString2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsString2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsString2.HistoryString = "StringParametrSefaresh";
             this.txtParametrsString2.HistoryType = CL.General.HistoyType.Farmani;
             this.txtParametrsString2.InsertVirgol = false;
@@ -2254,7 +2254,7 @@ namespace Acc.KharidForush
             this.txtParametrsString1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsString1.ButtonShowHide = null;
             this.txtParametrsString1.Control1ShowHide = null;
-            this.txtParametrsString1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsString1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsString1.HistoryString = "StringParametrSefaresh";
             this.txtParametrsString1.HistoryType = CL.General.HistoyType.Farmani;
             this.txtParametrsString1.InsertVirgol = false;
@@ -2288,7 +2288,7 @@ namespace Acc.KharidForush
             this.txtParametrsDateSefareshat5.CheckDateOnEnterKey = true;
             this.txtParametrsDateSefareshat5.CheckDoreMali = false;
             this.txtParametrsDateSefareshat5.Control1ShowHide = null;
-            this.txtParametrsDateSefareshat5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsDateSefareshat5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDateSefareshat5.HistoryString = "SefareshatDateParametr5";
             this.txtParametrsDateSefareshat5.HistoryType = CL.General.HistoyType.Farmani;
             this.txtParametrsDateSefareshat5.LabelText = "تاریخ پارامتر 5 :";
@@ -2314,7 +2314,7 @@ namespace Acc.KharidForush
             this.txtParametrsDateSefareshat4.CheckDateOnEnterKey = true;
             this.txtParametrsDateSefareshat4.CheckDoreMali = false;
             this.txtParametrsDateSefareshat4.Control1ShowHide = null;
-            this.txtParametrsDateSefareshat4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsDateSefareshat4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDateSefareshat4.HistoryString = "SefareshatDateParametr4";
             this.txtParametrsDateSefareshat4.HistoryType = CL.General.HistoyType.Farmani;
             this.txtParametrsDateSefareshat4.LabelText = "تاریخ پارامتر 4 :";
@@ -2340,7 +2340,7 @@ namespace Acc.KharidForush
             this.txtParametrsDateSefareshat3.CheckDateOnEnterKey = true;
             this.txtParametrsDateSefareshat3.CheckDoreMali = false;
             this.txtParametrsDateSefareshat3.Control1ShowHide = null;
-            this.txtParametrsDateSefareshat3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsDateSefareshat3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDateSefareshat3.HistoryString = "SefareshatDateParametr3";
             this.txtParametrsDateSefareshat3.HistoryType = CL.General.HistoyType.Farmani;
             this.txtParametrsDateSefareshat3.LabelText = "تاریخ پارامتر 3 :";
@@ -2366,7 +2366,7 @@ namespace Acc.KharidForush
             this.txtParametrsDateSefareshat2.CheckDateOnEnterKey = true;
             this.txtParametrsDateSefareshat2.CheckDoreMali = false;
             this.txtParametrsDateSefareshat2.Control1ShowHide = null;
-            this.txtParametrsDateSefareshat2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsDateSefareshat2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDateSefareshat2.HistoryString = "SefareshatDateParametr2";
             this.txtParametrsDateSefareshat2.HistoryType = CL.General.HistoyType.Farmani;
             this.txtParametrsDateSefareshat2.LabelText = "تاریخ پارامتر 2 :";
@@ -2392,7 +2392,7 @@ namespace Acc.KharidForush
             this.txtParametrsDateSefareshat1.CheckDateOnEnterKey = true;
             this.txtParametrsDateSefareshat1.CheckDoreMali = false;
             this.txtParametrsDateSefareshat1.Control1ShowHide = null;
-            this.txtParametrsDateSefareshat1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsDateSefareshat1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDateSefareshat1.HistoryString = "SefareshatDateParametr1";
             this.txtParametrsDateSefareshat1.HistoryType = CL.General.HistoyType.Farmani;
             this.txtParametrsDateSefareshat1.LabelText = "تاریخ پارامتر 1 :";
@@ -2415,7 +2415,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag5.ButtonShowHide = null;
             this.txtParametrsMablag5.Control1ShowHide = null;
-            this.txtParametrsMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag5.HistoryString = "MablagParametrSefaresh";
             this.txtParametrsMablag5.HistoryType = CL.General.HistoyType.Farmani;
             this.txtParametrsMablag5.InsertVirgol = true;
@@ -2446,7 +2446,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag4.ButtonShowHide = null;
             this.txtParametrsMablag4.Control1ShowHide = null;
-            this.txtParametrsMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag4.HistoryString = "MablagParametrSefaresh";
             this.txtParametrsMablag4.HistoryType = CL.General.HistoyType.Farmani;
             this.txtParametrsMablag4.InsertVirgol = true;
@@ -2477,7 +2477,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag3.ButtonShowHide = null;
             this.txtParametrsMablag3.Control1ShowHide = null;
-            this.txtParametrsMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag3.HistoryString = "MablagParametrSefaresh";
             this.txtParametrsMablag3.HistoryType = CL.General.HistoyType.Farmani;
             this.txtParametrsMablag3.InsertVirgol = true;
@@ -2508,7 +2508,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag2.ButtonShowHide = null;
             this.txtParametrsMablag2.Control1ShowHide = null;
-            this.txtParametrsMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag2.HistoryString = "MablagParametrSefaresh";
             this.txtParametrsMablag2.HistoryType = CL.General.HistoyType.Farmani;
             this.txtParametrsMablag2.InsertVirgol = true;
@@ -2539,7 +2539,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag1.ButtonShowHide = null;
             this.txtParametrsMablag1.Control1ShowHide = null;
-            this.txtParametrsMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag1.HistoryString = "MablagParametrSefaresh";
             this.txtParametrsMablag1.HistoryType = CL.General.HistoyType.Farmani;
             this.txtParametrsMablag1.InsertVirgol = true;

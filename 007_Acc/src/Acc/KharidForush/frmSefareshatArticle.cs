@@ -130,8 +130,8 @@ namespace Acc.KharidForush
 
             // The colon and surrounding spaces are stripped from each looked-up name because the
             // header puts its own prefix before it, as in "درصد " + name.
-            var NamintTakhfif1 = BLL.Pay.pyNamingComponent.ReturnNameField("ForushTakhfif1", "تخفیف1", CL.General.NamingControlDataBase.Onvan1).Replace(":", "").Trim();
-            var NamintTakhfif4 = BLL.Pay.pyNamingComponent.ReturnNameField("ForushTakhfif4", "تخفیف4", CL.General.NamingControlDataBase.Onvan1).Replace(":", "").Trim();
+            var NamintTakhfif1 = BLL.Pay.pyNamingComponent.ReturnNameField("ForushTakhfif1", "تخفیف1", CL.General.NamingControlDataBase.DataBaseSalMali).Replace(":", "").Trim();
+            var NamintTakhfif4 = BLL.Pay.pyNamingComponent.ReturnNameField("ForushTakhfif4", "تخفیف4", CL.General.NamingControlDataBase.DataBaseSalMali).Replace(":", "").Trim();
             // This runs inside the constructor, so CurrentFaktorType and ReturnFormNum still hold
             // their default values here. Values assigned after construction reach this key only if
             // this method runs again.

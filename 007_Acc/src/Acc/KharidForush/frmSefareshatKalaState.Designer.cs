@@ -623,7 +623,7 @@ namespace Acc.KharidForush
             this.txtParametrsDate3.CheckDateOnEmptyNoEror = false;
             this.txtParametrsDate3.CheckDateOnEnterKey = true;
             this.txtParametrsDate3.CheckDoreMali = false;
-            this.txtParametrsDate3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtParametrsDate3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate3.HistoryString = "KharidForushDateParametr3";
             this.txtParametrsDate3.HistoryType = CL.General.HistoyType.General;
             this.txtParametrsDate3.LabelText = "تاریخ پارامتر 3 :";
@@ -647,7 +647,7 @@ namespace Acc.KharidForush
             this.txtParametrsDate2.CheckDateOnEmptyNoEror = false;
             this.txtParametrsDate2.CheckDateOnEnterKey = true;
             this.txtParametrsDate2.CheckDoreMali = false;
-            this.txtParametrsDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtParametrsDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate2.HistoryString = "KharidForushDateParametr2";
             this.txtParametrsDate2.HistoryType = CL.General.HistoyType.General;
             this.txtParametrsDate2.LabelText = "تاریخ پارامتر 2 :";
@@ -671,7 +671,7 @@ namespace Acc.KharidForush
             this.txtParametrsDate1.CheckDateOnEmptyNoEror = false;
             this.txtParametrsDate1.CheckDateOnEnterKey = true;
             this.txtParametrsDate1.CheckDoreMali = false;
-            this.txtParametrsDate1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtParametrsDate1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate1.HistoryString = "KharidForushDateParametr1";
             this.txtParametrsDate1.HistoryType = CL.General.HistoyType.General;
             this.txtParametrsDate1.LabelText = "تاریخ پارامتر 1 :";
@@ -692,7 +692,7 @@ namespace Acc.KharidForush
             // 
             this.txtParametrsMablag5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag5.ButtonShowHide = null;
-            this.txtParametrsMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtParametrsMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag5.HistoryString = "MablagParametrFaktor";
             this.txtParametrsMablag5.HistoryType = CL.General.HistoyType.General;
             this.txtParametrsMablag5.InsertVirgol = true;
@@ -721,7 +721,7 @@ namespace Acc.KharidForush
             // 
             this.txtParametrsMablag4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag4.ButtonShowHide = null;
-            this.txtParametrsMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtParametrsMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag4.HistoryString = "MablagParametrFaktor";
             this.txtParametrsMablag4.HistoryType = CL.General.HistoyType.General;
             this.txtParametrsMablag4.InsertVirgol = true;
@@ -750,7 +750,7 @@ namespace Acc.KharidForush
             // 
             this.txtParametrsMablag3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag3.ButtonShowHide = null;
-            this.txtParametrsMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtParametrsMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag3.HistoryString = "MablagParametrFaktor";
             this.txtParametrsMablag3.HistoryType = CL.General.HistoyType.General;
             this.txtParametrsMablag3.InsertVirgol = true;
@@ -779,7 +779,7 @@ namespace Acc.KharidForush
             // 
             this.txtParametrsMablag2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag2.ButtonShowHide = null;
-            this.txtParametrsMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtParametrsMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag2.HistoryString = "MablagParametrFaktor";
             this.txtParametrsMablag2.HistoryType = CL.General.HistoyType.General;
             this.txtParametrsMablag2.InsertVirgol = true;
@@ -808,7 +808,7 @@ namespace Acc.KharidForush
             // 
             this.txtParametrsMablag1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag1.ButtonShowHide = null;
-            this.txtParametrsMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtParametrsMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag1.HistoryString = "MablagParametrFaktor";
             this.txtParametrsMablag1.HistoryType = CL.General.HistoyType.General;
             this.txtParametrsMablag1.InsertVirgol = true;
@@ -978,8 +978,8 @@ namespace Acc.KharidForush
             // cmbPardakhTypeNew
             // 
             this.cmbPardakhTypeNew.Control1ShowHide = null;
-            this.cmbPardakhTypeNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.cmbPardakhTypeNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbPardakhTypeNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbPardakhTypeNew.Enabled = false;
             this.cmbPardakhTypeNew.LabelText = "نحوه تسویه :";
@@ -999,7 +999,7 @@ namespace Acc.KharidForush
             this.txtDate2New.CheckDateOnEmptyNoEror = false;
             this.txtDate2New.CheckDateOnEnterKey = false;
             this.txtDate2New.CheckDoreMali = false;
-            this.txtDate2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtDate2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDate2New.HistoryString = "Date2Form";
             this.txtDate2New.HistoryType = CL.General.HistoyType.General;
@@ -1020,7 +1020,7 @@ namespace Acc.KharidForush
             // txtSh2New
             // 
             this.txtSh2New.ButtonShowHide = null;
-            this.txtSh2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtSh2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSh2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSh2New.HistoryString = "Num2Form";
             this.txtSh2New.HistoryType = CL.General.HistoyType.General;
@@ -1079,7 +1079,7 @@ namespace Acc.KharidForush
             // 
             this.lblSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSh1.AutoSize = true;
-            this.lblSh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.lblSh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSh1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSh1.Location = new System.Drawing.Point(102, 7);
             this.lblSh1.Name = "lblSh1";
@@ -1136,7 +1136,7 @@ namespace Acc.KharidForush
             // txtSharhNew
             // 
             this.txtSharhNew.ButtonShowHide = null;
-            this.txtSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhNew.HistoryString = "SharhForm";
             this.txtSharhNew.HistoryType = CL.General.HistoyType.General;
@@ -1165,7 +1165,7 @@ namespace Acc.KharidForush
             // txtTozihatNew
             // 
             this.txtTozihatNew.ButtonShowHide = null;
-            this.txtTozihatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtTozihatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihatNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTozihatNew.HistoryString = "TozihatForm";
             this.txtTozihatNew.HistoryType = CL.General.HistoyType.None;
@@ -1194,7 +1194,7 @@ namespace Acc.KharidForush
             // txtSh3New
             // 
             this.txtSh3New.ButtonShowHide = null;
-            this.txtSh3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtSh3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSh3New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSh3New.HistoryString = "Num3Form";
             this.txtSh3New.HistoryType = CL.General.HistoyType.General;

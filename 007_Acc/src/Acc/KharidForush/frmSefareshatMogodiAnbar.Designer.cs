@@ -247,7 +247,7 @@ namespace Acc.KharidForush
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = false;
             this.txtDate.Control1ShowHide = null;
-            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.HistoryString = null;
             this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "تاریخ موجودی :";
@@ -268,7 +268,7 @@ namespace Acc.KharidForush
             // 
             this.txtCountOfError.ButtonShowHide = null;
             this.txtCountOfError.Control1ShowHide = null;
-            this.txtCountOfError.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCountOfError.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCountOfError.HistoryString = null;
             this.txtCountOfError.HistoryType = CL.General.HistoyType.None;
             this.txtCountOfError.InsertVirgol = true;

@@ -102,7 +102,7 @@ namespace Acc.KharidForush
             // 
             this.lblGroh2Sefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGroh2Sefaresh.AutoSize = true;
-            this.lblGroh2Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblGroh2Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGroh2Sefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblGroh2Sefaresh.Location = new System.Drawing.Point(657, 100);
             this.lblGroh2Sefaresh.Name = "lblGroh2Sefaresh";
@@ -116,7 +116,7 @@ namespace Acc.KharidForush
             // 
             this.lblGroh1Sefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGroh1Sefaresh.AutoSize = true;
-            this.lblGroh1Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblGroh1Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGroh1Sefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblGroh1Sefaresh.Location = new System.Drawing.Point(657, 74);
             this.lblGroh1Sefaresh.Name = "lblGroh1Sefaresh";
@@ -151,7 +151,7 @@ namespace Acc.KharidForush
             // 
             this.lblDateSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDateSefaresh.AutoSize = true;
-            this.lblDateSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblDateSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDateSefaresh.Location = new System.Drawing.Point(509, 49);
             this.lblDateSefaresh.Name = "lblDateSefaresh";
@@ -165,7 +165,7 @@ namespace Acc.KharidForush
             // 
             this.lblSh1Sefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSh1Sefaresh.AutoSize = true;
-            this.lblSh1Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblSh1Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSh1Sefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSh1Sefaresh.Location = new System.Drawing.Point(624, 48);
             this.lblSh1Sefaresh.Name = "lblSh1Sefaresh";
@@ -178,7 +178,7 @@ namespace Acc.KharidForush
             // lblGrp2NameSefaresh
             // 
             this.lblGrp2NameSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblGrp2NameSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblGrp2NameSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGrp2NameSefaresh.ForeColor = System.Drawing.Color.Navy;
             this.lblGrp2NameSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblGrp2NameSefaresh.Location = new System.Drawing.Point(374, 97);
@@ -194,7 +194,7 @@ namespace Acc.KharidForush
             // lblGrp1NameSefaresh
             // 
             this.lblGrp1NameSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblGrp1NameSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblGrp1NameSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGrp1NameSefaresh.ForeColor = System.Drawing.Color.Navy;
             this.lblGrp1NameSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblGrp1NameSefaresh.Location = new System.Drawing.Point(374, 74);
@@ -211,7 +211,7 @@ namespace Acc.KharidForush
             // 
             this.lblGroh3Sefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGroh3Sefaresh.AutoSize = true;
-            this.lblGroh3Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblGroh3Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGroh3Sefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblGroh3Sefaresh.Location = new System.Drawing.Point(295, 74);
             this.lblGroh3Sefaresh.Name = "lblGroh3Sefaresh";
@@ -224,7 +224,7 @@ namespace Acc.KharidForush
             // lblGrp3NameSefaresh
             // 
             this.lblGrp3NameSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblGrp3NameSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblGrp3NameSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGrp3NameSefaresh.ForeColor = System.Drawing.Color.Navy;
             this.lblGrp3NameSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblGrp3NameSefaresh.Location = new System.Drawing.Point(12, 73);
@@ -241,7 +241,7 @@ namespace Acc.KharidForush
             // 
             this.lblGroh4Sefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGroh4Sefaresh.AutoSize = true;
-            this.lblGroh4Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblGroh4Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGroh4Sefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblGroh4Sefaresh.Location = new System.Drawing.Point(295, 100);
             this.lblGroh4Sefaresh.Name = "lblGroh4Sefaresh";
@@ -254,7 +254,7 @@ namespace Acc.KharidForush
             // lblGrp4NameSefaresh
             // 
             this.lblGrp4NameSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblGrp4NameSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblGrp4NameSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGrp4NameSefaresh.ForeColor = System.Drawing.Color.Navy;
             this.lblGrp4NameSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblGrp4NameSefaresh.Location = new System.Drawing.Point(12, 98);
@@ -341,7 +341,7 @@ namespace Acc.KharidForush
             // 
             this.lblTedadArticleSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedadArticleSefaresh.AutoSize = true;
-            this.lblTedadArticleSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblTedadArticleSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadArticleSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTedadArticleSefaresh.Location = new System.Drawing.Point(244, 155);
             this.lblTedadArticleSefaresh.Name = "lblTedadArticleSefaresh";
@@ -378,7 +378,7 @@ namespace Acc.KharidForush
             // 
             this.lblMablagJamSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagJamSefaresh.AutoSize = true;
-            this.lblMablagJamSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblMablagJamSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagJamSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMablagJamSefaresh.Location = new System.Drawing.Point(426, 155);
             this.lblMablagJamSefaresh.Name = "lblMablagJamSefaresh";
@@ -415,7 +415,7 @@ namespace Acc.KharidForush
             // 
             this.lblTedad2JamSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedad2JamSefaresh.AutoSize = true;
-            this.lblTedad2JamSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblTedad2JamSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad2JamSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTedad2JamSefaresh.Location = new System.Drawing.Point(539, 155);
             this.lblTedad2JamSefaresh.Name = "lblTedad2JamSefaresh";
@@ -452,7 +452,7 @@ namespace Acc.KharidForush
             // 
             this.lblTedad1JamSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedad1JamSefaresh.AutoSize = true;
-            this.lblTedad1JamSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblTedad1JamSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad1JamSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTedad1JamSefaresh.Location = new System.Drawing.Point(665, 155);
             this.lblTedad1JamSefaresh.Name = "lblTedad1JamSefaresh";
@@ -488,7 +488,7 @@ namespace Acc.KharidForush
             // lblSh3Sefaresh
             // 
             this.lblSh3Sefaresh.AutoSize = true;
-            this.lblSh3Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblSh3Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSh3Sefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSh3Sefaresh.Location = new System.Drawing.Point(90, 54);
             this.lblSh3Sefaresh.Name = "lblSh3Sefaresh";
@@ -524,7 +524,7 @@ namespace Acc.KharidForush
             // lblSh2Sefaresh
             // 
             this.lblSh2Sefaresh.AutoSize = true;
-            this.lblSh2Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblSh2Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSh2Sefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSh2Sefaresh.Location = new System.Drawing.Point(216, 49);
             this.lblSh2Sefaresh.Name = "lblSh2Sefaresh";
@@ -557,7 +557,7 @@ namespace Acc.KharidForush
             // lblDate2Sefaresh
             // 
             this.lblDate2Sefaresh.AutoSize = true;
-            this.lblDate2Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblDate2Sefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDate2Sefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDate2Sefaresh.Location = new System.Drawing.Point(370, 48);
             this.lblDate2Sefaresh.Name = "lblDate2Sefaresh";
@@ -569,7 +569,7 @@ namespace Acc.KharidForush
             // 
             // lblNameTypeSefaresh
             // 
-            this.lblNameTypeSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblNameTypeSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameTypeSefaresh.ForeColor = System.Drawing.Color.Navy;
             this.lblNameTypeSefaresh.Location = new System.Drawing.Point(356, 13);
             this.lblNameTypeSefaresh.Name = "lblNameTypeSefaresh";
@@ -608,7 +608,7 @@ namespace Acc.KharidForush
             // 
             this.lblTypeSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTypeSefaresh.AutoSize = true;
-            this.lblTypeSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblTypeSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTypeSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTypeSefaresh.Location = new System.Drawing.Point(624, 19);
             this.lblTypeSefaresh.Name = "lblTypeSefaresh";
@@ -643,7 +643,7 @@ namespace Acc.KharidForush
             // 
             this.lblTozihatSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTozihatSefaresh.AutoSize = true;
-            this.lblTozihatSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblTozihatSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTozihatSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTozihatSefaresh.Location = new System.Drawing.Point(320, 126);
             this.lblTozihatSefaresh.Name = "lblTozihatSefaresh";
@@ -678,7 +678,7 @@ namespace Acc.KharidForush
             // 
             this.lblSharhSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharhSefaresh.AutoSize = true;
-            this.lblSharhSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblSharhSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharhSefaresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSharhSefaresh.Location = new System.Drawing.Point(697, 126);
             this.lblSharhSefaresh.Name = "lblSharhSefaresh";
@@ -981,7 +981,7 @@ namespace Acc.KharidForush
             // 
             this.lblTedadArticleFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedadArticleFaktor.AutoSize = true;
-            this.lblTedadArticleFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblTedadArticleFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadArticleFaktor.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTedadArticleFaktor.Location = new System.Drawing.Point(244, 168);
             this.lblTedadArticleFaktor.Name = "lblTedadArticleFaktor";
@@ -1018,7 +1018,7 @@ namespace Acc.KharidForush
             // 
             this.lblMablagJamFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagJamFaktor.AutoSize = true;
-            this.lblMablagJamFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblMablagJamFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagJamFaktor.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMablagJamFaktor.Location = new System.Drawing.Point(426, 168);
             this.lblMablagJamFaktor.Name = "lblMablagJamFaktor";
@@ -1055,7 +1055,7 @@ namespace Acc.KharidForush
             // 
             this.lblTedad2JamFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedad2JamFaktor.AutoSize = true;
-            this.lblTedad2JamFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblTedad2JamFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad2JamFaktor.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTedad2JamFaktor.Location = new System.Drawing.Point(539, 168);
             this.lblTedad2JamFaktor.Name = "lblTedad2JamFaktor";
@@ -1092,7 +1092,7 @@ namespace Acc.KharidForush
             // 
             this.lblTedad1JamFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedad1JamFaktor.AutoSize = true;
-            this.lblTedad1JamFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblTedad1JamFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad1JamFaktor.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTedad1JamFaktor.Location = new System.Drawing.Point(665, 168);
             this.lblTedad1JamFaktor.Name = "lblTedad1JamFaktor";
@@ -1167,7 +1167,7 @@ namespace Acc.KharidForush
             // lblSh3
             // 
             this.lblSh3.AutoSize = true;
-            this.lblSh3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblSh3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSh3.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSh3.Location = new System.Drawing.Point(59, 49);
             this.lblSh3.Name = "lblSh3";
@@ -1202,7 +1202,7 @@ namespace Acc.KharidForush
             // lblSh2
             // 
             this.lblSh2.AutoSize = true;
-            this.lblSh2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblSh2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSh2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSh2.Location = new System.Drawing.Point(181, 48);
             this.lblSh2.Name = "lblSh2";
@@ -1249,7 +1249,7 @@ namespace Acc.KharidForush
             // lblDate2
             // 
             this.lblDate2.AutoSize = true;
-            this.lblDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDate2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDate2.Location = new System.Drawing.Point(347, 49);
             this.lblDate2.Name = "lblDate2";
@@ -1283,7 +1283,7 @@ namespace Acc.KharidForush
             // 
             this.lblTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTozihat.AutoSize = true;
-            this.lblTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTozihat.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTozihat.Location = new System.Drawing.Point(320, 142);
             this.lblTozihat.Name = "lblTozihat";
@@ -1317,7 +1317,7 @@ namespace Acc.KharidForush
             // 
             this.lblSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh.AutoSize = true;
-            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSharh.Location = new System.Drawing.Point(697, 142);
             this.lblSharh.Name = "lblSharh";
@@ -1367,7 +1367,7 @@ namespace Acc.KharidForush
             // 
             this.lblDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDate.AutoSize = true;
-            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDate.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDate.Location = new System.Drawing.Point(510, 49);
             this.lblDate.Name = "lblDate";
@@ -1405,7 +1405,7 @@ namespace Acc.KharidForush
             // 
             this.lblSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSh1.AutoSize = true;
-            this.lblSh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblSh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSh1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSh1.Location = new System.Drawing.Point(623, 48);
             this.lblSh1.Name = "lblSh1";
@@ -1417,7 +1417,7 @@ namespace Acc.KharidForush
             // 
             // lblNameTypeFaktor
             // 
-            this.lblNameTypeFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblNameTypeFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameTypeFaktor.ForeColor = System.Drawing.Color.Navy;
             this.lblNameTypeFaktor.Location = new System.Drawing.Point(273, 18);
             this.lblNameTypeFaktor.Name = "lblNameTypeFaktor";
@@ -1471,7 +1471,7 @@ namespace Acc.KharidForush
             // 
             this.lblTypeFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTypeFaktor.AutoSize = true;
-            this.lblTypeFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nul;
+            this.lblTypeFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTypeFaktor.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTypeFaktor.Location = new System.Drawing.Point(624, 22);
             this.lblTypeFaktor.Name = "lblTypeFaktor";

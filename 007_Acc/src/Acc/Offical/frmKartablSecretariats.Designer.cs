@@ -689,7 +689,7 @@ namespace Acc.Offical
             // 
             this.txtDateMiladi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateMiladi.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtDateMiladi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateMiladi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateMiladi.ForeColor = System.Drawing.Color.Blue;
             this.txtDateMiladi.Location = new System.Drawing.Point(352, 12);
             this.txtDateMiladi.Name = "txtDateMiladi";
@@ -703,7 +703,7 @@ namespace Acc.Offical
             // 
             this.txtDateStr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateStr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtDateStr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateStr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStr.ForeColor = System.Drawing.Color.Blue;
             this.txtDateStr.Location = new System.Drawing.Point(577, 12);
             this.txtDateStr.Name = "txtDateStr";
@@ -717,7 +717,7 @@ namespace Acc.Offical
             // 
             this.lblDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDate.AutoSize = true;
-            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDate.Location = new System.Drawing.Point(515, 15);
             this.lblDate.Name = "lblDate";
             this.lblDate.NameField = "";
@@ -730,7 +730,7 @@ namespace Acc.Offical
             // 
             this.lblDateStr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDateStr.AutoSize = true;
-            this.lblDateStr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateStr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateStr.Location = new System.Drawing.Point(737, 15);
             this.lblDateStr.Name = "lblDateStr";
             this.lblDateStr.NameField = "";
@@ -869,7 +869,7 @@ namespace Acc.Offical
             // 
             this.lblAttachedFileCount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAttachedFileCount.AutoSize = true;
-            this.lblAttachedFileCount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAttachedFileCount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAttachedFileCount.Location = new System.Drawing.Point(153, 40);
             this.lblAttachedFileCount.Name = "lblAttachedFileCount";
             this.lblAttachedFileCount.NameField = "";
@@ -903,7 +903,7 @@ namespace Acc.Offical
             // 
             this.txtLetterNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLetterNumber.ButtonShowHide = null;
-            this.txtLetterNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtLetterNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLetterNumber.HistoryString = "PayShomareCart";
             this.txtLetterNumber.HistoryType = CL.General.HistoyType.Text;
             this.txtLetterNumber.InsertVirgol = false;
@@ -936,7 +936,7 @@ namespace Acc.Offical
             this.txtDateCreatAz.CheckDateOnEmptyNoEror = false;
             this.txtDateCreatAz.CheckDateOnEnterKey = true;
             this.txtDateCreatAz.CheckDoreMali = false;
-            this.txtDateCreatAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateCreatAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateCreatAz.Enabled = false;
             this.txtDateCreatAz.ForeColor = System.Drawing.Color.Navy;
             this.txtDateCreatAz.HistoryString = null;
@@ -984,7 +984,7 @@ namespace Acc.Offical
             // 
             this.lblPrivateType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPrivateType.AutoSize = true;
-            this.lblPrivateType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPrivateType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPrivateType.Location = new System.Drawing.Point(153, 13);
             this.lblPrivateType.Name = "lblPrivateType";
             this.lblPrivateType.NameField = "";
@@ -997,7 +997,7 @@ namespace Acc.Offical
             // 
             this.lblDescriptionAndSubjectLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDescriptionAndSubjectLetter.AutoSize = true;
-            this.lblDescriptionAndSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDescriptionAndSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDescriptionAndSubjectLetter.Location = new System.Drawing.Point(668, 91);
             this.lblDescriptionAndSubjectLetter.Name = "lblDescriptionAndSubjectLetter";
             this.lblDescriptionAndSubjectLetter.NameField = "";
@@ -1058,7 +1058,7 @@ namespace Acc.Offical
             // 
             this.lblDescriptionLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDescriptionLetter.AutoSize = true;
-            this.lblDescriptionLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDescriptionLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDescriptionLetter.Location = new System.Drawing.Point(668, 66);
             this.lblDescriptionLetter.Name = "lblDescriptionLetter";
             this.lblDescriptionLetter.NameField = "";
@@ -1095,7 +1095,7 @@ namespace Acc.Offical
             // 
             this.lblSubjectLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSubjectLetter.AutoSize = true;
-            this.lblSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSubjectLetter.Location = new System.Drawing.Point(668, 40);
             this.lblSubjectLetter.Name = "lblSubjectLetter";
             this.lblSubjectLetter.NameField = "";
@@ -1111,7 +1111,7 @@ namespace Acc.Offical
             this.txtDateCreatTa.CheckDateOnEmptyNoEror = false;
             this.txtDateCreatTa.CheckDateOnEnterKey = true;
             this.txtDateCreatTa.CheckDoreMali = false;
-            this.txtDateCreatTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateCreatTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateCreatTa.Enabled = false;
             this.txtDateCreatTa.ForeColor = System.Drawing.Color.Navy;
             this.txtDateCreatTa.HistoryString = null;

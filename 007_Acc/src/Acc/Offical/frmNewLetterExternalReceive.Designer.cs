@@ -151,7 +151,7 @@ namespace Acc.Offical
             // txtDateAdd
             // 
             this.txtDateAdd.ButtonShowHide = null;
-            this.txtDateAdd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateAdd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateAdd.HistoryString = "PayNameKargah";
             this.txtDateAdd.HistoryType = CL.General.HistoyType.TextBox;
             this.txtDateAdd.InsertVirgol = false;
@@ -180,7 +180,7 @@ namespace Acc.Offical
             // txtLetterNumber
             // 
             this.txtLetterNumber.ButtonShowHide = null;
-            this.txtLetterNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtLetterNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLetterNumber.HistoryString = "PayShomareCart";
             this.txtLetterNumber.HistoryType = CL.General.HistoyType.TextBox;
             this.txtLetterNumber.InsertVirgol = false;
@@ -211,7 +211,7 @@ namespace Acc.Offical
             this.txtSubjectLetter.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSubjectLetter.ButtonShowHide = null;
-            this.txtSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSubjectLetter.HistoryString = "OfficalSubjectLetter";
             this.txtSubjectLetter.HistoryType = CL.General.HistoyType.TextBox;
             this.txtSubjectLetter.InsertVirgol = false;
@@ -256,7 +256,7 @@ namespace Acc.Offical
             this.txtDateLetterRecived.CheckDateOnEmptyNoEror = false;
             this.txtDateLetterRecived.CheckDateOnEnterKey = true;
             this.txtDateLetterRecived.CheckDoreMali = false;
-            this.txtDateLetterRecived.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateLetterRecived.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateLetterRecived.ForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDateLetterRecived.HistoryString = null;
             this.txtDateLetterRecived.HistoryType = CL.General.HistoyType.None;
@@ -278,7 +278,7 @@ namespace Acc.Offical
             // 
             this.txtLetterNumberRecived.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLetterNumberRecived.ButtonShowHide = null;
-            this.txtLetterNumberRecived.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtLetterNumberRecived.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLetterNumberRecived.ForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLetterNumberRecived.HistoryString = "";
             this.txtLetterNumberRecived.HistoryType = CL.General.HistoyType.None;
@@ -337,7 +337,7 @@ namespace Acc.Offical
             // 
             this.lblPriority.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPriority.AutoSize = true;
-            this.lblPriority.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPriority.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPriority.Location = new System.Drawing.Point(162, 50);
             this.lblPriority.Name = "lblPriority";
             this.lblPriority.NameField = "";
@@ -395,7 +395,7 @@ namespace Acc.Offical
             // 
             this.lblPrivateType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPrivateType.AutoSize = true;
-            this.lblPrivateType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPrivateType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPrivateType.Location = new System.Drawing.Point(162, 23);
             this.lblPrivateType.Name = "lblPrivateType";
             this.lblPrivateType.NameField = "";

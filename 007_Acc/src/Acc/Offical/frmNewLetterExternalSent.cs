@@ -1023,7 +1023,7 @@ namespace Acc.Offical
             // txtDateAdd
             // 
             this.txtDateAdd.ButtonShowHide = null;
-            this.txtDateAdd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.txtDateAdd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateAdd.HistoryString = "PayNameKargah";
             this.txtDateAdd.HistoryType = CL.General.HistoyType.Definition;
             this.txtDateAdd.InsertVirgol = false;
@@ -1052,7 +1052,7 @@ namespace Acc.Offical
             // txtLetterNumber
             // 
             this.txtLetterNumber.ButtonShowHide = null;
-            this.txtLetterNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.txtLetterNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLetterNumber.HistoryString = "PayShomareCart";
             this.txtLetterNumber.HistoryType = CL.General.HistoyType.Definition;
             this.txtLetterNumber.InsertVirgol = false;
@@ -1083,7 +1083,7 @@ namespace Acc.Offical
             this.txtSubjectLetter.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSubjectLetter.ButtonShowHide = null;
-            this.txtSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.txtSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSubjectLetter.HistoryString = "OfficalSubjectLetter";
             this.txtSubjectLetter.HistoryType = CL.General.HistoyType.Definition;
             this.txtSubjectLetter.InsertVirgol = false;
@@ -1183,7 +1183,7 @@ namespace Acc.Offical
             // 
             this.lblPriority.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPriority.AutoSize = true;
-            this.lblPriority.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.lblPriority.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPriority.Location = new System.Drawing.Point(149, 50);
             this.lblPriority.Name = "lblPriority";
             this.lblPriority.NameField = "";
@@ -1241,7 +1241,7 @@ namespace Acc.Offical
             // 
             this.labelAmin3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin3.AutoSize = true;
-            this.labelAmin3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.labelAmin3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin3.Location = new System.Drawing.Point(149, 23);
             this.labelAmin3.Name = "labelAmin3";
             this.labelAmin3.NameField = "";

@@ -243,7 +243,7 @@ namespace Acc.Offical
             this.txtDateExpire.CheckDateOnEmptyNoEror = false;
             this.txtDateExpire.CheckDateOnEnterKey = true;
             this.txtDateExpire.CheckDoreMali = false;
-            this.txtDateExpire.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateExpire.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateExpire.HistoryString = null;
             this.txtDateExpire.HistoryType = CL.General.HistoyType.None;
             this.txtDateExpire.LabelText = "مهلت پاسخگویی :";
@@ -265,7 +265,7 @@ namespace Acc.Offical
             // 
             this.txtTitleLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTitleLetter.ButtonShowHide = null;
-            this.txtTitleLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTitleLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTitleLetter.HistoryString = "OfficalTitelLetter";
             this.txtTitleLetter.HistoryType = CL.General.HistoyType.Text;
             this.txtTitleLetter.InsertVirgol = false;
@@ -310,7 +310,7 @@ namespace Acc.Offical
             this.txtDateExpireCC.CheckDateOnEmptyNoEror = false;
             this.txtDateExpireCC.CheckDateOnEnterKey = true;
             this.txtDateExpireCC.CheckDoreMali = false;
-            this.txtDateExpireCC.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateExpireCC.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateExpireCC.HistoryString = null;
             this.txtDateExpireCC.HistoryType = CL.General.HistoyType.None;
             this.txtDateExpireCC.LabelText = "مهلت پاسخگویی :";
@@ -332,7 +332,7 @@ namespace Acc.Offical
             // 
             this.txtTitleLetterCC.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTitleLetterCC.ButtonShowHide = null;
-            this.txtTitleLetterCC.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTitleLetterCC.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTitleLetterCC.HistoryString = "OfficalTitelLetter";
             this.txtTitleLetterCC.HistoryType = CL.General.HistoyType.Text;
             this.txtTitleLetterCC.InsertVirgol = false;
@@ -391,7 +391,7 @@ namespace Acc.Offical
             this.txtDateExpireBCC.CheckDateOnEmptyNoEror = false;
             this.txtDateExpireBCC.CheckDateOnEnterKey = true;
             this.txtDateExpireBCC.CheckDoreMali = false;
-            this.txtDateExpireBCC.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateExpireBCC.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateExpireBCC.HistoryString = null;
             this.txtDateExpireBCC.HistoryType = CL.General.HistoyType.None;
             this.txtDateExpireBCC.LabelText = "مهلت پاسخگویی :";
@@ -413,7 +413,7 @@ namespace Acc.Offical
             // 
             this.txtTitleLetterBCC.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTitleLetterBCC.ButtonShowHide = null;
-            this.txtTitleLetterBCC.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTitleLetterBCC.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTitleLetterBCC.HistoryString = "OfficalTitelLetter";
             this.txtTitleLetterBCC.HistoryType = CL.General.HistoyType.Text;
             this.txtTitleLetterBCC.InsertVirgol = false;

@@ -321,7 +321,7 @@ namespace Acc.Offical
             // lblCodeKarbar
             // 
             this.lblCodeKarbar.AutoSize = true;
-            this.lblCodeKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKarbar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblCodeKarbar.Location = new System.Drawing.Point(280, 0);
             this.lblCodeKarbar.Name = "lblCodeKarbar";
@@ -365,7 +365,7 @@ namespace Acc.Offical
             // 
             // lblNameKarbar
             // 
-            this.lblNameKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKarbar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblNameKarbar.Location = new System.Drawing.Point(280, 0);
             this.lblNameKarbar.Name = "lblNameKarbar";
@@ -406,7 +406,7 @@ namespace Acc.Offical
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(20, 64);
             this.lblInform.Name = "lblInform";
@@ -525,7 +525,7 @@ namespace Acc.Offical
             // 
             this.txtPersonelFamily.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPersonelFamily.ButtonShowHide = null;
-            this.txtPersonelFamily.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtPersonelFamily.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtPersonelFamily.HistoryString = "PersonelExtraInfoFamily";
             this.txtPersonelFamily.HistoryType = CL.General.HistoyType.Text;
             this.txtPersonelFamily.InsertVirgol = false;
@@ -554,7 +554,7 @@ namespace Acc.Offical
             // 
             this.txtPersonelName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPersonelName.ButtonShowHide = null;
-            this.txtPersonelName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtPersonelName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtPersonelName.HistoryString = "PersonelExtraInfoName";
             this.txtPersonelName.HistoryType = CL.General.HistoyType.Text;
             this.txtPersonelName.InsertVirgol = false;
@@ -583,7 +583,7 @@ namespace Acc.Offical
             // 
             this.txtPersonelAttribute.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPersonelAttribute.ButtonShowHide = null;
-            this.txtPersonelAttribute.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtPersonelAttribute.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtPersonelAttribute.ForeColor = System.Drawing.Color.Blue;
             this.txtPersonelAttribute.HistoryString = "PersonelExtraInfoAttribute";
             this.txtPersonelAttribute.HistoryType = CL.General.HistoyType.Text;

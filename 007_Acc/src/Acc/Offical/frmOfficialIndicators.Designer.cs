@@ -104,7 +104,7 @@ namespace Acc.Offical
             // lblTypeNewNumberLetter
             // 
             this.lblTypeNewNumberLetter.AutoSize = true;
-            this.lblTypeNewNumberLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.OrginalName;
+            this.lblTypeNewNumberLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTypeNewNumberLetter.Location = new System.Drawing.Point(272, 30);
             this.lblTypeNewNumberLetter.Name = "lblTypeNewNumberLetter";
             this.lblTypeNewNumberLetter.NameField = "";
@@ -162,7 +162,7 @@ namespace Acc.Offical
             // 
             this.lblExampleFormatNumberLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblExampleFormatNumberLetter.AutoSize = true;
-            this.lblExampleFormatNumberLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.OrginalName;
+            this.lblExampleFormatNumberLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblExampleFormatNumberLetter.ForeColor = System.Drawing.SystemColors.HotTrack;
             this.lblExampleFormatNumberLetter.Location = new System.Drawing.Point(127, 62);
             this.lblExampleFormatNumberLetter.Name = "lblExampleFormatNumberLetter";
@@ -175,7 +175,7 @@ namespace Acc.Offical
             // lblFormatNumberLetter
             // 
             this.lblFormatNumberLetter.AutoSize = true;
-            this.lblFormatNumberLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.OrginalName;
+            this.lblFormatNumberLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFormatNumberLetter.Location = new System.Drawing.Point(272, 62);
             this.lblFormatNumberLetter.Name = "lblFormatNumberLetter";
             this.lblFormatNumberLetter.NameField = "";
@@ -209,7 +209,7 @@ namespace Acc.Offical
             // lblStartNumberLetterFrom
             // 
             this.lblStartNumberLetterFrom.AutoSize = true;
-            this.lblStartNumberLetterFrom.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.OrginalName;
+            this.lblStartNumberLetterFrom.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblStartNumberLetterFrom.Location = new System.Drawing.Point(272, 88);
             this.lblStartNumberLetterFrom.Name = "lblStartNumberLetterFrom";
             this.lblStartNumberLetterFrom.NameField = "";
@@ -252,7 +252,7 @@ namespace Acc.Offical
             // 
             this.txtCodeIndicators.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeIndicators.ButtonShowHide = null;
-            this.txtCodeIndicators.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.OrginalName;
+            this.txtCodeIndicators.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeIndicators.HistoryString = null;
             this.txtCodeIndicators.HistoryType = CL.General.HistoyType.Non;
             this.txtCodeIndicators.InsertVirgol = false;
@@ -284,7 +284,7 @@ namespace Acc.Offical
             // 
             this.txtNameIndicators.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameIndicators.ButtonShowHide = null;
-            this.txtNameIndicators.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.OrginalName;
+            this.txtNameIndicators.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameIndicators.HistoryString = "PayNameKargah";
             this.txtNameIndicators.HistoryType = CL.General.HistoyType.Personal;
             this.txtNameIndicators.InsertVirgol = false;

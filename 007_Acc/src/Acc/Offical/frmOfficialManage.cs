@@ -490,7 +490,7 @@ namespace Acc.Offical
             // 
             this.lblAppointmentSodorBargeWarReciveServiceType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAppointmentSodorBargeWarReciveServiceType.AutoSize = true;
-            this.lblAppointmentSodorBargeWarReciveServiceType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Company;
+            this.lblAppointmentSodorBargeWarReciveServiceType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAppointmentSodorBargeWarReciveServiceType.ForeColor = System.Drawing.Color.Blue;
             this.lblAppointmentSodorBargeWarReciveServiceType.Location = new System.Drawing.Point(292, 20);
             this.lblAppointmentSodorBargeWarReciveServiceType.Name = "lblAppointmentSodorBargeWarReciveServiceType";
@@ -515,7 +515,7 @@ namespace Acc.Offical
             // 
             this.lblTypeInsertHashtagToNewInternalLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTypeInsertHashtagToNewInternalLetter.AutoSize = true;
-            this.lblTypeInsertHashtagToNewInternalLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Company;
+            this.lblTypeInsertHashtagToNewInternalLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTypeInsertHashtagToNewInternalLetter.ForeColor = System.Drawing.Color.Blue;
             this.lblTypeInsertHashtagToNewInternalLetter.Location = new System.Drawing.Point(260, 20);
             this.lblTypeInsertHashtagToNewInternalLetter.Name = "lblTypeInsertHashtagToNewInternalLetter";
@@ -577,7 +577,7 @@ namespace Acc.Offical
             // 
             this.lblNumberFaxCompanyFrom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNumberFaxCompanyFrom.AutoSize = true;
-            this.lblNumberFaxCompanyFrom.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Company;
+            this.lblNumberFaxCompanyFrom.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumberFaxCompanyFrom.ForeColor = System.Drawing.Color.Blue;
             this.lblNumberFaxCompanyFrom.Location = new System.Drawing.Point(775, 20);
             this.lblNumberFaxCompanyFrom.Name = "lblNumberFaxCompanyFrom";
@@ -617,7 +617,7 @@ namespace Acc.Offical
             // 
             this.labelFennotro3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro3.AutoSize = true;
-            this.labelFennotro3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Company;
+            this.labelFennotro3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro3.ForeColor = System.Drawing.Color.Blue;
             this.labelFennotro3.Location = new System.Drawing.Point(403, 20);
             this.labelFennotro3.Name = "labelFennotro3";
@@ -631,7 +631,7 @@ namespace Acc.Offical
             // 
             this.lblFaxFolderAdressInbox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFaxFolderAdressInbox.AutoSize = true;
-            this.lblFaxFolderAdressInbox.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Company;
+            this.lblFaxFolderAdressInbox.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFaxFolderAdressInbox.Location = new System.Drawing.Point(775, 89);
             this.lblFaxFolderAdressInbox.Name = "lblFaxFolderAdressInbox";
             this.lblFaxFolderAdressInbox.NameField = "";
@@ -669,7 +669,7 @@ namespace Acc.Offical
             // 
             this.labelFennotro2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro2.AutoSize = true;
-            this.labelFennotro2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Company;
+            this.labelFennotro2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro2.Location = new System.Drawing.Point(500, 57);
             this.labelFennotro2.Name = "labelFennotro2";
             this.labelFennotro2.NameField = "";
@@ -785,7 +785,7 @@ namespace Acc.Offical
             // 
             this.lblFaxReciveTime.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFaxReciveTime.AutoSize = true;
-            this.lblFaxReciveTime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Company;
+            this.lblFaxReciveTime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFaxReciveTime.Location = new System.Drawing.Point(291, 57);
             this.lblFaxReciveTime.Name = "lblFaxReciveTime";
             this.lblFaxReciveTime.NameField = "";
@@ -798,7 +798,7 @@ namespace Acc.Offical
             // 
             this.labelFennotro1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro1.AutoSize = true;
-            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Company;
+            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.Location = new System.Drawing.Point(775, 57);
             this.labelFennotro1.Name = "labelFennotro1";
             this.labelFennotro1.NameField = "";
@@ -865,7 +865,7 @@ namespace Acc.Offical
             // 
             this.lblFaxFolderAdressSentItems.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFaxFolderAdressSentItems.AutoSize = true;
-            this.lblFaxFolderAdressSentItems.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Company;
+            this.lblFaxFolderAdressSentItems.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFaxFolderAdressSentItems.Enabled = false;
             this.lblFaxFolderAdressSentItems.Location = new System.Drawing.Point(775, 120);
             this.lblFaxFolderAdressSentItems.Name = "lblFaxFolderAdressSentItems";
@@ -901,7 +901,7 @@ namespace Acc.Offical
             // lblDataBaseSalMaliSelectData
             // 
             this.lblDataBaseSalMaliSelectData.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblDataBaseSalMaliSelectData.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Company;
+            this.lblDataBaseSalMaliSelectData.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDataBaseSalMaliSelectData.ForeColor = System.Drawing.Color.Red;
             this.lblDataBaseSalMaliSelectData.Location = new System.Drawing.Point(775, 17);
             this.lblDataBaseSalMaliSelectData.Name = "lblDataBaseSalMaliSelectData";
@@ -943,7 +943,7 @@ namespace Acc.Offical
             // 
             this.lblCompaniesCodeType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCompaniesCodeType.AutoSize = true;
-            this.lblCompaniesCodeType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Company;
+            this.lblCompaniesCodeType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCompaniesCodeType.ForeColor = System.Drawing.Color.Red;
             this.lblCompaniesCodeType.Location = new System.Drawing.Point(775, 51);
             this.lblCompaniesCodeType.Name = "lblCompaniesCodeType";
@@ -957,7 +957,7 @@ namespace Acc.Offical
             // 
             this.lblProjectCodeTypeName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblProjectCodeTypeName.AutoSize = true;
-            this.lblProjectCodeTypeName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Company;
+            this.lblProjectCodeTypeName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblProjectCodeTypeName.ForeColor = System.Drawing.Color.Red;
             this.lblProjectCodeTypeName.Location = new System.Drawing.Point(217, 81);
             this.lblProjectCodeTypeName.Name = "lblProjectCodeTypeName";
@@ -1024,7 +1024,7 @@ namespace Acc.Offical
             // 
             this.lblCompaniesOtherCodeType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCompaniesOtherCodeType.AutoSize = true;
-            this.lblCompaniesOtherCodeType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Company;
+            this.lblCompaniesOtherCodeType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCompaniesOtherCodeType.ForeColor = System.Drawing.Color.Red;
             this.lblCompaniesOtherCodeType.Location = new System.Drawing.Point(476, 51);
             this.lblCompaniesOtherCodeType.Name = "lblCompaniesOtherCodeType";
@@ -1038,7 +1038,7 @@ namespace Acc.Offical
             // 
             this.lblCompaniesOtherCodeTypeName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCompaniesOtherCodeTypeName.AutoSize = true;
-            this.lblCompaniesOtherCodeTypeName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Company;
+            this.lblCompaniesOtherCodeTypeName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCompaniesOtherCodeTypeName.ForeColor = System.Drawing.Color.Red;
             this.lblCompaniesOtherCodeTypeName.Location = new System.Drawing.Point(476, 78);
             this.lblCompaniesOtherCodeTypeName.Name = "lblCompaniesOtherCodeTypeName";
@@ -1125,7 +1125,7 @@ namespace Acc.Offical
             // 
             this.lblCompaniesCodeTypeName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCompaniesCodeTypeName.AutoSize = true;
-            this.lblCompaniesCodeTypeName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Company;
+            this.lblCompaniesCodeTypeName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCompaniesCodeTypeName.ForeColor = System.Drawing.Color.Red;
             this.lblCompaniesCodeTypeName.Location = new System.Drawing.Point(775, 78);
             this.lblCompaniesCodeTypeName.Name = "lblCompaniesCodeTypeName";
@@ -1139,7 +1139,7 @@ namespace Acc.Offical
             // 
             this.lblProjectCodeType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblProjectCodeType.AutoSize = true;
-            this.lblProjectCodeType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Company;
+            this.lblProjectCodeType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblProjectCodeType.ForeColor = System.Drawing.Color.Red;
             this.lblProjectCodeType.Location = new System.Drawing.Point(217, 51);
             this.lblProjectCodeType.Name = "lblProjectCodeType";

@@ -142,7 +142,7 @@ namespace Acc.Offical
             // 
             this.txtCodeParts.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeParts.ButtonShowHide = null;
-            this.txtCodeParts.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MasterName;
+            this.txtCodeParts.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeParts.HistoryString = null;
             this.txtCodeParts.HistoryType = CL.General.HistoyType.Nothing;
             this.txtCodeParts.InsertVirgol = false;
@@ -174,7 +174,7 @@ namespace Acc.Offical
             // 
             this.txtNameParts.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameParts.ButtonShowHide = null;
-            this.txtNameParts.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MasterName;
+            this.txtNameParts.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtNameParts.HistoryString = "PayNameKargah";
             this.txtNameParts.HistoryType = CL.General.HistoyType.Users;
             this.txtNameParts.InsertVirgol = false;

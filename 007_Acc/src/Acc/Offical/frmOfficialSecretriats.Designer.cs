@@ -57,7 +57,7 @@ namespace Acc.Offical
             // labelFennotro1
             // 
             this.labelFennotro1.AutoSize = true;
-            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.Location = new System.Drawing.Point(308, 84);
             this.labelFennotro1.Name = "labelFennotro1";
             this.labelFennotro1.NameField = "";
@@ -183,7 +183,7 @@ namespace Acc.Offical
             // 
             this.txtCodeSecretriats.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeSecretriats.ButtonShowHide = null;
-            this.txtCodeSecretriats.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeSecretriats.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeSecretriats.HistoryString = null;
             this.txtCodeSecretriats.HistoryType = CL.General.HistoyType.None;
             this.txtCodeSecretriats.InsertVirgol = false;
@@ -215,7 +215,7 @@ namespace Acc.Offical
             // 
             this.txtNameSecretriats.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameSecretriats.ButtonShowHide = null;
-            this.txtNameSecretriats.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNameSecretriats.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameSecretriats.HistoryString = "PayNameKargah";
             this.txtNameSecretriats.HistoryType = CL.General.HistoyType.Text;
             this.txtNameSecretriats.InsertVirgol = false;

@@ -170,7 +170,7 @@ namespace Acc.Report
             // 
             this.lblTaMablagArz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTaMablagArz.AutoSize = true;
-            this.lblTaMablagArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaMablagArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaMablagArz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaMablagArz.Location = new System.Drawing.Point(205, 96);
             this.lblTaMablagArz.Name = "lblTaMablagArz";
@@ -184,7 +184,7 @@ namespace Acc.Report
             // 
             this.lblAzMablagArz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzMablagArz.AutoSize = true;
-            this.lblAzMablagArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzMablagArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzMablagArz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzMablagArz.Location = new System.Drawing.Point(402, 96);
             this.lblAzMablagArz.Name = "lblAzMablagArz";
@@ -223,7 +223,7 @@ namespace Acc.Report
             // 
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
-            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.label1.Location = new System.Drawing.Point(204, 68);
             this.label1.Name = "label1";
@@ -262,7 +262,7 @@ namespace Acc.Report
             // 
             this.lblAzMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzMablag.AutoSize = true;
-            this.lblAzMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzMablag.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzMablag.Location = new System.Drawing.Point(401, 68);
             this.lblAzMablag.Name = "lblAzMablag";
@@ -299,7 +299,7 @@ namespace Acc.Report
             // 
             this.lblSharhArticle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharhArticle.AutoSize = true;
-            this.lblSharhArticle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSharhArticle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharhArticle.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSharhArticle.Location = new System.Drawing.Point(401, 44);
             this.lblSharhArticle.Name = "lblSharhArticle";
@@ -405,7 +405,7 @@ namespace Acc.Report
             // 
             this.lblTaTedad2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTaTedad2.AutoSize = true;
-            this.lblTaTedad2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaTedad2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaTedad2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaTedad2.Location = new System.Drawing.Point(205, 66);
             this.lblTaTedad2.Name = "lblTaTedad2";
@@ -444,7 +444,7 @@ namespace Acc.Report
             // 
             this.lblAzTedad2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzTedad2.AutoSize = true;
-            this.lblAzTedad2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzTedad2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzTedad2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzTedad2.Location = new System.Drawing.Point(402, 66);
             this.lblAzTedad2.Name = "lblAzTedad2";
@@ -483,7 +483,7 @@ namespace Acc.Report
             // 
             this.lblTaTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTaTedad1.AutoSize = true;
-            this.lblTaTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaTedad1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaTedad1.Location = new System.Drawing.Point(205, 42);
             this.lblTaTedad1.Name = "lblTaTedad1";
@@ -522,7 +522,7 @@ namespace Acc.Report
             // 
             this.lblAzTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzTedad1.AutoSize = true;
-            this.lblAzTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzTedad1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzTedad1.Location = new System.Drawing.Point(402, 42);
             this.lblAzTedad1.Name = "lblAzTedad1";
@@ -647,7 +647,7 @@ namespace Acc.Report
             // 
             this.lblTarazClmn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTarazClmn.AutoSize = true;
-            this.lblTarazClmn.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTarazClmn.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTarazClmn.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTarazClmn.Location = new System.Drawing.Point(179, 22);
             this.lblTarazClmn.Name = "lblTarazClmn";
@@ -738,7 +738,7 @@ namespace Acc.Report
             // 
             this.lblTaShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTaShAtf.AutoSize = true;
-            this.lblTaShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaShAtf.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaShAtf.Location = new System.Drawing.Point(150, 38);
             this.lblTaShAtf.Name = "lblTaShAtf";
@@ -771,7 +771,7 @@ namespace Acc.Report
             // 
             this.lblTaDateAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTaDateAtf.AutoSize = true;
-            this.lblTaDateAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaDateAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaDateAtf.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaDateAtf.Location = new System.Drawing.Point(150, 14);
             this.lblTaDateAtf.Name = "lblTaDateAtf";
@@ -804,7 +804,7 @@ namespace Acc.Report
             // 
             this.lblAzDateAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzDateAtf.AutoSize = true;
-            this.lblAzDateAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzDateAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzDateAtf.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzDateAtf.Location = new System.Drawing.Point(380, 14);
             this.lblAzDateAtf.Name = "lblAzDateAtf";
@@ -843,7 +843,7 @@ namespace Acc.Report
             // 
             this.lblAzShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzShAtf.AutoSize = true;
-            this.lblAzShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzShAtf.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzShAtf.Location = new System.Drawing.Point(380, 38);
             this.lblAzShAtf.Name = "lblAzShAtf";
@@ -926,7 +926,7 @@ namespace Acc.Report
             // 
             this.lblFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileName.AutoSize = true;
-            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblFileName.Location = new System.Drawing.Point(144, 16);
             this.lblFileName.Name = "lblFileName";

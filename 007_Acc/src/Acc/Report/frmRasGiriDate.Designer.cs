@@ -370,7 +370,7 @@ namespace Acc.Report
             // lblNameDateMabda
             // 
             this.lblNameDateMabda.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameDateMabda.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameDateMabda.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameDateMabda.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNameDateMabda.Location = new System.Drawing.Point(792, 9);
             this.lblNameDateMabda.Name = "lblNameDateMabda";
@@ -385,7 +385,7 @@ namespace Acc.Report
             // lblNameCountKol
             // 
             this.lblNameCountKol.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameCountKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameCountKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameCountKol.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNameCountKol.Location = new System.Drawing.Point(292, 9);
             this.lblNameCountKol.Name = "lblNameCountKol";
@@ -399,7 +399,7 @@ namespace Acc.Report
             // lblCountKol
             // 
             this.lblCountKol.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblCountKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCountKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountKol.ForeColor = System.Drawing.Color.Blue;
             this.lblCountKol.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCountKol.Location = new System.Drawing.Point(232, 9);
@@ -414,7 +414,7 @@ namespace Acc.Report
             // lblCountSelect
             // 
             this.lblCountSelect.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblCountSelect.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCountSelect.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountSelect.ForeColor = System.Drawing.Color.Blue;
             this.lblCountSelect.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCountSelect.Location = new System.Drawing.Point(14, 11);
@@ -429,7 +429,7 @@ namespace Acc.Report
             // lblNameCountSelect
             // 
             this.lblNameCountSelect.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameCountSelect.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameCountSelect.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameCountSelect.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNameCountSelect.Location = new System.Drawing.Point(74, 11);
             this.lblNameCountSelect.Name = "lblNameCountSelect";
@@ -563,7 +563,7 @@ namespace Acc.Report
             // lblNameTedadRuz
             // 
             this.lblNameTedadRuz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameTedadRuz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameTedadRuz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameTedadRuz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNameTedadRuz.Location = new System.Drawing.Point(496, 363);
             this.lblNameTedadRuz.Name = "lblNameTedadRuz";
@@ -578,7 +578,7 @@ namespace Acc.Report
             // lblNameMablag
             // 
             this.lblNameMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameMablag.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNameMablag.Location = new System.Drawing.Point(361, 363);
             this.lblNameMablag.Name = "lblNameMablag";
@@ -593,7 +593,7 @@ namespace Acc.Report
             // lblNameDateRas
             // 
             this.lblNameDateRas.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameDateRas.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameDateRas.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameDateRas.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNameDateRas.Location = new System.Drawing.Point(493, 384);
             this.lblNameDateRas.Name = "lblNameDateRas";
@@ -608,7 +608,7 @@ namespace Acc.Report
             // lblNerkh
             // 
             this.lblNerkh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNerkh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNerkh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNerkh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNerkh.Location = new System.Drawing.Point(596, 10);
             this.lblNerkh.Name = "lblNerkh";
@@ -623,7 +623,7 @@ namespace Acc.Report
             // lblNameMablagBahre
             // 
             this.lblNameMablagBahre.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameMablagBahre.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameMablagBahre.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameMablagBahre.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNameMablagBahre.Location = new System.Drawing.Point(361, 384);
             this.lblNameMablagBahre.Name = "lblNameMablagBahre";
@@ -638,7 +638,7 @@ namespace Acc.Report
             // lblNameJamKol
             // 
             this.lblNameJamKol.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameJamKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameJamKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameJamKol.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNameJamKol.Location = new System.Drawing.Point(361, 405);
             this.lblNameJamKol.Name = "lblNameJamKol";
@@ -653,7 +653,7 @@ namespace Acc.Report
             // lblTedadRuz
             // 
             this.lblTedadRuz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblTedadRuz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTedadRuz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadRuz.ForeColor = System.Drawing.Color.Blue;
             this.lblTedadRuz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTedadRuz.Location = new System.Drawing.Point(436, 363);
@@ -668,7 +668,7 @@ namespace Acc.Report
             // lblMablag
             // 
             this.lblMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablag.ForeColor = System.Drawing.Color.Blue;
             this.lblMablag.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMablag.Location = new System.Drawing.Point(250, 363);
@@ -683,7 +683,7 @@ namespace Acc.Report
             // lblDateRas
             // 
             this.lblDateRas.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblDateRas.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateRas.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateRas.ForeColor = System.Drawing.Color.Blue;
             this.lblDateRas.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDateRas.Location = new System.Drawing.Point(415, 384);
@@ -760,7 +760,7 @@ namespace Acc.Report
             // lblMablagBahre
             // 
             this.lblMablagBahre.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblMablagBahre.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagBahre.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagBahre.ForeColor = System.Drawing.Color.Blue;
             this.lblMablagBahre.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMablagBahre.Location = new System.Drawing.Point(250, 384);
@@ -775,7 +775,7 @@ namespace Acc.Report
             // lblJamKol
             // 
             this.lblJamKol.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblJamKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblJamKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblJamKol.ForeColor = System.Drawing.Color.Blue;
             this.lblJamKol.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblJamKol.Location = new System.Drawing.Point(250, 405);

@@ -479,7 +479,7 @@ namespace Acc.Sanad
             // lblTime
             // 
             this.lblTime.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblTime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTime.ForeColor = System.Drawing.Color.Blue;
             this.lblTime.Location = new System.Drawing.Point(18, 149);
             this.lblTime.Name = "lblTime";
@@ -492,7 +492,7 @@ namespace Acc.Sanad
             // 
             this.lblTimeName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTimeName.AutoSize = true;
-            this.lblTimeName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTimeName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTimeName.Location = new System.Drawing.Point(137, 149);
             this.lblTimeName.Name = "lblTimeName";
             this.lblTimeName.NameField = "";
@@ -504,7 +504,7 @@ namespace Acc.Sanad
             // lblRadifArtickle
             // 
             this.lblRadifArtickle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblRadifArtickle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblRadifArtickle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblRadifArtickle.ForeColor = System.Drawing.Color.Navy;
             this.lblRadifArtickle.Location = new System.Drawing.Point(82, 76);
             this.lblRadifArtickle.Name = "lblRadifArtickle";
@@ -518,7 +518,7 @@ namespace Acc.Sanad
             // 
             this.lblNameRadifArtickle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNameRadifArtickle.AutoSize = true;
-            this.lblNameRadifArtickle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameRadifArtickle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameRadifArtickle.Location = new System.Drawing.Point(138, 76);
             this.lblNameRadifArtickle.Name = "lblNameRadifArtickle";
             this.lblNameRadifArtickle.NameField = "";
@@ -530,7 +530,7 @@ namespace Acc.Sanad
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(10, 178);
             this.lblInform.Name = "lblInform";
@@ -551,7 +551,7 @@ namespace Acc.Sanad
             // lblDateSanadControl
             // 
             this.lblDateSanadControl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblDateSanadControl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateSanadControl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateSanadControl.ForeColor = System.Drawing.Color.Navy;
             this.lblDateSanadControl.Location = new System.Drawing.Point(57, 102);
             this.lblDateSanadControl.Name = "lblDateSanadControl";
@@ -565,7 +565,7 @@ namespace Acc.Sanad
             // 
             this.label8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label8.AutoSize = true;
-            this.label8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.label8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label8.Location = new System.Drawing.Point(138, 102);
             this.label8.Name = "label8";
             this.label8.NameField = "";
@@ -577,7 +577,7 @@ namespace Acc.Sanad
             // lblCountRadifMoshkel
             // 
             this.lblCountRadifMoshkel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblCountRadifMoshkel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCountRadifMoshkel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountRadifMoshkel.ForeColor = System.Drawing.Color.Red;
             this.lblCountRadifMoshkel.Location = new System.Drawing.Point(75, 125);
             this.lblCountRadifMoshkel.Name = "lblCountRadifMoshkel";
@@ -591,7 +591,7 @@ namespace Acc.Sanad
             // 
             this.label6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label6.AutoSize = true;
-            this.label6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.label6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label6.Location = new System.Drawing.Point(137, 125);
             this.label6.Name = "label6";
             this.label6.NameField = "";
@@ -603,7 +603,7 @@ namespace Acc.Sanad
             // lblCountAsnad
             // 
             this.lblCountAsnad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblCountAsnad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCountAsnad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountAsnad.ForeColor = System.Drawing.Color.Navy;
             this.lblCountAsnad.Location = new System.Drawing.Point(95, 25);
             this.lblCountAsnad.Name = "lblCountAsnad";
@@ -617,7 +617,7 @@ namespace Acc.Sanad
             // 
             this.label4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label4.AutoSize = true;
-            this.label4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.label4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label4.Location = new System.Drawing.Point(137, 25);
             this.label4.Name = "label4";
             this.label4.NameField = "";
@@ -629,7 +629,7 @@ namespace Acc.Sanad
             // lblNumSanadControl
             // 
             this.lblNumSanadControl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNumSanadControl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumSanadControl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumSanadControl.ForeColor = System.Drawing.Color.Navy;
             this.lblNumSanadControl.Location = new System.Drawing.Point(95, 50);
             this.lblNumSanadControl.Name = "lblNumSanadControl";
@@ -643,7 +643,7 @@ namespace Acc.Sanad
             // 
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
-            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label1.Location = new System.Drawing.Point(137, 50);
             this.label1.Name = "label1";
             this.label1.NameField = "";
@@ -894,7 +894,7 @@ namespace Acc.Sanad
             // lblInformGhatei
             // 
             this.lblInformGhatei.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInformGhatei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInformGhatei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInformGhatei.ForeColor = System.Drawing.Color.Navy;
             this.lblInformGhatei.Location = new System.Drawing.Point(10, 167);
             this.lblInformGhatei.Name = "lblInformGhatei";

@@ -143,7 +143,7 @@ namespace Acc.Sanad
             // 
             this.lblCountSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCountSanad.AutoSize = true;
-            this.lblCountSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.non;
+            this.lblCountSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountSanad.ForeColor = System.Drawing.Color.Red;
             this.lblCountSanad.Location = new System.Drawing.Point(240, 45);
             this.lblCountSanad.Name = "lblCountSanad";
@@ -157,7 +157,7 @@ namespace Acc.Sanad
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.non;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.ForeColor = System.Drawing.Color.Blue;
             this.labelAmin1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.labelAmin1.Location = new System.Drawing.Point(289, 22);
@@ -242,7 +242,7 @@ namespace Acc.Sanad
             // 
             this.lblNoePrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNoePrint.AutoSize = true;
-            this.lblNoePrint.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.non;
+            this.lblNoePrint.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNoePrint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNoePrint.Location = new System.Drawing.Point(257, 163);
             this.lblNoePrint.Name = "lblNoePrint";

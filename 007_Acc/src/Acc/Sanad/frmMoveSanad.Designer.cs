@@ -83,7 +83,7 @@ namespace Acc.Sanad
             // lblNewNumSanad
             // 
             this.lblNewNumSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNewNumSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNewNumSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNewNumSanad.ForeColor = System.Drawing.Color.Red;
             this.lblNewNumSanad.Location = new System.Drawing.Point(18, 41);
             this.lblNewNumSanad.Name = "lblNewNumSanad";
@@ -97,7 +97,7 @@ namespace Acc.Sanad
             // 
             this.lblNamNewNumSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNamNewNumSanad.AutoSize = true;
-            this.lblNamNewNumSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNamNewNumSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNamNewNumSanad.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblNamNewNumSanad.Location = new System.Drawing.Point(59, 47);
             this.lblNamNewNumSanad.Name = "lblNamNewNumSanad";
@@ -110,7 +110,7 @@ namespace Acc.Sanad
             // lblOldNumSanad
             // 
             this.lblOldNumSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblOldNumSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblOldNumSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblOldNumSanad.ForeColor = System.Drawing.Color.Red;
             this.lblOldNumSanad.Location = new System.Drawing.Point(156, 41);
             this.lblOldNumSanad.Name = "lblOldNumSanad";
@@ -125,7 +125,7 @@ namespace Acc.Sanad
             // 
             this.lblNamOldNumSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNamOldNumSanad.AutoSize = true;
-            this.lblNamOldNumSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNamOldNumSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNamOldNumSanad.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblNamOldNumSanad.Location = new System.Drawing.Point(197, 47);
             this.lblNamOldNumSanad.Name = "lblNamOldNumSanad";
@@ -138,7 +138,7 @@ namespace Acc.Sanad
             // lblKol
             // 
             this.lblKol.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKol.ForeColor = System.Drawing.Color.Red;
             this.lblKol.Location = new System.Drawing.Point(67, 18);
             this.lblKol.Name = "lblKol";
@@ -153,7 +153,7 @@ namespace Acc.Sanad
             // 
             this.lblNameKol.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNameKol.AutoSize = true;
-            this.lblNameKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKol.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblNameKol.Location = new System.Drawing.Point(108, 25);
             this.lblNameKol.Name = "lblNameKol";
@@ -166,7 +166,7 @@ namespace Acc.Sanad
             // lblDown
             // 
             this.lblDown.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblDown.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDown.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDown.Location = new System.Drawing.Point(18, 102);
             this.lblDown.Name = "lblDown";
             this.lblDown.NameField = "";
@@ -179,7 +179,7 @@ namespace Acc.Sanad
             // lblUp
             // 
             this.lblUp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblUp.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblUp.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblUp.Location = new System.Drawing.Point(18, 73);
             this.lblUp.Name = "lblUp";
             this.lblUp.NameField = "";
@@ -193,7 +193,7 @@ namespace Acc.Sanad
             // 
             this.lblNameDown.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNameDown.AutoSize = true;
-            this.lblNameDown.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameDown.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameDown.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblNameDown.Location = new System.Drawing.Point(59, 107);
             this.lblNameDown.Name = "lblNameDown";
@@ -207,7 +207,7 @@ namespace Acc.Sanad
             // 
             this.lblNameUp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNameUp.AutoSize = true;
-            this.lblNameUp.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameUp.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameUp.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblNameUp.Location = new System.Drawing.Point(59, 78);
             this.lblNameUp.Name = "lblNameUp";

@@ -126,7 +126,7 @@ namespace Acc.Sanad
             // 
             this.lblStartRefreshNums.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblStartRefreshNums.AutoSize = true;
-            this.lblStartRefreshNums.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblStartRefreshNums.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblStartRefreshNums.Location = new System.Drawing.Point(229, 23);
             this.lblStartRefreshNums.Name = "lblStartRefreshNums";
             this.lblStartRefreshNums.NameField = "";

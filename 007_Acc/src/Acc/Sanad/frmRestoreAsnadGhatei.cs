@@ -341,7 +341,7 @@ namespace Acc.Sanad
             // 
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
-            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Change;
+            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label1.Location = new System.Drawing.Point(162, 152);
             this.label1.Name = "label1";
             this.label1.NameField = "";
@@ -545,7 +545,7 @@ namespace Acc.Sanad
             // lblTime
             // 
             this.lblTime.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblTime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Change;
+            this.lblTime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTime.ForeColor = System.Drawing.Color.Blue;
             this.lblTime.Location = new System.Drawing.Point(45, 76);
             this.lblTime.Name = "lblTime";
@@ -558,7 +558,7 @@ namespace Acc.Sanad
             // 
             this.lblTimeName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTimeName.AutoSize = true;
-            this.lblTimeName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Change;
+            this.lblTimeName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTimeName.Location = new System.Drawing.Point(164, 76);
             this.lblTimeName.Name = "lblTimeName";
             this.lblTimeName.NameField = "";
@@ -570,7 +570,7 @@ namespace Acc.Sanad
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Change;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(6, 102);
             this.lblInform.Name = "lblInform";
@@ -591,7 +591,7 @@ namespace Acc.Sanad
             // lblDateSanadControl
             // 
             this.lblDateSanadControl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblDateSanadControl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Change;
+            this.lblDateSanadControl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateSanadControl.ForeColor = System.Drawing.Color.Navy;
             this.lblDateSanadControl.Location = new System.Drawing.Point(84, 51);
             this.lblDateSanadControl.Name = "lblDateSanadControl";
@@ -605,7 +605,7 @@ namespace Acc.Sanad
             // 
             this.label8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label8.AutoSize = true;
-            this.label8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Change;
+            this.label8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label8.Location = new System.Drawing.Point(165, 51);
             this.label8.Name = "label8";
             this.label8.NameField = "";
@@ -617,7 +617,7 @@ namespace Acc.Sanad
             // lblCountAsnad
             // 
             this.lblCountAsnad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblCountAsnad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Change;
+            this.lblCountAsnad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountAsnad.ForeColor = System.Drawing.Color.Navy;
             this.lblCountAsnad.Location = new System.Drawing.Point(122, 25);
             this.lblCountAsnad.Name = "lblCountAsnad";
@@ -631,7 +631,7 @@ namespace Acc.Sanad
             // 
             this.label4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label4.AutoSize = true;
-            this.label4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Change;
+            this.label4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label4.Location = new System.Drawing.Point(164, 25);
             this.label4.Name = "label4";
             this.label4.NameField = "";

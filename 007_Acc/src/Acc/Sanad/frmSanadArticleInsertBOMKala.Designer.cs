@@ -279,7 +279,7 @@ namespace Acc.Sanad
             // 
             this.lblMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablag.AutoSize = true;
-            this.lblMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablag.Location = new System.Drawing.Point(150, 72);
             this.lblMablag.Name = "lblMablag";
             this.lblMablag.NameField = "";
@@ -317,7 +317,7 @@ namespace Acc.Sanad
             // 
             this.lblArtRadifWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblArtRadifWidth.AutoSize = true;
-            this.lblArtRadifWidth.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblArtRadifWidth.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblArtRadifWidth.Location = new System.Drawing.Point(726, 72);
             this.lblArtRadifWidth.Name = "lblArtRadifWidth";
             this.lblArtRadifWidth.NameField = "";
@@ -364,7 +364,7 @@ namespace Acc.Sanad
             // 
             this.lblSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh.AutoSize = true;
-            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh.Location = new System.Drawing.Point(552, 47);
             this.lblSharh.Name = "lblSharh";
             this.lblSharh.NameField = "";
@@ -404,7 +404,7 @@ namespace Acc.Sanad
             // 
             this.lblCodeBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeBOM.AutoSize = true;
-            this.lblCodeBOM.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeBOM.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeBOM.Location = new System.Drawing.Point(677, 46);
             this.lblCodeBOM.Name = "lblCodeBOM";
             this.lblCodeBOM.NameField = "";

@@ -1165,7 +1165,7 @@ namespace Acc.Sanad
 			this.txtDateSanadTa.CheckDateOnEnterKey = false;
 			this.txtDateSanadTa.CheckDoreMali = false;
 			this.txtDateSanadTa.Control1ShowHide = null;
-			this.txtDateSanadTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.txtDateSanadTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtDateSanadTa.HistoryString = "Date2Form";
 			this.txtDateSanadTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
 			this.txtDateSanadTa.LabelText = "تا تاریخ :";
@@ -1192,7 +1192,7 @@ namespace Acc.Sanad
 			this.txtDateSanadAz.CheckDateOnEnterKey = false;
 			this.txtDateSanadAz.CheckDoreMali = false;
 			this.txtDateSanadAz.Control1ShowHide = null;
-			this.txtDateSanadAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.txtDateSanadAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtDateSanadAz.HistoryString = "Date2Form";
 			this.txtDateSanadAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
 			this.txtDateSanadAz.LabelText = "از تاریخ :";
@@ -1856,8 +1856,8 @@ namespace Acc.Sanad
 			// 
 			this.cmbFilter1Sanad.ButtonShowHide = null;
 			this.cmbFilter1Sanad.Control1ShowHide = null;
-			this.cmbFilter1Sanad.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-			this.cmbFilter1Sanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.cmbFilter1Sanad.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+			this.cmbFilter1Sanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.cmbFilter1Sanad.HistoryString = null;
 			this.cmbFilter1Sanad.HistoryType = CL.General.HistoyType.UnHistory;
 			this.cmbFilter1Sanad.LabelText = "فیلتر 1 :";
@@ -1907,7 +1907,7 @@ namespace Acc.Sanad
 			this.txtEditDateTa.CheckDateOnEnterKey = false;
 			this.txtEditDateTa.CheckDoreMali = false;
 			this.txtEditDateTa.Control1ShowHide = null;
-			this.txtEditDateTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.txtEditDateTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtEditDateTa.HistoryString = "Date2Form";
 			this.txtEditDateTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
 			this.txtEditDateTa.LabelText = "تا تاریخ :";
@@ -1934,7 +1934,7 @@ namespace Acc.Sanad
 			this.txtEditDateAz.CheckDateOnEnterKey = false;
 			this.txtEditDateAz.CheckDoreMali = false;
 			this.txtEditDateAz.Control1ShowHide = null;
-			this.txtEditDateAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.txtEditDateAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtEditDateAz.HistoryString = "Date2Form";
 			this.txtEditDateAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
 			this.txtEditDateAz.LabelText = "از تاریخ :";
@@ -1973,7 +1973,7 @@ namespace Acc.Sanad
 			this.txtInsertDateTa.CheckDateOnEnterKey = false;
 			this.txtInsertDateTa.CheckDoreMali = false;
 			this.txtInsertDateTa.Control1ShowHide = null;
-			this.txtInsertDateTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.txtInsertDateTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtInsertDateTa.HistoryString = "Date2Form";
 			this.txtInsertDateTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
 			this.txtInsertDateTa.LabelText = "تا تاریخ :";
@@ -2000,7 +2000,7 @@ namespace Acc.Sanad
 			this.txtInsertDateAz.CheckDateOnEnterKey = false;
 			this.txtInsertDateAz.CheckDoreMali = false;
 			this.txtInsertDateAz.Control1ShowHide = null;
-			this.txtInsertDateAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.txtInsertDateAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtInsertDateAz.HistoryString = "Date2Form";
 			this.txtInsertDateAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
 			this.txtInsertDateAz.LabelText = "از تاریخ :";

@@ -117,7 +117,7 @@ namespace Acc.Sanad
             // 
             this.lblCodeKarbar.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCodeKarbar.AutoSize = true;
-            this.lblCodeKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKarbar.Location = new System.Drawing.Point(273, 23);
             this.lblCodeKarbar.Name = "lblCodeKarbar";
             this.lblCodeKarbar.NameField = "";
@@ -146,7 +146,7 @@ namespace Acc.Sanad
             // lblNameKarbar
             // 
             this.lblNameKarbar.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.lblNameKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKarbar.ForeColor = System.Drawing.Color.Blue;
             this.lblNameKarbar.Location = new System.Drawing.Point(6, 22);
             this.lblNameKarbar.Name = "lblNameKarbar";
@@ -182,7 +182,7 @@ namespace Acc.Sanad
             // 
             this.lblTypeSanad.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblTypeSanad.AutoSize = true;
-            this.lblTypeSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTypeSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTypeSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTypeSanad.Location = new System.Drawing.Point(205, 54);
             this.lblTypeSanad.Name = "lblTypeSanad";
@@ -197,7 +197,7 @@ namespace Acc.Sanad
             // 
             this.lblNoeSanad.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNoeSanad.AutoSize = true;
-            this.lblNoeSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNoeSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNoeSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNoeSanad.Location = new System.Drawing.Point(205, 84);
             this.lblNoeSanad.Name = "lblNoeSanad";
@@ -240,7 +240,7 @@ namespace Acc.Sanad
             // 
             this.lblOwnerSanad.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblOwnerSanad.AutoSize = true;
-            this.lblOwnerSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblOwnerSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblOwnerSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblOwnerSanad.Location = new System.Drawing.Point(205, 114);
             this.lblOwnerSanad.Name = "lblOwnerSanad";
@@ -275,8 +275,8 @@ namespace Acc.Sanad
             // 
             this.cmbFilter1Sanad.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.cmbFilter1Sanad.Control1ShowHide = null;
-            this.cmbFilter1Sanad.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFilter1Sanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFilter1Sanad.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter1Sanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter1Sanad.LabelText = "فیلتر 1 :";
             this.cmbFilter1Sanad.Location = new System.Drawing.Point(42, 141);
             this.cmbFilter1Sanad.Name = "cmbFilter1Sanad";

@@ -119,7 +119,7 @@ namespace Acc.User
             // 
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
-            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label1.Location = new System.Drawing.Point(252, 16);
             this.label1.Name = "label1";
             this.label1.NameField = "";
@@ -132,7 +132,7 @@ namespace Acc.User
             // 
             this.lblCodeKarbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKarbar.AutoSize = true;
-            this.lblCodeKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.lblCodeKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKarbar.Location = new System.Drawing.Point(393, 16);
             this.lblCodeKarbar.Name = "lblCodeKarbar";
             this.lblCodeKarbar.NameField = "";

@@ -174,8 +174,8 @@ namespace Acc.Warranty
             // 
             this.payLabelAndComboBox3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.payLabelAndComboBox3.Control1ShowHide = null;
-            this.payLabelAndComboBox3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.payLabelAndComboBox3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.payLabelAndComboBox3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.payLabelAndComboBox3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndComboBox3.LabelText = "فیلتر 3 :";
             this.payLabelAndComboBox3.Location = new System.Drawing.Point(25, 167);
             this.payLabelAndComboBox3.Name = "payLabelAndComboBox3";
@@ -191,8 +191,8 @@ namespace Acc.Warranty
             // 
             this.payLabelAndComboBox2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.payLabelAndComboBox2.Control1ShowHide = null;
-            this.payLabelAndComboBox2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.payLabelAndComboBox2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.payLabelAndComboBox2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.payLabelAndComboBox2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndComboBox2.LabelText = "فیلتر 2 :";
             this.payLabelAndComboBox2.Location = new System.Drawing.Point(284, 167);
             this.payLabelAndComboBox2.Name = "payLabelAndComboBox2";
@@ -208,8 +208,8 @@ namespace Acc.Warranty
             // 
             this.payLabelAndComboBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.payLabelAndComboBox1.Control1ShowHide = null;
-            this.payLabelAndComboBox1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.payLabelAndComboBox1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.payLabelAndComboBox1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.payLabelAndComboBox1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndComboBox1.LabelText = "فیلتر 1 :";
             this.payLabelAndComboBox1.Location = new System.Drawing.Point(543, 167);
             this.payLabelAndComboBox1.Name = "payLabelAndComboBox1";
@@ -225,7 +225,7 @@ namespace Acc.Warranty
             // 
             this.payLabelAndTextBox3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.payLabelAndTextBox3.ButtonShowHide = null;
-            this.payLabelAndTextBox3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.payLabelAndTextBox3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndTextBox3.HistoryString = null;
             this.payLabelAndTextBox3.HistoryType = CL.General.HistoyType.Tools;
             this.payLabelAndTextBox3.InsertVirgol = true;
@@ -254,7 +254,7 @@ namespace Acc.Warranty
             // 
             this.payLabelAndTextBox2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.payLabelAndTextBox2.ButtonShowHide = null;
-            this.payLabelAndTextBox2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.payLabelAndTextBox2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndTextBox2.HistoryString = null;
             this.payLabelAndTextBox2.HistoryType = CL.General.HistoyType.Tools;
             this.payLabelAndTextBox2.InsertVirgol = true;
@@ -283,7 +283,7 @@ namespace Acc.Warranty
             // 
             this.payLabelAndTextBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.payLabelAndTextBox1.ButtonShowHide = null;
-            this.payLabelAndTextBox1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.payLabelAndTextBox1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndTextBox1.HistoryString = null;
             this.payLabelAndTextBox1.HistoryType = CL.General.HistoyType.Tools;
             this.payLabelAndTextBox1.InsertVirgol = true;
@@ -456,7 +456,7 @@ namespace Acc.Warranty
             // 
             this.lblNumGaranty.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNumGaranty.AutoSize = true;
-            this.lblNumGaranty.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblNumGaranty.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumGaranty.Location = new System.Drawing.Point(503, 25);
             this.lblNumGaranty.Name = "lblNumGaranty";
             this.lblNumGaranty.NameField = "";
@@ -517,7 +517,7 @@ namespace Acc.Warranty
             // 
             this.lblSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh.AutoSize = true;
-            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSharh.Location = new System.Drawing.Point(775, 318);
             this.lblSharh.Name = "lblSharh";
@@ -582,7 +582,7 @@ namespace Acc.Warranty
             // 
             this.lblGarantyEnd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGarantyEnd.AutoSize = true;
-            this.lblGarantyEnd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblGarantyEnd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGarantyEnd.Location = new System.Drawing.Point(217, 112);
             this.lblGarantyEnd.Name = "lblGarantyEnd";
             this.lblGarantyEnd.NameField = "";
@@ -595,7 +595,7 @@ namespace Acc.Warranty
             // 
             this.lblMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMah.AutoSize = true;
-            this.lblMah.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblMah.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMah.Location = new System.Drawing.Point(651, 112);
             this.lblMah.Name = "lblMah";
             this.lblMah.NameField = "";
@@ -633,7 +633,7 @@ namespace Acc.Warranty
             // 
             this.lblModatZemanat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblModatZemanat.AutoSize = true;
-            this.lblModatZemanat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblModatZemanat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblModatZemanat.Location = new System.Drawing.Point(731, 112);
             this.lblModatZemanat.Name = "lblModatZemanat";
             this.lblModatZemanat.NameField = "";
@@ -683,7 +683,7 @@ namespace Acc.Warranty
             // 
             this.lblGarantyStart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGarantyStart.AutoSize = true;
-            this.lblGarantyStart.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblGarantyStart.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGarantyStart.Location = new System.Drawing.Point(474, 112);
             this.lblGarantyStart.Name = "lblGarantyStart";
             this.lblGarantyStart.NameField = "";
@@ -718,7 +718,7 @@ namespace Acc.Warranty
             // 
             this.lblDateFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDateFaktor.AutoSize = true;
-            this.lblDateFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblDateFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateFaktor.Location = new System.Drawing.Point(474, 86);
             this.lblDateFaktor.Name = "lblDateFaktor";
             this.lblDateFaktor.NameField = "";
@@ -755,7 +755,7 @@ namespace Acc.Warranty
             // 
             this.lblNumFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNumFaktor.AutoSize = true;
-            this.lblNumFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblNumFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumFaktor.Location = new System.Drawing.Point(731, 86);
             this.lblNumFaktor.Name = "lblNumFaktor";
             this.lblNumFaktor.NameField = "";
@@ -767,7 +767,7 @@ namespace Acc.Warranty
             // lblNameKala
             // 
             this.lblNameKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKala.ForeColor = System.Drawing.Color.Blue;
             this.lblNameKala.Location = new System.Drawing.Point(232, 55);
             this.lblNameKala.Name = "lblNameKala";
@@ -838,7 +838,7 @@ namespace Acc.Warranty
             // 
             this.lblCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKala.AutoSize = true;
-            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKala.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCodeKala.Location = new System.Drawing.Point(772, 57);
             this.lblCodeKala.Name = "lblCodeKala";
@@ -852,7 +852,7 @@ namespace Acc.Warranty
             // 
             this.lblSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSerialKala.AutoSize = true;
-            this.lblSerialKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblSerialKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSerialKala.Location = new System.Drawing.Point(775, 25);
             this.lblSerialKala.Name = "lblSerialKala";
             this.lblSerialKala.NameField = "";
@@ -906,7 +906,7 @@ namespace Acc.Warranty
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblInform.BackColor = System.Drawing.SystemColors.Control;
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblInform.Location = new System.Drawing.Point(241, 349);

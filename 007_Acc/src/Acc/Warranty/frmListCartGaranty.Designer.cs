@@ -157,7 +157,7 @@ namespace Acc.Warranty
             // 
             this.lblSearch.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSearch.AutoSize = true;
-            this.lblSearch.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSearch.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSearch.Location = new System.Drawing.Point(419, 9);
             this.lblSearch.Name = "lblSearch";
             this.lblSearch.NameField = "";

@@ -220,7 +220,7 @@ namespace Acc.Warranty
             // 
             this.lblNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNum1.AutoSize = true;
-            this.lblNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.lblNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNum1.Location = new System.Drawing.Point(764, 8);
             this.lblNum1.Name = "lblNum1";
             this.lblNum1.NameField = "";
@@ -232,7 +232,7 @@ namespace Acc.Warranty
             // lblWarrantyType
             // 
             this.lblWarrantyType.AutoSize = true;
-            this.lblWarrantyType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.lblWarrantyType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblWarrantyType.Enabled = false;
             this.lblWarrantyType.ForeColor = System.Drawing.Color.Blue;
             this.lblWarrantyType.Location = new System.Drawing.Point(55, 8);
@@ -288,7 +288,7 @@ namespace Acc.Warranty
             // 
             this.lblDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDate.AutoSize = true;
-            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDate.Location = new System.Drawing.Point(663, 8);
             this.lblDate.Name = "lblDate";
             this.lblDate.NameField = "";
@@ -348,7 +348,7 @@ namespace Acc.Warranty
             // 
             this.label3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label3.AutoSize = true;
-            this.label3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.label3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label3.Location = new System.Drawing.Point(491, 8);
             this.label3.Name = "label3";
             this.label3.NameField = "";
@@ -361,7 +361,7 @@ namespace Acc.Warranty
             // 
             this.label32.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label32.AutoSize = true;
-            this.label32.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.label32.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label32.Location = new System.Drawing.Point(382, 8);
             this.label32.Name = "label32";
             this.label32.NameField = "";
@@ -417,7 +417,7 @@ namespace Acc.Warranty
             // lblEndGaranti
             // 
             this.lblEndGaranti.AutoSize = true;
-            this.lblEndGaranti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.lblEndGaranti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEndGaranti.ForeColor = System.Drawing.Color.Red;
             this.lblEndGaranti.Location = new System.Drawing.Point(79, 9);
             this.lblEndGaranti.Name = "lblEndGaranti";
@@ -452,7 +452,7 @@ namespace Acc.Warranty
             // 
             this.lblSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSerialKala.AutoSize = true;
-            this.lblSerialKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.lblSerialKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSerialKala.Location = new System.Drawing.Point(795, 9);
             this.lblSerialKala.Name = "lblSerialKala";
             this.lblSerialKala.NameField = "";
@@ -465,7 +465,7 @@ namespace Acc.Warranty
             // 
             this.label30.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label30.AutoSize = true;
-            this.label30.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.label30.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label30.ForeColor = System.Drawing.Color.SeaGreen;
             this.label30.Location = new System.Drawing.Point(243, 9);
             this.label30.Name = "label30";
@@ -520,7 +520,7 @@ namespace Acc.Warranty
             // 
             this.lblNumGaranty.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNumGaranty.AutoSize = true;
-            this.lblNumGaranty.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.lblNumGaranty.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumGaranty.ForeColor = System.Drawing.Color.SteelBlue;
             this.lblNumGaranty.Location = new System.Drawing.Point(573, 9);
             this.lblNumGaranty.Name = "lblNumGaranty";
@@ -586,7 +586,7 @@ namespace Acc.Warranty
             // 
             this.label31.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label31.AutoSize = true;
-            this.label31.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.label31.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label31.ForeColor = System.Drawing.Color.SeaGreen;
             this.label31.Location = new System.Drawing.Point(400, 9);
             this.label31.Name = "label31";
@@ -621,7 +621,7 @@ namespace Acc.Warranty
             // 
             // lblVaziatGaranty
             // 
-            this.lblVaziatGaranty.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.lblVaziatGaranty.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblVaziatGaranty.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblVaziatGaranty.ForeColor = System.Drawing.Color.Red;
             this.lblVaziatGaranty.Location = new System.Drawing.Point(3, 34);
@@ -634,7 +634,7 @@ namespace Acc.Warranty
             // 
             // lblNameWarrantyType
             // 
-            this.lblNameWarrantyType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.lblNameWarrantyType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameWarrantyType.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblNameWarrantyType.ForeColor = System.Drawing.Color.Blue;
             this.lblNameWarrantyType.Location = new System.Drawing.Point(3, 0);
@@ -697,7 +697,7 @@ namespace Acc.Warranty
             // txtSharh4New
             // 
             this.txtSharh4New.ButtonShowHide = null;
-            this.txtSharh4New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtSharh4New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh4New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharh4New.HistoryString = "Sharh4Waranty";
             this.txtSharh4New.HistoryType = CL.General.HistoyType.String;
@@ -728,7 +728,7 @@ namespace Acc.Warranty
             // 
             this.txtTozihatNew.ButtonShowHide = null;
             this.tableLayoutPanel2.SetColumnSpan(this.txtTozihatNew, 2);
-            this.txtTozihatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtTozihatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihatNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTozihatNew.HistoryString = "TozihatWaranty";
             this.txtTozihatNew.HistoryType = CL.General.HistoyType.String;
@@ -758,7 +758,7 @@ namespace Acc.Warranty
             // txtSharh2New
             // 
             this.txtSharh2New.ButtonShowHide = null;
-            this.txtSharh2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtSharh2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharh2New.HistoryString = "Sharh2Waranty";
             this.txtSharh2New.HistoryType = CL.General.HistoyType.String;
@@ -788,7 +788,7 @@ namespace Acc.Warranty
             // txtSharh3New
             // 
             this.txtSharh3New.ButtonShowHide = null;
-            this.txtSharh3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtSharh3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh3New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharh3New.HistoryString = "Sharh3Waranty";
             this.txtSharh3New.HistoryType = CL.General.HistoyType.String;
@@ -818,7 +818,7 @@ namespace Acc.Warranty
             // txtStateSharhNew
             // 
             this.txtStateSharhNew.ButtonShowHide = null;
-            this.txtStateSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtStateSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtStateSharhNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtStateSharhNew.HistoryString = "StateSharhWaranty";
             this.txtStateSharhNew.HistoryType = CL.General.HistoyType.String;
@@ -848,7 +848,7 @@ namespace Acc.Warranty
             // txtErorSharhNew
             // 
             this.txtErorSharhNew.ButtonShowHide = null;
-            this.txtErorSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtErorSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtErorSharhNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtErorSharhNew.HistoryString = "ErrorSharhWaranty";
             this.txtErorSharhNew.HistoryType = CL.General.HistoyType.String;
@@ -878,7 +878,7 @@ namespace Acc.Warranty
             // txtSharh1New
             // 
             this.txtSharh1New.ButtonShowHide = null;
-            this.txtSharh1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtSharh1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh1New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharh1New.HistoryString = "Sharh1Waranty";
             this.txtSharh1New.HistoryType = CL.General.HistoyType.String;
@@ -1146,7 +1146,7 @@ namespace Acc.Warranty
             // txtMablagParametr11
             // 
             this.txtMablagParametr11.ButtonShowHide = null;
-            this.txtMablagParametr11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr11.HistoryString = null;
             this.txtMablagParametr11.HistoryType = CL.General.HistoyType.Int;
             this.txtMablagParametr11.InsertVirgol = true;
@@ -1175,7 +1175,7 @@ namespace Acc.Warranty
             // txtMablagParametr12
             // 
             this.txtMablagParametr12.ButtonShowHide = null;
-            this.txtMablagParametr12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr12.HistoryString = null;
             this.txtMablagParametr12.HistoryType = CL.General.HistoyType.Int;
             this.txtMablagParametr12.InsertVirgol = true;
@@ -1204,7 +1204,7 @@ namespace Acc.Warranty
             // txtMablagParametr10
             // 
             this.txtMablagParametr10.ButtonShowHide = null;
-            this.txtMablagParametr10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr10.HistoryString = null;
             this.txtMablagParametr10.HistoryType = CL.General.HistoyType.Int;
             this.txtMablagParametr10.InsertVirgol = true;
@@ -1233,7 +1233,7 @@ namespace Acc.Warranty
             // txtMablagParametr8
             // 
             this.txtMablagParametr8.ButtonShowHide = null;
-            this.txtMablagParametr8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr8.HistoryString = null;
             this.txtMablagParametr8.HistoryType = CL.General.HistoyType.Int;
             this.txtMablagParametr8.InsertVirgol = true;
@@ -1262,7 +1262,7 @@ namespace Acc.Warranty
             // txtMablagParametr5
             // 
             this.txtMablagParametr5.ButtonShowHide = null;
-            this.txtMablagParametr5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr5.HistoryString = null;
             this.txtMablagParametr5.HistoryType = CL.General.HistoyType.Int;
             this.txtMablagParametr5.InsertVirgol = true;
@@ -1291,7 +1291,7 @@ namespace Acc.Warranty
             // txtMablagParametr9
             // 
             this.txtMablagParametr9.ButtonShowHide = null;
-            this.txtMablagParametr9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr9.HistoryString = null;
             this.txtMablagParametr9.HistoryType = CL.General.HistoyType.Int;
             this.txtMablagParametr9.InsertVirgol = true;
@@ -1320,7 +1320,7 @@ namespace Acc.Warranty
             // txtMablagParametr6
             // 
             this.txtMablagParametr6.ButtonShowHide = null;
-            this.txtMablagParametr6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr6.HistoryString = null;
             this.txtMablagParametr6.HistoryType = CL.General.HistoyType.Int;
             this.txtMablagParametr6.InsertVirgol = true;
@@ -1349,7 +1349,7 @@ namespace Acc.Warranty
             // txtMablagParametr7
             // 
             this.txtMablagParametr7.ButtonShowHide = null;
-            this.txtMablagParametr7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr7.HistoryString = null;
             this.txtMablagParametr7.HistoryType = CL.General.HistoyType.Int;
             this.txtMablagParametr7.InsertVirgol = true;
@@ -1378,7 +1378,7 @@ namespace Acc.Warranty
             // txtMablagParametr4
             // 
             this.txtMablagParametr4.ButtonShowHide = null;
-            this.txtMablagParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr4.HistoryString = null;
             this.txtMablagParametr4.HistoryType = CL.General.HistoyType.Int;
             this.txtMablagParametr4.InsertVirgol = true;
@@ -1407,7 +1407,7 @@ namespace Acc.Warranty
             // txtMablagParametr3
             // 
             this.txtMablagParametr3.ButtonShowHide = null;
-            this.txtMablagParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr3.HistoryString = null;
             this.txtMablagParametr3.HistoryType = CL.General.HistoyType.Int;
             this.txtMablagParametr3.InsertVirgol = true;
@@ -1436,7 +1436,7 @@ namespace Acc.Warranty
             // txtMablagParametr2
             // 
             this.txtMablagParametr2.ButtonShowHide = null;
-            this.txtMablagParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr2.HistoryString = null;
             this.txtMablagParametr2.HistoryType = CL.General.HistoyType.Int;
             this.txtMablagParametr2.InsertVirgol = true;
@@ -1465,7 +1465,7 @@ namespace Acc.Warranty
             // txtMablagParametr1
             // 
             this.txtMablagParametr1.ButtonShowHide = null;
-            this.txtMablagParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1.HistoryString = null;
             this.txtMablagParametr1.HistoryType = CL.General.HistoyType.Int;
             this.txtMablagParametr1.InsertVirgol = true;
@@ -1556,7 +1556,7 @@ namespace Acc.Warranty
             this.txtDate1.CheckDateOnEmptyNoEror = false;
             this.txtDate1.CheckDateOnEnterKey = true;
             this.txtDate1.CheckDoreMali = false;
-            this.txtDate1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtDate1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate1.HistoryString = null;
             this.txtDate1.HistoryType = CL.General.HistoyType.Int;
             this.txtDate1.LabelText = "تاریخ 1 :";
@@ -1581,7 +1581,7 @@ namespace Acc.Warranty
             this.txtDate8.CheckDateOnEmptyNoEror = false;
             this.txtDate8.CheckDateOnEnterKey = true;
             this.txtDate8.CheckDoreMali = false;
-            this.txtDate8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtDate8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate8.HistoryString = null;
             this.txtDate8.HistoryType = CL.General.HistoyType.Int;
             this.txtDate8.LabelText = "تاریخ 8 :";
@@ -1606,7 +1606,7 @@ namespace Acc.Warranty
             this.txtDate7.CheckDateOnEmptyNoEror = false;
             this.txtDate7.CheckDateOnEnterKey = true;
             this.txtDate7.CheckDoreMali = false;
-            this.txtDate7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtDate7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate7.HistoryString = null;
             this.txtDate7.HistoryType = CL.General.HistoyType.Int;
             this.txtDate7.LabelText = "تاریخ 7 :";
@@ -1631,7 +1631,7 @@ namespace Acc.Warranty
             this.txtDate6.CheckDateOnEmptyNoEror = false;
             this.txtDate6.CheckDateOnEnterKey = true;
             this.txtDate6.CheckDoreMali = false;
-            this.txtDate6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtDate6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate6.HistoryString = null;
             this.txtDate6.HistoryType = CL.General.HistoyType.Int;
             this.txtDate6.LabelText = "تاریخ 6 :";
@@ -1656,7 +1656,7 @@ namespace Acc.Warranty
             this.txtDate5.CheckDateOnEmptyNoEror = false;
             this.txtDate5.CheckDateOnEnterKey = true;
             this.txtDate5.CheckDoreMali = false;
-            this.txtDate5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtDate5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate5.HistoryString = null;
             this.txtDate5.HistoryType = CL.General.HistoyType.Int;
             this.txtDate5.LabelText = "تاریخ 5 :";
@@ -1681,7 +1681,7 @@ namespace Acc.Warranty
             this.txtDate4.CheckDateOnEmptyNoEror = false;
             this.txtDate4.CheckDateOnEnterKey = true;
             this.txtDate4.CheckDoreMali = false;
-            this.txtDate4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtDate4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate4.HistoryString = null;
             this.txtDate4.HistoryType = CL.General.HistoyType.Int;
             this.txtDate4.LabelText = "تاریخ 4 :";
@@ -1706,7 +1706,7 @@ namespace Acc.Warranty
             this.txtDate3.CheckDateOnEmptyNoEror = false;
             this.txtDate3.CheckDateOnEnterKey = true;
             this.txtDate3.CheckDoreMali = false;
-            this.txtDate3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtDate3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate3.HistoryString = null;
             this.txtDate3.HistoryType = CL.General.HistoyType.Int;
             this.txtDate3.LabelText = "تاریخ 3 :";
@@ -1731,7 +1731,7 @@ namespace Acc.Warranty
             this.txtDate2.CheckDateOnEmptyNoEror = false;
             this.txtDate2.CheckDateOnEnterKey = true;
             this.txtDate2.CheckDoreMali = false;
-            this.txtDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2.HistoryString = null;
             this.txtDate2.HistoryType = CL.General.HistoyType.Int;
             this.txtDate2.LabelText = "تاریخ 2 :";
@@ -1962,8 +1962,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter10.Control1ShowHide = null;
-            this.cmbFilter10.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.WarrantyDataBase;
-            this.cmbFilter10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.cmbFilter10.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter10.LabelText = "فیلتر 10 :";
             this.cmbFilter10.Location = new System.Drawing.Point(27, 331);
             this.cmbFilter10.Name = "cmbFilter10";
@@ -1979,8 +1979,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter9.Control1ShowHide = null;
-            this.cmbFilter9.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.WarrantyDataBase;
-            this.cmbFilter9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.cmbFilter9.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter9.LabelText = "فیلتر 9 :";
             this.cmbFilter9.Location = new System.Drawing.Point(27, 300);
             this.cmbFilter9.Name = "cmbFilter9";
@@ -1996,8 +1996,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter8.Control1ShowHide = null;
-            this.cmbFilter8.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.WarrantyDataBase;
-            this.cmbFilter8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.cmbFilter8.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter8.LabelText = "فیلتر 8 :";
             this.cmbFilter8.Location = new System.Drawing.Point(27, 269);
             this.cmbFilter8.Name = "cmbFilter8";
@@ -2013,8 +2013,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter7.Control1ShowHide = null;
-            this.cmbFilter7.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.WarrantyDataBase;
-            this.cmbFilter7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.cmbFilter7.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter7.LabelText = "فیلتر 7 :";
             this.cmbFilter7.Location = new System.Drawing.Point(27, 238);
             this.cmbFilter7.Name = "cmbFilter7";
@@ -2030,8 +2030,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter6.Control1ShowHide = null;
-            this.cmbFilter6.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.WarrantyDataBase;
-            this.cmbFilter6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.cmbFilter6.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter6.LabelText = "فیلتر 6 :";
             this.cmbFilter6.Location = new System.Drawing.Point(27, 207);
             this.cmbFilter6.Name = "cmbFilter6";
@@ -2047,8 +2047,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter1.Control1ShowHide = null;
-            this.cmbFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.WarrantyDataBase;
-            this.cmbFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.cmbFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter1.LabelText = "فیلتر 1 :";
             this.cmbFilter1.Location = new System.Drawing.Point(27, 8);
             this.cmbFilter1.Name = "cmbFilter1";
@@ -2065,8 +2065,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter2.Control1ShowHide = null;
-            this.cmbFilter2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.WarrantyDataBase;
-            this.cmbFilter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.cmbFilter2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter2.LabelText = "فیلتر 2 :";
             this.cmbFilter2.Location = new System.Drawing.Point(27, 36);
             this.cmbFilter2.Name = "cmbFilter2";
@@ -2083,8 +2083,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter3.Control1ShowHide = null;
-            this.cmbFilter3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.WarrantyDataBase;
-            this.cmbFilter3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.cmbFilter3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter3.LabelText = "فیلتر 3 :";
             this.cmbFilter3.Location = new System.Drawing.Point(27, 64);
             this.cmbFilter3.Name = "cmbFilter3";
@@ -2101,8 +2101,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter4.Control1ShowHide = null;
-            this.cmbFilter4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.WarrantyDataBase;
-            this.cmbFilter4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.cmbFilter4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter4.LabelText = "فیلتر 4 :";
             this.cmbFilter4.Location = new System.Drawing.Point(27, 92);
             this.cmbFilter4.Name = "cmbFilter4";
@@ -2119,8 +2119,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter5.Control1ShowHide = null;
-            this.cmbFilter5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.WarrantyDataBase;
-            this.cmbFilter5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.cmbFilter5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter5.LabelText = "فیلتر 5 :";
             this.cmbFilter5.Location = new System.Drawing.Point(27, 120);
             this.cmbFilter5.Name = "cmbFilter5";
@@ -2137,8 +2137,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter1Appointment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter1Appointment.Control1ShowHide = null;
-            this.cmbFilter1Appointment.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Appointment;
-            this.cmbFilter1Appointment.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Appointment;
+            this.cmbFilter1Appointment.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter1Appointment.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter1Appointment.LabelText = "قرارکاری فیلتر1:";
             this.cmbFilter1Appointment.Location = new System.Drawing.Point(27, 148);
             this.cmbFilter1Appointment.Name = "cmbFilter1Appointment";
@@ -2155,8 +2155,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter2Appointment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter2Appointment.Control1ShowHide = null;
-            this.cmbFilter2Appointment.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Appointment;
-            this.cmbFilter2Appointment.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Appointment;
+            this.cmbFilter2Appointment.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter2Appointment.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter2Appointment.LabelText = "قرارکاری فیلتر2:";
             this.cmbFilter2Appointment.Location = new System.Drawing.Point(27, 176);
             this.cmbFilter2Appointment.Name = "cmbFilter2Appointment";
@@ -2189,7 +2189,7 @@ namespace Acc.Warranty
             // 
             // txtTime1
             // 
-            this.txtTime1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtTime1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime1.HistoryString = null;
             this.txtTime1.HistoryType = CL.General.HistoyType.Int;
             this.txtTime1.LabelText = "زمان 1 :";
@@ -2207,7 +2207,7 @@ namespace Acc.Warranty
             // 
             // txtTime8
             // 
-            this.txtTime8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtTime8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime8.HistoryString = null;
             this.txtTime8.HistoryType = CL.General.HistoyType.Int;
             this.txtTime8.LabelText = "زمان 8 :";
@@ -2225,7 +2225,7 @@ namespace Acc.Warranty
             // 
             // txtTime7
             // 
-            this.txtTime7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtTime7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime7.HistoryString = null;
             this.txtTime7.HistoryType = CL.General.HistoyType.Int;
             this.txtTime7.LabelText = "زمان 7 :";
@@ -2243,7 +2243,7 @@ namespace Acc.Warranty
             // 
             // txtTime6
             // 
-            this.txtTime6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtTime6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime6.HistoryString = null;
             this.txtTime6.HistoryType = CL.General.HistoyType.Int;
             this.txtTime6.LabelText = "زمان 6 :";
@@ -2261,7 +2261,7 @@ namespace Acc.Warranty
             // 
             // txtTime5
             // 
-            this.txtTime5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtTime5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime5.HistoryString = null;
             this.txtTime5.HistoryType = CL.General.HistoyType.Int;
             this.txtTime5.LabelText = "زمان 5 :";
@@ -2279,7 +2279,7 @@ namespace Acc.Warranty
             // 
             // txtTime4
             // 
-            this.txtTime4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtTime4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime4.HistoryString = null;
             this.txtTime4.HistoryType = CL.General.HistoyType.Int;
             this.txtTime4.LabelText = "زمان 4 :";
@@ -2297,7 +2297,7 @@ namespace Acc.Warranty
             // 
             // txtTime3
             // 
-            this.txtTime3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtTime3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime3.HistoryString = null;
             this.txtTime3.HistoryType = CL.General.HistoyType.Int;
             this.txtTime3.LabelText = "زمان 3 :";
@@ -2315,7 +2315,7 @@ namespace Acc.Warranty
             // 
             // txtTime2
             // 
-            this.txtTime2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtTime2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime2.HistoryString = null;
             this.txtTime2.HistoryType = CL.General.HistoyType.Int;
             this.txtTime2.LabelText = "زمان 2 :";

@@ -216,7 +216,7 @@ namespace Anbar.Forms
             // 
             this.labelAmin1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Fromtbl_lbNamingControl;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(217, 139);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";
@@ -229,7 +229,7 @@ namespace Anbar.Forms
             // 
             this.lblGimatGozari.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimatGozari.AutoSize = true;
-            this.lblGimatGozari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Fromtbl_lbNamingControl;
+            this.lblGimatGozari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatGozari.Location = new System.Drawing.Point(299, 16);
             this.lblGimatGozari.Name = "lblGimatGozari";
             this.lblGimatGozari.NameField = "";
@@ -297,7 +297,7 @@ namespace Anbar.Forms
             // 
             this.lblNum3JoinByOtherAnbar.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNum3JoinByOtherAnbar.AutoSize = true;
-            this.lblNum3JoinByOtherAnbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Fromtbl_lbNamingControl;
+            this.lblNum3JoinByOtherAnbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNum3JoinByOtherAnbar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNum3JoinByOtherAnbar.Location = new System.Drawing.Point(223, 97);
             this.lblNum3JoinByOtherAnbar.Name = "lblNum3JoinByOtherAnbar";
@@ -311,7 +311,7 @@ namespace Anbar.Forms
             // 
             this.lblNum2JoinByOtherAnbar.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNum2JoinByOtherAnbar.AutoSize = true;
-            this.lblNum2JoinByOtherAnbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Fromtbl_lbNamingControl;
+            this.lblNum2JoinByOtherAnbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNum2JoinByOtherAnbar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNum2JoinByOtherAnbar.Location = new System.Drawing.Point(223, 71);
             this.lblNum2JoinByOtherAnbar.Name = "lblNum2JoinByOtherAnbar";

@@ -84,7 +84,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKala.AutoSize = true;
-            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DbName;
+            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKala.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCodeKala.Location = new System.Drawing.Point(318, 15);
             this.lblCodeKala.Name = "lblCodeKala";
@@ -124,7 +124,7 @@ namespace GeneralFRM.Forms
             // 
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
-            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DbName;
+            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.label1.Location = new System.Drawing.Point(318, 41);
             this.label1.Name = "label1";
@@ -317,7 +317,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblTedad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedad.AutoSize = true;
-            this.lblTedad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DbName;
+            this.lblTedad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTedad.Location = new System.Drawing.Point(84, 15);
             this.lblTedad.Name = "lblTedad";

@@ -46,7 +46,7 @@ namespace cynevo.am
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(18, 249);
             this.lblInform.Name = "lblInform";
@@ -95,7 +95,7 @@ namespace cynevo.am
             // lblCountDaraei
             // 
             this.lblCountDaraei.AutoSize = true;
-            this.lblCountDaraei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCountDaraei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountDaraei.ForeColor = System.Drawing.Color.Red;
             this.lblCountDaraei.Location = new System.Drawing.Point(261, 71);
             this.lblCountDaraei.Name = "lblCountDaraei";
@@ -148,7 +148,7 @@ namespace cynevo.am
             // lblCodeDaraei
             // 
             this.lblCodeDaraei.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblCodeDaraei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeDaraei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeDaraei.ForeColor = System.Drawing.Color.Blue;
             this.lblCodeDaraei.Location = new System.Drawing.Point(525, 28);
             this.lblCodeDaraei.Name = "lblCodeDaraei";
@@ -184,7 +184,7 @@ namespace cynevo.am
             // 
             this.lblTaNumPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTaNumPelak.AutoSize = true;
-            this.lblTaNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaNumPelak.Location = new System.Drawing.Point(240, 109);
             this.lblTaNumPelak.Name = "lblTaNumPelak";
             this.lblTaNumPelak.NameField = "";
@@ -242,7 +242,7 @@ namespace cynevo.am
             // lblNumPelak
             // 
             this.lblNumPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelak.ForeColor = System.Drawing.Color.Blue;
             this.lblNumPelak.Location = new System.Drawing.Point(519, 104);
             this.lblNumPelak.Name = "lblNumPelak";
@@ -280,7 +280,7 @@ namespace cynevo.am
             // 
             this.lblAzNumPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzNumPelak.AutoSize = true;
-            this.lblAzNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzNumPelak.Location = new System.Drawing.Point(489, 109);
             this.lblAzNumPelak.Name = "lblAzNumPelak";
             this.lblAzNumPelak.NameField = "";

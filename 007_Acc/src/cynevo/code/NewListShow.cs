@@ -201,15 +201,15 @@ namespace cynevo.code
             // field key.
             if (axKal.Esteghrar1 != "")
             {
-                strTooltip = strTooltip + BLL.Pay.pyNamingComponent.ReturnNameField("MahaleEsteghrar1Kalaha", "محل استقرار 1", NamingControlDataBase.SelfDataBase)+ " : " + axKal.Esteghrar1 + Environment.NewLine;
+                strTooltip = strTooltip + BLL.Pay.pyNamingComponent.ReturnNameField("MahaleEsteghrar1Kalaha", "محل استقرار 1", NamingControlDataBase.DataBaseSalMali)+ " : " + axKal.Esteghrar1 + Environment.NewLine;
             }
             if (axKal.Esteghrar2 != "")
             {
-                strTooltip = strTooltip + BLL.Pay.pyNamingComponent.ReturnNameField("MahaleEsteghrar2Kalaha", "محل استقرار 2", NamingControlDataBase.SelfDataBase) + " : " + axKal.Esteghrar2 + Environment.NewLine;
+                strTooltip = strTooltip + BLL.Pay.pyNamingComponent.ReturnNameField("MahaleEsteghrar2Kalaha", "محل استقرار 2", NamingControlDataBase.DataBaseSalMali) + " : " + axKal.Esteghrar2 + Environment.NewLine;
             }
             if (axKal.Esteghrar3 != "")
             {
-                strTooltip = strTooltip + BLL.Pay.pyNamingComponent.ReturnNameField("MahaleEsteghrar3Kalaha", "محل استقرار 3", NamingControlDataBase.SelfDataBase) + " : " + axKal.Esteghrar3 + Environment.NewLine;
+                strTooltip = strTooltip + BLL.Pay.pyNamingComponent.ReturnNameField("MahaleEsteghrar3Kalaha", "محل استقرار 3", NamingControlDataBase.DataBaseSalMali) + " : " + axKal.Esteghrar3 + Environment.NewLine;
             }
             return strTooltip;
         }

@@ -102,7 +102,7 @@ namespace cynevo.renvivex
             // 
             // lblQimatControl
             // 
-            this.lblQimatControl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblQimatControl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblQimatControl.ForeColor = System.Drawing.Color.Navy;
             this.lblQimatControl.Location = new System.Drawing.Point(6, 81);
             this.lblQimatControl.Name = "lblQimatControl";
@@ -116,7 +116,7 @@ namespace cynevo.renvivex
             // labelAmin4
             // 
             this.labelAmin4.AutoSize = true;
-            this.labelAmin4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin4.Location = new System.Drawing.Point(148, 87);
             this.labelAmin4.Name = "labelAmin4";
             this.labelAmin4.NameField = "";
@@ -127,7 +127,7 @@ namespace cynevo.renvivex
             // 
             // lblQimatRadif
             // 
-            this.lblQimatRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblQimatRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblQimatRadif.ForeColor = System.Drawing.Color.Red;
             this.lblQimatRadif.Location = new System.Drawing.Point(256, 81);
             this.lblQimatRadif.Name = "lblQimatRadif";
@@ -141,7 +141,7 @@ namespace cynevo.renvivex
             // labelAmin1
             // 
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(398, 87);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";
@@ -176,7 +176,7 @@ namespace cynevo.renvivex
             // lblNameKala
             // 
             this.lblNameKala.AutoSize = true;
-            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKala.Location = new System.Drawing.Point(421, 48);
             this.lblNameKala.Name = "lblNameKala";
             this.lblNameKala.NameField = "";
@@ -211,7 +211,7 @@ namespace cynevo.renvivex
             // lblCodeKala
             // 
             this.lblCodeKala.AutoSize = true;
-            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKala.Location = new System.Drawing.Point(421, 22);
             this.lblCodeKala.Name = "lblCodeKala";
             this.lblCodeKala.NameField = "";

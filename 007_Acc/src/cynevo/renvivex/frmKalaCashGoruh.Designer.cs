@@ -92,7 +92,7 @@ namespace cynevo.renvivex
             // 
             this.lblRowsCount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblRowsCount.AutoSize = true;
-            this.lblRowsCount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblRowsCount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblRowsCount.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblRowsCount.Location = new System.Drawing.Point(68, 47);
             this.lblRowsCount.Name = "lblRowsCount";
@@ -132,7 +132,7 @@ namespace cynevo.renvivex
             // 
             this.lblColumnsCount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblColumnsCount.AutoSize = true;
-            this.lblColumnsCount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblColumnsCount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblColumnsCount.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblColumnsCount.Location = new System.Drawing.Point(186, 47);
             this.lblColumnsCount.Name = "lblColumnsCount";
@@ -170,7 +170,7 @@ namespace cynevo.renvivex
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblName.Location = new System.Drawing.Point(430, 48);
             this.lblName.Name = "lblName";
@@ -227,7 +227,7 @@ namespace cynevo.renvivex
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode.AutoSize = true;
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCode.Location = new System.Drawing.Point(428, 19);
             this.lblCode.Name = "lblCode";

@@ -196,7 +196,7 @@ namespace syviRo.Control
             // 
             this.lblMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablag.AutoSize = true;
-            this.lblMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingUnion;
+            this.lblMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablag.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblMablag.Location = new System.Drawing.Point(344, 159);
             this.lblMablag.Name = "lblMablag";
@@ -233,7 +233,7 @@ namespace syviRo.Control
             // 
             this.lblQimat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblQimat.AutoSize = true;
-            this.lblQimat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingUnion;
+            this.lblQimat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblQimat.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblQimat.Location = new System.Drawing.Point(344, 133);
             this.lblQimat.Name = "lblQimat";
@@ -270,7 +270,7 @@ namespace syviRo.Control
             // 
             this.lblTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedad1.AutoSize = true;
-            this.lblTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingUnion;
+            this.lblTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad1.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblTedad1.Location = new System.Drawing.Point(344, 87);
             this.lblTedad1.Name = "lblTedad1";
@@ -330,7 +330,7 @@ namespace syviRo.Control
             // 
             this.lblNameKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNameKala.AutoSize = true;
-            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingUnion;
+            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKala.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblNameKala.Location = new System.Drawing.Point(344, 42);
             this.lblNameKala.Name = "lblNameKala";
@@ -368,7 +368,7 @@ namespace syviRo.Control
             // 
             this.lblCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKala.AutoSize = true;
-            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingUnion;
+            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKala.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblCodeKala.Location = new System.Drawing.Point(344, 16);
             this.lblCodeKala.Name = "lblCodeKala";

@@ -91,7 +91,7 @@ namespace GeneralFRM.FennotroControl.AdvanceTextEditor
             // 
             this.lblHistoryCommentFormOnvan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHistoryCommentFormOnvan.AutoSize = true;
-            this.lblHistoryCommentFormOnvan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.lblHistoryCommentFormOnvan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHistoryCommentFormOnvan.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHistoryCommentFormOnvan.Location = new System.Drawing.Point(577, 25);
             this.lblHistoryCommentFormOnvan.Name = "lblHistoryCommentFormOnvan";
@@ -145,7 +145,7 @@ namespace GeneralFRM.FennotroControl.AdvanceTextEditor
             // lblCodeHistoryCommentForms
             // 
             this.lblCodeHistoryCommentForms.AutoSize = true;
-            this.lblCodeHistoryCommentForms.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.lblCodeHistoryCommentForms.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeHistoryCommentForms.Location = new System.Drawing.Point(700, 25);
             this.lblCodeHistoryCommentForms.Name = "lblCodeHistoryCommentForms";
             this.lblCodeHistoryCommentForms.NameField = "";

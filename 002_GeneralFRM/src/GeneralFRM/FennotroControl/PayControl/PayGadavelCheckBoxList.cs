@@ -16,10 +16,10 @@ namespace GeneralFRM.FennotroControl.PayControl
             get { return _CurrentGadavelControlDataBase; }
             set { _CurrentGadavelControlDataBase = value; }
         }
-        [System.ComponentModel.DefaultValue(CL.General.NamingControlDataBase.Naming)]
-        private CL.General.NamingControlDataBase _CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Naming;
-        [System.ComponentModel.DefaultValue(CL.General.GadavelControlDataBase.Gadavel)]
-        private CL.General.GadavelControlDataBase _CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Gadavel;
+        [System.ComponentModel.DefaultValue(CL.General.NamingControlDataBase.DataBaseSalMali)]
+        private CL.General.NamingControlDataBase _CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
+        [System.ComponentModel.DefaultValue(CL.General.GadavelControlDataBase.DataBaseSalMali)]
+        private CL.General.GadavelControlDataBase _CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
         private string _NameField = "";
         public string NameField
         {

@@ -54,7 +54,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             // 
             // lblSharh
             // 
-            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Naming;
+            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblSharh.Location = new System.Drawing.Point(3, 0);
             this.lblSharh.Name = "lblSharh";

@@ -12,8 +12,8 @@ namespace GeneralFRM.FennotroControl.PayControl
             get { return _CurrentNamingControlDataBase; }
             set { _CurrentNamingControlDataBase = value; }
         }
-        [System.ComponentModel.DefaultValue(CL.General.NamingControlDataBase.Naming)]
-        private CL.General.NamingControlDataBase _CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Naming;
+        [System.ComponentModel.DefaultValue(CL.General.NamingControlDataBase.DataBaseSalMali)]
+        private CL.General.NamingControlDataBase _CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
         private bool _RightText = false;
         private float _SizeLabel = 100;
         private string _LabelText = "";

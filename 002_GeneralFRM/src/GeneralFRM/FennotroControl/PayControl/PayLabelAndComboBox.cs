@@ -29,8 +29,8 @@ namespace GeneralFRM.FennotroControl.PayControl
                 cmbValue.CheckFreeShowListByEnterKey = _CheckFreeShowListByEnterKey;
             }
         }
-        [System.ComponentModel.DefaultValue(GadavelControlDataBase.Pay)]
-        private GadavelControlDataBase _CurrentGadavelControlDataBase = GadavelControlDataBase.Pay;
+        [System.ComponentModel.DefaultValue(GadavelControlDataBase.DataBaseSalMali)]
+        private GadavelControlDataBase _CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
         public GadavelControlDataBase CurrentGadavelControlDataBase
         {
             get { return _CurrentGadavelControlDataBase; }

@@ -22,7 +22,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             get { return _CurrentGadavelControlDataBase; }
             set { _CurrentGadavelControlDataBase = value; }
         }
-        private GadavelControlDataBase _CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseLocal;
+        private GadavelControlDataBase _CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
 		#endregion
 		private LabelAmin lblCode;
 		public TextBoxFennotro txtCode;
@@ -56,7 +56,7 @@ namespace GeneralFRM.FennotroControl.PayControl
 			_GadvalType	= _gdvType;
             // In this mode the account and cost-centre boxes are hidden, so saves send the empty
             // strings they hold from the designer.
-            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.FormByGadavelControl)
+            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.DataBaseSalMali)
             {
                 this.txtGadavelCodeHesab.Enabled = false;
                 this.txtGadavelCodeHesab.Visible = false;
@@ -252,7 +252,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode.AutoSize = true;
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseLocal;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.Location = new System.Drawing.Point(411, 22);
             this.lblCode.Name = "lblCode";
             this.lblCode.NameField = "";
@@ -330,7 +330,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             // 
             this.lblSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh.AutoSize = true;
-            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseLocal;
+            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh.Location = new System.Drawing.Point(411, 48);
             this.lblSharh.Name = "lblSharh";
             this.lblSharh.NameField = "";
@@ -439,7 +439,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             // 
             this.txtGadavelCodeMarkaz3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGadavelCodeMarkaz3.ButtonShowHide = null;
-            this.txtGadavelCodeMarkaz3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseLocal;
+            this.txtGadavelCodeMarkaz3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtGadavelCodeMarkaz3.HistoryString = null;
             this.txtGadavelCodeMarkaz3.HistoryType = CL.General.HistoyType.OnlyThisFormAndRunningTime;
             this.txtGadavelCodeMarkaz3.InsertVirgol = false;
@@ -468,7 +468,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             // 
             this.txtGadavelCodeMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGadavelCodeMarkaz2.ButtonShowHide = null;
-            this.txtGadavelCodeMarkaz2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseLocal;
+            this.txtGadavelCodeMarkaz2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtGadavelCodeMarkaz2.HistoryString = null;
             this.txtGadavelCodeMarkaz2.HistoryType = CL.General.HistoyType.OnlyThisForm;
             this.txtGadavelCodeMarkaz2.InsertVirgol = false;
@@ -497,7 +497,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             // 
             this.txtGadavelCodeMarkaz1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGadavelCodeMarkaz1.ButtonShowHide = null;
-            this.txtGadavelCodeMarkaz1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseLocal;
+            this.txtGadavelCodeMarkaz1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtGadavelCodeMarkaz1.HistoryString = null;
             this.txtGadavelCodeMarkaz1.HistoryType = CL.General.HistoyType.AllFormsAndRunningTime;
             this.txtGadavelCodeMarkaz1.InsertVirgol = false;
@@ -526,7 +526,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             // 
             this.txtGadavelCodeHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGadavelCodeHesab.ButtonShowHide = null;
-            this.txtGadavelCodeHesab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseLocal;
+            this.txtGadavelCodeHesab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtGadavelCodeHesab.HistoryString = null;
             this.txtGadavelCodeHesab.HistoryType = CL.General.HistoyType.AllForms;
             this.txtGadavelCodeHesab.InsertVirgol = false;

@@ -45,7 +45,7 @@ namespace GeneralFRM.Forms.GridView
             // 
             this.lblNameColumnTitle.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNameColumnTitle.AutoSize = true;
-            this.lblNameColumnTitle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.lblNameColumnTitle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameColumnTitle.Location = new System.Drawing.Point(224, 30);
             this.lblNameColumnTitle.Name = "lblNameColumnTitle";
             this.lblNameColumnTitle.NameField = "";
@@ -58,7 +58,7 @@ namespace GeneralFRM.Forms.GridView
             // lblNameColumn
             // 
             this.lblNameColumn.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.lblNameColumn.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.lblNameColumn.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameColumn.ForeColor = System.Drawing.Color.Navy;
             this.lblNameColumn.Location = new System.Drawing.Point(6, 26);
             this.lblNameColumn.Name = "lblNameColumn";
@@ -73,7 +73,7 @@ namespace GeneralFRM.Forms.GridView
             // 
             this.lblSizeColumn.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblSizeColumn.AutoSize = true;
-            this.lblSizeColumn.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.lblSizeColumn.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSizeColumn.Location = new System.Drawing.Point(224, 70);
             this.lblSizeColumn.Name = "lblSizeColumn";
             this.lblSizeColumn.NameField = "";

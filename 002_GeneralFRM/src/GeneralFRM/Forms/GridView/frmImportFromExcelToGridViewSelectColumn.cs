@@ -163,7 +163,7 @@ namespace GeneralFRM.Forms.GridView
             // labelFennotro1
             // 
             labelFennotro1.AutoSize = true;
-            labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             labelFennotro1.ForeColor = System.Drawing.Color.Blue;
             labelFennotro1.Location = new System.Drawing.Point(287, 36);
             labelFennotro1.Name = "labelFennotro1";

@@ -50,8 +50,8 @@ namespace cynevo.controls.PayControl
         public axControlLocation ControlLocation { get; set; } = null;
         [System.ComponentModel.Browsable(false)]
         public pyNaming ReturnNaming { get; } = new pyNaming();
-        [System.ComponentModel.DefaultValue(CL.General.NamingControlDataBase.DataBase)]
-        NamingControlDataBase _CurrentNamingControlDataBase = NamingControlDataBase.DataBase;
+        [System.ComponentModel.DefaultValue(CL.General.NamingControlDataBase.DataBaseSalMali)]
+        NamingControlDataBase _CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
         [System.ComponentModel.Browsable(false)]
         public string ValueControl { get; private set; } = "";
         [System.ComponentModel.Browsable(false)]

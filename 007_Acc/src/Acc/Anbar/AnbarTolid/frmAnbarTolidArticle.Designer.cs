@@ -112,7 +112,7 @@ namespace Acc.Anbar.AnbarTolid
             // 
             this.lblGimatKol.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimatKol.AutoSize = true;
-            this.lblGimatKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblGimatKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatKol.Location = new System.Drawing.Point(692, 93);
             this.lblGimatKol.Name = "lblGimatKol";
             this.lblGimatKol.NameField = "";
@@ -147,7 +147,7 @@ namespace Acc.Anbar.AnbarTolid
             // 
             this.labelFennotro1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro1.AutoSize = true;
-            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.Location = new System.Drawing.Point(520, 93);
             this.labelFennotro1.Name = "labelFennotro1";
             this.labelFennotro1.NameField = "";
@@ -180,7 +180,7 @@ namespace Acc.Anbar.AnbarTolid
             // 
             this.lblCodeBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeBOM.AutoSize = true;
-            this.lblCodeBOM.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeBOM.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeBOM.Location = new System.Drawing.Point(831, 93);
             this.lblCodeBOM.Name = "lblCodeBOM";
             this.lblCodeBOM.NameField = "";
@@ -193,7 +193,7 @@ namespace Acc.Anbar.AnbarTolid
             // 
             this.lblSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh.AutoSize = true;
-            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSharh.Location = new System.Drawing.Point(698, 19);
             this.lblSharh.Name = "lblSharh";
@@ -750,7 +750,7 @@ namespace Acc.Anbar.AnbarTolid
             // lblTedad2KolRadif
             // 
             this.lblTedad2KolRadif.AutoSize = true;
-            this.lblTedad2KolRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTedad2KolRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad2KolRadif.Location = new System.Drawing.Point(300, 6);
             this.lblTedad2KolRadif.Name = "lblTedad2KolRadif";
             this.lblTedad2KolRadif.NameField = "";
@@ -781,7 +781,7 @@ namespace Acc.Anbar.AnbarTolid
             // lblZaribKolRadif
             // 
             this.lblZaribKolRadif.AutoSize = true;
-            this.lblZaribKolRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblZaribKolRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblZaribKolRadif.Location = new System.Drawing.Point(606, 6);
             this.lblZaribKolRadif.Name = "lblZaribKolRadif";
             this.lblZaribKolRadif.NameField = "";
@@ -812,7 +812,7 @@ namespace Acc.Anbar.AnbarTolid
             // lblTedad1KolRadif
             // 
             this.lblTedad1KolRadif.AutoSize = true;
-            this.lblTedad1KolRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTedad1KolRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad1KolRadif.Location = new System.Drawing.Point(453, 6);
             this.lblTedad1KolRadif.Name = "lblTedad1KolRadif";
             this.lblTedad1KolRadif.NameField = "";
@@ -844,7 +844,7 @@ namespace Acc.Anbar.AnbarTolid
             // lblMablagKolRadif
             // 
             this.lblMablagKolRadif.AutoSize = true;
-            this.lblMablagKolRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagKolRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagKolRadif.Location = new System.Drawing.Point(151, 6);
             this.lblMablagKolRadif.Name = "lblMablagKolRadif";
             this.lblMablagKolRadif.NameField = "";

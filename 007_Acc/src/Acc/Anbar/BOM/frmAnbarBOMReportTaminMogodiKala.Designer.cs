@@ -268,7 +268,7 @@ namespace Acc.Anbar.BOM
             // 
             this.lblCodeBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeBOM.AutoSize = true;
-            this.lblCodeBOM.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeBOM.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeBOM.ForeColor = System.Drawing.Color.Navy;
             this.lblCodeBOM.Location = new System.Drawing.Point(762, 79);
             this.lblCodeBOM.Name = "lblCodeBOM";
@@ -307,7 +307,7 @@ namespace Acc.Anbar.BOM
             // 
             this.lblTedadSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedadSefaresh.AutoSize = true;
-            this.lblTedadSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTedadSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadSefaresh.ForeColor = System.Drawing.Color.Red;
             this.lblTedadSefaresh.Location = new System.Drawing.Point(762, 108);
             this.lblTedadSefaresh.Name = "lblTedadSefaresh";

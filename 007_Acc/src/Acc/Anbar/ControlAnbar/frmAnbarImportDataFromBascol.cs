@@ -252,7 +252,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             // labelAmin1
             // 
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FarsiName;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.labelAmin1.Location = new System.Drawing.Point(0, 0);
             this.labelAmin1.Name = "labelAmin1";
@@ -264,7 +264,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             // labelAmin2
             // 
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FarsiName;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.labelAmin2.Location = new System.Drawing.Point(0, 0);
             this.labelAmin2.Name = "labelAmin2";
@@ -321,7 +321,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.lblVaznKhales.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblVaznKhales.AutoSize = true;
-            this.lblVaznKhales.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FarsiName;
+            this.lblVaznKhales.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblVaznKhales.Location = new System.Drawing.Point(421, 78);
             this.lblVaznKhales.Name = "lblVaznKhales";
             this.lblVaznKhales.NameField = "";
@@ -359,7 +359,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.lblVaznMashinPor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblVaznMashinPor.AutoSize = true;
-            this.lblVaznMashinPor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FarsiName;
+            this.lblVaznMashinPor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblVaznMashinPor.Location = new System.Drawing.Point(421, 52);
             this.lblVaznMashinPor.Name = "lblVaznMashinPor";
             this.lblVaznMashinPor.NameField = "";
@@ -397,7 +397,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.lblMashinFree.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMashinFree.AutoSize = true;
-            this.lblMashinFree.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FarsiName;
+            this.lblMashinFree.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMashinFree.Location = new System.Drawing.Point(421, 26);
             this.lblMashinFree.Name = "lblMashinFree";
             this.lblMashinFree.NameField = "";

@@ -218,7 +218,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.lblCountOut.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCountOut.AutoSize = true;
-            this.lblCountOut.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCountOut.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountOut.Location = new System.Drawing.Point(67, 52);
             this.lblCountOut.Name = "lblCountOut";
             this.lblCountOut.NameField = "";
@@ -256,7 +256,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.lblCountIn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCountIn.AutoSize = true;
-            this.lblCountIn.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCountIn.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountIn.Location = new System.Drawing.Point(243, 52);
             this.lblCountIn.Name = "lblCountIn";
             this.lblCountIn.NameField = "";
@@ -294,7 +294,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.lblCountRadif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCountRadif.AutoSize = true;
-            this.lblCountRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCountRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountRadif.Location = new System.Drawing.Point(427, 52);
             this.lblCountRadif.Name = "lblCountRadif";
             this.lblCountRadif.NameField = "";
@@ -383,7 +383,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.lblFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileName.AutoSize = true;
-            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileName.Location = new System.Drawing.Point(497, 22);
             this.lblFileName.Name = "lblFileName";
             this.lblFileName.NameField = "";
@@ -394,7 +394,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             // labelAmin1
             // 
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.labelAmin1.Location = new System.Drawing.Point(0, 0);
             this.labelAmin1.Name = "labelAmin1";
@@ -406,7 +406,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             // labelAmin2
             // 
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.labelAmin2.Location = new System.Drawing.Point(0, 0);
             this.labelAmin2.Name = "labelAmin2";
@@ -419,7 +419,7 @@ namespace Acc.Anbar.ControlAnbar
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(32, 252);
             this.lblInform.Name = "lblInform";

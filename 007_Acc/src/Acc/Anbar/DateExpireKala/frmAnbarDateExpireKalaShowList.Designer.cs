@@ -152,7 +152,7 @@ namespace Acc.Anbar.DateExpireKala {
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.labelAmin1.Location = new System.Drawing.Point(667, 16);
             this.labelAmin1.Name = "labelAmin1";

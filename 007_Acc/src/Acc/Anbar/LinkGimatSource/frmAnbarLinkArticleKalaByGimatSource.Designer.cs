@@ -344,7 +344,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.lblSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSh1.AutoSize = true;
-            this.lblSh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Non;
+            this.lblSh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSh1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSh1.Location = new System.Drawing.Point(980, 16);
             this.lblSh1.Name = "lblSh1";

@@ -1135,7 +1135,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.txtDate.CheckDateOnEmptyNoEror = false;
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = false;
-            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.TarikhAzGozareshatBCA;
+            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.Enabled = false;
             this.txtDate.HistoryString = null;
             this.txtDate.HistoryType = CL.General.HistoyType.AddByGoal;

@@ -273,7 +273,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblTaSerialKala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblTaSerialKala.AutoSize = true;
-            this.lblTaSerialKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaSerialKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaSerialKala.Location = new System.Drawing.Point(337, 216);
             this.lblTaSerialKala.Name = "lblTaSerialKala";
             this.lblTaSerialKala.NameField = "";
@@ -309,7 +309,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblSerialKala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblSerialKala.AutoSize = true;
-            this.lblSerialKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSerialKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSerialKala.ForeColor = System.Drawing.Color.Navy;
             this.lblSerialKala.Location = new System.Drawing.Point(552, 216);
             this.lblSerialKala.Name = "lblSerialKala";
@@ -340,7 +340,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblAzSerialKala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblAzSerialKala.AutoSize = true;
-            this.lblAzSerialKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzSerialKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzSerialKala.Location = new System.Drawing.Point(529, 216);
             this.lblAzSerialKala.Name = "lblAzSerialKala";
             this.lblAzSerialKala.NameField = "";
@@ -636,7 +636,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblNumKalaTa.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumKalaTa.AutoSize = true;
-            this.lblNumKalaTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumKalaTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumKalaTa.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNumKalaTa.Location = new System.Drawing.Point(294, 224);
             this.lblNumKalaTa.Name = "lblNumKalaTa";
@@ -651,7 +651,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblNumKalaAz.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumKalaAz.AutoSize = true;
-            this.lblNumKalaAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumKalaAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumKalaAz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNumKalaAz.Location = new System.Drawing.Point(464, 224);
             this.lblNumKalaAz.Name = "lblNumKalaAz";
@@ -666,7 +666,7 @@ namespace Acc.Anbar.Report
             // 
             this.labelFennotro1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.labelFennotro1.AutoSize = true;
-            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.labelFennotro1.Location = new System.Drawing.Point(284, 127);
             this.labelFennotro1.Name = "labelFennotro1";
@@ -681,7 +681,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblMablag.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblMablag.AutoSize = true;
-            this.lblMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablag.ForeColor = System.Drawing.Color.Navy;
             this.lblMablag.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMablag.Location = new System.Drawing.Point(486, 198);
@@ -717,7 +717,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblNumKala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumKala.AutoSize = true;
-            this.lblNumKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumKala.ForeColor = System.Drawing.Color.Navy;
             this.lblNumKala.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNumKala.Location = new System.Drawing.Point(482, 224);
@@ -774,7 +774,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblMablagTa.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblMablagTa.AutoSize = true;
-            this.lblMablagTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagTa.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMablagTa.Location = new System.Drawing.Point(294, 198);
             this.lblMablagTa.Name = "lblMablagTa";
@@ -789,7 +789,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblMablagAz.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblMablagAz.AutoSize = true;
-            this.lblMablagAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagAz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMablagAz.Location = new System.Drawing.Point(464, 198);
             this.lblMablagAz.Name = "lblMablagAz";
@@ -823,7 +823,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblFani.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblFani.AutoSize = true;
-            this.lblFani.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFani.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFani.ForeColor = System.Drawing.Color.Navy;
             this.lblFani.Location = new System.Drawing.Point(501, 173);
             this.lblFani.Name = "lblFani";
@@ -856,7 +856,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblNameKala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNameKala.AutoSize = true;
-            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKala.ForeColor = System.Drawing.Color.Navy;
             this.lblNameKala.Location = new System.Drawing.Point(231, 147);
             this.lblNameKala.Name = "lblNameKala";
@@ -889,7 +889,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblSharhArticle.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblSharhArticle.AutoSize = true;
-            this.lblSharhArticle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSharhArticle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharhArticle.ForeColor = System.Drawing.Color.Navy;
             this.lblSharhArticle.Location = new System.Drawing.Point(501, 146);
             this.lblSharhArticle.Name = "lblSharhArticle";
@@ -924,7 +924,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblNoeControl.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNoeControl.AutoSize = true;
-            this.lblNoeControl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNoeControl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNoeControl.ForeColor = System.Drawing.Color.Navy;
             this.lblNoeControl.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNoeControl.Location = new System.Drawing.Point(231, 173);
@@ -1143,7 +1143,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblTarkibAmodi.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblTarkibAmodi.AutoSize = true;
-            this.lblTarkibAmodi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTarkibAmodi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTarkibAmodi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTarkibAmodi.Location = new System.Drawing.Point(174, 81);
             this.lblTarkibAmodi.Name = "lblTarkibAmodi";
@@ -1228,7 +1228,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblTarkibOfoghi.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblTarkibOfoghi.AutoSize = true;
-            this.lblTarkibOfoghi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTarkibOfoghi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTarkibOfoghi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTarkibOfoghi.Location = new System.Drawing.Point(183, 26);
             this.lblTarkibOfoghi.Name = "lblTarkibOfoghi";
@@ -1294,7 +1294,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblTartibType.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblTartibType.AutoSize = true;
-            this.lblTartibType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTartibType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTartibType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTartibType.Location = new System.Drawing.Point(186, 136);
             this.lblTartibType.Name = "lblTartibType";
@@ -1328,7 +1328,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblTartibReport.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblTartibReport.AutoSize = true;
-            this.lblTartibReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTartibReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTartibReport.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTartibReport.Location = new System.Drawing.Point(186, 76);
             this.lblTartibReport.Name = "lblTartibReport";
@@ -1375,7 +1375,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblFileName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblFileName.AutoSize = true;
-            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblFileName.Location = new System.Drawing.Point(183, 16);
             this.lblFileName.Name = "lblFileName";

@@ -464,7 +464,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblTartibType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTartibType.AutoSize = true;
-            this.lblTartibType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTartibType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTartibType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTartibType.Location = new System.Drawing.Point(180, 112);
             this.lblTartibType.Name = "lblTartibType";
@@ -498,7 +498,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblTartibReport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTartibReport.AutoSize = true;
-            this.lblTartibReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTartibReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTartibReport.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTartibReport.Location = new System.Drawing.Point(180, 60);
             this.lblTartibReport.Name = "lblTartibReport";
@@ -545,7 +545,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileName.AutoSize = true;
-            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblFileName.Location = new System.Drawing.Point(177, 14);
             this.lblFileName.Name = "lblFileName";

@@ -88,7 +88,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblTartibType.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblTartibType.AutoSize = true;
-            this.lblTartibType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTartibType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTartibType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTartibType.Location = new System.Drawing.Point(117, 125);
             this.lblTartibType.Name = "lblTartibType";
@@ -122,7 +122,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblTartibReport.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblTartibReport.AutoSize = true;
-            this.lblTartibReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTartibReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTartibReport.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTartibReport.Location = new System.Drawing.Point(137, 65);
             this.lblTartibReport.Name = "lblTartibReport";
@@ -175,7 +175,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblFileName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblFileName.AutoSize = true;
-            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblFileName.Location = new System.Drawing.Point(134, 16);
             this.lblFileName.Name = "lblFileName";
@@ -291,7 +291,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblFani.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblFani.AutoSize = true;
-            this.lblFani.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFani.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFani.ForeColor = System.Drawing.Color.Navy;
             this.lblFani.Location = new System.Drawing.Point(410, 207);
             this.lblFani.Name = "lblFani";
@@ -305,7 +305,7 @@ namespace Acc.Anbar.Report
             // 
             this.txtSayer3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSayer3.ButtonShowHide = null;
-            this.txtSayer3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSayer3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSayer3.HistoryString = "SayerMoshakhasat3Kalaha";
             this.txtSayer3.HistoryType = CL.General.HistoyType.Field;
             this.txtSayer3.InsertVirgol = false;
@@ -334,7 +334,7 @@ namespace Acc.Anbar.Report
             // 
             this.txtSayer2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSayer2.ButtonShowHide = null;
-            this.txtSayer2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSayer2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSayer2.HistoryString = "SayerMoshakhasat2Kalaha";
             this.txtSayer2.HistoryType = CL.General.HistoyType.Field;
             this.txtSayer2.InsertVirgol = false;
@@ -363,7 +363,7 @@ namespace Acc.Anbar.Report
             // 
             this.txtSayer1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSayer1.ButtonShowHide = null;
-            this.txtSayer1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSayer1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSayer1.HistoryString = "SayerMoshakhasat1Kalaha";
             this.txtSayer1.HistoryType = CL.General.HistoyType.Field;
             this.txtSayer1.InsertVirgol = false;
@@ -392,7 +392,7 @@ namespace Acc.Anbar.Report
             // 
             this.txtEsteghrar3New.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtEsteghrar3New.ButtonShowHide = null;
-            this.txtEsteghrar3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtEsteghrar3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEsteghrar3New.HistoryString = "MahaleEsteghrar3Kalaha";
             this.txtEsteghrar3New.HistoryType = CL.General.HistoyType.Field;
             this.txtEsteghrar3New.InsertVirgol = false;
@@ -421,7 +421,7 @@ namespace Acc.Anbar.Report
             // 
             this.txtEsteghrar2New.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtEsteghrar2New.ButtonShowHide = null;
-            this.txtEsteghrar2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtEsteghrar2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEsteghrar2New.HistoryString = "MahaleEsteghrar2Kalaha";
             this.txtEsteghrar2New.HistoryType = CL.General.HistoyType.Field;
             this.txtEsteghrar2New.InsertVirgol = false;
@@ -450,7 +450,7 @@ namespace Acc.Anbar.Report
             // 
             this.txtEsteghrar1New.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtEsteghrar1New.ButtonShowHide = null;
-            this.txtEsteghrar1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtEsteghrar1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEsteghrar1New.HistoryString = "MahaleEsteghrar1Kalaha";
             this.txtEsteghrar1New.HistoryType = CL.General.HistoyType.Field;
             this.txtEsteghrar1New.InsertVirgol = false;
@@ -479,7 +479,7 @@ namespace Acc.Anbar.Report
             // 
             this.labelFennotro1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.labelFennotro1.AutoSize = true;
-            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.labelFennotro1.Location = new System.Drawing.Point(422, 22);
             this.labelFennotro1.Name = "labelFennotro1";

@@ -73,7 +73,7 @@ namespace Acc.Anbar.Shomaresh
             // 
             this.lblBarCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblBarCodeKala.AutoSize = true;
-            this.lblBarCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblBarCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBarCodeKala.Location = new System.Drawing.Point(649, 15);
             this.lblBarCodeKala.Name = "lblBarCodeKala";
             this.lblBarCodeKala.NameField = "";
@@ -86,7 +86,7 @@ namespace Acc.Anbar.Shomaresh
             // 
             this.labelAmin2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin2.AutoSize = true;
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.Location = new System.Drawing.Point(436, 15);
             this.labelAmin2.Name = "labelAmin2";
             this.labelAmin2.NameField = "";
@@ -197,7 +197,7 @@ namespace Acc.Anbar.Shomaresh
             // 
             this.lblTadad1Kala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTadad1Kala.AutoSize = true;
-            this.lblTadad1Kala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTadad1Kala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTadad1Kala.ForeColor = System.Drawing.Color.Blue;
             this.lblTadad1Kala.Location = new System.Drawing.Point(436, 44);
             this.lblTadad1Kala.Name = "lblTadad1Kala";
@@ -210,7 +210,7 @@ namespace Acc.Anbar.Shomaresh
             // lblSumTedad1
             // 
             this.lblSumTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblSumTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSumTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSumTedad1.ForeColor = System.Drawing.Color.Red;
             this.lblSumTedad1.Location = new System.Drawing.Point(356, 44);
             this.lblSumTedad1.Name = "lblSumTedad1";
@@ -365,7 +365,7 @@ namespace Acc.Anbar.Shomaresh
             // 
             this.lblColumnName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblColumnName.AutoSize = true;
-            this.lblColumnName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblColumnName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblColumnName.ForeColor = System.Drawing.Color.Red;
             this.lblColumnName.Location = new System.Drawing.Point(139, 44);
             this.lblColumnName.Name = "lblColumnName";

@@ -115,7 +115,7 @@ namespace Acc.Cash.BlockMogodiBank
             // txtMablagBlockMogodiBank
             // 
             this.txtMablagBlockMogodiBank.ButtonShowHide = null;
-            this.txtMablagBlockMogodiBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.axCashBlockMogodiBank;
+            this.txtMablagBlockMogodiBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagBlockMogodiBank.HistoryString = null;
             this.txtMablagBlockMogodiBank.HistoryType = CL.General.HistoyType.OnlyEnter;
             this.txtMablagBlockMogodiBank.InsertVirgol = true;
@@ -143,7 +143,7 @@ namespace Acc.Cash.BlockMogodiBank
             // txtTozihatBlockMogodiBank
             // 
             this.txtTozihatBlockMogodiBank.ButtonShowHide = null;
-            this.txtTozihatBlockMogodiBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.axCashBlockMogodiBank;
+            this.txtTozihatBlockMogodiBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihatBlockMogodiBank.HistoryString = null;
             this.txtTozihatBlockMogodiBank.HistoryType = CL.General.HistoyType.OnlyEnter;
             this.txtTozihatBlockMogodiBank.InsertVirgol = false;
@@ -171,7 +171,7 @@ namespace Acc.Cash.BlockMogodiBank
             // txtNum1BlockMogodiBank
             // 
             this.txtNum1BlockMogodiBank.ButtonShowHide = null;
-            this.txtNum1BlockMogodiBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.axCashBlockMogodiBank;
+            this.txtNum1BlockMogodiBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNum1BlockMogodiBank.HistoryString = null;
             this.txtNum1BlockMogodiBank.HistoryType = CL.General.HistoyType.OnlyEnter;
             this.txtNum1BlockMogodiBank.InsertVirgol = true;
@@ -203,7 +203,7 @@ namespace Acc.Cash.BlockMogodiBank
             this.txtDate1BlockMogodiBank.CheckDateOnEmptyNoEror = false;
             this.txtDate1BlockMogodiBank.CheckDateOnEnterKey = true;
             this.txtDate1BlockMogodiBank.CheckDoreMali = true;
-            this.txtDate1BlockMogodiBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.axCashBlockMogodiBank;
+            this.txtDate1BlockMogodiBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate1BlockMogodiBank.HistoryString = null;
             this.txtDate1BlockMogodiBank.HistoryType = CL.General.HistoyType.OnlyEnter;
             this.txtDate1BlockMogodiBank.LabelText = "تاریخ :";

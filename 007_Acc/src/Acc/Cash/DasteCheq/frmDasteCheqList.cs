@@ -326,7 +326,7 @@ namespace Acc.Cash.DasteCheq
             // 
             this.txtCodeDasteCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeDasteCheq.ButtonShowHide = null;
-            this.txtCodeDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeDasteCheq.HistoryString = null;
             this.txtCodeDasteCheq.HistoryType = CL.General.HistoyType.None;
             this.txtCodeDasteCheq.InsertVirgol = true;
@@ -357,7 +357,7 @@ namespace Acc.Cash.DasteCheq
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(639, 17);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";
@@ -551,7 +551,7 @@ namespace Acc.Cash.DasteCheq
             // 
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
-            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label1.Location = new System.Drawing.Point(807, 17);
             this.label1.Name = "label1";
             this.label1.NameField = "";

@@ -121,7 +121,7 @@ namespace Acc.Cash.DasteCheq
             this.txtPishSerialDasteCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPishSerialDasteCheq.ButtonShowHide = null;
             this.txtPishSerialDasteCheq.Control1ShowHide = null;
-            this.txtPishSerialDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtPishSerialDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtPishSerialDasteCheq.HistoryString = null;
             this.txtPishSerialDasteCheq.HistoryType = CL.General.HistoyType.None;
             this.txtPishSerialDasteCheq.InsertVirgol = false;
@@ -276,7 +276,7 @@ namespace Acc.Cash.DasteCheq
             this.txtNameShobe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameShobe.ButtonShowHide = null;
             this.txtNameShobe.Control1ShowHide = null;
-            this.txtNameShobe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNameShobe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameShobe.HistoryString = "ShobeBank";
             this.txtNameShobe.HistoryType = CL.General.HistoyType.ComboBoxListLock;
             this.txtNameShobe.InsertVirgol = false;
@@ -331,7 +331,7 @@ namespace Acc.Cash.DasteCheq
             this.txtDateTahvilDasteCheq.CheckDateOnEnterKey = false;
             this.txtDateTahvilDasteCheq.CheckDoreMali = false;
             this.txtDateTahvilDasteCheq.Control1ShowHide = null;
-            this.txtDateTahvilDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateTahvilDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateTahvilDasteCheq.HistoryString = "DateTahvilCheq";
             this.txtDateTahvilDasteCheq.HistoryType = CL.General.HistoyType.ComboBoxListLock;
             this.txtDateTahvilDasteCheq.LabelText = "تاریخ تحویل :";
@@ -376,7 +376,7 @@ namespace Acc.Cash.DasteCheq
             this.txtTaSerialDasteCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaSerialDasteCheq.ButtonShowHide = null;
             this.txtTaSerialDasteCheq.Control1ShowHide = null;
-            this.txtTaSerialDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTaSerialDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTaSerialDasteCheq.HistoryString = null;
             this.txtTaSerialDasteCheq.HistoryType = CL.General.HistoyType.None;
             this.txtTaSerialDasteCheq.InsertVirgol = false;
@@ -407,7 +407,7 @@ namespace Acc.Cash.DasteCheq
             this.txtAzSerialDasteCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzSerialDasteCheq.ButtonShowHide = null;
             this.txtAzSerialDasteCheq.Control1ShowHide = null;
-            this.txtAzSerialDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtAzSerialDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAzSerialDasteCheq.HistoryString = null;
             this.txtAzSerialDasteCheq.HistoryType = CL.General.HistoyType.None;
             this.txtAzSerialDasteCheq.InsertVirgol = false;
@@ -439,7 +439,7 @@ namespace Acc.Cash.DasteCheq
             this.txtSharhDasteCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharhDasteCheq.ButtonShowHide = null;
             this.txtSharhDasteCheq.Control1ShowHide = null;
-            this.txtSharhDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSharhDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhDasteCheq.HistoryString = "SharhDasteCheq";
             this.txtSharhDasteCheq.HistoryType = CL.General.HistoyType.ComboBoxListLock;
             this.txtSharhDasteCheq.InsertVirgol = false;
@@ -470,7 +470,7 @@ namespace Acc.Cash.DasteCheq
             this.txtCodeDasteCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeDasteCheq.ButtonShowHide = null;
             this.txtCodeDasteCheq.Control1ShowHide = null;
-            this.txtCodeDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeDasteCheq.HistoryString = null;
             this.txtCodeDasteCheq.HistoryType = CL.General.HistoyType.None;
             this.txtCodeDasteCheq.InsertVirgol = true;

@@ -165,7 +165,7 @@ namespace Acc.Cash.Report
             this.txtDateReport.CheckDateOnEmptyNoEror = false;
             this.txtDateReport.CheckDateOnEnterKey = true;
             this.txtDateReport.CheckDoreMali = false;
-            this.txtDateReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateReport.HistoryString = null;
             this.txtDateReport.HistoryType = CL.General.HistoyType.None;
             this.txtDateReport.LabelText = "تاریخ گزارش :";

@@ -92,7 +92,7 @@ namespace Acc.Cash.Report
             // lblTaDate
             // 
             this.lblTaDate.AutoSize = true;
-            this.lblTaDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaDate.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaDate.Location = new System.Drawing.Point(154, 10);
             this.lblTaDate.Name = "lblTaDate";
@@ -105,7 +105,7 @@ namespace Acc.Cash.Report
             // lblAzDate
             // 
             this.lblAzDate.AutoSize = true;
-            this.lblAzDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzDate.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzDate.Location = new System.Drawing.Point(366, 10);
             this.lblAzDate.Name = "lblAzDate";
@@ -118,7 +118,7 @@ namespace Acc.Cash.Report
             // lblDateName
             // 
             this.lblDateName.AutoSize = true;
-            this.lblDateName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateName.ForeColor = System.Drawing.Color.Navy;
             this.lblDateName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDateName.Location = new System.Drawing.Point(385, 10);

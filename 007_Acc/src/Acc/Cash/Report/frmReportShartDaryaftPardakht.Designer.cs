@@ -156,8 +156,8 @@ namespace Acc.Cash.Report
             this.cmbFilter1CashArticle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter1CashArticle.ButtonShowHide = null;
             this.cmbFilter1CashArticle.Control1ShowHide = null;
-            this.cmbFilter1CashArticle.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFilter1CashArticle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFilter1CashArticle.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter1CashArticle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter1CashArticle.HistoryString = null;
             this.cmbFilter1CashArticle.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter1CashArticle.LabelText = "فیلتر 1:";

@@ -44,7 +44,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.txtDate.CheckDateOnEmptyNoEror = false;
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = true;
-            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.PersianName;
+            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.HistoryString = null;
             this.txtDate.HistoryType = CL.General.HistoyType.DateBox;
             this.txtDate.LabelText = "تاریخ :";
@@ -84,8 +84,8 @@ namespace Acc.KharidForush.DataSaleGorup
             // 
             this.cmbParametr1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.cmbParametr1.Control1ShowHide = null;
-            this.cmbParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.GadavelName;
-            this.cmbParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.PersianName;
+            this.cmbParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbParametr1.LabelText = "پارامتر 1 :";
             this.cmbParametr1.Location = new System.Drawing.Point(38, 19);
             this.cmbParametr1.Name = "cmbParametr1";

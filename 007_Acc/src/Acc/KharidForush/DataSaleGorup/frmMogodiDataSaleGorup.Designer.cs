@@ -170,7 +170,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.txtDate.CheckDateOnEmptyNoEror = false;
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = true;
-            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.HistoryString = null;
             this.txtDate.HistoryType = CL.General.HistoyType.OnlyUsere;
             this.txtDate.LabelText = "تاریخ :";
@@ -192,7 +192,7 @@ namespace Acc.KharidForush.DataSaleGorup
             // 
             this.txtTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTedad1.ButtonShowHide = null;
-            this.txtTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTedad1.HistoryString = null;
             this.txtTedad1.HistoryType = CL.General.HistoyType.OnlyUsere;
             this.txtTedad1.InsertVirgol = true;
@@ -311,8 +311,8 @@ namespace Acc.KharidForush.DataSaleGorup
             // 
             this.cmbParametr1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbParametr1.Control1ShowHide = null;
-            this.cmbParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbParametr1.LabelText = "پارامتر 1 :";
             this.cmbParametr1.Location = new System.Drawing.Point(80, 4);
             this.cmbParametr1.Name = "cmbParametr1";

@@ -50,7 +50,7 @@ namespace Acc.KharidForush.GadvalGimatKala
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode.AutoSize = true;
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.Location = new System.Drawing.Point(438, 22);
             this.lblCode.Name = "lblCode";
             this.lblCode.NameField = "";
@@ -118,7 +118,7 @@ namespace Acc.KharidForush.GadvalGimatKala
             // 
             this.lblSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh.AutoSize = true;
-            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh.Location = new System.Drawing.Point(438, 48);
             this.lblSharh.Name = "lblSharh";
             this.lblSharh.NameField = "";
@@ -224,7 +224,7 @@ namespace Acc.KharidForush.GadvalGimatKala
             // 
             this.lblGimatKalaType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimatKalaType.AutoSize = true;
-            this.lblGimatKalaType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblGimatKalaType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatKalaType.ForeColor = System.Drawing.Color.Red;
             this.lblGimatKalaType.Location = new System.Drawing.Point(349, 79);
             this.lblGimatKalaType.Name = "lblGimatKalaType";

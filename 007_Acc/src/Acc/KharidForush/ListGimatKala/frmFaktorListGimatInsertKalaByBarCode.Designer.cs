@@ -74,7 +74,7 @@ namespace Acc.KharidForush.ListGimatKala
             // 
             this.lblBarCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblBarCodeKala.AutoSize = true;
-            this.lblBarCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblBarCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBarCodeKala.Location = new System.Drawing.Point(649, 15);
             this.lblBarCodeKala.Name = "lblBarCodeKala";
             this.lblBarCodeKala.NameField = "";
@@ -159,7 +159,7 @@ namespace Acc.KharidForush.ListGimatKala
             // 
             this.lblGimatKalaType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimatKalaType.AutoSize = true;
-            this.lblGimatKalaType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblGimatKalaType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatKalaType.ForeColor = System.Drawing.Color.Red;
             this.lblGimatKalaType.Location = new System.Drawing.Point(588, 43);
             this.lblGimatKalaType.Name = "lblGimatKalaType";
@@ -229,7 +229,7 @@ namespace Acc.KharidForush.ListGimatKala
             // 
             this.lblTakhfifKalaType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTakhfifKalaType.AutoSize = true;
-            this.lblTakhfifKalaType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTakhfifKalaType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTakhfifKalaType.ForeColor = System.Drawing.Color.Red;
             this.lblTakhfifKalaType.Location = new System.Drawing.Point(588, 70);
             this.lblTakhfifKalaType.Name = "lblTakhfifKalaType";

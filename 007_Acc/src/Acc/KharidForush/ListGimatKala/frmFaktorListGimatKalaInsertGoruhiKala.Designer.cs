@@ -54,7 +54,7 @@ namespace Acc.KharidForush.ListGimatKala
             // 
             this.lblTypeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTypeKala.AutoSize = true;
-            this.lblTypeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTypeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTypeKala.Location = new System.Drawing.Point(407, 22);
             this.lblTypeKala.Name = "lblTypeKala";
             this.lblTypeKala.NameField = "";
@@ -128,7 +128,7 @@ namespace Acc.KharidForush.ListGimatKala
             // 
             this.lblCodeKalaTakhfifType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKalaTakhfifType.AutoSize = true;
-            this.lblCodeKalaTakhfifType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeKalaTakhfifType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKalaTakhfifType.Location = new System.Drawing.Point(393, 141);
             this.lblCodeKalaTakhfifType.Name = "lblCodeKalaTakhfifType";
             this.lblCodeKalaTakhfifType.NameField = "";
@@ -175,7 +175,7 @@ namespace Acc.KharidForush.ListGimatKala
             // 
             this.lblCodeKalaGimatType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKalaGimatType.AutoSize = true;
-            this.lblCodeKalaGimatType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeKalaGimatType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKalaGimatType.Location = new System.Drawing.Point(393, 114);
             this.lblCodeKalaGimatType.Name = "lblCodeKalaGimatType";
             this.lblCodeKalaGimatType.NameField = "";

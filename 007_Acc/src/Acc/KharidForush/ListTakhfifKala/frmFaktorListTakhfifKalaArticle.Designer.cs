@@ -83,7 +83,7 @@ namespace Acc.KharidForush.ListTakhfifKala
             // 
             // lblCountAshar
             // 
-            this.lblCountAshar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCountAshar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountAshar.Location = new System.Drawing.Point(74, 85);
             this.lblCountAshar.Name = "lblCountAshar";
             this.lblCountAshar.NameField = "";
@@ -112,7 +112,7 @@ namespace Acc.KharidForush.ListTakhfifKala
             // 
             this.txtSharhHead.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharhHead.ButtonShowHide = null;
-            this.txtSharhHead.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSharhHead.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhHead.HistoryString = null;
             this.txtSharhHead.HistoryType = CL.General.HistoyType.None;
             this.txtSharhHead.InsertVirgol = false;
@@ -141,7 +141,7 @@ namespace Acc.KharidForush.ListTakhfifKala
             // txtNum1
             // 
             this.txtNum1.ButtonShowHide = null;
-            this.txtNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNum1.Enabled = false;
             this.txtNum1.HistoryString = null;
             this.txtNum1.HistoryType = CL.General.HistoyType.None;

@@ -151,8 +151,8 @@ namespace Acc.KharidForush.PardakhtType
             // 
             this.cmbPardakhTypeNew.ButtonShowHide = null;
             this.cmbPardakhTypeNew.Control1ShowHide = null;
-            this.cmbPardakhTypeNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Short_table_pyGadavel;
-            this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Short_tblFaktorKhaledBaBR;
+            this.cmbPardakhTypeNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbPardakhTypeNew.HistoryString = null;
             this.cmbPardakhTypeNew.HistoryType = CL.General.HistoyType.Non;
             this.cmbPardakhTypeNew.LabelText = "نحوه پرداخت :";

@@ -111,7 +111,7 @@ namespace Acc.KharidForush.Report
             // 
             this.lblFileListKarkard.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileListKarkard.AutoSize = true;
-            this.lblFileListKarkard.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileListKarkard.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileListKarkard.Location = new System.Drawing.Point(564, 7);
             this.lblFileListKarkard.Name = "lblFileListKarkard";
             this.lblFileListKarkard.NameField = "";

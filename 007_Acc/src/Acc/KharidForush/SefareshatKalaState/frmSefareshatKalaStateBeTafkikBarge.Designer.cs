@@ -557,7 +557,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             // 
             // lblSefareshatKalaStateByResidFilter
             // 
-            this.lblSefareshatKalaStateByResidFilter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSefareshatKalaStateByResidFilter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSefareshatKalaStateByResidFilter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblSefareshatKalaStateByResidFilter.Location = new System.Drawing.Point(962, 0);
             this.lblSefareshatKalaStateByResidFilter.Name = "lblSefareshatKalaStateByResidFilter";
@@ -570,7 +570,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             // 
             // lblSefareshatKalaStateByHavaleFilter
             // 
-            this.lblSefareshatKalaStateByHavaleFilter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSefareshatKalaStateByHavaleFilter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSefareshatKalaStateByHavaleFilter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblSefareshatKalaStateByHavaleFilter.Location = new System.Drawing.Point(962, 28);
             this.lblSefareshatKalaStateByHavaleFilter.Name = "lblSefareshatKalaStateByHavaleFilter";
@@ -652,7 +652,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             // 
             // lblSefareshatKalaStateByKharidFilter
             // 
-            this.lblSefareshatKalaStateByKharidFilter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSefareshatKalaStateByKharidFilter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSefareshatKalaStateByKharidFilter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblSefareshatKalaStateByKharidFilter.Location = new System.Drawing.Point(470, 0);
             this.lblSefareshatKalaStateByKharidFilter.Name = "lblSefareshatKalaStateByKharidFilter";
@@ -713,7 +713,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             // 
             // lblSefareshatKalaStateByForushFilter
             // 
-            this.lblSefareshatKalaStateByForushFilter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSefareshatKalaStateByForushFilter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSefareshatKalaStateByForushFilter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblSefareshatKalaStateByForushFilter.Location = new System.Drawing.Point(470, 28);
             this.lblSefareshatKalaStateByForushFilter.Name = "lblSefareshatKalaStateByForushFilter";
@@ -726,7 +726,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             // 
             // lblInfo
             // 
-            this.lblInfo.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInfo.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblInfo.ForeColor = System.Drawing.Color.Red;
             this.lblInfo.Location = new System.Drawing.Point(3, 0);

@@ -67,7 +67,7 @@ namespace Acc.Offical.CRM
             this.txtSharh2Parametr.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh2Parametr.ButtonShowHide = null;
-            this.txtSharh2Parametr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.txtSharh2Parametr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh2Parametr.HistoryString = null;
             this.txtSharh2Parametr.HistoryType = CL.General.HistoyType.None;
             this.txtSharh2Parametr.InsertVirgol = true;
@@ -96,7 +96,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtMablagParametr2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr2.ButtonShowHide = null;
-            this.txtMablagParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.txtMablagParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr2.HistoryString = null;
             this.txtMablagParametr2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr2.InsertVirgol = true;
@@ -126,7 +126,7 @@ namespace Acc.Offical.CRM
             this.txtSharh1Parametr.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh1Parametr.ButtonShowHide = null;
-            this.txtSharh1Parametr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.txtSharh1Parametr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh1Parametr.HistoryString = null;
             this.txtSharh1Parametr.HistoryType = CL.General.HistoyType.None;
             this.txtSharh1Parametr.InsertVirgol = true;
@@ -155,7 +155,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtMablagParametr1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1.ButtonShowHide = null;
-            this.txtMablagParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.txtMablagParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1.HistoryString = null;
             this.txtMablagParametr1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1.InsertVirgol = true;
@@ -200,7 +200,7 @@ namespace Acc.Offical.CRM
             this.txtDateEnd.CheckDateOnEmptyNoEror = false;
             this.txtDateEnd.CheckDateOnEnterKey = true;
             this.txtDateEnd.CheckDoreMali = false;
-            this.txtDateEnd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.English;
+            this.txtDateEnd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateEnd.HistoryString = null;
             this.txtDateEnd.HistoryType = CL.General.HistoyType.None;
             this.txtDateEnd.LabelText = "زمان پایان :";
@@ -237,7 +237,7 @@ namespace Acc.Offical.CRM
             this.txtDateStart.CheckDateOnEmptyNoEror = false;
             this.txtDateStart.CheckDateOnEnterKey = true;
             this.txtDateStart.CheckDoreMali = false;
-            this.txtDateStart.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.English;
+            this.txtDateStart.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStart.HistoryString = null;
             this.txtDateStart.HistoryType = CL.General.HistoyType.None;
             this.txtDateStart.LabelText = "زمان شروع :";

@@ -60,8 +60,8 @@ namespace Acc.Offical.CRM
             // cmbFK_tbl_GadavelFilter2
             // 
             this.cmbFK_tbl_GadavelFilter2.Control1ShowHide = null;
-            this.cmbFK_tbl_GadavelFilter2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Official_DataBase;
-            this.cmbFK_tbl_GadavelFilter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Official_DataBase;
+            this.cmbFK_tbl_GadavelFilter2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_GadavelFilter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_GadavelFilter2.LabelText = "فیلتر 2 :";
             this.cmbFK_tbl_GadavelFilter2.Location = new System.Drawing.Point(11, 235);
             this.cmbFK_tbl_GadavelFilter2.Name = "cmbFK_tbl_GadavelFilter2";
@@ -76,8 +76,8 @@ namespace Acc.Offical.CRM
             // cmbFK_tbl_GadavelFilter1
             // 
             this.cmbFK_tbl_GadavelFilter1.Control1ShowHide = null;
-            this.cmbFK_tbl_GadavelFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Official_DataBase;
-            this.cmbFK_tbl_GadavelFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Official_DataBase;
+            this.cmbFK_tbl_GadavelFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_GadavelFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_GadavelFilter1.LabelText = "فیلتر 1 :";
             this.cmbFK_tbl_GadavelFilter1.Location = new System.Drawing.Point(307, 235);
             this.cmbFK_tbl_GadavelFilter1.Name = "cmbFK_tbl_GadavelFilter1";
@@ -154,7 +154,7 @@ namespace Acc.Offical.CRM
             this.txtDateEnd.CheckDateOnEmptyNoEror = false;
             this.txtDateEnd.CheckDateOnEnterKey = true;
             this.txtDateEnd.CheckDoreMali = false;
-            this.txtDateEnd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pay_DataBase;
+            this.txtDateEnd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateEnd.HistoryString = null;
             this.txtDateEnd.HistoryType = CL.General.HistoyType.None;
             this.txtDateEnd.LabelText = "زمان پایان :";
@@ -192,7 +192,7 @@ namespace Acc.Offical.CRM
             this.txtDateStart.CheckDateOnEmptyNoEror = false;
             this.txtDateStart.CheckDateOnEnterKey = true;
             this.txtDateStart.CheckDoreMali = false;
-            this.txtDateStart.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pay_DataBase;
+            this.txtDateStart.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStart.HistoryString = null;
             this.txtDateStart.HistoryType = CL.General.HistoyType.None;
             this.txtDateStart.LabelText = "زمان شروع :";
@@ -238,7 +238,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblCommentAppointment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCommentAppointment.AutoSize = true;
-            this.lblCommentAppointment.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pay_DataBase;
+            this.lblCommentAppointment.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCommentAppointment.Location = new System.Drawing.Point(487, 143);
             this.lblCommentAppointment.Name = "lblCommentAppointment";
             this.lblCommentAppointment.NameField = "";
@@ -272,7 +272,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblTitleAppointment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTitleAppointment.AutoSize = true;
-            this.lblTitleAppointment.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pay_DataBase;
+            this.lblTitleAppointment.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTitleAppointment.Location = new System.Drawing.Point(487, 117);
             this.lblTitleAppointment.Name = "lblTitleAppointment";
             this.lblTitleAppointment.NameField = "";

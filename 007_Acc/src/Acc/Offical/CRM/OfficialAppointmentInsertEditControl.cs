@@ -325,11 +325,11 @@ namespace Acc.Offical.CRM
             {
                 var gadavelWork = new BLL.Pay.pyGadavelComponent();
 
-                gadavelWork.LoadGadavelFromSerial(_ReturnOfficialAppointment.FK_tbl_GadavelFilter2, CL.General.GadavelControlDataBase.Official_DataBase);
+                gadavelWork.LoadGadavelFromSerial(_ReturnOfficialAppointment.FK_tbl_GadavelFilter2, CL.General.GadavelControlDataBase.DataBaseSalMali);
                 if (_ReturnOfficialAppointment.FK_tbl_GadavelFilter2.SharhGadavel != "")
                 {
 
-                    return BLL.Pay.pyNamingComponent.ReturnNameField("ApointmentFilter2", "فیلتر 2 :", CL.General.NamingControlDataBase.Official_DataBase) + " " + _ReturnOfficialAppointment.FK_tbl_GadavelFilter2.SharhGadavel;
+                    return BLL.Pay.pyNamingComponent.ReturnNameField("ApointmentFilter2", "فیلتر 2 :", CL.General.NamingControlDataBase.DataBaseSalMali) + " " + _ReturnOfficialAppointment.FK_tbl_GadavelFilter2.SharhGadavel;
                 }
 
             }
@@ -349,10 +349,10 @@ namespace Acc.Offical.CRM
 
                 // The load fills the appointment's own filter object, and SharhGadavel is read
                 // from it right after.
-                gadavelWork.LoadGadavelFromSerial(_ReturnOfficialAppointment.FK_tbl_GadavelFilter1, CL.General.GadavelControlDataBase.Official_DataBase);
+                gadavelWork.LoadGadavelFromSerial(_ReturnOfficialAppointment.FK_tbl_GadavelFilter1, CL.General.GadavelControlDataBase.DataBaseSalMali);
                 if (_ReturnOfficialAppointment.FK_tbl_GadavelFilter1.SharhGadavel != "")
                 {
-                    return BLL.Pay.pyNamingComponent.ReturnNameField("ApointmentFilter1", "فیلتر 1 :", CL.General.NamingControlDataBase.Official_DataBase) + " " + _ReturnOfficialAppointment.FK_tbl_GadavelFilter1.SharhGadavel;
+                    return BLL.Pay.pyNamingComponent.ReturnNameField("ApointmentFilter1", "فیلتر 1 :", CL.General.NamingControlDataBase.DataBaseSalMali) + " " + _ReturnOfficialAppointment.FK_tbl_GadavelFilter1.SharhGadavel;
                 }
 
             }

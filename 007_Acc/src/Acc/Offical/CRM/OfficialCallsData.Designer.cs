@@ -178,7 +178,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblCallTime.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCallTime.AutoSize = true;
-            this.lblCallTime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Alias;
+            this.lblCallTime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCallTime.Location = new System.Drawing.Point(254, 21);
             this.lblCallTime.Name = "lblCallTime";
             this.lblCallTime.NameField = "";
@@ -217,7 +217,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblExternalLineNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblExternalLineNumber.AutoSize = true;
-            this.lblExternalLineNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Alias;
+            this.lblExternalLineNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblExternalLineNumber.Location = new System.Drawing.Point(50, 21);
             this.lblExternalLineNumber.Name = "lblExternalLineNumber";
             this.lblExternalLineNumber.NameField = "";
@@ -256,7 +256,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblInternalLineNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblInternalLineNumber.AutoSize = true;
-            this.lblInternalLineNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Alias;
+            this.lblInternalLineNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInternalLineNumber.Location = new System.Drawing.Point(50, 50);
             this.lblInternalLineNumber.Name = "lblInternalLineNumber";
             this.lblInternalLineNumber.NameField = "";
@@ -269,7 +269,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblCallType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCallType.AutoSize = true;
-            this.lblCallType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Alias;
+            this.lblCallType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCallType.Location = new System.Drawing.Point(509, 50);
             this.lblCallType.Name = "lblCallType";
             this.lblCallType.NameField = "";
@@ -379,7 +379,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblResultsCall.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblResultsCall.AutoSize = true;
-            this.lblResultsCall.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Alias;
+            this.lblResultsCall.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblResultsCall.Location = new System.Drawing.Point(509, 187);
             this.lblResultsCall.Name = "lblResultsCall";
             this.lblResultsCall.NameField = "";
@@ -421,7 +421,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblTitleCall.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTitleCall.AutoSize = true;
-            this.lblTitleCall.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Alias;
+            this.lblTitleCall.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTitleCall.Location = new System.Drawing.Point(509, 108);
             this.lblTitleCall.Name = "lblTitleCall";
             this.lblTitleCall.NameField = "";
@@ -437,7 +437,7 @@ namespace Acc.Offical.CRM
             this.txtDateCall.CheckDateOnEmptyNoEror = false;
             this.txtDateCall.CheckDateOnEnterKey = true;
             this.txtDateCall.CheckDoreMali = false;
-            this.txtDateCall.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Alias;
+            this.txtDateCall.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateCall.HistoryString = null;
             this.txtDateCall.HistoryType = CL.General.HistoyType.None;
             this.txtDateCall.LabelText = "زمان تماس :";

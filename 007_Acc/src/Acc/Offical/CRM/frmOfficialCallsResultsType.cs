@@ -300,7 +300,7 @@ namespace Acc.Offical.CRM
             // labelAmin5
             // 
             this.labelAmin5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.String;
+            this.labelAmin5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin5.Location = new System.Drawing.Point(324, 109);
             this.labelAmin5.Name = "labelAmin5";
             this.labelAmin5.NameField = "";
@@ -336,7 +336,7 @@ namespace Acc.Offical.CRM
             // 
             this.labelAmin4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin4.AutoSize = true;
-            this.labelAmin4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.String;
+            this.labelAmin4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin4.Location = new System.Drawing.Point(324, 49);
             this.labelAmin4.Name = "labelAmin4";
             this.labelAmin4.NameField = "";
@@ -349,7 +349,7 @@ namespace Acc.Offical.CRM
             // 
             this.labelAmin3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin3.AutoSize = true;
-            this.labelAmin3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.String;
+            this.labelAmin3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin3.Location = new System.Drawing.Point(324, 22);
             this.labelAmin3.Name = "labelAmin3";
             this.labelAmin3.NameField = "";
@@ -421,7 +421,7 @@ namespace Acc.Offical.CRM
             // 
             this.labelAmin2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin2.AutoSize = true;
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.String;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.Location = new System.Drawing.Point(330, 49);
             this.labelAmin2.Name = "labelAmin2";
             this.labelAmin2.NameField = "";
@@ -461,7 +461,7 @@ namespace Acc.Offical.CRM
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.String;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(330, 24);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";

@@ -146,7 +146,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtDateTimeSMS.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateTimeSMS.ButtonShowHide = null;
-            this.txtDateTimeSMS.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateTimeSMS.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateTimeSMS.HistoryString = "";
             this.txtDateTimeSMS.HistoryType = CL.General.HistoyType.None;
             this.txtDateTimeSMS.InsertVirgol = false;
@@ -192,7 +192,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblCountSms.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCountSms.AutoSize = true;
-            this.lblCountSms.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCountSms.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountSms.ForeColor = System.Drawing.Color.Red;
             this.lblCountSms.Location = new System.Drawing.Point(288, 165);
             this.lblCountSms.Name = "lblCountSms";
@@ -227,7 +227,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblLenSMS.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblLenSMS.AutoSize = true;
-            this.lblLenSMS.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblLenSMS.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblLenSMS.ForeColor = System.Drawing.Color.Red;
             this.lblLenSMS.Location = new System.Drawing.Point(485, 165);
             this.lblLenSMS.Name = "lblLenSMS";
@@ -263,7 +263,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblSmsText.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSmsText.AutoSize = true;
-            this.lblSmsText.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSmsText.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSmsText.ForeColor = System.Drawing.Color.Blue;
             this.lblSmsText.Location = new System.Drawing.Point(549, 61);
             this.lblSmsText.Name = "lblSmsText";

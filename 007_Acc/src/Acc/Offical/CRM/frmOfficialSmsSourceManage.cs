@@ -254,7 +254,7 @@ namespace Acc.Offical.CRM
             this.txtCodeSMSSourceManage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeSMSSourceManage.ButtonShowHide = null;
             this.txtCodeSMSSourceManage.Control1ShowHide = null;
-            this.txtCodeSMSSourceManage.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeSMSSourceManage.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeSMSSourceManage.HistoryString = null;
             this.txtCodeSMSSourceManage.HistoryType = CL.General.HistoyType.None;
             this.txtCodeSMSSourceManage.InsertVirgol = false;
@@ -289,7 +289,7 @@ namespace Acc.Offical.CRM
             this.txtNameSMSSourceManage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameSMSSourceManage.ButtonShowHide = null;
             this.txtNameSMSSourceManage.Control1ShowHide = null;
-            this.txtNameSMSSourceManage.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNameSMSSourceManage.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameSMSSourceManage.HistoryString = "PayNameKargah";
             this.txtNameSMSSourceManage.HistoryType = CL.General.HistoyType.History;
             this.txtNameSMSSourceManage.InsertVirgol = false;
@@ -425,7 +425,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblCompanyServiceSourceType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCompanyServiceSourceType.AutoSize = true;
-            this.lblCompanyServiceSourceType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCompanyServiceSourceType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCompanyServiceSourceType.Location = new System.Drawing.Point(309, 21);
             this.lblCompanyServiceSourceType.Name = "lblCompanyServiceSourceType";
             this.lblCompanyServiceSourceType.NameField = "";
@@ -463,7 +463,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblLineNumberSourceManage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblLineNumberSourceManage.AutoSize = true;
-            this.lblLineNumberSourceManage.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblLineNumberSourceManage.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblLineNumberSourceManage.Location = new System.Drawing.Point(309, 100);
             this.lblLineNumberSourceManage.Name = "lblLineNumberSourceManage";
             this.lblLineNumberSourceManage.NameField = "";
@@ -500,7 +500,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblPasswordSourceManage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPasswordSourceManage.AutoSize = true;
-            this.lblPasswordSourceManage.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPasswordSourceManage.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPasswordSourceManage.Location = new System.Drawing.Point(309, 74);
             this.lblPasswordSourceManage.Name = "lblPasswordSourceManage";
             this.lblPasswordSourceManage.NameField = "";
@@ -538,7 +538,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblUserNameSourceManage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblUserNameSourceManage.AutoSize = true;
-            this.lblUserNameSourceManage.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblUserNameSourceManage.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblUserNameSourceManage.Location = new System.Drawing.Point(309, 48);
             this.lblUserNameSourceManage.Name = "lblUserNameSourceManage";
             this.lblUserNameSourceManage.NameField = "";

@@ -490,7 +490,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblTimeCreatePotentialCustomer.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTimeCreatePotentialCustomer.AutoSize = true;
-            this.lblTimeCreatePotentialCustomer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NON;
+            this.lblTimeCreatePotentialCustomer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTimeCreatePotentialCustomer.ForeColor = System.Drawing.Color.Blue;
             this.lblTimeCreatePotentialCustomer.Location = new System.Drawing.Point(591, 17);
             this.lblTimeCreatePotentialCustomer.Name = "lblTimeCreatePotentialCustomer";
@@ -504,7 +504,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblFK_tbl_OfficialPersonelCreator.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFK_tbl_OfficialPersonelCreator.AutoSize = true;
-            this.lblFK_tbl_OfficialPersonelCreator.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NON;
+            this.lblFK_tbl_OfficialPersonelCreator.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFK_tbl_OfficialPersonelCreator.ForeColor = System.Drawing.Color.Blue;
             this.lblFK_tbl_OfficialPersonelCreator.Location = new System.Drawing.Point(823, 17);
             this.lblFK_tbl_OfficialPersonelCreator.Name = "lblFK_tbl_OfficialPersonelCreator";

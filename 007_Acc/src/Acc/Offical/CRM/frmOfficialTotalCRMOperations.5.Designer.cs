@@ -288,7 +288,7 @@ namespace Acc.Offical.CRM
             // lblSalMali
             // 
             this.lblSalMali.AutoSize = true;
-            this.lblSalMali.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.No;
+            this.lblSalMali.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSalMali.ForeColor = System.Drawing.Color.Blue;
             this.lblSalMali.Location = new System.Drawing.Point(83, 11);
             this.lblSalMali.Name = "lblSalMali";

@@ -57,7 +57,7 @@ namespace Acc.Offical.Control
             // 
             this.lblSecretariats.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSecretariats.AutoSize = true;
-            this.lblSecretariats.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.General;
+            this.lblSecretariats.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSecretariats.Location = new System.Drawing.Point(146, 3);
             this.lblSecretariats.Name = "lblSecretariats";
             this.lblSecretariats.NameField = "";

@@ -2264,7 +2264,7 @@ namespace Acc.Offical.Control
             // 
             this.lblNamePersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNamePersonel.AutoSize = true;
-            this.lblNamePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ControlText;
+            this.lblNamePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNamePersonel.ForeColor = System.Drawing.Color.DarkRed;
             this.lblNamePersonel.Location = new System.Drawing.Point(357, 7);
             this.lblNamePersonel.Name = "lblNamePersonel";

@@ -542,7 +542,7 @@ namespace Acc.Offical.Control
             // 
             this.lblPriority.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPriority.AutoSize = true;
-            this.lblPriority.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CL;
+            this.lblPriority.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPriority.ForeColor = System.Drawing.Color.Navy;
             this.lblPriority.Location = new System.Drawing.Point(746, 50);
             this.lblPriority.Name = "lblPriority";
@@ -621,7 +621,7 @@ namespace Acc.Offical.Control
             this.txtDateExpire.CheckDateOnEmptyNoEror = false;
             this.txtDateExpire.CheckDateOnEnterKey = true;
             this.txtDateExpire.CheckDoreMali = false;
-            this.txtDateExpire.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CL;
+            this.txtDateExpire.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateExpire.ForeColor = System.Drawing.Color.Navy;
             this.txtDateExpire.HistoryString = null;
             this.txtDateExpire.HistoryType = CL.General.HistoyType.Non;
@@ -643,7 +643,7 @@ namespace Acc.Offical.Control
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CL;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.ForeColor = System.Drawing.Color.Navy;
             this.labelAmin1.Location = new System.Drawing.Point(934, 20);
             this.labelAmin1.Name = "labelAmin1";

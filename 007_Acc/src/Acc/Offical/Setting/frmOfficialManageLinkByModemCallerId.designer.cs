@@ -127,7 +127,7 @@ namespace Acc.Offical.Setting
             // lblBaudRate
             // 
             this.lblBaudRate.AutoSize = true;
-            this.lblBaudRate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Normal;
+            this.lblBaudRate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBaudRate.Location = new System.Drawing.Point(19, 59);
             this.lblBaudRate.Name = "lblBaudRate";
             this.lblBaudRate.NameField = "";
@@ -140,7 +140,7 @@ namespace Acc.Offical.Setting
             // lblDataBits
             // 
             this.lblDataBits.AutoSize = true;
-            this.lblDataBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Normal;
+            this.lblDataBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDataBits.Location = new System.Drawing.Point(27, 85);
             this.lblDataBits.Name = "lblDataBits";
             this.lblDataBits.NameField = "";
@@ -153,7 +153,7 @@ namespace Acc.Offical.Setting
             // lblStopBits
             // 
             this.lblStopBits.AutoSize = true;
-            this.lblStopBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Normal;
+            this.lblStopBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblStopBits.Location = new System.Drawing.Point(28, 163);
             this.lblStopBits.Name = "lblStopBits";
             this.lblStopBits.NameField = "";
@@ -166,7 +166,7 @@ namespace Acc.Offical.Setting
             // lblParity
             // 
             this.lblParity.AutoSize = true;
-            this.lblParity.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Normal;
+            this.lblParity.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblParity.Location = new System.Drawing.Point(41, 111);
             this.lblParity.Name = "lblParity";
             this.lblParity.NameField = "";
@@ -179,7 +179,7 @@ namespace Acc.Offical.Setting
             // lblPortName
             // 
             this.lblPortName.AutoSize = true;
-            this.lblPortName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Normal;
+            this.lblPortName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPortName.Location = new System.Drawing.Point(20, 137);
             this.lblPortName.Name = "lblPortName";
             this.lblPortName.NameField = "";
@@ -422,7 +422,7 @@ namespace Acc.Offical.Setting
             // lblCommand2
             // 
             this.lblCommand2.AutoSize = true;
-            this.lblCommand2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Normal;
+            this.lblCommand2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCommand2.Location = new System.Drawing.Point(11, 216);
             this.lblCommand2.Name = "lblCommand2";
             this.lblCommand2.NameField = "";
@@ -483,7 +483,7 @@ namespace Acc.Offical.Setting
             // lblCommand1
             // 
             this.lblCommand1.AutoSize = true;
-            this.lblCommand1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Normal;
+            this.lblCommand1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCommand1.Location = new System.Drawing.Point(11, 190);
             this.lblCommand1.Name = "lblCommand1";
             this.lblCommand1.NameField = "";
@@ -559,7 +559,7 @@ namespace Acc.Offical.Setting
             // lblCodeKarbar
             // 
             this.lblCodeKarbar.AutoSize = true;
-            this.lblCodeKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Normal;
+            this.lblCodeKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKarbar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblCodeKarbar.Location = new System.Drawing.Point(282, 0);
             this.lblCodeKarbar.Name = "lblCodeKarbar";
@@ -603,7 +603,7 @@ namespace Acc.Offical.Setting
             // 
             // lblNameKarbar
             // 
-            this.lblNameKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Normal;
+            this.lblNameKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKarbar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblNameKarbar.Location = new System.Drawing.Point(282, 0);
             this.lblNameKarbar.Name = "lblNameKarbar";

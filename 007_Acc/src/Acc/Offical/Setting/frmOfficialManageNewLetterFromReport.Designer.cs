@@ -80,7 +80,7 @@ namespace Acc.Offical.Setting
             // 
             this.lblFormType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFormType.AutoSize = true;
-            this.lblFormType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFormType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFormType.Location = new System.Drawing.Point(370, 20);
             this.lblFormType.Name = "lblFormType";
             this.lblFormType.NameField = "";
@@ -201,7 +201,7 @@ namespace Acc.Offical.Setting
             // 
             this.lblReciverLetterFromFormCodeType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblReciverLetterFromFormCodeType.AutoSize = true;
-            this.lblReciverLetterFromFormCodeType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblReciverLetterFromFormCodeType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblReciverLetterFromFormCodeType.Location = new System.Drawing.Point(511, 103);
             this.lblReciverLetterFromFormCodeType.Name = "lblReciverLetterFromFormCodeType";
             this.lblReciverLetterFromFormCodeType.NameField = "";
@@ -260,7 +260,7 @@ namespace Acc.Offical.Setting
             this.txtSubjectLetter.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSubjectLetter.ButtonShowHide = null;
-            this.txtSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSubjectLetter.HistoryString = "OfficalSubjectLetter";
             this.txtSubjectLetter.HistoryType = CL.General.HistoyType.HistoryString;
             this.txtSubjectLetter.InsertVirgol = false;
@@ -326,7 +326,7 @@ namespace Acc.Offical.Setting
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(561, 20);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";

@@ -61,7 +61,7 @@ namespace Acc.Offical.Setting
             // 
             this.lblFormType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFormType.AutoSize = true;
-            this.lblFormType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFormType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFormType.Location = new System.Drawing.Point(266, 20);
             this.lblFormType.Name = "lblFormType";
             this.lblFormType.NameField = "";
@@ -110,7 +110,7 @@ namespace Acc.Offical.Setting
             // 
             this.lblPriorityEvent.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPriorityEvent.AutoSize = true;
-            this.lblPriorityEvent.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPriorityEvent.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPriorityEvent.Location = new System.Drawing.Point(221, 90);
             this.lblPriorityEvent.Name = "lblPriorityEvent";
             this.lblPriorityEvent.NameField = "";
@@ -123,8 +123,8 @@ namespace Acc.Offical.Setting
             // 
             this.cmbDirectionNotes.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbDirectionNotes.Control1ShowHide = null;
-            this.cmbDirectionNotes.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Pay;
-            this.cmbDirectionNotes.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pay;
+            this.cmbDirectionNotes.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbDirectionNotes.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbDirectionNotes.LabelText = "نوع یادداشت :";
             this.cmbDirectionNotes.Location = new System.Drawing.Point(18, 51);
             this.cmbDirectionNotes.Name = "cmbDirectionNotes";
@@ -140,8 +140,8 @@ namespace Acc.Offical.Setting
             // 
             this.cmbTypeNotes.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbTypeNotes.Control1ShowHide = null;
-            this.cmbTypeNotes.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Pay;
-            this.cmbTypeNotes.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pay;
+            this.cmbTypeNotes.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTypeNotes.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTypeNotes.LabelText = "موضوع یادداشت :";
             this.cmbTypeNotes.Location = new System.Drawing.Point(18, 19);
             this.cmbTypeNotes.Name = "cmbTypeNotes";

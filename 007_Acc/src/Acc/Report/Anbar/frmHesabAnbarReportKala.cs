@@ -1092,7 +1092,7 @@ namespace Acc.Report.Anbar
             // 
             this.lblTafkikReport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTafkikReport.AutoSize = true;
-            this.lblTafkikReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.ActiveLabelCode;
+            this.lblTafkikReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTafkikReport.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTafkikReport.Location = new System.Drawing.Point(202, 12);
             this.lblTafkikReport.Name = "lblTafkikReport";

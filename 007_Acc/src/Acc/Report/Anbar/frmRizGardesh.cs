@@ -437,7 +437,7 @@ namespace Acc.Report.Anbar
             // lblNameKala
             // 
             this.lblNameKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FromClass;
+            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKala.ForeColor = System.Drawing.Color.Blue;
             this.lblNameKala.Location = new System.Drawing.Point(19, 26);
             this.lblNameKala.Name = "lblNameKala";
@@ -509,7 +509,7 @@ namespace Acc.Report.Anbar
             // 
             this.lblCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKala.AutoSize = true;
-            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FromClass;
+            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKala.Location = new System.Drawing.Point(406, 26);
             this.lblCodeKala.Name = "lblCodeKala";
             this.lblCodeKala.NameField = "";
@@ -957,7 +957,7 @@ namespace Acc.Report.Anbar
             // 
             this.lblTafkikReport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTafkikReport.AutoSize = true;
-            this.lblTafkikReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FromClass;
+            this.lblTafkikReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTafkikReport.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTafkikReport.Location = new System.Drawing.Point(202, 11);
             this.lblTafkikReport.Name = "lblTafkikReport";

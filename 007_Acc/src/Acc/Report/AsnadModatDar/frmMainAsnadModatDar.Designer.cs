@@ -207,7 +207,7 @@ namespace Acc.Report.AsnadModatDar
             // 
             this.lblTaShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTaShAtf.AutoSize = true;
-            this.lblTaShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaShAtf.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaShAtf.Location = new System.Drawing.Point(160, 42);
             this.lblTaShAtf.Name = "lblTaShAtf";
@@ -240,7 +240,7 @@ namespace Acc.Report.AsnadModatDar
             // 
             this.lblTaDateAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTaDateAtf.AutoSize = true;
-            this.lblTaDateAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaDateAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaDateAtf.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaDateAtf.Location = new System.Drawing.Point(160, 16);
             this.lblTaDateAtf.Name = "lblTaDateAtf";
@@ -273,7 +273,7 @@ namespace Acc.Report.AsnadModatDar
             // 
             this.lblAzDateAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzDateAtf.AutoSize = true;
-            this.lblAzDateAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzDateAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzDateAtf.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzDateAtf.Location = new System.Drawing.Point(390, 16);
             this.lblAzDateAtf.Name = "lblAzDateAtf";
@@ -313,7 +313,7 @@ namespace Acc.Report.AsnadModatDar
             // 
             this.lblAzShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzShAtf.AutoSize = true;
-            this.lblAzShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzShAtf.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzShAtf.Location = new System.Drawing.Point(390, 42);
             this.lblAzShAtf.Name = "lblAzShAtf";
@@ -421,7 +421,7 @@ namespace Acc.Report.AsnadModatDar
             // 
             this.lblAzCodeHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzCodeHesab.AutoSize = true;
-            this.lblAzCodeHesab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzCodeHesab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzCodeHesab.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzCodeHesab.Location = new System.Drawing.Point(403, 19);
             this.lblAzCodeHesab.Name = "lblAzCodeHesab";
@@ -610,7 +610,7 @@ namespace Acc.Report.AsnadModatDar
             // 
             this.lblNoeControl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNoeControl.AutoSize = true;
-            this.lblNoeControl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNoeControl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNoeControl.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNoeControl.Location = new System.Drawing.Point(421, 47);
             this.lblNoeControl.Name = "lblNoeControl";
@@ -685,7 +685,7 @@ namespace Acc.Report.AsnadModatDar
             // 
             this.lblNoeVosol.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNoeVosol.AutoSize = true;
-            this.lblNoeVosol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNoeVosol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNoeVosol.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNoeVosol.Location = new System.Drawing.Point(420, 17);
             this.lblNoeVosol.Name = "lblNoeVosol";
@@ -718,7 +718,7 @@ namespace Acc.Report.AsnadModatDar
             // 
             this.lblTafkikType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTafkikType.AutoSize = true;
-            this.lblTafkikType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTafkikType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTafkikType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTafkikType.Location = new System.Drawing.Point(157, 14);
             this.lblTafkikType.Name = "lblTafkikType";
@@ -787,7 +787,7 @@ namespace Acc.Report.AsnadModatDar
             // 
             this.lblReportType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblReportType.AutoSize = true;
-            this.lblReportType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblReportType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblReportType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblReportType.Location = new System.Drawing.Point(155, 17);
             this.lblReportType.Name = "lblReportType";

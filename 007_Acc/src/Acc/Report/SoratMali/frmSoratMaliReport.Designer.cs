@@ -314,7 +314,7 @@ namespace Acc.Report.SoratMali
             // 
             this.lblJamType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblJamType.AutoSize = true;
-            this.lblJamType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblJamType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblJamType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblJamType.Location = new System.Drawing.Point(205, 221);
             this.lblJamType.Name = "lblJamType";
@@ -328,7 +328,7 @@ namespace Acc.Report.SoratMali
             // 
             this.lblFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileName.AutoSize = true;
-            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblFileName.Location = new System.Drawing.Point(190, 48);
             this.lblFileName.Name = "lblFileName";
@@ -384,7 +384,7 @@ namespace Acc.Report.SoratMali
             // 
             this.lblReportType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblReportType.AutoSize = true;
-            this.lblReportType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblReportType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblReportType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblReportType.Location = new System.Drawing.Point(206, 19);
             this.lblReportType.Name = "lblReportType";

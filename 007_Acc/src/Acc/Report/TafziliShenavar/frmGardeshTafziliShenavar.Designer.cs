@@ -100,7 +100,7 @@ namespace Acc.Report.TafziliShenavar
             // 
             this.lblFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileName.AutoSize = true;
-            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Report;
+            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblFileName.Location = new System.Drawing.Point(146, 14);
             this.lblFileName.Name = "lblFileName";
@@ -790,7 +790,7 @@ namespace Acc.Report.TafziliShenavar
             // 
             this.lblNoeControl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNoeControl.AutoSize = true;
-            this.lblNoeControl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Report;
+            this.lblNoeControl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNoeControl.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNoeControl.Location = new System.Drawing.Point(419, 321);
             this.lblNoeControl.Name = "lblNoeControl";

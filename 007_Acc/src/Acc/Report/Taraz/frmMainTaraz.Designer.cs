@@ -116,7 +116,7 @@ namespace Acc.Report.Taraz
             // 
             this.lblArzType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblArzType.AutoSize = true;
-            this.lblArzType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblArzType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblArzType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblArzType.Location = new System.Drawing.Point(396, 391);
             this.lblArzType.Name = "lblArzType";
@@ -336,7 +336,7 @@ namespace Acc.Report.Taraz
             // 
             this.lblSathTaraz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSathTaraz.AutoSize = true;
-            this.lblSathTaraz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSathTaraz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSathTaraz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSathTaraz.Location = new System.Drawing.Point(160, 61);
             this.lblSathTaraz.Name = "lblSathTaraz";
@@ -375,7 +375,7 @@ namespace Acc.Report.Taraz
             // 
             this.lblTypeTaraz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTypeTaraz.AutoSize = true;
-            this.lblTypeTaraz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTypeTaraz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTypeTaraz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTypeTaraz.Location = new System.Drawing.Point(160, 25);
             this.lblTypeTaraz.Name = "lblTypeTaraz";
@@ -468,7 +468,7 @@ namespace Acc.Report.Taraz
             // 
             this.lblJamType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblJamType.AutoSize = true;
-            this.lblJamType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblJamType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblJamType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblJamType.Location = new System.Drawing.Point(145, 269);
             this.lblJamType.Name = "lblJamType";
@@ -554,7 +554,7 @@ namespace Acc.Report.Taraz
             // 
             this.lblTarazClmn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTarazClmn.AutoSize = true;
-            this.lblTarazClmn.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTarazClmn.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTarazClmn.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTarazClmn.Location = new System.Drawing.Point(180, 16);
             this.lblTarazClmn.Name = "lblTarazClmn";

@@ -110,7 +110,7 @@ namespace GeneralFRM.FennotroControl.Offical
             // 
             this.lblPriority.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPriority.AutoSize = true;
-            this.lblPriority.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPriority.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPriority.Location = new System.Drawing.Point(356, 52);
             this.lblPriority.Name = "lblPriority";
             this.lblPriority.NameField = "";
@@ -147,7 +147,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.txtDateExpire.CheckDateOnEmptyNoEror = false;
             this.txtDateExpire.CheckDateOnEnterKey = true;
             this.txtDateExpire.CheckDoreMali = false;
-            this.txtDateExpire.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateExpire.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateExpire.HistoryString = null;
             this.txtDateExpire.HistoryType = CL.General.HistoyType.None;
             this.txtDateExpire.LabelText = "مهلت پاسخگویی :";
@@ -168,7 +168,7 @@ namespace GeneralFRM.FennotroControl.Offical
             // 
             this.txtTitleLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTitleLetter.ButtonShowHide = null;
-            this.txtTitleLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTitleLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTitleLetter.HistoryString = "PayName";
             this.txtTitleLetter.HistoryType = CL.General.HistoyType.Text;
             this.txtTitleLetter.InsertVirgol = false;
@@ -210,7 +210,7 @@ namespace GeneralFRM.FennotroControl.Offical
             // 
             this.txtDateReply.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateReply.ButtonShowHide = null;
-            this.txtDateReply.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateReply.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateReply.HistoryString = "PayNameKargah";
             this.txtDateReply.HistoryType = CL.General.HistoyType.Text;
             this.txtDateReply.InsertVirgol = false;
@@ -240,7 +240,7 @@ namespace GeneralFRM.FennotroControl.Offical
             // 
             this.txtDateView.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateView.ButtonShowHide = null;
-            this.txtDateView.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateView.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateView.HistoryString = "PayNameKargah";
             this.txtDateView.HistoryType = CL.General.HistoyType.Text;
             this.txtDateView.InsertVirgol = false;
@@ -270,7 +270,7 @@ namespace GeneralFRM.FennotroControl.Offical
             // 
             this.txtDateAdd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateAdd.ButtonShowHide = null;
-            this.txtDateAdd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateAdd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateAdd.HistoryString = "PayNameKargah";
             this.txtDateAdd.HistoryType = CL.General.HistoyType.Text;
             this.txtDateAdd.InsertVirgol = false;
@@ -300,7 +300,7 @@ namespace GeneralFRM.FennotroControl.Offical
             // 
             this.txtCodePersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodePersonel.ButtonShowHide = null;
-            this.txtCodePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodePersonel.HistoryString = null;
             this.txtCodePersonel.HistoryType = CL.General.HistoyType.None;
             this.txtCodePersonel.InsertVirgol = false;
@@ -329,7 +329,7 @@ namespace GeneralFRM.FennotroControl.Offical
             // 
             this.txtNamePersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNamePersonel.ButtonShowHide = null;
-            this.txtNamePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNamePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNamePersonel.HistoryString = "PayNameKargah";
             this.txtNamePersonel.HistoryType = CL.General.HistoyType.Text;
             this.txtNamePersonel.InsertVirgol = false;

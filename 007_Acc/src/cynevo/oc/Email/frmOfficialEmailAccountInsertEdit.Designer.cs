@@ -159,7 +159,7 @@ namespace cynevo.oc.Email
             // lblOutgoingMailServerPort
             // 
             this.lblOutgoingMailServerPort.AutoSize = true;
-            this.lblOutgoingMailServerPort.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblOutgoingMailServerPort.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblOutgoingMailServerPort.Location = new System.Drawing.Point(346, 210);
             this.lblOutgoingMailServerPort.Name = "lblOutgoingMailServerPort";
             this.lblOutgoingMailServerPort.NameField = "";
@@ -195,7 +195,7 @@ namespace cynevo.oc.Email
             // lblIncomingMailServerPort
             // 
             this.lblIncomingMailServerPort.AutoSize = true;
-            this.lblIncomingMailServerPort.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblIncomingMailServerPort.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblIncomingMailServerPort.Location = new System.Drawing.Point(346, 183);
             this.lblIncomingMailServerPort.Name = "lblIncomingMailServerPort";
             this.lblIncomingMailServerPort.NameField = "";
@@ -231,7 +231,7 @@ namespace cynevo.oc.Email
             // lblOutgoingMailServer
             // 
             this.lblOutgoingMailServer.AutoSize = true;
-            this.lblOutgoingMailServer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblOutgoingMailServer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblOutgoingMailServer.Location = new System.Drawing.Point(6, 210);
             this.lblOutgoingMailServer.Name = "lblOutgoingMailServer";
             this.lblOutgoingMailServer.NameField = "";
@@ -267,7 +267,7 @@ namespace cynevo.oc.Email
             // lblIncomingMailServer
             // 
             this.lblIncomingMailServer.AutoSize = true;
-            this.lblIncomingMailServer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblIncomingMailServer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblIncomingMailServer.Location = new System.Drawing.Point(45, 183);
             this.lblIncomingMailServer.Name = "lblIncomingMailServer";
             this.lblIncomingMailServer.NameField = "";
@@ -300,7 +300,7 @@ namespace cynevo.oc.Email
             // lblAccountType
             // 
             this.lblAccountType.AutoSize = true;
-            this.lblAccountType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAccountType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAccountType.Location = new System.Drawing.Point(77, 141);
             this.lblAccountType.Name = "lblAccountType";
             this.lblAccountType.NameField = "";
@@ -337,7 +337,7 @@ namespace cynevo.oc.Email
             // lblPasswordRetype
             // 
             this.lblPasswordRetype.AutoSize = true;
-            this.lblPasswordRetype.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPasswordRetype.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPasswordRetype.Location = new System.Drawing.Point(61, 96);
             this.lblPasswordRetype.Name = "lblPasswordRetype";
             this.lblPasswordRetype.NameField = "";
@@ -374,7 +374,7 @@ namespace cynevo.oc.Email
             // lblPassword
             // 
             this.lblPassword.AutoSize = true;
-            this.lblPassword.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPassword.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPassword.Location = new System.Drawing.Point(98, 70);
             this.lblPassword.Name = "lblPassword";
             this.lblPassword.NameField = "";
@@ -410,7 +410,7 @@ namespace cynevo.oc.Email
             // lblEmailAddress
             // 
             this.lblEmailAddress.AutoSize = true;
-            this.lblEmailAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblEmailAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEmailAddress.Location = new System.Drawing.Point(75, 25);
             this.lblEmailAddress.Name = "lblEmailAddress";
             this.lblEmailAddress.NameField = "";
@@ -447,7 +447,7 @@ namespace cynevo.oc.Email
             // 
             this.lblNameEmailAccount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNameEmailAccount.AutoSize = true;
-            this.lblNameEmailAccount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameEmailAccount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameEmailAccount.Location = new System.Drawing.Point(452, 49);
             this.lblNameEmailAccount.Name = "lblNameEmailAccount";
             this.lblNameEmailAccount.NameField = "";
@@ -487,7 +487,7 @@ namespace cynevo.oc.Email
             // 
             this.lblCodeEmailAccount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeEmailAccount.AutoSize = true;
-            this.lblCodeEmailAccount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeEmailAccount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeEmailAccount.Location = new System.Drawing.Point(452, 24);
             this.lblCodeEmailAccount.Name = "lblCodeEmailAccount";
             this.lblCodeEmailAccount.NameField = "";

@@ -104,7 +104,7 @@ namespace cynevo.oc.PotentialCustomer
             // lblFK_tbl_OfficialPersonelCreator
             // 
             this.lblFK_tbl_OfficialPersonelCreator.AutoSize = true;
-            this.lblFK_tbl_OfficialPersonelCreator.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFK_tbl_OfficialPersonelCreator.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFK_tbl_OfficialPersonelCreator.ForeColor = System.Drawing.Color.Blue;
             this.lblFK_tbl_OfficialPersonelCreator.Location = new System.Drawing.Point(187, 19);
             this.lblFK_tbl_OfficialPersonelCreator.Name = "lblFK_tbl_OfficialPersonelCreator";
@@ -117,7 +117,7 @@ namespace cynevo.oc.PotentialCustomer
             // txtTimeCreatePotentialCustomer
             // 
             this.txtTimeCreatePotentialCustomer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtTimeCreatePotentialCustomer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTimeCreatePotentialCustomer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTimeCreatePotentialCustomer.ForeColor = System.Drawing.Color.Blue;
             this.txtTimeCreatePotentialCustomer.Location = new System.Drawing.Point(6, 41);
             this.txtTimeCreatePotentialCustomer.Name = "txtTimeCreatePotentialCustomer";
@@ -130,7 +130,7 @@ namespace cynevo.oc.PotentialCustomer
             // lblTimeCreatePotentialCustomer
             // 
             this.lblTimeCreatePotentialCustomer.AutoSize = true;
-            this.lblTimeCreatePotentialCustomer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTimeCreatePotentialCustomer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTimeCreatePotentialCustomer.ForeColor = System.Drawing.Color.Blue;
             this.lblTimeCreatePotentialCustomer.Location = new System.Drawing.Point(187, 45);
             this.lblTimeCreatePotentialCustomer.Name = "lblTimeCreatePotentialCustomer";
@@ -182,7 +182,7 @@ namespace cynevo.oc.PotentialCustomer
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.Location = new System.Drawing.Point(966, 45);
             this.lblName.Name = "lblName";
             this.lblName.NameField = "";
@@ -222,7 +222,7 @@ namespace cynevo.oc.PotentialCustomer
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(966, 19);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";

@@ -152,7 +152,7 @@ namespace cynevo.renvivex.Amounts
             // lblInfo
             // 
             this.lblInfo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInfo.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DisplayFromOption;
+            this.lblInfo.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInfo.ForeColor = System.Drawing.Color.Red;
             this.lblInfo.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblInfo.Location = new System.Drawing.Point(16, 9);

@@ -379,7 +379,7 @@ namespace cynevo.renvivex.Anbar
             // 
             this.txtSharhNew.ButtonShowHide = null;
             this.txtSharhNew.Control1ShowHide = null;
-            this.txtSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhNew.HistoryString = "SharhForm";
             this.txtSharhNew.HistoryType = CL.General.HistoyType.Select;
@@ -410,7 +410,7 @@ namespace cynevo.renvivex.Anbar
             // 
             this.txtTozihatNew.ButtonShowHide = null;
             this.txtTozihatNew.Control1ShowHide = null;
-            this.txtTozihatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTozihatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihatNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTozihatNew.HistoryString = "TozihatForm";
             this.txtTozihatNew.HistoryType = CL.General.HistoyType.Distinct;

@@ -126,7 +126,7 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsDate5.CheckDateOnEnterKey = true;
             this.txtParametrsDate5.CheckDoreMali = false;
             this.txtParametrsDate5.Control1ShowHide = null;
-            this.txtParametrsDate5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsDate5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate5.Enabled = false;
             this.txtParametrsDate5.HistoryString = "KharidForushDateParametr5";
             this.txtParametrsDate5.HistoryType = CL.General.HistoyType.Normal;
@@ -154,7 +154,7 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsDate4.CheckDateOnEnterKey = true;
             this.txtParametrsDate4.CheckDoreMali = false;
             this.txtParametrsDate4.Control1ShowHide = null;
-            this.txtParametrsDate4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsDate4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate4.Enabled = false;
             this.txtParametrsDate4.HistoryString = "KharidForushDateParametr4";
             this.txtParametrsDate4.HistoryType = CL.General.HistoyType.Normal;
@@ -182,7 +182,7 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsDate3.CheckDateOnEnterKey = true;
             this.txtParametrsDate3.CheckDoreMali = false;
             this.txtParametrsDate3.Control1ShowHide = null;
-            this.txtParametrsDate3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsDate3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate3.Enabled = false;
             this.txtParametrsDate3.HistoryString = "KharidForushDateParametr3";
             this.txtParametrsDate3.HistoryType = CL.General.HistoyType.Normal;
@@ -210,7 +210,7 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsDate2.CheckDateOnEnterKey = true;
             this.txtParametrsDate2.CheckDoreMali = false;
             this.txtParametrsDate2.Control1ShowHide = null;
-            this.txtParametrsDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate2.Enabled = false;
             this.txtParametrsDate2.HistoryString = "KharidForushDateParametr2";
             this.txtParametrsDate2.HistoryType = CL.General.HistoyType.Normal;
@@ -238,7 +238,7 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsDate1.CheckDateOnEnterKey = true;
             this.txtParametrsDate1.CheckDoreMali = false;
             this.txtParametrsDate1.Control1ShowHide = null;
-            this.txtParametrsDate1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsDate1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate1.Enabled = false;
             this.txtParametrsDate1.HistoryString = "KharidForushDateParametr1";
             this.txtParametrsDate1.HistoryType = CL.General.HistoyType.Normal;
@@ -263,7 +263,7 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsMablag5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag5.ButtonShowHide = null;
             this.txtParametrsMablag5.Control1ShowHide = null;
-            this.txtParametrsMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag5.HistoryString = "MablagParametrFaktor";
             this.txtParametrsMablag5.HistoryType = CL.General.HistoyType.Normal;
             this.txtParametrsMablag5.InsertVirgol = true;
@@ -294,7 +294,7 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsMablag4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag4.ButtonShowHide = null;
             this.txtParametrsMablag4.Control1ShowHide = null;
-            this.txtParametrsMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag4.HistoryString = "MablagParametrFaktor";
             this.txtParametrsMablag4.HistoryType = CL.General.HistoyType.Normal;
             this.txtParametrsMablag4.InsertVirgol = true;
@@ -325,7 +325,7 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsMablag3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag3.ButtonShowHide = null;
             this.txtParametrsMablag3.Control1ShowHide = null;
-            this.txtParametrsMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag3.HistoryString = "MablagParametrFaktor";
             this.txtParametrsMablag3.HistoryType = CL.General.HistoyType.Normal;
             this.txtParametrsMablag3.InsertVirgol = true;
@@ -356,7 +356,7 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsMablag2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag2.ButtonShowHide = null;
             this.txtParametrsMablag2.Control1ShowHide = null;
-            this.txtParametrsMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag2.HistoryString = "MablagParametrFaktor";
             this.txtParametrsMablag2.HistoryType = CL.General.HistoyType.Normal;
             this.txtParametrsMablag2.InsertVirgol = true;
@@ -387,7 +387,7 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsMablag1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag1.ButtonShowHide = null;
             this.txtParametrsMablag1.Control1ShowHide = null;
-            this.txtParametrsMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag1.HistoryString = "MablagParametrFaktor";
             this.txtParametrsMablag1.HistoryType = CL.General.HistoyType.Normal;
             this.txtParametrsMablag1.InsertVirgol = true;
@@ -454,7 +454,7 @@ namespace cynevo.renvivex.Anbar
             this.txtDate2New.CheckDateOnEnterKey = false;
             this.txtDate2New.CheckDoreMali = false;
             this.txtDate2New.Control1ShowHide = null;
-            this.txtDate2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDate2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDate2New.HistoryString = "Date2Form";
             this.txtDate2New.HistoryType = CL.General.HistoyType.Normal;
@@ -477,7 +477,7 @@ namespace cynevo.renvivex.Anbar
             // 
             this.txtSh2New.ButtonShowHide = null;
             this.txtSh2New.Control1ShowHide = null;
-            this.txtSh2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSh2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSh2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSh2New.HistoryString = "Num2Form";
             this.txtSh2New.HistoryType = CL.General.HistoyType.Normal;
@@ -586,7 +586,7 @@ namespace cynevo.renvivex.Anbar
             // 
             this.txtSharhNew.ButtonShowHide = null;
             this.txtSharhNew.Control1ShowHide = null;
-            this.txtSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhNew.HistoryString = "SharhForm";
             this.txtSharhNew.HistoryType = CL.General.HistoyType.Normal;
@@ -617,7 +617,7 @@ namespace cynevo.renvivex.Anbar
             // 
             this.txtTozihatNew.ButtonShowHide = null;
             this.txtTozihatNew.Control1ShowHide = null;
-            this.txtTozihatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTozihatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihatNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTozihatNew.HistoryString = "TozihatForm";
             this.txtTozihatNew.HistoryType = CL.General.HistoyType.None;
@@ -648,7 +648,7 @@ namespace cynevo.renvivex.Anbar
             // 
             this.txtSh3New.ButtonShowHide = null;
             this.txtSh3New.Control1ShowHide = null;
-            this.txtSh3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSh3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSh3New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSh3New.HistoryString = "Num3Form";
             this.txtSh3New.HistoryType = CL.General.HistoyType.Normal;

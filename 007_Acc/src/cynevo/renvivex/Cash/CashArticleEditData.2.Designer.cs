@@ -165,7 +165,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtSharh3.ButtonShowHide = null;
             this.txtSharh3.Control1ShowHide = null;
-            this.txtSharh3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.jobDescription;
+            this.txtSharh3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharh3.HistoryString = "CashArticleEditSharh3";
             this.txtSharh3.HistoryType = CL.General.HistoyType.LastDate;
@@ -196,7 +196,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtSharh4.ButtonShowHide = null;
             this.txtSharh4.Control1ShowHide = null;
-            this.txtSharh4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.jobDescription;
+            this.txtSharh4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharh4.HistoryString = "CashArticleEditSharh4";
             this.txtSharh4.HistoryType = CL.General.HistoyType.LastDate;
@@ -246,7 +246,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtBabat.ButtonShowHide = null;
             this.txtBabat.Control1ShowHide = null;
-            this.txtBabat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.jobDescription;
+            this.txtBabat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtBabat.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtBabat.HistoryString = "BabatCash";
             this.txtBabat.HistoryType = CL.General.HistoyType.LastDate;
@@ -277,7 +277,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtSharh.ButtonShowHide = null;
             this.txtSharh.Control1ShowHide = null;
-            this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.jobDescription;
+            this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharh.HistoryString = "SharhBabatCash";
             this.txtSharh.HistoryType = CL.General.HistoyType.LastDate;
@@ -611,7 +611,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtMablagSanad.ButtonShowHide = null;
             this.txtMablagSanad.Control1ShowHide = null;
-            this.txtMablagSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.jobDescription;
+            this.txtMablagSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMablagSanad.HistoryString = "MalagCheqCash";
             this.txtMablagSanad.HistoryType = CL.General.HistoyType.LastDate;
@@ -643,7 +643,7 @@ namespace cynevo.renvivex.Cash
             this.txtMablagGestAsl.ButtonShowHide = null;
             this.tlpMain.SetColumnSpan(this.txtMablagGestAsl, 2);
             this.txtMablagGestAsl.Control1ShowHide = null;
-            this.txtMablagGestAsl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.jobDescription;
+            this.txtMablagGestAsl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestAsl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMablagGestAsl.ForeColor = System.Drawing.Color.Blue;
             this.txtMablagGestAsl.HistoryString = "MalagCheqCash";
@@ -678,7 +678,7 @@ namespace cynevo.renvivex.Cash
             this.txtMablagGestBahre.ButtonShowHide = null;
             this.tlpMain.SetColumnSpan(this.txtMablagGestBahre, 2);
             this.txtMablagGestBahre.Control1ShowHide = null;
-            this.txtMablagGestBahre.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.jobDescription;
+            this.txtMablagGestBahre.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestBahre.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMablagGestBahre.ForeColor = System.Drawing.Color.Blue;
             this.txtMablagGestBahre.HistoryString = "MalagCheqCash";
@@ -713,7 +713,7 @@ namespace cynevo.renvivex.Cash
             this.txtMablagGestGarime.ButtonShowHide = null;
             this.tlpMain.SetColumnSpan(this.txtMablagGestGarime, 2);
             this.txtMablagGestGarime.Control1ShowHide = null;
-            this.txtMablagGestGarime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.jobDescription;
+            this.txtMablagGestGarime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestGarime.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMablagGestGarime.ForeColor = System.Drawing.Color.Blue;
             this.txtMablagGestGarime.HistoryString = "MalagCheqCash";
@@ -843,7 +843,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtTedadRuz.ButtonShowHide = null;
             this.txtTedadRuz.Control1ShowHide = null;
-            this.txtTedadRuz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.jobDescription;
+            this.txtTedadRuz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTedadRuz.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTedadRuz.Enabled = false;
             this.txtTedadRuz.HistoryString = "BabatCash";
@@ -876,7 +876,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtKeler.ButtonShowHide = null;
             this.txtKeler.Control1ShowHide = null;
-            this.txtKeler.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.jobDescription;
+            this.txtKeler.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtKeler.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtKeler.Enabled = false;
             this.txtKeler.HistoryString = "KelerCash";
@@ -909,7 +909,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtAccountNumber.ButtonShowHide = null;
             this.txtAccountNumber.Control1ShowHide = null;
-            this.txtAccountNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.jobDescription;
+            this.txtAccountNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAccountNumber.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtAccountNumber.HistoryString = "AccountNumberCash";
             this.txtAccountNumber.HistoryType = CL.General.HistoyType.LastDate;
@@ -940,7 +940,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtMablagArz.ButtonShowHide = null;
             this.txtMablagArz.Control1ShowHide = null;
-            this.txtMablagArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.jobDescription;
+            this.txtMablagArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagArz.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMablagArz.Enabled = false;
             this.txtMablagArz.ForeColor = System.Drawing.SystemColors.ControlText;
@@ -975,7 +975,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtShobe.ButtonShowHide = null;
             this.txtShobe.Control1ShowHide = null;
-            this.txtShobe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.jobDescription;
+            this.txtShobe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShobe.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtShobe.HistoryString = "ShobeBank";
             this.txtShobe.HistoryType = CL.General.HistoyType.LastDate;
@@ -1027,8 +1027,8 @@ namespace cynevo.renvivex.Cash
             this.cmbFilter1CashArticle.ButtonShowHide = null;
             this.cmbFilter1CashArticle.CheckFreeShowListByEnterKey = true;
             this.cmbFilter1CashArticle.Control1ShowHide = null;
-            this.cmbFilter1CashArticle.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.hesab;
-            this.cmbFilter1CashArticle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.jobDescription;
+            this.cmbFilter1CashArticle.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter1CashArticle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter1CashArticle.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbFilter1CashArticle.HistoryString = null;
             this.cmbFilter1CashArticle.HistoryType = CL.General.HistoyType.None;
@@ -1051,7 +1051,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtMablagNerkhArz.ButtonShowHide = null;
             this.txtMablagNerkhArz.Control1ShowHide = null;
-            this.txtMablagNerkhArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.jobDescription;
+            this.txtMablagNerkhArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagNerkhArz.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMablagNerkhArz.Enabled = false;
             this.txtMablagNerkhArz.HistoryString = null;

@@ -2042,7 +2042,7 @@ namespace cynevo.renvivex.Cash
             this.txtDateBargasht.CheckDateOnEnterKey = true;
             this.txtDateBargasht.CheckDoreMali = false;
             this.txtDateBargasht.Control1ShowHide = null;
-            this.txtDateBargasht.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Date;
+            this.txtDateBargasht.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateBargasht.HistoryString = null;
             this.txtDateBargasht.HistoryType = CL.General.HistoyType.None;
             this.txtDateBargasht.LabelText = "تاریخ :";

@@ -86,7 +86,7 @@ namespace cynevo.renvivex.CashPos
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblName.Location = new System.Drawing.Point(310, 161);
             this.lblName.Name = "lblName";
@@ -144,7 +144,7 @@ namespace cynevo.renvivex.CashPos
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode.AutoSize = true;
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCode.Location = new System.Drawing.Point(310, 20);
             this.lblCode.Name = "lblCode";
@@ -256,7 +256,7 @@ namespace cynevo.renvivex.CashPos
             // 
             this.labelFennotro1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro1.AutoSize = true;
-            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.Location = new System.Drawing.Point(224, 247);
             this.labelFennotro1.Name = "labelFennotro1";
             this.labelFennotro1.NameField = "";
@@ -273,7 +273,7 @@ namespace cynevo.renvivex.CashPos
             this.txtDateEndShift.CheckDateOnEmptyNoEror = false;
             this.txtDateEndShift.CheckDateOnEnterKey = true;
             this.txtDateEndShift.CheckDoreMali = false;
-            this.txtDateEndShift.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateEndShift.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateEndShift.HistoryString = null;
             this.txtDateEndShift.HistoryType = CL.General.HistoyType.None;
             this.txtDateEndShift.LabelText = "زمان اتمام پایان :";
@@ -340,7 +340,7 @@ namespace cynevo.renvivex.CashPos
             this.txtDateStartShift.CheckDateOnEmptyNoEror = false;
             this.txtDateStartShift.CheckDateOnEnterKey = true;
             this.txtDateStartShift.CheckDoreMali = false;
-            this.txtDateStartShift.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateStartShift.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStartShift.HistoryString = null;
             this.txtDateStartShift.HistoryType = CL.General.HistoyType.None;
             this.txtDateStartShift.LabelText = "زمان شروع :";
@@ -375,7 +375,7 @@ namespace cynevo.renvivex.CashPos
             // 
             this.lblMablagMogodiCash.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagMogodiCash.AutoSize = true;
-            this.lblMablagMogodiCash.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagMogodiCash.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagMogodiCash.ForeColor = System.Drawing.Color.Navy;
             this.lblMablagMogodiCash.Location = new System.Drawing.Point(191, 54);
             this.lblMablagMogodiCash.Name = "lblMablagMogodiCash";
@@ -466,7 +466,7 @@ namespace cynevo.renvivex.CashPos
             // 
             this.lblCodeKarbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKarbar.AutoSize = true;
-            this.lblCodeKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKarbar.Location = new System.Drawing.Point(324, 48);
             this.lblCodeKarbar.Name = "lblCodeKarbar";
             this.lblCodeKarbar.NameField = "";

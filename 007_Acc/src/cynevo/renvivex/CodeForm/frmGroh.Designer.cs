@@ -697,8 +697,8 @@ namespace cynevo.renvivex.CodeForm {
             // 
             this.cmbMahiatCodeKharidForush.ButtonShowHide = null;
             this.cmbMahiatCodeKharidForush.Control1ShowHide = null;
-            this.cmbMahiatCodeKharidForush.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Kol;
-            this.cmbMahiatCodeKharidForush.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.cmbMahiatCodeKharidForush.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbMahiatCodeKharidForush.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbMahiatCodeKharidForush.HistoryString = null;
             this.cmbMahiatCodeKharidForush.HistoryType = CL.General.HistoyType.None;
             this.cmbMahiatCodeKharidForush.LabelText = "ماهیت شخص :";
@@ -724,8 +724,8 @@ namespace cynevo.renvivex.CodeForm {
             // 
             this.cmbTypeCodeKharidForush.ButtonShowHide = null;
             this.cmbTypeCodeKharidForush.Control1ShowHide = null;
-            this.cmbTypeCodeKharidForush.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Kol;
-            this.cmbTypeCodeKharidForush.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.cmbTypeCodeKharidForush.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTypeCodeKharidForush.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTypeCodeKharidForush.HistoryString = null;
             this.cmbTypeCodeKharidForush.HistoryType = CL.General.HistoyType.None;
             this.cmbTypeCodeKharidForush.LabelText = "نوع شخص :";
@@ -1232,7 +1232,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtCodeMeli.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMeli.ButtonShowHide = null;
             this.txtCodeMeli.Control1ShowHide = null;
-            this.txtCodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.txtCodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMeli.HistoryString = "frmaxGroh_CodeMeli";
             this.txtCodeMeli.HistoryType = CL.General.HistoyType.Local;
             this.txtCodeMeli.InsertVirgol = false;
@@ -1264,7 +1264,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtCodeEghtesadi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeEghtesadi.ButtonShowHide = null;
             this.txtCodeEghtesadi.Control1ShowHide = null;
-            this.txtCodeEghtesadi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.txtCodeEghtesadi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeEghtesadi.HistoryString = "frmaxGroh_CodeEghtesadi";
             this.txtCodeEghtesadi.HistoryType = CL.General.HistoyType.Local;
             this.txtCodeEghtesadi.InsertVirgol = false;
@@ -1295,7 +1295,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtSabtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSabtCode.ButtonShowHide = null;
             this.txtSabtCode.Control1ShowHide = null;
-            this.txtSabtCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.txtSabtCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSabtCode.HistoryString = "frmaxGroh_NumSabt";
             this.txtSabtCode.HistoryType = CL.General.HistoyType.Local;
             this.txtSabtCode.InsertVirgol = false;
@@ -1326,7 +1326,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtWebSiteNew.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtWebSiteNew.ButtonShowHide = null;
             this.txtWebSiteNew.Control1ShowHide = null;
-            this.txtWebSiteNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.txtWebSiteNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtWebSiteNew.HistoryString = "frmaxGroh_Internet";
             this.txtWebSiteNew.HistoryType = CL.General.HistoyType.Local;
             this.txtWebSiteNew.InsertVirgol = false;
@@ -1357,7 +1357,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtEmailNew.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtEmailNew.ButtonShowHide = null;
             this.txtEmailNew.Control1ShowHide = null;
-            this.txtEmailNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.txtEmailNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEmailNew.HistoryString = "frmaxGroh_Email";
             this.txtEmailNew.HistoryType = CL.General.HistoyType.Local;
             this.txtEmailNew.InsertVirgol = false;
@@ -1388,7 +1388,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtRabetNew.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtRabetNew.ButtonShowHide = null;
             this.txtRabetNew.Control1ShowHide = null;
-            this.txtRabetNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.txtRabetNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtRabetNew.HistoryString = "frmaxGroh_Rabet";
             this.txtRabetNew.HistoryType = CL.General.HistoyType.Local;
             this.txtRabetNew.InsertVirgol = false;
@@ -1419,7 +1419,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtMasolNew.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMasolNew.ButtonShowHide = null;
             this.txtMasolNew.Control1ShowHide = null;
-            this.txtMasolNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.txtMasolNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMasolNew.HistoryString = "frmaxGroh_Masol";
             this.txtMasolNew.HistoryType = CL.General.HistoyType.Local;
             this.txtMasolNew.InsertVirgol = false;
@@ -1450,7 +1450,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtFaliatNew.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFaliatNew.ButtonShowHide = null;
             this.txtFaliatNew.Control1ShowHide = null;
-            this.txtFaliatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.txtFaliatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtFaliatNew.HistoryString = "frmaxGroh_Faliat";
             this.txtFaliatNew.HistoryType = CL.General.HistoyType.Local;
             this.txtFaliatNew.InsertVirgol = false;
@@ -1481,7 +1481,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtCodePostiNew.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodePostiNew.ButtonShowHide = null;
             this.txtCodePostiNew.Control1ShowHide = null;
-            this.txtCodePostiNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.txtCodePostiNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodePostiNew.HistoryString = "frmaxGroh_CodePosti";
             this.txtCodePostiNew.HistoryType = CL.General.HistoyType.Local;
             this.txtCodePostiNew.InsertVirgol = false;
@@ -1512,7 +1512,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtMobail2New.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMobail2New.ButtonShowHide = null;
             this.txtMobail2New.Control1ShowHide = null;
-            this.txtMobail2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.txtMobail2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMobail2New.HistoryString = "frmaxGroh_Mobile2";
             this.txtMobail2New.HistoryType = CL.General.HistoyType.Local;
             this.txtMobail2New.InsertVirgol = false;
@@ -1543,7 +1543,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtMobail1New.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMobail1New.ButtonShowHide = null;
             this.txtMobail1New.Control1ShowHide = null;
-            this.txtMobail1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.txtMobail1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMobail1New.HistoryString = "frmaxGroh_Mobile1";
             this.txtMobail1New.HistoryType = CL.General.HistoyType.Local;
             this.txtMobail1New.InsertVirgol = false;
@@ -1610,7 +1610,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtTel4New.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTel4New.ButtonShowHide = null;
             this.txtTel4New.Control1ShowHide = null;
-            this.txtTel4New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.txtTel4New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel4New.HistoryString = "frmaxGroh_Tel4";
             this.txtTel4New.HistoryType = CL.General.HistoyType.Local;
             this.txtTel4New.InsertVirgol = false;
@@ -1641,7 +1641,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtTel3New.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTel3New.ButtonShowHide = null;
             this.txtTel3New.Control1ShowHide = null;
-            this.txtTel3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.txtTel3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel3New.HistoryString = "frmaxGroh_Tel3";
             this.txtTel3New.HistoryType = CL.General.HistoyType.Local;
             this.txtTel3New.InsertVirgol = false;
@@ -1672,7 +1672,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtTel2New.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTel2New.ButtonShowHide = null;
             this.txtTel2New.Control1ShowHide = null;
-            this.txtTel2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.txtTel2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel2New.HistoryString = "frmaxGroh_Tel2";
             this.txtTel2New.HistoryType = CL.General.HistoyType.Local;
             this.txtTel2New.InsertVirgol = false;
@@ -1703,7 +1703,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtTel1New.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTel1New.ButtonShowHide = null;
             this.txtTel1New.Control1ShowHide = null;
-            this.txtTel1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.txtTel1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel1New.HistoryString = "frmaxGroh_Tel1";
             this.txtTel1New.HistoryType = CL.General.HistoyType.Local;
             this.txtTel1New.InsertVirgol = false;
@@ -1734,7 +1734,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtAdress4New.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAdress4New.ButtonShowHide = null;
             this.txtAdress4New.Control1ShowHide = null;
-            this.txtAdress4New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.txtAdress4New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress4New.HistoryString = "frmaxGroh_Address4";
             this.txtAdress4New.HistoryType = CL.General.HistoyType.Local;
             this.txtAdress4New.InsertVirgol = false;
@@ -1765,7 +1765,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtAdress3New.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAdress3New.ButtonShowHide = null;
             this.txtAdress3New.Control1ShowHide = null;
-            this.txtAdress3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.txtAdress3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress3New.HistoryString = "frmaxGroh_Address3";
             this.txtAdress3New.HistoryType = CL.General.HistoyType.Local;
             this.txtAdress3New.InsertVirgol = false;
@@ -1796,7 +1796,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtAdress2New.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAdress2New.ButtonShowHide = null;
             this.txtAdress2New.Control1ShowHide = null;
-            this.txtAdress2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.txtAdress2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress2New.HistoryString = "frmaxGroh_Address2";
             this.txtAdress2New.HistoryType = CL.General.HistoyType.Local;
             this.txtAdress2New.InsertVirgol = false;
@@ -1827,7 +1827,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtAdress1New.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAdress1New.ButtonShowHide = null;
             this.txtAdress1New.Control1ShowHide = null;
-            this.txtAdress1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.txtAdress1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress1New.HistoryString = "frmaxGroh_Address1";
             this.txtAdress1New.HistoryType = CL.General.HistoyType.Local;
             this.txtAdress1New.InsertVirgol = false;
@@ -1909,7 +1909,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtDateAzNew.CheckDateOnEnterKey = true;
             this.txtDateAzNew.CheckDoreMali = false;
             this.txtDateAzNew.Control1ShowHide = null;
-            this.txtDateAzNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.txtDateAzNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateAzNew.HistoryString = "frmaxGroh_Date";
             this.txtDateAzNew.HistoryType = CL.General.HistoyType.Local;
             this.txtDateAzNew.LabelText = "تاریخ 1 :";
@@ -1935,7 +1935,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtDateTaNew.CheckDateOnEnterKey = true;
             this.txtDateTaNew.CheckDoreMali = false;
             this.txtDateTaNew.Control1ShowHide = null;
-            this.txtDateTaNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.txtDateTaNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateTaNew.HistoryString = "frmaxGroh_Date";
             this.txtDateTaNew.HistoryType = CL.General.HistoyType.Local;
             this.txtDateTaNew.LabelText = "تاریخ 2 :";
@@ -1971,8 +1971,8 @@ namespace cynevo.renvivex.CodeForm {
             this.cmbCodeParametr1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbCodeParametr1.ButtonShowHide = null;
             this.cmbCodeParametr1.Control1ShowHide = null;
-            this.cmbCodeParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Kol;
-            this.cmbCodeParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.cmbCodeParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr1.HistoryString = null;
             this.cmbCodeParametr1.HistoryType = CL.General.HistoyType.None;
             this.cmbCodeParametr1.LabelText = "پارامتر 1 :";
@@ -1994,8 +1994,8 @@ namespace cynevo.renvivex.CodeForm {
             this.cmbCodeParametr3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbCodeParametr3.ButtonShowHide = null;
             this.cmbCodeParametr3.Control1ShowHide = null;
-            this.cmbCodeParametr3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Kol;
-            this.cmbCodeParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.cmbCodeParametr3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr3.HistoryString = null;
             this.cmbCodeParametr3.HistoryType = CL.General.HistoyType.None;
             this.cmbCodeParametr3.LabelText = "پارامتر 3 :";
@@ -2017,8 +2017,8 @@ namespace cynevo.renvivex.CodeForm {
             this.cmbCodeParametr4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbCodeParametr4.ButtonShowHide = null;
             this.cmbCodeParametr4.Control1ShowHide = null;
-            this.cmbCodeParametr4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Kol;
-            this.cmbCodeParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.cmbCodeParametr4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr4.HistoryString = null;
             this.cmbCodeParametr4.HistoryType = CL.General.HistoyType.None;
             this.cmbCodeParametr4.LabelText = "پارامتر 4 :";
@@ -2040,8 +2040,8 @@ namespace cynevo.renvivex.CodeForm {
             this.cmbCodeParametr2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbCodeParametr2.ButtonShowHide = null;
             this.cmbCodeParametr2.Control1ShowHide = null;
-            this.cmbCodeParametr2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Kol;
-            this.cmbCodeParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.cmbCodeParametr2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr2.HistoryString = null;
             this.cmbCodeParametr2.HistoryType = CL.General.HistoyType.None;
             this.cmbCodeParametr2.LabelText = "پارامتر 2 :";
@@ -2669,7 +2669,7 @@ namespace cynevo.renvivex.CodeForm {
             // 
             this.ckMohasebeAvarez.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ckMohasebeAvarez.Checked = false;
-            this.ckMohasebeAvarez.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Hesabdari;
+            this.ckMohasebeAvarez.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckMohasebeAvarez.HistoryString = null;
             this.ckMohasebeAvarez.HistoryType = CL.General.HistoyType.None;
             this.ckMohasebeAvarez.IsLoadNaming = true;

@@ -55,7 +55,7 @@ namespace cynevo.renvivex.Control
             // 
             // lblCode
             // 
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblCode.Location = new System.Drawing.Point(337, 0);
             this.lblCode.Name = "lblCode";
@@ -147,7 +147,7 @@ namespace cynevo.renvivex.Control
             // 
             // lblName
             // 
-            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblName.Location = new System.Drawing.Point(337, 29);
             this.lblName.Name = "lblName";

@@ -112,7 +112,7 @@ namespace cynevo.renvivex.Hall
             this.txtFirstName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFirstName.ButtonShowHide = null;
             this.txtFirstName.Control1ShowHide = null;
-            this.txtFirstName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtFirstName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtFirstName.HistoryString = null;
             this.txtFirstName.HistoryType = CL.General.HistoyType.None;
             this.txtFirstName.InsertVirgol = false;
@@ -143,7 +143,7 @@ namespace cynevo.renvivex.Hall
             this.txtLastName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastName.ButtonShowHide = null;
             this.txtLastName.Control1ShowHide = null;
-            this.txtLastName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtLastName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLastName.HistoryString = null;
             this.txtLastName.HistoryType = CL.General.HistoyType.None;
             this.txtLastName.InsertVirgol = false;
@@ -174,7 +174,7 @@ namespace cynevo.renvivex.Hall
             this.txtAddress.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAddress.ButtonShowHide = null;
             this.txtAddress.Control1ShowHide = null;
-            this.txtAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAddress.HistoryString = null;
             this.txtAddress.HistoryType = CL.General.HistoyType.None;
             this.txtAddress.InsertVirgol = false;
@@ -205,7 +205,7 @@ namespace cynevo.renvivex.Hall
             this.txtNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumber.ButtonShowHide = null;
             this.txtNumber.Control1ShowHide = null;
-            this.txtNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumber.HistoryString = null;
             this.txtNumber.HistoryType = CL.General.HistoyType.None;
             this.txtNumber.InsertVirgol = false;
@@ -239,7 +239,7 @@ namespace cynevo.renvivex.Hall
             this.txtDateOfCeremony.CheckDateOnEnterKey = true;
             this.txtDateOfCeremony.CheckDoreMali = false;
             this.txtDateOfCeremony.Control1ShowHide = null;
-            this.txtDateOfCeremony.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateOfCeremony.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateOfCeremony.HistoryString = null;
             this.txtDateOfCeremony.HistoryType = CL.General.HistoyType.None;
             this.txtDateOfCeremony.LabelText = "تاریخ مراسم :";
@@ -265,7 +265,7 @@ namespace cynevo.renvivex.Hall
             this.txtDateOfContract.CheckDateOnEnterKey = true;
             this.txtDateOfContract.CheckDoreMali = false;
             this.txtDateOfContract.Control1ShowHide = null;
-            this.txtDateOfContract.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateOfContract.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateOfContract.HistoryString = null;
             this.txtDateOfContract.HistoryType = CL.General.HistoyType.None;
             this.txtDateOfContract.LabelText = "تاریخ قرارداد : ";
@@ -288,7 +288,7 @@ namespace cynevo.renvivex.Hall
             this.txtCountOfGuest.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCountOfGuest.ButtonShowHide = null;
             this.txtCountOfGuest.Control1ShowHide = null;
-            this.txtCountOfGuest.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCountOfGuest.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCountOfGuest.HistoryString = null;
             this.txtCountOfGuest.HistoryType = CL.General.HistoyType.None;
             this.txtCountOfGuest.InsertVirgol = false;
@@ -320,7 +320,7 @@ namespace cynevo.renvivex.Hall
             this.txtStartTime.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtStartTime.ButtonShowHide = null;
             this.txtStartTime.Control1ShowHide = null;
-            this.txtStartTime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtStartTime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtStartTime.HistoryString = null;
             this.txtStartTime.HistoryType = CL.General.HistoyType.None;
             this.txtStartTime.LabelText = "زمان شروع : ";
@@ -342,7 +342,7 @@ namespace cynevo.renvivex.Hall
             this.txtEndTime.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtEndTime.ButtonShowHide = null;
             this.txtEndTime.Control1ShowHide = null;
-            this.txtEndTime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtEndTime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEndTime.HistoryString = null;
             this.txtEndTime.HistoryType = CL.General.HistoyType.None;
             this.txtEndTime.LabelText = "زمان پایان : ";
@@ -401,7 +401,7 @@ namespace cynevo.renvivex.Hall
             this.txtDescription.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDescription.ButtonShowHide = null;
             this.txtDescription.Control1ShowHide = null;
-            this.txtDescription.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDescription.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDescription.HistoryString = null;
             this.txtDescription.HistoryType = CL.General.HistoyType.None;
             this.txtDescription.InsertVirgol = false;

@@ -577,7 +577,7 @@ namespace cynevo.renvivex.Hall
             this.txtNewCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNewCode.ButtonShowHide = null;
             this.txtNewCode.Control1ShowHide = null;
-            this.txtNewCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.txtNewCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNewCode.HistoryString = null;
             this.txtNewCode.HistoryType = CL.General.HistoyType.NoControl;
             this.txtNewCode.InsertVirgol = false;
@@ -608,7 +608,7 @@ namespace cynevo.renvivex.Hall
             this.txtNewName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNewName.ButtonShowHide = null;
             this.txtNewName.Control1ShowHide = null;
-            this.txtNewName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.txtNewName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNewName.HistoryString = null;
             this.txtNewName.HistoryType = CL.General.HistoyType.NoControl;
             this.txtNewName.InsertVirgol = false;

@@ -193,7 +193,7 @@ namespace cynevo.renvivex.KharidForush
             // 
             this.txtNameMoshtari.ButtonShowHide = null;
             this.txtNameMoshtari.Control1ShowHide = null;
-            this.txtNameMoshtari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DisplayFromOption;
+            this.txtNameMoshtari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameMoshtari.HistoryString = null;
             this.txtNameMoshtari.HistoryType = CL.General.HistoyType.None;
             this.txtNameMoshtari.InsertVirgol = false;
@@ -222,7 +222,7 @@ namespace cynevo.renvivex.KharidForush
             // 
             this.txtNum1.ButtonShowHide = null;
             this.txtNum1.Control1ShowHide = null;
-            this.txtNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DisplayFromOption;
+            this.txtNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNum1.HistoryString = null;
             this.txtNum1.HistoryType = CL.General.HistoyType.None;
             this.txtNum1.InsertVirgol = true;
@@ -254,7 +254,7 @@ namespace cynevo.renvivex.KharidForush
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = false;
             this.txtDate.Control1ShowHide = null;
-            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DisplayFromOption;
+            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.HistoryString = null;
             this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "تاریخ سفارش :";

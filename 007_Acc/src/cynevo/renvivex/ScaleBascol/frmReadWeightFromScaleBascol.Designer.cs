@@ -127,7 +127,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.lblScaleUnitType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblScaleUnitType.AutoSize = true;
-            this.lblScaleUnitType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblScaleUnitType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblScaleUnitType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblScaleUnitType.Location = new System.Drawing.Point(209, 100);
             this.lblScaleUnitType.Name = "lblScaleUnitType";
@@ -163,7 +163,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.lblKalaUnitType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKalaUnitType.AutoSize = true;
-            this.lblKalaUnitType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKalaUnitType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKalaUnitType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblKalaUnitType.Location = new System.Drawing.Point(209, 74);
             this.lblKalaUnitType.Name = "lblKalaUnitType";
@@ -221,7 +221,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.lblNameKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNameKala.AutoSize = true;
-            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKala.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNameKala.Location = new System.Drawing.Point(255, 49);
             this.lblNameKala.Name = "lblNameKala";
@@ -235,7 +235,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.lblCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKala.AutoSize = true;
-            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKala.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCodeKala.Location = new System.Drawing.Point(256, 22);
             this.lblCodeKala.Name = "lblCodeKala";
@@ -277,7 +277,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.lblValue.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblValue.AutoSize = true;
-            this.lblValue.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblValue.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblValue.ForeColor = System.Drawing.Color.SteelBlue;
             this.lblValue.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblValue.Location = new System.Drawing.Point(209, 28);

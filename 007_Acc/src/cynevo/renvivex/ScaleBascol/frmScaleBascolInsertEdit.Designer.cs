@@ -87,7 +87,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.lblUnitType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblUnitType.AutoSize = true;
-            this.lblUnitType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Dot;
+            this.lblUnitType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblUnitType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblUnitType.Location = new System.Drawing.Point(184, 100);
             this.lblUnitType.Name = "lblUnitType";
@@ -127,7 +127,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Dot;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.labelAmin1.Location = new System.Drawing.Point(184, 73);
             this.labelAmin1.Name = "labelAmin1";
@@ -186,7 +186,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Dot;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblName.Location = new System.Drawing.Point(233, 48);
             this.lblName.Name = "lblName";
@@ -244,7 +244,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode.AutoSize = true;
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Dot;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCode.Location = new System.Drawing.Point(231, 19);
             this.lblCode.Name = "lblCode";
@@ -390,7 +390,7 @@ namespace cynevo.renvivex.ScaleBascol
             // lblIpAddress
             // 
             this.lblIpAddress.AutoSize = true;
-            this.lblIpAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Dot;
+            this.lblIpAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblIpAddress.Location = new System.Drawing.Point(20, 22);
             this.lblIpAddress.Name = "lblIpAddress";
             this.lblIpAddress.NameField = "";
@@ -479,7 +479,7 @@ namespace cynevo.renvivex.ScaleBascol
             // lblBaudRate
             // 
             this.lblBaudRate.AutoSize = true;
-            this.lblBaudRate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Dot;
+            this.lblBaudRate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBaudRate.Location = new System.Drawing.Point(19, 63);
             this.lblBaudRate.Name = "lblBaudRate";
             this.lblBaudRate.NameField = "";
@@ -492,7 +492,7 @@ namespace cynevo.renvivex.ScaleBascol
             // lblDataBits
             // 
             this.lblDataBits.AutoSize = true;
-            this.lblDataBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Dot;
+            this.lblDataBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDataBits.Location = new System.Drawing.Point(27, 89);
             this.lblDataBits.Name = "lblDataBits";
             this.lblDataBits.NameField = "";
@@ -528,7 +528,7 @@ namespace cynevo.renvivex.ScaleBascol
             // lblStopBits
             // 
             this.lblStopBits.AutoSize = true;
-            this.lblStopBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Dot;
+            this.lblStopBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblStopBits.Location = new System.Drawing.Point(28, 167);
             this.lblStopBits.Name = "lblStopBits";
             this.lblStopBits.NameField = "";
@@ -541,7 +541,7 @@ namespace cynevo.renvivex.ScaleBascol
             // lblParity
             // 
             this.lblParity.AutoSize = true;
-            this.lblParity.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Dot;
+            this.lblParity.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblParity.Location = new System.Drawing.Point(41, 115);
             this.lblParity.Name = "lblParity";
             this.lblParity.NameField = "";
@@ -578,7 +578,7 @@ namespace cynevo.renvivex.ScaleBascol
             // lblPortName
             // 
             this.lblPortName.AutoSize = true;
-            this.lblPortName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Dot;
+            this.lblPortName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPortName.Location = new System.Drawing.Point(20, 141);
             this.lblPortName.Name = "lblPortName";
             this.lblPortName.NameField = "";

@@ -179,7 +179,7 @@ namespace syviRo.Faktors.cpeds
             // txtFaktorTypeName
             // 
             this.txtFaktorTypeName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFaktorTypeName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataSet1;
+            this.txtFaktorTypeName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtFaktorTypeName.ForeColor = System.Drawing.Color.DarkMagenta;
             this.txtFaktorTypeName.Location = new System.Drawing.Point(92, 8);
             this.txtFaktorTypeName.Name = "txtFaktorTypeName";
@@ -194,7 +194,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.lblFaktorTypeName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFaktorTypeName.AutoSize = true;
-            this.lblFaktorTypeName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataSet1;
+            this.lblFaktorTypeName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFaktorTypeName.ForeColor = System.Drawing.Color.LightSeaGreen;
             this.lblFaktorTypeName.Location = new System.Drawing.Point(219, 8);
             this.lblFaktorTypeName.Name = "lblFaktorTypeName";
@@ -207,7 +207,7 @@ namespace syviRo.Faktors.cpeds
             // txtTime
             // 
             this.txtTime.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataSet1;
+            this.txtTime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime.ForeColor = System.Drawing.Color.DarkMagenta;
             this.txtTime.Location = new System.Drawing.Point(418, 8);
             this.txtTime.Name = "txtTime";
@@ -223,7 +223,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.lblTime.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTime.AutoSize = true;
-            this.lblTime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataSet1;
+            this.lblTime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTime.ForeColor = System.Drawing.Color.LightSeaGreen;
             this.lblTime.Location = new System.Drawing.Point(464, 8);
             this.lblTime.Name = "lblTime";
@@ -236,7 +236,7 @@ namespace syviRo.Faktors.cpeds
             // txtTedad
             // 
             this.txtTedad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataSet1;
+            this.txtTedad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTedad.ForeColor = System.Drawing.Color.DarkMagenta;
             this.txtTedad.Location = new System.Drawing.Point(-29, 8);
             this.txtTedad.Name = "txtTedad";
@@ -252,7 +252,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.lblTedad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedad.AutoSize = true;
-            this.lblTedad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataSet1;
+            this.lblTedad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad.ForeColor = System.Drawing.Color.LightSeaGreen;
             this.lblTedad.Location = new System.Drawing.Point(26, 8);
             this.lblTedad.Name = "lblTedad";
@@ -265,7 +265,7 @@ namespace syviRo.Faktors.cpeds
             // txtMablag
             // 
             this.txtMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataSet1;
+            this.txtMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablag.ForeColor = System.Drawing.Color.DarkMagenta;
             this.txtMablag.Location = new System.Drawing.Point(279, 8);
             this.txtMablag.Name = "txtMablag";
@@ -281,7 +281,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.lblMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablag.AutoSize = true;
-            this.lblMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataSet1;
+            this.lblMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablag.ForeColor = System.Drawing.Color.LightSeaGreen;
             this.lblMablag.Location = new System.Drawing.Point(357, 8);
             this.lblMablag.Name = "lblMablag";
@@ -294,7 +294,7 @@ namespace syviRo.Faktors.cpeds
             // txtNum
             // 
             this.txtNum.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNum.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataSet1;
+            this.txtNum.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNum.ForeColor = System.Drawing.Color.DarkMagenta;
             this.txtNum.Location = new System.Drawing.Point(523, 8);
             this.txtNum.Name = "txtNum";
@@ -310,7 +310,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.lblNum.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNum.AutoSize = true;
-            this.lblNum.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataSet1;
+            this.lblNum.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNum.ForeColor = System.Drawing.Color.LightSeaGreen;
             this.lblNum.Location = new System.Drawing.Point(555, 8);
             this.lblNum.Name = "lblNum";

@@ -1195,7 +1195,7 @@ namespace syviRo.Faktors.cpeds
             this.txtDateFaktorAz.CheckDateOnEnterKey = true;
             this.txtDateFaktorAz.CheckDoreMali = false;
             this.txtDateFaktorAz.Control1ShowHide = null;
-            this.txtDateFaktorAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.txtDateFaktorAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateFaktorAz.HistoryString = null;
             this.txtDateFaktorAz.HistoryType = CL.General.HistoyType.Nothing;
             this.txtDateFaktorAz.LabelText = "تاریخ فاکتور از :";
@@ -1230,7 +1230,7 @@ namespace syviRo.Faktors.cpeds
             // lblNoghte
             // 
             this.lblNoghte.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.lblNoghte.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.lblNoghte.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNoghte.Location = new System.Drawing.Point(34, 2);
             this.lblNoghte.Name = "lblNoghte";
             this.lblNoghte.NameField = "";
@@ -1247,7 +1247,7 @@ namespace syviRo.Faktors.cpeds
             this.txtDateFaktorTa.CheckDateOnEnterKey = true;
             this.txtDateFaktorTa.CheckDoreMali = false;
             this.txtDateFaktorTa.Control1ShowHide = null;
-            this.txtDateFaktorTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.txtDateFaktorTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateFaktorTa.HistoryString = null;
             this.txtDateFaktorTa.HistoryType = CL.General.HistoyType.Nothing;
             this.txtDateFaktorTa.LabelText = "تا :";
@@ -1282,7 +1282,7 @@ namespace syviRo.Faktors.cpeds
             // object_2a0feaac_3232_4ace_9042_bb62ba10a7eb
             // 
             this.object_2a0feaac_3232_4ace_9042_bb62ba10a7eb.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.object_2a0feaac_3232_4ace_9042_bb62ba10a7eb.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.object_2a0feaac_3232_4ace_9042_bb62ba10a7eb.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.object_2a0feaac_3232_4ace_9042_bb62ba10a7eb.Location = new System.Drawing.Point(34, 2);
             this.object_2a0feaac_3232_4ace_9042_bb62ba10a7eb.Name = "object_2a0feaac_3232_4ace_9042_bb62ba10a7eb";
             this.object_2a0feaac_3232_4ace_9042_bb62ba10a7eb.NameField = "";

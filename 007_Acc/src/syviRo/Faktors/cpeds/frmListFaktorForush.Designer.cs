@@ -650,7 +650,7 @@ namespace syviRo.Faktors.cpeds
             this.txtDateFaktorAz.CheckDateOnEnterKey = true;
             this.txtDateFaktorAz.CheckDoreMali = false;
             this.txtDateFaktorAz.Control1ShowHide = null;
-            this.txtDateFaktorAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateFaktorAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateFaktorAz.HistoryString = null;
             this.txtDateFaktorAz.HistoryType = CL.General.HistoyType.None;
             this.txtDateFaktorAz.LabelText = "تاریخ فاکتور از :";
@@ -688,7 +688,7 @@ namespace syviRo.Faktors.cpeds
             this.txtDateFaktorTa.CheckDateOnEnterKey = true;
             this.txtDateFaktorTa.CheckDoreMali = false;
             this.txtDateFaktorTa.Control1ShowHide = null;
-            this.txtDateFaktorTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateFaktorTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateFaktorTa.HistoryString = null;
             this.txtDateFaktorTa.HistoryType = CL.General.HistoyType.None;
             this.txtDateFaktorTa.LabelText = "تا :";

@@ -490,7 +490,7 @@ namespace syviRo.form.Ixledor
             // 
             this.lblAll.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAll.AutoSize = true;
-            this.lblAll.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Warehouse;
+            this.lblAll.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAll.Location = new System.Drawing.Point(789, 14);
             this.lblAll.Name = "lblAll";
             this.lblAll.NameField = "";
@@ -582,7 +582,7 @@ namespace syviRo.form.Ixledor
             // 
             this.lblMizState.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMizState.AutoSize = true;
-            this.lblMizState.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Warehouse;
+            this.lblMizState.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMizState.Location = new System.Drawing.Point(190, 14);
             this.lblMizState.Name = "lblMizState";
             this.lblMizState.NameField = "";
@@ -596,8 +596,8 @@ namespace syviRo.form.Ixledor
             this.cmbCodeParametr4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbCodeParametr4.ButtonShowHide = null;
             this.cmbCodeParametr4.Control1ShowHide = null;
-            this.cmbCodeParametr4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Warehouse;
-            this.cmbCodeParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Warehouse;
+            this.cmbCodeParametr4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr4.HistoryString = null;
             this.cmbCodeParametr4.HistoryType = CL.General.HistoyType.NotUse;
             this.cmbCodeParametr4.LabelText = "محل استقرار :";

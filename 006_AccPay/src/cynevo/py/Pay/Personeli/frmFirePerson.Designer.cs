@@ -79,7 +79,7 @@ namespace cynevo.py.Pay.Personeli
             this.txtDateEnd.CheckDateOnEnterKey = false;
             this.txtDateEnd.CheckDoreMali = false;
             this.txtDateEnd.Control1ShowHide = null;
-            this.txtDateEnd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Payment;
+            this.txtDateEnd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateEnd.HistoryString = null;
             this.txtDateEnd.HistoryType = CL.General.HistoyType.Writing;
             this.txtDateEnd.LabelText = "تاریخ پایان کار :";

@@ -102,7 +102,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             this.lblFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileName.AutoSize = true;
-            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblFileName.Location = new System.Drawing.Point(177, 14);
             this.lblFileName.Name = "lblFileName";
@@ -205,7 +205,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.labelAmin1.Location = new System.Drawing.Point(405, 33);
             this.labelAmin1.Name = "labelAmin1";

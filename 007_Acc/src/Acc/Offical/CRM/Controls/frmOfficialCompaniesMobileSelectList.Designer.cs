@@ -177,7 +177,7 @@ namespace Acc.Offical.CRM.Controls
             // lblMobileType
             // 
             this.lblMobileType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblMobileType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMobileType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMobileType.ForeColor = System.Drawing.Color.Red;
             this.lblMobileType.Location = new System.Drawing.Point(1015, 3);
             this.lblMobileType.Name = "lblMobileType";
@@ -240,7 +240,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.labelAmin4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin4.AutoSize = true;
-            this.labelAmin4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin4.Location = new System.Drawing.Point(1042, 40);
             this.labelAmin4.Name = "labelAmin4";
             this.labelAmin4.NameField = "";
@@ -277,7 +277,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTozihat.AutoSize = true;
-            this.lblTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTozihat.Location = new System.Drawing.Point(669, 13);
             this.lblTozihat.Name = "lblTozihat";
             this.lblTozihat.NameField = "";
@@ -334,7 +334,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblSearch.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSearch.AutoSize = true;
-            this.lblSearch.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSearch.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSearch.Location = new System.Drawing.Point(1042, 13);
             this.lblSearch.Name = "lblSearch";
             this.lblSearch.NameField = "";
@@ -416,8 +416,8 @@ namespace Acc.Offical.CRM.Controls
             // payGadavelLead_Source
             // 
             this.payGadavelLead_Source.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.payGadavelLead_Source.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Official;
-            this.payGadavelLead_Source.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Official;
+            this.payGadavelLead_Source.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.payGadavelLead_Source.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payGadavelLead_Source.Location = new System.Drawing.Point(90, 4);
             this.payGadavelLead_Source.Name = "payGadavelLead_Source";
             this.payGadavelLead_Source.NameField = "PotentialCustomer_Lead_Source";
@@ -428,8 +428,8 @@ namespace Acc.Offical.CRM.Controls
             // payGadavelOwnerShip
             // 
             this.payGadavelOwnerShip.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.payGadavelOwnerShip.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Official;
-            this.payGadavelOwnerShip.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Official;
+            this.payGadavelOwnerShip.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.payGadavelOwnerShip.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payGadavelOwnerShip.Location = new System.Drawing.Point(334, 4);
             this.payGadavelOwnerShip.Name = "payGadavelOwnerShip";
             this.payGadavelOwnerShip.NameField = "PotentialCustomer_OwnerShip";
@@ -440,8 +440,8 @@ namespace Acc.Offical.CRM.Controls
             // payGadavelTypeCustomer
             // 
             this.payGadavelTypeCustomer.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.payGadavelTypeCustomer.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Official;
-            this.payGadavelTypeCustomer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Official;
+            this.payGadavelTypeCustomer.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.payGadavelTypeCustomer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payGadavelTypeCustomer.Location = new System.Drawing.Point(577, 4);
             this.payGadavelTypeCustomer.Name = "payGadavelTypeCustomer";
             this.payGadavelTypeCustomer.NameField = "PotentialCustomer_TypeCustomer";
@@ -452,8 +452,8 @@ namespace Acc.Offical.CRM.Controls
             // payGadavelCheckIndustry
             // 
             this.payGadavelCheckIndustry.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.payGadavelCheckIndustry.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Official;
-            this.payGadavelCheckIndustry.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Official;
+            this.payGadavelCheckIndustry.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.payGadavelCheckIndustry.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payGadavelCheckIndustry.Location = new System.Drawing.Point(821, 4);
             this.payGadavelCheckIndustry.Name = "payGadavelCheckIndustry";
             this.payGadavelCheckIndustry.NameField = "PotentialCustomer_Industry";
@@ -547,7 +547,7 @@ namespace Acc.Offical.CRM.Controls
             // lblDate
             // 
             this.lblDate.AutoSize = true;
-            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDate.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDate.Location = new System.Drawing.Point(98, 6);
             this.lblDate.Name = "lblDate";
@@ -579,7 +579,7 @@ namespace Acc.Offical.CRM.Controls
             // lblDateTa
             // 
             this.lblDateTa.AutoSize = true;
-            this.lblDateTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateTa.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDateTa.Location = new System.Drawing.Point(98, 6);
             this.lblDateTa.Name = "lblDateTa";
@@ -638,7 +638,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblCodePosti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodePosti.AutoSize = true;
-            this.lblCodePosti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodePosti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodePosti.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCodePosti.Location = new System.Drawing.Point(347, 42);
             this.lblCodePosti.Name = "lblCodePosti";
@@ -676,7 +676,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblAddress.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAddress.AutoSize = true;
-            this.lblAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddress.Location = new System.Drawing.Point(1008, 41);
             this.lblAddress.Name = "lblAddress";
             this.lblAddress.NameField = "";
@@ -712,7 +712,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblShahr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblShahr.AutoSize = true;
-            this.lblShahr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblShahr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblShahr.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblShahr.Location = new System.Drawing.Point(346, 15);
             this.lblShahr.Name = "lblShahr";
@@ -726,7 +726,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblShahrestan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblShahrestan.AutoSize = true;
-            this.lblShahrestan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblShahrestan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblShahrestan.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblShahrestan.Location = new System.Drawing.Point(569, 15);
             this.lblShahrestan.Name = "lblShahrestan";
@@ -740,7 +740,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblOstan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblOstan.AutoSize = true;
-            this.lblOstan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblOstan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblOstan.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblOstan.Location = new System.Drawing.Point(786, 15);
             this.lblOstan.Name = "lblOstan";
@@ -754,7 +754,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.labelAmin2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin2.AutoSize = true;
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.Location = new System.Drawing.Point(1008, 15);
             this.labelAmin2.Name = "labelAmin2";
             this.labelAmin2.NameField = "";
@@ -873,7 +873,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblPhoneNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPhoneNumber.AutoSize = true;
-            this.lblPhoneNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPhoneNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPhoneNumber.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblPhoneNumber.Location = new System.Drawing.Point(1021, 12);
             this.lblPhoneNumber.Name = "lblPhoneNumber";
@@ -1251,7 +1251,7 @@ namespace Acc.Offical.CRM.Controls
             // lblHeader1
             // 
             this.lblHeader1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblHeader1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHeader1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHeader1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblHeader1.ForeColor = System.Drawing.Color.Red;
             this.lblHeader1.Location = new System.Drawing.Point(574, 120);
@@ -1266,7 +1266,7 @@ namespace Acc.Offical.CRM.Controls
             // lblHeader2
             // 
             this.lblHeader2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblHeader2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHeader2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHeader2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblHeader2.ForeColor = System.Drawing.Color.Blue;
             this.lblHeader2.Location = new System.Drawing.Point(3, 120);

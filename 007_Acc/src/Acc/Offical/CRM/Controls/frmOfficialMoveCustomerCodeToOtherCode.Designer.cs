@@ -85,7 +85,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // lblEmail1
             // 
-            this.lblEmail1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblEmail1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEmail1.ForeColor = System.Drawing.Color.Blue;
             this.lblEmail1.Location = new System.Drawing.Point(6, 113);
             this.lblEmail1.Name = "lblEmail1";
@@ -98,7 +98,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // lblAddress1
             // 
-            this.lblAddress1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAddress1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddress1.ForeColor = System.Drawing.Color.Blue;
             this.lblAddress1.Location = new System.Drawing.Point(167, 113);
             this.lblAddress1.Name = "lblAddress1";
@@ -111,7 +111,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // lblContactNumber1
             // 
-            this.lblContactNumber1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblContactNumber1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblContactNumber1.ForeColor = System.Drawing.Color.Blue;
             this.lblContactNumber1.Location = new System.Drawing.Point(328, 113);
             this.lblContactNumber1.Name = "lblContactNumber1";
@@ -124,7 +124,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // lblNotes1
             // 
-            this.lblNotes1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNotes1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNotes1.ForeColor = System.Drawing.Color.Blue;
             this.lblNotes1.Location = new System.Drawing.Point(6, 57);
             this.lblNotes1.Name = "lblNotes1";
@@ -137,7 +137,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // lblLetter1
             // 
-            this.lblLetter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblLetter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblLetter1.ForeColor = System.Drawing.Color.Blue;
             this.lblLetter1.Location = new System.Drawing.Point(167, 85);
             this.lblLetter1.Name = "lblLetter1";
@@ -150,7 +150,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // lblEvent1
             // 
-            this.lblEvent1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblEvent1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEvent1.ForeColor = System.Drawing.Color.Blue;
             this.lblEvent1.Location = new System.Drawing.Point(328, 85);
             this.lblEvent1.Name = "lblEvent1";
@@ -163,7 +163,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // lblLinked1
             // 
-            this.lblLinked1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblLinked1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblLinked1.ForeColor = System.Drawing.Color.Blue;
             this.lblLinked1.Location = new System.Drawing.Point(6, 85);
             this.lblLinked1.Name = "lblLinked1";
@@ -176,7 +176,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // lblCalls1
             // 
-            this.lblCalls1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCalls1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCalls1.ForeColor = System.Drawing.Color.Blue;
             this.lblCalls1.Location = new System.Drawing.Point(167, 57);
             this.lblCalls1.Name = "lblCalls1";
@@ -189,7 +189,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // lblAppointment1
             // 
-            this.lblAppointment1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAppointment1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAppointment1.ForeColor = System.Drawing.Color.Blue;
             this.lblAppointment1.Location = new System.Drawing.Point(328, 57);
             this.lblAppointment1.Name = "lblAppointment1";
@@ -273,7 +273,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // lblEmail2
             // 
-            this.lblEmail2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblEmail2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEmail2.ForeColor = System.Drawing.Color.Blue;
             this.lblEmail2.Location = new System.Drawing.Point(6, 120);
             this.lblEmail2.Name = "lblEmail2";
@@ -286,7 +286,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // lblAddress2
             // 
-            this.lblAddress2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAddress2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddress2.ForeColor = System.Drawing.Color.Blue;
             this.lblAddress2.Location = new System.Drawing.Point(167, 120);
             this.lblAddress2.Name = "lblAddress2";
@@ -299,7 +299,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // lblContactNumber2
             // 
-            this.lblContactNumber2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblContactNumber2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblContactNumber2.ForeColor = System.Drawing.Color.Blue;
             this.lblContactNumber2.Location = new System.Drawing.Point(328, 120);
             this.lblContactNumber2.Name = "lblContactNumber2";
@@ -312,7 +312,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // lblNotes2
             // 
-            this.lblNotes2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNotes2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNotes2.ForeColor = System.Drawing.Color.Blue;
             this.lblNotes2.Location = new System.Drawing.Point(6, 64);
             this.lblNotes2.Name = "lblNotes2";
@@ -325,7 +325,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // lblLetter2
             // 
-            this.lblLetter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblLetter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblLetter2.ForeColor = System.Drawing.Color.Blue;
             this.lblLetter2.Location = new System.Drawing.Point(167, 92);
             this.lblLetter2.Name = "lblLetter2";
@@ -338,7 +338,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // lblEvent2
             // 
-            this.lblEvent2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblEvent2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEvent2.ForeColor = System.Drawing.Color.Blue;
             this.lblEvent2.Location = new System.Drawing.Point(328, 92);
             this.lblEvent2.Name = "lblEvent2";
@@ -351,7 +351,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // lblLinked2
             // 
-            this.lblLinked2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblLinked2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblLinked2.ForeColor = System.Drawing.Color.Blue;
             this.lblLinked2.Location = new System.Drawing.Point(6, 92);
             this.lblLinked2.Name = "lblLinked2";
@@ -364,7 +364,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // lblCalls2
             // 
-            this.lblCalls2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCalls2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCalls2.ForeColor = System.Drawing.Color.Blue;
             this.lblCalls2.Location = new System.Drawing.Point(167, 64);
             this.lblCalls2.Name = "lblCalls2";
@@ -377,7 +377,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             // lblAppointment2
             // 
-            this.lblAppointment2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAppointment2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAppointment2.ForeColor = System.Drawing.Color.Blue;
             this.lblAppointment2.Location = new System.Drawing.Point(328, 64);
             this.lblAppointment2.Name = "lblAppointment2";

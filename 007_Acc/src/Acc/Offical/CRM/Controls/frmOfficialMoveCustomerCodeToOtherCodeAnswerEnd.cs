@@ -448,7 +448,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblType1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblType1.AutoSize = true;
-            this.lblType1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblType1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblType1.Location = new System.Drawing.Point(337, 79);
             this.lblType1.Name = "lblType1";
             this.lblType1.NameField = "";
@@ -487,7 +487,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblFollowUp1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFollowUp1.AutoSize = true;
-            this.lblFollowUp1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFollowUp1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFollowUp1.Location = new System.Drawing.Point(337, 105);
             this.lblFollowUp1.Name = "lblFollowUp1";
             this.lblFollowUp1.NameField = "";
@@ -526,7 +526,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblName1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName1.AutoSize = true;
-            this.lblName1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblName1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName1.Location = new System.Drawing.Point(337, 54);
             this.lblName1.Name = "lblName1";
             this.lblName1.NameField = "";
@@ -565,7 +565,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblCode1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode1.AutoSize = true;
-            this.lblCode1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCode1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode1.Location = new System.Drawing.Point(337, 28);
             this.lblCode1.Name = "lblCode1";
             this.lblCode1.NameField = "";
@@ -604,7 +604,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblTimeCreate1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTimeCreate1.AutoSize = true;
-            this.lblTimeCreate1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTimeCreate1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTimeCreate1.Location = new System.Drawing.Point(337, 157);
             this.lblTimeCreate1.Name = "lblTimeCreate1";
             this.lblTimeCreate1.NameField = "";
@@ -644,7 +644,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblPersonelCreator1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPersonelCreator1.AutoSize = true;
-            this.lblPersonelCreator1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPersonelCreator1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPersonelCreator1.Location = new System.Drawing.Point(337, 131);
             this.lblPersonelCreator1.Name = "lblPersonelCreator1";
             this.lblPersonelCreator1.NameField = "";
@@ -744,7 +744,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblType2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblType2.AutoSize = true;
-            this.lblType2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblType2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblType2.ForeColor = System.Drawing.Color.Blue;
             this.lblType2.Location = new System.Drawing.Point(337, 75);
             this.lblType2.Name = "lblType2";
@@ -784,7 +784,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblFollowUp2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFollowUp2.AutoSize = true;
-            this.lblFollowUp2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFollowUp2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFollowUp2.ForeColor = System.Drawing.Color.Blue;
             this.lblFollowUp2.Location = new System.Drawing.Point(337, 101);
             this.lblFollowUp2.Name = "lblFollowUp2";
@@ -824,7 +824,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblName2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName2.AutoSize = true;
-            this.lblName2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblName2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName2.ForeColor = System.Drawing.Color.Blue;
             this.lblName2.Location = new System.Drawing.Point(337, 50);
             this.lblName2.Name = "lblName2";
@@ -864,7 +864,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblCode2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode2.AutoSize = true;
-            this.lblCode2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCode2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode2.ForeColor = System.Drawing.Color.Blue;
             this.lblCode2.Location = new System.Drawing.Point(337, 24);
             this.lblCode2.Name = "lblCode2";
@@ -904,7 +904,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblTimeCreate2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTimeCreate2.AutoSize = true;
-            this.lblTimeCreate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTimeCreate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTimeCreate2.ForeColor = System.Drawing.Color.Blue;
             this.lblTimeCreate2.Location = new System.Drawing.Point(337, 153);
             this.lblTimeCreate2.Name = "lblTimeCreate2";
@@ -945,7 +945,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblPersonelCreator2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPersonelCreator2.AutoSize = true;
-            this.lblPersonelCreator2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPersonelCreator2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPersonelCreator2.ForeColor = System.Drawing.Color.Blue;
             this.lblPersonelCreator2.Location = new System.Drawing.Point(337, 127);
             this.lblPersonelCreator2.Name = "lblPersonelCreator2";
@@ -960,7 +960,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(12, 198);
             this.lblInform.Name = "lblInform";

@@ -80,7 +80,7 @@ namespace Acc.Offical.CRM.Event
             // 
             this.lblResultsCall.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.lblResultsCall.AutoSize = true;
-            this.lblResultsCall.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblResultsCall.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblResultsCall.ForeColor = System.Drawing.Color.Navy;
             this.lblResultsCall.Location = new System.Drawing.Point(363, 160);
             this.lblResultsCall.Name = "lblResultsCall";
@@ -93,7 +93,7 @@ namespace Acc.Offical.CRM.Event
             // labelAmin2
             // 
             this.labelAmin2.AutoSize = true;
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.ForeColor = System.Drawing.Color.Navy;
             this.labelAmin2.Location = new System.Drawing.Point(259, 55);
             this.labelAmin2.Name = "labelAmin2";
@@ -115,7 +115,7 @@ namespace Acc.Offical.CRM.Event
             // labelAmin1
             // 
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.ForeColor = System.Drawing.Color.Blue;
             this.labelAmin1.Location = new System.Drawing.Point(259, 23);
             this.labelAmin1.Name = "labelAmin1";

@@ -329,7 +329,7 @@ namespace Acc.Offical.CRM.Event
             // lblDate
             // 
             this.lblDate.AutoSize = true;
-            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDate.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDate.Location = new System.Drawing.Point(98, 6);
             this.lblDate.Name = "lblDate";
@@ -362,7 +362,7 @@ namespace Acc.Offical.CRM.Event
             // object_79f470ed_89f3_44ae_95c5_19f1065dfe36
             // 
             this.object_79f470ed_89f3_44ae_95c5_19f1065dfe36.AutoSize = true;
-            this.object_79f470ed_89f3_44ae_95c5_19f1065dfe36.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.object_79f470ed_89f3_44ae_95c5_19f1065dfe36.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.object_79f470ed_89f3_44ae_95c5_19f1065dfe36.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.object_79f470ed_89f3_44ae_95c5_19f1065dfe36.Location = new System.Drawing.Point(98, 6);
             this.object_79f470ed_89f3_44ae_95c5_19f1065dfe36.Name = "object_79f470ed_89f3_44ae_95c5_19f1065dfe36";
@@ -404,7 +404,7 @@ namespace Acc.Offical.CRM.Event
             // 
             this.labelFennotro1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro1.AutoSize = true;
-            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.Location = new System.Drawing.Point(237, 125);
             this.labelFennotro1.Name = "labelFennotro1";
             this.labelFennotro1.NameField = "";
@@ -430,7 +430,7 @@ namespace Acc.Offical.CRM.Event
             // 
             this.lblStateEvent.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblStateEvent.AutoSize = true;
-            this.lblStateEvent.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblStateEvent.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblStateEvent.Location = new System.Drawing.Point(237, 99);
             this.lblStateEvent.Name = "lblStateEvent";
             this.lblStateEvent.NameField = "";
@@ -513,7 +513,7 @@ namespace Acc.Offical.CRM.Event
             // lblFollowPersonelType
             // 
             this.lblFollowPersonelType.AutoSize = true;
-            this.lblFollowPersonelType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFollowPersonelType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFollowPersonelType.Location = new System.Drawing.Point(180, 6);
             this.lblFollowPersonelType.Name = "lblFollowPersonelType";
             this.lblFollowPersonelType.NameField = "";
@@ -562,7 +562,7 @@ namespace Acc.Offical.CRM.Event
             // 
             // txtDateStr
             // 
-            this.txtDateStr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateStr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStr.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.txtDateStr.ForeColor = System.Drawing.Color.Blue;
             this.txtDateStr.Location = new System.Drawing.Point(3, 102);
@@ -575,8 +575,8 @@ namespace Acc.Offical.CRM.Event
             // 
             // ckListFilter1
             // 
-            this.ckListFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Meghdar;
-            this.ckListFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Field;
+            this.ckListFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.ckListFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckListFilter1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ckListFilter1.Location = new System.Drawing.Point(221, 0);
             this.ckListFilter1.Margin = new System.Windows.Forms.Padding(3, 0, 3, 0);
@@ -589,8 +589,8 @@ namespace Acc.Offical.CRM.Event
             // 
             // ckListFilter2
             // 
-            this.ckListFilter2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Meghdar;
-            this.ckListFilter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Field;
+            this.ckListFilter2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.ckListFilter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckListFilter2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ckListFilter2.Location = new System.Drawing.Point(21, 0);
             this.ckListFilter2.Margin = new System.Windows.Forms.Padding(3, 0, 3, 0);

@@ -438,7 +438,7 @@ namespace Acc.Offical.CRM.Event
             // lblFollowPersonelType
             // 
             this.lblFollowPersonelType.AutoSize = true;
-            this.lblFollowPersonelType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFollowPersonelType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFollowPersonelType.Location = new System.Drawing.Point(180, 6);
             this.lblFollowPersonelType.Name = "lblFollowPersonelType";
             this.lblFollowPersonelType.NameField = "";

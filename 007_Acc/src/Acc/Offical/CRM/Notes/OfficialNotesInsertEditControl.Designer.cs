@@ -79,8 +79,8 @@ namespace Acc.Offical.CRM.Notes
             // 
             this.cmbDirectionNotes.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbDirectionNotes.Control1ShowHide = null;
-            this.cmbDirectionNotes.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MasterDB;
-            this.cmbDirectionNotes.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MasterDB;
+            this.cmbDirectionNotes.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseCtl;
+            this.cmbDirectionNotes.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbDirectionNotes.LabelText = "نوع یادداشت :";
             this.cmbDirectionNotes.Location = new System.Drawing.Point(130, 14);
             this.cmbDirectionNotes.Name = "cmbDirectionNotes";
@@ -96,8 +96,8 @@ namespace Acc.Offical.CRM.Notes
             // 
             this.cmbTypeNotes.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbTypeNotes.Control1ShowHide = null;
-            this.cmbTypeNotes.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.MasterDB;
-            this.cmbTypeNotes.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MasterDB;
+            this.cmbTypeNotes.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseCtl;
+            this.cmbTypeNotes.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbTypeNotes.LabelText = "موضوع یادداشت :";
             this.cmbTypeNotes.Location = new System.Drawing.Point(377, 14);
             this.cmbTypeNotes.Name = "cmbTypeNotes";
@@ -134,7 +134,7 @@ namespace Acc.Offical.CRM.Notes
             // 
             this.lblPriorityEvent.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPriorityEvent.AutoSize = true;
-            this.lblPriorityEvent.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CynevoShop_DataBase;
+            this.lblPriorityEvent.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPriorityEvent.Location = new System.Drawing.Point(82, 21);
             this.lblPriorityEvent.Name = "lblPriorityEvent";
             this.lblPriorityEvent.NameField = "";
@@ -198,7 +198,7 @@ namespace Acc.Offical.CRM.Notes
             this.txtDate.CheckDateOnEmptyNoEror = false;
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = false;
-            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MasterDB;
+            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtDate.HistoryString = null;
             this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "تاریخ :";

@@ -322,7 +322,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             this.txtID.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtID.ButtonShowHide = null;
             this.txtID.Control1ShowHide = null;
-            this.txtID.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtID.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtID.HistoryString = null;
             this.txtID.HistoryType = CL.General.HistoyType.None;
             this.txtID.InsertVirgol = true;
@@ -355,7 +355,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             this.txtNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNum1.ButtonShowHide = null;
             this.txtNum1.Control1ShowHide = null;
-            this.txtNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNum1.HistoryString = null;
             this.txtNum1.HistoryType = CL.General.HistoyType.None;
             this.txtNum1.InsertVirgol = true;
@@ -391,7 +391,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = false;
             this.txtDate.Control1ShowHide = null;
-            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.HistoryString = null;
             this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "تاریخ برگه :";
@@ -417,7 +417,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDescription.ButtonShowHide = null;
             this.txtDescription.Control1ShowHide = null;
-            this.txtDescription.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDescription.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDescription.HistoryString = null;
             this.txtDescription.HistoryType = CL.General.HistoyType.None;
             this.txtDescription.InsertVirgol = false;
@@ -545,7 +545,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             // 
             this.txtSumMablag.ButtonShowHide = null;
             this.txtSumMablag.Control1ShowHide = null;
-            this.txtSumMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSumMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSumMablag.ForeColor = System.Drawing.Color.Navy;
             this.txtSumMablag.HistoryString = null;
             this.txtSumMablag.HistoryType = CL.General.HistoyType.None;

@@ -803,7 +803,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastID.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastID.ButtonShowHide = null;
             this.txtLastID.Control1ShowHide = null;
-            this.txtLastID.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtLastID.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLastID.HistoryString = null;
             this.txtLastID.HistoryType = CL.General.HistoyType.Combo;
             this.txtLastID.InsertVirgol = true;
@@ -834,7 +834,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastNum1.ButtonShowHide = null;
             this.txtLastNum1.Control1ShowHide = null;
-            this.txtLastNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtLastNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLastNum1.HistoryString = null;
             this.txtLastNum1.HistoryType = CL.General.HistoyType.Combo;
             this.txtLastNum1.InsertVirgol = true;
@@ -865,7 +865,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastTozihat.ButtonShowHide = null;
             this.txtLastTozihat.Control1ShowHide = null;
-            this.txtLastTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtLastTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLastTozihat.HistoryString = null;
             this.txtLastTozihat.HistoryType = CL.General.HistoyType.Combo;
             this.txtLastTozihat.InsertVirgol = false;
@@ -896,7 +896,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastSharh.ButtonShowHide = null;
             this.txtLastSharh.Control1ShowHide = null;
-            this.txtLastSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtLastSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLastSharh.HistoryString = null;
             this.txtLastSharh.HistoryType = CL.General.HistoyType.Combo;
             this.txtLastSharh.InsertVirgol = false;
@@ -948,7 +948,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastNumDarkhast.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastNumDarkhast.ButtonShowHide = null;
             this.txtLastNumDarkhast.Control1ShowHide = null;
-            this.txtLastNumDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtLastNumDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLastNumDarkhast.HistoryString = null;
             this.txtLastNumDarkhast.HistoryType = CL.General.HistoyType.Combo;
             this.txtLastNumDarkhast.InsertVirgol = true;
@@ -1003,7 +1003,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastDate.CheckDateOnEnterKey = true;
             this.txtLastDate.CheckDoreMali = false;
             this.txtLastDate.Control1ShowHide = null;
-            this.txtLastDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtLastDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLastDate.HistoryString = null;
             this.txtLastDate.HistoryType = CL.General.HistoyType.Combo;
             this.txtLastDate.LabelText = "تاریخ :";
@@ -1132,7 +1132,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtID.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtID.ButtonShowHide = null;
             this.txtID.Control1ShowHide = null;
-            this.txtID.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtID.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtID.HistoryString = null;
             this.txtID.HistoryType = CL.General.HistoyType.Combo;
             this.txtID.InsertVirgol = true;
@@ -1163,7 +1163,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNum1.ButtonShowHide = null;
             this.txtNum1.Control1ShowHide = null;
-            this.txtNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNum1.HistoryString = null;
             this.txtNum1.HistoryType = CL.General.HistoyType.Combo;
             this.txtNum1.InsertVirgol = true;
@@ -1278,7 +1278,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTozihat.ButtonShowHide = null;
             this.txtTozihat.Control1ShowHide = null;
-            this.txtTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihat.HistoryString = "AssetMoveArticleTozihat";
             this.txtTozihat.HistoryType = CL.General.HistoyType.Save;
             this.txtTozihat.InsertVirgol = false;
@@ -1309,7 +1309,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh.ButtonShowHide = null;
             this.txtSharh.Control1ShowHide = null;
-            this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh.HistoryString = "AssetMoveArticleSharh";
             this.txtSharh.HistoryType = CL.General.HistoyType.Save;
             this.txtSharh.InsertVirgol = false;
@@ -1340,7 +1340,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtNumDarkhast.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumDarkhast.ButtonShowHide = null;
             this.txtNumDarkhast.Control1ShowHide = null;
-            this.txtNumDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtNumDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumDarkhast.HistoryString = "AssetMoveArticleNumDarkhast";
             this.txtNumDarkhast.HistoryType = CL.General.HistoyType.Save;
             this.txtNumDarkhast.InsertVirgol = false;
@@ -1374,7 +1374,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = false;
             this.txtDate.Control1ShowHide = null;
-            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.HistoryString = "AssetMoveArticleDate";
             this.txtDate.HistoryType = CL.General.HistoyType.Save;
             this.txtDate.LabelText = "تاریخ  :";

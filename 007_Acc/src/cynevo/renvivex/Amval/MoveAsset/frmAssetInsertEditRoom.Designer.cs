@@ -108,7 +108,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.lblAddress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAddress4.AutoSize = true;
-            this.lblAddress4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAddress4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddress4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAddress4.Location = new System.Drawing.Point(598, 74);
             this.lblAddress4.Name = "lblAddress4";
@@ -192,7 +192,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblName.Location = new System.Drawing.Point(598, 48);
             this.lblName.Name = "lblName";
@@ -206,7 +206,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode.AutoSize = true;
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCode.Location = new System.Drawing.Point(598, 20);
             this.lblCode.Name = "lblCode";
@@ -219,7 +219,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // labelAmin1
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(89, 2);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";

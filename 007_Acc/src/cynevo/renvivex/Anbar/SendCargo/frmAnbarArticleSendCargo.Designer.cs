@@ -70,7 +70,7 @@ namespace cynevo.renvivex.Anbar.SendCargo
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = false;
             this.txtDate.Control1ShowHide = null;
-            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.HistoryString = null;
             this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "تاریخ :";
@@ -93,7 +93,7 @@ namespace cynevo.renvivex.Anbar.SendCargo
             this.txtNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNum1.ButtonShowHide = null;
             this.txtNum1.Control1ShowHide = null;
-            this.txtNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNum1.Enabled = false;
             this.txtNum1.HistoryString = null;
             this.txtNum1.HistoryType = CL.General.HistoyType.None;
@@ -125,7 +125,7 @@ namespace cynevo.renvivex.Anbar.SendCargo
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh.ButtonShowHide = null;
             this.txtSharh.Control1ShowHide = null;
-            this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh.HistoryString = null;
             this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;

@@ -55,7 +55,7 @@ namespace cynevo.renvivex.Cash.New
             // 
             this.lblMablagGhabelTasvieh.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.lblMablagGhabelTasvieh.AutoSize = true;
-            this.lblMablagGhabelTasvieh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Ahd;
+            this.lblMablagGhabelTasvieh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagGhabelTasvieh.ForeColor = System.Drawing.Color.Navy;
             this.lblMablagGhabelTasvieh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMablagGhabelTasvieh.Location = new System.Drawing.Point(129, 6);

@@ -176,7 +176,7 @@ namespace cynevo.renvivex.Cash.New
             // 
             this.txtNum1Form.ButtonShowHide = null;
             this.txtNum1Form.Control1ShowHide = null;
-            this.txtNum1Form.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNum1Form.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNum1Form.HistoryString = null;
             this.txtNum1Form.HistoryType = CL.General.HistoyType.None;
             this.txtNum1Form.InsertVirgol = true;
@@ -208,7 +208,7 @@ namespace cynevo.renvivex.Cash.New
             this.txtDateForm.CheckDateOnEnterKey = true;
             this.txtDateForm.CheckDoreMali = false;
             this.txtDateForm.Control1ShowHide = null;
-            this.txtDateForm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateForm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateForm.HistoryString = "DateFormCash";
             this.txtDateForm.HistoryType = CL.General.HistoyType.Normal;
             this.txtDateForm.LabelText = "تاریخ فرم :";
@@ -230,7 +230,7 @@ namespace cynevo.renvivex.Cash.New
             // 
             this.txtSharhForm.ButtonShowHide = null;
             this.txtSharhForm.Control1ShowHide = null;
-            this.txtSharhForm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSharhForm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhForm.HistoryString = "SharhFormCash";
             this.txtSharhForm.HistoryType = CL.General.HistoyType.Normal;
             this.txtSharhForm.InsertVirgol = false;
@@ -260,7 +260,7 @@ namespace cynevo.renvivex.Cash.New
             // 
             this.txtNum2Form.ButtonShowHide = null;
             this.txtNum2Form.Control1ShowHide = null;
-            this.txtNum2Form.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNum2Form.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNum2Form.HistoryString = null;
             this.txtNum2Form.HistoryType = CL.General.HistoyType.None;
             this.txtNum2Form.InsertVirgol = true;

@@ -849,7 +849,7 @@ namespace cynevo.renvivex.Cash.New
             pyNaming _naming = new pyNaming();
             _naming.NameField = "CashArticleFilter1";
             pyNamingComponent _namingC = new pyNamingComponent();
-            _namingC.LoadNaming(_naming, NamingControlDataBase.CntrolFennotroForm);
+            _namingC.LoadNaming(_naming, NamingControlDataBase.DataBaseSalMali);
             // SN_tbl_pyNaming 0 means no naming record was found, and the default caption is used.
             // Colons are trimmed from both ends; for example "Filter:" becomes "Filter".
             return _naming.SN_tbl_pyNaming != 0 ? _naming.NameForm.Trim(new char[] { ':' }) : "فیلتر 1";

@@ -67,7 +67,7 @@ namespace cynevo.renvivex.Cash.New
             // txtSharh
             // 
             this.txtSharh.ButtonShowHide = null;
-            this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Meghdar;
+            this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh.HistoryString = "SharhBabatCash";
             this.txtSharh.HistoryType = CL.General.HistoyType.SelectMaxCount;
             this.txtSharh.InsertVirgol = false;
@@ -98,7 +98,7 @@ namespace cynevo.renvivex.Cash.New
             // txtBabat
             // 
             this.txtBabat.ButtonShowHide = null;
-            this.txtBabat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Meghdar;
+            this.txtBabat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtBabat.HistoryString = "BabatCash";
             this.txtBabat.HistoryType = CL.General.HistoyType.SelectMaxCount;
             this.txtBabat.InsertVirgol = false;
@@ -129,7 +129,7 @@ namespace cynevo.renvivex.Cash.New
             // txtSharh4
             // 
             this.txtSharh4.ButtonShowHide = null;
-            this.txtSharh4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Meghdar;
+            this.txtSharh4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh4.HistoryString = "CashArticleEditSharh4";
             this.txtSharh4.HistoryType = CL.General.HistoyType.SelectMaxCount;
             this.txtSharh4.InsertVirgol = false;
@@ -160,7 +160,7 @@ namespace cynevo.renvivex.Cash.New
             // txtSharh3
             // 
             this.txtSharh3.ButtonShowHide = null;
-            this.txtSharh3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Meghdar;
+            this.txtSharh3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh3.HistoryString = "CashArticleEditSharh3";
             this.txtSharh3.HistoryType = CL.General.HistoyType.SelectMaxCount;
             this.txtSharh3.InsertVirgol = false;
@@ -192,8 +192,8 @@ namespace cynevo.renvivex.Cash.New
             // 
             this.cmbFilter1CashArticle.CheckFreeShowListByEnterKey = true;
             this.cmbFilter1CashArticle.Control1ShowHide = null;
-            this.cmbFilter1CashArticle.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Distinct;
-            this.cmbFilter1CashArticle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Meghdar;
+            this.cmbFilter1CashArticle.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter1CashArticle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter1CashArticle.LabelText = "فیلتر 1:";
             this.cmbFilter1CashArticle.Location = new System.Drawing.Point(881, 63);
             this.cmbFilter1CashArticle.Name = "cmbFilter1CashArticle";

@@ -360,7 +360,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // 
             this.lbllCominicationType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lbllCominicationType.AutoSize = true;
-            this.lbllCominicationType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lbllCominicationType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lbllCominicationType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lbllCominicationType.Location = new System.Drawing.Point(231, 103);
             this.lbllCominicationType.Name = "lbllCominicationType";
@@ -387,7 +387,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.labelAmin1.Location = new System.Drawing.Point(231, 76);
             this.labelAmin1.Name = "labelAmin1";
@@ -425,7 +425,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblName.Location = new System.Drawing.Point(233, 48);
             this.lblName.Name = "lblName";
@@ -483,7 +483,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode.AutoSize = true;
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCode.Location = new System.Drawing.Point(231, 19);
             this.lblCode.Name = "lblCode";
@@ -679,7 +679,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // lblBaudRate
             // 
             this.lblBaudRate.AutoSize = true;
-            this.lblBaudRate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblBaudRate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBaudRate.Location = new System.Drawing.Point(19, 22);
             this.lblBaudRate.Name = "lblBaudRate";
             this.lblBaudRate.NameField = "";
@@ -692,7 +692,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // lblDataBits
             // 
             this.lblDataBits.AutoSize = true;
-            this.lblDataBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDataBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDataBits.Location = new System.Drawing.Point(27, 48);
             this.lblDataBits.Name = "lblDataBits";
             this.lblDataBits.NameField = "";
@@ -728,7 +728,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // lblStopBits
             // 
             this.lblStopBits.AutoSize = true;
-            this.lblStopBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblStopBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblStopBits.Location = new System.Drawing.Point(28, 126);
             this.lblStopBits.Name = "lblStopBits";
             this.lblStopBits.NameField = "";
@@ -741,7 +741,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // lblParity
             // 
             this.lblParity.AutoSize = true;
-            this.lblParity.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblParity.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblParity.Location = new System.Drawing.Point(41, 74);
             this.lblParity.Name = "lblParity";
             this.lblParity.NameField = "";
@@ -778,7 +778,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // lblPortName
             // 
             this.lblPortName.AutoSize = true;
-            this.lblPortName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPortName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPortName.Location = new System.Drawing.Point(20, 100);
             this.lblPortName.Name = "lblPortName";
             this.lblPortName.NameField = "";
@@ -829,7 +829,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // lblAddress
             // 
             this.lblAddress.AutoSize = true;
-            this.lblAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddress.Location = new System.Drawing.Point(6, 61);
             this.lblAddress.Name = "lblAddress";
             this.lblAddress.NameField = "";
@@ -865,7 +865,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             // lbleg
             // 
             this.lbleg.AutoSize = true;
-            this.lbleg.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lbleg.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lbleg.ForeColor = System.Drawing.Color.Gray;
             this.lbleg.Location = new System.Drawing.Point(63, 81);
             this.lbleg.Name = "lbleg";

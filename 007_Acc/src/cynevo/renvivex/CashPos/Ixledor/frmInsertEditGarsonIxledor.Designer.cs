@@ -118,7 +118,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblAddress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAddress4.AutoSize = true;
-            this.lblAddress4.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.None;
+            this.lblAddress4.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddress4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAddress4.Location = new System.Drawing.Point(598, 126);
             this.lblAddress4.Name = "lblAddress4";
@@ -155,7 +155,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblMobile1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMobile1.AutoSize = true;
-            this.lblMobile1.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.None;
+            this.lblMobile1.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMobile1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMobile1.Location = new System.Drawing.Point(326, 101);
             this.lblMobile1.Name = "lblMobile1";
@@ -192,7 +192,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblTel1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTel1.AutoSize = true;
-            this.lblTel1.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.None;
+            this.lblTel1.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTel1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTel1.Location = new System.Drawing.Point(598, 101);
             this.lblTel1.Name = "lblTel1";
@@ -229,7 +229,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblAddress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAddress1.AutoSize = true;
-            this.lblAddress1.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.None;
+            this.lblAddress1.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddress1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAddress1.Location = new System.Drawing.Point(598, 74);
             this.lblAddress1.Name = "lblAddress1";
@@ -310,7 +310,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.None;
+            this.lblName.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblName.Location = new System.Drawing.Point(598, 48);
             this.lblName.Name = "lblName";
@@ -324,7 +324,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblCodeMarkaz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeMarkaz.AutoSize = true;
-            this.lblCodeMarkaz.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.None;
+            this.lblCodeMarkaz.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeMarkaz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCodeMarkaz.Location = new System.Drawing.Point(598, 20);
             this.lblCodeMarkaz.Name = "lblCodeMarkaz";
@@ -337,7 +337,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // lblCode
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblCode.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.None;
+            this.lblCode.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.Location = new System.Drawing.Point(89, 2);
             this.lblCode.Name = "lblCode";
             this.lblCode.NameField = "";
@@ -350,7 +350,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // labelAmin1
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin1.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(89, 2);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";

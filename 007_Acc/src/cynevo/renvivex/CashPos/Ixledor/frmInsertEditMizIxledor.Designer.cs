@@ -82,8 +82,8 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.cmbCodeParametr4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbCodeParametr4.ButtonShowHide = null;
             this.cmbCodeParametr4.Control1ShowHide = null;
-            this.cmbCodeParametr4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbCodeParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbCodeParametr4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr4.HistoryString = null;
             this.cmbCodeParametr4.HistoryType = CL.General.HistoyType.NoneHistory;
             this.cmbCodeParametr4.LabelText = "محل استقرار :";
@@ -188,7 +188,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblName.Location = new System.Drawing.Point(598, 48);
             this.lblName.Name = "lblName";
@@ -202,7 +202,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblCodeMarkaz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeMarkaz.AutoSize = true;
-            this.lblCodeMarkaz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeMarkaz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeMarkaz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCodeMarkaz.Location = new System.Drawing.Point(598, 20);
             this.lblCodeMarkaz.Name = "lblCodeMarkaz";
@@ -215,7 +215,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // lblCode
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.Location = new System.Drawing.Point(89, 2);
             this.lblCode.Name = "lblCode";
             this.lblCode.NameField = "";
@@ -228,7 +228,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // labelAmin1
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(89, 2);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";

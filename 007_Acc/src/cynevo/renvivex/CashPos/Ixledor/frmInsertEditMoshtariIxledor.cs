@@ -787,8 +787,8 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.cmbCodeParametr3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.cmbCodeParametr3.ButtonShowHide = null;
             this.cmbCodeParametr3.Control1ShowHide = null;
-            this.cmbCodeParametr3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbCodeParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbCodeParametr3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr3.HistoryString = null;
             this.cmbCodeParametr3.HistoryType = CL.General.HistoyType.None;
             this.cmbCodeParametr3.LabelText = "نحوه آشنایی :";
@@ -809,8 +809,8 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.cmbCodeParametr2.ButtonShowHide = null;
             this.cmbCodeParametr2.Control1ShowHide = null;
-            this.cmbCodeParametr2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbCodeParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbCodeParametr2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr2.HistoryString = null;
             this.cmbCodeParametr2.HistoryType = CL.General.HistoyType.None;
             this.cmbCodeParametr2.LabelText = "گروه مشترک :";
@@ -831,8 +831,8 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.cmbCodeParametr1.ButtonShowHide = null;
             this.cmbCodeParametr1.Control1ShowHide = null;
-            this.cmbCodeParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbCodeParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbCodeParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr1.HistoryString = null;
             this.cmbCodeParametr1.HistoryType = CL.General.HistoyType.None;
             this.cmbCodeParametr1.LabelText = "عنوان :";
@@ -873,7 +873,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblEmail.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblEmail.AutoSize = true;
-            this.lblEmail.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblEmail.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEmail.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblEmail.Location = new System.Drawing.Point(307, 272);
             this.lblEmail.Name = "lblEmail";
@@ -906,7 +906,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblAddress4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblAddress4.AutoSize = true;
-            this.lblAddress4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAddress4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddress4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAddress4.Location = new System.Drawing.Point(598, 309);
             this.lblAddress4.Name = "lblAddress4";
@@ -941,7 +941,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblEtebarMoshtari2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblEtebarMoshtari2.AutoSize = true;
-            this.lblEtebarMoshtari2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblEtebarMoshtari2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEtebarMoshtari2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblEtebarMoshtari2.Location = new System.Drawing.Point(307, 168);
             this.lblEtebarMoshtari2.Name = "lblEtebarMoshtari2";
@@ -974,7 +974,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblMobile2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblMobile2.AutoSize = true;
-            this.lblMobile2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMobile2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMobile2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMobile2.Location = new System.Drawing.Point(307, 246);
             this.lblMobile2.Name = "lblMobile2";
@@ -1007,7 +1007,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblMobile1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblMobile1.AutoSize = true;
-            this.lblMobile1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMobile1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMobile1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMobile1.Location = new System.Drawing.Point(598, 246);
             this.lblMobile1.Name = "lblMobile1";
@@ -1040,7 +1040,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblTel4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblTel4.AutoSize = true;
-            this.lblTel4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTel4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTel4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTel4.Location = new System.Drawing.Point(307, 220);
             this.lblTel4.Name = "lblTel4";
@@ -1073,7 +1073,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblTel3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblTel3.AutoSize = true;
-            this.lblTel3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTel3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTel3.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTel3.Location = new System.Drawing.Point(598, 220);
             this.lblTel3.Name = "lblTel3";
@@ -1106,7 +1106,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblTel2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblTel2.AutoSize = true;
-            this.lblTel2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTel2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTel2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTel2.Location = new System.Drawing.Point(307, 194);
             this.lblTel2.Name = "lblTel2";
@@ -1140,7 +1140,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblTel1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblTel1.AutoSize = true;
-            this.lblTel1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTel1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTel1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTel1.Location = new System.Drawing.Point(598, 194);
             this.lblTel1.Name = "lblTel1";
@@ -1176,7 +1176,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblEtebarMoshtari1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblEtebarMoshtari1.AutoSize = true;
-            this.lblEtebarMoshtari1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblEtebarMoshtari1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEtebarMoshtari1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblEtebarMoshtari1.Location = new System.Drawing.Point(598, 168);
             this.lblEtebarMoshtari1.Name = "lblEtebarMoshtari1";
@@ -1210,7 +1210,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblAddress1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblAddress1.AutoSize = true;
-            this.lblAddress1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAddress1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddress1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAddress1.Location = new System.Drawing.Point(598, 139);
             this.lblAddress1.Name = "lblAddress1";
@@ -1306,7 +1306,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblName.Location = new System.Drawing.Point(598, 48);
             this.lblName.Name = "lblName";
@@ -1320,7 +1320,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblCodeMarkaz.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCodeMarkaz.AutoSize = true;
-            this.lblCodeMarkaz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeMarkaz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeMarkaz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCodeMarkaz.Location = new System.Drawing.Point(598, 20);
             this.lblCodeMarkaz.Name = "lblCodeMarkaz";
@@ -1333,7 +1333,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // lblCode
             // 
             this.lblCode.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.Location = new System.Drawing.Point(89, 2);
             this.lblCode.Name = "lblCode";
             this.lblCode.NameField = "";
@@ -1346,7 +1346,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // labelFennotro1
             // 
             this.labelFennotro1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.Location = new System.Drawing.Point(89, 2);
             this.labelFennotro1.Name = "labelFennotro1";
             this.labelFennotro1.NameField = "";

@@ -310,7 +310,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // lblFormatTypeFormPrintFaktor
             // 
             this.lblFormatTypeFormPrintFaktor.AutoSize = true;
-            this.lblFormatTypeFormPrintFaktor.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblFormatTypeFormPrintFaktor.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblFormatTypeFormPrintFaktor.ForeColor = System.Drawing.Color.Blue;
             this.lblFormatTypeFormPrintFaktor.Location = new System.Drawing.Point(163, 19);
             this.lblFormatTypeFormPrintFaktor.Name = "lblFormatTypeFormPrintFaktor";
@@ -339,7 +339,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblPrinterName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPrinterName.AutoSize = true;
-            this.lblPrinterName.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblPrinterName.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblPrinterName.Location = new System.Drawing.Point(388, 74);
             this.lblPrinterName.Name = "lblPrinterName";
             this.lblPrinterName.NameField = "";
@@ -376,7 +376,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblName.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblName.Location = new System.Drawing.Point(388, 48);
             this.lblName.Name = "lblName";
@@ -434,7 +434,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode.AutoSize = true;
-            this.lblCode.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblCode.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCode.Location = new System.Drawing.Point(388, 19);
             this.lblCode.Name = "lblCode";

@@ -257,7 +257,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblName.Location = new System.Drawing.Point(233, 48);
             this.lblName.Name = "lblName";
@@ -316,7 +316,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode.AutoSize = true;
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCode.Location = new System.Drawing.Point(231, 19);
             this.lblCode.Name = "lblCode";
@@ -442,7 +442,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblScoreSector.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblScoreSector.AutoSize = true;
-            this.lblScoreSector.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblScoreSector.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblScoreSector.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblScoreSector.Location = new System.Drawing.Point(203, 75);
             this.lblScoreSector.Name = "lblScoreSector";
@@ -483,7 +483,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblRentDeliveryMan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblRentDeliveryMan.AutoSize = true;
-            this.lblRentDeliveryMan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblRentDeliveryMan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblRentDeliveryMan.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblRentDeliveryMan.Location = new System.Drawing.Point(203, 49);
             this.lblRentDeliveryMan.Name = "lblRentDeliveryMan";
@@ -524,7 +524,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblRentSector.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblRentSector.AutoSize = true;
-            this.lblRentSector.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblRentSector.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblRentSector.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblRentSector.Location = new System.Drawing.Point(203, 23);
             this.lblRentSector.Name = "lblRentSector";

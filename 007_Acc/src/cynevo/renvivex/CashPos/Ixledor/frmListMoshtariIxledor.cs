@@ -379,7 +379,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.Location = new System.Drawing.Point(376, 49);
             this.lblName.Name = "lblName";
             this.lblName.NameField = "";
@@ -744,7 +744,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTozihat.AutoSize = true;
-            this.lblTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTozihat.Location = new System.Drawing.Point(1056, 43);
             this.lblTozihat.Name = "lblTozihat";
             this.lblTozihat.NameField = "";
@@ -780,7 +780,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblAddress.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAddress.AutoSize = true;
-            this.lblAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddress.Location = new System.Drawing.Point(1056, 17);
             this.lblAddress.Name = "lblAddress";
             this.lblAddress.NameField = "";
@@ -869,7 +869,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblAll.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAll.AutoSize = true;
-            this.lblAll.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAll.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAll.Location = new System.Drawing.Point(595, 26);
             this.lblAll.Name = "lblAll";
             this.lblAll.NameField = "";
@@ -902,7 +902,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblAddreeFilter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAddreeFilter.AutoSize = true;
-            this.lblAddreeFilter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAddreeFilter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddreeFilter.Location = new System.Drawing.Point(167, 25);
             this.lblAddreeFilter.Name = "lblAddreeFilter";
             this.lblAddreeFilter.NameField = "";
@@ -936,7 +936,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblMobile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMobile.AutoSize = true;
-            this.lblMobile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMobile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMobile.Location = new System.Drawing.Point(167, 49);
             this.lblMobile.Name = "lblMobile";
             this.lblMobile.NameField = "";
@@ -970,7 +970,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblTel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTel.AutoSize = true;
-            this.lblTel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTel.Location = new System.Drawing.Point(595, 49);
             this.lblTel.Name = "lblTel";
             this.lblTel.NameField = "";
@@ -1004,7 +1004,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode.AutoSize = true;
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.Location = new System.Drawing.Point(376, 25);
             this.lblCode.Name = "lblCode";
             this.lblCode.NameField = "";

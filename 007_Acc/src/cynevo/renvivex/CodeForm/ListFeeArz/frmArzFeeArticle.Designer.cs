@@ -71,7 +71,7 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = false;
             this.txtDate.Control1ShowHide = null;
-            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.HistoryString = null;
             this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "تاریخ :";
@@ -94,7 +94,7 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
             this.txtSharhHead.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharhHead.ButtonShowHide = null;
             this.txtSharhHead.Control1ShowHide = null;
-            this.txtSharhHead.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSharhHead.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhHead.HistoryString = null;
             this.txtSharhHead.HistoryType = CL.General.HistoyType.None;
             this.txtSharhHead.InsertVirgol = false;

@@ -69,7 +69,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             // 
             this.lblShiftWork.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.lblShiftWork.AutoSize = true;
-            this.lblShiftWork.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblShiftWork.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblShiftWork.Location = new System.Drawing.Point(296, 37);
             this.lblShiftWork.Name = "lblShiftWork";
             this.lblShiftWork.NameField = "";
@@ -83,7 +83,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             // 
             this.lblBranch.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.lblBranch.AutoSize = true;
-            this.lblBranch.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblBranch.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBranch.Location = new System.Drawing.Point(296, 8);
             this.lblBranch.Name = "lblBranch";
             this.lblBranch.NameField = "";

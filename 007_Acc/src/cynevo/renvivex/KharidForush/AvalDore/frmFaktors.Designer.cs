@@ -456,7 +456,7 @@ namespace cynevo.renvivex.KharidForush.AvalDore
             this.txtDate2Ta.CheckDateOnEnterKey = false;
             this.txtDate2Ta.CheckDoreMali = false;
             this.txtDate2Ta.Control1ShowHide = null;
-            this.txtDate2Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDate2Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2Ta.HistoryString = "Date2Form";
             this.txtDate2Ta.HistoryType = CL.General.HistoyType.General;
             this.txtDate2Ta.LabelText = "تا تاریخ 2 :";
@@ -482,7 +482,7 @@ namespace cynevo.renvivex.KharidForush.AvalDore
             this.txtDate2Az.CheckDateOnEnterKey = false;
             this.txtDate2Az.CheckDoreMali = false;
             this.txtDate2Az.Control1ShowHide = null;
-            this.txtDate2Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDate2Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2Az.HistoryString = "Date2Form";
             this.txtDate2Az.HistoryType = CL.General.HistoyType.General;
             this.txtDate2Az.LabelText = "از تاریخ 2 :";
@@ -680,8 +680,8 @@ namespace cynevo.renvivex.KharidForush.AvalDore
             this.cmbPardakhTypeNew.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbPardakhTypeNew.ButtonShowHide = null;
             this.cmbPardakhTypeNew.Control1ShowHide = null;
-            this.cmbPardakhTypeNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbPardakhTypeNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbPardakhTypeNew.HistoryString = null;
             this.cmbPardakhTypeNew.HistoryType = CL.General.HistoyType.None;
             this.cmbPardakhTypeNew.LabelText = "نحوه تسویه :";

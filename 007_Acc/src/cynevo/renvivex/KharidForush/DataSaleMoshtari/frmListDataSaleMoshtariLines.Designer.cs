@@ -242,7 +242,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // 
             this.txtID.ButtonShowHide = null;
             this.txtID.Control1ShowHide = null;
-            this.txtID.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtID.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtID.HistoryString = null;
             this.txtID.HistoryType = CL.General.HistoyType.None;
             this.txtID.InsertVirgol = false;
@@ -276,7 +276,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = false;
             this.txtDate.Control1ShowHide = null;
-            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.HistoryString = null;
             this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "تاریخ :";
@@ -298,7 +298,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // 
             this.txtNum1.ButtonShowHide = null;
             this.txtNum1.Control1ShowHide = null;
-            this.txtNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNum1.HistoryString = null;
             this.txtNum1.HistoryType = CL.General.HistoyType.None;
             this.txtNum1.InsertVirgol = true;

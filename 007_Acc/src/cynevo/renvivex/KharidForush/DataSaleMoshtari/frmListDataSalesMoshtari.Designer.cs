@@ -458,7 +458,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = true;
             this.txtDate.Control1ShowHide = null;
-            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.HistoryString = "ShartListDataSaleGroup";
             this.txtDate.HistoryType = CL.General.HistoyType.Form;
             this.txtDate.LabelText = "تاریخ :";
@@ -480,8 +480,8 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // 
             this.cmbParametr1.ButtonShowHide = null;
             this.cmbParametr1.Control1ShowHide = null;
-            this.cmbParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbParametr1.Dock = System.Windows.Forms.DockStyle.Top;
             this.cmbParametr1.HistoryString = null;
             this.cmbParametr1.HistoryType = CL.General.HistoyType.None;
@@ -503,8 +503,8 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // 
             this.cmbParametr2.ButtonShowHide = null;
             this.cmbParametr2.Control1ShowHide = null;
-            this.cmbParametr2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbParametr2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbParametr2.Dock = System.Windows.Forms.DockStyle.Top;
             this.cmbParametr2.HistoryString = null;
             this.cmbParametr2.HistoryType = CL.General.HistoyType.None;
@@ -526,8 +526,8 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // 
             this.cmbCodeParametr1.ButtonShowHide = null;
             this.cmbCodeParametr1.Control1ShowHide = null;
-            this.cmbCodeParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbCodeParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbCodeParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr1.Dock = System.Windows.Forms.DockStyle.Top;
             this.cmbCodeParametr1.HistoryString = null;
             this.cmbCodeParametr1.HistoryType = CL.General.HistoyType.None;
@@ -593,8 +593,8 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // 
             this.cmbIsOkFormState.ButtonShowHide = null;
             this.cmbIsOkFormState.Control1ShowHide = null;
-            this.cmbIsOkFormState.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbIsOkFormState.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbIsOkFormState.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbIsOkFormState.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbIsOkFormState.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbIsOkFormState.HistoryString = null;
             this.cmbIsOkFormState.HistoryType = CL.General.HistoyType.None;
@@ -620,8 +620,8 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // 
             this.cmbGroupKala.ButtonShowHide = null;
             this.cmbGroupKala.Control1ShowHide = null;
-            this.cmbGroupKala.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbGroupKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbGroupKala.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbGroupKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbGroupKala.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbGroupKala.HistoryString = null;
             this.cmbGroupKala.HistoryType = CL.General.HistoyType.None;
@@ -643,8 +643,8 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // 
             this.cmbIsOkCountState.ButtonShowHide = null;
             this.cmbIsOkCountState.Control1ShowHide = null;
-            this.cmbIsOkCountState.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbIsOkCountState.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbIsOkCountState.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbIsOkCountState.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbIsOkCountState.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbIsOkCountState.HistoryString = null;
             this.cmbIsOkCountState.HistoryType = CL.General.HistoyType.None;

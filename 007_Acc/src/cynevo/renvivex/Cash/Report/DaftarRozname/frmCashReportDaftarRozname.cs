@@ -314,7 +314,7 @@ namespace cynevo.renvivex.Cash.Report.DaftarRozname
             this.txtDateReport.CheckDateOnEnterKey = true;
             this.txtDateReport.CheckDoreMali = false;
             this.txtDateReport.Control1ShowHide = null;
-            this.txtDateReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateReport.HistoryString = null;
             this.txtDateReport.HistoryType = CL.General.HistoyType.Normal;
             this.txtDateReport.LabelText = "تاریخ گزارش :";
