@@ -111,7 +111,7 @@ namespace cynevo.mivinor
             this.clmnTime.FormatColumnCynevo = "";
             this.clmnTime.HeaderText = "تاریخ و ساعت";
             this.clmnTime.HistoryString = null;
-            this.clmnTime.HistoryType = CL.General.HistoyType.ForCreation;
+            this.clmnTime.HistoryType = CL.General.HistoyType.None;
             this.clmnTime.IsRadifColumn = false;
             this.clmnTime.IsSizeColumnByUser = false;
             this.clmnTime.IsZeroSetValue = false;
@@ -136,7 +136,7 @@ namespace cynevo.mivinor
             this.clmnSharh.FormatColumnCynevo = "";
             this.clmnSharh.HeaderText = "شرح عملیات";
             this.clmnSharh.HistoryString = null;
-            this.clmnSharh.HistoryType = CL.General.HistoyType.ForCreation;
+            this.clmnSharh.HistoryType = CL.General.HistoyType.None;
             this.clmnSharh.IsRadifColumn = false;
             this.clmnSharh.IsSizeColumnByUser = false;
             this.clmnSharh.IsZeroSetValue = false;
@@ -159,7 +159,7 @@ namespace cynevo.mivinor
             this.clmnFK_tbl_axFaktorHead.FormatColumnCynevo = "";
             this.clmnFK_tbl_axFaktorHead.HeaderText = "سریال فاکتور";
             this.clmnFK_tbl_axFaktorHead.HistoryString = null;
-            this.clmnFK_tbl_axFaktorHead.HistoryType = CL.General.HistoyType.ForCreation;
+            this.clmnFK_tbl_axFaktorHead.HistoryType = CL.General.HistoyType.None;
             this.clmnFK_tbl_axFaktorHead.IsRadifColumn = false;
             this.clmnFK_tbl_axFaktorHead.IsSizeColumnByUser = false;
             this.clmnFK_tbl_axFaktorHead.IsZeroSetValue = false;
@@ -183,7 +183,7 @@ namespace cynevo.mivinor
             this.clmnGUID.FormatColumnCynevo = "";
             this.clmnGUID.HeaderText = "شناسه";
             this.clmnGUID.HistoryString = null;
-            this.clmnGUID.HistoryType = CL.General.HistoyType.ForCreation;
+            this.clmnGUID.HistoryType = CL.General.HistoyType.None;
             this.clmnGUID.IsRadifColumn = false;
             this.clmnGUID.IsSizeColumnByUser = false;
             this.clmnGUID.IsZeroSetValue = false;
@@ -209,7 +209,7 @@ namespace cynevo.mivinor
             this.clmnNameBranch.FormatColumnCynevo = "";
             this.clmnNameBranch.HeaderText = "نام شعبه";
             this.clmnNameBranch.HistoryString = null;
-            this.clmnNameBranch.HistoryType = CL.General.HistoyType.ForCreation;
+            this.clmnNameBranch.HistoryType = CL.General.HistoyType.None;
             this.clmnNameBranch.IsRadifColumn = false;
             this.clmnNameBranch.IsSizeColumnByUser = false;
             this.clmnNameBranch.IsZeroSetValue = false;

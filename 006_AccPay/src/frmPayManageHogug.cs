@@ -1102,7 +1102,7 @@ namespace Acc.Pay
             this.txtNumAtfSodorSanad.AllowDrop = true;
             this.txtNumAtfSodorSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumAtfSodorSanad.HistoryString = null;
-            this.txtNumAtfSodorSanad.HistoryType = CL.General.HistoyType.Text;
+            this.txtNumAtfSodorSanad.HistoryType = CL.General.HistoyType.None;
             this.txtNumAtfSodorSanad.Location = new System.Drawing.Point(12, 18);
             this.txtNumAtfSodorSanad.MaxLength = 20;
             this.txtNumAtfSodorSanad.MaxNumber = new decimal(new int[] {

@@ -166,7 +166,7 @@ namespace Acc.Pay
             this.clmnFormName.FormatColumnCynevo = "";
             this.clmnFormName.HeaderText = "نام فرم";
             this.clmnFormName.HistoryString = null;
-            this.clmnFormName.HistoryType = CL.General.HistoyType.Name;
+            this.clmnFormName.HistoryType = CL.General.HistoyType.None;
             this.clmnFormName.IsRadifColumn = false;
             this.clmnFormName.IsSizeColumnByUser = false;
             this.clmnFormName.IsZeroSetValue = false;
@@ -190,7 +190,7 @@ namespace Acc.Pay
             this.clmnName.FormatColumnCynevo = "";
             this.clmnName.HeaderText = "نام";
             this.clmnName.HistoryString = null;
-            this.clmnName.HistoryType = CL.General.HistoyType.Name;
+            this.clmnName.HistoryType = CL.General.HistoyType.None;
             this.clmnName.IsRadifColumn = false;
             this.clmnName.IsSizeColumnByUser = false;
             this.clmnName.IsZeroSetValue = false;
@@ -214,7 +214,7 @@ namespace Acc.Pay
             this.clmnSharhSanad.FormatColumnCynevo = "";
             this.clmnSharhSanad.HeaderText = "شرح ردیف سند";
             this.clmnSharhSanad.HistoryString = null;
-            this.clmnSharhSanad.HistoryType = CL.General.HistoyType.Name;
+            this.clmnSharhSanad.HistoryType = CL.General.HistoyType.None;
             this.clmnSharhSanad.IsRadifColumn = false;
             this.clmnSharhSanad.IsSizeColumnByUser = false;
             this.clmnSharhSanad.IsZeroSetValue = false;
@@ -240,7 +240,7 @@ namespace Acc.Pay
             this.clmnHesab.FormatColumnCynevo = "";
             this.clmnHesab.HeaderText = "حساب";
             this.clmnHesab.HistoryString = null;
-            this.clmnHesab.HistoryType = CL.General.HistoyType.Name;
+            this.clmnHesab.HistoryType = CL.General.HistoyType.None;
             this.clmnHesab.IsRadifColumn = false;
             this.clmnHesab.IsSizeColumnByUser = false;
             this.clmnHesab.IsZeroSetValue = false;
@@ -266,7 +266,7 @@ namespace Acc.Pay
             this.clmnMarkaz1.FormatColumnCynevo = "";
             this.clmnMarkaz1.HeaderText = "مرکز 1";
             this.clmnMarkaz1.HistoryString = null;
-            this.clmnMarkaz1.HistoryType = CL.General.HistoyType.Name;
+            this.clmnMarkaz1.HistoryType = CL.General.HistoyType.None;
             this.clmnMarkaz1.IsRadifColumn = false;
             this.clmnMarkaz1.IsSizeColumnByUser = false;
             this.clmnMarkaz1.IsZeroSetValue = false;
@@ -292,7 +292,7 @@ namespace Acc.Pay
             this.clmnMarkaz2.FormatColumnCynevo = "";
             this.clmnMarkaz2.HeaderText = "مرکز 2";
             this.clmnMarkaz2.HistoryString = null;
-            this.clmnMarkaz2.HistoryType = CL.General.HistoyType.Name;
+            this.clmnMarkaz2.HistoryType = CL.General.HistoyType.None;
             this.clmnMarkaz2.IsRadifColumn = false;
             this.clmnMarkaz2.IsSizeColumnByUser = false;
             this.clmnMarkaz2.IsZeroSetValue = false;
@@ -318,7 +318,7 @@ namespace Acc.Pay
             this.clmnMarkaz3.FormatColumnCynevo = "";
             this.clmnMarkaz3.HeaderText = "مرکز 3";
             this.clmnMarkaz3.HistoryString = null;
-            this.clmnMarkaz3.HistoryType = CL.General.HistoyType.Name;
+            this.clmnMarkaz3.HistoryType = CL.General.HistoyType.None;
             this.clmnMarkaz3.IsRadifColumn = false;
             this.clmnMarkaz3.IsSizeColumnByUser = false;
             this.clmnMarkaz3.IsZeroSetValue = false;

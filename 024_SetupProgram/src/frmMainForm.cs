@@ -459,7 +459,7 @@ namespace SetupProgram
             this.txtOnvan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtOnvan.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtOnvan.HistoryString = "";
-            this.txtOnvan.HistoryType = CL.General.HistoyType.NameParameter;
+            this.txtOnvan.HistoryType = CL.General.HistoyType.None;
             this.txtOnvan.InputLanguageCultureID = 1065;
             this.txtOnvan.InsertVirgol = false;
             this.txtOnvan.Location = new System.Drawing.Point(30, 51);
@@ -485,7 +485,7 @@ namespace SetupProgram
             this.txtNewYear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNewYear.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNewYear.HistoryString = null;
-            this.txtNewYear.HistoryType = CL.General.HistoyType.NameParameter;
+            this.txtNewYear.HistoryType = CL.General.HistoyType.None;
             this.txtNewYear.InputLanguageCultureID = 1033;
             this.txtNewYear.InsertVirgol = false;
             this.txtNewYear.Location = new System.Drawing.Point(290, 24);
@@ -577,7 +577,7 @@ namespace SetupProgram
             this.txtPasword.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPasword.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPasword.HistoryString = null;
-            this.txtPasword.HistoryType = CL.General.HistoyType.NameParameter;
+            this.txtPasword.HistoryType = CL.General.HistoyType.None;
             this.txtPasword.InputLanguageCultureID = 1033;
             this.txtPasword.InsertVirgol = false;
             this.txtPasword.Location = new System.Drawing.Point(202, 74);
@@ -618,7 +618,7 @@ namespace SetupProgram
             this.txtUser.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtUser.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtUser.HistoryString = null;
-            this.txtUser.HistoryType = CL.General.HistoyType.NameParameter;
+            this.txtUser.HistoryType = CL.General.HistoyType.None;
             this.txtUser.InputLanguageCultureID = 1033;
             this.txtUser.InsertVirgol = false;
             this.txtUser.Location = new System.Drawing.Point(202, 47);
@@ -658,7 +658,7 @@ namespace SetupProgram
             this.txtNameDaftar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameDaftar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameDaftar.HistoryString = null;
-            this.txtNameDaftar.HistoryType = CL.General.HistoyType.NameParameter;
+            this.txtNameDaftar.HistoryType = CL.General.HistoyType.None;
             this.txtNameDaftar.InputLanguageCultureID = 1033;
             this.txtNameDaftar.InsertVirgol = false;
             this.txtNameDaftar.Location = new System.Drawing.Point(150, 142);

@@ -191,7 +191,7 @@ namespace PrintDataGrid
             this.txtFontSizeMenu.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFontSizeMenu.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFontSizeMenu.HistoryString = null;
-            this.txtFontSizeMenu.HistoryType = CL.General.HistoyType.Default;
+            this.txtFontSizeMenu.HistoryType = CL.General.HistoyType.None;
             this.txtFontSizeMenu.InsertVirgol = false;
             this.txtFontSizeMenu.Location = new System.Drawing.Point(166, 44);
             this.txtFontSizeMenu.MaxLength = 6;
@@ -248,7 +248,7 @@ namespace PrintDataGrid
             this.txtFontNameMenu.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFontNameMenu.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFontNameMenu.HistoryString = null;
-            this.txtFontNameMenu.HistoryType = CL.General.HistoyType.Default;
+            this.txtFontNameMenu.HistoryType = CL.General.HistoyType.None;
             this.txtFontNameMenu.InsertVirgol = false;
             this.txtFontNameMenu.Location = new System.Drawing.Point(98, 19);
             this.txtFontNameMenu.MaxLength = 6;
@@ -394,7 +394,7 @@ namespace PrintDataGrid
             this.txtMarginBotton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarginBotton.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMarginBotton.HistoryString = null;
-            this.txtMarginBotton.HistoryType = CL.General.HistoyType.Default;
+            this.txtMarginBotton.HistoryType = CL.General.HistoyType.None;
             this.txtMarginBotton.InsertVirgol = false;
             this.txtMarginBotton.Location = new System.Drawing.Point(6, 59);
             this.txtMarginBotton.MaxNumber = new decimal(new int[] {
@@ -431,7 +431,7 @@ namespace PrintDataGrid
             this.txtMarginRight.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarginRight.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMarginRight.HistoryString = null;
-            this.txtMarginRight.HistoryType = CL.General.HistoyType.Default;
+            this.txtMarginRight.HistoryType = CL.General.HistoyType.None;
             this.txtMarginRight.InsertVirgol = false;
             this.txtMarginRight.Location = new System.Drawing.Point(6, 23);
             this.txtMarginRight.MaxNumber = new decimal(new int[] {
@@ -468,7 +468,7 @@ namespace PrintDataGrid
             this.txtMarginTop.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarginTop.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMarginTop.HistoryString = null;
-            this.txtMarginTop.HistoryType = CL.General.HistoyType.Default;
+            this.txtMarginTop.HistoryType = CL.General.HistoyType.None;
             this.txtMarginTop.InsertVirgol = false;
             this.txtMarginTop.Location = new System.Drawing.Point(160, 59);
             this.txtMarginTop.MaxNumber = new decimal(new int[] {
@@ -492,7 +492,7 @@ namespace PrintDataGrid
             this.txtMargineLeft.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMargineLeft.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMargineLeft.HistoryString = null;
-            this.txtMargineLeft.HistoryType = CL.General.HistoyType.Default;
+            this.txtMargineLeft.HistoryType = CL.General.HistoyType.None;
             this.txtMargineLeft.InsertVirgol = false;
             this.txtMargineLeft.Location = new System.Drawing.Point(160, 23);
             this.txtMargineLeft.MaxNumber = new decimal(new int[] {

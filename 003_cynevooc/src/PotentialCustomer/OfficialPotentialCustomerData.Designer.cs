@@ -195,7 +195,7 @@ namespace cynevo.oc.PotentialCustomer
             this.txtCodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMeli.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeMeli.HistoryString = "";
-            this.txtCodeMeli.HistoryType = CL.General.HistoyType.Active;
+            this.txtCodeMeli.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMeli.InsertVirgol = false;
             this.txtCodeMeli.LabelText = "کد/شناسه ملی :";
             this.txtCodeMeli.Location = new System.Drawing.Point(232, 121);
@@ -302,7 +302,7 @@ namespace cynevo.oc.PotentialCustomer
             this.txtCodeEghtesadi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeEghtesadi.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeEghtesadi.HistoryString = "";
-            this.txtCodeEghtesadi.HistoryType = CL.General.HistoyType.Active;
+            this.txtCodeEghtesadi.HistoryType = CL.General.HistoyType.None;
             this.txtCodeEghtesadi.InsertVirgol = false;
             this.txtCodeEghtesadi.LabelText = "کد اقتصادی :";
             this.txtCodeEghtesadi.Location = new System.Drawing.Point(1, 121);
@@ -333,7 +333,7 @@ namespace cynevo.oc.PotentialCustomer
             this.txtSabtCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSabtCode.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSabtCode.HistoryString = "";
-            this.txtSabtCode.HistoryType = CL.General.HistoyType.Active;
+            this.txtSabtCode.HistoryType = CL.General.HistoyType.None;
             this.txtSabtCode.InsertVirgol = false;
             this.txtSabtCode.LabelText = "شماره ثبت :";
             this.txtSabtCode.Location = new System.Drawing.Point(232, 151);
@@ -418,7 +418,7 @@ namespace cynevo.oc.PotentialCustomer
             this.txtDescription1.ButtonShowHide = null;
             this.txtDescription1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDescription1.HistoryString = "PotiCustDes1";
-            this.txtDescription1.HistoryType = CL.General.HistoyType.Active;
+            this.txtDescription1.HistoryType = CL.General.HistoyType.None;
             this.txtDescription1.InsertVirgol = false;
             this.txtDescription1.LabelText = "سایر توضیحات 1 :";
             this.txtDescription1.Location = new System.Drawing.Point(4, 6);
@@ -450,7 +450,7 @@ namespace cynevo.oc.PotentialCustomer
             this.txtDescription2.ButtonShowHide = null;
             this.txtDescription2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDescription2.HistoryString = "PotiCustDes2";
-            this.txtDescription2.HistoryType = CL.General.HistoyType.Active;
+            this.txtDescription2.HistoryType = CL.General.HistoyType.None;
             this.txtDescription2.InsertVirgol = false;
             this.txtDescription2.LabelText = "سایر توضیحات 2 :";
             this.txtDescription2.Location = new System.Drawing.Point(4, 36);

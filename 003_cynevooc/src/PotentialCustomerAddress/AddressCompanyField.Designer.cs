@@ -96,7 +96,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             this.txtValue.BackColor = System.Drawing.SystemColors.Window;
             this.txtValue.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtValue.HistoryString = null;
-            this.txtValue.HistoryType = CL.General.HistoyType.Last;
+            this.txtValue.HistoryType = CL.General.HistoyType.None;
             this.txtValue.InsertVirgol = false;
             this.txtValue.Location = new System.Drawing.Point(60, 1);
             this.txtValue.MaxLength = 2000;

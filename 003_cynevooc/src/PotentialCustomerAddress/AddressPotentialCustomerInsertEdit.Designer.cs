@@ -207,7 +207,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             this.txtCodePosti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodePosti.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodePosti.HistoryString = "OfficialPotentialCustomerListCodePosti";
-            this.txtCodePosti.HistoryType = CL.General.HistoyType.AlwaysHistory;
+            this.txtCodePosti.HistoryType = CL.General.HistoyType.None;
             this.txtCodePosti.InsertVirgol = false;
             this.txtCodePosti.Location = new System.Drawing.Point(142, 265);
             this.txtCodePosti.MaxLength = 20;
@@ -652,7 +652,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             this.txtShahr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtShahr.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtShahr.HistoryString = "OfficialPotentialCustomerListShahr";
-            this.txtShahr.HistoryType = CL.General.HistoyType.AlwaysHistory;
+            this.txtShahr.HistoryType = CL.General.HistoyType.None;
             this.txtShahr.InsertVirgol = false;
             this.txtShahr.Location = new System.Drawing.Point(142, 145);
             this.txtShahr.MaxNumber = new decimal(new int[] {
@@ -717,7 +717,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             this.txtAddress.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAddress.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress.HistoryString = "OfficialPotentialCustomerListAdres";
-            this.txtAddress.HistoryType = CL.General.HistoyType.AlwaysHistory;
+            this.txtAddress.HistoryType = CL.General.HistoyType.None;
             this.txtAddress.InsertVirgol = false;
             this.txtAddress.Location = new System.Drawing.Point(6, 171);
             this.txtAddress.MaxLength = 200;

@@ -78,7 +78,7 @@ namespace cynevo.oc.PotentialCustomerContact
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtValue.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtValue.HistoryString = "OfficialPotentialCustomerListTel";
-            this.txtValue.HistoryType = CL.General.HistoyType.SaveAndLoad;
+            this.txtValue.HistoryType = CL.General.HistoyType.None;
             this.txtValue.InsertVirgol = false;
             this.txtValue.Location = new System.Drawing.Point(57, 3);
             this.txtValue.MaxNumber = new decimal(new int[] {

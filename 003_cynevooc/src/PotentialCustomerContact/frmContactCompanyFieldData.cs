@@ -192,7 +192,7 @@ namespace cynevo.oc.PotentialCustomerContact
 				CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtSemat.ForeColor = System.Drawing.Color.Blue;
 			this.txtSemat.HistoryString = "PersonelExtraInfoAttribute";
-			this.txtSemat.HistoryType = CL.General.HistoyType.Form;
+			this.txtSemat.HistoryType = CL.General.HistoyType.None;
 			this.txtSemat.InsertVirgol = false;
 			this.txtSemat.LabelText = "سمت :";
 			this.txtSemat.Location = new System.Drawing.Point(149, 115);
@@ -223,7 +223,7 @@ namespace cynevo.oc.PotentialCustomerContact
 			this.txtFamily.CurrentNamingControlDataBase =
 				CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtFamily.HistoryString = "PersonelExtraInfoFamily";
-			this.txtFamily.HistoryType = CL.General.HistoyType.Form;
+			this.txtFamily.HistoryType = CL.General.HistoyType.None;
 			this.txtFamily.InsertVirgol = false;
 			this.txtFamily.LabelText = "نام خانوادگی :";
 			this.txtFamily.Location = new System.Drawing.Point(149, 83);
@@ -254,7 +254,7 @@ namespace cynevo.oc.PotentialCustomerContact
 			this.txtName.CurrentNamingControlDataBase =
 				CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtName.HistoryString = "PersonelExtraInfoName";
-			this.txtName.HistoryType = CL.General.HistoyType.Form;
+			this.txtName.HistoryType = CL.General.HistoyType.None;
 			this.txtName.InsertVirgol = false;
 			this.txtName.LabelText = "نام :";
 			this.txtName.Location = new System.Drawing.Point(149, 51);
@@ -286,7 +286,7 @@ namespace cynevo.oc.PotentialCustomerContact
 				CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtAttribute.ForeColor = System.Drawing.Color.Blue;
 			this.txtAttribute.HistoryString = "PersonelExtraInfoAttribute";
-			this.txtAttribute.HistoryType = CL.General.HistoyType.Form;
+			this.txtAttribute.HistoryType = CL.General.HistoyType.None;
 			this.txtAttribute.InsertVirgol = false;
 			this.txtAttribute.LabelText = "پیشوند نام :";
 			this.txtAttribute.Location = new System.Drawing.Point(149, 19);
@@ -363,7 +363,7 @@ namespace cynevo.oc.PotentialCustomerContact
 			this.txtMobileNumber.AllowDrop = true;
 			this.txtMobileNumber.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtMobileNumber.HistoryString = null;
-			this.txtMobileNumber.HistoryType = CL.General.HistoyType.Control;
+			this.txtMobileNumber.HistoryType = CL.General.HistoyType.None;
 			this.txtMobileNumber.InsertVirgol = false;
 			this.txtMobileNumber.Location = new System.Drawing.Point(235, 18);
 			this.txtMobileNumber.MaxNumber = new decimal(new int[] {

@@ -187,7 +187,7 @@ namespace Acc.Pay.Control
             this.txtCodePersonel.Control1ShowHide = null;
             this.txtCodePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodePersonel.HistoryString = null;
-            this.txtCodePersonel.HistoryType = CL.General.HistoyType.MSSQL;
+            this.txtCodePersonel.HistoryType = CL.General.HistoyType.None;
             this.txtCodePersonel.InsertVirgol = false;
             this.txtCodePersonel.LabelText = "کد پرسنلی :";
             this.txtCodePersonel.Location = new System.Drawing.Point(497, 1);

@@ -93,7 +93,7 @@ namespace Acc.Pay.Control
             this.txtMablagHokmHogugRadif1.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif1.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif1.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif1.InsertVirgol = true;
             this.txtMablagHokmHogugRadif1.LabelText = "حکم حقوقی ردیف 1 :";
             this.txtMablagHokmHogugRadif1.Location = new Point(414, 31);
@@ -137,7 +137,7 @@ namespace Acc.Pay.Control
             this.txtMablagHokmHogugRadif2.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif2.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif2.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif2.InsertVirgol = true;
             this.txtMablagHokmHogugRadif2.LabelText = "حکم حقوقی ردیف 2 :";
             this.txtMablagHokmHogugRadif2.Location = new Point(414, 60);
@@ -181,7 +181,7 @@ namespace Acc.Pay.Control
             this.txtMablagHokmHogugRadif3.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif3.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif3.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif3.InsertVirgol = true;
             this.txtMablagHokmHogugRadif3.LabelText = "حکم حقوقی ردیف 3 :";
             this.txtMablagHokmHogugRadif3.Location = new Point(414, 89);
@@ -225,7 +225,7 @@ namespace Acc.Pay.Control
             this.txtMablagHokmHogugRadif4.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif4.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif4.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif4.InsertVirgol = true;
             this.txtMablagHokmHogugRadif4.LabelText = "حکم حقوقی ردیف 4 :";
             this.txtMablagHokmHogugRadif4.Location = new Point(414, 118);
@@ -269,7 +269,7 @@ namespace Acc.Pay.Control
             this.txtMablagHokmHogugRadif5.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif5.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif5.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif5.InsertVirgol = true;
             this.txtMablagHokmHogugRadif5.LabelText = "حکم حقوقی ردیف 5 :";
             this.txtMablagHokmHogugRadif5.Location = new Point(414, 147);
@@ -313,7 +313,7 @@ namespace Acc.Pay.Control
             this.txtMablagHokmHogugRadif6.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif6.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif6.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif6.InsertVirgol = true;
             this.txtMablagHokmHogugRadif6.LabelText = "حکم حقوقی ردیف 6 :";
             this.txtMablagHokmHogugRadif6.Location = new Point(414, 176);
@@ -357,7 +357,7 @@ namespace Acc.Pay.Control
             this.txtMablagHokmHogugRadif7.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif7.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif7.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif7.InsertVirgol = true;
             this.txtMablagHokmHogugRadif7.LabelText = "حکم حقوقی ردیف 7 :";
             this.txtMablagHokmHogugRadif7.Location = new Point(414, 205);
@@ -401,7 +401,7 @@ namespace Acc.Pay.Control
             this.txtMablagHokmHogugRadif8.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif8.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif8.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif8.InsertVirgol = true;
             this.txtMablagHokmHogugRadif8.LabelText = "حکم حقوقی ردیف 8 :";
             this.txtMablagHokmHogugRadif8.Location = new Point(414, 234);
@@ -445,7 +445,7 @@ namespace Acc.Pay.Control
             this.txtMablagHokmHogugRadif9.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif9.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif9.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif9.InsertVirgol = true;
             this.txtMablagHokmHogugRadif9.LabelText = "حکم حقوقی ردیف 9 :";
             this.txtMablagHokmHogugRadif9.Location = new Point(414, 263);
@@ -489,7 +489,7 @@ namespace Acc.Pay.Control
             this.txtMablagHokmHogugRadif10.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif10.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif10.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif10.InsertVirgol = true;
             this.txtMablagHokmHogugRadif10.LabelText = "حکم حقوقی ردیف 10 :";
             this.txtMablagHokmHogugRadif10.Location = new Point(414, 292);
@@ -533,7 +533,7 @@ namespace Acc.Pay.Control
             this.txtMablagHokmHogugRadif11.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif11.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif11.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif11.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif11.InsertVirgol = true;
             this.txtMablagHokmHogugRadif11.LabelText = "حکم حقوقی ردیف 11 :";
             this.txtMablagHokmHogugRadif11.Location = new Point(85, 31);
@@ -577,7 +577,7 @@ namespace Acc.Pay.Control
             this.txtMablagHokmHogugRadif12.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif12.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif12.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif12.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif12.InsertVirgol = true;
             this.txtMablagHokmHogugRadif12.LabelText = "حکم حقوقی ردیف 12 :";
             this.txtMablagHokmHogugRadif12.Location = new Point(85, 60);
@@ -621,7 +621,7 @@ namespace Acc.Pay.Control
             this.txtMablagHokmHogugRadif13.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif13.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif13.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif13.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif13.InsertVirgol = true;
             this.txtMablagHokmHogugRadif13.LabelText = "حکم حقوقی ردیف 13 :";
             this.txtMablagHokmHogugRadif13.Location = new Point(85, 89);
@@ -665,7 +665,7 @@ namespace Acc.Pay.Control
             this.txtMablagHokmHogugRadif14.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif14.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif14.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif14.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif14.InsertVirgol = true;
             this.txtMablagHokmHogugRadif14.LabelText = "حکم حقوقی ردیف 14 :";
             this.txtMablagHokmHogugRadif14.Location = new Point(85, 118);
@@ -709,7 +709,7 @@ namespace Acc.Pay.Control
             this.txtMablagHokmHogugRadif15.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif15.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif15.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif15.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif15.InsertVirgol = true;
             this.txtMablagHokmHogugRadif15.LabelText = "حکم حقوقی ردیف 15 :";
             this.txtMablagHokmHogugRadif15.Location = new Point(85, 147);
@@ -753,7 +753,7 @@ namespace Acc.Pay.Control
             this.txtMablagHokmHogugRadif16.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif16.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif16.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif16.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif16.InsertVirgol = true;
             this.txtMablagHokmHogugRadif16.LabelText = "حکم حقوقی ردیف 16 :";
             this.txtMablagHokmHogugRadif16.Location = new Point(85, 176);
@@ -797,7 +797,7 @@ namespace Acc.Pay.Control
             this.txtMablagHokmHogugRadif17.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif17.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif17.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif17.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif17.InsertVirgol = true;
             this.txtMablagHokmHogugRadif17.LabelText = "حکم حقوقی ردیف 17 :";
             this.txtMablagHokmHogugRadif17.Location = new Point(85, 205);
@@ -841,7 +841,7 @@ namespace Acc.Pay.Control
             this.txtMablagHokmHogugRadif18.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif18.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif18.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif18.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif18.InsertVirgol = true;
             this.txtMablagHokmHogugRadif18.LabelText = "حکم حقوقی ردیف 18 :";
             this.txtMablagHokmHogugRadif18.Location = new Point(85, 234);
@@ -885,7 +885,7 @@ namespace Acc.Pay.Control
             this.txtMablagHokmHogugRadif19.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif19.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif19.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif19.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif19.InsertVirgol = true;
             this.txtMablagHokmHogugRadif19.LabelText = "حکم حقوقی ردیف 19 :";
             this.txtMablagHokmHogugRadif19.Location = new Point(85, 263);
@@ -929,7 +929,7 @@ namespace Acc.Pay.Control
             this.txtMablagHokmHogugRadif20.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif20.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif20.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif20.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif20.InsertVirgol = true;
             this.txtMablagHokmHogugRadif20.LabelText = "حکم حقوقی ردیف 20 :";
             this.txtMablagHokmHogugRadif20.Location = new Point(85, 292);
@@ -1012,7 +1012,7 @@ namespace Acc.Pay.Control
             this.txtSharhHokm.ButtonShowHide = null;
             this.txtSharhHokm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhHokm.HistoryString = "Hokm_SharhHokm";
-            this.txtSharhHokm.HistoryType = CL.General.HistoyType.Local;
+            this.txtSharhHokm.HistoryType = CL.General.HistoyType.None;
             this.txtSharhHokm.InsertVirgol = false;
             this.txtSharhHokm.LabelText = "شرح حکم :";
             this.txtSharhHokm.Location = new Point(11, 120);
@@ -1167,7 +1167,7 @@ namespace Acc.Pay.Control
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.ButtonShowHide = null;
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.HistoryString = "MablagHokmHogugi";
-            this.txtMablagSaghfKasrBedehiHesabdariPersonel.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagSaghfKasrBedehiHesabdariPersonel.HistoryType = CL.General.HistoyType.None;
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.InsertVirgol = true;
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.LabelText = "سقف کسر مبلغ بدهی در حسابداری :";
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.Location = new Point(12, 91);

@@ -161,7 +161,7 @@ namespace Acc.Pay.Control
             this.txtTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat.HistoryString = null;
-            this.txtTozihat.HistoryType = CL.General.HistoyType.Non;
+            this.txtTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat.InsertVirgol = false;
             this.txtTozihat.Location = new System.Drawing.Point(6, 155);
             this.txtTozihat.MaxNumber = new decimal(new int[] {
@@ -197,7 +197,7 @@ namespace Acc.Pay.Control
             this.txtShobeCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtShobeCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtShobeCode.HistoryString = null;
-            this.txtShobeCode.HistoryType = CL.General.HistoyType.Non;
+            this.txtShobeCode.HistoryType = CL.General.HistoyType.None;
             this.txtShobeCode.InsertVirgol = false;
             this.txtShobeCode.Location = new System.Drawing.Point(310, 114);
             this.txtShobeCode.MaxNumber = new decimal(new int[] {
@@ -233,7 +233,7 @@ namespace Acc.Pay.Control
             this.txtShobeName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtShobeName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtShobeName.HistoryString = null;
-            this.txtShobeName.HistoryType = CL.General.HistoyType.Non;
+            this.txtShobeName.HistoryType = CL.General.HistoyType.None;
             this.txtShobeName.InsertVirgol = false;
             this.txtShobeName.Location = new System.Drawing.Point(150, 88);
             this.txtShobeName.MaxNumber = new decimal(new int[] {
@@ -290,7 +290,7 @@ namespace Acc.Pay.Control
             this.txtShomareHesabBankPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtShomareHesabBankPersonel.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtShomareHesabBankPersonel.HistoryString = null;
-            this.txtShomareHesabBankPersonel.HistoryType = CL.General.HistoyType.Non;
+            this.txtShomareHesabBankPersonel.HistoryType = CL.General.HistoyType.None;
             this.txtShomareHesabBankPersonel.InsertVirgol = false;
             this.txtShomareHesabBankPersonel.Location = new System.Drawing.Point(249, 19);
             this.txtShomareHesabBankPersonel.MaxNumber = new decimal(new int[] {
@@ -340,7 +340,7 @@ namespace Acc.Pay.Control
             this.txtFamily.ButtonShowHide = null;
             this.txtFamily.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtFamily.HistoryString = "PayFamily";
-            this.txtFamily.HistoryType = CL.General.HistoyType.Pay;
+            this.txtFamily.HistoryType = CL.General.HistoyType.None;
             this.txtFamily.InsertVirgol = false;
             this.txtFamily.LabelText = "نام خانوادگی :";
             this.txtFamily.Location = new System.Drawing.Point(169, 74);
@@ -369,7 +369,7 @@ namespace Acc.Pay.Control
             this.txtName.ButtonShowHide = null;
             this.txtName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtName.HistoryString = "PayName";
-            this.txtName.HistoryType = CL.General.HistoyType.Pay;
+            this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.LabelText = "نام :";
             this.txtName.Location = new System.Drawing.Point(219, 45);
@@ -398,7 +398,7 @@ namespace Acc.Pay.Control
             this.txtCodePersonel.ButtonShowHide = null;
             this.txtCodePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodePersonel.HistoryString = "CodePersonely";
-            this.txtCodePersonel.HistoryType = CL.General.HistoyType.Pay;
+            this.txtCodePersonel.HistoryType = CL.General.HistoyType.None;
             this.txtCodePersonel.InsertVirgol = false;
             this.txtCodePersonel.LabelText = "کد پرسنلی :";
             this.txtCodePersonel.Location = new System.Drawing.Point(294, 16);

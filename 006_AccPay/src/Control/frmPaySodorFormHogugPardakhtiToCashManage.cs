@@ -458,7 +458,7 @@ namespace Acc.Pay.Control
             this.txtHesabMagsadGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHesabMagsadGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabMagsadGoruhi.HistoryString = null;
-            this.txtHesabMagsadGoruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtHesabMagsadGoruhi.HistoryType = CL.General.HistoyType.None;
             this.txtHesabMagsadGoruhi.InsertVirgol = false;
             this.txtHesabMagsadGoruhi.Location = new System.Drawing.Point(6, 19);
             this.txtHesabMagsadGoruhi.MaxNumber = new decimal(new int[] {
@@ -482,7 +482,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz1MagsadGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz1MagsadGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1MagsadGoruhi.HistoryString = null;
-            this.txtMarkaz1MagsadGoruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz1MagsadGoruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1MagsadGoruhi.InsertVirgol = false;
             this.txtMarkaz1MagsadGoruhi.Location = new System.Drawing.Point(6, 45);
             this.txtMarkaz1MagsadGoruhi.MaxNumber = new decimal(new int[] {
@@ -506,7 +506,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz2MagsadGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz2MagsadGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2MagsadGoruhi.HistoryString = null;
-            this.txtMarkaz2MagsadGoruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz2MagsadGoruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2MagsadGoruhi.InsertVirgol = false;
             this.txtMarkaz2MagsadGoruhi.Location = new System.Drawing.Point(6, 71);
             this.txtMarkaz2MagsadGoruhi.MaxNumber = new decimal(new int[] {
@@ -530,7 +530,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz3MagsadGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz3MagsadGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3MagsadGoruhi.HistoryString = null;
-            this.txtMarkaz3MagsadGoruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz3MagsadGoruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3MagsadGoruhi.InsertVirgol = false;
             this.txtMarkaz3MagsadGoruhi.Location = new System.Drawing.Point(6, 97);
             this.txtMarkaz3MagsadGoruhi.MaxNumber = new decimal(new int[] {
@@ -585,7 +585,7 @@ namespace Acc.Pay.Control
             this.txtHesabVaset2Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHesabVaset2Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabVaset2Goruhi.HistoryString = null;
-            this.txtHesabVaset2Goruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtHesabVaset2Goruhi.HistoryType = CL.General.HistoyType.None;
             this.txtHesabVaset2Goruhi.InsertVirgol = false;
             this.txtHesabVaset2Goruhi.Location = new System.Drawing.Point(9, 19);
             this.txtHesabVaset2Goruhi.MaxNumber = new decimal(new int[] {
@@ -622,7 +622,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz1Vaset2Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz1Vaset2Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1Vaset2Goruhi.HistoryString = null;
-            this.txtMarkaz1Vaset2Goruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz1Vaset2Goruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1Vaset2Goruhi.InsertVirgol = false;
             this.txtMarkaz1Vaset2Goruhi.Location = new System.Drawing.Point(9, 45);
             this.txtMarkaz1Vaset2Goruhi.MaxNumber = new decimal(new int[] {
@@ -659,7 +659,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz2Vaset2Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz2Vaset2Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2Vaset2Goruhi.HistoryString = null;
-            this.txtMarkaz2Vaset2Goruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz2Vaset2Goruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2Vaset2Goruhi.InsertVirgol = false;
             this.txtMarkaz2Vaset2Goruhi.Location = new System.Drawing.Point(9, 71);
             this.txtMarkaz2Vaset2Goruhi.MaxNumber = new decimal(new int[] {
@@ -696,7 +696,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz3Vaset2Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz3Vaset2Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3Vaset2Goruhi.HistoryString = null;
-            this.txtMarkaz3Vaset2Goruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz3Vaset2Goruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3Vaset2Goruhi.InsertVirgol = false;
             this.txtMarkaz3Vaset2Goruhi.Location = new System.Drawing.Point(9, 97);
             this.txtMarkaz3Vaset2Goruhi.MaxNumber = new decimal(new int[] {
@@ -811,7 +811,7 @@ namespace Acc.Pay.Control
             this.txtHesabVaset1Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHesabVaset1Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabVaset1Goruhi.HistoryString = null;
-            this.txtHesabVaset1Goruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtHesabVaset1Goruhi.HistoryType = CL.General.HistoyType.None;
             this.txtHesabVaset1Goruhi.InsertVirgol = false;
             this.txtHesabVaset1Goruhi.Location = new System.Drawing.Point(6, 19);
             this.txtHesabVaset1Goruhi.MaxNumber = new decimal(new int[] {
@@ -835,7 +835,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz1Vaset1Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz1Vaset1Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1Vaset1Goruhi.HistoryString = null;
-            this.txtMarkaz1Vaset1Goruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz1Vaset1Goruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1Vaset1Goruhi.InsertVirgol = false;
             this.txtMarkaz1Vaset1Goruhi.Location = new System.Drawing.Point(6, 45);
             this.txtMarkaz1Vaset1Goruhi.MaxNumber = new decimal(new int[] {
@@ -859,7 +859,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz2Vaset1Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz2Vaset1Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2Vaset1Goruhi.HistoryString = null;
-            this.txtMarkaz2Vaset1Goruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz2Vaset1Goruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2Vaset1Goruhi.InsertVirgol = false;
             this.txtMarkaz2Vaset1Goruhi.Location = new System.Drawing.Point(6, 71);
             this.txtMarkaz2Vaset1Goruhi.MaxNumber = new decimal(new int[] {
@@ -883,7 +883,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz3Vaset1Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz3Vaset1Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3Vaset1Goruhi.HistoryString = null;
-            this.txtMarkaz3Vaset1Goruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz3Vaset1Goruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3Vaset1Goruhi.InsertVirgol = false;
             this.txtMarkaz3Vaset1Goruhi.Location = new System.Drawing.Point(6, 97);
             this.txtMarkaz3Vaset1Goruhi.MaxNumber = new decimal(new int[] {
@@ -977,7 +977,7 @@ namespace Acc.Pay.Control
             this.txtHesabMabdaGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHesabMabdaGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabMabdaGoruhi.HistoryString = null;
-            this.txtHesabMabdaGoruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtHesabMabdaGoruhi.HistoryType = CL.General.HistoyType.None;
             this.txtHesabMabdaGoruhi.InsertVirgol = false;
             this.txtHesabMabdaGoruhi.Location = new System.Drawing.Point(7, 19);
             this.txtHesabMabdaGoruhi.MaxNumber = new decimal(new int[] {
@@ -1001,7 +1001,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz1MabdaGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz1MabdaGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1MabdaGoruhi.HistoryString = null;
-            this.txtMarkaz1MabdaGoruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz1MabdaGoruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1MabdaGoruhi.InsertVirgol = false;
             this.txtMarkaz1MabdaGoruhi.Location = new System.Drawing.Point(7, 45);
             this.txtMarkaz1MabdaGoruhi.MaxNumber = new decimal(new int[] {
@@ -1025,7 +1025,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz2MabdaGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz2MabdaGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2MabdaGoruhi.HistoryString = null;
-            this.txtMarkaz2MabdaGoruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz2MabdaGoruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2MabdaGoruhi.InsertVirgol = false;
             this.txtMarkaz2MabdaGoruhi.Location = new System.Drawing.Point(7, 71);
             this.txtMarkaz2MabdaGoruhi.MaxNumber = new decimal(new int[] {
@@ -1049,7 +1049,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz3MabdaGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz3MabdaGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3MabdaGoruhi.HistoryString = null;
-            this.txtMarkaz3MabdaGoruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz3MabdaGoruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3MabdaGoruhi.InsertVirgol = false;
             this.txtMarkaz3MabdaGoruhi.Location = new System.Drawing.Point(7, 97);
             this.txtMarkaz3MabdaGoruhi.MaxNumber = new decimal(new int[] {
@@ -1207,7 +1207,7 @@ namespace Acc.Pay.Control
             this.txtHesabMagsadPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHesabMagsadPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabMagsadPersonel.HistoryString = null;
-            this.txtHesabMagsadPersonel.HistoryType = CL.General.HistoyType.none;
+            this.txtHesabMagsadPersonel.HistoryType = CL.General.HistoyType.None;
             this.txtHesabMagsadPersonel.InsertVirgol = false;
             this.txtHesabMagsadPersonel.Location = new System.Drawing.Point(6, 19);
             this.txtHesabMagsadPersonel.MaxNumber = new decimal(new int[] {
@@ -1231,7 +1231,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz1MagsadPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz1MagsadPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1MagsadPersonel.HistoryString = null;
-            this.txtMarkaz1MagsadPersonel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz1MagsadPersonel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1MagsadPersonel.InsertVirgol = false;
             this.txtMarkaz1MagsadPersonel.Location = new System.Drawing.Point(6, 45);
             this.txtMarkaz1MagsadPersonel.MaxNumber = new decimal(new int[] {
@@ -1255,7 +1255,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz2MagsadPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz2MagsadPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2MagsadPersonel.HistoryString = null;
-            this.txtMarkaz2MagsadPersonel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz2MagsadPersonel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2MagsadPersonel.InsertVirgol = false;
             this.txtMarkaz2MagsadPersonel.Location = new System.Drawing.Point(6, 71);
             this.txtMarkaz2MagsadPersonel.MaxNumber = new decimal(new int[] {
@@ -1279,7 +1279,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz3MagsadPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz3MagsadPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3MagsadPersonel.HistoryString = null;
-            this.txtMarkaz3MagsadPersonel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz3MagsadPersonel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3MagsadPersonel.InsertVirgol = false;
             this.txtMarkaz3MagsadPersonel.Location = new System.Drawing.Point(6, 97);
             this.txtMarkaz3MagsadPersonel.MaxNumber = new decimal(new int[] {
@@ -1334,7 +1334,7 @@ namespace Acc.Pay.Control
             this.txtHesabVaset2Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHesabVaset2Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabVaset2Personel.HistoryString = null;
-            this.txtHesabVaset2Personel.HistoryType = CL.General.HistoyType.none;
+            this.txtHesabVaset2Personel.HistoryType = CL.General.HistoyType.None;
             this.txtHesabVaset2Personel.InsertVirgol = false;
             this.txtHesabVaset2Personel.Location = new System.Drawing.Point(9, 19);
             this.txtHesabVaset2Personel.MaxNumber = new decimal(new int[] {
@@ -1371,7 +1371,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz1Vaset2Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz1Vaset2Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1Vaset2Personel.HistoryString = null;
-            this.txtMarkaz1Vaset2Personel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz1Vaset2Personel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1Vaset2Personel.InsertVirgol = false;
             this.txtMarkaz1Vaset2Personel.Location = new System.Drawing.Point(9, 45);
             this.txtMarkaz1Vaset2Personel.MaxNumber = new decimal(new int[] {
@@ -1408,7 +1408,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz2Vaset2Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz2Vaset2Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2Vaset2Personel.HistoryString = null;
-            this.txtMarkaz2Vaset2Personel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz2Vaset2Personel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2Vaset2Personel.InsertVirgol = false;
             this.txtMarkaz2Vaset2Personel.Location = new System.Drawing.Point(9, 71);
             this.txtMarkaz2Vaset2Personel.MaxNumber = new decimal(new int[] {
@@ -1445,7 +1445,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz3Vaset2Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz3Vaset2Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3Vaset2Personel.HistoryString = null;
-            this.txtMarkaz3Vaset2Personel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz3Vaset2Personel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3Vaset2Personel.InsertVirgol = false;
             this.txtMarkaz3Vaset2Personel.Location = new System.Drawing.Point(9, 97);
             this.txtMarkaz3Vaset2Personel.MaxNumber = new decimal(new int[] {
@@ -1560,7 +1560,7 @@ namespace Acc.Pay.Control
             this.txtHesabVaset1Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHesabVaset1Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabVaset1Personel.HistoryString = null;
-            this.txtHesabVaset1Personel.HistoryType = CL.General.HistoyType.none;
+            this.txtHesabVaset1Personel.HistoryType = CL.General.HistoyType.None;
             this.txtHesabVaset1Personel.InsertVirgol = false;
             this.txtHesabVaset1Personel.Location = new System.Drawing.Point(6, 19);
             this.txtHesabVaset1Personel.MaxNumber = new decimal(new int[] {
@@ -1584,7 +1584,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz1Vaset1Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz1Vaset1Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1Vaset1Personel.HistoryString = null;
-            this.txtMarkaz1Vaset1Personel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz1Vaset1Personel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1Vaset1Personel.InsertVirgol = false;
             this.txtMarkaz1Vaset1Personel.Location = new System.Drawing.Point(6, 45);
             this.txtMarkaz1Vaset1Personel.MaxNumber = new decimal(new int[] {
@@ -1608,7 +1608,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz2Vaset1Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz2Vaset1Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2Vaset1Personel.HistoryString = null;
-            this.txtMarkaz2Vaset1Personel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz2Vaset1Personel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2Vaset1Personel.InsertVirgol = false;
             this.txtMarkaz2Vaset1Personel.Location = new System.Drawing.Point(6, 71);
             this.txtMarkaz2Vaset1Personel.MaxNumber = new decimal(new int[] {
@@ -1632,7 +1632,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz3Vaset1Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz3Vaset1Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3Vaset1Personel.HistoryString = null;
-            this.txtMarkaz3Vaset1Personel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz3Vaset1Personel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3Vaset1Personel.InsertVirgol = false;
             this.txtMarkaz3Vaset1Personel.Location = new System.Drawing.Point(6, 97);
             this.txtMarkaz3Vaset1Personel.MaxNumber = new decimal(new int[] {
@@ -1726,7 +1726,7 @@ namespace Acc.Pay.Control
             this.txtHesabMabdaPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHesabMabdaPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabMabdaPersonel.HistoryString = null;
-            this.txtHesabMabdaPersonel.HistoryType = CL.General.HistoyType.none;
+            this.txtHesabMabdaPersonel.HistoryType = CL.General.HistoyType.None;
             this.txtHesabMabdaPersonel.InsertVirgol = false;
             this.txtHesabMabdaPersonel.Location = new System.Drawing.Point(7, 19);
             this.txtHesabMabdaPersonel.MaxNumber = new decimal(new int[] {
@@ -1750,7 +1750,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz1MabdaPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz1MabdaPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1MabdaPersonel.HistoryString = null;
-            this.txtMarkaz1MabdaPersonel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz1MabdaPersonel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1MabdaPersonel.InsertVirgol = false;
             this.txtMarkaz1MabdaPersonel.Location = new System.Drawing.Point(7, 45);
             this.txtMarkaz1MabdaPersonel.MaxNumber = new decimal(new int[] {
@@ -1774,7 +1774,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz2MabdaPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz2MabdaPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2MabdaPersonel.HistoryString = null;
-            this.txtMarkaz2MabdaPersonel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz2MabdaPersonel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2MabdaPersonel.InsertVirgol = false;
             this.txtMarkaz2MabdaPersonel.Location = new System.Drawing.Point(7, 71);
             this.txtMarkaz2MabdaPersonel.MaxNumber = new decimal(new int[] {
@@ -1798,7 +1798,7 @@ namespace Acc.Pay.Control
             this.txtMarkaz3MabdaPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz3MabdaPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3MabdaPersonel.HistoryString = null;
-            this.txtMarkaz3MabdaPersonel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz3MabdaPersonel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3MabdaPersonel.InsertVirgol = false;
             this.txtMarkaz3MabdaPersonel.Location = new System.Drawing.Point(7, 97);
             this.txtMarkaz3MabdaPersonel.MaxNumber = new decimal(new int[] {

@@ -292,7 +292,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametrBazkharid5.Control1ShowHide = null;
             this.txtMablagParametrBazkharid5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametrBazkharid5.HistoryString = null;
-            this.txtMablagParametrBazkharid5.HistoryType = CL.General.HistoyType.none;
+            this.txtMablagParametrBazkharid5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametrBazkharid5.InsertVirgol = true;
             this.txtMablagParametrBazkharid5.LabelText = "پارامتر 5 :";
             this.txtMablagParametrBazkharid5.Location = new System.Drawing.Point(6, 132);
@@ -323,7 +323,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametrBazkharid4.Control1ShowHide = null;
             this.txtMablagParametrBazkharid4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametrBazkharid4.HistoryString = null;
-            this.txtMablagParametrBazkharid4.HistoryType = CL.General.HistoyType.none;
+            this.txtMablagParametrBazkharid4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametrBazkharid4.InsertVirgol = true;
             this.txtMablagParametrBazkharid4.LabelText = "پارامتر 4 :";
             this.txtMablagParametrBazkharid4.Location = new System.Drawing.Point(6, 103);
@@ -354,7 +354,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametrBazkharid3.Control1ShowHide = null;
             this.txtMablagParametrBazkharid3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametrBazkharid3.HistoryString = null;
-            this.txtMablagParametrBazkharid3.HistoryType = CL.General.HistoyType.none;
+            this.txtMablagParametrBazkharid3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametrBazkharid3.InsertVirgol = true;
             this.txtMablagParametrBazkharid3.LabelText = "پارامتر 3 :";
             this.txtMablagParametrBazkharid3.Location = new System.Drawing.Point(6, 74);
@@ -385,7 +385,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametrBazkharid2.Control1ShowHide = null;
             this.txtMablagParametrBazkharid2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametrBazkharid2.HistoryString = null;
-            this.txtMablagParametrBazkharid2.HistoryType = CL.General.HistoyType.none;
+            this.txtMablagParametrBazkharid2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametrBazkharid2.InsertVirgol = true;
             this.txtMablagParametrBazkharid2.LabelText = "پارامتر 2 :";
             this.txtMablagParametrBazkharid2.Location = new System.Drawing.Point(6, 45);
@@ -416,7 +416,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametrBazkharid1.Control1ShowHide = null;
             this.txtMablagParametrBazkharid1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametrBazkharid1.HistoryString = null;
-            this.txtMablagParametrBazkharid1.HistoryType = CL.General.HistoyType.none;
+            this.txtMablagParametrBazkharid1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametrBazkharid1.InsertVirgol = true;
             this.txtMablagParametrBazkharid1.LabelText = "پارامتر 1 :";
             this.txtMablagParametrBazkharid1.Location = new System.Drawing.Point(6, 16);
@@ -1827,7 +1827,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiMandehInMahSaati.Control1ShowHide = null;
             this.txtMorkhasiMandehInMahSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiMandehInMahSaati.HistoryString = null;
-            this.txtMorkhasiMandehInMahSaati.HistoryType = CL.General.HistoyType.none;
+            this.txtMorkhasiMandehInMahSaati.HistoryType = CL.General.HistoyType.None;
             this.txtMorkhasiMandehInMahSaati.LabelText = "ساعت :";
             this.txtMorkhasiMandehInMahSaati.Location = new System.Drawing.Point(47, 69);
             this.txtMorkhasiMandehInMahSaati.Name = "txtMorkhasiMandehInMahSaati";
@@ -1850,7 +1850,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiMandehInMahRuzane.Control1ShowHide = null;
             this.txtMorkhasiMandehInMahRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiMandehInMahRuzane.HistoryString = null;
-            this.txtMorkhasiMandehInMahRuzane.HistoryType = CL.General.HistoyType.none;
+            this.txtMorkhasiMandehInMahRuzane.HistoryType = CL.General.HistoyType.None;
             this.txtMorkhasiMandehInMahRuzane.InsertVirgol = false;
             this.txtMorkhasiMandehInMahRuzane.LabelText = "روز :";
             this.txtMorkhasiMandehInMahRuzane.Location = new System.Drawing.Point(47, 41);
@@ -1894,7 +1894,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiKharidInMahSaati.Control1ShowHide = null;
             this.txtMorkhasiKharidInMahSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiKharidInMahSaati.HistoryString = null;
-            this.txtMorkhasiKharidInMahSaati.HistoryType = CL.General.HistoyType.none;
+            this.txtMorkhasiKharidInMahSaati.HistoryType = CL.General.HistoyType.None;
             this.txtMorkhasiKharidInMahSaati.LabelText = "ساعت :";
             this.txtMorkhasiKharidInMahSaati.Location = new System.Drawing.Point(4, 69);
             this.txtMorkhasiKharidInMahSaati.Name = "txtMorkhasiKharidInMahSaati";
@@ -1917,7 +1917,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiKharidInMahRuzane.Control1ShowHide = null;
             this.txtMorkhasiKharidInMahRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiKharidInMahRuzane.HistoryString = null;
-            this.txtMorkhasiKharidInMahRuzane.HistoryType = CL.General.HistoyType.none;
+            this.txtMorkhasiKharidInMahRuzane.HistoryType = CL.General.HistoyType.None;
             this.txtMorkhasiKharidInMahRuzane.InsertVirgol = false;
             this.txtMorkhasiKharidInMahRuzane.LabelText = "روز :";
             this.txtMorkhasiKharidInMahRuzane.Location = new System.Drawing.Point(4, 41);
@@ -2177,7 +2177,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiMandehBeforeMahSaati.Control1ShowHide = null;
             this.txtMorkhasiMandehBeforeMahSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiMandehBeforeMahSaati.HistoryString = null;
-            this.txtMorkhasiMandehBeforeMahSaati.HistoryType = CL.General.HistoyType.none;
+            this.txtMorkhasiMandehBeforeMahSaati.HistoryType = CL.General.HistoyType.None;
             this.txtMorkhasiMandehBeforeMahSaati.LabelText = "ساعت :";
             this.txtMorkhasiMandehBeforeMahSaati.Location = new System.Drawing.Point(4, 69);
             this.txtMorkhasiMandehBeforeMahSaati.Name = "txtMorkhasiMandehBeforeMahSaati";
@@ -2200,7 +2200,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiMandehBeforeMahRuzane.Control1ShowHide = null;
             this.txtMorkhasiMandehBeforeMahRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiMandehBeforeMahRuzane.HistoryString = null;
-            this.txtMorkhasiMandehBeforeMahRuzane.HistoryType = CL.General.HistoyType.none;
+            this.txtMorkhasiMandehBeforeMahRuzane.HistoryType = CL.General.HistoyType.None;
             this.txtMorkhasiMandehBeforeMahRuzane.InsertVirgol = false;
             this.txtMorkhasiMandehBeforeMahRuzane.LabelText = "روز :";
             this.txtMorkhasiMandehBeforeMahRuzane.Location = new System.Drawing.Point(4, 41);
@@ -2246,7 +2246,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiUsedInMahSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiUsedInMahSaati.ForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMorkhasiUsedInMahSaati.HistoryString = null;
-            this.txtMorkhasiUsedInMahSaati.HistoryType = CL.General.HistoyType.none;
+            this.txtMorkhasiUsedInMahSaati.HistoryType = CL.General.HistoyType.None;
             this.txtMorkhasiUsedInMahSaati.LabelText = "ساعت :";
             this.txtMorkhasiUsedInMahSaati.Location = new System.Drawing.Point(4, 68);
             this.txtMorkhasiUsedInMahSaati.Name = "txtMorkhasiUsedInMahSaati";
@@ -2270,7 +2270,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiUsedInMahRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiUsedInMahRuzane.ForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMorkhasiUsedInMahRuzane.HistoryString = null;
-            this.txtMorkhasiUsedInMahRuzane.HistoryType = CL.General.HistoyType.none;
+            this.txtMorkhasiUsedInMahRuzane.HistoryType = CL.General.HistoyType.None;
             this.txtMorkhasiUsedInMahRuzane.InsertVirgol = false;
             this.txtMorkhasiUsedInMahRuzane.LabelText = "روز :";
             this.txtMorkhasiUsedInMahRuzane.Location = new System.Drawing.Point(4, 40);
@@ -2332,7 +2332,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiInsertInMahSaati.Control1ShowHide = null;
             this.txtMorkhasiInsertInMahSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiInsertInMahSaati.HistoryString = null;
-            this.txtMorkhasiInsertInMahSaati.HistoryType = CL.General.HistoyType.none;
+            this.txtMorkhasiInsertInMahSaati.HistoryType = CL.General.HistoyType.None;
             this.txtMorkhasiInsertInMahSaati.LabelText = "ساعت :";
             this.txtMorkhasiInsertInMahSaati.Location = new System.Drawing.Point(4, 69);
             this.txtMorkhasiInsertInMahSaati.Name = "txtMorkhasiInsertInMahSaati";
@@ -2355,7 +2355,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiInsertInMahRuzane.Control1ShowHide = null;
             this.txtMorkhasiInsertInMahRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiInsertInMahRuzane.HistoryString = null;
-            this.txtMorkhasiInsertInMahRuzane.HistoryType = CL.General.HistoyType.none;
+            this.txtMorkhasiInsertInMahRuzane.HistoryType = CL.General.HistoyType.None;
             this.txtMorkhasiInsertInMahRuzane.InsertVirgol = false;
             this.txtMorkhasiInsertInMahRuzane.LabelText = "روز :";
             this.txtMorkhasiInsertInMahRuzane.Location = new System.Drawing.Point(4, 41);
@@ -2401,7 +2401,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiShamelInMahSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiShamelInMahSaati.ForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMorkhasiShamelInMahSaati.HistoryString = null;
-            this.txtMorkhasiShamelInMahSaati.HistoryType = CL.General.HistoyType.none;
+            this.txtMorkhasiShamelInMahSaati.HistoryType = CL.General.HistoyType.None;
             this.txtMorkhasiShamelInMahSaati.LabelText = "ساعت :";
             this.txtMorkhasiShamelInMahSaati.Location = new System.Drawing.Point(4, 69);
             this.txtMorkhasiShamelInMahSaati.Name = "txtMorkhasiShamelInMahSaati";
@@ -2425,7 +2425,7 @@ namespace Acc.Pay.Hogugi
             this.txtMorkhasiShamelInMahRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMorkhasiShamelInMahRuzane.ForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMorkhasiShamelInMahRuzane.HistoryString = null;
-            this.txtMorkhasiShamelInMahRuzane.HistoryType = CL.General.HistoyType.none;
+            this.txtMorkhasiShamelInMahRuzane.HistoryType = CL.General.HistoyType.None;
             this.txtMorkhasiShamelInMahRuzane.InsertVirgol = false;
             this.txtMorkhasiShamelInMahRuzane.LabelText = "روز :";
             this.txtMorkhasiShamelInMahRuzane.Location = new System.Drawing.Point(4, 41);

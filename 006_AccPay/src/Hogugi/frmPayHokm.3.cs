@@ -109,7 +109,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmHogugRadif1.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif1.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif1.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmHogugRadif1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif1.InsertVirgol = true;
             this.txtMablagHokmHogugRadif1.LabelText = "حکم حقوقی ردیف 1 :";
             this.txtMablagHokmHogugRadif1.Location = new System.Drawing.Point(259, 12);
@@ -139,7 +139,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmHogugRadif2.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif2.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif2.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmHogugRadif2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif2.InsertVirgol = true;
             this.txtMablagHokmHogugRadif2.LabelText = "حکم حقوقی ردیف 2 :";
             this.txtMablagHokmHogugRadif2.Location = new System.Drawing.Point(259, 41);
@@ -169,7 +169,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmHogugRadif3.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif3.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif3.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmHogugRadif3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif3.InsertVirgol = true;
             this.txtMablagHokmHogugRadif3.LabelText = "حکم حقوقی ردیف 3 :";
             this.txtMablagHokmHogugRadif3.Location = new System.Drawing.Point(259, 70);
@@ -199,7 +199,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmHogugRadif4.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif4.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif4.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmHogugRadif4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif4.InsertVirgol = true;
             this.txtMablagHokmHogugRadif4.LabelText = "حکم حقوقی ردیف 4 :";
             this.txtMablagHokmHogugRadif4.Location = new System.Drawing.Point(259, 99);
@@ -229,7 +229,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmHogugRadif5.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif5.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif5.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmHogugRadif5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif5.InsertVirgol = true;
             this.txtMablagHokmHogugRadif5.LabelText = "حکم حقوقی ردیف 5 :";
             this.txtMablagHokmHogugRadif5.Location = new System.Drawing.Point(259, 128);
@@ -259,7 +259,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmHogugRadif6.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif6.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif6.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmHogugRadif6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif6.InsertVirgol = true;
             this.txtMablagHokmHogugRadif6.LabelText = "حکم حقوقی ردیف 6 :";
             this.txtMablagHokmHogugRadif6.Location = new System.Drawing.Point(259, 157);
@@ -289,7 +289,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmHogugRadif7.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif7.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif7.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmHogugRadif7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif7.InsertVirgol = true;
             this.txtMablagHokmHogugRadif7.LabelText = "حکم حقوقی ردیف 7 :";
             this.txtMablagHokmHogugRadif7.Location = new System.Drawing.Point(259, 186);
@@ -319,7 +319,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmHogugRadif8.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif8.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif8.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmHogugRadif8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif8.InsertVirgol = true;
             this.txtMablagHokmHogugRadif8.LabelText = "حکم حقوقی ردیف 8 :";
             this.txtMablagHokmHogugRadif8.Location = new System.Drawing.Point(259, 215);
@@ -349,7 +349,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmHogugRadif9.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif9.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif9.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmHogugRadif9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif9.InsertVirgol = true;
             this.txtMablagHokmHogugRadif9.LabelText = "حکم حقوقی ردیف 9 :";
             this.txtMablagHokmHogugRadif9.Location = new System.Drawing.Point(259, 244);
@@ -379,7 +379,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmHogugRadif10.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif10.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif10.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmHogugRadif10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif10.InsertVirgol = true;
             this.txtMablagHokmHogugRadif10.LabelText = "حکم حقوقی ردیف 10 :";
             this.txtMablagHokmHogugRadif10.Location = new System.Drawing.Point(259, 273);
@@ -409,7 +409,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmHogugRadif11.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif11.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif11.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmHogugRadif11.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif11.InsertVirgol = true;
             this.txtMablagHokmHogugRadif11.LabelText = "حکم حقوقی ردیف 11 :";
             this.txtMablagHokmHogugRadif11.Location = new System.Drawing.Point(17, 12);
@@ -439,7 +439,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmHogugRadif12.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif12.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif12.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmHogugRadif12.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif12.InsertVirgol = true;
             this.txtMablagHokmHogugRadif12.LabelText = "حکم حقوقی ردیف 12 :";
             this.txtMablagHokmHogugRadif12.Location = new System.Drawing.Point(17, 41);
@@ -469,7 +469,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmHogugRadif13.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif13.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif13.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmHogugRadif13.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif13.InsertVirgol = true;
             this.txtMablagHokmHogugRadif13.LabelText = "حکم حقوقی ردیف 13 :";
             this.txtMablagHokmHogugRadif13.Location = new System.Drawing.Point(17, 70);
@@ -499,7 +499,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmHogugRadif14.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif14.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif14.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmHogugRadif14.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif14.InsertVirgol = true;
             this.txtMablagHokmHogugRadif14.LabelText = "حکم حقوقی ردیف 14 :";
             this.txtMablagHokmHogugRadif14.Location = new System.Drawing.Point(17, 99);
@@ -529,7 +529,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmHogugRadif15.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif15.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif15.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmHogugRadif15.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif15.InsertVirgol = true;
             this.txtMablagHokmHogugRadif15.LabelText = "حکم حقوقی ردیف 15 :";
             this.txtMablagHokmHogugRadif15.Location = new System.Drawing.Point(17, 128);
@@ -559,7 +559,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmHogugRadif16.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif16.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif16.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmHogugRadif16.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif16.InsertVirgol = true;
             this.txtMablagHokmHogugRadif16.LabelText = "حکم حقوقی ردیف 16 :";
             this.txtMablagHokmHogugRadif16.Location = new System.Drawing.Point(17, 157);
@@ -589,7 +589,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmHogugRadif17.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif17.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif17.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmHogugRadif17.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif17.InsertVirgol = true;
             this.txtMablagHokmHogugRadif17.LabelText = "حکم حقوقی ردیف 17 :";
             this.txtMablagHokmHogugRadif17.Location = new System.Drawing.Point(17, 186);
@@ -619,7 +619,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmHogugRadif18.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif18.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif18.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmHogugRadif18.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif18.InsertVirgol = true;
             this.txtMablagHokmHogugRadif18.LabelText = "حکم حقوقی ردیف 18 :";
             this.txtMablagHokmHogugRadif18.Location = new System.Drawing.Point(17, 215);
@@ -649,7 +649,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmHogugRadif19.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif19.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif19.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmHogugRadif19.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif19.InsertVirgol = true;
             this.txtMablagHokmHogugRadif19.LabelText = "حکم حقوقی ردیف 19 :";
             this.txtMablagHokmHogugRadif19.Location = new System.Drawing.Point(17, 244);
@@ -679,7 +679,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmHogugRadif20.ButtonShowHide = null;
             this.txtMablagHokmHogugRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif20.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif20.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmHogugRadif20.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif20.InsertVirgol = true;
             this.txtMablagHokmHogugRadif20.LabelText = "حکم حقوقی ردیف 20 :";
             this.txtMablagHokmHogugRadif20.Location = new System.Drawing.Point(17, 273);
@@ -867,7 +867,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmParametrRadif20.ButtonShowHide = null;
             this.txtMablagHokmParametrRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif20.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmParametrRadif20.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmParametrRadif20.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmParametrRadif20.InsertVirgol = true;
             this.txtMablagHokmParametrRadif20.LabelText = "پارامتر حکم ردیف 20 :";
             this.txtMablagHokmParametrRadif20.Location = new System.Drawing.Point(17, 273);
@@ -896,7 +896,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmParametrRadif19.ButtonShowHide = null;
             this.txtMablagHokmParametrRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif19.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmParametrRadif19.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmParametrRadif19.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmParametrRadif19.InsertVirgol = true;
             this.txtMablagHokmParametrRadif19.LabelText = "پارامتر حکم ردیف 19 :";
             this.txtMablagHokmParametrRadif19.Location = new System.Drawing.Point(17, 244);
@@ -925,7 +925,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmParametrRadif18.ButtonShowHide = null;
             this.txtMablagHokmParametrRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif18.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmParametrRadif18.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmParametrRadif18.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmParametrRadif18.InsertVirgol = true;
             this.txtMablagHokmParametrRadif18.LabelText = "پارامتر حکم ردیف 18 :";
             this.txtMablagHokmParametrRadif18.Location = new System.Drawing.Point(17, 215);
@@ -954,7 +954,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmParametrRadif17.ButtonShowHide = null;
             this.txtMablagHokmParametrRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif17.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmParametrRadif17.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmParametrRadif17.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmParametrRadif17.InsertVirgol = true;
             this.txtMablagHokmParametrRadif17.LabelText = "پارامتر حکم ردیف 17 :";
             this.txtMablagHokmParametrRadif17.Location = new System.Drawing.Point(17, 186);
@@ -983,7 +983,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmParametrRadif16.ButtonShowHide = null;
             this.txtMablagHokmParametrRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif16.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmParametrRadif16.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmParametrRadif16.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmParametrRadif16.InsertVirgol = true;
             this.txtMablagHokmParametrRadif16.LabelText = "پارامتر حکم ردیف 16 :";
             this.txtMablagHokmParametrRadif16.Location = new System.Drawing.Point(17, 157);
@@ -1012,7 +1012,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmParametrRadif15.ButtonShowHide = null;
             this.txtMablagHokmParametrRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif15.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmParametrRadif15.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmParametrRadif15.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmParametrRadif15.InsertVirgol = true;
             this.txtMablagHokmParametrRadif15.LabelText = "پارامتر حکم ردیف 15 :";
             this.txtMablagHokmParametrRadif15.Location = new System.Drawing.Point(17, 128);
@@ -1041,7 +1041,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmParametrRadif14.ButtonShowHide = null;
             this.txtMablagHokmParametrRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif14.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmParametrRadif14.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmParametrRadif14.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmParametrRadif14.InsertVirgol = true;
             this.txtMablagHokmParametrRadif14.LabelText = "پارامتر حکم ردیف 14 :";
             this.txtMablagHokmParametrRadif14.Location = new System.Drawing.Point(17, 99);
@@ -1070,7 +1070,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmParametrRadif13.ButtonShowHide = null;
             this.txtMablagHokmParametrRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif13.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmParametrRadif13.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmParametrRadif13.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmParametrRadif13.InsertVirgol = true;
             this.txtMablagHokmParametrRadif13.LabelText = "پارامتر حکم ردیف 13 :";
             this.txtMablagHokmParametrRadif13.Location = new System.Drawing.Point(17, 70);
@@ -1099,7 +1099,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmParametrRadif12.ButtonShowHide = null;
             this.txtMablagHokmParametrRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif12.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmParametrRadif12.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmParametrRadif12.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmParametrRadif12.InsertVirgol = true;
             this.txtMablagHokmParametrRadif12.LabelText = "پارامتر حکم ردیف 12 :";
             this.txtMablagHokmParametrRadif12.Location = new System.Drawing.Point(17, 41);
@@ -1128,7 +1128,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmParametrRadif11.ButtonShowHide = null;
             this.txtMablagHokmParametrRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif11.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmParametrRadif11.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmParametrRadif11.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmParametrRadif11.InsertVirgol = true;
             this.txtMablagHokmParametrRadif11.LabelText = "پارامتر حکم ردیف 11 :";
             this.txtMablagHokmParametrRadif11.Location = new System.Drawing.Point(17, 12);
@@ -1157,7 +1157,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmParametrRadif10.ButtonShowHide = null;
             this.txtMablagHokmParametrRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif10.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmParametrRadif10.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmParametrRadif10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmParametrRadif10.InsertVirgol = true;
             this.txtMablagHokmParametrRadif10.LabelText = "پارامتر حکم ردیف 10 :";
             this.txtMablagHokmParametrRadif10.Location = new System.Drawing.Point(259, 273);
@@ -1186,7 +1186,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmParametrRadif9.ButtonShowHide = null;
             this.txtMablagHokmParametrRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif9.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmParametrRadif9.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmParametrRadif9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmParametrRadif9.InsertVirgol = true;
             this.txtMablagHokmParametrRadif9.LabelText = "پارامتر حکم ردیف 9 :";
             this.txtMablagHokmParametrRadif9.Location = new System.Drawing.Point(259, 244);
@@ -1215,7 +1215,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmParametrRadif8.ButtonShowHide = null;
             this.txtMablagHokmParametrRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif8.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmParametrRadif8.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmParametrRadif8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmParametrRadif8.InsertVirgol = true;
             this.txtMablagHokmParametrRadif8.LabelText = "پارامتر حکم ردیف 8 :";
             this.txtMablagHokmParametrRadif8.Location = new System.Drawing.Point(259, 215);
@@ -1244,7 +1244,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmParametrRadif7.ButtonShowHide = null;
             this.txtMablagHokmParametrRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif7.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmParametrRadif7.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmParametrRadif7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmParametrRadif7.InsertVirgol = true;
             this.txtMablagHokmParametrRadif7.LabelText = "پارامتر حکم ردیف 7 :";
             this.txtMablagHokmParametrRadif7.Location = new System.Drawing.Point(259, 186);
@@ -1273,7 +1273,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmParametrRadif6.ButtonShowHide = null;
             this.txtMablagHokmParametrRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif6.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmParametrRadif6.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmParametrRadif6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmParametrRadif6.InsertVirgol = true;
             this.txtMablagHokmParametrRadif6.LabelText = "پارامتر حکم ردیف 6 :";
             this.txtMablagHokmParametrRadif6.Location = new System.Drawing.Point(259, 157);
@@ -1302,7 +1302,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmParametrRadif5.ButtonShowHide = null;
             this.txtMablagHokmParametrRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif5.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmParametrRadif5.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmParametrRadif5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmParametrRadif5.InsertVirgol = true;
             this.txtMablagHokmParametrRadif5.LabelText = "پارامتر حکم ردیف 5 :";
             this.txtMablagHokmParametrRadif5.Location = new System.Drawing.Point(259, 128);
@@ -1331,7 +1331,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmParametrRadif4.ButtonShowHide = null;
             this.txtMablagHokmParametrRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif4.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmParametrRadif4.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmParametrRadif4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmParametrRadif4.InsertVirgol = true;
             this.txtMablagHokmParametrRadif4.LabelText = "پارامتر حکم ردیف 4 :";
             this.txtMablagHokmParametrRadif4.Location = new System.Drawing.Point(259, 99);
@@ -1360,7 +1360,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmParametrRadif3.ButtonShowHide = null;
             this.txtMablagHokmParametrRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif3.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmParametrRadif3.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmParametrRadif3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmParametrRadif3.InsertVirgol = true;
             this.txtMablagHokmParametrRadif3.LabelText = "پارامتر حکم ردیف 3 :";
             this.txtMablagHokmParametrRadif3.Location = new System.Drawing.Point(259, 70);
@@ -1389,7 +1389,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmParametrRadif2.ButtonShowHide = null;
             this.txtMablagHokmParametrRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif2.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmParametrRadif2.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmParametrRadif2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmParametrRadif2.InsertVirgol = true;
             this.txtMablagHokmParametrRadif2.LabelText = "پارامتر حکم ردیف 2 :";
             this.txtMablagHokmParametrRadif2.Location = new System.Drawing.Point(259, 41);
@@ -1418,7 +1418,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagHokmParametrRadif1.ButtonShowHide = null;
             this.txtMablagHokmParametrRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmParametrRadif1.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmParametrRadif1.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagHokmParametrRadif1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmParametrRadif1.InsertVirgol = true;
             this.txtMablagHokmParametrRadif1.LabelText = "پارامتر حکم ردیف 1 :";
             this.txtMablagHokmParametrRadif1.Location = new System.Drawing.Point(259, 12);
@@ -1474,7 +1474,7 @@ namespace Acc.Pay.Hogugi
             this.txtSharhHokm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhHokm.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhHokm.HistoryString = "Hokm_SharhHokm";
-            this.txtSharhHokm.HistoryType = CL.General.HistoyType.Name;
+            this.txtSharhHokm.HistoryType = CL.General.HistoyType.None;
             this.txtSharhHokm.InsertVirgol = false;
             this.txtSharhHokm.LabelText = "خلاصه شرح حکم :";
             this.txtSharhHokm.Location = new System.Drawing.Point(3, 3);
@@ -1524,7 +1524,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumHokm.ButtonShowHide = null;
             this.txtNumHokm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumHokm.HistoryString = null;
-            this.txtNumHokm.HistoryType = CL.General.HistoyType.Not;
+            this.txtNumHokm.HistoryType = CL.General.HistoyType.None;
             this.txtNumHokm.InsertVirgol = false;
             this.txtNumHokm.LabelText = "شماره حکم :";
             this.txtNumHokm.Location = new System.Drawing.Point(272, 0);
@@ -1556,7 +1556,7 @@ namespace Acc.Pay.Hogugi
             this.txtDateHokm.CheckDoreMali = false;
             this.txtDateHokm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateHokm.HistoryString = null;
-            this.txtDateHokm.HistoryType = CL.General.HistoyType.Not;
+            this.txtDateHokm.HistoryType = CL.General.HistoyType.None;
             this.txtDateHokm.LabelText = "تاریخ حکم :";
             this.txtDateHokm.Location = new System.Drawing.Point(3, 0);
             this.txtDateHokm.Name = "txtDateHokm";
@@ -1602,7 +1602,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagMoafiatMaliatVamMaskan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagMoafiatMaliatVamMaskan.ForeColor = System.Drawing.Color.Blue;
             this.txtMablagMoafiatMaliatVamMaskan.HistoryString = "MablagHokmHogugi";
-            this.txtMablagMoafiatMaliatVamMaskan.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagMoafiatMaliatVamMaskan.HistoryType = CL.General.HistoyType.None;
             this.txtMablagMoafiatMaliatVamMaskan.InsertVirgol = true;
             this.txtMablagMoafiatMaliatVamMaskan.LabelText = "مبلغ معافیت مالیاتی وام مسکن :";
             this.txtMablagMoafiatMaliatVamMaskan.Location = new System.Drawing.Point(8, 174);
@@ -1631,7 +1631,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.ButtonShowHide = null;
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.HistoryString = "MablagHokmHogugi";
-            this.txtMablagSaghfKasrBedehiHesabdariPersonel.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagSaghfKasrBedehiHesabdariPersonel.HistoryType = CL.General.HistoyType.None;
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.InsertVirgol = true;
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.LabelText = "سقف کسر مبلغ بدهی در حسابداری :";
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.Location = new System.Drawing.Point(8, 202);
@@ -1660,7 +1660,7 @@ namespace Acc.Pay.Hogugi
             this.ckIsBazKharidSanavat.Checked = false;
             this.ckIsBazKharidSanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBazKharidSanavat.HistoryString = null;
-            this.ckIsBazKharidSanavat.HistoryType = CL.General.HistoyType.Not;
+            this.ckIsBazKharidSanavat.HistoryType = CL.General.HistoyType.None;
             this.ckIsBazKharidSanavat.IsLoadNaming = true;
             this.ckIsBazKharidSanavat.LabelText = "بازخرید سنوات";
             this.ckIsBazKharidSanavat.Location = new System.Drawing.Point(8, 145);
@@ -1679,7 +1679,7 @@ namespace Acc.Pay.Hogugi
             this.ckIsBazKharidMorkhasi.Checked = false;
             this.ckIsBazKharidMorkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBazKharidMorkhasi.HistoryString = null;
-            this.ckIsBazKharidMorkhasi.HistoryType = CL.General.HistoyType.Not;
+            this.ckIsBazKharidMorkhasi.HistoryType = CL.General.HistoyType.None;
             this.ckIsBazKharidMorkhasi.IsLoadNaming = true;
             this.ckIsBazKharidMorkhasi.LabelText = "بازخرید مرخصی";
             this.ckIsBazKharidMorkhasi.Location = new System.Drawing.Point(174, 145);
@@ -1698,7 +1698,7 @@ namespace Acc.Pay.Hogugi
             this.ckIsBazKharidEidi.Checked = false;
             this.ckIsBazKharidEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBazKharidEidi.HistoryString = null;
-            this.ckIsBazKharidEidi.HistoryType = CL.General.HistoyType.Not;
+            this.ckIsBazKharidEidi.HistoryType = CL.General.HistoyType.None;
             this.ckIsBazKharidEidi.IsLoadNaming = true;
             this.ckIsBazKharidEidi.LabelText = "بازخرید عیدی";
             this.ckIsBazKharidEidi.Location = new System.Drawing.Point(8, 123);
@@ -1717,7 +1717,7 @@ namespace Acc.Pay.Hogugi
             this.ckIsBazKharidBon.Checked = false;
             this.ckIsBazKharidBon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBazKharidBon.HistoryString = null;
-            this.ckIsBazKharidBon.HistoryType = CL.General.HistoyType.Not;
+            this.ckIsBazKharidBon.HistoryType = CL.General.HistoyType.None;
             this.ckIsBazKharidBon.IsLoadNaming = true;
             this.ckIsBazKharidBon.LabelText = "بازخرید بن";
             this.ckIsBazKharidBon.Location = new System.Drawing.Point(174, 123);
@@ -1736,7 +1736,7 @@ namespace Acc.Pay.Hogugi
             this.ckIsMaliat.Checked = false;
             this.ckIsMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsMaliat.HistoryString = null;
-            this.ckIsMaliat.HistoryType = CL.General.HistoyType.Not;
+            this.ckIsMaliat.HistoryType = CL.General.HistoyType.None;
             this.ckIsMaliat.IsLoadNaming = true;
             this.ckIsMaliat.LabelText = "مالیات";
             this.ckIsMaliat.Location = new System.Drawing.Point(174, 97);
@@ -1755,7 +1755,7 @@ namespace Acc.Pay.Hogugi
             this.ckIsTadilMaliat.Checked = false;
             this.ckIsTadilMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsTadilMaliat.HistoryString = null;
-            this.ckIsTadilMaliat.HistoryType = CL.General.HistoyType.Not;
+            this.ckIsTadilMaliat.HistoryType = CL.General.HistoyType.None;
             this.ckIsTadilMaliat.IsLoadNaming = true;
             this.ckIsTadilMaliat.LabelText = "تعدیل مالیات";
             this.ckIsTadilMaliat.Location = new System.Drawing.Point(8, 75);
@@ -1774,7 +1774,7 @@ namespace Acc.Pay.Hogugi
             this.ckIsMoafiatAzadegan.Checked = false;
             this.ckIsMoafiatAzadegan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsMoafiatAzadegan.HistoryString = null;
-            this.ckIsMoafiatAzadegan.HistoryType = CL.General.HistoyType.Not;
+            this.ckIsMoafiatAzadegan.HistoryType = CL.General.HistoyType.None;
             this.ckIsMoafiatAzadegan.IsLoadNaming = true;
             this.ckIsMoafiatAzadegan.LabelText = "معافیت آزادگان";
             this.ckIsMoafiatAzadegan.Location = new System.Drawing.Point(174, 75);
@@ -1793,7 +1793,7 @@ namespace Acc.Pay.Hogugi
             this.ckIsMoafiatMantagei.Checked = false;
             this.ckIsMoafiatMantagei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsMoafiatMantagei.HistoryString = null;
-            this.ckIsMoafiatMantagei.HistoryType = CL.General.HistoyType.Not;
+            this.ckIsMoafiatMantagei.HistoryType = CL.General.HistoyType.None;
             this.ckIsMoafiatMantagei.IsLoadNaming = true;
             this.ckIsMoafiatMantagei.LabelText = "معافیت منطقه ای";
             this.ckIsMoafiatMantagei.Location = new System.Drawing.Point(8, 54);
@@ -1812,7 +1812,7 @@ namespace Acc.Pay.Hogugi
             this.ckIsBimeTakmili.Checked = false;
             this.ckIsBimeTakmili.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBimeTakmili.HistoryString = null;
-            this.ckIsBimeTakmili.HistoryType = CL.General.HistoyType.Not;
+            this.ckIsBimeTakmili.HistoryType = CL.General.HistoyType.None;
             this.ckIsBimeTakmili.IsLoadNaming = true;
             this.ckIsBimeTakmili.LabelText = "بیمه تکمیلی";
             this.ckIsBimeTakmili.Location = new System.Drawing.Point(174, 54);
@@ -1831,7 +1831,7 @@ namespace Acc.Pay.Hogugi
             this.ckIsKhadamatDarmani.Checked = false;
             this.ckIsKhadamatDarmani.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsKhadamatDarmani.HistoryString = null;
-            this.ckIsKhadamatDarmani.HistoryType = CL.General.HistoyType.Not;
+            this.ckIsKhadamatDarmani.HistoryType = CL.General.HistoyType.None;
             this.ckIsKhadamatDarmani.IsLoadNaming = true;
             this.ckIsKhadamatDarmani.LabelText = "خدمات درمانی";
             this.ckIsKhadamatDarmani.Location = new System.Drawing.Point(8, 32);
@@ -1850,7 +1850,7 @@ namespace Acc.Pay.Hogugi
             this.ckIsMoafiatKarfarma.Checked = false;
             this.ckIsMoafiatKarfarma.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsMoafiatKarfarma.HistoryString = null;
-            this.ckIsMoafiatKarfarma.HistoryType = CL.General.HistoyType.Not;
+            this.ckIsMoafiatKarfarma.HistoryType = CL.General.HistoyType.None;
             this.ckIsMoafiatKarfarma.IsLoadNaming = true;
             this.ckIsMoafiatKarfarma.LabelText = "معافیت بیمه کارفرما";
             this.ckIsMoafiatKarfarma.Location = new System.Drawing.Point(174, 32);
@@ -1869,7 +1869,7 @@ namespace Acc.Pay.Hogugi
             this.ckIsBime.Checked = false;
             this.ckIsBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBime.HistoryString = null;
-            this.ckIsBime.HistoryType = CL.General.HistoyType.Not;
+            this.ckIsBime.HistoryType = CL.General.HistoyType.None;
             this.ckIsBime.IsLoadNaming = true;
             this.ckIsBime.LabelText = "بیمه";
             this.ckIsBime.Location = new System.Drawing.Point(8, 10);
@@ -1888,7 +1888,7 @@ namespace Acc.Pay.Hogugi
             this.ckIsTaminEgtemaei.Checked = false;
             this.ckIsTaminEgtemaei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsTaminEgtemaei.HistoryString = null;
-            this.ckIsTaminEgtemaei.HistoryType = CL.General.HistoyType.Not;
+            this.ckIsTaminEgtemaei.HistoryType = CL.General.HistoyType.None;
             this.ckIsTaminEgtemaei.IsLoadNaming = true;
             this.ckIsTaminEgtemaei.LabelText = "تامین اجتماعی";
             this.ckIsTaminEgtemaei.Location = new System.Drawing.Point(174, 10);
@@ -1934,7 +1934,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagJamHogugPaye.ButtonShowHide = null;
             this.txtMablagJamHogugPaye.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagJamHogugPaye.HistoryString = "MablagHokmHogugi";
-            this.txtMablagJamHogugPaye.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagJamHogugPaye.HistoryType = CL.General.HistoyType.None;
             this.txtMablagJamHogugPaye.InsertVirgol = true;
             this.txtMablagJamHogugPaye.LabelText = "جمع حقوق پایه :";
             this.txtMablagJamHogugPaye.Location = new System.Drawing.Point(98, 42);
@@ -1963,7 +1963,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagJamHogugTalmenex.ButtonShowHide = null;
             this.txtMablagJamHogugTalmenex.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagJamHogugTalmenex.HistoryString = "MablagHokmHogugi";
-            this.txtMablagJamHogugTalmenex.HistoryType = CL.General.HistoyType.Name;
+            this.txtMablagJamHogugTalmenex.HistoryType = CL.General.HistoyType.None;
             this.txtMablagJamHogugTalmenex.InsertVirgol = true;
             this.txtMablagJamHogugTalmenex.LabelText = "جمع حقوق و مزایا :";
             this.txtMablagJamHogugTalmenex.Location = new System.Drawing.Point(98, 14);

@@ -595,7 +595,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKosorMahaneHogugRadif1.ButtonShowHide = null;
             this.txtMablagKosorMahaneHogugRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif1.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif1.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif1.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif1.LabelText = "کسورموردی حقوق ردیف 1 :";
             this.txtMablagKosorMahaneHogugRadif1.Location = new System.Drawing.Point(609, 16);
@@ -620,7 +620,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKosorMahaneHogugRadif2.ButtonShowHide = null;
             this.txtMablagKosorMahaneHogugRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif2.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif2.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif2.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif2.LabelText = "کسورموردی حقوق ردیف 2 :";
             this.txtMablagKosorMahaneHogugRadif2.Location = new System.Drawing.Point(609, 45);
@@ -645,7 +645,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKosorMahaneHogugRadif3.ButtonShowHide = null;
             this.txtMablagKosorMahaneHogugRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif3.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif3.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif3.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif3.LabelText = "کسورموردی حقوق ردیف 3 :";
             this.txtMablagKosorMahaneHogugRadif3.Location = new System.Drawing.Point(609, 74);
@@ -670,7 +670,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKosorMahaneHogugRadif4.ButtonShowHide = null;
             this.txtMablagKosorMahaneHogugRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif4.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif4.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif4.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif4.LabelText = "کسورموردی حقوق ردیف 4 :";
             this.txtMablagKosorMahaneHogugRadif4.Location = new System.Drawing.Point(609, 103);
@@ -695,7 +695,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKosorMahaneHogugRadif5.ButtonShowHide = null;
             this.txtMablagKosorMahaneHogugRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif5.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif5.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif5.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif5.LabelText = "کسورموردی حقوق ردیف 5 :";
             this.txtMablagKosorMahaneHogugRadif5.Location = new System.Drawing.Point(609, 132);
@@ -720,7 +720,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKosorMahaneHogugRadif6.ButtonShowHide = null;
             this.txtMablagKosorMahaneHogugRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif6.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif6.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif6.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif6.LabelText = "کسورموردی حقوق ردیف 6 :";
             this.txtMablagKosorMahaneHogugRadif6.Location = new System.Drawing.Point(609, 161);
@@ -745,7 +745,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKosorMahaneHogugRadif20.ButtonShowHide = null;
             this.txtMablagKosorMahaneHogugRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif20.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif20.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif20.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif20.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif20.LabelText = "کسورموردی حقوق ردیف 20 :";
             this.txtMablagKosorMahaneHogugRadif20.Location = new System.Drawing.Point(194, 277);
@@ -770,7 +770,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKosorMahaneHogugRadif7.ButtonShowHide = null;
             this.txtMablagKosorMahaneHogugRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif7.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif7.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif7.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif7.LabelText = "کسورموردی حقوق ردیف 7 :";
             this.txtMablagKosorMahaneHogugRadif7.Location = new System.Drawing.Point(609, 190);
@@ -795,7 +795,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKosorMahaneHogugRadif19.ButtonShowHide = null;
             this.txtMablagKosorMahaneHogugRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif19.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif19.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif19.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif19.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif19.LabelText = "کسورموردی حقوق ردیف 19 :";
             this.txtMablagKosorMahaneHogugRadif19.Location = new System.Drawing.Point(194, 248);
@@ -820,7 +820,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKosorMahaneHogugRadif8.ButtonShowHide = null;
             this.txtMablagKosorMahaneHogugRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif8.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif8.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif8.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif8.LabelText = "کسورموردی حقوق ردیف 8 :";
             this.txtMablagKosorMahaneHogugRadif8.Location = new System.Drawing.Point(609, 219);
@@ -845,7 +845,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKosorMahaneHogugRadif18.ButtonShowHide = null;
             this.txtMablagKosorMahaneHogugRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif18.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif18.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif18.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif18.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif18.LabelText = "کسورموردی حقوق ردیف 18 :";
             this.txtMablagKosorMahaneHogugRadif18.Location = new System.Drawing.Point(194, 219);
@@ -870,7 +870,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKosorMahaneHogugRadif9.ButtonShowHide = null;
             this.txtMablagKosorMahaneHogugRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif9.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif9.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif9.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif9.LabelText = "کسورموردی حقوق ردیف 9 :";
             this.txtMablagKosorMahaneHogugRadif9.Location = new System.Drawing.Point(609, 248);
@@ -895,7 +895,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKosorMahaneHogugRadif17.ButtonShowHide = null;
             this.txtMablagKosorMahaneHogugRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif17.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif17.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif17.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif17.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif17.LabelText = "کسورموردی حقوق ردیف 17 :";
             this.txtMablagKosorMahaneHogugRadif17.Location = new System.Drawing.Point(194, 190);
@@ -920,7 +920,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKosorMahaneHogugRadif10.ButtonShowHide = null;
             this.txtMablagKosorMahaneHogugRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif10.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif10.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif10.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif10.LabelText = "کسورموردی حقوق ردیف 10 :";
             this.txtMablagKosorMahaneHogugRadif10.Location = new System.Drawing.Point(609, 277);
@@ -945,7 +945,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKosorMahaneHogugRadif16.ButtonShowHide = null;
             this.txtMablagKosorMahaneHogugRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif16.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif16.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif16.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif16.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif16.LabelText = "کسورموردی حقوق ردیف 16 :";
             this.txtMablagKosorMahaneHogugRadif16.Location = new System.Drawing.Point(194, 161);
@@ -970,7 +970,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKosorMahaneHogugRadif11.ButtonShowHide = null;
             this.txtMablagKosorMahaneHogugRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif11.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif11.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif11.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif11.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif11.LabelText = "کسورموردی حقوق ردیف 11 :";
             this.txtMablagKosorMahaneHogugRadif11.Location = new System.Drawing.Point(194, 16);
@@ -995,7 +995,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKosorMahaneHogugRadif15.ButtonShowHide = null;
             this.txtMablagKosorMahaneHogugRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif15.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif15.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif15.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif15.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif15.LabelText = "کسورموردی حقوق ردیف 15 :";
             this.txtMablagKosorMahaneHogugRadif15.Location = new System.Drawing.Point(194, 132);
@@ -1020,7 +1020,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKosorMahaneHogugRadif12.ButtonShowHide = null;
             this.txtMablagKosorMahaneHogugRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif12.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif12.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif12.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif12.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif12.LabelText = "کسورموردی حقوق ردیف 12 :";
             this.txtMablagKosorMahaneHogugRadif12.Location = new System.Drawing.Point(194, 45);
@@ -1045,7 +1045,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKosorMahaneHogugRadif14.ButtonShowHide = null;
             this.txtMablagKosorMahaneHogugRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif14.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif14.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif14.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif14.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif14.LabelText = "کسورموردی حقوق ردیف 14 :";
             this.txtMablagKosorMahaneHogugRadif14.Location = new System.Drawing.Point(194, 103);
@@ -1070,7 +1070,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKosorMahaneHogugRadif13.ButtonShowHide = null;
             this.txtMablagKosorMahaneHogugRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosorMahaneHogugRadif13.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosorMahaneHogugRadif13.HistoryType = CL.General.HistoyType.Public;
+            this.txtMablagKosorMahaneHogugRadif13.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosorMahaneHogugRadif13.InsertVirgol = true;
             this.txtMablagKosorMahaneHogugRadif13.LabelText = "کسورموردی حقوق ردیف 13 :";
             this.txtMablagKosorMahaneHogugRadif13.Location = new System.Drawing.Point(194, 74);

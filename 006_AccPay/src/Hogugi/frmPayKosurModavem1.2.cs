@@ -28,7 +28,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah3.Control1ShowHide = null;
             this.txtMablagInMah3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah3.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah3.HistoryType = CL.General.HistoyType.Personeli;
+            this.txtMablagInMah3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah3.InsertVirgol = true;
             this.txtMablagInMah3.LabelText = "کسور مداوم 3 :";
             this.txtMablagInMah3.Location = new System.Drawing.Point(500, 91);
@@ -60,7 +60,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah4.Control1ShowHide = null;
             this.txtMablagInMah4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah4.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah4.HistoryType = CL.General.HistoyType.Personeli;
+            this.txtMablagInMah4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah4.InsertVirgol = true;
             this.txtMablagInMah4.LabelText = "کسور مداوم 4 :";
             this.txtMablagInMah4.Location = new System.Drawing.Point(500, 120);
@@ -92,7 +92,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah5.Control1ShowHide = null;
             this.txtMablagInMah5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah5.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah5.HistoryType = CL.General.HistoyType.Personeli;
+            this.txtMablagInMah5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah5.InsertVirgol = true;
             this.txtMablagInMah5.LabelText = "کسور مداوم 5  :";
             this.txtMablagInMah5.Location = new System.Drawing.Point(500, 149);
@@ -124,7 +124,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah6.Control1ShowHide = null;
             this.txtMablagInMah6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah6.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah6.HistoryType = CL.General.HistoyType.Personeli;
+            this.txtMablagInMah6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah6.InsertVirgol = true;
             this.txtMablagInMah6.LabelText = "کسور مداوم 6 :";
             this.txtMablagInMah6.Location = new System.Drawing.Point(500, 178);
@@ -156,7 +156,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah7.Control1ShowHide = null;
             this.txtMablagInMah7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah7.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah7.HistoryType = CL.General.HistoyType.Personeli;
+            this.txtMablagInMah7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah7.InsertVirgol = true;
             this.txtMablagInMah7.LabelText = "کسور مداوم 7 :";
             this.txtMablagInMah7.Location = new System.Drawing.Point(500, 207);
@@ -188,7 +188,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah8.Control1ShowHide = null;
             this.txtMablagInMah8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah8.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah8.HistoryType = CL.General.HistoyType.Personeli;
+            this.txtMablagInMah8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah8.InsertVirgol = true;
             this.txtMablagInMah8.LabelText = "کسور مداوم 8 :";
             this.txtMablagInMah8.Location = new System.Drawing.Point(500, 236);
@@ -220,7 +220,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah9.Control1ShowHide = null;
             this.txtMablagInMah9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah9.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah9.HistoryType = CL.General.HistoyType.Personeli;
+            this.txtMablagInMah9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah9.InsertVirgol = true;
             this.txtMablagInMah9.LabelText = "کسور مداوم  9 :";
             this.txtMablagInMah9.Location = new System.Drawing.Point(500, 265);
@@ -252,7 +252,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah10.Control1ShowHide = null;
             this.txtMablagInMah10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah10.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah10.HistoryType = CL.General.HistoyType.Personeli;
+            this.txtMablagInMah10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah10.InsertVirgol = true;
             this.txtMablagInMah10.LabelText = "کسور مداوم 10 :";
             this.txtMablagInMah10.Location = new System.Drawing.Point(500, 294);
@@ -569,7 +569,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah20.Control1ShowHide = null;
             this.txtMablagInMah20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah20.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah20.HistoryType = CL.General.HistoyType.Personeli;
+            this.txtMablagInMah20.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah20.InsertVirgol = true;
             this.txtMablagInMah20.LabelText = "کسور مداوم 20 :";
             this.txtMablagInMah20.Location = new System.Drawing.Point(500, 294);
@@ -628,7 +628,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah19.Control1ShowHide = null;
             this.txtMablagInMah19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah19.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah19.HistoryType = CL.General.HistoyType.Personeli;
+            this.txtMablagInMah19.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah19.InsertVirgol = true;
             this.txtMablagInMah19.LabelText = "کسور مداوم  19 :";
             this.txtMablagInMah19.Location = new System.Drawing.Point(500, 265);
@@ -687,7 +687,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah18.Control1ShowHide = null;
             this.txtMablagInMah18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah18.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah18.HistoryType = CL.General.HistoyType.Personeli;
+            this.txtMablagInMah18.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah18.InsertVirgol = true;
             this.txtMablagInMah18.LabelText = "کسور مداوم 18 :";
             this.txtMablagInMah18.Location = new System.Drawing.Point(500, 236);
@@ -746,7 +746,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah17.Control1ShowHide = null;
             this.txtMablagInMah17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah17.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah17.HistoryType = CL.General.HistoyType.Personeli;
+            this.txtMablagInMah17.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah17.InsertVirgol = true;
             this.txtMablagInMah17.LabelText = "کسور مداوم 17 :";
             this.txtMablagInMah17.Location = new System.Drawing.Point(500, 207);

@@ -11,7 +11,7 @@ namespace Acc.Pay.Hogugi {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande7).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagMande7)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande7).HistoryString = "";
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande7).HistoryType = CL.General.HistoyType.nothing;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande7).HistoryType = CL.General.HistoyType.None;
             this.txtMablagMande7.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande7).LabelText = "";
             ((System.Windows.Forms.Control)(this.txtMablagMande7)).Location = new System.Drawing.Point(96, 207);
@@ -41,7 +41,7 @@ namespace Acc.Pay.Hogugi {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande8).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagMande8)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande8).HistoryString = "";
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande8).HistoryType = CL.General.HistoyType.nothing;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande8).HistoryType = CL.General.HistoyType.None;
             this.txtMablagMande8.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande8).LabelText = "";
             ((System.Windows.Forms.Control)(this.txtMablagMande8)).Location = new System.Drawing.Point(96, 236);
@@ -71,7 +71,7 @@ namespace Acc.Pay.Hogugi {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande9).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagMande9)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande9).HistoryString = "";
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande9).HistoryType = CL.General.HistoyType.nothing;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande9).HistoryType = CL.General.HistoyType.None;
             this.txtMablagMande9.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande9).LabelText = "";
             ((System.Windows.Forms.Control)(this.txtMablagMande9)).Location = new System.Drawing.Point(96, 265);
@@ -101,7 +101,7 @@ namespace Acc.Pay.Hogugi {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande10).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagMande10)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande10).HistoryString = "";
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande10).HistoryType = CL.General.HistoyType.nothing;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande10).HistoryType = CL.General.HistoyType.None;
             this.txtMablagMande10.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagMande10).LabelText = "";
             ((System.Windows.Forms.Control)(this.txtMablagMande10)).Location = new System.Drawing.Point(96, 294);
@@ -142,7 +142,7 @@ namespace Acc.Pay.Hogugi {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode1).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode1)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode1).HistoryString = "";
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode1).HistoryType = CL.General.HistoyType.nothing;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode1).HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode1.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode1).LabelText = "";
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode1)).Location = new System.Drawing.Point(187, 33);
@@ -172,7 +172,7 @@ namespace Acc.Pay.Hogugi {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode2).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode2)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode2).HistoryString = "";
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode2).HistoryType = CL.General.HistoyType.nothing;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode2).HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode2.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode2).LabelText = "";
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode2)).Location = new System.Drawing.Point(187, 62);
@@ -202,7 +202,7 @@ namespace Acc.Pay.Hogugi {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode3).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode3)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode3).HistoryString = "";
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode3).HistoryType = CL.General.HistoyType.nothing;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode3).HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode3.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode3).LabelText = "";
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode3)).Location = new System.Drawing.Point(187, 91);
@@ -232,7 +232,7 @@ namespace Acc.Pay.Hogugi {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode4).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode4)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode4).HistoryString = "";
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode4).HistoryType = CL.General.HistoyType.nothing;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode4).HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode4.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode4).LabelText = "";
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode4)).Location = new System.Drawing.Point(187, 120);
@@ -262,7 +262,7 @@ namespace Acc.Pay.Hogugi {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode5).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode5)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode5).HistoryString = "";
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode5).HistoryType = CL.General.HistoyType.nothing;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode5).HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode5.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode5).LabelText = "";
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode5)).Location = new System.Drawing.Point(187, 149);
@@ -292,7 +292,7 @@ namespace Acc.Pay.Hogugi {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode6).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode6)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode6).HistoryString = "";
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode6).HistoryType = CL.General.HistoyType.nothing;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode6).HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode6.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode6).LabelText = "";
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode6)).Location = new System.Drawing.Point(187, 178);
@@ -322,7 +322,7 @@ namespace Acc.Pay.Hogugi {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode7).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode7)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode7).HistoryString = "";
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode7).HistoryType = CL.General.HistoyType.nothing;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode7).HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode7.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode7).LabelText = "";
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode7)).Location = new System.Drawing.Point(187, 207);
@@ -352,7 +352,7 @@ namespace Acc.Pay.Hogugi {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode8).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode8)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode8).HistoryString = "";
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode8).HistoryType = CL.General.HistoyType.nothing;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode8).HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode8.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode8).LabelText = "";
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode8)).Location = new System.Drawing.Point(187, 236);
@@ -382,7 +382,7 @@ namespace Acc.Pay.Hogugi {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode9).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode9)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode9).HistoryString = "";
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode9).HistoryType = CL.General.HistoyType.nothing;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode9).HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode9.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode9).LabelText = "";
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode9)).Location = new System.Drawing.Point(187, 265);
@@ -412,7 +412,7 @@ namespace Acc.Pay.Hogugi {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode10).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode10)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode10).HistoryString = "";
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode10).HistoryType = CL.General.HistoyType.nothing;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode10).HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode10.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtMablagPardakhtShode10).LabelText = "";
             ((System.Windows.Forms.Control)(this.txtMablagPardakhtShode10)).Location = new System.Drawing.Point(187, 294);
@@ -453,7 +453,7 @@ namespace Acc.Pay.Hogugi {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest1).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtNumGest1)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest1).HistoryString = "";
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest1).HistoryType = CL.General.HistoyType.nothing;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest1).HistoryType = CL.General.HistoyType.None;
             this.txtNumGest1.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest1).LabelText = "";
             ((System.Windows.Forms.Control)(this.txtNumGest1)).Location = new System.Drawing.Point(460, 33);
@@ -483,7 +483,7 @@ namespace Acc.Pay.Hogugi {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest2).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtNumGest2)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest2).HistoryString = "";
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest2).HistoryType = CL.General.HistoyType.nothing;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest2).HistoryType = CL.General.HistoyType.None;
             this.txtNumGest2.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest2).LabelText = "";
             ((System.Windows.Forms.Control)(this.txtNumGest2)).Location = new System.Drawing.Point(460, 62);
@@ -513,7 +513,7 @@ namespace Acc.Pay.Hogugi {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest3).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtNumGest3)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest3).HistoryString = "";
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest3).HistoryType = CL.General.HistoyType.nothing;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest3).HistoryType = CL.General.HistoyType.None;
             this.txtNumGest3.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest3).LabelText = "";
             ((System.Windows.Forms.Control)(this.txtNumGest3)).Location = new System.Drawing.Point(460, 91);
@@ -543,7 +543,7 @@ namespace Acc.Pay.Hogugi {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest4).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtNumGest4)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest4).HistoryString = "";
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest4).HistoryType = CL.General.HistoyType.nothing;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest4).HistoryType = CL.General.HistoyType.None;
             this.txtNumGest4.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest4).LabelText = "";
             ((System.Windows.Forms.Control)(this.txtNumGest4)).Location = new System.Drawing.Point(460, 120);
@@ -573,7 +573,7 @@ namespace Acc.Pay.Hogugi {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest5).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtNumGest5)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest5).HistoryString = "";
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest5).HistoryType = CL.General.HistoyType.nothing;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest5).HistoryType = CL.General.HistoyType.None;
             this.txtNumGest5.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest5).LabelText = "";
             ((System.Windows.Forms.Control)(this.txtNumGest5)).Location = new System.Drawing.Point(460, 149);
@@ -603,7 +603,7 @@ namespace Acc.Pay.Hogugi {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest6).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtNumGest6)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest6).HistoryString = "";
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest6).HistoryType = CL.General.HistoyType.nothing;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest6).HistoryType = CL.General.HistoyType.None;
             this.txtNumGest6.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest6).LabelText = "";
             ((System.Windows.Forms.Control)(this.txtNumGest6)).Location = new System.Drawing.Point(460, 178);
@@ -633,7 +633,7 @@ namespace Acc.Pay.Hogugi {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest7).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtNumGest7)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest7).HistoryString = "";
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest7).HistoryType = CL.General.HistoyType.nothing;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest7).HistoryType = CL.General.HistoyType.None;
             this.txtNumGest7.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest7).LabelText = "";
             ((System.Windows.Forms.Control)(this.txtNumGest7)).Location = new System.Drawing.Point(460, 207);
@@ -663,7 +663,7 @@ namespace Acc.Pay.Hogugi {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest8).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtNumGest8)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest8).HistoryString = "";
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest8).HistoryType = CL.General.HistoyType.nothing;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest8).HistoryType = CL.General.HistoyType.None;
             this.txtNumGest8.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest8).LabelText = "";
             ((System.Windows.Forms.Control)(this.txtNumGest8)).Location = new System.Drawing.Point(460, 236);
@@ -693,7 +693,7 @@ namespace Acc.Pay.Hogugi {
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest9).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Control)(this.txtNumGest9)).Enabled = false;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest9).HistoryString = "";
-            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest9).HistoryType = CL.General.HistoyType.nothing;
+            ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest9).HistoryType = CL.General.HistoyType.None;
             this.txtNumGest9.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)this.txtNumGest9).LabelText = "";
             ((System.Windows.Forms.Control)(this.txtNumGest9)).Location = new System.Drawing.Point(460, 265);

@@ -24,7 +24,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagInMah16).Control1ShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagInMah16).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagInMah16).HistoryString = "MablagHokmHogugi";
-            ((PayControl.PayControlGeneral)txtMablagInMah16).HistoryType = CL.General.HistoyType.Field;
+            ((PayControl.PayControlGeneral)txtMablagInMah16).HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah16.InsertVirgol = true;
             ((PayControl.PayControlGeneral)txtMablagInMah16).LabelText = "کسور مداوم 16 :";
             ((PayControl.PayControlGeneral)txtMablagInMah16).Location = new System.Drawing.Point(500, 178);
@@ -75,7 +75,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagInMah15).Control1ShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagInMah15).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagInMah15).HistoryString = "MablagHokmHogugi";
-            ((PayControl.PayControlGeneral)txtMablagInMah15).HistoryType = CL.General.HistoyType.Field;
+            ((PayControl.PayControlGeneral)txtMablagInMah15).HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah15.InsertVirgol = true;
             ((PayControl.PayControlGeneral)txtMablagInMah15).LabelText = "کسور مداوم 15  :";
             ((PayControl.PayControlGeneral)txtMablagInMah15).Location = new System.Drawing.Point(500, 149);
@@ -126,7 +126,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagInMah14).Control1ShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagInMah14).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagInMah14).HistoryString = "MablagHokmHogugi";
-            ((PayControl.PayControlGeneral)txtMablagInMah14).HistoryType = CL.General.HistoyType.Field;
+            ((PayControl.PayControlGeneral)txtMablagInMah14).HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah14.InsertVirgol = true;
             ((PayControl.PayControlGeneral)txtMablagInMah14).LabelText = "کسور مداوم 14 :";
             ((PayControl.PayControlGeneral)txtMablagInMah14).Location = new System.Drawing.Point(500, 120);
@@ -177,7 +177,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagInMah13).Control1ShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagInMah13).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagInMah13).HistoryString = "MablagHokmHogugi";
-            ((PayControl.PayControlGeneral)txtMablagInMah13).HistoryType = CL.General.HistoyType.Field;
+            ((PayControl.PayControlGeneral)txtMablagInMah13).HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah13.InsertVirgol = true;
             ((PayControl.PayControlGeneral)txtMablagInMah13).LabelText = "کسور مداوم 13 :";
             ((PayControl.PayControlGeneral)txtMablagInMah13).Location = new System.Drawing.Point(500, 91);
@@ -228,7 +228,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagInMah12).Control1ShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagInMah12).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagInMah12).HistoryString = "MablagHokmHogugi";
-            ((PayControl.PayControlGeneral)txtMablagInMah12).HistoryType = CL.General.HistoyType.Field;
+            ((PayControl.PayControlGeneral)txtMablagInMah12).HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah12.InsertVirgol = true;
             ((PayControl.PayControlGeneral)txtMablagInMah12).LabelText = "کسور مداوم 12 :";
             ((PayControl.PayControlGeneral)txtMablagInMah12).Location = new System.Drawing.Point(500, 62);
@@ -266,7 +266,7 @@ namespace Acc.Pay.Hogugi
             ((PayControl.PayControlGeneral)txtMablagInMah11).Control1ShowHide = null;
             ((PayControl.PayControlGeneral)txtMablagInMah11).CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ((PayControl.PayControlGeneral)txtMablagInMah11).HistoryString = "MablagHokmHogugi";
-            ((PayControl.PayControlGeneral)txtMablagInMah11).HistoryType = CL.General.HistoyType.Field;
+            ((PayControl.PayControlGeneral)txtMablagInMah11).HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah11.InsertVirgol = true;
             ((PayControl.PayControlGeneral)txtMablagInMah11).LabelText = "کسور مداوم 11 :";
             ((PayControl.PayControlGeneral)txtMablagInMah11).Location = new System.Drawing.Point(500, 33);

@@ -10,7 +10,7 @@ namespace Acc.Pay.Hogugi {
             this.txtNumGest10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest10.Enabled = false;
             this.txtNumGest10.HistoryString = "";
-            this.txtNumGest10.HistoryType = CL.General.HistoyType.N;
+            this.txtNumGest10.HistoryType = CL.General.HistoyType.None;
             this.txtNumGest10.InsertVirgol = true;
             this.txtNumGest10.LabelText = "";
             this.txtNumGest10.Location = new System.Drawing.Point(460, 294);
@@ -57,7 +57,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol1.Enabled = false;
             this.txtMablagKol1.HistoryString = "";
-            this.txtMablagKol1.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagKol1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol1.InsertVirgol = true;
             this.txtMablagKol1.LabelText = "";
             this.txtMablagKol1.Location = new System.Drawing.Point(278, 33);
@@ -90,7 +90,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol2.Enabled = false;
             this.txtMablagKol2.HistoryString = "";
-            this.txtMablagKol2.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagKol2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol2.InsertVirgol = true;
             this.txtMablagKol2.LabelText = "";
             this.txtMablagKol2.Location = new System.Drawing.Point(278, 62);
@@ -123,7 +123,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol3.Enabled = false;
             this.txtMablagKol3.HistoryString = "";
-            this.txtMablagKol3.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagKol3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol3.InsertVirgol = true;
             this.txtMablagKol3.LabelText = "";
             this.txtMablagKol3.Location = new System.Drawing.Point(278, 91);
@@ -156,7 +156,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol4.Enabled = false;
             this.txtMablagKol4.HistoryString = "";
-            this.txtMablagKol4.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagKol4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol4.InsertVirgol = true;
             this.txtMablagKol4.LabelText = "";
             this.txtMablagKol4.Location = new System.Drawing.Point(278, 120);
@@ -189,7 +189,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol5.Enabled = false;
             this.txtMablagKol5.HistoryString = "";
-            this.txtMablagKol5.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagKol5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol5.InsertVirgol = true;
             this.txtMablagKol5.LabelText = "";
             this.txtMablagKol5.Location = new System.Drawing.Point(278, 149);
@@ -222,7 +222,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol6.Enabled = false;
             this.txtMablagKol6.HistoryString = "";
-            this.txtMablagKol6.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagKol6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol6.InsertVirgol = true;
             this.txtMablagKol6.LabelText = "";
             this.txtMablagKol6.Location = new System.Drawing.Point(278, 178);
@@ -255,7 +255,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol7.Enabled = false;
             this.txtMablagKol7.HistoryString = "";
-            this.txtMablagKol7.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagKol7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol7.InsertVirgol = true;
             this.txtMablagKol7.LabelText = "";
             this.txtMablagKol7.Location = new System.Drawing.Point(278, 207);
@@ -288,7 +288,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol8.Enabled = false;
             this.txtMablagKol8.HistoryString = "";
-            this.txtMablagKol8.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagKol8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol8.InsertVirgol = true;
             this.txtMablagKol8.LabelText = "";
             this.txtMablagKol8.Location = new System.Drawing.Point(278, 236);
@@ -321,7 +321,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol9.Enabled = false;
             this.txtMablagKol9.HistoryString = "";
-            this.txtMablagKol9.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagKol9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol9.InsertVirgol = true;
             this.txtMablagKol9.LabelText = "";
             this.txtMablagKol9.Location = new System.Drawing.Point(278, 265);
@@ -354,7 +354,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagKol10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol10.Enabled = false;
             this.txtMablagKol10.HistoryString = "";
-            this.txtMablagKol10.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagKol10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol10.InsertVirgol = true;
             this.txtMablagKol10.LabelText = "";
             this.txtMablagKol10.Location = new System.Drawing.Point(278, 294);
@@ -415,7 +415,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane1.Enabled = false;
             this.txtMablagGestMahane1.HistoryString = "";
-            this.txtMablagGestMahane1.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagGestMahane1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane1.InsertVirgol = true;
             this.txtMablagGestMahane1.LabelText = "";
             this.txtMablagGestMahane1.Location = new System.Drawing.Point(369, 33);
@@ -448,7 +448,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane2.Enabled = false;
             this.txtMablagGestMahane2.HistoryString = "";
-            this.txtMablagGestMahane2.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagGestMahane2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane2.InsertVirgol = true;
             this.txtMablagGestMahane2.LabelText = "";
             this.txtMablagGestMahane2.Location = new System.Drawing.Point(369, 62);
@@ -481,7 +481,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane3.Enabled = false;
             this.txtMablagGestMahane3.HistoryString = "";
-            this.txtMablagGestMahane3.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagGestMahane3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane3.InsertVirgol = true;
             this.txtMablagGestMahane3.LabelText = "";
             this.txtMablagGestMahane3.Location = new System.Drawing.Point(369, 91);
@@ -514,7 +514,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane4.Enabled = false;
             this.txtMablagGestMahane4.HistoryString = "";
-            this.txtMablagGestMahane4.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagGestMahane4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane4.InsertVirgol = true;
             this.txtMablagGestMahane4.LabelText = "";
             this.txtMablagGestMahane4.Location = new System.Drawing.Point(369, 120);
@@ -547,7 +547,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane5.Enabled = false;
             this.txtMablagGestMahane5.HistoryString = "";
-            this.txtMablagGestMahane5.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagGestMahane5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane5.InsertVirgol = true;
             this.txtMablagGestMahane5.LabelText = "";
             this.txtMablagGestMahane5.Location = new System.Drawing.Point(369, 149);
@@ -580,7 +580,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane6.Enabled = false;
             this.txtMablagGestMahane6.HistoryString = "";
-            this.txtMablagGestMahane6.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagGestMahane6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane6.InsertVirgol = true;
             this.txtMablagGestMahane6.LabelText = "";
             this.txtMablagGestMahane6.Location = new System.Drawing.Point(369, 178);
@@ -613,7 +613,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane7.Enabled = false;
             this.txtMablagGestMahane7.HistoryString = "";
-            this.txtMablagGestMahane7.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagGestMahane7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane7.InsertVirgol = true;
             this.txtMablagGestMahane7.LabelText = "";
             this.txtMablagGestMahane7.Location = new System.Drawing.Point(369, 207);
@@ -646,7 +646,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane8.Enabled = false;
             this.txtMablagGestMahane8.HistoryString = "";
-            this.txtMablagGestMahane8.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagGestMahane8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane8.InsertVirgol = true;
             this.txtMablagGestMahane8.LabelText = "";
             this.txtMablagGestMahane8.Location = new System.Drawing.Point(369, 236);
@@ -679,7 +679,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane9.Enabled = false;
             this.txtMablagGestMahane9.HistoryString = "";
-            this.txtMablagGestMahane9.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagGestMahane9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane9.InsertVirgol = true;
             this.txtMablagGestMahane9.LabelText = "";
             this.txtMablagGestMahane9.Location = new System.Drawing.Point(369, 265);
@@ -712,7 +712,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagGestMahane10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane10.Enabled = false;
             this.txtMablagGestMahane10.HistoryString = "";
-            this.txtMablagGestMahane10.HistoryType = CL.General.HistoyType.N;
+            this.txtMablagGestMahane10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane10.InsertVirgol = true;
             this.txtMablagGestMahane10.LabelText = "";
             this.txtMablagGestMahane10.Location = new System.Drawing.Point(369, 294);
@@ -744,7 +744,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagInMah1.Control1ShowHide = null;
             this.txtMablagInMah1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah1.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah1.HistoryType = CL.General.HistoyType.Y;
+            this.txtMablagInMah1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah1.InsertVirgol = true;
             this.txtMablagInMah1.LabelText = "کسور مداوم 1 :";
             this.txtMablagInMah1.Location = new System.Drawing.Point(500, 33);
@@ -776,7 +776,7 @@ namespace Acc.Pay.Hogugi {
             this.txtMablagInMah2.Control1ShowHide = null;
             this.txtMablagInMah2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah2.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah2.HistoryType = CL.General.HistoyType.Y;
+            this.txtMablagInMah2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah2.InsertVirgol = true;
             this.txtMablagInMah2.LabelText = "کسور مداوم 2 :";
             this.txtMablagInMah2.Location = new System.Drawing.Point(500, 62);

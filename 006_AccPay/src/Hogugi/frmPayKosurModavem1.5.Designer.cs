@@ -14,7 +14,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagMande18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagMande18.Enabled = false;
             this.txtMablagMande18.HistoryString = "";
-            this.txtMablagMande18.HistoryType = CL.General.HistoyType.Input;
+            this.txtMablagMande18.HistoryType = CL.General.HistoyType.None;
             this.txtMablagMande18.InsertVirgol = true;
             this.txtMablagMande18.LabelText = "";
             this.txtMablagMande18.Location = new System.Drawing.Point(96, 236);
@@ -47,7 +47,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagGestMahane13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane13.Enabled = false;
             this.txtMablagGestMahane13.HistoryString = "";
-            this.txtMablagGestMahane13.HistoryType = CL.General.HistoyType.Input;
+            this.txtMablagGestMahane13.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane13.InsertVirgol = true;
             this.txtMablagGestMahane13.LabelText = "";
             this.txtMablagGestMahane13.Location = new System.Drawing.Point(369, 91);
@@ -80,7 +80,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagMande19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagMande19.Enabled = false;
             this.txtMablagMande19.HistoryString = "";
-            this.txtMablagMande19.HistoryType = CL.General.HistoyType.Input;
+            this.txtMablagMande19.HistoryType = CL.General.HistoyType.None;
             this.txtMablagMande19.InsertVirgol = true;
             this.txtMablagMande19.LabelText = "";
             this.txtMablagMande19.Location = new System.Drawing.Point(96, 265);
@@ -113,7 +113,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagGestMahane12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane12.Enabled = false;
             this.txtMablagGestMahane12.HistoryString = "";
-            this.txtMablagGestMahane12.HistoryType = CL.General.HistoyType.Input;
+            this.txtMablagGestMahane12.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane12.InsertVirgol = true;
             this.txtMablagGestMahane12.LabelText = "";
             this.txtMablagGestMahane12.Location = new System.Drawing.Point(369, 62);
@@ -146,7 +146,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagMande20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagMande20.Enabled = false;
             this.txtMablagMande20.HistoryString = "";
-            this.txtMablagMande20.HistoryType = CL.General.HistoyType.Input;
+            this.txtMablagMande20.HistoryType = CL.General.HistoyType.None;
             this.txtMablagMande20.InsertVirgol = true;
             this.txtMablagMande20.LabelText = "";
             this.txtMablagMande20.Location = new System.Drawing.Point(96, 294);
@@ -179,7 +179,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagGestMahane11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane11.Enabled = false;
             this.txtMablagGestMahane11.HistoryString = "";
-            this.txtMablagGestMahane11.HistoryType = CL.General.HistoyType.Input;
+            this.txtMablagGestMahane11.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane11.InsertVirgol = true;
             this.txtMablagGestMahane11.LabelText = "";
             this.txtMablagGestMahane11.Location = new System.Drawing.Point(369, 33);
@@ -240,7 +240,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode11.Enabled = false;
             this.txtMablagPardakhtShode11.HistoryString = "";
-            this.txtMablagPardakhtShode11.HistoryType = CL.General.HistoyType.Input;
+            this.txtMablagPardakhtShode11.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode11.InsertVirgol = true;
             this.txtMablagPardakhtShode11.LabelText = "";
             this.txtMablagPardakhtShode11.Location = new System.Drawing.Point(187, 33);
@@ -287,7 +287,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode12.Enabled = false;
             this.txtMablagPardakhtShode12.HistoryString = "";
-            this.txtMablagPardakhtShode12.HistoryType = CL.General.HistoyType.Input;
+            this.txtMablagPardakhtShode12.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode12.InsertVirgol = true;
             this.txtMablagPardakhtShode12.LabelText = "";
             this.txtMablagPardakhtShode12.Location = new System.Drawing.Point(187, 62);
@@ -320,7 +320,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKol20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol20.Enabled = false;
             this.txtMablagKol20.HistoryString = "";
-            this.txtMablagKol20.HistoryType = CL.General.HistoyType.Input;
+            this.txtMablagKol20.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol20.InsertVirgol = true;
             this.txtMablagKol20.LabelText = "";
             this.txtMablagKol20.Location = new System.Drawing.Point(278, 294);
@@ -353,7 +353,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode13.Enabled = false;
             this.txtMablagPardakhtShode13.HistoryString = "";
-            this.txtMablagPardakhtShode13.HistoryType = CL.General.HistoyType.Input;
+            this.txtMablagPardakhtShode13.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode13.InsertVirgol = true;
             this.txtMablagPardakhtShode13.LabelText = "";
             this.txtMablagPardakhtShode13.Location = new System.Drawing.Point(187, 91);
@@ -386,7 +386,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKol19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol19.Enabled = false;
             this.txtMablagKol19.HistoryString = "";
-            this.txtMablagKol19.HistoryType = CL.General.HistoyType.Input;
+            this.txtMablagKol19.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol19.InsertVirgol = true;
             this.txtMablagKol19.LabelText = "";
             this.txtMablagKol19.Location = new System.Drawing.Point(278, 265);
@@ -419,7 +419,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode14.Enabled = false;
             this.txtMablagPardakhtShode14.HistoryString = "";
-            this.txtMablagPardakhtShode14.HistoryType = CL.General.HistoyType.Input;
+            this.txtMablagPardakhtShode14.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode14.InsertVirgol = true;
             this.txtMablagPardakhtShode14.LabelText = "";
             this.txtMablagPardakhtShode14.Location = new System.Drawing.Point(187, 120);
@@ -452,7 +452,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKol18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol18.Enabled = false;
             this.txtMablagKol18.HistoryString = "";
-            this.txtMablagKol18.HistoryType = CL.General.HistoyType.Input;
+            this.txtMablagKol18.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol18.InsertVirgol = true;
             this.txtMablagKol18.LabelText = "";
             this.txtMablagKol18.Location = new System.Drawing.Point(278, 236);
@@ -485,7 +485,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode15.Enabled = false;
             this.txtMablagPardakhtShode15.HistoryString = "";
-            this.txtMablagPardakhtShode15.HistoryType = CL.General.HistoyType.Input;
+            this.txtMablagPardakhtShode15.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode15.InsertVirgol = true;
             this.txtMablagPardakhtShode15.LabelText = "";
             this.txtMablagPardakhtShode15.Location = new System.Drawing.Point(187, 149);
@@ -518,7 +518,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKol17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol17.Enabled = false;
             this.txtMablagKol17.HistoryString = "";
-            this.txtMablagKol17.HistoryType = CL.General.HistoyType.Input;
+            this.txtMablagKol17.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol17.InsertVirgol = true;
             this.txtMablagKol17.LabelText = "";
             this.txtMablagKol17.Location = new System.Drawing.Point(278, 207);
@@ -551,7 +551,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode16.Enabled = false;
             this.txtMablagPardakhtShode16.HistoryString = "";
-            this.txtMablagPardakhtShode16.HistoryType = CL.General.HistoyType.Input;
+            this.txtMablagPardakhtShode16.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode16.InsertVirgol = true;
             this.txtMablagPardakhtShode16.LabelText = "";
             this.txtMablagPardakhtShode16.Location = new System.Drawing.Point(187, 178);
@@ -584,7 +584,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKol16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol16.Enabled = false;
             this.txtMablagKol16.HistoryString = "";
-            this.txtMablagKol16.HistoryType = CL.General.HistoyType.Input;
+            this.txtMablagKol16.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol16.InsertVirgol = true;
             this.txtMablagKol16.LabelText = "";
             this.txtMablagKol16.Location = new System.Drawing.Point(278, 178);
@@ -617,7 +617,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode17.Enabled = false;
             this.txtMablagPardakhtShode17.HistoryString = "";
-            this.txtMablagPardakhtShode17.HistoryType = CL.General.HistoyType.Input;
+            this.txtMablagPardakhtShode17.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode17.InsertVirgol = true;
             this.txtMablagPardakhtShode17.LabelText = "";
             this.txtMablagPardakhtShode17.Location = new System.Drawing.Point(187, 207);
@@ -650,7 +650,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKol15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol15.Enabled = false;
             this.txtMablagKol15.HistoryString = "";
-            this.txtMablagKol15.HistoryType = CL.General.HistoyType.Input;
+            this.txtMablagKol15.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol15.InsertVirgol = true;
             this.txtMablagKol15.LabelText = "";
             this.txtMablagKol15.Location = new System.Drawing.Point(278, 149);
@@ -683,7 +683,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode18.Enabled = false;
             this.txtMablagPardakhtShode18.HistoryString = "";
-            this.txtMablagPardakhtShode18.HistoryType = CL.General.HistoyType.Input;
+            this.txtMablagPardakhtShode18.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode18.InsertVirgol = true;
             this.txtMablagPardakhtShode18.LabelText = "";
             this.txtMablagPardakhtShode18.Location = new System.Drawing.Point(187, 236);
@@ -716,7 +716,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKol14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKol14.Enabled = false;
             this.txtMablagKol14.HistoryString = "";
-            this.txtMablagKol14.HistoryType = CL.General.HistoyType.Input;
+            this.txtMablagKol14.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKol14.InsertVirgol = true;
             this.txtMablagKol14.LabelText = "";
             this.txtMablagKol14.Location = new System.Drawing.Point(278, 120);
@@ -749,7 +749,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode19.Enabled = false;
             this.txtMablagPardakhtShode19.HistoryString = "";
-            this.txtMablagPardakhtShode19.HistoryType = CL.General.HistoyType.Input;
+            this.txtMablagPardakhtShode19.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode19.InsertVirgol = true;
             this.txtMablagPardakhtShode19.LabelText = "";
             this.txtMablagPardakhtShode19.Location = new System.Drawing.Point(187, 265);

@@ -153,7 +153,7 @@ namespace Acc.Pay.Hogugi
             this.txtTedadGest.ButtonShowHide = null;
             this.txtTedadGest.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTedadGest.HistoryString = "MablagHokmHogugi";
-            this.txtTedadGest.HistoryType = CL.General.HistoyType.Save;
+            this.txtTedadGest.HistoryType = CL.General.HistoyType.None;
             this.txtTedadGest.InsertVirgol = true;
             this.txtTedadGest.LabelText = "تعداد اقساط :";
             this.txtTedadGest.Location = new System.Drawing.Point(119, 179);
@@ -183,7 +183,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagGest.ButtonShowHide = null;
             this.txtMablagGest.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGest.HistoryString = "MablagHokmHogugi";
-            this.txtMablagGest.HistoryType = CL.General.HistoyType.Save;
+            this.txtMablagGest.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGest.InsertVirgol = true;
             this.txtMablagGest.LabelText = "مبلغ اقساط :";
             this.txtMablagGest.Location = new System.Drawing.Point(92, 147);
@@ -237,7 +237,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagKosur.ButtonShowHide = null;
             this.txtMablagKosur.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKosur.HistoryString = "MablagHokmHogugi";
-            this.txtMablagKosur.HistoryType = CL.General.HistoyType.Save;
+            this.txtMablagKosur.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKosur.InsertVirgol = true;
             this.txtMablagKosur.LabelText = "مبلغ تائید شده :";
             this.txtMablagKosur.Location = new System.Drawing.Point(398, 147);
@@ -266,7 +266,7 @@ namespace Acc.Pay.Hogugi
             this.txtTozihat.ButtonShowHide = null;
             this.txtTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihat.HistoryString = "PayFamily";
-            this.txtTozihat.HistoryType = CL.General.HistoyType.Save;
+            this.txtTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat.InsertVirgol = false;
             this.txtTozihat.LabelText = "توضیحات :";
             this.txtTozihat.Location = new System.Drawing.Point(6, 211);
@@ -295,7 +295,7 @@ namespace Acc.Pay.Hogugi
             this.txtSharh.ButtonShowHide = null;
             this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh.HistoryString = "PayFamily";
-            this.txtSharh.HistoryType = CL.General.HistoyType.Save;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;
             this.txtSharh.LabelText = "شرح درخواست :";
             this.txtSharh.Location = new System.Drawing.Point(6, 115);
@@ -347,7 +347,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagDarkhasti.ButtonShowHide = null;
             this.txtMablagDarkhasti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagDarkhasti.HistoryString = "MablagHokmHogugi";
-            this.txtMablagDarkhasti.HistoryType = CL.General.HistoyType.Save;
+            this.txtMablagDarkhasti.HistoryType = CL.General.HistoyType.None;
             this.txtMablagDarkhasti.InsertVirgol = true;
             this.txtMablagDarkhasti.LabelText = "مبلغ درخواستی :";
             this.txtMablagDarkhasti.Location = new System.Drawing.Point(649, 147);
@@ -398,7 +398,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumDarkhast.ButtonShowHide = this.btnListVam;
             this.txtNumDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumDarkhast.HistoryString = "MablagHokmHogugi";
-            this.txtNumDarkhast.HistoryType = CL.General.HistoyType.Save;
+            this.txtNumDarkhast.HistoryType = CL.General.HistoyType.None;
             this.txtNumDarkhast.InsertVirgol = true;
             this.txtNumDarkhast.LabelText = "شماره درخواست :";
             this.txtNumDarkhast.Location = new System.Drawing.Point(663, 19);

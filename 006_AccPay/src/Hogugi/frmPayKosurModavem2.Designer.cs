@@ -279,7 +279,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode1.Enabled = false;
             this.txtMablagPardakhtShode1.HistoryString = "";
-            this.txtMablagPardakhtShode1.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagPardakhtShode1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode1.InsertVirgol = true;
             this.txtMablagPardakhtShode1.LabelText = "";
             this.txtMablagPardakhtShode1.Location = new System.Drawing.Point(282, 37);
@@ -309,7 +309,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode2.Enabled = false;
             this.txtMablagPardakhtShode2.HistoryString = "";
-            this.txtMablagPardakhtShode2.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagPardakhtShode2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode2.InsertVirgol = true;
             this.txtMablagPardakhtShode2.LabelText = "";
             this.txtMablagPardakhtShode2.Location = new System.Drawing.Point(282, 66);
@@ -339,7 +339,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode3.Enabled = false;
             this.txtMablagPardakhtShode3.HistoryString = "";
-            this.txtMablagPardakhtShode3.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagPardakhtShode3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode3.InsertVirgol = true;
             this.txtMablagPardakhtShode3.LabelText = "";
             this.txtMablagPardakhtShode3.Location = new System.Drawing.Point(282, 95);
@@ -369,7 +369,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode4.Enabled = false;
             this.txtMablagPardakhtShode4.HistoryString = "";
-            this.txtMablagPardakhtShode4.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagPardakhtShode4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode4.InsertVirgol = true;
             this.txtMablagPardakhtShode4.LabelText = "";
             this.txtMablagPardakhtShode4.Location = new System.Drawing.Point(282, 124);
@@ -399,7 +399,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode5.Enabled = false;
             this.txtMablagPardakhtShode5.HistoryString = "";
-            this.txtMablagPardakhtShode5.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagPardakhtShode5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode5.InsertVirgol = true;
             this.txtMablagPardakhtShode5.LabelText = "";
             this.txtMablagPardakhtShode5.Location = new System.Drawing.Point(282, 153);
@@ -429,7 +429,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode6.Enabled = false;
             this.txtMablagPardakhtShode6.HistoryString = "";
-            this.txtMablagPardakhtShode6.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagPardakhtShode6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode6.InsertVirgol = true;
             this.txtMablagPardakhtShode6.LabelText = "";
             this.txtMablagPardakhtShode6.Location = new System.Drawing.Point(282, 182);
@@ -459,7 +459,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode7.Enabled = false;
             this.txtMablagPardakhtShode7.HistoryString = "";
-            this.txtMablagPardakhtShode7.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagPardakhtShode7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode7.InsertVirgol = true;
             this.txtMablagPardakhtShode7.LabelText = "";
             this.txtMablagPardakhtShode7.Location = new System.Drawing.Point(282, 211);
@@ -489,7 +489,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode8.Enabled = false;
             this.txtMablagPardakhtShode8.HistoryString = "";
-            this.txtMablagPardakhtShode8.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagPardakhtShode8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode8.InsertVirgol = true;
             this.txtMablagPardakhtShode8.LabelText = "";
             this.txtMablagPardakhtShode8.Location = new System.Drawing.Point(282, 240);
@@ -519,7 +519,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode9.Enabled = false;
             this.txtMablagPardakhtShode9.HistoryString = "";
-            this.txtMablagPardakhtShode9.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagPardakhtShode9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode9.InsertVirgol = true;
             this.txtMablagPardakhtShode9.LabelText = "";
             this.txtMablagPardakhtShode9.Location = new System.Drawing.Point(282, 269);
@@ -549,7 +549,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagPardakhtShode10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode10.Enabled = false;
             this.txtMablagPardakhtShode10.HistoryString = "";
-            this.txtMablagPardakhtShode10.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagPardakhtShode10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode10.InsertVirgol = true;
             this.txtMablagPardakhtShode10.LabelText = "";
             this.txtMablagPardakhtShode10.Location = new System.Drawing.Point(282, 298);
@@ -593,7 +593,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumGest1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest1.Enabled = false;
             this.txtNumGest1.HistoryString = "";
-            this.txtNumGest1.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtNumGest1.HistoryType = CL.General.HistoyType.None;
             this.txtNumGest1.InsertVirgol = true;
             this.txtNumGest1.LabelText = "";
             this.txtNumGest1.Location = new System.Drawing.Point(466, 37);
@@ -623,7 +623,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumGest2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest2.Enabled = false;
             this.txtNumGest2.HistoryString = "";
-            this.txtNumGest2.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtNumGest2.HistoryType = CL.General.HistoyType.None;
             this.txtNumGest2.InsertVirgol = true;
             this.txtNumGest2.LabelText = "";
             this.txtNumGest2.Location = new System.Drawing.Point(466, 66);
@@ -653,7 +653,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumGest3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest3.Enabled = false;
             this.txtNumGest3.HistoryString = "";
-            this.txtNumGest3.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtNumGest3.HistoryType = CL.General.HistoyType.None;
             this.txtNumGest3.InsertVirgol = true;
             this.txtNumGest3.LabelText = "";
             this.txtNumGest3.Location = new System.Drawing.Point(466, 95);
@@ -683,7 +683,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumGest4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest4.Enabled = false;
             this.txtNumGest4.HistoryString = "";
-            this.txtNumGest4.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtNumGest4.HistoryType = CL.General.HistoyType.None;
             this.txtNumGest4.InsertVirgol = true;
             this.txtNumGest4.LabelText = "";
             this.txtNumGest4.Location = new System.Drawing.Point(466, 124);
@@ -713,7 +713,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumGest5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest5.Enabled = false;
             this.txtNumGest5.HistoryString = "";
-            this.txtNumGest5.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtNumGest5.HistoryType = CL.General.HistoyType.None;
             this.txtNumGest5.InsertVirgol = true;
             this.txtNumGest5.LabelText = "";
             this.txtNumGest5.Location = new System.Drawing.Point(466, 153);
@@ -743,7 +743,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumGest6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest6.Enabled = false;
             this.txtNumGest6.HistoryString = "";
-            this.txtNumGest6.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtNumGest6.HistoryType = CL.General.HistoyType.None;
             this.txtNumGest6.InsertVirgol = true;
             this.txtNumGest6.LabelText = "";
             this.txtNumGest6.Location = new System.Drawing.Point(466, 182);
@@ -773,7 +773,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumGest7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest7.Enabled = false;
             this.txtNumGest7.HistoryString = "";
-            this.txtNumGest7.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtNumGest7.HistoryType = CL.General.HistoyType.None;
             this.txtNumGest7.InsertVirgol = true;
             this.txtNumGest7.LabelText = "";
             this.txtNumGest7.Location = new System.Drawing.Point(466, 211);
@@ -803,7 +803,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumGest8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest8.Enabled = false;
             this.txtNumGest8.HistoryString = "";
-            this.txtNumGest8.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtNumGest8.HistoryType = CL.General.HistoyType.None;
             this.txtNumGest8.InsertVirgol = true;
             this.txtNumGest8.LabelText = "";
             this.txtNumGest8.Location = new System.Drawing.Point(466, 240);
@@ -833,7 +833,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumGest9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest9.Enabled = false;
             this.txtNumGest9.HistoryString = "";
-            this.txtNumGest9.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtNumGest9.HistoryType = CL.General.HistoyType.None;
             this.txtNumGest9.InsertVirgol = true;
             this.txtNumGest9.LabelText = "";
             this.txtNumGest9.Location = new System.Drawing.Point(466, 269);
@@ -863,7 +863,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumGest10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest10.Enabled = false;
             this.txtNumGest10.HistoryString = "";
-            this.txtNumGest10.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtNumGest10.HistoryType = CL.General.HistoyType.None;
             this.txtNumGest10.InsertVirgol = true;
             this.txtNumGest10.LabelText = "";
             this.txtNumGest10.Location = new System.Drawing.Point(466, 298);
@@ -921,7 +921,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagGestMahane1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane1.Enabled = false;
             this.txtMablagGestMahane1.HistoryString = "";
-            this.txtMablagGestMahane1.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagGestMahane1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane1.InsertVirgol = true;
             this.txtMablagGestMahane1.LabelText = "";
             this.txtMablagGestMahane1.Location = new System.Drawing.Point(375, 37);
@@ -951,7 +951,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagGestMahane2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane2.Enabled = false;
             this.txtMablagGestMahane2.HistoryString = "";
-            this.txtMablagGestMahane2.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagGestMahane2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane2.InsertVirgol = true;
             this.txtMablagGestMahane2.LabelText = "";
             this.txtMablagGestMahane2.Location = new System.Drawing.Point(375, 66);
@@ -981,7 +981,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagGestMahane3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane3.Enabled = false;
             this.txtMablagGestMahane3.HistoryString = "";
-            this.txtMablagGestMahane3.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagGestMahane3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane3.InsertVirgol = true;
             this.txtMablagGestMahane3.LabelText = "";
             this.txtMablagGestMahane3.Location = new System.Drawing.Point(375, 95);
@@ -1011,7 +1011,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagGestMahane4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane4.Enabled = false;
             this.txtMablagGestMahane4.HistoryString = "";
-            this.txtMablagGestMahane4.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagGestMahane4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane4.InsertVirgol = true;
             this.txtMablagGestMahane4.LabelText = "";
             this.txtMablagGestMahane4.Location = new System.Drawing.Point(375, 124);
@@ -1041,7 +1041,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagGestMahane5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane5.Enabled = false;
             this.txtMablagGestMahane5.HistoryString = "";
-            this.txtMablagGestMahane5.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagGestMahane5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane5.InsertVirgol = true;
             this.txtMablagGestMahane5.LabelText = "";
             this.txtMablagGestMahane5.Location = new System.Drawing.Point(375, 153);
@@ -1071,7 +1071,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagGestMahane6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane6.Enabled = false;
             this.txtMablagGestMahane6.HistoryString = "";
-            this.txtMablagGestMahane6.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagGestMahane6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane6.InsertVirgol = true;
             this.txtMablagGestMahane6.LabelText = "";
             this.txtMablagGestMahane6.Location = new System.Drawing.Point(375, 182);
@@ -1101,7 +1101,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagGestMahane7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane7.Enabled = false;
             this.txtMablagGestMahane7.HistoryString = "";
-            this.txtMablagGestMahane7.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagGestMahane7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane7.InsertVirgol = true;
             this.txtMablagGestMahane7.LabelText = "";
             this.txtMablagGestMahane7.Location = new System.Drawing.Point(375, 211);
@@ -1131,7 +1131,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagGestMahane8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane8.Enabled = false;
             this.txtMablagGestMahane8.HistoryString = "";
-            this.txtMablagGestMahane8.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagGestMahane8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane8.InsertVirgol = true;
             this.txtMablagGestMahane8.LabelText = "";
             this.txtMablagGestMahane8.Location = new System.Drawing.Point(375, 240);
@@ -1161,7 +1161,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagGestMahane9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane9.Enabled = false;
             this.txtMablagGestMahane9.HistoryString = "";
-            this.txtMablagGestMahane9.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagGestMahane9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane9.InsertVirgol = true;
             this.txtMablagGestMahane9.LabelText = "";
             this.txtMablagGestMahane9.Location = new System.Drawing.Point(375, 269);
@@ -1191,7 +1191,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagGestMahane10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane10.Enabled = false;
             this.txtMablagGestMahane10.HistoryString = "";
-            this.txtMablagGestMahane10.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagGestMahane10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane10.InsertVirgol = true;
             this.txtMablagGestMahane10.LabelText = "";
             this.txtMablagGestMahane10.Location = new System.Drawing.Point(375, 298);
@@ -1220,7 +1220,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah1.ButtonShowHide = null;
             this.txtMablagInMah1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah1.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah1.HistoryType = CL.General.HistoyType.AfterShowMessage;
+            this.txtMablagInMah1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah1.InsertVirgol = true;
             this.txtMablagInMah1.LabelText = "کسور مداوم 1 :";
             this.txtMablagInMah1.Location = new System.Drawing.Point(506, 37);
@@ -1249,7 +1249,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah2.ButtonShowHide = null;
             this.txtMablagInMah2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah2.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah2.HistoryType = CL.General.HistoyType.AfterShowMessage;
+            this.txtMablagInMah2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah2.InsertVirgol = true;
             this.txtMablagInMah2.LabelText = "کسور مداوم 2 :";
             this.txtMablagInMah2.Location = new System.Drawing.Point(506, 66);
@@ -1278,7 +1278,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah3.ButtonShowHide = null;
             this.txtMablagInMah3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah3.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah3.HistoryType = CL.General.HistoyType.AfterShowMessage;
+            this.txtMablagInMah3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah3.InsertVirgol = true;
             this.txtMablagInMah3.LabelText = "کسور مداوم 3 :";
             this.txtMablagInMah3.Location = new System.Drawing.Point(506, 95);
@@ -1307,7 +1307,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah4.ButtonShowHide = null;
             this.txtMablagInMah4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah4.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah4.HistoryType = CL.General.HistoyType.AfterShowMessage;
+            this.txtMablagInMah4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah4.InsertVirgol = true;
             this.txtMablagInMah4.LabelText = "کسور مداوم 4 :";
             this.txtMablagInMah4.Location = new System.Drawing.Point(506, 124);
@@ -1336,7 +1336,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah5.ButtonShowHide = null;
             this.txtMablagInMah5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah5.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah5.HistoryType = CL.General.HistoyType.AfterShowMessage;
+            this.txtMablagInMah5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah5.InsertVirgol = true;
             this.txtMablagInMah5.LabelText = "کسور مداوم 5  :";
             this.txtMablagInMah5.Location = new System.Drawing.Point(506, 153);
@@ -1365,7 +1365,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah6.ButtonShowHide = null;
             this.txtMablagInMah6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah6.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah6.HistoryType = CL.General.HistoyType.AfterShowMessage;
+            this.txtMablagInMah6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah6.InsertVirgol = true;
             this.txtMablagInMah6.LabelText = "کسور مداوم 6 :";
             this.txtMablagInMah6.Location = new System.Drawing.Point(506, 182);
@@ -1394,7 +1394,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah7.ButtonShowHide = null;
             this.txtMablagInMah7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah7.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah7.HistoryType = CL.General.HistoyType.AfterShowMessage;
+            this.txtMablagInMah7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah7.InsertVirgol = true;
             this.txtMablagInMah7.LabelText = "کسور مداوم 7 :";
             this.txtMablagInMah7.Location = new System.Drawing.Point(506, 211);
@@ -1423,7 +1423,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah8.ButtonShowHide = null;
             this.txtMablagInMah8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah8.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah8.HistoryType = CL.General.HistoyType.AfterShowMessage;
+            this.txtMablagInMah8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah8.InsertVirgol = true;
             this.txtMablagInMah8.LabelText = "کسور مداوم 8 :";
             this.txtMablagInMah8.Location = new System.Drawing.Point(506, 240);
@@ -1452,7 +1452,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah9.ButtonShowHide = null;
             this.txtMablagInMah9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah9.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah9.HistoryType = CL.General.HistoyType.AfterShowMessage;
+            this.txtMablagInMah9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah9.InsertVirgol = true;
             this.txtMablagInMah9.LabelText = "کسور مداوم  9 :";
             this.txtMablagInMah9.Location = new System.Drawing.Point(506, 269);
@@ -1481,7 +1481,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagInMah10.ButtonShowHide = null;
             this.txtMablagInMah10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah10.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah10.HistoryType = CL.General.HistoyType.AfterShowMessage;
+            this.txtMablagInMah10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah10.InsertVirgol = true;
             this.txtMablagInMah10.LabelText = "کسور مداوم 10 :";
             this.txtMablagInMah10.Location = new System.Drawing.Point(506, 298);

@@ -147,7 +147,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagGest.ButtonShowHide = null;
             this.txtMablagGest.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGest.HistoryString = "MablagHokmHogugi";
-            this.txtMablagGest.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagGest.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGest.InsertVirgol = true;
             this.txtMablagGest.LabelText = "مبلغ  :";
             this.txtMablagGest.Location = new System.Drawing.Point(649, 147);
@@ -200,7 +200,7 @@ namespace Acc.Pay.Hogugi
             this.txtTozihat.ButtonShowHide = null;
             this.txtTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihat.HistoryString = "PayFamily";
-            this.txtTozihat.HistoryType = CL.General.HistoyType.Local;
+            this.txtTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat.InsertVirgol = false;
             this.txtTozihat.LabelText = "توضیحات :";
             this.txtTozihat.Location = new System.Drawing.Point(6, 211);
@@ -229,7 +229,7 @@ namespace Acc.Pay.Hogugi
             this.txtSharh.ButtonShowHide = null;
             this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh.HistoryString = "PayFamily";
-            this.txtSharh.HistoryType = CL.General.HistoyType.Local;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;
             this.txtSharh.LabelText = "شرح  :";
             this.txtSharh.Location = new System.Drawing.Point(6, 115);
@@ -279,7 +279,7 @@ namespace Acc.Pay.Hogugi
             this.txtNumDarkhast.ButtonShowHide = this.btnListVam;
             this.txtNumDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumDarkhast.HistoryString = "MablagHokmHogugi";
-            this.txtNumDarkhast.HistoryType = CL.General.HistoyType.Local;
+            this.txtNumDarkhast.HistoryType = CL.General.HistoyType.None;
             this.txtNumDarkhast.InsertVirgol = true;
             this.txtNumDarkhast.LabelText = "شماره  :";
             this.txtNumDarkhast.Location = new System.Drawing.Point(663, 19);

@@ -1650,7 +1650,7 @@ namespace Acc.Pay.Hogugi
             this.txtFileName.AllowDrop = true;
             this.txtFileName.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.txtFileName.HistoryString = "DaryaftTextFileKarkardPersonel";
-            this.txtFileName.HistoryType = CL.General.HistoyType.General;
+            this.txtFileName.HistoryType = CL.General.HistoyType.None;
             this.txtFileName.Location = new System.Drawing.Point(52, 41);
             this.txtFileName.MaxLength = 6;
             this.txtFileName.MaxNumber = new decimal(new int[] {
@@ -1787,7 +1787,7 @@ namespace Acc.Pay.Hogugi
             this.txtExportToXmlFileMasir.AllowDrop = true;
             this.txtExportToXmlFileMasir.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.txtExportToXmlFileMasir.HistoryString = "DaryaftTextFileKarkardPersonel";
-            this.txtExportToXmlFileMasir.HistoryType = CL.General.HistoyType.General;
+            this.txtExportToXmlFileMasir.HistoryType = CL.General.HistoyType.None;
             this.txtExportToXmlFileMasir.Location = new System.Drawing.Point(55, 9);
             this.txtExportToXmlFileMasir.MaxLength = 6;
             this.txtExportToXmlFileMasir.MaxNumber = new decimal(new int[] {

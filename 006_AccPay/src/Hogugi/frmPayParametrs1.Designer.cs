@@ -152,7 +152,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametr1HogugRadif1.ButtonShowHide = null;
             this.txtMablagParametr1HogugRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif1.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif1.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif1.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif1.LabelText = "پارامتر 1 حقوق ردیف 1 :";
             this.txtMablagParametr1HogugRadif1.Location = new System.Drawing.Point(595, 16);
@@ -177,7 +177,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametr1HogugRadif2.ButtonShowHide = null;
             this.txtMablagParametr1HogugRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif2.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif2.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif2.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif2.LabelText = "پارامتر 1 حقوق ردیف 2 :";
             this.txtMablagParametr1HogugRadif2.Location = new System.Drawing.Point(595, 45);
@@ -202,7 +202,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametr1HogugRadif3.ButtonShowHide = null;
             this.txtMablagParametr1HogugRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif3.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif3.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif3.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif3.LabelText = "پارامتر 1 حقوق ردیف 3 :";
             this.txtMablagParametr1HogugRadif3.Location = new System.Drawing.Point(595, 74);
@@ -227,7 +227,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametr1HogugRadif4.ButtonShowHide = null;
             this.txtMablagParametr1HogugRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif4.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif4.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif4.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif4.LabelText = "پارامتر 1 حقوق ردیف 4 :";
             this.txtMablagParametr1HogugRadif4.Location = new System.Drawing.Point(595, 103);
@@ -252,7 +252,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametr1HogugRadif5.ButtonShowHide = null;
             this.txtMablagParametr1HogugRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif5.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif5.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif5.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif5.LabelText = "پارامتر 1 حقوق ردیف 5 :";
             this.txtMablagParametr1HogugRadif5.Location = new System.Drawing.Point(595, 132);
@@ -277,7 +277,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametr1HogugRadif6.ButtonShowHide = null;
             this.txtMablagParametr1HogugRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif6.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif6.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif6.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif6.LabelText = "پارامتر 1 حقوق ردیف 6 :";
             this.txtMablagParametr1HogugRadif6.Location = new System.Drawing.Point(595, 161);
@@ -302,7 +302,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametr1HogugRadif20.ButtonShowHide = null;
             this.txtMablagParametr1HogugRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif20.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif20.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif20.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif20.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif20.LabelText = "پارامتر 1 حقوق ردیف 20 :";
             this.txtMablagParametr1HogugRadif20.Location = new System.Drawing.Point(196, 277);
@@ -327,7 +327,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametr1HogugRadif7.ButtonShowHide = null;
             this.txtMablagParametr1HogugRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif7.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif7.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif7.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif7.LabelText = "پارامتر 1 حقوق ردیف 7 :";
             this.txtMablagParametr1HogugRadif7.Location = new System.Drawing.Point(595, 190);
@@ -352,7 +352,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametr1HogugRadif19.ButtonShowHide = null;
             this.txtMablagParametr1HogugRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif19.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif19.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif19.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif19.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif19.LabelText = "پارامتر 1 حقوق ردیف 19 :";
             this.txtMablagParametr1HogugRadif19.Location = new System.Drawing.Point(196, 248);
@@ -377,7 +377,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametr1HogugRadif8.ButtonShowHide = null;
             this.txtMablagParametr1HogugRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif8.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif8.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif8.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif8.LabelText = "پارامتر 1 حقوق ردیف 8 :";
             this.txtMablagParametr1HogugRadif8.Location = new System.Drawing.Point(595, 219);
@@ -402,7 +402,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametr1HogugRadif18.ButtonShowHide = null;
             this.txtMablagParametr1HogugRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif18.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif18.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif18.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif18.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif18.LabelText = "پارامتر 1 حقوق ردیف 18 :";
             this.txtMablagParametr1HogugRadif18.Location = new System.Drawing.Point(196, 219);
@@ -427,7 +427,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametr1HogugRadif9.ButtonShowHide = null;
             this.txtMablagParametr1HogugRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif9.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif9.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif9.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif9.LabelText = "پارامتر 1 حقوق ردیف 9 :";
             this.txtMablagParametr1HogugRadif9.Location = new System.Drawing.Point(595, 248);
@@ -452,7 +452,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametr1HogugRadif17.ButtonShowHide = null;
             this.txtMablagParametr1HogugRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif17.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif17.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif17.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif17.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif17.LabelText = "پارامتر 1 حقوق ردیف 17 :";
             this.txtMablagParametr1HogugRadif17.Location = new System.Drawing.Point(196, 190);
@@ -477,7 +477,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametr1HogugRadif10.ButtonShowHide = null;
             this.txtMablagParametr1HogugRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif10.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif10.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif10.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif10.LabelText = "پارامتر 1 حقوق ردیف 10 :";
             this.txtMablagParametr1HogugRadif10.Location = new System.Drawing.Point(595, 277);
@@ -502,7 +502,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametr1HogugRadif16.ButtonShowHide = null;
             this.txtMablagParametr1HogugRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif16.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif16.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif16.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif16.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif16.LabelText = "پارامتر 1 حقوق ردیف 16 :";
             this.txtMablagParametr1HogugRadif16.Location = new System.Drawing.Point(196, 161);
@@ -527,7 +527,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametr1HogugRadif11.ButtonShowHide = null;
             this.txtMablagParametr1HogugRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif11.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif11.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif11.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif11.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif11.LabelText = "پارامتر 1 حقوق ردیف 11 :";
             this.txtMablagParametr1HogugRadif11.Location = new System.Drawing.Point(196, 16);
@@ -552,7 +552,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametr1HogugRadif15.ButtonShowHide = null;
             this.txtMablagParametr1HogugRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif15.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif15.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif15.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif15.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif15.LabelText = "پارامتر 1 حقوق ردیف 15 :";
             this.txtMablagParametr1HogugRadif15.Location = new System.Drawing.Point(196, 132);
@@ -577,7 +577,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametr1HogugRadif12.ButtonShowHide = null;
             this.txtMablagParametr1HogugRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif12.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif12.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif12.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif12.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif12.LabelText = "پارامتر 1 حقوق ردیف 12 :";
             this.txtMablagParametr1HogugRadif12.Location = new System.Drawing.Point(196, 45);
@@ -602,7 +602,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametr1HogugRadif14.ButtonShowHide = null;
             this.txtMablagParametr1HogugRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif14.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif14.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif14.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif14.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif14.LabelText = "پارامتر 1 حقوق ردیف 14 :";
             this.txtMablagParametr1HogugRadif14.Location = new System.Drawing.Point(196, 103);
@@ -627,7 +627,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagParametr1HogugRadif13.ButtonShowHide = null;
             this.txtMablagParametr1HogugRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif13.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif13.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif13.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif13.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif13.LabelText = "پارامتر 1 حقوق ردیف 13 :";
             this.txtMablagParametr1HogugRadif13.Location = new System.Drawing.Point(196, 74);

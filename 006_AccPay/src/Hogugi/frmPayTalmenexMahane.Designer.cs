@@ -593,7 +593,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagTalmenexHogugRadif1.ButtonShowHide = null;
             this.txtMablagTalmenexHogugRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif1.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif1.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif1.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif1.LabelText = "مزایای حقوق ردیف 1 :";
             this.txtMablagTalmenexHogugRadif1.Location = new System.Drawing.Point(616, 16);
@@ -618,7 +618,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagTalmenexHogugRadif2.ButtonShowHide = null;
             this.txtMablagTalmenexHogugRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif2.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif2.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif2.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif2.LabelText = "مزایای حقوق ردیف 2 :";
             this.txtMablagTalmenexHogugRadif2.Location = new System.Drawing.Point(616, 45);
@@ -643,7 +643,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagTalmenexHogugRadif3.ButtonShowHide = null;
             this.txtMablagTalmenexHogugRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif3.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif3.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif3.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif3.LabelText = "مزایای حقوق ردیف 3 :";
             this.txtMablagTalmenexHogugRadif3.Location = new System.Drawing.Point(616, 74);
@@ -668,7 +668,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagTalmenexHogugRadif4.ButtonShowHide = null;
             this.txtMablagTalmenexHogugRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif4.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif4.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif4.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif4.LabelText = "مزایای حقوق ردیف 4 :";
             this.txtMablagTalmenexHogugRadif4.Location = new System.Drawing.Point(616, 103);
@@ -693,7 +693,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagTalmenexHogugRadif5.ButtonShowHide = null;
             this.txtMablagTalmenexHogugRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif5.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif5.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif5.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif5.LabelText = "مزایای حقوق ردیف 5 :";
             this.txtMablagTalmenexHogugRadif5.Location = new System.Drawing.Point(616, 132);
@@ -718,7 +718,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagTalmenexHogugRadif6.ButtonShowHide = null;
             this.txtMablagTalmenexHogugRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif6.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif6.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif6.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif6.LabelText = "مزایای حقوق ردیف 6 :";
             this.txtMablagTalmenexHogugRadif6.Location = new System.Drawing.Point(616, 161);
@@ -743,7 +743,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagTalmenexHogugRadif20.ButtonShowHide = null;
             this.txtMablagTalmenexHogugRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif20.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif20.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif20.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif20.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif20.LabelText = "مزایای حقوق ردیف 20 :";
             this.txtMablagTalmenexHogugRadif20.Location = new System.Drawing.Point(196, 277);
@@ -768,7 +768,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagTalmenexHogugRadif7.ButtonShowHide = null;
             this.txtMablagTalmenexHogugRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif7.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif7.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif7.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif7.LabelText = "مزایای حقوق ردیف 7 :";
             this.txtMablagTalmenexHogugRadif7.Location = new System.Drawing.Point(616, 190);
@@ -793,7 +793,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagTalmenexHogugRadif19.ButtonShowHide = null;
             this.txtMablagTalmenexHogugRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif19.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif19.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif19.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif19.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif19.LabelText = "مزایای حقوق ردیف 19 :";
             this.txtMablagTalmenexHogugRadif19.Location = new System.Drawing.Point(196, 248);
@@ -818,7 +818,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagTalmenexHogugRadif8.ButtonShowHide = null;
             this.txtMablagTalmenexHogugRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif8.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif8.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif8.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif8.LabelText = "مزایای حقوق ردیف 8 :";
             this.txtMablagTalmenexHogugRadif8.Location = new System.Drawing.Point(616, 219);
@@ -843,7 +843,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagTalmenexHogugRadif18.ButtonShowHide = null;
             this.txtMablagTalmenexHogugRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif18.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif18.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif18.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif18.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif18.LabelText = "مزایای حقوق ردیف 18 :";
             this.txtMablagTalmenexHogugRadif18.Location = new System.Drawing.Point(196, 219);
@@ -868,7 +868,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagTalmenexHogugRadif9.ButtonShowHide = null;
             this.txtMablagTalmenexHogugRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif9.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif9.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif9.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif9.LabelText = "مزایای حقوق ردیف 9 :";
             this.txtMablagTalmenexHogugRadif9.Location = new System.Drawing.Point(616, 248);
@@ -893,7 +893,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagTalmenexHogugRadif17.ButtonShowHide = null;
             this.txtMablagTalmenexHogugRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif17.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif17.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif17.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif17.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif17.LabelText = "مزایای حقوق ردیف 17 :";
             this.txtMablagTalmenexHogugRadif17.Location = new System.Drawing.Point(196, 190);
@@ -918,7 +918,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagTalmenexHogugRadif10.ButtonShowHide = null;
             this.txtMablagTalmenexHogugRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif10.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif10.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif10.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif10.LabelText = "مزایای حقوق ردیف 10 :";
             this.txtMablagTalmenexHogugRadif10.Location = new System.Drawing.Point(616, 277);
@@ -943,7 +943,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagTalmenexHogugRadif16.ButtonShowHide = null;
             this.txtMablagTalmenexHogugRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif16.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif16.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif16.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif16.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif16.LabelText = "مزایای حقوق ردیف 16 :";
             this.txtMablagTalmenexHogugRadif16.Location = new System.Drawing.Point(196, 161);
@@ -968,7 +968,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagTalmenexHogugRadif11.ButtonShowHide = null;
             this.txtMablagTalmenexHogugRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif11.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif11.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif11.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif11.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif11.LabelText = "مزایای حقوق ردیف 11 :";
             this.txtMablagTalmenexHogugRadif11.Location = new System.Drawing.Point(196, 16);
@@ -993,7 +993,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagTalmenexHogugRadif15.ButtonShowHide = null;
             this.txtMablagTalmenexHogugRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif15.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif15.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif15.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif15.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif15.LabelText = "مزایای حقوق ردیف 15 :";
             this.txtMablagTalmenexHogugRadif15.Location = new System.Drawing.Point(196, 132);
@@ -1018,7 +1018,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagTalmenexHogugRadif12.ButtonShowHide = null;
             this.txtMablagTalmenexHogugRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif12.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif12.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif12.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif12.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif12.LabelText = "مزایای حقوق ردیف 12 :";
             this.txtMablagTalmenexHogugRadif12.Location = new System.Drawing.Point(196, 45);
@@ -1043,7 +1043,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagTalmenexHogugRadif14.ButtonShowHide = null;
             this.txtMablagTalmenexHogugRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif14.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif14.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif14.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif14.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif14.LabelText = "مزایای حقوق ردیف 14 :";
             this.txtMablagTalmenexHogugRadif14.Location = new System.Drawing.Point(196, 103);
@@ -1068,7 +1068,7 @@ namespace Acc.Pay.Hogugi
             this.txtMablagTalmenexHogugRadif13.ButtonShowHide = null;
             this.txtMablagTalmenexHogugRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif13.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif13.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif13.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif13.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif13.LabelText = "مزایای حقوق ردیف 13 :";
             this.txtMablagTalmenexHogugRadif13.Location = new System.Drawing.Point(196, 74);

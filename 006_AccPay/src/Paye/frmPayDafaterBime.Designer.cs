@@ -142,7 +142,7 @@ namespace Acc.Pay.Paye
             this.txtNameDaftarBime.Control1ShowHide = null;
             this.txtNameDaftarBime.CurrentNamingControlDataBase = default(CL.General.NamingControlDataBase);
             this.txtNameDaftarBime.HistoryString = "PayNameKargah";
-            this.txtNameDaftarBime.HistoryType = CL.General.HistoyType.Text;
+            this.txtNameDaftarBime.HistoryType = CL.General.HistoyType.None;
             this.txtNameDaftarBime.InsertVirgol = false;
             this.txtNameDaftarBime.LabelText = "نام کارگاه :";
             this.txtNameDaftarBime.Location = new System.Drawing.Point(355, 48);
@@ -169,7 +169,7 @@ namespace Acc.Pay.Paye
             this.txtNameShobe.Control1ShowHide = null;
             this.txtNameShobe.CurrentNamingControlDataBase = default(CL.General.NamingControlDataBase);
             this.txtNameShobe.HistoryString = "PayAdress";
-            this.txtNameShobe.HistoryType = CL.General.HistoyType.Text;
+            this.txtNameShobe.HistoryType = CL.General.HistoyType.None;
             this.txtNameShobe.InsertVirgol = false;
             this.txtNameShobe.LabelText = "نام شعبه :";
             this.txtNameShobe.Location = new System.Drawing.Point(246, 253);
@@ -196,7 +196,7 @@ namespace Acc.Pay.Paye
             this.txtRadifPeyman.Control1ShowHide = null;
             this.txtRadifPeyman.CurrentNamingControlDataBase = default(CL.General.NamingControlDataBase);
             this.txtRadifPeyman.HistoryString = "DaftarBime_RadifPeyman";
-            this.txtRadifPeyman.HistoryType = CL.General.HistoyType.Text;
+            this.txtRadifPeyman.HistoryType = CL.General.HistoyType.None;
             this.txtRadifPeyman.InsertVirgol = false;
             this.txtRadifPeyman.LabelText = "ردیف پیمان :";
             this.txtRadifPeyman.Location = new System.Drawing.Point(516, 92);
@@ -223,7 +223,7 @@ namespace Acc.Pay.Paye
             this.txtTel2.Control1ShowHide = null;
             this.txtTel2.CurrentNamingControlDataBase = default(CL.General.NamingControlDataBase);
             this.txtTel2.HistoryString = "PayTel2";
-            this.txtTel2.HistoryType = CL.General.HistoyType.Text;
+            this.txtTel2.HistoryType = CL.General.HistoyType.None;
             this.txtTel2.InsertVirgol = false;
             this.txtTel2.LabelText = "شماره تماس 2 :";
             this.txtTel2.Location = new System.Drawing.Point(246, 224);
@@ -250,7 +250,7 @@ namespace Acc.Pay.Paye
             this.txtTel1.Control1ShowHide = null;
             this.txtTel1.CurrentNamingControlDataBase = default(CL.General.NamingControlDataBase);
             this.txtTel1.HistoryString = "PayTel1";
-            this.txtTel1.HistoryType = CL.General.HistoyType.Text;
+            this.txtTel1.HistoryType = CL.General.HistoyType.None;
             this.txtTel1.InsertVirgol = false;
             this.txtTel1.LabelText = "شماره تماس 1 :";
             this.txtTel1.Location = new System.Drawing.Point(459, 224);
@@ -277,7 +277,7 @@ namespace Acc.Pay.Paye
             this.txtAdress.Control1ShowHide = null;
             this.txtAdress.CurrentNamingControlDataBase = default(CL.General.NamingControlDataBase);
             this.txtAdress.HistoryString = "PayAdress";
-            this.txtAdress.HistoryType = CL.General.HistoyType.Text;
+            this.txtAdress.HistoryType = CL.General.HistoyType.None;
             this.txtAdress.InsertVirgol = false;
             this.txtAdress.LabelText = "آدرس :";
             this.txtAdress.Location = new System.Drawing.Point(246, 198);
@@ -304,7 +304,7 @@ namespace Acc.Pay.Paye
             this.txtShomareSabt.Control1ShowHide = null;
             this.txtShomareSabt.CurrentNamingControlDataBase = default(CL.General.NamingControlDataBase);
             this.txtShomareSabt.HistoryString = "PayNumSabt";
-            this.txtShomareSabt.HistoryType = CL.General.HistoyType.Text;
+            this.txtShomareSabt.HistoryType = CL.General.HistoyType.None;
             this.txtShomareSabt.InsertVirgol = false;
             this.txtShomareSabt.LabelText = "شماره ثبت :";
             this.txtShomareSabt.Location = new System.Drawing.Point(246, 170);
@@ -331,7 +331,7 @@ namespace Acc.Pay.Paye
             this.txtShomareKargah.Control1ShowHide = null;
             this.txtShomareKargah.CurrentNamingControlDataBase = default(CL.General.NamingControlDataBase);
             this.txtShomareKargah.HistoryString = "PayNumKargah";
-            this.txtShomareKargah.HistoryType = CL.General.HistoyType.Text;
+            this.txtShomareKargah.HistoryType = CL.General.HistoyType.None;
             this.txtShomareKargah.InsertVirgol = false;
             this.txtShomareKargah.LabelText = "شماره کارگاه :";
             this.txtShomareKargah.Location = new System.Drawing.Point(459, 170);
@@ -358,7 +358,7 @@ namespace Acc.Pay.Paye
             this.txtNoeFaaliat.Control1ShowHide = null;
             this.txtNoeFaaliat.CurrentNamingControlDataBase = default(CL.General.NamingControlDataBase);
             this.txtNoeFaaliat.HistoryString = "PayNoeFaliat";
-            this.txtNoeFaaliat.HistoryType = CL.General.HistoyType.Text;
+            this.txtNoeFaaliat.HistoryType = CL.General.HistoyType.None;
             this.txtNoeFaaliat.InsertVirgol = false;
             this.txtNoeFaaliat.LabelText = "نوع فعالیت :";
             this.txtNoeFaaliat.Location = new System.Drawing.Point(349, 144);
@@ -385,7 +385,7 @@ namespace Acc.Pay.Paye
             this.txtNameKarfarma.Control1ShowHide = null;
             this.txtNameKarfarma.CurrentNamingControlDataBase = default(CL.General.NamingControlDataBase);
             this.txtNameKarfarma.HistoryString = "PayNameKarfarma";
-            this.txtNameKarfarma.HistoryType = CL.General.HistoyType.Text;
+            this.txtNameKarfarma.HistoryType = CL.General.HistoyType.None;
             this.txtNameKarfarma.InsertVirgol = false;
             this.txtNameKarfarma.LabelText = "نام کارفرما :";
             this.txtNameKarfarma.Location = new System.Drawing.Point(349, 118);

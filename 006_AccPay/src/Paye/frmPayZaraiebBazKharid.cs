@@ -525,7 +525,7 @@ namespace Acc.Pay.Paye
             this.txtNameGharadadType.Control1ShowHide = null;
             this.txtNameGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameGharadadType.HistoryString = null;
-            this.txtNameGharadadType.HistoryType = CL.General.HistoyType.All;
+            this.txtNameGharadadType.HistoryType = CL.General.HistoyType.None;
             this.txtNameGharadadType.InsertVirgol = false;
             this.txtNameGharadadType.LabelText = "نام قرارداد :";
             this.txtNameGharadadType.Location = new System.Drawing.Point(388, 12);
@@ -556,7 +556,7 @@ namespace Acc.Pay.Paye
             this.txtCodeGharadadType.Control1ShowHide = null;
             this.txtCodeGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeGharadadType.HistoryString = null;
-            this.txtCodeGharadadType.HistoryType = CL.General.HistoyType.All;
+            this.txtCodeGharadadType.HistoryType = CL.General.HistoyType.None;
             this.txtCodeGharadadType.InsertVirgol = false;
             this.txtCodeGharadadType.LabelText = "کد قرارداد :";
             this.txtCodeGharadadType.Location = new System.Drawing.Point(826, 12);
@@ -640,7 +640,7 @@ namespace Acc.Pay.Paye
             this.cmbTasirBonInFishHogug.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTasirBonInFishHogug.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTasirBonInFishHogug.HistoryString = null;
-            this.cmbTasirBonInFishHogug.HistoryType = CL.General.HistoyType.All;
+            this.cmbTasirBonInFishHogug.HistoryType = CL.General.HistoyType.None;
             this.cmbTasirBonInFishHogug.LabelText = "تاثیر بن در فیش حقوق :";
             this.cmbTasirBonInFishHogug.Location = new System.Drawing.Point(148, 322);
             this.cmbTasirBonInFishHogug.Name = "cmbTasirBonInFishHogug";
@@ -664,7 +664,7 @@ namespace Acc.Pay.Paye
             this.cmbTasirSanavatInFishHogugi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTasirSanavatInFishHogugi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTasirSanavatInFishHogugi.HistoryString = null;
-            this.cmbTasirSanavatInFishHogugi.HistoryType = CL.General.HistoyType.All;
+            this.cmbTasirSanavatInFishHogugi.HistoryType = CL.General.HistoyType.None;
             this.cmbTasirSanavatInFishHogugi.LabelText = "تاثیر سنوات در فیش حقوق :";
             this.cmbTasirSanavatInFishHogugi.Location = new System.Drawing.Point(148, 290);
             this.cmbTasirSanavatInFishHogugi.Name = "cmbTasirSanavatInFishHogugi";
@@ -688,7 +688,7 @@ namespace Acc.Pay.Paye
             this.cmbTasirEidiInFishHogugi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTasirEidiInFishHogugi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTasirEidiInFishHogugi.HistoryString = null;
-            this.cmbTasirEidiInFishHogugi.HistoryType = CL.General.HistoyType.All;
+            this.cmbTasirEidiInFishHogugi.HistoryType = CL.General.HistoyType.None;
             this.cmbTasirEidiInFishHogugi.LabelText = "تاثیر عیدی در فیش حقوق :";
             this.cmbTasirEidiInFishHogugi.Location = new System.Drawing.Point(148, 258);
             this.cmbTasirEidiInFishHogugi.Name = "cmbTasirEidiInFishHogugi";
@@ -712,7 +712,7 @@ namespace Acc.Pay.Paye
             this.cmbTasirMorkhasiInFishHogugi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTasirMorkhasiInFishHogugi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTasirMorkhasiInFishHogugi.HistoryString = null;
-            this.cmbTasirMorkhasiInFishHogugi.HistoryType = CL.General.HistoyType.All;
+            this.cmbTasirMorkhasiInFishHogugi.HistoryType = CL.General.HistoyType.None;
             this.cmbTasirMorkhasiInFishHogugi.LabelText = "تاثیر مرخصی در فیش حقوق :";
             this.cmbTasirMorkhasiInFishHogugi.Location = new System.Drawing.Point(148, 226);
             this.cmbTasirMorkhasiInFishHogugi.Name = "cmbTasirMorkhasiInFishHogugi";
@@ -737,7 +737,7 @@ namespace Acc.Pay.Paye
             this.cmbTypeOfMohasebeBimeBazKharidEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTypeOfMohasebeBimeBazKharidEidi.ForeColor = System.Drawing.Color.Chocolate;
             this.cmbTypeOfMohasebeBimeBazKharidEidi.HistoryString = null;
-            this.cmbTypeOfMohasebeBimeBazKharidEidi.HistoryType = CL.General.HistoyType.All;
+            this.cmbTypeOfMohasebeBimeBazKharidEidi.HistoryType = CL.General.HistoyType.None;
             this.cmbTypeOfMohasebeBimeBazKharidEidi.LabelText = "محاسبه بیمه برای عیدی :";
             this.cmbTypeOfMohasebeBimeBazKharidEidi.Location = new System.Drawing.Point(740, 302);
             this.cmbTypeOfMohasebeBimeBazKharidEidi.Name = "cmbTypeOfMohasebeBimeBazKharidEidi";
@@ -763,7 +763,7 @@ namespace Acc.Pay.Paye
             this.cmbTypeOfMohasebeMaliatBazKharidEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTypeOfMohasebeMaliatBazKharidEidi.ForeColor = System.Drawing.Color.OrangeRed;
             this.cmbTypeOfMohasebeMaliatBazKharidEidi.HistoryString = null;
-            this.cmbTypeOfMohasebeMaliatBazKharidEidi.HistoryType = CL.General.HistoyType.All;
+            this.cmbTypeOfMohasebeMaliatBazKharidEidi.HistoryType = CL.General.HistoyType.None;
             this.cmbTypeOfMohasebeMaliatBazKharidEidi.LabelText = "محاسبه مالیات برای عیدی :";
             this.cmbTypeOfMohasebeMaliatBazKharidEidi.Location = new System.Drawing.Point(740, 270);
             this.cmbTypeOfMohasebeMaliatBazKharidEidi.Name = "cmbTypeOfMohasebeMaliatBazKharidEidi";
@@ -795,7 +795,7 @@ namespace Acc.Pay.Paye
             this.txtRoundMablagEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtRoundMablagEidi.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtRoundMablagEidi.HistoryString = null;
-            this.txtRoundMablagEidi.HistoryType = CL.General.HistoyType.All;
+            this.txtRoundMablagEidi.HistoryType = CL.General.HistoyType.None;
             this.txtRoundMablagEidi.InsertVirgol = true;
             this.txtRoundMablagEidi.LabelText = "تعداد رقم روند خالص پرداختی عیدی :";
             this.txtRoundMablagEidi.Location = new System.Drawing.Point(740, 335);
@@ -911,7 +911,7 @@ namespace Acc.Pay.Paye
             this.txtSaat1RuzMorkhasiiEstehghaghi.Control1ShowHide = null;
             this.txtSaat1RuzMorkhasiiEstehghaghi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSaat1RuzMorkhasiiEstehghaghi.HistoryString = null;
-            this.txtSaat1RuzMorkhasiiEstehghaghi.HistoryType = CL.General.HistoyType.All;
+            this.txtSaat1RuzMorkhasiiEstehghaghi.HistoryType = CL.General.HistoyType.None;
             this.txtSaat1RuzMorkhasiiEstehghaghi.LabelText = "معادل یک روز مرخصی  :";
             this.txtSaat1RuzMorkhasiiEstehghaghi.Location = new System.Drawing.Point(745, 44);
             this.txtSaat1RuzMorkhasiiEstehghaghi.Name = "txtSaat1RuzMorkhasiiEstehghaghi";

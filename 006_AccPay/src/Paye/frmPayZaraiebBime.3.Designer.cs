@@ -30,7 +30,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatEzafeKari4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatEzafeKari4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKarkardMaliatEzafeKari4.HistoryString = null;
-            this.cmbKarkardMaliatEzafeKari4.HistoryType = CL.General.HistoyType.Free;
+            this.cmbKarkardMaliatEzafeKari4.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatEzafeKari4.LabelText = "اضافه کاری 4 :";
             this.cmbKarkardMaliatEzafeKari4.Location = new System.Drawing.Point(681, 102);
             this.cmbKarkardMaliatEzafeKari4.Name = "cmbKarkardMaliatEzafeKari4";
@@ -56,7 +56,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatEzafeKari3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatEzafeKari3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKarkardMaliatEzafeKari3.HistoryString = null;
-            this.cmbKarkardMaliatEzafeKari3.HistoryType = CL.General.HistoyType.Free;
+            this.cmbKarkardMaliatEzafeKari3.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatEzafeKari3.LabelText = "اضافه کاری 3 :";
             this.cmbKarkardMaliatEzafeKari3.Location = new System.Drawing.Point(681, 70);
             this.cmbKarkardMaliatEzafeKari3.Name = "cmbKarkardMaliatEzafeKari3";
@@ -82,7 +82,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatEzafeKari2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatEzafeKari2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKarkardMaliatEzafeKari2.HistoryString = null;
-            this.cmbKarkardMaliatEzafeKari2.HistoryType = CL.General.HistoyType.Free;
+            this.cmbKarkardMaliatEzafeKari2.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatEzafeKari2.LabelText = "اضافه کاری 2 :";
             this.cmbKarkardMaliatEzafeKari2.Location = new System.Drawing.Point(681, 38);
             this.cmbKarkardMaliatEzafeKari2.Name = "cmbKarkardMaliatEzafeKari2";
@@ -108,7 +108,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatEzafeKari1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatEzafeKari1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKarkardMaliatEzafeKari1.HistoryString = null;
-            this.cmbKarkardMaliatEzafeKari1.HistoryType = CL.General.HistoyType.Free;
+            this.cmbKarkardMaliatEzafeKari1.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatEzafeKari1.LabelText = "اضافه کاری :";
             this.cmbKarkardMaliatEzafeKari1.Location = new System.Drawing.Point(681, 6);
             this.cmbKarkardMaliatEzafeKari1.Name = "cmbKarkardMaliatEzafeKari1";
@@ -168,7 +168,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag20.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag20.HistoryString = null;
-            this.cmbKosorMahaneMaliatMablag20.HistoryType = CL.General.HistoyType.Free;
+            this.cmbKosorMahaneMaliatMablag20.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneMaliatMablag20.LabelText = "کسورموردی حقوق ردیف 20 :\r\n";
             this.cmbKosorMahaneMaliatMablag20.Location = new System.Drawing.Point(183, 294);
             this.cmbKosorMahaneMaliatMablag20.Name = "cmbKosorMahaneMaliatMablag20";
@@ -200,7 +200,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag19.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag19.HistoryString = null;
-            this.cmbKosorMahaneMaliatMablag19.HistoryType = CL.General.HistoyType.Free;
+            this.cmbKosorMahaneMaliatMablag19.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneMaliatMablag19.LabelText = "کسورموردی حقوق ردیف 19 :\r\n";
             this.cmbKosorMahaneMaliatMablag19.Location = new System.Drawing.Point(183, 262);
             this.cmbKosorMahaneMaliatMablag19.Name = "cmbKosorMahaneMaliatMablag19";
@@ -232,7 +232,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag18.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag18.HistoryString = null;
-            this.cmbKosorMahaneMaliatMablag18.HistoryType = CL.General.HistoyType.Free;
+            this.cmbKosorMahaneMaliatMablag18.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneMaliatMablag18.LabelText = "کسورموردی حقوق ردیف 18 :\r\n";
             this.cmbKosorMahaneMaliatMablag18.Location = new System.Drawing.Point(183, 230);
             this.cmbKosorMahaneMaliatMablag18.Name = "cmbKosorMahaneMaliatMablag18";
@@ -264,7 +264,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag17.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag17.HistoryString = null;
-            this.cmbKosorMahaneMaliatMablag17.HistoryType = CL.General.HistoyType.Free;
+            this.cmbKosorMahaneMaliatMablag17.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneMaliatMablag17.LabelText = "کسورموردی حقوق ردیف 17 :\r\n";
             this.cmbKosorMahaneMaliatMablag17.Location = new System.Drawing.Point(183, 198);
             this.cmbKosorMahaneMaliatMablag17.Name = "cmbKosorMahaneMaliatMablag17";
@@ -296,7 +296,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag16.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag16.HistoryString = null;
-            this.cmbKosorMahaneMaliatMablag16.HistoryType = CL.General.HistoyType.Free;
+            this.cmbKosorMahaneMaliatMablag16.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneMaliatMablag16.LabelText = "کسورموردی حقوق ردیف 16 :\r\n";
             this.cmbKosorMahaneMaliatMablag16.Location = new System.Drawing.Point(183, 166);
             this.cmbKosorMahaneMaliatMablag16.Name = "cmbKosorMahaneMaliatMablag16";
@@ -328,7 +328,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag15.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag15.HistoryString = null;
-            this.cmbKosorMahaneMaliatMablag15.HistoryType = CL.General.HistoyType.Free;
+            this.cmbKosorMahaneMaliatMablag15.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneMaliatMablag15.LabelText = "کسورموردی حقوق ردیف 15 :\r\n";
             this.cmbKosorMahaneMaliatMablag15.Location = new System.Drawing.Point(183, 134);
             this.cmbKosorMahaneMaliatMablag15.Name = "cmbKosorMahaneMaliatMablag15";
@@ -360,7 +360,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag14.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag14.HistoryString = null;
-            this.cmbKosorMahaneMaliatMablag14.HistoryType = CL.General.HistoyType.Free;
+            this.cmbKosorMahaneMaliatMablag14.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneMaliatMablag14.LabelText = "کسورموردی حقوق ردیف 14 :\r\n";
             this.cmbKosorMahaneMaliatMablag14.Location = new System.Drawing.Point(183, 102);
             this.cmbKosorMahaneMaliatMablag14.Name = "cmbKosorMahaneMaliatMablag14";
@@ -392,7 +392,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag13.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag13.HistoryString = null;
-            this.cmbKosorMahaneMaliatMablag13.HistoryType = CL.General.HistoyType.Free;
+            this.cmbKosorMahaneMaliatMablag13.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneMaliatMablag13.LabelText = "کسورموردی حقوق ردیف 13 :\r\n";
             this.cmbKosorMahaneMaliatMablag13.Location = new System.Drawing.Point(183, 70);
             this.cmbKosorMahaneMaliatMablag13.Name = "cmbKosorMahaneMaliatMablag13";
@@ -424,7 +424,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag12.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag12.HistoryString = null;
-            this.cmbKosorMahaneMaliatMablag12.HistoryType = CL.General.HistoyType.Free;
+            this.cmbKosorMahaneMaliatMablag12.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneMaliatMablag12.LabelText = "کسورموردی حقوق ردیف 12 :\r\n";
             this.cmbKosorMahaneMaliatMablag12.Location = new System.Drawing.Point(183, 38);
             this.cmbKosorMahaneMaliatMablag12.Name = "cmbKosorMahaneMaliatMablag12";
@@ -456,7 +456,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag11.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag11.HistoryString = null;
-            this.cmbKosorMahaneMaliatMablag11.HistoryType = CL.General.HistoyType.Free;
+            this.cmbKosorMahaneMaliatMablag11.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneMaliatMablag11.LabelText = "کسورموردی حقوق ردیف 11 :\r\n";
             this.cmbKosorMahaneMaliatMablag11.Location = new System.Drawing.Point(183, 6);
             this.cmbKosorMahaneMaliatMablag11.Name = "cmbKosorMahaneMaliatMablag11";
@@ -488,7 +488,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag10.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag10.HistoryString = null;
-            this.cmbKosorMahaneMaliatMablag10.HistoryType = CL.General.HistoyType.Free;
+            this.cmbKosorMahaneMaliatMablag10.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneMaliatMablag10.LabelText = "کسورموردی حقوق ردیف 10 :\r\n";
             this.cmbKosorMahaneMaliatMablag10.Location = new System.Drawing.Point(470, 294);
             this.cmbKosorMahaneMaliatMablag10.Name = "cmbKosorMahaneMaliatMablag10";
@@ -520,7 +520,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag9.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag9.HistoryString = null;
-            this.cmbKosorMahaneMaliatMablag9.HistoryType = CL.General.HistoyType.Free;
+            this.cmbKosorMahaneMaliatMablag9.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneMaliatMablag9.LabelText = "کسورموردی حقوق ردیف 9 :\r\n";
             this.cmbKosorMahaneMaliatMablag9.Location = new System.Drawing.Point(470, 262);
             this.cmbKosorMahaneMaliatMablag9.Name = "cmbKosorMahaneMaliatMablag9";
@@ -552,7 +552,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag8.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag8.HistoryString = null;
-            this.cmbKosorMahaneMaliatMablag8.HistoryType = CL.General.HistoyType.Free;
+            this.cmbKosorMahaneMaliatMablag8.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneMaliatMablag8.LabelText = "کسورموردی حقوق ردیف 8 :\r\n";
             this.cmbKosorMahaneMaliatMablag8.Location = new System.Drawing.Point(470, 230);
             this.cmbKosorMahaneMaliatMablag8.Name = "cmbKosorMahaneMaliatMablag8";
@@ -584,7 +584,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag7.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag7.HistoryString = null;
-            this.cmbKosorMahaneMaliatMablag7.HistoryType = CL.General.HistoyType.Free;
+            this.cmbKosorMahaneMaliatMablag7.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneMaliatMablag7.LabelText = "کسورموردی حقوق ردیف 7 :\r\n";
             this.cmbKosorMahaneMaliatMablag7.Location = new System.Drawing.Point(470, 198);
             this.cmbKosorMahaneMaliatMablag7.Name = "cmbKosorMahaneMaliatMablag7";
@@ -616,7 +616,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag6.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag6.HistoryString = null;
-            this.cmbKosorMahaneMaliatMablag6.HistoryType = CL.General.HistoyType.Free;
+            this.cmbKosorMahaneMaliatMablag6.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneMaliatMablag6.LabelText = "کسورموردی حقوق ردیف 6 :\r\n";
             this.cmbKosorMahaneMaliatMablag6.Location = new System.Drawing.Point(470, 166);
             this.cmbKosorMahaneMaliatMablag6.Name = "cmbKosorMahaneMaliatMablag6";
@@ -648,7 +648,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag5.HistoryString = null;
-            this.cmbKosorMahaneMaliatMablag5.HistoryType = CL.General.HistoyType.Free;
+            this.cmbKosorMahaneMaliatMablag5.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneMaliatMablag5.LabelText = "کسورموردی حقوق ردیف 5 :\r\n";
             this.cmbKosorMahaneMaliatMablag5.Location = new System.Drawing.Point(470, 134);
             this.cmbKosorMahaneMaliatMablag5.Name = "cmbKosorMahaneMaliatMablag5";
@@ -680,7 +680,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag4.HistoryString = null;
-            this.cmbKosorMahaneMaliatMablag4.HistoryType = CL.General.HistoyType.Free;
+            this.cmbKosorMahaneMaliatMablag4.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneMaliatMablag4.LabelText = "کسورموردی حقوق ردیف 4 :\r\n";
             this.cmbKosorMahaneMaliatMablag4.Location = new System.Drawing.Point(470, 102);
             this.cmbKosorMahaneMaliatMablag4.Name = "cmbKosorMahaneMaliatMablag4";
@@ -712,7 +712,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneMaliatMablag3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneMaliatMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbKosorMahaneMaliatMablag3.HistoryString = null;
-            this.cmbKosorMahaneMaliatMablag3.HistoryType = CL.General.HistoyType.Free;
+            this.cmbKosorMahaneMaliatMablag3.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneMaliatMablag3.LabelText = "کسورموردی حقوق ردیف 3 :\r\n";
             this.cmbKosorMahaneMaliatMablag3.Location = new System.Drawing.Point(470, 70);
             this.cmbKosorMahaneMaliatMablag3.Name = "cmbKosorMahaneMaliatMablag3";

@@ -193,7 +193,7 @@ namespace Acc.Pay.Paye
             this.txtNameGharadadType.Control1ShowHide = null;
             this.txtNameGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameGharadadType.HistoryString = null;
-            this.txtNameGharadadType.HistoryType = CL.General.HistoyType.Character;
+            this.txtNameGharadadType.HistoryType = CL.General.HistoyType.None;
             this.txtNameGharadadType.InsertVirgol = false;
             this.txtNameGharadadType.LabelText = "نام قرارداد :";
             this.txtNameGharadadType.Location = new System.Drawing.Point(347, 12);
@@ -224,7 +224,7 @@ namespace Acc.Pay.Paye
             this.txtCodeGharadadType.Control1ShowHide = null;
             this.txtCodeGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeGharadadType.HistoryString = null;
-            this.txtCodeGharadadType.HistoryType = CL.General.HistoyType.Character;
+            this.txtCodeGharadadType.HistoryType = CL.General.HistoyType.None;
             this.txtCodeGharadadType.InsertVirgol = false;
             this.txtCodeGharadadType.LabelText = "کد قرارداد :";
             this.txtCodeGharadadType.Location = new System.Drawing.Point(785, 12);
@@ -486,7 +486,7 @@ namespace Acc.Pay.Paye
             this.txtZaribBimeMoafiatMantaghe.Control1ShowHide = null;
             this.txtZaribBimeMoafiatMantaghe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribBimeMoafiatMantaghe.HistoryString = null;
-            this.txtZaribBimeMoafiatMantaghe.HistoryType = CL.General.HistoyType.Character;
+            this.txtZaribBimeMoafiatMantaghe.HistoryType = CL.General.HistoyType.None;
             this.txtZaribBimeMoafiatMantaghe.InsertVirgol = true;
             this.txtZaribBimeMoafiatMantaghe.LabelText = "معافیت منطقه ای :";
             this.txtZaribBimeMoafiatMantaghe.Location = new System.Drawing.Point(143, 42);
@@ -516,7 +516,7 @@ namespace Acc.Pay.Paye
             this.txtZaribBimeMoafiatAzadegan.Control1ShowHide = null;
             this.txtZaribBimeMoafiatAzadegan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribBimeMoafiatAzadegan.HistoryString = null;
-            this.txtZaribBimeMoafiatAzadegan.HistoryType = CL.General.HistoyType.Character;
+            this.txtZaribBimeMoafiatAzadegan.HistoryType = CL.General.HistoyType.None;
             this.txtZaribBimeMoafiatAzadegan.InsertVirgol = true;
             this.txtZaribBimeMoafiatAzadegan.LabelText = "معافیت آزادگان :";
             this.txtZaribBimeMoafiatAzadegan.Location = new System.Drawing.Point(143, 74);
@@ -546,7 +546,7 @@ namespace Acc.Pay.Paye
             this.txtZaribBimeHadeaghalMashmolBime.Control1ShowHide = null;
             this.txtZaribBimeHadeaghalMashmolBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribBimeHadeaghalMashmolBime.HistoryString = null;
-            this.txtZaribBimeHadeaghalMashmolBime.HistoryType = CL.General.HistoyType.Character;
+            this.txtZaribBimeHadeaghalMashmolBime.HistoryType = CL.General.HistoyType.None;
             this.txtZaribBimeHadeaghalMashmolBime.InsertVirgol = true;
             this.txtZaribBimeHadeaghalMashmolBime.LabelText = "حداقل مشمول بیمه :";
             this.txtZaribBimeHadeaghalMashmolBime.Location = new System.Drawing.Point(667, 102);
@@ -576,7 +576,7 @@ namespace Acc.Pay.Paye
             this.ckZaribBimeRoundDastMozdRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckZaribBimeRoundDastMozdRuzane.Enabled = false;
             this.ckZaribBimeRoundDastMozdRuzane.HistoryString = null;
-            this.ckZaribBimeRoundDastMozdRuzane.HistoryType = CL.General.HistoyType.Character;
+            this.ckZaribBimeRoundDastMozdRuzane.HistoryType = CL.General.HistoyType.None;
             this.ckZaribBimeRoundDastMozdRuzane.IsLoadNaming = true;
             this.ckZaribBimeRoundDastMozdRuzane.LabelText = "دستمزد روزانه روند شود";
             this.ckZaribBimeRoundDastMozdRuzane.Location = new System.Drawing.Point(277, 38);
@@ -595,7 +595,7 @@ namespace Acc.Pay.Paye
             this.ckZaribBimeHadeaksarBeNesbatKarkard.Checked = false;
             this.ckZaribBimeHadeaksarBeNesbatKarkard.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckZaribBimeHadeaksarBeNesbatKarkard.HistoryString = null;
-            this.ckZaribBimeHadeaksarBeNesbatKarkard.HistoryType = CL.General.HistoyType.Character;
+            this.ckZaribBimeHadeaksarBeNesbatKarkard.HistoryType = CL.General.HistoyType.None;
             this.ckZaribBimeHadeaksarBeNesbatKarkard.IsLoadNaming = true;
             this.ckZaribBimeHadeaksarBeNesbatKarkard.LabelText = "حداکثر مشمول بیمه متناسب با کارکرد باشد";
             this.ckZaribBimeHadeaksarBeNesbatKarkard.Location = new System.Drawing.Point(277, 6);
@@ -614,7 +614,7 @@ namespace Acc.Pay.Paye
             this.txtZaribBimeHadeaksarMashmolBime.Control1ShowHide = null;
             this.txtZaribBimeHadeaksarMashmolBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribBimeHadeaksarMashmolBime.HistoryString = null;
-            this.txtZaribBimeHadeaksarMashmolBime.HistoryType = CL.General.HistoyType.Character;
+            this.txtZaribBimeHadeaksarMashmolBime.HistoryType = CL.General.HistoyType.None;
             this.txtZaribBimeHadeaksarMashmolBime.InsertVirgol = true;
             this.txtZaribBimeHadeaksarMashmolBime.LabelText = "حداکثر مشمول بیمه :";
             this.txtZaribBimeHadeaksarMashmolBime.Location = new System.Drawing.Point(667, 134);
@@ -644,7 +644,7 @@ namespace Acc.Pay.Paye
             this.txtZaribBimeSahmBikari.Control1ShowHide = null;
             this.txtZaribBimeSahmBikari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribBimeSahmBikari.HistoryString = null;
-            this.txtZaribBimeSahmBikari.HistoryType = CL.General.HistoyType.Character;
+            this.txtZaribBimeSahmBikari.HistoryType = CL.General.HistoyType.None;
             this.txtZaribBimeSahmBikari.InsertVirgol = true;
             this.txtZaribBimeSahmBikari.LabelText = "بیمه کاری :";
             this.txtZaribBimeSahmBikari.Location = new System.Drawing.Point(732, 70);
@@ -674,7 +674,7 @@ namespace Acc.Pay.Paye
             this.txtZaribBimeSahmKarfarma.Control1ShowHide = null;
             this.txtZaribBimeSahmKarfarma.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribBimeSahmKarfarma.HistoryString = null;
-            this.txtZaribBimeSahmKarfarma.HistoryType = CL.General.HistoyType.Character;
+            this.txtZaribBimeSahmKarfarma.HistoryType = CL.General.HistoyType.None;
             this.txtZaribBimeSahmKarfarma.InsertVirgol = true;
             this.txtZaribBimeSahmKarfarma.LabelText = "سهم کارفرما :";
             this.txtZaribBimeSahmKarfarma.Location = new System.Drawing.Point(732, 38);
@@ -704,7 +704,7 @@ namespace Acc.Pay.Paye
             this.txtZaribBimeSahmKargar.Control1ShowHide = null;
             this.txtZaribBimeSahmKargar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribBimeSahmKargar.HistoryString = null;
-            this.txtZaribBimeSahmKargar.HistoryType = CL.General.HistoyType.Character;
+            this.txtZaribBimeSahmKargar.HistoryType = CL.General.HistoyType.None;
             this.txtZaribBimeSahmKargar.InsertVirgol = true;
             this.txtZaribBimeSahmKargar.LabelText = "سهم بیمه شده :";
             this.InitializeComponentPart2();

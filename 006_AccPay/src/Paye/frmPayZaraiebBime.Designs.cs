@@ -12,7 +12,7 @@ namespace Acc.Pay.Paye
         {
             
             this.cmbTalmenexHogugMaliatMablag8.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag8.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbTalmenexHogugMaliatMablag8.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag8.LabelText = "مزایای حقوق ردیف 8 :";
             this.cmbTalmenexHogugMaliatMablag8.Location = new System.Drawing.Point(681, 230);
             this.cmbTalmenexHogugMaliatMablag8.Name = "cmbTalmenexHogugMaliatMablag8";
@@ -35,7 +35,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag7.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag7.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag7.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbTalmenexHogugMaliatMablag7.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag7.LabelText = "مزایای حقوق ردیف 7 :";
             this.cmbTalmenexHogugMaliatMablag7.Location = new System.Drawing.Point(681, 198);
             this.cmbTalmenexHogugMaliatMablag7.Name = "cmbTalmenexHogugMaliatMablag7";
@@ -58,7 +58,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag6.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag6.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag6.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbTalmenexHogugMaliatMablag6.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag6.LabelText = "مزایای حقوق ردیف 6 :";
             this.cmbTalmenexHogugMaliatMablag6.Location = new System.Drawing.Point(681, 166);
             this.cmbTalmenexHogugMaliatMablag6.Name = "cmbTalmenexHogugMaliatMablag6";
@@ -81,7 +81,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag5.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag5.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbTalmenexHogugMaliatMablag5.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag5.LabelText = "مزایای حقوق ردیف 5 :";
             this.cmbTalmenexHogugMaliatMablag5.Location = new System.Drawing.Point(681, 134);
             this.cmbTalmenexHogugMaliatMablag5.Name = "cmbTalmenexHogugMaliatMablag5";
@@ -104,7 +104,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag4.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag4.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbTalmenexHogugMaliatMablag4.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag4.LabelText = "مزایای حقوق ردیف 4 :";
             this.cmbTalmenexHogugMaliatMablag4.Location = new System.Drawing.Point(681, 102);
             this.cmbTalmenexHogugMaliatMablag4.Name = "cmbTalmenexHogugMaliatMablag4";
@@ -127,7 +127,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag3.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag3.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbTalmenexHogugMaliatMablag3.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag3.LabelText = "مزایای حقوق ردیف 3 :";
             this.cmbTalmenexHogugMaliatMablag3.Location = new System.Drawing.Point(681, 70);
             this.cmbTalmenexHogugMaliatMablag3.Name = "cmbTalmenexHogugMaliatMablag3";
@@ -150,7 +150,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag2.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag2.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbTalmenexHogugMaliatMablag2.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag2.LabelText = "مزایای حقوق ردیف 2 :";
             this.cmbTalmenexHogugMaliatMablag2.Location = new System.Drawing.Point(681, 38);
             this.cmbTalmenexHogugMaliatMablag2.Name = "cmbTalmenexHogugMaliatMablag2";
@@ -173,7 +173,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag1.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag1.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbTalmenexHogugMaliatMablag1.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag1.LabelText = "مزایای حقوق ردیف 1 :";
             this.cmbTalmenexHogugMaliatMablag1.Location = new System.Drawing.Point(681, 6);
             this.cmbTalmenexHogugMaliatMablag1.Name = "cmbTalmenexHogugMaliatMablag1";
@@ -226,7 +226,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatBazKharidSanavat.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatBazKharidSanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatBazKharidSanavat.HistoryString = null;
-            this.cmbKarkardMaliatBazKharidSanavat.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbKarkardMaliatBazKharidSanavat.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatBazKharidSanavat.LabelText = "بازخرید سنوات :";
             this.cmbKarkardMaliatBazKharidSanavat.Location = new System.Drawing.Point(179, 102);
             this.cmbKarkardMaliatBazKharidSanavat.Name = "cmbKarkardMaliatBazKharidSanavat";
@@ -249,7 +249,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatBazKharidMorkhasi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatBazKharidMorkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatBazKharidMorkhasi.HistoryString = null;
-            this.cmbKarkardMaliatBazKharidMorkhasi.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbKarkardMaliatBazKharidMorkhasi.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatBazKharidMorkhasi.LabelText = "بازخرید مرخصی :";
             this.cmbKarkardMaliatBazKharidMorkhasi.Location = new System.Drawing.Point(179, 70);
             this.cmbKarkardMaliatBazKharidMorkhasi.Name = "cmbKarkardMaliatBazKharidMorkhasi";
@@ -272,7 +272,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatBazKharidEidi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatBazKharidEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatBazKharidEidi.HistoryString = null;
-            this.cmbKarkardMaliatBazKharidEidi.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbKarkardMaliatBazKharidEidi.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatBazKharidEidi.LabelText = "بازخرید عیدی :";
             this.cmbKarkardMaliatBazKharidEidi.Location = new System.Drawing.Point(179, 38);
             this.cmbKarkardMaliatBazKharidEidi.Name = "cmbKarkardMaliatBazKharidEidi";
@@ -295,7 +295,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatBazKharidBon.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatBazKharidBon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatBazKharidBon.HistoryString = null;
-            this.cmbKarkardMaliatBazKharidBon.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbKarkardMaliatBazKharidBon.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatBazKharidBon.LabelText = "بازخرید بن :";
             this.cmbKarkardMaliatBazKharidBon.Location = new System.Drawing.Point(179, 6);
             this.cmbKarkardMaliatBazKharidBon.Name = "cmbKarkardMaliatBazKharidBon";
@@ -318,7 +318,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatNobatKari3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatNobatKari3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatNobatKari3.HistoryString = null;
-            this.cmbKarkardMaliatNobatKari3.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbKarkardMaliatNobatKari3.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatNobatKari3.LabelText = "نوبت کاری 3 :";
             this.cmbKarkardMaliatNobatKari3.Location = new System.Drawing.Point(425, 230);
             this.cmbKarkardMaliatNobatKari3.Name = "cmbKarkardMaliatNobatKari3";
@@ -341,7 +341,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatNobatKari2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatNobatKari2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatNobatKari2.HistoryString = null;
-            this.cmbKarkardMaliatNobatKari2.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbKarkardMaliatNobatKari2.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatNobatKari2.LabelText = "نوبت کاری 2 :";
             this.cmbKarkardMaliatNobatKari2.Location = new System.Drawing.Point(425, 198);
             this.cmbKarkardMaliatNobatKari2.Name = "cmbKarkardMaliatNobatKari2";
@@ -364,7 +364,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatNobatKari1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatNobatKari1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatNobatKari1.HistoryString = null;
-            this.cmbKarkardMaliatNobatKari1.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbKarkardMaliatNobatKari1.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatNobatKari1.LabelText = "نوبت کاری 1 :";
             this.cmbKarkardMaliatNobatKari1.Location = new System.Drawing.Point(425, 166);
             this.cmbKarkardMaliatNobatKari1.Name = "cmbKarkardMaliatNobatKari1";
@@ -387,7 +387,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatMamoriat5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatMamoriat5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatMamoriat5.HistoryString = null;
-            this.cmbKarkardMaliatMamoriat5.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbKarkardMaliatMamoriat5.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatMamoriat5.LabelText = "ماموریت 5 :";
             this.cmbKarkardMaliatMamoriat5.Location = new System.Drawing.Point(425, 134);
             this.cmbKarkardMaliatMamoriat5.Name = "cmbKarkardMaliatMamoriat5";
@@ -410,7 +410,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatMamoriat4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatMamoriat4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatMamoriat4.HistoryString = null;
-            this.cmbKarkardMaliatMamoriat4.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbKarkardMaliatMamoriat4.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatMamoriat4.LabelText = "ماموریت 4 :";
             this.cmbKarkardMaliatMamoriat4.Location = new System.Drawing.Point(425, 102);
             this.cmbKarkardMaliatMamoriat4.Name = "cmbKarkardMaliatMamoriat4";
@@ -433,7 +433,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatMamoriat3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatMamoriat3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatMamoriat3.HistoryString = null;
-            this.cmbKarkardMaliatMamoriat3.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbKarkardMaliatMamoriat3.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatMamoriat3.LabelText = "ماموریت 3 :";
             this.cmbKarkardMaliatMamoriat3.Location = new System.Drawing.Point(425, 70);
             this.cmbKarkardMaliatMamoriat3.Name = "cmbKarkardMaliatMamoriat3";
@@ -456,7 +456,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatMamoriat2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatMamoriat2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatMamoriat2.HistoryString = null;
-            this.cmbKarkardMaliatMamoriat2.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbKarkardMaliatMamoriat2.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatMamoriat2.LabelText = "ماموریت 2 :";
             this.cmbKarkardMaliatMamoriat2.Location = new System.Drawing.Point(425, 38);
             this.cmbKarkardMaliatMamoriat2.Name = "cmbKarkardMaliatMamoriat2";
@@ -479,7 +479,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatMamoriat1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatMamoriat1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatMamoriat1.HistoryString = null;
-            this.cmbKarkardMaliatMamoriat1.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbKarkardMaliatMamoriat1.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatMamoriat1.LabelText = "ماموریت :";
             this.cmbKarkardMaliatMamoriat1.Location = new System.Drawing.Point(425, 6);
             this.cmbKarkardMaliatMamoriat1.Name = "cmbKarkardMaliatMamoriat1";
@@ -502,7 +502,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatShabKari.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatShabKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatShabKari.HistoryString = null;
-            this.cmbKarkardMaliatShabKari.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbKarkardMaliatShabKari.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatShabKari.LabelText = "شب کاری :";
             this.cmbKarkardMaliatShabKari.Location = new System.Drawing.Point(681, 230);
             this.cmbKarkardMaliatShabKari.Name = "cmbKarkardMaliatShabKari";
@@ -525,7 +525,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatTatilKari.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatTatilKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatTatilKari.HistoryString = null;
-            this.cmbKarkardMaliatTatilKari.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbKarkardMaliatTatilKari.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatTatilKari.LabelText = "تعطیل کاری :";
             this.cmbKarkardMaliatTatilKari.Location = new System.Drawing.Point(681, 198);
             this.cmbKarkardMaliatTatilKari.Name = "cmbKarkardMaliatTatilKari";
@@ -548,7 +548,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatGomeKari.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatGomeKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatGomeKari.HistoryString = null;
-            this.cmbKarkardMaliatGomeKari.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbKarkardMaliatGomeKari.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatGomeKari.LabelText = "جمعه کاری :";
             this.cmbKarkardMaliatGomeKari.Location = new System.Drawing.Point(681, 166);
             this.cmbKarkardMaliatGomeKari.Name = "cmbKarkardMaliatGomeKari";
@@ -571,7 +571,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatEzafeKari5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatEzafeKari5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatEzafeKari5.HistoryString = null;
-            this.cmbKarkardMaliatEzafeKari5.HistoryType = CL.General.HistoyType.Normal;
+            this.cmbKarkardMaliatEzafeKari5.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatEzafeKari5.LabelText = "اضافه کاری 5 :";
             this.cmbKarkardMaliatEzafeKari5.Location = new System.Drawing.Point(681, 134);
         }

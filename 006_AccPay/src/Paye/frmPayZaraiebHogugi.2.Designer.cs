@@ -412,7 +412,7 @@ namespace Acc.Pay.Paye
             this.txtCodeGharadadType.Control1ShowHide = null;
             this.txtCodeGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeGharadadType.HistoryString = null;
-            this.txtCodeGharadadType.HistoryType = CL.General.HistoyType.StaticData;
+            this.txtCodeGharadadType.HistoryType = CL.General.HistoyType.None;
             this.txtCodeGharadadType.InsertVirgol = false;
             this.txtCodeGharadadType.LabelText = "کد قرارداد :";
             this.txtCodeGharadadType.Location = new System.Drawing.Point(669, 12);
@@ -446,7 +446,7 @@ namespace Acc.Pay.Paye
             this.txtNameGharadadType.Control1ShowHide = null;
             this.txtNameGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameGharadadType.HistoryString = null;
-            this.txtNameGharadadType.HistoryType = CL.General.HistoyType.StaticData;
+            this.txtNameGharadadType.HistoryType = CL.General.HistoyType.None;
             this.txtNameGharadadType.InsertVirgol = false;
             this.txtNameGharadadType.LabelText = "نام قرارداد :";
             this.txtNameGharadadType.Location = new System.Drawing.Point(231, 12);
@@ -554,7 +554,7 @@ namespace Acc.Pay.Paye
             this.cmbRuzaneDarMahKasrKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbRuzaneDarMahKasrKari.ForeColor = System.Drawing.Color.Blue;
             this.cmbRuzaneDarMahKasrKari.HistoryString = null;
-            this.cmbRuzaneDarMahKasrKari.HistoryType = CL.General.HistoyType.StaticData;
+            this.cmbRuzaneDarMahKasrKari.HistoryType = CL.General.HistoyType.None;
             this.cmbRuzaneDarMahKasrKari.LabelText = "روز در ماه کسر کاری :";
             this.cmbRuzaneDarMahKasrKari.Location = new System.Drawing.Point(10, 50);
             this.cmbRuzaneDarMahKasrKari.Name = "cmbRuzaneDarMahKasrKari";
@@ -579,7 +579,7 @@ namespace Acc.Pay.Paye
             this.cmbRuzaneDarMahEzafeKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbRuzaneDarMahEzafeKari.ForeColor = System.Drawing.Color.Red;
             this.cmbRuzaneDarMahEzafeKari.HistoryString = null;
-            this.cmbRuzaneDarMahEzafeKari.HistoryType = CL.General.HistoyType.StaticData;
+            this.cmbRuzaneDarMahEzafeKari.HistoryType = CL.General.HistoyType.None;
             this.cmbRuzaneDarMahEzafeKari.LabelText = "روز در ماه اضافه کاری :";
             this.cmbRuzaneDarMahEzafeKari.Location = new System.Drawing.Point(10, 13);
             this.cmbRuzaneDarMahEzafeKari.Name = "cmbRuzaneDarMahEzafeKari";
@@ -604,7 +604,7 @@ namespace Acc.Pay.Paye
             this.txtSaatDarMahEzafeKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSaatDarMahEzafeKari.ForeColor = System.Drawing.Color.Red;
             this.txtSaatDarMahEzafeKari.HistoryString = null;
-            this.txtSaatDarMahEzafeKari.HistoryType = CL.General.HistoyType.StaticData;
+            this.txtSaatDarMahEzafeKari.HistoryType = CL.General.HistoyType.None;
             this.txtSaatDarMahEzafeKari.InsertVirgol = true;
             this.txtSaatDarMahEzafeKari.LabelText = "ساعت در ماه اضافه کاری :";
             this.txtSaatDarMahEzafeKari.Location = new System.Drawing.Point(341, 13);

@@ -19,7 +19,7 @@ namespace Acc.Pay.Paye
             this.ckRoundEzafeKariSaati.Checked = false;
             this.ckRoundEzafeKariSaati.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckRoundEzafeKariSaati.HistoryString = null;
-            this.ckRoundEzafeKariSaati.HistoryType = CL.General.HistoyType.Null;
+            this.ckRoundEzafeKariSaati.HistoryType = CL.General.HistoyType.None;
             this.ckRoundEzafeKariSaati.IsLoadNaming = true;
             this.ckRoundEzafeKariSaati.LabelText = "روند دستمزد ساعتی پایه ";
             this.ckRoundEzafeKariSaati.Location = new System.Drawing.Point(0x155, 0x67);
@@ -37,7 +37,7 @@ namespace Acc.Pay.Paye
             this.txtSaatDarMahKasrKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSaatDarMahKasrKari.ForeColor = Color.Blue;
             this.txtSaatDarMahKasrKari.HistoryString = null;
-            this.txtSaatDarMahKasrKari.HistoryType = CL.General.HistoyType.Null;
+            this.txtSaatDarMahKasrKari.HistoryType = CL.General.HistoyType.None;
             this.txtSaatDarMahKasrKari.InsertVirgol = true;
             this.txtSaatDarMahKasrKari.LabelText = "ساعت در ماه کسر کاری :";
             this.txtSaatDarMahKasrKari.Location = new System.Drawing.Point(0x155, 50);
@@ -181,7 +181,7 @@ namespace Acc.Pay.Paye
             this.txtCodeMarkaz3_1.Control1ShowHide = null;
             this.txtCodeMarkaz3_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMarkaz3_1.HistoryString = null;
-            this.txtCodeMarkaz3_1.HistoryType = CL.General.HistoyType.HesabMarkazHazene31;
+            this.txtCodeMarkaz3_1.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtCodeMarkaz3_1.InsertVirgol = false;
             this.txtCodeMarkaz3_1.LabelText = "کد مرکز هزینه 3 :";
             this.txtCodeMarkaz3_1.Location = new System.Drawing.Point(0x12e, 0x62);
@@ -208,7 +208,7 @@ namespace Acc.Pay.Paye
             this.txtCodeMarkaz2_1.Control1ShowHide = null;
             this.txtCodeMarkaz2_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMarkaz2_1.HistoryString = null;
-            this.txtCodeMarkaz2_1.HistoryType = CL.General.HistoyType.HesabMarkazHazene21;
+            this.txtCodeMarkaz2_1.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtCodeMarkaz2_1.InsertVirgol = false;
             this.txtCodeMarkaz2_1.LabelText = "کد مرکز هزینه 2 :";
             this.txtCodeMarkaz2_1.Location = new System.Drawing.Point(0x12e, 0x44);
@@ -235,7 +235,7 @@ namespace Acc.Pay.Paye
             this.txtCodeMarkaz1_1.Control1ShowHide = null;
             this.txtCodeMarkaz1_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMarkaz1_1.HistoryString = null;
-            this.txtCodeMarkaz1_1.HistoryType = CL.General.HistoyType.HesabMarkazHazene1;
+            this.txtCodeMarkaz1_1.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtCodeMarkaz1_1.InsertVirgol = false;
             this.txtCodeMarkaz1_1.LabelText = "کد مرکز هزینه 1 :";
             this.txtCodeMarkaz1_1.Location = new System.Drawing.Point(0x12e, 0x26);
@@ -262,7 +262,7 @@ namespace Acc.Pay.Paye
             this.txtCodeHesab1.Control1ShowHide = null;
             this.txtCodeHesab1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeHesab1.HistoryString = null;
-            this.txtCodeHesab1.HistoryType = CL.General.HistoyType.HesabHogugi;
+            this.txtCodeHesab1.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesab1.InsertVirgol = false;
             this.txtCodeHesab1.LabelText = "کد حسابداری :";
             this.txtCodeHesab1.Location = new System.Drawing.Point(0x12e, 8);
@@ -400,7 +400,7 @@ namespace Acc.Pay.Paye
             this.txtCodeMarkaz3_2.Control1ShowHide = null;
             this.txtCodeMarkaz3_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMarkaz3_2.HistoryString = null;
-            this.txtCodeMarkaz3_2.HistoryType = CL.General.HistoyType.HesabMarkazHazene31;
+            this.txtCodeMarkaz3_2.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtCodeMarkaz3_2.InsertVirgol = false;
             this.txtCodeMarkaz3_2.LabelText = "کد مرکز هزینه 3 :";
             this.txtCodeMarkaz3_2.Location = new System.Drawing.Point(0x12e, 0x62);
@@ -427,7 +427,7 @@ namespace Acc.Pay.Paye
             this.txtCodeMarkaz2_2.Control1ShowHide = null;
             this.txtCodeMarkaz2_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMarkaz2_2.HistoryString = null;
-            this.txtCodeMarkaz2_2.HistoryType = CL.General.HistoyType.HesabMarkazHazene21;
+            this.txtCodeMarkaz2_2.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtCodeMarkaz2_2.InsertVirgol = false;
             this.txtCodeMarkaz2_2.LabelText = "کد مرکز هزینه 2 :";
             this.txtCodeMarkaz2_2.Location = new System.Drawing.Point(0x12e, 0x44);
@@ -454,7 +454,7 @@ namespace Acc.Pay.Paye
             this.txtCodeMarkaz1_2.Control1ShowHide = null;
             this.txtCodeMarkaz1_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMarkaz1_2.HistoryString = null;
-            this.txtCodeMarkaz1_2.HistoryType = CL.General.HistoyType.HesabMarkazHazene1;
+            this.txtCodeMarkaz1_2.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtCodeMarkaz1_2.InsertVirgol = false;
             this.txtCodeMarkaz1_2.LabelText = "کد مرکز هزینه 1 :";
             this.txtCodeMarkaz1_2.Location = new System.Drawing.Point(0x12e, 0x26);
@@ -481,7 +481,7 @@ namespace Acc.Pay.Paye
             this.txtCodeHesab2.Control1ShowHide = null;
             this.txtCodeHesab2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeHesab2.HistoryString = null;
-            this.txtCodeHesab2.HistoryType = CL.General.HistoyType.HesabHogugi;
+            this.txtCodeHesab2.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesab2.InsertVirgol = false;
             this.txtCodeHesab2.LabelText = "کد حسابداری :";
             this.txtCodeHesab2.Location = new System.Drawing.Point(0x12e, 8);
@@ -508,7 +508,7 @@ namespace Acc.Pay.Paye
             this.txtRoundHogug.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtRoundHogug.ForeColor = Color.DarkGreen;
             this.txtRoundHogug.HistoryString = null;
-            this.txtRoundHogug.HistoryType = CL.General.HistoyType.Null;
+            this.txtRoundHogug.HistoryType = CL.General.HistoyType.None;
             this.txtRoundHogug.InsertVirgol = true;
             this.txtRoundHogug.LabelText = "تعداد رقم روند حقوق :";
             this.txtRoundHogug.Location = new System.Drawing.Point(0x265, 10);
@@ -559,7 +559,7 @@ namespace Acc.Pay.Paye
             this.txtZaribMamoriat5.Control1ShowHide = null;
             this.txtZaribMamoriat5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribMamoriat5.HistoryString = null;
-            this.txtZaribMamoriat5.HistoryType = CL.General.HistoyType.Null;
+            this.txtZaribMamoriat5.HistoryType = CL.General.HistoyType.None;
             this.txtZaribMamoriat5.InsertVirgol = true;
             this.txtZaribMamoriat5.LabelText = "ماموریت روزانه 5 :";
             this.txtZaribMamoriat5.Location = new System.Drawing.Point(0x18c, 0x86);
@@ -582,7 +582,7 @@ namespace Acc.Pay.Paye
             this.txtZaribMamoriat4.Control1ShowHide = null;
             this.txtZaribMamoriat4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribMamoriat4.HistoryString = null;
-            this.txtZaribMamoriat4.HistoryType = CL.General.HistoyType.Null;
+            this.txtZaribMamoriat4.HistoryType = CL.General.HistoyType.None;
             this.txtZaribMamoriat4.InsertVirgol = true;
             this.txtZaribMamoriat4.LabelText = "ماموریت روزانه 4 :";
             this.txtZaribMamoriat4.Location = new System.Drawing.Point(0x18c, 0x66);

@@ -19,7 +19,7 @@ namespace Acc.Pay.Paye
             this.txtZaribMamoriat3.Control1ShowHide = null;
             this.txtZaribMamoriat3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribMamoriat3.HistoryString = null;
-            this.txtZaribMamoriat3.HistoryType = CL.General.HistoyType.NoHistoy;
+            this.txtZaribMamoriat3.HistoryType = CL.General.HistoyType.None;
             this.txtZaribMamoriat3.InsertVirgol = true;
             this.txtZaribMamoriat3.LabelText = "ماموریت روزانه 3 :";
             this.txtZaribMamoriat3.Location = new System.Drawing.Point(396, 70);
@@ -49,7 +49,7 @@ namespace Acc.Pay.Paye
             this.txtZaribMamoriat2.Control1ShowHide = null;
             this.txtZaribMamoriat2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribMamoriat2.HistoryString = null;
-            this.txtZaribMamoriat2.HistoryType = CL.General.HistoyType.NoHistoy;
+            this.txtZaribMamoriat2.HistoryType = CL.General.HistoyType.None;
             this.txtZaribMamoriat2.InsertVirgol = true;
             this.txtZaribMamoriat2.LabelText = "ماموریت روزانه 2 :";
             this.txtZaribMamoriat2.Location = new System.Drawing.Point(396, 38);
@@ -79,7 +79,7 @@ namespace Acc.Pay.Paye
             this.txtZaribMamoriat1.Control1ShowHide = null;
             this.txtZaribMamoriat1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribMamoriat1.HistoryString = null;
-            this.txtZaribMamoriat1.HistoryType = CL.General.HistoyType.NoHistoy;
+            this.txtZaribMamoriat1.HistoryType = CL.General.HistoyType.None;
             this.txtZaribMamoriat1.InsertVirgol = true;
             this.txtZaribMamoriat1.LabelText = "ماموریت روزانه 1 :";
             this.txtZaribMamoriat1.Location = new System.Drawing.Point(396, 6);
@@ -109,7 +109,7 @@ namespace Acc.Pay.Paye
             this.txtZaribKasrKar.Control1ShowHide = null;
             this.txtZaribKasrKar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribKasrKar.HistoryString = null;
-            this.txtZaribKasrKar.HistoryType = CL.General.HistoyType.NoHistoy;
+            this.txtZaribKasrKar.HistoryType = CL.General.HistoyType.None;
             this.txtZaribKasrKar.InsertVirgol = true;
             this.txtZaribKasrKar.LabelText = "کسر کار :";
             this.txtZaribKasrKar.Location = new System.Drawing.Point(396, 294);
@@ -139,7 +139,7 @@ namespace Acc.Pay.Paye
             this.txtZaribGeibat.Control1ShowHide = null;
             this.txtZaribGeibat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribGeibat.HistoryString = null;
-            this.txtZaribGeibat.HistoryType = CL.General.HistoyType.NoHistoy;
+            this.txtZaribGeibat.HistoryType = CL.General.HistoyType.None;
             this.txtZaribGeibat.InsertVirgol = true;
             this.txtZaribGeibat.LabelText = "غیبت :";
             this.txtZaribGeibat.Location = new System.Drawing.Point(396, 262);
@@ -169,7 +169,7 @@ namespace Acc.Pay.Paye
             this.txtZaribTagil.Control1ShowHide = null;
             this.txtZaribTagil.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribTagil.HistoryString = null;
-            this.txtZaribTagil.HistoryType = CL.General.HistoyType.NoHistoy;
+            this.txtZaribTagil.HistoryType = CL.General.HistoyType.None;
             this.txtZaribTagil.InsertVirgol = true;
             this.txtZaribTagil.LabelText = "تعجیل :";
             this.txtZaribTagil.Location = new System.Drawing.Point(620, 294);
@@ -199,7 +199,7 @@ namespace Acc.Pay.Paye
             this.txtZaribTakhir.Control1ShowHide = null;
             this.txtZaribTakhir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribTakhir.HistoryString = null;
-            this.txtZaribTakhir.HistoryType = CL.General.HistoyType.NoHistoy;
+            this.txtZaribTakhir.HistoryType = CL.General.HistoyType.None;
             this.txtZaribTakhir.InsertVirgol = true;
             this.txtZaribTakhir.LabelText = "تاخیر :";
             this.txtZaribTakhir.Location = new System.Drawing.Point(620, 262);
@@ -229,7 +229,7 @@ namespace Acc.Pay.Paye
             this.txtZaribNobatKari3.Control1ShowHide = null;
             this.txtZaribNobatKari3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribNobatKari3.HistoryString = null;
-            this.txtZaribNobatKari3.HistoryType = CL.General.HistoyType.NoHistoy;
+            this.txtZaribNobatKari3.HistoryType = CL.General.HistoyType.None;
             this.txtZaribNobatKari3.InsertVirgol = true;
             this.txtZaribNobatKari3.LabelText = "نوبت کاری 3 :";
             this.txtZaribNobatKari3.Location = new System.Drawing.Point(396, 230);
@@ -259,7 +259,7 @@ namespace Acc.Pay.Paye
             this.txtZaribNobatKari2.Control1ShowHide = null;
             this.txtZaribNobatKari2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribNobatKari2.HistoryString = null;
-            this.txtZaribNobatKari2.HistoryType = CL.General.HistoyType.NoHistoy;
+            this.txtZaribNobatKari2.HistoryType = CL.General.HistoyType.None;
             this.txtZaribNobatKari2.InsertVirgol = true;
             this.txtZaribNobatKari2.LabelText = "نوبت کاری 2 :";
             this.txtZaribNobatKari2.Location = new System.Drawing.Point(396, 198);
@@ -289,7 +289,7 @@ namespace Acc.Pay.Paye
             this.txtZaribNobatKari1.Control1ShowHide = null;
             this.txtZaribNobatKari1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribNobatKari1.HistoryString = null;
-            this.txtZaribNobatKari1.HistoryType = CL.General.HistoyType.NoHistoy;
+            this.txtZaribNobatKari1.HistoryType = CL.General.HistoyType.None;
             this.txtZaribNobatKari1.InsertVirgol = true;
             this.txtZaribNobatKari1.LabelText = "نوبت کاری 1 :";
             this.txtZaribNobatKari1.Location = new System.Drawing.Point(396, 166);
@@ -319,7 +319,7 @@ namespace Acc.Pay.Paye
             this.txtZaribShabKari.Control1ShowHide = null;
             this.txtZaribShabKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribShabKari.HistoryString = null;
-            this.txtZaribShabKari.HistoryType = CL.General.HistoyType.NoHistoy;
+            this.txtZaribShabKari.HistoryType = CL.General.HistoyType.None;
             this.txtZaribShabKari.InsertVirgol = true;
             this.txtZaribShabKari.LabelText = "شب کاری :";
             this.txtZaribShabKari.Location = new System.Drawing.Point(620, 230);
@@ -349,7 +349,7 @@ namespace Acc.Pay.Paye
             this.txtZaribTatilKari.Control1ShowHide = null;
             this.txtZaribTatilKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribTatilKari.HistoryString = null;
-            this.txtZaribTatilKari.HistoryType = CL.General.HistoyType.NoHistoy;
+            this.txtZaribTatilKari.HistoryType = CL.General.HistoyType.None;
             this.txtZaribTatilKari.InsertVirgol = true;
             this.txtZaribTatilKari.LabelText = "تعطیل کاری :";
             this.txtZaribTatilKari.Location = new System.Drawing.Point(620, 198);
@@ -379,7 +379,7 @@ namespace Acc.Pay.Paye
             this.txtZaribGomeKari.Control1ShowHide = null;
             this.txtZaribGomeKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribGomeKari.HistoryString = null;
-            this.txtZaribGomeKari.HistoryType = CL.General.HistoyType.NoHistoy;
+            this.txtZaribGomeKari.HistoryType = CL.General.HistoyType.None;
             this.txtZaribGomeKari.InsertVirgol = true;
             this.txtZaribGomeKari.LabelText = "جمعه کاری :";
             this.txtZaribGomeKari.Location = new System.Drawing.Point(620, 166);
@@ -409,7 +409,7 @@ namespace Acc.Pay.Paye
             this.txtZaribEzafeKari5.Control1ShowHide = null;
             this.txtZaribEzafeKari5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribEzafeKari5.HistoryString = null;
-            this.txtZaribEzafeKari5.HistoryType = CL.General.HistoyType.NoHistoy;
+            this.txtZaribEzafeKari5.HistoryType = CL.General.HistoyType.None;
             this.txtZaribEzafeKari5.InsertVirgol = true;
             this.txtZaribEzafeKari5.LabelText = "اضافه کاری 5 :";
             this.txtZaribEzafeKari5.Location = new System.Drawing.Point(620, 134);
@@ -439,7 +439,7 @@ namespace Acc.Pay.Paye
             this.txtZaribEzafeKari4.Control1ShowHide = null;
             this.txtZaribEzafeKari4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribEzafeKari4.HistoryString = null;
-            this.txtZaribEzafeKari4.HistoryType = CL.General.HistoyType.NoHistoy;
+            this.txtZaribEzafeKari4.HistoryType = CL.General.HistoyType.None;
             this.txtZaribEzafeKari4.InsertVirgol = true;
             this.txtZaribEzafeKari4.LabelText = "اضافه کاری 4 :";
             this.txtZaribEzafeKari4.Location = new System.Drawing.Point(620, 102);
@@ -469,7 +469,7 @@ namespace Acc.Pay.Paye
             this.txtZaribEzafeKari3.Control1ShowHide = null;
             this.txtZaribEzafeKari3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribEzafeKari3.HistoryString = null;
-            this.txtZaribEzafeKari3.HistoryType = CL.General.HistoyType.NoHistoy;
+            this.txtZaribEzafeKari3.HistoryType = CL.General.HistoyType.None;
             this.txtZaribEzafeKari3.InsertVirgol = true;
             this.txtZaribEzafeKari3.LabelText = "اضافه کاری 3 :";
             this.txtZaribEzafeKari3.Location = new System.Drawing.Point(620, 70);
@@ -499,7 +499,7 @@ namespace Acc.Pay.Paye
             this.txtZaribEzafeKari2.Control1ShowHide = null;
             this.txtZaribEzafeKari2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribEzafeKari2.HistoryString = null;
-            this.txtZaribEzafeKari2.HistoryType = CL.General.HistoyType.NoHistoy;
+            this.txtZaribEzafeKari2.HistoryType = CL.General.HistoyType.None;
             this.txtZaribEzafeKari2.InsertVirgol = true;
             this.txtZaribEzafeKari2.LabelText = "اضافه کاری 2 :";
             this.txtZaribEzafeKari2.Location = new System.Drawing.Point(620, 38);
@@ -529,7 +529,7 @@ namespace Acc.Pay.Paye
             this.txtZaribEzafeKari1.Control1ShowHide = null;
             this.txtZaribEzafeKari1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribEzafeKari1.HistoryString = null;
-            this.txtZaribEzafeKari1.HistoryType = CL.General.HistoyType.NoHistoy;
+            this.txtZaribEzafeKari1.HistoryType = CL.General.HistoyType.None;
             this.txtZaribEzafeKari1.InsertVirgol = true;
             this.txtZaribEzafeKari1.LabelText = "اضافه کاری 1 :";
             this.txtZaribEzafeKari1.Location = new System.Drawing.Point(620, 6);

@@ -21,7 +21,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif20SaatiKasr.Checked = false;
             this.ckPayeHokmRadif20SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif20SaatiKasr.HistoryString = null;
-            this.ckPayeHokmRadif20SaatiKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif20SaatiKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif20SaatiKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif20SaatiKasr.LabelText = "";
             this.ckPayeHokmRadif20SaatiKasr.Location = new System.Drawing.Point(78, 289);
@@ -39,7 +39,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif20RuzaneKasr.Checked = false;
             this.ckPayeHokmRadif20RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif20RuzaneKasr.HistoryString = null;
-            this.ckPayeHokmRadif20RuzaneKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif20RuzaneKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif20RuzaneKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif20RuzaneKasr.LabelText = "";
             this.ckPayeHokmRadif20RuzaneKasr.Location = new System.Drawing.Point(115, 289);
@@ -57,7 +57,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif20RuzaneEzafe.Checked = false;
             this.ckPayeHokmRadif20RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif20RuzaneEzafe.HistoryString = null;
-            this.ckPayeHokmRadif20RuzaneEzafe.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif20RuzaneEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif20RuzaneEzafe.IsLoadNaming = false;
             this.ckPayeHokmRadif20RuzaneEzafe.LabelText = "";
             this.ckPayeHokmRadif20RuzaneEzafe.Location = new System.Drawing.Point(152, 289);
@@ -75,7 +75,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif20Sanavat.Checked = false;
             this.ckPayeHokmRadif20Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif20Sanavat.HistoryString = null;
-            this.ckPayeHokmRadif20Sanavat.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif20Sanavat.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif20Sanavat.IsLoadNaming = false;
             this.ckPayeHokmRadif20Sanavat.LabelText = "";
             this.ckPayeHokmRadif20Sanavat.Location = new System.Drawing.Point(189, 289);
@@ -93,7 +93,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif20Morkhasi.Checked = false;
             this.ckPayeHokmRadif20Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif20Morkhasi.HistoryString = null;
-            this.ckPayeHokmRadif20Morkhasi.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif20Morkhasi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif20Morkhasi.IsLoadNaming = false;
             this.ckPayeHokmRadif20Morkhasi.LabelText = "";
             this.ckPayeHokmRadif20Morkhasi.Location = new System.Drawing.Point(226, 289);
@@ -111,7 +111,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif20Eidi.Checked = false;
             this.ckPayeHokmRadif20Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif20Eidi.HistoryString = null;
-            this.ckPayeHokmRadif20Eidi.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif20Eidi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif20Eidi.IsLoadNaming = false;
             this.ckPayeHokmRadif20Eidi.LabelText = "";
             this.ckPayeHokmRadif20Eidi.Location = new System.Drawing.Point(263, 289);
@@ -129,7 +129,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif19SaatiKasr.Checked = false;
             this.ckPayeHokmRadif19SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif19SaatiKasr.HistoryString = null;
-            this.ckPayeHokmRadif19SaatiKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif19SaatiKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif19SaatiKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif19SaatiKasr.LabelText = "";
             this.ckPayeHokmRadif19SaatiKasr.Location = new System.Drawing.Point(78, 261);
@@ -147,7 +147,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif19RuzaneKasr.Checked = false;
             this.ckPayeHokmRadif19RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif19RuzaneKasr.HistoryString = null;
-            this.ckPayeHokmRadif19RuzaneKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif19RuzaneKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif19RuzaneKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif19RuzaneKasr.LabelText = "";
             this.ckPayeHokmRadif19RuzaneKasr.Location = new System.Drawing.Point(115, 261);
@@ -165,7 +165,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif19RuzaneEzafe.Checked = false;
             this.ckPayeHokmRadif19RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif19RuzaneEzafe.HistoryString = null;
-            this.ckPayeHokmRadif19RuzaneEzafe.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif19RuzaneEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif19RuzaneEzafe.IsLoadNaming = false;
             this.ckPayeHokmRadif19RuzaneEzafe.LabelText = "";
             this.ckPayeHokmRadif19RuzaneEzafe.Location = new System.Drawing.Point(152, 261);
@@ -183,7 +183,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif19Sanavat.Checked = false;
             this.ckPayeHokmRadif19Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif19Sanavat.HistoryString = null;
-            this.ckPayeHokmRadif19Sanavat.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif19Sanavat.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif19Sanavat.IsLoadNaming = false;
             this.ckPayeHokmRadif19Sanavat.LabelText = "";
             this.ckPayeHokmRadif19Sanavat.Location = new System.Drawing.Point(189, 261);
@@ -201,7 +201,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif19Morkhasi.Checked = false;
             this.ckPayeHokmRadif19Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif19Morkhasi.HistoryString = null;
-            this.ckPayeHokmRadif19Morkhasi.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif19Morkhasi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif19Morkhasi.IsLoadNaming = false;
             this.ckPayeHokmRadif19Morkhasi.LabelText = "";
             this.ckPayeHokmRadif19Morkhasi.Location = new System.Drawing.Point(226, 261);
@@ -219,7 +219,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif19Eidi.Checked = false;
             this.ckPayeHokmRadif19Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif19Eidi.HistoryString = null;
-            this.ckPayeHokmRadif19Eidi.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif19Eidi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif19Eidi.IsLoadNaming = false;
             this.ckPayeHokmRadif19Eidi.LabelText = "";
             this.ckPayeHokmRadif19Eidi.Location = new System.Drawing.Point(263, 261);
@@ -237,7 +237,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif18SaatiKasr.Checked = false;
             this.ckPayeHokmRadif18SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif18SaatiKasr.HistoryString = null;
-            this.ckPayeHokmRadif18SaatiKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif18SaatiKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif18SaatiKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif18SaatiKasr.LabelText = "";
             this.ckPayeHokmRadif18SaatiKasr.Location = new System.Drawing.Point(78, 233);
@@ -255,7 +255,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif18RuzaneKasr.Checked = false;
             this.ckPayeHokmRadif18RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif18RuzaneKasr.HistoryString = null;
-            this.ckPayeHokmRadif18RuzaneKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif18RuzaneKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif18RuzaneKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif18RuzaneKasr.LabelText = "";
             this.ckPayeHokmRadif18RuzaneKasr.Location = new System.Drawing.Point(115, 233);
@@ -273,7 +273,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif18RuzaneEzafe.Checked = false;
             this.ckPayeHokmRadif18RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif18RuzaneEzafe.HistoryString = null;
-            this.ckPayeHokmRadif18RuzaneEzafe.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif18RuzaneEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif18RuzaneEzafe.IsLoadNaming = false;
             this.ckPayeHokmRadif18RuzaneEzafe.LabelText = "";
             this.ckPayeHokmRadif18RuzaneEzafe.Location = new System.Drawing.Point(152, 233);
@@ -291,7 +291,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif18Sanavat.Checked = false;
             this.ckPayeHokmRadif18Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif18Sanavat.HistoryString = null;
-            this.ckPayeHokmRadif18Sanavat.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif18Sanavat.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif18Sanavat.IsLoadNaming = false;
             this.ckPayeHokmRadif18Sanavat.LabelText = "";
             this.ckPayeHokmRadif18Sanavat.Location = new System.Drawing.Point(189, 233);
@@ -309,7 +309,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif18Morkhasi.Checked = false;
             this.ckPayeHokmRadif18Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif18Morkhasi.HistoryString = null;
-            this.ckPayeHokmRadif18Morkhasi.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif18Morkhasi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif18Morkhasi.IsLoadNaming = false;
             this.ckPayeHokmRadif18Morkhasi.LabelText = "";
             this.ckPayeHokmRadif18Morkhasi.Location = new System.Drawing.Point(226, 233);
@@ -327,7 +327,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif18Eidi.Checked = false;
             this.ckPayeHokmRadif18Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif18Eidi.HistoryString = null;
-            this.ckPayeHokmRadif18Eidi.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif18Eidi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif18Eidi.IsLoadNaming = false;
             this.ckPayeHokmRadif18Eidi.LabelText = "";
             this.ckPayeHokmRadif18Eidi.Location = new System.Drawing.Point(263, 233);
@@ -345,7 +345,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif17SaatiKasr.Checked = false;
             this.ckPayeHokmRadif17SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif17SaatiKasr.HistoryString = null;
-            this.ckPayeHokmRadif17SaatiKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif17SaatiKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif17SaatiKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif17SaatiKasr.LabelText = "";
             this.ckPayeHokmRadif17SaatiKasr.Location = new System.Drawing.Point(78, 205);
@@ -363,7 +363,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif17RuzaneKasr.Checked = false;
             this.ckPayeHokmRadif17RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif17RuzaneKasr.HistoryString = null;
-            this.ckPayeHokmRadif17RuzaneKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif17RuzaneKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif17RuzaneKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif17RuzaneKasr.LabelText = "";
             this.ckPayeHokmRadif17RuzaneKasr.Location = new System.Drawing.Point(115, 205);
@@ -381,7 +381,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif17RuzaneEzafe.Checked = false;
             this.ckPayeHokmRadif17RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif17RuzaneEzafe.HistoryString = null;
-            this.ckPayeHokmRadif17RuzaneEzafe.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif17RuzaneEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif17RuzaneEzafe.IsLoadNaming = false;
             this.ckPayeHokmRadif17RuzaneEzafe.LabelText = "";
             this.ckPayeHokmRadif17RuzaneEzafe.Location = new System.Drawing.Point(152, 205);
@@ -399,7 +399,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif17Sanavat.Checked = false;
             this.ckPayeHokmRadif17Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif17Sanavat.HistoryString = null;
-            this.ckPayeHokmRadif17Sanavat.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif17Sanavat.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif17Sanavat.IsLoadNaming = false;
             this.ckPayeHokmRadif17Sanavat.LabelText = "";
             this.ckPayeHokmRadif17Sanavat.Location = new System.Drawing.Point(189, 205);
@@ -417,7 +417,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif17Morkhasi.Checked = false;
             this.ckPayeHokmRadif17Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif17Morkhasi.HistoryString = null;
-            this.ckPayeHokmRadif17Morkhasi.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif17Morkhasi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif17Morkhasi.IsLoadNaming = false;
             this.ckPayeHokmRadif17Morkhasi.LabelText = "";
             this.ckPayeHokmRadif17Morkhasi.Location = new System.Drawing.Point(226, 205);
@@ -435,7 +435,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif17Eidi.Checked = false;
             this.ckPayeHokmRadif17Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif17Eidi.HistoryString = null;
-            this.ckPayeHokmRadif17Eidi.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif17Eidi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif17Eidi.IsLoadNaming = false;
             this.ckPayeHokmRadif17Eidi.LabelText = "";
             this.ckPayeHokmRadif17Eidi.Location = new System.Drawing.Point(263, 205);
@@ -453,7 +453,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif16SaatiKasr.Checked = false;
             this.ckPayeHokmRadif16SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif16SaatiKasr.HistoryString = null;
-            this.ckPayeHokmRadif16SaatiKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif16SaatiKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif16SaatiKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif16SaatiKasr.LabelText = "";
             this.ckPayeHokmRadif16SaatiKasr.Location = new System.Drawing.Point(78, 177);
@@ -471,7 +471,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif16RuzaneKasr.Checked = false;
             this.ckPayeHokmRadif16RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif16RuzaneKasr.HistoryString = null;
-            this.ckPayeHokmRadif16RuzaneKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif16RuzaneKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif16RuzaneKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif16RuzaneKasr.LabelText = "";
             this.ckPayeHokmRadif16RuzaneKasr.Location = new System.Drawing.Point(115, 177);
@@ -489,7 +489,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif16RuzaneEzafe.Checked = false;
             this.ckPayeHokmRadif16RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif16RuzaneEzafe.HistoryString = null;
-            this.ckPayeHokmRadif16RuzaneEzafe.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif16RuzaneEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif16RuzaneEzafe.IsLoadNaming = false;
             this.ckPayeHokmRadif16RuzaneEzafe.LabelText = "";
             this.ckPayeHokmRadif16RuzaneEzafe.Location = new System.Drawing.Point(152, 177);
@@ -507,7 +507,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif16Sanavat.Checked = false;
             this.ckPayeHokmRadif16Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif16Sanavat.HistoryString = null;
-            this.ckPayeHokmRadif16Sanavat.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif16Sanavat.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif16Sanavat.IsLoadNaming = false;
             this.ckPayeHokmRadif16Sanavat.LabelText = "";
             this.ckPayeHokmRadif16Sanavat.Location = new System.Drawing.Point(189, 177);
@@ -525,7 +525,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif16Morkhasi.Checked = false;
             this.ckPayeHokmRadif16Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif16Morkhasi.HistoryString = null;
-            this.ckPayeHokmRadif16Morkhasi.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif16Morkhasi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif16Morkhasi.IsLoadNaming = false;
             this.ckPayeHokmRadif16Morkhasi.LabelText = "";
             this.ckPayeHokmRadif16Morkhasi.Location = new System.Drawing.Point(226, 177);
@@ -543,7 +543,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif16Eidi.Checked = false;
             this.ckPayeHokmRadif16Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif16Eidi.HistoryString = null;
-            this.ckPayeHokmRadif16Eidi.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif16Eidi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif16Eidi.IsLoadNaming = false;
             this.ckPayeHokmRadif16Eidi.LabelText = "";
             this.ckPayeHokmRadif16Eidi.Location = new System.Drawing.Point(263, 177);
@@ -561,7 +561,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif15SaatiKasr.Checked = false;
             this.ckPayeHokmRadif15SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif15SaatiKasr.HistoryString = null;
-            this.ckPayeHokmRadif15SaatiKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif15SaatiKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif15SaatiKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif15SaatiKasr.LabelText = "";
             this.ckPayeHokmRadif15SaatiKasr.Location = new System.Drawing.Point(78, 149);
@@ -579,7 +579,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif15RuzaneKasr.Checked = false;
             this.ckPayeHokmRadif15RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif15RuzaneKasr.HistoryString = null;
-            this.ckPayeHokmRadif15RuzaneKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif15RuzaneKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif15RuzaneKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif15RuzaneKasr.LabelText = "";
             this.ckPayeHokmRadif15RuzaneKasr.Location = new System.Drawing.Point(115, 149);
@@ -597,7 +597,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif15RuzaneEzafe.Checked = false;
             this.ckPayeHokmRadif15RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif15RuzaneEzafe.HistoryString = null;
-            this.ckPayeHokmRadif15RuzaneEzafe.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif15RuzaneEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif15RuzaneEzafe.IsLoadNaming = false;
             this.ckPayeHokmRadif15RuzaneEzafe.LabelText = "";
             this.ckPayeHokmRadif15RuzaneEzafe.Location = new System.Drawing.Point(152, 149);
@@ -615,7 +615,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif15Sanavat.Checked = false;
             this.ckPayeHokmRadif15Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif15Sanavat.HistoryString = null;
-            this.ckPayeHokmRadif15Sanavat.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif15Sanavat.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif15Sanavat.IsLoadNaming = false;
             this.ckPayeHokmRadif15Sanavat.LabelText = "";
             this.ckPayeHokmRadif15Sanavat.Location = new System.Drawing.Point(189, 149);
@@ -633,7 +633,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif15Morkhasi.Checked = false;
             this.ckPayeHokmRadif15Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif15Morkhasi.HistoryString = null;
-            this.ckPayeHokmRadif15Morkhasi.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif15Morkhasi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif15Morkhasi.IsLoadNaming = false;
             this.ckPayeHokmRadif15Morkhasi.LabelText = "";
             this.ckPayeHokmRadif15Morkhasi.Location = new System.Drawing.Point(226, 149);
@@ -651,7 +651,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif15Eidi.Checked = false;
             this.ckPayeHokmRadif15Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif15Eidi.HistoryString = null;
-            this.ckPayeHokmRadif15Eidi.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif15Eidi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif15Eidi.IsLoadNaming = false;
             this.ckPayeHokmRadif15Eidi.LabelText = "";
             this.ckPayeHokmRadif15Eidi.Location = new System.Drawing.Point(263, 149);
@@ -669,7 +669,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif14SaatiKasr.Checked = false;
             this.ckPayeHokmRadif14SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif14SaatiKasr.HistoryString = null;
-            this.ckPayeHokmRadif14SaatiKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif14SaatiKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif14SaatiKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif14SaatiKasr.LabelText = "";
             this.ckPayeHokmRadif14SaatiKasr.Location = new System.Drawing.Point(78, 121);
@@ -687,7 +687,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif14RuzaneKasr.Checked = false;
             this.ckPayeHokmRadif14RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif14RuzaneKasr.HistoryString = null;
-            this.ckPayeHokmRadif14RuzaneKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif14RuzaneKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif14RuzaneKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif14RuzaneKasr.LabelText = "";
             this.ckPayeHokmRadif14RuzaneKasr.Location = new System.Drawing.Point(115, 121);
@@ -705,7 +705,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif14RuzaneEzafe.Checked = false;
             this.ckPayeHokmRadif14RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif14RuzaneEzafe.HistoryString = null;
-            this.ckPayeHokmRadif14RuzaneEzafe.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif14RuzaneEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif14RuzaneEzafe.IsLoadNaming = false;
             this.ckPayeHokmRadif14RuzaneEzafe.LabelText = "";
             this.ckPayeHokmRadif14RuzaneEzafe.Location = new System.Drawing.Point(152, 121);
@@ -723,7 +723,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif14Sanavat.Checked = false;
             this.ckPayeHokmRadif14Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif14Sanavat.HistoryString = null;
-            this.ckPayeHokmRadif14Sanavat.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif14Sanavat.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif14Sanavat.IsLoadNaming = false;
             this.ckPayeHokmRadif14Sanavat.LabelText = "";
             this.ckPayeHokmRadif14Sanavat.Location = new System.Drawing.Point(189, 121);
@@ -741,7 +741,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif14Morkhasi.Checked = false;
             this.ckPayeHokmRadif14Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif14Morkhasi.HistoryString = null;
-            this.ckPayeHokmRadif14Morkhasi.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif14Morkhasi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif14Morkhasi.IsLoadNaming = false;
             this.ckPayeHokmRadif14Morkhasi.LabelText = "";
             this.ckPayeHokmRadif14Morkhasi.Location = new System.Drawing.Point(226, 121);
@@ -759,7 +759,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif14Eidi.Checked = false;
             this.ckPayeHokmRadif14Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif14Eidi.HistoryString = null;
-            this.ckPayeHokmRadif14Eidi.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif14Eidi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif14Eidi.IsLoadNaming = false;
             this.ckPayeHokmRadif14Eidi.LabelText = "";
             this.ckPayeHokmRadif14Eidi.Location = new System.Drawing.Point(263, 121);
@@ -777,7 +777,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif13SaatiKasr.Checked = false;
             this.ckPayeHokmRadif13SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif13SaatiKasr.HistoryString = null;
-            this.ckPayeHokmRadif13SaatiKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif13SaatiKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif13SaatiKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif13SaatiKasr.LabelText = "";
             this.ckPayeHokmRadif13SaatiKasr.Location = new System.Drawing.Point(78, 93);
@@ -795,7 +795,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif13RuzaneKasr.Checked = false;
             this.ckPayeHokmRadif13RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif13RuzaneKasr.HistoryString = null;
-            this.ckPayeHokmRadif13RuzaneKasr.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif13RuzaneKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif13RuzaneKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif13RuzaneKasr.LabelText = "";
             this.ckPayeHokmRadif13RuzaneKasr.Location = new System.Drawing.Point(115, 93);
@@ -813,7 +813,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif13RuzaneEzafe.Checked = false;
             this.ckPayeHokmRadif13RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckPayeHokmRadif13RuzaneEzafe.HistoryString = null;
-            this.ckPayeHokmRadif13RuzaneEzafe.HistoryType = CL.General.HistoyType.History_Date_UserName;
+            this.ckPayeHokmRadif13RuzaneEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif13RuzaneEzafe.IsLoadNaming = false;
             this.ckPayeHokmRadif13RuzaneEzafe.LabelText = "";
             this.ckPayeHokmRadif13RuzaneEzafe.Location = new System.Drawing.Point(152, 93);

@@ -7,7 +7,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif13Sanavat.Checked = false;
             this.ckPayeHokmRadif13Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif13Sanavat.HistoryString = null;
-            this.ckPayeHokmRadif13Sanavat.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif13Sanavat.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif13Sanavat.IsLoadNaming = false;
             this.ckPayeHokmRadif13Sanavat.LabelText = "";
             this.ckPayeHokmRadif13Sanavat.Location = new System.Drawing.Point(189, 93);
@@ -25,7 +25,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif13Morkhasi.Checked = false;
             this.ckPayeHokmRadif13Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif13Morkhasi.HistoryString = null;
-            this.ckPayeHokmRadif13Morkhasi.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif13Morkhasi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif13Morkhasi.IsLoadNaming = false;
             this.ckPayeHokmRadif13Morkhasi.LabelText = "";
             this.ckPayeHokmRadif13Morkhasi.Location = new System.Drawing.Point(226, 93);
@@ -43,7 +43,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif13Eidi.Checked = false;
             this.ckPayeHokmRadif13Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif13Eidi.HistoryString = null;
-            this.ckPayeHokmRadif13Eidi.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif13Eidi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif13Eidi.IsLoadNaming = false;
             this.ckPayeHokmRadif13Eidi.LabelText = "";
             this.ckPayeHokmRadif13Eidi.Location = new System.Drawing.Point(263, 93);
@@ -61,7 +61,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif12SaatiKasr.Checked = false;
             this.ckPayeHokmRadif12SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif12SaatiKasr.HistoryString = null;
-            this.ckPayeHokmRadif12SaatiKasr.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif12SaatiKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif12SaatiKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif12SaatiKasr.LabelText = "";
             this.ckPayeHokmRadif12SaatiKasr.Location = new System.Drawing.Point(78, 65);
@@ -79,7 +79,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif12RuzaneKasr.Checked = false;
             this.ckPayeHokmRadif12RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif12RuzaneKasr.HistoryString = null;
-            this.ckPayeHokmRadif12RuzaneKasr.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif12RuzaneKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif12RuzaneKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif12RuzaneKasr.LabelText = "";
             this.ckPayeHokmRadif12RuzaneKasr.Location = new System.Drawing.Point(115, 65);
@@ -97,7 +97,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif12RuzaneEzafe.Checked = false;
             this.ckPayeHokmRadif12RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif12RuzaneEzafe.HistoryString = null;
-            this.ckPayeHokmRadif12RuzaneEzafe.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif12RuzaneEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif12RuzaneEzafe.IsLoadNaming = false;
             this.ckPayeHokmRadif12RuzaneEzafe.LabelText = "";
             this.ckPayeHokmRadif12RuzaneEzafe.Location = new System.Drawing.Point(152, 65);
@@ -115,7 +115,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif12Sanavat.Checked = false;
             this.ckPayeHokmRadif12Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif12Sanavat.HistoryString = null;
-            this.ckPayeHokmRadif12Sanavat.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif12Sanavat.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif12Sanavat.IsLoadNaming = false;
             this.ckPayeHokmRadif12Sanavat.LabelText = "";
             this.ckPayeHokmRadif12Sanavat.Location = new System.Drawing.Point(189, 65);
@@ -133,7 +133,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif12Morkhasi.Checked = false;
             this.ckPayeHokmRadif12Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif12Morkhasi.HistoryString = null;
-            this.ckPayeHokmRadif12Morkhasi.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif12Morkhasi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif12Morkhasi.IsLoadNaming = false;
             this.ckPayeHokmRadif12Morkhasi.LabelText = "";
             this.ckPayeHokmRadif12Morkhasi.Location = new System.Drawing.Point(226, 65);
@@ -151,7 +151,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif12Eidi.Checked = false;
             this.ckPayeHokmRadif12Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif12Eidi.HistoryString = null;
-            this.ckPayeHokmRadif12Eidi.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif12Eidi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif12Eidi.IsLoadNaming = false;
             this.ckPayeHokmRadif12Eidi.LabelText = "";
             this.ckPayeHokmRadif12Eidi.Location = new System.Drawing.Point(263, 65);
@@ -169,7 +169,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif11SaatiKasr.Checked = false;
             this.ckPayeHokmRadif11SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif11SaatiKasr.HistoryString = null;
-            this.ckPayeHokmRadif11SaatiKasr.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif11SaatiKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif11SaatiKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif11SaatiKasr.LabelText = "";
             this.ckPayeHokmRadif11SaatiKasr.Location = new System.Drawing.Point(78, 37);
@@ -187,7 +187,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif11RuzaneKasr.Checked = false;
             this.ckPayeHokmRadif11RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif11RuzaneKasr.HistoryString = null;
-            this.ckPayeHokmRadif11RuzaneKasr.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif11RuzaneKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif11RuzaneKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif11RuzaneKasr.LabelText = "";
             this.ckPayeHokmRadif11RuzaneKasr.Location = new System.Drawing.Point(115, 37);
@@ -205,7 +205,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif11RuzaneEzafe.Checked = false;
             this.ckPayeHokmRadif11RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif11RuzaneEzafe.HistoryString = null;
-            this.ckPayeHokmRadif11RuzaneEzafe.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif11RuzaneEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif11RuzaneEzafe.IsLoadNaming = false;
             this.ckPayeHokmRadif11RuzaneEzafe.LabelText = "";
             this.ckPayeHokmRadif11RuzaneEzafe.Location = new System.Drawing.Point(152, 37);
@@ -223,7 +223,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif11Sanavat.Checked = false;
             this.ckPayeHokmRadif11Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif11Sanavat.HistoryString = null;
-            this.ckPayeHokmRadif11Sanavat.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif11Sanavat.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif11Sanavat.IsLoadNaming = false;
             this.ckPayeHokmRadif11Sanavat.LabelText = "";
             this.ckPayeHokmRadif11Sanavat.Location = new System.Drawing.Point(189, 37);
@@ -241,7 +241,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif11Morkhasi.Checked = false;
             this.ckPayeHokmRadif11Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif11Morkhasi.HistoryString = null;
-            this.ckPayeHokmRadif11Morkhasi.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif11Morkhasi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif11Morkhasi.IsLoadNaming = false;
             this.ckPayeHokmRadif11Morkhasi.LabelText = "";
             this.ckPayeHokmRadif11Morkhasi.Location = new System.Drawing.Point(226, 37);
@@ -259,7 +259,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif11Eidi.Checked = false;
             this.ckPayeHokmRadif11Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif11Eidi.HistoryString = null;
-            this.ckPayeHokmRadif11Eidi.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif11Eidi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif11Eidi.IsLoadNaming = false;
             this.ckPayeHokmRadif11Eidi.LabelText = "";
             this.ckPayeHokmRadif11Eidi.Location = new System.Drawing.Point(263, 37);
@@ -354,7 +354,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif20SaatiEzafe.Checked = false;
             this.ckPayeHokmRadif20SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif20SaatiEzafe.HistoryString = null;
-            this.ckPayeHokmRadif20SaatiEzafe.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif20SaatiEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif20SaatiEzafe.IsLoadNaming = true;
             this.ckPayeHokmRadif20SaatiEzafe.LabelText = "حکم حقوقی ردیف 20 :";
             this.ckPayeHokmRadif20SaatiEzafe.Location = new System.Drawing.Point(300, 289);
@@ -372,7 +372,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif19SaatiEzafe.Checked = false;
             this.ckPayeHokmRadif19SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif19SaatiEzafe.HistoryString = null;
-            this.ckPayeHokmRadif19SaatiEzafe.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif19SaatiEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif19SaatiEzafe.IsLoadNaming = true;
             this.ckPayeHokmRadif19SaatiEzafe.LabelText = "حکم حقوقی ردیف 19 :";
             this.ckPayeHokmRadif19SaatiEzafe.Location = new System.Drawing.Point(300, 261);
@@ -390,7 +390,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif18SaatiEzafe.Checked = false;
             this.ckPayeHokmRadif18SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif18SaatiEzafe.HistoryString = null;
-            this.ckPayeHokmRadif18SaatiEzafe.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif18SaatiEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif18SaatiEzafe.IsLoadNaming = true;
             this.ckPayeHokmRadif18SaatiEzafe.LabelText = "حکم حقوقی ردیف 18 :";
             this.ckPayeHokmRadif18SaatiEzafe.Location = new System.Drawing.Point(300, 233);
@@ -408,7 +408,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif17SaatiEzafe.Checked = false;
             this.ckPayeHokmRadif17SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif17SaatiEzafe.HistoryString = null;
-            this.ckPayeHokmRadif17SaatiEzafe.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif17SaatiEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif17SaatiEzafe.IsLoadNaming = true;
             this.ckPayeHokmRadif17SaatiEzafe.LabelText = "حکم حقوقی ردیف 17 :";
             this.ckPayeHokmRadif17SaatiEzafe.Location = new System.Drawing.Point(300, 205);
@@ -426,7 +426,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif16SaatiEzafe.Checked = false;
             this.ckPayeHokmRadif16SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif16SaatiEzafe.HistoryString = null;
-            this.ckPayeHokmRadif16SaatiEzafe.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif16SaatiEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif16SaatiEzafe.IsLoadNaming = true;
             this.ckPayeHokmRadif16SaatiEzafe.LabelText = "حکم حقوقی ردیف 16 :";
             this.ckPayeHokmRadif16SaatiEzafe.Location = new System.Drawing.Point(300, 177);
@@ -444,7 +444,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif15SaatiEzafe.Checked = false;
             this.ckPayeHokmRadif15SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif15SaatiEzafe.HistoryString = null;
-            this.ckPayeHokmRadif15SaatiEzafe.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif15SaatiEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif15SaatiEzafe.IsLoadNaming = true;
             this.ckPayeHokmRadif15SaatiEzafe.LabelText = "حکم حقوقی ردیف 15 :";
             this.ckPayeHokmRadif15SaatiEzafe.Location = new System.Drawing.Point(300, 149);
@@ -462,7 +462,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif14SaatiEzafe.Checked = false;
             this.ckPayeHokmRadif14SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif14SaatiEzafe.HistoryString = null;
-            this.ckPayeHokmRadif14SaatiEzafe.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif14SaatiEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif14SaatiEzafe.IsLoadNaming = true;
             this.ckPayeHokmRadif14SaatiEzafe.LabelText = "حکم حقوقی ردیف 14 :";
             this.ckPayeHokmRadif14SaatiEzafe.Location = new System.Drawing.Point(300, 121);
@@ -480,7 +480,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif13SaatiEzafe.Checked = false;
             this.ckPayeHokmRadif13SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif13SaatiEzafe.HistoryString = null;
-            this.ckPayeHokmRadif13SaatiEzafe.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif13SaatiEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif13SaatiEzafe.IsLoadNaming = true;
             this.ckPayeHokmRadif13SaatiEzafe.LabelText = "حکم حقوقی ردیف 13 :";
             this.ckPayeHokmRadif13SaatiEzafe.Location = new System.Drawing.Point(300, 93);
@@ -498,7 +498,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif12SaatiEzafe.Checked = false;
             this.ckPayeHokmRadif12SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif12SaatiEzafe.HistoryString = null;
-            this.ckPayeHokmRadif12SaatiEzafe.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif12SaatiEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif12SaatiEzafe.IsLoadNaming = true;
             this.ckPayeHokmRadif12SaatiEzafe.LabelText = "حکم حقوقی ردیف 12 :";
             this.ckPayeHokmRadif12SaatiEzafe.Location = new System.Drawing.Point(300, 65);
@@ -516,7 +516,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif11SaatiEzafe.Checked = false;
             this.ckPayeHokmRadif11SaatiEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif11SaatiEzafe.HistoryString = null;
-            this.ckPayeHokmRadif11SaatiEzafe.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif11SaatiEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif11SaatiEzafe.IsLoadNaming = true;
             this.ckPayeHokmRadif11SaatiEzafe.LabelText = "حکم حقوقی ردیف 11 :";
             this.ckPayeHokmRadif11SaatiEzafe.Location = new System.Drawing.Point(300, 37);
@@ -534,7 +534,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif10SaatiKasr.Checked = false;
             this.ckPayeHokmRadif10SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif10SaatiKasr.HistoryString = null;
-            this.ckPayeHokmRadif10SaatiKasr.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif10SaatiKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif10SaatiKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif10SaatiKasr.LabelText = "";
             this.ckPayeHokmRadif10SaatiKasr.Location = new System.Drawing.Point(454, 289);
@@ -552,7 +552,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif10RuzaneKasr.Checked = false;
             this.ckPayeHokmRadif10RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif10RuzaneKasr.HistoryString = null;
-            this.ckPayeHokmRadif10RuzaneKasr.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif10RuzaneKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif10RuzaneKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif10RuzaneKasr.LabelText = "";
             this.ckPayeHokmRadif10RuzaneKasr.Location = new System.Drawing.Point(491, 289);
@@ -570,7 +570,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif10RuzaneEzafe.Checked = false;
             this.ckPayeHokmRadif10RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif10RuzaneEzafe.HistoryString = null;
-            this.ckPayeHokmRadif10RuzaneEzafe.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif10RuzaneEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif10RuzaneEzafe.IsLoadNaming = false;
             this.ckPayeHokmRadif10RuzaneEzafe.LabelText = "";
             this.ckPayeHokmRadif10RuzaneEzafe.Location = new System.Drawing.Point(528, 289);
@@ -588,7 +588,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif10Sanavat.Checked = false;
             this.ckPayeHokmRadif10Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif10Sanavat.HistoryString = null;
-            this.ckPayeHokmRadif10Sanavat.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif10Sanavat.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif10Sanavat.IsLoadNaming = false;
             this.ckPayeHokmRadif10Sanavat.LabelText = "";
             this.ckPayeHokmRadif10Sanavat.Location = new System.Drawing.Point(565, 289);
@@ -606,7 +606,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif10Morkhasi.Checked = false;
             this.ckPayeHokmRadif10Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif10Morkhasi.HistoryString = null;
-            this.ckPayeHokmRadif10Morkhasi.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif10Morkhasi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif10Morkhasi.IsLoadNaming = false;
             this.ckPayeHokmRadif10Morkhasi.LabelText = "";
             this.ckPayeHokmRadif10Morkhasi.Location = new System.Drawing.Point(602, 289);
@@ -624,7 +624,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif10Eidi.Checked = false;
             this.ckPayeHokmRadif10Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif10Eidi.HistoryString = null;
-            this.ckPayeHokmRadif10Eidi.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif10Eidi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif10Eidi.IsLoadNaming = false;
             this.ckPayeHokmRadif10Eidi.LabelText = "";
             this.ckPayeHokmRadif10Eidi.Location = new System.Drawing.Point(639, 289);
@@ -642,7 +642,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif9SaatiKasr.Checked = false;
             this.ckPayeHokmRadif9SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif9SaatiKasr.HistoryString = null;
-            this.ckPayeHokmRadif9SaatiKasr.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif9SaatiKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif9SaatiKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif9SaatiKasr.LabelText = "";
             this.ckPayeHokmRadif9SaatiKasr.Location = new System.Drawing.Point(454, 261);
@@ -660,7 +660,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif9RuzaneKasr.Checked = false;
             this.ckPayeHokmRadif9RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif9RuzaneKasr.HistoryString = null;
-            this.ckPayeHokmRadif9RuzaneKasr.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif9RuzaneKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif9RuzaneKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif9RuzaneKasr.LabelText = "";
             this.ckPayeHokmRadif9RuzaneKasr.Location = new System.Drawing.Point(491, 261);
@@ -678,7 +678,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif9RuzaneEzafe.Checked = false;
             this.ckPayeHokmRadif9RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif9RuzaneEzafe.HistoryString = null;
-            this.ckPayeHokmRadif9RuzaneEzafe.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif9RuzaneEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif9RuzaneEzafe.IsLoadNaming = false;
             this.ckPayeHokmRadif9RuzaneEzafe.LabelText = "";
             this.ckPayeHokmRadif9RuzaneEzafe.Location = new System.Drawing.Point(528, 261);
@@ -696,7 +696,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif9Sanavat.Checked = false;
             this.ckPayeHokmRadif9Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif9Sanavat.HistoryString = null;
-            this.ckPayeHokmRadif9Sanavat.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif9Sanavat.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif9Sanavat.IsLoadNaming = false;
             this.ckPayeHokmRadif9Sanavat.LabelText = "";
             this.ckPayeHokmRadif9Sanavat.Location = new System.Drawing.Point(565, 261);
@@ -714,7 +714,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif9Morkhasi.Checked = false;
             this.ckPayeHokmRadif9Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif9Morkhasi.HistoryString = null;
-            this.ckPayeHokmRadif9Morkhasi.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif9Morkhasi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif9Morkhasi.IsLoadNaming = false;
             this.ckPayeHokmRadif9Morkhasi.LabelText = "";
             this.ckPayeHokmRadif9Morkhasi.Location = new System.Drawing.Point(602, 261);
@@ -732,7 +732,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif9Eidi.Checked = false;
             this.ckPayeHokmRadif9Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif9Eidi.HistoryString = null;
-            this.ckPayeHokmRadif9Eidi.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif9Eidi.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif9Eidi.IsLoadNaming = false;
             this.ckPayeHokmRadif9Eidi.LabelText = "";
             this.ckPayeHokmRadif9Eidi.Location = new System.Drawing.Point(639, 261);
@@ -750,7 +750,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif8SaatiKasr.Checked = false;
             this.ckPayeHokmRadif8SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif8SaatiKasr.HistoryString = null;
-            this.ckPayeHokmRadif8SaatiKasr.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif8SaatiKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif8SaatiKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif8SaatiKasr.LabelText = "";
             this.ckPayeHokmRadif8SaatiKasr.Location = new System.Drawing.Point(454, 233);
@@ -768,7 +768,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif8RuzaneKasr.Checked = false;
             this.ckPayeHokmRadif8RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif8RuzaneKasr.HistoryString = null;
-            this.ckPayeHokmRadif8RuzaneKasr.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif8RuzaneKasr.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif8RuzaneKasr.IsLoadNaming = false;
             this.ckPayeHokmRadif8RuzaneKasr.LabelText = "";
             this.ckPayeHokmRadif8RuzaneKasr.Location = new System.Drawing.Point(491, 233);
@@ -786,7 +786,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif8RuzaneEzafe.Checked = false;
             this.ckPayeHokmRadif8RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif8RuzaneEzafe.HistoryString = null;
-            this.ckPayeHokmRadif8RuzaneEzafe.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif8RuzaneEzafe.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif8RuzaneEzafe.IsLoadNaming = false;
             this.ckPayeHokmRadif8RuzaneEzafe.LabelText = "";
             this.ckPayeHokmRadif8RuzaneEzafe.Location = new System.Drawing.Point(528, 233);
@@ -804,7 +804,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif8Sanavat.Checked = false;
             this.ckPayeHokmRadif8Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif8Sanavat.HistoryString = null;
-            this.ckPayeHokmRadif8Sanavat.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif8Sanavat.HistoryType = CL.General.HistoyType.None;
             this.ckPayeHokmRadif8Sanavat.IsLoadNaming = false;
             this.ckPayeHokmRadif8Sanavat.LabelText = "";
             this.ckPayeHokmRadif8Sanavat.Location = new System.Drawing.Point(565, 233);
@@ -822,7 +822,7 @@ namespace Acc.Pay.Paye
             this.ckPayeHokmRadif8Morkhasi.Checked = false;
             this.ckPayeHokmRadif8Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckPayeHokmRadif8Morkhasi.HistoryString = null;
-            this.ckPayeHokmRadif8Morkhasi.HistoryType = CL.General.HistoyType.Save;
+            this.ckPayeHokmRadif8Morkhasi.HistoryType = CL.General.HistoyType.None;
         }
     }
 }

@@ -24,7 +24,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif8Eidi.Checked = false;
             ckPayeHokmRadif8Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif8Eidi.HistoryString = null;
-            ckPayeHokmRadif8Eidi.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif8Eidi.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif8Eidi.IsLoadNaming = false;
             ckPayeHokmRadif8Eidi.LabelText = "";
             ckPayeHokmRadif8Eidi.Location = new System.Drawing.Point(639, 233);
@@ -42,7 +42,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif7SaatiKasr.Checked = false;
             ckPayeHokmRadif7SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif7SaatiKasr.HistoryString = null;
-            ckPayeHokmRadif7SaatiKasr.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif7SaatiKasr.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif7SaatiKasr.IsLoadNaming = false;
             ckPayeHokmRadif7SaatiKasr.LabelText = "";
             ckPayeHokmRadif7SaatiKasr.Location = new System.Drawing.Point(454, 205);
@@ -60,7 +60,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif7RuzaneKasr.Checked = false;
             ckPayeHokmRadif7RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif7RuzaneKasr.HistoryString = null;
-            ckPayeHokmRadif7RuzaneKasr.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif7RuzaneKasr.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif7RuzaneKasr.IsLoadNaming = false;
             ckPayeHokmRadif7RuzaneKasr.LabelText = "";
             ckPayeHokmRadif7RuzaneKasr.Location = new System.Drawing.Point(491, 205);
@@ -78,7 +78,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif7RuzaneEzafe.Checked = false;
             ckPayeHokmRadif7RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif7RuzaneEzafe.HistoryString = null;
-            ckPayeHokmRadif7RuzaneEzafe.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif7RuzaneEzafe.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif7RuzaneEzafe.IsLoadNaming = false;
             ckPayeHokmRadif7RuzaneEzafe.LabelText = "";
             ckPayeHokmRadif7RuzaneEzafe.Location = new System.Drawing.Point(528, 205);
@@ -96,7 +96,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif7Sanavat.Checked = false;
             ckPayeHokmRadif7Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif7Sanavat.HistoryString = null;
-            ckPayeHokmRadif7Sanavat.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif7Sanavat.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif7Sanavat.IsLoadNaming = false;
             ckPayeHokmRadif7Sanavat.LabelText = "";
             ckPayeHokmRadif7Sanavat.Location = new System.Drawing.Point(565, 205);
@@ -114,7 +114,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif7Morkhasi.Checked = false;
             ckPayeHokmRadif7Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif7Morkhasi.HistoryString = null;
-            ckPayeHokmRadif7Morkhasi.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif7Morkhasi.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif7Morkhasi.IsLoadNaming = false;
             ckPayeHokmRadif7Morkhasi.LabelText = "";
             ckPayeHokmRadif7Morkhasi.Location = new System.Drawing.Point(602, 205);
@@ -132,7 +132,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif7Eidi.Checked = false;
             ckPayeHokmRadif7Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif7Eidi.HistoryString = null;
-            ckPayeHokmRadif7Eidi.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif7Eidi.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif7Eidi.IsLoadNaming = false;
             ckPayeHokmRadif7Eidi.LabelText = "";
             ckPayeHokmRadif7Eidi.Location = new System.Drawing.Point(639, 205);
@@ -150,7 +150,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif6SaatiKasr.Checked = false;
             ckPayeHokmRadif6SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif6SaatiKasr.HistoryString = null;
-            ckPayeHokmRadif6SaatiKasr.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif6SaatiKasr.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif6SaatiKasr.IsLoadNaming = false;
             ckPayeHokmRadif6SaatiKasr.LabelText = "";
             ckPayeHokmRadif6SaatiKasr.Location = new System.Drawing.Point(454, 177);
@@ -168,7 +168,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif6RuzaneKasr.Checked = false;
             ckPayeHokmRadif6RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif6RuzaneKasr.HistoryString = null;
-            ckPayeHokmRadif6RuzaneKasr.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif6RuzaneKasr.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif6RuzaneKasr.IsLoadNaming = false;
             ckPayeHokmRadif6RuzaneKasr.LabelText = "";
             ckPayeHokmRadif6RuzaneKasr.Location = new System.Drawing.Point(491, 177);
@@ -186,7 +186,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif6RuzaneEzafe.Checked = false;
             ckPayeHokmRadif6RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif6RuzaneEzafe.HistoryString = null;
-            ckPayeHokmRadif6RuzaneEzafe.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif6RuzaneEzafe.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif6RuzaneEzafe.IsLoadNaming = false;
             ckPayeHokmRadif6RuzaneEzafe.LabelText = "";
             ckPayeHokmRadif6RuzaneEzafe.Location = new System.Drawing.Point(528, 177);
@@ -204,7 +204,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif6Sanavat.Checked = false;
             ckPayeHokmRadif6Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif6Sanavat.HistoryString = null;
-            ckPayeHokmRadif6Sanavat.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif6Sanavat.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif6Sanavat.IsLoadNaming = false;
             ckPayeHokmRadif6Sanavat.LabelText = "";
             ckPayeHokmRadif6Sanavat.Location = new System.Drawing.Point(565, 177);
@@ -222,7 +222,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif6Morkhasi.Checked = false;
             ckPayeHokmRadif6Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif6Morkhasi.HistoryString = null;
-            ckPayeHokmRadif6Morkhasi.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif6Morkhasi.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif6Morkhasi.IsLoadNaming = false;
             ckPayeHokmRadif6Morkhasi.LabelText = "";
             ckPayeHokmRadif6Morkhasi.Location = new System.Drawing.Point(602, 177);
@@ -240,7 +240,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif6Eidi.Checked = false;
             ckPayeHokmRadif6Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif6Eidi.HistoryString = null;
-            ckPayeHokmRadif6Eidi.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif6Eidi.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif6Eidi.IsLoadNaming = false;
             ckPayeHokmRadif6Eidi.LabelText = "";
             ckPayeHokmRadif6Eidi.Location = new System.Drawing.Point(639, 177);
@@ -258,7 +258,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif5SaatiKasr.Checked = false;
             ckPayeHokmRadif5SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif5SaatiKasr.HistoryString = null;
-            ckPayeHokmRadif5SaatiKasr.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif5SaatiKasr.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif5SaatiKasr.IsLoadNaming = false;
             ckPayeHokmRadif5SaatiKasr.LabelText = "";
             ckPayeHokmRadif5SaatiKasr.Location = new System.Drawing.Point(454, 149);
@@ -276,7 +276,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif5RuzaneKasr.Checked = false;
             ckPayeHokmRadif5RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif5RuzaneKasr.HistoryString = null;
-            ckPayeHokmRadif5RuzaneKasr.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif5RuzaneKasr.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif5RuzaneKasr.IsLoadNaming = false;
             ckPayeHokmRadif5RuzaneKasr.LabelText = "";
             ckPayeHokmRadif5RuzaneKasr.Location = new System.Drawing.Point(491, 149);
@@ -294,7 +294,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif5RuzaneEzafe.Checked = false;
             ckPayeHokmRadif5RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif5RuzaneEzafe.HistoryString = null;
-            ckPayeHokmRadif5RuzaneEzafe.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif5RuzaneEzafe.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif5RuzaneEzafe.IsLoadNaming = false;
             ckPayeHokmRadif5RuzaneEzafe.LabelText = "";
             ckPayeHokmRadif5RuzaneEzafe.Location = new System.Drawing.Point(528, 149);
@@ -312,7 +312,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif5Sanavat.Checked = false;
             ckPayeHokmRadif5Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif5Sanavat.HistoryString = null;
-            ckPayeHokmRadif5Sanavat.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif5Sanavat.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif5Sanavat.IsLoadNaming = false;
             ckPayeHokmRadif5Sanavat.LabelText = "";
             ckPayeHokmRadif5Sanavat.Location = new System.Drawing.Point(565, 149);
@@ -330,7 +330,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif5Morkhasi.Checked = false;
             ckPayeHokmRadif5Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif5Morkhasi.HistoryString = null;
-            ckPayeHokmRadif5Morkhasi.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif5Morkhasi.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif5Morkhasi.IsLoadNaming = false;
             ckPayeHokmRadif5Morkhasi.LabelText = "";
             ckPayeHokmRadif5Morkhasi.Location = new System.Drawing.Point(602, 149);
@@ -348,7 +348,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif5Eidi.Checked = false;
             ckPayeHokmRadif5Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif5Eidi.HistoryString = null;
-            ckPayeHokmRadif5Eidi.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif5Eidi.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif5Eidi.IsLoadNaming = false;
             ckPayeHokmRadif5Eidi.LabelText = "";
             ckPayeHokmRadif5Eidi.Location = new System.Drawing.Point(639, 149);
@@ -366,7 +366,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif4SaatiKasr.Checked = false;
             ckPayeHokmRadif4SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif4SaatiKasr.HistoryString = null;
-            ckPayeHokmRadif4SaatiKasr.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif4SaatiKasr.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif4SaatiKasr.IsLoadNaming = false;
             ckPayeHokmRadif4SaatiKasr.LabelText = "";
             ckPayeHokmRadif4SaatiKasr.Location = new System.Drawing.Point(454, 121);
@@ -384,7 +384,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif4RuzaneKasr.Checked = false;
             ckPayeHokmRadif4RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif4RuzaneKasr.HistoryString = null;
-            ckPayeHokmRadif4RuzaneKasr.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif4RuzaneKasr.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif4RuzaneKasr.IsLoadNaming = false;
             ckPayeHokmRadif4RuzaneKasr.LabelText = "";
             ckPayeHokmRadif4RuzaneKasr.Location = new System.Drawing.Point(491, 121);
@@ -402,7 +402,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif4RuzaneEzafe.Checked = false;
             ckPayeHokmRadif4RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif4RuzaneEzafe.HistoryString = null;
-            ckPayeHokmRadif4RuzaneEzafe.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif4RuzaneEzafe.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif4RuzaneEzafe.IsLoadNaming = false;
             ckPayeHokmRadif4RuzaneEzafe.LabelText = "";
             ckPayeHokmRadif4RuzaneEzafe.Location = new System.Drawing.Point(528, 121);
@@ -420,7 +420,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif4Sanavat.Checked = false;
             ckPayeHokmRadif4Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif4Sanavat.HistoryString = null;
-            ckPayeHokmRadif4Sanavat.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif4Sanavat.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif4Sanavat.IsLoadNaming = false;
             ckPayeHokmRadif4Sanavat.LabelText = "";
             ckPayeHokmRadif4Sanavat.Location = new System.Drawing.Point(565, 121);
@@ -438,7 +438,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif4Morkhasi.Checked = false;
             ckPayeHokmRadif4Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif4Morkhasi.HistoryString = null;
-            ckPayeHokmRadif4Morkhasi.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif4Morkhasi.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif4Morkhasi.IsLoadNaming = false;
             ckPayeHokmRadif4Morkhasi.LabelText = "";
             ckPayeHokmRadif4Morkhasi.Location = new System.Drawing.Point(602, 121);
@@ -456,7 +456,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif4Eidi.Checked = false;
             ckPayeHokmRadif4Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif4Eidi.HistoryString = null;
-            ckPayeHokmRadif4Eidi.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif4Eidi.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif4Eidi.IsLoadNaming = false;
             ckPayeHokmRadif4Eidi.LabelText = "";
             ckPayeHokmRadif4Eidi.Location = new System.Drawing.Point(639, 121);
@@ -474,7 +474,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif3SaatiKasr.Checked = false;
             ckPayeHokmRadif3SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif3SaatiKasr.HistoryString = null;
-            ckPayeHokmRadif3SaatiKasr.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif3SaatiKasr.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif3SaatiKasr.IsLoadNaming = false;
             ckPayeHokmRadif3SaatiKasr.LabelText = "";
             ckPayeHokmRadif3SaatiKasr.Location = new System.Drawing.Point(454, 93);
@@ -492,7 +492,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif3RuzaneKasr.Checked = false;
             ckPayeHokmRadif3RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif3RuzaneKasr.HistoryString = null;
-            ckPayeHokmRadif3RuzaneKasr.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif3RuzaneKasr.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif3RuzaneKasr.IsLoadNaming = false;
             ckPayeHokmRadif3RuzaneKasr.LabelText = "";
             ckPayeHokmRadif3RuzaneKasr.Location = new System.Drawing.Point(491, 93);
@@ -510,7 +510,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif3RuzaneEzafe.Checked = false;
             ckPayeHokmRadif3RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif3RuzaneEzafe.HistoryString = null;
-            ckPayeHokmRadif3RuzaneEzafe.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif3RuzaneEzafe.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif3RuzaneEzafe.IsLoadNaming = false;
             ckPayeHokmRadif3RuzaneEzafe.LabelText = "";
             ckPayeHokmRadif3RuzaneEzafe.Location = new System.Drawing.Point(528, 93);
@@ -528,7 +528,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif3Sanavat.Checked = false;
             ckPayeHokmRadif3Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif3Sanavat.HistoryString = null;
-            ckPayeHokmRadif3Sanavat.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif3Sanavat.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif3Sanavat.IsLoadNaming = false;
             ckPayeHokmRadif3Sanavat.LabelText = "";
             ckPayeHokmRadif3Sanavat.Location = new System.Drawing.Point(565, 93);
@@ -546,7 +546,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif3Morkhasi.Checked = false;
             ckPayeHokmRadif3Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif3Morkhasi.HistoryString = null;
-            ckPayeHokmRadif3Morkhasi.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif3Morkhasi.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif3Morkhasi.IsLoadNaming = false;
             ckPayeHokmRadif3Morkhasi.LabelText = "";
             ckPayeHokmRadif3Morkhasi.Location = new System.Drawing.Point(602, 93);
@@ -564,7 +564,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif3Eidi.Checked = false;
             ckPayeHokmRadif3Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif3Eidi.HistoryString = null;
-            ckPayeHokmRadif3Eidi.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif3Eidi.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif3Eidi.IsLoadNaming = false;
             ckPayeHokmRadif3Eidi.LabelText = "";
             ckPayeHokmRadif3Eidi.Location = new System.Drawing.Point(639, 93);
@@ -582,7 +582,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif2SaatiKasr.Checked = false;
             ckPayeHokmRadif2SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif2SaatiKasr.HistoryString = null;
-            ckPayeHokmRadif2SaatiKasr.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif2SaatiKasr.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif2SaatiKasr.IsLoadNaming = false;
             ckPayeHokmRadif2SaatiKasr.LabelText = "";
             ckPayeHokmRadif2SaatiKasr.Location = new System.Drawing.Point(454, 65);
@@ -600,7 +600,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif2RuzaneKasr.Checked = false;
             ckPayeHokmRadif2RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif2RuzaneKasr.HistoryString = null;
-            ckPayeHokmRadif2RuzaneKasr.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif2RuzaneKasr.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif2RuzaneKasr.IsLoadNaming = false;
             ckPayeHokmRadif2RuzaneKasr.LabelText = "";
             ckPayeHokmRadif2RuzaneKasr.Location = new System.Drawing.Point(491, 65);
@@ -618,7 +618,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif2RuzaneEzafe.Checked = false;
             ckPayeHokmRadif2RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif2RuzaneEzafe.HistoryString = null;
-            ckPayeHokmRadif2RuzaneEzafe.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif2RuzaneEzafe.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif2RuzaneEzafe.IsLoadNaming = false;
             ckPayeHokmRadif2RuzaneEzafe.LabelText = "";
             ckPayeHokmRadif2RuzaneEzafe.Location = new System.Drawing.Point(528, 65);
@@ -636,7 +636,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif2Sanavat.Checked = false;
             ckPayeHokmRadif2Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif2Sanavat.HistoryString = null;
-            ckPayeHokmRadif2Sanavat.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif2Sanavat.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif2Sanavat.IsLoadNaming = false;
             ckPayeHokmRadif2Sanavat.LabelText = "";
             ckPayeHokmRadif2Sanavat.Location = new System.Drawing.Point(565, 65);
@@ -654,7 +654,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif2Morkhasi.Checked = false;
             ckPayeHokmRadif2Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif2Morkhasi.HistoryString = null;
-            ckPayeHokmRadif2Morkhasi.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif2Morkhasi.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif2Morkhasi.IsLoadNaming = false;
             ckPayeHokmRadif2Morkhasi.LabelText = "";
             ckPayeHokmRadif2Morkhasi.Location = new System.Drawing.Point(602, 65);
@@ -672,7 +672,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif2Eidi.Checked = false;
             ckPayeHokmRadif2Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif2Eidi.HistoryString = null;
-            ckPayeHokmRadif2Eidi.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif2Eidi.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif2Eidi.IsLoadNaming = false;
             ckPayeHokmRadif2Eidi.LabelText = "";
             ckPayeHokmRadif2Eidi.Location = new System.Drawing.Point(639, 65);
@@ -690,7 +690,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif1SaatiKasr.Checked = false;
             ckPayeHokmRadif1SaatiKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif1SaatiKasr.HistoryString = null;
-            ckPayeHokmRadif1SaatiKasr.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif1SaatiKasr.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif1SaatiKasr.IsLoadNaming = false;
             ckPayeHokmRadif1SaatiKasr.LabelText = "";
             ckPayeHokmRadif1SaatiKasr.Location = new System.Drawing.Point(454, 37);
@@ -708,7 +708,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif1RuzaneKasr.Checked = false;
             ckPayeHokmRadif1RuzaneKasr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif1RuzaneKasr.HistoryString = null;
-            ckPayeHokmRadif1RuzaneKasr.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif1RuzaneKasr.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif1RuzaneKasr.IsLoadNaming = false;
             ckPayeHokmRadif1RuzaneKasr.LabelText = "";
             ckPayeHokmRadif1RuzaneKasr.Location = new System.Drawing.Point(491, 37);
@@ -726,7 +726,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif1RuzaneEzafe.Checked = false;
             ckPayeHokmRadif1RuzaneEzafe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif1RuzaneEzafe.HistoryString = null;
-            ckPayeHokmRadif1RuzaneEzafe.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif1RuzaneEzafe.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif1RuzaneEzafe.IsLoadNaming = false;
             ckPayeHokmRadif1RuzaneEzafe.LabelText = "";
             ckPayeHokmRadif1RuzaneEzafe.Location = new System.Drawing.Point(528, 37);
@@ -744,7 +744,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif1Sanavat.Checked = false;
             ckPayeHokmRadif1Sanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif1Sanavat.HistoryString = null;
-            ckPayeHokmRadif1Sanavat.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif1Sanavat.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif1Sanavat.IsLoadNaming = false;
             ckPayeHokmRadif1Sanavat.LabelText = "";
             ckPayeHokmRadif1Sanavat.Location = new System.Drawing.Point(565, 37);
@@ -762,7 +762,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif1Morkhasi.Checked = false;
             ckPayeHokmRadif1Morkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif1Morkhasi.HistoryString = null;
-            ckPayeHokmRadif1Morkhasi.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif1Morkhasi.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif1Morkhasi.IsLoadNaming = false;
             ckPayeHokmRadif1Morkhasi.LabelText = "";
             ckPayeHokmRadif1Morkhasi.Location = new System.Drawing.Point(602, 37);
@@ -780,7 +780,7 @@ namespace Acc.Pay.Paye
             ckPayeHokmRadif1Eidi.Checked = false;
             ckPayeHokmRadif1Eidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             ckPayeHokmRadif1Eidi.HistoryString = null;
-            ckPayeHokmRadif1Eidi.HistoryType = CL.General.HistoyType.Both;
+            ckPayeHokmRadif1Eidi.HistoryType = CL.General.HistoyType.None;
             ckPayeHokmRadif1Eidi.IsLoadNaming = false;
             ckPayeHokmRadif1Eidi.LabelText = "";
             ckPayeHokmRadif1Eidi.Location = new System.Drawing.Point(639, 37);

@@ -64,7 +64,7 @@ namespace Acc.Pay.Paye
             this.txtMablagParametr3.Control1ShowHide = null;
             this.txtMablagParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr3.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr3.HistoryType = CL.General.HistoyType.Main;
+            this.txtMablagParametr3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr3.InsertVirgol = true;
             this.txtMablagParametr3.LabelText = "پارامتر ردیف 3 :";
             this.txtMablagParametr3.Location = new System.Drawing.Point(554, 70);
@@ -94,7 +94,7 @@ namespace Acc.Pay.Paye
             this.txtMablagParametr2.Control1ShowHide = null;
             this.txtMablagParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr2.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr2.HistoryType = CL.General.HistoyType.Main;
+            this.txtMablagParametr2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr2.InsertVirgol = true;
             this.txtMablagParametr2.LabelText = "پارامتر ردیف 2 :";
             this.txtMablagParametr2.Location = new System.Drawing.Point(554, 38);
@@ -124,7 +124,7 @@ namespace Acc.Pay.Paye
             this.txtMablagParametr1.Control1ShowHide = null;
             this.txtMablagParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1.HistoryType = CL.General.HistoyType.Main;
+            this.txtMablagParametr1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1.InsertVirgol = true;
             this.txtMablagParametr1.LabelText = "پارامتر ردیف 1 :";
             this.txtMablagParametr1.Location = new System.Drawing.Point(554, 6);

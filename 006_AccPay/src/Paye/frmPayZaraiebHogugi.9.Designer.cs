@@ -32,7 +32,7 @@ namespace Acc.Pay.Paye
         private void InitializeComponentPart10()
         {
             this.cmbKosorMahaneBazPardakhtMablag16.HistoryString = null;
-            this.cmbKosorMahaneBazPardakhtMablag16.HistoryType = CL.General.HistoyType.False;
+            this.cmbKosorMahaneBazPardakhtMablag16.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneBazPardakhtMablag16.LabelText = "کسورموردی حقوق ردیف 16 :\r\n";
             this.cmbKosorMahaneBazPardakhtMablag16.Location = new System.Drawing.Point(47, 136);
             this.cmbKosorMahaneBazPardakhtMablag16.Margin = new System.Windows.Forms.Padding(0);
@@ -58,7 +58,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneBazPardakhtMablag17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag17.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbKosorMahaneBazPardakhtMablag17.HistoryString = null;
-            this.cmbKosorMahaneBazPardakhtMablag17.HistoryType = CL.General.HistoyType.False;
+            this.cmbKosorMahaneBazPardakhtMablag17.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneBazPardakhtMablag17.LabelText = "کسورموردی حقوق ردیف 17 :\r\n";
             this.cmbKosorMahaneBazPardakhtMablag17.Location = new System.Drawing.Point(47, 163);
             this.cmbKosorMahaneBazPardakhtMablag17.Margin = new System.Windows.Forms.Padding(0);
@@ -84,7 +84,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneBazPardakhtMablag18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag18.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbKosorMahaneBazPardakhtMablag18.HistoryString = null;
-            this.cmbKosorMahaneBazPardakhtMablag18.HistoryType = CL.General.HistoyType.False;
+            this.cmbKosorMahaneBazPardakhtMablag18.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneBazPardakhtMablag18.LabelText = "کسورموردی حقوق ردیف 18 :\r\n";
             this.cmbKosorMahaneBazPardakhtMablag18.Location = new System.Drawing.Point(47, 190);
             this.cmbKosorMahaneBazPardakhtMablag18.Margin = new System.Windows.Forms.Padding(0);
@@ -110,7 +110,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneBazPardakhtMablag19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag19.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbKosorMahaneBazPardakhtMablag19.HistoryString = null;
-            this.cmbKosorMahaneBazPardakhtMablag19.HistoryType = CL.General.HistoyType.False;
+            this.cmbKosorMahaneBazPardakhtMablag19.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneBazPardakhtMablag19.LabelText = "کسورموردی حقوق ردیف 19 :\r\n";
             this.cmbKosorMahaneBazPardakhtMablag19.Location = new System.Drawing.Point(47, 217);
             this.cmbKosorMahaneBazPardakhtMablag19.Margin = new System.Windows.Forms.Padding(0);
@@ -136,7 +136,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneBazPardakhtMablag20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMablag20.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbKosorMahaneBazPardakhtMablag20.HistoryString = null;
-            this.cmbKosorMahaneBazPardakhtMablag20.HistoryType = CL.General.HistoyType.False;
+            this.cmbKosorMahaneBazPardakhtMablag20.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneBazPardakhtMablag20.LabelText = "کسورموردی حقوق ردیف 20 :\r\n";
             this.cmbKosorMahaneBazPardakhtMablag20.Location = new System.Drawing.Point(47, 244);
             this.cmbKosorMahaneBazPardakhtMablag20.Margin = new System.Windows.Forms.Padding(0);
@@ -161,7 +161,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneBazPardakhtGheybat.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtGheybat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtGheybat.HistoryString = null;
-            this.cmbKosorMahaneBazPardakhtGheybat.HistoryType = CL.General.HistoyType.False;
+            this.cmbKosorMahaneBazPardakhtGheybat.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneBazPardakhtGheybat.LabelText = "غیبت :";
             this.cmbKosorMahaneBazPardakhtGheybat.Location = new System.Drawing.Point(574, 3);
             this.cmbKosorMahaneBazPardakhtGheybat.Name = "cmbKosorMahaneBazPardakhtGheybat";
@@ -185,7 +185,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneBazPardakhtTakhir.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtTakhir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtTakhir.HistoryString = null;
-            this.cmbKosorMahaneBazPardakhtTakhir.HistoryType = CL.General.HistoyType.False;
+            this.cmbKosorMahaneBazPardakhtTakhir.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneBazPardakhtTakhir.LabelText = "تاخیر :";
             this.cmbKosorMahaneBazPardakhtTakhir.Location = new System.Drawing.Point(574, 31);
             this.cmbKosorMahaneBazPardakhtTakhir.Name = "cmbKosorMahaneBazPardakhtTakhir";
@@ -209,7 +209,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneBazPardakhtTajil.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtTajil.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtTajil.HistoryString = null;
-            this.cmbKosorMahaneBazPardakhtTajil.HistoryType = CL.General.HistoyType.False;
+            this.cmbKosorMahaneBazPardakhtTajil.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneBazPardakhtTajil.LabelText = "تعجیل :";
             this.cmbKosorMahaneBazPardakhtTajil.Location = new System.Drawing.Point(574, 58);
             this.cmbKosorMahaneBazPardakhtTajil.Name = "cmbKosorMahaneBazPardakhtTajil";
@@ -233,7 +233,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneBazPardakhtKasrKar.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtKasrKar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtKasrKar.HistoryString = null;
-            this.cmbKosorMahaneBazPardakhtKasrKar.HistoryType = CL.General.HistoyType.False;
+            this.cmbKosorMahaneBazPardakhtKasrKar.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneBazPardakhtKasrKar.LabelText = "کسر کار :";
             this.cmbKosorMahaneBazPardakhtKasrKar.Location = new System.Drawing.Point(574, 85);
             this.cmbKosorMahaneBazPardakhtKasrKar.Name = "cmbKosorMahaneBazPardakhtKasrKar";
@@ -257,7 +257,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneBazPardakhtMaliatFish.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMaliatFish.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtMaliatFish.HistoryString = null;
-            this.cmbKosorMahaneBazPardakhtMaliatFish.HistoryType = CL.General.HistoyType.False;
+            this.cmbKosorMahaneBazPardakhtMaliatFish.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneBazPardakhtMaliatFish.LabelText = "مالیات فیش :";
             this.cmbKosorMahaneBazPardakhtMaliatFish.Location = new System.Drawing.Point(574, 112);
             this.cmbKosorMahaneBazPardakhtMaliatFish.Name = "cmbKosorMahaneBazPardakhtMaliatFish";
@@ -281,7 +281,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorMahaneBazPardakhtBimeFish.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtBimeFish.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorMahaneBazPardakhtBimeFish.HistoryString = null;
-            this.cmbKosorMahaneBazPardakhtBimeFish.HistoryType = CL.General.HistoyType.False;
+            this.cmbKosorMahaneBazPardakhtBimeFish.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorMahaneBazPardakhtBimeFish.LabelText = "بیمه فیش :";
             this.cmbKosorMahaneBazPardakhtBimeFish.Location = new System.Drawing.Point(574, 139);
             this.cmbKosorMahaneBazPardakhtBimeFish.Name = "cmbKosorMahaneBazPardakhtBimeFish";

@@ -7,7 +7,7 @@ namespace Acc.Pay.Paye
         {
             this.cmbHokmHogugMaliatMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag5.HistoryString = null;
-            this.cmbHokmHogugMaliatMablag5.HistoryType = CL.General.HistoyType.NoChange;
+            this.cmbHokmHogugMaliatMablag5.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag5.LabelText = "حکم حقوقی ردیف 5 :";
             this.cmbHokmHogugMaliatMablag5.Location = new System.Drawing.Point(680, 134);
             this.cmbHokmHogugMaliatMablag5.Name = "cmbHokmHogugMaliatMablag5";
@@ -37,7 +37,7 @@ namespace Acc.Pay.Paye
             this.cmbHokmHogugMaliatMablag4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag4.HistoryString = null;
-            this.cmbHokmHogugMaliatMablag4.HistoryType = CL.General.HistoyType.NoChange;
+            this.cmbHokmHogugMaliatMablag4.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag4.LabelText = "حکم حقوقی ردیف 4 :";
             this.cmbHokmHogugMaliatMablag4.Location = new System.Drawing.Point(680, 102);
             this.cmbHokmHogugMaliatMablag4.Name = "cmbHokmHogugMaliatMablag4";
@@ -67,7 +67,7 @@ namespace Acc.Pay.Paye
             this.cmbHokmHogugMaliatMablag3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag3.HistoryString = null;
-            this.cmbHokmHogugMaliatMablag3.HistoryType = CL.General.HistoyType.NoChange;
+            this.cmbHokmHogugMaliatMablag3.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag3.LabelText = "حکم حقوقی ردیف 3 :";
             this.cmbHokmHogugMaliatMablag3.Location = new System.Drawing.Point(680, 70);
             this.cmbHokmHogugMaliatMablag3.Name = "cmbHokmHogugMaliatMablag3";
@@ -97,7 +97,7 @@ namespace Acc.Pay.Paye
             this.cmbHokmHogugMaliatMablag2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag2.HistoryString = null;
-            this.cmbHokmHogugMaliatMablag2.HistoryType = CL.General.HistoyType.NoChange;
+            this.cmbHokmHogugMaliatMablag2.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag2.LabelText = "حکم حقوقی ردیف 2 :";
             this.cmbHokmHogugMaliatMablag2.Location = new System.Drawing.Point(680, 38);
             this.cmbHokmHogugMaliatMablag2.Name = "cmbHokmHogugMaliatMablag2";
@@ -127,7 +127,7 @@ namespace Acc.Pay.Paye
             this.cmbHokmHogugMaliatMablag1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbHokmHogugMaliatMablag1.HistoryString = null;
-            this.cmbHokmHogugMaliatMablag1.HistoryType = CL.General.HistoyType.NoChange;
+            this.cmbHokmHogugMaliatMablag1.HistoryType = CL.General.HistoyType.None;
             this.cmbHokmHogugMaliatMablag1.LabelText = "حکم حقوقی ردیف 1 :";
             this.cmbHokmHogugMaliatMablag1.Location = new System.Drawing.Point(680, 6);
             this.cmbHokmHogugMaliatMablag1.Name = "cmbHokmHogugMaliatMablag1";
@@ -324,7 +324,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag20.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag20.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag20.HistoryType = CL.General.HistoyType.NoChange;
+            this.cmbTalmenexHogugMaliatMablag20.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag20.LabelText = "مزایای حقوق ردیف 20 :";
             this.cmbTalmenexHogugMaliatMablag20.Location = new System.Drawing.Point(218, 294);
             this.cmbTalmenexHogugMaliatMablag20.Name = "cmbTalmenexHogugMaliatMablag20";
@@ -354,7 +354,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag19.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag19.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag19.HistoryType = CL.General.HistoyType.NoChange;
+            this.cmbTalmenexHogugMaliatMablag19.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag19.LabelText = "مزایای حقوق ردیف 19 :";
             this.cmbTalmenexHogugMaliatMablag19.Location = new System.Drawing.Point(218, 262);
             this.cmbTalmenexHogugMaliatMablag19.Name = "cmbTalmenexHogugMaliatMablag19";
@@ -384,7 +384,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag18.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag18.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag18.HistoryType = CL.General.HistoyType.NoChange;
+            this.cmbTalmenexHogugMaliatMablag18.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag18.LabelText = "مزایای حقوق ردیف 18 :";
             this.cmbTalmenexHogugMaliatMablag18.Location = new System.Drawing.Point(218, 230);
             this.cmbTalmenexHogugMaliatMablag18.Name = "cmbTalmenexHogugMaliatMablag18";
@@ -414,7 +414,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag17.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag17.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag17.HistoryType = CL.General.HistoyType.NoChange;
+            this.cmbTalmenexHogugMaliatMablag17.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag17.LabelText = "مزایای حقوق ردیف 17 :";
             this.cmbTalmenexHogugMaliatMablag17.Location = new System.Drawing.Point(218, 198);
             this.cmbTalmenexHogugMaliatMablag17.Name = "cmbTalmenexHogugMaliatMablag17";
@@ -444,7 +444,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag16.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag16.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag16.HistoryType = CL.General.HistoyType.NoChange;
+            this.cmbTalmenexHogugMaliatMablag16.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag16.LabelText = "مزایای حقوق ردیف 16 :";
             this.cmbTalmenexHogugMaliatMablag16.Location = new System.Drawing.Point(218, 166);
             this.cmbTalmenexHogugMaliatMablag16.Name = "cmbTalmenexHogugMaliatMablag16";
@@ -474,7 +474,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag15.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag15.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag15.HistoryType = CL.General.HistoyType.NoChange;
+            this.cmbTalmenexHogugMaliatMablag15.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag15.LabelText = "مزایای حقوق ردیف 15 :";
             this.cmbTalmenexHogugMaliatMablag15.Location = new System.Drawing.Point(218, 134);
             this.cmbTalmenexHogugMaliatMablag15.Name = "cmbTalmenexHogugMaliatMablag15";
@@ -504,7 +504,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag14.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag14.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag14.HistoryType = CL.General.HistoyType.NoChange;
+            this.cmbTalmenexHogugMaliatMablag14.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag14.LabelText = "مزایای حقوق ردیف 14 :";
             this.cmbTalmenexHogugMaliatMablag14.Location = new System.Drawing.Point(218, 102);
             this.cmbTalmenexHogugMaliatMablag14.Name = "cmbTalmenexHogugMaliatMablag14";
@@ -534,7 +534,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag13.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag13.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag13.HistoryType = CL.General.HistoyType.NoChange;
+            this.cmbTalmenexHogugMaliatMablag13.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag13.LabelText = "مزایای حقوق ردیف 13 :";
             this.cmbTalmenexHogugMaliatMablag13.Location = new System.Drawing.Point(218, 70);
             this.cmbTalmenexHogugMaliatMablag13.Name = "cmbTalmenexHogugMaliatMablag13";
@@ -564,7 +564,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag12.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag12.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag12.HistoryType = CL.General.HistoyType.NoChange;
+            this.cmbTalmenexHogugMaliatMablag12.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag12.LabelText = "مزایای حقوق ردیف 12 :";
             this.cmbTalmenexHogugMaliatMablag12.Location = new System.Drawing.Point(218, 38);
             this.cmbTalmenexHogugMaliatMablag12.Name = "cmbTalmenexHogugMaliatMablag12";
@@ -594,7 +594,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag11.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag11.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag11.HistoryType = CL.General.HistoyType.NoChange;
+            this.cmbTalmenexHogugMaliatMablag11.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag11.LabelText = "مزایای حقوق ردیف 11 :";
             this.cmbTalmenexHogugMaliatMablag11.Location = new System.Drawing.Point(218, 6);
             this.cmbTalmenexHogugMaliatMablag11.Name = "cmbTalmenexHogugMaliatMablag11";
@@ -624,7 +624,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag10.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag10.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag10.HistoryType = CL.General.HistoyType.NoChange;
+            this.cmbTalmenexHogugMaliatMablag10.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag10.LabelText = "مزایای حقوق ردیف 10 :";
             this.cmbTalmenexHogugMaliatMablag10.Location = new System.Drawing.Point(680, 294);
             this.cmbTalmenexHogugMaliatMablag10.Name = "cmbTalmenexHogugMaliatMablag10";

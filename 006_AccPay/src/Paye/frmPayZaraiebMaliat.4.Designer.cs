@@ -23,7 +23,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag9.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag9.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag9.HistoryType = CL.General.HistoyType.All;
+            this.cmbTalmenexHogugMaliatMablag9.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag9.LabelText = "مزایای حقوق ردیف 9 :";
             this.cmbTalmenexHogugMaliatMablag9.Location = new System.Drawing.Point(680, 262);
             this.cmbTalmenexHogugMaliatMablag9.Name = "cmbTalmenexHogugMaliatMablag9";
@@ -56,7 +56,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag8.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag8.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag8.HistoryType = CL.General.HistoyType.All;
+            this.cmbTalmenexHogugMaliatMablag8.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag8.LabelText = "مزایای حقوق ردیف 8 :";
             this.cmbTalmenexHogugMaliatMablag8.Location = new System.Drawing.Point(680, 230);
             this.cmbTalmenexHogugMaliatMablag8.Name = "cmbTalmenexHogugMaliatMablag8";
@@ -89,7 +89,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag7.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag7.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag7.HistoryType = CL.General.HistoyType.All;
+            this.cmbTalmenexHogugMaliatMablag7.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag7.LabelText = "مزایای حقوق ردیف 7 :";
             this.cmbTalmenexHogugMaliatMablag7.Location = new System.Drawing.Point(680, 198);
             this.cmbTalmenexHogugMaliatMablag7.Name = "cmbTalmenexHogugMaliatMablag7";
@@ -122,7 +122,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag6.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag6.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag6.HistoryType = CL.General.HistoyType.All;
+            this.cmbTalmenexHogugMaliatMablag6.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag6.LabelText = "مزایای حقوق ردیف 6 :";
             this.cmbTalmenexHogugMaliatMablag6.Location = new System.Drawing.Point(680, 166);
             this.cmbTalmenexHogugMaliatMablag6.Name = "cmbTalmenexHogugMaliatMablag6";
@@ -155,7 +155,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag5.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag5.HistoryType = CL.General.HistoyType.All;
+            this.cmbTalmenexHogugMaliatMablag5.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag5.LabelText = "مزایای حقوق ردیف 5 :";
             this.cmbTalmenexHogugMaliatMablag5.Location = new System.Drawing.Point(680, 134);
             this.cmbTalmenexHogugMaliatMablag5.Name = "cmbTalmenexHogugMaliatMablag5";
@@ -188,7 +188,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag4.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag4.HistoryType = CL.General.HistoyType.All;
+            this.cmbTalmenexHogugMaliatMablag4.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag4.LabelText = "مزایای حقوق ردیف 4 :";
             this.cmbTalmenexHogugMaliatMablag4.Location = new System.Drawing.Point(680, 102);
             this.cmbTalmenexHogugMaliatMablag4.Name = "cmbTalmenexHogugMaliatMablag4";
@@ -221,7 +221,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag3.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag3.HistoryType = CL.General.HistoyType.All;
+            this.cmbTalmenexHogugMaliatMablag3.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag3.LabelText = "مزایای حقوق ردیف 3 :";
             this.cmbTalmenexHogugMaliatMablag3.Location = new System.Drawing.Point(680, 70);
             this.cmbTalmenexHogugMaliatMablag3.Name = "cmbTalmenexHogugMaliatMablag3";
@@ -254,7 +254,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag2.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag2.HistoryType = CL.General.HistoyType.All;
+            this.cmbTalmenexHogugMaliatMablag2.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag2.LabelText = "مزایای حقوق ردیف 2 :";
             this.cmbTalmenexHogugMaliatMablag2.Location = new System.Drawing.Point(680, 38);
             this.cmbTalmenexHogugMaliatMablag2.Name = "cmbTalmenexHogugMaliatMablag2";
@@ -287,7 +287,7 @@ namespace Acc.Pay.Paye
             this.cmbTalmenexHogugMaliatMablag1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTalmenexHogugMaliatMablag1.HistoryString = null;
-            this.cmbTalmenexHogugMaliatMablag1.HistoryType = CL.General.HistoyType.All;
+            this.cmbTalmenexHogugMaliatMablag1.HistoryType = CL.General.HistoyType.None;
             this.cmbTalmenexHogugMaliatMablag1.LabelText = "مزایای حقوق ردیف 1 :";
             this.cmbTalmenexHogugMaliatMablag1.Location = new System.Drawing.Point(680, 6);
             this.cmbTalmenexHogugMaliatMablag1.Name = "cmbTalmenexHogugMaliatMablag1";
@@ -552,7 +552,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatBazKharidSanavat.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatBazKharidSanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatBazKharidSanavat.HistoryString = null;
-            this.cmbKarkardMaliatBazKharidSanavat.HistoryType = CL.General.HistoyType.All;
+            this.cmbKarkardMaliatBazKharidSanavat.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatBazKharidSanavat.LabelText = "بازخرید سنوات :";
             this.cmbKarkardMaliatBazKharidSanavat.Location = new System.Drawing.Point(238, 294);
             this.cmbKarkardMaliatBazKharidSanavat.Name = "cmbKarkardMaliatBazKharidSanavat";
@@ -585,7 +585,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatBazKharidMorkhasi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatBazKharidMorkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatBazKharidMorkhasi.HistoryString = null;
-            this.cmbKarkardMaliatBazKharidMorkhasi.HistoryType = CL.General.HistoyType.All;
+            this.cmbKarkardMaliatBazKharidMorkhasi.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatBazKharidMorkhasi.LabelText = "بازخرید مرخصی :";
             this.cmbKarkardMaliatBazKharidMorkhasi.Location = new System.Drawing.Point(238, 262);
             this.cmbKarkardMaliatBazKharidMorkhasi.Name = "cmbKarkardMaliatBazKharidMorkhasi";
@@ -618,7 +618,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatBazKharidEidi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatBazKharidEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatBazKharidEidi.HistoryString = null;
-            this.cmbKarkardMaliatBazKharidEidi.HistoryType = CL.General.HistoyType.All;
+            this.cmbKarkardMaliatBazKharidEidi.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatBazKharidEidi.LabelText = "بازخرید عیدی :";
             this.cmbKarkardMaliatBazKharidEidi.Location = new System.Drawing.Point(690, 294);
             this.cmbKarkardMaliatBazKharidEidi.Name = "cmbKarkardMaliatBazKharidEidi";
@@ -651,7 +651,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatBazKharidBon.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatBazKharidBon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatBazKharidBon.HistoryString = null;
-            this.cmbKarkardMaliatBazKharidBon.HistoryType = CL.General.HistoyType.All;
+            this.cmbKarkardMaliatBazKharidBon.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatBazKharidBon.LabelText = "بازخرید بن :";
             this.cmbKarkardMaliatBazKharidBon.Location = new System.Drawing.Point(690, 262);
             this.cmbKarkardMaliatBazKharidBon.Name = "cmbKarkardMaliatBazKharidBon";
@@ -684,7 +684,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatNobatKari3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatNobatKari3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatNobatKari3.HistoryString = null;
-            this.cmbKarkardMaliatNobatKari3.HistoryType = CL.General.HistoyType.All;
+            this.cmbKarkardMaliatNobatKari3.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatNobatKari3.LabelText = "نوبت کاری 3 :";
             this.cmbKarkardMaliatNobatKari3.Location = new System.Drawing.Point(238, 230);
             this.cmbKarkardMaliatNobatKari3.Name = "cmbKarkardMaliatNobatKari3";
@@ -717,7 +717,7 @@ namespace Acc.Pay.Paye
             this.cmbKarkardMaliatNobatKari2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatNobatKari2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKarkardMaliatNobatKari2.HistoryString = null;
-            this.cmbKarkardMaliatNobatKari2.HistoryType = CL.General.HistoyType.All;
+            this.cmbKarkardMaliatNobatKari2.HistoryType = CL.General.HistoyType.None;
             this.cmbKarkardMaliatNobatKari2.LabelText = "نوبت کاری 2 :";
             this.cmbKarkardMaliatNobatKari2.Location = new System.Drawing.Point(238, 198);
             this.cmbKarkardMaliatNobatKari2.Name = "cmbKarkardMaliatNobatKari2";

@@ -18,7 +18,7 @@ namespace Acc.Pay.Paye
             cmbKosorMahaneMaliatMablag11.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             cmbKosorMahaneMaliatMablag11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             cmbKosorMahaneMaliatMablag11.HistoryString = null;
-            cmbKosorMahaneMaliatMablag11.HistoryType = CL.General.HistoyType.HistoyKala;
+            cmbKosorMahaneMaliatMablag11.HistoryType = CL.General.HistoyType.Kala;
             cmbKosorMahaneMaliatMablag11.LabelText = "کسورموردی حقوق ردیف 11 :\r\n";
             cmbKosorMahaneMaliatMablag11.Location = new System.Drawing.Point(148, 6);
             cmbKosorMahaneMaliatMablag11.Name = "cmbKosorMahaneMaliatMablag11";
@@ -48,7 +48,7 @@ namespace Acc.Pay.Paye
             cmbKosorMahaneMaliatMablag10.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             cmbKosorMahaneMaliatMablag10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             cmbKosorMahaneMaliatMablag10.HistoryString = null;
-            cmbKosorMahaneMaliatMablag10.HistoryType = CL.General.HistoyType.HistoyKala;
+            cmbKosorMahaneMaliatMablag10.HistoryType = CL.General.HistoyType.Kala;
             cmbKosorMahaneMaliatMablag10.LabelText = "کسورموردی حقوق ردیف 10 :\r\n";
             cmbKosorMahaneMaliatMablag10.Location = new System.Drawing.Point(435, 294);
             cmbKosorMahaneMaliatMablag10.Name = "cmbKosorMahaneMaliatMablag10";
@@ -78,7 +78,7 @@ namespace Acc.Pay.Paye
             cmbKosorMahaneMaliatMablag9.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             cmbKosorMahaneMaliatMablag9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             cmbKosorMahaneMaliatMablag9.HistoryString = null;
-            cmbKosorMahaneMaliatMablag9.HistoryType = CL.General.HistoyType.HistoyKala;
+            cmbKosorMahaneMaliatMablag9.HistoryType = CL.General.HistoyType.Kala;
             cmbKosorMahaneMaliatMablag9.LabelText = "کسورموردی حقوق ردیف 9 :\r\n";
             cmbKosorMahaneMaliatMablag9.Location = new System.Drawing.Point(435, 262);
             cmbKosorMahaneMaliatMablag9.Name = "cmbKosorMahaneMaliatMablag9";
@@ -108,7 +108,7 @@ namespace Acc.Pay.Paye
             cmbKosorMahaneMaliatMablag8.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             cmbKosorMahaneMaliatMablag8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             cmbKosorMahaneMaliatMablag8.HistoryString = null;
-            cmbKosorMahaneMaliatMablag8.HistoryType = CL.General.HistoyType.HistoyKala;
+            cmbKosorMahaneMaliatMablag8.HistoryType = CL.General.HistoyType.Kala;
             cmbKosorMahaneMaliatMablag8.LabelText = "کسورموردی حقوق ردیف 8 :\r\n";
             cmbKosorMahaneMaliatMablag8.Location = new System.Drawing.Point(435, 230);
             cmbKosorMahaneMaliatMablag8.Name = "cmbKosorMahaneMaliatMablag8";
@@ -138,7 +138,7 @@ namespace Acc.Pay.Paye
             cmbKosorMahaneMaliatMablag7.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             cmbKosorMahaneMaliatMablag7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             cmbKosorMahaneMaliatMablag7.HistoryString = null;
-            cmbKosorMahaneMaliatMablag7.HistoryType = CL.General.HistoyType.HistoyKala;
+            cmbKosorMahaneMaliatMablag7.HistoryType = CL.General.HistoyType.Kala;
             cmbKosorMahaneMaliatMablag7.LabelText = "کسورموردی حقوق ردیف 7 :\r\n";
             cmbKosorMahaneMaliatMablag7.Location = new System.Drawing.Point(435, 198);
             cmbKosorMahaneMaliatMablag7.Name = "cmbKosorMahaneMaliatMablag7";
@@ -168,7 +168,7 @@ namespace Acc.Pay.Paye
             cmbKosorMahaneMaliatMablag6.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             cmbKosorMahaneMaliatMablag6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             cmbKosorMahaneMaliatMablag6.HistoryString = null;
-            cmbKosorMahaneMaliatMablag6.HistoryType = CL.General.HistoyType.HistoyKala;
+            cmbKosorMahaneMaliatMablag6.HistoryType = CL.General.HistoyType.Kala;
             cmbKosorMahaneMaliatMablag6.LabelText = "کسورموردی حقوق ردیف 6 :\r\n";
             cmbKosorMahaneMaliatMablag6.Location = new System.Drawing.Point(435, 166);
             cmbKosorMahaneMaliatMablag6.Name = "cmbKosorMahaneMaliatMablag6";
@@ -198,7 +198,7 @@ namespace Acc.Pay.Paye
             cmbKosorMahaneMaliatMablag5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             cmbKosorMahaneMaliatMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             cmbKosorMahaneMaliatMablag5.HistoryString = null;
-            cmbKosorMahaneMaliatMablag5.HistoryType = CL.General.HistoyType.HistoyKala;
+            cmbKosorMahaneMaliatMablag5.HistoryType = CL.General.HistoyType.Kala;
             cmbKosorMahaneMaliatMablag5.LabelText = "کسورموردی حقوق ردیف 5 :\r\n";
             cmbKosorMahaneMaliatMablag5.Location = new System.Drawing.Point(435, 134);
             cmbKosorMahaneMaliatMablag5.Name = "cmbKosorMahaneMaliatMablag5";
@@ -228,7 +228,7 @@ namespace Acc.Pay.Paye
             cmbKosorMahaneMaliatMablag4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             cmbKosorMahaneMaliatMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             cmbKosorMahaneMaliatMablag4.HistoryString = null;
-            cmbKosorMahaneMaliatMablag4.HistoryType = CL.General.HistoyType.HistoyKala;
+            cmbKosorMahaneMaliatMablag4.HistoryType = CL.General.HistoyType.Kala;
             cmbKosorMahaneMaliatMablag4.LabelText = "کسورموردی حقوق ردیف 4 :\r\n";
             cmbKosorMahaneMaliatMablag4.Location = new System.Drawing.Point(435, 102);
             cmbKosorMahaneMaliatMablag4.Name = "cmbKosorMahaneMaliatMablag4";
@@ -258,7 +258,7 @@ namespace Acc.Pay.Paye
             cmbKosorMahaneMaliatMablag3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             cmbKosorMahaneMaliatMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             cmbKosorMahaneMaliatMablag3.HistoryString = null;
-            cmbKosorMahaneMaliatMablag3.HistoryType = CL.General.HistoyType.HistoyKala;
+            cmbKosorMahaneMaliatMablag3.HistoryType = CL.General.HistoyType.Kala;
             cmbKosorMahaneMaliatMablag3.LabelText = "کسورموردی حقوق ردیف 3 :\r\n";
             cmbKosorMahaneMaliatMablag3.Location = new System.Drawing.Point(435, 70);
             cmbKosorMahaneMaliatMablag3.Name = "cmbKosorMahaneMaliatMablag3";
@@ -288,7 +288,7 @@ namespace Acc.Pay.Paye
             cmbKosorMahaneMaliatMablag2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             cmbKosorMahaneMaliatMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             cmbKosorMahaneMaliatMablag2.HistoryString = null;
-            cmbKosorMahaneMaliatMablag2.HistoryType = CL.General.HistoyType.HistoyKala;
+            cmbKosorMahaneMaliatMablag2.HistoryType = CL.General.HistoyType.Kala;
             cmbKosorMahaneMaliatMablag2.LabelText = "کسورموردی حقوق ردیف 2 :";
             cmbKosorMahaneMaliatMablag2.Location = new System.Drawing.Point(435, 38);
             cmbKosorMahaneMaliatMablag2.Name = "cmbKosorMahaneMaliatMablag2";
@@ -318,7 +318,7 @@ namespace Acc.Pay.Paye
             cmbKosorMahaneMaliatMablag1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             cmbKosorMahaneMaliatMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             cmbKosorMahaneMaliatMablag1.HistoryString = null;
-            cmbKosorMahaneMaliatMablag1.HistoryType = CL.General.HistoyType.HistoyKala;
+            cmbKosorMahaneMaliatMablag1.HistoryType = CL.General.HistoyType.Kala;
             cmbKosorMahaneMaliatMablag1.LabelText = "کسورموردی حقوق ردیف 1 :";
             cmbKosorMahaneMaliatMablag1.Location = new System.Drawing.Point(435, 6);
             cmbKosorMahaneMaliatMablag1.Name = "cmbKosorMahaneMaliatMablag1";
@@ -348,7 +348,7 @@ namespace Acc.Pay.Paye
             cmbKarkardMaliatGibat.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             cmbKarkardMaliatGibat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             cmbKarkardMaliatGibat.HistoryString = null;
-            cmbKarkardMaliatGibat.HistoryType = CL.General.HistoyType.HistoyKala;
+            cmbKarkardMaliatGibat.HistoryType = CL.General.HistoyType.Kala;
             cmbKarkardMaliatGibat.LabelText = "غیبت :";
             cmbKarkardMaliatGibat.Location = new System.Drawing.Point(712, 70);
             cmbKarkardMaliatGibat.Name = "cmbKarkardMaliatGibat";
@@ -378,7 +378,7 @@ namespace Acc.Pay.Paye
             cmbKarkardMaliatTagil.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             cmbKarkardMaliatTagil.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             cmbKarkardMaliatTagil.HistoryString = null;
-            cmbKarkardMaliatTagil.HistoryType = CL.General.HistoyType.HistoyKala;
+            cmbKarkardMaliatTagil.HistoryType = CL.General.HistoyType.Kala;
             cmbKarkardMaliatTagil.LabelText = "تعجیل :";
             cmbKarkardMaliatTagil.Location = new System.Drawing.Point(712, 38);
             cmbKarkardMaliatTagil.Name = "cmbKarkardMaliatTagil";
@@ -408,7 +408,7 @@ namespace Acc.Pay.Paye
             cmbKarkardMaliatTakhir.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             cmbKarkardMaliatTakhir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             cmbKarkardMaliatTakhir.HistoryString = null;
-            cmbKarkardMaliatTakhir.HistoryType = CL.General.HistoyType.HistoyKala;
+            cmbKarkardMaliatTakhir.HistoryType = CL.General.HistoyType.Kala;
             cmbKarkardMaliatTakhir.LabelText = "تاخیر :";
             cmbKarkardMaliatTakhir.Location = new System.Drawing.Point(712, 6);
             cmbKarkardMaliatTakhir.Name = "cmbKarkardMaliatTakhir";
@@ -438,7 +438,7 @@ namespace Acc.Pay.Paye
             cmbKarkardMaliatKasrKar.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             cmbKarkardMaliatKasrKar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             cmbKarkardMaliatKasrKar.HistoryString = null;
-            cmbKarkardMaliatKasrKar.HistoryType = CL.General.HistoyType.HistoyKala;
+            cmbKarkardMaliatKasrKar.HistoryType = CL.General.HistoyType.Kala;
             cmbKarkardMaliatKasrKar.LabelText = "کسر کار :";
             cmbKarkardMaliatKasrKar.Location = new System.Drawing.Point(712, 102);
             cmbKarkardMaliatKasrKar.Name = "cmbKarkardMaliatKasrKar";
@@ -485,7 +485,7 @@ namespace Acc.Pay.Paye
             cmbKosorModavem1MaliatMablag10.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             cmbKosorModavem1MaliatMablag10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             cmbKosorModavem1MaliatMablag10.HistoryString = null;
-            cmbKosorModavem1MaliatMablag10.HistoryType = CL.General.HistoyType.HistoyKala;
+            cmbKosorModavem1MaliatMablag10.HistoryType = CL.General.HistoyType.Kala;
             cmbKosorModavem1MaliatMablag10.LabelText = "کسور مداوم 1 حقوق ردیف 10:";
             cmbKosorModavem1MaliatMablag10.Location = new System.Drawing.Point(680, 294);
             cmbKosorModavem1MaliatMablag10.Name = "cmbKosorModavem1MaliatMablag10";
@@ -515,7 +515,7 @@ namespace Acc.Pay.Paye
             cmbKosorModavem1MaliatMablag9.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             cmbKosorModavem1MaliatMablag9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             cmbKosorModavem1MaliatMablag9.HistoryString = null;
-            cmbKosorModavem1MaliatMablag9.HistoryType = CL.General.HistoyType.HistoyKala;
+            cmbKosorModavem1MaliatMablag9.HistoryType = CL.General.HistoyType.Kala;
             cmbKosorModavem1MaliatMablag9.LabelText = "کسور مداوم 1 حقوق ردیف 9:";
             cmbKosorModavem1MaliatMablag9.Location = new System.Drawing.Point(680, 262);
             cmbKosorModavem1MaliatMablag9.Name = "cmbKosorModavem1MaliatMablag9";
@@ -545,7 +545,7 @@ namespace Acc.Pay.Paye
             cmbKosorModavem1MaliatMablag8.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             cmbKosorModavem1MaliatMablag8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             cmbKosorModavem1MaliatMablag8.HistoryString = null;
-            cmbKosorModavem1MaliatMablag8.HistoryType = CL.General.HistoyType.HistoyKala;
+            cmbKosorModavem1MaliatMablag8.HistoryType = CL.General.HistoyType.Kala;
             cmbKosorModavem1MaliatMablag8.LabelText = "کسور مداوم 1 حقوق ردیف 8:";
             cmbKosorModavem1MaliatMablag8.Location = new System.Drawing.Point(680, 230);
             cmbKosorModavem1MaliatMablag8.Name = "cmbKosorModavem1MaliatMablag8";
@@ -575,7 +575,7 @@ namespace Acc.Pay.Paye
             cmbKosorModavem1MaliatMablag7.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             cmbKosorModavem1MaliatMablag7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             cmbKosorModavem1MaliatMablag7.HistoryString = null;
-            cmbKosorModavem1MaliatMablag7.HistoryType = CL.General.HistoyType.HistoyKala;
+            cmbKosorModavem1MaliatMablag7.HistoryType = CL.General.HistoyType.Kala;
             cmbKosorModavem1MaliatMablag7.LabelText = "کسور مداوم 1 حقوق ردیف 7:";
             cmbKosorModavem1MaliatMablag7.Location = new System.Drawing.Point(680, 198);
             cmbKosorModavem1MaliatMablag7.Name = "cmbKosorModavem1MaliatMablag7";
@@ -605,7 +605,7 @@ namespace Acc.Pay.Paye
             cmbKosorModavem1MaliatMablag6.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             cmbKosorModavem1MaliatMablag6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             cmbKosorModavem1MaliatMablag6.HistoryString = null;
-            cmbKosorModavem1MaliatMablag6.HistoryType = CL.General.HistoyType.HistoyKala;
+            cmbKosorModavem1MaliatMablag6.HistoryType = CL.General.HistoyType.Kala;
             cmbKosorModavem1MaliatMablag6.LabelText = "کسور مداوم 1 حقوق ردیف 6:";
             cmbKosorModavem1MaliatMablag6.Location = new System.Drawing.Point(680, 166);
             cmbKosorModavem1MaliatMablag6.Name = "cmbKosorModavem1MaliatMablag6";
@@ -635,7 +635,7 @@ namespace Acc.Pay.Paye
             cmbKosorModavem1MaliatMablag5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             cmbKosorModavem1MaliatMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             cmbKosorModavem1MaliatMablag5.HistoryString = null;
-            cmbKosorModavem1MaliatMablag5.HistoryType = CL.General.HistoyType.HistoyKala;
+            cmbKosorModavem1MaliatMablag5.HistoryType = CL.General.HistoyType.Kala;
             cmbKosorModavem1MaliatMablag5.LabelText = "کسور مداوم 1 حقوق ردیف 5:";
             cmbKosorModavem1MaliatMablag5.Location = new System.Drawing.Point(680, 134);
             cmbKosorModavem1MaliatMablag5.Name = "cmbKosorModavem1MaliatMablag5";
@@ -665,7 +665,7 @@ namespace Acc.Pay.Paye
             cmbKosorModavem1MaliatMablag4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             cmbKosorModavem1MaliatMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             cmbKosorModavem1MaliatMablag4.HistoryString = null;
-            cmbKosorModavem1MaliatMablag4.HistoryType = CL.General.HistoyType.HistoyKala;
+            cmbKosorModavem1MaliatMablag4.HistoryType = CL.General.HistoyType.Kala;
             cmbKosorModavem1MaliatMablag4.LabelText = "کسور مداوم 1 حقوق ردیف 4:";
             cmbKosorModavem1MaliatMablag4.Location = new System.Drawing.Point(680, 102);
             cmbKosorModavem1MaliatMablag4.Name = "cmbKosorModavem1MaliatMablag4";
@@ -695,7 +695,7 @@ namespace Acc.Pay.Paye
             cmbKosorModavem1MaliatMablag3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             cmbKosorModavem1MaliatMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             cmbKosorModavem1MaliatMablag3.HistoryString = null;
-            cmbKosorModavem1MaliatMablag3.HistoryType = CL.General.HistoyType.HistoyKala;
+            cmbKosorModavem1MaliatMablag3.HistoryType = CL.General.HistoyType.Kala;
             cmbKosorModavem1MaliatMablag3.LabelText = "کسور مداوم 1 حقوق ردیف 3:";
             cmbKosorModavem1MaliatMablag3.Location = new System.Drawing.Point(680, 70);
             cmbKosorModavem1MaliatMablag3.Name = "cmbKosorModavem1MaliatMablag3";

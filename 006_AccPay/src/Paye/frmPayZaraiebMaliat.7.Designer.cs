@@ -25,7 +25,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorModavem1MaliatMablag2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem1MaliatMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem1MaliatMablag2.HistoryString = null;
-            this.cmbKosorModavem1MaliatMablag2.HistoryType = CL.General.HistoyType.Without;
+            this.cmbKosorModavem1MaliatMablag2.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorModavem1MaliatMablag2.LabelText = "2:";
             this.cmbKosorModavem1MaliatMablag2.Location = new System.Drawing.Point(680, 38);
             this.cmbKosorModavem1MaliatMablag2.Name = "cmbKosorModavem1MaliatMablag2";
@@ -58,7 +58,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorModavem1MaliatMablag1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem1MaliatMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem1MaliatMablag1.HistoryString = null;
-            this.cmbKosorModavem1MaliatMablag1.HistoryType = CL.General.HistoyType.Without;
+            this.cmbKosorModavem1MaliatMablag1.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorModavem1MaliatMablag1.LabelText = "کسور مداوم 1 حقوق ردیف 1:";
             this.cmbKosorModavem1MaliatMablag1.Location = new System.Drawing.Point(680, 6);
             this.cmbKosorModavem1MaliatMablag1.Name = "cmbKosorModavem1MaliatMablag1";
@@ -111,7 +111,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorModavem2MaliatMablag10.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag10.HistoryString = null;
-            this.cmbKosorModavem2MaliatMablag10.HistoryType = CL.General.HistoyType.Without;
+            this.cmbKosorModavem2MaliatMablag10.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorModavem2MaliatMablag10.LabelText = "کسور مداوم 2 حقوق ردیف 10:";
             this.cmbKosorModavem2MaliatMablag10.Location = new System.Drawing.Point(680, 294);
             this.cmbKosorModavem2MaliatMablag10.Name = "cmbKosorModavem2MaliatMablag10";
@@ -144,7 +144,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorModavem2MaliatMablag9.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag9.HistoryString = null;
-            this.cmbKosorModavem2MaliatMablag9.HistoryType = CL.General.HistoyType.Without;
+            this.cmbKosorModavem2MaliatMablag9.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorModavem2MaliatMablag9.LabelText = "کسور مداوم 2 حقوق ردیف 9:";
             this.cmbKosorModavem2MaliatMablag9.Location = new System.Drawing.Point(680, 262);
             this.cmbKosorModavem2MaliatMablag9.Name = "cmbKosorModavem2MaliatMablag9";
@@ -177,7 +177,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorModavem2MaliatMablag8.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag8.HistoryString = null;
-            this.cmbKosorModavem2MaliatMablag8.HistoryType = CL.General.HistoyType.Without;
+            this.cmbKosorModavem2MaliatMablag8.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorModavem2MaliatMablag8.LabelText = "کسور مداوم 2 حقوق ردیف 8:";
             this.cmbKosorModavem2MaliatMablag8.Location = new System.Drawing.Point(680, 230);
             this.cmbKosorModavem2MaliatMablag8.Name = "cmbKosorModavem2MaliatMablag8";
@@ -210,7 +210,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorModavem2MaliatMablag7.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag7.HistoryString = null;
-            this.cmbKosorModavem2MaliatMablag7.HistoryType = CL.General.HistoyType.Without;
+            this.cmbKosorModavem2MaliatMablag7.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorModavem2MaliatMablag7.LabelText = "کسور مداوم 2 حقوق ردیف 7:";
             this.cmbKosorModavem2MaliatMablag7.Location = new System.Drawing.Point(680, 198);
             this.cmbKosorModavem2MaliatMablag7.Name = "cmbKosorModavem2MaliatMablag7";
@@ -243,7 +243,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorModavem2MaliatMablag6.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag6.HistoryString = null;
-            this.cmbKosorModavem2MaliatMablag6.HistoryType = CL.General.HistoyType.Without;
+            this.cmbKosorModavem2MaliatMablag6.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorModavem2MaliatMablag6.LabelText = "کسور مداوم 2 حقوق ردیف 6:";
             this.cmbKosorModavem2MaliatMablag6.Location = new System.Drawing.Point(680, 166);
             this.cmbKosorModavem2MaliatMablag6.Name = "cmbKosorModavem2MaliatMablag6";
@@ -276,7 +276,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorModavem2MaliatMablag5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag5.HistoryString = null;
-            this.cmbKosorModavem2MaliatMablag5.HistoryType = CL.General.HistoyType.Without;
+            this.cmbKosorModavem2MaliatMablag5.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorModavem2MaliatMablag5.LabelText = "کسور مداوم 2 حقوق ردیف 5:";
             this.cmbKosorModavem2MaliatMablag5.Location = new System.Drawing.Point(680, 134);
             this.cmbKosorModavem2MaliatMablag5.Name = "cmbKosorModavem2MaliatMablag5";
@@ -309,7 +309,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorModavem2MaliatMablag4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag4.HistoryString = null;
-            this.cmbKosorModavem2MaliatMablag4.HistoryType = CL.General.HistoyType.Without;
+            this.cmbKosorModavem2MaliatMablag4.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorModavem2MaliatMablag4.LabelText = "کسور مداوم 2 حقوق ردیف 4:";
             this.cmbKosorModavem2MaliatMablag4.Location = new System.Drawing.Point(680, 102);
             this.cmbKosorModavem2MaliatMablag4.Name = "cmbKosorModavem2MaliatMablag4";
@@ -342,7 +342,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorModavem2MaliatMablag3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag3.HistoryString = null;
-            this.cmbKosorModavem2MaliatMablag3.HistoryType = CL.General.HistoyType.Without;
+            this.cmbKosorModavem2MaliatMablag3.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorModavem2MaliatMablag3.LabelText = "کسور مداوم 2 حقوق ردیف 3:";
             this.cmbKosorModavem2MaliatMablag3.Location = new System.Drawing.Point(680, 70);
             this.cmbKosorModavem2MaliatMablag3.Name = "cmbKosorModavem2MaliatMablag3";
@@ -375,7 +375,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorModavem2MaliatMablag2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag2.HistoryString = null;
-            this.cmbKosorModavem2MaliatMablag2.HistoryType = CL.General.HistoyType.Without;
+            this.cmbKosorModavem2MaliatMablag2.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorModavem2MaliatMablag2.LabelText = "کسور مداوم 2 حقوق ردیف 2:";
             this.cmbKosorModavem2MaliatMablag2.Location = new System.Drawing.Point(680, 38);
             this.cmbKosorModavem2MaliatMablag2.Name = "cmbKosorModavem2MaliatMablag2";
@@ -408,7 +408,7 @@ namespace Acc.Pay.Paye
             this.cmbKosorModavem2MaliatMablag1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbKosorModavem2MaliatMablag1.HistoryString = null;
-            this.cmbKosorModavem2MaliatMablag1.HistoryType = CL.General.HistoyType.Without;
+            this.cmbKosorModavem2MaliatMablag1.HistoryType = CL.General.HistoyType.None;
             this.cmbKosorModavem2MaliatMablag1.LabelText = "کسور مداوم 2 حقوق ردیف 1:";
             this.cmbKosorModavem2MaliatMablag1.Location = new System.Drawing.Point(680, 6);
             this.cmbKosorModavem2MaliatMablag1.Name = "cmbKosorModavem2MaliatMablag1";

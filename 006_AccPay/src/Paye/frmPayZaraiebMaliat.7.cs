@@ -284,7 +284,7 @@ namespace Acc.Pay.Paye
             this.txtNameGharadadType.Control1ShowHide = null;
             this.txtNameGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameGharadadType.HistoryString = null;
-            this.txtNameGharadadType.HistoryType = CL.General.HistoyType.DisableNoOne;
+            this.txtNameGharadadType.HistoryType = CL.General.HistoyType.None;
             this.txtNameGharadadType.InsertVirgol = false;
             this.txtNameGharadadType.LabelText = "نام قرارداد :";
             this.txtNameGharadadType.Location = new System.Drawing.Point(346, 12);
@@ -315,7 +315,7 @@ namespace Acc.Pay.Paye
             this.txtCodeGharadadType.Control1ShowHide = null;
             this.txtCodeGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeGharadadType.HistoryString = null;
-            this.txtCodeGharadadType.HistoryType = CL.General.HistoyType.DisableNoOne;
+            this.txtCodeGharadadType.HistoryType = CL.General.HistoyType.None;
             this.txtCodeGharadadType.InsertVirgol = false;
             this.txtCodeGharadadType.LabelText = "کد قرارداد :";
             this.txtCodeGharadadType.Location = new System.Drawing.Point(784, 12);
@@ -512,7 +512,7 @@ namespace Acc.Pay.Paye
             this.txtMade131Mablag1.Control1ShowHide = null;
             this.txtMade131Mablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Mablag1.HistoryString = null;
-            this.txtMade131Mablag1.HistoryType = CL.General.HistoyType.DisableNoOne;
+            this.txtMade131Mablag1.HistoryType = CL.General.HistoyType.None;
             this.txtMade131Mablag1.InsertVirgol = true;
             this.txtMade131Mablag1.LabelText = "1 :";
             this.txtMade131Mablag1.Location = new System.Drawing.Point(279, 88);
@@ -543,7 +543,7 @@ namespace Acc.Pay.Paye
             this.txtMade131Mablag2.Control1ShowHide = null;
             this.txtMade131Mablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Mablag2.HistoryString = null;
-            this.txtMade131Mablag2.HistoryType = CL.General.HistoyType.DisableNoOne;
+            this.txtMade131Mablag2.HistoryType = CL.General.HistoyType.None;
             this.txtMade131Mablag2.InsertVirgol = true;
             this.txtMade131Mablag2.LabelText = "2 :";
             this.txtMade131Mablag2.Location = new System.Drawing.Point(279, 114);
@@ -573,7 +573,7 @@ namespace Acc.Pay.Paye
             this.txtMade131Mablag3.Control1ShowHide = null;
             this.txtMade131Mablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Mablag3.HistoryString = null;
-            this.txtMade131Mablag3.HistoryType = CL.General.HistoyType.DisableNoOne;
+            this.txtMade131Mablag3.HistoryType = CL.General.HistoyType.None;
             this.txtMade131Mablag3.InsertVirgol = true;
             this.txtMade131Mablag3.LabelText = "3 :";
             this.txtMade131Mablag3.Location = new System.Drawing.Point(279, 140);
@@ -603,7 +603,7 @@ namespace Acc.Pay.Paye
             this.txtMade131Mablag4.Control1ShowHide = null;
             this.txtMade131Mablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Mablag4.HistoryString = null;
-            this.txtMade131Mablag4.HistoryType = CL.General.HistoyType.DisableNoOne;
+            this.txtMade131Mablag4.HistoryType = CL.General.HistoyType.None;
             this.txtMade131Mablag4.InsertVirgol = true;
             this.txtMade131Mablag4.LabelText = "4 :";
             this.txtMade131Mablag4.Location = new System.Drawing.Point(279, 166);
@@ -634,7 +634,7 @@ namespace Acc.Pay.Paye
             this.txtMade131MablagMoafiatEidi.Control1ShowHide = null;
             this.txtMade131MablagMoafiatEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131MablagMoafiatEidi.HistoryString = null;
-            this.txtMade131MablagMoafiatEidi.HistoryType = CL.General.HistoyType.DisableNoOne;
+            this.txtMade131MablagMoafiatEidi.HistoryType = CL.General.HistoyType.None;
             this.txtMade131MablagMoafiatEidi.InsertVirgol = true;
             this.txtMade131MablagMoafiatEidi.LabelText = "سقف معافیت مالیات سالانه عیدی :";
             this.txtMade131MablagMoafiatEidi.Location = new System.Drawing.Point(104, 19);

@@ -9,7 +9,7 @@ namespace Acc.Pay.Paye
             this.txtMade131Mablag5.Control1ShowHide = null;
             this.txtMade131Mablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Mablag5.HistoryString = null;
-            this.txtMade131Mablag5.HistoryType = CL.General.HistoyType.NonSelect;
+            this.txtMade131Mablag5.HistoryType = CL.General.HistoyType.None;
             this.txtMade131Mablag5.InsertVirgol = true;
             this.txtMade131Mablag5.LabelText = "5 :";
             this.txtMade131Mablag5.Location = new System.Drawing.Point(279, 192);
@@ -39,7 +39,7 @@ namespace Acc.Pay.Paye
             this.txtMade131Mablag6.Control1ShowHide = null;
             this.txtMade131Mablag6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Mablag6.HistoryString = null;
-            this.txtMade131Mablag6.HistoryType = CL.General.HistoyType.NonSelect;
+            this.txtMade131Mablag6.HistoryType = CL.General.HistoyType.None;
             this.txtMade131Mablag6.InsertVirgol = true;
             this.txtMade131Mablag6.LabelText = "6 :";
             this.txtMade131Mablag6.Location = new System.Drawing.Point(279, 218);
@@ -69,7 +69,7 @@ namespace Acc.Pay.Paye
             this.txtMade131Mablag7.Control1ShowHide = null;
             this.txtMade131Mablag7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Mablag7.HistoryString = null;
-            this.txtMade131Mablag7.HistoryType = CL.General.HistoyType.NonSelect;
+            this.txtMade131Mablag7.HistoryType = CL.General.HistoyType.None;
             this.txtMade131Mablag7.InsertVirgol = true;
             this.txtMade131Mablag7.LabelText = "7 :";
             this.txtMade131Mablag7.Location = new System.Drawing.Point(279, 244);
@@ -99,7 +99,7 @@ namespace Acc.Pay.Paye
             this.txtMade131Zarib1.Control1ShowHide = null;
             this.txtMade131Zarib1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Zarib1.HistoryString = null;
-            this.txtMade131Zarib1.HistoryType = CL.General.HistoyType.NonSelect;
+            this.txtMade131Zarib1.HistoryType = CL.General.HistoyType.None;
             this.txtMade131Zarib1.InsertVirgol = false;
             this.txtMade131Zarib1.LabelText = "1 :";
             this.txtMade131Zarib1.Location = new System.Drawing.Point(221, 88);
@@ -129,7 +129,7 @@ namespace Acc.Pay.Paye
             this.txtMade131MablagMoafiatSalane.Control1ShowHide = null;
             this.txtMade131MablagMoafiatSalane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131MablagMoafiatSalane.HistoryString = null;
-            this.txtMade131MablagMoafiatSalane.HistoryType = CL.General.HistoyType.NonSelect;
+            this.txtMade131MablagMoafiatSalane.HistoryType = CL.General.HistoyType.None;
             this.txtMade131MablagMoafiatSalane.InsertVirgol = true;
             this.txtMade131MablagMoafiatSalane.LabelText = "سقف در آمد معاف از مالیات سالیانه :";
             this.txtMade131MablagMoafiatSalane.Location = new System.Drawing.Point(101, 270);
@@ -159,7 +159,7 @@ namespace Acc.Pay.Paye
             this.txtMade131Zarib2.Control1ShowHide = null;
             this.txtMade131Zarib2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Zarib2.HistoryString = null;
-            this.txtMade131Zarib2.HistoryType = CL.General.HistoyType.NonSelect;
+            this.txtMade131Zarib2.HistoryType = CL.General.HistoyType.None;
             this.txtMade131Zarib2.InsertVirgol = false;
             this.txtMade131Zarib2.LabelText = "1 :";
             this.txtMade131Zarib2.Location = new System.Drawing.Point(221, 114);
@@ -189,7 +189,7 @@ namespace Acc.Pay.Paye
             this.txtMade131Zarib3.Control1ShowHide = null;
             this.txtMade131Zarib3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Zarib3.HistoryString = null;
-            this.txtMade131Zarib3.HistoryType = CL.General.HistoyType.NonSelect;
+            this.txtMade131Zarib3.HistoryType = CL.General.HistoyType.None;
             this.txtMade131Zarib3.InsertVirgol = false;
             this.txtMade131Zarib3.LabelText = "1 :";
             this.txtMade131Zarib3.Location = new System.Drawing.Point(221, 140);
@@ -219,7 +219,7 @@ namespace Acc.Pay.Paye
             this.txtMade131Zarib4.Control1ShowHide = null;
             this.txtMade131Zarib4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Zarib4.HistoryString = null;
-            this.txtMade131Zarib4.HistoryType = CL.General.HistoyType.NonSelect;
+            this.txtMade131Zarib4.HistoryType = CL.General.HistoyType.None;
             this.txtMade131Zarib4.InsertVirgol = false;
             this.txtMade131Zarib4.LabelText = "1 :";
             this.txtMade131Zarib4.Location = new System.Drawing.Point(221, 166);
@@ -249,7 +249,7 @@ namespace Acc.Pay.Paye
             this.txtMade131Zarib7.Control1ShowHide = null;
             this.txtMade131Zarib7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Zarib7.HistoryString = null;
-            this.txtMade131Zarib7.HistoryType = CL.General.HistoyType.NonSelect;
+            this.txtMade131Zarib7.HistoryType = CL.General.HistoyType.None;
             this.txtMade131Zarib7.InsertVirgol = false;
             this.txtMade131Zarib7.LabelText = "1 :";
             this.txtMade131Zarib7.Location = new System.Drawing.Point(221, 244);
@@ -279,7 +279,7 @@ namespace Acc.Pay.Paye
             this.txtMade131Zarib5.Control1ShowHide = null;
             this.txtMade131Zarib5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Zarib5.HistoryString = null;
-            this.txtMade131Zarib5.HistoryType = CL.General.HistoyType.NonSelect;
+            this.txtMade131Zarib5.HistoryType = CL.General.HistoyType.None;
             this.txtMade131Zarib5.InsertVirgol = false;
             this.txtMade131Zarib5.LabelText = "1 :";
             this.txtMade131Zarib5.Location = new System.Drawing.Point(221, 192);
@@ -309,7 +309,7 @@ namespace Acc.Pay.Paye
             this.txtMade131Zarib6.Control1ShowHide = null;
             this.txtMade131Zarib6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131Zarib6.HistoryString = null;
-            this.txtMade131Zarib6.HistoryType = CL.General.HistoyType.NonSelect;
+            this.txtMade131Zarib6.HistoryType = CL.General.HistoyType.None;
             this.txtMade131Zarib6.InsertVirgol = false;
             this.txtMade131Zarib6.LabelText = "1 :";
             this.txtMade131Zarib6.Location = new System.Drawing.Point(221, 218);
@@ -340,7 +340,7 @@ namespace Acc.Pay.Paye
             this.ckMoafiatMaliatSalaneEidiMohasebeShavad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckMoafiatMaliatSalaneEidiMohasebeShavad.ForeColor = System.Drawing.Color.Red;
             this.ckMoafiatMaliatSalaneEidiMohasebeShavad.HistoryString = null;
-            this.ckMoafiatMaliatSalaneEidiMohasebeShavad.HistoryType = CL.General.HistoyType.NonSelect;
+            this.ckMoafiatMaliatSalaneEidiMohasebeShavad.HistoryType = CL.General.HistoyType.None;
             this.ckMoafiatMaliatSalaneEidiMohasebeShavad.IsLoadNaming = true;
             this.ckMoafiatMaliatSalaneEidiMohasebeShavad.LabelText = "از این ماه لحاظ شود!!!";
             this.ckMoafiatMaliatSalaneEidiMohasebeShavad.Location = new System.Drawing.Point(5, 14);
@@ -361,7 +361,7 @@ namespace Acc.Pay.Paye
             this.cmbMade131MohasebeMoafiatBeNesbatKarNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbMade131MohasebeMoafiatBeNesbatKarNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbMade131MohasebeMoafiatBeNesbatKarNew.HistoryString = null;
-            this.cmbMade131MohasebeMoafiatBeNesbatKarNew.HistoryType = CL.General.HistoyType.NonSelect;
+            this.cmbMade131MohasebeMoafiatBeNesbatKarNew.HistoryType = CL.General.HistoyType.None;
             this.cmbMade131MohasebeMoafiatBeNesbatKarNew.LabelText = "کسر کارکرد ماه در محاسبه مالیات :";
             this.cmbMade131MohasebeMoafiatBeNesbatKarNew.Location = new System.Drawing.Point(89, 6);
             this.cmbMade131MohasebeMoafiatBeNesbatKarNew.Name = "cmbMade131MohasebeMoafiatBeNesbatKarNew";
@@ -384,7 +384,7 @@ namespace Acc.Pay.Paye
             this.ckKasrHaftHaftomAzBimeSahmKargar.Checked = false;
             this.ckKasrHaftHaftomAzBimeSahmKargar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckKasrHaftHaftomAzBimeSahmKargar.HistoryString = null;
-            this.ckKasrHaftHaftomAzBimeSahmKargar.HistoryType = CL.General.HistoyType.NonSelect;
+            this.ckKasrHaftHaftomAzBimeSahmKargar.HistoryType = CL.General.HistoyType.None;
             this.ckKasrHaftHaftomAzBimeSahmKargar.IsLoadNaming = true;
             this.ckKasrHaftHaftomAzBimeSahmKargar.LabelText = "کسر هفت هفتم از سهم حق بیمه پرداختنی حقوق بگیران بیمه";
             this.ckKasrHaftHaftomAzBimeSahmKargar.Location = new System.Drawing.Point(160, 166);
@@ -403,7 +403,7 @@ namespace Acc.Pay.Paye
             this.txtMade131MoafiatManateqMahrom.Control1ShowHide = null;
             this.txtMade131MoafiatManateqMahrom.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131MoafiatManateqMahrom.HistoryString = null;
-            this.txtMade131MoafiatManateqMahrom.HistoryType = CL.General.HistoyType.NonSelect;
+            this.txtMade131MoafiatManateqMahrom.HistoryType = CL.General.HistoyType.None;
             this.txtMade131MoafiatManateqMahrom.InsertVirgol = true;
             this.txtMade131MoafiatManateqMahrom.LabelText = "معافیت مناطق محروم :";
             this.txtMade131MoafiatManateqMahrom.Location = new System.Drawing.Point(263, 102);
@@ -432,7 +432,7 @@ namespace Acc.Pay.Paye
             this.ckKasrDoHaftomAzBimeSahmKargar.Checked = false;
             this.ckKasrDoHaftomAzBimeSahmKargar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckKasrDoHaftomAzBimeSahmKargar.HistoryString = null;
-            this.ckKasrDoHaftomAzBimeSahmKargar.HistoryType = CL.General.HistoyType.NonSelect;
+            this.ckKasrDoHaftomAzBimeSahmKargar.HistoryType = CL.General.HistoyType.None;
             this.ckKasrDoHaftomAzBimeSahmKargar.IsLoadNaming = true;
             this.ckKasrDoHaftomAzBimeSahmKargar.LabelText = "کسر دو هفتم از سهم حق بیمه پرداختنی حقوق بگیران بیمه";
             this.ckKasrDoHaftomAzBimeSahmKargar.Location = new System.Drawing.Point(160, 134);
@@ -451,7 +451,7 @@ namespace Acc.Pay.Paye
             this.ckMade131MohasebeMoafiatBeNesbatKar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckMade131MohasebeMoafiatBeNesbatKar.Enabled = false;
             this.ckMade131MohasebeMoafiatBeNesbatKar.HistoryString = null;
-            this.ckMade131MohasebeMoafiatBeNesbatKar.HistoryType = CL.General.HistoyType.NonSelect;
+            this.ckMade131MohasebeMoafiatBeNesbatKar.HistoryType = CL.General.HistoyType.None;
             this.ckMade131MohasebeMoafiatBeNesbatKar.IsLoadNaming = true;
             this.ckMade131MohasebeMoafiatBeNesbatKar.LabelText = "کسر کارکرد ماه در محاسبه معافیت منظور شود";
             this.ckMade131MohasebeMoafiatBeNesbatKar.Location = new System.Drawing.Point(-73, 6);
@@ -471,7 +471,7 @@ namespace Acc.Pay.Paye
             this.cmbMade131NahveMohasebeMaliat.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbMade131NahveMohasebeMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbMade131NahveMohasebeMaliat.HistoryString = null;
-            this.cmbMade131NahveMohasebeMaliat.HistoryType = CL.General.HistoyType.NonSelect;
+            this.cmbMade131NahveMohasebeMaliat.HistoryType = CL.General.HistoyType.None;
             this.cmbMade131NahveMohasebeMaliat.LabelText = "نحوه محاسبه مالیات :";
             this.cmbMade131NahveMohasebeMaliat.Location = new System.Drawing.Point(664, 6);
             this.cmbMade131NahveMohasebeMaliat.Name = "cmbMade131NahveMohasebeMaliat";
@@ -498,7 +498,7 @@ namespace Acc.Pay.Paye
             this.txtMade131MoafiatAzadegan.Control1ShowHide = null;
             this.txtMade131MoafiatAzadegan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131MoafiatAzadegan.HistoryString = null;
-            this.txtMade131MoafiatAzadegan.HistoryType = CL.General.HistoyType.NonSelect;
+            this.txtMade131MoafiatAzadegan.HistoryType = CL.General.HistoyType.None;
             this.txtMade131MoafiatAzadegan.InsertVirgol = true;
             this.txtMade131MoafiatAzadegan.LabelText = "معافیت آزادگان :";
             this.txtMade131MoafiatAzadegan.Location = new System.Drawing.Point(263, 70);
@@ -528,7 +528,7 @@ namespace Acc.Pay.Paye
             this.txtMade131MoafiatMantaghe.Control1ShowHide = null;
             this.txtMade131MoafiatMantaghe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMade131MoafiatMantaghe.HistoryString = null;
-            this.txtMade131MoafiatMantaghe.HistoryType = CL.General.HistoyType.NonSelect;
+            this.txtMade131MoafiatMantaghe.HistoryType = CL.General.HistoyType.None;
             this.txtMade131MoafiatMantaghe.InsertVirgol = true;
             this.txtMade131MoafiatMantaghe.LabelText = "معافیت منطقه ای :";
             this.txtMade131MoafiatMantaghe.Location = new System.Drawing.Point(263, 38);

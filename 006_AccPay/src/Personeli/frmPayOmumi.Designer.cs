@@ -140,7 +140,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeFaragir.Control1ShowHide = null;
             this.txtCodeFaragir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeFaragir.HistoryString = "Omumi_CodeMeli";
-            this.txtCodeFaragir.HistoryType = CL.General.HistoyType.Field;
+            this.txtCodeFaragir.HistoryType = CL.General.HistoyType.None;
             this.txtCodeFaragir.InsertVirgol = false;
             this.txtCodeFaragir.LabelText = "کد فراگیراتباع خارجه:";
             this.txtCodeFaragir.Location = new System.Drawing.Point(550, 35);
@@ -192,7 +192,7 @@ namespace Acc.Pay.Personeli
             this.txtDateEndSarbazi.Control1ShowHide = null;
             this.txtDateEndSarbazi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateEndSarbazi.HistoryString = "Omumi_DateEndSarbazi";
-            this.txtDateEndSarbazi.HistoryType = CL.General.HistoyType.Field;
+            this.txtDateEndSarbazi.HistoryType = CL.General.HistoyType.None;
             this.txtDateEndSarbazi.LabelText = "تاریخ پایان سربازی :";
             this.txtDateEndSarbazi.Location = new System.Drawing.Point(6, 143);
             this.txtDateEndSarbazi.Name = "txtDateEndSarbazi";
@@ -217,7 +217,7 @@ namespace Acc.Pay.Personeli
             this.txtDateStartSarbazi.Control1ShowHide = null;
             this.txtDateStartSarbazi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStartSarbazi.HistoryString = "Omumi_DateStartSarbazi";
-            this.txtDateStartSarbazi.HistoryType = CL.General.HistoyType.Field;
+            this.txtDateStartSarbazi.HistoryType = CL.General.HistoyType.None;
             this.txtDateStartSarbazi.LabelText = "تاریخ شروع سربازی :";
             this.txtDateStartSarbazi.Location = new System.Drawing.Point(6, 116);
             this.txtDateStartSarbazi.Name = "txtDateStartSarbazi";
@@ -264,7 +264,7 @@ namespace Acc.Pay.Personeli
             this.txtDateAkhzeMadrak.Control1ShowHide = null;
             this.txtDateAkhzeMadrak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateAkhzeMadrak.HistoryString = "Omumi_AkhzeMadrak";
-            this.txtDateAkhzeMadrak.HistoryType = CL.General.HistoyType.Field;
+            this.txtDateAkhzeMadrak.HistoryType = CL.General.HistoyType.None;
             this.txtDateAkhzeMadrak.LabelText = "تاریخ اخذ مدرک :";
             this.txtDateAkhzeMadrak.Location = new System.Drawing.Point(278, 116);
             this.txtDateAkhzeMadrak.Name = "txtDateAkhzeMadrak";
@@ -286,7 +286,7 @@ namespace Acc.Pay.Personeli
             this.txtFamilyMadar.Control1ShowHide = null;
             this.txtFamilyMadar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtFamilyMadar.HistoryString = "Omumi_FamilyMadar";
-            this.txtFamilyMadar.HistoryType = CL.General.HistoyType.Field;
+            this.txtFamilyMadar.HistoryType = CL.General.HistoyType.None;
             this.txtFamilyMadar.InsertVirgol = false;
             this.txtFamilyMadar.LabelText = "نام خانوادگی مادر :";
             this.txtFamilyMadar.Location = new System.Drawing.Point(278, 251);
@@ -312,7 +312,7 @@ namespace Acc.Pay.Personeli
             this.txtFamilyPedar.Control1ShowHide = null;
             this.txtFamilyPedar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtFamilyPedar.HistoryString = "Omumi_FamilyPedar";
-            this.txtFamilyPedar.HistoryType = CL.General.HistoyType.Field;
+            this.txtFamilyPedar.HistoryType = CL.General.HistoyType.None;
             this.txtFamilyPedar.InsertVirgol = false;
             this.txtFamilyPedar.LabelText = "نام خانوادگی پدر :";
             this.txtFamilyPedar.Location = new System.Drawing.Point(278, 225);
@@ -382,7 +382,7 @@ namespace Acc.Pay.Personeli
             this.txtShomareBime.Control1ShowHide = null;
             this.txtShomareBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShomareBime.HistoryString = "Omumi_ShomareBime";
-            this.txtShomareBime.HistoryType = CL.General.HistoyType.Field;
+            this.txtShomareBime.HistoryType = CL.General.HistoyType.None;
             this.txtShomareBime.InsertVirgol = false;
             this.txtShomareBime.LabelText = "شماره بیمه :";
             this.txtShomareBime.Location = new System.Drawing.Point(278, 6);
@@ -408,7 +408,7 @@ namespace Acc.Pay.Personeli
             this.txtNameMadar.Control1ShowHide = null;
             this.txtNameMadar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameMadar.HistoryString = "Omumi_NameMadar";
-            this.txtNameMadar.HistoryType = CL.General.HistoyType.Field;
+            this.txtNameMadar.HistoryType = CL.General.HistoyType.None;
             this.txtNameMadar.InsertVirgol = false;
             this.txtNameMadar.LabelText = "نام مادر :";
             this.txtNameMadar.Location = new System.Drawing.Point(550, 280);
@@ -434,7 +434,7 @@ namespace Acc.Pay.Personeli
             this.txtMosalsalShenasname.Control1ShowHide = null;
             this.txtMosalsalShenasname.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMosalsalShenasname.HistoryString = "Omumi_MosalsalShenasname";
-            this.txtMosalsalShenasname.HistoryType = CL.General.HistoyType.Field;
+            this.txtMosalsalShenasname.HistoryType = CL.General.HistoyType.None;
             this.txtMosalsalShenasname.InsertVirgol = false;
             this.txtMosalsalShenasname.LabelText = "مسلسل شناسنامه :";
             this.txtMosalsalShenasname.Location = new System.Drawing.Point(550, 91);
@@ -460,7 +460,7 @@ namespace Acc.Pay.Personeli
             this.txtShomareShenasname.Control1ShowHide = null;
             this.txtShomareShenasname.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShomareShenasname.HistoryString = "Omumi_ShomareShenasname";
-            this.txtShomareShenasname.HistoryType = CL.General.HistoyType.Field;
+            this.txtShomareShenasname.HistoryType = CL.General.HistoyType.None;
             this.txtShomareShenasname.InsertVirgol = false;
             this.txtShomareShenasname.LabelText = "شماره شناسنامه :";
             this.txtShomareShenasname.Location = new System.Drawing.Point(550, 64);
@@ -486,7 +486,7 @@ namespace Acc.Pay.Personeli
             this.txtShomareGavahiname.Control1ShowHide = null;
             this.txtShomareGavahiname.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShomareGavahiname.HistoryString = "Omumi_ShomareGavahiname";
-            this.txtShomareGavahiname.HistoryType = CL.General.HistoyType.Field;
+            this.txtShomareGavahiname.HistoryType = CL.General.HistoyType.None;
             this.txtShomareGavahiname.InsertVirgol = false;
             this.txtShomareGavahiname.LabelText = "شماره گواهینامه :";
             this.txtShomareGavahiname.Location = new System.Drawing.Point(6, 62);
@@ -515,7 +515,7 @@ namespace Acc.Pay.Personeli
             this.txtDateTavalod.Control1ShowHide = null;
             this.txtDateTavalod.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateTavalod.HistoryString = "Omumi_DateTavalod";
-            this.txtDateTavalod.HistoryType = CL.General.HistoyType.Field;
+            this.txtDateTavalod.HistoryType = CL.General.HistoyType.None;
             this.txtDateTavalod.LabelText = "تاریخ تولد :";
             this.txtDateTavalod.Location = new System.Drawing.Point(550, 118);
             this.txtDateTavalod.Name = "txtDateTavalod";
@@ -559,7 +559,7 @@ namespace Acc.Pay.Personeli
             this.txtMahalTavalod.Control1ShowHide = null;
             this.txtMahalTavalod.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMahalTavalod.HistoryString = "Omumi_MahalTavalod";
-            this.txtMahalTavalod.HistoryType = CL.General.HistoyType.Field;
+            this.txtMahalTavalod.HistoryType = CL.General.HistoyType.None;
             this.txtMahalTavalod.InsertVirgol = false;
             this.txtMahalTavalod.LabelText = "محل تولد :";
             this.txtMahalTavalod.Location = new System.Drawing.Point(550, 145);
@@ -610,7 +610,7 @@ namespace Acc.Pay.Personeli
             this.txtDateSodor.Control1ShowHide = null;
             this.txtDateSodor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateSodor.HistoryString = "Omumi_DateSodor";
-            this.txtDateSodor.HistoryType = CL.General.HistoyType.Field;
+            this.txtDateSodor.HistoryType = CL.General.HistoyType.None;
             this.txtDateSodor.LabelText = "تاریخ صدور :";
             this.txtDateSodor.Location = new System.Drawing.Point(550, 172);
             this.txtDateSodor.Name = "txtDateSodor";
@@ -632,7 +632,7 @@ namespace Acc.Pay.Personeli
             this.txtReshteTahsili.Control1ShowHide = null;
             this.txtReshteTahsili.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtReshteTahsili.HistoryString = "Omumi_ReshteTahsili";
-            this.txtReshteTahsili.HistoryType = CL.General.HistoyType.Field;
+            this.txtReshteTahsili.HistoryType = CL.General.HistoyType.None;
             this.txtReshteTahsili.InsertVirgol = false;
             this.txtReshteTahsili.LabelText = "رشته تحصیلی :";
             this.txtReshteTahsili.Location = new System.Drawing.Point(278, 89);
@@ -658,7 +658,7 @@ namespace Acc.Pay.Personeli
             this.txtMahalSodor.Control1ShowHide = null;
             this.txtMahalSodor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMahalSodor.HistoryString = "Omumi_MahalSodor";
-            this.txtMahalSodor.HistoryType = CL.General.HistoyType.Field;
+            this.txtMahalSodor.HistoryType = CL.General.HistoyType.None;
             this.txtMahalSodor.InsertVirgol = false;
             this.txtMahalSodor.LabelText = "محل صدور :";
             this.txtMahalSodor.Location = new System.Drawing.Point(550, 199);
@@ -706,7 +706,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMeli.Control1ShowHide = null;
             this.txtCodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMeli.HistoryString = "Omumi_CodeMeli";
-            this.txtCodeMeli.HistoryType = CL.General.HistoyType.Field;
+            this.txtCodeMeli.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMeli.InsertVirgol = false;
             this.txtCodeMeli.LabelText = "کد ملی :";
             this.txtCodeMeli.Location = new System.Drawing.Point(550, 6);
@@ -733,7 +733,7 @@ namespace Acc.Pay.Personeli
             this.txtNamePedar.Control1ShowHide = null;
             this.txtNamePedar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNamePedar.HistoryString = "Omumi_NamePedar";
-            this.txtNamePedar.HistoryType = CL.General.HistoyType.Field;
+            this.txtNamePedar.HistoryType = CL.General.HistoyType.None;
             this.txtNamePedar.InsertVirgol = false;
             this.txtNamePedar.LabelText = "نام پدر :";
             this.txtNamePedar.Location = new System.Drawing.Point(550, 254);
@@ -759,7 +759,7 @@ namespace Acc.Pay.Personeli
             this.txtShomareBimeTakmili.Control1ShowHide = null;
             this.txtShomareBimeTakmili.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShomareBimeTakmili.HistoryString = "Omumi_ShomareBimeTakmili";
-            this.txtShomareBimeTakmili.HistoryType = CL.General.HistoyType.Field;
+            this.txtShomareBimeTakmili.HistoryType = CL.General.HistoyType.None;
             this.txtShomareBimeTakmili.InsertVirgol = false;
             this.txtShomareBimeTakmili.LabelText = "شماره بیمه تکمیلی :";
             this.txtShomareBimeTakmili.Location = new System.Drawing.Point(278, 35);

@@ -207,7 +207,7 @@ namespace Acc.Pay.Personeli
             this.txtShomareCart.Control1ShowHide = null;
             this.txtShomareCart.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtShomareCart.HistoryString = "PayShomareCart";
-            this.txtShomareCart.HistoryType = CL.General.HistoyType.Normal;
+            this.txtShomareCart.HistoryType = CL.General.HistoyType.None;
             this.txtShomareCart.InsertVirgol = false;
             this.txtShomareCart.LabelText = "شماره کارت :";
             this.txtShomareCart.Location = new Point(0x277, 0xc2);
@@ -230,7 +230,7 @@ namespace Acc.Pay.Personeli
             this.ckInActive.Checked = false;
             this.ckInActive.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckInActive.HistoryString = null;
-            this.ckInActive.HistoryType = CL.General.HistoyType.NotSave;
+            this.ckInActive.HistoryType = CL.General.HistoyType.None;
             this.ckInActive.IsLoadNaming = true;
             this.ckInActive.LabelText = "غیر فعال";
             this.ckInActive.Location = new Point(0x28c, 0x173);
@@ -256,7 +256,7 @@ namespace Acc.Pay.Personeli
             this.txtDateEnd.Control1ShowHide = null;
             this.txtDateEnd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtDateEnd.HistoryString = null;
-            this.txtDateEnd.HistoryType = CL.General.HistoyType.NotSave;
+            this.txtDateEnd.HistoryType = CL.General.HistoyType.None;
             this.txtDateEnd.LabelText = "تاریخ پایان کار :";
             this.txtDateEnd.Location = new Point(0x254, 0x157);
             this.txtDateEnd.Name = "txtDateEnd";
@@ -280,7 +280,7 @@ namespace Acc.Pay.Personeli
             this.txtDateStart.Control1ShowHide = null;
             this.txtDateStart.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtDateStart.HistoryString = null;
-            this.txtDateStart.HistoryType = CL.General.HistoyType.NotSave;
+            this.txtDateStart.HistoryType = CL.General.HistoyType.None;
             this.txtDateStart.LabelText = "تاریخ شروع کار :";
             this.txtDateStart.Location = new Point(0x25b, 0x137);
             this.txtDateStart.Name = "txtDateStart";
@@ -301,7 +301,7 @@ namespace Acc.Pay.Personeli
             this.cmbFilter3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseCtl;
             this.cmbFilter3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbFilter3.HistoryString = null;
-            this.cmbFilter3.HistoryType = CL.General.HistoyType.NotSave;
+            this.cmbFilter3.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter3.LabelText = "فیلتر سوم :";
             this.cmbFilter3.Location = new Point(0xb2, 0x185);
             this.cmbFilter3.Name = "cmbFilter3";
@@ -321,7 +321,7 @@ namespace Acc.Pay.Personeli
             this.cmbFilter2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseCtl;
             this.cmbFilter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbFilter2.HistoryString = null;
-            this.cmbFilter2.HistoryType = CL.General.HistoyType.NotSave;
+            this.cmbFilter2.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter2.LabelText = "فیلتر دوم :";
             this.cmbFilter2.Location = new Point(0xb2, 0x165);
             this.cmbFilter2.Name = "cmbFilter2";
@@ -341,7 +341,7 @@ namespace Acc.Pay.Personeli
             this.cmbFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseCtl;
             this.cmbFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.cmbFilter1.HistoryString = null;
-            this.cmbFilter1.HistoryType = CL.General.HistoyType.NotSave;
+            this.cmbFilter1.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter1.LabelText = "فیلتر اول :";
             this.cmbFilter1.Location = new Point(0xb2, 0x145);
             this.cmbFilter1.Name = "cmbFilter1";
@@ -399,7 +399,7 @@ namespace Acc.Pay.Personeli
             this.ckIsSodorSanad.Checked = true;
             this.ckIsSodorSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.ckIsSodorSanad.HistoryString = null;
-            this.ckIsSodorSanad.HistoryType = CL.General.HistoyType.NotSave;
+            this.ckIsSodorSanad.HistoryType = CL.General.HistoyType.None;
             this.ckIsSodorSanad.IsLoadNaming = true;
             this.ckIsSodorSanad.LabelText = "صدور سند حسابداری";
             this.ckIsSodorSanad.Location = new Point(0xcd, 0x81);
@@ -508,7 +508,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz3_1.Control1ShowHide = null;
             this.txtCodeMarkaz3_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz3_1.HistoryString = null;
-            this.txtCodeMarkaz3_1.HistoryType = CL.General.HistoyType.CodeAccMarkaz3Person;
+            this.txtCodeMarkaz3_1.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtCodeMarkaz3_1.InsertVirgol = false;
             this.txtCodeMarkaz3_1.LabelText = "کد مرکز هزینه 3 :";
             this.txtCodeMarkaz3_1.Location = new Point(0x101, 0x62);
@@ -535,7 +535,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz2_1.Control1ShowHide = null;
             this.txtCodeMarkaz2_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz2_1.HistoryString = null;
-            this.txtCodeMarkaz2_1.HistoryType = CL.General.HistoyType.CodeAccMarkaz2Person;
+            this.txtCodeMarkaz2_1.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtCodeMarkaz2_1.InsertVirgol = false;
             this.txtCodeMarkaz2_1.LabelText = "کد مرکز هزینه 2 :";
             this.txtCodeMarkaz2_1.Location = new Point(0x101, 0x44);
@@ -562,7 +562,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz1_1.Control1ShowHide = null;
             this.txtCodeMarkaz1_1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz1_1.HistoryString = null;
-            this.txtCodeMarkaz1_1.HistoryType = CL.General.HistoyType.CodeAccMarkaz1Person;
+            this.txtCodeMarkaz1_1.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtCodeMarkaz1_1.InsertVirgol = false;
             this.txtCodeMarkaz1_1.LabelText = "کد مرکز هزینه 1 :";
             this.txtCodeMarkaz1_1.Location = new Point(0x101, 0x26);
@@ -589,7 +589,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeHesab1.Control1ShowHide = null;
             this.txtCodeHesab1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeHesab1.HistoryString = null;
-            this.txtCodeHesab1.HistoryType = CL.General.HistoyType.CodeAccHesabPerson;
+            this.txtCodeHesab1.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesab1.InsertVirgol = false;
             this.txtCodeHesab1.LabelText = "کد حسابداری :";
             this.txtCodeHesab1.Location = new Point(0x101, 8);
@@ -727,7 +727,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz3_2.Control1ShowHide = null;
             this.txtCodeMarkaz3_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz3_2.HistoryString = null;
-            this.txtCodeMarkaz3_2.HistoryType = CL.General.HistoyType.CodeAccMarkaz3Person;
+            this.txtCodeMarkaz3_2.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtCodeMarkaz3_2.InsertVirgol = false;
             this.txtCodeMarkaz3_2.LabelText = "کد مرکز هزینه 3 :";
             this.txtCodeMarkaz3_2.Location = new Point(0x101, 0x62);
@@ -754,7 +754,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz2_2.Control1ShowHide = null;
             this.txtCodeMarkaz2_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz2_2.HistoryString = null;
-            this.txtCodeMarkaz2_2.HistoryType = CL.General.HistoyType.CodeAccMarkaz2Person;
+            this.txtCodeMarkaz2_2.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtCodeMarkaz2_2.InsertVirgol = false;
             this.txtCodeMarkaz2_2.LabelText = "کد مرکز هزینه 2 :";
             this.txtCodeMarkaz2_2.Location = new Point(0x101, 0x44);
@@ -781,7 +781,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz1_2.Control1ShowHide = null;
             this.txtCodeMarkaz1_2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz1_2.HistoryString = null;
-            this.txtCodeMarkaz1_2.HistoryType = CL.General.HistoyType.CodeAccMarkaz1Person;
+            this.txtCodeMarkaz1_2.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtCodeMarkaz1_2.InsertVirgol = false;
             this.txtCodeMarkaz1_2.LabelText = "کد مرکز هزینه 1 :";
             this.txtCodeMarkaz1_2.Location = new Point(0x101, 0x26);
@@ -808,7 +808,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeHesab2.Control1ShowHide = null;
             this.txtCodeHesab2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeHesab2.HistoryString = null;
-            this.txtCodeHesab2.HistoryType = CL.General.HistoyType.CodeAccHesabPerson;
+            this.txtCodeHesab2.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesab2.InsertVirgol = false;
             this.txtCodeHesab2.LabelText = "کد حسابداری :";
             this.txtCodeHesab2.Location = new Point(0x101, 8);
@@ -946,7 +946,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz3_3.Control1ShowHide = null;
             this.txtCodeMarkaz3_3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz3_3.HistoryString = null;
-            this.txtCodeMarkaz3_3.HistoryType = CL.General.HistoyType.CodeAccMarkaz3Person;
+            this.txtCodeMarkaz3_3.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtCodeMarkaz3_3.InsertVirgol = false;
             this.txtCodeMarkaz3_3.LabelText = "کد مرکز هزینه 3 :";
             this.txtCodeMarkaz3_3.Location = new Point(0x101, 0x62);
@@ -973,7 +973,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz2_3.Control1ShowHide = null;
             this.txtCodeMarkaz2_3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz2_3.HistoryString = null;
-            this.txtCodeMarkaz2_3.HistoryType = CL.General.HistoyType.CodeAccMarkaz2Person;
+            this.txtCodeMarkaz2_3.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtCodeMarkaz2_3.InsertVirgol = false;
             this.txtCodeMarkaz2_3.LabelText = "کد مرکز هزینه 2 :";
             this.txtCodeMarkaz2_3.Location = new Point(0x101, 0x44);
@@ -1000,7 +1000,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz1_3.Control1ShowHide = null;
             this.txtCodeMarkaz1_3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz1_3.HistoryString = null;
-            this.txtCodeMarkaz1_3.HistoryType = CL.General.HistoyType.CodeAccMarkaz1Person;
+            this.txtCodeMarkaz1_3.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtCodeMarkaz1_3.InsertVirgol = false;
             this.txtCodeMarkaz1_3.LabelText = "کد مرکز هزینه 1 :";
             this.txtCodeMarkaz1_3.Location = new Point(0x101, 0x26);
@@ -1027,7 +1027,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeHesab3.Control1ShowHide = null;
             this.txtCodeHesab3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeHesab3.HistoryString = null;
-            this.txtCodeHesab3.HistoryType = CL.General.HistoyType.CodeAccHesabPerson;
+            this.txtCodeHesab3.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesab3.InsertVirgol = false;
             this.txtCodeHesab3.LabelText = "کد حسابداری :";
             this.txtCodeHesab3.Location = new Point(0x101, 8);
@@ -1165,7 +1165,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz3_4.Control1ShowHide = null;
             this.txtCodeMarkaz3_4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz3_4.HistoryString = null;
-            this.txtCodeMarkaz3_4.HistoryType = CL.General.HistoyType.CodeAccMarkaz3Person;
+            this.txtCodeMarkaz3_4.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtCodeMarkaz3_4.InsertVirgol = false;
             this.txtCodeMarkaz3_4.LabelText = "کد مرکز هزینه 3 :";
             this.txtCodeMarkaz3_4.Location = new Point(0x101, 0x62);
@@ -1192,7 +1192,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz2_4.Control1ShowHide = null;
             this.txtCodeMarkaz2_4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz2_4.HistoryString = null;
-            this.txtCodeMarkaz2_4.HistoryType = CL.General.HistoyType.CodeAccMarkaz2Person;
+            this.txtCodeMarkaz2_4.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtCodeMarkaz2_4.InsertVirgol = false;
             this.txtCodeMarkaz2_4.LabelText = "کد مرکز هزینه 2 :";
             this.txtCodeMarkaz2_4.Location = new Point(0x101, 0x44);
@@ -1219,7 +1219,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeMarkaz1_4.Control1ShowHide = null;
             this.txtCodeMarkaz1_4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeMarkaz1_4.HistoryString = null;
-            this.txtCodeMarkaz1_4.HistoryType = CL.General.HistoyType.CodeAccMarkaz1Person;
+            this.txtCodeMarkaz1_4.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtCodeMarkaz1_4.InsertVirgol = false;
             this.txtCodeMarkaz1_4.LabelText = "کد مرکز هزینه 1 :";
             this.txtCodeMarkaz1_4.Location = new Point(0x101, 0x26);
@@ -1246,7 +1246,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeHesab4.Control1ShowHide = null;
             this.txtCodeHesab4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeHesab4.HistoryString = null;
-            this.txtCodeHesab4.HistoryType = CL.General.HistoyType.CodeAccHesabPerson;
+            this.txtCodeHesab4.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesab4.InsertVirgol = false;
             this.txtCodeHesab4.LabelText = "کد حسابداری :";
             this.txtCodeHesab4.Location = new Point(0x101, 8);
@@ -1273,7 +1273,7 @@ namespace Acc.Pay.Personeli
             this.txtShomareHesab3.Control1ShowHide = null;
             this.txtShomareHesab3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtShomareHesab3.HistoryString = "PayShomareHesab";
-            this.txtShomareHesab3.HistoryType = CL.General.HistoyType.Normal;
+            this.txtShomareHesab3.HistoryType = CL.General.HistoyType.None;
             this.txtShomareHesab3.InsertVirgol = false;
             this.txtShomareHesab3.LabelText = "شماره حساب 3 :";
             this.txtShomareHesab3.Location = new Point(0x259, 0x117);
@@ -1298,7 +1298,7 @@ namespace Acc.Pay.Personeli
             this.txtShomareHesab2.Control1ShowHide = null;
             this.txtShomareHesab2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtShomareHesab2.HistoryString = "PayShomareHesab";
-            this.txtShomareHesab2.HistoryType = CL.General.HistoyType.Normal;
+            this.txtShomareHesab2.HistoryType = CL.General.HistoyType.None;
             this.txtShomareHesab2.InsertVirgol = false;
             this.txtShomareHesab2.LabelText = "شماره حساب 2 :";
             this.txtShomareHesab2.Location = new Point(0x259, 0xfc);
@@ -1323,7 +1323,7 @@ namespace Acc.Pay.Personeli
             this.txtShomareHesab1.Control1ShowHide = null;
             this.txtShomareHesab1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtShomareHesab1.HistoryString = "PayShomareHesab";
-            this.txtShomareHesab1.HistoryType = CL.General.HistoyType.Normal;
+            this.txtShomareHesab1.HistoryType = CL.General.HistoyType.None;
             this.txtShomareHesab1.InsertVirgol = false;
             this.txtShomareHesab1.LabelText = "شماره حساب 1 :";
             this.txtShomareHesab1.Location = new Point(0x259, 0xe1);
@@ -1393,7 +1393,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeGharadadType.Control1ShowHide = null;
             this.txtCodeGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeGharadadType.HistoryString = null;
-            this.txtCodeGharadadType.HistoryType = CL.General.HistoyType.NotSave;
+            this.txtCodeGharadadType.HistoryType = CL.General.HistoyType.None;
             this.txtCodeGharadadType.InsertVirgol = false;
             this.txtCodeGharadadType.LabelText = "کد قرار داد :";
             this.txtCodeGharadadType.Location = new Point(0x2c0, 0x66);
@@ -1432,7 +1432,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeDaftarMaliat.Control1ShowHide = null;
             this.txtCodeDaftarMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeDaftarMaliat.HistoryString = null;
-            this.txtCodeDaftarMaliat.HistoryType = CL.General.HistoyType.NotSave;
+            this.txtCodeDaftarMaliat.HistoryType = CL.General.HistoyType.None;
             this.txtCodeDaftarMaliat.InsertVirgol = false;
             this.txtCodeDaftarMaliat.LabelText = "کد دفتر مالیات :";
             this.txtCodeDaftarMaliat.Location = new Point(0x2c0, 0xa2);
@@ -1471,7 +1471,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeDaftarBime.Control1ShowHide = null;
             this.txtCodeDaftarBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeDaftarBime.HistoryString = null;
-            this.txtCodeDaftarBime.HistoryType = CL.General.HistoyType.NotSave;
+            this.txtCodeDaftarBime.HistoryType = CL.General.HistoyType.None;
             this.txtCodeDaftarBime.InsertVirgol = false;
             this.txtCodeDaftarBime.LabelText = "کد دفتر بیمه :";
             this.txtCodeDaftarBime.Location = new Point(0x2c0, 0x87);
@@ -1510,7 +1510,7 @@ namespace Acc.Pay.Personeli
             this.txtFamily.Control1ShowHide = null;
             this.txtFamily.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtFamily.HistoryString = "PayFamily";
-            this.txtFamily.HistoryType = CL.General.HistoyType.Normal;
+            this.txtFamily.HistoryType = CL.General.HistoyType.None;
             this.txtFamily.InsertVirgol = false;
             this.txtFamily.LabelText = "نام خانوادگی :";
             this.txtFamily.Location = new Point(0x229, 0x47);
@@ -1534,7 +1534,7 @@ namespace Acc.Pay.Personeli
             this.txtName.Control1ShowHide = null;
             this.txtName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtName.HistoryString = "PayName";
-            this.txtName.HistoryType = CL.General.HistoyType.Normal;
+            this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.LabelText = "نام :";
             this.txtName.Location = new Point(0x25b, 0x2a);
@@ -1558,7 +1558,7 @@ namespace Acc.Pay.Personeli
             this.txtCodePersonel.Control1ShowHide = null;
             this.txtCodePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodePersonel.HistoryString = "CodePersonely";
-            this.txtCodePersonel.HistoryType = CL.General.HistoyType.Normal;
+            this.txtCodePersonel.HistoryType = CL.General.HistoyType.None;
             this.txtCodePersonel.InsertVirgol = false;
             this.txtCodePersonel.LabelText = "کد پرسنلی :";
             this.txtCodePersonel.Location = new Point(0x2a6, 13);

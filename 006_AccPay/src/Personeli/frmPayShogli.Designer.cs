@@ -202,7 +202,7 @@ namespace Acc.Pay.Personeli
             this.txtVazeiatMahalKhedmat.ButtonShowHide = null;
             this.txtVazeiatMahalKhedmat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtVazeiatMahalKhedmat.HistoryString = null;
-            this.txtVazeiatMahalKhedmat.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtVazeiatMahalKhedmat.HistoryType = CL.General.HistoyType.None;
             this.txtVazeiatMahalKhedmat.InsertVirgol = false;
             this.txtVazeiatMahalKhedmat.LabelText = "محل خدمت :";
             this.txtVazeiatMahalKhedmat.Location = new System.Drawing.Point(24, 107);
@@ -435,7 +435,7 @@ namespace Acc.Pay.Personeli
             this.txtNameCodeShogli.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameCodeShogli.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameCodeShogli.HistoryString = null;
-            this.txtNameCodeShogli.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtNameCodeShogli.HistoryType = CL.General.HistoyType.None;
             this.txtNameCodeShogli.InsertVirgol = false;
             this.txtNameCodeShogli.Location = new System.Drawing.Point(404, 19);
             this.txtNameCodeShogli.MaxNumber = new decimal(new int[] {
@@ -462,7 +462,7 @@ namespace Acc.Pay.Personeli
             this.txtDateEndGharardad.CheckDoreMali = false;
             this.txtDateEndGharardad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateEndGharardad.HistoryString = "Shogli_DateEndGharardad";
-            this.txtDateEndGharardad.HistoryType = CL.General.HistoyType.History;
+            this.txtDateEndGharardad.HistoryType = CL.General.HistoyType.None;
             this.txtDateEndGharardad.LabelText = "تاریخ پایان قرارداد :";
             this.txtDateEndGharardad.Location = new System.Drawing.Point(597, 147);
             this.txtDateEndGharardad.Name = "txtDateEndGharardad";
@@ -500,7 +500,7 @@ namespace Acc.Pay.Personeli
             this.txtDateStartGharardad.CheckDoreMali = false;
             this.txtDateStartGharardad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStartGharardad.HistoryString = "Shogli_DateStartGharardad";
-            this.txtDateStartGharardad.HistoryType = CL.General.HistoyType.History;
+            this.txtDateStartGharardad.HistoryType = CL.General.HistoyType.None;
             this.txtDateStartGharardad.LabelText = "تاریخ شروع قرارداد :";
             this.txtDateStartGharardad.Location = new System.Drawing.Point(597, 115);
             this.txtDateStartGharardad.Name = "txtDateStartGharardad";
@@ -520,7 +520,7 @@ namespace Acc.Pay.Personeli
             this.txtCodeShogli.ButtonShowHide = this.btnCodeShogli;
             this.txtCodeShogli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeShogli.HistoryString = "Shogli_CodeShogli";
-            this.txtCodeShogli.HistoryType = CL.General.HistoyType.History;
+            this.txtCodeShogli.HistoryType = CL.General.HistoyType.None;
             this.txtCodeShogli.InsertVirgol = false;
             this.txtCodeShogli.LabelText = "کد شغلی :";
             this.txtCodeShogli.Location = new System.Drawing.Point(678, 15);
@@ -552,7 +552,7 @@ namespace Acc.Pay.Personeli
             this.txtSemat.ButtonShowHide = null;
             this.txtSemat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSemat.HistoryString = "Shogli_Semat";
-            this.txtSemat.HistoryType = CL.General.HistoyType.History;
+            this.txtSemat.HistoryType = CL.General.HistoyType.None;
             this.txtSemat.InsertVirgol = false;
             this.txtSemat.LabelText = "سمت :";
             this.txtSemat.Location = new System.Drawing.Point(434, 51);
@@ -581,7 +581,7 @@ namespace Acc.Pay.Personeli
             this.txtMasoliat.ButtonShowHide = null;
             this.txtMasoliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMasoliat.HistoryString = "Shogli_Masoiat";
-            this.txtMasoliat.HistoryType = CL.General.HistoyType.History;
+            this.txtMasoliat.HistoryType = CL.General.HistoyType.None;
             this.txtMasoliat.InsertVirgol = false;
             this.txtMasoliat.LabelText = "مسئولیت :";
             this.txtMasoliat.Location = new System.Drawing.Point(434, 83);

@@ -113,7 +113,7 @@ namespace Acc.Pay.Report
             this.txtFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFile.HistoryString = "PayBimeCrateDisketBank";
-            this.txtFile.HistoryType = CL.General.HistoyType.Path;
+            this.txtFile.HistoryType = CL.General.HistoyType.None;
             this.txtFile.InsertVirgol = false;
             this.txtFile.Location = new System.Drawing.Point(38, 18);
             this.txtFile.MaxLength = 6;

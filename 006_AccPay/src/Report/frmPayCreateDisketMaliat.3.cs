@@ -254,7 +254,7 @@ namespace Acc.Pay.Report
             this.txtFileListMaliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFileListMaliat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileListMaliat.HistoryString = null;
-            this.txtFileListMaliat.HistoryType = CL.General.HistoyType.User;
+            this.txtFileListMaliat.HistoryType = CL.General.HistoyType.None;
             this.txtFileListMaliat.InsertVirgol = false;
             this.txtFileListMaliat.Location = new System.Drawing.Point(38, 18);
             this.txtFileListMaliat.MaxLength = 6;
@@ -294,7 +294,7 @@ namespace Acc.Pay.Report
             this.txtFileRizListMaliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFileRizListMaliat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileRizListMaliat.HistoryString = null;
-            this.txtFileRizListMaliat.HistoryType = CL.General.HistoyType.User;
+            this.txtFileRizListMaliat.HistoryType = CL.General.HistoyType.None;
             this.txtFileRizListMaliat.InsertVirgol = false;
             this.txtFileRizListMaliat.Location = new System.Drawing.Point(38, 49);
             this.txtFileRizListMaliat.MaxLength = 6;
@@ -335,7 +335,7 @@ namespace Acc.Pay.Report
             this.txtHHField7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHHField7.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField7.HistoryString = null;
-            this.txtHHField7.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField7.HistoryType = CL.General.HistoyType.None;
             this.txtHHField7.InsertVirgol = false;
             this.txtHHField7.Location = new System.Drawing.Point(336, 146);
             this.txtHHField7.MaxLength = 30;
@@ -373,7 +373,7 @@ namespace Acc.Pay.Report
             this.txtHHField3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHHField3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField3.HistoryString = null;
-            this.txtHHField3.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField3.HistoryType = CL.General.HistoyType.None;
             this.txtHHField3.InsertVirgol = false;
             this.txtHHField3.Location = new System.Drawing.Point(449, 66);
             this.txtHHField3.MaxNumber = new decimal(new int[] {
@@ -411,7 +411,7 @@ namespace Acc.Pay.Report
             this.txtHHField4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHHField4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField4.HistoryString = null;
-            this.txtHHField4.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField4.HistoryType = CL.General.HistoyType.None;
             this.txtHHField4.InsertVirgol = false;
             this.txtHHField4.Location = new System.Drawing.Point(384, 66);
             this.txtHHField4.MaxNumber = new decimal(new int[] {
@@ -449,7 +449,7 @@ namespace Acc.Pay.Report
             this.txtHHField1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHHField1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField1.HistoryString = null;
-            this.txtHHField1.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField1.HistoryType = CL.General.HistoyType.None;
             this.txtHHField1.InsertVirgol = false;
             this.txtHHField1.Location = new System.Drawing.Point(411, 14);
             this.txtHHField1.MaxNumber = new decimal(new int[] {
@@ -536,7 +536,7 @@ namespace Acc.Pay.Report
             this.txtKField21.CheckDateOnEnterKey = true;
             this.txtKField21.CheckDoreMali = true;
             this.txtKField21.HistoryString = "DateForm";
-            this.txtKField21.HistoryType = CL.General.HistoyType.User;
+            this.txtKField21.HistoryType = CL.General.HistoyType.None;
             this.txtKField21.LabelText = "تاریخ چک پرداختی :  ";
             this.txtKField21.Location = new System.Drawing.Point(423, 41);
             this.txtKField21.Name = "txtKField21";
@@ -553,7 +553,7 @@ namespace Acc.Pay.Report
             this.txtKField20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKField20.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField20.HistoryString = null;
-            this.txtKField20.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField20.HistoryType = CL.General.HistoyType.None;
             this.txtKField20.InsertVirgol = false;
             this.txtKField20.Location = new System.Drawing.Point(421, 18);
             this.txtKField20.MaxNumber = new decimal(new int[] {
@@ -628,7 +628,7 @@ namespace Acc.Pay.Report
             this.txtKField24.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKField24.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField24.HistoryString = null;
-            this.txtKField24.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField24.HistoryType = CL.General.HistoyType.None;
             this.txtKField24.InsertVirgol = false;
             this.txtKField24.Location = new System.Drawing.Point(45, 18);
             this.txtKField24.MaxNumber = new decimal(new int[] {
@@ -694,7 +694,7 @@ namespace Acc.Pay.Report
             this.txtKField23.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKField23.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtKField23.HistoryString = null;
-            this.txtKField23.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField23.HistoryType = CL.General.HistoyType.None;
             this.txtKField23.InsertVirgol = false;
             this.txtKField23.Location = new System.Drawing.Point(45, 71);
             this.txtKField23.MaxNumber = new decimal(new int[] {
@@ -737,7 +737,7 @@ namespace Acc.Pay.Report
             this.txtKField16.CheckDateOnEnterKey = true;
             this.txtKField16.CheckDoreMali = true;
             this.txtKField16.HistoryString = "DateForm";
-            this.txtKField16.HistoryType = CL.General.HistoyType.User;
+            this.txtKField16.HistoryType = CL.General.HistoyType.None;
             this.txtKField16.LabelText = "تاریخ ثبت دفتر روزنامه :  ";
             this.txtKField16.Location = new System.Drawing.Point(4, 13);
             this.txtKField16.Name = "txtKField16";
@@ -754,7 +754,7 @@ namespace Acc.Pay.Report
             this.txtKField17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKField17.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField17.HistoryString = null;
-            this.txtKField17.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField17.HistoryType = CL.General.HistoyType.None;
             this.txtKField17.InsertVirgol = true;
             this.txtKField17.Location = new System.Drawing.Point(12, 43);
             this.txtKField17.MaxNumber = new decimal(new int[] {
@@ -792,7 +792,7 @@ namespace Acc.Pay.Report
             this.txtKField25.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKField25.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField25.HistoryString = null;
-            this.txtKField25.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField25.HistoryType = CL.General.HistoyType.None;
             this.txtKField25.InsertVirgol = true;
             this.txtKField25.Location = new System.Drawing.Point(28, 149);
             this.txtKField25.MaxNumber = new decimal(new int[] {
@@ -830,7 +830,7 @@ namespace Acc.Pay.Report
             this.txtKField18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKField18.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField18.HistoryString = null;
-            this.txtKField18.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField18.HistoryType = CL.General.HistoyType.None;
             this.txtKField18.InsertVirgol = true;
             this.txtKField18.Location = new System.Drawing.Point(12, 69);
             this.txtKField18.MaxNumber = new decimal(new int[] {
@@ -962,7 +962,7 @@ namespace Acc.Pay.Report
             this.txtKField10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKField10.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField10.HistoryString = null;
-            this.txtKField10.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField10.HistoryType = CL.General.HistoyType.None;
             this.txtKField10.InsertVirgol = true;
             this.txtKField10.Location = new System.Drawing.Point(5, 31);
             this.txtKField10.MaxNumber = new decimal(new int[] {
@@ -987,7 +987,7 @@ namespace Acc.Pay.Report
             this.txtKField12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKField12.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField12.HistoryString = null;
-            this.txtKField12.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField12.HistoryType = CL.General.HistoyType.None;
             this.txtKField12.InsertVirgol = true;
             this.txtKField12.Location = new System.Drawing.Point(5, 77);
             this.txtKField12.MaxNumber = new decimal(new int[] {
@@ -1012,7 +1012,7 @@ namespace Acc.Pay.Report
             this.txtKField11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKField11.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField11.HistoryString = null;
-            this.txtKField11.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField11.HistoryType = CL.General.HistoyType.None;
             this.txtKField11.InsertVirgol = true;
             this.txtKField11.Location = new System.Drawing.Point(5, 54);
             this.txtKField11.MaxNumber = new decimal(new int[] {
@@ -1037,7 +1037,7 @@ namespace Acc.Pay.Report
             this.txtKField13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKField13.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField13.HistoryString = null;
-            this.txtKField13.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField13.HistoryType = CL.General.HistoyType.None;
             this.txtKField13.InsertVirgol = true;
             this.txtKField13.Location = new System.Drawing.Point(5, 100);
             this.txtKField13.MaxNumber = new decimal(new int[] {
@@ -1063,7 +1063,7 @@ namespace Acc.Pay.Report
             this.txtKField14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKField14.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField14.HistoryString = null;
-            this.txtKField14.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField14.HistoryType = CL.General.HistoyType.None;
             this.txtKField14.InsertVirgol = true;
             this.txtKField14.Location = new System.Drawing.Point(5, 123);
             this.txtKField14.MaxNumber = new decimal(new int[] {
@@ -1088,7 +1088,7 @@ namespace Acc.Pay.Report
             this.txtKField15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKField15.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField15.HistoryString = null;
-            this.txtKField15.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField15.HistoryType = CL.General.HistoyType.None;
             this.txtKField15.InsertVirgol = true;
             this.txtKField15.Location = new System.Drawing.Point(5, 146);
             this.txtKField15.MaxNumber = new decimal(new int[] {
@@ -1113,7 +1113,7 @@ namespace Acc.Pay.Report
             this.txtKField6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKField6.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField6.HistoryString = null;
-            this.txtKField6.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField6.HistoryType = CL.General.HistoyType.None;
             this.txtKField6.InsertVirgol = true;
             this.txtKField6.Location = new System.Drawing.Point(137, 77);
             this.txtKField6.MaxNumber = new decimal(new int[] {
@@ -1153,7 +1153,7 @@ namespace Acc.Pay.Report
             this.txtKField5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKField5.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField5.HistoryString = null;
-            this.txtKField5.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField5.HistoryType = CL.General.HistoyType.None;
             this.txtKField5.InsertVirgol = true;
             this.txtKField5.Location = new System.Drawing.Point(137, 54);
             this.txtKField5.MaxNumber = new decimal(new int[] {
@@ -1193,7 +1193,7 @@ namespace Acc.Pay.Report
             this.txtKField4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKField4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField4.HistoryString = null;
-            this.txtKField4.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField4.HistoryType = CL.General.HistoyType.None;
             this.txtKField4.InsertVirgol = true;
             this.txtKField4.Location = new System.Drawing.Point(137, 31);
             this.txtKField4.MaxNumber = new decimal(new int[] {
@@ -1218,7 +1218,7 @@ namespace Acc.Pay.Report
             this.txtKField7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKField7.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField7.HistoryString = null;
-            this.txtKField7.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField7.HistoryType = CL.General.HistoyType.None;
             this.txtKField7.InsertVirgol = true;
             this.txtKField7.Location = new System.Drawing.Point(137, 100);
             this.txtKField7.MaxNumber = new decimal(new int[] {
@@ -1291,7 +1291,7 @@ namespace Acc.Pay.Report
             this.txtKField9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKField9.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField9.HistoryString = null;
-            this.txtKField9.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField9.HistoryType = CL.General.HistoyType.None;
             this.txtKField9.InsertVirgol = true;
             this.txtKField9.Location = new System.Drawing.Point(137, 146);
             this.txtKField9.MaxNumber = new decimal(new int[] {
@@ -1317,7 +1317,7 @@ namespace Acc.Pay.Report
             this.txtKField8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKField8.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField8.HistoryString = null;
-            this.txtKField8.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField8.HistoryType = CL.General.HistoyType.None;
             this.txtKField8.InsertVirgol = true;
             this.txtKField8.Location = new System.Drawing.Point(137, 123);
             this.txtKField8.MaxNumber = new decimal(new int[] {
@@ -1374,7 +1374,7 @@ namespace Acc.Pay.Report
             this.txtKField1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKField1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField1.HistoryString = null;
-            this.txtKField1.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField1.HistoryType = CL.General.HistoyType.None;
             this.txtKField1.InsertVirgol = false;
             this.txtKField1.Location = new System.Drawing.Point(495, 18);
             this.txtKField1.MaxNumber = new decimal(new int[] {
@@ -1426,7 +1426,7 @@ namespace Acc.Pay.Report
             this.txtKField3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKField3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField3.HistoryString = null;
-            this.txtKField3.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField3.HistoryType = CL.General.HistoyType.None;
             this.txtKField3.InsertVirgol = false;
             this.txtKField3.Location = new System.Drawing.Point(122, 19);
             this.txtKField3.MaxNumber = new decimal(new int[] {
@@ -1464,7 +1464,7 @@ namespace Acc.Pay.Report
             this.txtKField2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKField2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField2.HistoryString = null;
-            this.txtKField2.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField2.HistoryType = CL.General.HistoyType.None;
             this.txtKField2.InsertVirgol = false;
             this.txtKField2.Location = new System.Drawing.Point(15, 19);
             this.txtKField2.MaxNumber = new decimal(new int[] {
@@ -1541,7 +1541,7 @@ namespace Acc.Pay.Report
             this.txtHHField21.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHHField21.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField21.HistoryString = null;
-            this.txtHHField21.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField21.HistoryType = CL.General.HistoyType.None;
             this.txtHHField21.InsertVirgol = false;
             this.txtHHField21.Location = new System.Drawing.Point(70, 220);
             this.txtHHField21.MaxLength = 30;
@@ -1580,7 +1580,7 @@ namespace Acc.Pay.Report
             this.txtHHField20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHHField20.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField20.HistoryString = null;
-            this.txtHHField20.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField20.HistoryType = CL.General.HistoyType.None;
             this.txtHHField20.InsertVirgol = false;
             this.txtHHField20.Location = new System.Drawing.Point(6, 194);
             this.txtHHField20.MaxLength = 30;
@@ -1619,7 +1619,7 @@ namespace Acc.Pay.Report
             this.txtHHField19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHHField19.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField19.HistoryString = null;
-            this.txtHHField19.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField19.HistoryType = CL.General.HistoyType.None;
             this.txtHHField19.InsertVirgol = false;
             this.txtHHField19.Location = new System.Drawing.Point(6, 168);
             this.txtHHField19.MaxLength = 30;
@@ -1658,7 +1658,7 @@ namespace Acc.Pay.Report
             this.txtHHField18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHHField18.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField18.HistoryString = null;
-            this.txtHHField18.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField18.HistoryType = CL.General.HistoyType.None;
             this.txtHHField18.InsertVirgol = false;
             this.txtHHField18.Location = new System.Drawing.Point(81, 142);
             this.txtHHField18.MaxNumber = new decimal(new int[] {
@@ -1696,7 +1696,7 @@ namespace Acc.Pay.Report
             this.txtHHField17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHHField17.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField17.HistoryString = null;
-            this.txtHHField17.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField17.HistoryType = CL.General.HistoyType.None;
             this.txtHHField17.InsertVirgol = false;
             this.txtHHField17.Location = new System.Drawing.Point(70, 92);
             this.txtHHField17.MaxLength = 30;
@@ -1735,7 +1735,7 @@ namespace Acc.Pay.Report
             this.txtHHField16.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHHField16.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField16.HistoryString = null;
-            this.txtHHField16.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField16.HistoryType = CL.General.HistoyType.None;
             this.txtHHField16.InsertVirgol = false;
             this.txtHHField16.Location = new System.Drawing.Point(6, 66);
             this.txtHHField16.MaxLength = 30;
@@ -1774,7 +1774,7 @@ namespace Acc.Pay.Report
             this.txtHHField15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHHField15.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField15.HistoryString = null;
-            this.txtHHField15.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField15.HistoryType = CL.General.HistoyType.None;
             this.txtHHField15.InsertVirgol = false;
             this.txtHHField15.Location = new System.Drawing.Point(6, 40);
             this.txtHHField15.MaxLength = 30;
@@ -1813,7 +1813,7 @@ namespace Acc.Pay.Report
             this.txtHHField14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHHField14.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField14.HistoryString = null;
-            this.txtHHField14.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField14.HistoryType = CL.General.HistoyType.None;
             this.txtHHField14.InsertVirgol = false;
             this.txtHHField14.Location = new System.Drawing.Point(81, 14);
             this.txtHHField14.MaxNumber = new decimal(new int[] {
@@ -1851,7 +1851,7 @@ namespace Acc.Pay.Report
             this.txtHHField13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHHField13.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField13.HistoryString = null;
-            this.txtHHField13.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField13.HistoryType = CL.General.HistoyType.None;
             this.txtHHField13.InsertVirgol = false;
             this.txtHHField13.Location = new System.Drawing.Point(6, 302);
             this.txtHHField13.MaxNumber = new decimal(new int[] {
@@ -1888,7 +1888,7 @@ namespace Acc.Pay.Report
             this.txtHHField12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHHField12.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField12.HistoryString = null;
-            this.txtHHField12.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField12.HistoryType = CL.General.HistoyType.None;
             this.txtHHField12.InsertVirgol = false;
             this.txtHHField12.Location = new System.Drawing.Point(411, 276);
             this.txtHHField12.MaxNumber = new decimal(new int[] {
@@ -1925,7 +1925,7 @@ namespace Acc.Pay.Report
             this.txtHHField11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHHField11.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField11.HistoryString = null;
-            this.txtHHField11.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField11.HistoryType = CL.General.HistoyType.None;
             this.txtHHField11.InsertVirgol = false;
             this.txtHHField11.Location = new System.Drawing.Point(411, 250);
             this.txtHHField11.MaxNumber = new decimal(new int[] {
@@ -1962,7 +1962,7 @@ namespace Acc.Pay.Report
             this.txtHHField10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHHField10.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField10.HistoryString = null;
-            this.txtHHField10.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField10.HistoryType = CL.General.HistoyType.None;
             this.txtHHField10.InsertVirgol = false;
             this.txtHHField10.Location = new System.Drawing.Point(411, 224);
             this.txtHHField10.MaxNumber = new decimal(new int[] {
@@ -1999,7 +1999,7 @@ namespace Acc.Pay.Report
             this.txtHHField9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHHField9.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField9.HistoryString = null;
-            this.txtHHField9.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField9.HistoryType = CL.General.HistoyType.None;
             this.txtHHField9.InsertVirgol = false;
             this.txtHHField9.Location = new System.Drawing.Point(387, 198);
             this.txtHHField9.MaxLength = 30;
@@ -2037,7 +2037,7 @@ namespace Acc.Pay.Report
             this.txtHHField8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHHField8.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField8.HistoryString = null;
-            this.txtHHField8.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField8.HistoryType = CL.General.HistoyType.None;
             this.txtHHField8.InsertVirgol = false;
             this.txtHHField8.Location = new System.Drawing.Point(302, 172);
             this.txtHHField8.MaxLength = 30;
@@ -2148,7 +2148,7 @@ namespace Acc.Pay.Report
             this.txtHHField2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHHField2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField2.HistoryString = null;
-            this.txtHHField2.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField2.HistoryType = CL.General.HistoyType.None;
             this.txtHHField2.InsertVirgol = false;
             this.txtHHField2.Location = new System.Drawing.Point(453, 40);
             this.txtHHField2.MaxNumber = new decimal(new int[] {
@@ -2267,7 +2267,7 @@ namespace Acc.Pay.Report
             this.clmnField1.FormatColumnCynevo = "";
             this.clmnField1.HeaderText = "کد ملی";
             this.clmnField1.HistoryString = null;
-            this.clmnField1.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField1.HistoryType = CL.General.HistoyType.None;
             this.clmnField1.IsRadifColumn = false;
             this.clmnField1.IsSizeColumnByUser = false;
             this.clmnField1.IsZeroSetValue = false;
@@ -2291,7 +2291,7 @@ namespace Acc.Pay.Report
             this.clmnField2.FormatColumnCynevo = "";
             this.clmnField2.HeaderText = "نام";
             this.clmnField2.HistoryString = null;
-            this.clmnField2.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField2.HistoryType = CL.General.HistoyType.None;
             this.clmnField2.IsRadifColumn = false;
             this.clmnField2.IsSizeColumnByUser = false;
             this.clmnField2.IsZeroSetValue = false;
@@ -2314,7 +2314,7 @@ namespace Acc.Pay.Report
             this.clmnField3.FormatColumnCynevo = "";
             this.clmnField3.HeaderText = "نام خانوادگی";
             this.clmnField3.HistoryString = null;
-            this.clmnField3.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField3.HistoryType = CL.General.HistoyType.None;
             this.clmnField3.IsRadifColumn = false;
             this.clmnField3.IsSizeColumnByUser = false;
             this.clmnField3.IsZeroSetValue = false;
@@ -2337,7 +2337,7 @@ namespace Acc.Pay.Report
             this.clmnField4.FormatColumnCynevo = "";
             this.clmnField4.HeaderText = "نام پدر";
             this.clmnField4.HistoryString = null;
-            this.clmnField4.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField4.HistoryType = CL.General.HistoyType.None;
             this.clmnField4.IsRadifColumn = false;
             this.clmnField4.IsSizeColumnByUser = false;
             this.clmnField4.IsZeroSetValue = false;
@@ -2360,7 +2360,7 @@ namespace Acc.Pay.Report
             this.clmnField5.FormatColumnCynevo = "";
             this.clmnField5.HeaderText = "نوع استخدام";
             this.clmnField5.HistoryString = null;
-            this.clmnField5.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField5.HistoryType = CL.General.HistoyType.None;
             this.clmnField5.IsRadifColumn = false;
             this.clmnField5.IsSizeColumnByUser = false;
             this.clmnField5.IsZeroSetValue = false;
@@ -2383,7 +2383,7 @@ namespace Acc.Pay.Report
             this.clmnField6.FormatColumnCynevo = "";
             this.clmnField6.HeaderText = "کد پستی";
             this.clmnField6.HistoryString = null;
-            this.clmnField6.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField6.HistoryType = CL.General.HistoyType.None;
             this.clmnField6.IsRadifColumn = false;
             this.clmnField6.IsSizeColumnByUser = false;
             this.clmnField6.IsZeroSetValue = false;
@@ -2406,7 +2406,7 @@ namespace Acc.Pay.Report
             this.clmnField7.FormatColumnCynevo = "";
             this.clmnField7.HeaderText = "سمت";
             this.clmnField7.HistoryString = null;
-            this.clmnField7.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField7.HistoryType = CL.General.HistoyType.None;
             this.clmnField7.IsRadifColumn = false;
             this.clmnField7.IsSizeColumnByUser = false;
             this.clmnField7.IsZeroSetValue = false;
@@ -2429,7 +2429,7 @@ namespace Acc.Pay.Report
             this.clmnField8.FormatColumnCynevo = "";
             this.clmnField8.HeaderText = "سنوات خدمت";
             this.clmnField8.HistoryString = null;
-            this.clmnField8.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField8.HistoryType = CL.General.HistoyType.None;
             this.clmnField8.IsRadifColumn = false;
             this.clmnField8.IsSizeColumnByUser = false;
             this.clmnField8.IsZeroSetValue = false;
@@ -2452,7 +2452,7 @@ namespace Acc.Pay.Report
             this.clmnField9.FormatColumnCynevo = "";
             this.clmnField9.HeaderText = "مدرک تحصیلی";
             this.clmnField9.HistoryString = null;
-            this.clmnField9.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField9.HistoryType = CL.General.HistoyType.None;
             this.clmnField9.IsRadifColumn = false;
             this.clmnField9.IsSizeColumnByUser = false;
             this.clmnField9.IsZeroSetValue = false;
@@ -2475,7 +2475,7 @@ namespace Acc.Pay.Report
             this.clmnField10.FormatColumnCynevo = "";
             this.clmnField10.HeaderText = "کد رسته";
             this.clmnField10.HistoryString = null;
-            this.clmnField10.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField10.HistoryType = CL.General.HistoyType.None;
             this.clmnField10.IsRadifColumn = false;
             this.clmnField10.IsSizeColumnByUser = false;
             this.clmnField10.IsZeroSetValue = false;
@@ -2498,7 +2498,7 @@ namespace Acc.Pay.Report
             this.clmnField11.FormatColumnCynevo = "";
             this.clmnField11.HeaderText = "معافیت";
             this.clmnField11.HistoryString = null;
-            this.clmnField11.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField11.HistoryType = CL.General.HistoyType.None;
             this.clmnField11.IsRadifColumn = false;
             this.clmnField11.IsSizeColumnByUser = false;
             this.clmnField11.IsZeroSetValue = false;
@@ -2521,7 +2521,7 @@ namespace Acc.Pay.Report
             this.clmnField12.FormatColumnCynevo = "";
             this.clmnField12.HeaderText = "ملیت";
             this.clmnField12.HistoryString = null;
-            this.clmnField12.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField12.HistoryType = CL.General.HistoyType.None;
             this.clmnField12.IsRadifColumn = false;
             this.clmnField12.IsSizeColumnByUser = false;
             this.clmnField12.IsZeroSetValue = false;
@@ -2544,7 +2544,7 @@ namespace Acc.Pay.Report
             this.clmnField13.FormatColumnCynevo = "";
             this.clmnField13.HeaderText = "کشور";
             this.clmnField13.HistoryString = null;
-            this.clmnField13.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField13.HistoryType = CL.General.HistoyType.None;
             this.clmnField13.IsRadifColumn = false;
             this.clmnField13.IsSizeColumnByUser = false;
             this.clmnField13.IsZeroSetValue = false;
@@ -2567,7 +2567,7 @@ namespace Acc.Pay.Report
             this.clmnField14.FormatColumnCynevo = "";
             this.clmnField14.HeaderText = "کد نوع بیمه";
             this.clmnField14.HistoryString = null;
-            this.clmnField14.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField14.HistoryType = CL.General.HistoyType.None;
             this.clmnField14.IsRadifColumn = false;
             this.clmnField14.IsSizeColumnByUser = false;
             this.clmnField14.IsZeroSetValue = false;
@@ -2590,7 +2590,7 @@ namespace Acc.Pay.Report
             this.clmnField15.FormatColumnCynevo = "";
             this.clmnField15.HeaderText = "نام بیمه";
             this.clmnField15.HistoryString = null;
-            this.clmnField15.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField15.HistoryType = CL.General.HistoyType.None;
             this.clmnField15.IsRadifColumn = false;
             this.clmnField15.IsSizeColumnByUser = false;
             this.clmnField15.IsZeroSetValue = false;
@@ -2613,7 +2613,7 @@ namespace Acc.Pay.Report
             this.clmnField16.FormatColumnCynevo = "";
             this.clmnField16.HeaderText = "شماره بیمه";
             this.clmnField16.HistoryString = null;
-            this.clmnField16.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField16.HistoryType = CL.General.HistoyType.None;
             this.clmnField16.IsRadifColumn = false;
             this.clmnField16.IsSizeColumnByUser = false;
             this.clmnField16.IsZeroSetValue = false;
@@ -2636,7 +2636,7 @@ namespace Acc.Pay.Report
             this.clmnField17.FormatColumnCynevo = "";
             this.clmnField17.HeaderText = "حقوق و مزایای مستمر پرداختی / تخصیصی در ماه جاری";
             this.clmnField17.HistoryString = null;
-            this.clmnField17.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField17.HistoryType = CL.General.HistoyType.None;
             this.clmnField17.IsRadifColumn = false;
             this.clmnField17.IsSizeColumnByUser = false;
             this.clmnField17.IsZeroSetValue = false;
@@ -2660,7 +2660,7 @@ namespace Acc.Pay.Report
             this.clmnField18.FormatColumnCynevo = "";
             this.clmnField18.HeaderText = "اضافه كار و مزاياي غيرمستمر پرداختي/ تخصيصي در ماه جاری";
             this.clmnField18.HistoryString = null;
-            this.clmnField18.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField18.HistoryType = CL.General.HistoyType.None;
             this.clmnField18.IsRadifColumn = false;
             this.clmnField18.IsSizeColumnByUser = false;
             this.clmnField18.IsZeroSetValue = false;
@@ -2684,7 +2684,7 @@ namespace Acc.Pay.Report
             this.clmnField19.FormatColumnCynevo = "";
             this.clmnField19.HeaderText = "سایر پرداختهای ماه جاری (درصورتی که مالیات آن قبلا پرداخت نشده باشد)";
             this.clmnField19.HistoryString = null;
-            this.clmnField19.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField19.HistoryType = CL.General.HistoyType.None;
             this.clmnField19.IsRadifColumn = false;
             this.clmnField19.IsSizeColumnByUser = false;
             this.clmnField19.IsZeroSetValue = false;
@@ -2708,7 +2708,7 @@ namespace Acc.Pay.Report
             this.clmnField20.FormatColumnCynevo = "";
             this.clmnField20.HeaderText = "جمع کل مبالغ پرداختی / تخصیصی نقدی در ماه جاری";
             this.clmnField20.HistoryString = null;
-            this.clmnField20.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField20.HistoryType = CL.General.HistoyType.None;
             this.clmnField20.IsRadifColumn = false;
             this.clmnField20.IsSizeColumnByUser = false;
             this.clmnField20.IsZeroSetValue = false;
@@ -2732,7 +2732,7 @@ namespace Acc.Pay.Report
             this.clmnField21.FormatColumnCynevo = "";
             this.clmnField21.HeaderText = "كسر مي شود معافيت موضوع ماده 91 ( به استثناي بندهاي 10 و 13)";
             this.clmnField21.HistoryString = null;
-            this.clmnField21.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField21.HistoryType = CL.General.HistoyType.None;
             this.clmnField21.IsRadifColumn = false;
             this.clmnField21.IsSizeColumnByUser = false;
             this.clmnField21.IsZeroSetValue = false;
@@ -2756,7 +2756,7 @@ namespace Acc.Pay.Report
             this.clmnField22.FormatColumnCynevo = "";
             this.clmnField22.HeaderText = "مانده پرداختي / تخصيصي نقدی ماه جاري پس از كسر معافيت ماده 91";
             this.clmnField22.HistoryString = null;
-            this.clmnField22.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField22.HistoryType = CL.General.HistoyType.None;
             this.clmnField22.IsRadifColumn = false;
             this.clmnField22.IsSizeColumnByUser = false;
             this.clmnField22.IsZeroSetValue = false;
@@ -2780,7 +2780,7 @@ namespace Acc.Pay.Report
             this.clmnField23.FormatColumnCynevo = "";
             this.clmnField23.HeaderText = "مبلغ پرداختي/ تخصيصي غيرنقدي در ماه جاری";
             this.clmnField23.HistoryString = null;
-            this.clmnField23.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField23.HistoryType = CL.General.HistoyType.None;
             this.clmnField23.IsRadifColumn = false;
             this.clmnField23.IsSizeColumnByUser = false;
             this.clmnField23.IsZeroSetValue = false;
@@ -2804,7 +2804,7 @@ namespace Acc.Pay.Report
             this.clmnField24.FormatColumnCynevo = "";
             this.clmnField24.HeaderText = "مبلغ قابل احتساب بابت مسكن (بند الف ماده 83 )";
             this.clmnField24.HistoryString = null;
-            this.clmnField24.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField24.HistoryType = CL.General.HistoyType.None;
             this.clmnField24.IsRadifColumn = false;
             this.clmnField24.IsSizeColumnByUser = false;
             this.clmnField24.IsZeroSetValue = false;
@@ -2828,7 +2828,7 @@ namespace Acc.Pay.Report
             this.clmnField25.FormatColumnCynevo = "";
             this.clmnField25.HeaderText = "مبلغ قابل احتساب بابت اتومبيل (بند ب ماده 83 )";
             this.clmnField25.HistoryString = null;
-            this.clmnField25.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField25.HistoryType = CL.General.HistoyType.None;
             this.clmnField25.IsRadifColumn = false;
             this.clmnField25.IsSizeColumnByUser = false;
             this.clmnField25.IsZeroSetValue = false;
@@ -2852,7 +2852,7 @@ namespace Acc.Pay.Report
             this.clmnField26.FormatColumnCynevo = "";
             this.clmnField26.HeaderText = "جمع كل مبالغ پرداختي / تخصيصي غير نقدي در ماه جاری";
             this.clmnField26.HistoryString = null;
-            this.clmnField26.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField26.HistoryType = CL.General.HistoyType.None;
             this.clmnField26.IsRadifColumn = false;
             this.clmnField26.IsSizeColumnByUser = false;
             this.clmnField26.IsZeroSetValue = false;
@@ -2876,7 +2876,7 @@ namespace Acc.Pay.Report
             this.clmnField27.FormatColumnCynevo = "";
             this.clmnField27.HeaderText = "مانده پرداختي / تخصيصي غيرنقدي پس از كسر معافيت بند 13 ماده 91";
             this.clmnField27.HistoryString = null;
-            this.clmnField27.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField27.HistoryType = CL.General.HistoyType.None;
             this.clmnField27.IsRadifColumn = false;
             this.clmnField27.IsSizeColumnByUser = false;
             this.clmnField27.IsZeroSetValue = false;
@@ -2900,7 +2900,7 @@ namespace Acc.Pay.Report
             this.clmnField28.FormatColumnCynevo = "";
             this.clmnField28.HeaderText = "مبلغ پرداختي / تخصيصي پاداش يا عيدي پایان سال در ماه جاري";
             this.clmnField28.HistoryString = null;
-            this.clmnField28.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField28.HistoryType = CL.General.HistoyType.None;
             this.clmnField28.IsRadifColumn = false;
             this.clmnField28.IsSizeColumnByUser = false;
             this.clmnField28.IsZeroSetValue = false;
@@ -2924,7 +2924,7 @@ namespace Acc.Pay.Report
             this.clmnField29.FormatColumnCynevo = "";
             this.clmnField29.HeaderText = "مانده پرداختی / تخصیصی عیدی یا پاداش پس از کسر معافیت بند 10 ماده 91";
             this.clmnField29.HistoryString = null;
-            this.clmnField29.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField29.HistoryType = CL.General.HistoyType.None;
             this.clmnField29.IsRadifColumn = false;
             this.clmnField29.IsSizeColumnByUser = false;
             this.clmnField29.IsZeroSetValue = false;
@@ -2948,7 +2948,7 @@ namespace Acc.Pay.Report
             this.clmnField30.FormatColumnCynevo = "";
             this.clmnField30.HeaderText = "جمع كل مانده حقوق و مزاياي نقدي، غيرنقدي و عيدي و پاداش";
             this.clmnField30.HistoryString = null;
-            this.clmnField30.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField30.HistoryType = CL.General.HistoyType.None;
             this.clmnField30.IsRadifColumn = false;
             this.clmnField30.IsSizeColumnByUser = false;
             this.clmnField30.IsZeroSetValue = false;
@@ -2972,7 +2972,7 @@ namespace Acc.Pay.Report
             this.clmnField31.FormatColumnCynevo = "";
             this.clmnField31.HeaderText = "كسر مي شود ساير معافيتها";
             this.clmnField31.HistoryString = null;
-            this.clmnField31.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField31.HistoryType = CL.General.HistoyType.None;
             this.clmnField31.IsRadifColumn = false;
             this.clmnField31.IsSizeColumnByUser = false;
             this.clmnField31.IsZeroSetValue = false;
@@ -2996,7 +2996,7 @@ namespace Acc.Pay.Report
             this.clmnField32.FormatColumnCynevo = "";
             this.clmnField32.HeaderText = "درآمد مشمول ماليات حقوق پس از كسر معافيت ماده 84";
             this.clmnField32.HistoryString = null;
-            this.clmnField32.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField32.HistoryType = CL.General.HistoyType.None;
             this.clmnField32.IsRadifColumn = false;
             this.clmnField32.IsSizeColumnByUser = false;
             this.clmnField32.IsZeroSetValue = false;
@@ -3020,7 +3020,7 @@ namespace Acc.Pay.Report
             this.clmnField33.FormatColumnCynevo = "";
             this.clmnField33.HeaderText = "ماليات ماه جاري";
             this.clmnField33.HistoryString = null;
-            this.clmnField33.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField33.HistoryType = CL.General.HistoyType.None;
             this.clmnField33.IsRadifColumn = false;
             this.clmnField33.IsSizeColumnByUser = false;
             this.clmnField33.IsZeroSetValue = false;
@@ -3044,7 +3044,7 @@ namespace Acc.Pay.Report
             this.clmnField34.FormatColumnCynevo = "";
             this.clmnField34.HeaderText = "ماليات قابل پرداخت";
             this.clmnField34.HistoryString = null;
-            this.clmnField34.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField34.HistoryType = CL.General.HistoyType.None;
             this.clmnField34.IsRadifColumn = false;
             this.clmnField34.IsSizeColumnByUser = false;
             this.clmnField34.IsZeroSetValue = false;

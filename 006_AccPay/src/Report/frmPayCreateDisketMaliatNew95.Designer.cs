@@ -245,7 +245,7 @@ namespace Acc.Pay.Report
             this.txtFileP.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFileP.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileP.HistoryString = null;
-            this.txtFileP.HistoryType = CL.General.HistoyType.Form;
+            this.txtFileP.HistoryType = CL.General.HistoyType.None;
             this.txtFileP.InsertVirgol = false;
             this.txtFileP.Location = new System.Drawing.Point(38, 80);
             this.txtFileP.MaxLength = 6;
@@ -312,7 +312,7 @@ namespace Acc.Pay.Report
             this.txtFileH.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFileH.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileH.HistoryString = null;
-            this.txtFileH.HistoryType = CL.General.HistoyType.Form;
+            this.txtFileH.HistoryType = CL.General.HistoyType.None;
             this.txtFileH.InsertVirgol = false;
             this.txtFileH.Location = new System.Drawing.Point(38, 18);
             this.txtFileH.MaxLength = 6;
@@ -352,7 +352,7 @@ namespace Acc.Pay.Report
             this.txtFileK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFileK.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileK.HistoryString = null;
-            this.txtFileK.HistoryType = CL.General.HistoyType.Form;
+            this.txtFileK.HistoryType = CL.General.HistoyType.None;
             this.txtFileK.InsertVirgol = false;
             this.txtFileK.Location = new System.Drawing.Point(38, 49);
             this.txtFileK.MaxLength = 6;
@@ -1273,7 +1273,7 @@ namespace Acc.Pay.Report
             this.txtKDateCheq.CheckDateOnEnterKey = true;
             this.txtKDateCheq.CheckDoreMali = true;
             this.txtKDateCheq.HistoryString = "DateForm";
-            this.txtKDateCheq.HistoryType = CL.General.HistoyType.Form;
+            this.txtKDateCheq.HistoryType = CL.General.HistoyType.None;
             this.txtKDateCheq.LabelText = "تاریخ چک پرداختی :  ";
             this.txtKDateCheq.Location = new System.Drawing.Point(214, 41);
             this.txtKDateCheq.Name = "txtKDateCheq";
@@ -1485,7 +1485,7 @@ namespace Acc.Pay.Report
             this.txtKDateDaftarRozname.CheckDateOnEnterKey = true;
             this.txtKDateDaftarRozname.CheckDoreMali = true;
             this.txtKDateDaftarRozname.HistoryString = "DateForm";
-            this.txtKDateDaftarRozname.HistoryType = CL.General.HistoyType.Form;
+            this.txtKDateDaftarRozname.HistoryType = CL.General.HistoyType.None;
             this.txtKDateDaftarRozname.LabelText = "تاریخ ثبت دفتر روزنامه :  ";
             this.txtKDateDaftarRozname.Location = new System.Drawing.Point(116, 14);
             this.txtKDateDaftarRozname.Name = "txtKDateDaftarRozname";

@@ -651,7 +651,7 @@ namespace Acc.Pay.Report
             this.txtMasirFile.AllowDrop = true;
             this.txtMasirFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMasirFile.HistoryString = "InsertEditFormDisketBankMasir";
-            this.txtMasirFile.HistoryType = CL.General.HistoyType.String;
+            this.txtMasirFile.HistoryType = CL.General.HistoyType.None;
             this.txtMasirFile.Location = new System.Drawing.Point(15, 287);
             this.txtMasirFile.MaxNumber = new decimal(new int[] {
             1,
@@ -693,7 +693,7 @@ namespace Acc.Pay.Report
             this.txtShomareHesabDisket.AllowDrop = true;
             this.txtShomareHesabDisket.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtShomareHesabDisket.HistoryString = "InsertEditFormDisketBankShomareHesab";
-            this.txtShomareHesabDisket.HistoryType = CL.General.HistoyType.String;
+            this.txtShomareHesabDisket.HistoryType = CL.General.HistoyType.None;
             this.txtShomareHesabDisket.Location = new System.Drawing.Point(172, 182);
             this.txtShomareHesabDisket.MaxNumber = new decimal(new int[] {
             1,
@@ -723,7 +723,7 @@ namespace Acc.Pay.Report
             this.txtSharh2Disket.AllowDrop = true;
             this.txtSharh2Disket.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh2Disket.HistoryString = "InsertEditFormDisketBankSharh2";
-            this.txtSharh2Disket.HistoryType = CL.General.HistoyType.String;
+            this.txtSharh2Disket.HistoryType = CL.General.HistoyType.None;
             this.txtSharh2Disket.Location = new System.Drawing.Point(15, 261);
             this.txtSharh2Disket.MaxNumber = new decimal(new int[] {
             1,
@@ -752,7 +752,7 @@ namespace Acc.Pay.Report
             this.txtSharh1Disket.AllowDrop = true;
             this.txtSharh1Disket.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh1Disket.HistoryString = "InsertEditFormDisketBankSharh1";
-            this.txtSharh1Disket.HistoryType = CL.General.HistoyType.String;
+            this.txtSharh1Disket.HistoryType = CL.General.HistoyType.None;
             this.txtSharh1Disket.Location = new System.Drawing.Point(15, 235);
             this.txtSharh1Disket.MaxNumber = new decimal(new int[] {
             1,
@@ -839,7 +839,7 @@ namespace Acc.Pay.Report
             this.txtNameDisket.AllowDrop = true;
             this.txtNameDisket.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameDisket.HistoryString = "InsertEditFormDisketBankName";
-            this.txtNameDisket.HistoryType = CL.General.HistoyType.String;
+            this.txtNameDisket.HistoryType = CL.General.HistoyType.None;
             this.txtNameDisket.Location = new System.Drawing.Point(15, 45);
             this.txtNameDisket.MaxNumber = new decimal(new int[] {
             1,
@@ -872,7 +872,7 @@ namespace Acc.Pay.Report
             this.txtCodeDisket.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeDisket.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeDisket.HistoryString = "InsertEditFormDisketBankCode";
-            this.txtCodeDisket.HistoryType = CL.General.HistoyType.String;
+            this.txtCodeDisket.HistoryType = CL.General.HistoyType.None;
             this.txtCodeDisket.Location = new System.Drawing.Point(306, 19);
             this.txtCodeDisket.MaxNumber = new decimal(new int[] {
             1,

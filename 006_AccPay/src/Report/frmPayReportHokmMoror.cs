@@ -910,7 +910,7 @@ namespace Acc.Pay.Report
             clmnRadif.FilterText = "";
             clmnRadif.HeaderText = "ردیف";
             clmnRadif.HistoryString = null;
-            clmnRadif.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnRadif.HistoryType = CL.General.HistoyType.None;
             clmnRadif.IsRadifColumn = false;
             clmnRadif.IsZeroSetValue = false;
             clmnRadif.Name = "clmnRadif";
@@ -932,7 +932,7 @@ namespace Acc.Pay.Report
             clmnCodePersonel.FilterText = "";
             clmnCodePersonel.HeaderText = "کد پرسنلی";
             clmnCodePersonel.HistoryString = null;
-            clmnCodePersonel.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnCodePersonel.HistoryType = CL.General.HistoyType.None;
             clmnCodePersonel.IsRadifColumn = false;
             clmnCodePersonel.IsZeroSetValue = false;
             clmnCodePersonel.Name = "clmnCodePersonel";
@@ -954,7 +954,7 @@ namespace Acc.Pay.Report
             clmnNamePersonel.FilterText = "";
             clmnNamePersonel.HeaderText = "نام پرسنلی";
             clmnNamePersonel.HistoryString = null;
-            clmnNamePersonel.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnNamePersonel.HistoryType = CL.General.HistoyType.None;
             clmnNamePersonel.IsRadifColumn = false;
             clmnNamePersonel.IsZeroSetValue = false;
             clmnNamePersonel.MinimumWidth = 200;
@@ -976,7 +976,7 @@ namespace Acc.Pay.Report
             clmnNameGhararDad.FilterText = "";
             clmnNameGhararDad.HeaderText = "نوع قرارداد";
             clmnNameGhararDad.HistoryString = null;
-            clmnNameGhararDad.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnNameGhararDad.HistoryType = CL.General.HistoyType.None;
             clmnNameGhararDad.IsRadifColumn = false;
             clmnNameGhararDad.IsZeroSetValue = false;
             clmnNameGhararDad.Name = "clmnNameGhararDad";
@@ -998,7 +998,7 @@ namespace Acc.Pay.Report
             clmnDaftarMaliat_Name.FilterText = "";
             clmnDaftarMaliat_Name.HeaderText = "دفتر مالیات";
             clmnDaftarMaliat_Name.HistoryString = null;
-            clmnDaftarMaliat_Name.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnDaftarMaliat_Name.HistoryType = CL.General.HistoyType.None;
             clmnDaftarMaliat_Name.IsRadifColumn = false;
             clmnDaftarMaliat_Name.IsZeroSetValue = false;
             clmnDaftarMaliat_Name.Name = "clmnDaftarMaliat_Name";
@@ -1019,7 +1019,7 @@ namespace Acc.Pay.Report
             clmnDaftarBime_Name.FilterText = "";
             clmnDaftarBime_Name.HeaderText = "دفتر بیمه";
             clmnDaftarBime_Name.HistoryString = null;
-            clmnDaftarBime_Name.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnDaftarBime_Name.HistoryType = CL.General.HistoyType.None;
             clmnDaftarBime_Name.IsRadifColumn = false;
             clmnDaftarBime_Name.IsZeroSetValue = false;
             clmnDaftarBime_Name.Name = "clmnDaftarBime_Name";
@@ -1040,7 +1040,7 @@ namespace Acc.Pay.Report
             clmnNumHesab1.FilterText = "";
             clmnNumHesab1.HeaderText = "شماره حساب1";
             clmnNumHesab1.HistoryString = null;
-            clmnNumHesab1.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnNumHesab1.HistoryType = CL.General.HistoyType.None;
             clmnNumHesab1.IsRadifColumn = false;
             clmnNumHesab1.IsZeroSetValue = false;
             clmnNumHesab1.Name = "clmnNumHesab1";
@@ -1061,7 +1061,7 @@ namespace Acc.Pay.Report
             clmnNumHesab2.FilterText = "";
             clmnNumHesab2.HeaderText = "شماره حساب2";
             clmnNumHesab2.HistoryString = null;
-            clmnNumHesab2.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnNumHesab2.HistoryType = CL.General.HistoyType.None;
             clmnNumHesab2.IsRadifColumn = false;
             clmnNumHesab2.IsZeroSetValue = false;
             clmnNumHesab2.Name = "clmnNumHesab2";
@@ -1082,7 +1082,7 @@ namespace Acc.Pay.Report
             clmnNumHesab3.FilterText = "";
             clmnNumHesab3.HeaderText = "شماره حساب3";
             clmnNumHesab3.HistoryString = null;
-            clmnNumHesab3.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnNumHesab3.HistoryType = CL.General.HistoyType.None;
             clmnNumHesab3.IsRadifColumn = false;
             clmnNumHesab3.IsZeroSetValue = false;
             clmnNumHesab3.Name = "clmnNumHesab3";
@@ -1103,7 +1103,7 @@ namespace Acc.Pay.Report
             clmnFilter1.FilterText = "";
             clmnFilter1.HeaderText = "فیلتر1";
             clmnFilter1.HistoryString = null;
-            clmnFilter1.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnFilter1.HistoryType = CL.General.HistoyType.None;
             clmnFilter1.IsRadifColumn = false;
             clmnFilter1.IsZeroSetValue = false;
             clmnFilter1.Name = "clmnFilter1";
@@ -1125,7 +1125,7 @@ namespace Acc.Pay.Report
             clmnFilter2.FilterText = "";
             clmnFilter2.HeaderText = "فیلتر2";
             clmnFilter2.HistoryString = null;
-            clmnFilter2.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnFilter2.HistoryType = CL.General.HistoyType.None;
             clmnFilter2.IsRadifColumn = false;
             clmnFilter2.IsZeroSetValue = false;
             clmnFilter2.Name = "clmnFilter2";
@@ -1147,7 +1147,7 @@ namespace Acc.Pay.Report
             clmnFilter3.FilterText = "";
             clmnFilter3.HeaderText = "فیلتر3";
             clmnFilter3.HistoryString = null;
-            clmnFilter3.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnFilter3.HistoryType = CL.General.HistoyType.None;
             clmnFilter3.IsRadifColumn = false;
             clmnFilter3.IsZeroSetValue = false;
             clmnFilter3.Name = "clmnFilter3";
@@ -1169,7 +1169,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif1.FilterText = "";
             clmnMablagHokmHogugRadif1.HeaderText = "حکم حقوق 1";
             clmnMablagHokmHogugRadif1.HistoryString = null;
-            clmnMablagHokmHogugRadif1.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif1.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif1.IsRadifColumn = false;
             clmnMablagHokmHogugRadif1.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif1.Name = "clmnMablagHokmHogugRadif1";
@@ -1190,7 +1190,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif2.FilterText = "";
             clmnMablagHokmHogugRadif2.HeaderText = "حکم حقوق 2";
             clmnMablagHokmHogugRadif2.HistoryString = null;
-            clmnMablagHokmHogugRadif2.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif2.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif2.IsRadifColumn = false;
             clmnMablagHokmHogugRadif2.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif2.Name = "clmnMablagHokmHogugRadif2";
@@ -1211,7 +1211,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif3.FilterText = "";
             clmnMablagHokmHogugRadif3.HeaderText = "حکم حقوق 3";
             clmnMablagHokmHogugRadif3.HistoryString = null;
-            clmnMablagHokmHogugRadif3.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif3.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif3.IsRadifColumn = false;
             clmnMablagHokmHogugRadif3.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif3.Name = "clmnMablagHokmHogugRadif3";
@@ -1232,7 +1232,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif4.FilterText = "";
             clmnMablagHokmHogugRadif4.HeaderText = "حکم حقوق 4";
             clmnMablagHokmHogugRadif4.HistoryString = null;
-            clmnMablagHokmHogugRadif4.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif4.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif4.IsRadifColumn = false;
             clmnMablagHokmHogugRadif4.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif4.Name = "clmnMablagHokmHogugRadif4";
@@ -1253,7 +1253,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif5.FilterText = "";
             clmnMablagHokmHogugRadif5.HeaderText = "حکم حقوق 5";
             clmnMablagHokmHogugRadif5.HistoryString = null;
-            clmnMablagHokmHogugRadif5.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif5.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif5.IsRadifColumn = false;
             clmnMablagHokmHogugRadif5.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif5.Name = "clmnMablagHokmHogugRadif5";
@@ -1274,7 +1274,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif6.FilterText = "";
             clmnMablagHokmHogugRadif6.HeaderText = "حکم حقوق 6";
             clmnMablagHokmHogugRadif6.HistoryString = null;
-            clmnMablagHokmHogugRadif6.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif6.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif6.IsRadifColumn = false;
             clmnMablagHokmHogugRadif6.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif6.Name = "clmnMablagHokmHogugRadif6";
@@ -1295,7 +1295,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif7.FilterText = "";
             clmnMablagHokmHogugRadif7.HeaderText = "حکم حقوق 7";
             clmnMablagHokmHogugRadif7.HistoryString = null;
-            clmnMablagHokmHogugRadif7.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif7.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif7.IsRadifColumn = false;
             clmnMablagHokmHogugRadif7.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif7.Name = "clmnMablagHokmHogugRadif7";
@@ -1316,7 +1316,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif8.FilterText = "";
             clmnMablagHokmHogugRadif8.HeaderText = "حکم حقوق 8";
             clmnMablagHokmHogugRadif8.HistoryString = null;
-            clmnMablagHokmHogugRadif8.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif8.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif8.IsRadifColumn = false;
             clmnMablagHokmHogugRadif8.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif8.Name = "clmnMablagHokmHogugRadif8";
@@ -1337,7 +1337,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif9.FilterText = "";
             clmnMablagHokmHogugRadif9.HeaderText = "حکم حقوق 9";
             clmnMablagHokmHogugRadif9.HistoryString = null;
-            clmnMablagHokmHogugRadif9.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif9.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif9.IsRadifColumn = false;
             clmnMablagHokmHogugRadif9.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif9.Name = "clmnMablagHokmHogugRadif9";
@@ -1358,7 +1358,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif10.FilterText = "";
             clmnMablagHokmHogugRadif10.HeaderText = "حکم حقوق 10";
             clmnMablagHokmHogugRadif10.HistoryString = null;
-            clmnMablagHokmHogugRadif10.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif10.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif10.IsRadifColumn = false;
             clmnMablagHokmHogugRadif10.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif10.Name = "clmnMablagHokmHogugRadif10";
@@ -1379,7 +1379,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif11.FilterText = "";
             clmnMablagHokmHogugRadif11.HeaderText = "حکم حقوق 11";
             clmnMablagHokmHogugRadif11.HistoryString = null;
-            clmnMablagHokmHogugRadif11.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif11.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif11.IsRadifColumn = false;
             clmnMablagHokmHogugRadif11.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif11.Name = "clmnMablagHokmHogugRadif11";
@@ -1400,7 +1400,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif12.FilterText = "";
             clmnMablagHokmHogugRadif12.HeaderText = "حکم حقوق 12";
             clmnMablagHokmHogugRadif12.HistoryString = null;
-            clmnMablagHokmHogugRadif12.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif12.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif12.IsRadifColumn = false;
             clmnMablagHokmHogugRadif12.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif12.Name = "clmnMablagHokmHogugRadif12";
@@ -1421,7 +1421,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif13.FilterText = "";
             clmnMablagHokmHogugRadif13.HeaderText = "حکم حقوق 13";
             clmnMablagHokmHogugRadif13.HistoryString = null;
-            clmnMablagHokmHogugRadif13.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif13.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif13.IsRadifColumn = false;
             clmnMablagHokmHogugRadif13.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif13.Name = "clmnMablagHokmHogugRadif13";
@@ -1442,7 +1442,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif14.FilterText = "";
             clmnMablagHokmHogugRadif14.HeaderText = "حکم حقوق 14";
             clmnMablagHokmHogugRadif14.HistoryString = null;
-            clmnMablagHokmHogugRadif14.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif14.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif14.IsRadifColumn = false;
             clmnMablagHokmHogugRadif14.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif14.Name = "clmnMablagHokmHogugRadif14";
@@ -1463,7 +1463,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif15.FilterText = "";
             clmnMablagHokmHogugRadif15.HeaderText = "حکم حقوق 15";
             clmnMablagHokmHogugRadif15.HistoryString = null;
-            clmnMablagHokmHogugRadif15.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif15.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif15.IsRadifColumn = false;
             clmnMablagHokmHogugRadif15.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif15.Name = "clmnMablagHokmHogugRadif15";
@@ -1484,7 +1484,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif16.FilterText = "";
             clmnMablagHokmHogugRadif16.HeaderText = "حکم حقوق 16";
             clmnMablagHokmHogugRadif16.HistoryString = null;
-            clmnMablagHokmHogugRadif16.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif16.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif16.IsRadifColumn = false;
             clmnMablagHokmHogugRadif16.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif16.Name = "clmnMablagHokmHogugRadif16";
@@ -1505,7 +1505,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif17.FilterText = "";
             clmnMablagHokmHogugRadif17.HeaderText = "حکم حقوق 17";
             clmnMablagHokmHogugRadif17.HistoryString = null;
-            clmnMablagHokmHogugRadif17.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif17.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif17.IsRadifColumn = false;
             clmnMablagHokmHogugRadif17.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif17.Name = "clmnMablagHokmHogugRadif17";
@@ -1526,7 +1526,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif18.FilterText = "";
             clmnMablagHokmHogugRadif18.HeaderText = "حکم حقوق 18";
             clmnMablagHokmHogugRadif18.HistoryString = null;
-            clmnMablagHokmHogugRadif18.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif18.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif18.IsRadifColumn = false;
             clmnMablagHokmHogugRadif18.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif18.Name = "clmnMablagHokmHogugRadif18";
@@ -1547,7 +1547,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif19.FilterText = "";
             clmnMablagHokmHogugRadif19.HeaderText = "حکم حقوق 19";
             clmnMablagHokmHogugRadif19.HistoryString = null;
-            clmnMablagHokmHogugRadif19.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif19.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif19.IsRadifColumn = false;
             clmnMablagHokmHogugRadif19.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif19.Name = "clmnMablagHokmHogugRadif19";
@@ -1568,7 +1568,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif20.FilterText = "";
             clmnMablagHokmHogugRadif20.HeaderText = "حکم حقوق 20";
             clmnMablagHokmHogugRadif20.HistoryString = null;
-            clmnMablagHokmHogugRadif20.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif20.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif20.IsRadifColumn = false;
             clmnMablagHokmHogugRadif20.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif20.Name = "clmnMablagHokmHogugRadif20";
@@ -1589,7 +1589,7 @@ namespace Acc.Pay.Report
             clmnMablagJamHogugTalmenex.FilterText = "";
             clmnMablagJamHogugTalmenex.HeaderText = "جمع حقوق و مزایا";
             clmnMablagJamHogugTalmenex.HistoryString = null;
-            clmnMablagJamHogugTalmenex.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagJamHogugTalmenex.HistoryType = CL.General.HistoyType.None;
             clmnMablagJamHogugTalmenex.IsRadifColumn = false;
             clmnMablagJamHogugTalmenex.IsZeroSetValue = false;
             clmnMablagJamHogugTalmenex.Name = "clmnMablagJamHogugTalmenex";
@@ -1610,7 +1610,7 @@ namespace Acc.Pay.Report
             clmnMablagJamHogugPaye.FilterText = "";
             clmnMablagJamHogugPaye.HeaderText = "جمع حقوق پایه";
             clmnMablagJamHogugPaye.HistoryString = null;
-            clmnMablagJamHogugPaye.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagJamHogugPaye.HistoryType = CL.General.HistoyType.None;
             clmnMablagJamHogugPaye.IsRadifColumn = false;
             clmnMablagJamHogugPaye.IsZeroSetValue = false;
             clmnMablagJamHogugPaye.Name = "clmnMablagJamHogugPaye";
@@ -1631,7 +1631,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif1.FilterText = "";
             clmnMablagHokmParametrRadif1.HeaderText = "پارامتر حکم 1";
             clmnMablagHokmParametrRadif1.HistoryString = null;
-            clmnMablagHokmParametrRadif1.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif1.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif1.IsRadifColumn = false;
             clmnMablagHokmParametrRadif1.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif1.Name = "clmnMablagHokmParametrRadif1";
@@ -1652,7 +1652,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif2.FilterText = "";
             clmnMablagHokmParametrRadif2.HeaderText = "پارامتر حکم 2";
             clmnMablagHokmParametrRadif2.HistoryString = null;
-            clmnMablagHokmParametrRadif2.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif2.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif2.IsRadifColumn = false;
             clmnMablagHokmParametrRadif2.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif2.Name = "clmnMablagHokmParametrRadif2";
@@ -1673,7 +1673,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif3.FilterText = "";
             clmnMablagHokmParametrRadif3.HeaderText = "پارامتر حکم 3";
             clmnMablagHokmParametrRadif3.HistoryString = null;
-            clmnMablagHokmParametrRadif3.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif3.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif3.IsRadifColumn = false;
             clmnMablagHokmParametrRadif3.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif3.Name = "clmnMablagHokmParametrRadif3";
@@ -1694,7 +1694,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif4.FilterText = "";
             clmnMablagHokmParametrRadif4.HeaderText = "پارامتر حکم 4";
             clmnMablagHokmParametrRadif4.HistoryString = null;
-            clmnMablagHokmParametrRadif4.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif4.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif4.IsRadifColumn = false;
             clmnMablagHokmParametrRadif4.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif4.Name = "clmnMablagHokmParametrRadif4";
@@ -1715,7 +1715,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif5.FilterText = "";
             clmnMablagHokmParametrRadif5.HeaderText = "پارامتر حکم 5";
             clmnMablagHokmParametrRadif5.HistoryString = null;
-            clmnMablagHokmParametrRadif5.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif5.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif5.IsRadifColumn = false;
             clmnMablagHokmParametrRadif5.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif5.Name = "clmnMablagHokmParametrRadif5";
@@ -1736,7 +1736,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif6.FilterText = "";
             clmnMablagHokmParametrRadif6.HeaderText = "پارامتر حکم 6";
             clmnMablagHokmParametrRadif6.HistoryString = null;
-            clmnMablagHokmParametrRadif6.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif6.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif6.IsRadifColumn = false;
             clmnMablagHokmParametrRadif6.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif6.Name = "clmnMablagHokmParametrRadif6";
@@ -1757,7 +1757,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif7.FilterText = "";
             clmnMablagHokmParametrRadif7.HeaderText = "پارامتر حکم 7";
             clmnMablagHokmParametrRadif7.HistoryString = null;
-            clmnMablagHokmParametrRadif7.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif7.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif7.IsRadifColumn = false;
             clmnMablagHokmParametrRadif7.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif7.Name = "clmnMablagHokmParametrRadif7";
@@ -1778,7 +1778,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif8.FilterText = "";
             clmnMablagHokmParametrRadif8.HeaderText = "پارامتر حکم 8";
             clmnMablagHokmParametrRadif8.HistoryString = null;
-            clmnMablagHokmParametrRadif8.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif8.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif8.IsRadifColumn = false;
             clmnMablagHokmParametrRadif8.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif8.Name = "clmnMablagHokmParametrRadif8";
@@ -1799,7 +1799,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif9.FilterText = "";
             clmnMablagHokmParametrRadif9.HeaderText = "پارامتر حکم 9";
             clmnMablagHokmParametrRadif9.HistoryString = null;
-            clmnMablagHokmParametrRadif9.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif9.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif9.IsRadifColumn = false;
             clmnMablagHokmParametrRadif9.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif9.Name = "clmnMablagHokmParametrRadif9";
@@ -1820,7 +1820,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif10.FilterText = "";
             clmnMablagHokmParametrRadif10.HeaderText = "پارامتر حکم 10";
             clmnMablagHokmParametrRadif10.HistoryString = null;
-            clmnMablagHokmParametrRadif10.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif10.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif10.IsRadifColumn = false;
             clmnMablagHokmParametrRadif10.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif10.Name = "clmnMablagHokmParametrRadif10";
@@ -1841,7 +1841,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif11.FilterText = "";
             clmnMablagHokmParametrRadif11.HeaderText = "پارامتر حکم 11";
             clmnMablagHokmParametrRadif11.HistoryString = null;
-            clmnMablagHokmParametrRadif11.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif11.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif11.IsRadifColumn = false;
             clmnMablagHokmParametrRadif11.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif11.Name = "clmnMablagHokmParametrRadif11";
@@ -1862,7 +1862,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif12.FilterText = "";
             clmnMablagHokmParametrRadif12.HeaderText = "پارامتر حکم 12";
             clmnMablagHokmParametrRadif12.HistoryString = null;
-            clmnMablagHokmParametrRadif12.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif12.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif12.IsRadifColumn = false;
             clmnMablagHokmParametrRadif12.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif12.Name = "clmnMablagHokmParametrRadif12";
@@ -1883,7 +1883,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif13.FilterText = "";
             clmnMablagHokmParametrRadif13.HeaderText = "پارامتر حکم 13";
             clmnMablagHokmParametrRadif13.HistoryString = null;
-            clmnMablagHokmParametrRadif13.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif13.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif13.IsRadifColumn = false;
             clmnMablagHokmParametrRadif13.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif13.Name = "clmnMablagHokmParametrRadif13";
@@ -1904,7 +1904,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif14.FilterText = "";
             clmnMablagHokmParametrRadif14.HeaderText = "پارامتر حکم 14";
             clmnMablagHokmParametrRadif14.HistoryString = null;
-            clmnMablagHokmParametrRadif14.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif14.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif14.IsRadifColumn = false;
             clmnMablagHokmParametrRadif14.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif14.Name = "clmnMablagHokmParametrRadif14";
@@ -1925,7 +1925,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif15.FilterText = "";
             clmnMablagHokmParametrRadif15.HeaderText = "پارامتر حکم 15";
             clmnMablagHokmParametrRadif15.HistoryString = null;
-            clmnMablagHokmParametrRadif15.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif15.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif15.IsRadifColumn = false;
             clmnMablagHokmParametrRadif15.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif15.Name = "clmnMablagHokmParametrRadif15";
@@ -1946,7 +1946,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif16.FilterText = "";
             clmnMablagHokmParametrRadif16.HeaderText = "پارامتر حکم 16";
             clmnMablagHokmParametrRadif16.HistoryString = null;
-            clmnMablagHokmParametrRadif16.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif16.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif16.IsRadifColumn = false;
             clmnMablagHokmParametrRadif16.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif16.Name = "clmnMablagHokmParametrRadif16";
@@ -1967,7 +1967,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif17.FilterText = "";
             clmnMablagHokmParametrRadif17.HeaderText = "پارامتر حکم 17";
             clmnMablagHokmParametrRadif17.HistoryString = null;
-            clmnMablagHokmParametrRadif17.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif17.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif17.IsRadifColumn = false;
             clmnMablagHokmParametrRadif17.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif17.Name = "clmnMablagHokmParametrRadif17";
@@ -1988,7 +1988,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif18.FilterText = "";
             clmnMablagHokmParametrRadif18.HeaderText = "پارامتر حکم 18";
             clmnMablagHokmParametrRadif18.HistoryString = null;
-            clmnMablagHokmParametrRadif18.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif18.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif18.IsRadifColumn = false;
             clmnMablagHokmParametrRadif18.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif18.Name = "clmnMablagHokmParametrRadif18";
@@ -2009,7 +2009,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif19.FilterText = "";
             clmnMablagHokmParametrRadif19.HeaderText = "پارامتر حکم 19";
             clmnMablagHokmParametrRadif19.HistoryString = null;
-            clmnMablagHokmParametrRadif19.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif19.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif19.IsRadifColumn = false;
             clmnMablagHokmParametrRadif19.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif19.Name = "clmnMablagHokmParametrRadif19";
@@ -2030,7 +2030,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif20.FilterText = "";
             clmnMablagHokmParametrRadif20.HeaderText = "پارامتر حکم 20";
             clmnMablagHokmParametrRadif20.HistoryString = null;
-            clmnMablagHokmParametrRadif20.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif20.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif20.IsRadifColumn = false;
             clmnMablagHokmParametrRadif20.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif20.Name = "clmnMablagHokmParametrRadif20";
@@ -2051,7 +2051,7 @@ namespace Acc.Pay.Report
             clmnMablagSaghfKasrBedehiHesabdariPersonel.FilterText = "";
             clmnMablagSaghfKasrBedehiHesabdariPersonel.HeaderText = "سقف کسر مبلغ بدهی";
             clmnMablagSaghfKasrBedehiHesabdariPersonel.HistoryString = null;
-            clmnMablagSaghfKasrBedehiHesabdariPersonel.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagSaghfKasrBedehiHesabdariPersonel.HistoryType = CL.General.HistoyType.None;
             clmnMablagSaghfKasrBedehiHesabdariPersonel.IsRadifColumn = false;
             clmnMablagSaghfKasrBedehiHesabdariPersonel.IsZeroSetValue = false;
             clmnMablagSaghfKasrBedehiHesabdariPersonel.Name = "clmnMablagSaghfKasrBedehiHesabdariPersonel";
@@ -2150,7 +2150,7 @@ namespace Acc.Pay.Report
             clmnSharhHokm.FilterText = "";
             clmnSharhHokm.HeaderText = "شرح حکم";
             clmnSharhHokm.HistoryString = null;
-            clmnSharhHokm.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnSharhHokm.HistoryType = CL.General.HistoyType.None;
             clmnSharhHokm.IsRadifColumn = false;
             clmnSharhHokm.IsZeroSetValue = false;
             clmnSharhHokm.Name = "clmnSharhHokm";

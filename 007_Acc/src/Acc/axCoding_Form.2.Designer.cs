@@ -193,7 +193,7 @@ namespace Acc
             resources.ApplyResources(this.txtCodeHesab, "txtCodeHesab");
             this.txtCodeHesab.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeHesab.HistoryString = null;
-            this.txtCodeHesab.HistoryType = CL.General.HistoyType.byFormName;
+            this.txtCodeHesab.HistoryType = CL.General.HistoyType.None;
             this.txtCodeHesab.MaxNumber = new decimal(new int[] {
             1,
             0,
@@ -601,7 +601,7 @@ namespace Acc
             this.cmbMahiatCodeKharidForush.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbMahiatCodeKharidForush.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbMahiatCodeKharidForush.HistoryString = null;
-            this.cmbMahiatCodeKharidForush.HistoryType = CL.General.HistoyType.byFromToProgram;
+            this.cmbMahiatCodeKharidForush.HistoryType = CL.General.HistoyType.None;
             this.cmbMahiatCodeKharidForush.LabelText = "ماهیت شخص :";
             this.cmbMahiatCodeKharidForush.Name = "cmbMahiatCodeKharidForush";
             this.cmbMahiatCodeKharidForush.NameField = "";
@@ -631,7 +631,7 @@ namespace Acc
             this.cmbTypeCodeKharidForush.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbTypeCodeKharidForush.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTypeCodeKharidForush.HistoryString = null;
-            this.cmbTypeCodeKharidForush.HistoryType = CL.General.HistoyType.byFromToProgram;
+            this.cmbTypeCodeKharidForush.HistoryType = CL.General.HistoyType.None;
             this.cmbTypeCodeKharidForush.LabelText = "نوع شخص :";
             this.cmbTypeCodeKharidForush.Name = "cmbTypeCodeKharidForush";
             this.cmbTypeCodeKharidForush.NameField = "";
@@ -658,7 +658,7 @@ namespace Acc
             this.txtPishCodeShahrestan.AllowDrop = true;
             resources.ApplyResources(this.txtPishCodeShahrestan, "txtPishCodeShahrestan");
             this.txtPishCodeShahrestan.HistoryString = "Mobile";
-            this.txtPishCodeShahrestan.HistoryType = CL.General.HistoyType.byString;
+            this.txtPishCodeShahrestan.HistoryType = CL.General.HistoyType.None;
             this.txtPishCodeShahrestan.MaxNumber = new decimal(new int[] {
             1,
             0,
@@ -726,7 +726,7 @@ namespace Acc
             this.txtShahr.AllowDrop = true;
             resources.ApplyResources(this.txtShahr, "txtShahr");
             this.txtShahr.HistoryString = "Shahr";
-            this.txtShahr.HistoryType = CL.General.HistoyType.byString;
+            this.txtShahr.HistoryType = CL.General.HistoyType.None;
             this.txtShahr.MaxNumber = new decimal(new int[] {
             1,
             0,
@@ -1093,7 +1093,7 @@ namespace Acc
             this.txtCodeMeli.Control1ShowHide = null;
             this.txtCodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMeli.HistoryString = "frmaxGroh_CodeMeli";
-            this.txtCodeMeli.HistoryType = CL.General.HistoyType.byString;
+            this.txtCodeMeli.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMeli.InsertVirgol = false;
             this.txtCodeMeli.LabelText = "کد ملی :";
             this.txtCodeMeli.MaxLength = 32767;
@@ -1121,7 +1121,7 @@ namespace Acc
             this.txtCodeEghtesadi.Control1ShowHide = null;
             this.txtCodeEghtesadi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeEghtesadi.HistoryString = "frmaxGroh_CodeEghtesadi";
-            this.txtCodeEghtesadi.HistoryType = CL.General.HistoyType.byString;
+            this.txtCodeEghtesadi.HistoryType = CL.General.HistoyType.None;
             this.txtCodeEghtesadi.InsertVirgol = false;
             this.txtCodeEghtesadi.LabelText = "کد اقتصادی :";
             this.txtCodeEghtesadi.MaxLength = 32767;
@@ -1148,7 +1148,7 @@ namespace Acc
             this.txtSabtCode.Control1ShowHide = null;
             this.txtSabtCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSabtCode.HistoryString = "frmaxGroh_NumSabt";
-            this.txtSabtCode.HistoryType = CL.General.HistoyType.byString;
+            this.txtSabtCode.HistoryType = CL.General.HistoyType.None;
             this.txtSabtCode.InsertVirgol = false;
             this.txtSabtCode.LabelText = "شماره ثبت :";
             this.txtSabtCode.MaxLength = 32767;
@@ -1175,7 +1175,7 @@ namespace Acc
             this.txtWebSiteNew.Control1ShowHide = null;
             this.txtWebSiteNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtWebSiteNew.HistoryString = "frmaxGroh_Internet";
-            this.txtWebSiteNew.HistoryType = CL.General.HistoyType.byString;
+            this.txtWebSiteNew.HistoryType = CL.General.HistoyType.None;
             this.txtWebSiteNew.InsertVirgol = false;
             this.txtWebSiteNew.LabelText = "آدرس اینترنت :";
             this.txtWebSiteNew.MaxLength = 32767;
@@ -1202,7 +1202,7 @@ namespace Acc
             this.txtEmailNew.Control1ShowHide = null;
             this.txtEmailNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEmailNew.HistoryString = "frmaxGroh_Email";
-            this.txtEmailNew.HistoryType = CL.General.HistoyType.byString;
+            this.txtEmailNew.HistoryType = CL.General.HistoyType.None;
             this.txtEmailNew.InsertVirgol = false;
             this.txtEmailNew.LabelText = "ایمیل :";
             this.txtEmailNew.MaxLength = 32767;
@@ -1229,7 +1229,7 @@ namespace Acc
             this.txtRabetNew.Control1ShowHide = null;
             this.txtRabetNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtRabetNew.HistoryString = "frmaxGroh_Rabet";
-            this.txtRabetNew.HistoryType = CL.General.HistoyType.byString;
+            this.txtRabetNew.HistoryType = CL.General.HistoyType.None;
             this.txtRabetNew.InsertVirgol = false;
             this.txtRabetNew.LabelText = "نام رابط :";
             this.txtRabetNew.MaxLength = 32767;
@@ -1256,7 +1256,7 @@ namespace Acc
             this.txtMasolNew.Control1ShowHide = null;
             this.txtMasolNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMasolNew.HistoryString = "frmaxGroh_Masol";
-            this.txtMasolNew.HistoryType = CL.General.HistoyType.byString;
+            this.txtMasolNew.HistoryType = CL.General.HistoyType.None;
             this.txtMasolNew.InsertVirgol = false;
             this.txtMasolNew.LabelText = "نام مسئول :";
             this.txtMasolNew.MaxLength = 32767;
@@ -1283,7 +1283,7 @@ namespace Acc
             this.txtFaliatNew.Control1ShowHide = null;
             this.txtFaliatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtFaliatNew.HistoryString = "frmaxGroh_Faliat";
-            this.txtFaliatNew.HistoryType = CL.General.HistoyType.byString;
+            this.txtFaliatNew.HistoryType = CL.General.HistoyType.None;
             this.txtFaliatNew.InsertVirgol = false;
             this.txtFaliatNew.LabelText = "فعالیت :";
             this.txtFaliatNew.MaxLength = 32767;
@@ -1310,7 +1310,7 @@ namespace Acc
             this.txtCodePostiNew.Control1ShowHide = null;
             this.txtCodePostiNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodePostiNew.HistoryString = "frmaxGroh_CodePosti";
-            this.txtCodePostiNew.HistoryType = CL.General.HistoyType.byString;
+            this.txtCodePostiNew.HistoryType = CL.General.HistoyType.None;
             this.txtCodePostiNew.InsertVirgol = false;
             this.txtCodePostiNew.LabelText = "کدپستی :";
             this.txtCodePostiNew.MaxLength = 32767;
@@ -1337,7 +1337,7 @@ namespace Acc
             this.txtMobail2New.Control1ShowHide = null;
             this.txtMobail2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMobail2New.HistoryString = "frmaxGroh_Mobile2";
-            this.txtMobail2New.HistoryType = CL.General.HistoyType.byString;
+            this.txtMobail2New.HistoryType = CL.General.HistoyType.None;
             this.txtMobail2New.InsertVirgol = false;
             this.txtMobail2New.LabelText = "همراه 2 :";
             this.txtMobail2New.MaxLength = 32767;
@@ -1364,7 +1364,7 @@ namespace Acc
             this.txtMobail1New.Control1ShowHide = null;
             this.txtMobail1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMobail1New.HistoryString = "frmaxGroh_Mobile1";
-            this.txtMobail1New.HistoryType = CL.General.HistoyType.byString;
+            this.txtMobail1New.HistoryType = CL.General.HistoyType.None;
             this.txtMobail1New.InsertVirgol = false;
             this.txtMobail1New.LabelText = "همراه 1 :";
             this.txtMobail1New.MaxLength = 32767;
@@ -1409,7 +1409,7 @@ namespace Acc
             this.txtTel4New.Control1ShowHide = null;
             this.txtTel4New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel4New.HistoryString = "frmaxGroh_Tel4";
-            this.txtTel4New.HistoryType = CL.General.HistoyType.byString;
+            this.txtTel4New.HistoryType = CL.General.HistoyType.None;
             this.txtTel4New.InsertVirgol = false;
             this.txtTel4New.LabelText = "تلفن 4 :";
             this.txtTel4New.MaxLength = 32767;
@@ -1436,7 +1436,7 @@ namespace Acc
             this.txtTel3New.Control1ShowHide = null;
             this.txtTel3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel3New.HistoryString = "frmaxGroh_Tel3";
-            this.txtTel3New.HistoryType = CL.General.HistoyType.byString;
+            this.txtTel3New.HistoryType = CL.General.HistoyType.None;
             this.txtTel3New.InsertVirgol = false;
             this.txtTel3New.LabelText = "تلفن 3 :";
             this.txtTel3New.MaxLength = 32767;
@@ -1463,7 +1463,7 @@ namespace Acc
             this.txtTel2New.Control1ShowHide = null;
             this.txtTel2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel2New.HistoryString = "frmaxGroh_Tel2";
-            this.txtTel2New.HistoryType = CL.General.HistoyType.byString;
+            this.txtTel2New.HistoryType = CL.General.HistoyType.None;
             this.txtTel2New.InsertVirgol = false;
             this.txtTel2New.LabelText = "تلفن 2 :";
             this.txtTel2New.MaxLength = 32767;
@@ -1490,7 +1490,7 @@ namespace Acc
             this.txtTel1New.Control1ShowHide = null;
             this.txtTel1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel1New.HistoryString = "frmaxGroh_Tel1";
-            this.txtTel1New.HistoryType = CL.General.HistoyType.byString;
+            this.txtTel1New.HistoryType = CL.General.HistoyType.None;
             this.txtTel1New.InsertVirgol = false;
             this.txtTel1New.LabelText = "تلفن 1 :";
             this.txtTel1New.MaxLength = 32767;
@@ -1517,7 +1517,7 @@ namespace Acc
             this.txtAdress4New.Control1ShowHide = null;
             this.txtAdress4New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress4New.HistoryString = "frmaxGroh_Address4";
-            this.txtAdress4New.HistoryType = CL.General.HistoyType.byString;
+            this.txtAdress4New.HistoryType = CL.General.HistoyType.None;
             this.txtAdress4New.InsertVirgol = false;
             this.txtAdress4New.LabelText = "آدرس 4 :";
             this.txtAdress4New.MaxLength = 32767;
@@ -1544,7 +1544,7 @@ namespace Acc
             this.txtAdress3New.Control1ShowHide = null;
             this.txtAdress3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress3New.HistoryString = "frmaxGroh_Address3";
-            this.txtAdress3New.HistoryType = CL.General.HistoyType.byString;
+            this.txtAdress3New.HistoryType = CL.General.HistoyType.None;
             this.txtAdress3New.InsertVirgol = false;
             this.txtAdress3New.LabelText = "آدرس 3 :";
             this.txtAdress3New.MaxLength = 32767;
@@ -1571,7 +1571,7 @@ namespace Acc
             this.txtAdress2New.Control1ShowHide = null;
             this.txtAdress2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress2New.HistoryString = "frmaxGroh_Address2";
-            this.txtAdress2New.HistoryType = CL.General.HistoyType.byString;
+            this.txtAdress2New.HistoryType = CL.General.HistoyType.None;
             this.txtAdress2New.InsertVirgol = false;
             this.txtAdress2New.LabelText = "آدرس 2 :";
             this.txtAdress2New.MaxLength = 32767;
@@ -1598,7 +1598,7 @@ namespace Acc
             this.txtAdress1New.Control1ShowHide = null;
             this.txtAdress1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress1New.HistoryString = "MarGroh_Address1";
-            this.txtAdress1New.HistoryType = CL.General.HistoyType.byString;
+            this.txtAdress1New.HistoryType = CL.General.HistoyType.None;
             this.txtAdress1New.InsertVirgol = false;
             this.txtAdress1New.LabelText = "آدرس 1 :";
             this.txtAdress1New.MaxLength = 32767;
@@ -1978,7 +1978,7 @@ namespace Acc
             this.txtGimat14.AllowDrop = true;
             resources.ApplyResources(this.txtGimat14, "txtGimat14");
             this.txtGimat14.HistoryString = "Qimat";
-            this.txtGimat14.HistoryType = CL.General.HistoyType.byString;
+            this.txtGimat14.HistoryType = CL.General.HistoyType.None;
             this.txtGimat14.MaxNumber = new decimal(new int[] {
             1,
             0,
@@ -1992,7 +1992,7 @@ namespace Acc
             this.txtGimat7.AllowDrop = true;
             resources.ApplyResources(this.txtGimat7, "txtGimat7");
             this.txtGimat7.HistoryString = "Qimat";
-            this.txtGimat7.HistoryType = CL.General.HistoyType.byString;
+            this.txtGimat7.HistoryType = CL.General.HistoyType.None;
             this.txtGimat7.MaxNumber = new decimal(new int[] {
             1,
             0,
@@ -2006,7 +2006,7 @@ namespace Acc
             this.txtGimat13.AllowDrop = true;
             resources.ApplyResources(this.txtGimat13, "txtGimat13");
             this.txtGimat13.HistoryString = "Qimat";
-            this.txtGimat13.HistoryType = CL.General.HistoyType.byString;
+            this.txtGimat13.HistoryType = CL.General.HistoyType.None;
             this.txtGimat13.MaxNumber = new decimal(new int[] {
             1,
             0,
@@ -2020,7 +2020,7 @@ namespace Acc
             this.txtGimat6.AllowDrop = true;
             resources.ApplyResources(this.txtGimat6, "txtGimat6");
             this.txtGimat6.HistoryString = "Qimat";
-            this.txtGimat6.HistoryType = CL.General.HistoyType.byString;
+            this.txtGimat6.HistoryType = CL.General.HistoyType.None;
             this.txtGimat6.MaxNumber = new decimal(new int[] {
             1,
             0,
@@ -2034,7 +2034,7 @@ namespace Acc
             this.txtGimat12.AllowDrop = true;
             resources.ApplyResources(this.txtGimat12, "txtGimat12");
             this.txtGimat12.HistoryString = "Qimat";
-            this.txtGimat12.HistoryType = CL.General.HistoyType.byString;
+            this.txtGimat12.HistoryType = CL.General.HistoyType.None;
             this.txtGimat12.MaxNumber = new decimal(new int[] {
             1,
             0,
@@ -2048,7 +2048,7 @@ namespace Acc
             this.txtGimat5.AllowDrop = true;
             resources.ApplyResources(this.txtGimat5, "txtGimat5");
             this.txtGimat5.HistoryString = "Qimat";
-            this.txtGimat5.HistoryType = CL.General.HistoyType.byString;
+            this.txtGimat5.HistoryType = CL.General.HistoyType.None;
             this.txtGimat5.MaxNumber = new decimal(new int[] {
             1,
             0,
@@ -2062,7 +2062,7 @@ namespace Acc
             this.txtGimat11.AllowDrop = true;
             resources.ApplyResources(this.txtGimat11, "txtGimat11");
             this.txtGimat11.HistoryString = "Qimat";
-            this.txtGimat11.HistoryType = CL.General.HistoyType.byString;
+            this.txtGimat11.HistoryType = CL.General.HistoyType.None;
             this.txtGimat11.MaxNumber = new decimal(new int[] {
             1,
             0,
@@ -2076,7 +2076,7 @@ namespace Acc
             this.txtGimat4.AllowDrop = true;
             resources.ApplyResources(this.txtGimat4, "txtGimat4");
             this.txtGimat4.HistoryString = "Qimat";
-            this.txtGimat4.HistoryType = CL.General.HistoyType.byString;
+            this.txtGimat4.HistoryType = CL.General.HistoyType.None;
             this.txtGimat4.MaxNumber = new decimal(new int[] {
             1,
             0,
@@ -2090,7 +2090,7 @@ namespace Acc
             this.txtGimat10.AllowDrop = true;
             resources.ApplyResources(this.txtGimat10, "txtGimat10");
             this.txtGimat10.HistoryString = "Qimat";
-            this.txtGimat10.HistoryType = CL.General.HistoyType.byString;
+            this.txtGimat10.HistoryType = CL.General.HistoyType.None;
             this.txtGimat10.MaxNumber = new decimal(new int[] {
             1,
             0,
@@ -2104,7 +2104,7 @@ namespace Acc
             this.txtGimat3.AllowDrop = true;
             resources.ApplyResources(this.txtGimat3, "txtGimat3");
             this.txtGimat3.HistoryString = "Qimat";
-            this.txtGimat3.HistoryType = CL.General.HistoyType.byString;
+            this.txtGimat3.HistoryType = CL.General.HistoyType.None;
             this.txtGimat3.MaxNumber = new decimal(new int[] {
             1,
             0,
@@ -2118,7 +2118,7 @@ namespace Acc
             this.txtGimat9.AllowDrop = true;
             resources.ApplyResources(this.txtGimat9, "txtGimat9");
             this.txtGimat9.HistoryString = "Qimat";
-            this.txtGimat9.HistoryType = CL.General.HistoyType.byString;
+            this.txtGimat9.HistoryType = CL.General.HistoyType.None;
             this.txtGimat9.MaxNumber = new decimal(new int[] {
             1,
             0,
@@ -2132,7 +2132,7 @@ namespace Acc
             this.txtGimat2.AllowDrop = true;
             resources.ApplyResources(this.txtGimat2, "txtGimat2");
             this.txtGimat2.HistoryString = "Qimat";
-            this.txtGimat2.HistoryType = CL.General.HistoyType.byString;
+            this.txtGimat2.HistoryType = CL.General.HistoyType.None;
             this.txtGimat2.MaxNumber = new decimal(new int[] {
             1,
             0,
@@ -2146,7 +2146,7 @@ namespace Acc
             this.txtGimat8.AllowDrop = true;
             resources.ApplyResources(this.txtGimat8, "txtGimat8");
             this.txtGimat8.HistoryString = "Qimat";
-            this.txtGimat8.HistoryType = CL.General.HistoyType.byString;
+            this.txtGimat8.HistoryType = CL.General.HistoyType.None;
             this.txtGimat8.MaxNumber = new decimal(new int[] {
             1,
             0,
@@ -2160,7 +2160,7 @@ namespace Acc
             this.txtGimat1.AllowDrop = true;
             resources.ApplyResources(this.txtGimat1, "txtGimat1");
             this.txtGimat1.HistoryString = "Qimat";
-            this.txtGimat1.HistoryType = CL.General.HistoyType.byString;
+            this.txtGimat1.HistoryType = CL.General.HistoyType.None;
             this.txtGimat1.MaxNumber = new decimal(new int[] {
             1,
             0,
@@ -2196,7 +2196,7 @@ namespace Acc
             resources.ApplyResources(this.txtDateTa, "txtDateTa");
             this.txtDateTa.Culture = new System.Globalization.CultureInfo("");
             this.txtDateTa.HistoryString = "DateForm";
-            this.txtDateTa.HistoryType = CL.General.HistoyType.byString;
+            this.txtDateTa.HistoryType = CL.General.HistoyType.None;
             this.txtDateTa.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtDateTa.Name = "txtDateTa";
             this.txtDateTa.RejectInputOnFirstFailure = true;
@@ -2224,7 +2224,7 @@ namespace Acc
             resources.ApplyResources(this.txtDateAz, "txtDateAz");
             this.txtDateAz.Culture = new System.Globalization.CultureInfo("");
             this.txtDateAz.HistoryString = "DateForm";
-            this.txtDateAz.HistoryType = CL.General.HistoyType.byString;
+            this.txtDateAz.HistoryType = CL.General.HistoyType.None;
             this.txtDateAz.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtDateAz.Name = "txtDateAz";
             this.txtDateAz.RejectInputOnFirstFailure = true;
@@ -2296,7 +2296,7 @@ namespace Acc
             this.ckMohasebeAvarez.Checked = false;
             this.ckMohasebeAvarez.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckMohasebeAvarez.HistoryString = null;
-            this.ckMohasebeAvarez.HistoryType = CL.General.HistoyType.byFromToProgram;
+            this.ckMohasebeAvarez.HistoryType = CL.General.HistoyType.None;
             this.ckMohasebeAvarez.IsLoadNaming = true;
             this.ckMohasebeAvarez.LabelText = "محاسبه  عوارض";
             this.ckMohasebeAvarez.Name = "ckMohasebeAvarez";
@@ -2512,7 +2512,7 @@ namespace Acc
             this.txtNameHesabNew.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameHesabNew.ForColor = System.Drawing.SystemColors.WindowText;
             this.txtNameHesabNew.HistoryString = "";
-            this.txtNameHesabNew.HistoryType = CL.General.HistoyType.byFromToProgram;
+            this.txtNameHesabNew.HistoryType = CL.General.HistoyType.None;
             this.txtNameHesabNew.InsertVirgol = false;
             this.txtNameHesabNew.MaxNumber = new decimal(new int[] {
             1,

@@ -170,7 +170,7 @@ namespace Acc
         public axCoding_Form()
         {
             InitializeComponent();
-            txtNameHesabNew.HistoryType = CL.General.HistoyType.TextBox;
+            txtNameHesabNew.HistoryType = CL.General.HistoyType.None;
             txtNameHesabNew.HistoryString = "NameHesab";
             // Checkbox captions come from the configured cost-centre titles, so they follow the
             // setup and not the designer text.

@@ -236,7 +236,7 @@ namespace Acc
             this.txtFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFileName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileName.HistoryString = null;
-            this.txtFileName.HistoryType = CL.General.HistoyType.General;
+            this.txtFileName.HistoryType = CL.General.HistoyType.None;
             this.txtFileName.InsertVirgol = false;
             this.txtFileName.Location = new System.Drawing.Point(224, 61);
             this.txtFileName.MaxLength = 6;
@@ -290,7 +290,7 @@ namespace Acc
             this.txtMasir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMasir.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMasir.HistoryString = null;
-            this.txtMasir.HistoryType = CL.General.HistoyType.General;
+            this.txtMasir.HistoryType = CL.General.HistoyType.None;
             this.txtMasir.InsertVirgol = false;
             this.txtMasir.Location = new System.Drawing.Point(224, 21);
             this.txtMasir.MaxLength = 225;
@@ -348,7 +348,7 @@ namespace Acc
             this.txtNameType.AllowDrop = true;
             this.txtNameType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameType.HistoryString = null;
-            this.txtNameType.HistoryType = CL.General.HistoyType.General;
+            this.txtNameType.HistoryType = CL.General.HistoyType.None;
             this.txtNameType.InsertVirgol = false;
             this.txtNameType.Location = new System.Drawing.Point(10, 43);
             this.txtNameType.MaxNumber = new decimal(new int[] {

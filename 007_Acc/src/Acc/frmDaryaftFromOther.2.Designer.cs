@@ -416,7 +416,7 @@ namespace Acc
             this.txtNameHesabFroush.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameHesabFroush.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameHesabFroush.HistoryString = "DaryaftOtherNameForushGadid";
-            this.txtNameHesabFroush.HistoryType = CL.General.HistoyType.ماندگار;
+            this.txtNameHesabFroush.HistoryType = CL.General.HistoyType.None;
             this.txtNameHesabFroush.InsertVirgol = false;
             this.txtNameHesabFroush.Location = new System.Drawing.Point(25, 123);
             this.txtNameHesabFroush.MaxLength = 8;
@@ -442,7 +442,7 @@ namespace Acc
             this.txtNameHesabKharid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameHesabKharid.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameHesabKharid.HistoryString = "DaryaftOtherNameKharid";
-            this.txtNameHesabKharid.HistoryType = CL.General.HistoyType.ماندگار;
+            this.txtNameHesabKharid.HistoryType = CL.General.HistoyType.None;
             this.txtNameHesabKharid.InsertVirgol = false;
             this.txtNameHesabKharid.Location = new System.Drawing.Point(241, 123);
             this.txtNameHesabKharid.MaxLength = 8;
@@ -484,7 +484,7 @@ namespace Acc
             this.txtCodeHesabFroushOld.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabFroushOld.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeHesabFroushOld.HistoryString = "DaryaftOtherCodeForushGhabl";
-            this.txtCodeHesabFroushOld.HistoryType = CL.General.HistoyType.ماندگار;
+            this.txtCodeHesabFroushOld.HistoryType = CL.General.HistoyType.None;
             this.txtCodeHesabFroushOld.InsertVirgol = false;
             this.txtCodeHesabFroushOld.Location = new System.Drawing.Point(109, 97);
             this.txtCodeHesabFroushOld.MaxLength = 8;
@@ -523,7 +523,7 @@ namespace Acc
             this.txtCodeHesabKharidOld.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabKharidOld.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeHesabKharidOld.HistoryString = "DaryaftOtherCodeKharidGhabl";
-            this.txtCodeHesabKharidOld.HistoryType = CL.General.HistoyType.ماندگار;
+            this.txtCodeHesabKharidOld.HistoryType = CL.General.HistoyType.None;
             this.txtCodeHesabKharidOld.InsertVirgol = false;
             this.txtCodeHesabKharidOld.Location = new System.Drawing.Point(325, 97);
             this.txtCodeHesabKharidOld.MaxLength = 8;
@@ -563,7 +563,7 @@ namespace Acc
             this.txtCodingMarakez2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodingMarakez2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodingMarakez2.HistoryString = "DaryaftOtherCodingMarkaz2";
-            this.txtCodingMarakez2.HistoryType = CL.General.HistoyType.ماندگار;
+            this.txtCodingMarakez2.HistoryType = CL.General.HistoyType.None;
             this.txtCodingMarakez2.InsertVirgol = false;
             this.txtCodingMarakez2.Location = new System.Drawing.Point(86, 71);
             this.txtCodingMarakez2.MaxLength = 1;
@@ -602,7 +602,7 @@ namespace Acc
             this.txtCodingMarakez1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodingMarakez1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodingMarakez1.HistoryString = "DaryaftOtherCodingMarkaz";
-            this.txtCodingMarakez1.HistoryType = CL.General.HistoyType.ماندگار;
+            this.txtCodingMarakez1.HistoryType = CL.General.HistoyType.None;
             this.txtCodingMarakez1.InsertVirgol = false;
             this.txtCodingMarakez1.Location = new System.Drawing.Point(302, 71);
             this.txtCodingMarakez1.MaxLength = 1;
@@ -641,7 +641,7 @@ namespace Acc
             this.txtCodingKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodingKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodingKala.HistoryString = null;
-            this.txtCodingKala.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtCodingKala.HistoryType = CL.General.HistoyType.None;
             this.txtCodingKala.InsertVirgol = false;
             this.txtCodingKala.Location = new System.Drawing.Point(86, 45);
             this.txtCodingKala.MaxLength = 8;
@@ -681,7 +681,7 @@ namespace Acc
             this.txtCodeHesabFroush.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabFroush.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeHesabFroush.HistoryString = "DaryaftOtherCodeForushGadid";
-            this.txtCodeHesabFroush.HistoryType = CL.General.HistoyType.ماندگار;
+            this.txtCodeHesabFroush.HistoryType = CL.General.HistoyType.None;
             this.txtCodeHesabFroush.InsertVirgol = false;
             this.txtCodeHesabFroush.Location = new System.Drawing.Point(109, 123);
             this.txtCodeHesabFroush.MaxLength = 8;
@@ -721,7 +721,7 @@ namespace Acc
             this.txtCodeHesabKharid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabKharid.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeHesabKharid.HistoryString = "DaryaftOtherCodeKharidGadid";
-            this.txtCodeHesabKharid.HistoryType = CL.General.HistoyType.ماندگار;
+            this.txtCodeHesabKharid.HistoryType = CL.General.HistoyType.None;
             this.txtCodeHesabKharid.InsertVirgol = false;
             this.txtCodeHesabKharid.Location = new System.Drawing.Point(325, 123);
             this.txtCodeHesabKharid.MaxLength = 8;
@@ -762,7 +762,7 @@ namespace Acc
             this.txtCodingHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodingHesab.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodingHesab.HistoryString = "DaryaftOtherCodingHesab";
-            this.txtCodingHesab.HistoryType = CL.General.HistoyType.ماندگار;
+            this.txtCodingHesab.HistoryType = CL.General.HistoyType.None;
             this.txtCodingHesab.InsertVirgol = false;
             this.txtCodingHesab.Location = new System.Drawing.Point(302, 45);
             this.txtCodingHesab.MaxLength = 10;
@@ -803,7 +803,7 @@ namespace Acc
             this.txtSal.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSal.Enabled = false;
             this.txtSal.HistoryString = "DaryaftOtherSalMali";
-            this.txtSal.HistoryType = CL.General.HistoyType.ماندگار;
+            this.txtSal.HistoryType = CL.General.HistoyType.None;
             this.txtSal.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtSal.Location = new System.Drawing.Point(325, 19);
             this.txtSal.Mask = "####";
@@ -838,7 +838,7 @@ namespace Acc
             this.txtMasir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMasir.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMasir.HistoryString = "DaryaftOtherNameFile";
-            this.txtMasir.HistoryType = CL.General.HistoyType.ماندگار;
+            this.txtMasir.HistoryType = CL.General.HistoyType.None;
             this.txtMasir.InsertVirgol = false;
             this.txtMasir.Location = new System.Drawing.Point(47, 172);
             this.txtMasir.MaxLength = 225;
@@ -1011,7 +1011,7 @@ namespace Acc
             this.txtIdakState.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtIdakState.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtIdakState.HistoryString = null;
-            this.txtIdakState.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtIdakState.HistoryType = CL.General.HistoyType.None;
             this.txtIdakState.InsertVirgol = false;
             this.txtIdakState.Location = new System.Drawing.Point(358, 354);
             this.txtIdakState.MaxLength = 225;
@@ -1051,7 +1051,7 @@ namespace Acc
             this.txtLastNumEniak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastNumEniak.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtLastNumEniak.HistoryString = null;
-            this.txtLastNumEniak.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtLastNumEniak.HistoryType = CL.General.HistoyType.None;
             this.txtLastNumEniak.InsertVirgol = false;
             this.txtLastNumEniak.Location = new System.Drawing.Point(92, 71);
             this.txtLastNumEniak.MaxLength = 225;
@@ -1091,7 +1091,7 @@ namespace Acc
             this.txtFirstNumEniak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFirstNumEniak.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFirstNumEniak.HistoryString = null;
-            this.txtFirstNumEniak.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtFirstNumEniak.HistoryType = CL.General.HistoyType.None;
             this.txtFirstNumEniak.InsertVirgol = false;
             this.txtFirstNumEniak.Location = new System.Drawing.Point(253, 72);
             this.txtFirstNumEniak.MaxLength = 225;
@@ -1131,7 +1131,7 @@ namespace Acc
             this.txtTedadEniak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTedadEniak.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedadEniak.HistoryString = null;
-            this.txtTedadEniak.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtTedadEniak.HistoryType = CL.General.HistoyType.None;
             this.txtTedadEniak.InsertVirgol = false;
             this.txtTedadEniak.Location = new System.Drawing.Point(398, 74);
             this.txtTedadEniak.MaxLength = 225;
@@ -1222,7 +1222,7 @@ namespace Acc
             this.txtMasirEniak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMasirEniak.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMasirEniak.HistoryString = null;
-            this.txtMasirEniak.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtMasirEniak.HistoryType = CL.General.HistoyType.None;
             this.txtMasirEniak.InsertVirgol = false;
             this.txtMasirEniak.Location = new System.Drawing.Point(35, 46);
             this.txtMasirEniak.MaxLength = 225;
@@ -1276,7 +1276,7 @@ namespace Acc
             this.txtDateFormatTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateFormatTextFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDateFormatTextFile.HistoryString = null;
-            this.txtDateFormatTextFile.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtDateFormatTextFile.HistoryType = CL.General.HistoyType.None;
             this.txtDateFormatTextFile.InsertVirgol = false;
             this.txtDateFormatTextFile.Location = new System.Drawing.Point(92, 152);
             this.txtDateFormatTextFile.MaxLength = 225;
@@ -1347,7 +1347,7 @@ namespace Acc
             this.txtTextFileNumSanadImport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTextFileNumSanadImport.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTextFileNumSanadImport.HistoryString = null;
-            this.txtTextFileNumSanadImport.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtTextFileNumSanadImport.HistoryType = CL.General.HistoyType.None;
             this.txtTextFileNumSanadImport.InsertVirgol = false;
             this.txtTextFileNumSanadImport.Location = new System.Drawing.Point(66, 358);
             this.txtTextFileNumSanadImport.MaxLength = 225;
@@ -1439,7 +1439,7 @@ namespace Acc
             this.txtSplitCountTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSplitCountTextFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSplitCountTextFile.HistoryString = null;
-            this.txtSplitCountTextFile.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtSplitCountTextFile.HistoryType = CL.General.HistoyType.None;
             this.txtSplitCountTextFile.InsertVirgol = false;
             this.txtSplitCountTextFile.Location = new System.Drawing.Point(135, 70);
             this.txtSplitCountTextFile.MaxLength = 225;
@@ -1479,7 +1479,7 @@ namespace Acc
             this.txtSplitTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSplitTextFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSplitTextFile.HistoryString = null;
-            this.txtSplitTextFile.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtSplitTextFile.HistoryType = CL.General.HistoyType.None;
             this.txtSplitTextFile.InsertVirgol = false;
             this.txtSplitTextFile.Location = new System.Drawing.Point(265, 70);
             this.txtSplitTextFile.MaxLength = 1;
@@ -1520,7 +1520,7 @@ namespace Acc
             this.txtTedadTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTedadTextFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedadTextFile.HistoryString = null;
-            this.txtTedadTextFile.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtTedadTextFile.HistoryType = CL.General.HistoyType.None;
             this.txtTedadTextFile.InsertVirgol = false;
             this.txtTedadTextFile.Location = new System.Drawing.Point(395, 70);
             this.txtTedadTextFile.MaxLength = 225;
@@ -1613,7 +1613,7 @@ namespace Acc
             this.txtMasirTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMasirTextFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMasirTextFile.HistoryString = null;
-            this.txtMasirTextFile.HistoryType = CL.General.HistoyType.هیچکدام;
+            this.txtMasirTextFile.HistoryType = CL.General.HistoyType.None;
             this.txtMasirTextFile.InsertVirgol = false;
             this.txtMasirTextFile.Location = new System.Drawing.Point(32, 42);
             this.txtMasirTextFile.MaxLength = 225;

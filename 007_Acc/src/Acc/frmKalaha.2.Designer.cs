@@ -74,7 +74,7 @@ namespace Acc
             this.txtDarsadFroush6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadFroush6.Enabled = false;
             this.txtDarsadFroush6.HistoryString = "KalaDarsadForush1";
-            this.txtDarsadFroush6.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadFroush6.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadFroush6.Location = new System.Drawing.Point(191, 87);
             this.txtDarsadFroush6.MaxLength = 20;
             this.txtDarsadFroush6.MaxNumber = new decimal(new int[] {
@@ -113,7 +113,7 @@ namespace Acc
             this.txtDarsadFroush7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadFroush7.Enabled = false;
             this.txtDarsadFroush7.HistoryString = "KalaDarsadForush2";
-            this.txtDarsadFroush7.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadFroush7.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadFroush7.Location = new System.Drawing.Point(191, 113);
             this.txtDarsadFroush7.MaxLength = 20;
             this.txtDarsadFroush7.MaxNumber = new decimal(new int[] {
@@ -152,7 +152,7 @@ namespace Acc
             this.txtDarsadFroush8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadFroush8.Enabled = false;
             this.txtDarsadFroush8.HistoryString = "KalaDarsadForush3";
-            this.txtDarsadFroush8.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadFroush8.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadFroush8.Location = new System.Drawing.Point(191, 139);
             this.txtDarsadFroush8.MaxLength = 20;
             this.txtDarsadFroush8.MaxNumber = new decimal(new int[] {
@@ -191,7 +191,7 @@ namespace Acc
             this.txtDarsadFroush9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadFroush9.Enabled = false;
             this.txtDarsadFroush9.HistoryString = "KalaDarsadForush4";
-            this.txtDarsadFroush9.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadFroush9.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadFroush9.Location = new System.Drawing.Point(191, 165);
             this.txtDarsadFroush9.MaxLength = 20;
             this.txtDarsadFroush9.MaxNumber = new decimal(new int[] {
@@ -230,7 +230,7 @@ namespace Acc
             this.txtDarsadFroush10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadFroush10.Enabled = false;
             this.txtDarsadFroush10.HistoryString = "KalaDarsadForush5";
-            this.txtDarsadFroush10.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadFroush10.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadFroush10.Location = new System.Drawing.Point(191, 191);
             this.txtDarsadFroush10.MaxLength = 20;
             this.txtDarsadFroush10.MaxNumber = new decimal(new int[] {
@@ -463,7 +463,7 @@ namespace Acc
             this.txtDarsadTakhfif3.AllowDrop = true;
             this.txtDarsadTakhfif3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadTakhfif3.HistoryString = "KalaDarsadTakhfif3";
-            this.txtDarsadTakhfif3.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadTakhfif3.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadTakhfif3.Location = new System.Drawing.Point(87, 53);
             this.txtDarsadTakhfif3.MaxLength = 20;
             this.txtDarsadTakhfif3.MaxNumber = new decimal(new int[] {
@@ -483,7 +483,7 @@ namespace Acc
             this.txtDarsadFroush1.AllowDrop = true;
             this.txtDarsadFroush1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadFroush1.HistoryString = "KalaDarsadForush1";
-            this.txtDarsadFroush1.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadFroush1.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadFroush1.Location = new System.Drawing.Point(588, 86);
             this.txtDarsadFroush1.MaxLength = 20;
             this.txtDarsadFroush1.MaxNumber = new decimal(new int[] {
@@ -504,7 +504,7 @@ namespace Acc
             this.txtDarsadTakhfif2.AllowDrop = true;
             this.txtDarsadTakhfif2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadTakhfif2.HistoryString = "KalaDarsadTakhfif2";
-            this.txtDarsadTakhfif2.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadTakhfif2.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadTakhfif2.Location = new System.Drawing.Point(87, 29);
             this.txtDarsadTakhfif2.MaxLength = 20;
             this.txtDarsadTakhfif2.MaxNumber = new decimal(new int[] {
@@ -543,7 +543,7 @@ namespace Acc
             this.txtDarsadTakhfif1.AllowDrop = true;
             this.txtDarsadTakhfif1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadTakhfif1.HistoryString = "KalaDarsadTakhfif1";
-            this.txtDarsadTakhfif1.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadTakhfif1.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadTakhfif1.Location = new System.Drawing.Point(87, 5);
             this.txtDarsadTakhfif1.MaxLength = 20;
             this.txtDarsadTakhfif1.MaxNumber = new decimal(new int[] {
@@ -563,7 +563,7 @@ namespace Acc
             this.txtDarsadFroush2.AllowDrop = true;
             this.txtDarsadFroush2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadFroush2.HistoryString = "KalaDarsadForush2";
-            this.txtDarsadFroush2.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadFroush2.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadFroush2.Location = new System.Drawing.Point(588, 112);
             this.txtDarsadFroush2.MaxLength = 20;
             this.txtDarsadFroush2.MaxNumber = new decimal(new int[] {
@@ -584,7 +584,7 @@ namespace Acc
             this.txtDarsadAvarez.AllowDrop = true;
             this.txtDarsadAvarez.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadAvarez.HistoryString = "KalaDarsadAvarez";
-            this.txtDarsadAvarez.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadAvarez.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadAvarez.Location = new System.Drawing.Point(311, 29);
             this.txtDarsadAvarez.MaxLength = 20;
             this.txtDarsadAvarez.MaxNumber = new decimal(new int[] {
@@ -623,7 +623,7 @@ namespace Acc
             this.txtDarSadSod.AllowDrop = true;
             this.txtDarSadSod.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarSadSod.HistoryString = "KalaDarsadSod";
-            this.txtDarSadSod.HistoryType = CL.General.HistoyType.String;
+            this.txtDarSadSod.HistoryType = CL.General.HistoyType.None;
             this.txtDarSadSod.Location = new System.Drawing.Point(311, 5);
             this.txtDarSadSod.MaxLength = 20;
             this.txtDarSadSod.MaxNumber = new decimal(new int[] {
@@ -655,7 +655,7 @@ namespace Acc
             this.txtDarsadFroush3.AllowDrop = true;
             this.txtDarsadFroush3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadFroush3.HistoryString = "KalaDarsadForush3";
-            this.txtDarsadFroush3.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadFroush3.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadFroush3.Location = new System.Drawing.Point(588, 138);
             this.txtDarsadFroush3.MaxLength = 20;
             this.txtDarsadFroush3.MaxNumber = new decimal(new int[] {
@@ -719,7 +719,7 @@ namespace Acc
             this.txtDarsadFroush4.AllowDrop = true;
             this.txtDarsadFroush4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadFroush4.HistoryString = "KalaDarsadForush4";
-            this.txtDarsadFroush4.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadFroush4.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadFroush4.Location = new System.Drawing.Point(588, 164);
             this.txtDarsadFroush4.MaxLength = 20;
             this.txtDarsadFroush4.MaxNumber = new decimal(new int[] {
@@ -783,7 +783,7 @@ namespace Acc
             this.txtDarsadFroush5.AllowDrop = true;
             this.txtDarsadFroush5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadFroush5.HistoryString = "KalaDarsadForush5";
-            this.txtDarsadFroush5.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadFroush5.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadFroush5.Location = new System.Drawing.Point(588, 190);
             this.txtDarsadFroush5.MaxLength = 20;
             this.txtDarsadFroush5.MaxNumber = new decimal(new int[] {

@@ -24,7 +24,7 @@ namespace Acc
             this.txtSharhParametr15Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr15Kalaha.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr15Kalaha.HistoryString = "SharhParametr15Kalaha";
-            this.txtSharhParametr15Kalaha.HistoryType = CL.General.HistoyType.Optional;
+            this.txtSharhParametr15Kalaha.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr15Kalaha.InsertVirgol = false;
             this.txtSharhParametr15Kalaha.LabelText = "شرح پارامتر 15 :";
             this.txtSharhParametr15Kalaha.Location = new System.Drawing.Point(227, 131);
@@ -52,7 +52,7 @@ namespace Acc
             this.txtSharhParametr12Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr12Kalaha.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr12Kalaha.HistoryString = "SharhParametr12Kalaha";
-            this.txtSharhParametr12Kalaha.HistoryType = CL.General.HistoyType.Optional;
+            this.txtSharhParametr12Kalaha.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr12Kalaha.InsertVirgol = false;
             this.txtSharhParametr12Kalaha.LabelText = "شرح پارامتر 12 :";
             this.txtSharhParametr12Kalaha.Location = new System.Drawing.Point(227, 35);
@@ -80,7 +80,7 @@ namespace Acc
             this.txtSharhParametr14Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr14Kalaha.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr14Kalaha.HistoryString = "SharhParametr14Kalaha";
-            this.txtSharhParametr14Kalaha.HistoryType = CL.General.HistoyType.Optional;
+            this.txtSharhParametr14Kalaha.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr14Kalaha.InsertVirgol = false;
             this.txtSharhParametr14Kalaha.LabelText = "شرح پارامتر 14 :";
             this.txtSharhParametr14Kalaha.Location = new System.Drawing.Point(227, 99);
@@ -108,7 +108,7 @@ namespace Acc
             this.txtSharhParametr13Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr13Kalaha.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr13Kalaha.HistoryString = "SharhParametr13Kalaha";
-            this.txtSharhParametr13Kalaha.HistoryType = CL.General.HistoyType.Optional;
+            this.txtSharhParametr13Kalaha.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr13Kalaha.InsertVirgol = false;
             this.txtSharhParametr13Kalaha.LabelText = "شرح پارامتر 13 :";
             this.txtSharhParametr13Kalaha.Location = new System.Drawing.Point(227, 67);
@@ -134,7 +134,7 @@ namespace Acc
             this.txtCodeKala.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKala.HistoryString = null;
-            this.txtCodeKala.HistoryType = CL.General.HistoyType.Automatik;
+            this.txtCodeKala.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKala.Location = new System.Drawing.Point(625, 5);
             this.txtCodeKala.MaxNumber = new decimal(new int[] {
             1,
@@ -153,7 +153,7 @@ namespace Acc
             this.txtNameKalaEN.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tableLayoutPanel3.SetColumnSpan(this.txtNameKalaEN, 2);
             this.txtNameKalaEN.HistoryString = "NameKalaEn";
-            this.txtNameKalaEN.HistoryType = CL.General.HistoyType.Optional;
+            this.txtNameKalaEN.HistoryType = CL.General.HistoyType.None;
             this.txtNameKalaEN.Location = new System.Drawing.Point(93, 36);
             this.txtNameKalaEN.MaxLength = 250;
             this.txtNameKalaEN.MaxNumber = new decimal(new int[] {
@@ -174,7 +174,7 @@ namespace Acc
             this.txtInActiveDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtInActiveDate.ForeColor = System.Drawing.Color.Red;
             this.txtInActiveDate.HistoryString = null;
-            this.txtInActiveDate.HistoryType = CL.General.HistoyType.Never;
+            this.txtInActiveDate.HistoryType = CL.General.HistoyType.None;
             this.txtInActiveDate.LabelText = "غیرفعال شدن کالا از تاریخ :";
             this.txtInActiveDate.Location = new System.Drawing.Point(45, 3);
             this.txtInActiveDate.Name = "txtInActiveDate";
@@ -263,7 +263,7 @@ namespace Acc
             this.txtNameKalaNew.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameKalaNew.ForColor = System.Drawing.SystemColors.WindowText;
             this.txtNameKalaNew.HistoryString = "";
-            this.txtNameKalaNew.HistoryType = CL.General.HistoyType.Never;
+            this.txtNameKalaNew.HistoryType = CL.General.HistoyType.None;
             this.txtNameKalaNew.InsertVirgol = false;
             this.txtNameKalaNew.Location = new System.Drawing.Point(90, 5);
             this.txtNameKalaNew.Margin = new System.Windows.Forms.Padding(0);

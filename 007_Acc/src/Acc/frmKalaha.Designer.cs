@@ -102,7 +102,7 @@ namespace Acc
             this.txtFani.AllowDrop = true;
             this.txtFani.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtFani.HistoryString = "KalaFani";
-            this.txtFani.HistoryType = CL.General.HistoyType.BackSpase_F3;
+            this.txtFani.HistoryType = CL.General.HistoyType.None;
             this.txtFani.IsOnEnterKeyGotoNewLin = true;
             this.txtFani.Location = new System.Drawing.Point(3, 16);
             this.txtFani.MaxNumber = new decimal(new int[] {
@@ -582,7 +582,7 @@ namespace Acc
             this.txtSize.AllowDrop = true;
             this.txtSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSize.HistoryString = "KalaAbad";
-            this.txtSize.HistoryType = CL.General.HistoyType.BackSpase_F3;
+            this.txtSize.HistoryType = CL.General.HistoyType.None;
             this.txtSize.Location = new System.Drawing.Point(3, 5);
             this.txtSize.MaxLength = 30;
             this.txtSize.MaxNumber = new decimal(new int[] {
@@ -681,7 +681,7 @@ namespace Acc
             this.txtTagdidSefaresh.AllowDrop = true;
             this.txtTagdidSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTagdidSefaresh.HistoryString = "KalaSagfTagdid";
-            this.txtTagdidSefaresh.HistoryType = CL.General.HistoyType.BackSpase_F3;
+            this.txtTagdidSefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtTagdidSefaresh.Location = new System.Drawing.Point(63, 3);
             this.txtTagdidSefaresh.MaxLength = 20;
             this.txtTagdidSefaresh.MaxNumber = new decimal(new int[] {
@@ -701,7 +701,7 @@ namespace Acc
             this.txtBalayMogodi.AllowDrop = true;
             this.txtBalayMogodi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtBalayMogodi.HistoryString = "KalaSaghfBala";
-            this.txtBalayMogodi.HistoryType = CL.General.HistoyType.BackSpase_F3;
+            this.txtBalayMogodi.HistoryType = CL.General.HistoyType.None;
             this.txtBalayMogodi.Location = new System.Drawing.Point(63, 29);
             this.txtBalayMogodi.MaxLength = 20;
             this.txtBalayMogodi.MaxNumber = new decimal(new int[] {

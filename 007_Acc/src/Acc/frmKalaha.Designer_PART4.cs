@@ -543,7 +543,7 @@ namespace Acc
             this.txtBarCodeVahed2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtBarCodeVahed2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBarCodeVahed2.HistoryString = "KalaBarcodeKala";
-            this.txtBarCodeVahed2.HistoryType = CL.General.HistoyType.User;
+            this.txtBarCodeVahed2.HistoryType = CL.General.HistoyType.None;
             this.txtBarCodeVahed2.Location = new System.Drawing.Point(591, 33);
             this.txtBarCodeVahed2.MaxLength = 20;
             this.txtBarCodeVahed2.MaxNumber = new decimal(new int[] {
@@ -563,7 +563,7 @@ namespace Acc
             this.txtBarCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtBarCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBarCode.HistoryString = "KalaBarcodeKala";
-            this.txtBarCode.HistoryType = CL.General.HistoyType.User;
+            this.txtBarCode.HistoryType = CL.General.HistoyType.None;
             this.txtBarCode.Location = new System.Drawing.Point(591, 3);
             this.txtBarCode.MaxLength = 20;
             this.txtBarCode.MaxNumber = new decimal(new int[] {
@@ -603,7 +603,7 @@ namespace Acc
             this.txtGaranti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGaranti.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtGaranti.HistoryString = "KalaCodeGaranti";
-            this.txtGaranti.HistoryType = CL.General.HistoyType.User;
+            this.txtGaranti.HistoryType = CL.General.HistoyType.None;
             this.txtGaranti.Location = new System.Drawing.Point(591, 63);
             this.txtGaranti.MaxLength = 20;
             this.txtGaranti.MaxNumber = new decimal(new int[] {
@@ -636,7 +636,7 @@ namespace Acc
             this.txtCodeTozinBascol.Control1ShowHide = null;
             this.txtCodeTozinBascol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeTozinBascol.HistoryString = "CodeTozinBaskolKalaha";
-            this.txtCodeTozinBascol.HistoryType = CL.General.HistoyType.User;
+            this.txtCodeTozinBascol.HistoryType = CL.General.HistoyType.None;
             this.txtCodeTozinBascol.InsertVirgol = false;
             this.txtCodeTozinBascol.LabelText = "کد باسکول توزین :";
             this.txtCodeTozinBascol.Location = new System.Drawing.Point(-7830, 163);
@@ -665,7 +665,7 @@ namespace Acc
             this.txtModatZaman.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtModatZaman.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtModatZaman.HistoryString = "KalaModat";
-            this.txtModatZaman.HistoryType = CL.General.HistoyType.User;
+            this.txtModatZaman.HistoryType = CL.General.HistoyType.None;
             this.txtModatZaman.Location = new System.Drawing.Point(-7776, 111);
             this.txtModatZaman.MaxNumber = new decimal(new int[] {
             1,
@@ -696,7 +696,7 @@ namespace Acc
             this.txtLenSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLenSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLenSerialKala.HistoryString = "KalaTolSerial";
-            this.txtLenSerialKala.HistoryType = CL.General.HistoyType.User;
+            this.txtLenSerialKala.HistoryType = CL.General.HistoyType.None;
             this.txtLenSerialKala.Location = new System.Drawing.Point(-7776, 137);
             this.txtLenSerialKala.MaxNumber = new decimal(new int[] {
             1,
@@ -794,7 +794,7 @@ namespace Acc
             this.txtSharhParametr1Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr1Kalaha.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr1Kalaha.HistoryString = "SharhParametr1Kalaha";
-            this.txtSharhParametr1Kalaha.HistoryType = CL.General.HistoyType.User;
+            this.txtSharhParametr1Kalaha.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr1Kalaha.InsertVirgol = false;
             this.txtSharhParametr1Kalaha.LabelText = "شرح پارامتر 1 :";
             this.txtSharhParametr1Kalaha.Location = new System.Drawing.Point(538, 3);
@@ -825,7 +825,7 @@ namespace Acc
             this.txtContentParametr5Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtContentParametr5Kalaha.ForeColor = System.Drawing.Color.Brown;
             this.txtContentParametr5Kalaha.HistoryString = "ContentParametr5Kalaha";
-            this.txtContentParametr5Kalaha.HistoryType = CL.General.HistoyType.User;
+            this.txtContentParametr5Kalaha.HistoryType = CL.General.HistoyType.None;
             this.txtContentParametr5Kalaha.InsertVirgol = true;
             this.txtContentParametr5Kalaha.LabelText = "ضریب پارامتر 5 :";
             this.txtContentParametr5Kalaha.Location = new System.Drawing.Point(3, 291);

@@ -267,7 +267,7 @@ namespace Acc
             InitializeComponent();
 
             // Name history is recorded at master level under the key "NameKala".
-            txtNameKalaNew.HistoryType = CL.General.HistoyType.Master;
+            txtNameKalaNew.HistoryType = CL.General.HistoyType.None;
             txtNameKalaNew.HistoryString = "NameKala";
 
             // Autocomplete and the name-change handler are wired only when name control is on;

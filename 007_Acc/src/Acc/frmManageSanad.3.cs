@@ -482,7 +482,7 @@ namespace Acc
             this.txtCountAsharTedad2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCountAsharTedad2.DataType = TextType.Number;
             this.txtCountAsharTedad2.HistoryString = "ColumnsWith";
-            this.txtCountAsharTedad2.HistoryType = HistoyType.History;
+            this.txtCountAsharTedad2.HistoryType = HistoyType.None;
             this.txtCountAsharTedad2.Location = new System.Drawing.Point(38, 162);
             this.txtCountAsharTedad2.MaxLength = 1;
             this.txtCountAsharTedad2.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -509,7 +509,7 @@ namespace Acc
             this.txtCountAsharTedad1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCountAsharTedad1.DataType = TextType.Number;
             this.txtCountAsharTedad1.HistoryString = "ColumnsWith";
-            this.txtCountAsharTedad1.HistoryType = HistoyType.History;
+            this.txtCountAsharTedad1.HistoryType = HistoyType.None;
             this.txtCountAsharTedad1.Location = new System.Drawing.Point(38, 136);
             this.txtCountAsharTedad1.MaxLength = 1;
             this.txtCountAsharTedad1.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -536,7 +536,7 @@ namespace Acc
             this.txtCountAsharQimat.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCountAsharQimat.DataType = TextType.Number;
             this.txtCountAsharQimat.HistoryString = "ColumnsWith";
-            this.txtCountAsharQimat.HistoryType = HistoyType.History;
+            this.txtCountAsharQimat.HistoryType = HistoyType.None;
             this.txtCountAsharQimat.Location = new System.Drawing.Point(38, 110);
             this.txtCountAsharQimat.MaxLength = 1;
             this.txtCountAsharQimat.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -563,7 +563,7 @@ namespace Acc
             this.txtCountAsharArz.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCountAsharArz.DataType = TextType.Number;
             this.txtCountAsharArz.HistoryString = "ColumnsWith";
-            this.txtCountAsharArz.HistoryType = HistoyType.History;
+            this.txtCountAsharArz.HistoryType = HistoyType.None;
             this.txtCountAsharArz.Location = new System.Drawing.Point(38, 84);
             this.txtCountAsharArz.MaxLength = 1;
             this.txtCountAsharArz.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -723,7 +723,7 @@ namespace Acc
             this.txtArzeshArzWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtArzeshArzWidth.DataType = TextType.Number;
             this.txtArzeshArzWidth.HistoryString = "ColumnsWith";
-            this.txtArzeshArzWidth.HistoryType = HistoyType.History;
+            this.txtArzeshArzWidth.HistoryType = HistoyType.None;
             this.txtArzeshArzWidth.Location = new System.Drawing.Point(29, 149);
             this.txtArzeshArzWidth.MaxLength = 4;
             this.txtArzeshArzWidth.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -798,7 +798,7 @@ namespace Acc
             this.txtArticleMablagWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtArticleMablagWidth.DataType = TextType.Number;
             this.txtArticleMablagWidth.HistoryString = "ColumnsWith";
-            this.txtArticleMablagWidth.HistoryType = HistoyType.History;
+            this.txtArticleMablagWidth.HistoryType = HistoyType.None;
             this.txtArticleMablagWidth.Location = new System.Drawing.Point(29, 76);
             this.txtArticleMablagWidth.MaxLength = 4;
             this.txtArticleMablagWidth.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -825,7 +825,7 @@ namespace Acc
             this.txtMablagArzWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtMablagArzWidth.DataType = TextType.Number;
             this.txtMablagArzWidth.HistoryString = "ColumnsWith";
-            this.txtMablagArzWidth.HistoryType = HistoyType.History;
+            this.txtMablagArzWidth.HistoryType = HistoyType.None;
             this.txtMablagArzWidth.Location = new System.Drawing.Point(29, 124);
             this.txtMablagArzWidth.MaxLength = 4;
             this.txtMablagArzWidth.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -852,7 +852,7 @@ namespace Acc
             this.txtCodeArzWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeArzWidth.DataType = TextType.Number;
             this.txtCodeArzWidth.HistoryString = "ColumnsWith";
-            this.txtCodeArzWidth.HistoryType = HistoyType.History;
+            this.txtCodeArzWidth.HistoryType = HistoyType.None;
             this.txtCodeArzWidth.Location = new System.Drawing.Point(29, 101);
             this.txtCodeArzWidth.MaxLength = 4;
             this.txtCodeArzWidth.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -880,7 +880,7 @@ namespace Acc
             this.txtTedad2Width.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtTedad2Width.DataType = TextType.Number;
             this.txtTedad2Width.HistoryString = "ColumnsWith";
-            this.txtTedad2Width.HistoryType = HistoyType.History;
+            this.txtTedad2Width.HistoryType = HistoyType.None;
             this.txtTedad2Width.Location = new System.Drawing.Point(191, 138);
             this.txtTedad2Width.MaxLength = 4;
             this.txtTedad2Width.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -907,7 +907,7 @@ namespace Acc
             this.txtTedad1Width.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtTedad1Width.DataType = TextType.Number;
             this.txtTedad1Width.HistoryString = "ColumnsWith";
-            this.txtTedad1Width.HistoryType = HistoyType.History;
+            this.txtTedad1Width.HistoryType = HistoyType.None;
             this.txtTedad1Width.Location = new System.Drawing.Point(191, 115);
             this.txtTedad1Width.MaxLength = 4;
             this.txtTedad1Width.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -1081,7 +1081,7 @@ namespace Acc
             this.txtSanadHeaderFilter1Width.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSanadHeaderFilter1Width.DataType = TextType.Number;
             this.txtSanadHeaderFilter1Width.HistoryString = "ColumnsWith";
-            this.txtSanadHeaderFilter1Width.HistoryType = HistoyType.History;
+            this.txtSanadHeaderFilter1Width.HistoryType = HistoyType.None;
             this.txtSanadHeaderFilter1Width.Location = new System.Drawing.Point(118, 64);
             this.txtSanadHeaderFilter1Width.MaxLength = 4;
             this.txtSanadHeaderFilter1Width.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -1123,7 +1123,7 @@ namespace Acc
             this.txtSystemOwnerWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSystemOwnerWidth.DataType = TextType.Number;
             this.txtSystemOwnerWidth.HistoryString = "ColumnsWith";
-            this.txtSystemOwnerWidth.HistoryType = HistoyType.History;
+            this.txtSystemOwnerWidth.HistoryType = HistoyType.None;
             this.txtSystemOwnerWidth.Location = new System.Drawing.Point(118, 38);
             this.txtSystemOwnerWidth.MaxLength = 4;
             this.txtSystemOwnerWidth.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -1150,7 +1150,7 @@ namespace Acc
             this.txtModeSanadWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtModeSanadWidth.DataType = TextType.Number;
             this.txtModeSanadWidth.HistoryString = "ColumnsWith";
-            this.txtModeSanadWidth.HistoryType = HistoyType.History;
+            this.txtModeSanadWidth.HistoryType = HistoyType.None;
             this.txtModeSanadWidth.Location = new System.Drawing.Point(118, 12);
             this.txtModeSanadWidth.MaxLength = 4;
             this.txtModeSanadWidth.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -1177,7 +1177,7 @@ namespace Acc
             this.txtHeadMablagWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHeadMablagWidth.DataType = TextType.Number;
             this.txtHeadMablagWidth.HistoryString = "ColumnsWith";
-            this.txtHeadMablagWidth.HistoryType = HistoyType.History;
+            this.txtHeadMablagWidth.HistoryType = HistoyType.None;
             this.txtHeadMablagWidth.Location = new System.Drawing.Point(304, 38);
             this.txtHeadMablagWidth.MaxLength = 4;
             this.txtHeadMablagWidth.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -1204,7 +1204,7 @@ namespace Acc
             this.txtKarbarWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtKarbarWidth.DataType = TextType.Number;
             this.txtKarbarWidth.HistoryString = "ColumnsWith";
-            this.txtKarbarWidth.HistoryType = HistoyType.History;
+            this.txtKarbarWidth.HistoryType = HistoyType.None;
             this.txtKarbarWidth.Location = new System.Drawing.Point(304, 12);
             this.txtKarbarWidth.MaxLength = 4;
             this.txtKarbarWidth.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -1220,7 +1220,7 @@ namespace Acc
             this.txtTypeSanadWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtTypeSanadWidth.DataType = TextType.Number;
             this.txtTypeSanadWidth.HistoryString = "ColumnsWith";
-            this.txtTypeSanadWidth.HistoryType = HistoyType.History;
+            this.txtTypeSanadWidth.HistoryType = HistoyType.None;
             this.txtTypeSanadWidth.Location = new System.Drawing.Point(304, 64);
             this.txtTypeSanadWidth.MaxLength = 4;
             this.txtTypeSanadWidth.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });

@@ -418,7 +418,7 @@ namespace Acc
             this.txtBackup.AllowDrop = true;
             this.txtBackup.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtBackup.HistoryString = "PekarebandiMasir";
-            this.txtBackup.HistoryType = CL.General.HistoyType.OnlyHistorySection;
+            this.txtBackup.HistoryType = CL.General.HistoyType.None;
             this.txtBackup.Location = new System.Drawing.Point(34, 21);
             this.txtBackup.MaxLength = 100;
             this.txtBackup.MaxNumber = new decimal(new int[] {
@@ -465,7 +465,7 @@ namespace Acc
             this.txtTemp.AllowDrop = true;
             this.txtTemp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTemp.HistoryString = "PekarebandiMasir";
-            this.txtTemp.HistoryType = CL.General.HistoyType.OnlyHistorySection;
+            this.txtTemp.HistoryType = CL.General.HistoyType.None;
             this.txtTemp.Location = new System.Drawing.Point(34, 69);
             this.txtTemp.MaxLength = 100;
             this.txtTemp.MaxNumber = new decimal(new int[] {
@@ -512,7 +512,7 @@ namespace Acc
             this.txtReportSystem.AllowDrop = true;
             this.txtReportSystem.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtReportSystem.HistoryString = "PekarebandiMasir";
-            this.txtReportSystem.HistoryType = CL.General.HistoyType.OnlyHistorySection;
+            this.txtReportSystem.HistoryType = CL.General.HistoyType.None;
             this.txtReportSystem.Location = new System.Drawing.Point(34, 164);
             this.txtReportSystem.MaxLength = 100;
             this.txtReportSystem.MaxNumber = new decimal(new int[] {
@@ -642,7 +642,7 @@ namespace Acc
             this.txtMasirBackupServer.AllowDrop = true;
             this.txtMasirBackupServer.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMasirBackupServer.HistoryString = "PekarebandiMasir";
-            this.txtMasirBackupServer.HistoryType = CL.General.HistoyType.OnlyHistorySection;
+            this.txtMasirBackupServer.HistoryType = CL.General.HistoyType.None;
             this.txtMasirBackupServer.Location = new System.Drawing.Point(34, 63);
             this.txtMasirBackupServer.MaxLength = 100;
             this.txtMasirBackupServer.MaxNumber = new decimal(new int[] {
@@ -694,7 +694,7 @@ namespace Acc
             this.txtMasirBackupNetwork.AllowDrop = true;
             this.txtMasirBackupNetwork.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMasirBackupNetwork.HistoryString = "PekarebandiMasir";
-            this.txtMasirBackupNetwork.HistoryType = CL.General.HistoyType.OnlyHistorySection;
+            this.txtMasirBackupNetwork.HistoryType = CL.General.HistoyType.None;
             this.txtMasirBackupNetwork.Location = new System.Drawing.Point(34, 90);
             this.txtMasirBackupNetwork.MaxLength = 100;
             this.txtMasirBackupNetwork.MaxNumber = new decimal(new int[] {
@@ -759,7 +759,7 @@ namespace Acc
             this.txtBackupOnExit.AllowDrop = true;
             this.txtBackupOnExit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtBackupOnExit.HistoryString = "PekarebandiMasir";
-            this.txtBackupOnExit.HistoryType = CL.General.HistoyType.OnlyHistorySection;
+            this.txtBackupOnExit.HistoryType = CL.General.HistoyType.None;
             this.txtBackupOnExit.Location = new System.Drawing.Point(34, 133);
             this.txtBackupOnExit.MaxLength = 100;
             this.txtBackupOnExit.MaxNumber = new decimal(new int[] {

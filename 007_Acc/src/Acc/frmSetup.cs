@@ -655,7 +655,7 @@ namespace Acc
             this.txtCodingHesab.AllowDrop = true;
             this.txtCodingHesab.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtCodingHesab.HistoryString = "CodingSetup";
-            this.txtCodingHesab.HistoryType = HistoyType.Application;
+            this.txtCodingHesab.HistoryType = HistoyType.None;
             this.txtCodingHesab.Location = new Point(13, 17);
             this.txtCodingHesab.MaxLength = 6;
             this.txtCodingHesab.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -672,7 +672,7 @@ namespace Acc
             this.txtCodingMarkaz3.AllowDrop = true;
             this.txtCodingMarkaz3.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtCodingMarkaz3.HistoryString = "CodingSetup";
-            this.txtCodingMarkaz3.HistoryType = HistoyType.Application;
+            this.txtCodingMarkaz3.HistoryType = HistoyType.None;
             this.txtCodingMarkaz3.Location = new Point(13, 121);
             this.txtCodingMarkaz3.MaxLength = 3;
             this.txtCodingMarkaz3.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -713,7 +713,7 @@ namespace Acc
             this.txtCodingKala.AllowDrop = true;
             this.txtCodingKala.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtCodingKala.HistoryString = "CodingSetup";
-            this.txtCodingKala.HistoryType = HistoyType.Application;
+            this.txtCodingKala.HistoryType = HistoyType.None;
             this.txtCodingKala.Location = new Point(13, 43);
             this.txtCodingKala.MaxLength = 9;
             this.txtCodingKala.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -730,7 +730,7 @@ namespace Acc
             this.txtCodingMarkaz2.AllowDrop = true;
             this.txtCodingMarkaz2.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtCodingMarkaz2.HistoryString = "CodingSetup";
-            this.txtCodingMarkaz2.HistoryType = HistoyType.Application;
+            this.txtCodingMarkaz2.HistoryType = HistoyType.None;
             this.txtCodingMarkaz2.Location = new Point(13, 95);
             this.txtCodingMarkaz2.MaxLength = 3;
             this.txtCodingMarkaz2.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -771,7 +771,7 @@ namespace Acc
             this.txtCodingMarkaz1.AllowDrop = true;
             this.txtCodingMarkaz1.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtCodingMarkaz1.HistoryString = "CodingSetup";
-            this.txtCodingMarkaz1.HistoryType = HistoyType.Application;
+            this.txtCodingMarkaz1.HistoryType = HistoyType.None;
             this.txtCodingMarkaz1.Location = new Point(13, 69);
             this.txtCodingMarkaz1.MaxLength = 3;
             this.txtCodingMarkaz1.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -876,7 +876,7 @@ namespace Acc
             this.txtRemoveYearFromCurrentYear.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtRemoveYearFromCurrentYear.Enabled = false;
             this.txtRemoveYearFromCurrentYear.HistoryString = "CodingSetup";
-            this.txtRemoveYearFromCurrentYear.HistoryType = HistoyType.Application;
+            this.txtRemoveYearFromCurrentYear.HistoryType = HistoyType.None;
             this.txtRemoveYearFromCurrentYear.Location = new Point(12, 73);
             this.txtRemoveYearFromCurrentYear.MaxLength = 6;
             this.txtRemoveYearFromCurrentYear.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -1904,7 +1904,7 @@ namespace Acc
             this.txtSerialKalaLen.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtSerialKalaLen.DataType = TextType.Number;
             this.txtSerialKalaLen.HistoryString = "ColumnsWith";
-            this.txtSerialKalaLen.HistoryType = HistoyType.Application;
+            this.txtSerialKalaLen.HistoryType = HistoyType.None;
             this.txtSerialKalaLen.Location = new Point(283, 41);
             this.txtSerialKalaLen.MaxLength = 2;
             this.txtSerialKalaLen.MaxNumber = new decimal(new int[] { 22, 0, 0, 0 });
@@ -1932,7 +1932,7 @@ namespace Acc
             this.txtBarCodeKalaLen.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtBarCodeKalaLen.DataType = TextType.Number;
             this.txtBarCodeKalaLen.HistoryString = "ColumnsWith";
-            this.txtBarCodeKalaLen.HistoryType = HistoyType.Application;
+            this.txtBarCodeKalaLen.HistoryType = HistoyType.None;
             this.txtBarCodeKalaLen.Location = new Point(283, 15);
             this.txtBarCodeKalaLen.MaxLength = 2;
             this.txtBarCodeKalaLen.MaxNumber = new decimal(new int[] { 22, 0, 0, 0 });

@@ -316,7 +316,7 @@ namespace Acc
             this.txtSharhMogodiKala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSharhMogodiKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharhMogodiKala.HistoryString = "SharhSodorSanadGimatTamamShode";
-            this.txtSharhMogodiKala.HistoryType = CL.General.HistoyType.ServerSide;
+            this.txtSharhMogodiKala.HistoryType = CL.General.HistoyType.None;
             this.txtSharhMogodiKala.InsertVirgol = false;
             this.txtSharhMogodiKala.Location = new System.Drawing.Point(27, 132);
             this.txtSharhMogodiKala.MaxLength = 120;
@@ -354,7 +354,7 @@ namespace Acc
             this.txtSharhGimatTamamShode.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSharhGimatTamamShode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharhGimatTamamShode.HistoryString = "SharhSodorSanadGimatTamamShode";
-            this.txtSharhGimatTamamShode.HistoryType = CL.General.HistoyType.ServerSide;
+            this.txtSharhGimatTamamShode.HistoryType = CL.General.HistoyType.None;
             this.txtSharhGimatTamamShode.InsertVirgol = false;
             this.txtSharhGimatTamamShode.Location = new System.Drawing.Point(27, 60);
             this.txtSharhGimatTamamShode.MaxLength = 120;
@@ -392,7 +392,7 @@ namespace Acc
             this.txtCodeMarkaz3MogodiKala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeMarkaz3MogodiKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeMarkaz3MogodiKala.HistoryString = null;
-            this.txtCodeMarkaz3MogodiKala.HistoryType = CL.General.HistoyType.Local;
+            this.txtCodeMarkaz3MogodiKala.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz3MogodiKala.InsertVirgol = false;
             this.txtCodeMarkaz3MogodiKala.Location = new System.Drawing.Point(54, 106);
             this.txtCodeMarkaz3MogodiKala.MaxLength = 20;
@@ -431,7 +431,7 @@ namespace Acc
             this.txtCodeMarkaz2MogodiKala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeMarkaz2MogodiKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeMarkaz2MogodiKala.HistoryString = null;
-            this.txtCodeMarkaz2MogodiKala.HistoryType = CL.General.HistoyType.NotUsed;
+            this.txtCodeMarkaz2MogodiKala.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz2MogodiKala.InsertVirgol = false;
             this.txtCodeMarkaz2MogodiKala.Location = new System.Drawing.Point(180, 106);
             this.txtCodeMarkaz2MogodiKala.MaxLength = 20;
@@ -470,7 +470,7 @@ namespace Acc
             this.txtCodeMarkaz1MogodiKala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeMarkaz1MogodiKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeMarkaz1MogodiKala.HistoryString = null;
-            this.txtCodeMarkaz1MogodiKala.HistoryType = CL.General.HistoyType.Shenasei;
+            this.txtCodeMarkaz1MogodiKala.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz1MogodiKala.InsertVirgol = false;
             this.txtCodeMarkaz1MogodiKala.Location = new System.Drawing.Point(309, 106);
             this.txtCodeMarkaz1MogodiKala.MaxLength = 20;
@@ -509,7 +509,7 @@ namespace Acc
             this.txtCodeHesabMogodiKala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeHesabMogodiKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeHesabMogodiKala.HistoryString = null;
-            this.txtCodeHesabMogodiKala.HistoryType = CL.General.HistoyType.Code;
+            this.txtCodeHesabMogodiKala.HistoryType = CL.General.HistoyType.None;
             this.txtCodeHesabMogodiKala.InsertVirgol = false;
             this.txtCodeHesabMogodiKala.Location = new System.Drawing.Point(438, 106);
             this.txtCodeHesabMogodiKala.MaxLength = 20;
@@ -562,7 +562,7 @@ namespace Acc
             this.txtCodeMarkaz3GimatTamamShode.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeMarkaz3GimatTamamShode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeMarkaz3GimatTamamShode.HistoryString = null;
-            this.txtCodeMarkaz3GimatTamamShode.HistoryType = CL.General.HistoyType.Local;
+            this.txtCodeMarkaz3GimatTamamShode.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz3GimatTamamShode.InsertVirgol = false;
             this.txtCodeMarkaz3GimatTamamShode.Location = new System.Drawing.Point(54, 34);
             this.txtCodeMarkaz3GimatTamamShode.MaxLength = 20;
@@ -601,7 +601,7 @@ namespace Acc
             this.txtCodeMarkaz2GimatTamamShode.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeMarkaz2GimatTamamShode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeMarkaz2GimatTamamShode.HistoryString = null;
-            this.txtCodeMarkaz2GimatTamamShode.HistoryType = CL.General.HistoyType.NotUsed;
+            this.txtCodeMarkaz2GimatTamamShode.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz2GimatTamamShode.InsertVirgol = false;
             this.txtCodeMarkaz2GimatTamamShode.Location = new System.Drawing.Point(180, 34);
             this.txtCodeMarkaz2GimatTamamShode.MaxLength = 20;
@@ -640,7 +640,7 @@ namespace Acc
             this.txtCodeMarkaz1GimatTamamShode.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeMarkaz1GimatTamamShode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeMarkaz1GimatTamamShode.HistoryString = null;
-            this.txtCodeMarkaz1GimatTamamShode.HistoryType = CL.General.HistoyType.Shenasei;
+            this.txtCodeMarkaz1GimatTamamShode.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz1GimatTamamShode.InsertVirgol = false;
             this.txtCodeMarkaz1GimatTamamShode.Location = new System.Drawing.Point(309, 34);
             this.txtCodeMarkaz1GimatTamamShode.MaxLength = 20;
@@ -679,7 +679,7 @@ namespace Acc
             this.txtCodeHesabGimatTamamShode.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeHesabGimatTamamShode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeHesabGimatTamamShode.HistoryString = null;
-            this.txtCodeHesabGimatTamamShode.HistoryType = CL.General.HistoyType.Code;
+            this.txtCodeHesabGimatTamamShode.HistoryType = CL.General.HistoyType.None;
             this.txtCodeHesabGimatTamamShode.InsertVirgol = false;
             this.txtCodeHesabGimatTamamShode.Location = new System.Drawing.Point(438, 34);
             this.txtCodeHesabGimatTamamShode.MaxLength = 20;

@@ -19,7 +19,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.txtParametr1SharhBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1SharhBestankar.HistoryString = "SharhParametrSodorSanadTakmili";
-                this.txtParametr1SharhBestankar.HistoryType = CL.General.HistoyType.History;
+                this.txtParametr1SharhBestankar.HistoryType = CL.General.HistoyType.None;
                 this.txtParametr1SharhBestankar.InsertVirgol = false;
                 this.txtParametr1SharhBestankar.Location = new System.Drawing.Point(214, 84);
                 this.txtParametr1SharhBestankar.MaxLength = 120;
@@ -60,7 +60,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.txtParametr1SharhBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1SharhBedehkar.HistoryString = "SharhParametrSodorSanadTakmili";
-                this.txtParametr1SharhBedehkar.HistoryType = CL.General.HistoyType.History;
+                this.txtParametr1SharhBedehkar.HistoryType = CL.General.HistoyType.None;
                 this.txtParametr1SharhBedehkar.InsertVirgol = false;
                 this.txtParametr1SharhBedehkar.Location = new System.Drawing.Point(214, 32);
                 this.txtParametr1SharhBedehkar.MaxLength = 120;
@@ -86,7 +86,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.txtParametr1CodeMarkaz3Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeMarkaz3Bestankar.HistoryString = null;
-                this.txtParametr1CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.MoeinCode;
+                this.txtParametr1CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.Hesab;
                 this.txtParametr1CodeMarkaz3Bestankar.InsertVirgol = false;
                 this.txtParametr1CodeMarkaz3Bestankar.Location = new System.Drawing.Point(87, 58);
                 this.txtParametr1CodeMarkaz3Bestankar.MaxLength = 20;
@@ -113,7 +113,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.txtParametr1CodeMarkaz2Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeMarkaz2Bestankar.HistoryString = null;
-                this.txtParametr1CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.MarkazHazinehCode2;
+                this.txtParametr1CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.Markaz2;
                 this.txtParametr1CodeMarkaz2Bestankar.InsertVirgol = false;
                 this.txtParametr1CodeMarkaz2Bestankar.Location = new System.Drawing.Point(212, 58);
                 this.txtParametr1CodeMarkaz2Bestankar.MaxLength = 20;
@@ -140,7 +140,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.txtParametr1CodeMarkaz1Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeMarkaz1Bestankar.HistoryString = null;
-                this.txtParametr1CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.MarkazHazinehCode1;
+                this.txtParametr1CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.Markaz1;
                 this.txtParametr1CodeMarkaz1Bestankar.InsertVirgol = false;
                 this.txtParametr1CodeMarkaz1Bestankar.Location = new System.Drawing.Point(339, 58);
                 this.txtParametr1CodeMarkaz1Bestankar.MaxLength = 20;
@@ -167,7 +167,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.txtParametr1CodeHesabBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeHesabBestankar.HistoryString = null;
-                this.txtParametr1CodeHesabBestankar.HistoryType = CL.General.HistoyType.HesabTafzili;
+                this.txtParametr1CodeHesabBestankar.HistoryType = CL.General.HistoyType.Hesab;
                 this.txtParametr1CodeHesabBestankar.InsertVirgol = false;
                 this.txtParametr1CodeHesabBestankar.Location = new System.Drawing.Point(466, 58);
                 this.txtParametr1CodeHesabBestankar.MaxLength = 20;
@@ -209,7 +209,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.txtParametr1CodeMarkaz3Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeMarkaz3Bedehkar.HistoryString = null;
-                this.txtParametr1CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.MoeinCode;
+                this.txtParametr1CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.Hesab;
                 this.txtParametr1CodeMarkaz3Bedehkar.InsertVirgol = false;
                 this.txtParametr1CodeMarkaz3Bedehkar.Location = new System.Drawing.Point(87, 6);
                 this.txtParametr1CodeMarkaz3Bedehkar.MaxLength = 20;
@@ -236,7 +236,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.txtParametr1CodeMarkaz2Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeMarkaz2Bedehkar.HistoryString = null;
-                this.txtParametr1CodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.MarkazHazinehCode2;
+                this.txtParametr1CodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.Markaz2;
                 this.txtParametr1CodeMarkaz2Bedehkar.InsertVirgol = false;
                 this.txtParametr1CodeMarkaz2Bedehkar.Location = new System.Drawing.Point(212, 6);
                 this.txtParametr1CodeMarkaz2Bedehkar.MaxLength = 20;
@@ -263,7 +263,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.txtParametr1CodeMarkaz1Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeMarkaz1Bedehkar.HistoryString = null;
-                this.txtParametr1CodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.MarkazHazinehCode1;
+                this.txtParametr1CodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.Markaz1;
                 this.txtParametr1CodeMarkaz1Bedehkar.InsertVirgol = false;
                 this.txtParametr1CodeMarkaz1Bedehkar.Location = new System.Drawing.Point(339, 6);
                 this.txtParametr1CodeMarkaz1Bedehkar.MaxLength = 20;
@@ -290,7 +290,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.txtParametr1CodeHesabBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeHesabBedehkar.HistoryString = null;
-                this.txtParametr1CodeHesabBedehkar.HistoryType = CL.General.HistoyType.HesabTafzili;
+                this.txtParametr1CodeHesabBedehkar.HistoryType = CL.General.HistoyType.Hesab;
                 this.txtParametr1CodeHesabBedehkar.InsertVirgol = false;
                 this.txtParametr1CodeHesabBedehkar.Location = new System.Drawing.Point(466, 6);
                 this.txtParametr1CodeHesabBedehkar.MaxLength = 20;
@@ -490,7 +490,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.txtParametr2SharhBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2SharhBestankar.HistoryString = "SharhParametrSodorSanadTakmili";
-                this.txtParametr2SharhBestankar.HistoryType = CL.General.HistoyType.History;
+                this.txtParametr2SharhBestankar.HistoryType = CL.General.HistoyType.None;
                 this.txtParametr2SharhBestankar.InsertVirgol = false;
                 this.txtParametr2SharhBestankar.Location = new System.Drawing.Point(214, 84);
                 this.txtParametr2SharhBestankar.MaxLength = 120;
@@ -531,7 +531,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.txtParametr2SharhBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2SharhBedehkar.HistoryString = "SharhParametrSodorSanadTakmili";
-                this.txtParametr2SharhBedehkar.HistoryType = CL.General.HistoyType.History;
+                this.txtParametr2SharhBedehkar.HistoryType = CL.General.HistoyType.None;
                 this.txtParametr2SharhBedehkar.InsertVirgol = false;
                 this.txtParametr2SharhBedehkar.Location = new System.Drawing.Point(214, 32);
                 this.txtParametr2SharhBedehkar.MaxLength = 120;
@@ -557,7 +557,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.txtParametr2CodeMarkaz3Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeMarkaz3Bestankar.HistoryString = null;
-                this.txtParametr2CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.MoeinCode;
+                this.txtParametr2CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.Hesab;
                 this.txtParametr2CodeMarkaz3Bestankar.InsertVirgol = false;
                 this.txtParametr2CodeMarkaz3Bestankar.Location = new System.Drawing.Point(87, 58);
                 this.txtParametr2CodeMarkaz3Bestankar.MaxLength = 20;
@@ -584,7 +584,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.txtParametr2CodeMarkaz2Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeMarkaz2Bestankar.HistoryString = null;
-                this.txtParametr2CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.MarkazHazinehCode2;
+                this.txtParametr2CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.Markaz2;
                 this.txtParametr2CodeMarkaz2Bestankar.InsertVirgol = false;
                 this.txtParametr2CodeMarkaz2Bestankar.Location = new System.Drawing.Point(212, 58);
                 this.txtParametr2CodeMarkaz2Bestankar.MaxLength = 20;
@@ -611,7 +611,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.txtParametr2CodeMarkaz1Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeMarkaz1Bestankar.HistoryString = null;
-                this.txtParametr2CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.MarkazHazinehCode1;
+                this.txtParametr2CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.Markaz1;
                 this.txtParametr2CodeMarkaz1Bestankar.InsertVirgol = false;
                 this.txtParametr2CodeMarkaz1Bestankar.Location = new System.Drawing.Point(339, 58);
                 this.txtParametr2CodeMarkaz1Bestankar.MaxLength = 20;
@@ -638,7 +638,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.txtParametr2CodeHesabBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeHesabBestankar.HistoryString = null;
-                this.txtParametr2CodeHesabBestankar.HistoryType = CL.General.HistoyType.HesabTafzili;
+                this.txtParametr2CodeHesabBestankar.HistoryType = CL.General.HistoyType.Hesab;
                 this.txtParametr2CodeHesabBestankar.InsertVirgol = false;
                 this.txtParametr2CodeHesabBestankar.Location = new System.Drawing.Point(466, 58);
                 this.txtParametr2CodeHesabBestankar.MaxLength = 20;
@@ -680,7 +680,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.txtParametr2CodeMarkaz3Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeMarkaz3Bedehkar.HistoryString = null;
-                this.txtParametr2CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.MoeinCode;
+                this.txtParametr2CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.Hesab;
                 this.txtParametr2CodeMarkaz3Bedehkar.InsertVirgol = false;
                 this.txtParametr2CodeMarkaz3Bedehkar.Location = new System.Drawing.Point(87, 6);
                 this.txtParametr2CodeMarkaz3Bedehkar.MaxLength = 20;
@@ -707,7 +707,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.txtParametr2CodeMarkaz2Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeMarkaz2Bedehkar.HistoryString = null;
-                this.txtParametr2CodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.MarkazHazinehCode2;
+                this.txtParametr2CodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.Markaz2;
                 this.txtParametr2CodeMarkaz2Bedehkar.InsertVirgol = false;
                 this.txtParametr2CodeMarkaz2Bedehkar.Location = new System.Drawing.Point(212, 6);
                 this.txtParametr2CodeMarkaz2Bedehkar.MaxLength = 20;
@@ -734,7 +734,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.txtParametr2CodeMarkaz1Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeMarkaz1Bedehkar.HistoryString = null;
-                this.txtParametr2CodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.MarkazHazinehCode1;
+                this.txtParametr2CodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.Markaz1;
                 this.txtParametr2CodeMarkaz1Bedehkar.InsertVirgol = false;
                 this.txtParametr2CodeMarkaz1Bedehkar.Location = new System.Drawing.Point(339, 6);
                 this.txtParametr2CodeMarkaz1Bedehkar.MaxLength = 20;
@@ -761,7 +761,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.txtParametr2CodeHesabBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeHesabBedehkar.HistoryString = null;
-                this.txtParametr2CodeHesabBedehkar.HistoryType = CL.General.HistoyType.HesabTafzili;
+                this.txtParametr2CodeHesabBedehkar.HistoryType = CL.General.HistoyType.Hesab;
                 this.txtParametr2CodeHesabBedehkar.InsertVirgol = false;
                 this.txtParametr2CodeHesabBedehkar.Location = new System.Drawing.Point(466, 6);
                 this.txtParametr2CodeHesabBedehkar.MaxLength = 20;

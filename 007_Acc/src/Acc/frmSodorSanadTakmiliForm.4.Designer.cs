@@ -134,7 +134,7 @@ namespace Acc
             this.txtParametr3SharhBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr3SharhBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3SharhBestankar.HistoryString = "SharhParametrSodorSanadTakmili";
-            this.txtParametr3SharhBestankar.HistoryType = CL.General.HistoyType.FreeText;
+            this.txtParametr3SharhBestankar.HistoryType = CL.General.HistoyType.None;
             this.txtParametr3SharhBestankar.InsertVirgol = false;
             this.txtParametr3SharhBestankar.Location = new System.Drawing.Point(214, 84);
             this.txtParametr3SharhBestankar.MaxLength = 120;
@@ -172,7 +172,7 @@ namespace Acc
             this.txtParametr3SharhBedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr3SharhBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3SharhBedehkar.HistoryString = "SharhParametrSodorSanadTakmili";
-            this.txtParametr3SharhBedehkar.HistoryType = CL.General.HistoyType.FreeText;
+            this.txtParametr3SharhBedehkar.HistoryType = CL.General.HistoyType.None;
             this.txtParametr3SharhBedehkar.InsertVirgol = false;
             this.txtParametr3SharhBedehkar.Location = new System.Drawing.Point(214, 32);
             this.txtParametr3SharhBedehkar.MaxLength = 120;
@@ -196,7 +196,7 @@ namespace Acc
             this.txtParametr3CodeMarkaz3Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr3CodeMarkaz3Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeMarkaz3Bestankar.HistoryString = null;
-            this.txtParametr3CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.ContactPlanDetail;
+            this.txtParametr3CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr3CodeMarkaz3Bestankar.InsertVirgol = false;
             this.txtParametr3CodeMarkaz3Bestankar.Location = new System.Drawing.Point(87, 58);
             this.txtParametr3CodeMarkaz3Bestankar.MaxLength = 20;
@@ -221,7 +221,7 @@ namespace Acc
             this.txtParametr3CodeMarkaz2Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr3CodeMarkaz2Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeMarkaz2Bestankar.HistoryString = null;
-            this.txtParametr3CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.ContactPlanMoein;
+            this.txtParametr3CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr3CodeMarkaz2Bestankar.InsertVirgol = false;
             this.txtParametr3CodeMarkaz2Bestankar.Location = new System.Drawing.Point(212, 58);
             this.txtParametr3CodeMarkaz2Bestankar.MaxLength = 20;
@@ -246,7 +246,7 @@ namespace Acc
             this.txtParametr3CodeMarkaz1Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr3CodeMarkaz1Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeMarkaz1Bestankar.HistoryString = null;
-            this.txtParametr3CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.ContactPlanTafsili;
+            this.txtParametr3CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr3CodeMarkaz1Bestankar.InsertVirgol = false;
             this.txtParametr3CodeMarkaz1Bestankar.Location = new System.Drawing.Point(339, 58);
             this.txtParametr3CodeMarkaz1Bestankar.MaxLength = 20;
@@ -271,7 +271,7 @@ namespace Acc
             this.txtParametr3CodeHesabBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr3CodeHesabBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeHesabBestankar.HistoryString = null;
-            this.txtParametr3CodeHesabBestankar.HistoryType = CL.General.HistoyType.ContactPlanKol;
+            this.txtParametr3CodeHesabBestankar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr3CodeHesabBestankar.InsertVirgol = false;
             this.txtParametr3CodeHesabBestankar.Location = new System.Drawing.Point(466, 58);
             this.txtParametr3CodeHesabBestankar.MaxLength = 20;
@@ -310,7 +310,7 @@ namespace Acc
             this.txtParametr3CodeMarkaz3Bedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr3CodeMarkaz3Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeMarkaz3Bedehkar.HistoryString = null;
-            this.txtParametr3CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.ContactPlanDetail;
+            this.txtParametr3CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr3CodeMarkaz3Bedehkar.InsertVirgol = false;
             this.txtParametr3CodeMarkaz3Bedehkar.Location = new System.Drawing.Point(87, 6);
             this.txtParametr3CodeMarkaz3Bedehkar.MaxLength = 20;
@@ -335,7 +335,7 @@ namespace Acc
             this.txtParametr3CodeMarkaz2Bedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr3CodeMarkaz2Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeMarkaz2Bedehkar.HistoryString = null;
-            this.txtParametr3CodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.ContactPlanMoein;
+            this.txtParametr3CodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr3CodeMarkaz2Bedehkar.InsertVirgol = false;
             this.txtParametr3CodeMarkaz2Bedehkar.Location = new System.Drawing.Point(212, 6);
             this.txtParametr3CodeMarkaz2Bedehkar.MaxLength = 20;
@@ -360,7 +360,7 @@ namespace Acc
             this.txtParametr3CodeMarkaz1Bedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr3CodeMarkaz1Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeMarkaz1Bedehkar.HistoryString = null;
-            this.txtParametr3CodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.ContactPlanTafsili;
+            this.txtParametr3CodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr3CodeMarkaz1Bedehkar.InsertVirgol = false;
             this.txtParametr3CodeMarkaz1Bedehkar.Location = new System.Drawing.Point(339, 6);
             this.txtParametr3CodeMarkaz1Bedehkar.MaxLength = 20;
@@ -385,7 +385,7 @@ namespace Acc
             this.txtParametr3CodeHesabBedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr3CodeHesabBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeHesabBedehkar.HistoryString = null;
-            this.txtParametr3CodeHesabBedehkar.HistoryType = CL.General.HistoyType.ContactPlanKol;
+            this.txtParametr3CodeHesabBedehkar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr3CodeHesabBedehkar.InsertVirgol = false;
             this.txtParametr3CodeHesabBedehkar.Location = new System.Drawing.Point(466, 6);
             this.txtParametr3CodeHesabBedehkar.MaxLength = 20;
@@ -582,7 +582,7 @@ namespace Acc
             this.txtParametr4SharhBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr4SharhBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr4SharhBestankar.HistoryString = "SharhParametrSodorSanadTakmili";
-            this.txtParametr4SharhBestankar.HistoryType = CL.General.HistoyType.FreeText;
+            this.txtParametr4SharhBestankar.HistoryType = CL.General.HistoyType.None;
             this.txtParametr4SharhBestankar.InsertVirgol = false;
             this.txtParametr4SharhBestankar.Location = new System.Drawing.Point(214, 84);
             this.txtParametr4SharhBestankar.MaxLength = 120;
@@ -620,7 +620,7 @@ namespace Acc
             this.txtParametr4SharhBedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr4SharhBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr4SharhBedehkar.HistoryString = "SharhParametrSodorSanadTakmili";
-            this.txtParametr4SharhBedehkar.HistoryType = CL.General.HistoyType.FreeText;
+            this.txtParametr4SharhBedehkar.HistoryType = CL.General.HistoyType.None;
             this.txtParametr4SharhBedehkar.InsertVirgol = false;
             this.txtParametr4SharhBedehkar.Location = new System.Drawing.Point(214, 32);
             this.txtParametr4SharhBedehkar.MaxLength = 120;
@@ -644,7 +644,7 @@ namespace Acc
             this.txtParametr4CodeMarkaz3Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr4CodeMarkaz3Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr4CodeMarkaz3Bestankar.HistoryString = null;
-            this.txtParametr4CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.ContactPlanDetail;
+            this.txtParametr4CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr4CodeMarkaz3Bestankar.InsertVirgol = false;
             this.txtParametr4CodeMarkaz3Bestankar.Location = new System.Drawing.Point(87, 58);
             this.txtParametr4CodeMarkaz3Bestankar.MaxLength = 20;
@@ -669,7 +669,7 @@ namespace Acc
             this.txtParametr4CodeMarkaz2Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr4CodeMarkaz2Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr4CodeMarkaz2Bestankar.HistoryString = null;
-            this.txtParametr4CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.ContactPlanMoein;
+            this.txtParametr4CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr4CodeMarkaz2Bestankar.InsertVirgol = false;
             this.txtParametr4CodeMarkaz2Bestankar.Location = new System.Drawing.Point(212, 58);
             this.txtParametr4CodeMarkaz2Bestankar.MaxLength = 20;
@@ -694,7 +694,7 @@ namespace Acc
             this.txtParametr4CodeMarkaz1Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr4CodeMarkaz1Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr4CodeMarkaz1Bestankar.HistoryString = null;
-            this.txtParametr4CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.ContactPlanTafsili;
+            this.txtParametr4CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr4CodeMarkaz1Bestankar.InsertVirgol = false;
             this.txtParametr4CodeMarkaz1Bestankar.Location = new System.Drawing.Point(339, 58);
             this.txtParametr4CodeMarkaz1Bestankar.MaxLength = 20;
@@ -719,7 +719,7 @@ namespace Acc
             this.txtParametr4CodeHesabBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr4CodeHesabBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr4CodeHesabBestankar.HistoryString = null;
-            this.txtParametr4CodeHesabBestankar.HistoryType = CL.General.HistoyType.ContactPlanKol;
+            this.txtParametr4CodeHesabBestankar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr4CodeHesabBestankar.InsertVirgol = false;
             this.txtParametr4CodeHesabBestankar.Location = new System.Drawing.Point(466, 58);
             this.txtParametr4CodeHesabBestankar.MaxLength = 20;
@@ -758,7 +758,7 @@ namespace Acc
             this.txtParametr4CodeMarkaz3Bedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr4CodeMarkaz3Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr4CodeMarkaz3Bedehkar.HistoryString = null;
-            this.txtParametr4CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.ContactPlanDetail;
+            this.txtParametr4CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr4CodeMarkaz3Bedehkar.InsertVirgol = false;
             this.txtParametr4CodeMarkaz3Bedehkar.Location = new System.Drawing.Point(87, 6);
             this.txtParametr4CodeMarkaz3Bedehkar.MaxLength = 20;

@@ -28,7 +28,7 @@ namespace Acc
             ((System.Windows.Forms.Control)this.txtParametr4CodeMarkaz2Bedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtParametr4CodeMarkaz2Bedehkar.DataType = TextType.Number;
             this.txtParametr4CodeMarkaz2Bedehkar.HistoryString = null;
-            this.txtParametr4CodeMarkaz2Bedehkar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazHazine;
+            this.txtParametr4CodeMarkaz2Bedehkar.HistoryType = HistoyType.None;
             this.txtParametr4CodeMarkaz2Bedehkar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr4CodeMarkaz2Bedehkar).Location = new System.Drawing.Point(212, 6);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr4CodeMarkaz2Bedehkar).MaxLength = 20;
@@ -53,7 +53,7 @@ namespace Acc
             ((System.Windows.Forms.Control)this.txtParametr4CodeMarkaz1Bedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtParametr4CodeMarkaz1Bedehkar.DataType = TextType.Number;
             this.txtParametr4CodeMarkaz1Bedehkar.HistoryString = null;
-            this.txtParametr4CodeMarkaz1Bedehkar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazPersonal;
+            this.txtParametr4CodeMarkaz1Bedehkar.HistoryType = HistoyType.None;
             this.txtParametr4CodeMarkaz1Bedehkar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr4CodeMarkaz1Bedehkar).Location = new System.Drawing.Point(339, 6);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr4CodeMarkaz1Bedehkar).MaxLength = 20;
@@ -78,7 +78,7 @@ namespace Acc
             ((System.Windows.Forms.Control)this.txtParametr4CodeHesabBedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtParametr4CodeHesabBedehkar.DataType = TextType.Number;
             this.txtParametr4CodeHesabBedehkar.HistoryString = null;
-            this.txtParametr4CodeHesabBedehkar.HistoryType = HistoyType.KhadamatParametr4CodeHesab;
+            this.txtParametr4CodeHesabBedehkar.HistoryType = HistoyType.Hesab;
             this.txtParametr4CodeHesabBedehkar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr4CodeHesabBedehkar).Location = new System.Drawing.Point(466, 6);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr4CodeHesabBedehkar).MaxLength = 20;
@@ -275,7 +275,7 @@ namespace Acc
             ((System.Windows.Forms.Control)this.txtParametr5SharhBestankar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtParametr5SharhBestankar.DataType = TextType.Number;
             this.txtParametr5SharhBestankar.HistoryString = "SharhParametrSodorSanadTakmili";
-            this.txtParametr5SharhBestankar.HistoryType = HistoyType.SharhParametrSodorSanadTakmili;
+            this.txtParametr5SharhBestankar.HistoryType = HistoyType.None;
             this.txtParametr5SharhBestankar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr5SharhBestankar).Location = new System.Drawing.Point(214, 84);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr5SharhBestankar).MaxLength = 120;
@@ -313,7 +313,7 @@ namespace Acc
             ((System.Windows.Forms.Control)this.txtParametr5SharhBedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtParametr5SharhBedehkar.DataType = TextType.Number;
             this.txtParametr5SharhBedehkar.HistoryString = "SharhParametrSodorSanadTakmili";
-            this.txtParametr5SharhBedehkar.HistoryType = HistoyType.SharhParametrSodorSanadTakmili;
+            this.txtParametr5SharhBedehkar.HistoryType = HistoyType.None;
             this.txtParametr5SharhBedehkar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr5SharhBedehkar).Location = new System.Drawing.Point(214, 32);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr5SharhBedehkar).MaxLength = 120;
@@ -337,7 +337,7 @@ namespace Acc
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz3Bestankar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtParametr5CodeMarkaz3Bestankar.DataType = TextType.Number;
             this.txtParametr5CodeMarkaz3Bestankar.HistoryString = null;
-            this.txtParametr5CodeMarkaz3Bestankar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazProje;
+            this.txtParametr5CodeMarkaz3Bestankar.HistoryType = HistoyType.None;
             this.txtParametr5CodeMarkaz3Bestankar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz3Bestankar).Location = new System.Drawing.Point(87, 58);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr5CodeMarkaz3Bestankar).MaxLength = 20;
@@ -362,7 +362,7 @@ namespace Acc
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz2Bestankar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtParametr5CodeMarkaz2Bestankar.DataType = TextType.Number;
             this.txtParametr5CodeMarkaz2Bestankar.HistoryString = null;
-            this.txtParametr5CodeMarkaz2Bestankar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazHazine;
+            this.txtParametr5CodeMarkaz2Bestankar.HistoryType = HistoyType.None;
             this.txtParametr5CodeMarkaz2Bestankar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz2Bestankar).Location = new System.Drawing.Point(212, 58);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr5CodeMarkaz2Bestankar).MaxLength = 20;
@@ -387,7 +387,7 @@ namespace Acc
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz1Bestankar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtParametr5CodeMarkaz1Bestankar.DataType = TextType.Number;
             this.txtParametr5CodeMarkaz1Bestankar.HistoryString = null;
-            this.txtParametr5CodeMarkaz1Bestankar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazPersonal;
+            this.txtParametr5CodeMarkaz1Bestankar.HistoryType = HistoyType.None;
             this.txtParametr5CodeMarkaz1Bestankar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz1Bestankar).Location = new System.Drawing.Point(339, 58);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr5CodeMarkaz1Bestankar).MaxLength = 20;
@@ -412,7 +412,7 @@ namespace Acc
             ((System.Windows.Forms.Control)this.txtParametr5CodeHesabBestankar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtParametr5CodeHesabBestankar.DataType = TextType.Number;
             this.txtParametr5CodeHesabBestankar.HistoryString = null;
-            this.txtParametr5CodeHesabBestankar.HistoryType = HistoyType.KhadamatParametr4CodeHesab;
+            this.txtParametr5CodeHesabBestankar.HistoryType = HistoyType.Hesab;
             this.txtParametr5CodeHesabBestankar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr5CodeHesabBestankar).Location = new System.Drawing.Point(466, 58);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr5CodeHesabBestankar).MaxLength = 20;
@@ -451,7 +451,7 @@ namespace Acc
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz3Bedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtParametr5CodeMarkaz3Bedehkar.DataType = TextType.Number;
             this.txtParametr5CodeMarkaz3Bedehkar.HistoryString = null;
-            this.txtParametr5CodeMarkaz3Bedehkar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazProje;
+            this.txtParametr5CodeMarkaz3Bedehkar.HistoryType = HistoyType.None;
             this.txtParametr5CodeMarkaz3Bedehkar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz3Bedehkar).Location = new System.Drawing.Point(87, 6);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr5CodeMarkaz3Bedehkar).MaxLength = 20;
@@ -476,7 +476,7 @@ namespace Acc
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz2Bedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtParametr5CodeMarkaz2Bedehkar.DataType = TextType.Number;
             this.txtParametr5CodeMarkaz2Bedehkar.HistoryString = null;
-            this.txtParametr5CodeMarkaz2Bedehkar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazHazine;
+            this.txtParametr5CodeMarkaz2Bedehkar.HistoryType = HistoyType.None;
             this.txtParametr5CodeMarkaz2Bedehkar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz2Bedehkar).Location = new System.Drawing.Point(212, 6);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr5CodeMarkaz2Bedehkar).MaxLength = 20;
@@ -501,7 +501,7 @@ namespace Acc
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz1Bedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtParametr5CodeMarkaz1Bedehkar.DataType = TextType.Number;
             this.txtParametr5CodeMarkaz1Bedehkar.HistoryString = null;
-            this.txtParametr5CodeMarkaz1Bedehkar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazPersonal;
+            this.txtParametr5CodeMarkaz1Bedehkar.HistoryType = HistoyType.None;
             this.txtParametr5CodeMarkaz1Bedehkar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz1Bedehkar).Location = new System.Drawing.Point(339, 6);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr5CodeMarkaz1Bedehkar).MaxLength = 20;
@@ -526,7 +526,7 @@ namespace Acc
             ((System.Windows.Forms.Control)this.txtParametr5CodeHesabBedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtParametr5CodeHesabBedehkar.DataType = TextType.Number;
             this.txtParametr5CodeHesabBedehkar.HistoryString = null;
-            this.txtParametr5CodeHesabBedehkar.HistoryType = HistoyType.KhadamatParametr4CodeHesab;
+            this.txtParametr5CodeHesabBedehkar.HistoryType = HistoyType.Hesab;
             this.txtParametr5CodeHesabBedehkar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr5CodeHesabBedehkar).Location = new System.Drawing.Point(466, 6);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr5CodeHesabBedehkar).MaxLength = 20;

@@ -389,7 +389,7 @@ namespace Acc
             this.txtOnvanSystem.AllowDrop = true;
             this.txtOnvanSystem.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtOnvanSystem.HistoryString = "OnvanHesab";
-            this.txtOnvanSystem.HistoryType = CL.General.HistoyType.Text;
+            this.txtOnvanSystem.HistoryType = CL.General.HistoyType.None;
             this.txtOnvanSystem.Location = new System.Drawing.Point(126, 73);
             this.txtOnvanSystem.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtOnvanSystem.Name = "txtOnvanSystem";
@@ -413,7 +413,7 @@ namespace Acc
             this.txtOnvanProgram.AllowDrop = true;
             this.txtOnvanProgram.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtOnvanProgram.HistoryString = "OnvanHesab";
-            this.txtOnvanProgram.HistoryType = CL.General.HistoyType.Text;
+            this.txtOnvanProgram.HistoryType = CL.General.HistoyType.None;
             this.txtOnvanProgram.Location = new System.Drawing.Point(126, 17);
             this.txtOnvanProgram.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtOnvanProgram.Name = "txtOnvanProgram";
@@ -465,7 +465,7 @@ namespace Acc
             this.txtOnvan2Co.AllowDrop = true;
             this.txtOnvan2Co.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtOnvan2Co.HistoryString = "OnvanHesab";
-            this.txtOnvan2Co.HistoryType = CL.General.HistoyType.Text;
+            this.txtOnvan2Co.HistoryType = CL.General.HistoyType.None;
             this.txtOnvan2Co.Location = new System.Drawing.Point(126, 66);
             this.txtOnvan2Co.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtOnvan2Co.Name = "txtOnvan2Co";
@@ -489,7 +489,7 @@ namespace Acc
             this.txtOnvan1Co.AllowDrop = true;
             this.txtOnvan1Co.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtOnvan1Co.HistoryString = "OnvanHesab";
-            this.txtOnvan1Co.HistoryType = CL.General.HistoyType.Text;
+            this.txtOnvan1Co.HistoryType = CL.General.HistoyType.None;
             this.txtOnvan1Co.Location = new System.Drawing.Point(126, 15);
             this.txtOnvan1Co.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtOnvan1Co.Name = "txtOnvan1Co";
@@ -737,7 +737,7 @@ namespace Acc
             this.txtMantaqe.AllowDrop = true;
             this.txtMantaqe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMantaqe.HistoryString = "Shahr";
-            this.txtMantaqe.HistoryType = CL.General.HistoyType.Text;
+            this.txtMantaqe.HistoryType = CL.General.HistoyType.None;
             this.txtMantaqe.Location = new System.Drawing.Point(313, 81);
             this.txtMantaqe.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtMantaqe.Name = "txtMantaqe";
@@ -847,7 +847,7 @@ namespace Acc
             this.txtRosta.AllowDrop = true;
             this.txtRosta.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtRosta.HistoryString = "Shahr";
-            this.txtRosta.HistoryType = CL.General.HistoyType.Text;
+            this.txtRosta.HistoryType = CL.General.HistoyType.None;
             this.txtRosta.Location = new System.Drawing.Point(93, 81);
             this.txtRosta.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtRosta.Name = "txtRosta";
@@ -947,7 +947,7 @@ namespace Acc
             this.txtBakhsh.AllowDrop = true;
             this.txtBakhsh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtBakhsh.HistoryString = "Shahr";
-            this.txtBakhsh.HistoryType = CL.General.HistoyType.Text;
+            this.txtBakhsh.HistoryType = CL.General.HistoyType.None;
             this.txtBakhsh.Location = new System.Drawing.Point(313, 55);
             this.txtBakhsh.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtBakhsh.Name = "txtBakhsh";
@@ -1416,7 +1416,7 @@ namespace Acc
             this.txtShahr.AllowDrop = true;
             this.txtShahr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtShahr.HistoryString = "Shahr";
-            this.txtShahr.HistoryType = CL.General.HistoyType.Text;
+            this.txtShahr.HistoryType = CL.General.HistoyType.None;
             this.txtShahr.Location = new System.Drawing.Point(313, 29);
             this.txtShahr.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtShahr.Name = "txtShahr";

@@ -186,9 +186,9 @@ namespace Acc
 
                     // Each level chooses the history kind for the code box. The name box always
                     // uses Definition and is told apart only by its HistoryString.
-                    txtCodeMarkaz.HistoryType = CL.General.HistoyType.axMarakez1;
+                    txtCodeMarkaz.HistoryType = CL.General.HistoyType.Markaz1;
                     txtNameMarkazNew.HistoryString = "NameMarkaz1";
-                    txtNameMarkazNew.HistoryType = CL.General.HistoyType.Definition;
+                    txtNameMarkazNew.HistoryType = CL.General.HistoyType.None;
 
                     // The bank group appears only on the level whose number equals
                     // ReportFasliTarafBankCode. The account box is then told which level's codes
@@ -224,9 +224,9 @@ namespace Acc
                     lblNameMarkaz.Text = lblNameMarkaz.Text + " " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " :";
 
 
-                    txtCodeMarkaz.HistoryType = CL.General.HistoyType.axMarakez2;
+                    txtCodeMarkaz.HistoryType = CL.General.HistoyType.Markaz2;
                     txtNameMarkazNew.HistoryString = "NameMarkaz2";
-                    txtNameMarkazNew.HistoryType = CL.General.HistoyType.Definition;
+                    txtNameMarkazNew.HistoryType = CL.General.HistoyType.None;
 
                     // This is the same rule as level 1, compared against 2.
                     if (cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafBankCode == 2)
@@ -256,9 +256,9 @@ namespace Acc
                     lblCodeMarkaz.Text = lblCodeMarkaz.Text + " " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " :";
                     lblNameMarkaz.Text = lblNameMarkaz.Text + " " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " :";
 
-                    txtCodeMarkaz.HistoryType = CL.General.HistoyType.axMarakez1;
+                    txtCodeMarkaz.HistoryType = CL.General.HistoyType.Markaz1;
                     txtNameMarkazNew.HistoryString = "NameMarkaz3";
-                    txtNameMarkazNew.HistoryType = CL.General.HistoyType.Definition;
+                    txtNameMarkazNew.HistoryType = CL.General.HistoyType.None;
 
                     // This is the same rule as level 1, compared against 3.
                     if (cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafBankCode == 3)

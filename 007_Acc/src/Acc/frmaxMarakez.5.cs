@@ -703,7 +703,7 @@ namespace Acc
             this.txtShahr.AllowDrop = true;
             this.txtShahr.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtShahr.HistoryString = "Shahr";
-            this.txtShahr.HistoryType = CL.General.HistoyType.WriteDataBase;
+            this.txtShahr.HistoryType = CL.General.HistoyType.None;
             this.txtShahr.Location = new System.Drawing.Point(198, 6);
             this.txtShahr.MaxNumber = new decimal(new int[] {
             1,
@@ -782,7 +782,7 @@ namespace Acc
             this.txtAdress1New.Control1ShowHide = null;
             this.txtAdress1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress1New.HistoryString = "MarGroh_Address1";
-            this.txtAdress1New.HistoryType = CL.General.HistoyType.WriteDataBase;
+            this.txtAdress1New.HistoryType = CL.General.HistoyType.None;
             this.txtAdress1New.InsertVirgol = false;
             this.txtAdress1New.LabelText = "آدرس 1 :";
             this.txtAdress1New.Location = new System.Drawing.Point(207, 3);
@@ -812,7 +812,7 @@ namespace Acc
             this.txtAdress2New.Control1ShowHide = null;
             this.txtAdress2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress2New.HistoryString = "frmaxGroh_Address2";
-            this.txtAdress2New.HistoryType = CL.General.HistoyType.WriteDataBase;
+            this.txtAdress2New.HistoryType = CL.General.HistoyType.None;
             this.txtAdress2New.InsertVirgol = false;
             this.txtAdress2New.LabelText = "آدرس 2 :";
             this.txtAdress2New.Location = new System.Drawing.Point(207, 33);
@@ -842,7 +842,7 @@ namespace Acc
             this.txtAdress3New.Control1ShowHide = null;
             this.txtAdress3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress3New.HistoryString = "frmaxGroh_Address3";
-            this.txtAdress3New.HistoryType = CL.General.HistoyType.WriteDataBase;
+            this.txtAdress3New.HistoryType = CL.General.HistoyType.None;
             this.txtAdress3New.InsertVirgol = false;
             this.txtAdress3New.LabelText = "آدرس 3 :";
             this.txtAdress3New.Location = new System.Drawing.Point(207, 63);
@@ -872,7 +872,7 @@ namespace Acc
             this.txtAdress4New.Control1ShowHide = null;
             this.txtAdress4New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress4New.HistoryString = "frmaxGroh_Address4";
-            this.txtAdress4New.HistoryType = CL.General.HistoyType.WriteDataBase;
+            this.txtAdress4New.HistoryType = CL.General.HistoyType.None;
             this.txtAdress4New.InsertVirgol = false;
             this.txtAdress4New.LabelText = "آدرس 4 :";
             this.txtAdress4New.Location = new System.Drawing.Point(207, 93);
@@ -902,7 +902,7 @@ namespace Acc
             this.txtTel1New.Control1ShowHide = null;
             this.txtTel1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel1New.HistoryString = "frmaxGroh_Tel1";
-            this.txtTel1New.HistoryType = CL.General.HistoyType.WriteDataBase;
+            this.txtTel1New.HistoryType = CL.General.HistoyType.None;
             this.txtTel1New.InsertVirgol = false;
             this.txtTel1New.LabelText = "تلفن 1 :";
             this.txtTel1New.Location = new System.Drawing.Point(3, 3);
@@ -932,7 +932,7 @@ namespace Acc
             this.txtTel2New.Control1ShowHide = null;
             this.txtTel2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel2New.HistoryString = "frmaxGroh_Tel2";
-            this.txtTel2New.HistoryType = CL.General.HistoyType.WriteDataBase;
+            this.txtTel2New.HistoryType = CL.General.HistoyType.None;
             this.txtTel2New.InsertVirgol = false;
             this.txtTel2New.LabelText = "تلفن 2 :";
             this.txtTel2New.Location = new System.Drawing.Point(3, 33);
@@ -962,7 +962,7 @@ namespace Acc
             this.txtTel3New.Control1ShowHide = null;
             this.txtTel3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel3New.HistoryString = "frmaxGroh_Tel3";
-            this.txtTel3New.HistoryType = CL.General.HistoyType.WriteDataBase;
+            this.txtTel3New.HistoryType = CL.General.HistoyType.None;
             this.txtTel3New.InsertVirgol = false;
             this.txtTel3New.LabelText = "تلفن 3 :";
             this.txtTel3New.Location = new System.Drawing.Point(3, 63);
@@ -992,7 +992,7 @@ namespace Acc
             this.txtTel4New.Control1ShowHide = null;
             this.txtTel4New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel4New.HistoryString = "frmaxGroh_Tel4";
-            this.txtTel4New.HistoryType = CL.General.HistoyType.WriteDataBase;
+            this.txtTel4New.HistoryType = CL.General.HistoyType.None;
             this.txtTel4New.InsertVirgol = false;
             this.txtTel4New.LabelText = "تلفن 4 :";
             this.txtTel4New.Location = new System.Drawing.Point(3, 93);
@@ -1056,7 +1056,7 @@ namespace Acc
             this.txtCodePostiNew.Control1ShowHide = null;
             this.txtCodePostiNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodePostiNew.HistoryString = "frmaxGroh_CodePosti";
-            this.txtCodePostiNew.HistoryType = CL.General.HistoyType.WriteDataBase;
+            this.txtCodePostiNew.HistoryType = CL.General.HistoyType.None;
             this.txtCodePostiNew.InsertVirgol = false;
             this.txtCodePostiNew.LabelText = "کدپستی :";
             this.txtCodePostiNew.Location = new System.Drawing.Point(472, 3);
@@ -1103,7 +1103,7 @@ namespace Acc
             this.txtFaliatNew.Control1ShowHide = null;
             this.txtFaliatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtFaliatNew.HistoryString = "frmaxGroh_Faliat";
-            this.txtFaliatNew.HistoryType = CL.General.HistoyType.WriteDataBase;
+            this.txtFaliatNew.HistoryType = CL.General.HistoyType.None;
             this.txtFaliatNew.InsertVirgol = false;
             this.txtFaliatNew.LabelText = "فعالیت :";
             this.txtFaliatNew.Location = new System.Drawing.Point(207, 3);

@@ -27,7 +27,7 @@ namespace Acc
             ((cynevo.controls.PayControl.PayControlGeneral)cmbMahiatCodeKharidForush).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((Control)this.cmbMahiatCodeKharidForush).Dock = DockStyle.Fill;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbMahiatCodeKharidForush).HistoryString = (string)null;
-            ((cynevo.controls.PayControl.PayControlGeneral)cmbMahiatCodeKharidForush).HistoryType = HistoyType.Non;
+            ((cynevo.controls.PayControl.PayControlGeneral)cmbMahiatCodeKharidForush).HistoryType = HistoyType.None;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbMahiatCodeKharidForush).LabelText = "ماهیت شخص :";
             ((Control)this.cmbMahiatCodeKharidForush).Location = new Point(3, 3);
             ((Control)this.cmbMahiatCodeKharidForush).Name = "cmbMahiatCodeKharidForush";
@@ -57,7 +57,7 @@ namespace Acc
             ((cynevo.controls.PayControl.PayControlGeneral)txtMobail1New).Control1ShowHide = (Control)null;
             ((cynevo.controls.PayControl.PayControlGeneral)txtMobail1New).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)txtMobail1New).HistoryString = "frmaxGroh_Mobile1";
-            ((cynevo.controls.PayControl.PayControlGeneral)txtMobail1New).HistoryType = HistoyType.History_LastValue;
+            ((cynevo.controls.PayControl.PayControlGeneral)txtMobail1New).HistoryType = HistoyType.None;
             this.txtMobail1New.InsertVirgol = false;
             ((cynevo.controls.PayControl.PayControlGeneral)txtMobail1New).LabelText = "همراه 1 :";
             ((Control)this.txtMobail1New).Location = new Point(3, 3);
@@ -81,7 +81,7 @@ namespace Acc
             ((cynevo.controls.PayControl.PayControlGeneral)cmbTypeCodeKharidForush).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((Control)this.cmbTypeCodeKharidForush).Dock = DockStyle.Fill;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbTypeCodeKharidForush).HistoryString = (string)null;
-            ((cynevo.controls.PayControl.PayControlGeneral)cmbTypeCodeKharidForush).HistoryType = HistoyType.Non;
+            ((cynevo.controls.PayControl.PayControlGeneral)cmbTypeCodeKharidForush).HistoryType = HistoyType.None;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbTypeCodeKharidForush).LabelText = "نوع شخص :";
             ((Control)this.cmbTypeCodeKharidForush).Location = new Point(330, 3);
             ((Control)this.cmbTypeCodeKharidForush).Name = "cmbTypeCodeKharidForush";
@@ -115,7 +115,7 @@ namespace Acc
             ((Control)this.txtPishCodeShahrestan).AllowDrop = true;
             ((Control)this.txtPishCodeShahrestan).Anchor = AnchorStyles.Right;
             this.txtPishCodeShahrestan.HistoryString = "Mobile";
-            this.txtPishCodeShahrestan.HistoryType = HistoyType.History_LastValue;
+            this.txtPishCodeShahrestan.HistoryType = HistoyType.None;
             ((Control)this.txtPishCodeShahrestan).Location = new Point(3, 6);
             ((TextBoxBase)this.txtPishCodeShahrestan).MaxLength = 20;
             this.txtPishCodeShahrestan.MaxNumber = new Decimal(new int[4] { 1, 0, 0, int.MinValue });
@@ -138,7 +138,7 @@ namespace Acc
             ((cynevo.controls.PayControl.PayControlGeneral)txtCodeMeli).Control1ShowHide = (Control)null;
             ((cynevo.controls.PayControl.PayControlGeneral)txtCodeMeli).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)txtCodeMeli).HistoryString = "frmaxGroh_CodeMeli";
-            ((cynevo.controls.PayControl.PayControlGeneral)txtCodeMeli).HistoryType = HistoyType.History_LastValue;
+            ((cynevo.controls.PayControl.PayControlGeneral)txtCodeMeli).HistoryType = HistoyType.None;
             this.txtCodeMeli.InsertVirgol = false;
             ((cynevo.controls.PayControl.PayControlGeneral)txtCodeMeli).LabelText = "کد ملی :";
             ((Control)this.txtCodeMeli).Location = new Point(3, 99);
@@ -162,7 +162,7 @@ namespace Acc
             ((cynevo.controls.PayControl.PayControlGeneral)txtMasolNew).Control1ShowHide = (Control)null;
             ((cynevo.controls.PayControl.PayControlGeneral)txtMasolNew).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)txtMasolNew).HistoryString = "frmaxGroh_Masol";
-            ((cynevo.controls.PayControl.PayControlGeneral)txtMasolNew).HistoryType = HistoyType.History_LastValue;
+            ((cynevo.controls.PayControl.PayControlGeneral)txtMasolNew).HistoryType = HistoyType.None;
             this.txtMasolNew.InsertVirgol = false;
             ((cynevo.controls.PayControl.PayControlGeneral)txtMasolNew).LabelText = "نام مسئول :";
             ((Control)this.txtMasolNew).Location = new Point(472, 35);
@@ -185,7 +185,7 @@ namespace Acc
             ((cynevo.controls.PayControl.PayControlGeneral)txtCodeEghtesadi).Control1ShowHide = (Control)null;
             ((cynevo.controls.PayControl.PayControlGeneral)txtCodeEghtesadi).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)txtCodeEghtesadi).HistoryString = "frmaxGroh_CodeEghtesadi";
-            ((cynevo.controls.PayControl.PayControlGeneral)txtCodeEghtesadi).HistoryType = HistoyType.History_LastValue;
+            ((cynevo.controls.PayControl.PayControlGeneral)txtCodeEghtesadi).HistoryType = HistoyType.None;
             this.txtCodeEghtesadi.InsertVirgol = false;
             ((cynevo.controls.PayControl.PayControlGeneral)txtCodeEghtesadi).LabelText = "کد اقتصادی :";
             ((Control)this.txtCodeEghtesadi).Location = new Point(207, 99);
@@ -208,7 +208,7 @@ namespace Acc
             ((cynevo.controls.PayControl.PayControlGeneral)txtRabetNew).Control1ShowHide = (Control)null;
             ((cynevo.controls.PayControl.PayControlGeneral)txtRabetNew).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)txtRabetNew).HistoryString = "frmaxGroh_Rabet";
-            ((cynevo.controls.PayControl.PayControlGeneral)txtRabetNew).HistoryType = HistoyType.History_LastValue;
+            ((cynevo.controls.PayControl.PayControlGeneral)txtRabetNew).HistoryType = HistoyType.None;
             this.txtRabetNew.InsertVirgol = false;
             ((cynevo.controls.PayControl.PayControlGeneral)txtRabetNew).LabelText = "نام رابط :";
             ((Control)this.txtRabetNew).Location = new Point(207, 35);
@@ -231,7 +231,7 @@ namespace Acc
             ((cynevo.controls.PayControl.PayControlGeneral)txtSabtCode).Control1ShowHide = (Control)null;
             ((cynevo.controls.PayControl.PayControlGeneral)txtSabtCode).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)txtSabtCode).HistoryString = "frmaxGroh_NumSabt";
-            ((cynevo.controls.PayControl.PayControlGeneral)txtSabtCode).HistoryType = HistoyType.History_LastValue;
+            ((cynevo.controls.PayControl.PayControlGeneral)txtSabtCode).HistoryType = HistoyType.None;
             this.txtSabtCode.InsertVirgol = false;
             ((cynevo.controls.PayControl.PayControlGeneral)txtSabtCode).LabelText = "شماره ثبت :";
             ((Control)this.txtSabtCode).Location = new Point(472, 99);
@@ -254,7 +254,7 @@ namespace Acc
             ((cynevo.controls.PayControl.PayControlGeneral)txtMobail2New).Control1ShowHide = (Control)null;
             ((cynevo.controls.PayControl.PayControlGeneral)txtMobail2New).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)txtMobail2New).HistoryString = "frmaxGroh_Mobile2";
-            ((cynevo.controls.PayControl.PayControlGeneral)txtMobail2New).HistoryType = HistoyType.History_LastValue;
+            ((cynevo.controls.PayControl.PayControlGeneral)txtMobail2New).HistoryType = HistoyType.None;
             this.txtMobail2New.InsertVirgol = false;
             ((cynevo.controls.PayControl.PayControlGeneral)txtMobail2New).LabelText = "همراه 2 :";
             ((Control)this.txtMobail2New).Location = new Point(3, 35);
@@ -277,7 +277,7 @@ namespace Acc
             ((cynevo.controls.PayControl.PayControlGeneral)txtEmailNew).Control1ShowHide = (Control)null;
             ((cynevo.controls.PayControl.PayControlGeneral)txtEmailNew).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)txtEmailNew).HistoryString = "frmaxGroh_Email";
-            ((cynevo.controls.PayControl.PayControlGeneral)txtEmailNew).HistoryType = HistoyType.History_LastValue;
+            ((cynevo.controls.PayControl.PayControlGeneral)txtEmailNew).HistoryType = HistoyType.None;
             this.txtEmailNew.InsertVirgol = false;
             ((cynevo.controls.PayControl.PayControlGeneral)txtEmailNew).LabelText = "ایمیل :";
             ((Control)this.txtEmailNew).Location = new Point(472, 67);
@@ -300,7 +300,7 @@ namespace Acc
             ((cynevo.controls.PayControl.PayControlGeneral)txtWebSiteNew).Control1ShowHide = (Control)null;
             ((cynevo.controls.PayControl.PayControlGeneral)txtWebSiteNew).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)txtWebSiteNew).HistoryString = "frmaxGroh_Internet";
-            ((cynevo.controls.PayControl.PayControlGeneral)txtWebSiteNew).HistoryType = HistoyType.History_LastValue;
+            ((cynevo.controls.PayControl.PayControlGeneral)txtWebSiteNew).HistoryType = HistoyType.None;
             this.txtWebSiteNew.InsertVirgol = false;
             ((cynevo.controls.PayControl.PayControlGeneral)txtWebSiteNew).LabelText = "آدرس اینترنت :";
             ((Control)this.txtWebSiteNew).Location = new Point(207, 67);
@@ -461,7 +461,7 @@ namespace Acc
             ((cynevo.controls.PayControl.PayControlGeneral)txtSayerCodeLinkHesab1).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((Control)this.txtSayerCodeLinkHesab1).Dock = DockStyle.Fill;
             ((cynevo.controls.PayControl.PayControlGeneral)txtSayerCodeLinkHesab1).HistoryString = (string)null;
-            ((cynevo.controls.PayControl.PayControlGeneral)txtSayerCodeLinkHesab1).HistoryType = HistoyType.Non;
+            ((cynevo.controls.PayControl.PayControlGeneral)txtSayerCodeLinkHesab1).HistoryType = HistoyType.None;
             this.txtSayerCodeLinkHesab1.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)txtSayerCodeLinkHesab1).LabelText = "سایر کد های 1 :";
             ((Control)this.txtSayerCodeLinkHesab1).Location = new Point(358, 65);
@@ -484,7 +484,7 @@ namespace Acc
             ((cynevo.controls.PayControl.PayControlGeneral)txtSayerCodeLinkHesab2).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((Control)this.txtSayerCodeLinkHesab2).Dock = DockStyle.Fill;
             ((cynevo.controls.PayControl.PayControlGeneral)txtSayerCodeLinkHesab2).HistoryString = (string)null;
-            ((cynevo.controls.PayControl.PayControlGeneral)txtSayerCodeLinkHesab2).HistoryType = HistoyType.Non;
+            ((cynevo.controls.PayControl.PayControlGeneral)txtSayerCodeLinkHesab2).HistoryType = HistoyType.None;
             this.txtSayerCodeLinkHesab2.InsertVirgol = true;
             ((cynevo.controls.PayControl.PayControlGeneral)txtSayerCodeLinkHesab2).LabelText = "سایر کد های 2 :";
             ((Control)this.txtSayerCodeLinkHesab2).Location = new Point(3, 65);
@@ -600,7 +600,7 @@ namespace Acc
             this.cmbCodeParametr4.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr4).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr4).HistoryString = (string)null;
-            ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr4).HistoryType = HistoyType.Non;
+            ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr4).HistoryType = HistoyType.None;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr4).LabelText = "پارامتر 4 :";
             ((Control)this.cmbCodeParametr4).Location = new Point(301, 231);
             ((Control)this.cmbCodeParametr4).Name = "cmbCodeParametr4";
@@ -619,7 +619,7 @@ namespace Acc
             this.cmbCodeParametr3.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr3).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr3).HistoryString = (string)null;
-            ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr3).HistoryType = HistoyType.Non;
+            ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr3).HistoryType = HistoyType.None;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr3).LabelText = "پارامتر 3 :";
             ((Control)this.cmbCodeParametr3).Location = new Point(533, 231);
             ((Control)this.cmbCodeParametr3).Name = "cmbCodeParametr3";
@@ -638,7 +638,7 @@ namespace Acc
             this.cmbCodeParametr2.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr2).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr2).HistoryString = (string)null;
-            ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr2).HistoryType = HistoyType.Non;
+            ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr2).HistoryType = HistoyType.None;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr2).LabelText = "پارامتر 2 :";
             ((Control)this.cmbCodeParametr2).Location = new Point(301, 199);
             ((Control)this.cmbCodeParametr2).Name = "cmbCodeParametr2";
@@ -657,7 +657,7 @@ namespace Acc
             this.cmbCodeParametr1.CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr1).CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr1).HistoryString = (string)null;
-            ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr1).HistoryType = HistoyType.Non;
+            ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr1).HistoryType = HistoyType.None;
             ((cynevo.controls.PayControl.PayControlGeneral)cmbCodeParametr1).LabelText = "پارامتر 1 :";
             ((Control)this.cmbCodeParametr1).Location = new Point(533, 199);
             ((Control)this.cmbCodeParametr1).Name = "cmbCodeParametr1";

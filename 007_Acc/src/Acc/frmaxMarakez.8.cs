@@ -52,7 +52,7 @@ namespace Acc
             this.txtSharhParametr18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr18.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr18.HistoryString = "SharhParametr18";
-            this.txtSharhParametr18.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr18.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr18.InsertVirgol = false;
             this.txtSharhParametr18.LabelText = "شرح پارامتر 18 :";
             this.txtSharhParametr18.Location = new System.Drawing.Point(7557, 195);
@@ -82,7 +82,7 @@ namespace Acc
             this.txtSharhParametr17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr17.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr17.HistoryString = "SharhParametr17";
-            this.txtSharhParametr17.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr17.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr17.InsertVirgol = false;
             this.txtSharhParametr17.LabelText = "شرح پارامتر 17 :";
             this.txtSharhParametr17.Location = new System.Drawing.Point(7557, 168);
@@ -112,7 +112,7 @@ namespace Acc
             this.txtSharhParametr16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr16.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr16.HistoryString = "SharhParametr16";
-            this.txtSharhParametr16.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr16.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr16.InsertVirgol = false;
             this.txtSharhParametr16.LabelText = "شرح پارامتر 16 :";
             this.txtSharhParametr16.Location = new System.Drawing.Point(7557, 141);
@@ -142,7 +142,7 @@ namespace Acc
             this.txtSharhParametr15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr15.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr15.HistoryString = "SharhParametr15";
-            this.txtSharhParametr15.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr15.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr15.InsertVirgol = false;
             this.txtSharhParametr15.LabelText = "شرح پارامتر 15 :";
             this.txtSharhParametr15.Location = new System.Drawing.Point(7557, 114);
@@ -172,7 +172,7 @@ namespace Acc
             this.txtSharhParametr14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr14.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr14.HistoryString = "SharhParametr14";
-            this.txtSharhParametr14.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr14.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr14.InsertVirgol = false;
             this.txtSharhParametr14.LabelText = "شرح پارامتر 14 :";
             this.txtSharhParametr14.Location = new System.Drawing.Point(7557, 87);
@@ -202,7 +202,7 @@ namespace Acc
             this.txtSharhParametr13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr13.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr13.HistoryString = "SharhParametr13";
-            this.txtSharhParametr13.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr13.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr13.InsertVirgol = false;
             this.txtSharhParametr13.LabelText = "شرح پارامتر 13 :";
             this.txtSharhParametr13.Location = new System.Drawing.Point(7557, 60);
@@ -232,7 +232,7 @@ namespace Acc
             this.txtSharhParametr12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr12.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr12.HistoryString = "SharhParametr12";
-            this.txtSharhParametr12.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr12.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr12.InsertVirgol = false;
             this.txtSharhParametr12.LabelText = "شرح پارامتر 12 :";
             this.txtSharhParametr12.Location = new System.Drawing.Point(7557, 33);
@@ -262,7 +262,7 @@ namespace Acc
             this.txtSharhParametr11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr11.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr11.HistoryString = "SharhParametr11";
-            this.txtSharhParametr11.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr11.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr11.InsertVirgol = false;
             this.txtSharhParametr11.LabelText = "شرح پارامتر 11 :";
             this.txtSharhParametr11.Location = new System.Drawing.Point(7557, 6);
@@ -292,7 +292,7 @@ namespace Acc
             this.txtSharhParametr10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr10.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr10.HistoryString = "SharhParametr10";
-            this.txtSharhParametr10.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr10.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr10.InsertVirgol = false;
             this.txtSharhParametr10.LabelText = "شرح پارامتر 10 :";
             this.txtSharhParametr10.Location = new System.Drawing.Point(8237, 249);
@@ -322,7 +322,7 @@ namespace Acc
             this.txtSharhParametr9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr9.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr9.HistoryString = "SharhParametr9";
-            this.txtSharhParametr9.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr9.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr9.InsertVirgol = false;
             this.txtSharhParametr9.LabelText = "شرح پارامتر 9 :";
             this.txtSharhParametr9.Location = new System.Drawing.Point(8237, 222);
@@ -352,7 +352,7 @@ namespace Acc
             this.txtSharhParametr8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr8.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr8.HistoryString = "SharhParametr8";
-            this.txtSharhParametr8.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr8.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr8.InsertVirgol = false;
             this.txtSharhParametr8.LabelText = "شرح پارامتر 8 :";
             this.txtSharhParametr8.Location = new System.Drawing.Point(8237, 195);
@@ -382,7 +382,7 @@ namespace Acc
             this.txtSharhParametr7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr7.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr7.HistoryString = "SharhParametr7";
-            this.txtSharhParametr7.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr7.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr7.InsertVirgol = false;
             this.txtSharhParametr7.LabelText = "شرح پارامتر 7 :";
             this.txtSharhParametr7.Location = new System.Drawing.Point(8237, 168);
@@ -412,7 +412,7 @@ namespace Acc
             this.txtSharhParametr6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr6.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr6.HistoryString = "SharhParametr6";
-            this.txtSharhParametr6.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr6.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr6.InsertVirgol = false;
             this.txtSharhParametr6.LabelText = "شرح پارامتر 6 :";
             this.txtSharhParametr6.Location = new System.Drawing.Point(8237, 141);
@@ -442,7 +442,7 @@ namespace Acc
             this.txtMablagParametr5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr5.ForeColor = System.Drawing.Color.Brown;
             this.txtMablagParametr5.HistoryString = "MablagParametr5";
-            this.txtMablagParametr5.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtMablagParametr5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr5.InsertVirgol = true;
             this.txtMablagParametr5.LabelText = "مبلغ پارامتر 5 :";
             this.txtMablagParametr5.Location = new System.Drawing.Point(7796, 250);
@@ -472,7 +472,7 @@ namespace Acc
             this.txtMablagParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr4.ForeColor = System.Drawing.Color.Brown;
             this.txtMablagParametr4.HistoryString = "MablagParametr4";
-            this.txtMablagParametr4.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtMablagParametr4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr4.InsertVirgol = true;
             this.txtMablagParametr4.LabelText = "مبلغ پارامتر 4 :";
             this.txtMablagParametr4.Location = new System.Drawing.Point(7796, 222);
@@ -502,7 +502,7 @@ namespace Acc
             this.txtMablagParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr3.ForeColor = System.Drawing.Color.Brown;
             this.txtMablagParametr3.HistoryString = "MablagParametr3";
-            this.txtMablagParametr3.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtMablagParametr3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr3.InsertVirgol = true;
             this.txtMablagParametr3.LabelText = "مبلغ پارامتر 3 :";
             this.txtMablagParametr3.Location = new System.Drawing.Point(7796, 195);
@@ -532,7 +532,7 @@ namespace Acc
             this.txtMablagParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr2.ForeColor = System.Drawing.Color.Brown;
             this.txtMablagParametr2.HistoryString = "MablagParametr2";
-            this.txtMablagParametr2.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtMablagParametr2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr2.InsertVirgol = true;
             this.txtMablagParametr2.LabelText = "مبلغ پارامتر 2 :";
             this.txtMablagParametr2.Location = new System.Drawing.Point(7796, 168);
@@ -562,7 +562,7 @@ namespace Acc
             this.txtMablagParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1.ForeColor = System.Drawing.Color.Brown;
             this.txtMablagParametr1.HistoryString = "MablagParametr1";
-            this.txtMablagParametr1.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtMablagParametr1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1.InsertVirgol = true;
             this.txtMablagParametr1.LabelText = "مبلغ پارامتر 1 :";
             this.txtMablagParametr1.Location = new System.Drawing.Point(7796, 141);
@@ -592,7 +592,7 @@ namespace Acc
             this.txtSharhParametr5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr5.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr5.HistoryString = "SharhParametr5";
-            this.txtSharhParametr5.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr5.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr5.InsertVirgol = false;
             this.txtSharhParametr5.LabelText = "شرح پارامتر 5 :";
             this.txtSharhParametr5.Location = new System.Drawing.Point(8237, 114);
@@ -622,7 +622,7 @@ namespace Acc
             this.txtSharhParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr4.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr4.HistoryString = "SharhParametr4";
-            this.txtSharhParametr4.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr4.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr4.InsertVirgol = false;
             this.txtSharhParametr4.LabelText = "شرح پارامتر 4 :";
             this.txtSharhParametr4.Location = new System.Drawing.Point(8237, 87);
@@ -652,7 +652,7 @@ namespace Acc
             this.txtSharhParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr3.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr3.HistoryString = "SharhParametr3";
-            this.txtSharhParametr3.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr3.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr3.InsertVirgol = false;
             this.txtSharhParametr3.LabelText = "شرح پارامتر 3 :";
             this.txtSharhParametr3.Location = new System.Drawing.Point(8237, 60);
@@ -682,7 +682,7 @@ namespace Acc
             this.txtSharhParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr2.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr2.HistoryString = "SharhParametr2";
-            this.txtSharhParametr2.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr2.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr2.InsertVirgol = false;
             this.txtSharhParametr2.LabelText = "شرح پارامتر 2 :";
             this.txtSharhParametr2.Location = new System.Drawing.Point(8237, 33);
@@ -712,7 +712,7 @@ namespace Acc
             this.txtSharhParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr1.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr1.HistoryString = "SharhParametr1";
-            this.txtSharhParametr1.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr1.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr1.InsertVirgol = false;
             this.txtSharhParametr1.LabelText = "شرح پارامتر 1 :";
             this.txtSharhParametr1.Location = new System.Drawing.Point(8237, 6);

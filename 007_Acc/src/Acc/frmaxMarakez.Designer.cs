@@ -385,7 +385,7 @@ namespace Acc
             this.txtNameMarkazNew.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameMarkazNew.ForColor = System.Drawing.SystemColors.WindowText;
             this.txtNameMarkazNew.HistoryString = "";
-            this.txtNameMarkazNew.HistoryType = CL.General.HistoyType.txt;
+            this.txtNameMarkazNew.HistoryType = CL.General.HistoyType.None;
             this.txtNameMarkazNew.InsertVirgol = false;
             this.txtNameMarkazNew.Location = new System.Drawing.Point(184, 3);
             this.txtNameMarkazNew.Margin = new System.Windows.Forms.Padding(0);

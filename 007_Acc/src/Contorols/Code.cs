@@ -158,29 +158,29 @@ namespace Contorols
             switch (_CurrentTypeCode)
             {
                 case General.TypeCode.Hesab:
-                    txtCode.HistoryType = General.HistoyType.Code_and_Name_Hesab;
+                    txtCode.HistoryType = General.HistoyType.Hesab;
                     CurrentTypeCodeInControl = General.TypeCode.Hesab;
                     break;
                 case General.TypeCode.CostCenter1:
-                    txtCode.HistoryType = General.HistoyType.Code_and_Name_Markaz1;
+                    txtCode.HistoryType = General.HistoyType.Markaz1;
                     CurrentTypeCodeInControl = General.TypeCode.CostCenter1;
                     break;
                 case General.TypeCode.CostCenter2:
                     // Each working type gets its own history type, so suggestions for one kind of
                     // code are not offered in another.
-                    txtCode.HistoryType = General.HistoyType.Code_and_Name_Markaz2;
+                    txtCode.HistoryType = General.HistoyType.Markaz2;
                     CurrentTypeCodeInControl = General.TypeCode.CostCenter2;
                     break;
                 case General.TypeCode.CostCenter3:
-                    txtCode.HistoryType = General.HistoyType.Code_and_Name_Markaz3;
+                    txtCode.HistoryType = General.HistoyType.Markaz3;
                     CurrentTypeCodeInControl = General.TypeCode.CostCenter3;
                     break;
                 case General.TypeCode.Kala:
-                    txtCode.HistoryType = General.HistoyType.Code_and_Name_Kala;
+                    txtCode.HistoryType = General.HistoyType.Kala;
                     CurrentTypeCodeInControl = General.TypeCode.Kala;
                     break;
                 case General.TypeCode.Khadamat:
-                    txtCode.HistoryType = General.HistoyType.Code_and_Name_Khadamat;
+                    txtCode.HistoryType = General.HistoyType.None;
                     CurrentTypeCodeInControl = General.TypeCode.Khadamat;
                     break;
                 case General.TypeCode.Groh1:
@@ -189,17 +189,17 @@ namespace Contorols
                     if (CurrentCodesTypeGrohSystemUsed == General.CodesTypeGrohSystemUsed.BuyAndSell && cynevo.Setup.Entities.
                                 ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush)
                     {
-                        txtCode.HistoryType = General.HistoyType.Code_and_Name_Hesab;
+                        txtCode.HistoryType = General.HistoyType.Hesab;
                         CurrentTypeCodeInControl = General.TypeCode.Hesab;
                     }
                     else if (CurrentCodesTypeGrohSystemUsed == General.CodesTypeGrohSystemUsed.Cash && cynevo.Setup.Entities.ManageApp.Naming.UseGroh1ForCodeHesabOnCash)
                     {
-                        txtCode.HistoryType = General.HistoyType.Code_and_Name_Hesab;
+                        txtCode.HistoryType = General.HistoyType.Hesab;
                         CurrentTypeCodeInControl = General.TypeCode.Hesab;
                     }
                     else
                     {
-                        txtCode.HistoryType = General.HistoyType.Code_and_Name_Groh1;
+                        txtCode.HistoryType = General.HistoyType.Groh1;
                         CurrentTypeCodeInControl = General.TypeCode.Groh1;
                     }
                     break;
@@ -207,17 +207,17 @@ namespace Contorols
                     if (CurrentCodesTypeGrohSystemUsed == General.CodesTypeGrohSystemUsed.BuyAndSell && cynevo.Setup.Entities.
                                 ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush)
                     {
-                        txtCode.HistoryType = General.HistoyType.Code_and_Name_Markaz1;
+                        txtCode.HistoryType = General.HistoyType.Markaz1;
                         CurrentTypeCodeInControl = General.TypeCode.CostCenter1;
                     }
                     else if (CurrentCodesTypeGrohSystemUsed == General.CodesTypeGrohSystemUsed.Cash && cynevo.Setup.Entities.ManageApp.Naming.UseGroh2ForCodeMarkaz1OnCash)
                     {
-                        txtCode.HistoryType = General.HistoyType.Code_and_Name_Markaz1;
+                        txtCode.HistoryType = General.HistoyType.Markaz1;
                         CurrentTypeCodeInControl = General.TypeCode.CostCenter1;
                     }
                     else
                     {
-                        txtCode.HistoryType = General.HistoyType.Code_and_Name_Groh2;
+                        txtCode.HistoryType = General.HistoyType.Groh2;
                         CurrentTypeCodeInControl = General.TypeCode.Groh2;
                     }
                     break;
@@ -225,17 +225,17 @@ namespace Contorols
                     if (CurrentCodesTypeGrohSystemUsed == General.CodesTypeGrohSystemUsed.BuyAndSell && cynevo.Setup.Entities.
                                 ManageApp.Naming.UseGroh3ForCodeMarkaz2OnKharidForush)
                     {
-                        txtCode.HistoryType = General.HistoyType.Code_and_Name_Markaz2;
+                        txtCode.HistoryType = General.HistoyType.Markaz2;
                         CurrentTypeCodeInControl = General.TypeCode.CostCenter2;
                     }
                     else if (CurrentCodesTypeGrohSystemUsed == General.CodesTypeGrohSystemUsed.Cash && cynevo.Setup.Entities.ManageApp.Naming.UseGroh3ForCodeMarkaz2OnCash)
                     {
-                        txtCode.HistoryType = General.HistoyType.Code_and_Name_Markaz2;
+                        txtCode.HistoryType = General.HistoyType.Markaz2;
                         CurrentTypeCodeInControl = General.TypeCode.CostCenter2;
                     }
                     else
                     {
-                        txtCode.HistoryType = General.HistoyType.Code_and_Name_Groh3;
+                        txtCode.HistoryType = General.HistoyType.Groh3;
                         CurrentTypeCodeInControl = General.TypeCode.Groh3;
                     }
                     break;
@@ -244,48 +244,48 @@ namespace Contorols
                     if (CurrentCodesTypeGrohSystemUsed == General.CodesTypeGrohSystemUsed.BuyAndSell && cynevo.Setup.Entities.
                                 ManageApp.Naming.UseGroh4ForCodeMarkaz3OnKharidForush)
                     {
-                        txtCode.HistoryType = General.HistoyType.Code_and_Name_Markaz3;
+                        txtCode.HistoryType = General.HistoyType.Markaz3;
                         CurrentTypeCodeInControl = General.TypeCode.CostCenter3;
                     }
                     else if (CurrentCodesTypeGrohSystemUsed == General.CodesTypeGrohSystemUsed.Cash && cynevo.Setup.Entities.ManageApp.Naming.UseGroh4ForCodeMarkaz3OnCash)
                     {
-                        txtCode.HistoryType = General.HistoyType.Code_and_Name_Markaz3;
+                        txtCode.HistoryType = General.HistoyType.Markaz3;
                         CurrentTypeCodeInControl = General.TypeCode.CostCenter3;
                     }
                     else
                     {
-                        txtCode.HistoryType = General.HistoyType.Code_and_Name_Groh4;
+                        txtCode.HistoryType = General.HistoyType.Groh4;
                         CurrentTypeCodeInControl = General.TypeCode.Groh4;
                     }
 
                     break;
                 case General.TypeCode.Groh5:
                     // Groh5 to Groh8 are never redirected, whichever system is in use.
-                    txtCode.HistoryType = General.HistoyType.Code_and_Name_Groh5;
+                    txtCode.HistoryType = General.HistoyType.Groh5;
                     CurrentTypeCodeInControl = General.TypeCode.Groh5;
                     break;
                 case General.TypeCode.Groh6:
-                    txtCode.HistoryType = General.HistoyType.Code_and_Name_Groh6;
+                    txtCode.HistoryType = General.HistoyType.Groh6;
                     CurrentTypeCodeInControl = General.TypeCode.Groh6;
                     break;
                 case General.TypeCode.Groh7:
-                    txtCode.HistoryType = General.HistoyType.Code_and_Name_Groh7;
+                    txtCode.HistoryType = General.HistoyType.Groh7;
                     CurrentTypeCodeInControl = General.TypeCode.Groh7;
                     break;
                 case General.TypeCode.Groh8:
-                    txtCode.HistoryType = General.HistoyType.Code_and_Name_Groh8;
+                    txtCode.HistoryType = General.HistoyType.Groh8;
                     CurrentTypeCodeInControl = General.TypeCode.Groh8;
                     break;
                 case General.TypeCode.CodeCantraChargh:
-                    txtCode.HistoryType = General.HistoyType.CodeCantraChargh;
+                    txtCode.HistoryType = General.HistoyType.None;
                     CurrentTypeCodeInControl = General.TypeCode.CodeCantraChargh;
                     break;
                 case General.TypeCode.Anbar:
-                    txtCode.HistoryType = General.HistoyType.Code_and_Name_Anbar;
+                    txtCode.HistoryType = General.HistoyType.Anbar;
                     CurrentTypeCodeInControl = General.TypeCode.Anbar;
                     break;
                 case General.TypeCode.Vahed:
-                    txtCode.HistoryType = General.HistoyType.Code_and_Name_Vahed;
+                    txtCode.HistoryType = General.HistoyType.Vahed;
                     CurrentTypeCodeInControl = General.TypeCode.Vahed;
                     break;
 
@@ -302,40 +302,40 @@ namespace Contorols
                     break;
 
                 case General.TypeCode.CodeMantrgh:
-                    txtCode.HistoryType = General.HistoyType.CodeMantergh;
+                    txtCode.HistoryType = General.HistoyType.None;
                     CurrentTypeCodeInControl = General.TypeCode.CodeMantrgh;
                     break;
 
                 case General.TypeCode.FreeNotKala:
-                    txtCode.HistoryType = General.HistoyType.Code_and_Name_Free;
+                    txtCode.HistoryType = General.HistoyType.None;
                     CurrentTypeCodeInControl = General.TypeCode.FreeNotKala;
                     break;
 
                 case General.TypeCode.CodeIN:
-                    txtCode.HistoryType = General.HistoyType.CodeIN;
+                    txtCode.HistoryType = General.HistoyType.None;
                     CurrentTypeCodeInControl = General.TypeCode.CodeIN;
                     break;
 
                 case General.TypeCode.CodeOUT:
-                    txtCode.HistoryType = General.HistoyType.CodeOUT;
+                    txtCode.HistoryType = General.HistoyType.None;
                     CurrentTypeCodeInControl = General.TypeCode.CodeOUT;
                     break;
 
                 case General.TypeCode.TotalCalkCodeHesabTafsili:
-                    txtCode.HistoryType = General.HistoyType.TotalCalkCodeHesabTafsili;
+                    txtCode.HistoryType = General.HistoyType.Hesab;
                     CurrentTypeCodeInControl = General.TypeCode.TotalCalkCodeHesabTafsili;
                     break;
 
                 case General.TypeCode.TotalCalkCodeMarkaz1:
-                    txtCode.HistoryType = General.HistoyType.TotalCalkCodeMarkaz1;
+                    txtCode.HistoryType = General.HistoyType.Markaz1;
                     CurrentTypeCodeInControl = General.TypeCode.TotalCalkCodeMarkaz1;
                     break;
                 case General.TypeCode.TotalCalkCodeMarkaz2:
-                    txtCode.HistoryType = General.HistoyType.TotalCalkCodeMarkaz2;
+                    txtCode.HistoryType = General.HistoyType.Markaz2;
                     CurrentTypeCodeInControl = General.TypeCode.TotalCalkCodeMarkaz2;
                     break;
                 case General.TypeCode.TotalCalkCodeMarkaz3:
-                    txtCode.HistoryType = General.HistoyType.TotalCalkCodeMarkaz3;
+                    txtCode.HistoryType = General.HistoyType.Markaz3;
                     CurrentTypeCodeInControl = General.TypeCode.TotalCalkCodeMarkaz3;
                     break;
                 // Only the working type changes here. txtCode.HistoryType keeps whatever an

@@ -243,37 +243,37 @@ namespace Contorols
                     break;
                 case TypeCode.FaktorTypeKharid:
                     SetTitles("کد نوع فاکتور :", "نام نوع فاکتور :");
-                    txtCode.HistoryType = HistoyType.FaktorKharid;
+                    txtCode.HistoryType = HistoyType.None;
                     CurentTypeCodeInControl = TypeCode.FaktorTypeKharid;
                     break;
                 case TypeCode.Kharid:
                     SetTitles("کد خرید :", "نام خرید :");
-                    txtCode.HistoryType = HistoyType.FaktorKharid;
+                    txtCode.HistoryType = HistoyType.None;
                     CurentTypeCodeInControl = TypeCode.Kharid;
                     break;
                 case TypeCode.Kharid2:
                     SetTitles("کد خرید :", "نام خرید :");
-                    txtCode.HistoryType = HistoyType.FaktorKharid;
+                    txtCode.HistoryType = HistoyType.None;
                     CurentTypeCodeInControl = TypeCode.Kharid2;
                     break;
                 case TypeCode.BargashtKharid:
                     SetTitles("کد برگشتی خرید :", "نام برگشتی خرید :");
-                    txtCode.HistoryType = HistoyType.FaktorForush;
+                    txtCode.HistoryType = HistoyType.None;
                     CurentTypeCodeInControl = TypeCode.BargashtKharid;
                     break;
                 case TypeCode.FaktorTypeForush:
                     SetTitles("کد نوع فاکتور :", "نام نوع فاکتور :");
-                    txtCode.HistoryType = HistoyType.FaktorForush;
+                    txtCode.HistoryType = HistoyType.None;
                     CurentTypeCodeInControl = TypeCode.FaktorTypeForush;
                     break;
                 case TypeCode.Forush:
                     SetTitles("کد فروش :", "نام فروش :");
-                    txtCode.HistoryType = HistoyType.FaktorForush;
+                    txtCode.HistoryType = HistoyType.None;
                     CurentTypeCodeInControl = TypeCode.Forush;
                     break;
                 case TypeCode.BargashtForush:
                     SetTitles("کد برگشتی فروش :", "نام برگشتی فروش :");
-                    txtCode.HistoryType = HistoyType.FaktorKharid;
+                    txtCode.HistoryType = HistoyType.None;
                     CurentTypeCodeInControl = TypeCode.BargashtForush;
                     break;
                 case TypeCode.SefareshKharid:
@@ -293,7 +293,7 @@ namespace Contorols
                     break;
                 case TypeCode.Khadamat:
                     SetTitles("کد خدمات :", "نام خدمات :");
-                    txtCode.HistoryType = HistoyType.Khadamat;
+                    txtCode.HistoryType = HistoyType.None;
                     CurentTypeCodeInControl = TypeCode.Khadamat;
                     break;
                 // Depending on CurrentCodesTypeGrohSystemUsed and the ManageApp.Naming flags,
@@ -434,12 +434,12 @@ namespace Contorols
                     break;
                 case TypeCode.Daryaft:
                     SetTitles("کد نوع دریافت :", "نام نوع دریافت :");
-                    txtCode.HistoryType = HistoyType.Daryaft;
+                    txtCode.HistoryType = HistoyType.CashDaryaft;
                     CurentTypeCodeInControl = TypeCode.Daryaft;
                     break;
                 case TypeCode.Pardakht:
                     SetTitles("کد نوع پرداخت :", "نام نوع پرداخت :");
-                    txtCode.HistoryType = HistoyType.Pardakht;
+                    txtCode.HistoryType = HistoyType.CashPardakht;
                     CurentTypeCodeInControl = TypeCode.Pardakht;
                     break;
                 case TypeCode.Sandogh:

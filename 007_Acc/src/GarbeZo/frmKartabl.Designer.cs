@@ -492,7 +492,7 @@ namespace GarbeZo
             this.clmnLetterNumber.FormatColumnCynevo = "";
             this.clmnLetterNumber.HeaderText = "شماره نامه";
             this.clmnLetterNumber.HistoryString = null;
-            this.clmnLetterNumber.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.clmnLetterNumber.HistoryType = CL.General.HistoyType.None;
             this.clmnLetterNumber.IsRadifColumn = false;
             this.clmnLetterNumber.IsSizeColumnByUser = false;
             this.clmnLetterNumber.IsZeroSetValue = false;
@@ -517,7 +517,7 @@ namespace GarbeZo
             this.clmnDateCreated.FormatColumnCynevo = "";
             this.clmnDateCreated.HeaderText = "تاریخ نامه";
             this.clmnDateCreated.HistoryString = null;
-            this.clmnDateCreated.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.clmnDateCreated.HistoryType = CL.General.HistoyType.None;
             this.clmnDateCreated.IsRadifColumn = false;
             this.clmnDateCreated.IsSizeColumnByUser = false;
             this.clmnDateCreated.IsZeroSetValue = false;
@@ -542,7 +542,7 @@ namespace GarbeZo
             this.clmnName.FormatColumnCynevo = "";
             this.clmnName.HeaderText = "فرستنده";
             this.clmnName.HistoryString = null;
-            this.clmnName.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.clmnName.HistoryType = CL.General.HistoyType.None;
             this.clmnName.IsRadifColumn = false;
             this.clmnName.IsSizeColumnByUser = false;
             this.clmnName.IsZeroSetValue = false;
@@ -568,7 +568,7 @@ namespace GarbeZo
             this.clmnSubjectLetter.FormatColumnCynevo = "";
             this.clmnSubjectLetter.HeaderText = "توضیحات";
             this.clmnSubjectLetter.HistoryString = null;
-            this.clmnSubjectLetter.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.clmnSubjectLetter.HistoryType = CL.General.HistoyType.None;
             this.clmnSubjectLetter.IsRadifColumn = false;
             this.clmnSubjectLetter.IsSizeColumnByUser = false;
             this.clmnSubjectLetter.IsZeroSetValue = false;
@@ -592,7 +592,7 @@ namespace GarbeZo
             this.clmnTitleLetter.FormatColumnCynevo = "";
             this.clmnTitleLetter.HeaderText = "موضوع نامه";
             this.clmnTitleLetter.HistoryString = null;
-            this.clmnTitleLetter.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.clmnTitleLetter.HistoryType = CL.General.HistoyType.None;
             this.clmnTitleLetter.IsRadifColumn = false;
             this.clmnTitleLetter.IsSizeColumnByUser = false;
             this.clmnTitleLetter.IsZeroSetValue = false;
@@ -616,7 +616,7 @@ namespace GarbeZo
             this.clmnDateExpire.FormatColumnCynevo = "";
             this.clmnDateExpire.HeaderText = "مهلت پاسخگوئی";
             this.clmnDateExpire.HistoryString = null;
-            this.clmnDateExpire.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.clmnDateExpire.HistoryType = CL.General.HistoyType.None;
             this.clmnDateExpire.IsRadifColumn = false;
             this.clmnDateExpire.IsSizeColumnByUser = false;
             this.clmnDateExpire.IsZeroSetValue = false;
@@ -640,7 +640,7 @@ namespace GarbeZo
             this.clmnTypeLetter.FormatColumnCynevo = "";
             this.clmnTypeLetter.HeaderText = "نوع نامه";
             this.clmnTypeLetter.HistoryString = null;
-            this.clmnTypeLetter.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.clmnTypeLetter.HistoryType = CL.General.HistoyType.None;
             this.clmnTypeLetter.IsRadifColumn = false;
             this.clmnTypeLetter.IsSizeColumnByUser = false;
             this.clmnTypeLetter.IsZeroSetValue = false;
@@ -1024,7 +1024,7 @@ namespace GarbeZo
             this.txtLetterNumber.Control1ShowHide = null;
             this.txtLetterNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLetterNumber.HistoryString = "PayShomareCart";
-            this.txtLetterNumber.HistoryType = CL.General.HistoyType.تگ_فرم;
+            this.txtLetterNumber.HistoryType = CL.General.HistoyType.None;
             this.txtLetterNumber.InsertVirgol = false;
             this.txtLetterNumber.LabelText = "شماره نامه :";
             this.txtLetterNumber.Location = new System.Drawing.Point(211, 6);
@@ -1062,7 +1062,7 @@ namespace GarbeZo
             this.txtDateCreatAz.Enabled = false;
             this.txtDateCreatAz.ForeColor = System.Drawing.Color.Navy;
             this.txtDateCreatAz.HistoryString = null;
-            this.txtDateCreatAz.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.txtDateCreatAz.HistoryType = CL.General.HistoyType.None;
             this.txtDateCreatAz.LabelText = "تاریخ ایجاد :";
             this.txtDateCreatAz.Location = new System.Drawing.Point(533, 6);
             this.txtDateCreatAz.Name = "txtDateCreatAz";
@@ -1137,7 +1137,7 @@ namespace GarbeZo
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDescriptionAndSubjectLetter.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDescriptionAndSubjectLetter.HistoryString = null;
-            this.txtDescriptionAndSubjectLetter.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.txtDescriptionAndSubjectLetter.HistoryType = CL.General.HistoyType.None;
             this.txtDescriptionAndSubjectLetter.InsertVirgol = false;
             this.txtDescriptionAndSubjectLetter.Location = new System.Drawing.Point(6, 88);
             this.txtDescriptionAndSubjectLetter.MaxNumber = new decimal(new int[] {
@@ -1162,7 +1162,7 @@ namespace GarbeZo
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDescriptionLetter.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDescriptionLetter.HistoryString = null;
-            this.txtDescriptionLetter.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.txtDescriptionLetter.HistoryType = CL.General.HistoyType.None;
             this.txtDescriptionLetter.InsertVirgol = false;
             this.txtDescriptionLetter.Location = new System.Drawing.Point(6, 62);
             this.txtDescriptionLetter.MaxNumber = new decimal(new int[] {
@@ -1199,7 +1199,7 @@ namespace GarbeZo
             this.txtSubjectLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSubjectLetter.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSubjectLetter.HistoryString = null;
-            this.txtSubjectLetter.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.txtSubjectLetter.HistoryType = CL.General.HistoyType.None;
             this.txtSubjectLetter.InsertVirgol = false;
             this.txtSubjectLetter.Location = new System.Drawing.Point(214, 36);
             this.txtSubjectLetter.MaxNumber = new decimal(new int[] {
@@ -1242,7 +1242,7 @@ namespace GarbeZo
             this.txtDateCreatTa.Enabled = false;
             this.txtDateCreatTa.ForeColor = System.Drawing.Color.Navy;
             this.txtDateCreatTa.HistoryString = null;
-            this.txtDateCreatTa.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.txtDateCreatTa.HistoryType = CL.General.HistoyType.None;
             this.txtDateCreatTa.LabelText = "تا :";
             this.txtDateCreatTa.Location = new System.Drawing.Point(392, 6);
             this.txtDateCreatTa.Name = "txtDateCreatTa";
@@ -1298,7 +1298,7 @@ namespace GarbeZo
             this.txtTitleLetterInBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTitleLetterInBox.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTitleLetterInBox.HistoryString = null;
-            this.txtTitleLetterInBox.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.txtTitleLetterInBox.HistoryType = CL.General.HistoyType.None;
             this.txtTitleLetterInBox.InsertVirgol = false;
             this.txtTitleLetterInBox.Location = new System.Drawing.Point(119, 111);
             this.txtTitleLetterInBox.MaxNumber = new decimal(new int[] {
@@ -1341,7 +1341,7 @@ namespace GarbeZo
             this.payLabelAndDateBox11.Enabled = false;
             this.payLabelAndDateBox11.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox11.HistoryString = null;
-            this.payLabelAndDateBox11.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox11.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox11.LabelText = "تا :";
             this.payLabelAndDateBox11.Location = new System.Drawing.Point(563, 76);
             this.payLabelAndDateBox11.Name = "payLabelAndDateBox11";
@@ -1370,7 +1370,7 @@ namespace GarbeZo
             this.payLabelAndDateBox12.Enabled = false;
             this.payLabelAndDateBox12.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox12.HistoryString = null;
-            this.payLabelAndDateBox12.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox12.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox12.LabelText = "از :";
             this.payLabelAndDateBox12.Location = new System.Drawing.Point(563, 46);
             this.payLabelAndDateBox12.Name = "payLabelAndDateBox12";
@@ -1481,7 +1481,7 @@ namespace GarbeZo
             this.payLabelAndDateBox5.Enabled = false;
             this.payLabelAndDateBox5.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox5.HistoryString = null;
-            this.payLabelAndDateBox5.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox5.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox5.LabelText = "تا :";
             this.payLabelAndDateBox5.Location = new System.Drawing.Point(119, 76);
             this.payLabelAndDateBox5.Name = "payLabelAndDateBox5";
@@ -1510,7 +1510,7 @@ namespace GarbeZo
             this.payLabelAndDateBox3.Enabled = false;
             this.payLabelAndDateBox3.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox3.HistoryString = null;
-            this.payLabelAndDateBox3.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox3.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox3.LabelText = "از :";
             this.payLabelAndDateBox3.Location = new System.Drawing.Point(119, 46);
             this.payLabelAndDateBox3.Name = "payLabelAndDateBox3";
@@ -1539,7 +1539,7 @@ namespace GarbeZo
             this.payLabelAndDateBox4.Enabled = false;
             this.payLabelAndDateBox4.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox4.HistoryString = null;
-            this.payLabelAndDateBox4.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox4.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox4.LabelText = "تا :";
             this.payLabelAndDateBox4.Location = new System.Drawing.Point(345, 76);
             this.payLabelAndDateBox4.Name = "payLabelAndDateBox4";
@@ -1613,7 +1613,7 @@ namespace GarbeZo
             this.payLabelAndDateBox2.Enabled = false;
             this.payLabelAndDateBox2.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox2.HistoryString = null;
-            this.payLabelAndDateBox2.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox2.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox2.LabelText = "از :";
             this.payLabelAndDateBox2.Location = new System.Drawing.Point(345, 46);
             this.payLabelAndDateBox2.Name = "payLabelAndDateBox2";
@@ -1669,7 +1669,7 @@ namespace GarbeZo
             this.txtTitleLetterOutBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTitleLetterOutBox.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTitleLetterOutBox.HistoryString = null;
-            this.txtTitleLetterOutBox.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.txtTitleLetterOutBox.HistoryType = CL.General.HistoyType.None;
             this.txtTitleLetterOutBox.InsertVirgol = false;
             this.txtTitleLetterOutBox.Location = new System.Drawing.Point(119, 111);
             this.txtTitleLetterOutBox.MaxNumber = new decimal(new int[] {
@@ -1712,7 +1712,7 @@ namespace GarbeZo
             this.payLabelAndDateBox1.Enabled = false;
             this.payLabelAndDateBox1.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox1.HistoryString = null;
-            this.payLabelAndDateBox1.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox1.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox1.LabelText = "تا :";
             this.payLabelAndDateBox1.Location = new System.Drawing.Point(563, 76);
             this.payLabelAndDateBox1.Name = "payLabelAndDateBox1";
@@ -1741,7 +1741,7 @@ namespace GarbeZo
             this.payLabelAndDateBox10.Enabled = false;
             this.payLabelAndDateBox10.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox10.HistoryString = null;
-            this.payLabelAndDateBox10.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox10.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox10.LabelText = "از :";
             this.payLabelAndDateBox10.Location = new System.Drawing.Point(563, 46);
             this.payLabelAndDateBox10.Name = "payLabelAndDateBox10";
@@ -1852,7 +1852,7 @@ namespace GarbeZo
             this.payLabelAndDateBox6.Enabled = false;
             this.payLabelAndDateBox6.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox6.HistoryString = null;
-            this.payLabelAndDateBox6.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox6.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox6.LabelText = "تا :";
             this.payLabelAndDateBox6.Location = new System.Drawing.Point(119, 76);
             this.payLabelAndDateBox6.Name = "payLabelAndDateBox6";
@@ -1881,7 +1881,7 @@ namespace GarbeZo
             this.payLabelAndDateBox8.Enabled = false;
             this.payLabelAndDateBox8.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox8.HistoryString = null;
-            this.payLabelAndDateBox8.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox8.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox8.LabelText = "از :";
             this.payLabelAndDateBox8.Location = new System.Drawing.Point(119, 46);
             this.payLabelAndDateBox8.Name = "payLabelAndDateBox8";
@@ -1910,7 +1910,7 @@ namespace GarbeZo
             this.payLabelAndDateBox7.Enabled = false;
             this.payLabelAndDateBox7.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox7.HistoryString = null;
-            this.payLabelAndDateBox7.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox7.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox7.LabelText = "تا :";
             this.payLabelAndDateBox7.Location = new System.Drawing.Point(345, 76);
             this.payLabelAndDateBox7.Name = "payLabelAndDateBox7";
@@ -1984,7 +1984,7 @@ namespace GarbeZo
             this.payLabelAndDateBox9.Enabled = false;
             this.payLabelAndDateBox9.ForeColor = System.Drawing.Color.Navy;
             this.payLabelAndDateBox9.HistoryString = null;
-            this.payLabelAndDateBox9.HistoryType = CL.General.HistoyType.بدون_تاریخچه;
+            this.payLabelAndDateBox9.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndDateBox9.LabelText = "از :";
             this.payLabelAndDateBox9.Location = new System.Drawing.Point(345, 46);
             this.payLabelAndDateBox9.Name = "payLabelAndDateBox9";

@@ -399,7 +399,7 @@ namespace GarbeZo
             this.txtDateAdd.Control1ShowHide = null;
             this.txtDateAdd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateAdd.HistoryString = "PayNameKargah";
-            this.txtDateAdd.HistoryType = CL.General.HistoyType.Text;
+            this.txtDateAdd.HistoryType = CL.General.HistoyType.None;
             this.txtDateAdd.InsertVirgol = false;
             this.txtDateAdd.LabelText = "زمان ارسال :";
             this.txtDateAdd.Location = new System.Drawing.Point(508, 75);
@@ -546,7 +546,7 @@ namespace GarbeZo
             this.txtLetterNumber.Control1ShowHide = null;
             this.txtLetterNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLetterNumber.HistoryString = "PayShomareCart";
-            this.txtLetterNumber.HistoryType = CL.General.HistoyType.Text;
+            this.txtLetterNumber.HistoryType = CL.General.HistoyType.None;
             this.txtLetterNumber.InsertVirgol = false;
             this.txtLetterNumber.LabelText = "شماره نامه :";
             this.txtLetterNumber.Location = new System.Drawing.Point(731, 75);
@@ -580,7 +580,7 @@ namespace GarbeZo
             this.txtSubjectLetter.Control1ShowHide = null;
             this.txtSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSubjectLetter.HistoryString = "OfficalSubjectLetter";
-            this.txtSubjectLetter.HistoryType = CL.General.HistoyType.Text;
+            this.txtSubjectLetter.HistoryType = CL.General.HistoyType.None;
             this.txtSubjectLetter.InsertVirgol = false;
             this.txtSubjectLetter.LabelText = "موضوع نامه :";
             this.txtSubjectLetter.Location = new System.Drawing.Point(179, 103);

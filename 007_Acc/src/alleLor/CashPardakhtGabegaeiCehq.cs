@@ -66,13 +66,13 @@ namespace alleLor
             //همچنین ستون ها
             this.clmnMablagCheq.FormatColumnCynevo = "N0";
             //تاریخچه ستون ها
-            this.clmnDateCheq.HistoryType = HistoyType.AccDoc;
+            this.clmnDateCheq.HistoryType = HistoyType.None;
             this.clmnDateCheq.HistoryString = "DateCheq";
-            this.clmnMablagCheq.HistoryType = HistoyType.AccDoc;
+            this.clmnMablagCheq.HistoryType = HistoyType.None;
             this.clmnMablagCheq.HistoryString = "MalagCheqCash";
-            this.clmnNumCheq.HistoryType = HistoyType.AccDoc;
+            this.clmnNumCheq.HistoryType = HistoyType.None;
             this.clmnNumCheq.HistoryString = "NumCheq";
-            this.clmnSharh.HistoryType = HistoyType.AccDoc;
+            this.clmnSharh.HistoryType = HistoyType.None;
             this.clmnSharh.HistoryString = "BabatCash";
 
             cynevoControl.GridListManage.FetchColor(this.dgvList);

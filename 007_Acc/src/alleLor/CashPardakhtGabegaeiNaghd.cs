@@ -55,11 +55,11 @@ namespace alleLor
             this.clmnDeleteRowCheq.DefaultCellStyle.NullValue = null;
             this.clmnEditRowCheq.DefaultCellStyle.NullValue = null;
             this.clmnMablagCheq.FormatColumnCynevo = "N0";
-            this.clmnMablagCheq.HistoryType = HistoyType.Kalameh;
+            this.clmnMablagCheq.HistoryType = HistoyType.None;
             this.clmnMablagCheq.HistoryString = "MalagCheqCash";
-            this.clmnNumCheq.HistoryType = HistoyType.Kalameh;
+            this.clmnNumCheq.HistoryType = HistoyType.None;
             this.clmnNumCheq.HistoryString = "NumCheq";
-            this.clmnTozihat.HistoryType = HistoyType.Kalameh;
+            this.clmnTozihat.HistoryType = HistoyType.None;
             this.clmnTozihat.HistoryString = "BabatCash";
             cynevoControl.GridListManage.FetchColor(dgvList);
             dgvList.ReturnColumnFirst = clmnMablagCheq;

@@ -55,13 +55,13 @@ namespace alleLor
             clmnEditRowCheq.DefaultCellStyle.NullValue = null;
 
             clmnMablagCheq.FormatColumnCynevo = "N0";
-            clmnMablagCheq.HistoryType = HistoyType.CashCode;
+            clmnMablagCheq.HistoryType = HistoyType.None;
             clmnMablagCheq.HistoryString = "MalagCheqCash";
 
-            clmnNumCheq.HistoryType = HistoyType.CashCode;
+            clmnNumCheq.HistoryType = HistoyType.None;
             clmnNumCheq.HistoryString = "NumCheq";
 
-            clmnTozihat.HistoryType = HistoyType.CashCode;
+            clmnTozihat.HistoryType = HistoyType.None;
             clmnTozihat.HistoryString = "BabatCash";
 
             GridListManage.FetchColor(dgvList);

@@ -133,7 +133,7 @@ namespace alleLor
             this.txtCountPos.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtCountPos.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCountPos.HistoryString = null;
-            this.txtCountPos.HistoryType = CL.General.HistoyType.int_0;
+            this.txtCountPos.HistoryType = CL.General.HistoyType.None;
             this.txtCountPos.InsertVirgol = true;
             this.txtCountPos.Location = new System.Drawing.Point(294, 11);
             this.txtCountPos.MaxNumber = new decimal(new int[] {
@@ -173,7 +173,7 @@ namespace alleLor
             this.txtSumPos.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtSumPos.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSumPos.HistoryString = null;
-            this.txtSumPos.HistoryType = CL.General.HistoyType.int_0;
+            this.txtSumPos.HistoryType = CL.General.HistoyType.None;
             this.txtSumPos.InsertVirgol = true;
             this.txtSumPos.Location = new System.Drawing.Point(12, 10);
             this.txtSumPos.MaxNumber = new decimal(new int[] {
@@ -252,7 +252,7 @@ namespace alleLor
             this.txtDateRasCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtDateRasCheq.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDateRasCheq.HistoryString = null;
-            this.txtDateRasCheq.HistoryType = CL.General.HistoyType.int_0;
+            this.txtDateRasCheq.HistoryType = CL.General.HistoyType.None;
             this.txtDateRasCheq.InsertVirgol = false;
             this.txtDateRasCheq.Location = new System.Drawing.Point(553, 9);
             this.txtDateRasCheq.MaxNumber = new decimal(new int[] {
@@ -291,7 +291,7 @@ namespace alleLor
             this.txtTedadRuzCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtTedadRuzCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedadRuzCheq.HistoryString = null;
-            this.txtTedadRuzCheq.HistoryType = CL.General.HistoyType.int_0;
+            this.txtTedadRuzCheq.HistoryType = CL.General.HistoyType.None;
             this.txtTedadRuzCheq.InsertVirgol = true;
             this.txtTedadRuzCheq.Location = new System.Drawing.Point(444, 9);
             this.txtTedadRuzCheq.MaxNumber = new decimal(new int[] {
@@ -331,7 +331,7 @@ namespace alleLor
             this.txtCountCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtCountCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCountCheq.HistoryString = null;
-            this.txtCountCheq.HistoryType = CL.General.HistoyType.int_0;
+            this.txtCountCheq.HistoryType = CL.General.HistoyType.None;
             this.txtCountCheq.InsertVirgol = true;
             this.txtCountCheq.Location = new System.Drawing.Point(290, 9);
             this.txtCountCheq.MaxNumber = new decimal(new int[] {
@@ -371,7 +371,7 @@ namespace alleLor
             this.txtSumCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtSumCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSumCheq.HistoryString = null;
-            this.txtSumCheq.HistoryType = CL.General.HistoyType.int_0;
+            this.txtSumCheq.HistoryType = CL.General.HistoyType.None;
             this.txtSumCheq.InsertVirgol = true;
             this.txtSumCheq.Location = new System.Drawing.Point(12, 9);
             this.txtSumCheq.MaxNumber = new decimal(new int[] {
@@ -449,7 +449,7 @@ namespace alleLor
             this.txtDateRas.BackColor = System.Drawing.SystemColors.Window;
             this.txtDateRas.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDateRas.HistoryString = null;
-            this.txtDateRas.HistoryType = CL.General.HistoyType.int_0;
+            this.txtDateRas.HistoryType = CL.General.HistoyType.None;
             this.txtDateRas.InsertVirgol = false;
             this.txtDateRas.Location = new System.Drawing.Point(426, 6);
             this.txtDateRas.MaxNumber = new decimal(new int[] {
@@ -487,7 +487,7 @@ namespace alleLor
             this.txtTedadRuz.BackColor = System.Drawing.SystemColors.Window;
             this.txtTedadRuz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedadRuz.HistoryString = null;
-            this.txtTedadRuz.HistoryType = CL.General.HistoyType.int_0;
+            this.txtTedadRuz.HistoryType = CL.General.HistoyType.None;
             this.txtTedadRuz.InsertVirgol = true;
             this.txtTedadRuz.Location = new System.Drawing.Point(289, 6);
             this.txtTedadRuz.MaxNumber = new decimal(new int[] {
@@ -526,7 +526,7 @@ namespace alleLor
             this.txtTedadArticle.BackColor = System.Drawing.SystemColors.Window;
             this.txtTedadArticle.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedadArticle.HistoryString = null;
-            this.txtTedadArticle.HistoryType = CL.General.HistoyType.int_0;
+            this.txtTedadArticle.HistoryType = CL.General.HistoyType.None;
             this.txtTedadArticle.InsertVirgol = true;
             this.txtTedadArticle.Location = new System.Drawing.Point(173, 6);
             this.txtTedadArticle.MaxNumber = new decimal(new int[] {
@@ -578,7 +578,7 @@ namespace alleLor
             this.txtMablagForm.BackColor = System.Drawing.SystemColors.Window;
             this.txtMablagForm.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagForm.HistoryString = null;
-            this.txtMablagForm.HistoryType = CL.General.HistoyType.int_0;
+            this.txtMablagForm.HistoryType = CL.General.HistoyType.None;
             this.txtMablagForm.InsertVirgol = true;
             this.txtMablagForm.Location = new System.Drawing.Point(12, 6);
             this.txtMablagForm.MaxNumber = new decimal(new int[] {

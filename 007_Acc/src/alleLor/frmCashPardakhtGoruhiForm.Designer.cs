@@ -75,7 +75,7 @@ namespace alleLor
             this.txtSumPos.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtSumPos.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSumPos.HistoryString = null;
-            this.txtSumPos.HistoryType = CL.General.HistoyType.Both;
+            this.txtSumPos.HistoryType = CL.General.HistoyType.None;
             this.txtSumPos.InsertVirgol = true;
             this.txtSumPos.Location = new System.Drawing.Point(13, 11);
             this.txtSumPos.MaxNumber = new decimal(new int[] {
@@ -148,7 +148,7 @@ namespace alleLor
             this.txtSumCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtSumCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSumCheq.HistoryString = null;
-            this.txtSumCheq.HistoryType = CL.General.HistoyType.Both;
+            this.txtSumCheq.HistoryType = CL.General.HistoyType.None;
             this.txtSumCheq.InsertVirgol = true;
             this.txtSumCheq.Location = new System.Drawing.Point(17, 9);
             this.txtSumCheq.MaxNumber = new decimal(new int[] {
@@ -233,7 +233,7 @@ namespace alleLor
             this.txtMablagForm.BackColor = System.Drawing.SystemColors.Window;
             this.txtMablagForm.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagForm.HistoryString = null;
-            this.txtMablagForm.HistoryType = CL.General.HistoyType.Both;
+            this.txtMablagForm.HistoryType = CL.General.HistoyType.None;
             this.txtMablagForm.InsertVirgol = true;
             this.txtMablagForm.Location = new System.Drawing.Point(13, 6);
             this.txtMablagForm.MaxNumber = new decimal(new int[] {

@@ -608,7 +608,7 @@ namespace syviRo
             this.txtAvarezKol3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAvarezKol3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAvarezKol3.HistoryString = "MablagAvarezFaktor";
-            this.txtAvarezKol3.HistoryType = CL.General.HistoyType.History;
+            this.txtAvarezKol3.HistoryType = CL.General.HistoyType.None;
             this.txtAvarezKol3.InsertVirgol = true;
             this.txtAvarezKol3.Location = new System.Drawing.Point(108, 18);
             this.txtAvarezKol3.MaxLength = 20;
@@ -692,7 +692,7 @@ namespace syviRo
             this.txtDarSadAvarez.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarSadAvarez.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDarSadAvarez.HistoryString = "DarsadAvarezFaktor";
-            this.txtDarSadAvarez.HistoryType = CL.General.HistoyType.History;
+            this.txtDarSadAvarez.HistoryType = CL.General.HistoyType.None;
             this.txtDarSadAvarez.InsertVirgol = true;
             this.txtDarSadAvarez.Location = new System.Drawing.Point(414, 19);
             this.txtDarSadAvarez.MaxNumber = new decimal(new int[] {
@@ -809,7 +809,7 @@ namespace syviRo
             this.txtTakhfifKol3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTakhfifKol3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTakhfifKol3.HistoryString = "MablagTakhfifFaktor";
-            this.txtTakhfifKol3.HistoryType = CL.General.HistoyType.History;
+            this.txtTakhfifKol3.HistoryType = CL.General.HistoyType.None;
             this.txtTakhfifKol3.InsertVirgol = true;
             this.txtTakhfifKol3.Location = new System.Drawing.Point(109, 18);
             this.txtTakhfifKol3.MaxLength = 20;
@@ -877,7 +877,7 @@ namespace syviRo
             this.txtDarSadTakhfif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarSadTakhfif.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDarSadTakhfif.HistoryString = "DarsadTakhfifFaktor";
-            this.txtDarSadTakhfif.HistoryType = CL.General.HistoyType.History;
+            this.txtDarSadTakhfif.HistoryType = CL.General.HistoyType.None;
             this.txtDarSadTakhfif.InsertVirgol = true;
             this.txtDarSadTakhfif.Location = new System.Drawing.Point(415, 19);
             this.txtDarSadTakhfif.MaxNumber = new decimal(new int[] {
@@ -1037,7 +1037,7 @@ namespace syviRo
             this.txtCodeKalaCash.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeKalaCash.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtCodeKalaCash.HistoryString = "BarCodeKalaInsert";
-            this.txtCodeKalaCash.HistoryType = CL.General.HistoyType.History;
+            this.txtCodeKalaCash.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKalaCash.InsertVirgol = false;
             this.txtCodeKalaCash.Location = new System.Drawing.Point(292, 43);
             this.txtCodeKalaCash.MaxNumber = new decimal(new int[] {
@@ -1160,7 +1160,7 @@ namespace syviRo
             this.txtBarCodeKalaCash.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtBarCodeKalaCash.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtBarCodeKalaCash.HistoryString = "BarCodeKalaInsert";
-            this.txtBarCodeKalaCash.HistoryType = CL.General.HistoyType.History;
+            this.txtBarCodeKalaCash.HistoryType = CL.General.HistoyType.None;
             this.txtBarCodeKalaCash.InsertVirgol = false;
             this.txtBarCodeKalaCash.Location = new System.Drawing.Point(292, 43);
             this.txtBarCodeKalaCash.MaxNumber = new decimal(new int[] {

@@ -49,16 +49,16 @@ namespace taldeLio
 
             clmnMablagCheq.FormatColumnCynevo = "N0";
 
-            clmnDateCheq.HistoryType = CL.General.HistoyType.NormalStringHistory;
+            clmnDateCheq.HistoryType = CL.General.HistoyType.None;
             clmnDateCheq.HistoryString = "DateCheq";
 
-            clmnMablagCheq.HistoryType = CL.General.HistoyType.NormalStringHistory;
+            clmnMablagCheq.HistoryType = CL.General.HistoyType.None;
             clmnMablagCheq.HistoryString = "MalagCheqCash";
 
-            clmnNumCheq.HistoryType = CL.General.HistoyType.NormalStringHistory;
+            clmnNumCheq.HistoryType = CL.General.HistoyType.None;
             clmnNumCheq.HistoryString = "NumCheq";
 
-            clmnTozihat.HistoryType = CL.General.HistoyType.NormalStringHistory;
+            clmnTozihat.HistoryType = CL.General.HistoyType.None;
             clmnTozihat.HistoryString = "BabatCash";
 
             cynevo.controls.cynevoControl.GridListManage.FetchColor(dgvList);

@@ -72,13 +72,13 @@ namespace taldeLio
             this.clmnEditRowCheq.DefaultCellStyle.NullValue = null;
 
             this.clmnMablagCheq.FormatColumnCynevo = "N0";
-            this.clmnMablagCheq.HistoryType = HistoyType.HistoryListKeyString;
+            this.clmnMablagCheq.HistoryType = HistoyType.None;
             this.clmnMablagCheq.HistoryString = "MalagCheqCash";
 
-            this.clmnNumCheq.HistoryType = HistoyType.HistoryListKeyString;
+            this.clmnNumCheq.HistoryType = HistoyType.None;
             this.clmnNumCheq.HistoryString = "NumCheq";
 
-            this.clmnTozihat.HistoryType = HistoyType.HistoryListKeyString;
+            this.clmnTozihat.HistoryType = HistoyType.None;
             this.clmnTozihat.HistoryString = "BabatCash";
 
             cynevoControl.GridListManage.FetchColor(this.dgvList);

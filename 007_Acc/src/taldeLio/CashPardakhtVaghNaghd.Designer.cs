@@ -134,7 +134,7 @@ namespace taldeLio
             this.clmnRadif.FormatColumnCynevo = "";
             this.clmnRadif.HeaderText = "ردیف";
             this.clmnRadif.HistoryString = null;
-            this.clmnRadif.HistoryType = CL.General.HistoyType.UnSelect;
+            this.clmnRadif.HistoryType = CL.General.HistoyType.None;
             this.clmnRadif.IsRadifColumn = false;
             this.clmnRadif.IsSizeColumnByUser = false;
             this.clmnRadif.IsZeroSetValue = false;
@@ -165,7 +165,7 @@ namespace taldeLio
             this.clmnMablagCheq.FormatColumnCynevo = "";
             this.clmnMablagCheq.HeaderText = "مبلغ";
             this.clmnMablagCheq.HistoryString = null;
-            this.clmnMablagCheq.HistoryType = CL.General.HistoyType.UnSelect;
+            this.clmnMablagCheq.HistoryType = CL.General.HistoyType.None;
             this.clmnMablagCheq.IsRadifColumn = false;
             this.clmnMablagCheq.IsSizeColumnByUser = false;
             this.clmnMablagCheq.IsZeroSetValue = false;
@@ -188,7 +188,7 @@ namespace taldeLio
             this.clmnTozihat.FormatColumnCynevo = "";
             this.clmnTozihat.HeaderText = "توضیحات";
             this.clmnTozihat.HistoryString = null;
-            this.clmnTozihat.HistoryType = CL.General.HistoyType.UnSelect;
+            this.clmnTozihat.HistoryType = CL.General.HistoyType.None;
             this.clmnTozihat.IsRadifColumn = false;
             this.clmnTozihat.IsSizeColumnByUser = false;
             this.clmnTozihat.IsZeroSetValue = false;

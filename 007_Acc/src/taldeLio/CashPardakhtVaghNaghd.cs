@@ -64,9 +64,9 @@ namespace taldeLio
             clmnDeleteRowCheq.DefaultCellStyle.NullValue = null;
             clmnEditRowCheq.DefaultCellStyle.NullValue = null;
             clmnMablagCheq.FormatColumnCynevo = "N0";
-            clmnMablagCheq.HistoryType = HistoyType.Select;
+            clmnMablagCheq.HistoryType = HistoyType.None;
             clmnMablagCheq.HistoryString = "MalagCheqCash";
-            clmnTozihat.HistoryType = HistoyType.Select;
+            clmnTozihat.HistoryType = HistoyType.None;
             clmnTozihat.HistoryString = "BabatCash";
 
             cynevoControl.GridListManage.FetchColor(dgvList);

@@ -292,7 +292,7 @@ namespace zenlaZa
             this.clmnTime.FilterText = "";
             this.clmnTime.HeaderText = "زمان";
             this.clmnTime.HistoryString = null;
-            this.clmnTime.HistoryType = CL.General.HistoyType.Update;
+            this.clmnTime.HistoryType = CL.General.HistoyType.None;
             this.clmnTime.IsRadifColumn = false;
             this.clmnTime.IsZeroSetValue = false;
             this.clmnTime.Name = "clmnTime";
@@ -313,7 +313,7 @@ namespace zenlaZa
             this.clmnContactNumber.FilterText = "";
             this.clmnContactNumber.HeaderText = "شماره تلفن";
             this.clmnContactNumber.HistoryString = null;
-            this.clmnContactNumber.HistoryType = CL.General.HistoyType.Update;
+            this.clmnContactNumber.HistoryType = CL.General.HistoyType.None;
             this.clmnContactNumber.IsRadifColumn = false;
             this.clmnContactNumber.IsZeroSetValue = false;
             this.clmnContactNumber.Name = "clmnContactNumber";
@@ -334,7 +334,7 @@ namespace zenlaZa
             this.clmnNameCustomer.FilterText = "";
             this.clmnNameCustomer.HeaderText = "نام تماس گیرنده";
             this.clmnNameCustomer.HistoryString = null;
-            this.clmnNameCustomer.HistoryType = CL.General.HistoyType.Update;
+            this.clmnNameCustomer.HistoryType = CL.General.HistoyType.None;
             this.clmnNameCustomer.IsRadifColumn = false;
             this.clmnNameCustomer.IsZeroSetValue = false;
             this.clmnNameCustomer.Name = "clmnNameCustomer";

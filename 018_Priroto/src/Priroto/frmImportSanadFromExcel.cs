@@ -683,7 +683,7 @@ namespace Priroto
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMasirExcelFile.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMasirExcelFile.HistoryString = "DaryaftTextBOMMasir";
-            this.txtMasirExcelFile.HistoryType = CL.General.HistoyType.Text;
+            this.txtMasirExcelFile.HistoryType = CL.General.HistoyType.None;
             this.txtMasirExcelFile.InsertVirgol = false;
             this.txtMasirExcelFile.Location = new System.Drawing.Point(39, 22);
             this.txtMasirExcelFile.MaxLength = 6;
@@ -805,7 +805,7 @@ namespace Priroto
             this.txtMasirReNeweCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMasirReNeweCode.Enabled = false;
             this.txtMasirReNeweCode.HistoryString = "DaryaftTextBOMMasir";
-            this.txtMasirReNeweCode.HistoryType = CL.General.HistoyType.Text;
+            this.txtMasirReNeweCode.HistoryType = CL.General.HistoyType.None;
             this.txtMasirReNeweCode.InsertVirgol = false;
             this.txtMasirReNeweCode.Location = new System.Drawing.Point(39, 79);
             this.txtMasirReNeweCode.MaxLength = 6;

@@ -218,7 +218,7 @@ namespace GeneralFRM.Forms
             this.txtNameDaftar.AllowDrop = true;
             this.txtNameDaftar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameDaftar.HistoryString = "CreateSalMali";
-            this.txtNameDaftar.HistoryType = CL.General.HistoyType.Binding;
+            this.txtNameDaftar.HistoryType = CL.General.HistoyType.None;
             this.txtNameDaftar.Location = new System.Drawing.Point(6, 19);
             this.txtNameDaftar.MaxLength = 100;
             this.txtNameDaftar.MaxNumber = new decimal(new int[] {

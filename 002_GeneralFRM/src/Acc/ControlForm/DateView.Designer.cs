@@ -77,7 +77,7 @@ namespace Acc.ControlForm
             this.txtDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDate.Culture = new System.Globalization.CultureInfo("");
             this.txtDate.HistoryString = null;
-            this.txtDate.HistoryType = CL.General.HistoyType.none;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtDate.Location = new System.Drawing.Point(41, 3);
             this.txtDate.Mask = "1000/00/00";

@@ -136,7 +136,7 @@ namespace Acc.ControlForm
         /// <summary>
         /// Defultvalue CL.GENERAL.HISTORYTYPE Is none(Default Value)
         /// </summary>
-        private HistoyType _HistoryType = HistoyType.none;
+        private HistoyType _HistoryType = HistoyType.None;
 
         private string _HistoryString;
         private string _strLabelText = String.Empty;

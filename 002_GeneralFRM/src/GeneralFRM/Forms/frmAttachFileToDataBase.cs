@@ -667,7 +667,7 @@ namespace GeneralFRM.Forms
             this.clmnTozihat.FormatColumnCynevo = "";
             this.clmnTozihat.HeaderText = "توضیحات";
             this.clmnTozihat.HistoryString = null;
-            this.clmnTozihat.HistoryType = CL.General.HistoyType.NameForm;
+            this.clmnTozihat.HistoryType = CL.General.HistoyType.None;
             this.clmnTozihat.IsRadifColumn = false;
             this.clmnTozihat.IsSizeColumnByUser = false;
             this.clmnTozihat.IsZeroSetValue = false;
@@ -689,7 +689,7 @@ namespace GeneralFRM.Forms
             this.clmnNameFile.FormatColumnCynevo = "";
             this.clmnNameFile.HeaderText = "نام فایل";
             this.clmnNameFile.HistoryString = null;
-            this.clmnNameFile.HistoryType = CL.General.HistoyType.NameForm;
+            this.clmnNameFile.HistoryType = CL.General.HistoyType.None;
             this.clmnNameFile.IsRadifColumn = false;
             this.clmnNameFile.IsSizeColumnByUser = false;
             this.clmnNameFile.IsZeroSetValue = false;
@@ -734,7 +734,7 @@ namespace GeneralFRM.Forms
             this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat.Enabled = false;
             this.txtTozihat.HistoryString = null;
-            this.txtTozihat.HistoryType = CL.General.HistoyType.NameForm;
+            this.txtTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat.InsertVirgol = false;
             this.txtTozihat.Location = new System.Drawing.Point(132, 46);
             this.txtTozihat.MaxNumber = new decimal(new int[] {
@@ -791,7 +791,7 @@ namespace GeneralFRM.Forms
             this.txtFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFileName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileName.HistoryString = null;
-            this.txtFileName.HistoryType = CL.General.HistoyType.NameForm;
+            this.txtFileName.HistoryType = CL.General.HistoyType.None;
             this.txtFileName.InsertVirgol = false;
             this.txtFileName.Location = new System.Drawing.Point(37, 14);
             this.txtFileName.MaxLength = 6;

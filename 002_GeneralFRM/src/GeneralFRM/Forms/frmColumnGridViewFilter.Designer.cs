@@ -366,7 +366,7 @@ namespace GeneralFRM.Forms
             this.txtTaDateNew.Control1ShowHide = null;
             this.txtTaDateNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTaDateNew.HistoryString = null;
-            this.txtTaDateNew.HistoryType = CL.General.HistoyType.Date;
+            this.txtTaDateNew.HistoryType = CL.General.HistoyType.None;
             this.txtTaDateNew.LabelText = "تا تاریخ :";
             this.txtTaDateNew.Location = new System.Drawing.Point(14, 12);
             this.txtTaDateNew.Name = "txtTaDateNew";
@@ -390,7 +390,7 @@ namespace GeneralFRM.Forms
             this.txtAzDateNew.Control1ShowHide = null;
             this.txtAzDateNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAzDateNew.HistoryString = null;
-            this.txtAzDateNew.HistoryType = CL.General.HistoyType.Date;
+            this.txtAzDateNew.HistoryType = CL.General.HistoyType.None;
             this.txtAzDateNew.LabelText = "از تاریخ :";
             this.txtAzDateNew.Location = new System.Drawing.Point(204, 12);
             this.txtAzDateNew.Name = "txtAzDateNew";

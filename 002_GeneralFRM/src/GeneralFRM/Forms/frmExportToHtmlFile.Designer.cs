@@ -298,7 +298,7 @@ namespace GeneralFRM.Forms
             this.txtFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFileName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileName.HistoryString = "MasirExportHTML";
-            this.txtFileName.HistoryType = CL.General.HistoyType.ReadOnly;
+            this.txtFileName.HistoryType = CL.General.HistoyType.None;
             this.txtFileName.InsertVirgol = false;
             this.txtFileName.Location = new System.Drawing.Point(32, 131);
             this.txtFileName.MaxLength = 6;

@@ -80,7 +80,7 @@ namespace GeneralFRM.Forms
             // header and visible code column.
             switch (_HistoryType)
             {
-                case HistoyType.DataBase:
+                case HistoyType.OtherDataBase:
                     if (_CurrentHistoryFormMode == HistoryFormMode.Histroy)
                     {
                         this.Text = "تاریخچه";
@@ -98,7 +98,7 @@ namespace GeneralFRM.Forms
                         this.grpFetchType.Enabled = true;
                     }
                     break;
-                case HistoyType.CTL:
+                case HistoyType.OtherCTL:
                     if (_CurrentHistoryFormMode == HistoryFormMode.Histroy)
                     {
                         // CTL titles carry a leading "*", which is the only visible difference
@@ -118,7 +118,7 @@ namespace GeneralFRM.Forms
                         this.grpFetchType.Enabled = true;
                     }
                     break;
-                case HistoyType.Tafsili:
+                case HistoyType.PotentialCustomer:
                     if (_CurrentHistoryFormMode == HistoryFormMode.Histroy)
                     {
                         this.Text = "تاریخچه مشتریان بالقوه";
@@ -422,7 +422,7 @@ namespace GeneralFRM.Forms
                         this.grpFetchType.Enabled = false;
                     }
                     break;
-                case HistoyType.Khorg:
+                case HistoyType.Khorog:
                     if (_CurrentHistoryFormMode == HistoryFormMode.Histroy)
                     {
                         this.Text = "تاریخچه خروج کالا";
@@ -470,7 +470,7 @@ namespace GeneralFRM.Forms
                         this.grpFetchType.Enabled = false;
                     }
                     break;
-                case HistoyType.WarrantyType:
+                case HistoyType.WarantyType:
                     if (_CurrentHistoryFormMode == HistoryFormMode.Histroy)
                     {
                         this.Text = "تاریخچه درخواست خدمات";
@@ -502,7 +502,7 @@ namespace GeneralFRM.Forms
                         this.grpFetchType.Enabled = false;
                     }
                     break;
-                case HistoyType.TypeOfGetMoney:
+                case HistoyType.CashDaryaft:
                     if (_CurrentHistoryFormMode == HistoryFormMode.Histroy)
                     {
                         this.Text = "تاریخچه انواع دریافت";
@@ -518,7 +518,7 @@ namespace GeneralFRM.Forms
                         this.grpFetchType.Enabled = false;
                     }
                     break;
-                case HistoyType.TypeOfGiveMoney:
+                case HistoyType.CashPardakht:
                     if (_CurrentHistoryFormMode == HistoryFormMode.Histroy)
                     {
                         this.Text = "تاریخچه انواع پرداخت";
@@ -534,7 +534,7 @@ namespace GeneralFRM.Forms
                         this.grpFetchType.Enabled = false;
                     }
                     break;
-                case HistoyType.Units:
+                case HistoyType.Vahed:
                     if (_CurrentHistoryFormMode == HistoryFormMode.Histroy)
                     {
                         this.Text = "تاریخچه واحدها";
@@ -604,15 +604,15 @@ namespace GeneralFRM.Forms
 
             switch (_HistoryType)
             {
-                case HistoyType.DataBase:
+                case HistoyType.OtherDataBase:
                     axHi.HistoryType = _HistoryString;
                     axHisCo.MacroLoadAllStringTypeDataBase(axLstHis, axHi);
                     break;
-                case HistoyType.CTL:
+                case HistoyType.OtherCTL:
                     axHi.HistoryType = _HistoryString;
                     axHisCo.MacroLoadAllStringTypeCTL(axLstHis, axHi);
                     break;
-                case HistoyType.Tafsili:
+                case HistoyType.PotentialCustomer:
                     // DataBase and CTL send the caller's _HistoryString as the type key. Every
                     // other type sends the enum member's name, so renaming a HistoyType member
                     // changes the key handed to the business layer. The same rule is repeated in
@@ -684,11 +684,11 @@ namespace GeneralFRM.Forms
                     axHi.HistoryType = _HistoryType.ToString();
                     axHisCo.MacroLoadAllBank(axLstHis, axHi);
                     break;
-                case HistoyType.TypeOfGetMoney:
+                case HistoyType.CashDaryaft:
                     axHi.HistoryType = _HistoryType.ToString();
                     axHisCo.MacroLoadAllCashDaryaft(axLstHis, axHi);
                     break;
-                case HistoyType.TypeOfGiveMoney:
+                case HistoyType.CashPardakht:
                     axHi.HistoryType = _HistoryType.ToString();
                     axHisCo.MacroLoadAllCashPardakht(axLstHis, axHi);
                     break;
@@ -696,7 +696,7 @@ namespace GeneralFRM.Forms
                     axHi.HistoryType = _HistoryType.ToString();
                     axHisCo.MacroLoadAllHavale(axLstHis, axHi);
                     break;
-                case HistoyType.Khorg:
+                case HistoyType.Khorog:
                     axHi.HistoryType = _HistoryType.ToString();
                     axHisCo.MacroLoadAllKhorg(axLstHis, axHi);
                     break;
@@ -716,7 +716,7 @@ namespace GeneralFRM.Forms
                     axHi.HistoryType = _HistoryType.ToString();
                     axHisCo.MacroLoadAllVorod(axLstHis, axHi);
                     break;
-                case HistoyType.WarrantyType:
+                case HistoyType.WarantyType:
                     axHi.HistoryType = _HistoryType.ToString();
                     axHisCo.MacroLoadAllWarantyType(axLstHis, axHi);
                     break;
@@ -737,15 +737,15 @@ namespace GeneralFRM.Forms
             BLL.axHistoryComponent axHisCo = new BLL.axHistoryComponent();
             switch (_HistoryType)
             {
-                case HistoyType.DataBase:
+                case HistoyType.OtherDataBase:
                     axHi.HistoryType = _HistoryString;
                     axHisCo.HistoryLoadAllStringTypeDataBase(axLstHis, axHi);
                     break;
-                case HistoyType.CTL:
+                case HistoyType.OtherCTL:
                     axHi.HistoryType = _HistoryString;
                     axHisCo.HistoryLoadAllStringTypeCTL(axLstHis, axHi);
                     break;
-                case HistoyType.Tafsili:
+                case HistoyType.PotentialCustomer:
                     axHi.HistoryType = _HistoryType.ToString();
                     axHisCo.HistoryLoadAllPotentialCustomer(axLstHis, axHi);
                     break;
@@ -813,11 +813,11 @@ namespace GeneralFRM.Forms
                     axHi.HistoryType = _HistoryType.ToString();
                     axHisCo.HistoryLoadAllBank(axLstHis, axHi);
                     break;
-                case HistoyType.TypeOfGetMoney:
+                case HistoyType.CashDaryaft:
                     axHi.HistoryType = _HistoryType.ToString();
                     axHisCo.HistoryLoadAllCashDaryaft(axLstHis, axHi);
                     break;
-                case HistoyType.TypeOfGiveMoney:
+                case HistoyType.CashPardakht:
                     axHi.HistoryType = _HistoryType.ToString();
                     axHisCo.HistoryLoadAllCashPardakht(axLstHis, axHi);
                     break;
@@ -825,7 +825,7 @@ namespace GeneralFRM.Forms
                     axHi.HistoryType = _HistoryType.ToString();
                     axHisCo.HistoryLoadAllHavale(axLstHis, axHi);
                     break;
-                case HistoyType.Khorg:
+                case HistoyType.Khorog:
                     axHi.HistoryType = _HistoryType.ToString();
                     axHisCo.HistoryLoadAllKhorg(axLstHis, axHi);
                     break;
@@ -845,7 +845,7 @@ namespace GeneralFRM.Forms
                     axHi.HistoryType = _HistoryType.ToString();
                     axHisCo.HistoryLoadAllVorod(axLstHis, axHi);
                     break;
-                case HistoyType.WarrantyType:
+                case HistoyType.WarantyType:
                     axHi.HistoryType = _HistoryType.ToString();
                     axHisCo.HistoryLoadAllWarantyType(axLstHis, axHi);
                     break;
@@ -868,9 +868,9 @@ namespace GeneralFRM.Forms
                 // show History under the name column. Every other type shows History in the code
                 // column and NameHistory in the name column. btnOk inserts History in both cases,
                 // so for these types the inserted text is the code-column value.
-                if (_HistoryType == HistoyType.DataBase)
+                if (_HistoryType == HistoyType.OtherDataBase)
                     GridList.Rows[GridList.Rows.Add(new object[] { "", axH.History })].Tag = axH;
-                else if (_HistoryType == HistoyType.CTL)
+                else if (_HistoryType == HistoyType.OtherCTL)
                     GridList.Rows[GridList.Rows.Add(new object[] { "", axH.History })].Tag = axH;
                 else
                     GridList.Rows[GridList.Rows.Add(new object[] { axH.History , axH.NameHistory })].Tag = axH;
@@ -963,7 +963,7 @@ namespace GeneralFRM.Forms
                             // DataBase included, goes through DeleteMacroDataBase. On success only
                             // the macro list is reloaded, which matches the mode checked above. On
                             // failure the grid is left unchanged.
-                            if (_HistoryType == HistoyType.CTL || _HistoryType == HistoyType.Tafsili)
+                            if (_HistoryType == HistoyType.OtherCTL || _HistoryType == HistoyType.PotentialCustomer)
                             {
                                 if (axHisCom.DeleteMacroCTL(this.GridList.CurrentRow.Tag as CL.EntityClasses.axHistory) == BLL.OperationStatus.axHistoryComponentStatus.ThereIsNoError)
                                     LoadListMacro();

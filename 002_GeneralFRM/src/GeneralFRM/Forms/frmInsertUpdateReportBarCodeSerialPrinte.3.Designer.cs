@@ -4,7 +4,7 @@ namespace GeneralFRM.Forms
     {
         private void InitializeComponentPart2()
         {
-            this.txtText1FontSize.HistoryType = CL.General.HistoyType.False;
+            this.txtText1FontSize.HistoryType = CL.General.HistoyType.None;
             this.txtText1FontSize.InsertVirgol = false;
             this.txtText1FontSize.Location = new System.Drawing.Point(195, 71);
             this.txtText1FontSize.MaxLength = 6;
@@ -45,7 +45,7 @@ namespace GeneralFRM.Forms
             this.txtText1FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtText1FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText1FontName.HistoryString = null;
-            this.txtText1FontName.HistoryType = CL.General.HistoyType.False;
+            this.txtText1FontName.HistoryType = CL.General.HistoyType.None;
             this.txtText1FontName.InsertVirgol = false;
             this.txtText1FontName.Location = new System.Drawing.Point(142, 45);
             this.txtText1FontName.MaxLength = 6;
@@ -87,7 +87,7 @@ namespace GeneralFRM.Forms
             this.txtText1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtText1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText1.HistoryString = null;
-            this.txtText1.HistoryType = CL.General.HistoyType.False;
+            this.txtText1.HistoryType = CL.General.HistoyType.None;
             this.txtText1.InsertVirgol = false;
             this.txtText1.Location = new System.Drawing.Point(9, 19);
             this.txtText1.MaxNumber = new decimal(new int[] {
@@ -149,7 +149,7 @@ namespace GeneralFRM.Forms
             this.txtText2Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtText2Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText2Y.HistoryString = null;
-            this.txtText2Y.HistoryType = CL.General.HistoyType.False;
+            this.txtText2Y.HistoryType = CL.General.HistoyType.None;
             this.txtText2Y.InsertVirgol = false;
             this.txtText2Y.Location = new System.Drawing.Point(41, 71);
             this.txtText2Y.MaxNumber = new decimal(new int[] {
@@ -173,7 +173,7 @@ namespace GeneralFRM.Forms
             this.txtText2X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtText2X.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText2X.HistoryString = null;
-            this.txtText2X.HistoryType = CL.General.HistoyType.False;
+            this.txtText2X.HistoryType = CL.General.HistoyType.None;
             this.txtText2X.InsertVirgol = false;
             this.txtText2X.Location = new System.Drawing.Point(41, 45);
             this.txtText2X.MaxNumber = new decimal(new int[] {
@@ -240,7 +240,7 @@ namespace GeneralFRM.Forms
             this.txtText2FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtText2FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText2FontSize.HistoryString = null;
-            this.txtText2FontSize.HistoryType = CL.General.HistoyType.False;
+            this.txtText2FontSize.HistoryType = CL.General.HistoyType.None;
             this.txtText2FontSize.InsertVirgol = false;
             this.txtText2FontSize.Location = new System.Drawing.Point(195, 71);
             this.txtText2FontSize.MaxLength = 6;
@@ -281,7 +281,7 @@ namespace GeneralFRM.Forms
             this.txtText2FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtText2FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText2FontName.HistoryString = null;
-            this.txtText2FontName.HistoryType = CL.General.HistoyType.False;
+            this.txtText2FontName.HistoryType = CL.General.HistoyType.None;
             this.txtText2FontName.InsertVirgol = false;
             this.txtText2FontName.Location = new System.Drawing.Point(142, 45);
             this.txtText2FontName.MaxLength = 6;
@@ -323,7 +323,7 @@ namespace GeneralFRM.Forms
             this.txtText2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtText2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText2.HistoryString = null;
-            this.txtText2.HistoryType = CL.General.HistoyType.False;
+            this.txtText2.HistoryType = CL.General.HistoyType.None;
             this.txtText2.InsertVirgol = false;
             this.txtText2.Location = new System.Drawing.Point(9, 19);
             this.txtText2.MaxNumber = new decimal(new int[] {
@@ -381,7 +381,7 @@ namespace GeneralFRM.Forms
             this.txtText3Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtText3Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText3Y.HistoryString = null;
-            this.txtText3Y.HistoryType = CL.General.HistoyType.False;
+            this.txtText3Y.HistoryType = CL.General.HistoyType.None;
             this.txtText3Y.InsertVirgol = false;
             this.txtText3Y.Location = new System.Drawing.Point(41, 71);
             this.txtText3Y.MaxNumber = new decimal(new int[] {
@@ -405,7 +405,7 @@ namespace GeneralFRM.Forms
             this.txtText3X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtText3X.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText3X.HistoryString = null;
-            this.txtText3X.HistoryType = CL.General.HistoyType.False;
+            this.txtText3X.HistoryType = CL.General.HistoyType.None;
             this.txtText3X.InsertVirgol = false;
             this.txtText3X.Location = new System.Drawing.Point(41, 45);
             this.txtText3X.MaxNumber = new decimal(new int[] {
@@ -472,7 +472,7 @@ namespace GeneralFRM.Forms
             this.txtText3FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtText3FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText3FontSize.HistoryString = null;
-            this.txtText3FontSize.HistoryType = CL.General.HistoyType.False;
+            this.txtText3FontSize.HistoryType = CL.General.HistoyType.None;
             this.txtText3FontSize.InsertVirgol = false;
             this.txtText3FontSize.Location = new System.Drawing.Point(195, 71);
             this.txtText3FontSize.MaxLength = 6;
@@ -513,7 +513,7 @@ namespace GeneralFRM.Forms
             this.txtText3FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtText3FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText3FontName.HistoryString = null;
-            this.txtText3FontName.HistoryType = CL.General.HistoyType.False;
+            this.txtText3FontName.HistoryType = CL.General.HistoyType.None;
             this.txtText3FontName.InsertVirgol = false;
             this.txtText3FontName.Location = new System.Drawing.Point(142, 45);
             this.txtText3FontName.MaxLength = 6;
@@ -555,7 +555,7 @@ namespace GeneralFRM.Forms
             this.txtText3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtText3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText3.HistoryString = null;
-            this.txtText3.HistoryType = CL.General.HistoyType.False;
+            this.txtText3.HistoryType = CL.General.HistoyType.None;
             this.txtText3.InsertVirgol = false;
             this.txtText3.Location = new System.Drawing.Point(9, 19);
             this.txtText3.MaxNumber = new decimal(new int[] {
@@ -613,7 +613,7 @@ namespace GeneralFRM.Forms
             this.txtText4Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtText4Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText4Y.HistoryString = null;
-            this.txtText4Y.HistoryType = CL.General.HistoyType.False;
+            this.txtText4Y.HistoryType = CL.General.HistoyType.None;
             this.txtText4Y.InsertVirgol = false;
             this.txtText4Y.Location = new System.Drawing.Point(41, 71);
             this.txtText4Y.MaxNumber = new decimal(new int[] {
@@ -637,7 +637,7 @@ namespace GeneralFRM.Forms
             this.txtText4X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtText4X.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText4X.HistoryString = null;
-            this.txtText4X.HistoryType = CL.General.HistoyType.False;
+            this.txtText4X.HistoryType = CL.General.HistoyType.None;
             this.txtText4X.InsertVirgol = false;
             this.txtText4X.Location = new System.Drawing.Point(41, 45);
             this.txtText4X.MaxNumber = new decimal(new int[] {
@@ -704,7 +704,7 @@ namespace GeneralFRM.Forms
             this.txtText4FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtText4FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText4FontSize.HistoryString = null;
-            this.txtText4FontSize.HistoryType = CL.General.HistoyType.False;
+            this.txtText4FontSize.HistoryType = CL.General.HistoyType.None;
             this.txtText4FontSize.InsertVirgol = false;
             this.txtText4FontSize.Location = new System.Drawing.Point(195, 71);
             this.txtText4FontSize.MaxLength = 6;
@@ -745,7 +745,7 @@ namespace GeneralFRM.Forms
             this.txtText4FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtText4FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText4FontName.HistoryString = null;
-            this.txtText4FontName.HistoryType = CL.General.HistoyType.False;
+            this.txtText4FontName.HistoryType = CL.General.HistoyType.None;
             this.txtText4FontName.InsertVirgol = false;
             this.txtText4FontName.Location = new System.Drawing.Point(142, 45);
             this.txtText4FontName.MaxLength = 6;
@@ -787,7 +787,7 @@ namespace GeneralFRM.Forms
             this.txtText4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtText4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText4.HistoryString = null;
-            this.txtText4.HistoryType = CL.General.HistoyType.False;
+            this.txtText4.HistoryType = CL.General.HistoyType.None;
             this.txtText4.InsertVirgol = false;
             this.txtText4.Location = new System.Drawing.Point(9, 19);
             this.txtText4.MaxNumber = new decimal(new int[] {
@@ -841,7 +841,7 @@ namespace GeneralFRM.Forms
             this.txtPic1H.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPic1H.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtPic1H.HistoryString = null;
-            this.txtPic1H.HistoryType = CL.General.HistoyType.False;
+            this.txtPic1H.HistoryType = CL.General.HistoyType.None;
             this.txtPic1H.InsertVirgol = false;
             this.txtPic1H.Location = new System.Drawing.Point(41, 97);
             this.txtPic1H.MaxNumber = new decimal(new int[] {
@@ -879,7 +879,7 @@ namespace GeneralFRM.Forms
             this.txtPic1W.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPic1W.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtPic1W.HistoryString = null;
-            this.txtPic1W.HistoryType = CL.General.HistoyType.False;
+            this.txtPic1W.HistoryType = CL.General.HistoyType.None;
             this.txtPic1W.InsertVirgol = false;
             this.txtPic1W.Location = new System.Drawing.Point(41, 71);
             this.txtPic1W.MaxNumber = new decimal(new int[] {
@@ -931,7 +931,7 @@ namespace GeneralFRM.Forms
             this.txtPic1Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPic1Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPic1Y.HistoryString = null;
-            this.txtPic1Y.HistoryType = CL.General.HistoyType.False;
+            this.txtPic1Y.HistoryType = CL.General.HistoyType.None;
             this.txtPic1Y.InsertVirgol = false;
             this.txtPic1Y.Location = new System.Drawing.Point(41, 45);
             this.txtPic1Y.MaxNumber = new decimal(new int[] {
@@ -955,7 +955,7 @@ namespace GeneralFRM.Forms
             this.txtPic1X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPic1X.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPic1X.HistoryString = null;
-            this.txtPic1X.HistoryType = CL.General.HistoyType.False;
+            this.txtPic1X.HistoryType = CL.General.HistoyType.None;
             this.txtPic1X.InsertVirgol = false;
             this.txtPic1X.Location = new System.Drawing.Point(41, 19);
             this.txtPic1X.MaxNumber = new decimal(new int[] {
@@ -1024,7 +1024,7 @@ namespace GeneralFRM.Forms
             this.txtPic2H.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPic2H.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtPic2H.HistoryString = null;
-            this.txtPic2H.HistoryType = CL.General.HistoyType.False;
+            this.txtPic2H.HistoryType = CL.General.HistoyType.None;
             this.txtPic2H.InsertVirgol = false;
             this.txtPic2H.Location = new System.Drawing.Point(41, 97);
             this.txtPic2H.MaxNumber = new decimal(new int[] {
@@ -1062,7 +1062,7 @@ namespace GeneralFRM.Forms
             this.txtPic2W.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPic2W.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtPic2W.HistoryString = null;
-            this.txtPic2W.HistoryType = CL.General.HistoyType.False;
+            this.txtPic2W.HistoryType = CL.General.HistoyType.None;
             this.txtPic2W.InsertVirgol = false;
             this.txtPic2W.Location = new System.Drawing.Point(41, 71);
             this.txtPic2W.MaxNumber = new decimal(new int[] {
@@ -1114,7 +1114,7 @@ namespace GeneralFRM.Forms
             this.txtPic2Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPic2Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPic2Y.HistoryString = null;
-            this.txtPic2Y.HistoryType = CL.General.HistoyType.False;
+            this.txtPic2Y.HistoryType = CL.General.HistoyType.None;
             this.txtPic2Y.InsertVirgol = false;
             this.txtPic2Y.Location = new System.Drawing.Point(41, 45);
             this.txtPic2Y.MaxNumber = new decimal(new int[] {
@@ -1138,7 +1138,7 @@ namespace GeneralFRM.Forms
             this.txtPic2X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPic2X.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPic2X.HistoryString = null;
-            this.txtPic2X.HistoryType = CL.General.HistoyType.False;
+            this.txtPic2X.HistoryType = CL.General.HistoyType.None;
             this.txtPic2X.InsertVirgol = false;
             this.txtPic2X.Location = new System.Drawing.Point(41, 19);
             this.txtPic2X.MaxNumber = new decimal(new int[] {
@@ -1234,7 +1234,7 @@ namespace GeneralFRM.Forms
             this.txtColumn3X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtColumn3X.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtColumn3X.HistoryString = null;
-            this.txtColumn3X.HistoryType = CL.General.HistoyType.False;
+            this.txtColumn3X.HistoryType = CL.General.HistoyType.None;
             this.txtColumn3X.InsertVirgol = false;
             this.txtColumn3X.Location = new System.Drawing.Point(18, 39);
             this.txtColumn3X.MaxNumber = new decimal(new int[] {

@@ -734,7 +734,7 @@ namespace GeneralFRM.Forms
             this.txtNumReport.AllowDrop = true;
             this.txtNumReport.DataType = FennotroControl.TextType.Code;
             this.txtNumReport.HistoryString = null;
-            this.txtNumReport.HistoryType = CL.General.HistoyType.ByUser;
+            this.txtNumReport.HistoryType = CL.General.HistoyType.None;
             this.txtNumReport.InsertVirgol = false;
             this.txtNumReport.Location = new System.Drawing.Point(446, 13);
             this.txtNumReport.MaxNumber = new decimal(new int[] {
@@ -769,7 +769,7 @@ namespace GeneralFRM.Forms
             this.txtNameReport.AllowDrop = true;
             this.txtNameReport.DataType = FennotroControl.TextType.Text;
             this.txtNameReport.HistoryString = null;
-            this.txtNameReport.HistoryType = CL.General.HistoyType.ByUser;
+            this.txtNameReport.HistoryType = CL.General.HistoyType.None;
             this.txtNameReport.InsertVirgol = false;
             this.txtNameReport.Location = new System.Drawing.Point(93, 13);
             this.txtNameReport.MaxNumber = new decimal(new int[] {
@@ -839,7 +839,7 @@ namespace GeneralFRM.Forms
             this.txtText1Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtText1Y.DataType = FennotroControl.TextType.Text;
             this.txtText1Y.HistoryString = null;
-            this.txtText1Y.HistoryType = CL.General.HistoyType.ByUser;
+            this.txtText1Y.HistoryType = CL.General.HistoyType.None;
             this.txtText1Y.InsertVirgol = false;
             this.txtText1Y.Location = new System.Drawing.Point(41, 71);
             this.txtText1Y.MaxNumber = new decimal(new int[] {
@@ -863,7 +863,7 @@ namespace GeneralFRM.Forms
             this.txtText1X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtText1X.DataType = FennotroControl.TextType.Text;
             this.txtText1X.HistoryString = null;
-            this.txtText1X.HistoryType = CL.General.HistoyType.ByUser;
+            this.txtText1X.HistoryType = CL.General.HistoyType.None;
             this.txtText1X.InsertVirgol = false;
             this.txtText1X.Location = new System.Drawing.Point(41, 45);
             this.txtText1X.MaxNumber = new decimal(new int[] {

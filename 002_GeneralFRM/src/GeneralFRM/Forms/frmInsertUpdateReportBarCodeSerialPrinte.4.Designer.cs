@@ -5,7 +5,7 @@ namespace GeneralFRM.Forms
         private void InitializeComponentPart3()
         {
             this.txtColumn2X.HistoryString = null;
-            this.txtColumn2X.HistoryType = CL.General.HistoyType.Menu;
+            this.txtColumn2X.HistoryType = CL.General.HistoyType.None;
             this.txtColumn2X.InsertVirgol = false;
             this.txtColumn2X.Location = new System.Drawing.Point(18, 13);
             this.txtColumn2X.MaxNumber = new decimal(new int[] {
@@ -109,7 +109,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPageSizeW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtPageSizeW.HistoryString = null;
-            this.txtPageSizeW.HistoryType = CL.General.HistoyType.Menu;
+            this.txtPageSizeW.HistoryType = CL.General.HistoyType.None;
             this.txtPageSizeW.InsertVirgol = false;
             this.txtPageSizeW.Location = new System.Drawing.Point(31, 12);
             this.txtPageSizeW.MaxNumber = new decimal(new int[] {
@@ -134,7 +134,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPageSizeH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtPageSizeH.HistoryString = null;
-            this.txtPageSizeH.HistoryType = CL.General.HistoyType.Menu;
+            this.txtPageSizeH.HistoryType = CL.General.HistoyType.None;
             this.txtPageSizeH.InsertVirgol = false;
             this.txtPageSizeH.Location = new System.Drawing.Point(31, 39);
             this.txtPageSizeH.MaxNumber = new decimal(new int[] {
@@ -238,7 +238,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat5KalaH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGimat5KalaH.HistoryString = null;
-            this.txtGimat5KalaH.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat5KalaH.HistoryType = CL.General.HistoyType.None;
             this.txtGimat5KalaH.InsertVirgol = false;
             this.txtGimat5KalaH.Location = new System.Drawing.Point(91, 45);
             this.txtGimat5KalaH.MaxNumber = new decimal(new int[] {
@@ -263,7 +263,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat5KalaW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGimat5KalaW.HistoryString = null;
-            this.txtGimat5KalaW.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat5KalaW.HistoryType = CL.General.HistoyType.None;
             this.txtGimat5KalaW.InsertVirgol = false;
             this.txtGimat5KalaW.Location = new System.Drawing.Point(91, 19);
             this.txtGimat5KalaW.MaxNumber = new decimal(new int[] {
@@ -318,7 +318,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat5KalaY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat5KalaY.HistoryString = null;
-            this.txtGimat5KalaY.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat5KalaY.HistoryType = CL.General.HistoyType.None;
             this.txtGimat5KalaY.InsertVirgol = false;
             this.txtGimat5KalaY.Location = new System.Drawing.Point(29, 45);
             this.txtGimat5KalaY.MaxNumber = new decimal(new int[] {
@@ -343,7 +343,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat5KalaX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat5KalaX.HistoryString = null;
-            this.txtGimat5KalaX.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat5KalaX.HistoryType = CL.General.HistoyType.None;
             this.txtGimat5KalaX.InsertVirgol = false;
             this.txtGimat5KalaX.Location = new System.Drawing.Point(29, 19);
             this.txtGimat5KalaX.MaxNumber = new decimal(new int[] {
@@ -414,7 +414,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat5KalaFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat5KalaFontSize.HistoryString = null;
-            this.txtGimat5KalaFontSize.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat5KalaFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtGimat5KalaFontSize.InsertVirgol = false;
             this.txtGimat5KalaFontSize.Location = new System.Drawing.Point(195, 45);
             this.txtGimat5KalaFontSize.MaxLength = 6;
@@ -457,7 +457,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat5KalaFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat5KalaFontName.HistoryString = null;
-            this.txtGimat5KalaFontName.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat5KalaFontName.HistoryType = CL.General.HistoyType.None;
             this.txtGimat5KalaFontName.InsertVirgol = false;
             this.txtGimat5KalaFontName.Location = new System.Drawing.Point(161, 19);
             this.txtGimat5KalaFontName.MaxLength = 6;
@@ -541,7 +541,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat4KalaH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGimat4KalaH.HistoryString = null;
-            this.txtGimat4KalaH.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat4KalaH.HistoryType = CL.General.HistoyType.None;
             this.txtGimat4KalaH.InsertVirgol = false;
             this.txtGimat4KalaH.Location = new System.Drawing.Point(91, 45);
             this.txtGimat4KalaH.MaxNumber = new decimal(new int[] {
@@ -566,7 +566,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat4KalaW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGimat4KalaW.HistoryString = null;
-            this.txtGimat4KalaW.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat4KalaW.HistoryType = CL.General.HistoyType.None;
             this.txtGimat4KalaW.InsertVirgol = false;
             this.txtGimat4KalaW.Location = new System.Drawing.Point(91, 19);
             this.txtGimat4KalaW.MaxNumber = new decimal(new int[] {
@@ -621,7 +621,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat4KalaY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat4KalaY.HistoryString = null;
-            this.txtGimat4KalaY.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat4KalaY.HistoryType = CL.General.HistoyType.None;
             this.txtGimat4KalaY.InsertVirgol = false;
             this.txtGimat4KalaY.Location = new System.Drawing.Point(29, 45);
             this.txtGimat4KalaY.MaxNumber = new decimal(new int[] {
@@ -646,7 +646,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat4KalaX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat4KalaX.HistoryString = null;
-            this.txtGimat4KalaX.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat4KalaX.HistoryType = CL.General.HistoyType.None;
             this.txtGimat4KalaX.InsertVirgol = false;
             this.txtGimat4KalaX.Location = new System.Drawing.Point(29, 19);
             this.txtGimat4KalaX.MaxNumber = new decimal(new int[] {
@@ -717,7 +717,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat4KalaFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat4KalaFontSize.HistoryString = null;
-            this.txtGimat4KalaFontSize.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat4KalaFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtGimat4KalaFontSize.InsertVirgol = false;
             this.txtGimat4KalaFontSize.Location = new System.Drawing.Point(195, 45);
             this.txtGimat4KalaFontSize.MaxLength = 6;
@@ -760,7 +760,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat4KalaFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat4KalaFontName.HistoryString = null;
-            this.txtGimat4KalaFontName.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat4KalaFontName.HistoryType = CL.General.HistoyType.None;
             this.txtGimat4KalaFontName.InsertVirgol = false;
             this.txtGimat4KalaFontName.Location = new System.Drawing.Point(161, 19);
             this.txtGimat4KalaFontName.MaxLength = 6;
@@ -844,7 +844,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat3KalaH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGimat3KalaH.HistoryString = null;
-            this.txtGimat3KalaH.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat3KalaH.HistoryType = CL.General.HistoyType.None;
             this.txtGimat3KalaH.InsertVirgol = false;
             this.txtGimat3KalaH.Location = new System.Drawing.Point(91, 45);
             this.txtGimat3KalaH.MaxNumber = new decimal(new int[] {
@@ -869,7 +869,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat3KalaW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGimat3KalaW.HistoryString = null;
-            this.txtGimat3KalaW.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat3KalaW.HistoryType = CL.General.HistoyType.None;
             this.txtGimat3KalaW.InsertVirgol = false;
             this.txtGimat3KalaW.Location = new System.Drawing.Point(91, 19);
             this.txtGimat3KalaW.MaxNumber = new decimal(new int[] {
@@ -924,7 +924,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat3KalaY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat3KalaY.HistoryString = null;
-            this.txtGimat3KalaY.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat3KalaY.HistoryType = CL.General.HistoyType.None;
             this.txtGimat3KalaY.InsertVirgol = false;
             this.txtGimat3KalaY.Location = new System.Drawing.Point(29, 45);
             this.txtGimat3KalaY.MaxNumber = new decimal(new int[] {
@@ -949,7 +949,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat3KalaX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat3KalaX.HistoryString = null;
-            this.txtGimat3KalaX.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat3KalaX.HistoryType = CL.General.HistoyType.None;
             this.txtGimat3KalaX.InsertVirgol = false;
             this.txtGimat3KalaX.Location = new System.Drawing.Point(29, 19);
             this.txtGimat3KalaX.MaxNumber = new decimal(new int[] {
@@ -1020,7 +1020,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat3KalaFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat3KalaFontSize.HistoryString = null;
-            this.txtGimat3KalaFontSize.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat3KalaFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtGimat3KalaFontSize.InsertVirgol = false;
             this.txtGimat3KalaFontSize.Location = new System.Drawing.Point(195, 45);
             this.txtGimat3KalaFontSize.MaxLength = 6;
@@ -1063,7 +1063,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat3KalaFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat3KalaFontName.HistoryString = null;
-            this.txtGimat3KalaFontName.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat3KalaFontName.HistoryType = CL.General.HistoyType.None;
             this.txtGimat3KalaFontName.InsertVirgol = false;
             this.txtGimat3KalaFontName.Location = new System.Drawing.Point(161, 19);
             this.txtGimat3KalaFontName.MaxLength = 6;
@@ -1147,7 +1147,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimatListKalaH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGimatListKalaH.HistoryString = null;
-            this.txtGimatListKalaH.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimatListKalaH.HistoryType = CL.General.HistoyType.None;
             this.txtGimatListKalaH.InsertVirgol = false;
             this.txtGimatListKalaH.Location = new System.Drawing.Point(91, 45);
             this.txtGimatListKalaH.MaxNumber = new decimal(new int[] {
@@ -1172,7 +1172,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimatListKalaW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGimatListKalaW.HistoryString = null;
-            this.txtGimatListKalaW.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimatListKalaW.HistoryType = CL.General.HistoyType.None;
             this.txtGimatListKalaW.InsertVirgol = false;
             this.txtGimatListKalaW.Location = new System.Drawing.Point(91, 19);
             this.txtGimatListKalaW.MaxNumber = new decimal(new int[] {

@@ -60,7 +60,7 @@ namespace GeneralFRM.Forms
             this.txtCodeKalaY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeKalaY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeKalaY.HistoryString = null;
-            this.txtCodeKalaY.HistoryType = CL.General.HistoyType.AutoString;
+            this.txtCodeKalaY.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKalaY.InsertVirgol = false;
             this.txtCodeKalaY.Location = new System.Drawing.Point(30, 45);
             this.txtCodeKalaY.MaxNumber = new decimal(new int[] {
@@ -84,7 +84,7 @@ namespace GeneralFRM.Forms
             this.txtCodeKalaX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeKalaX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeKalaX.HistoryString = null;
-            this.txtCodeKalaX.HistoryType = CL.General.HistoyType.AutoString;
+            this.txtCodeKalaX.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKalaX.InsertVirgol = false;
             this.txtCodeKalaX.Location = new System.Drawing.Point(30, 19);
             this.txtCodeKalaX.MaxNumber = new decimal(new int[] {
@@ -151,7 +151,7 @@ namespace GeneralFRM.Forms
             this.txtCodeKalaFontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeKalaFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeKalaFontSize.HistoryString = null;
-            this.txtCodeKalaFontSize.HistoryType = CL.General.HistoyType.AutoString;
+            this.txtCodeKalaFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKalaFontSize.InsertVirgol = false;
             this.txtCodeKalaFontSize.Location = new System.Drawing.Point(153, 45);
             this.txtCodeKalaFontSize.MaxLength = 6;
@@ -192,7 +192,7 @@ namespace GeneralFRM.Forms
             this.txtCodeKalaFontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeKalaFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeKalaFontName.HistoryString = null;
-            this.txtCodeKalaFontName.HistoryType = CL.General.HistoyType.AutoString;
+            this.txtCodeKalaFontName.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKalaFontName.InsertVirgol = false;
             this.txtCodeKalaFontName.Location = new System.Drawing.Point(100, 19);
             this.txtCodeKalaFontName.MaxLength = 6;
@@ -252,7 +252,7 @@ namespace GeneralFRM.Forms
             this.txtBarCodePicH.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtBarCodePicH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtBarCodePicH.HistoryString = null;
-            this.txtBarCodePicH.HistoryType = CL.General.HistoyType.AutoString;
+            this.txtBarCodePicH.HistoryType = CL.General.HistoyType.None;
             this.txtBarCodePicH.InsertVirgol = false;
             this.txtBarCodePicH.Location = new System.Drawing.Point(142, 40);
             this.txtBarCodePicH.MaxNumber = new decimal(new int[] {
@@ -290,7 +290,7 @@ namespace GeneralFRM.Forms
             this.txtBarCodePicW.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtBarCodePicW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtBarCodePicW.HistoryString = null;
-            this.txtBarCodePicW.HistoryType = CL.General.HistoyType.AutoString;
+            this.txtBarCodePicW.HistoryType = CL.General.HistoyType.None;
             this.txtBarCodePicW.InsertVirgol = false;
             this.txtBarCodePicW.Location = new System.Drawing.Point(142, 14);
             this.txtBarCodePicW.MaxNumber = new decimal(new int[] {
@@ -342,7 +342,7 @@ namespace GeneralFRM.Forms
             this.txtBarCodePicY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtBarCodePicY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtBarCodePicY.HistoryString = null;
-            this.txtBarCodePicY.HistoryType = CL.General.HistoyType.AutoString;
+            this.txtBarCodePicY.HistoryType = CL.General.HistoyType.None;
             this.txtBarCodePicY.InsertVirgol = false;
             this.txtBarCodePicY.Location = new System.Drawing.Point(30, 40);
             this.txtBarCodePicY.MaxNumber = new decimal(new int[] {
@@ -366,7 +366,7 @@ namespace GeneralFRM.Forms
             this.txtBarCodePicX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtBarCodePicX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtBarCodePicX.HistoryString = null;
-            this.txtBarCodePicX.HistoryType = CL.General.HistoyType.AutoString;
+            this.txtBarCodePicX.HistoryType = CL.General.HistoyType.None;
             this.txtBarCodePicX.InsertVirgol = false;
             this.txtBarCodePicX.Location = new System.Drawing.Point(30, 14);
             this.txtBarCodePicX.MaxNumber = new decimal(new int[] {
@@ -422,7 +422,7 @@ namespace GeneralFRM.Forms
             this.txtSerialPicH.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSerialPicH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtSerialPicH.HistoryString = null;
-            this.txtSerialPicH.HistoryType = CL.General.HistoyType.AutoString;
+            this.txtSerialPicH.HistoryType = CL.General.HistoyType.None;
             this.txtSerialPicH.InsertVirgol = false;
             this.txtSerialPicH.Location = new System.Drawing.Point(169, 40);
             this.txtSerialPicH.MaxNumber = new decimal(new int[] {
@@ -460,7 +460,7 @@ namespace GeneralFRM.Forms
             this.txtSerialPicW.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSerialPicW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtSerialPicW.HistoryString = null;
-            this.txtSerialPicW.HistoryType = CL.General.HistoyType.AutoString;
+            this.txtSerialPicW.HistoryType = CL.General.HistoyType.None;
             this.txtSerialPicW.InsertVirgol = false;
             this.txtSerialPicW.Location = new System.Drawing.Point(169, 14);
             this.txtSerialPicW.MaxNumber = new decimal(new int[] {
@@ -512,7 +512,7 @@ namespace GeneralFRM.Forms
             this.txtSerialPicY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSerialPicY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSerialPicY.HistoryString = null;
-            this.txtSerialPicY.HistoryType = CL.General.HistoyType.AutoString;
+            this.txtSerialPicY.HistoryType = CL.General.HistoyType.None;
             this.txtSerialPicY.InsertVirgol = false;
             this.txtSerialPicY.Location = new System.Drawing.Point(57, 40);
             this.txtSerialPicY.MaxNumber = new decimal(new int[] {
@@ -536,7 +536,7 @@ namespace GeneralFRM.Forms
             this.txtSerialPicX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSerialPicX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSerialPicX.HistoryString = null;
-            this.txtSerialPicX.HistoryType = CL.General.HistoyType.AutoString;
+            this.txtSerialPicX.HistoryType = CL.General.HistoyType.None;
             this.txtSerialPicX.InsertVirgol = false;
             this.txtSerialPicX.Location = new System.Drawing.Point(57, 14);
             this.txtSerialPicX.MaxNumber = new decimal(new int[] {
@@ -627,7 +627,7 @@ namespace GeneralFRM.Forms
             this.txtSizeKalaY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSizeKalaY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSizeKalaY.HistoryString = null;
-            this.txtSizeKalaY.HistoryType = CL.General.HistoyType.AutoString;
+            this.txtSizeKalaY.HistoryType = CL.General.HistoyType.None;
             this.txtSizeKalaY.InsertVirgol = false;
             this.txtSizeKalaY.Location = new System.Drawing.Point(41, 45);
             this.txtSizeKalaY.MaxNumber = new decimal(new int[] {
@@ -651,7 +651,7 @@ namespace GeneralFRM.Forms
             this.txtSizeKalaX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSizeKalaX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSizeKalaX.HistoryString = null;
-            this.txtSizeKalaX.HistoryType = CL.General.HistoyType.AutoString;
+            this.txtSizeKalaX.HistoryType = CL.General.HistoyType.None;
             this.txtSizeKalaX.InsertVirgol = false;
             this.txtSizeKalaX.Location = new System.Drawing.Point(41, 19);
             this.txtSizeKalaX.MaxNumber = new decimal(new int[] {
@@ -718,7 +718,7 @@ namespace GeneralFRM.Forms
             this.txtSizeKalaFontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSizeKalaFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSizeKalaFontSize.HistoryString = null;
-            this.txtSizeKalaFontSize.HistoryType = CL.General.HistoyType.AutoString;
+            this.txtSizeKalaFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtSizeKalaFontSize.InsertVirgol = false;
             this.txtSizeKalaFontSize.Location = new System.Drawing.Point(195, 45);
             this.txtSizeKalaFontSize.MaxLength = 6;
@@ -759,7 +759,7 @@ namespace GeneralFRM.Forms
             this.txtSizeKalaFontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSizeKalaFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSizeKalaFontName.HistoryString = null;
-            this.txtSizeKalaFontName.HistoryType = CL.General.HistoyType.AutoString;
+            this.txtSizeKalaFontName.HistoryType = CL.General.HistoyType.None;
             this.txtSizeKalaFontName.InsertVirgol = false;
             this.txtSizeKalaFontName.Location = new System.Drawing.Point(142, 19);
             this.txtSizeKalaFontName.MaxLength = 6;
@@ -835,7 +835,7 @@ namespace GeneralFRM.Forms
             this.txtNumKalaY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumKalaY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumKalaY.HistoryString = null;
-            this.txtNumKalaY.HistoryType = CL.General.HistoyType.AutoString;
+            this.txtNumKalaY.HistoryType = CL.General.HistoyType.None;
             this.txtNumKalaY.InsertVirgol = false;
             this.txtNumKalaY.Location = new System.Drawing.Point(41, 45);
             this.txtNumKalaY.MaxNumber = new decimal(new int[] {
@@ -859,7 +859,7 @@ namespace GeneralFRM.Forms
             this.txtNumKalaX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumKalaX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumKalaX.HistoryString = null;
-            this.txtNumKalaX.HistoryType = CL.General.HistoyType.AutoString;
+            this.txtNumKalaX.HistoryType = CL.General.HistoyType.None;
             this.txtNumKalaX.InsertVirgol = false;
             this.txtNumKalaX.Location = new System.Drawing.Point(41, 19);
             this.txtNumKalaX.MaxNumber = new decimal(new int[] {
@@ -926,7 +926,7 @@ namespace GeneralFRM.Forms
             this.txtNumKalaFontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumKalaFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumKalaFontSize.HistoryString = null;
-            this.txtNumKalaFontSize.HistoryType = CL.General.HistoyType.AutoString;
+            this.txtNumKalaFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtNumKalaFontSize.InsertVirgol = false;
             this.txtNumKalaFontSize.Location = new System.Drawing.Point(195, 45);
             this.txtNumKalaFontSize.MaxLength = 6;
@@ -967,7 +967,7 @@ namespace GeneralFRM.Forms
             this.txtNumKalaFontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumKalaFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumKalaFontName.HistoryString = null;
-            this.txtNumKalaFontName.HistoryType = CL.General.HistoyType.AutoString;
+            this.txtNumKalaFontName.HistoryType = CL.General.HistoyType.None;
             this.txtNumKalaFontName.InsertVirgol = false;
             this.txtNumKalaFontName.Location = new System.Drawing.Point(142, 19);
             this.txtNumKalaFontName.MaxLength = 6;
@@ -1043,7 +1043,7 @@ namespace GeneralFRM.Forms
             this.txtNumCabinetY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumCabinetY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumCabinetY.HistoryString = null;
-            this.txtNumCabinetY.HistoryType = CL.General.HistoyType.AutoString;
+            this.txtNumCabinetY.HistoryType = CL.General.HistoyType.None;
             this.txtNumCabinetY.InsertVirgol = false;
             this.txtNumCabinetY.Location = new System.Drawing.Point(41, 45);
             this.txtNumCabinetY.MaxNumber = new decimal(new int[] {
@@ -1067,7 +1067,7 @@ namespace GeneralFRM.Forms
             this.txtNumCabinetX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumCabinetX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumCabinetX.HistoryString = null;
-            this.txtNumCabinetX.HistoryType = CL.General.HistoyType.AutoString;
+            this.txtNumCabinetX.HistoryType = CL.General.HistoyType.None;
             this.txtNumCabinetX.InsertVirgol = false;
             this.txtNumCabinetX.Location = new System.Drawing.Point(41, 19);
             this.txtNumCabinetX.MaxNumber = new decimal(new int[] {
@@ -1134,7 +1134,7 @@ namespace GeneralFRM.Forms
             this.txtNumCabinetFontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumCabinetFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumCabinetFontSize.HistoryString = null;
-            this.txtNumCabinetFontSize.HistoryType = CL.General.HistoyType.AutoString;
+            this.txtNumCabinetFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtNumCabinetFontSize.InsertVirgol = false;
             this.txtNumCabinetFontSize.Location = new System.Drawing.Point(195, 45);
             this.txtNumCabinetFontSize.MaxLength = 6;

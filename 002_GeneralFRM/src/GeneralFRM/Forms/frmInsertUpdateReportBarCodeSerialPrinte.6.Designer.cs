@@ -8,7 +8,7 @@ namespace GeneralFRM.Forms
             this.txtNumCabinetFontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumCabinetFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumCabinetFontName.HistoryString = null;
-            this.txtNumCabinetFontName.HistoryType = CL.General.HistoyType.NotSet;
+            this.txtNumCabinetFontName.HistoryType = CL.General.HistoyType.None;
             this.txtNumCabinetFontName.InsertVirgol = false;
             this.txtNumCabinetFontName.Location = new System.Drawing.Point(142, 19);
             this.txtNumCabinetFontName.MaxLength = 6;
@@ -84,7 +84,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz3Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtMarkaz3Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMarkaz3Y.HistoryString = null;
-            this.txtArtMarkaz3Y.HistoryType = CL.General.HistoyType.NotSet;
+            this.txtArtMarkaz3Y.HistoryType = CL.General.HistoyType.None;
             this.txtArtMarkaz3Y.InsertVirgol = false;
             this.txtArtMarkaz3Y.Location = new System.Drawing.Point(41, 45);
             this.txtArtMarkaz3Y.MaxNumber = new decimal(new int[] {
@@ -108,7 +108,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz3X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtMarkaz3X.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMarkaz3X.HistoryString = null;
-            this.txtArtMarkaz3X.HistoryType = CL.General.HistoyType.NotSet;
+            this.txtArtMarkaz3X.HistoryType = CL.General.HistoyType.None;
             this.txtArtMarkaz3X.InsertVirgol = false;
             this.txtArtMarkaz3X.Location = new System.Drawing.Point(41, 19);
             this.txtArtMarkaz3X.MaxNumber = new decimal(new int[] {
@@ -175,7 +175,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz3FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtMarkaz3FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMarkaz3FontSize.HistoryString = null;
-            this.txtArtMarkaz3FontSize.HistoryType = CL.General.HistoyType.NotSet;
+            this.txtArtMarkaz3FontSize.HistoryType = CL.General.HistoyType.None;
             this.txtArtMarkaz3FontSize.InsertVirgol = false;
             this.txtArtMarkaz3FontSize.Location = new System.Drawing.Point(195, 45);
             this.txtArtMarkaz3FontSize.MaxLength = 6;
@@ -216,7 +216,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz3FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtMarkaz3FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMarkaz3FontName.HistoryString = null;
-            this.txtArtMarkaz3FontName.HistoryType = CL.General.HistoyType.NotSet;
+            this.txtArtMarkaz3FontName.HistoryType = CL.General.HistoyType.None;
             this.txtArtMarkaz3FontName.InsertVirgol = false;
             this.txtArtMarkaz3FontName.Location = new System.Drawing.Point(142, 19);
             this.txtArtMarkaz3FontName.MaxLength = 6;
@@ -292,7 +292,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz2Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtMarkaz2Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMarkaz2Y.HistoryString = null;
-            this.txtArtMarkaz2Y.HistoryType = CL.General.HistoyType.NotSet;
+            this.txtArtMarkaz2Y.HistoryType = CL.General.HistoyType.None;
             this.txtArtMarkaz2Y.InsertVirgol = false;
             this.txtArtMarkaz2Y.Location = new System.Drawing.Point(41, 45);
             this.txtArtMarkaz2Y.MaxNumber = new decimal(new int[] {
@@ -316,7 +316,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz2X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtMarkaz2X.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMarkaz2X.HistoryString = null;
-            this.txtArtMarkaz2X.HistoryType = CL.General.HistoyType.NotSet;
+            this.txtArtMarkaz2X.HistoryType = CL.General.HistoyType.None;
             this.txtArtMarkaz2X.InsertVirgol = false;
             this.txtArtMarkaz2X.Location = new System.Drawing.Point(41, 19);
             this.txtArtMarkaz2X.MaxNumber = new decimal(new int[] {
@@ -383,7 +383,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz2FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtMarkaz2FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMarkaz2FontSize.HistoryString = null;
-            this.txtArtMarkaz2FontSize.HistoryType = CL.General.HistoyType.NotSet;
+            this.txtArtMarkaz2FontSize.HistoryType = CL.General.HistoyType.None;
             this.txtArtMarkaz2FontSize.InsertVirgol = false;
             this.txtArtMarkaz2FontSize.Location = new System.Drawing.Point(195, 45);
             this.txtArtMarkaz2FontSize.MaxLength = 6;
@@ -424,7 +424,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz2FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtMarkaz2FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMarkaz2FontName.HistoryString = null;
-            this.txtArtMarkaz2FontName.HistoryType = CL.General.HistoyType.NotSet;
+            this.txtArtMarkaz2FontName.HistoryType = CL.General.HistoyType.None;
             this.txtArtMarkaz2FontName.InsertVirgol = false;
             this.txtArtMarkaz2FontName.Location = new System.Drawing.Point(142, 19);
             this.txtArtMarkaz2FontName.MaxLength = 6;
@@ -500,7 +500,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz1Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtMarkaz1Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMarkaz1Y.HistoryString = null;
-            this.txtArtMarkaz1Y.HistoryType = CL.General.HistoyType.NotSet;
+            this.txtArtMarkaz1Y.HistoryType = CL.General.HistoyType.None;
             this.txtArtMarkaz1Y.InsertVirgol = false;
             this.txtArtMarkaz1Y.Location = new System.Drawing.Point(41, 45);
             this.txtArtMarkaz1Y.MaxNumber = new decimal(new int[] {
@@ -524,7 +524,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz1X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtMarkaz1X.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMarkaz1X.HistoryString = null;
-            this.txtArtMarkaz1X.HistoryType = CL.General.HistoyType.NotSet;
+            this.txtArtMarkaz1X.HistoryType = CL.General.HistoyType.None;
             this.txtArtMarkaz1X.InsertVirgol = false;
             this.txtArtMarkaz1X.Location = new System.Drawing.Point(41, 19);
             this.txtArtMarkaz1X.MaxNumber = new decimal(new int[] {
@@ -591,7 +591,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz1FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtMarkaz1FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMarkaz1FontSize.HistoryString = null;
-            this.txtArtMarkaz1FontSize.HistoryType = CL.General.HistoyType.NotSet;
+            this.txtArtMarkaz1FontSize.HistoryType = CL.General.HistoyType.None;
             this.txtArtMarkaz1FontSize.InsertVirgol = false;
             this.txtArtMarkaz1FontSize.Location = new System.Drawing.Point(195, 45);
             this.txtArtMarkaz1FontSize.MaxLength = 6;
@@ -632,7 +632,7 @@ namespace GeneralFRM.Forms
             this.txtArtMarkaz1FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtMarkaz1FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMarkaz1FontName.HistoryString = null;
-            this.txtArtMarkaz1FontName.HistoryType = CL.General.HistoyType.NotSet;
+            this.txtArtMarkaz1FontName.HistoryType = CL.General.HistoyType.None;
             this.txtArtMarkaz1FontName.InsertVirgol = false;
             this.txtArtMarkaz1FontName.Location = new System.Drawing.Point(142, 19);
             this.txtArtMarkaz1FontName.MaxLength = 6;
@@ -708,7 +708,7 @@ namespace GeneralFRM.Forms
             this.txtArtHesabY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtHesabY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtHesabY.HistoryString = null;
-            this.txtArtHesabY.HistoryType = CL.General.HistoyType.NotSet;
+            this.txtArtHesabY.HistoryType = CL.General.HistoyType.None;
             this.txtArtHesabY.InsertVirgol = false;
             this.txtArtHesabY.Location = new System.Drawing.Point(41, 45);
             this.txtArtHesabY.MaxNumber = new decimal(new int[] {
@@ -732,7 +732,7 @@ namespace GeneralFRM.Forms
             this.txtArtHesabX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtHesabX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtHesabX.HistoryString = null;
-            this.txtArtHesabX.HistoryType = CL.General.HistoyType.NotSet;
+            this.txtArtHesabX.HistoryType = CL.General.HistoyType.None;
             this.txtArtHesabX.InsertVirgol = false;
             this.txtArtHesabX.Location = new System.Drawing.Point(41, 19);
             this.txtArtHesabX.MaxNumber = new decimal(new int[] {
@@ -799,7 +799,7 @@ namespace GeneralFRM.Forms
             this.txtArtHesabFontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtHesabFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtHesabFontSize.HistoryString = null;
-            this.txtArtHesabFontSize.HistoryType = CL.General.HistoyType.NotSet;
+            this.txtArtHesabFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtArtHesabFontSize.InsertVirgol = false;
             this.txtArtHesabFontSize.Location = new System.Drawing.Point(195, 45);
             this.txtArtHesabFontSize.MaxLength = 6;
@@ -840,7 +840,7 @@ namespace GeneralFRM.Forms
             this.txtArtHesabFontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtHesabFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtHesabFontName.HistoryString = null;
-            this.txtArtHesabFontName.HistoryType = CL.General.HistoyType.NotSet;
+            this.txtArtHesabFontName.HistoryType = CL.General.HistoyType.None;
             this.txtArtHesabFontName.InsertVirgol = false;
             this.txtArtHesabFontName.Location = new System.Drawing.Point(142, 19);
             this.txtArtHesabFontName.MaxLength = 6;
@@ -916,7 +916,7 @@ namespace GeneralFRM.Forms
             this.txtTedad2Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTedad2Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedad2Y.HistoryString = null;
-            this.txtTedad2Y.HistoryType = CL.General.HistoyType.NotSet;
+            this.txtTedad2Y.HistoryType = CL.General.HistoyType.None;
             this.txtTedad2Y.InsertVirgol = false;
             this.txtTedad2Y.Location = new System.Drawing.Point(41, 45);
             this.txtTedad2Y.MaxNumber = new decimal(new int[] {
@@ -940,7 +940,7 @@ namespace GeneralFRM.Forms
             this.txtTedad2X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTedad2X.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedad2X.HistoryString = null;
-            this.txtTedad2X.HistoryType = CL.General.HistoyType.NotSet;
+            this.txtTedad2X.HistoryType = CL.General.HistoyType.None;
             this.txtTedad2X.InsertVirgol = false;
             this.txtTedad2X.Location = new System.Drawing.Point(41, 19);
             this.txtTedad2X.MaxNumber = new decimal(new int[] {
@@ -1007,7 +1007,7 @@ namespace GeneralFRM.Forms
             this.txtTedad2FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTedad2FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedad2FontSize.HistoryString = null;
-            this.txtTedad2FontSize.HistoryType = CL.General.HistoyType.NotSet;
+            this.txtTedad2FontSize.HistoryType = CL.General.HistoyType.None;
             this.txtTedad2FontSize.InsertVirgol = false;
             this.txtTedad2FontSize.Location = new System.Drawing.Point(195, 45);
             this.txtTedad2FontSize.MaxLength = 6;
@@ -1048,7 +1048,7 @@ namespace GeneralFRM.Forms
             this.txtTedad2FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTedad2FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedad2FontName.HistoryString = null;
-            this.txtTedad2FontName.HistoryType = CL.General.HistoyType.NotSet;
+            this.txtTedad2FontName.HistoryType = CL.General.HistoyType.None;
             this.txtTedad2FontName.InsertVirgol = false;
             this.txtTedad2FontName.Location = new System.Drawing.Point(142, 19);
             this.txtTedad2FontName.MaxLength = 6;
@@ -1124,7 +1124,7 @@ namespace GeneralFRM.Forms
             this.txtTedad1Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTedad1Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedad1Y.HistoryString = null;
-            this.txtTedad1Y.HistoryType = CL.General.HistoyType.NotSet;
+            this.txtTedad1Y.HistoryType = CL.General.HistoyType.None;
             this.txtTedad1Y.InsertVirgol = false;
             this.txtTedad1Y.Location = new System.Drawing.Point(41, 45);
             this.txtTedad1Y.MaxNumber = new decimal(new int[] {

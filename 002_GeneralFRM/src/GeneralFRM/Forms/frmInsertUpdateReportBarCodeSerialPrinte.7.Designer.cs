@@ -18,7 +18,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp6X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp6X.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp6X.HistoryString = null;
-			this.txtHeadGrp6X.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp6X.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp6X.InsertVirgol = false;
 			this.txtHeadGrp6X.Location = new System.Drawing.Point(31, 19);
 			this.txtHeadGrp6X.MaxNumber = new decimal(new int[] {
@@ -85,7 +85,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp6FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp6FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp6FontSize.HistoryString = null;
-			this.txtHeadGrp6FontSize.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp6FontSize.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp6FontSize.InsertVirgol = false;
 			this.txtHeadGrp6FontSize.Location = new System.Drawing.Point(216, 45);
 			this.txtHeadGrp6FontSize.MaxLength = 6;
@@ -126,7 +126,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp6FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp6FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp6FontName.HistoryString = null;
-			this.txtHeadGrp6FontName.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp6FontName.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp6FontName.InsertVirgol = false;
 			this.txtHeadGrp6FontName.Location = new System.Drawing.Point(163, 19);
 			this.txtHeadGrp6FontName.MaxLength = 6;
@@ -206,7 +206,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp7H.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp7H.DataType = GeneralFRM.FennotroControl.TextType.Code;
 			this.txtHeadGrp7H.HistoryString = null;
-			this.txtHeadGrp7H.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp7H.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp7H.InsertVirgol = false;
 			this.txtHeadGrp7H.Location = new System.Drawing.Point(91, 45);
 			this.txtHeadGrp7H.MaxNumber = new decimal(new int[] {
@@ -230,7 +230,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp7W.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp7W.DataType = GeneralFRM.FennotroControl.TextType.Code;
 			this.txtHeadGrp7W.HistoryString = null;
-			this.txtHeadGrp7W.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp7W.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp7W.InsertVirgol = false;
 			this.txtHeadGrp7W.Location = new System.Drawing.Point(91, 19);
 			this.txtHeadGrp7W.MaxNumber = new decimal(new int[] {
@@ -282,7 +282,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp7Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp7Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp7Y.HistoryString = null;
-			this.txtHeadGrp7Y.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp7Y.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp7Y.InsertVirgol = false;
 			this.txtHeadGrp7Y.Location = new System.Drawing.Point(29, 45);
 			this.txtHeadGrp7Y.MaxNumber = new decimal(new int[] {
@@ -306,7 +306,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp7X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp7X.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp7X.HistoryString = null;
-			this.txtHeadGrp7X.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp7X.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp7X.InsertVirgol = false;
 			this.txtHeadGrp7X.Location = new System.Drawing.Point(29, 19);
 			this.txtHeadGrp7X.MaxNumber = new decimal(new int[] {
@@ -373,7 +373,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp7FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp7FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp7FontSize.HistoryString = null;
-			this.txtHeadGrp7FontSize.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp7FontSize.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp7FontSize.InsertVirgol = false;
 			this.txtHeadGrp7FontSize.Location = new System.Drawing.Point(216, 45);
 			this.txtHeadGrp7FontSize.MaxLength = 6;
@@ -414,7 +414,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp7FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp7FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp7FontName.HistoryString = null;
-			this.txtHeadGrp7FontName.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp7FontName.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp7FontName.InsertVirgol = false;
 			this.txtHeadGrp7FontName.Location = new System.Drawing.Point(163, 19);
 			this.txtHeadGrp7FontName.MaxLength = 6;
@@ -494,7 +494,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp5H.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp5H.DataType = GeneralFRM.FennotroControl.TextType.Code;
 			this.txtHeadGrp5H.HistoryString = null;
-			this.txtHeadGrp5H.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp5H.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp5H.InsertVirgol = false;
 			this.txtHeadGrp5H.Location = new System.Drawing.Point(91, 45);
 			this.txtHeadGrp5H.MaxNumber = new decimal(new int[] {
@@ -518,7 +518,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp5W.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp5W.DataType = GeneralFRM.FennotroControl.TextType.Code;
 			this.txtHeadGrp5W.HistoryString = null;
-			this.txtHeadGrp5W.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp5W.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp5W.InsertVirgol = false;
 			this.txtHeadGrp5W.Location = new System.Drawing.Point(91, 19);
 			this.txtHeadGrp5W.MaxNumber = new decimal(new int[] {
@@ -570,7 +570,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp5Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp5Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp5Y.HistoryString = null;
-			this.txtHeadGrp5Y.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp5Y.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp5Y.InsertVirgol = false;
 			this.txtHeadGrp5Y.Location = new System.Drawing.Point(29, 45);
 			this.txtHeadGrp5Y.MaxNumber = new decimal(new int[] {
@@ -594,7 +594,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp5X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp5X.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp5X.HistoryString = null;
-			this.txtHeadGrp5X.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp5X.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp5X.InsertVirgol = false;
 			this.txtHeadGrp5X.Location = new System.Drawing.Point(29, 19);
 			this.txtHeadGrp5X.MaxNumber = new decimal(new int[] {
@@ -661,7 +661,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp5FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp5FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp5FontSize.HistoryString = null;
-			this.txtHeadGrp5FontSize.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp5FontSize.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp5FontSize.InsertVirgol = false;
 			this.txtHeadGrp5FontSize.Location = new System.Drawing.Point(216, 45);
 			this.txtHeadGrp5FontSize.MaxLength = 6;
@@ -702,7 +702,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp5FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp5FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp5FontName.HistoryString = null;
-			this.txtHeadGrp5FontName.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp5FontName.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp5FontName.InsertVirgol = false;
 			this.txtHeadGrp5FontName.Location = new System.Drawing.Point(163, 19);
 			this.txtHeadGrp5FontName.MaxLength = 6;
@@ -782,7 +782,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp4H.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp4H.DataType = GeneralFRM.FennotroControl.TextType.Code;
 			this.txtHeadGrp4H.HistoryString = null;
-			this.txtHeadGrp4H.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp4H.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp4H.InsertVirgol = false;
 			this.txtHeadGrp4H.Location = new System.Drawing.Point(93, 45);
 			this.txtHeadGrp4H.MaxNumber = new decimal(new int[] {
@@ -806,7 +806,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp4W.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp4W.DataType = GeneralFRM.FennotroControl.TextType.Code;
 			this.txtHeadGrp4W.HistoryString = null;
-			this.txtHeadGrp4W.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp4W.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp4W.InsertVirgol = false;
 			this.txtHeadGrp4W.Location = new System.Drawing.Point(93, 19);
 			this.txtHeadGrp4W.MaxNumber = new decimal(new int[] {
@@ -858,7 +858,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp4Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp4Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp4Y.HistoryString = null;
-			this.txtHeadGrp4Y.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp4Y.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp4Y.InsertVirgol = false;
 			this.txtHeadGrp4Y.Location = new System.Drawing.Point(31, 45);
 			this.txtHeadGrp4Y.MaxNumber = new decimal(new int[] {
@@ -882,7 +882,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp4X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp4X.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp4X.HistoryString = null;
-			this.txtHeadGrp4X.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp4X.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp4X.InsertVirgol = false;
 			this.txtHeadGrp4X.Location = new System.Drawing.Point(31, 19);
 			this.txtHeadGrp4X.MaxNumber = new decimal(new int[] {
@@ -949,7 +949,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp4FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp4FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp4FontSize.HistoryString = null;
-			this.txtHeadGrp4FontSize.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp4FontSize.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp4FontSize.InsertVirgol = false;
 			this.txtHeadGrp4FontSize.Location = new System.Drawing.Point(216, 45);
 			this.txtHeadGrp4FontSize.MaxLength = 6;
@@ -990,7 +990,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp4FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp4FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp4FontName.HistoryString = null;
-			this.txtHeadGrp4FontName.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp4FontName.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp4FontName.InsertVirgol = false;
 			this.txtHeadGrp4FontName.Location = new System.Drawing.Point(163, 19);
 			this.txtHeadGrp4FontName.MaxLength = 6;
@@ -1070,7 +1070,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp3H.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp3H.DataType = GeneralFRM.FennotroControl.TextType.Code;
 			this.txtHeadGrp3H.HistoryString = null;
-			this.txtHeadGrp3H.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp3H.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp3H.InsertVirgol = false;
 			this.txtHeadGrp3H.Location = new System.Drawing.Point(91, 45);
 			this.txtHeadGrp3H.MaxNumber = new decimal(new int[] {
@@ -1094,7 +1094,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp3W.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp3W.DataType = GeneralFRM.FennotroControl.TextType.Code;
 			this.txtHeadGrp3W.HistoryString = null;
-			this.txtHeadGrp3W.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp3W.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp3W.InsertVirgol = false;
 			this.txtHeadGrp3W.Location = new System.Drawing.Point(91, 19);
 			this.txtHeadGrp3W.MaxNumber = new decimal(new int[] {
@@ -1146,7 +1146,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp3Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp3Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp3Y.HistoryString = null;
-			this.txtHeadGrp3Y.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp3Y.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp3Y.InsertVirgol = false;
 			this.txtHeadGrp3Y.Location = new System.Drawing.Point(29, 45);
 			this.txtHeadGrp3Y.MaxNumber = new decimal(new int[] {
@@ -1170,7 +1170,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp3X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp3X.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp3X.HistoryString = null;
-			this.txtHeadGrp3X.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp3X.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp3X.InsertVirgol = false;
 			this.txtHeadGrp3X.Location = new System.Drawing.Point(29, 19);
 			this.txtHeadGrp3X.MaxNumber = new decimal(new int[] {

@@ -9,7 +9,7 @@ namespace GeneralFRM.Forms
             this.txtHeadDate1Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadDate1Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadDate1Y.HistoryString = null;
-            this.txtHeadDate1Y.HistoryType = CL.General.HistoyType.TbAlmevo_Almevo_FactorHistory;
+            this.txtHeadDate1Y.HistoryType = CL.General.HistoyType.None;
             this.txtHeadDate1Y.InsertVirgol = false;
             this.txtHeadDate1Y.Location = new System.Drawing.Point(31, 45);
             this.txtHeadDate1Y.MaxNumber = new decimal(new int[] {
@@ -33,7 +33,7 @@ namespace GeneralFRM.Forms
             this.txtHeadDate1X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadDate1X.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadDate1X.HistoryString = null;
-            this.txtHeadDate1X.HistoryType = CL.General.HistoyType.TbAlmevo_Almevo_FactorHistory;
+            this.txtHeadDate1X.HistoryType = CL.General.HistoyType.None;
             this.txtHeadDate1X.InsertVirgol = false;
             this.txtHeadDate1X.Location = new System.Drawing.Point(31, 19);
             this.txtHeadDate1X.MaxNumber = new decimal(new int[] {
@@ -100,7 +100,7 @@ namespace GeneralFRM.Forms
             this.txtHeadDate1FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadDate1FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadDate1FontSize.HistoryString = null;
-            this.txtHeadDate1FontSize.HistoryType = CL.General.HistoyType.TbAlmevo_Almevo_FactorHistory;
+            this.txtHeadDate1FontSize.HistoryType = CL.General.HistoyType.None;
             this.txtHeadDate1FontSize.InsertVirgol = false;
             this.txtHeadDate1FontSize.Location = new System.Drawing.Point(185, 45);
             this.txtHeadDate1FontSize.MaxLength = 6;
@@ -141,7 +141,7 @@ namespace GeneralFRM.Forms
             this.txtHeadDate1FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadDate1FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadDate1FontName.HistoryString = null;
-            this.txtHeadDate1FontName.HistoryType = CL.General.HistoyType.TbAlmevo_Almevo_FactorHistory;
+            this.txtHeadDate1FontName.HistoryType = CL.General.HistoyType.None;
             this.txtHeadDate1FontName.InsertVirgol = false;
             this.txtHeadDate1FontName.Location = new System.Drawing.Point(132, 19);
             this.txtHeadDate1FontName.MaxLength = 6;
@@ -217,7 +217,7 @@ namespace GeneralFRM.Forms
             this.txtHeadNum2Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadNum2Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadNum2Y.HistoryString = null;
-            this.txtHeadNum2Y.HistoryType = CL.General.HistoyType.TbAlmevo_Almevo_FactorHistory;
+            this.txtHeadNum2Y.HistoryType = CL.General.HistoyType.None;
             this.txtHeadNum2Y.InsertVirgol = false;
             this.txtHeadNum2Y.Location = new System.Drawing.Point(31, 45);
             this.txtHeadNum2Y.MaxNumber = new decimal(new int[] {
@@ -241,7 +241,7 @@ namespace GeneralFRM.Forms
             this.txtHeadNum2X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadNum2X.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadNum2X.HistoryString = null;
-            this.txtHeadNum2X.HistoryType = CL.General.HistoyType.TbAlmevo_Almevo_FactorHistory;
+            this.txtHeadNum2X.HistoryType = CL.General.HistoyType.None;
             this.txtHeadNum2X.InsertVirgol = false;
             this.txtHeadNum2X.Location = new System.Drawing.Point(31, 19);
             this.txtHeadNum2X.MaxNumber = new decimal(new int[] {
@@ -308,7 +308,7 @@ namespace GeneralFRM.Forms
             this.txtHeadNum2FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadNum2FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadNum2FontSize.HistoryString = null;
-            this.txtHeadNum2FontSize.HistoryType = CL.General.HistoyType.TbAlmevo_Almevo_FactorHistory;
+            this.txtHeadNum2FontSize.HistoryType = CL.General.HistoyType.None;
             this.txtHeadNum2FontSize.InsertVirgol = false;
             this.txtHeadNum2FontSize.Location = new System.Drawing.Point(185, 45);
             this.txtHeadNum2FontSize.MaxLength = 6;
@@ -349,7 +349,7 @@ namespace GeneralFRM.Forms
             this.txtHeadNum2FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadNum2FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadNum2FontName.HistoryString = null;
-            this.txtHeadNum2FontName.HistoryType = CL.General.HistoyType.TbAlmevo_Almevo_FactorHistory;
+            this.txtHeadNum2FontName.HistoryType = CL.General.HistoyType.None;
             this.txtHeadNum2FontName.InsertVirgol = false;
             this.txtHeadNum2FontName.Location = new System.Drawing.Point(132, 19);
             this.txtHeadNum2FontName.MaxLength = 6;

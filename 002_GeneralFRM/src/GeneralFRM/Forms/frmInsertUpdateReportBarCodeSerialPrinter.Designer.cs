@@ -34,7 +34,7 @@ namespace GeneralFRM.Forms
             this.txtGimatListKalaY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtGimatListKalaY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimatListKalaY.HistoryString = null;
-            this.txtGimatListKalaY.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtGimatListKalaY.HistoryType = CL.General.HistoyType.None;
             this.txtGimatListKalaY.InsertVirgol = false;
             this.txtGimatListKalaY.Location = new System.Drawing.Point(29, 45);
             this.txtGimatListKalaY.MaxNumber = new decimal(new int[] {
@@ -58,7 +58,7 @@ namespace GeneralFRM.Forms
             this.txtGimatListKalaX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtGimatListKalaX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimatListKalaX.HistoryString = null;
-            this.txtGimatListKalaX.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtGimatListKalaX.HistoryType = CL.General.HistoyType.None;
             this.txtGimatListKalaX.InsertVirgol = false;
             this.txtGimatListKalaX.Location = new System.Drawing.Point(29, 19);
             this.txtGimatListKalaX.MaxNumber = new decimal(new int[] {
@@ -125,7 +125,7 @@ namespace GeneralFRM.Forms
             this.txtGimatListKalaFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtGimatListKalaFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimatListKalaFontSize.HistoryString = null;
-            this.txtGimatListKalaFontSize.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtGimatListKalaFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtGimatListKalaFontSize.InsertVirgol = false;
             this.txtGimatListKalaFontSize.Location = new System.Drawing.Point(195, 45);
             this.txtGimatListKalaFontSize.MaxLength = 6;
@@ -166,7 +166,7 @@ namespace GeneralFRM.Forms
             this.txtGimatListKalaFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtGimatListKalaFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimatListKalaFontName.HistoryString = null;
-            this.txtGimatListKalaFontName.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtGimatListKalaFontName.HistoryType = CL.General.HistoyType.None;
             this.txtGimatListKalaFontName.InsertVirgol = false;
             this.txtGimatListKalaFontName.Location = new System.Drawing.Point(161, 19);
             this.txtGimatListKalaFontName.MaxLength = 6;
@@ -246,7 +246,7 @@ namespace GeneralFRM.Forms
             this.txtGimat2KalaH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtGimat2KalaH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGimat2KalaH.HistoryString = null;
-            this.txtGimat2KalaH.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtGimat2KalaH.HistoryType = CL.General.HistoyType.None;
             this.txtGimat2KalaH.InsertVirgol = false;
             this.txtGimat2KalaH.Location = new System.Drawing.Point(91, 45);
             this.txtGimat2KalaH.MaxNumber = new decimal(new int[] {
@@ -270,7 +270,7 @@ namespace GeneralFRM.Forms
             this.txtGimat2KalaW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtGimat2KalaW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGimat2KalaW.HistoryString = null;
-            this.txtGimat2KalaW.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtGimat2KalaW.HistoryType = CL.General.HistoyType.None;
             this.txtGimat2KalaW.InsertVirgol = false;
             this.txtGimat2KalaW.Location = new System.Drawing.Point(91, 19);
             this.txtGimat2KalaW.MaxNumber = new decimal(new int[] {
@@ -322,7 +322,7 @@ namespace GeneralFRM.Forms
             this.txtGimat2KalaY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtGimat2KalaY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat2KalaY.HistoryString = null;
-            this.txtGimat2KalaY.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtGimat2KalaY.HistoryType = CL.General.HistoyType.None;
             this.txtGimat2KalaY.InsertVirgol = false;
             this.txtGimat2KalaY.Location = new System.Drawing.Point(29, 45);
             this.txtGimat2KalaY.MaxNumber = new decimal(new int[] {
@@ -346,7 +346,7 @@ namespace GeneralFRM.Forms
             this.txtGimat2KalaX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtGimat2KalaX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat2KalaX.HistoryString = null;
-            this.txtGimat2KalaX.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtGimat2KalaX.HistoryType = CL.General.HistoyType.None;
             this.txtGimat2KalaX.InsertVirgol = false;
             this.txtGimat2KalaX.Location = new System.Drawing.Point(29, 19);
             this.txtGimat2KalaX.MaxNumber = new decimal(new int[] {
@@ -413,7 +413,7 @@ namespace GeneralFRM.Forms
             this.txtGimat2KalaFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtGimat2KalaFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat2KalaFontSize.HistoryString = null;
-            this.txtGimat2KalaFontSize.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtGimat2KalaFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtGimat2KalaFontSize.InsertVirgol = false;
             this.txtGimat2KalaFontSize.Location = new System.Drawing.Point(195, 45);
             this.txtGimat2KalaFontSize.MaxLength = 6;
@@ -454,7 +454,7 @@ namespace GeneralFRM.Forms
             this.txtGimat2KalaFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtGimat2KalaFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat2KalaFontName.HistoryString = null;
-            this.txtGimat2KalaFontName.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtGimat2KalaFontName.HistoryType = CL.General.HistoyType.None;
             this.txtGimat2KalaFontName.InsertVirgol = false;
             this.txtGimat2KalaFontName.Location = new System.Drawing.Point(161, 19);
             this.txtGimat2KalaFontName.MaxLength = 6;
@@ -534,7 +534,7 @@ namespace GeneralFRM.Forms
             this.txtSayer1KalaH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSayer1KalaH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtSayer1KalaH.HistoryString = null;
-            this.txtSayer1KalaH.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtSayer1KalaH.HistoryType = CL.General.HistoyType.None;
             this.txtSayer1KalaH.InsertVirgol = false;
             this.txtSayer1KalaH.Location = new System.Drawing.Point(91, 45);
             this.txtSayer1KalaH.MaxNumber = new decimal(new int[] {
@@ -558,7 +558,7 @@ namespace GeneralFRM.Forms
             this.txtSayer1KalaW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSayer1KalaW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtSayer1KalaW.HistoryString = null;
-            this.txtSayer1KalaW.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtSayer1KalaW.HistoryType = CL.General.HistoyType.None;
             this.txtSayer1KalaW.InsertVirgol = false;
             this.txtSayer1KalaW.Location = new System.Drawing.Point(91, 19);
             this.txtSayer1KalaW.MaxNumber = new decimal(new int[] {
@@ -610,7 +610,7 @@ namespace GeneralFRM.Forms
             this.txtSayer1KalaY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSayer1KalaY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSayer1KalaY.HistoryString = null;
-            this.txtSayer1KalaY.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtSayer1KalaY.HistoryType = CL.General.HistoyType.None;
             this.txtSayer1KalaY.InsertVirgol = false;
             this.txtSayer1KalaY.Location = new System.Drawing.Point(29, 45);
             this.txtSayer1KalaY.MaxNumber = new decimal(new int[] {
@@ -634,7 +634,7 @@ namespace GeneralFRM.Forms
             this.txtSayer1KalaX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSayer1KalaX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSayer1KalaX.HistoryString = null;
-            this.txtSayer1KalaX.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtSayer1KalaX.HistoryType = CL.General.HistoyType.None;
             this.txtSayer1KalaX.InsertVirgol = false;
             this.txtSayer1KalaX.Location = new System.Drawing.Point(29, 19);
             this.txtSayer1KalaX.MaxNumber = new decimal(new int[] {
@@ -701,7 +701,7 @@ namespace GeneralFRM.Forms
             this.txtSayer1KalaFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSayer1KalaFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSayer1KalaFontSize.HistoryString = null;
-            this.txtSayer1KalaFontSize.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtSayer1KalaFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtSayer1KalaFontSize.InsertVirgol = false;
             this.txtSayer1KalaFontSize.Location = new System.Drawing.Point(195, 45);
             this.txtSayer1KalaFontSize.MaxLength = 6;
@@ -742,7 +742,7 @@ namespace GeneralFRM.Forms
             this.txtSayer1KalaFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSayer1KalaFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSayer1KalaFontName.HistoryString = null;
-            this.txtSayer1KalaFontName.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtSayer1KalaFontName.HistoryType = CL.General.HistoyType.None;
             this.txtSayer1KalaFontName.InsertVirgol = false;
             this.txtSayer1KalaFontName.Location = new System.Drawing.Point(161, 19);
             this.txtSayer1KalaFontName.MaxLength = 6;
@@ -822,7 +822,7 @@ namespace GeneralFRM.Forms
             this.txtEsteghrar1KalaH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtEsteghrar1KalaH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtEsteghrar1KalaH.HistoryString = null;
-            this.txtEsteghrar1KalaH.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtEsteghrar1KalaH.HistoryType = CL.General.HistoyType.None;
             this.txtEsteghrar1KalaH.InsertVirgol = false;
             this.txtEsteghrar1KalaH.Location = new System.Drawing.Point(91, 45);
             this.txtEsteghrar1KalaH.MaxNumber = new decimal(new int[] {
@@ -846,7 +846,7 @@ namespace GeneralFRM.Forms
             this.txtEsteghrar1KalaW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtEsteghrar1KalaW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtEsteghrar1KalaW.HistoryString = null;
-            this.txtEsteghrar1KalaW.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtEsteghrar1KalaW.HistoryType = CL.General.HistoyType.None;
             this.txtEsteghrar1KalaW.InsertVirgol = false;
             this.txtEsteghrar1KalaW.Location = new System.Drawing.Point(91, 19);
             this.txtEsteghrar1KalaW.MaxNumber = new decimal(new int[] {
@@ -898,7 +898,7 @@ namespace GeneralFRM.Forms
             this.txtEsteghrar1KalaY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtEsteghrar1KalaY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtEsteghrar1KalaY.HistoryString = null;
-            this.txtEsteghrar1KalaY.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtEsteghrar1KalaY.HistoryType = CL.General.HistoyType.None;
             this.txtEsteghrar1KalaY.InsertVirgol = false;
             this.txtEsteghrar1KalaY.Location = new System.Drawing.Point(29, 45);
             this.txtEsteghrar1KalaY.MaxNumber = new decimal(new int[] {
@@ -922,7 +922,7 @@ namespace GeneralFRM.Forms
             this.txtEsteghrar1KalaX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtEsteghrar1KalaX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtEsteghrar1KalaX.HistoryString = null;
-            this.txtEsteghrar1KalaX.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtEsteghrar1KalaX.HistoryType = CL.General.HistoyType.None;
             this.txtEsteghrar1KalaX.InsertVirgol = false;
             this.txtEsteghrar1KalaX.Location = new System.Drawing.Point(29, 19);
             this.txtEsteghrar1KalaX.MaxNumber = new decimal(new int[] {
@@ -989,7 +989,7 @@ namespace GeneralFRM.Forms
             this.txtEsteghrar1KalaFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtEsteghrar1KalaFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtEsteghrar1KalaFontSize.HistoryString = null;
-            this.txtEsteghrar1KalaFontSize.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtEsteghrar1KalaFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtEsteghrar1KalaFontSize.InsertVirgol = false;
             this.txtEsteghrar1KalaFontSize.Location = new System.Drawing.Point(195, 45);
             this.txtEsteghrar1KalaFontSize.MaxLength = 6;
@@ -1030,7 +1030,7 @@ namespace GeneralFRM.Forms
             this.txtEsteghrar1KalaFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtEsteghrar1KalaFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtEsteghrar1KalaFontName.HistoryString = null;
-            this.txtEsteghrar1KalaFontName.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtEsteghrar1KalaFontName.HistoryType = CL.General.HistoyType.None;
             this.txtEsteghrar1KalaFontName.InsertVirgol = false;
             this.txtEsteghrar1KalaFontName.Location = new System.Drawing.Point(161, 19);
             this.txtEsteghrar1KalaFontName.MaxLength = 6;

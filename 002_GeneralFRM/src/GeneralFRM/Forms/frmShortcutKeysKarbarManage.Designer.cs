@@ -123,7 +123,7 @@ namespace GeneralFRM.Forms
             this.txtTextMenu.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTextMenu.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTextMenu.HistoryString = null;
-            this.txtTextMenu.HistoryType = CL.General.HistoyType.Non;
+            this.txtTextMenu.HistoryType = CL.General.HistoyType.None;
             this.txtTextMenu.InsertVirgol = false;
             this.txtTextMenu.Location = new System.Drawing.Point(346, 30);
             this.txtTextMenu.MaxNumber = new decimal(new int[] {
@@ -268,7 +268,7 @@ namespace GeneralFRM.Forms
             this.clmnKeys.FormatColumnCynevo = "";
             this.clmnKeys.HeaderText = "کلید";
             this.clmnKeys.HistoryString = null;
-            this.clmnKeys.HistoryType = CL.General.HistoyType.Non;
+            this.clmnKeys.HistoryType = CL.General.HistoyType.None;
             this.clmnKeys.IsRadifColumn = false;
             this.clmnKeys.IsSizeColumnByUser = false;
             this.clmnKeys.IsZeroSetValue = false;
@@ -292,7 +292,7 @@ namespace GeneralFRM.Forms
             this.clmnTextMenu.FormatColumnCynevo = "";
             this.clmnTextMenu.HeaderText = "عنوان";
             this.clmnTextMenu.HistoryString = null;
-            this.clmnTextMenu.HistoryType = CL.General.HistoyType.Non;
+            this.clmnTextMenu.HistoryType = CL.General.HistoyType.None;
             this.clmnTextMenu.IsRadifColumn = false;
             this.clmnTextMenu.IsSizeColumnByUser = false;
             this.clmnTextMenu.IsZeroSetValue = false;

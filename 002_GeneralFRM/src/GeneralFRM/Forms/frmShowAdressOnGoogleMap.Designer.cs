@@ -106,7 +106,7 @@ namespace GeneralFRM.Forms
             this.txtLngMouse.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtLngMouse.ForeColor = System.Drawing.Color.Navy;
             this.txtLngMouse.HistoryString = null;
-            this.txtLngMouse.HistoryType = CL.General.HistoyType.NonHistory;
+            this.txtLngMouse.HistoryType = CL.General.HistoyType.None;
             this.txtLngMouse.InsertVirgol = false;
             this.txtLngMouse.Location = new System.Drawing.Point(679, 402);
             this.txtLngMouse.MaxNumber = new decimal(new int[] {
@@ -132,7 +132,7 @@ namespace GeneralFRM.Forms
             this.txtLatMouse.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtLatMouse.ForeColor = System.Drawing.Color.Navy;
             this.txtLatMouse.HistoryString = null;
-            this.txtLatMouse.HistoryType = CL.General.HistoyType.NonHistory;
+            this.txtLatMouse.HistoryType = CL.General.HistoyType.None;
             this.txtLatMouse.InsertVirgol = false;
             this.txtLatMouse.Location = new System.Drawing.Point(679, 376);
             this.txtLatMouse.MaxNumber = new decimal(new int[] {

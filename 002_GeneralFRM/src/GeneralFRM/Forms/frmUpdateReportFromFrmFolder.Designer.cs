@@ -41,7 +41,7 @@ namespace GeneralFRM.Forms
             this.txtMasir.AllowDrop = true;
             this.txtMasir.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMasir.HistoryString = null;
-            this.txtMasir.HistoryType = CL.General.HistoyType.Most;
+            this.txtMasir.HistoryType = CL.General.HistoyType.None;
             this.txtMasir.InsertVirgol = false;
             this.txtMasir.Location = new System.Drawing.Point(12, 6);
             this.txtMasir.MaxNumber = new decimal(new int[] {
@@ -78,7 +78,7 @@ namespace GeneralFRM.Forms
             this.txtInform.AllowDrop = true;
             this.txtInform.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtInform.HistoryString = null;
-            this.txtInform.HistoryType = CL.General.HistoyType.Most;
+            this.txtInform.HistoryType = CL.General.HistoyType.None;
             this.txtInform.InsertVirgol = false;
             this.txtInform.Location = new System.Drawing.Point(12, 32);
             this.txtInform.MaxNumber = new decimal(new int[] {

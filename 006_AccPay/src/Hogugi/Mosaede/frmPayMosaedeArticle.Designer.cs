@@ -80,7 +80,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.cmbMah.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbMah.ForeColor = System.Drawing.Color.Blue;
             this.cmbMah.HistoryString = null;
-            this.cmbMah.HistoryType = CL.General.HistoyType.Text;
+            this.cmbMah.HistoryType = CL.General.HistoyType.None;
             this.cmbMah.LabelText = "ماه حقوقی مساعده :";
             this.cmbMah.Location = new System.Drawing.Point(462, 12);
             this.cmbMah.Name = "cmbMah";
@@ -138,7 +138,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.txtTozihatMosaede.Control1ShowHide = null;
             this.txtTozihatMosaede.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihatMosaede.HistoryString = "MosaedeDarkhast_Tozihat";
-            this.txtTozihatMosaede.HistoryType = CL.General.HistoyType.Text;
+            this.txtTozihatMosaede.HistoryType = CL.General.HistoyType.None;
             this.txtTozihatMosaede.InsertVirgol = false;
             this.txtTozihatMosaede.LabelText = "توضیحات :";
             this.txtTozihatMosaede.Location = new System.Drawing.Point(7, 44);
@@ -170,7 +170,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.txtSharhMosaede.Control1ShowHide = null;
             this.txtSharhMosaede.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhMosaede.HistoryString = "MosaedeDarkhast_Sharh";
-            this.txtSharhMosaede.HistoryType = CL.General.HistoyType.Text;
+            this.txtSharhMosaede.HistoryType = CL.General.HistoyType.None;
             this.txtSharhMosaede.InsertVirgol = false;
             this.txtSharhMosaede.LabelText = "شرح :";
             this.txtSharhMosaede.Location = new System.Drawing.Point(450, 44);
@@ -205,7 +205,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.txtDateMosaede.Control1ShowHide = null;
             this.txtDateMosaede.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateMosaede.HistoryString = "MosaedeDarkhast_Date";
-            this.txtDateMosaede.HistoryType = CL.General.HistoyType.Date;
+            this.txtDateMosaede.HistoryType = CL.General.HistoyType.None;
             this.txtDateMosaede.LabelText = "تاریخ :";
             this.txtDateMosaede.Location = new System.Drawing.Point(676, 12);
             this.txtDateMosaede.Name = "txtDateMosaede";

@@ -304,7 +304,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.cmbMah.Enabled = false;
             this.cmbMah.ForeColor = System.Drawing.Color.Blue;
             this.cmbMah.HistoryString = null;
-            this.cmbMah.HistoryType = CL.General.HistoyType.Column;
+            this.cmbMah.HistoryType = CL.General.HistoyType.None;
             this.cmbMah.LabelText = "ماه حقوقی مساعده :";
             this.cmbMah.Location = new System.Drawing.Point(518, 8);
             this.cmbMah.Name = "cmbMah";

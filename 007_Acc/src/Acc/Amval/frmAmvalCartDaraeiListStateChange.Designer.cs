@@ -170,7 +170,7 @@ namespace Acc.Amval
             this.clmnDateStateChange.FormatColumnCynevo = "";
             this.clmnDateStateChange.HeaderText = "تاریخ";
             this.clmnDateStateChange.HistoryString = null;
-            this.clmnDateStateChange.HistoryType = CL.General.HistoyType.Save;
+            this.clmnDateStateChange.HistoryType = CL.General.HistoyType.None;
             this.clmnDateStateChange.IsRadifColumn = false;
             this.clmnDateStateChange.IsSizeColumnByUser = false;
             this.clmnDateStateChange.IsZeroSetValue = false;
@@ -193,7 +193,7 @@ namespace Acc.Amval
             this.clmnSharh.FormatColumnCynevo = "";
             this.clmnSharh.HeaderText = "شرح عملیات";
             this.clmnSharh.HistoryString = null;
-            this.clmnSharh.HistoryType = CL.General.HistoyType.Save;
+            this.clmnSharh.HistoryType = CL.General.HistoyType.None;
             this.clmnSharh.IsRadifColumn = false;
             this.clmnSharh.IsSizeColumnByUser = false;
             this.clmnSharh.IsZeroSetValue = false;
@@ -219,7 +219,7 @@ namespace Acc.Amval
             this.clmnMablagStateChange.FormatColumnCynevo = "";
             this.clmnMablagStateChange.HeaderText = "مبلغ";
             this.clmnMablagStateChange.HistoryString = null;
-            this.clmnMablagStateChange.HistoryType = CL.General.HistoyType.Save;
+            this.clmnMablagStateChange.HistoryType = CL.General.HistoyType.None;
             this.clmnMablagStateChange.IsRadifColumn = false;
             this.clmnMablagStateChange.IsSizeColumnByUser = false;
             this.clmnMablagStateChange.IsZeroSetValue = false;
@@ -245,7 +245,7 @@ namespace Acc.Amval
             this.clmnGimatTamamShode.FormatColumnCynevo = "";
             this.clmnGimatTamamShode.HeaderText = "قیمت تمام شده";
             this.clmnGimatTamamShode.HistoryString = null;
-            this.clmnGimatTamamShode.HistoryType = CL.General.HistoyType.Save;
+            this.clmnGimatTamamShode.HistoryType = CL.General.HistoyType.None;
             this.clmnGimatTamamShode.IsRadifColumn = false;
             this.clmnGimatTamamShode.IsSizeColumnByUser = false;
             this.clmnGimatTamamShode.IsZeroSetValue = false;
@@ -268,7 +268,7 @@ namespace Acc.Amval
             this.clmnRaveshMohasebe.FormatColumnCynevo = "";
             this.clmnRaveshMohasebe.HeaderText = "روش محاسبه";
             this.clmnRaveshMohasebe.HistoryString = null;
-            this.clmnRaveshMohasebe.HistoryType = CL.General.HistoyType.Save;
+            this.clmnRaveshMohasebe.HistoryType = CL.General.HistoyType.None;
             this.clmnRaveshMohasebe.IsRadifColumn = false;
             this.clmnRaveshMohasebe.IsSizeColumnByUser = false;
             this.clmnRaveshMohasebe.IsZeroSetValue = false;
@@ -292,7 +292,7 @@ namespace Acc.Amval
             this.clmnNerkhMohasebe.FormatColumnCynevo = "";
             this.clmnNerkhMohasebe.HeaderText = "نرخ محاسبه";
             this.clmnNerkhMohasebe.HistoryString = null;
-            this.clmnNerkhMohasebe.HistoryType = CL.General.HistoyType.Save;
+            this.clmnNerkhMohasebe.HistoryType = CL.General.HistoyType.None;
             this.clmnNerkhMohasebe.IsRadifColumn = false;
             this.clmnNerkhMohasebe.IsSizeColumnByUser = false;
             this.clmnNerkhMohasebe.IsZeroSetValue = false;
@@ -318,7 +318,7 @@ namespace Acc.Amval
             this.clmnMablagEstehlakAnbashte.FormatColumnCynevo = "";
             this.clmnMablagEstehlakAnbashte.HeaderText = "استهلاک انباشته";
             this.clmnMablagEstehlakAnbashte.HistoryString = null;
-            this.clmnMablagEstehlakAnbashte.HistoryType = CL.General.HistoyType.Save;
+            this.clmnMablagEstehlakAnbashte.HistoryType = CL.General.HistoyType.None;
             this.clmnMablagEstehlakAnbashte.IsRadifColumn = false;
             this.clmnMablagEstehlakAnbashte.IsSizeColumnByUser = false;
             this.clmnMablagEstehlakAnbashte.IsZeroSetValue = false;
@@ -345,7 +345,7 @@ namespace Acc.Amval
             this.clmnMablagEstehlakTeiDore.FormatColumnCynevo = "";
             this.clmnMablagEstehlakTeiDore.HeaderText = "استهلاک طی دوره";
             this.clmnMablagEstehlakTeiDore.HistoryString = null;
-            this.clmnMablagEstehlakTeiDore.HistoryType = CL.General.HistoyType.Save;
+            this.clmnMablagEstehlakTeiDore.HistoryType = CL.General.HistoyType.None;
             this.clmnMablagEstehlakTeiDore.IsRadifColumn = false;
             this.clmnMablagEstehlakTeiDore.IsSizeColumnByUser = false;
             this.clmnMablagEstehlakTeiDore.IsZeroSetValue = false;
@@ -370,7 +370,7 @@ namespace Acc.Amval
             this.clmnMablagArzeshDaftari.FormatColumnCynevo = "";
             this.clmnMablagArzeshDaftari.HeaderText = "ارزش دفتری";
             this.clmnMablagArzeshDaftari.HistoryString = null;
-            this.clmnMablagArzeshDaftari.HistoryType = CL.General.HistoyType.Save;
+            this.clmnMablagArzeshDaftari.HistoryType = CL.General.HistoyType.None;
             this.clmnMablagArzeshDaftari.IsRadifColumn = false;
             this.clmnMablagArzeshDaftari.IsSizeColumnByUser = false;
             this.clmnMablagArzeshDaftari.IsZeroSetValue = false;
@@ -395,7 +395,7 @@ namespace Acc.Amval
             this.clmnTozihat.FormatColumnCynevo = "";
             this.clmnTozihat.HeaderText = "توضیحات";
             this.clmnTozihat.HistoryString = null;
-            this.clmnTozihat.HistoryType = CL.General.HistoyType.Save;
+            this.clmnTozihat.HistoryType = CL.General.HistoyType.None;
             this.clmnTozihat.IsRadifColumn = false;
             this.clmnTozihat.IsSizeColumnByUser = false;
             this.clmnTozihat.IsZeroSetValue = false;
@@ -444,7 +444,7 @@ namespace Acc.Amval
             this.txtDateKharid.CheckDateOnEnterKey = true;
             this.txtDateKharid.CheckDoreMali = false;
             this.txtDateKharid.HistoryString = null;
-            this.txtDateKharid.HistoryType = CL.General.HistoyType.Save;
+            this.txtDateKharid.HistoryType = CL.General.HistoyType.None;
             this.txtDateKharid.LabelText = "تاریخ خرید :";
             this.txtDateKharid.Location = new System.Drawing.Point(327, 73);
             this.txtDateKharid.Name = "txtDateKharid";
@@ -476,7 +476,7 @@ namespace Acc.Amval
             this.txtMablagGimatTamamShodeEbtedaieDore.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtMablagGimatTamamShodeEbtedaieDore.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagGimatTamamShodeEbtedaieDore.HistoryString = null;
-            this.txtMablagGimatTamamShodeEbtedaieDore.HistoryType = CL.General.HistoyType.Save;
+            this.txtMablagGimatTamamShodeEbtedaieDore.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGimatTamamShodeEbtedaieDore.InsertVirgol = true;
             this.txtMablagGimatTamamShodeEbtedaieDore.Location = new System.Drawing.Point(173, 103);
             this.txtMablagGimatTamamShodeEbtedaieDore.MaxNumber = new decimal(new int[] {
@@ -514,7 +514,7 @@ namespace Acc.Amval
             this.txtMablagKharid.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtMablagKharid.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagKharid.HistoryString = null;
-            this.txtMablagKharid.HistoryType = CL.General.HistoyType.Save;
+            this.txtMablagKharid.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKharid.InsertVirgol = true;
             this.txtMablagKharid.Location = new System.Drawing.Point(744, 103);
             this.txtMablagKharid.MaxNumber = new decimal(new int[] {
@@ -552,7 +552,7 @@ namespace Acc.Amval
             this.txtMablagEstehlakGhabl.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtMablagEstehlakGhabl.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagEstehlakGhabl.HistoryString = null;
-            this.txtMablagEstehlakGhabl.HistoryType = CL.General.HistoyType.Save;
+            this.txtMablagEstehlakGhabl.HistoryType = CL.General.HistoyType.None;
             this.txtMablagEstehlakGhabl.InsertVirgol = true;
             this.txtMablagEstehlakGhabl.Location = new System.Drawing.Point(486, 103);
             this.txtMablagEstehlakGhabl.MaxNumber = new decimal(new int[] {
@@ -578,7 +578,7 @@ namespace Acc.Amval
             this.txtDateBahreBardari.CheckDateOnEnterKey = true;
             this.txtDateBahreBardari.CheckDoreMali = false;
             this.txtDateBahreBardari.HistoryString = null;
-            this.txtDateBahreBardari.HistoryType = CL.General.HistoyType.Save;
+            this.txtDateBahreBardari.HistoryType = CL.General.HistoyType.None;
             this.txtDateBahreBardari.LabelText = "بهره برداری :";
             this.txtDateBahreBardari.Location = new System.Drawing.Point(146, 73);
             this.txtDateBahreBardari.Name = "txtDateBahreBardari";
@@ -686,7 +686,7 @@ namespace Acc.Amval
             this.txtNumPelak.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtNumPelak.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumPelak.HistoryString = null;
-            this.txtNumPelak.HistoryType = CL.General.HistoyType.Save;
+            this.txtNumPelak.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelak.InsertVirgol = false;
             this.txtNumPelak.Location = new System.Drawing.Point(749, 76);
             this.txtNumPelak.MaxNumber = new decimal(new int[] {
@@ -711,7 +711,7 @@ namespace Acc.Amval
             this.txtNerkhMohasebe.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtNerkhMohasebe.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNerkhMohasebe.HistoryString = null;
-            this.txtNerkhMohasebe.HistoryType = CL.General.HistoyType.Save;
+            this.txtNerkhMohasebe.HistoryType = CL.General.HistoyType.None;
             this.txtNerkhMohasebe.InsertVirgol = false;
             this.txtNerkhMohasebe.Location = new System.Drawing.Point(512, 76);
             this.txtNerkhMohasebe.MaxNumber = new decimal(new int[] {

@@ -1063,7 +1063,7 @@ namespace Acc.Amval
             this.txtDate2Change.CheckDateOnEnterKey = true;
             this.txtDate2Change.CheckDoreMali = false;
             this.txtDate2Change.HistoryString = "Date2AmvalCartDaraeiState";
-            this.txtDate2Change.HistoryType = CL.General.HistoyType.CheckNumber;
+            this.txtDate2Change.HistoryType = CL.General.HistoyType.Bank;
             this.txtDate2Change.LabelText = "تاریخ :";
             this.txtDate2Change.Location = new System.Drawing.Point(89, 19);
             this.txtDate2Change.Name = "txtDate2Change";
@@ -1081,7 +1081,7 @@ namespace Acc.Amval
             this.txtTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTozihat.HistoryString = "TozihatAmvalCartDaraeiState";
-            this.txtTozihat.HistoryType = CL.General.HistoyType.CheckNumber;
+            this.txtTozihat.HistoryType = CL.General.HistoyType.Bank;
             this.txtTozihat.InsertVirgol = false;
             this.txtTozihat.Location = new System.Drawing.Point(7, 54);
             this.txtTozihat.MaxNumber = new decimal(new int[] {
@@ -1131,7 +1131,7 @@ namespace Acc.Amval
             this.txtMablagChange.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagChange.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagChange.HistoryString = "MablagAmvalCartDaraeiState";
-            this.txtMablagChange.HistoryType = CL.General.HistoyType.CheckNumber;
+            this.txtMablagChange.HistoryType = CL.General.HistoyType.Bank;
             this.txtMablagChange.InsertVirgol = true;
             this.txtMablagChange.Location = new System.Drawing.Point(307, 22);
             this.txtMablagChange.MaxNumber = new decimal(new int[] {
@@ -1155,7 +1155,7 @@ namespace Acc.Amval
             this.txtDateChange.CheckDateOnEnterKey = true;
             this.txtDateChange.CheckDoreMali = false;
             this.txtDateChange.HistoryString = "DateAmvalCartDaraeiState";
-            this.txtDateChange.HistoryType = CL.General.HistoyType.CheckNumber;
+            this.txtDateChange.HistoryType = CL.General.HistoyType.Bank;
             this.txtDateChange.LabelText = "تاریخ :";
             this.txtDateChange.Location = new System.Drawing.Point(554, 19);
             this.txtDateChange.Name = "txtDateChange";

@@ -290,7 +290,7 @@ namespace Acc.Amval
             this.txtAzDateMohasebe.CheckDateOnEnterKey = true;
             this.txtAzDateMohasebe.CheckDoreMali = true;
             this.txtAzDateMohasebe.HistoryString = "TaDateMohasebeEstehlak";
-            this.txtAzDateMohasebe.HistoryType = CL.General.HistoyType.Date;
+            this.txtAzDateMohasebe.HistoryType = CL.General.HistoyType.None;
             this.txtAzDateMohasebe.LabelText = "محاسبه استهلاک از تاریخ :";
             this.txtAzDateMohasebe.Location = new System.Drawing.Point(333, 28);
             this.txtAzDateMohasebe.Name = "txtAzDateMohasebe";
@@ -308,7 +308,7 @@ namespace Acc.Amval
             this.txtTaDateMohasebe.CheckDateOnEnterKey = true;
             this.txtTaDateMohasebe.CheckDoreMali = true;
             this.txtTaDateMohasebe.HistoryString = "TaDateMohasebeEstehlak";
-            this.txtTaDateMohasebe.HistoryType = CL.General.HistoyType.Date;
+            this.txtTaDateMohasebe.HistoryType = CL.General.HistoyType.None;
             this.txtTaDateMohasebe.LabelText = "تا تاریخ :";
             this.txtTaDateMohasebe.Location = new System.Drawing.Point(84, 28);
             this.txtTaDateMohasebe.Name = "txtTaDateMohasebe";

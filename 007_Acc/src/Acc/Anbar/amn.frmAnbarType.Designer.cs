@@ -88,7 +88,7 @@ namespace Acc.Anbar
             this.txtParametr4SharhBestankar.AllowDrop = true;
             this.txtParametr4SharhBestankar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtParametr4SharhBestankar.HistoryString = "SharhSanadAnbarType";
-            this.txtParametr4SharhBestankar.HistoryType = CL.General.HistoyType.SharhSanad;
+            this.txtParametr4SharhBestankar.HistoryType = CL.General.HistoyType.None;
             this.txtParametr4SharhBestankar.Location = new System.Drawing.Point(362, 84);
             this.txtParametr4SharhBestankar.MaxLength = 120;
             this.txtParametr4SharhBestankar.MaxNumber = new decimal(new int[] {
@@ -112,7 +112,7 @@ namespace Acc.Anbar
             this.txtParametr4SharhBedehkar.AllowDrop = true;
             this.txtParametr4SharhBedehkar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtParametr4SharhBedehkar.HistoryString = "SharhSanadAnbarType";
-            this.txtParametr4SharhBedehkar.HistoryType = CL.General.HistoyType.SharhSanad;
+            this.txtParametr4SharhBedehkar.HistoryType = CL.General.HistoyType.None;
             this.txtParametr4SharhBedehkar.Location = new System.Drawing.Point(362, 32);
             this.txtParametr4SharhBedehkar.MaxLength = 120;
             this.txtParametr4SharhBedehkar.MaxNumber = new decimal(new int[] {
@@ -127,7 +127,7 @@ namespace Acc.Anbar
             this.txtParametr4CodeMarkaz3Bestankar.AllowDrop = true;
             this.txtParametr4CodeMarkaz3Bestankar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtParametr4CodeMarkaz3Bestankar.HistoryString = null;
-            this.txtParametr4CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.CodeMarkazHazine;
+            this.txtParametr4CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.None;
             this.txtParametr4CodeMarkaz3Bestankar.Location = new System.Drawing.Point(235, 58);
             this.txtParametr4CodeMarkaz3Bestankar.MaxLength = 20;
             this.txtParametr4CodeMarkaz3Bestankar.MaxNumber = new decimal(new int[] {
@@ -143,7 +143,7 @@ namespace Acc.Anbar
             this.txtParametr4CodeMarkaz2Bestankar.AllowDrop = true;
             this.txtParametr4CodeMarkaz2Bestankar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtParametr4CodeMarkaz2Bestankar.HistoryString = null;
-            this.txtParametr4CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.CodeMarkaz2;
+            this.txtParametr4CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtParametr4CodeMarkaz2Bestankar.Location = new System.Drawing.Point(360, 58);
             this.txtParametr4CodeMarkaz2Bestankar.MaxLength = 20;
             this.txtParametr4CodeMarkaz2Bestankar.MaxNumber = new decimal(new int[] {
@@ -159,7 +159,7 @@ namespace Acc.Anbar
             this.txtParametr4CodeMarkaz1Bestankar.AllowDrop = true;
             this.txtParametr4CodeMarkaz1Bestankar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtParametr4CodeMarkaz1Bestankar.HistoryString = null;
-            this.txtParametr4CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.CodeMarkaz1;
+            this.txtParametr4CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtParametr4CodeMarkaz1Bestankar.Location = new System.Drawing.Point(487, 58);
             this.txtParametr4CodeMarkaz1Bestankar.MaxLength = 20;
             this.txtParametr4CodeMarkaz1Bestankar.MaxNumber = new decimal(new int[] {
@@ -175,7 +175,7 @@ namespace Acc.Anbar
             this.txtParametr4CodeHesabBestankar.AllowDrop = true;
             this.txtParametr4CodeHesabBestankar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtParametr4CodeHesabBestankar.HistoryString = null;
-            this.txtParametr4CodeHesabBestankar.HistoryType = CL.General.HistoyType.HesabShakhsi;
+            this.txtParametr4CodeHesabBestankar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr4CodeHesabBestankar.Location = new System.Drawing.Point(614, 58);
             this.txtParametr4CodeHesabBestankar.MaxLength = 20;
             this.txtParametr4CodeHesabBestankar.MaxNumber = new decimal(new int[] {
@@ -200,7 +200,7 @@ namespace Acc.Anbar
             this.txtParametr4CodeMarkaz3Bedehkar.AllowDrop = true;
             this.txtParametr4CodeMarkaz3Bedehkar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtParametr4CodeMarkaz3Bedehkar.HistoryString = null;
-            this.txtParametr4CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.CodeMarkazHazine;
+            this.txtParametr4CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.None;
             this.txtParametr4CodeMarkaz3Bedehkar.Location = new System.Drawing.Point(235, 6);
             this.txtParametr4CodeMarkaz3Bedehkar.MaxLength = 20;
             this.txtParametr4CodeMarkaz3Bedehkar.MaxNumber = new decimal(new int[] {
@@ -216,7 +216,7 @@ namespace Acc.Anbar
             this.txtParametr4CodeMarkaz2Bedehkar.AllowDrop = true;
             this.txtParametr4CodeMarkaz2Bedehkar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtParametr4CodeMarkaz2Bedehkar.HistoryString = null;
-            this.txtParametr4CodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.CodeMarkaz2;
+            this.txtParametr4CodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtParametr4CodeMarkaz2Bedehkar.Location = new System.Drawing.Point(360, 6);
             this.txtParametr4CodeMarkaz2Bedehkar.MaxLength = 20;
             this.txtParametr4CodeMarkaz2Bedehkar.MaxNumber = new decimal(new int[] {
@@ -232,7 +232,7 @@ namespace Acc.Anbar
             this.txtParametr4CodeMarkaz1Bedehkar.AllowDrop = true;
             this.txtParametr4CodeMarkaz1Bedehkar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtParametr4CodeMarkaz1Bedehkar.HistoryString = null;
-            this.txtParametr4CodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.CodeMarkaz1;
+            this.txtParametr4CodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtParametr4CodeMarkaz1Bedehkar.Location = new System.Drawing.Point(487, 6);
             this.txtParametr4CodeMarkaz1Bedehkar.MaxLength = 20;
             this.txtParametr4CodeMarkaz1Bedehkar.MaxNumber = new decimal(new int[] {
@@ -248,7 +248,7 @@ namespace Acc.Anbar
             this.txtParametr4CodeHesabBedehkar.AllowDrop = true;
             this.txtParametr4CodeHesabBedehkar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtParametr4CodeHesabBedehkar.HistoryString = null;
-            this.txtParametr4CodeHesabBedehkar.HistoryType = CL.General.HistoyType.HesabShakhsi;
+            this.txtParametr4CodeHesabBedehkar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr4CodeHesabBedehkar.Location = new System.Drawing.Point(614, 6);
             this.txtParametr4CodeHesabBedehkar.MaxLength = 20;
             this.txtParametr4CodeHesabBedehkar.MaxNumber = new decimal(new int[] {
@@ -399,7 +399,7 @@ namespace Acc.Anbar
             this.txtParametr5SharhBestankar.AllowDrop = true;
             this.txtParametr5SharhBestankar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtParametr5SharhBestankar.HistoryString = "SharhSanadAnbarType";
-            this.txtParametr5SharhBestankar.HistoryType = CL.General.HistoyType.SharhSanad;
+            this.txtParametr5SharhBestankar.HistoryType = CL.General.HistoyType.None;
             this.txtParametr5SharhBestankar.Location = new System.Drawing.Point(362, 84);
             this.txtParametr5SharhBestankar.MaxLength = 120;
             this.txtParametr5SharhBestankar.MaxNumber = new decimal(new int[] {
@@ -423,7 +423,7 @@ namespace Acc.Anbar
             this.txtParametr5SharhBedehkar.AllowDrop = true;
             this.txtParametr5SharhBedehkar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtParametr5SharhBedehkar.HistoryString = "SharhSanadAnbarType";
-            this.txtParametr5SharhBedehkar.HistoryType = CL.General.HistoyType.SharhSanad;
+            this.txtParametr5SharhBedehkar.HistoryType = CL.General.HistoyType.None;
             this.txtParametr5SharhBedehkar.Location = new System.Drawing.Point(362, 32);
             this.txtParametr5SharhBedehkar.MaxLength = 120;
             this.txtParametr5SharhBedehkar.MaxNumber = new decimal(new int[] {
@@ -438,7 +438,7 @@ namespace Acc.Anbar
             this.txtParametr5CodeMarkaz3Bestankar.AllowDrop = true;
             this.txtParametr5CodeMarkaz3Bestankar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtParametr5CodeMarkaz3Bestankar.HistoryString = null;
-            this.txtParametr5CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.CodeMarkazHazine;
+            this.txtParametr5CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.None;
             this.txtParametr5CodeMarkaz3Bestankar.Location = new System.Drawing.Point(235, 58);
             this.txtParametr5CodeMarkaz3Bestankar.MaxLength = 20;
             this.txtParametr5CodeMarkaz3Bestankar.MaxNumber = new decimal(new int[] {
@@ -454,7 +454,7 @@ namespace Acc.Anbar
             this.txtParametr5CodeMarkaz2Bestankar.AllowDrop = true;
             this.txtParametr5CodeMarkaz2Bestankar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtParametr5CodeMarkaz2Bestankar.HistoryString = null;
-            this.txtParametr5CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.CodeMarkaz2;
+            this.txtParametr5CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtParametr5CodeMarkaz2Bestankar.Location = new System.Drawing.Point(360, 58);
             this.txtParametr5CodeMarkaz2Bestankar.MaxLength = 20;
             this.txtParametr5CodeMarkaz2Bestankar.MaxNumber = new decimal(new int[] {
@@ -470,7 +470,7 @@ namespace Acc.Anbar
             this.txtParametr5CodeMarkaz1Bestankar.AllowDrop = true;
             this.txtParametr5CodeMarkaz1Bestankar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtParametr5CodeMarkaz1Bestankar.HistoryString = null;
-            this.txtParametr5CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.CodeMarkaz1;
+            this.txtParametr5CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtParametr5CodeMarkaz1Bestankar.Location = new System.Drawing.Point(487, 58);
             this.txtParametr5CodeMarkaz1Bestankar.MaxLength = 20;
             this.txtParametr5CodeMarkaz1Bestankar.MaxNumber = new decimal(new int[] {
@@ -486,7 +486,7 @@ namespace Acc.Anbar
             this.txtParametr5CodeHesabBestankar.AllowDrop = true;
             this.txtParametr5CodeHesabBestankar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtParametr5CodeHesabBestankar.HistoryString = null;
-            this.txtParametr5CodeHesabBestankar.HistoryType = CL.General.HistoyType.HesabShakhsi;
+            this.txtParametr5CodeHesabBestankar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr5CodeHesabBestankar.Location = new System.Drawing.Point(614, 58);
             this.txtParametr5CodeHesabBestankar.MaxLength = 20;
             this.txtParametr5CodeHesabBestankar.MaxNumber = new decimal(new int[] {
@@ -511,7 +511,7 @@ namespace Acc.Anbar
             this.txtParametr5CodeMarkaz3Bedehkar.AllowDrop = true;
             this.txtParametr5CodeMarkaz3Bedehkar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtParametr5CodeMarkaz3Bedehkar.HistoryString = null;
-            this.txtParametr5CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.CodeMarkazHazine;
+            this.txtParametr5CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.None;
             this.txtParametr5CodeMarkaz3Bedehkar.Location = new System.Drawing.Point(235, 6);
             this.txtParametr5CodeMarkaz3Bedehkar.MaxLength = 20;
             this.txtParametr5CodeMarkaz3Bedehkar.MaxNumber = new decimal(new int[] {
@@ -527,7 +527,7 @@ namespace Acc.Anbar
             this.txtParametr5CodeMarkaz2Bedehkar.AllowDrop = true;
             this.txtParametr5CodeMarkaz2Bedehkar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtParametr5CodeMarkaz2Bedehkar.HistoryString = null;
-            this.txtParametr5CodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.CodeMarkaz2;
+            this.txtParametr5CodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtParametr5CodeMarkaz2Bedehkar.Location = new System.Drawing.Point(360, 6);
             this.txtParametr5CodeMarkaz2Bedehkar.MaxLength = 20;
             this.txtParametr5CodeMarkaz2Bedehkar.MaxNumber = new decimal(new int[] {
@@ -543,7 +543,7 @@ namespace Acc.Anbar
             this.txtParametr5CodeMarkaz1Bedehkar.AllowDrop = true;
             this.txtParametr5CodeMarkaz1Bedehkar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtParametr5CodeMarkaz1Bedehkar.HistoryString = null;
-            this.txtParametr5CodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.CodeMarkaz1;
+            this.txtParametr5CodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtParametr5CodeMarkaz1Bedehkar.Location = new System.Drawing.Point(487, 6);
             this.txtParametr5CodeMarkaz1Bedehkar.MaxLength = 20;
             this.txtParametr5CodeMarkaz1Bedehkar.MaxNumber = new decimal(new int[] {
@@ -559,7 +559,7 @@ namespace Acc.Anbar
             this.txtParametr5CodeHesabBedehkar.AllowDrop = true;
             this.txtParametr5CodeHesabBedehkar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtParametr5CodeHesabBedehkar.HistoryString = null;
-            this.txtParametr5CodeHesabBedehkar.HistoryType = CL.General.HistoyType.HesabShakhsi;
+            this.txtParametr5CodeHesabBedehkar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr5CodeHesabBedehkar.Location = new System.Drawing.Point(614, 6);
             this.txtParametr5CodeHesabBedehkar.MaxLength = 20;
             this.txtParametr5CodeHesabBedehkar.MaxNumber = new decimal(new int[] {

@@ -315,7 +315,7 @@ namespace Acc.Anbar
             this.txtTozihat.AllowDrop = true;
             this.txtTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTozihat.HistoryString = "TozihatSanadAnbar";
-            this.txtTozihat.HistoryType = CL.General.HistoyType.StartWith;
+            this.txtTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat.Location = new System.Drawing.Point(422, 7);
             this.txtTozihat.MaxNumber = new decimal(new int[] {
             1,
@@ -344,7 +344,7 @@ namespace Acc.Anbar
             // 
             this.txtNum3.AllowDrop = true;
             this.txtNum3.HistoryString = "Num3Form";
-            this.txtNum3.HistoryType = CL.General.HistoyType.StartWith;
+            this.txtNum3.HistoryType = CL.General.HistoyType.None;
             this.txtNum3.Location = new System.Drawing.Point(16, 34);
             this.txtNum3.MaxLength = 20;
             this.txtNum3.MaxNumber = new decimal(new int[] {
@@ -375,7 +375,7 @@ namespace Acc.Anbar
             // 
             this.txtNum2.AllowDrop = true;
             this.txtNum2.HistoryString = "Num2Form";
-            this.txtNum2.HistoryType = CL.General.HistoyType.StartWith;
+            this.txtNum2.HistoryType = CL.General.HistoyType.None;
             this.txtNum2.Location = new System.Drawing.Point(16, 8);
             this.txtNum2.MaxLength = 20;
             this.txtNum2.MaxNumber = new decimal(new int[] {
@@ -408,7 +408,7 @@ namespace Acc.Anbar
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh.HistoryString = "SharhSanadAnbar";
-            this.txtSharh.HistoryType = CL.General.HistoyType.StartWith;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.Location = new System.Drawing.Point(403, 8);
             this.txtSharh.MaxNumber = new decimal(new int[] {
             1,
@@ -438,7 +438,7 @@ namespace Acc.Anbar
             this.txtNum1.AllowDrop = true;
             this.txtNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNum1.HistoryString = "Num1Form";
-            this.txtNum1.HistoryType = CL.General.HistoyType.StartWith;
+            this.txtNum1.HistoryType = CL.General.HistoyType.None;
             this.txtNum1.Location = new System.Drawing.Point(833, 6);
             this.txtNum1.MaxLength = 20;
             this.txtNum1.MaxNumber = new decimal(new int[] {
@@ -514,7 +514,7 @@ namespace Acc.Anbar
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = true;
             this.txtDate.HistoryString = "DateForm";
-            this.txtDate.HistoryType = CL.General.HistoyType.StartWith;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "";
             this.txtDate.Location = new System.Drawing.Point(783, 30);
             this.txtDate.Name = "txtDate";
@@ -722,7 +722,7 @@ namespace Acc.Anbar
             this.txtParametrsMablag5.Control1ShowHide = null;
             this.txtParametrsMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag5.HistoryString = "MablagParametrAnbar";
-            this.txtParametrsMablag5.HistoryType = CL.General.HistoyType.StartWith;
+            this.txtParametrsMablag5.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag5.InsertVirgol = true;
             this.txtParametrsMablag5.LabelText = "مبلغ پارامتر 5 :";
             this.txtParametrsMablag5.Location = new System.Drawing.Point(658, 119);
@@ -754,7 +754,7 @@ namespace Acc.Anbar
             this.txtParametrsMablag4.Control1ShowHide = null;
             this.txtParametrsMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag4.HistoryString = "MablagParametrAnbar";
-            this.txtParametrsMablag4.HistoryType = CL.General.HistoyType.StartWith;
+            this.txtParametrsMablag4.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag4.InsertVirgol = true;
             this.txtParametrsMablag4.LabelText = "مبلغ پارامتر 4 :";
             this.txtParametrsMablag4.Location = new System.Drawing.Point(658, 92);
@@ -786,7 +786,7 @@ namespace Acc.Anbar
             this.txtParametrsMablag3.Control1ShowHide = null;
             this.txtParametrsMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag3.HistoryString = "MablagParametrAnbar";
-            this.txtParametrsMablag3.HistoryType = CL.General.HistoyType.StartWith;
+            this.txtParametrsMablag3.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag3.InsertVirgol = true;
             this.txtParametrsMablag3.LabelText = "مبلغ پارامتر 3 :";
             this.txtParametrsMablag3.Location = new System.Drawing.Point(658, 65);
@@ -818,7 +818,7 @@ namespace Acc.Anbar
             this.txtParametrsMablag2.Control1ShowHide = null;
             this.txtParametrsMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag2.HistoryString = "MablagParametrAnbar";
-            this.txtParametrsMablag2.HistoryType = CL.General.HistoyType.StartWith;
+            this.txtParametrsMablag2.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag2.InsertVirgol = true;
             this.txtParametrsMablag2.LabelText = "مبلغ پارامتر 2 :";
             this.txtParametrsMablag2.Location = new System.Drawing.Point(658, 38);
@@ -850,7 +850,7 @@ namespace Acc.Anbar
             this.txtParametrsMablag1.Control1ShowHide = null;
             this.txtParametrsMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag1.HistoryString = "MablagParametrAnbar";
-            this.txtParametrsMablag1.HistoryType = CL.General.HistoyType.StartWith;
+            this.txtParametrsMablag1.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag1.InsertVirgol = true;
             this.txtParametrsMablag1.LabelText = "مبلغ پارامتر 1 :";
             this.txtParametrsMablag1.Location = new System.Drawing.Point(658, 11);
@@ -990,7 +990,7 @@ namespace Acc.Anbar
             this.txtTakhfif3.AllowDrop = true;
             this.txtTakhfif3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTakhfif3.HistoryString = "MablagTakhfifSanadAnbar";
-            this.txtTakhfif3.HistoryType = CL.General.HistoyType.StartWith;
+            this.txtTakhfif3.HistoryType = CL.General.HistoyType.None;
             this.txtTakhfif3.Location = new System.Drawing.Point(3, 49);
             this.txtTakhfif3.MaxLength = 20;
             this.txtTakhfif3.MaxNumber = new decimal(new int[] {
@@ -1144,7 +1144,7 @@ namespace Acc.Anbar
             this.txtAvarez3.AllowDrop = true;
             this.txtAvarez3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtAvarez3.HistoryString = "MablagAvarezSanadAnbar";
-            this.txtAvarez3.HistoryType = CL.General.HistoyType.StartWith;
+            this.txtAvarez3.HistoryType = CL.General.HistoyType.None;
             this.txtAvarez3.Location = new System.Drawing.Point(3, 49);
             this.txtAvarez3.MaxLength = 20;
             this.txtAvarez3.MaxNumber = new decimal(new int[] {
@@ -1485,7 +1485,7 @@ namespace Acc.Anbar
             // 
             this.txtDarSadTakhfif.AllowDrop = true;
             this.txtDarSadTakhfif.HistoryString = "DarsadTakhfifAnbar";
-            this.txtDarSadTakhfif.HistoryType = CL.General.HistoyType.StartWith;
+            this.txtDarSadTakhfif.HistoryType = CL.General.HistoyType.None;
             this.txtDarSadTakhfif.InsertVirgol = true;
             this.txtDarSadTakhfif.Location = new System.Drawing.Point(12, 30);
             this.txtDarSadTakhfif.MaxNumber = new decimal(new int[] {
@@ -1506,7 +1506,7 @@ namespace Acc.Anbar
             // 
             this.txtDarSadAvarez.AllowDrop = true;
             this.txtDarSadAvarez.HistoryString = "DarsadAvarezAnbar";
-            this.txtDarSadAvarez.HistoryType = CL.General.HistoyType.StartWith;
+            this.txtDarSadAvarez.HistoryType = CL.General.HistoyType.None;
             this.txtDarSadAvarez.InsertVirgol = true;
             this.txtDarSadAvarez.Location = new System.Drawing.Point(12, 7);
             this.txtDarSadAvarez.MaxNumber = new decimal(new int[] {
@@ -1574,7 +1574,7 @@ namespace Acc.Anbar
             this.txtDate2.CheckDateOnEnterKey = true;
             this.txtDate2.CheckDoreMali = false;
             this.txtDate2.HistoryString = null;
-            this.txtDate2.HistoryType = CL.General.HistoyType.Middle;
+            this.txtDate2.HistoryType = CL.General.HistoyType.None;
             this.txtDate2.LabelText = "تاریخ 2 :";
             this.txtDate2.Location = new System.Drawing.Point(777, 6);
             this.txtDate2.Name = "txtDate2";

@@ -177,7 +177,7 @@ namespace Acc.Anbar
                 clmnGimat.Visible = false;
             }
 
-            clmnTozihat.HistoryType = HistoyType.TextBox;
+            clmnTozihat.HistoryType = HistoyType.None;
             clmnTozihat.HistoryString = "TozihatArticleBom";
             FetchRoleKarbar();
         }

@@ -95,7 +95,7 @@ namespace Acc.Anbar
             this.txtParametr2.Control1ShowHide = null;
             this.txtParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametr2.HistoryString = "IvAnbarBOMListParametr2";
-            this.txtParametr2.HistoryType = CL.General.HistoyType.TextBox;
+            this.txtParametr2.HistoryType = CL.General.HistoyType.None;
             this.txtParametr2.InsertVirgol = false;
             this.txtParametr2.LabelText = "پارامتر 2 :";
             this.txtParametr2.Location = new System.Drawing.Point(7, 85);
@@ -128,7 +128,7 @@ namespace Acc.Anbar
             this.txtParametr1.Control1ShowHide = null;
             this.txtParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametr1.HistoryString = "IvAnbarBOMListParametr1";
-            this.txtParametr1.HistoryType = CL.General.HistoyType.TextBox;
+            this.txtParametr1.HistoryType = CL.General.HistoyType.None;
             this.txtParametr1.InsertVirgol = false;
             this.txtParametr1.LabelText = "پارامتر 1 :";
             this.txtParametr1.Location = new System.Drawing.Point(7, 60);
@@ -190,7 +190,7 @@ namespace Acc.Anbar
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = true;
             this.txtDate.HistoryString = "DateForm";
-            this.txtDate.HistoryType = CL.General.HistoyType.TextBox;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "";
             this.txtDate.Location = new System.Drawing.Point(434, 62);
             this.txtDate.Name = "txtDate";
@@ -266,7 +266,7 @@ namespace Acc.Anbar
             this.txtSharhBOM.AllowDrop = true;
             this.txtSharhBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharhBOM.HistoryString = "SharhKalaBom";
-            this.txtSharhBOM.HistoryType = CL.General.HistoyType.TextBox;
+            this.txtSharhBOM.HistoryType = CL.General.HistoyType.None;
             this.txtSharhBOM.Location = new System.Drawing.Point(337, 92);
             this.txtSharhBOM.MaxNumber = new decimal(new int[] {
             1,

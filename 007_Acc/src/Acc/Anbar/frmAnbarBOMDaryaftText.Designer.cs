@@ -122,7 +122,7 @@ namespace Acc.Anbar
             this.txtFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFileName.DataType = default(GeneralFRM.FennotroControl.TextType);
             this.txtFileName.HistoryString = "DaryaftTextBOMMasir";
-            this.txtFileName.HistoryType = CL.General.HistoyType.Path;
+            this.txtFileName.HistoryType = CL.General.HistoyType.None;
             this.txtFileName.InsertVirgol = false;
             this.txtFileName.Location = new System.Drawing.Point(37, 8);
             this.txtFileName.MaxLength = 6;

@@ -1365,7 +1365,7 @@ namespace Acc.Anbar
             this.dateView.CheckDateOnEnterKey = true;
             this.dateView.CheckDoreMali = false;
             this.dateView.HistoryString = "DateForm";
-            this.dateView.HistoryType = CL.General.HistoyType.NotSave;
+            this.dateView.HistoryType = CL.General.HistoyType.None;
             this.dateView.LabelText = "تا تاریخ :";
             this.dateView.Location = new System.Drawing.Point(251, 129);
             this.dateView.Name = "dateView";

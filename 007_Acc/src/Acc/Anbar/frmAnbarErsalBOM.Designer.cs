@@ -181,7 +181,7 @@ namespace Acc.Anbar {
             this.txtMasir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMasir.DataType = global::GeneralFRM.FennotroControl.TextType.Text;
             this.txtMasir.HistoryString = "MasirErsalBOMAnbar";
-            this.txtMasir.HistoryType = CL.General.HistoyType.AllowByMe;
+            this.txtMasir.HistoryType = CL.General.HistoyType.None;
             this.txtMasir.InsertVirgol = false;
             this.txtMasir.Location = new System.Drawing.Point(34, 164);
             this.txtMasir.MaxLength = 225;

@@ -201,7 +201,7 @@ namespace Acc.Anbar
             this.txtMasir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMasir.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMasir.HistoryString = "MasirErsalAnadAnbar";
-            this.txtMasir.HistoryType = CL.General.HistoyType.String;
+            this.txtMasir.HistoryType = CL.General.HistoyType.None;
             this.txtMasir.InsertVirgol = false;
             this.txtMasir.Location = new System.Drawing.Point(34, 310);
             this.txtMasir.MaxLength = 225;

@@ -271,7 +271,7 @@ namespace Acc.Anbar
             this.txtDateTa.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDateTa.ForeColor = System.Drawing.Color.Blue;
             this.txtDateTa.HistoryString = "DateForm";
-            this.txtDateTa.HistoryType = CL.General.HistoyType.Save;
+            this.txtDateTa.HistoryType = CL.General.HistoyType.None;
             this.txtDateTa.LabelText = "تا تاریخ :";
             this.txtDateTa.Location = new System.Drawing.Point(546, 35);
             this.txtDateTa.Name = "txtDateTa";
@@ -293,7 +293,7 @@ namespace Acc.Anbar
             this.txtDateAz.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDateAz.ForeColor = System.Drawing.Color.Blue;
             this.txtDateAz.HistoryString = "DateForm";
-            this.txtDateAz.HistoryType = CL.General.HistoyType.Save;
+            this.txtDateAz.HistoryType = CL.General.HistoyType.None;
             this.txtDateAz.LabelText = "از تاریخ :";
             this.txtDateAz.Location = new System.Drawing.Point(546, 3);
             this.txtDateAz.Name = "txtDateAz";
@@ -1928,7 +1928,7 @@ namespace Acc.Anbar
             this.txtNumKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumKala.HistoryString = "NumCheq";
-            this.txtNumKala.HistoryType = CL.General.HistoyType.Save;
+            this.txtNumKala.HistoryType = CL.General.HistoyType.None;
             this.txtNumKala.Location = new System.Drawing.Point(31, 3);
             this.txtNumKala.MaxNumber = new decimal(new int[] {
             1,
@@ -1970,7 +1970,7 @@ namespace Acc.Anbar
             this.txtNumCabinet.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumCabinet.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumCabinet.HistoryString = "NumCheq";
-            this.txtNumCabinet.HistoryType = CL.General.HistoyType.Save;
+            this.txtNumCabinet.HistoryType = CL.General.HistoyType.None;
             this.txtNumCabinet.Location = new System.Drawing.Point(31, 3);
             this.txtNumCabinet.MaxNumber = new decimal(new int[] {
             1,
@@ -2012,7 +2012,7 @@ namespace Acc.Anbar
             this.txtSizeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSizeKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSizeKala.HistoryString = "NumCheq";
-            this.txtSizeKala.HistoryType = CL.General.HistoyType.Save;
+            this.txtSizeKala.HistoryType = CL.General.HistoyType.None;
             this.txtSizeKala.Location = new System.Drawing.Point(31, 3);
             this.txtSizeKala.MaxNumber = new decimal(new int[] {
             1,
@@ -2253,7 +2253,7 @@ namespace Acc.Anbar
             this.txtEditDateTa.Control1ShowHide = null;
             this.txtEditDateTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEditDateTa.HistoryString = "Date2Form";
-            this.txtEditDateTa.HistoryType = CL.General.HistoyType.Save;
+            this.txtEditDateTa.HistoryType = CL.General.HistoyType.None;
             this.txtEditDateTa.LabelText = "تا تاریخ :";
             this.txtEditDateTa.Location = new System.Drawing.Point(15, 19);
             this.txtEditDateTa.Name = "txtEditDateTa";
@@ -2280,7 +2280,7 @@ namespace Acc.Anbar
             this.txtEditDateAz.Control1ShowHide = null;
             this.txtEditDateAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEditDateAz.HistoryString = "Date2Form";
-            this.txtEditDateAz.HistoryType = CL.General.HistoyType.Save;
+            this.txtEditDateAz.HistoryType = CL.General.HistoyType.None;
             this.txtEditDateAz.LabelText = "از تاریخ :";
             this.txtEditDateAz.Location = new System.Drawing.Point(208, 19);
             this.txtEditDateAz.Name = "txtEditDateAz";
@@ -2319,7 +2319,7 @@ namespace Acc.Anbar
             this.txtInsertDateTa.Control1ShowHide = null;
             this.txtInsertDateTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtInsertDateTa.HistoryString = "Date2Form";
-            this.txtInsertDateTa.HistoryType = CL.General.HistoyType.Save;
+            this.txtInsertDateTa.HistoryType = CL.General.HistoyType.None;
             this.txtInsertDateTa.LabelText = "تا تاریخ :";
             this.txtInsertDateTa.Location = new System.Drawing.Point(22, 19);
             this.txtInsertDateTa.Name = "txtInsertDateTa";
@@ -2346,7 +2346,7 @@ namespace Acc.Anbar
             this.txtInsertDateAz.Control1ShowHide = null;
             this.txtInsertDateAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtInsertDateAz.HistoryString = "Date2Form";
-            this.txtInsertDateAz.HistoryType = CL.General.HistoyType.Save;
+            this.txtInsertDateAz.HistoryType = CL.General.HistoyType.None;
             this.txtInsertDateAz.LabelText = "از تاریخ :";
             this.txtInsertDateAz.Location = new System.Drawing.Point(215, 19);
             this.txtInsertDateAz.Name = "txtInsertDateAz";

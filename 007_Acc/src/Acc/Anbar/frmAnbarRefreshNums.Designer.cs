@@ -85,7 +85,7 @@ namespace Acc.Anbar
             this.txtStartNum.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtStartNum.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtStartNum.HistoryString = null;
-            this.txtStartNum.HistoryType = CL.General.HistoyType.NoSave;
+            this.txtStartNum.HistoryType = CL.General.HistoyType.None;
             this.txtStartNum.InsertVirgol = false;
             this.txtStartNum.Location = new System.Drawing.Point(184, 211);
             this.txtStartNum.MaxLength = 7;

@@ -137,7 +137,7 @@ namespace Acc.Anbar
             this.txtSharhBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharhBOM.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharhBOM.HistoryString = "SharhKalaBom";
-            this.txtSharhBOM.HistoryType = CL.General.HistoyType.Active;
+            this.txtSharhBOM.HistoryType = CL.General.HistoyType.None;
             this.txtSharhBOM.InsertVirgol = false;
             this.txtSharhBOM.Location = new System.Drawing.Point(276, 38);
             this.txtSharhBOM.MaxNumber = new decimal(new int[] {
@@ -399,7 +399,7 @@ namespace Acc.Anbar
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = false;
             this.txtDate.HistoryString = "DateForm";
-            this.txtDate.HistoryType = CL.General.HistoyType.Active;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "";
             this.txtDate.Location = new System.Drawing.Point(131, 36);
             this.txtDate.Name = "txtDate";

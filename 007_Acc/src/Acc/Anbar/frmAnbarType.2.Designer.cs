@@ -376,7 +376,7 @@ namespace Acc.Anbar
             this.txtNum2AutoBySystem.AllowDrop = true;
             this.txtNum2AutoBySystem.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNum2AutoBySystem.HistoryString = null;
-            this.txtNum2AutoBySystem.HistoryType = CL.General.HistoyType.Complete;
+            this.txtNum2AutoBySystem.HistoryType = CL.General.HistoyType.None;
             this.txtNum2AutoBySystem.Location = new System.Drawing.Point(125, 19);
             this.txtNum2AutoBySystem.MaxLength = 4;
             this.txtNum2AutoBySystem.MaxNumber = new decimal(new int[] {
@@ -395,7 +395,7 @@ namespace Acc.Anbar
             this.txtNum3AutoBySystem.AllowDrop = true;
             this.txtNum3AutoBySystem.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtNum3AutoBySystem.HistoryString = null;
-            this.txtNum3AutoBySystem.HistoryType = CL.General.HistoyType.Complete;
+            this.txtNum3AutoBySystem.HistoryType = CL.General.HistoyType.None;
             this.txtNum3AutoBySystem.Location = new System.Drawing.Point(125, 45);
             this.txtNum3AutoBySystem.MaxLength = 4;
             this.txtNum3AutoBySystem.MaxNumber = new decimal(new int[] {

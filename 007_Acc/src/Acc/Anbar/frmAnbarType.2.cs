@@ -105,7 +105,7 @@ namespace Acc.Anbar
             switch (CurrentFormTypeCode)
             {
                 case CL.General.TypeCode.RESIDButch:
-                    txtCodeAnbarType.HistoryType = CL.General.HistoyType.ANBAR__RESIDButch_FormType;
+                    txtCodeAnbarType.HistoryType = CL.General.HistoyType.Resid;
 
                     ckSodorCartAmvalAnbarType.Visible = ckSodorCartAmvalAnbarType.Enabled = true;
                     codehaViewGabegaei.Visible = false;
@@ -125,7 +125,7 @@ namespace Acc.Anbar
                     cmbStateTedad1MogodiManfiCodeAnbarType.Enabled = false;
                     break;
                 case CL.General.TypeCode.HAVALEButch:
-                    txtCodeAnbarType.HistoryType = CL.General.HistoyType.ANBAR__HAVALEButch_FormType;
+                    txtCodeAnbarType.HistoryType = CL.General.HistoyType.Havale;
 
                     ckSodorCartAmvalAnbarType.Visible = ckSodorCartAmvalAnbarType.Enabled = false;
                     codehaViewGabegaei.Visible = true;

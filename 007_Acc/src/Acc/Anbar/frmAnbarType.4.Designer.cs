@@ -27,7 +27,7 @@ namespace Acc.Anbar
             this.txtCodeHesabTakhfif1.AllowDrop = true;
             this.txtCodeHesabTakhfif1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabTakhfif1.HistoryString = null;
-            this.txtCodeHesabTakhfif1.HistoryType = CL.General.HistoyType.CodeHesab;
+            this.txtCodeHesabTakhfif1.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesabTakhfif1.Location = new System.Drawing.Point(502, 23);
             this.txtCodeHesabTakhfif1.MaxLength = 20;
             this.txtCodeHesabTakhfif1.MaxNumber = new decimal(new int[] {
@@ -43,7 +43,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz1Takhfif2.AllowDrop = true;
             this.txtCodeMarkaz1Takhfif2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz1Takhfif2.HistoryString = null;
-            this.txtCodeMarkaz1Takhfif2.HistoryType = CL.General.HistoyType.CodeMarkaz2;
+            this.txtCodeMarkaz1Takhfif2.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtCodeMarkaz1Takhfif2.Location = new System.Drawing.Point(376, 49);
             this.txtCodeMarkaz1Takhfif2.MaxLength = 20;
             this.txtCodeMarkaz1Takhfif2.MaxNumber = new decimal(new int[] {
@@ -59,7 +59,7 @@ namespace Acc.Anbar
             this.txtCodeHesabTakhfif2.AllowDrop = true;
             this.txtCodeHesabTakhfif2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabTakhfif2.HistoryString = null;
-            this.txtCodeHesabTakhfif2.HistoryType = CL.General.HistoyType.CodeHesab;
+            this.txtCodeHesabTakhfif2.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesabTakhfif2.Location = new System.Drawing.Point(502, 49);
             this.txtCodeHesabTakhfif2.MaxLength = 20;
             this.txtCodeHesabTakhfif2.MaxNumber = new decimal(new int[] {
@@ -75,7 +75,7 @@ namespace Acc.Anbar
             this.txtCodeHesabTakhfif3.AllowDrop = true;
             this.txtCodeHesabTakhfif3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabTakhfif3.HistoryString = null;
-            this.txtCodeHesabTakhfif3.HistoryType = CL.General.HistoyType.CodeHesab;
+            this.txtCodeHesabTakhfif3.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesabTakhfif3.Location = new System.Drawing.Point(502, 75);
             this.txtCodeHesabTakhfif3.MaxLength = 20;
             this.txtCodeHesabTakhfif3.MaxNumber = new decimal(new int[] {
@@ -91,7 +91,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz3Takhfif1.AllowDrop = true;
             this.txtCodeMarkaz3Takhfif1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3Takhfif1.HistoryString = null;
-            this.txtCodeMarkaz3Takhfif1.HistoryType = CL.General.HistoyType.CodeMarkaz4;
+            this.txtCodeMarkaz3Takhfif1.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz3Takhfif1.Location = new System.Drawing.Point(124, 23);
             this.txtCodeMarkaz3Takhfif1.MaxLength = 20;
             this.txtCodeMarkaz3Takhfif1.MaxNumber = new decimal(new int[] {
@@ -117,7 +117,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz2Takhfif1.AllowDrop = true;
             this.txtCodeMarkaz2Takhfif1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz2Takhfif1.HistoryString = null;
-            this.txtCodeMarkaz2Takhfif1.HistoryType = CL.General.HistoyType.CodeMarkaz3;
+            this.txtCodeMarkaz2Takhfif1.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtCodeMarkaz2Takhfif1.Location = new System.Drawing.Point(249, 23);
             this.txtCodeMarkaz2Takhfif1.MaxLength = 20;
             this.txtCodeMarkaz2Takhfif1.MaxNumber = new decimal(new int[] {
@@ -133,7 +133,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz1Takhfif1.AllowDrop = true;
             this.txtCodeMarkaz1Takhfif1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz1Takhfif1.HistoryString = null;
-            this.txtCodeMarkaz1Takhfif1.HistoryType = CL.General.HistoyType.CodeMarkaz2;
+            this.txtCodeMarkaz1Takhfif1.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtCodeMarkaz1Takhfif1.Location = new System.Drawing.Point(376, 23);
             this.txtCodeMarkaz1Takhfif1.MaxLength = 20;
             this.txtCodeMarkaz1Takhfif1.MaxNumber = new decimal(new int[] {
@@ -382,7 +382,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz3Takhfif3Taraf.AllowDrop = true;
             this.txtCodeMarkaz3Takhfif3Taraf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3Takhfif3Taraf.HistoryString = null;
-            this.txtCodeMarkaz3Takhfif3Taraf.HistoryType = CL.General.HistoyType.CodeMarkaz4;
+            this.txtCodeMarkaz3Takhfif3Taraf.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz3Takhfif3Taraf.Location = new System.Drawing.Point(124, 75);
             this.txtCodeMarkaz3Takhfif3Taraf.MaxLength = 20;
             this.txtCodeMarkaz3Takhfif3Taraf.MaxNumber = new decimal(new int[] {
@@ -416,7 +416,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz2Takhfif3Taraf.AllowDrop = true;
             this.txtCodeMarkaz2Takhfif3Taraf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz2Takhfif3Taraf.HistoryString = null;
-            this.txtCodeMarkaz2Takhfif3Taraf.HistoryType = CL.General.HistoyType.CodeMarkaz3;
+            this.txtCodeMarkaz2Takhfif3Taraf.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtCodeMarkaz2Takhfif3Taraf.Location = new System.Drawing.Point(249, 75);
             this.txtCodeMarkaz2Takhfif3Taraf.MaxLength = 20;
             this.txtCodeMarkaz2Takhfif3Taraf.MaxNumber = new decimal(new int[] {
@@ -465,7 +465,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz1Takhfif3Taraf.AllowDrop = true;
             this.txtCodeMarkaz1Takhfif3Taraf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz1Takhfif3Taraf.HistoryString = null;
-            this.txtCodeMarkaz1Takhfif3Taraf.HistoryType = CL.General.HistoyType.CodeMarkaz2;
+            this.txtCodeMarkaz1Takhfif3Taraf.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtCodeMarkaz1Takhfif3Taraf.Location = new System.Drawing.Point(376, 75);
             this.txtCodeMarkaz1Takhfif3Taraf.MaxLength = 20;
             this.txtCodeMarkaz1Takhfif3Taraf.MaxNumber = new decimal(new int[] {
@@ -481,7 +481,7 @@ namespace Acc.Anbar
             this.txtNameTakhfif1Taraf.AllowDrop = true;
             this.txtNameTakhfif1Taraf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameTakhfif1Taraf.HistoryString = "NameTakhfifAnbarType";
-            this.txtNameTakhfif1Taraf.HistoryType = CL.General.HistoyType.Name;
+            this.txtNameTakhfif1Taraf.HistoryType = CL.General.HistoyType.None;
             this.txtNameTakhfif1Taraf.Location = new System.Drawing.Point(624, 23);
             this.txtNameTakhfif1Taraf.MaxNumber = new decimal(new int[] {
             1,
@@ -495,7 +495,7 @@ namespace Acc.Anbar
             this.txtNameTakhfif2Taraf.AllowDrop = true;
             this.txtNameTakhfif2Taraf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameTakhfif2Taraf.HistoryString = "NameTakhfifAnbarType";
-            this.txtNameTakhfif2Taraf.HistoryType = CL.General.HistoyType.Name;
+            this.txtNameTakhfif2Taraf.HistoryType = CL.General.HistoyType.None;
             this.txtNameTakhfif2Taraf.Location = new System.Drawing.Point(624, 49);
             this.txtNameTakhfif2Taraf.MaxNumber = new decimal(new int[] {
             1,
@@ -509,7 +509,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz3Takhfif2Taraf.AllowDrop = true;
             this.txtCodeMarkaz3Takhfif2Taraf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3Takhfif2Taraf.HistoryString = null;
-            this.txtCodeMarkaz3Takhfif2Taraf.HistoryType = CL.General.HistoyType.CodeMarkaz4;
+            this.txtCodeMarkaz3Takhfif2Taraf.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz3Takhfif2Taraf.Location = new System.Drawing.Point(124, 49);
             this.txtCodeMarkaz3Takhfif2Taraf.MaxLength = 20;
             this.txtCodeMarkaz3Takhfif2Taraf.MaxNumber = new decimal(new int[] {
@@ -525,7 +525,7 @@ namespace Acc.Anbar
             this.txtNameTakhfif3Taraf.AllowDrop = true;
             this.txtNameTakhfif3Taraf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameTakhfif3Taraf.HistoryString = "NameTakhfifAnbarType";
-            this.txtNameTakhfif3Taraf.HistoryType = CL.General.HistoyType.Name;
+            this.txtNameTakhfif3Taraf.HistoryType = CL.General.HistoyType.None;
             this.txtNameTakhfif3Taraf.Location = new System.Drawing.Point(624, 75);
             this.txtNameTakhfif3Taraf.MaxNumber = new decimal(new int[] {
             1,
@@ -549,7 +549,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz2Takhfif2Taraf.AllowDrop = true;
             this.txtCodeMarkaz2Takhfif2Taraf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz2Takhfif2Taraf.HistoryString = null;
-            this.txtCodeMarkaz2Takhfif2Taraf.HistoryType = CL.General.HistoyType.CodeMarkaz3;
+            this.txtCodeMarkaz2Takhfif2Taraf.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtCodeMarkaz2Takhfif2Taraf.Location = new System.Drawing.Point(249, 49);
             this.txtCodeMarkaz2Takhfif2Taraf.MaxLength = 20;
             this.txtCodeMarkaz2Takhfif2Taraf.MaxNumber = new decimal(new int[] {
@@ -575,7 +575,7 @@ namespace Acc.Anbar
             this.txtCodeHesabTakhfif1Taraf.AllowDrop = true;
             this.txtCodeHesabTakhfif1Taraf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabTakhfif1Taraf.HistoryString = null;
-            this.txtCodeHesabTakhfif1Taraf.HistoryType = CL.General.HistoyType.CodeHesab;
+            this.txtCodeHesabTakhfif1Taraf.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesabTakhfif1Taraf.Location = new System.Drawing.Point(502, 23);
             this.txtCodeHesabTakhfif1Taraf.MaxLength = 20;
             this.txtCodeHesabTakhfif1Taraf.MaxNumber = new decimal(new int[] {
@@ -591,7 +591,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz1Takhfif2Taraf.AllowDrop = true;
             this.txtCodeMarkaz1Takhfif2Taraf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz1Takhfif2Taraf.HistoryString = null;
-            this.txtCodeMarkaz1Takhfif2Taraf.HistoryType = CL.General.HistoyType.CodeMarkaz2;
+            this.txtCodeMarkaz1Takhfif2Taraf.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtCodeMarkaz1Takhfif2Taraf.Location = new System.Drawing.Point(376, 49);
             this.txtCodeMarkaz1Takhfif2Taraf.MaxLength = 20;
             this.txtCodeMarkaz1Takhfif2Taraf.MaxNumber = new decimal(new int[] {
@@ -607,7 +607,7 @@ namespace Acc.Anbar
             this.txtCodeHesabTakhfif2Taraf.AllowDrop = true;
             this.txtCodeHesabTakhfif2Taraf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabTakhfif2Taraf.HistoryString = null;
-            this.txtCodeHesabTakhfif2Taraf.HistoryType = CL.General.HistoyType.CodeHesab;
+            this.txtCodeHesabTakhfif2Taraf.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesabTakhfif2Taraf.Location = new System.Drawing.Point(502, 49);
             this.txtCodeHesabTakhfif2Taraf.MaxLength = 20;
             this.txtCodeHesabTakhfif2Taraf.MaxNumber = new decimal(new int[] {
@@ -623,7 +623,7 @@ namespace Acc.Anbar
             this.txtCodeHesabTakhfif3Taraf.AllowDrop = true;
             this.txtCodeHesabTakhfif3Taraf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabTakhfif3Taraf.HistoryString = null;
-            this.txtCodeHesabTakhfif3Taraf.HistoryType = CL.General.HistoyType.CodeHesab;
+            this.txtCodeHesabTakhfif3Taraf.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesabTakhfif3Taraf.Location = new System.Drawing.Point(502, 75);
             this.txtCodeHesabTakhfif3Taraf.MaxLength = 20;
             this.txtCodeHesabTakhfif3Taraf.MaxNumber = new decimal(new int[] {
@@ -639,7 +639,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz3Takhfif1Taraf.AllowDrop = true;
             this.txtCodeMarkaz3Takhfif1Taraf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3Takhfif1Taraf.HistoryString = null;
-            this.txtCodeMarkaz3Takhfif1Taraf.HistoryType = CL.General.HistoyType.CodeMarkaz4;
+            this.txtCodeMarkaz3Takhfif1Taraf.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz3Takhfif1Taraf.Location = new System.Drawing.Point(124, 23);
             this.txtCodeMarkaz3Takhfif1Taraf.MaxLength = 20;
             this.txtCodeMarkaz3Takhfif1Taraf.MaxNumber = new decimal(new int[] {
@@ -665,7 +665,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz2Takhfif1Taraf.AllowDrop = true;
             this.txtCodeMarkaz2Takhfif1Taraf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz2Takhfif1Taraf.HistoryString = null;
-            this.txtCodeMarkaz2Takhfif1Taraf.HistoryType = CL.General.HistoyType.CodeMarkaz3;
+            this.txtCodeMarkaz2Takhfif1Taraf.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtCodeMarkaz2Takhfif1Taraf.Location = new System.Drawing.Point(249, 23);
             this.txtCodeMarkaz2Takhfif1Taraf.MaxLength = 20;
             this.txtCodeMarkaz2Takhfif1Taraf.MaxNumber = new decimal(new int[] {

@@ -228,7 +228,7 @@ namespace Acc.Anbar
             this.txtSharhArticleSanadKala.AllowDrop = true;
             this.txtSharhArticleSanadKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharhArticleSanadKala.HistoryString = "SharhSanadAnbarType";
-            this.txtSharhArticleSanadKala.HistoryType = CL.General.HistoyType.WordHistory;
+            this.txtSharhArticleSanadKala.HistoryType = CL.General.HistoyType.None;
             this.txtSharhArticleSanadKala.Location = new System.Drawing.Point(244, 95);
             this.txtSharhArticleSanadKala.MaxLength = 120;
             this.txtSharhArticleSanadKala.MaxNumber = new decimal(new int[] {
@@ -295,7 +295,7 @@ namespace Acc.Anbar
             this.txtSharhArticleSanadBedehkar.AllowDrop = true;
             this.txtSharhArticleSanadBedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharhArticleSanadBedehkar.HistoryString = "SharhSanadAnbarType";
-            this.txtSharhArticleSanadBedehkar.HistoryType = CL.General.HistoyType.WordHistory;
+            this.txtSharhArticleSanadBedehkar.HistoryType = CL.General.HistoyType.None;
             this.txtSharhArticleSanadBedehkar.Location = new System.Drawing.Point(244, 43);
             this.txtSharhArticleSanadBedehkar.MaxLength = 120;
             this.txtSharhArticleSanadBedehkar.MaxNumber = new decimal(new int[] {
@@ -310,7 +310,7 @@ namespace Acc.Anbar
             this.txtSharhArticleSanadBestankar.AllowDrop = true;
             this.txtSharhArticleSanadBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharhArticleSanadBestankar.HistoryString = "SharhSanadAnbarType";
-            this.txtSharhArticleSanadBestankar.HistoryType = CL.General.HistoyType.WordHistory;
+            this.txtSharhArticleSanadBestankar.HistoryType = CL.General.HistoyType.None;
             this.txtSharhArticleSanadBestankar.Location = new System.Drawing.Point(244, 69);
             this.txtSharhArticleSanadBestankar.MaxLength = 120;
             this.txtSharhArticleSanadBestankar.MaxNumber = new decimal(new int[] {
@@ -325,7 +325,7 @@ namespace Acc.Anbar
             this.txtSharhHeaderSanad.AllowDrop = true;
             this.txtSharhHeaderSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharhHeaderSanad.HistoryString = "SharhSanadAnbarType";
-            this.txtSharhHeaderSanad.HistoryType = CL.General.HistoyType.WordHistory;
+            this.txtSharhHeaderSanad.HistoryType = CL.General.HistoyType.None;
             this.txtSharhHeaderSanad.Location = new System.Drawing.Point(244, 17);
             this.txtSharhHeaderSanad.MaxLength = 120;
             this.txtSharhHeaderSanad.MaxNumber = new decimal(new int[] {
@@ -398,7 +398,7 @@ namespace Acc.Anbar
             this.txtParametr1SharhBestankar.AllowDrop = true;
             this.txtParametr1SharhBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr1SharhBestankar.HistoryString = "SharhSanadAnbarType";
-            this.txtParametr1SharhBestankar.HistoryType = CL.General.HistoyType.WordHistory;
+            this.txtParametr1SharhBestankar.HistoryType = CL.General.HistoyType.None;
             this.txtParametr1SharhBestankar.Location = new System.Drawing.Point(362, 84);
             this.txtParametr1SharhBestankar.MaxLength = 120;
             this.txtParametr1SharhBestankar.MaxNumber = new decimal(new int[] {
@@ -422,7 +422,7 @@ namespace Acc.Anbar
             this.txtParametr1SharhBedehkar.AllowDrop = true;
             this.txtParametr1SharhBedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr1SharhBedehkar.HistoryString = "SharhSanadAnbarType";
-            this.txtParametr1SharhBedehkar.HistoryType = CL.General.HistoyType.WordHistory;
+            this.txtParametr1SharhBedehkar.HistoryType = CL.General.HistoyType.None;
             this.txtParametr1SharhBedehkar.Location = new System.Drawing.Point(362, 32);
             this.txtParametr1SharhBedehkar.MaxLength = 120;
             this.txtParametr1SharhBedehkar.MaxNumber = new decimal(new int[] {

@@ -109,7 +109,7 @@ namespace Acc.Anbar
             this.txtParametr2SharhBestankar.AllowDrop = true;
             this.txtParametr2SharhBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr2SharhBestankar.HistoryString = "SharhSanadAnbarType";
-            this.txtParametr2SharhBestankar.HistoryType = CL.General.HistoyType.String;
+            this.txtParametr2SharhBestankar.HistoryType = CL.General.HistoyType.None;
             this.txtParametr2SharhBestankar.Location = new System.Drawing.Point(362, 84);
             this.txtParametr2SharhBestankar.MaxLength = 120;
             this.txtParametr2SharhBestankar.MaxNumber = new decimal(new int[] {
@@ -139,7 +139,7 @@ namespace Acc.Anbar
             this.txtParametr2SharhBedehkar.AllowDrop = true;
             this.txtParametr2SharhBedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr2SharhBedehkar.HistoryString = "SharhSanadAnbarType";
-            this.txtParametr2SharhBedehkar.HistoryType = CL.General.HistoyType.String;
+            this.txtParametr2SharhBedehkar.HistoryType = CL.General.HistoyType.None;
             this.txtParametr2SharhBedehkar.Location = new System.Drawing.Point(362, 32);
             this.txtParametr2SharhBedehkar.MaxLength = 120;
             this.txtParametr2SharhBedehkar.MaxNumber = new decimal(new int[] {
@@ -157,7 +157,7 @@ namespace Acc.Anbar
             this.txtParametr2CodeMarkaz3Bestankar.AllowDrop = true;
             this.txtParametr2CodeMarkaz3Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr2CodeMarkaz3Bestankar.HistoryString = null;
-            this.txtParametr2CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.CodeMarkaz3;
+            this.txtParametr2CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtParametr2CodeMarkaz3Bestankar.Location = new System.Drawing.Point(235, 58);
             this.txtParametr2CodeMarkaz3Bestankar.MaxLength = 20;
             this.txtParametr2CodeMarkaz3Bestankar.MaxNumber = new decimal(new int[] {
@@ -176,7 +176,7 @@ namespace Acc.Anbar
             this.txtParametr2CodeMarkaz2Bestankar.AllowDrop = true;
             this.txtParametr2CodeMarkaz2Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr2CodeMarkaz2Bestankar.HistoryString = null;
-            this.txtParametr2CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.CodeMarkaz2;
+            this.txtParametr2CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtParametr2CodeMarkaz2Bestankar.Location = new System.Drawing.Point(360, 58);
             this.txtParametr2CodeMarkaz2Bestankar.MaxLength = 20;
             this.txtParametr2CodeMarkaz2Bestankar.MaxNumber = new decimal(new int[] {
@@ -195,7 +195,7 @@ namespace Acc.Anbar
             this.txtParametr2CodeMarkaz1Bestankar.AllowDrop = true;
             this.txtParametr2CodeMarkaz1Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr2CodeMarkaz1Bestankar.HistoryString = null;
-            this.txtParametr2CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.CodeMarkaz1;
+            this.txtParametr2CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtParametr2CodeMarkaz1Bestankar.Location = new System.Drawing.Point(487, 58);
             this.txtParametr2CodeMarkaz1Bestankar.MaxLength = 20;
             this.txtParametr2CodeMarkaz1Bestankar.MaxNumber = new decimal(new int[] {
@@ -214,7 +214,7 @@ namespace Acc.Anbar
             this.txtParametr2CodeHesabBestankar.AllowDrop = true;
             this.txtParametr2CodeHesabBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr2CodeHesabBestankar.HistoryString = null;
-            this.txtParametr2CodeHesabBestankar.HistoryType = CL.General.HistoyType.CodeHesab;
+            this.txtParametr2CodeHesabBestankar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr2CodeHesabBestankar.Location = new System.Drawing.Point(614, 58);
             this.txtParametr2CodeHesabBestankar.MaxLength = 20;
             this.txtParametr2CodeHesabBestankar.MaxNumber = new decimal(new int[] {
@@ -245,7 +245,7 @@ namespace Acc.Anbar
             this.txtParametr2CodeMarkaz3Bedehkar.AllowDrop = true;
             this.txtParametr2CodeMarkaz3Bedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr2CodeMarkaz3Bedehkar.HistoryString = null;
-            this.txtParametr2CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.CodeMarkaz3;
+            this.txtParametr2CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtParametr2CodeMarkaz3Bedehkar.Location = new System.Drawing.Point(235, 6);
             this.txtParametr2CodeMarkaz3Bedehkar.MaxLength = 20;
             this.txtParametr2CodeMarkaz3Bedehkar.MaxNumber = new decimal(new int[] {
@@ -264,7 +264,7 @@ namespace Acc.Anbar
             this.txtParametr2CodeMarkaz2Bedehkar.AllowDrop = true;
             this.txtParametr2CodeMarkaz2Bedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr2CodeMarkaz2Bedehkar.HistoryString = null;
-            this.txtParametr2CodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.CodeMarkaz2;
+            this.txtParametr2CodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtParametr2CodeMarkaz2Bedehkar.Location = new System.Drawing.Point(360, 6);
             this.txtParametr2CodeMarkaz2Bedehkar.MaxLength = 20;
             this.txtParametr2CodeMarkaz2Bedehkar.MaxNumber = new decimal(new int[] {
@@ -283,7 +283,7 @@ namespace Acc.Anbar
             this.txtParametr2CodeMarkaz1Bedehkar.AllowDrop = true;
             this.txtParametr2CodeMarkaz1Bedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr2CodeMarkaz1Bedehkar.HistoryString = null;
-            this.txtParametr2CodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.CodeMarkaz1;
+            this.txtParametr2CodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtParametr2CodeMarkaz1Bedehkar.Location = new System.Drawing.Point(487, 6);
             this.txtParametr2CodeMarkaz1Bedehkar.MaxLength = 20;
             this.txtParametr2CodeMarkaz1Bedehkar.MaxNumber = new decimal(new int[] {
@@ -302,7 +302,7 @@ namespace Acc.Anbar
             this.txtParametr2CodeHesabBedehkar.AllowDrop = true;
             this.txtParametr2CodeHesabBedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr2CodeHesabBedehkar.HistoryString = null;
-            this.txtParametr2CodeHesabBedehkar.HistoryType = CL.General.HistoyType.CodeHesab;
+            this.txtParametr2CodeHesabBedehkar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr2CodeHesabBedehkar.Location = new System.Drawing.Point(614, 6);
             this.txtParametr2CodeHesabBedehkar.MaxLength = 20;
             this.txtParametr2CodeHesabBedehkar.MaxNumber = new decimal(new int[] {
@@ -489,7 +489,7 @@ namespace Acc.Anbar
             this.txtParametr3SharhBestankar.AllowDrop = true;
             this.txtParametr3SharhBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr3SharhBestankar.HistoryString = "SharhSanadAnbarType";
-            this.txtParametr3SharhBestankar.HistoryType = CL.General.HistoyType.String;
+            this.txtParametr3SharhBestankar.HistoryType = CL.General.HistoyType.None;
             this.txtParametr3SharhBestankar.Location = new System.Drawing.Point(362, 84);
             this.txtParametr3SharhBestankar.MaxLength = 120;
             this.txtParametr3SharhBestankar.MaxNumber = new decimal(new int[] {
@@ -519,7 +519,7 @@ namespace Acc.Anbar
             this.txtParametr3SharhBedehkar.AllowDrop = true;
             this.txtParametr3SharhBedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr3SharhBedehkar.HistoryString = "SharhSanadAnbarType";
-            this.txtParametr3SharhBedehkar.HistoryType = CL.General.HistoyType.String;
+            this.txtParametr3SharhBedehkar.HistoryType = CL.General.HistoyType.None;
             this.txtParametr3SharhBedehkar.Location = new System.Drawing.Point(362, 32);
             this.txtParametr3SharhBedehkar.MaxLength = 120;
             this.txtParametr3SharhBedehkar.MaxNumber = new decimal(new int[] {
@@ -537,7 +537,7 @@ namespace Acc.Anbar
             this.txtParametr3CodeMarkaz3Bestankar.AllowDrop = true;
             this.txtParametr3CodeMarkaz3Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr3CodeMarkaz3Bestankar.HistoryString = null;
-            this.txtParametr3CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.CodeMarkaz3;
+            this.txtParametr3CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtParametr3CodeMarkaz3Bestankar.Location = new System.Drawing.Point(235, 58);
             this.txtParametr3CodeMarkaz3Bestankar.MaxLength = 20;
             this.txtParametr3CodeMarkaz3Bestankar.MaxNumber = new decimal(new int[] {
@@ -556,7 +556,7 @@ namespace Acc.Anbar
             this.txtParametr3CodeMarkaz2Bestankar.AllowDrop = true;
             this.txtParametr3CodeMarkaz2Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr3CodeMarkaz2Bestankar.HistoryString = null;
-            this.txtParametr3CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.CodeMarkaz2;
+            this.txtParametr3CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtParametr3CodeMarkaz2Bestankar.Location = new System.Drawing.Point(360, 58);
             this.txtParametr3CodeMarkaz2Bestankar.MaxLength = 20;
             this.txtParametr3CodeMarkaz2Bestankar.MaxNumber = new decimal(new int[] {
@@ -575,7 +575,7 @@ namespace Acc.Anbar
             this.txtParametr3CodeMarkaz1Bestankar.AllowDrop = true;
             this.txtParametr3CodeMarkaz1Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr3CodeMarkaz1Bestankar.HistoryString = null;
-            this.txtParametr3CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.CodeMarkaz1;
+            this.txtParametr3CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtParametr3CodeMarkaz1Bestankar.Location = new System.Drawing.Point(487, 58);
             this.txtParametr3CodeMarkaz1Bestankar.MaxLength = 20;
             this.txtParametr3CodeMarkaz1Bestankar.MaxNumber = new decimal(new int[] {
@@ -594,7 +594,7 @@ namespace Acc.Anbar
             this.txtParametr3CodeHesabBestankar.AllowDrop = true;
             this.txtParametr3CodeHesabBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr3CodeHesabBestankar.HistoryString = null;
-            this.txtParametr3CodeHesabBestankar.HistoryType = CL.General.HistoyType.CodeHesab;
+            this.txtParametr3CodeHesabBestankar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr3CodeHesabBestankar.Location = new System.Drawing.Point(614, 58);
             this.txtParametr3CodeHesabBestankar.MaxLength = 20;
             this.txtParametr3CodeHesabBestankar.MaxNumber = new decimal(new int[] {
@@ -625,7 +625,7 @@ namespace Acc.Anbar
             this.txtParametr3CodeMarkaz3Bedehkar.AllowDrop = true;
             this.txtParametr3CodeMarkaz3Bedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr3CodeMarkaz3Bedehkar.HistoryString = null;
-            this.txtParametr3CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.CodeMarkaz3;
+            this.txtParametr3CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtParametr3CodeMarkaz3Bedehkar.Location = new System.Drawing.Point(235, 6);
             this.txtParametr3CodeMarkaz3Bedehkar.MaxLength = 20;
             this.txtParametr3CodeMarkaz3Bedehkar.MaxNumber = new decimal(new int[] {
@@ -644,7 +644,7 @@ namespace Acc.Anbar
             this.txtParametr3CodeMarkaz2Bedehkar.AllowDrop = true;
             this.txtParametr3CodeMarkaz2Bedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr3CodeMarkaz2Bedehkar.HistoryString = null;
-            this.txtParametr3CodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.CodeMarkaz2;
+            this.txtParametr3CodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtParametr3CodeMarkaz2Bedehkar.Location = new System.Drawing.Point(360, 6);
             this.txtParametr3CodeMarkaz2Bedehkar.MaxLength = 20;
             this.txtParametr3CodeMarkaz2Bedehkar.MaxNumber = new decimal(new int[] {
@@ -663,7 +663,7 @@ namespace Acc.Anbar
             this.txtParametr3CodeMarkaz1Bedehkar.AllowDrop = true;
             this.txtParametr3CodeMarkaz1Bedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr3CodeMarkaz1Bedehkar.HistoryString = null;
-            this.txtParametr3CodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.CodeMarkaz1;
+            this.txtParametr3CodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtParametr3CodeMarkaz1Bedehkar.Location = new System.Drawing.Point(487, 6);
             this.txtParametr3CodeMarkaz1Bedehkar.MaxLength = 20;
             this.txtParametr3CodeMarkaz1Bedehkar.MaxNumber = new decimal(new int[] {
@@ -682,7 +682,7 @@ namespace Acc.Anbar
             this.txtParametr3CodeHesabBedehkar.AllowDrop = true;
             this.txtParametr3CodeHesabBedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametr3CodeHesabBedehkar.HistoryString = null;
-            this.txtParametr3CodeHesabBedehkar.HistoryType = CL.General.HistoyType.CodeHesab;
+            this.txtParametr3CodeHesabBedehkar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr3CodeHesabBedehkar.Location = new System.Drawing.Point(614, 6);
             this.txtParametr3CodeHesabBedehkar.MaxLength = 20;
             this.txtParametr3CodeHesabBedehkar.MaxNumber = new decimal(new int[] {

@@ -39,7 +39,7 @@ namespace Acc.Anbar
 			this.txtNameAvarez1Taraf.AllowDrop = true;
 			this.txtNameAvarez1Taraf.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
 			this.txtNameAvarez1Taraf.HistoryString = "NameAvarezAnbarType";
-			this.txtNameAvarez1Taraf.HistoryType = CL.General.HistoyType.Custom;
+			this.txtNameAvarez1Taraf.HistoryType = CL.General.HistoyType.None;
 			this.txtNameAvarez1Taraf.Location = new System.Drawing.Point(624, 23);
 			this.txtNameAvarez1Taraf.MaxNumber = new decimal(new int[] {
             1,
@@ -75,7 +75,7 @@ namespace Acc.Anbar
 			this.txtNameAvarez2Taraf.AllowDrop = true;
 			this.txtNameAvarez2Taraf.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
 			this.txtNameAvarez2Taraf.HistoryString = "NameAvarezAnbarType";
-			this.txtNameAvarez2Taraf.HistoryType = CL.General.HistoyType.Custom;
+			this.txtNameAvarez2Taraf.HistoryType = CL.General.HistoyType.None;
 			this.txtNameAvarez2Taraf.Location = new System.Drawing.Point(624, 49);
 			this.txtNameAvarez2Taraf.MaxNumber = new decimal(new int[] {
             1,
@@ -92,7 +92,7 @@ namespace Acc.Anbar
 			this.txtNameAvarez3Taraf.AllowDrop = true;
 			this.txtNameAvarez3Taraf.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
 			this.txtNameAvarez3Taraf.HistoryString = "NameAvarezAnbarType";
-			this.txtNameAvarez3Taraf.HistoryType = CL.General.HistoyType.Custom;
+			this.txtNameAvarez3Taraf.HistoryType = CL.General.HistoyType.None;
 			this.txtNameAvarez3Taraf.Location = new System.Drawing.Point(624, 75);
 			this.txtNameAvarez3Taraf.MaxNumber = new decimal(new int[] {
             1,
@@ -749,7 +749,7 @@ namespace Acc.Anbar
 			this.txtNameTakhfif1.AllowDrop = true;
 			this.txtNameTakhfif1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
 			this.txtNameTakhfif1.HistoryString = "NameTakhfifAnbarType";
-			this.txtNameTakhfif1.HistoryType = CL.General.HistoyType.Custom;
+			this.txtNameTakhfif1.HistoryType = CL.General.HistoyType.None;
 			this.txtNameTakhfif1.Location = new System.Drawing.Point(624, 23);
 			this.txtNameTakhfif1.MaxNumber = new decimal(new int[] {
             1,
@@ -766,7 +766,7 @@ namespace Acc.Anbar
 			this.txtNameTakhfif2.AllowDrop = true;
 			this.txtNameTakhfif2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
 			this.txtNameTakhfif2.HistoryString = "NameTakhfifAnbarType";
-			this.txtNameTakhfif2.HistoryType = CL.General.HistoyType.Custom;
+			this.txtNameTakhfif2.HistoryType = CL.General.HistoyType.None;
 			this.txtNameTakhfif2.Location = new System.Drawing.Point(624, 49);
 			this.txtNameTakhfif2.MaxNumber = new decimal(new int[] {
             1,
@@ -802,7 +802,7 @@ namespace Acc.Anbar
 			this.txtNameTakhfif3.AllowDrop = true;
 			this.txtNameTakhfif3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
 			this.txtNameTakhfif3.HistoryString = "NameTakhfifAnbarType";
-			this.txtNameTakhfif3.HistoryType = CL.General.HistoyType.Custom;
+			this.txtNameTakhfif3.HistoryType = CL.General.HistoyType.None;
 			this.txtNameTakhfif3.Location = new System.Drawing.Point(624, 75);
 			this.txtNameTakhfif3.MaxNumber = new decimal(new int[] {
             1,

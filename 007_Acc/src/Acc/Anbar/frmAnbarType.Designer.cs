@@ -612,7 +612,7 @@ namespace Acc.Anbar
             this.txtNameType.AllowDrop = true;
             this.txtNameType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameType.HistoryString = "NameAnbarType";
-            this.txtNameType.HistoryType = CL.General.HistoyType.SaveKeyHistory;
+            this.txtNameType.HistoryType = CL.General.HistoyType.None;
             this.txtNameType.Location = new System.Drawing.Point(312, 15);
             this.txtNameType.MaxNumber = new decimal(new int[] {
             1,
@@ -696,7 +696,7 @@ namespace Acc.Anbar
             this.txtName2Type.AllowDrop = true;
             this.txtName2Type.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName2Type.HistoryString = "NameAnbarType";
-            this.txtName2Type.HistoryType = CL.General.HistoyType.SaveKeyHistory;
+            this.txtName2Type.HistoryType = CL.General.HistoyType.None;
             this.txtName2Type.Location = new System.Drawing.Point(114, 15);
             this.txtName2Type.MaxNumber = new decimal(new int[] {
             1,

@@ -101,7 +101,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz3Avarez3.AllowDrop = true;
             this.txtCodeMarkaz3Avarez3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3Avarez3.HistoryString = null;
-            this.txtCodeMarkaz3Avarez3.HistoryType = CL.General.HistoyType.CodeMohiMarjaSanad;
+            this.txtCodeMarkaz3Avarez3.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz3Avarez3.Location = new System.Drawing.Point(124, 75);
             this.txtCodeMarkaz3Avarez3.MaxLength = 20;
             this.txtCodeMarkaz3Avarez3.MaxNumber = new decimal(new int[] {
@@ -151,7 +151,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz2Avarez3.AllowDrop = true;
             this.txtCodeMarkaz2Avarez3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz2Avarez3.HistoryString = null;
-            this.txtCodeMarkaz2Avarez3.HistoryType = CL.General.HistoyType.CodeArzMarjaSanad;
+            this.txtCodeMarkaz2Avarez3.HistoryType = CL.General.HistoyType.Arz;
             this.txtCodeMarkaz2Avarez3.Location = new System.Drawing.Point(249, 75);
             this.txtCodeMarkaz2Avarez3.MaxLength = 20;
             this.txtCodeMarkaz2Avarez3.MaxNumber = new decimal(new int[] {
@@ -190,7 +190,7 @@ namespace Acc.Anbar
             this.txtNameAvarez1.AllowDrop = true;
             this.txtNameAvarez1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameAvarez1.HistoryString = "NameAvarezAnbarType";
-            this.txtNameAvarez1.HistoryType = CL.General.HistoyType.ListString;
+            this.txtNameAvarez1.HistoryType = CL.General.HistoyType.None;
             this.txtNameAvarez1.Location = new System.Drawing.Point(624, 23);
             this.txtNameAvarez1.MaxNumber = new decimal(new int[] {
             1,
@@ -207,7 +207,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz1Avarez3.AllowDrop = true;
             this.txtCodeMarkaz1Avarez3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz1Avarez3.HistoryString = null;
-            this.txtCodeMarkaz1Avarez3.HistoryType = CL.General.HistoyType.CodeTakhsisMarjaSanad;
+            this.txtCodeMarkaz1Avarez3.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz1Avarez3.Location = new System.Drawing.Point(376, 75);
             this.txtCodeMarkaz1Avarez3.MaxLength = 20;
             this.txtCodeMarkaz1Avarez3.MaxNumber = new decimal(new int[] {
@@ -226,7 +226,7 @@ namespace Acc.Anbar
             this.txtNameAvarez2.AllowDrop = true;
             this.txtNameAvarez2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameAvarez2.HistoryString = "NameAvarezAnbarType";
-            this.txtNameAvarez2.HistoryType = CL.General.HistoyType.ListString;
+            this.txtNameAvarez2.HistoryType = CL.General.HistoyType.None;
             this.txtNameAvarez2.Location = new System.Drawing.Point(624, 49);
             this.txtNameAvarez2.MaxNumber = new decimal(new int[] {
             1,
@@ -243,7 +243,7 @@ namespace Acc.Anbar
             this.txtNameAvarez3.AllowDrop = true;
             this.txtNameAvarez3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameAvarez3.HistoryString = "NameAvarezAnbarType";
-            this.txtNameAvarez3.HistoryType = CL.General.HistoyType.ListString;
+            this.txtNameAvarez3.HistoryType = CL.General.HistoyType.None;
             this.txtNameAvarez3.Location = new System.Drawing.Point(624, 75);
             this.txtNameAvarez3.MaxNumber = new decimal(new int[] {
             1,
@@ -260,7 +260,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz3Avarez2.AllowDrop = true;
             this.txtCodeMarkaz3Avarez2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3Avarez2.HistoryString = null;
-            this.txtCodeMarkaz3Avarez2.HistoryType = CL.General.HistoyType.CodeMohiMarjaSanad;
+            this.txtCodeMarkaz3Avarez2.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz3Avarez2.Location = new System.Drawing.Point(124, 49);
             this.txtCodeMarkaz3Avarez2.MaxLength = 20;
             this.txtCodeMarkaz3Avarez2.MaxNumber = new decimal(new int[] {
@@ -305,7 +305,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz2Avarez2.AllowDrop = true;
             this.txtCodeMarkaz2Avarez2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz2Avarez2.HistoryString = null;
-            this.txtCodeMarkaz2Avarez2.HistoryType = CL.General.HistoyType.CodeArzMarjaSanad;
+            this.txtCodeMarkaz2Avarez2.HistoryType = CL.General.HistoyType.Arz;
             this.txtCodeMarkaz2Avarez2.Location = new System.Drawing.Point(249, 49);
             this.txtCodeMarkaz2Avarez2.MaxLength = 20;
             this.txtCodeMarkaz2Avarez2.MaxNumber = new decimal(new int[] {
@@ -324,7 +324,7 @@ namespace Acc.Anbar
             this.txtCodeHesabAvarez1.AllowDrop = true;
             this.txtCodeHesabAvarez1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabAvarez1.HistoryString = null;
-            this.txtCodeHesabAvarez1.HistoryType = CL.General.HistoyType.CodeHesabSanad;
+            this.txtCodeHesabAvarez1.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesabAvarez1.Location = new System.Drawing.Point(502, 23);
             this.txtCodeHesabAvarez1.MaxLength = 20;
             this.txtCodeHesabAvarez1.MaxNumber = new decimal(new int[] {
@@ -343,7 +343,7 @@ namespace Acc.Anbar
             this.txtCodeHesabAvarez2.AllowDrop = true;
             this.txtCodeHesabAvarez2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabAvarez2.HistoryString = null;
-            this.txtCodeHesabAvarez2.HistoryType = CL.General.HistoyType.CodeHesabSanad;
+            this.txtCodeHesabAvarez2.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesabAvarez2.Location = new System.Drawing.Point(502, 49);
             this.txtCodeHesabAvarez2.MaxLength = 20;
             this.txtCodeHesabAvarez2.MaxNumber = new decimal(new int[] {
@@ -362,7 +362,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz1Avarez2.AllowDrop = true;
             this.txtCodeMarkaz1Avarez2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz1Avarez2.HistoryString = null;
-            this.txtCodeMarkaz1Avarez2.HistoryType = CL.General.HistoyType.CodeTakhsisMarjaSanad;
+            this.txtCodeMarkaz1Avarez2.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz1Avarez2.Location = new System.Drawing.Point(376, 49);
             this.txtCodeMarkaz1Avarez2.MaxLength = 20;
             this.txtCodeMarkaz1Avarez2.MaxNumber = new decimal(new int[] {
@@ -381,7 +381,7 @@ namespace Acc.Anbar
             this.txtCodeHesabAvarez3.AllowDrop = true;
             this.txtCodeHesabAvarez3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabAvarez3.HistoryString = null;
-            this.txtCodeHesabAvarez3.HistoryType = CL.General.HistoyType.CodeHesabSanad;
+            this.txtCodeHesabAvarez3.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesabAvarez3.Location = new System.Drawing.Point(502, 75);
             this.txtCodeHesabAvarez3.MaxLength = 20;
             this.txtCodeHesabAvarez3.MaxNumber = new decimal(new int[] {
@@ -413,7 +413,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz3Avarez1.AllowDrop = true;
             this.txtCodeMarkaz3Avarez1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3Avarez1.HistoryString = null;
-            this.txtCodeMarkaz3Avarez1.HistoryType = CL.General.HistoyType.CodeMohiMarjaSanad;
+            this.txtCodeMarkaz3Avarez1.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz3Avarez1.Location = new System.Drawing.Point(124, 23);
             this.txtCodeMarkaz3Avarez1.MaxLength = 20;
             this.txtCodeMarkaz3Avarez1.MaxNumber = new decimal(new int[] {
@@ -432,7 +432,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz2Avarez1.AllowDrop = true;
             this.txtCodeMarkaz2Avarez1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz2Avarez1.HistoryString = null;
-            this.txtCodeMarkaz2Avarez1.HistoryType = CL.General.HistoyType.CodeArzMarjaSanad;
+            this.txtCodeMarkaz2Avarez1.HistoryType = CL.General.HistoyType.Arz;
             this.txtCodeMarkaz2Avarez1.Location = new System.Drawing.Point(249, 23);
             this.txtCodeMarkaz2Avarez1.MaxLength = 20;
             this.txtCodeMarkaz2Avarez1.MaxNumber = new decimal(new int[] {
@@ -451,7 +451,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz1Avarez1.AllowDrop = true;
             this.txtCodeMarkaz1Avarez1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz1Avarez1.HistoryString = null;
-            this.txtCodeMarkaz1Avarez1.HistoryType = CL.General.HistoyType.CodeTakhsisMarjaSanad;
+            this.txtCodeMarkaz1Avarez1.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz1Avarez1.Location = new System.Drawing.Point(376, 23);
             this.txtCodeMarkaz1Avarez1.MaxLength = 20;
             this.txtCodeMarkaz1Avarez1.MaxNumber = new decimal(new int[] {
@@ -770,7 +770,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz3Avarez3Taraf.AllowDrop = true;
             this.txtCodeMarkaz3Avarez3Taraf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3Avarez3Taraf.HistoryString = null;
-            this.txtCodeMarkaz3Avarez3Taraf.HistoryType = CL.General.HistoyType.CodeMohiMarjaSanad;
+            this.txtCodeMarkaz3Avarez3Taraf.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz3Avarez3Taraf.Location = new System.Drawing.Point(124, 75);
             this.txtCodeMarkaz3Avarez3Taraf.MaxLength = 20;
             this.txtCodeMarkaz3Avarez3Taraf.MaxNumber = new decimal(new int[] {
@@ -820,7 +820,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz2Avarez3Taraf.AllowDrop = true;
             this.txtCodeMarkaz2Avarez3Taraf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz2Avarez3Taraf.HistoryString = null;
-            this.txtCodeMarkaz2Avarez3Taraf.HistoryType = CL.General.HistoyType.CodeArzMarjaSanad;
+            this.txtCodeMarkaz2Avarez3Taraf.HistoryType = CL.General.HistoyType.Arz;
             this.txtCodeMarkaz2Avarez3Taraf.Location = new System.Drawing.Point(249, 75);
             this.txtCodeMarkaz2Avarez3Taraf.MaxLength = 20;
             this.txtCodeMarkaz2Avarez3Taraf.MaxNumber = new decimal(new int[] {

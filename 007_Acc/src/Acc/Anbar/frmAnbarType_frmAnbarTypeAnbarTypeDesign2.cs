@@ -167,7 +167,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz3Kala.AllowDrop = true;
             this.txtCodeMarkaz3Kala.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtCodeMarkaz3Kala.HistoryString = null;
-            this.txtCodeMarkaz3Kala.HistoryType = CL.General.HistoyType.CodeMarkaz3;
+            this.txtCodeMarkaz3Kala.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtCodeMarkaz3Kala.Location = new System.Drawing.Point(249, 78);
             this.txtCodeMarkaz3Kala.MaxLength = 20;
             this.txtCodeMarkaz3Kala.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -190,7 +190,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz2Kala.AllowDrop = true;
             this.txtCodeMarkaz2Kala.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtCodeMarkaz2Kala.HistoryString = null;
-            this.txtCodeMarkaz2Kala.HistoryType = CL.General.HistoyType.CodeMarkaz2;
+            this.txtCodeMarkaz2Kala.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtCodeMarkaz2Kala.Location = new System.Drawing.Point(374, 78);
             this.txtCodeMarkaz2Kala.MaxLength = 20;
             this.txtCodeMarkaz2Kala.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -213,7 +213,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz1Kala.AllowDrop = true;
             this.txtCodeMarkaz1Kala.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtCodeMarkaz1Kala.HistoryString = null;
-            this.txtCodeMarkaz1Kala.HistoryType = CL.General.HistoyType.CodeMarkaz1;
+            this.txtCodeMarkaz1Kala.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtCodeMarkaz1Kala.Location = new System.Drawing.Point(501, 78);
             this.txtCodeMarkaz1Kala.MaxLength = 20;
             this.txtCodeMarkaz1Kala.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -236,7 +236,7 @@ namespace Acc.Anbar
             this.txtCodeHesabKala.AllowDrop = true;
             this.txtCodeHesabKala.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtCodeHesabKala.HistoryString = null;
-            this.txtCodeHesabKala.HistoryType = CL.General.HistoyType.CodeHesab;
+            this.txtCodeHesabKala.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesabKala.Location = new System.Drawing.Point(628, 78);
             this.txtCodeHesabKala.MaxLength = 20;
             this.txtCodeHesabKala.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -372,7 +372,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz3Bestankar.AllowDrop = true;
             this.txtCodeMarkaz3Bestankar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtCodeMarkaz3Bestankar.HistoryString = null;
-            this.txtCodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.CodeMarkaz3;
+            this.txtCodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtCodeMarkaz3Bestankar.Location = new System.Drawing.Point(249, 50);
             this.txtCodeMarkaz3Bestankar.MaxLength = 20;
             this.txtCodeMarkaz3Bestankar.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -395,7 +395,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz2Bestankar.AllowDrop = true;
             this.txtCodeMarkaz2Bestankar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtCodeMarkaz2Bestankar.HistoryString = null;
-            this.txtCodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.CodeMarkaz2;
+            this.txtCodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtCodeMarkaz2Bestankar.Location = new System.Drawing.Point(374, 50);
             this.txtCodeMarkaz2Bestankar.MaxLength = 20;
             this.txtCodeMarkaz2Bestankar.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -418,7 +418,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz1Bestankar.AllowDrop = true;
             this.txtCodeMarkaz1Bestankar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtCodeMarkaz1Bestankar.HistoryString = null;
-            this.txtCodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.CodeMarkaz1;
+            this.txtCodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtCodeMarkaz1Bestankar.Location = new System.Drawing.Point(501, 50);
             this.txtCodeMarkaz1Bestankar.MaxLength = 20;
             this.txtCodeMarkaz1Bestankar.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -441,7 +441,7 @@ namespace Acc.Anbar
             this.txtCodeHesabBestankar.AllowDrop = true;
             this.txtCodeHesabBestankar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtCodeHesabBestankar.HistoryString = null;
-            this.txtCodeHesabBestankar.HistoryType = CL.General.HistoyType.CodeHesab;
+            this.txtCodeHesabBestankar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesabBestankar.Location = new System.Drawing.Point(628, 50);
             this.txtCodeHesabBestankar.MaxLength = 20;
             this.txtCodeHesabBestankar.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -473,7 +473,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz3Bedehkar.AllowDrop = true;
             this.txtCodeMarkaz3Bedehkar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtCodeMarkaz3Bedehkar.HistoryString = null;
-            this.txtCodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.CodeMarkaz3;
+            this.txtCodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtCodeMarkaz3Bedehkar.Location = new System.Drawing.Point(249, 22);
             this.txtCodeMarkaz3Bedehkar.MaxLength = 20;
             this.txtCodeMarkaz3Bedehkar.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -496,7 +496,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz2Bedehkar.AllowDrop = true;
             this.txtCodeMarkaz2Bedehkar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtCodeMarkaz2Bedehkar.HistoryString = null;
-            this.txtCodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.CodeMarkaz2;
+            this.txtCodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtCodeMarkaz2Bedehkar.Location = new System.Drawing.Point(374, 22);
             this.txtCodeMarkaz2Bedehkar.MaxLength = 20;
             this.txtCodeMarkaz2Bedehkar.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -519,7 +519,7 @@ namespace Acc.Anbar
             this.txtCodeMarkaz1Bedehkar.AllowDrop = true;
             this.txtCodeMarkaz1Bedehkar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtCodeMarkaz1Bedehkar.HistoryString = null;
-            this.txtCodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.CodeMarkaz1;
+            this.txtCodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtCodeMarkaz1Bedehkar.Location = new System.Drawing.Point(501, 22);
             this.txtCodeMarkaz1Bedehkar.MaxLength = 20;
             this.txtCodeMarkaz1Bedehkar.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -542,7 +542,7 @@ namespace Acc.Anbar
             this.txtCodeHesabBedehkar.AllowDrop = true;
             this.txtCodeHesabBedehkar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtCodeHesabBedehkar.HistoryString = null;
-            this.txtCodeHesabBedehkar.HistoryType = CL.General.HistoyType.CodeHesab;
+            this.txtCodeHesabBedehkar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesabBedehkar.Location = new System.Drawing.Point(628, 22);
             this.txtCodeHesabBedehkar.MaxLength = 20;
             this.txtCodeHesabBedehkar.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });

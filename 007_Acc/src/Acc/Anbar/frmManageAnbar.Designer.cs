@@ -249,7 +249,7 @@ namespace Acc.Anbar
             this.txtHeadFilter1NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadFilter1NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadFilter1NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeadFilter1NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadFilter1NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadFilter1NameWidth.Location = new System.Drawing.Point(143, 120);
             this.txtHeadFilter1NameWidth.MaxLength = 3;
             this.txtHeadFilter1NameWidth.MaxNumber = new decimal(new int[] {
@@ -360,7 +360,7 @@ namespace Acc.Anbar
             this.txtAnbarHeadParametr5NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAnbarHeadParametr5NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAnbarHeadParametr5NameWidth.HistoryString = "ColumnsWith";
-            this.txtAnbarHeadParametr5NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtAnbarHeadParametr5NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtAnbarHeadParametr5NameWidth.Location = new System.Drawing.Point(6, 120);
             this.txtAnbarHeadParametr5NameWidth.MaxLength = 3;
             this.txtAnbarHeadParametr5NameWidth.MaxNumber = new decimal(new int[] {
@@ -392,7 +392,7 @@ namespace Acc.Anbar
             this.txtAnbarHeadParametr4NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAnbarHeadParametr4NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAnbarHeadParametr4NameWidth.HistoryString = "ColumnsWith";
-            this.txtAnbarHeadParametr4NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtAnbarHeadParametr4NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtAnbarHeadParametr4NameWidth.Location = new System.Drawing.Point(6, 96);
             this.txtAnbarHeadParametr4NameWidth.MaxLength = 3;
             this.txtAnbarHeadParametr4NameWidth.MaxNumber = new decimal(new int[] {
@@ -424,7 +424,7 @@ namespace Acc.Anbar
             this.txtAnbarHeadParametr3NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAnbarHeadParametr3NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAnbarHeadParametr3NameWidth.HistoryString = "ColumnsWith";
-            this.txtAnbarHeadParametr3NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtAnbarHeadParametr3NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtAnbarHeadParametr3NameWidth.Location = new System.Drawing.Point(6, 72);
             this.txtAnbarHeadParametr3NameWidth.MaxLength = 3;
             this.txtAnbarHeadParametr3NameWidth.MaxNumber = new decimal(new int[] {
@@ -456,7 +456,7 @@ namespace Acc.Anbar
             this.txtAnbarHeadParametr2NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAnbarHeadParametr2NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAnbarHeadParametr2NameWidth.HistoryString = "ColumnsWith";
-            this.txtAnbarHeadParametr2NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtAnbarHeadParametr2NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtAnbarHeadParametr2NameWidth.Location = new System.Drawing.Point(6, 49);
             this.txtAnbarHeadParametr2NameWidth.MaxLength = 3;
             this.txtAnbarHeadParametr2NameWidth.MaxNumber = new decimal(new int[] {
@@ -488,7 +488,7 @@ namespace Acc.Anbar
             this.txtAnbarHeadParametr1NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAnbarHeadParametr1NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAnbarHeadParametr1NameWidth.HistoryString = "ColumnsWith";
-            this.txtAnbarHeadParametr1NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtAnbarHeadParametr1NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtAnbarHeadParametr1NameWidth.Location = new System.Drawing.Point(6, 24);
             this.txtAnbarHeadParametr1NameWidth.MaxLength = 3;
             this.txtAnbarHeadParametr1NameWidth.MaxNumber = new decimal(new int[] {
@@ -554,7 +554,7 @@ namespace Acc.Anbar
             this.txtHeadAnbarNameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadAnbarNameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadAnbarNameWidth.HistoryString = "ColumnsWith";
-            this.txtHeadAnbarNameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadAnbarNameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadAnbarNameWidth.Location = new System.Drawing.Point(394, 72);
             this.txtHeadAnbarNameWidth.MaxLength = 3;
             this.txtHeadAnbarNameWidth.MaxNumber = new decimal(new int[] {
@@ -585,7 +585,7 @@ namespace Acc.Anbar
             this.txtHeadAnbarMoghabelNameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadAnbarMoghabelNameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadAnbarMoghabelNameWidth.HistoryString = "ColumnsWith";
-            this.txtHeadAnbarMoghabelNameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadAnbarMoghabelNameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadAnbarMoghabelNameWidth.Location = new System.Drawing.Point(394, 96);
             this.txtHeadAnbarMoghabelNameWidth.MaxLength = 3;
             this.txtHeadAnbarMoghabelNameWidth.MaxNumber = new decimal(new int[] {
@@ -616,7 +616,7 @@ namespace Acc.Anbar
             this.txtHeadTedad3Width.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadTedad3Width.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadTedad3Width.HistoryString = "ColumnsWith";
-            this.txtHeadTedad3Width.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadTedad3Width.HistoryType = CL.General.HistoyType.None;
             this.txtHeadTedad3Width.Location = new System.Drawing.Point(505, 62);
             this.txtHeadTedad3Width.MaxLength = 3;
             this.txtHeadTedad3Width.MaxNumber = new decimal(new int[] {
@@ -677,7 +677,7 @@ namespace Acc.Anbar
             this.txtHeadGroh8NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadGroh8NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh8NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeadGroh8NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadGroh8NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadGroh8NameWidth.Location = new System.Drawing.Point(143, 96);
             this.txtHeadGroh8NameWidth.MaxLength = 3;
             this.txtHeadGroh8NameWidth.MaxNumber = new decimal(new int[] {
@@ -708,7 +708,7 @@ namespace Acc.Anbar
             this.txtHeadGroh7NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadGroh7NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh7NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeadGroh7NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadGroh7NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadGroh7NameWidth.Location = new System.Drawing.Point(143, 72);
             this.txtHeadGroh7NameWidth.MaxLength = 3;
             this.txtHeadGroh7NameWidth.MaxNumber = new decimal(new int[] {
@@ -739,7 +739,7 @@ namespace Acc.Anbar
             this.txtHeadGroh6NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadGroh6NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh6NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeadGroh6NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadGroh6NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadGroh6NameWidth.Location = new System.Drawing.Point(143, 49);
             this.txtHeadGroh6NameWidth.MaxLength = 3;
             this.txtHeadGroh6NameWidth.MaxNumber = new decimal(new int[] {
@@ -770,7 +770,7 @@ namespace Acc.Anbar
             this.txtHeadGroh5NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadGroh5NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh5NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeadGroh5NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadGroh5NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadGroh5NameWidth.Location = new System.Drawing.Point(143, 28);
             this.txtHeadGroh5NameWidth.MaxLength = 3;
             this.txtHeadGroh5NameWidth.MaxNumber = new decimal(new int[] {
@@ -801,7 +801,7 @@ namespace Acc.Anbar
             this.txtHeadGroh4NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadGroh4NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh4NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeadGroh4NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadGroh4NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadGroh4NameWidth.Location = new System.Drawing.Point(269, 96);
             this.txtHeadGroh4NameWidth.MaxLength = 3;
             this.txtHeadGroh4NameWidth.MaxNumber = new decimal(new int[] {
@@ -832,7 +832,7 @@ namespace Acc.Anbar
             this.txtHeadGroh3NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadGroh3NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh3NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeadGroh3NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadGroh3NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadGroh3NameWidth.Location = new System.Drawing.Point(269, 72);
             this.txtHeadGroh3NameWidth.MaxLength = 3;
             this.txtHeadGroh3NameWidth.MaxNumber = new decimal(new int[] {
@@ -863,7 +863,7 @@ namespace Acc.Anbar
             this.txtHeadGroh2NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadGroh2NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh2NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeadGroh2NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadGroh2NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadGroh2NameWidth.Location = new System.Drawing.Point(269, 49);
             this.txtHeadGroh2NameWidth.MaxLength = 3;
             this.txtHeadGroh2NameWidth.MaxNumber = new decimal(new int[] {
@@ -894,7 +894,7 @@ namespace Acc.Anbar
             this.txtHeadGroh1NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadGroh1NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh1NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeadGroh1NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadGroh1NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadGroh1NameWidth.Location = new System.Drawing.Point(269, 28);
             this.txtHeadGroh1NameWidth.MaxLength = 3;
             this.txtHeadGroh1NameWidth.MaxNumber = new decimal(new int[] {
@@ -925,7 +925,7 @@ namespace Acc.Anbar
             this.txtHeadKarbarWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadKarbarWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadKarbarWidth.HistoryString = "ColumnsWith";
-            this.txtHeadKarbarWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadKarbarWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadKarbarWidth.Location = new System.Drawing.Point(394, 49);
             this.txtHeadKarbarWidth.MaxLength = 3;
             this.txtHeadKarbarWidth.MaxNumber = new decimal(new int[] {
@@ -956,7 +956,7 @@ namespace Acc.Anbar
             this.txtHeadFormTypeWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadFormTypeWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadFormTypeWidth.HistoryString = "ColumnsWith";
-            this.txtHeadFormTypeWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadFormTypeWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadFormTypeWidth.Location = new System.Drawing.Point(394, 28);
             this.txtHeadFormTypeWidth.MaxLength = 3;
             this.txtHeadFormTypeWidth.MaxNumber = new decimal(new int[] {
@@ -987,7 +987,7 @@ namespace Acc.Anbar
             this.txtHeadMablagMandeWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadMablagMandeWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadMablagMandeWidth.HistoryString = "ColumnsWith";
-            this.txtHeadMablagMandeWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadMablagMandeWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadMablagMandeWidth.Location = new System.Drawing.Point(505, 108);
             this.txtHeadMablagMandeWidth.MaxLength = 3;
             this.txtHeadMablagMandeWidth.MaxNumber = new decimal(new int[] {
@@ -1018,7 +1018,7 @@ namespace Acc.Anbar
             this.txtHeadMablagAghlamWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadMablagAghlamWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadMablagAghlamWidth.HistoryString = "ColumnsWith";
-            this.txtHeadMablagAghlamWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadMablagAghlamWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadMablagAghlamWidth.Location = new System.Drawing.Point(505, 85);
             this.txtHeadMablagAghlamWidth.MaxLength = 3;
             this.txtHeadMablagAghlamWidth.MaxNumber = new decimal(new int[] {
@@ -1049,7 +1049,7 @@ namespace Acc.Anbar
             this.txtHeadTedad2Width.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadTedad2Width.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadTedad2Width.HistoryString = "ColumnsWith";
-            this.txtHeadTedad2Width.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadTedad2Width.HistoryType = CL.General.HistoyType.None;
             this.txtHeadTedad2Width.Location = new System.Drawing.Point(505, 39);
             this.txtHeadTedad2Width.MaxLength = 3;
             this.txtHeadTedad2Width.MaxNumber = new decimal(new int[] {
@@ -1080,7 +1080,7 @@ namespace Acc.Anbar
             this.txtHeadTedad1Width.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeadTedad1Width.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadTedad1Width.HistoryString = "ColumnsWith";
-            this.txtHeadTedad1Width.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadTedad1Width.HistoryType = CL.General.HistoyType.None;
             this.txtHeadTedad1Width.Location = new System.Drawing.Point(505, 16);
             this.txtHeadTedad1Width.MaxLength = 3;
             this.txtHeadTedad1Width.MaxNumber = new decimal(new int[] {
@@ -1363,7 +1363,7 @@ namespace Acc.Anbar
             this.txtArtMablagAvarezWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtMablagAvarezWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMablagAvarezWidth.HistoryString = "ColumnsWith";
-            this.txtArtMablagAvarezWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtMablagAvarezWidth.HistoryType = CL.General.HistoyType.None;
             this.txtArtMablagAvarezWidth.Location = new System.Drawing.Point(46, 128);
             this.txtArtMablagAvarezWidth.MaxLength = 3;
             this.txtArtMablagAvarezWidth.MaxNumber = new decimal(new int[] {
@@ -1394,7 +1394,7 @@ namespace Acc.Anbar
             this.txtArtMablagTakhfifWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtMablagTakhfifWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMablagTakhfifWidth.HistoryString = "ColumnsWith";
-            this.txtArtMablagTakhfifWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtMablagTakhfifWidth.HistoryType = CL.General.HistoyType.None;
             this.txtArtMablagTakhfifWidth.Location = new System.Drawing.Point(46, 82);
             this.txtArtMablagTakhfifWidth.MaxLength = 3;
             this.txtArtMablagTakhfifWidth.MaxNumber = new decimal(new int[] {
@@ -1425,7 +1425,7 @@ namespace Acc.Anbar
             this.txtArtMablagMandeWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtMablagMandeWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMablagMandeWidth.HistoryString = "ColumnsWith";
-            this.txtArtMablagMandeWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtMablagMandeWidth.HistoryType = CL.General.HistoyType.None;
             this.txtArtMablagMandeWidth.Location = new System.Drawing.Point(46, 151);
             this.txtArtMablagMandeWidth.MaxLength = 3;
             this.txtArtMablagMandeWidth.MaxNumber = new decimal(new int[] {
@@ -1456,7 +1456,7 @@ namespace Acc.Anbar
             this.txtArtDarsadAvarezWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtDarsadAvarezWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtDarsadAvarezWidth.HistoryString = "ColumnsWith";
-            this.txtArtDarsadAvarezWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtDarsadAvarezWidth.HistoryType = CL.General.HistoyType.None;
             this.txtArtDarsadAvarezWidth.Location = new System.Drawing.Point(46, 105);
             this.txtArtDarsadAvarezWidth.MaxLength = 3;
             this.txtArtDarsadAvarezWidth.MaxNumber = new decimal(new int[] {
@@ -1487,7 +1487,7 @@ namespace Acc.Anbar
             this.txtArtDarsadTakhfifWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtDarsadTakhfifWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtDarsadTakhfifWidth.HistoryString = "ColumnsWith";
-            this.txtArtDarsadTakhfifWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtDarsadTakhfifWidth.HistoryType = CL.General.HistoyType.None;
             this.txtArtDarsadTakhfifWidth.Location = new System.Drawing.Point(46, 60);
             this.txtArtDarsadTakhfifWidth.MaxLength = 3;
             this.txtArtDarsadTakhfifWidth.MaxNumber = new decimal(new int[] {
@@ -1518,7 +1518,7 @@ namespace Acc.Anbar
             this.txtArtTedad3Width.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtTedad3Width.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtTedad3Width.HistoryString = "ColumnsWith";
-            this.txtArtTedad3Width.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtTedad3Width.HistoryType = CL.General.HistoyType.None;
             this.txtArtTedad3Width.Location = new System.Drawing.Point(183, 155);
             this.txtArtTedad3Width.MaxLength = 3;
             this.txtArtTedad3Width.MaxNumber = new decimal(new int[] {
@@ -1549,7 +1549,7 @@ namespace Acc.Anbar
             this.txtArtSizeKalaWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtSizeKalaWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtSizeKalaWidth.HistoryString = "ColumnsWith";
-            this.txtArtSizeKalaWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtSizeKalaWidth.HistoryType = CL.General.HistoyType.None;
             this.txtArtSizeKalaWidth.Location = new System.Drawing.Point(183, 86);
             this.txtArtSizeKalaWidth.MaxLength = 3;
             this.txtArtSizeKalaWidth.MaxNumber = new decimal(new int[] {
@@ -1580,7 +1580,7 @@ namespace Acc.Anbar
             this.txtArtNumCabinetKalaWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtNumCabinetKalaWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtNumCabinetKalaWidth.HistoryString = "ColumnsWith";
-            this.txtArtNumCabinetKalaWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtNumCabinetKalaWidth.HistoryType = CL.General.HistoyType.None;
             this.txtArtNumCabinetKalaWidth.Location = new System.Drawing.Point(183, 64);
             this.txtArtNumCabinetKalaWidth.MaxLength = 3;
             this.txtArtNumCabinetKalaWidth.MaxNumber = new decimal(new int[] {
@@ -1611,7 +1611,7 @@ namespace Acc.Anbar
             this.txtArtNumKalaWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtNumKalaWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtNumKalaWidth.HistoryString = "ColumnsWith";
-            this.txtArtNumKalaWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtNumKalaWidth.HistoryType = CL.General.HistoyType.None;
             this.txtArtNumKalaWidth.Location = new System.Drawing.Point(183, 41);
             this.txtArtNumKalaWidth.MaxLength = 3;
             this.txtArtNumKalaWidth.MaxNumber = new decimal(new int[] {
@@ -1642,7 +1642,7 @@ namespace Acc.Anbar
             this.txtArtMablagWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtMablagWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMablagWidth.HistoryString = "ColumnsWith";
-            this.txtArtMablagWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtMablagWidth.HistoryType = CL.General.HistoyType.None;
             this.txtArtMablagWidth.Location = new System.Drawing.Point(46, 38);
             this.txtArtMablagWidth.MaxLength = 3;
             this.txtArtMablagWidth.MaxNumber = new decimal(new int[] {
@@ -1673,7 +1673,7 @@ namespace Acc.Anbar
             this.txtArtGimatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtGimatWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtGimatWidth.HistoryString = "ColumnsWith";
-            this.txtArtGimatWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtGimatWidth.HistoryType = CL.General.HistoyType.None;
             this.txtArtGimatWidth.Location = new System.Drawing.Point(46, 15);
             this.txtArtGimatWidth.MaxLength = 3;
             this.txtArtGimatWidth.MaxNumber = new decimal(new int[] {
@@ -1704,7 +1704,7 @@ namespace Acc.Anbar
             this.txtArtTedad2Width.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtTedad2Width.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtTedad2Width.HistoryString = "ColumnsWith";
-            this.txtArtTedad2Width.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtTedad2Width.HistoryType = CL.General.HistoyType.None;
             this.txtArtTedad2Width.Location = new System.Drawing.Point(183, 132);
             this.txtArtTedad2Width.MaxLength = 3;
             this.txtArtTedad2Width.MaxNumber = new decimal(new int[] {
@@ -1735,7 +1735,7 @@ namespace Acc.Anbar
             this.txtArtTedad1Width.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtTedad1Width.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtTedad1Width.HistoryString = "ColumnsWith";
-            this.txtArtTedad1Width.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtTedad1Width.HistoryType = CL.General.HistoyType.None;
             this.txtArtTedad1Width.Location = new System.Drawing.Point(183, 109);
             this.txtArtTedad1Width.MaxLength = 3;
             this.txtArtTedad1Width.MaxNumber = new decimal(new int[] {
@@ -1766,7 +1766,7 @@ namespace Acc.Anbar
             this.txtArtRadifWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtArtRadifWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtRadifWidth.HistoryString = "ColumnsWith";
-            this.txtArtRadifWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtRadifWidth.HistoryType = CL.General.HistoyType.None;
             this.txtArtRadifWidth.Location = new System.Drawing.Point(183, 19);
             this.txtArtRadifWidth.MaxLength = 3;
             this.txtArtRadifWidth.MaxNumber = new decimal(new int[] {
@@ -1839,7 +1839,7 @@ namespace Acc.Anbar
             this.txtCountAsharVahed3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCountAsharVahed3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCountAsharVahed3.HistoryString = "ColumnsWith";
-            this.txtCountAsharVahed3.HistoryType = CL.General.HistoyType.Int;
+            this.txtCountAsharVahed3.HistoryType = CL.General.HistoyType.None;
             this.txtCountAsharVahed3.Location = new System.Drawing.Point(107, 145);
             this.txtCountAsharVahed3.MaxLength = 1;
             this.txtCountAsharVahed3.MaxNumber = new decimal(new int[] {
@@ -1870,7 +1870,7 @@ namespace Acc.Anbar
             this.txtCountAsharVahed2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCountAsharVahed2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCountAsharVahed2.HistoryString = "ColumnsWith";
-            this.txtCountAsharVahed2.HistoryType = CL.General.HistoyType.Int;
+            this.txtCountAsharVahed2.HistoryType = CL.General.HistoyType.None;
             this.txtCountAsharVahed2.Location = new System.Drawing.Point(107, 119);
             this.txtCountAsharVahed2.MaxLength = 1;
             this.txtCountAsharVahed2.MaxNumber = new decimal(new int[] {
@@ -1901,7 +1901,7 @@ namespace Acc.Anbar
             this.txtCountAsharVahed1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCountAsharVahed1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCountAsharVahed1.HistoryString = "ColumnsWith";
-            this.txtCountAsharVahed1.HistoryType = CL.General.HistoyType.Int;
+            this.txtCountAsharVahed1.HistoryType = CL.General.HistoyType.None;
             this.txtCountAsharVahed1.Location = new System.Drawing.Point(107, 93);
             this.txtCountAsharVahed1.MaxLength = 1;
             this.txtCountAsharVahed1.MaxNumber = new decimal(new int[] {
@@ -1932,7 +1932,7 @@ namespace Acc.Anbar
             this.txtCountAsharGimat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCountAsharGimat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCountAsharGimat.HistoryString = "ColumnsWith";
-            this.txtCountAsharGimat.HistoryType = CL.General.HistoyType.Int;
+            this.txtCountAsharGimat.HistoryType = CL.General.HistoyType.None;
             this.txtCountAsharGimat.Location = new System.Drawing.Point(107, 67);
             this.txtCountAsharGimat.MaxLength = 1;
             this.txtCountAsharGimat.MaxNumber = new decimal(new int[] {
@@ -2172,7 +2172,7 @@ namespace Acc.Anbar
             this.txtNamingSizeKala.Control1ShowHide = null;
             this.txtNamingSizeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNamingSizeKala.HistoryString = null;
-            this.txtNamingSizeKala.HistoryType = CL.General.HistoyType.String;
+            this.txtNamingSizeKala.HistoryType = CL.General.HistoyType.None;
             this.txtNamingSizeKala.InsertVirgol = false;
             this.txtNamingSizeKala.LabelText = "ابعاد";
             this.txtNamingSizeKala.Location = new System.Drawing.Point(585, 70);
@@ -2203,7 +2203,7 @@ namespace Acc.Anbar
             this.txtNamingNumCabinet.Control1ShowHide = null;
             this.txtNamingNumCabinet.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNamingNumCabinet.HistoryString = null;
-            this.txtNamingNumCabinet.HistoryType = CL.General.HistoyType.String;
+            this.txtNamingNumCabinet.HistoryType = CL.General.HistoyType.None;
             this.txtNamingNumCabinet.InsertVirgol = false;
             this.txtNamingNumCabinet.LabelText = "شماره قفسه";
             this.txtNamingNumCabinet.Location = new System.Drawing.Point(585, 38);
@@ -2234,7 +2234,7 @@ namespace Acc.Anbar
             this.txtNamingNumKala.Control1ShowHide = null;
             this.txtNamingNumKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNamingNumKala.HistoryString = null;
-            this.txtNamingNumKala.HistoryType = CL.General.HistoyType.String;
+            this.txtNamingNumKala.HistoryType = CL.General.HistoyType.None;
             this.txtNamingNumKala.InsertVirgol = false;
             this.txtNamingNumKala.LabelText = "شماره کالا";
             this.txtNamingNumKala.Location = new System.Drawing.Point(585, 6);

@@ -273,7 +273,7 @@ namespace Acc.Cash
             this.txtTedadCopy.AllowDrop = true;
             this.txtTedadCopy.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTedadCopy.HistoryString = "ReportBarcodeTedadCopy";
-            this.txtTedadCopy.HistoryType = CL.General.HistoyType.Save;
+            this.txtTedadCopy.HistoryType = CL.General.HistoyType.None;
             this.txtTedadCopy.Location = new System.Drawing.Point(627, 241);
             this.txtTedadCopy.MaxLength = 20;
             this.txtTedadCopy.MaxNumber = new decimal(new int[] {
@@ -293,7 +293,7 @@ namespace Acc.Cash
             this.txtSerialKala.AllowDrop = true;
             this.txtSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSerialKala.HistoryString = "ReportBarcodeSerialKala";
-            this.txtSerialKala.HistoryType = CL.General.HistoyType.Save;
+            this.txtSerialKala.HistoryType = CL.General.HistoyType.None;
             this.txtSerialKala.Location = new System.Drawing.Point(555, 180);
             this.txtSerialKala.MaxLength = 20;
             this.txtSerialKala.MaxNumber = new decimal(new int[] {
@@ -314,7 +314,7 @@ namespace Acc.Cash
             this.txtTedadNoskhe.AllowDrop = true;
             this.txtTedadNoskhe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTedadNoskhe.HistoryString = "ReportBarcodeTedadNoskhe";
-            this.txtTedadNoskhe.HistoryType = CL.General.HistoyType.Save;
+            this.txtTedadNoskhe.HistoryType = CL.General.HistoyType.None;
             this.txtTedadNoskhe.Location = new System.Drawing.Point(627, 267);
             this.txtTedadNoskhe.MaxLength = 20;
             this.txtTedadNoskhe.MaxNumber = new decimal(new int[] {
@@ -335,7 +335,7 @@ namespace Acc.Cash
             this.txtBarCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtBarCode.Enabled = false;
             this.txtBarCode.HistoryString = "ReportBarcodeBarcodeKala";
-            this.txtBarCode.HistoryType = CL.General.HistoyType.Save;
+            this.txtBarCode.HistoryType = CL.General.HistoyType.None;
             this.txtBarCode.Location = new System.Drawing.Point(555, 130);
             this.txtBarCode.MaxLength = 20;
             this.txtBarCode.MaxNumber = new decimal(new int[] {

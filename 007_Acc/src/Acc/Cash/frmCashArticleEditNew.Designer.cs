@@ -150,7 +150,7 @@ namespace Acc.Cash
             this.txtNum2Form.Control1ShowHide = null;
             this.txtNum2Form.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNum2Form.HistoryString = "Num2FormCash";
-            this.txtNum2Form.HistoryType = CL.General.HistoyType.User;
+            this.txtNum2Form.HistoryType = CL.General.HistoyType.None;
             this.txtNum2Form.InsertVirgol = true;
             this.txtNum2Form.LabelText = "شماره 2 :";
             this.txtNum2Form.Location = new System.Drawing.Point(147, -1);
@@ -325,7 +325,7 @@ namespace Acc.Cash
             this.txtSharhForm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhForm.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhForm.HistoryString = "SharhFormCash";
-            this.txtSharhForm.HistoryType = CL.General.HistoyType.User;
+            this.txtSharhForm.HistoryType = CL.General.HistoyType.None;
             this.txtSharhForm.InsertVirgol = false;
             this.txtSharhForm.LabelText = "شرح فرم :";
             this.txtSharhForm.Location = new System.Drawing.Point(345, 3);
@@ -357,7 +357,7 @@ namespace Acc.Cash
             this.txtNum1Form.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNum1Form.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtNum1Form.HistoryString = "BabatCash";
-            this.txtNum1Form.HistoryType = CL.General.HistoyType.User;
+            this.txtNum1Form.HistoryType = CL.General.HistoyType.None;
             this.txtNum1Form.InsertVirgol = false;
             this.txtNum1Form.LabelText = "شماره فرم :";
             this.txtNum1Form.Location = new System.Drawing.Point(904, 3);
@@ -389,7 +389,7 @@ namespace Acc.Cash
             this.txtDateForm.CheckDoreMali = true;
             this.txtDateForm.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDateForm.HistoryString = "DateFormCash";
-            this.txtDateForm.HistoryType = CL.General.HistoyType.User;
+            this.txtDateForm.HistoryType = CL.General.HistoyType.None;
             this.txtDateForm.LabelText = "تاریخ فرم :";
             this.txtDateForm.Location = new System.Drawing.Point(742, 3);
             this.txtDateForm.Name = "txtDateForm";
@@ -492,7 +492,7 @@ namespace Acc.Cash
             this.txtNerkhForm.AllowDrop = true;
             this.txtNerkhForm.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNerkhForm.HistoryString = "NerkhCash";
-            this.txtNerkhForm.HistoryType = CL.General.HistoyType.User;
+            this.txtNerkhForm.HistoryType = CL.General.HistoyType.None;
             this.txtNerkhForm.Location = new System.Drawing.Point(714, 2);
             this.txtNerkhForm.MaxLength = 20;
             this.txtNerkhForm.MaxNumber = new decimal(new int[] {

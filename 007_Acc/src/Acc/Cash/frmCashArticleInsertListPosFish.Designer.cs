@@ -178,7 +178,7 @@ namespace Acc.Cash
             this.clmnNum.FormatColumnCynevo = "";
             this.clmnNum.HeaderText = "شماره";
             this.clmnNum.HistoryString = null;
-            this.clmnNum.HistoryType = CL.General.HistoyType.غير_فعال;
+            this.clmnNum.HistoryType = CL.General.HistoyType.None;
             this.clmnNum.IsRadifColumn = false;
             this.clmnNum.IsSizeColumnByUser = false;
             this.clmnNum.IsZeroSetValue = false;
@@ -200,7 +200,7 @@ namespace Acc.Cash
             this.clmnDate.FormatColumnCynevo = "";
             this.clmnDate.HeaderText = "تاریخ";
             this.clmnDate.HistoryString = null;
-            this.clmnDate.HistoryType = CL.General.HistoyType.غير_فعال;
+            this.clmnDate.HistoryType = CL.General.HistoyType.None;
             this.clmnDate.IsRadifColumn = false;
             this.clmnDate.IsSizeColumnByUser = false;
             this.clmnDate.IsZeroSetValue = false;
@@ -222,7 +222,7 @@ namespace Acc.Cash
             this.clmnMablag.FormatColumnCynevo = "";
             this.clmnMablag.HeaderText = "مبلغ";
             this.clmnMablag.HistoryString = null;
-            this.clmnMablag.HistoryType = CL.General.HistoyType.غير_فعال;
+            this.clmnMablag.HistoryType = CL.General.HistoyType.None;
             this.clmnMablag.IsRadifColumn = false;
             this.clmnMablag.IsSizeColumnByUser = false;
             this.clmnMablag.IsZeroSetValue = false;
@@ -246,7 +246,7 @@ namespace Acc.Cash
             this.clmnTozihat.FormatColumnCynevo = "";
             this.clmnTozihat.HeaderText = "توضیحات";
             this.clmnTozihat.HistoryString = null;
-            this.clmnTozihat.HistoryType = CL.General.HistoyType.غير_فعال;
+            this.clmnTozihat.HistoryType = CL.General.HistoyType.None;
             this.clmnTozihat.IsRadifColumn = false;
             this.clmnTozihat.IsSizeColumnByUser = false;
             this.clmnTozihat.IsZeroSetValue = false;

@@ -1024,7 +1024,7 @@ namespace Acc.Cash
             this.txtDateAmaliat.AllowDrop = true;
             this.txtDateAmaliat.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtDateAmaliat.HistoryString = "DateCheq";
-            this.txtDateAmaliat.HistoryType = HistoyType.MaskedTextBoxParent;
+            this.txtDateAmaliat.HistoryType = HistoyType.None;
             this.txtDateAmaliat.InsertKeyMode = InsertKeyMode.Overwrite;
             this.txtDateAmaliat.Location = new Point(0x1df, 0x11);
             this.txtDateAmaliat.Mask = "1000/00/00";

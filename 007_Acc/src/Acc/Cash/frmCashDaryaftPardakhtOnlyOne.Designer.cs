@@ -87,7 +87,7 @@ namespace Acc.Cash
             this.txtMablagNaghd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagNaghd.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagNaghd.HistoryString = "Mablag";
-            this.txtMablagNaghd.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagNaghd.HistoryType = CL.General.HistoyType.None;
             this.txtMablagNaghd.InsertVirgol = true;
             this.txtMablagNaghd.Location = new System.Drawing.Point(356, 19);
             this.txtMablagNaghd.MaxLength = 20;
@@ -163,7 +163,7 @@ namespace Acc.Cash
             this.txtShobe.ButtonShowHide = null;
             this.txtShobe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShobe.HistoryString = "ShobeBank";
-            this.txtShobe.HistoryType = CL.General.HistoyType.Local;
+            this.txtShobe.HistoryType = CL.General.HistoyType.None;
             this.txtShobe.InsertVirgol = false;
             this.txtShobe.LabelText = "شعبه :";
             this.txtShobe.Location = new System.Drawing.Point(9, 49);
@@ -213,7 +213,7 @@ namespace Acc.Cash
             this.txtNumSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumSanad.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumSanad.HistoryString = "NumCheq";
-            this.txtNumSanad.HistoryType = CL.General.HistoyType.Local;
+            this.txtNumSanad.HistoryType = CL.General.HistoyType.None;
             this.txtNumSanad.InsertVirgol = false;
             this.txtNumSanad.Location = new System.Drawing.Point(361, 21);
             this.txtNumSanad.MaxLength = 20;
@@ -254,7 +254,7 @@ namespace Acc.Cash
             this.txtDateCheq.CheckDateOnEnterKey = false;
             this.txtDateCheq.CheckDoreMali = false;
             this.txtDateCheq.HistoryString = "DateCheq";
-            this.txtDateCheq.HistoryType = CL.General.HistoyType.Local;
+            this.txtDateCheq.HistoryType = CL.General.HistoyType.None;
             this.txtDateCheq.LabelText = "تاریخ چک :";
             this.txtDateCheq.Location = new System.Drawing.Point(196, 19);
             this.txtDateCheq.Name = "txtDateCheq";
@@ -271,7 +271,7 @@ namespace Acc.Cash
             this.txtMablagCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagCheq.HistoryString = "Mablag";
-            this.txtMablagCheq.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagCheq.HistoryType = CL.General.HistoyType.None;
             this.txtMablagCheq.InsertVirgol = true;
             this.txtMablagCheq.Location = new System.Drawing.Point(12, 21);
             this.txtMablagCheq.MaxLength = 20;
@@ -365,7 +365,7 @@ namespace Acc.Cash
             this.payLabelAndTextBox1.ButtonShowHide = null;
             this.payLabelAndTextBox1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndTextBox1.HistoryString = "ShobeBank";
-            this.payLabelAndTextBox1.HistoryType = CL.General.HistoyType.Local;
+            this.payLabelAndTextBox1.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndTextBox1.InsertVirgol = false;
             this.payLabelAndTextBox1.LabelText = "شعبه :";
             this.payLabelAndTextBox1.Location = new System.Drawing.Point(8, 49);
@@ -415,7 +415,7 @@ namespace Acc.Cash
             this.txtNumHavale.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumHavale.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumHavale.HistoryString = "NumCheq";
-            this.txtNumHavale.HistoryType = CL.General.HistoyType.Local;
+            this.txtNumHavale.HistoryType = CL.General.HistoyType.None;
             this.txtNumHavale.InsertVirgol = false;
             this.txtNumHavale.Location = new System.Drawing.Point(361, 21);
             this.txtNumHavale.MaxLength = 20;
@@ -455,7 +455,7 @@ namespace Acc.Cash
             this.txtMablagBank.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagBank.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagBank.HistoryString = "Mablag";
-            this.txtMablagBank.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagBank.HistoryType = CL.General.HistoyType.None;
             this.txtMablagBank.InsertVirgol = true;
             this.txtMablagBank.Location = new System.Drawing.Point(12, 21);
             this.txtMablagBank.MaxLength = 20;
@@ -574,7 +574,7 @@ namespace Acc.Cash
             this.txtDateForm.CheckDateOnEnterKey = true;
             this.txtDateForm.CheckDoreMali = true;
             this.txtDateForm.HistoryString = "DateCheq";
-            this.txtDateForm.HistoryType = CL.General.HistoyType.Local;
+            this.txtDateForm.HistoryType = CL.General.HistoyType.None;
             this.txtDateForm.LabelText = "تاریخ فرم :";
             this.txtDateForm.Location = new System.Drawing.Point(375, 8);
             this.txtDateForm.Name = "txtDateForm";

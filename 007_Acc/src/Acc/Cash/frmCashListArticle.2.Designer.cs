@@ -1217,7 +1217,7 @@ namespace Acc.Cash
             this.txtAzNumSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzNumSanad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzNumSanad.HistoryString = "NumCheq";
-            this.txtAzNumSanad.HistoryType = CL.General.HistoyType.Enter;
+            this.txtAzNumSanad.HistoryType = CL.General.HistoyType.None;
             this.txtAzNumSanad.Location = new System.Drawing.Point(183, 8);
             this.txtAzNumSanad.MaxNumber = new decimal(new int[] {
             1,
@@ -1240,7 +1240,7 @@ namespace Acc.Cash
             this.txtTaNumSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaNumSanad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaNumSanad.HistoryString = "NumCheq";
-            this.txtTaNumSanad.HistoryType = CL.General.HistoyType.Enter;
+            this.txtTaNumSanad.HistoryType = CL.General.HistoyType.None;
             this.txtTaNumSanad.Location = new System.Drawing.Point(77, 7);
             this.txtTaNumSanad.MaxNumber = new decimal(new int[] {
             1,
@@ -1403,7 +1403,7 @@ namespace Acc.Cash
             this.dvTaDateCheck.CheckDateOnEnterKey = true;
             this.dvTaDateCheck.CheckDoreMali = false;
             this.dvTaDateCheck.HistoryString = "DateCheq";
-            this.dvTaDateCheck.HistoryType = CL.General.HistoyType.Enter;
+            this.dvTaDateCheck.HistoryType = CL.General.HistoyType.None;
             this.dvTaDateCheck.LabelText = "تا :";
             this.dvTaDateCheck.Location = new System.Drawing.Point(7, 33);
             this.dvTaDateCheck.Name = "dvTaDateCheck";
@@ -1423,7 +1423,7 @@ namespace Acc.Cash
             this.dvAzDateCheck.CheckDateOnEnterKey = true;
             this.dvAzDateCheck.CheckDoreMali = false;
             this.dvAzDateCheck.HistoryString = "DateCheq";
-            this.dvAzDateCheck.HistoryType = CL.General.HistoyType.Enter;
+            this.dvAzDateCheck.HistoryType = CL.General.HistoyType.None;
             this.dvAzDateCheck.LabelText = "تاریخ چک از :";
             this.dvAzDateCheck.Location = new System.Drawing.Point(153, 34);
             this.dvAzDateCheck.Name = "dvAzDateCheck";
@@ -1687,7 +1687,7 @@ namespace Acc.Cash
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaMablag.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaMablag.HistoryString = "NumCheq";
-            this.txtTaMablag.HistoryType = CL.General.HistoyType.Enter;
+            this.txtTaMablag.HistoryType = CL.General.HistoyType.None;
             this.txtTaMablag.InsertVirgol = true;
             this.txtTaMablag.Location = new System.Drawing.Point(0, 0);
             this.txtTaMablag.MaxNumber = new decimal(new int[] {
@@ -1731,7 +1731,7 @@ namespace Acc.Cash
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzMablag.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzMablag.HistoryString = "NumCheq";
-            this.txtAzMablag.HistoryType = CL.General.HistoyType.Enter;
+            this.txtAzMablag.HistoryType = CL.General.HistoyType.None;
             this.txtAzMablag.InsertVirgol = true;
             this.txtAzMablag.Location = new System.Drawing.Point(0, 0);
             this.txtAzMablag.MaxNumber = new decimal(new int[] {
@@ -2003,7 +2003,7 @@ namespace Acc.Cash
             this.dvTaDateForm.CheckDoreMali = false;
             this.dvTaDateForm.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dvTaDateForm.HistoryString = "DateCheq";
-            this.dvTaDateForm.HistoryType = CL.General.HistoyType.Enter;
+            this.dvTaDateForm.HistoryType = CL.General.HistoyType.None;
             this.dvTaDateForm.LabelText = "تا :";
             this.dvTaDateForm.Location = new System.Drawing.Point(909, 58);
             this.dvTaDateForm.Name = "dvTaDateForm";
@@ -2023,7 +2023,7 @@ namespace Acc.Cash
             this.dvAzDateForm.CheckDoreMali = false;
             this.dvAzDateForm.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dvAzDateForm.HistoryString = "DateCheq";
-            this.dvAzDateForm.HistoryType = CL.General.HistoyType.Enter;
+            this.dvAzDateForm.HistoryType = CL.General.HistoyType.None;
             this.dvAzDateForm.LabelText = "از :";
             this.dvAzDateForm.Location = new System.Drawing.Point(909, 19);
             this.dvAzDateForm.Name = "dvAzDateForm";

@@ -546,7 +546,7 @@ namespace Acc.Cash
             this.txtDateVagozariTa.CheckDateOnEnterKey = true;
             this.txtDateVagozariTa.CheckDoreMali = false;
             this.txtDateVagozariTa.HistoryString = "DateCheq";
-            this.txtDateVagozariTa.HistoryType = HistoyType.Enabled;
+            this.txtDateVagozariTa.HistoryType = HistoyType.None;
             this.txtDateVagozariTa.LabelText = "تا :";
             this.txtDateVagozariTa.Location = new System.Drawing.Point(70, 70);
             this.txtDateVagozariTa.Name = "txtDateVagozariTa";
@@ -563,7 +563,7 @@ namespace Acc.Cash
             this.txtDateVagozariAz.CheckDateOnEnterKey = true;
             this.txtDateVagozariAz.CheckDoreMali = false;
             this.txtDateVagozariAz.HistoryString = "DateCheq";
-            this.txtDateVagozariAz.HistoryType = HistoyType.Enabled;
+            this.txtDateVagozariAz.HistoryType = HistoyType.None;
             this.txtDateVagozariAz.LabelText = "از :";
             this.txtDateVagozariAz.Location = new System.Drawing.Point(70, 35);
             this.txtDateVagozariAz.Name = "txtDateVagozariAz";
@@ -628,7 +628,7 @@ namespace Acc.Cash
             this.txtDateVosolAz.CheckDateOnEnterKey = true;
             this.txtDateVosolAz.CheckDoreMali = false;
             this.txtDateVosolAz.HistoryString = "DateCheq";
-            this.txtDateVosolAz.HistoryType = HistoyType.Enabled;
+            this.txtDateVosolAz.HistoryType = HistoyType.None;
             this.txtDateVosolAz.LabelText = "از :";
             this.txtDateVosolAz.Location = new System.Drawing.Point(50, 35);
             this.txtDateVosolAz.Name = "txtDateVosolAz";
@@ -645,7 +645,7 @@ namespace Acc.Cash
             this.txtDateVosolTa.CheckDateOnEnterKey = true;
             this.txtDateVosolTa.CheckDoreMali = false;
             this.txtDateVosolTa.HistoryString = "DateCheq";
-            this.txtDateVosolTa.HistoryType = HistoyType.Enabled;
+            this.txtDateVosolTa.HistoryType = HistoyType.None;
             this.txtDateVosolTa.LabelText = "تا :";
             this.txtDateVosolTa.Location = new System.Drawing.Point(50, 70);
             this.txtDateVosolTa.Name = "txtDateVosolTa";
@@ -707,7 +707,7 @@ namespace Acc.Cash
             this.txtDateBargashtAz.CheckDateOnEnterKey = true;
             this.txtDateBargashtAz.CheckDoreMali = false;
             this.txtDateBargashtAz.HistoryString = "DateCheq";
-            this.txtDateBargashtAz.HistoryType = HistoyType.Enabled;
+            this.txtDateBargashtAz.HistoryType = HistoyType.None;
             this.txtDateBargashtAz.LabelText = "از:";
             this.txtDateBargashtAz.Location = new System.Drawing.Point(15, 35);
             this.txtDateBargashtAz.Name = "txtDateBargashtAz";
@@ -724,7 +724,7 @@ namespace Acc.Cash
             this.txtDateBargashtTa.CheckDateOnEnterKey = true;
             this.txtDateBargashtTa.CheckDoreMali = false;
             this.txtDateBargashtTa.HistoryString = "DateCheq";
-            this.txtDateBargashtTa.HistoryType = HistoyType.Enabled;
+            this.txtDateBargashtTa.HistoryType = HistoyType.None;
             this.txtDateBargashtTa.LabelText = "تا:";
             this.txtDateBargashtTa.Location = new System.Drawing.Point(15, 70);
             this.txtDateBargashtTa.Name = "txtDateBargashtTa";

@@ -183,7 +183,7 @@ namespace Acc.Cash
             this.txtTaDateCheq.CheckDateOnEnterKey = true;
             this.txtTaDateCheq.CheckDoreMali = false;
             this.txtTaDateCheq.HistoryString = "DateCheq";
-            this.txtTaDateCheq.HistoryType = CL.General.HistoyType.Date;
+            this.txtTaDateCheq.HistoryType = CL.General.HistoyType.None;
             this.txtTaDateCheq.LabelText = "تاریخ چک تا:";
             this.txtTaDateCheq.Location = new System.Drawing.Point(468, 3);
             this.txtTaDateCheq.Name = "txtTaDateCheq";
@@ -202,7 +202,7 @@ namespace Acc.Cash
             this.txtAzDateCheq.CheckDateOnEnterKey = true;
             this.txtAzDateCheq.CheckDoreMali = false;
             this.txtAzDateCheq.HistoryString = "DateCheq";
-            this.txtAzDateCheq.HistoryType = CL.General.HistoyType.Date;
+            this.txtAzDateCheq.HistoryType = CL.General.HistoyType.None;
             this.txtAzDateCheq.LabelText = "تاریخ چک از:";
             this.txtAzDateCheq.Location = new System.Drawing.Point(645, 3);
             this.txtAzDateCheq.Name = "txtAzDateCheq";

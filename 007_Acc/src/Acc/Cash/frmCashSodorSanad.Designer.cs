@@ -102,7 +102,7 @@ namespace Acc.Cash
             this.txtAzDate.AllowDrop = true;
             this.txtAzDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzDate.HistoryString = "DateCheq";
-            this.txtAzDate.HistoryType = CL.General.HistoyType.Last;
+            this.txtAzDate.HistoryType = CL.General.HistoyType.None;
             this.txtAzDate.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtAzDate.Location = new System.Drawing.Point(351, 25);
             this.txtAzDate.Mask = "1000/00/00";
@@ -152,7 +152,7 @@ namespace Acc.Cash
             this.txtTaDate.AllowDrop = true;
             this.txtTaDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaDate.HistoryString = "DateCheq";
-            this.txtTaDate.HistoryType = CL.General.HistoyType.Last;
+            this.txtTaDate.HistoryType = CL.General.HistoyType.None;
             this.txtTaDate.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtTaDate.Location = new System.Drawing.Point(101, 22);
             this.txtTaDate.Mask = "1000/00/00";
@@ -187,7 +187,7 @@ namespace Acc.Cash
             this.txtAzNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzNum1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzNum1.HistoryString = "Num1Form";
-            this.txtAzNum1.HistoryType = CL.General.HistoyType.Last;
+            this.txtAzNum1.HistoryType = CL.General.HistoyType.None;
             this.txtAzNum1.InsertVirgol = false;
             this.txtAzNum1.Location = new System.Drawing.Point(376, 54);
             this.txtAzNum1.MaxLength = 20;
@@ -228,7 +228,7 @@ namespace Acc.Cash
             this.txtTaNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaNum1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaNum1.HistoryString = "Num1Form";
-            this.txtTaNum1.HistoryType = CL.General.HistoyType.Last;
+            this.txtTaNum1.HistoryType = CL.General.HistoyType.None;
             this.txtTaNum1.InsertVirgol = false;
             this.txtTaNum1.Location = new System.Drawing.Point(126, 54);
             this.txtTaNum1.MaxLength = 20;

@@ -790,7 +790,7 @@ namespace Acc.Cash
             // 
             this.txtM1SharhBes.AllowDrop = true;
             this.txtM1SharhBes.HistoryString = "SharhSanadCashType";
-            this.txtM1SharhBes.HistoryType = CL.General.HistoyType.WithCaption;
+            this.txtM1SharhBes.HistoryType = CL.General.HistoyType.None;
             this.txtM1SharhBes.Location = new System.Drawing.Point(230, 135);
             this.txtM1SharhBes.MaxLength = 100;
             this.txtM1SharhBes.MaxNumber = new decimal(new int[] {
@@ -808,7 +808,7 @@ namespace Acc.Cash
             // 
             this.txtM1SharhBed.AllowDrop = true;
             this.txtM1SharhBed.HistoryString = "SharhSanadCashType";
-            this.txtM1SharhBed.HistoryType = CL.General.HistoyType.WithCaption;
+            this.txtM1SharhBed.HistoryType = CL.General.HistoyType.None;
             this.txtM1SharhBed.Location = new System.Drawing.Point(230, 109);
             this.txtM1SharhBed.MaxLength = 100;
             this.txtM1SharhBed.MaxNumber = new decimal(new int[] {
@@ -826,7 +826,7 @@ namespace Acc.Cash
             // 
             this.txtM1SharhSanad.AllowDrop = true;
             this.txtM1SharhSanad.HistoryString = "SharhSanadCashType";
-            this.txtM1SharhSanad.HistoryType = CL.General.HistoyType.WithCaption;
+            this.txtM1SharhSanad.HistoryType = CL.General.HistoyType.None;
             this.txtM1SharhSanad.Location = new System.Drawing.Point(230, 83);
             this.txtM1SharhSanad.MaxLength = 100;
         }

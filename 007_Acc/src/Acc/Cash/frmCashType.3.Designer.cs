@@ -18,7 +18,7 @@ namespace Acc.Cash
             // 
             this.txtM1CodeMarkaz3Bes.AllowDrop = true;
             this.txtM1CodeMarkaz3Bes.HistoryString = null;
-            this.txtM1CodeMarkaz3Bes.HistoryType = CL.General.HistoyType.Project;
+            this.txtM1CodeMarkaz3Bes.HistoryType = CL.General.HistoyType.None;
             this.txtM1CodeMarkaz3Bes.Location = new System.Drawing.Point(142, 51);
             this.txtM1CodeMarkaz3Bes.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtM1CodeMarkaz3Bes.Name = "txtM1CodeMarkaz3Bes";
@@ -33,7 +33,7 @@ namespace Acc.Cash
             // 
             this.txtM1CodeMarkaz3Bed.AllowDrop = true;
             this.txtM1CodeMarkaz3Bed.HistoryString = null;
-            this.txtM1CodeMarkaz3Bed.HistoryType = CL.General.HistoyType.Project;
+            this.txtM1CodeMarkaz3Bed.HistoryType = CL.General.HistoyType.None;
             this.txtM1CodeMarkaz3Bed.Location = new System.Drawing.Point(142, 25);
             this.txtM1CodeMarkaz3Bed.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtM1CodeMarkaz3Bed.Name = "txtM1CodeMarkaz3Bed";
@@ -48,7 +48,7 @@ namespace Acc.Cash
             // 
             this.txtM1CodeMarkaz2Bes.AllowDrop = true;
             this.txtM1CodeMarkaz2Bes.HistoryString = null;
-            this.txtM1CodeMarkaz2Bes.HistoryType = CL.General.HistoyType.CalcCenterByT4;
+            this.txtM1CodeMarkaz2Bes.HistoryType = CL.General.HistoyType.None;
             this.txtM1CodeMarkaz2Bes.Location = new System.Drawing.Point(269, 53);
             this.txtM1CodeMarkaz2Bes.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtM1CodeMarkaz2Bes.Name = "txtM1CodeMarkaz2Bes";
@@ -63,7 +63,7 @@ namespace Acc.Cash
             // 
             this.txtM1CodeMarkaz2Bed.AllowDrop = true;
             this.txtM1CodeMarkaz2Bed.HistoryString = null;
-            this.txtM1CodeMarkaz2Bed.HistoryType = CL.General.HistoyType.CalcCenterByT4;
+            this.txtM1CodeMarkaz2Bed.HistoryType = CL.General.HistoyType.None;
             this.txtM1CodeMarkaz2Bed.Location = new System.Drawing.Point(269, 25);
             this.txtM1CodeMarkaz2Bed.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtM1CodeMarkaz2Bed.Name = "txtM1CodeMarkaz2Bed";
@@ -78,7 +78,7 @@ namespace Acc.Cash
             // 
             this.txtM1CodeMarkaz1Bes.AllowDrop = true;
             this.txtM1CodeMarkaz1Bes.HistoryString = null;
-            this.txtM1CodeMarkaz1Bes.HistoryType = CL.General.HistoyType.CostCenter;
+            this.txtM1CodeMarkaz1Bes.HistoryType = CL.General.HistoyType.None;
             this.txtM1CodeMarkaz1Bes.Location = new System.Drawing.Point(396, 51);
             this.txtM1CodeMarkaz1Bes.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtM1CodeMarkaz1Bes.Name = "txtM1CodeMarkaz1Bes";
@@ -93,7 +93,7 @@ namespace Acc.Cash
             // 
             this.txtM1CodeMarkaz1Bed.AllowDrop = true;
             this.txtM1CodeMarkaz1Bed.HistoryString = null;
-            this.txtM1CodeMarkaz1Bed.HistoryType = CL.General.HistoyType.CostCenter;
+            this.txtM1CodeMarkaz1Bed.HistoryType = CL.General.HistoyType.None;
             this.txtM1CodeMarkaz1Bed.Location = new System.Drawing.Point(396, 25);
             this.txtM1CodeMarkaz1Bed.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtM1CodeMarkaz1Bed.Name = "txtM1CodeMarkaz1Bed";
@@ -108,7 +108,7 @@ namespace Acc.Cash
             // 
             this.txtM1CodeHesabBes.AllowDrop = true;
             this.txtM1CodeHesabBes.HistoryString = null;
-            this.txtM1CodeHesabBes.HistoryType = CL.General.HistoyType.TafsiliSanad;
+            this.txtM1CodeHesabBes.HistoryType = CL.General.HistoyType.Hesab;
             this.txtM1CodeHesabBes.Location = new System.Drawing.Point(522, 51);
             this.txtM1CodeHesabBes.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtM1CodeHesabBes.Name = "txtM1CodeHesabBes";
@@ -123,7 +123,7 @@ namespace Acc.Cash
             // 
             this.txtM1CodeHesabBed.AllowDrop = true;
             this.txtM1CodeHesabBed.HistoryString = null;
-            this.txtM1CodeHesabBed.HistoryType = CL.General.HistoyType.TafsiliSanad;
+            this.txtM1CodeHesabBed.HistoryType = CL.General.HistoyType.Hesab;
             this.txtM1CodeHesabBed.Location = new System.Drawing.Point(522, 25);
             this.txtM1CodeHesabBed.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtM1CodeHesabBed.Name = "txtM1CodeHesabBed";
@@ -391,7 +391,7 @@ namespace Acc.Cash
             this.txtM2NumAtfSanadHesab.AllowDrop = true;
             this.txtM2NumAtfSanadHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtM2NumAtfSanadHesab.HistoryString = null;
-            this.txtM2NumAtfSanadHesab.HistoryType = CL.General.HistoyType.TafsiliSanad;
+            this.txtM2NumAtfSanadHesab.HistoryType = CL.General.HistoyType.Hesab;
             this.txtM2NumAtfSanadHesab.Location = new System.Drawing.Point(34, 83);
             this.txtM2NumAtfSanadHesab.MaxLength = 20;
             this.txtM2NumAtfSanadHesab.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -431,7 +431,7 @@ namespace Acc.Cash
             // 
             this.txtM2SharhBes.AllowDrop = true;
             this.txtM2SharhBes.HistoryString = "SharhSanadCashType";
-            this.txtM2SharhBes.HistoryType = CL.General.HistoyType.List;
+            this.txtM2SharhBes.HistoryType = CL.General.HistoyType.None;
             this.txtM2SharhBes.Location = new System.Drawing.Point(230, 135);
             this.txtM2SharhBes.MaxLength = 100;
             this.txtM2SharhBes.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -445,7 +445,7 @@ namespace Acc.Cash
             // 
             this.txtM2SharhBed.AllowDrop = true;
             this.txtM2SharhBed.HistoryString = "SharhSanadCashType";
-            this.txtM2SharhBed.HistoryType = CL.General.HistoyType.List;
+            this.txtM2SharhBed.HistoryType = CL.General.HistoyType.None;
             this.txtM2SharhBed.Location = new System.Drawing.Point(230, 109);
             this.txtM2SharhBed.MaxLength = 100;
             this.txtM2SharhBed.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -459,7 +459,7 @@ namespace Acc.Cash
             // 
             this.txtM2SharhSanad.AllowDrop = true;
             this.txtM2SharhSanad.HistoryString = "SharhSanadCashType";
-            this.txtM2SharhSanad.HistoryType = CL.General.HistoyType.List;
+            this.txtM2SharhSanad.HistoryType = CL.General.HistoyType.None;
             this.txtM2SharhSanad.Location = new System.Drawing.Point(230, 83);
             this.txtM2SharhSanad.MaxLength = 100;
             this.txtM2SharhSanad.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -473,7 +473,7 @@ namespace Acc.Cash
             // 
             this.txtM2CodeMarkaz3Bes.AllowDrop = true;
             this.txtM2CodeMarkaz3Bes.HistoryString = null;
-            this.txtM2CodeMarkaz3Bes.HistoryType = CL.General.HistoyType.Project;
+            this.txtM2CodeMarkaz3Bes.HistoryType = CL.General.HistoyType.None;
             this.txtM2CodeMarkaz3Bes.Location = new System.Drawing.Point(142, 51);
             this.txtM2CodeMarkaz3Bes.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtM2CodeMarkaz3Bes.Name = "txtM2CodeMarkaz3Bes";
@@ -488,7 +488,7 @@ namespace Acc.Cash
             // 
             this.txtM2CodeMarkaz3Bed.AllowDrop = true;
             this.txtM2CodeMarkaz3Bed.HistoryString = null;
-            this.txtM2CodeMarkaz3Bed.HistoryType = CL.General.HistoyType.Project;
+            this.txtM2CodeMarkaz3Bed.HistoryType = CL.General.HistoyType.None;
             this.txtM2CodeMarkaz3Bed.Location = new System.Drawing.Point(142, 25);
             this.txtM2CodeMarkaz3Bed.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtM2CodeMarkaz3Bed.Name = "txtM2CodeMarkaz3Bed";
@@ -503,7 +503,7 @@ namespace Acc.Cash
             // 
             this.txtM2CodeMarkaz2Bes.AllowDrop = true;
             this.txtM2CodeMarkaz2Bes.HistoryString = null;
-            this.txtM2CodeMarkaz2Bes.HistoryType = CL.General.HistoyType.CalcCenterByT4;
+            this.txtM2CodeMarkaz2Bes.HistoryType = CL.General.HistoyType.None;
             this.txtM2CodeMarkaz2Bes.Location = new System.Drawing.Point(269, 53);
             this.txtM2CodeMarkaz2Bes.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtM2CodeMarkaz2Bes.Name = "txtM2CodeMarkaz2Bes";
@@ -518,7 +518,7 @@ namespace Acc.Cash
             // 
             this.txtM2CodeMarkaz2Bed.AllowDrop = true;
             this.txtM2CodeMarkaz2Bed.HistoryString = null;
-            this.txtM2CodeMarkaz2Bed.HistoryType = CL.General.HistoyType.CalcCenterByT4;
+            this.txtM2CodeMarkaz2Bed.HistoryType = CL.General.HistoyType.None;
             this.txtM2CodeMarkaz2Bed.Location = new System.Drawing.Point(269, 25);
             this.txtM2CodeMarkaz2Bed.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtM2CodeMarkaz2Bed.Name = "txtM2CodeMarkaz2Bed";
@@ -533,7 +533,7 @@ namespace Acc.Cash
             // 
             this.txtM2CodeMarkaz1Bes.AllowDrop = true;
             this.txtM2CodeMarkaz1Bes.HistoryString = null;
-            this.txtM2CodeMarkaz1Bes.HistoryType = CL.General.HistoyType.CostCenter;
+            this.txtM2CodeMarkaz1Bes.HistoryType = CL.General.HistoyType.None;
             this.txtM2CodeMarkaz1Bes.Location = new System.Drawing.Point(396, 51);
             this.txtM2CodeMarkaz1Bes.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtM2CodeMarkaz1Bes.Name = "txtM2CodeMarkaz1Bes";
@@ -548,7 +548,7 @@ namespace Acc.Cash
             // 
             this.txtM2CodeHesabBes.AllowDrop = true;
             this.txtM2CodeHesabBes.HistoryString = null;
-            this.txtM2CodeHesabBes.HistoryType = CL.General.HistoyType.TafsiliSanad;
+            this.txtM2CodeHesabBes.HistoryType = CL.General.HistoyType.Hesab;
             this.txtM2CodeHesabBes.Location = new System.Drawing.Point(522, 51);
             this.txtM2CodeHesabBes.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtM2CodeHesabBes.Name = "txtM2CodeHesabBes";
@@ -563,7 +563,7 @@ namespace Acc.Cash
             // 
             this.txtM2CodeHesabBed.AllowDrop = true;
             this.txtM2CodeHesabBed.HistoryString = null;
-            this.txtM2CodeHesabBed.HistoryType = CL.General.HistoyType.TafsiliSanad;
+            this.txtM2CodeHesabBed.HistoryType = CL.General.HistoyType.Hesab;
             this.txtM2CodeHesabBed.Location = new System.Drawing.Point(522, 25);
             this.txtM2CodeHesabBed.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtM2CodeHesabBed.Name = "txtM2CodeHesabBed";
@@ -578,7 +578,7 @@ namespace Acc.Cash
             // 
             this.txtM2CodeMarkaz1Bed.AllowDrop = true;
             this.txtM2CodeMarkaz1Bed.HistoryString = null;
-            this.txtM2CodeMarkaz1Bed.HistoryType = CL.General.HistoyType.CostCenter;
+            this.txtM2CodeMarkaz1Bed.HistoryType = CL.General.HistoyType.None;
             this.txtM2CodeMarkaz1Bed.Location = new System.Drawing.Point(396, 25);
             this.txtM2CodeMarkaz1Bed.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
             this.txtM2CodeMarkaz1Bed.Name = "txtM2CodeMarkaz1Bed";

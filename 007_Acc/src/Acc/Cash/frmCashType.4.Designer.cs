@@ -76,7 +76,7 @@ namespace Acc.Cash
             this.txtM3NumAtfSanadHesab.AllowDrop = true;
             this.txtM3NumAtfSanadHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtM3NumAtfSanadHesab.HistoryString = null;
-            this.txtM3NumAtfSanadHesab.HistoryType = CL.General.HistoyType.TextBoxCombination;
+            this.txtM3NumAtfSanadHesab.HistoryType = CL.General.HistoyType.None;
             this.txtM3NumAtfSanadHesab.Location = new System.Drawing.Point(34, 83);
             this.txtM3NumAtfSanadHesab.MaxLength = 20;
             this.txtM3NumAtfSanadHesab.MaxNumber = new decimal(new int[] {
@@ -120,7 +120,7 @@ namespace Acc.Cash
             // 
             this.txtM3SharhBes.AllowDrop = true;
             this.txtM3SharhBes.HistoryString = "SharhSanadCashType";
-            this.txtM3SharhBes.HistoryType = CL.General.HistoyType.TextBoxString;
+            this.txtM3SharhBes.HistoryType = CL.General.HistoyType.None;
             this.txtM3SharhBes.Location = new System.Drawing.Point(230, 135);
             this.txtM3SharhBes.MaxLength = 100;
             this.txtM3SharhBes.MaxNumber = new decimal(new int[] {
@@ -138,7 +138,7 @@ namespace Acc.Cash
             // 
             this.txtM3SharhBed.AllowDrop = true;
             this.txtM3SharhBed.HistoryString = "SharhSanadCashType";
-            this.txtM3SharhBed.HistoryType = CL.General.HistoyType.TextBoxString;
+            this.txtM3SharhBed.HistoryType = CL.General.HistoyType.None;
             this.txtM3SharhBed.Location = new System.Drawing.Point(230, 109);
             this.txtM3SharhBed.MaxLength = 100;
             this.txtM3SharhBed.MaxNumber = new decimal(new int[] {
@@ -156,7 +156,7 @@ namespace Acc.Cash
             // 
             this.txtM3SharhSanad.AllowDrop = true;
             this.txtM3SharhSanad.HistoryString = "SharhSanadCashType";
-            this.txtM3SharhSanad.HistoryType = CL.General.HistoyType.TextBoxString;
+            this.txtM3SharhSanad.HistoryType = CL.General.HistoyType.None;
             this.txtM3SharhSanad.Location = new System.Drawing.Point(230, 83);
             this.txtM3SharhSanad.MaxLength = 100;
             this.txtM3SharhSanad.MaxNumber = new decimal(new int[] {
@@ -174,7 +174,7 @@ namespace Acc.Cash
             // 
             this.txtM3CodeMarkaz3Bes.AllowDrop = true;
             this.txtM3CodeMarkaz3Bes.HistoryString = null;
-            this.txtM3CodeMarkaz3Bes.HistoryType = CL.General.HistoyType.TextBoxMarkaz3;
+            this.txtM3CodeMarkaz3Bes.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtM3CodeMarkaz3Bes.Location = new System.Drawing.Point(142, 51);
             this.txtM3CodeMarkaz3Bes.MaxNumber = new decimal(new int[] {
             1,
@@ -193,7 +193,7 @@ namespace Acc.Cash
             // 
             this.txtM3CodeMarkaz3Bed.AllowDrop = true;
             this.txtM3CodeMarkaz3Bed.HistoryString = null;
-            this.txtM3CodeMarkaz3Bed.HistoryType = CL.General.HistoyType.TextBoxMarkaz3;
+            this.txtM3CodeMarkaz3Bed.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtM3CodeMarkaz3Bed.Location = new System.Drawing.Point(142, 25);
             this.txtM3CodeMarkaz3Bed.MaxNumber = new decimal(new int[] {
             1,
@@ -212,7 +212,7 @@ namespace Acc.Cash
             // 
             this.txtM3CodeMarkaz2Bes.AllowDrop = true;
             this.txtM3CodeMarkaz2Bes.HistoryString = null;
-            this.txtM3CodeMarkaz2Bes.HistoryType = CL.General.HistoyType.TextBoxMarkaz2;
+            this.txtM3CodeMarkaz2Bes.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtM3CodeMarkaz2Bes.Location = new System.Drawing.Point(269, 53);
             this.txtM3CodeMarkaz2Bes.MaxNumber = new decimal(new int[] {
             1,
@@ -231,7 +231,7 @@ namespace Acc.Cash
             // 
             this.txtM3CodeMarkaz2Bed.AllowDrop = true;
             this.txtM3CodeMarkaz2Bed.HistoryString = null;
-            this.txtM3CodeMarkaz2Bed.HistoryType = CL.General.HistoyType.TextBoxMarkaz2;
+            this.txtM3CodeMarkaz2Bed.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtM3CodeMarkaz2Bed.Location = new System.Drawing.Point(269, 25);
             this.txtM3CodeMarkaz2Bed.MaxNumber = new decimal(new int[] {
             1,
@@ -250,7 +250,7 @@ namespace Acc.Cash
             // 
             this.txtM3CodeMarkaz1Bes.AllowDrop = true;
             this.txtM3CodeMarkaz1Bes.HistoryString = null;
-            this.txtM3CodeMarkaz1Bes.HistoryType = CL.General.HistoyType.TextBoxMarkaz1;
+            this.txtM3CodeMarkaz1Bes.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtM3CodeMarkaz1Bes.Location = new System.Drawing.Point(396, 51);
             this.txtM3CodeMarkaz1Bes.MaxNumber = new decimal(new int[] {
             1,
@@ -269,7 +269,7 @@ namespace Acc.Cash
             // 
             this.txtM3CodeHesabBes.AllowDrop = true;
             this.txtM3CodeHesabBes.HistoryString = null;
-            this.txtM3CodeHesabBes.HistoryType = CL.General.HistoyType.TextBoxCombination;
+            this.txtM3CodeHesabBes.HistoryType = CL.General.HistoyType.None;
             this.txtM3CodeHesabBes.Location = new System.Drawing.Point(522, 51);
             this.txtM3CodeHesabBes.MaxNumber = new decimal(new int[] {
             1,
@@ -288,7 +288,7 @@ namespace Acc.Cash
             // 
             this.txtM3CodeHesabBed.AllowDrop = true;
             this.txtM3CodeHesabBed.HistoryString = null;
-            this.txtM3CodeHesabBed.HistoryType = CL.General.HistoyType.TextBoxCombination;
+            this.txtM3CodeHesabBed.HistoryType = CL.General.HistoyType.None;
             this.txtM3CodeHesabBed.Location = new System.Drawing.Point(522, 25);
             this.txtM3CodeHesabBed.MaxNumber = new decimal(new int[] {
             1,
@@ -307,7 +307,7 @@ namespace Acc.Cash
             // 
             this.txtM3CodeMarkaz1Bed.AllowDrop = true;
             this.txtM3CodeMarkaz1Bed.HistoryString = null;
-            this.txtM3CodeMarkaz1Bed.HistoryType = CL.General.HistoyType.TextBoxMarkaz1;
+            this.txtM3CodeMarkaz1Bed.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtM3CodeMarkaz1Bed.Location = new System.Drawing.Point(396, 25);
             this.txtM3CodeMarkaz1Bed.MaxNumber = new decimal(new int[] {
             1,
@@ -579,7 +579,7 @@ namespace Acc.Cash
             this.txtMBarNumAtfSanadHesab.AllowDrop = true;
             this.txtMBarNumAtfSanadHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMBarNumAtfSanadHesab.HistoryString = null;
-            this.txtMBarNumAtfSanadHesab.HistoryType = CL.General.HistoyType.TextBoxCombination;
+            this.txtMBarNumAtfSanadHesab.HistoryType = CL.General.HistoyType.None;
             this.txtMBarNumAtfSanadHesab.Location = new System.Drawing.Point(34, 83);
             this.txtMBarNumAtfSanadHesab.MaxLength = 20;
             this.txtMBarNumAtfSanadHesab.MaxNumber = new decimal(new int[] {
@@ -623,7 +623,7 @@ namespace Acc.Cash
             // 
             this.txtMBarSharhBes.AllowDrop = true;
             this.txtMBarSharhBes.HistoryString = "SharhSanadCashType";
-            this.txtMBarSharhBes.HistoryType = CL.General.HistoyType.TextBoxString;
+            this.txtMBarSharhBes.HistoryType = CL.General.HistoyType.None;
             this.txtMBarSharhBes.Location = new System.Drawing.Point(230, 135);
             this.txtMBarSharhBes.MaxLength = 100;
             this.txtMBarSharhBes.MaxNumber = new decimal(new int[] {
@@ -641,7 +641,7 @@ namespace Acc.Cash
             // 
             this.txtMBarSharhBed.AllowDrop = true;
             this.txtMBarSharhBed.HistoryString = "SharhSanadCashType";
-            this.txtMBarSharhBed.HistoryType = CL.General.HistoyType.TextBoxString;
+            this.txtMBarSharhBed.HistoryType = CL.General.HistoyType.None;
             this.txtMBarSharhBed.Location = new System.Drawing.Point(230, 109);
             this.txtMBarSharhBed.MaxLength = 100;
             this.txtMBarSharhBed.MaxNumber = new decimal(new int[] {
@@ -659,7 +659,7 @@ namespace Acc.Cash
             // 
             this.txtMBarSharhSanad.AllowDrop = true;
             this.txtMBarSharhSanad.HistoryString = "SharhSanadCashType";
-            this.txtMBarSharhSanad.HistoryType = CL.General.HistoyType.TextBoxString;
+            this.txtMBarSharhSanad.HistoryType = CL.General.HistoyType.None;
             this.txtMBarSharhSanad.Location = new System.Drawing.Point(230, 83);
             this.txtMBarSharhSanad.MaxLength = 100;
             this.txtMBarSharhSanad.MaxNumber = new decimal(new int[] {
@@ -677,7 +677,7 @@ namespace Acc.Cash
             // 
             this.txtMBarCodeMarkaz3Bes.AllowDrop = true;
             this.txtMBarCodeMarkaz3Bes.HistoryString = null;
-            this.txtMBarCodeMarkaz3Bes.HistoryType = CL.General.HistoyType.TextBoxMarkaz3;
+            this.txtMBarCodeMarkaz3Bes.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtMBarCodeMarkaz3Bes.Location = new System.Drawing.Point(142, 51);
             this.txtMBarCodeMarkaz3Bes.MaxNumber = new decimal(new int[] {
             1,
@@ -696,7 +696,7 @@ namespace Acc.Cash
             // 
             this.txtMBarCodeMarkaz3Bed.AllowDrop = true;
             this.txtMBarCodeMarkaz3Bed.HistoryString = null;
-            this.txtMBarCodeMarkaz3Bed.HistoryType = CL.General.HistoyType.TextBoxMarkaz3;
+            this.txtMBarCodeMarkaz3Bed.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtMBarCodeMarkaz3Bed.Location = new System.Drawing.Point(142, 25);
             this.txtMBarCodeMarkaz3Bed.MaxNumber = new decimal(new int[] {
             1,
@@ -715,7 +715,7 @@ namespace Acc.Cash
             // 
             this.txtMBarCodeMarkaz2Bes.AllowDrop = true;
             this.txtMBarCodeMarkaz2Bes.HistoryString = null;
-            this.txtMBarCodeMarkaz2Bes.HistoryType = CL.General.HistoyType.TextBoxMarkaz2;
+            this.txtMBarCodeMarkaz2Bes.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtMBarCodeMarkaz2Bes.Location = new System.Drawing.Point(269, 53);
             this.txtMBarCodeMarkaz2Bes.MaxNumber = new decimal(new int[] {
             1,
@@ -734,7 +734,7 @@ namespace Acc.Cash
             // 
             this.txtMBarCodeMarkaz2Bed.AllowDrop = true;
             this.txtMBarCodeMarkaz2Bed.HistoryString = null;
-            this.txtMBarCodeMarkaz2Bed.HistoryType = CL.General.HistoyType.TextBoxMarkaz2;
+            this.txtMBarCodeMarkaz2Bed.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtMBarCodeMarkaz2Bed.Location = new System.Drawing.Point(269, 25);
             this.txtMBarCodeMarkaz2Bed.MaxNumber = new decimal(new int[] {
             1,
@@ -753,7 +753,7 @@ namespace Acc.Cash
             // 
             this.txtMBarCodeMarkaz1Bes.AllowDrop = true;
             this.txtMBarCodeMarkaz1Bes.HistoryString = null;
-            this.txtMBarCodeMarkaz1Bes.HistoryType = CL.General.HistoyType.TextBoxMarkaz1;
+            this.txtMBarCodeMarkaz1Bes.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtMBarCodeMarkaz1Bes.Location = new System.Drawing.Point(396, 51);
             this.txtMBarCodeMarkaz1Bes.MaxNumber = new decimal(new int[] {
             1,
@@ -772,7 +772,7 @@ namespace Acc.Cash
             // 
             this.txtMBarCodeHesabBes.AllowDrop = true;
             this.txtMBarCodeHesabBes.HistoryString = null;
-            this.txtMBarCodeHesabBes.HistoryType = CL.General.HistoyType.TextBoxCombination;
+            this.txtMBarCodeHesabBes.HistoryType = CL.General.HistoyType.None;
             this.txtMBarCodeHesabBes.Location = new System.Drawing.Point(522, 51);
             this.txtMBarCodeHesabBes.MaxNumber = new decimal(new int[] {
             1,
@@ -791,7 +791,7 @@ namespace Acc.Cash
             // 
             this.txtMBarCodeHesabBed.AllowDrop = true;
             this.txtMBarCodeHesabBed.HistoryString = null;
-            this.txtMBarCodeHesabBed.HistoryType = CL.General.HistoyType.TextBoxCombination;
+            this.txtMBarCodeHesabBed.HistoryType = CL.General.HistoyType.None;
             this.txtMBarCodeHesabBed.Location = new System.Drawing.Point(522, 25);
             this.txtMBarCodeHesabBed.MaxNumber = new decimal(new int[] {
             1,
@@ -810,7 +810,7 @@ namespace Acc.Cash
             // 
             this.txtMBarCodeMarkaz1Bed.AllowDrop = true;
             this.txtMBarCodeMarkaz1Bed.HistoryString = null;
-            this.txtMBarCodeMarkaz1Bed.HistoryType = CL.General.HistoyType.TextBoxMarkaz1;
+            this.txtMBarCodeMarkaz1Bed.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtMBarCodeMarkaz1Bed.Location = new System.Drawing.Point(396, 25);
             this.txtMBarCodeMarkaz1Bed.MaxNumber = new decimal(new int[] {
             1,

@@ -204,7 +204,7 @@ namespace Acc.Cash
             this.txtM5NumAtfSanadHesab.Anchor = ((System.Windows.Forms.AnchorStyles) ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtM5NumAtfSanadHesab.Enabled = false;
             this.txtM5NumAtfSanadHesab.HistoryString = null;
-            this.txtM5NumAtfSanadHesab.HistoryType = CL.General.HistoyType.Text;
+            this.txtM5NumAtfSanadHesab.HistoryType = CL.General.HistoyType.None;
             this.txtM5NumAtfSanadHesab.Location = new System.Drawing.Point(34, 83);
             this.txtM5NumAtfSanadHesab.MaxLength = 20;
             this.txtM5NumAtfSanadHesab.MaxNumber = new decimal(new int[] {
@@ -240,7 +240,7 @@ namespace Acc.Cash
             this.ckIsSodorSanadEnteghalPoshtibanBeGari.UseVisualStyleBackColor = true;
             this.txtM5SharhBes.AllowDrop = true;
             this.txtM5SharhBes.HistoryString = "SharhSanadCashType";
-            this.txtM5SharhBes.HistoryType = CL.General.HistoyType.Sharh;
+            this.txtM5SharhBes.HistoryType = CL.General.HistoyType.None;
             this.txtM5SharhBes.Location = new System.Drawing.Point(230, 135);
             this.txtM5SharhBes.MaxLength = 100;
             this.txtM5SharhBes.MaxNumber = new decimal(new int[] {
@@ -254,7 +254,7 @@ namespace Acc.Cash
             this.txtM5SharhBes.TabIndex = 60;
             this.txtM5SharhBed.AllowDrop = true;
             this.txtM5SharhBed.HistoryString = "SharhSanadCashType";
-            this.txtM5SharhBed.HistoryType = CL.General.HistoyType.Sharh;
+            this.txtM5SharhBed.HistoryType = CL.General.HistoyType.None;
             this.txtM5SharhBed.Location = new System.Drawing.Point(230, 109);
             this.txtM5SharhBed.MaxLength = 100;
             this.txtM5SharhBed.MaxNumber = new decimal(new int[] {
@@ -269,7 +269,7 @@ namespace Acc.Cash
             this.txtM5SharhSanad.AllowDrop = true;
             this.txtM5SharhSanad.Enabled = false;
             this.txtM5SharhSanad.HistoryString = "SharhSanadCashType";
-            this.txtM5SharhSanad.HistoryType = CL.General.HistoyType.Sharh;
+            this.txtM5SharhSanad.HistoryType = CL.General.HistoyType.None;
             this.txtM5SharhSanad.Location = new System.Drawing.Point(230, 83);
             this.txtM5SharhSanad.MaxLength = 100;
             this.txtM5SharhSanad.MaxNumber = new decimal(new int[] {
@@ -283,7 +283,7 @@ namespace Acc.Cash
             this.txtM5SharhSanad.TabIndex = 56;
             this.txtM5CodeMarkaz3Bes.AllowDrop = true;
             this.txtM5CodeMarkaz3Bes.HistoryString = null;
-            this.txtM5CodeMarkaz3Bes.HistoryType = CL.General.HistoyType.MarkazeHazine3;
+            this.txtM5CodeMarkaz3Bes.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtM5CodeMarkaz3Bes.Location = new System.Drawing.Point(142, 51);
             this.txtM5CodeMarkaz3Bes.MaxNumber = new decimal(new int[] {
                 1,
@@ -297,7 +297,7 @@ namespace Acc.Cash
             this.txtM5CodeMarkaz3Bes.TabIndex = 53;
             this.txtM5CodeMarkaz3Bed.AllowDrop = true;
             this.txtM5CodeMarkaz3Bed.HistoryString = null;
-            this.txtM5CodeMarkaz3Bed.HistoryType = CL.General.HistoyType.MarkazeHazine3;
+            this.txtM5CodeMarkaz3Bed.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtM5CodeMarkaz3Bed.Location = new System.Drawing.Point(142, 25);
             this.txtM5CodeMarkaz3Bed.MaxNumber = new decimal(new int[] {
                 1,
@@ -311,7 +311,7 @@ namespace Acc.Cash
             this.txtM5CodeMarkaz3Bed.TabIndex = 51;
             this.txtM5CodeMarkaz2Bes.AllowDrop = true;
             this.txtM5CodeMarkaz2Bes.HistoryString = null;
-            this.txtM5CodeMarkaz2Bes.HistoryType = CL.General.HistoyType.MarkazeHazine2;
+            this.txtM5CodeMarkaz2Bes.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtM5CodeMarkaz2Bes.Location = new System.Drawing.Point(269, 53);
             this.txtM5CodeMarkaz2Bes.MaxNumber = new decimal(new int[] {
                 1,
@@ -325,7 +325,7 @@ namespace Acc.Cash
             this.txtM5CodeMarkaz2Bes.TabIndex = 48;
             this.txtM5CodeMarkaz2Bed.AllowDrop = true;
             this.txtM5CodeMarkaz2Bed.HistoryString = null;
-            this.txtM5CodeMarkaz2Bed.HistoryType = CL.General.HistoyType.MarkazeHazine2;
+            this.txtM5CodeMarkaz2Bed.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtM5CodeMarkaz2Bed.Location = new System.Drawing.Point(269, 25);
             this.txtM5CodeMarkaz2Bed.MaxNumber = new decimal(new int[] {
                 1,
@@ -339,7 +339,7 @@ namespace Acc.Cash
             this.txtM5CodeMarkaz2Bed.TabIndex = 46;
             this.txtM5CodeMarkaz1Bes.AllowDrop = true;
             this.txtM5CodeMarkaz1Bes.HistoryString = null;
-            this.txtM5CodeMarkaz1Bes.HistoryType = CL.General.HistoyType.MarkazeHazine1;
+            this.txtM5CodeMarkaz1Bes.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtM5CodeMarkaz1Bes.Location = new System.Drawing.Point(396, 51);
             this.txtM5CodeMarkaz1Bes.MaxNumber = new decimal(new int[] {
                 1,
@@ -353,7 +353,7 @@ namespace Acc.Cash
             this.txtM5CodeMarkaz1Bes.TabIndex = 43;
             this.txtM5CodeHesabBes.AllowDrop = true;
             this.txtM5CodeHesabBes.HistoryString = null;
-            this.txtM5CodeHesabBes.HistoryType = CL.General.HistoyType.Text;
+            this.txtM5CodeHesabBes.HistoryType = CL.General.HistoyType.None;
             this.txtM5CodeHesabBes.Location = new System.Drawing.Point(522, 51);
             this.txtM5CodeHesabBes.MaxNumber = new decimal(new int[] {
                 1,
@@ -367,7 +367,7 @@ namespace Acc.Cash
             this.txtM5CodeHesabBes.TabIndex = 38;
             this.txtM5CodeHesabBed.AllowDrop = true;
             this.txtM5CodeHesabBed.HistoryString = null;
-            this.txtM5CodeHesabBed.HistoryType = CL.General.HistoyType.Text;
+            this.txtM5CodeHesabBed.HistoryType = CL.General.HistoyType.None;
             this.txtM5CodeHesabBed.Location = new System.Drawing.Point(522, 25);
             this.txtM5CodeHesabBed.MaxNumber = new decimal(new int[] {
                 1,
@@ -381,7 +381,7 @@ namespace Acc.Cash
             this.txtM5CodeHesabBed.TabIndex = 35;
             this.txtM5CodeMarkaz1Bed.AllowDrop = true;
             this.txtM5CodeMarkaz1Bed.HistoryString = null;
-            this.txtM5CodeMarkaz1Bed.HistoryType = CL.General.HistoyType.MarkazeHazine1;
+            this.txtM5CodeMarkaz1Bed.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtM5CodeMarkaz1Bed.Location = new System.Drawing.Point(396, 25);
             this.txtM5CodeMarkaz1Bed.MaxNumber = new decimal(new int[] {
                 1,

@@ -336,7 +336,7 @@ namespace Acc.Cash
             this.txtName2Type.AllowDrop = true;
             this.txtName2Type.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName2Type.HistoryString = "NameCashType";
-            this.txtName2Type.HistoryType = CL.General.HistoyType.JustWithKeyUp;
+            this.txtName2Type.HistoryType = CL.General.HistoyType.None;
             this.txtName2Type.Location = new System.Drawing.Point(13, 9);
             this.txtName2Type.MaxNumber = new decimal(new int[] {
             1,
@@ -370,7 +370,7 @@ namespace Acc.Cash
             this.txtNameType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameType.ForColor = System.Drawing.SystemColors.WindowText;
             this.txtNameType.HistoryString = "NameCashType";
-            this.txtNameType.HistoryType = CL.General.HistoyType.JustWithKeyUp;
+            this.txtNameType.HistoryType = CL.General.HistoyType.None;
             this.txtNameType.InsertVirgol = false;
             this.txtNameType.Location = new System.Drawing.Point(244, 9);
             this.txtNameType.Margin = new System.Windows.Forms.Padding(0);

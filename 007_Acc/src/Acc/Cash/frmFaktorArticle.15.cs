@@ -332,7 +332,7 @@ namespace Acc.Cash
             this.txtAvarezKol3.AllowDrop = true;
             this.txtAvarezKol3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtAvarezKol3.HistoryString = "MablagAvarezFaktor";
-            this.txtAvarezKol3.HistoryType = CL.General.HistoyType._String;
+            this.txtAvarezKol3.HistoryType = CL.General.HistoyType.None;
             this.txtAvarezKol3.Location = new System.Drawing.Point(3, 81);
             this.txtAvarezKol3.MaxLength = 20;
             this.txtAvarezKol3.MaxNumber = new decimal(new int[] {
@@ -480,7 +480,7 @@ namespace Acc.Cash
             this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDate.HistoryString = null;
-            this.txtDate.HistoryType = CL.General.HistoyType._DateTimePerstianDate;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "تاریخ ؛";
             this.txtDate.Location = new System.Drawing.Point(906, 35);
             this.txtDate.Name = "txtDate";
@@ -505,7 +505,7 @@ namespace Acc.Cash
             this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbPardakhTypeNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbPardakhTypeNew.HistoryString = null;
-            this.cmbPardakhTypeNew.HistoryType = CL.General.HistoyType._DateTimePerstianDate;
+            this.cmbPardakhTypeNew.HistoryType = CL.General.HistoyType.None;
             this.cmbPardakhTypeNew.LabelText = "نحوه تسویه :";
             this.cmbPardakhTypeNew.Location = new System.Drawing.Point(239, 35);
             this.cmbPardakhTypeNew.Name = "cmbPardakhTypeNew";
@@ -530,7 +530,7 @@ namespace Acc.Cash
             this.txtDate2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDate2New.HistoryString = "Date2Form";
-            this.txtDate2New.HistoryType = CL.General.HistoyType._String;
+            this.txtDate2New.HistoryType = CL.General.HistoyType.None;
             this.txtDate2New.LabelText = "تاریخ 2 :";
             this.txtDate2New.Location = new System.Drawing.Point(239, 3);
             this.txtDate2New.Name = "txtDate2New";
@@ -553,7 +553,7 @@ namespace Acc.Cash
             this.txtSh2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSh2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSh2New.HistoryString = "Num2Form";
-            this.txtSh2New.HistoryType = CL.General.HistoyType._String;
+            this.txtSh2New.HistoryType = CL.General.HistoyType.None;
             this.txtSh2New.InsertVirgol = true;
             this.txtSh2New.LabelText = "شماره 2 :";
             this.txtSh2New.Location = new System.Drawing.Point(103, 3);
@@ -606,7 +606,7 @@ namespace Acc.Cash
             this.txtSh1.AllowDrop = true;
             this.txtSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSh1.HistoryString = "Num1Form";
-            this.txtSh1.HistoryType = CL.General.HistoyType._String;
+            this.txtSh1.HistoryType = CL.General.HistoyType.None;
             this.txtSh1.Location = new System.Drawing.Point(53, 3);
             this.txtSh1.MaxLength = 20;
             this.txtSh1.MaxNumber = new decimal(new int[] {
@@ -646,7 +646,7 @@ namespace Acc.Cash
             this.txtSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhNew.HistoryString = "SharhForm";
-            this.txtSharhNew.HistoryType = CL.General.HistoyType._String;
+            this.txtSharhNew.HistoryType = CL.General.HistoyType.None;
             this.txtSharhNew.InsertVirgol = false;
             this.txtSharhNew.LabelText = "شرح :";
             this.txtSharhNew.Location = new System.Drawing.Point(425, 3);
@@ -677,7 +677,7 @@ namespace Acc.Cash
             this.txtTozihatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihatNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTozihatNew.HistoryString = "TozihatForm";
-            this.txtTozihatNew.HistoryType = CL.General.HistoyType._DateTimePerstianDate;
+            this.txtTozihatNew.HistoryType = CL.General.HistoyType.None;
             this.txtTozihatNew.InsertVirgol = false;
             this.txtTozihatNew.LabelText = "توضیحات :";
             this.txtTozihatNew.Location = new System.Drawing.Point(425, 35);
@@ -708,7 +708,7 @@ namespace Acc.Cash
             this.txtSh3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSh3New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSh3New.HistoryString = "Num3Form";
-            this.txtSh3New.HistoryType = CL.General.HistoyType._String;
+            this.txtSh3New.HistoryType = CL.General.HistoyType.None;
             this.txtSh3New.InsertVirgol = true;
             this.txtSh3New.LabelText = "شماره 3 :";
             this.txtSh3New.Location = new System.Drawing.Point(103, 35);
@@ -740,7 +740,7 @@ namespace Acc.Cash
             this.txtDarSadAvarezNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDarSadAvarezNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDarSadAvarezNew.HistoryString = null;
-            this.txtDarSadAvarezNew.HistoryType = CL.General.HistoyType._DateTimePerstianDate;
+            this.txtDarSadAvarezNew.HistoryType = CL.General.HistoyType.None;
             this.txtDarSadAvarezNew.InsertVirgol = false;
             this.txtDarSadAvarezNew.LabelText = "درصد عوارض:";
             this.txtDarSadAvarezNew.Location = new System.Drawing.Point(3, 3);
@@ -772,7 +772,7 @@ namespace Acc.Cash
             this.txtDarSadTakhfifNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDarSadTakhfifNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDarSadTakhfifNew.HistoryString = null;
-            this.txtDarSadTakhfifNew.HistoryType = CL.General.HistoyType._DateTimePerstianDate;
+            this.txtDarSadTakhfifNew.HistoryType = CL.General.HistoyType.None;
             this.txtDarSadTakhfifNew.InsertVirgol = false;
             this.txtDarSadTakhfifNew.LabelText = "درصد تخفیف:";
             this.txtDarSadTakhfifNew.Location = new System.Drawing.Point(3, 35);

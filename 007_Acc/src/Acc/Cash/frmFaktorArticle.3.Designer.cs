@@ -423,7 +423,7 @@ namespace Acc.Cash
             this.txtParametrsMablag1.Control1ShowHide = null;
             this.txtParametrsMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag1.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag1.HistoryType = CL.General.HistoyType.Next;
+            this.txtParametrsMablag1.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag1.InsertVirgol = true;
             this.txtParametrsMablag1.LabelText = "مبلغ پارامتر 1 :";
             this.txtParametrsMablag1.Location = new System.Drawing.Point(766, 3);
@@ -457,7 +457,7 @@ namespace Acc.Cash
             this.txtParametrsDate5.Control1ShowHide = null;
             this.txtParametrsDate5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate5.HistoryString = "KharidForushDateParametr5";
-            this.txtParametrsDate5.HistoryType = CL.General.HistoyType.Next;
+            this.txtParametrsDate5.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDate5.LabelText = "تاریخ پارامتر 5 :";
             this.txtParametrsDate5.Location = new System.Drawing.Point(553, 123);
             this.txtParametrsDate5.Name = "txtParametrsDate5";
@@ -480,7 +480,7 @@ namespace Acc.Cash
             this.txtParametrsMablag2.Control1ShowHide = null;
             this.txtParametrsMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag2.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag2.HistoryType = CL.General.HistoyType.Next;
+            this.txtParametrsMablag2.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag2.InsertVirgol = true;
             this.txtParametrsMablag2.LabelText = "مبلغ پارامتر 2 :";
             this.txtParametrsMablag2.Location = new System.Drawing.Point(766, 33);
@@ -514,7 +514,7 @@ namespace Acc.Cash
             this.txtParametrsDate4.Control1ShowHide = null;
             this.txtParametrsDate4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate4.HistoryString = "KharidForushDateParametr4";
-            this.txtParametrsDate4.HistoryType = CL.General.HistoyType.Next;
+            this.txtParametrsDate4.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDate4.LabelText = "تاریخ پارامتر 4 :";
             this.txtParametrsDate4.Location = new System.Drawing.Point(553, 93);
             this.txtParametrsDate4.Name = "txtParametrsDate4";
@@ -537,7 +537,7 @@ namespace Acc.Cash
             this.txtParametrsMablag3.Control1ShowHide = null;
             this.txtParametrsMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag3.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag3.HistoryType = CL.General.HistoyType.Next;
+            this.txtParametrsMablag3.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag3.InsertVirgol = true;
             this.txtParametrsMablag3.LabelText = "مبلغ پارامتر 3 :";
             this.txtParametrsMablag3.Location = new System.Drawing.Point(766, 63);
@@ -571,7 +571,7 @@ namespace Acc.Cash
             this.txtParametrsDate3.Control1ShowHide = null;
             this.txtParametrsDate3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate3.HistoryString = "KharidForushDateParametr3";
-            this.txtParametrsDate3.HistoryType = CL.General.HistoyType.Next;
+            this.txtParametrsDate3.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDate3.LabelText = "تاریخ پارامتر 3 :";
             this.txtParametrsDate3.Location = new System.Drawing.Point(553, 63);
             this.txtParametrsDate3.Name = "txtParametrsDate3";
@@ -594,7 +594,7 @@ namespace Acc.Cash
             this.txtParametrsMablag4.Control1ShowHide = null;
             this.txtParametrsMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag4.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag4.HistoryType = CL.General.HistoyType.Next;
+            this.txtParametrsMablag4.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag4.InsertVirgol = true;
             this.txtParametrsMablag4.LabelText = "مبلغ پارامتر 4 :";
             this.txtParametrsMablag4.Location = new System.Drawing.Point(766, 93);
@@ -628,7 +628,7 @@ namespace Acc.Cash
             this.txtParametrsDate2.Control1ShowHide = null;
             this.txtParametrsDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate2.HistoryString = "KharidForushDateParametr2";
-            this.txtParametrsDate2.HistoryType = CL.General.HistoyType.Next;
+            this.txtParametrsDate2.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDate2.LabelText = "تاریخ پارامتر 2 :";
             this.txtParametrsDate2.Location = new System.Drawing.Point(553, 33);
             this.txtParametrsDate2.Name = "txtParametrsDate2";
@@ -651,7 +651,7 @@ namespace Acc.Cash
             this.txtParametrsMablag5.Control1ShowHide = null;
             this.txtParametrsMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag5.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag5.HistoryType = CL.General.HistoyType.Next;
+            this.txtParametrsMablag5.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag5.InsertVirgol = true;
             this.txtParametrsMablag5.LabelText = "مبلغ پارامتر 5 :";
             this.txtParametrsMablag5.Location = new System.Drawing.Point(766, 123);
@@ -685,7 +685,7 @@ namespace Acc.Cash
             this.txtParametrsDate1.Control1ShowHide = null;
             this.txtParametrsDate1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate1.HistoryString = "KharidForushDateParametr1";
-            this.txtParametrsDate1.HistoryType = CL.General.HistoyType.Next;
+            this.txtParametrsDate1.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDate1.LabelText = "تاریخ پارامتر 1 :";
             this.txtParametrsDate1.Location = new System.Drawing.Point(553, 3);
             this.txtParametrsDate1.Name = "txtParametrsDate1";

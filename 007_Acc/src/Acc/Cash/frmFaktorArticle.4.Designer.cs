@@ -578,7 +578,7 @@ namespace Acc.Cash
             this.txtTakhfifKol3.AllowDrop = true;
             this.txtTakhfifKol3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTakhfifKol3.HistoryString = "MablagTakhfifFaktor";
-            this.txtTakhfifKol3.HistoryType = CL.General.HistoyType.User;
+            this.txtTakhfifKol3.HistoryType = CL.General.HistoyType.None;
             this.txtTakhfifKol3.Location = new System.Drawing.Point(3, 81);
             this.txtTakhfifKol3.MaxLength = 20;
             this.txtTakhfifKol3.MaxNumber = new decimal(new int[] {

@@ -187,7 +187,7 @@ namespace Acc.Cash
             txtBarCodeKalaCash.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             txtBarCodeKalaCash.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtBarCodeKalaCash.HistoryString = "BarCodeKalaInsert";
-            txtBarCodeKalaCash.HistoryType = CL.General.HistoyType.StringList;
+            txtBarCodeKalaCash.HistoryType = CL.General.HistoyType.None;
             txtBarCodeKalaCash.Location = new System.Drawing.Point(856, 11);
             txtBarCodeKalaCash.MaxNumber = new decimal(new int[] {
             1,

@@ -824,64 +824,64 @@ namespace Acc.Cash
             // History is set on every column object, including columns removed from the grid
             // above. FromSetup columns each need their own key string. The coding columns take
             // their history from the matching coding list and set no key.
-            clmnBarCodeKala.HistoryType = CL.General.HistoyType.FromSetup;
+            clmnBarCodeKala.HistoryType = CL.General.HistoyType.None;
             clmnBarCodeKala.HistoryString = "BarCodeKala";
 
-            clmnCodeKala.HistoryType = CL.General.HistoyType.FromCodingKala;
+            clmnCodeKala.HistoryType = CL.General.HistoyType.Kala;
 
-            clmnCodeAnbar.HistoryType = CL.General.HistoyType.FromCodingAnbar;
+            clmnCodeAnbar.HistoryType = CL.General.HistoyType.Anbar;
 
-            clmnCodeHesab.HistoryType = CL.General.HistoyType.FromCodingHesab;
+            clmnCodeHesab.HistoryType = CL.General.HistoyType.Hesab;
 
-            clmnCodeMarkaz1.HistoryType = CL.General.HistoyType.FromCodingMarkaz1;
+            clmnCodeMarkaz1.HistoryType = CL.General.HistoyType.Markaz1;
 
-            clmnCodeMarkaz2.HistoryType = CL.General.HistoyType.FromCodingMarkaz2;
+            clmnCodeMarkaz2.HistoryType = CL.General.HistoyType.Markaz2;
 
-            clmnCodeMarkaz3.HistoryType = CL.General.HistoyType.FromCodingMarkaz3;
+            clmnCodeMarkaz3.HistoryType = CL.General.HistoyType.Markaz3;
 
-            clmnDarsadAvarez.HistoryType = CL.General.HistoyType.FromSetup;
+            clmnDarsadAvarez.HistoryType = CL.General.HistoyType.None;
             clmnDarsadAvarez.HistoryString = "DarsadAvarezRadif";
 
-            clmnDarSadTakhfif.HistoryType = CL.General.HistoyType.FromSetup;
+            clmnDarSadTakhfif.HistoryType = CL.General.HistoyType.None;
             clmnDarSadTakhfif.HistoryString = "DarSadTakhfifRadif";
 
-            clmnMablagTakhfif1.HistoryType = CL.General.HistoyType.FromSetup;
+            clmnMablagTakhfif1.HistoryType = CL.General.HistoyType.None;
             clmnMablagTakhfif1.HistoryString = "MablagTakhfif1Faktor";
 
-            clmnDarSadTakhfif4.HistoryType = CL.General.HistoyType.FromSetup;
+            clmnDarSadTakhfif4.HistoryType = CL.General.HistoyType.None;
             clmnDarSadTakhfif4.HistoryString = "DarSadTakhfif4Radif";
 
-            clmnMablagTakhfif4.HistoryType = CL.General.HistoyType.FromSetup;
+            clmnMablagTakhfif4.HistoryType = CL.General.HistoyType.None;
             clmnMablagTakhfif4.HistoryString = "MablagTakhfif4Faktor";
 
-            clmnGimat.HistoryType = CL.General.HistoyType.FromSetup;
+            clmnGimat.HistoryType = CL.General.HistoyType.None;
             clmnGimat.HistoryString = "Gimat";
 
-            clmnGimatArz.HistoryType = CL.General.HistoyType.FromSetup;
+            clmnGimatArz.HistoryType = CL.General.HistoyType.None;
             clmnGimatArz.HistoryString = "GimatArz";
 
-            clmnMablag.HistoryType = CL.General.HistoyType.FromSetup;
+            clmnMablag.HistoryType = CL.General.HistoyType.None;
             clmnMablag.HistoryString = "MablagFaktor";
 
-            clmnMablagAvarez1.HistoryType = CL.General.HistoyType.FromSetup;
+            clmnMablagAvarez1.HistoryType = CL.General.HistoyType.None;
             clmnMablagAvarez1.HistoryString = "MablagAvarez1Faktor";
 
-            clmnNumKala.HistoryType = CL.General.HistoyType.FromSetup;
+            clmnNumKala.HistoryType = CL.General.HistoyType.None;
             clmnNumKala.HistoryString = "NumKala";
 
-            clmnNumCabinet.HistoryType = CL.General.HistoyType.FromSetup;
+            clmnNumCabinet.HistoryType = CL.General.HistoyType.None;
             clmnNumCabinet.HistoryString = "NumCabinet";
 
-            clmnSharh.HistoryType = CL.General.HistoyType.FromSetup;
+            clmnSharh.HistoryType = CL.General.HistoyType.None;
             clmnSharh.HistoryString = "clmnSharh";
 
-            clmnSize.HistoryType = CL.General.HistoyType.FromSetup;
+            clmnSize.HistoryType = CL.General.HistoyType.None;
             clmnSize.HistoryString = "clmnSize";
 
-            clmnTedad1.HistoryType = CL.General.HistoyType.FromSetup;
+            clmnTedad1.HistoryType = CL.General.HistoyType.None;
             clmnTedad1.HistoryString = "Tedad1";
 
-            clmnTedad2.HistoryType = CL.General.HistoyType.FromSetup;
+            clmnTedad2.HistoryType = CL.General.HistoyType.None;
             clmnTedad2.HistoryString = "Tedad2";
 
             #region

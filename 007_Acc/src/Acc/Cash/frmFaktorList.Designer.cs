@@ -1238,7 +1238,7 @@ namespace Acc.Cash
             this.dateViewAzDate.CheckDoreMali = false;
             this.dateViewAzDate.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dateViewAzDate.HistoryString = "DateForm";
-            this.dateViewAzDate.HistoryType = CL.General.HistoyType.Db;
+            this.dateViewAzDate.HistoryType = CL.General.HistoyType.OtherDataBase;
             this.dateViewAzDate.LabelText = "از فاکتور :";
             this.dateViewAzDate.Location = new System.Drawing.Point(239, 3);
             this.dateViewAzDate.Name = "dateViewAzDate";
@@ -1258,7 +1258,7 @@ namespace Acc.Cash
             this.dateViewTaDate.CheckDoreMali = false;
             this.dateViewTaDate.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dateViewTaDate.HistoryString = "DateForm";
-            this.dateViewTaDate.HistoryType = CL.General.HistoyType.Db;
+            this.dateViewTaDate.HistoryType = CL.General.HistoyType.OtherDataBase;
             this.dateViewTaDate.LabelText = "تا :";
             this.dateViewTaDate.Location = new System.Drawing.Point(111, 3);
             this.dateViewTaDate.Name = "dateViewTaDate";
@@ -1493,7 +1493,7 @@ namespace Acc.Cash
             this.txtMablagMandehTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagMandehTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagMandehTa.HistoryString = "NumCheq";
-            this.txtMablagMandehTa.HistoryType = CL.General.HistoyType.Db;
+            this.txtMablagMandehTa.HistoryType = CL.General.HistoyType.OtherDataBase;
             this.txtMablagMandehTa.InsertVirgol = true;
             this.txtMablagMandehTa.Location = new System.Drawing.Point(241, 42);
             this.txtMablagMandehTa.MaxNumber = new decimal(new int[] {
@@ -1513,7 +1513,7 @@ namespace Acc.Cash
             this.txtMablagMandehAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagMandehAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagMandehAz.HistoryString = "NumCheq";
-            this.txtMablagMandehAz.HistoryType = CL.General.HistoyType.Db;
+            this.txtMablagMandehAz.HistoryType = CL.General.HistoyType.OtherDataBase;
             this.txtMablagMandehAz.InsertVirgol = true;
             this.txtMablagMandehAz.Location = new System.Drawing.Point(241, 11);
             this.txtMablagMandehAz.MaxNumber = new decimal(new int[] {
@@ -1561,7 +1561,7 @@ namespace Acc.Cash
             this.txtDate2Ta.Control1ShowHide = null;
             this.txtDate2Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2Ta.HistoryString = "Date2Form";
-            this.txtDate2Ta.HistoryType = CL.General.HistoyType.Db;
+            this.txtDate2Ta.HistoryType = CL.General.HistoyType.OtherDataBase;
             this.txtDate2Ta.LabelText = "تا تاریخ 2 :";
             this.txtDate2Ta.Location = new System.Drawing.Point(415, 38);
             this.txtDate2Ta.Name = "txtDate2Ta";
@@ -1588,7 +1588,7 @@ namespace Acc.Cash
             this.txtDate2Az.Control1ShowHide = null;
             this.txtDate2Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2Az.HistoryString = "Date2Form";
-            this.txtDate2Az.HistoryType = CL.General.HistoyType.Db;
+            this.txtDate2Az.HistoryType = CL.General.HistoyType.OtherDataBase;
             this.txtDate2Az.LabelText = "از تاریخ 2 :";
             this.txtDate2Az.Location = new System.Drawing.Point(415, 7);
             this.txtDate2Az.Name = "txtDate2Az";

@@ -88,7 +88,7 @@ namespace Acc.Cash
             this.clmnNamePrintForm.FormatColumnCynevo = "";
             this.clmnNamePrintForm.HeaderText = "";
             this.clmnNamePrintForm.HistoryString = null;
-            this.clmnNamePrintForm.HistoryType = CL.General.HistoyType.Modify;
+            this.clmnNamePrintForm.HistoryType = CL.General.HistoyType.None;
             this.clmnNamePrintForm.IsRadifColumn = false;
             this.clmnNamePrintForm.IsSizeColumnByUser = false;
             this.clmnNamePrintForm.IsZeroSetValue = false;
@@ -115,7 +115,7 @@ namespace Acc.Cash
             this.clmnNameFileForm.FormatColumnCynevo = "";
             this.clmnNameFileForm.HeaderText = "";
             this.clmnNameFileForm.HistoryString = null;
-            this.clmnNameFileForm.HistoryType = CL.General.HistoyType.Modify;
+            this.clmnNameFileForm.HistoryType = CL.General.HistoyType.None;
             this.clmnNameFileForm.IsRadifColumn = false;
             this.clmnNameFileForm.IsSizeColumnByUser = false;
             this.clmnNameFileForm.IsZeroSetValue = false;

@@ -398,7 +398,7 @@ namespace Acc.Cash
             this.cmbNum2AutoBySystem.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbNum2AutoBySystem.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbNum2AutoBySystem.HistoryString = null;
-            this.cmbNum2AutoBySystem.HistoryType = CL.General.HistoyType.NotUse;
+            this.cmbNum2AutoBySystem.HistoryType = CL.General.HistoyType.None;
             this.cmbNum2AutoBySystem.LabelText = "شماره 2 :";
             this.cmbNum2AutoBySystem.Location = new System.Drawing.Point(6, 16);
             this.cmbNum2AutoBySystem.Name = "cmbNum2AutoBySystem";
@@ -421,7 +421,7 @@ namespace Acc.Cash
             this.cmbNum3AutoBySystem.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbNum3AutoBySystem.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbNum3AutoBySystem.HistoryString = null;
-            this.cmbNum3AutoBySystem.HistoryType = CL.General.HistoyType.NotUse;
+            this.cmbNum3AutoBySystem.HistoryType = CL.General.HistoyType.None;
             this.cmbNum3AutoBySystem.LabelText = "شماره 3 :";
             this.cmbNum3AutoBySystem.Location = new System.Drawing.Point(6, 48);
             this.cmbNum3AutoBySystem.Name = "cmbNum3AutoBySystem";

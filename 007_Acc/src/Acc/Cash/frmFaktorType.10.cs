@@ -145,7 +145,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz3Takhfif3Taraf.AllowDrop = true;
             this.txtCodeMarkaz3Takhfif3Taraf.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.txtCodeMarkaz3Takhfif3Taraf.HistoryString = null;
-            this.txtCodeMarkaz3Takhfif3Taraf.HistoryType = CL.General.HistoyType.ServicMarkazHazineGoroh;
+            this.txtCodeMarkaz3Takhfif3Taraf.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz3Takhfif3Taraf.Location = new System.Drawing.Point(126, 68);
             this.txtCodeMarkaz3Takhfif3Taraf.MaxLength = 20;
             this.txtCodeMarkaz3Takhfif3Taraf.MaxNumber = new decimal(new int[] {
@@ -190,7 +190,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz2Takhfif3Taraf.AllowDrop = true;
             this.txtCodeMarkaz2Takhfif3Taraf.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.txtCodeMarkaz2Takhfif3Taraf.HistoryString = null;
-            this.txtCodeMarkaz2Takhfif3Taraf.HistoryType = CL.General.HistoyType.ServicMarkazHazineBakhsh;
+            this.txtCodeMarkaz2Takhfif3Taraf.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz2Takhfif3Taraf.Location = new System.Drawing.Point(251, 68);
             this.txtCodeMarkaz2Takhfif3Taraf.MaxLength = 20;
             this.txtCodeMarkaz2Takhfif3Taraf.MaxNumber = new decimal(new int[] {
@@ -250,7 +250,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz1Takhfif3Taraf.AllowDrop = true;
             this.txtCodeMarkaz1Takhfif3Taraf.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.txtCodeMarkaz1Takhfif3Taraf.HistoryString = null;
-            this.txtCodeMarkaz1Takhfif3Taraf.HistoryType = CL.General.HistoyType.ServicMarkazVahed;
+            this.txtCodeMarkaz1Takhfif3Taraf.HistoryType = CL.General.HistoyType.Vahed;
             this.txtCodeMarkaz1Takhfif3Taraf.Location = new System.Drawing.Point(378, 68);
             this.txtCodeMarkaz1Takhfif3Taraf.MaxLength = 20;
             this.txtCodeMarkaz1Takhfif3Taraf.MaxNumber = new decimal(new int[] {
@@ -271,7 +271,7 @@ namespace Acc.Cash
             this.txtNameTakhfif1Taraf.AllowDrop = true;
             this.txtNameTakhfif1Taraf.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.txtNameTakhfif1Taraf.HistoryString = "SharhSanadTakhfifFaktorType";
-            this.txtNameTakhfif1Taraf.HistoryType = CL.General.HistoyType.Customer;
+            this.txtNameTakhfif1Taraf.HistoryType = CL.General.HistoyType.None;
             this.txtNameTakhfif1Taraf.Location = new System.Drawing.Point(626, 18);
             this.txtNameTakhfif1Taraf.MaxNumber = new decimal(new int[] {
                 1,
@@ -288,7 +288,7 @@ namespace Acc.Cash
             this.txtNameTakhfif2Taraf.AllowDrop = true;
             this.txtNameTakhfif2Taraf.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.txtNameTakhfif2Taraf.HistoryString = "SharhSanadTakhfifFaktorType";
-            this.txtNameTakhfif2Taraf.HistoryType = CL.General.HistoyType.Customer;
+            this.txtNameTakhfif2Taraf.HistoryType = CL.General.HistoyType.None;
             this.txtNameTakhfif2Taraf.Location = new System.Drawing.Point(626, 43);
             this.txtNameTakhfif2Taraf.MaxNumber = new decimal(new int[] {
                 1,
@@ -305,7 +305,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz3Takhfif2Taraf.AllowDrop = true;
             this.txtCodeMarkaz3Takhfif2Taraf.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.txtCodeMarkaz3Takhfif2Taraf.HistoryString = null;
-            this.txtCodeMarkaz3Takhfif2Taraf.HistoryType = CL.General.HistoyType.ServicMarkazHazineGoroh;
+            this.txtCodeMarkaz3Takhfif2Taraf.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz3Takhfif2Taraf.Location = new System.Drawing.Point(126, 43);
             this.txtCodeMarkaz3Takhfif2Taraf.MaxLength = 20;
             this.txtCodeMarkaz3Takhfif2Taraf.MaxNumber = new decimal(new int[] {
@@ -326,7 +326,7 @@ namespace Acc.Cash
             this.txtNameTakhfif3Taraf.AllowDrop = true;
             this.txtNameTakhfif3Taraf.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.txtNameTakhfif3Taraf.HistoryString = "SharhSanadTakhfifFaktorType";
-            this.txtNameTakhfif3Taraf.HistoryType = CL.General.HistoyType.Customer;
+            this.txtNameTakhfif3Taraf.HistoryType = CL.General.HistoyType.None;
             this.txtNameTakhfif3Taraf.Location = new System.Drawing.Point(626, 68);
             this.txtNameTakhfif3Taraf.MaxNumber = new decimal(new int[] {
                 1,
@@ -356,7 +356,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz2Takhfif2Taraf.AllowDrop = true;
             this.txtCodeMarkaz2Takhfif2Taraf.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.txtCodeMarkaz2Takhfif2Taraf.HistoryString = null;
-            this.txtCodeMarkaz2Takhfif2Taraf.HistoryType = CL.General.HistoyType.ServicMarkazHazineBakhsh;
+            this.txtCodeMarkaz2Takhfif2Taraf.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz2Takhfif2Taraf.Location = new System.Drawing.Point(251, 43);
             this.txtCodeMarkaz2Takhfif2Taraf.MaxLength = 20;
             this.txtCodeMarkaz2Takhfif2Taraf.MaxNumber = new decimal(new int[] {
@@ -390,7 +390,7 @@ namespace Acc.Cash
             this.txtCodeHesabTakhfif1Taraf.AllowDrop = true;
             this.txtCodeHesabTakhfif1Taraf.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.txtCodeHesabTakhfif1Taraf.HistoryString = null;
-            this.txtCodeHesabTakhfif1Taraf.HistoryType = CL.General.HistoyType.KolMoeenTafsili;
+            this.txtCodeHesabTakhfif1Taraf.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesabTakhfif1Taraf.Location = new System.Drawing.Point(504, 18);
             this.txtCodeHesabTakhfif1Taraf.MaxLength = 20;
             this.txtCodeHesabTakhfif1Taraf.MaxNumber = new decimal(new int[] {
@@ -411,7 +411,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz1Takhfif2Taraf.AllowDrop = true;
             this.txtCodeMarkaz1Takhfif2Taraf.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.txtCodeMarkaz1Takhfif2Taraf.HistoryString = null;
-            this.txtCodeMarkaz1Takhfif2Taraf.HistoryType = CL.General.HistoyType.ServicMarkazVahed;
+            this.txtCodeMarkaz1Takhfif2Taraf.HistoryType = CL.General.HistoyType.Vahed;
             this.txtCodeMarkaz1Takhfif2Taraf.Location = new System.Drawing.Point(378, 43);
             this.txtCodeMarkaz1Takhfif2Taraf.MaxLength = 20;
             this.txtCodeMarkaz1Takhfif2Taraf.MaxNumber = new decimal(new int[] {
@@ -432,7 +432,7 @@ namespace Acc.Cash
             this.txtCodeHesabTakhfif2Taraf.AllowDrop = true;
             this.txtCodeHesabTakhfif2Taraf.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.txtCodeHesabTakhfif2Taraf.HistoryString = null;
-            this.txtCodeHesabTakhfif2Taraf.HistoryType = CL.General.HistoyType.KolMoeenTafsili;
+            this.txtCodeHesabTakhfif2Taraf.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesabTakhfif2Taraf.Location = new System.Drawing.Point(504, 43);
             this.txtCodeHesabTakhfif2Taraf.MaxLength = 20;
             this.txtCodeHesabTakhfif2Taraf.MaxNumber = new decimal(new int[] {
@@ -453,7 +453,7 @@ namespace Acc.Cash
             this.txtCodeHesabTakhfif3Taraf.AllowDrop = true;
             this.txtCodeHesabTakhfif3Taraf.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.txtCodeHesabTakhfif3Taraf.HistoryString = null;
-            this.txtCodeHesabTakhfif3Taraf.HistoryType = CL.General.HistoyType.KolMoeenTafsili;
+            this.txtCodeHesabTakhfif3Taraf.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesabTakhfif3Taraf.Location = new System.Drawing.Point(504, 68);
             this.txtCodeHesabTakhfif3Taraf.MaxLength = 20;
             this.txtCodeHesabTakhfif3Taraf.MaxNumber = new decimal(new int[] {
@@ -474,7 +474,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz3Takhfif1Taraf.AllowDrop = true;
             this.txtCodeMarkaz3Takhfif1Taraf.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.txtCodeMarkaz3Takhfif1Taraf.HistoryString = null;
-            this.txtCodeMarkaz3Takhfif1Taraf.HistoryType = CL.General.HistoyType.ServicMarkazHazineGoroh;
+            this.txtCodeMarkaz3Takhfif1Taraf.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz3Takhfif1Taraf.Location = new System.Drawing.Point(126, 18);
             this.txtCodeMarkaz3Takhfif1Taraf.MaxLength = 20;
             this.txtCodeMarkaz3Takhfif1Taraf.MaxNumber = new decimal(new int[] {
@@ -508,7 +508,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz2Takhfif1Taraf.AllowDrop = true;
             this.txtCodeMarkaz2Takhfif1Taraf.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.txtCodeMarkaz2Takhfif1Taraf.HistoryString = null;
-            this.txtCodeMarkaz2Takhfif1Taraf.HistoryType = CL.General.HistoyType.ServicMarkazHazineBakhsh;
+            this.txtCodeMarkaz2Takhfif1Taraf.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz2Takhfif1Taraf.Location = new System.Drawing.Point(251, 18);
             this.txtCodeMarkaz2Takhfif1Taraf.MaxLength = 20;
             this.txtCodeMarkaz2Takhfif1Taraf.MaxNumber = new decimal(new int[] {
@@ -529,7 +529,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz1Takhfif1Taraf.AllowDrop = true;
             this.txtCodeMarkaz1Takhfif1Taraf.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.txtCodeMarkaz1Takhfif1Taraf.HistoryString = null;
-            this.txtCodeMarkaz1Takhfif1Taraf.HistoryType = CL.General.HistoyType.ServicMarkazVahed;
+            this.txtCodeMarkaz1Takhfif1Taraf.HistoryType = CL.General.HistoyType.Vahed;
             this.txtCodeMarkaz1Takhfif1Taraf.Location = new System.Drawing.Point(378, 18);
             this.txtCodeMarkaz1Takhfif1Taraf.MaxLength = 20;
             this.txtCodeMarkaz1Takhfif1Taraf.MaxNumber = new decimal(new int[] {

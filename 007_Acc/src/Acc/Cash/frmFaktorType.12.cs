@@ -200,7 +200,7 @@ namespace Acc.Cash
             this.txtSodorHavaleCodeAnbarMoghabelM2.AllowDrop = true;
             this.txtSodorHavaleCodeAnbarMoghabelM2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSodorHavaleCodeAnbarMoghabelM2.HistoryString = "FaktorTypeSodorHavaleG1";
-            this.txtSodorHavaleCodeAnbarMoghabelM2.HistoryType = CL.General.HistoyType.Visual;
+            this.txtSodorHavaleCodeAnbarMoghabelM2.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleCodeAnbarMoghabelM2.Location = new System.Drawing.Point(325, 39);
             this.txtSodorHavaleCodeAnbarMoghabelM2.MaxLength = 20;
             this.txtSodorHavaleCodeAnbarMoghabelM2.MaxNumber = new decimal(new int[] {
@@ -231,7 +231,7 @@ namespace Acc.Cash
             this.txtSodorHavaleCodeNoeBargeM2.AllowDrop = true;
             this.txtSodorHavaleCodeNoeBargeM2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSodorHavaleCodeNoeBargeM2.HistoryString = "FaktorTypeSodorHavaleG1";
-            this.txtSodorHavaleCodeNoeBargeM2.HistoryType = CL.General.HistoyType.Visual;
+            this.txtSodorHavaleCodeNoeBargeM2.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleCodeNoeBargeM2.Location = new System.Drawing.Point(510, 39);
             this.txtSodorHavaleCodeNoeBargeM2.MaxLength = 20;
             this.txtSodorHavaleCodeNoeBargeM2.MaxNumber = new decimal(new int[] {
@@ -262,7 +262,7 @@ namespace Acc.Cash
             this.txtSodorHavaleCodeAnbarM2.AllowDrop = true;
             this.txtSodorHavaleCodeAnbarM2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSodorHavaleCodeAnbarM2.HistoryString = "FaktorTypeSodorHavaleG1";
-            this.txtSodorHavaleCodeAnbarM2.HistoryType = CL.General.HistoyType.Visual;
+            this.txtSodorHavaleCodeAnbarM2.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleCodeAnbarM2.Location = new System.Drawing.Point(691, 39);
             this.txtSodorHavaleCodeAnbarM2.MaxLength = 500;
             this.txtSodorHavaleCodeAnbarM2.MaxNumber = new decimal(new int[] {
@@ -323,7 +323,7 @@ namespace Acc.Cash
             this.txtSodorHavaleNum3M2.AllowDrop = true;
             this.txtSodorHavaleNum3M2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSodorHavaleNum3M2.HistoryString = "FaktorTypeSodorHavaleNum3";
-            this.txtSodorHavaleNum3M2.HistoryType = CL.General.HistoyType.Visual;
+            this.txtSodorHavaleNum3M2.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleNum3M2.Location = new System.Drawing.Point(388, 143);
             this.txtSodorHavaleNum3M2.MaxLength = 20;
             this.txtSodorHavaleNum3M2.MaxNumber = new decimal(new int[] {
@@ -354,7 +354,7 @@ namespace Acc.Cash
             this.txtSodorHavaleNum2M2.AllowDrop = true;
             this.txtSodorHavaleNum2M2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSodorHavaleNum2M2.HistoryString = "FaktorTypeSodorHavaleNum2";
-            this.txtSodorHavaleNum2M2.HistoryType = CL.General.HistoyType.Visual;
+            this.txtSodorHavaleNum2M2.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleNum2M2.Location = new System.Drawing.Point(388, 117);
             this.txtSodorHavaleNum2M2.MaxLength = 20;
             this.txtSodorHavaleNum2M2.MaxNumber = new decimal(new int[] {
@@ -385,7 +385,7 @@ namespace Acc.Cash
             this.txtSodorHavaleTozihatM2.AllowDrop = true;
             this.txtSodorHavaleTozihatM2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSodorHavaleTozihatM2.HistoryString = "FaktorTypeSodorHavaleTozihat";
-            this.txtSodorHavaleTozihatM2.HistoryType = CL.General.HistoyType.Visual;
+            this.txtSodorHavaleTozihatM2.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleTozihatM2.Location = new System.Drawing.Point(6, 91);
             this.txtSodorHavaleTozihatM2.MaxLength = 20;
             this.txtSodorHavaleTozihatM2.MaxNumber = new decimal(new int[] {
@@ -415,7 +415,7 @@ namespace Acc.Cash
             this.txtSodorHavaleSharhM2.AllowDrop = true;
             this.txtSodorHavaleSharhM2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSodorHavaleSharhM2.HistoryString = "FaktorTypeSodorHavaleSharh";
-            this.txtSodorHavaleSharhM2.HistoryType = CL.General.HistoyType.Visual;
+            this.txtSodorHavaleSharhM2.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleSharhM2.Location = new System.Drawing.Point(6, 65);
             this.txtSodorHavaleSharhM2.MaxLength = 20;
             this.txtSodorHavaleSharhM2.MaxNumber = new decimal(new int[] {
@@ -445,7 +445,7 @@ namespace Acc.Cash
             this.txtSodorHavaleGroh8M2.AllowDrop = true;
             this.txtSodorHavaleGroh8M2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSodorHavaleGroh8M2.HistoryString = "FaktorTypeSodorHavaleG8";
-            this.txtSodorHavaleGroh8M2.HistoryType = CL.General.HistoyType.Visual;
+            this.txtSodorHavaleGroh8M2.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleGroh8M2.Location = new System.Drawing.Point(498, 143);
             this.txtSodorHavaleGroh8M2.MaxLength = 20;
             this.txtSodorHavaleGroh8M2.MaxNumber = new decimal(new int[] {
@@ -476,7 +476,7 @@ namespace Acc.Cash
             this.txtSodorHavaleGroh7M2.AllowDrop = true;
             this.txtSodorHavaleGroh7M2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSodorHavaleGroh7M2.HistoryString = "FaktorTypeSodorHavaleG7";
-            this.txtSodorHavaleGroh7M2.HistoryType = CL.General.HistoyType.Visual;
+            this.txtSodorHavaleGroh7M2.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleGroh7M2.Location = new System.Drawing.Point(498, 117);
             this.txtSodorHavaleGroh7M2.MaxLength = 20;
             this.txtSodorHavaleGroh7M2.MaxNumber = new decimal(new int[] {
@@ -507,7 +507,7 @@ namespace Acc.Cash
             this.txtSodorHavaleGroh6M2.AllowDrop = true;
             this.txtSodorHavaleGroh6M2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSodorHavaleGroh6M2.HistoryString = "FaktorTypeSodorHavaleG6";
-            this.txtSodorHavaleGroh6M2.HistoryType = CL.General.HistoyType.Visual;
+            this.txtSodorHavaleGroh6M2.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleGroh6M2.Location = new System.Drawing.Point(498, 91);
             this.txtSodorHavaleGroh6M2.MaxLength = 20;
             this.txtSodorHavaleGroh6M2.MaxNumber = new decimal(new int[] {
@@ -538,7 +538,7 @@ namespace Acc.Cash
             this.txtSodorHavaleGroh5M2.AllowDrop = true;
             this.txtSodorHavaleGroh5M2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSodorHavaleGroh5M2.HistoryString = "FaktorTypeSodorHavaleG5";
-            this.txtSodorHavaleGroh5M2.HistoryType = CL.General.HistoyType.Visual;
+            this.txtSodorHavaleGroh5M2.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleGroh5M2.Location = new System.Drawing.Point(498, 65);
             this.txtSodorHavaleGroh5M2.MaxLength = 20;
             this.txtSodorHavaleGroh5M2.MaxNumber = new decimal(new int[] {
@@ -569,7 +569,7 @@ namespace Acc.Cash
             this.txtSodorHavaleGroh4M2.AllowDrop = true;
             this.txtSodorHavaleGroh4M2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSodorHavaleGroh4M2.HistoryString = "FaktorTypeSodorHavaleG4";
-            this.txtSodorHavaleGroh4M2.HistoryType = CL.General.HistoyType.Visual;
+            this.txtSodorHavaleGroh4M2.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleGroh4M2.Location = new System.Drawing.Point(676, 143);
             this.txtSodorHavaleGroh4M2.MaxLength = 20;
             this.txtSodorHavaleGroh4M2.MaxNumber = new decimal(new int[] {
@@ -600,7 +600,7 @@ namespace Acc.Cash
             this.txtSodorHavaleGroh3M2.AllowDrop = true;
             this.txtSodorHavaleGroh3M2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSodorHavaleGroh3M2.HistoryString = "FaktorTypeSodorHavaleG3";
-            this.txtSodorHavaleGroh3M2.HistoryType = CL.General.HistoyType.Visual;
+            this.txtSodorHavaleGroh3M2.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleGroh3M2.Location = new System.Drawing.Point(676, 117);
             this.txtSodorHavaleGroh3M2.MaxLength = 20;
             this.txtSodorHavaleGroh3M2.MaxNumber = new decimal(new int[] {
@@ -631,7 +631,7 @@ namespace Acc.Cash
             this.txtSodorHavaleGroh2M2.AllowDrop = true;
             this.txtSodorHavaleGroh2M2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSodorHavaleGroh2M2.HistoryString = "FaktorTypeSodorHavaleG2";
-            this.txtSodorHavaleGroh2M2.HistoryType = CL.General.HistoyType.Visual;
+            this.txtSodorHavaleGroh2M2.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleGroh2M2.Location = new System.Drawing.Point(676, 91);
             this.txtSodorHavaleGroh2M2.MaxLength = 20;
             this.txtSodorHavaleGroh2M2.MaxNumber = new decimal(new int[] {
@@ -662,7 +662,7 @@ namespace Acc.Cash
             this.txtSodorHavaleGroh1M2.AllowDrop = true;
             this.txtSodorHavaleGroh1M2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSodorHavaleGroh1M2.HistoryString = "FaktorTypeSodorHavaleG1";
-            this.txtSodorHavaleGroh1M2.HistoryType = CL.General.HistoyType.Visual;
+            this.txtSodorHavaleGroh1M2.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleGroh1M2.Location = new System.Drawing.Point(676, 65);
             this.txtSodorHavaleGroh1M2.MaxLength = 20;
             this.txtSodorHavaleGroh1M2.MaxNumber = new decimal(new int[] {
@@ -749,7 +749,7 @@ namespace Acc.Cash
             this.txtWarrantySodorSefareshatCodeNoeBarge.AllowDrop = true;
             this.txtWarrantySodorSefareshatCodeNoeBarge.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtWarrantySodorSefareshatCodeNoeBarge.HistoryString = "FaktorTypeSodorHavaleG1";
-            this.txtWarrantySodorSefareshatCodeNoeBarge.HistoryType = CL.General.HistoyType.Visual;
+            this.txtWarrantySodorSefareshatCodeNoeBarge.HistoryType = CL.General.HistoyType.None;
             this.txtWarrantySodorSefareshatCodeNoeBarge.Location = new System.Drawing.Point(433, 60);
             this.txtWarrantySodorSefareshatCodeNoeBarge.MaxLength = 20;
             this.txtWarrantySodorSefareshatCodeNoeBarge.MaxNumber = new decimal(new int[] {

@@ -137,10 +137,10 @@ namespace Acc.Cash
                     // The history type and history strings choose which stored list of earlier
                     // entries the type and name boxes offer, so each kind keeps its own
                     // suggestions.
-                    txtTypeFaktor.HistoryType = CL.General.HistoyType.ListKindOfFactorVorod;
+                    txtTypeFaktor.HistoryType = CL.General.HistoyType.Vorod;
                     txtName2Type.HistoryString = "NameFaktorTypeVorod";
                     txtNameType.HistoryString = "NameFaktorTypeVorod";
-                    txtTypeSefaresh.HistoryType = CL.General.HistoyType.ListKindOfSefareshKharid;
+                    txtTypeSefaresh.HistoryType = CL.General.HistoyType.SefareshKharid;
                     // The two stock-document tabs keep their controls, and only their captions
                     // swap. For goods-in, M1 is the receipt and M2 is the issue. For goods-out and
                     // the order kinds this is reversed.
@@ -157,10 +157,10 @@ namespace Acc.Cash
                     tbcSodorSanad.TabPages.Remove(tpgSefareshat);
                     tbcSodorSanad.TabPages.Remove(tpgSodorFaktorWaranty);
                     tbcSodorSanad.TabPages.Remove(tpgSefareshToSefaresh);
-                    txtTypeFaktor.HistoryType = CL.General.HistoyType.ListKindOfFactorKhorog;
+                    txtTypeFaktor.HistoryType = CL.General.HistoyType.Khorog;
                     txtName2Type.HistoryString = "NameFaktorTypeKhorog";
                     txtNameType.HistoryString = "NameFaktorTypeKhorog";
-                    txtTypeSefaresh.HistoryType = CL.General.HistoyType.ListKindOfSefareshForosh;
+                    txtTypeSefaresh.HistoryType = CL.General.HistoyType.SefareshForush;
                     tpgSanadAnbarM1.Text = "حواله انبار";
                     tpgSanadAnbarM2.Text = "رسید انبار";
 
@@ -187,7 +187,7 @@ namespace Acc.Cash
                     lblSelectPishFaktor.Text = "کد نوع فاکتور فروش :";
                     grpFK_tblaxFaktorType.Text = "کد نوع فاکتور فروش :";
 
-                    txtTypeFaktor.HistoryType = CL.General.HistoyType.ListKindOfFactorDarKhastKar;
+                    txtTypeFaktor.HistoryType = CL.General.HistoyType.None;
                     txtName2Type.HistoryString = "NameFaktorTypeWaranty";
                     txtNameType.HistoryString = "NameFaktorTypeWaranty";
 
@@ -239,7 +239,7 @@ namespace Acc.Cash
                     ckGrp6.Enabled = false;
                     ckGrp7.Enabled = false;
                     ckGrp8.Enabled = false;
-                    txtTypeFaktor.HistoryType = CL.General.HistoyType.ListKindOfSefareshKharid;
+                    txtTypeFaktor.HistoryType = CL.General.HistoyType.SefareshKharid;
                     txtName2Type.HistoryString = "NameFaktorTypeSefareshKharid";
                     txtNameType.HistoryString = "NameFaktorTypeSefareshKharid";
                     // Orders hide the pre-invoice selector together with its label and button.
@@ -267,7 +267,7 @@ namespace Acc.Cash
                     ckGrp6.Enabled = false;
                     ckGrp7.Enabled = false;
                     ckGrp8.Enabled = false;
-                    txtTypeFaktor.HistoryType = CL.General.HistoyType.ListKindOfSefareshForosh;
+                    txtTypeFaktor.HistoryType = CL.General.HistoyType.SefareshForush;
                     txtName2Type.HistoryString = "NameFaktorTypeSefareshForush";
                     txtNameType.HistoryString = "NameFaktorTypeSefareshForush";
                     lblSelectPishFaktor.Visible = false;
@@ -323,7 +323,7 @@ namespace Acc.Cash
 
                     // Production orders reuse the sales-order history type and history strings, so
                     // both kinds share the same suggestion lists.
-                    txtTypeFaktor.HistoryType = CL.General.HistoyType.ListKindOfSefareshForosh;
+                    txtTypeFaktor.HistoryType = CL.General.HistoyType.SefareshForush;
                     txtName2Type.HistoryString = "NameFaktorTypeSefareshForush";
                     txtNameType.HistoryString = "NameFaktorTypeSefareshForush";
                     lblSelectPishFaktor.Visible = false;

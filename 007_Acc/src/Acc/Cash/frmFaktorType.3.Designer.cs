@@ -86,7 +86,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz3Bestankar.AllowDrop = true;
             this.txtCodeMarkaz3Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3Bestankar.HistoryString = null;
-            this.txtCodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.Markaz3FaktorType;
+            this.txtCodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtCodeMarkaz3Bestankar.Location = new System.Drawing.Point(297, 50);
             this.txtCodeMarkaz3Bestankar.MaxLength = 20;
             this.txtCodeMarkaz3Bestankar.MaxNumber = (new decimal(new int[] {
@@ -121,7 +121,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz2Bestankar.AllowDrop = true;
             this.txtCodeMarkaz2Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz2Bestankar.HistoryString = null;
-            this.txtCodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.Markaz2FaktorType;
+            this.txtCodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtCodeMarkaz2Bestankar.Location = new System.Drawing.Point(421, 50);
             this.txtCodeMarkaz2Bestankar.MaxLength = 20;
             this.txtCodeMarkaz2Bestankar.MaxNumber = (new decimal(new int[] {
@@ -156,7 +156,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz1Bestankar.AllowDrop = true;
             this.txtCodeMarkaz1Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz1Bestankar.HistoryString = null;
-            this.txtCodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.Markaz1FaktorType;
+            this.txtCodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtCodeMarkaz1Bestankar.Location = new System.Drawing.Point(544, 50);
             this.txtCodeMarkaz1Bestankar.MaxLength = 20;
             this.txtCodeMarkaz1Bestankar.MaxNumber = (new decimal(new int[] {
@@ -191,7 +191,7 @@ namespace Acc.Cash
             this.txtCodeHesabBestankar.AllowDrop = true;
             this.txtCodeHesabBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabBestankar.HistoryString = null;
-            this.txtCodeHesabBestankar.HistoryType = CL.General.HistoyType.HesabFaktorType;
+            this.txtCodeHesabBestankar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesabBestankar.Location = new System.Drawing.Point(668, 50);
             this.txtCodeHesabBestankar.MaxLength = 20;
             this.txtCodeHesabBestankar.MaxNumber = (new decimal(new int[] {
@@ -238,7 +238,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz3Bedehkar.AllowDrop = true;
             this.txtCodeMarkaz3Bedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3Bedehkar.HistoryString = null;
-            this.txtCodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.Markaz3FaktorType;
+            this.txtCodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtCodeMarkaz3Bedehkar.Location = new System.Drawing.Point(297, 22);
             this.txtCodeMarkaz3Bedehkar.MaxLength = 20;
             this.txtCodeMarkaz3Bedehkar.MaxNumber = (new decimal(new int[] {
@@ -273,7 +273,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz2Bedehkar.AllowDrop = true;
             this.txtCodeMarkaz2Bedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz2Bedehkar.HistoryString = null;
-            this.txtCodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.Markaz2FaktorType;
+            this.txtCodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtCodeMarkaz2Bedehkar.Location = new System.Drawing.Point(421, 22);
             this.txtCodeMarkaz2Bedehkar.MaxLength = 20;
             this.txtCodeMarkaz2Bedehkar.MaxNumber = (new decimal(new int[] {
@@ -308,7 +308,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz1Bedehkar.AllowDrop = true;
             this.txtCodeMarkaz1Bedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz1Bedehkar.HistoryString = null;
-            this.txtCodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.Markaz1FaktorType;
+            this.txtCodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtCodeMarkaz1Bedehkar.Location = new System.Drawing.Point(544, 22);
             this.txtCodeMarkaz1Bedehkar.MaxLength = 20;
             this.txtCodeMarkaz1Bedehkar.MaxNumber = (new decimal(new int[] {
@@ -343,7 +343,7 @@ namespace Acc.Cash
             this.txtCodeHesabBedehkar.AllowDrop = true;
             this.txtCodeHesabBedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabBedehkar.HistoryString = null;
-            this.txtCodeHesabBedehkar.HistoryType = CL.General.HistoyType.HesabFaktorType;
+            this.txtCodeHesabBedehkar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesabBedehkar.Location = new System.Drawing.Point(668, 22);
             this.txtCodeHesabBedehkar.MaxLength = 20;
             this.txtCodeHesabBedehkar.MaxNumber = (new decimal(new int[] {
@@ -571,7 +571,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz3Avarez3.AllowDrop = true;
             this.txtCodeMarkaz3Avarez3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3Avarez3.HistoryString = null;
-            this.txtCodeMarkaz3Avarez3.HistoryType = CL.General.HistoyType.Markaz3FaktorType;
+            this.txtCodeMarkaz3Avarez3.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtCodeMarkaz3Avarez3.Location = new System.Drawing.Point(139, 75);
             this.txtCodeMarkaz3Avarez3.MaxLength = 20;
             this.txtCodeMarkaz3Avarez3.MaxNumber = (new decimal(new int[] {
@@ -624,7 +624,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz2Avarez3.AllowDrop = true;
             this.txtCodeMarkaz2Avarez3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz2Avarez3.HistoryString = null;
-            this.txtCodeMarkaz2Avarez3.HistoryType = CL.General.HistoyType.Markaz2FaktorType;
+            this.txtCodeMarkaz2Avarez3.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtCodeMarkaz2Avarez3.Location = new System.Drawing.Point(264, 75);
             this.txtCodeMarkaz2Avarez3.MaxLength = 20;
             this.txtCodeMarkaz2Avarez3.MaxNumber = (new decimal(new int[] {
@@ -666,7 +666,7 @@ namespace Acc.Cash
             this.txtNameAvarez1.AllowDrop = true;
             this.txtNameAvarez1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameAvarez1.HistoryString = "SharhSanadAvarezFaktorType";
-            this.txtNameAvarez1.HistoryType = CL.General.HistoyType.SharhSanadAvarezFaktorType;
+            this.txtNameAvarez1.HistoryType = CL.General.HistoyType.None;
             this.txtNameAvarez1.Location = new System.Drawing.Point(639, 23);
             this.txtNameAvarez1.MaxNumber = (new decimal(new int[] {
             1,
@@ -683,7 +683,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz1Avarez3.AllowDrop = true;
             this.txtCodeMarkaz1Avarez3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz1Avarez3.HistoryString = null;
-            this.txtCodeMarkaz1Avarez3.HistoryType = CL.General.HistoyType.Markaz1FaktorType;
+            this.txtCodeMarkaz1Avarez3.HistoryType = CL.General.HistoyType.Markaz1;
             this.txtCodeMarkaz1Avarez3.Location = new System.Drawing.Point(391, 75);
             this.txtCodeMarkaz1Avarez3.MaxLength = 20;
             this.txtCodeMarkaz1Avarez3.MaxNumber = (new decimal(new int[] {
@@ -704,7 +704,7 @@ namespace Acc.Cash
             this.txtNameAvarez2.AllowDrop = true;
             this.txtNameAvarez2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameAvarez2.HistoryString = "SharhSanadAvarezFaktorType";
-            this.txtNameAvarez2.HistoryType = CL.General.HistoyType.SharhSanadAvarezFaktorType;
+            this.txtNameAvarez2.HistoryType = CL.General.HistoyType.None;
             this.txtNameAvarez2.Location = new System.Drawing.Point(639, 49);
             this.txtNameAvarez2.MaxNumber = (new decimal(new int[] {
             1,
@@ -721,7 +721,7 @@ namespace Acc.Cash
             this.txtNameAvarez3.AllowDrop = true;
             this.txtNameAvarez3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameAvarez3.HistoryString = "SharhSanadAvarezFaktorType";
-            this.txtNameAvarez3.HistoryType = CL.General.HistoyType.SharhSanadAvarezFaktorType;
+            this.txtNameAvarez3.HistoryType = CL.General.HistoyType.None;
             this.txtNameAvarez3.Location = new System.Drawing.Point(639, 75);
             this.txtNameAvarez3.MaxNumber = (new decimal(new int[] {
             1,
@@ -738,7 +738,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz3Avarez2.AllowDrop = true;
             this.txtCodeMarkaz3Avarez2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3Avarez2.HistoryString = null;
-            this.txtCodeMarkaz3Avarez2.HistoryType = CL.General.HistoyType.Markaz3FaktorType;
+            this.txtCodeMarkaz3Avarez2.HistoryType = CL.General.HistoyType.Markaz3;
             this.txtCodeMarkaz3Avarez2.Location = new System.Drawing.Point(139, 49);
             this.txtCodeMarkaz3Avarez2.MaxLength = 20;
             this.txtCodeMarkaz3Avarez2.MaxNumber = (new decimal(new int[] {
@@ -785,7 +785,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz2Avarez2.AllowDrop = true;
             this.txtCodeMarkaz2Avarez2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz2Avarez2.HistoryString = null;
-            this.txtCodeMarkaz2Avarez2.HistoryType = CL.General.HistoyType.Markaz2FaktorType;
+            this.txtCodeMarkaz2Avarez2.HistoryType = CL.General.HistoyType.Markaz2;
             this.txtCodeMarkaz2Avarez2.Location = new System.Drawing.Point(264, 49);
             this.txtCodeMarkaz2Avarez2.MaxLength = 20;
         }

@@ -25,7 +25,7 @@ namespace Acc.Cash
             this.txtCodeHesabAvarez1.AllowDrop = true;
             this.txtCodeHesabAvarez1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabAvarez1.HistoryString = null;
-            this.txtCodeHesabAvarez1.HistoryType = CL.General.HistoyType.Account;
+            this.txtCodeHesabAvarez1.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesabAvarez1.Location = new System.Drawing.Point(517, 23);
             this.txtCodeHesabAvarez1.MaxLength = 20;
             this.txtCodeHesabAvarez1.MaxNumber = new decimal(new int[] {
@@ -46,7 +46,7 @@ namespace Acc.Cash
             this.txtCodeHesabAvarez2.AllowDrop = true;
             this.txtCodeHesabAvarez2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabAvarez2.HistoryString = null;
-            this.txtCodeHesabAvarez2.HistoryType = CL.General.HistoyType.Account;
+            this.txtCodeHesabAvarez2.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesabAvarez2.Location = new System.Drawing.Point(517, 49);
             this.txtCodeHesabAvarez2.MaxLength = 20;
             this.txtCodeHesabAvarez2.MaxNumber = new decimal(new int[] {
@@ -67,7 +67,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz1Avarez2.AllowDrop = true;
             this.txtCodeMarkaz1Avarez2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz1Avarez2.HistoryString = null;
-            this.txtCodeMarkaz1Avarez2.HistoryType = CL.General.HistoyType.AccountTafsili;
+            this.txtCodeMarkaz1Avarez2.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeMarkaz1Avarez2.Location = new System.Drawing.Point(391, 49);
             this.txtCodeMarkaz1Avarez2.MaxLength = 20;
             this.txtCodeMarkaz1Avarez2.MaxNumber = new decimal(new int[] {
@@ -88,7 +88,7 @@ namespace Acc.Cash
             this.txtCodeHesabAvarez3.AllowDrop = true;
             this.txtCodeHesabAvarez3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabAvarez3.HistoryString = null;
-            this.txtCodeHesabAvarez3.HistoryType = CL.General.HistoyType.Account;
+            this.txtCodeHesabAvarez3.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeHesabAvarez3.Location = new System.Drawing.Point(517, 75);
             this.txtCodeHesabAvarez3.MaxLength = 20;
             this.txtCodeHesabAvarez3.MaxNumber = new decimal(new int[] {
@@ -122,7 +122,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz3Avarez1.AllowDrop = true;
             this.txtCodeMarkaz3Avarez1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3Avarez1.HistoryString = null;
-            this.txtCodeMarkaz3Avarez1.HistoryType = CL.General.HistoyType.ProjectTafsili;
+            this.txtCodeMarkaz3Avarez1.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeMarkaz3Avarez1.Location = new System.Drawing.Point(139, 23);
             this.txtCodeMarkaz3Avarez1.MaxLength = 20;
             this.txtCodeMarkaz3Avarez1.MaxNumber = new decimal(new int[] {
@@ -143,7 +143,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz2Avarez1.AllowDrop = true;
             this.txtCodeMarkaz2Avarez1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz2Avarez1.HistoryString = null;
-            this.txtCodeMarkaz2Avarez1.HistoryType = CL.General.HistoyType.DepartmentTafsili;
+            this.txtCodeMarkaz2Avarez1.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeMarkaz2Avarez1.Location = new System.Drawing.Point(264, 23);
             this.txtCodeMarkaz2Avarez1.MaxLength = 20;
             this.txtCodeMarkaz2Avarez1.MaxNumber = new decimal(new int[] {
@@ -164,7 +164,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz1Avarez1.AllowDrop = true;
             this.txtCodeMarkaz1Avarez1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz1Avarez1.HistoryString = null;
-            this.txtCodeMarkaz1Avarez1.HistoryType = CL.General.HistoyType.AccountTafsili;
+            this.txtCodeMarkaz1Avarez1.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeMarkaz1Avarez1.Location = new System.Drawing.Point(391, 23);
             this.txtCodeMarkaz1Avarez1.MaxLength = 20;
             this.txtCodeMarkaz1Avarez1.MaxNumber = new decimal(new int[] {
@@ -559,7 +559,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz3Avarez3Taraf.AllowDrop = true;
             this.txtCodeMarkaz3Avarez3Taraf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3Avarez3Taraf.HistoryString = null;
-            this.txtCodeMarkaz3Avarez3Taraf.HistoryType = CL.General.HistoyType.ProjectTafsili;
+            this.txtCodeMarkaz3Avarez3Taraf.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeMarkaz3Avarez3Taraf.Location = new System.Drawing.Point(139, 75);
             this.txtCodeMarkaz3Avarez3Taraf.MaxLength = 20;
             this.txtCodeMarkaz3Avarez3Taraf.MaxNumber = new decimal(new int[] {
@@ -611,7 +611,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz2Avarez3Taraf.AllowDrop = true;
             this.txtCodeMarkaz2Avarez3Taraf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz2Avarez3Taraf.HistoryString = null;
-            this.txtCodeMarkaz2Avarez3Taraf.HistoryType = CL.General.HistoyType.DepartmentTafsili;
+            this.txtCodeMarkaz2Avarez3Taraf.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeMarkaz2Avarez3Taraf.Location = new System.Drawing.Point(264, 75);
             this.txtCodeMarkaz2Avarez3Taraf.MaxLength = 20;
             this.txtCodeMarkaz2Avarez3Taraf.MaxNumber = new decimal(new int[] {
@@ -652,7 +652,7 @@ namespace Acc.Cash
             this.txtNameAvarez1Taraf.AllowDrop = true;
             this.txtNameAvarez1Taraf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameAvarez1Taraf.HistoryString = "SharhSanadAvarezFaktorType";
-            this.txtNameAvarez1Taraf.HistoryType = CL.General.HistoyType.TextField;
+            this.txtNameAvarez1Taraf.HistoryType = CL.General.HistoyType.None;
             this.txtNameAvarez1Taraf.Location = new System.Drawing.Point(639, 23);
             this.txtNameAvarez1Taraf.MaxNumber = new decimal(new int[] {
             1,
@@ -669,7 +669,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz1Avarez3Taraf.AllowDrop = true;
             this.txtCodeMarkaz1Avarez3Taraf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz1Avarez3Taraf.HistoryString = null;
-            this.txtCodeMarkaz1Avarez3Taraf.HistoryType = CL.General.HistoyType.AccountTafsili;
+            this.txtCodeMarkaz1Avarez3Taraf.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeMarkaz1Avarez3Taraf.Location = new System.Drawing.Point(391, 75);
             this.txtCodeMarkaz1Avarez3Taraf.MaxLength = 20;
             this.txtCodeMarkaz1Avarez3Taraf.MaxNumber = new decimal(new int[] {
@@ -690,7 +690,7 @@ namespace Acc.Cash
             this.txtNameAvarez2Taraf.AllowDrop = true;
             this.txtNameAvarez2Taraf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameAvarez2Taraf.HistoryString = "SharhSanadAvarezFaktorType";
-            this.txtNameAvarez2Taraf.HistoryType = CL.General.HistoyType.TextField;
+            this.txtNameAvarez2Taraf.HistoryType = CL.General.HistoyType.None;
             this.txtNameAvarez2Taraf.Location = new System.Drawing.Point(639, 49);
             this.txtNameAvarez2Taraf.MaxNumber = new decimal(new int[] {
             1,
@@ -707,7 +707,7 @@ namespace Acc.Cash
             this.txtNameAvarez3Taraf.AllowDrop = true;
             this.txtNameAvarez3Taraf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameAvarez3Taraf.HistoryString = "SharhSanadAvarezFaktorType";
-            this.txtNameAvarez3Taraf.HistoryType = CL.General.HistoyType.TextField;
+            this.txtNameAvarez3Taraf.HistoryType = CL.General.HistoyType.None;
             this.txtNameAvarez3Taraf.Location = new System.Drawing.Point(639, 75);
             this.txtNameAvarez3Taraf.MaxNumber = new decimal(new int[] {
             1,
@@ -724,7 +724,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz3Avarez2Taraf.AllowDrop = true;
             this.txtCodeMarkaz3Avarez2Taraf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3Avarez2Taraf.HistoryString = null;
-            this.txtCodeMarkaz3Avarez2Taraf.HistoryType = CL.General.HistoyType.ProjectTafsili;
+            this.txtCodeMarkaz3Avarez2Taraf.HistoryType = CL.General.HistoyType.Hesab;
             this.txtCodeMarkaz3Avarez2Taraf.Location = new System.Drawing.Point(139, 49);
             this.txtCodeMarkaz3Avarez2Taraf.MaxLength = 20;
             this.txtCodeMarkaz3Avarez2Taraf.MaxNumber = new decimal(new int[] {

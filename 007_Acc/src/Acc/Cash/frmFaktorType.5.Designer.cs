@@ -54,7 +54,7 @@ namespace Acc.Cash
            ((System.Windows.Forms.Control)(this.txtCodeMarkaz2Takhfif3)).Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
            | System.Windows.Forms.AnchorStyles.Right);
            this.txtCodeMarkaz2Takhfif3.HistoryString = null;
-           this.txtCodeMarkaz2Takhfif3.HistoryType = CL.General.HistoyType.DataBase;
+           this.txtCodeMarkaz2Takhfif3.HistoryType = CL.General.HistoyType.OtherDataBase;
            ((System.Windows.Forms.Control)(this.txtCodeMarkaz2Takhfif3)).Location = new System.Drawing.Point(250, 68);
            ((System.Windows.Forms.TextBoxBase)(this.txtCodeMarkaz2Takhfif3)).MaxLength = 20;
            this.txtCodeMarkaz2Takhfif3.MaxNumber = new decimal(new int[] {
@@ -92,7 +92,7 @@ namespace Acc.Cash
            ((System.Windows.Forms.Control)(this.txtCodeMarkaz1Takhfif3)).Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
            | System.Windows.Forms.AnchorStyles.Right);
            this.txtCodeMarkaz1Takhfif3.HistoryString = null;
-           this.txtCodeMarkaz1Takhfif3.HistoryType = CL.General.HistoyType.FullText;
+           this.txtCodeMarkaz1Takhfif3.HistoryType = CL.General.HistoyType.None;
            ((System.Windows.Forms.Control)(this.txtCodeMarkaz1Takhfif3)).Location = new System.Drawing.Point(377, 68);
            ((System.Windows.Forms.TextBoxBase)(this.txtCodeMarkaz1Takhfif3)).MaxLength = 20;
            this.txtCodeMarkaz1Takhfif3.MaxNumber = new decimal(new int[] {
@@ -111,7 +111,7 @@ namespace Acc.Cash
            ((System.Windows.Forms.Control)(this.txtNameTakhfif1)).Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
            | System.Windows.Forms.AnchorStyles.Right);
            this.txtNameTakhfif1.HistoryString = "SharhSanadTakhfifFaktorType";
-           this.txtNameTakhfif1.HistoryType = CL.General.HistoyType.LastValues;
+           this.txtNameTakhfif1.HistoryType = CL.General.HistoyType.None;
            ((System.Windows.Forms.Control)(this.txtNameTakhfif1)).Location = new System.Drawing.Point(625, 18);
            this.txtNameTakhfif1.MaxNumber = new decimal(new int[] {
             1,
@@ -126,7 +126,7 @@ namespace Acc.Cash
            ((System.Windows.Forms.Control)(this.txtNameTakhfif2)).Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
            | System.Windows.Forms.AnchorStyles.Right);
            this.txtNameTakhfif2.HistoryString = "SharhSanadTakhfifFaktorType";
-           this.txtNameTakhfif2.HistoryType = CL.General.HistoyType.LastValues;
+           this.txtNameTakhfif2.HistoryType = CL.General.HistoyType.None;
            ((System.Windows.Forms.Control)(this.txtNameTakhfif2)).Location = new System.Drawing.Point(625, 43);
            this.txtNameTakhfif2.MaxNumber = new decimal(new int[] {
             1,
@@ -141,7 +141,7 @@ namespace Acc.Cash
            ((System.Windows.Forms.Control)(this.txtCodeMarkaz3Takhfif2)).Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
            | System.Windows.Forms.AnchorStyles.Right);
            this.txtCodeMarkaz3Takhfif2.HistoryString = null;
-           this.txtCodeMarkaz3Takhfif2.HistoryType = CL.General.HistoyType.LogForms;
+           this.txtCodeMarkaz3Takhfif2.HistoryType = CL.General.HistoyType.None;
            ((System.Windows.Forms.Control)(this.txtCodeMarkaz3Takhfif2)).Location = new System.Drawing.Point(125, 43);
            ((System.Windows.Forms.TextBoxBase)(this.txtCodeMarkaz3Takhfif2)).MaxLength = 20;
            this.txtCodeMarkaz3Takhfif2.MaxNumber = new decimal(new int[] {
@@ -160,7 +160,7 @@ namespace Acc.Cash
            ((System.Windows.Forms.Control)(this.txtNameTakhfif3)).Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
            | System.Windows.Forms.AnchorStyles.Right);
            this.txtNameTakhfif3.HistoryString = "SharhSanadTakhfifFaktorType";
-           this.txtNameTakhfif3.HistoryType = CL.General.HistoyType.LastValues;
+           this.txtNameTakhfif3.HistoryType = CL.General.HistoyType.None;
            ((System.Windows.Forms.Control)(this.txtNameTakhfif3)).Location = new System.Drawing.Point(625, 68);
            this.txtNameTakhfif3.MaxNumber = new decimal(new int[] {
             1,
@@ -186,7 +186,7 @@ namespace Acc.Cash
            ((System.Windows.Forms.Control)(this.txtCodeMarkaz2Takhfif2)).Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
            | System.Windows.Forms.AnchorStyles.Right);
            this.txtCodeMarkaz2Takhfif2.HistoryString = null;
-           this.txtCodeMarkaz2Takhfif2.HistoryType = CL.General.HistoyType.DataBase;
+           this.txtCodeMarkaz2Takhfif2.HistoryType = CL.General.HistoyType.OtherDataBase;
            ((System.Windows.Forms.Control)(this.txtCodeMarkaz2Takhfif2)).Location = new System.Drawing.Point(250, 43);
            ((System.Windows.Forms.TextBoxBase)(this.txtCodeMarkaz2Takhfif2)).MaxLength = 20;
            this.txtCodeMarkaz2Takhfif2.MaxNumber = new decimal(new int[] {
@@ -216,7 +216,7 @@ namespace Acc.Cash
            ((System.Windows.Forms.Control)(this.txtCodeHesabTakhfif1)).Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
            | System.Windows.Forms.AnchorStyles.Right);
            this.txtCodeHesabTakhfif1.HistoryString = null;
-           this.txtCodeHesabTakhfif1.HistoryType = CL.General.HistoyType.FullName;
+           this.txtCodeHesabTakhfif1.HistoryType = CL.General.HistoyType.None;
            ((System.Windows.Forms.Control)(this.txtCodeHesabTakhfif1)).Location = new System.Drawing.Point(503, 18);
            ((System.Windows.Forms.TextBoxBase)(this.txtCodeHesabTakhfif1)).MaxLength = 20;
            this.txtCodeHesabTakhfif1.MaxNumber = new decimal(new int[] {
@@ -235,7 +235,7 @@ namespace Acc.Cash
            ((System.Windows.Forms.Control)(this.txtCodeMarkaz1Takhfif2)).Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
            | System.Windows.Forms.AnchorStyles.Right);
            this.txtCodeMarkaz1Takhfif2.HistoryString = null;
-           this.txtCodeMarkaz1Takhfif2.HistoryType = CL.General.HistoyType.FullText;
+           this.txtCodeMarkaz1Takhfif2.HistoryType = CL.General.HistoyType.None;
            ((System.Windows.Forms.Control)(this.txtCodeMarkaz1Takhfif2)).Location = new System.Drawing.Point(377, 43);
            ((System.Windows.Forms.TextBoxBase)(this.txtCodeMarkaz1Takhfif2)).MaxLength = 20;
            this.txtCodeMarkaz1Takhfif2.MaxNumber = new decimal(new int[] {
@@ -254,7 +254,7 @@ namespace Acc.Cash
            ((System.Windows.Forms.Control)(this.txtCodeHesabTakhfif2)).Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
            | System.Windows.Forms.AnchorStyles.Right);
            this.txtCodeHesabTakhfif2.HistoryString = null;
-           this.txtCodeHesabTakhfif2.HistoryType = CL.General.HistoyType.FullName;
+           this.txtCodeHesabTakhfif2.HistoryType = CL.General.HistoyType.None;
            ((System.Windows.Forms.Control)(this.txtCodeHesabTakhfif2)).Location = new System.Drawing.Point(503, 43);
            ((System.Windows.Forms.TextBoxBase)(this.txtCodeHesabTakhfif2)).MaxLength = 20;
            this.txtCodeHesabTakhfif2.MaxNumber = new decimal(new int[] {
@@ -273,7 +273,7 @@ namespace Acc.Cash
            ((System.Windows.Forms.Control)(this.txtCodeHesabTakhfif3)).Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
            | System.Windows.Forms.AnchorStyles.Right);
            this.txtCodeHesabTakhfif3.HistoryString = null;
-           this.txtCodeHesabTakhfif3.HistoryType = CL.General.HistoyType.FullName;
+           this.txtCodeHesabTakhfif3.HistoryType = CL.General.HistoyType.None;
            ((System.Windows.Forms.Control)(this.txtCodeHesabTakhfif3)).Location = new System.Drawing.Point(503, 68);
            ((System.Windows.Forms.TextBoxBase)(this.txtCodeHesabTakhfif3)).MaxLength = 20;
            this.txtCodeHesabTakhfif3.MaxNumber = new decimal(new int[] {
@@ -292,7 +292,7 @@ namespace Acc.Cash
            ((System.Windows.Forms.Control)(this.txtCodeMarkaz3Takhfif1)).Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
            | System.Windows.Forms.AnchorStyles.Right);
            this.txtCodeMarkaz3Takhfif1.HistoryString = null;
-           this.txtCodeMarkaz3Takhfif1.HistoryType = CL.General.HistoyType.LogForms;
+           this.txtCodeMarkaz3Takhfif1.HistoryType = CL.General.HistoyType.None;
            ((System.Windows.Forms.Control)(this.txtCodeMarkaz3Takhfif1)).Location = new System.Drawing.Point(125, 18);
            ((System.Windows.Forms.TextBoxBase)(this.txtCodeMarkaz3Takhfif1)).MaxLength = 20;
            this.txtCodeMarkaz3Takhfif1.MaxNumber = new decimal(new int[] {
@@ -322,7 +322,7 @@ namespace Acc.Cash
            ((System.Windows.Forms.Control)(this.txtCodeMarkaz2Takhfif1)).Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
            | System.Windows.Forms.AnchorStyles.Right);
            this.txtCodeMarkaz2Takhfif1.HistoryString = null;
-           this.txtCodeMarkaz2Takhfif1.HistoryType = CL.General.HistoyType.DataBase;
+           this.txtCodeMarkaz2Takhfif1.HistoryType = CL.General.HistoyType.OtherDataBase;
            ((System.Windows.Forms.Control)(this.txtCodeMarkaz2Takhfif1)).Location = new System.Drawing.Point(250, 18);
            ((System.Windows.Forms.TextBoxBase)(this.txtCodeMarkaz2Takhfif1)).MaxLength = 20;
            this.txtCodeMarkaz2Takhfif1.MaxNumber = new decimal(new int[] {
@@ -341,7 +341,7 @@ namespace Acc.Cash
            ((System.Windows.Forms.Control)(this.txtCodeMarkaz1Takhfif1)).Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
            | System.Windows.Forms.AnchorStyles.Right);
            this.txtCodeMarkaz1Takhfif1.HistoryString = null;
-           this.txtCodeMarkaz1Takhfif1.HistoryType = CL.General.HistoyType.FullText;
+           this.txtCodeMarkaz1Takhfif1.HistoryType = CL.General.HistoyType.None;
            ((System.Windows.Forms.Control)(this.txtCodeMarkaz1Takhfif1)).Location = new System.Drawing.Point(377, 18);
            ((System.Windows.Forms.TextBoxBase)(this.txtCodeMarkaz1Takhfif1)).MaxLength = 20;
            this.txtCodeMarkaz1Takhfif1.MaxNumber = new decimal(new int[] {
@@ -626,7 +626,7 @@ namespace Acc.Cash
            ((System.Windows.Forms.Control)(this.txtCodeMarkaz3Takhfif4Taraf)).Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
            | System.Windows.Forms.AnchorStyles.Right);
            this.txtCodeMarkaz3Takhfif4Taraf.HistoryString = null;
-           this.txtCodeMarkaz3Takhfif4Taraf.HistoryType = CL.General.HistoyType.LogForms;
+           this.txtCodeMarkaz3Takhfif4Taraf.HistoryType = CL.General.HistoyType.None;
            ((System.Windows.Forms.Control)(this.txtCodeMarkaz3Takhfif4Taraf)).Location = new System.Drawing.Point(126, 93);
            ((System.Windows.Forms.TextBoxBase)(this.txtCodeMarkaz3Takhfif4Taraf)).MaxLength = 20;
            this.txtCodeMarkaz3Takhfif4Taraf.MaxNumber = new decimal(new int[] {
@@ -653,7 +653,7 @@ namespace Acc.Cash
            ((System.Windows.Forms.Control)(this.txtCodeMarkaz2Takhfif4Taraf)).Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
            | System.Windows.Forms.AnchorStyles.Right);
            this.txtCodeMarkaz2Takhfif4Taraf.HistoryString = null;
-           this.txtCodeMarkaz2Takhfif4Taraf.HistoryType = CL.General.HistoyType.DataBase;
+           this.txtCodeMarkaz2Takhfif4Taraf.HistoryType = CL.General.HistoyType.OtherDataBase;
            ((System.Windows.Forms.Control)(this.txtCodeMarkaz2Takhfif4Taraf)).Location = new System.Drawing.Point(251, 93);
            ((System.Windows.Forms.TextBoxBase)(this.txtCodeMarkaz2Takhfif4Taraf)).MaxLength = 20;
            this.txtCodeMarkaz2Takhfif4Taraf.MaxNumber = new decimal(new int[] {
@@ -670,7 +670,7 @@ namespace Acc.Cash
            ((System.Windows.Forms.Control)(this.txtCodeMarkaz1Takhfif4Taraf)).Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
            | System.Windows.Forms.AnchorStyles.Right);
            this.txtCodeMarkaz1Takhfif4Taraf.HistoryString = null;
-           this.txtCodeMarkaz1Takhfif4Taraf.HistoryType = CL.General.HistoyType.FullText;
+           this.txtCodeMarkaz1Takhfif4Taraf.HistoryType = CL.General.HistoyType.None;
            ((System.Windows.Forms.Control)(this.txtCodeMarkaz1Takhfif4Taraf)).Location = new System.Drawing.Point(378, 93);
            ((System.Windows.Forms.TextBoxBase)(this.txtCodeMarkaz1Takhfif4Taraf)).MaxLength = 20;
            this.txtCodeMarkaz1Takhfif4Taraf.MaxNumber = new decimal(new int[] {
@@ -687,7 +687,7 @@ namespace Acc.Cash
            ((System.Windows.Forms.Control)(this.txtNameTakhfif4Taraf)).Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
            | System.Windows.Forms.AnchorStyles.Right);
            this.txtNameTakhfif4Taraf.HistoryString = "SharhSanadTakhfifFaktorType";
-           this.txtNameTakhfif4Taraf.HistoryType = CL.General.HistoyType.LastValues;
+           this.txtNameTakhfif4Taraf.HistoryType = CL.General.HistoyType.None;
            ((System.Windows.Forms.Control)(this.txtNameTakhfif4Taraf)).Location = new System.Drawing.Point(626, 93);
            this.txtNameTakhfif4Taraf.MaxNumber = new decimal(new int[] {
             1,
@@ -702,7 +702,7 @@ namespace Acc.Cash
            ((System.Windows.Forms.Control)(this.txtCodeHesabTakhfif4Taraf)).Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
            | System.Windows.Forms.AnchorStyles.Right);
            this.txtCodeHesabTakhfif4Taraf.HistoryString = null;
-           this.txtCodeHesabTakhfif4Taraf.HistoryType = CL.General.HistoyType.FullName;
+           this.txtCodeHesabTakhfif4Taraf.HistoryType = CL.General.HistoyType.None;
            ((System.Windows.Forms.Control)(this.txtCodeHesabTakhfif4Taraf)).Location = new System.Drawing.Point(504, 93);
            ((System.Windows.Forms.TextBoxBase)(this.txtCodeHesabTakhfif4Taraf)).MaxLength = 20;
            this.txtCodeHesabTakhfif4Taraf.MaxNumber = new decimal(new int[] {

@@ -206,7 +206,7 @@ namespace Acc.Cash
             this.txtSefareshatSodorFaktorKharidNum3.AllowDrop = true;
             this.txtSefareshatSodorFaktorKharidNum3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSefareshatSodorFaktorKharidNum3.HistoryString = "FaktorTypeSodorHavaleNum3";
-            this.txtSefareshatSodorFaktorKharidNum3.HistoryType = CL.General.HistoyType.SavePat;
+            this.txtSefareshatSodorFaktorKharidNum3.HistoryType = CL.General.HistoyType.None;
             this.txtSefareshatSodorFaktorKharidNum3.Location = new System.Drawing.Point(339, 84);
             this.txtSefareshatSodorFaktorKharidNum3.MaxLength = 20;
             this.txtSefareshatSodorFaktorKharidNum3.MaxNumber = new decimal(new int[] {
@@ -237,7 +237,7 @@ namespace Acc.Cash
             this.txtSefareshatSodorFaktorKharidNum2.AllowDrop = true;
             this.txtSefareshatSodorFaktorKharidNum2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSefareshatSodorFaktorKharidNum2.HistoryString = "FaktorTypeSodorHavaleNum2";
-            this.txtSefareshatSodorFaktorKharidNum2.HistoryType = CL.General.HistoyType.SavePat;
+            this.txtSefareshatSodorFaktorKharidNum2.HistoryType = CL.General.HistoyType.None;
             this.txtSefareshatSodorFaktorKharidNum2.Location = new System.Drawing.Point(339, 58);
             this.txtSefareshatSodorFaktorKharidNum2.MaxLength = 20;
             this.txtSefareshatSodorFaktorKharidNum2.MaxNumber = new decimal(new int[] {
@@ -268,7 +268,7 @@ namespace Acc.Cash
             this.txtSefareshatSodorFaktorKharidTozihat.AllowDrop = true;
             this.txtSefareshatSodorFaktorKharidTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSefareshatSodorFaktorKharidTozihat.HistoryString = "FaktorTypeSodorHavaleTozihat";
-            this.txtSefareshatSodorFaktorKharidTozihat.HistoryType = CL.General.HistoyType.SavePat;
+            this.txtSefareshatSodorFaktorKharidTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtSefareshatSodorFaktorKharidTozihat.Location = new System.Drawing.Point(100, 32);
             this.txtSefareshatSodorFaktorKharidTozihat.MaxLength = 20;
             this.txtSefareshatSodorFaktorKharidTozihat.MaxNumber = new decimal(new int[] {
@@ -298,7 +298,7 @@ namespace Acc.Cash
             this.txtSefareshatSodorFaktorKharidSharh.AllowDrop = true;
             this.txtSefareshatSodorFaktorKharidSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSefareshatSodorFaktorKharidSharh.HistoryString = "FaktorTypeSodorHavaleSharh";
-            this.txtSefareshatSodorFaktorKharidSharh.HistoryType = CL.General.HistoyType.SavePat;
+            this.txtSefareshatSodorFaktorKharidSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSefareshatSodorFaktorKharidSharh.Location = new System.Drawing.Point(100, 6);
             this.txtSefareshatSodorFaktorKharidSharh.MaxLength = 20;
             this.txtSefareshatSodorFaktorKharidSharh.MaxNumber = new decimal(new int[] {
@@ -328,7 +328,7 @@ namespace Acc.Cash
             this.txtSefareshatSodorFaktorKharidType.AllowDrop = true;
             this.txtSefareshatSodorFaktorKharidType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSefareshatSodorFaktorKharidType.HistoryString = "FaktorTypeSodorHavaleG1";
-            this.txtSefareshatSodorFaktorKharidType.HistoryType = CL.General.HistoyType.SavePat;
+            this.txtSefareshatSodorFaktorKharidType.HistoryType = CL.General.HistoyType.None;
             this.txtSefareshatSodorFaktorKharidType.Location = new System.Drawing.Point(526, 10);
             this.txtSefareshatSodorFaktorKharidType.MaxLength = 20;
             this.txtSefareshatSodorFaktorKharidType.MaxNumber = new decimal(new int[] {
@@ -359,7 +359,7 @@ namespace Acc.Cash
             this.txtSefareshatSodorFaktorKharidG4.AllowDrop = true;
             this.txtSefareshatSodorFaktorKharidG4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSefareshatSodorFaktorKharidG4.HistoryString = "FaktorTypeSodorHavaleG4";
-            this.txtSefareshatSodorFaktorKharidG4.HistoryType = CL.General.HistoyType.SavePat;
+            this.txtSefareshatSodorFaktorKharidG4.HistoryType = CL.General.HistoyType.None;
             this.txtSefareshatSodorFaktorKharidG4.Location = new System.Drawing.Point(478, 62);
             this.txtSefareshatSodorFaktorKharidG4.MaxLength = 20;
             this.txtSefareshatSodorFaktorKharidG4.MaxNumber = new decimal(new int[] {
@@ -390,7 +390,7 @@ namespace Acc.Cash
             this.txtSefareshatSodorFaktorKharidG3.AllowDrop = true;
             this.txtSefareshatSodorFaktorKharidG3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSefareshatSodorFaktorKharidG3.HistoryString = "FaktorTypeSodorHavaleG3";
-            this.txtSefareshatSodorFaktorKharidG3.HistoryType = CL.General.HistoyType.SavePat;
+            this.txtSefareshatSodorFaktorKharidG3.HistoryType = CL.General.HistoyType.None;
             this.txtSefareshatSodorFaktorKharidG3.Location = new System.Drawing.Point(478, 36);
             this.txtSefareshatSodorFaktorKharidG3.MaxLength = 20;
             this.txtSefareshatSodorFaktorKharidG3.MaxNumber = new decimal(new int[] {
@@ -421,7 +421,7 @@ namespace Acc.Cash
             this.txtSefareshatSodorFaktorKharidG2.AllowDrop = true;
             this.txtSefareshatSodorFaktorKharidG2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSefareshatSodorFaktorKharidG2.HistoryString = "FaktorTypeSodorHavaleG2";
-            this.txtSefareshatSodorFaktorKharidG2.HistoryType = CL.General.HistoyType.SavePat;
+            this.txtSefareshatSodorFaktorKharidG2.HistoryType = CL.General.HistoyType.None;
             this.txtSefareshatSodorFaktorKharidG2.Location = new System.Drawing.Point(656, 62);
             this.txtSefareshatSodorFaktorKharidG2.MaxLength = 20;
             this.txtSefareshatSodorFaktorKharidG2.MaxNumber = new decimal(new int[] {
@@ -451,7 +451,7 @@ namespace Acc.Cash
             // 
             this.txtSefareshatSodorFaktorKharidG1.AllowDrop = true;
             this.txtSefareshatSodorFaktorKharidG1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSefareshatSodorFaktorKharidG1.HistoryType = CL.General.HistoyType.SavePat;
+            this.txtSefareshatSodorFaktorKharidG1.HistoryType = CL.General.HistoyType.None;
             this.txtSefareshatSodorFaktorKharidG1.Location = new System.Drawing.Point(656, 36);
             this.txtSefareshatSodorFaktorKharidG1.MaxLength = 20;
             this.txtSefareshatSodorFaktorKharidG1.MaxNumber = new decimal(new int[] {
@@ -571,7 +571,7 @@ namespace Acc.Cash
             this.txtSefareshatSodorFaktorForushNum3.AllowDrop = true;
             this.txtSefareshatSodorFaktorForushNum3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSefareshatSodorFaktorForushNum3.HistoryString = "FaktorTypeSodorHavaleNum3";
-            this.txtSefareshatSodorFaktorForushNum3.HistoryType = CL.General.HistoyType.SavePat;
+            this.txtSefareshatSodorFaktorForushNum3.HistoryType = CL.General.HistoyType.None;
             this.txtSefareshatSodorFaktorForushNum3.Location = new System.Drawing.Point(339, 84);
             this.txtSefareshatSodorFaktorForushNum3.MaxLength = 20;
             this.txtSefareshatSodorFaktorForushNum3.MaxNumber = new decimal(new int[] {
@@ -602,7 +602,7 @@ namespace Acc.Cash
             this.txtSefareshatSodorFaktorForushNum2.AllowDrop = true;
             this.txtSefareshatSodorFaktorForushNum2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSefareshatSodorFaktorForushNum2.HistoryString = "FaktorTypeSodorHavaleNum2";
-            this.txtSefareshatSodorFaktorForushNum2.HistoryType = CL.General.HistoyType.SavePat;
+            this.txtSefareshatSodorFaktorForushNum2.HistoryType = CL.General.HistoyType.None;
             this.txtSefareshatSodorFaktorForushNum2.Location = new System.Drawing.Point(339, 58);
             this.txtSefareshatSodorFaktorForushNum2.MaxLength = 20;
             this.txtSefareshatSodorFaktorForushNum2.MaxNumber = new decimal(new int[] {
@@ -633,7 +633,7 @@ namespace Acc.Cash
             this.txtSefareshatSodorFaktorForushTozihat.AllowDrop = true;
             this.txtSefareshatSodorFaktorForushTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSefareshatSodorFaktorForushTozihat.HistoryString = "FaktorTypeSodorHavaleTozihat";
-            this.txtSefareshatSodorFaktorForushTozihat.HistoryType = CL.General.HistoyType.SavePat;
+            this.txtSefareshatSodorFaktorForushTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtSefareshatSodorFaktorForushTozihat.Location = new System.Drawing.Point(100, 32);
             this.txtSefareshatSodorFaktorForushTozihat.MaxLength = 20;
             this.txtSefareshatSodorFaktorForushTozihat.MaxNumber = new decimal(new int[] {
@@ -663,7 +663,7 @@ namespace Acc.Cash
             this.txtSefareshatSodorFaktorForushSharh.AllowDrop = true;
             this.txtSefareshatSodorFaktorForushSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSefareshatSodorFaktorForushSharh.HistoryString = "FaktorTypeSodorHavaleSharh";
-            this.txtSefareshatSodorFaktorForushSharh.HistoryType = CL.General.HistoyType.SavePat;
+            this.txtSefareshatSodorFaktorForushSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSefareshatSodorFaktorForushSharh.Location = new System.Drawing.Point(100, 6);
             this.txtSefareshatSodorFaktorForushSharh.MaxLength = 20;
             this.txtSefareshatSodorFaktorForushSharh.MaxNumber = new decimal(new int[] {
@@ -693,7 +693,7 @@ namespace Acc.Cash
             this.txtSefareshatSodorFaktorForushType.AllowDrop = true;
             this.txtSefareshatSodorFaktorForushType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSefareshatSodorFaktorForushType.HistoryString = "FaktorTypeSodorHavaleG1";
-            this.txtSefareshatSodorFaktorForushType.HistoryType = CL.General.HistoyType.SavePat;
+            this.txtSefareshatSodorFaktorForushType.HistoryType = CL.General.HistoyType.None;
             this.txtSefareshatSodorFaktorForushType.Location = new System.Drawing.Point(526, 10);
             this.txtSefareshatSodorFaktorForushType.MaxLength = 20;
             this.txtSefareshatSodorFaktorForushType.MaxNumber = new decimal(new int[] {

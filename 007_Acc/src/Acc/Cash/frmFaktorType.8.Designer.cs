@@ -5,7 +5,7 @@ namespace Acc.Cash
         private void InitializeComponentPart12()
         {
             txtSefareshatSodorFaktorForushG4.HistoryString = "FaktorTypeSodorHavaleG4";
-            txtSefareshatSodorFaktorForushG4.HistoryType = CL.General.HistoyType.Text;
+            txtSefareshatSodorFaktorForushG4.HistoryType = CL.General.HistoyType.None;
             txtSefareshatSodorFaktorForushG4.Location = new System.Drawing.Point(478, 62);
             txtSefareshatSodorFaktorForushG4.MaxLength = 20;
             txtSefareshatSodorFaktorForushG4.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -32,7 +32,7 @@ namespace Acc.Cash
             txtSefareshatSodorFaktorForushG3.AllowDrop = true;
             txtSefareshatSodorFaktorForushG3.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             txtSefareshatSodorFaktorForushG3.HistoryString = "FaktorTypeSodorHavaleG3";
-            txtSefareshatSodorFaktorForushG3.HistoryType = CL.General.HistoyType.Text;
+            txtSefareshatSodorFaktorForushG3.HistoryType = CL.General.HistoyType.None;
             txtSefareshatSodorFaktorForushG3.Location = new System.Drawing.Point(478, 36);
             txtSefareshatSodorFaktorForushG3.MaxLength = 20;
             txtSefareshatSodorFaktorForushG3.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -59,7 +59,7 @@ namespace Acc.Cash
             txtSefareshatSodorFaktorForushG2.AllowDrop = true;
             txtSefareshatSodorFaktorForushG2.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             txtSefareshatSodorFaktorForushG2.HistoryString = "FaktorTypeSodorHavaleG2";
-            txtSefareshatSodorFaktorForushG2.HistoryType = CL.General.HistoyType.Text;
+            txtSefareshatSodorFaktorForushG2.HistoryType = CL.General.HistoyType.None;
             txtSefareshatSodorFaktorForushG2.Location = new System.Drawing.Point(656, 62);
             txtSefareshatSodorFaktorForushG2.MaxLength = 20;
             txtSefareshatSodorFaktorForushG2.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -86,7 +86,7 @@ namespace Acc.Cash
             txtSefareshatSodorFaktorForushG1.AllowDrop = true;
             txtSefareshatSodorFaktorForushG1.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             txtSefareshatSodorFaktorForushG1.HistoryString = "FaktorTypeSodorHavaleG1";
-            txtSefareshatSodorFaktorForushG1.HistoryType = CL.General.HistoyType.Text;
+            txtSefareshatSodorFaktorForushG1.HistoryType = CL.General.HistoyType.None;
             txtSefareshatSodorFaktorForushG1.Location = new System.Drawing.Point(656, 36);
             txtSefareshatSodorFaktorForushG1.MaxLength = 20;
             txtSefareshatSodorFaktorForushG1.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -280,7 +280,7 @@ namespace Acc.Cash
             txtSodorHavaleCodeAnbarMoghabel.AllowDrop = true;
             txtSodorHavaleCodeAnbarMoghabel.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             txtSodorHavaleCodeAnbarMoghabel.HistoryString = "FaktorTypeSodorHavaleG1";
-            txtSodorHavaleCodeAnbarMoghabel.HistoryType = CL.General.HistoyType.Text;
+            txtSodorHavaleCodeAnbarMoghabel.HistoryType = CL.General.HistoyType.None;
             txtSodorHavaleCodeAnbarMoghabel.Location = new System.Drawing.Point(325, 39);
             txtSodorHavaleCodeAnbarMoghabel.MaxLength = 20;
             txtSodorHavaleCodeAnbarMoghabel.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -307,7 +307,7 @@ namespace Acc.Cash
             txtSodorHavaleCodeNoeBarge.AllowDrop = true;
             txtSodorHavaleCodeNoeBarge.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             txtSodorHavaleCodeNoeBarge.HistoryString = "FaktorTypeSodorHavaleG1";
-            txtSodorHavaleCodeNoeBarge.HistoryType = CL.General.HistoyType.Text;
+            txtSodorHavaleCodeNoeBarge.HistoryType = CL.General.HistoyType.None;
             txtSodorHavaleCodeNoeBarge.Location = new System.Drawing.Point(510, 39);
             txtSodorHavaleCodeNoeBarge.MaxLength = 20;
             txtSodorHavaleCodeNoeBarge.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -334,7 +334,7 @@ namespace Acc.Cash
             txtSodorHavaleCodeAnbar.AllowDrop = true;
             txtSodorHavaleCodeAnbar.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             txtSodorHavaleCodeAnbar.HistoryString = "FaktorTypeSodorHavaleG1";
-            txtSodorHavaleCodeAnbar.HistoryType = CL.General.HistoyType.Text;
+            txtSodorHavaleCodeAnbar.HistoryType = CL.General.HistoyType.None;
             txtSodorHavaleCodeAnbar.Location = new System.Drawing.Point(691, 39);
             txtSodorHavaleCodeAnbar.MaxLength = 500;
             txtSodorHavaleCodeAnbar.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -391,7 +391,7 @@ namespace Acc.Cash
             txtSodorHavaleNum3.AllowDrop = true;
             txtSodorHavaleNum3.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             txtSodorHavaleNum3.HistoryString = "FaktorTypeSodorHavaleNum3";
-            txtSodorHavaleNum3.HistoryType = CL.General.HistoyType.Text;
+            txtSodorHavaleNum3.HistoryType = CL.General.HistoyType.None;
             txtSodorHavaleNum3.Location = new System.Drawing.Point(388, 143);
             txtSodorHavaleNum3.MaxLength = 20;
             txtSodorHavaleNum3.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -418,7 +418,7 @@ namespace Acc.Cash
             txtSodorHavaleNum2.AllowDrop = true;
             txtSodorHavaleNum2.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             txtSodorHavaleNum2.HistoryString = "FaktorTypeSodorHavaleNum2";
-            txtSodorHavaleNum2.HistoryType = CL.General.HistoyType.Text;
+            txtSodorHavaleNum2.HistoryType = CL.General.HistoyType.None;
             txtSodorHavaleNum2.Location = new System.Drawing.Point(388, 117);
             txtSodorHavaleNum2.MaxLength = 20;
             txtSodorHavaleNum2.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -445,7 +445,7 @@ namespace Acc.Cash
             txtSodorHavaleTozihat.AllowDrop = true;
             txtSodorHavaleTozihat.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             txtSodorHavaleTozihat.HistoryString = "FaktorTypeSodorHavaleTozihat";
-            txtSodorHavaleTozihat.HistoryType = CL.General.HistoyType.Text;
+            txtSodorHavaleTozihat.HistoryType = CL.General.HistoyType.None;
             txtSodorHavaleTozihat.Location = new System.Drawing.Point(6, 91);
             txtSodorHavaleTozihat.MaxLength = 20;
             txtSodorHavaleTozihat.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -471,7 +471,7 @@ namespace Acc.Cash
             txtSodorHavaleSharh.AllowDrop = true;
             txtSodorHavaleSharh.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             txtSodorHavaleSharh.HistoryString = "FaktorTypeSodorHavaleSharh";
-            txtSodorHavaleSharh.HistoryType = CL.General.HistoyType.Text;
+            txtSodorHavaleSharh.HistoryType = CL.General.HistoyType.None;
             txtSodorHavaleSharh.Location = new System.Drawing.Point(6, 65);
             txtSodorHavaleSharh.MaxLength = 20;
             txtSodorHavaleSharh.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -497,7 +497,7 @@ namespace Acc.Cash
             txtSodorHavaleGroh8.AllowDrop = true;
             txtSodorHavaleGroh8.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             txtSodorHavaleGroh8.HistoryString = "FaktorTypeSodorHavaleG8";
-            txtSodorHavaleGroh8.HistoryType = CL.General.HistoyType.Text;
+            txtSodorHavaleGroh8.HistoryType = CL.General.HistoyType.None;
             txtSodorHavaleGroh8.Location = new System.Drawing.Point(498, 143);
             txtSodorHavaleGroh8.MaxLength = 20;
             txtSodorHavaleGroh8.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -524,7 +524,7 @@ namespace Acc.Cash
             txtSodorHavaleGroh7.AllowDrop = true;
             txtSodorHavaleGroh7.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             txtSodorHavaleGroh7.HistoryString = "FaktorTypeSodorHavaleG7";
-            txtSodorHavaleGroh7.HistoryType = CL.General.HistoyType.Text;
+            txtSodorHavaleGroh7.HistoryType = CL.General.HistoyType.None;
             txtSodorHavaleGroh7.Location = new System.Drawing.Point(498, 117);
             txtSodorHavaleGroh7.MaxLength = 20;
             txtSodorHavaleGroh7.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -551,7 +551,7 @@ namespace Acc.Cash
             txtSodorHavaleGroh6.AllowDrop = true;
             txtSodorHavaleGroh6.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             txtSodorHavaleGroh6.HistoryString = "FaktorTypeSodorHavaleG6";
-            txtSodorHavaleGroh6.HistoryType = CL.General.HistoyType.Text;
+            txtSodorHavaleGroh6.HistoryType = CL.General.HistoyType.None;
             txtSodorHavaleGroh6.Location = new System.Drawing.Point(498, 91);
             txtSodorHavaleGroh6.MaxLength = 20;
             txtSodorHavaleGroh6.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -578,7 +578,7 @@ namespace Acc.Cash
             txtSodorHavaleGroh5.AllowDrop = true;
             txtSodorHavaleGroh5.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             txtSodorHavaleGroh5.HistoryString = "FaktorTypeSodorHavaleG5";
-            txtSodorHavaleGroh5.HistoryType = CL.General.HistoyType.Text;
+            txtSodorHavaleGroh5.HistoryType = CL.General.HistoyType.None;
             txtSodorHavaleGroh5.Location = new System.Drawing.Point(498, 65);
             txtSodorHavaleGroh5.MaxLength = 20;
             txtSodorHavaleGroh5.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -605,7 +605,7 @@ namespace Acc.Cash
             txtSodorHavaleGroh4.AllowDrop = true;
             txtSodorHavaleGroh4.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             txtSodorHavaleGroh4.HistoryString = "FaktorTypeSodorHavaleG4";
-            txtSodorHavaleGroh4.HistoryType = CL.General.HistoyType.Text;
+            txtSodorHavaleGroh4.HistoryType = CL.General.HistoyType.None;
             txtSodorHavaleGroh4.Location = new System.Drawing.Point(676, 143);
             txtSodorHavaleGroh4.MaxLength = 20;
             txtSodorHavaleGroh4.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -632,7 +632,7 @@ namespace Acc.Cash
             txtSodorHavaleGroh3.AllowDrop = true;
             txtSodorHavaleGroh3.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             txtSodorHavaleGroh3.HistoryString = "FaktorTypeSodorHavaleG3";
-            txtSodorHavaleGroh3.HistoryType = CL.General.HistoyType.Text;
+            txtSodorHavaleGroh3.HistoryType = CL.General.HistoyType.None;
             txtSodorHavaleGroh3.Location = new System.Drawing.Point(676, 117);
             txtSodorHavaleGroh3.MaxLength = 20;
             txtSodorHavaleGroh3.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -659,7 +659,7 @@ namespace Acc.Cash
             txtSodorHavaleGroh2.AllowDrop = true;
             txtSodorHavaleGroh2.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             txtSodorHavaleGroh2.HistoryString = "FaktorTypeSodorHavaleG2";
-            txtSodorHavaleGroh2.HistoryType = CL.General.HistoyType.Text;
+            txtSodorHavaleGroh2.HistoryType = CL.General.HistoyType.None;
             txtSodorHavaleGroh2.Location = new System.Drawing.Point(676, 91);
             txtSodorHavaleGroh2.MaxLength = 20;
             txtSodorHavaleGroh2.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -686,7 +686,7 @@ namespace Acc.Cash
             txtSodorHavaleGroh1.AllowDrop = true;
             txtSodorHavaleGroh1.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             txtSodorHavaleGroh1.HistoryString = "FaktorTypeSodorHavaleG1";
-            txtSodorHavaleGroh1.HistoryType = CL.General.HistoyType.Text;
+            txtSodorHavaleGroh1.HistoryType = CL.General.HistoyType.None;
             txtSodorHavaleGroh1.Location = new System.Drawing.Point(676, 65);
             txtSodorHavaleGroh1.MaxLength = 20;
             txtSodorHavaleGroh1.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });

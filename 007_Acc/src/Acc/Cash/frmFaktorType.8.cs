@@ -300,7 +300,7 @@ namespace Acc.Cash
             this.txtName2Type.AllowDrop = true;
             this.txtName2Type.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName2Type.HistoryString = null;
-            this.txtName2Type.HistoryType = CL.General.HistoyType.Form;
+            this.txtName2Type.HistoryType = CL.General.HistoyType.None;
             this.txtName2Type.Location = new System.Drawing.Point(108, 18);
             this.txtName2Type.MaxNumber = new decimal(new int[] {
             1,
@@ -334,7 +334,7 @@ namespace Acc.Cash
             this.txtNameType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameType.ForColor = System.Drawing.SystemColors.WindowText;
             this.txtNameType.HistoryString = null;
-            this.txtNameType.HistoryType = CL.General.HistoyType.Form;
+            this.txtNameType.HistoryType = CL.General.HistoyType.None;
             this.txtNameType.InsertVirgol = false;
             this.txtNameType.Location = new System.Drawing.Point(337, 17);
             this.txtNameType.Margin = new System.Windows.Forms.Padding(0);
@@ -430,7 +430,7 @@ namespace Acc.Cash
             this.txtCodeArz.AllowDrop = true;
             this.txtCodeArz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeArz.HistoryString = null;
-            this.txtCodeArz.HistoryType = CL.General.HistoyType.LookUp;
+            this.txtCodeArz.HistoryType = CL.General.HistoyType.None;
             this.txtCodeArz.Location = new System.Drawing.Point(162, 47);
             this.txtCodeArz.MaxLength = 2;
             this.txtCodeArz.MaxNumber = new decimal(new int[] {

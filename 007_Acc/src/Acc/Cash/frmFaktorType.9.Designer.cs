@@ -40,7 +40,7 @@ namespace Acc.Cash
 				this.txtWarrantySodorFaktorCodeNoeBarge.AllowDrop = true;
 				this.txtWarrantySodorFaktorCodeNoeBarge.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 				this.txtWarrantySodorFaktorCodeNoeBarge.HistoryString = "FaktorTypeSodorHavaleG1";
-				this.txtWarrantySodorFaktorCodeNoeBarge.HistoryType = CL.General.HistoyType.HistoryForm;
+				this.txtWarrantySodorFaktorCodeNoeBarge.HistoryType = CL.General.HistoyType.None;
 				this.txtWarrantySodorFaktorCodeNoeBarge.Location = new System.Drawing.Point(433, 18);
 				this.txtWarrantySodorFaktorCodeNoeBarge.MaxLength = 20;
 				this.txtWarrantySodorFaktorCodeNoeBarge.MaxNumber = new decimal(new int[] {
@@ -94,7 +94,7 @@ namespace Acc.Cash
 				this.cmbNumFormCashAutoBySystem.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseCtl;
 				this.cmbNumFormCashAutoBySystem.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
 				this.cmbNumFormCashAutoBySystem.HistoryString = null;
-				this.cmbNumFormCashAutoBySystem.HistoryType = CL.General.HistoyType.NoHistory;
+				this.cmbNumFormCashAutoBySystem.HistoryType = CL.General.HistoyType.None;
 				this.cmbNumFormCashAutoBySystem.LabelText = "شماره فیش مشترک :";
 				this.cmbNumFormCashAutoBySystem.Location = new System.Drawing.Point(132, 66);
 				this.cmbNumFormCashAutoBySystem.Name = "cmbNumFormCashAutoBySystem";
@@ -291,7 +291,7 @@ namespace Acc.Cash
 				this.txtFK_tbl_axFaktorTypeSefareshToSefareshM1.AllowDrop = true;
 				this.txtFK_tbl_axFaktorTypeSefareshToSefareshM1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 				this.txtFK_tbl_axFaktorTypeSefareshToSefareshM1.HistoryString = "FaktorTypeSodorHavaleG1";
-				this.txtFK_tbl_axFaktorTypeSefareshToSefareshM1.HistoryType = CL.General.HistoyType.HistoryForm;
+				this.txtFK_tbl_axFaktorTypeSefareshToSefareshM1.HistoryType = CL.General.HistoyType.None;
 				this.txtFK_tbl_axFaktorTypeSefareshToSefareshM1.Location = new System.Drawing.Point(571, 9);
 				this.txtFK_tbl_axFaktorTypeSefareshToSefareshM1.MaxLength = 20;
 				this.txtFK_tbl_axFaktorTypeSefareshToSefareshM1.MaxNumber = new decimal(new int[] {
@@ -451,7 +451,7 @@ namespace Acc.Cash
 				this.txtPrintName5.AllowDrop = true;
 				this.txtPrintName5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 				this.txtPrintName5.HistoryString = "SharhFormBank";
-				this.txtPrintName5.HistoryType = CL.General.HistoyType.HistoryForm;
+				this.txtPrintName5.HistoryType = CL.General.HistoyType.None;
 				this.txtPrintName5.Location = new System.Drawing.Point(101, 128);
 				this.txtPrintName5.MaxNumber = new decimal(new int[] {
             1,
@@ -468,7 +468,7 @@ namespace Acc.Cash
 				this.txtPrintName4.AllowDrop = true;
 				this.txtPrintName4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 				this.txtPrintName4.HistoryString = "SharhFormBank";
-				this.txtPrintName4.HistoryType = CL.General.HistoyType.HistoryForm;
+				this.txtPrintName4.HistoryType = CL.General.HistoyType.None;
 				this.txtPrintName4.Location = new System.Drawing.Point(101, 100);
 				this.txtPrintName4.MaxNumber = new decimal(new int[] {
             1,
@@ -485,7 +485,7 @@ namespace Acc.Cash
 				this.txtPrintName3.AllowDrop = true;
 				this.txtPrintName3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 				this.txtPrintName3.HistoryString = "SharhFormBank";
-				this.txtPrintName3.HistoryType = CL.General.HistoyType.HistoryForm;
+				this.txtPrintName3.HistoryType = CL.General.HistoyType.None;
 				this.txtPrintName3.Location = new System.Drawing.Point(101, 72);
 				this.txtPrintName3.MaxNumber = new decimal(new int[] {
             1,
@@ -502,7 +502,7 @@ namespace Acc.Cash
 				this.txtPrintName2.AllowDrop = true;
 				this.txtPrintName2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 				this.txtPrintName2.HistoryString = "SharhFormBank";
-				this.txtPrintName2.HistoryType = CL.General.HistoyType.HistoryForm;
+				this.txtPrintName2.HistoryType = CL.General.HistoyType.None;
 				this.txtPrintName2.Location = new System.Drawing.Point(101, 44);
 				this.txtPrintName2.MaxNumber = new decimal(new int[] {
             1,
@@ -519,7 +519,7 @@ namespace Acc.Cash
 				this.txtPrintName1.AllowDrop = true;
 				this.txtPrintName1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 				this.txtPrintName1.HistoryString = "SharhFormBank";
-				this.txtPrintName1.HistoryType = CL.General.HistoyType.HistoryForm;
+				this.txtPrintName1.HistoryType = CL.General.HistoyType.None;
 				this.txtPrintName1.Location = new System.Drawing.Point(101, 16);
 				this.txtPrintName1.MaxNumber = new decimal(new int[] {
             1,

@@ -33,7 +33,7 @@ namespace Acc.Cash
             txtCodeHesabAvarez1Taraf.AllowDrop = true;
             txtCodeHesabAvarez1Taraf.Anchor = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right));
             txtCodeHesabAvarez1Taraf.HistoryString = null;
-            txtCodeHesabAvarez1Taraf.HistoryType = CL.General.HistoyType.Moein;
+            txtCodeHesabAvarez1Taraf.HistoryType = CL.General.HistoyType.Hesab;
             txtCodeHesabAvarez1Taraf.Location = new System.Drawing.Point(517, 23);
             txtCodeHesabAvarez1Taraf.MaxLength = 20;
             txtCodeHesabAvarez1Taraf.MaxNumber = new decimal(new int[]{1,0,0,-2147483648});
@@ -50,7 +50,7 @@ namespace Acc.Cash
             txtCodeHesabAvarez2Taraf.AllowDrop = true;
             txtCodeHesabAvarez2Taraf.Anchor = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right));
             txtCodeHesabAvarez2Taraf.HistoryString = null;
-            txtCodeHesabAvarez2Taraf.HistoryType = CL.General.HistoyType.Moein;
+            txtCodeHesabAvarez2Taraf.HistoryType = CL.General.HistoyType.Hesab;
             txtCodeHesabAvarez2Taraf.Location = new System.Drawing.Point(517, 49);
             txtCodeHesabAvarez2Taraf.MaxLength = 20;
             txtCodeHesabAvarez2Taraf.MaxNumber = new decimal(new int[]{1,0,0,-2147483648});
@@ -84,7 +84,7 @@ namespace Acc.Cash
             txtCodeHesabAvarez3Taraf.AllowDrop = true;
             txtCodeHesabAvarez3Taraf.Anchor = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right));
             txtCodeHesabAvarez3Taraf.HistoryString = null;
-            txtCodeHesabAvarez3Taraf.HistoryType = CL.General.HistoyType.Moein;
+            txtCodeHesabAvarez3Taraf.HistoryType = CL.General.HistoyType.Hesab;
             txtCodeHesabAvarez3Taraf.Location = new System.Drawing.Point(517, 75);
             txtCodeHesabAvarez3Taraf.MaxLength = 20;
             txtCodeHesabAvarez3Taraf.MaxNumber = new decimal(new int[]{1,0,0,-2147483648});
@@ -544,7 +544,7 @@ namespace Acc.Cash
             txtNameTakhfif4.AllowDrop = true;
             txtNameTakhfif4.Anchor = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right));
             txtNameTakhfif4.HistoryString = "SharhSanadTakhfifFaktorType";
-            txtNameTakhfif4.HistoryType = CL.General.HistoyType.SharhMoin;
+            txtNameTakhfif4.HistoryType = CL.General.HistoyType.None;
             txtNameTakhfif4.Location = new System.Drawing.Point(625, 93);
             txtNameTakhfif4.MaxNumber = new decimal(new int[]{1,0,0,-2147483648});
             txtNameTakhfif4.Name = "txtNameTakhfif4";
@@ -557,7 +557,7 @@ namespace Acc.Cash
             txtCodeHesabTakhfif4.AllowDrop = true;
             txtCodeHesabTakhfif4.Anchor = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right));
             txtCodeHesabTakhfif4.HistoryString = null;
-            txtCodeHesabTakhfif4.HistoryType = CL.General.HistoyType.Moein;
+            txtCodeHesabTakhfif4.HistoryType = CL.General.HistoyType.Hesab;
             txtCodeHesabTakhfif4.Location = new System.Drawing.Point(503, 93);
             txtCodeHesabTakhfif4.MaxLength = 20;
             txtCodeHesabTakhfif4.MaxNumber = new decimal(new int[]{1,0,0,-2147483648});

@@ -336,7 +336,7 @@ namespace Acc.Cash
             this.txtCodeMeli.ButtonShowHide = null;
             this.txtCodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMeli.HistoryString = "frmaxGroh_CodeMeli";
-            this.txtCodeMeli.HistoryType = CL.General.HistoyType.Always;
+            this.txtCodeMeli.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMeli.InsertVirgol = false;
             this.txtCodeMeli.LabelText = "کد ملی :";
             this.txtCodeMeli.Location = new System.Drawing.Point(257, 218);
@@ -365,7 +365,7 @@ namespace Acc.Cash
             this.txtCodeEghtesadi.ButtonShowHide = null;
             this.txtCodeEghtesadi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeEghtesadi.HistoryString = "frmaxGroh_CodeEghtesadi";
-            this.txtCodeEghtesadi.HistoryType = CL.General.HistoyType.Always;
+            this.txtCodeEghtesadi.HistoryType = CL.General.HistoyType.None;
             this.txtCodeEghtesadi.InsertVirgol = false;
             this.txtCodeEghtesadi.LabelText = "کد اقتصادی :";
             this.txtCodeEghtesadi.Location = new System.Drawing.Point(257, 186);
@@ -394,7 +394,7 @@ namespace Acc.Cash
             this.txtSabtCode.ButtonShowHide = null;
             this.txtSabtCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSabtCode.HistoryString = "frmaxGroh_NumSabt";
-            this.txtSabtCode.HistoryType = CL.General.HistoyType.Always;
+            this.txtSabtCode.HistoryType = CL.General.HistoyType.None;
             this.txtSabtCode.InsertVirgol = false;
             this.txtSabtCode.LabelText = "شماره ثبت :";
             this.txtSabtCode.Location = new System.Drawing.Point(257, 154);
@@ -826,7 +826,7 @@ namespace Acc.Cash
             this.txtShahr.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtShahr.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtShahr.HistoryString = "Shahr";
-            this.txtShahr.HistoryType = CL.General.HistoyType.Always;
+            this.txtShahr.HistoryType = CL.General.HistoyType.None;
             this.txtShahr.InsertVirgol = false;
             this.txtShahr.Location = new System.Drawing.Point(287, 128);
             this.txtShahr.MaxNumber = new decimal(new int[] {

@@ -1152,7 +1152,7 @@ namespace Acc.Cash
             this.txtNum1Faktor.AllowDrop = true;
             this.txtNum1Faktor.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNum1Faktor.HistoryString = "Num1Form";
-            this.txtNum1Faktor.HistoryType = CL.General.HistoyType.Form;
+            this.txtNum1Faktor.HistoryType = CL.General.HistoyType.None;
             this.txtNum1Faktor.InsertVirgol = false;
             this.txtNum1Faktor.Location = new System.Drawing.Point(542, 9);
             this.txtNum1Faktor.MaxLength = 20;
@@ -1254,7 +1254,7 @@ namespace Acc.Cash
             this.txtDateFaktor.CheckDateOnEnterKey = true;
             this.txtDateFaktor.CheckDoreMali = true;
             this.txtDateFaktor.HistoryString = "Date1Form";
-            this.txtDateFaktor.HistoryType = CL.General.HistoyType.Form;
+            this.txtDateFaktor.HistoryType = CL.General.HistoyType.None;
             this.txtDateFaktor.LabelText = "تاریخ فاکتور :";
             this.txtDateFaktor.Location = new System.Drawing.Point(352, 6);
             this.txtDateFaktor.Name = "txtDateFaktor";

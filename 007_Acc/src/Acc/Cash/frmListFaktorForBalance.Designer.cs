@@ -1380,7 +1380,7 @@ namespace Acc.Cash
             this.txtDateCheq.CheckDateOnEnterKey = true;
             this.txtDateCheq.CheckDoreMali = true;
             this.txtDateCheq.HistoryString = "Date1Form";
-            this.txtDateCheq.HistoryType = CL.General.HistoyType.Date;
+            this.txtDateCheq.HistoryType = CL.General.HistoyType.None;
             this.txtDateCheq.LabelText = "تاریخ چک :";
             this.txtDateCheq.Location = new System.Drawing.Point(210, 3);
             this.txtDateCheq.Name = "txtDateCheq";

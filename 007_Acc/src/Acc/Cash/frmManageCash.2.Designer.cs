@@ -7,7 +7,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh1Markaz1Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGroh1Markaz1Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh1Markaz1Pardakht.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGroh1Markaz1Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGroh1Markaz1Pardakht.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGroh1Markaz1Pardakht.InsertVirgol = false;
             this.txtCashListArticleGroh1Markaz1Pardakht.Location = new System.Drawing.Point(206, 85);
             this.txtCashListArticleGroh1Markaz1Pardakht.MaxLength = 3;
@@ -30,7 +30,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh2Markaz3Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGroh2Markaz3Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh2Markaz3Pardakht.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGroh2Markaz3Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGroh2Markaz3Pardakht.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGroh2Markaz3Pardakht.InsertVirgol = false;
             this.txtCashListArticleGroh2Markaz3Pardakht.Location = new System.Drawing.Point(110, 61);
             this.txtCashListArticleGroh2Markaz3Pardakht.MaxLength = 3;
@@ -53,7 +53,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh2Markaz2Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGroh2Markaz2Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh2Markaz2Pardakht.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGroh2Markaz2Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGroh2Markaz2Pardakht.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGroh2Markaz2Pardakht.InsertVirgol = false;
             this.txtCashListArticleGroh2Markaz2Pardakht.Location = new System.Drawing.Point(158, 61);
             this.txtCashListArticleGroh2Markaz2Pardakht.MaxLength = 3;
@@ -76,7 +76,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh2Markaz1Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGroh2Markaz1Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh2Markaz1Pardakht.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGroh2Markaz1Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGroh2Markaz1Pardakht.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGroh2Markaz1Pardakht.InsertVirgol = false;
             this.txtCashListArticleGroh2Markaz1Pardakht.Location = new System.Drawing.Point(206, 61);
             this.txtCashListArticleGroh2Markaz1Pardakht.MaxLength = 3;
@@ -99,7 +99,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh3Markaz3Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGroh3Markaz3Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh3Markaz3Pardakht.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGroh3Markaz3Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGroh3Markaz3Pardakht.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGroh3Markaz3Pardakht.InsertVirgol = false;
             this.txtCashListArticleGroh3Markaz3Pardakht.Location = new System.Drawing.Point(110, 37);
             this.txtCashListArticleGroh3Markaz3Pardakht.MaxLength = 3;
@@ -122,7 +122,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh3Markaz2Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGroh3Markaz2Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh3Markaz2Pardakht.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGroh3Markaz2Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGroh3Markaz2Pardakht.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGroh3Markaz2Pardakht.InsertVirgol = false;
             this.txtCashListArticleGroh3Markaz2Pardakht.Location = new System.Drawing.Point(158, 37);
             this.txtCashListArticleGroh3Markaz2Pardakht.MaxLength = 3;
@@ -145,7 +145,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh3Markaz1Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGroh3Markaz1Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh3Markaz1Pardakht.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGroh3Markaz1Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGroh3Markaz1Pardakht.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGroh3Markaz1Pardakht.InsertVirgol = false;
             this.txtCashListArticleGroh3Markaz1Pardakht.Location = new System.Drawing.Point(206, 37);
             this.txtCashListArticleGroh3Markaz1Pardakht.MaxLength = 3;
@@ -168,7 +168,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh4Markaz3Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGroh4Markaz3Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh4Markaz3Pardakht.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGroh4Markaz3Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGroh4Markaz3Pardakht.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGroh4Markaz3Pardakht.InsertVirgol = false;
             this.txtCashListArticleGroh4Markaz3Pardakht.Location = new System.Drawing.Point(110, 14);
             this.txtCashListArticleGroh4Markaz3Pardakht.MaxLength = 3;
@@ -191,7 +191,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh4Markaz2Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGroh4Markaz2Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh4Markaz2Pardakht.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGroh4Markaz2Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGroh4Markaz2Pardakht.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGroh4Markaz2Pardakht.InsertVirgol = false;
             this.txtCashListArticleGroh4Markaz2Pardakht.Location = new System.Drawing.Point(158, 14);
             this.txtCashListArticleGroh4Markaz2Pardakht.MaxLength = 3;
@@ -214,7 +214,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh4Markaz1Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGroh4Markaz1Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh4Markaz1Pardakht.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGroh4Markaz1Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGroh4Markaz1Pardakht.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGroh4Markaz1Pardakht.InsertVirgol = false;
             this.txtCashListArticleGroh4Markaz1Pardakht.Location = new System.Drawing.Point(206, 14);
             this.txtCashListArticleGroh4Markaz1Pardakht.MaxLength = 3;
@@ -237,7 +237,7 @@ namespace Acc.Cash
             this.txtCashListArticleGrohHead4Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGrohHead4Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGrohHead4Pardakht.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGrohHead4Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGrohHead4Pardakht.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGrohHead4Pardakht.InsertVirgol = false;
             this.txtCashListArticleGrohHead4Pardakht.Location = new System.Drawing.Point(6, 85);
             this.txtCashListArticleGrohHead4Pardakht.MaxLength = 3;
@@ -269,7 +269,7 @@ namespace Acc.Cash
             this.txtCashListArticleGrohHead3Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGrohHead3Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGrohHead3Pardakht.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGrohHead3Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGrohHead3Pardakht.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGrohHead3Pardakht.InsertVirgol = false;
             this.txtCashListArticleGrohHead3Pardakht.Location = new System.Drawing.Point(6, 61);
             this.txtCashListArticleGrohHead3Pardakht.MaxLength = 3;
@@ -301,7 +301,7 @@ namespace Acc.Cash
             this.txtCashListArticleGrohHead2Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGrohHead2Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGrohHead2Pardakht.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGrohHead2Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGrohHead2Pardakht.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGrohHead2Pardakht.InsertVirgol = false;
             this.txtCashListArticleGrohHead2Pardakht.Location = new System.Drawing.Point(6, 37);
             this.txtCashListArticleGrohHead2Pardakht.MaxLength = 3;
@@ -333,7 +333,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh1Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGroh1Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh1Pardakht.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGroh1Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGroh1Pardakht.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGroh1Pardakht.InsertVirgol = false;
             this.txtCashListArticleGroh1Pardakht.Location = new System.Drawing.Point(254, 85);
             this.txtCashListArticleGroh1Pardakht.MaxLength = 3;
@@ -356,7 +356,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh2Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGroh2Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh2Pardakht.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGroh2Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGroh2Pardakht.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGroh2Pardakht.InsertVirgol = false;
             this.txtCashListArticleGroh2Pardakht.Location = new System.Drawing.Point(254, 62);
             this.txtCashListArticleGroh2Pardakht.MaxLength = 3;
@@ -379,7 +379,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh3Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGroh3Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh3Pardakht.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGroh3Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGroh3Pardakht.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGroh3Pardakht.InsertVirgol = false;
             this.txtCashListArticleGroh3Pardakht.Location = new System.Drawing.Point(254, 37);
             this.txtCashListArticleGroh3Pardakht.MaxLength = 3;
@@ -402,7 +402,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh4Pardakht.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGroh4Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh4Pardakht.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGroh4Pardakht.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGroh4Pardakht.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGroh4Pardakht.InsertVirgol = false;
             this.txtCashListArticleGroh4Pardakht.Location = new System.Drawing.Point(254, 14);
             this.txtCashListArticleGroh4Pardakht.MaxLength = 3;
@@ -498,7 +498,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh4Markaz3Daryaft.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGroh4Markaz3Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh4Markaz3Daryaft.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGroh4Markaz3Daryaft.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGroh4Markaz3Daryaft.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGroh4Markaz3Daryaft.InsertVirgol = false;
             this.txtCashListArticleGroh4Markaz3Daryaft.Location = new System.Drawing.Point(110, 83);
             this.txtCashListArticleGroh4Markaz3Daryaft.MaxLength = 3;
@@ -521,7 +521,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh4Markaz2Daryaft.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGroh4Markaz2Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh4Markaz2Daryaft.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGroh4Markaz2Daryaft.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGroh4Markaz2Daryaft.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGroh4Markaz2Daryaft.InsertVirgol = false;
             this.txtCashListArticleGroh4Markaz2Daryaft.Location = new System.Drawing.Point(158, 83);
             this.txtCashListArticleGroh4Markaz2Daryaft.MaxLength = 3;
@@ -544,7 +544,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh4Markaz1Daryaft.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGroh4Markaz1Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh4Markaz1Daryaft.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGroh4Markaz1Daryaft.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGroh4Markaz1Daryaft.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGroh4Markaz1Daryaft.InsertVirgol = false;
             this.txtCashListArticleGroh4Markaz1Daryaft.Location = new System.Drawing.Point(206, 83);
             this.txtCashListArticleGroh4Markaz1Daryaft.MaxLength = 3;
@@ -567,7 +567,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh3Markaz3Daryaft.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGroh3Markaz3Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh3Markaz3Daryaft.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGroh3Markaz3Daryaft.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGroh3Markaz3Daryaft.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGroh3Markaz3Daryaft.InsertVirgol = false;
             this.txtCashListArticleGroh3Markaz3Daryaft.Location = new System.Drawing.Point(110, 59);
             this.txtCashListArticleGroh3Markaz3Daryaft.MaxLength = 3;
@@ -590,7 +590,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh3Markaz2Daryaft.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGroh3Markaz2Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh3Markaz2Daryaft.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGroh3Markaz2Daryaft.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGroh3Markaz2Daryaft.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGroh3Markaz2Daryaft.InsertVirgol = false;
             this.txtCashListArticleGroh3Markaz2Daryaft.Location = new System.Drawing.Point(158, 59);
             this.txtCashListArticleGroh3Markaz2Daryaft.MaxLength = 3;
@@ -613,7 +613,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh3Markaz1Daryaft.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGroh3Markaz1Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh3Markaz1Daryaft.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGroh3Markaz1Daryaft.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGroh3Markaz1Daryaft.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGroh3Markaz1Daryaft.InsertVirgol = false;
             this.txtCashListArticleGroh3Markaz1Daryaft.Location = new System.Drawing.Point(206, 59);
             this.txtCashListArticleGroh3Markaz1Daryaft.MaxLength = 3;
@@ -636,7 +636,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh2Markaz3Daryaft.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGroh2Markaz3Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh2Markaz3Daryaft.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGroh2Markaz3Daryaft.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGroh2Markaz3Daryaft.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGroh2Markaz3Daryaft.InsertVirgol = false;
             this.txtCashListArticleGroh2Markaz3Daryaft.Location = new System.Drawing.Point(110, 35);
             this.txtCashListArticleGroh2Markaz3Daryaft.MaxLength = 3;
@@ -659,7 +659,7 @@ namespace Acc.Cash
             this.txtCashListArticleGroh2Markaz2Daryaft.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCashListArticleGroh2Markaz2Daryaft.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleGroh2Markaz2Daryaft.HistoryString = "ColumnsWith";
-            this.txtCashListArticleGroh2Markaz2Daryaft.HistoryType = global::CL.General.HistoyType.ColumnsWith;
+            this.txtCashListArticleGroh2Markaz2Daryaft.HistoryType = global::CL.General.HistoyType.None;
             this.txtCashListArticleGroh2Markaz2Daryaft.InsertVirgol = false;
             this.txtCashListArticleGroh2Markaz2Daryaft.Location = new System.Drawing.Point(158, 35);
             this.txtCashListArticleGroh2Markaz2Daryaft.MaxLength = 3;

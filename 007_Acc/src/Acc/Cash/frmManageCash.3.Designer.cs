@@ -28,7 +28,7 @@ namespace Acc.Cash {
       this.txtCashListArticleGroh2Markaz1Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.txtCashListArticleGroh2Markaz1Daryaft.DataType = TextType.Number;
       this.txtCashListArticleGroh2Markaz1Daryaft.HistoryString = "ColumnsWith";
-      this.txtCashListArticleGroh2Markaz1Daryaft.HistoryType = HistoyType.Column;
+      this.txtCashListArticleGroh2Markaz1Daryaft.HistoryType = HistoyType.None;
       this.txtCashListArticleGroh2Markaz1Daryaft.InsertVirgol = false;
       this.txtCashListArticleGroh2Markaz1Daryaft.Location = new System.Drawing.Point(206, 35);
       this.txtCashListArticleGroh2Markaz1Daryaft.MaxLength = 3;
@@ -47,7 +47,7 @@ namespace Acc.Cash {
       this.txtCashListArticleGroh1Markaz3Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.txtCashListArticleGroh1Markaz3Daryaft.DataType = TextType.Number;
       this.txtCashListArticleGroh1Markaz3Daryaft.HistoryString = "ColumnsWith";
-      this.txtCashListArticleGroh1Markaz3Daryaft.HistoryType = HistoyType.Column;
+      this.txtCashListArticleGroh1Markaz3Daryaft.HistoryType = HistoyType.None;
       this.txtCashListArticleGroh1Markaz3Daryaft.InsertVirgol = false;
       this.txtCashListArticleGroh1Markaz3Daryaft.Location = new System.Drawing.Point(110, 12);
       this.txtCashListArticleGroh1Markaz3Daryaft.MaxLength = 3;
@@ -66,7 +66,7 @@ namespace Acc.Cash {
       this.txtCashListArticleGroh1Markaz2Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.txtCashListArticleGroh1Markaz2Daryaft.DataType = TextType.Number;
       this.txtCashListArticleGroh1Markaz2Daryaft.HistoryString = "ColumnsWith";
-      this.txtCashListArticleGroh1Markaz2Daryaft.HistoryType = HistoyType.Column;
+      this.txtCashListArticleGroh1Markaz2Daryaft.HistoryType = HistoyType.None;
       this.txtCashListArticleGroh1Markaz2Daryaft.InsertVirgol = false;
       this.txtCashListArticleGroh1Markaz2Daryaft.Location = new System.Drawing.Point(158, 12);
       this.txtCashListArticleGroh1Markaz2Daryaft.MaxLength = 3;
@@ -85,7 +85,7 @@ namespace Acc.Cash {
       this.txtCashListArticleGroh1Markaz1Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.txtCashListArticleGroh1Markaz1Daryaft.DataType = TextType.Number;
       this.txtCashListArticleGroh1Markaz1Daryaft.HistoryString = "ColumnsWith";
-      this.txtCashListArticleGroh1Markaz1Daryaft.HistoryType = HistoyType.Column;
+      this.txtCashListArticleGroh1Markaz1Daryaft.HistoryType = HistoyType.None;
       this.txtCashListArticleGroh1Markaz1Daryaft.InsertVirgol = false;
       this.txtCashListArticleGroh1Markaz1Daryaft.Location = new System.Drawing.Point(206, 12);
       this.txtCashListArticleGroh1Markaz1Daryaft.MaxLength = 3;
@@ -104,7 +104,7 @@ namespace Acc.Cash {
       this.txtCashListArticleGrohHead4Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.txtCashListArticleGrohHead4Daryaft.DataType = TextType.Number;
       this.txtCashListArticleGrohHead4Daryaft.HistoryString = "ColumnsWith";
-      this.txtCashListArticleGrohHead4Daryaft.HistoryType = HistoyType.Column;
+      this.txtCashListArticleGrohHead4Daryaft.HistoryType = HistoyType.None;
       this.txtCashListArticleGrohHead4Daryaft.InsertVirgol = false;
       this.txtCashListArticleGrohHead4Daryaft.Location = new System.Drawing.Point(6, 83);
       this.txtCashListArticleGrohHead4Daryaft.MaxLength = 3;
@@ -132,7 +132,7 @@ namespace Acc.Cash {
       this.txtCashListArticleGrohHead3Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.txtCashListArticleGrohHead3Daryaft.DataType = TextType.Number;
       this.txtCashListArticleGrohHead3Daryaft.HistoryString = "ColumnsWith";
-      this.txtCashListArticleGrohHead3Daryaft.HistoryType = HistoyType.Column;
+      this.txtCashListArticleGrohHead3Daryaft.HistoryType = HistoyType.None;
       this.txtCashListArticleGrohHead3Daryaft.InsertVirgol = false;
       this.txtCashListArticleGrohHead3Daryaft.Location = new System.Drawing.Point(6, 59);
       this.txtCashListArticleGrohHead3Daryaft.MaxLength = 3;
@@ -160,7 +160,7 @@ namespace Acc.Cash {
       this.txtCashListArticleGrohHead2Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.txtCashListArticleGrohHead2Daryaft.DataType = TextType.Number;
       this.txtCashListArticleGrohHead2Daryaft.HistoryString = "ColumnsWith";
-      this.txtCashListArticleGrohHead2Daryaft.HistoryType = HistoyType.Column;
+      this.txtCashListArticleGrohHead2Daryaft.HistoryType = HistoyType.None;
       this.txtCashListArticleGrohHead2Daryaft.InsertVirgol = false;
       this.txtCashListArticleGrohHead2Daryaft.Location = new System.Drawing.Point(6, 35);
       this.txtCashListArticleGrohHead2Daryaft.MaxLength = 3;
@@ -188,7 +188,7 @@ namespace Acc.Cash {
       this.txtCashListArticleGroh1Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.txtCashListArticleGroh1Daryaft.DataType = TextType.Number;
       this.txtCashListArticleGroh1Daryaft.HistoryString = "ColumnsWith";
-      this.txtCashListArticleGroh1Daryaft.HistoryType = HistoyType.Column;
+      this.txtCashListArticleGroh1Daryaft.HistoryType = HistoyType.None;
       this.txtCashListArticleGroh1Daryaft.InsertVirgol = false;
       this.txtCashListArticleGroh1Daryaft.Location = new System.Drawing.Point(254, 12);
       this.txtCashListArticleGroh1Daryaft.MaxLength = 3;
@@ -207,7 +207,7 @@ namespace Acc.Cash {
       this.txtCashListArticleGroh2Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.txtCashListArticleGroh2Daryaft.DataType = TextType.Number;
       this.txtCashListArticleGroh2Daryaft.HistoryString = "ColumnsWith";
-      this.txtCashListArticleGroh2Daryaft.HistoryType = HistoyType.Column;
+      this.txtCashListArticleGroh2Daryaft.HistoryType = HistoyType.None;
       this.txtCashListArticleGroh2Daryaft.InsertVirgol = false;
       this.txtCashListArticleGroh2Daryaft.Location = new System.Drawing.Point(254, 35);
       this.txtCashListArticleGroh2Daryaft.MaxLength = 3;
@@ -226,7 +226,7 @@ namespace Acc.Cash {
       this.txtCashListArticleGroh3Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.txtCashListArticleGroh3Daryaft.DataType = TextType.Number;
       this.txtCashListArticleGroh3Daryaft.HistoryString = "ColumnsWith";
-      this.txtCashListArticleGroh3Daryaft.HistoryType = HistoyType.Column;
+      this.txtCashListArticleGroh3Daryaft.HistoryType = HistoyType.None;
       this.txtCashListArticleGroh3Daryaft.InsertVirgol = false;
       this.txtCashListArticleGroh3Daryaft.Location = new System.Drawing.Point(254, 59);
       this.txtCashListArticleGroh3Daryaft.MaxLength = 3;
@@ -245,7 +245,7 @@ namespace Acc.Cash {
       this.txtCashListArticleGroh4Daryaft.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.txtCashListArticleGroh4Daryaft.DataType = TextType.Number;
       this.txtCashListArticleGroh4Daryaft.HistoryString = "ColumnsWith";
-      this.txtCashListArticleGroh4Daryaft.HistoryType = HistoyType.Column;
+      this.txtCashListArticleGroh4Daryaft.HistoryType = HistoyType.None;
       this.txtCashListArticleGroh4Daryaft.InsertVirgol = false;
       this.txtCashListArticleGroh4Daryaft.Location = new System.Drawing.Point(254, 83);
       this.txtCashListArticleGroh4Daryaft.MaxLength = 3;

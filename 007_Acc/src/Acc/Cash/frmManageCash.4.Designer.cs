@@ -18,7 +18,7 @@ namespace Acc.Cash
             this.txtCashListArticleBabatCheck.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCashListArticleBabatCheck.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleBabatCheck.HistoryString = "ColumnsWith";
-            this.txtCashListArticleBabatCheck.HistoryType = CL.General.HistoyType.Manual;
+            this.txtCashListArticleBabatCheck.HistoryType = CL.General.HistoyType.None;
             this.txtCashListArticleBabatCheck.InsertVirgol = false;
             this.txtCashListArticleBabatCheck.Location = new System.Drawing.Point(592, 156);
             this.txtCashListArticleBabatCheck.MaxLength = 3;
@@ -43,7 +43,7 @@ namespace Acc.Cash
             this.txtCashListArticleShobeh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCashListArticleShobeh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleShobeh.HistoryString = "ColumnsWith";
-            this.txtCashListArticleShobeh.HistoryType = CL.General.HistoyType.Manual;
+            this.txtCashListArticleShobeh.HistoryType = CL.General.HistoyType.None;
             this.txtCashListArticleShobeh.InsertVirgol = false;
             this.txtCashListArticleShobeh.Location = new System.Drawing.Point(592, 133);
             this.txtCashListArticleShobeh.MaxLength = 3;
@@ -68,7 +68,7 @@ namespace Acc.Cash
             this.txtCashListArticleBankName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCashListArticleBankName.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleBankName.HistoryString = "ColumnsWith";
-            this.txtCashListArticleBankName.HistoryType = CL.General.HistoyType.Manual;
+            this.txtCashListArticleBankName.HistoryType = CL.General.HistoyType.None;
             this.txtCashListArticleBankName.InsertVirgol = false;
             this.txtCashListArticleBankName.Location = new System.Drawing.Point(592, 110);
             this.txtCashListArticleBankName.MaxLength = 3;
@@ -93,7 +93,7 @@ namespace Acc.Cash
             this.txtCashListArticleMablagCheck.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCashListArticleMablagCheck.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleMablagCheck.HistoryString = "ColumnsWith";
-            this.txtCashListArticleMablagCheck.HistoryType = CL.General.HistoyType.Manual;
+            this.txtCashListArticleMablagCheck.HistoryType = CL.General.HistoyType.None;
             this.txtCashListArticleMablagCheck.InsertVirgol = false;
             this.txtCashListArticleMablagCheck.Location = new System.Drawing.Point(592, 87);
             this.txtCashListArticleMablagCheck.MaxLength = 3;
@@ -118,7 +118,7 @@ namespace Acc.Cash
             this.txtCashListArticleNumberCheck.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCashListArticleNumberCheck.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCashListArticleNumberCheck.HistoryString = "ColumnsWith";
-            this.txtCashListArticleNumberCheck.HistoryType = CL.General.HistoyType.Manual;
+            this.txtCashListArticleNumberCheck.HistoryType = CL.General.HistoyType.None;
             this.txtCashListArticleNumberCheck.InsertVirgol = false;
             this.txtCashListArticleNumberCheck.Location = new System.Drawing.Point(592, 64);
             this.txtCashListArticleNumberCheck.MaxLength = 3;

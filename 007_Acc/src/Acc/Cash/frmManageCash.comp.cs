@@ -77,7 +77,7 @@ namespace Acc.Cash
 			this.txtPrintMasir10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtPrintMasir10.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtPrintMasir10.HistoryString = null;
-			this.txtPrintMasir10.HistoryType = CL.General.HistoyType.String;
+			this.txtPrintMasir10.HistoryType = CL.General.HistoyType.None;
 			this.txtPrintMasir10.InsertVirgol = false;
 			this.txtPrintMasir10.Location = new System.Drawing.Point(204, 247);
 			this.txtPrintMasir10.MaxLength = 20;
@@ -144,7 +144,7 @@ namespace Acc.Cash
 			this.txtPrintMasir9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtPrintMasir9.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtPrintMasir9.HistoryString = null;
-			this.txtPrintMasir9.HistoryType = CL.General.HistoyType.String;
+			this.txtPrintMasir9.HistoryType = CL.General.HistoyType.None;
 			this.txtPrintMasir9.InsertVirgol = false;
 			this.txtPrintMasir9.Location = new System.Drawing.Point(204, 221);
 			this.txtPrintMasir9.MaxLength = 20;
@@ -211,7 +211,7 @@ namespace Acc.Cash
 			this.txtPrintMasir8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtPrintMasir8.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtPrintMasir8.HistoryString = null;
-			this.txtPrintMasir8.HistoryType = CL.General.HistoyType.String;
+			this.txtPrintMasir8.HistoryType = CL.General.HistoyType.None;
 			this.txtPrintMasir8.InsertVirgol = false;
 			this.txtPrintMasir8.Location = new System.Drawing.Point(204, 194);
 			this.txtPrintMasir8.MaxLength = 20;
@@ -344,7 +344,7 @@ namespace Acc.Cash
 			this.txtPrintMasir7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtPrintMasir7.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtPrintMasir7.HistoryString = null;
-			this.txtPrintMasir7.HistoryType = CL.General.HistoyType.String;
+			this.txtPrintMasir7.HistoryType = CL.General.HistoyType.None;
 			this.txtPrintMasir7.InsertVirgol = false;
 			this.txtPrintMasir7.Location = new System.Drawing.Point(204, 169);
 			this.txtPrintMasir7.MaxLength = 20;
@@ -386,7 +386,7 @@ namespace Acc.Cash
 			this.txtPrintMasir6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtPrintMasir6.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtPrintMasir6.HistoryString = null;
-			this.txtPrintMasir6.HistoryType = CL.General.HistoyType.String;
+			this.txtPrintMasir6.HistoryType = CL.General.HistoyType.None;
 			this.txtPrintMasir6.InsertVirgol = false;
 			this.txtPrintMasir6.Location = new System.Drawing.Point(204, 144);
 			this.txtPrintMasir6.MaxLength = 20;
@@ -456,7 +456,7 @@ namespace Acc.Cash
 			this.txtPrintMasir5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtPrintMasir5.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtPrintMasir5.HistoryString = null;
-			this.txtPrintMasir5.HistoryType = CL.General.HistoyType.String;
+			this.txtPrintMasir5.HistoryType = CL.General.HistoyType.None;
 			this.txtPrintMasir5.InsertVirgol = false;
 			this.txtPrintMasir5.Location = new System.Drawing.Point(204, 118);
 			this.txtPrintMasir5.MaxLength = 20;
@@ -498,7 +498,7 @@ namespace Acc.Cash
 			this.txtPrintMasir4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtPrintMasir4.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtPrintMasir4.HistoryString = null;
-			this.txtPrintMasir4.HistoryType = CL.General.HistoyType.String;
+			this.txtPrintMasir4.HistoryType = CL.General.HistoyType.None;
 			this.txtPrintMasir4.InsertVirgol = false;
 			this.txtPrintMasir4.Location = new System.Drawing.Point(204, 93);
 			this.txtPrintMasir4.MaxLength = 20;
@@ -540,7 +540,7 @@ namespace Acc.Cash
 			this.txtPrintMasir3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtPrintMasir3.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtPrintMasir3.HistoryString = null;
-			this.txtPrintMasir3.HistoryType = CL.General.HistoyType.String;
+			this.txtPrintMasir3.HistoryType = CL.General.HistoyType.None;
 			this.txtPrintMasir3.InsertVirgol = false;
 			this.txtPrintMasir3.Location = new System.Drawing.Point(204, 68);
 			this.txtPrintMasir3.MaxLength = 20;
@@ -582,7 +582,7 @@ namespace Acc.Cash
 			this.txtPrintMasir2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtPrintMasir2.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtPrintMasir2.HistoryString = null;
-			this.txtPrintMasir2.HistoryType = CL.General.HistoyType.String;
+			this.txtPrintMasir2.HistoryType = CL.General.HistoyType.None;
 			this.txtPrintMasir2.InsertVirgol = false;
 			this.txtPrintMasir2.Location = new System.Drawing.Point(204, 43);
 			this.txtPrintMasir2.MaxLength = 20;
@@ -624,7 +624,7 @@ namespace Acc.Cash
 			this.txtPrintMasir1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtPrintMasir1.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtPrintMasir1.HistoryString = null;
-			this.txtPrintMasir1.HistoryType = CL.General.HistoyType.String;
+			this.txtPrintMasir1.HistoryType = CL.General.HistoyType.None;
 			this.txtPrintMasir1.InsertVirgol = false;
 			this.txtPrintMasir1.Location = new System.Drawing.Point(204, 18);
 			this.txtPrintMasir1.MaxLength = 20;
@@ -854,7 +854,7 @@ namespace Acc.Cash
 			this.txtCashListArticleGroh1Markaz3Pardakht.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtCashListArticleGroh1Markaz3Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtCashListArticleGroh1Markaz3Pardakht.HistoryString = "ColumnsWith";
-			this.txtCashListArticleGroh1Markaz3Pardakht.HistoryType = CL.General.HistoyType.Int;
+			this.txtCashListArticleGroh1Markaz3Pardakht.HistoryType = CL.General.HistoyType.None;
 			this.txtCashListArticleGroh1Markaz3Pardakht.InsertVirgol = false;
 			this.txtCashListArticleGroh1Markaz3Pardakht.Location = new System.Drawing.Point(110, 85);
 			this.txtCashListArticleGroh1Markaz3Pardakht.MaxLength = 3;
@@ -880,7 +880,7 @@ namespace Acc.Cash
 			this.txtCashListArticleGroh1Markaz2Pardakht.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtCashListArticleGroh1Markaz2Pardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtCashListArticleGroh1Markaz2Pardakht.HistoryString = "ColumnsWith";
-			this.txtCashListArticleGroh1Markaz2Pardakht.HistoryType = CL.General.HistoyType.Int;
+			this.txtCashListArticleGroh1Markaz2Pardakht.HistoryType = CL.General.HistoyType.None;
 			this.txtCashListArticleGroh1Markaz2Pardakht.InsertVirgol = false;
 			this.txtCashListArticleGroh1Markaz2Pardakht.Location = new System.Drawing.Point(158, 85);
 			this.txtCashListArticleGroh1Markaz2Pardakht.MaxLength = 3;

@@ -28,7 +28,7 @@ namespace Acc.Cash
             this.txtHeaderMablagGhabelPardakhtWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHeaderMablagGhabelPardakhtWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderMablagGhabelPardakhtWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderMablagGhabelPardakhtWidth.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtHeaderMablagGhabelPardakhtWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderMablagGhabelPardakhtWidth.Location = new System.Drawing.Point(442, 80);
             this.txtHeaderMablagGhabelPardakhtWidth.MaxLength = 4;
             this.txtHeaderMablagGhabelPardakhtWidth.MaxNumber = new decimal(new int[] {
@@ -230,7 +230,7 @@ namespace Acc.Cash
             this.txtFormHeaderMablagParametr5Width.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtFormHeaderMablagParametr5Width.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr5Width.HistoryString = "ColumnsWith";
-            this.txtFormHeaderMablagParametr5Width.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtFormHeaderMablagParametr5Width.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderMablagParametr5Width.Location = new System.Drawing.Point(6, 38);
             this.txtFormHeaderMablagParametr5Width.MaxLength = 4;
             this.txtFormHeaderMablagParametr5Width.MaxNumber = new decimal(new int[] {
@@ -261,7 +261,7 @@ namespace Acc.Cash
             this.txtFormHeaderMablagParametr4Width.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtFormHeaderMablagParametr4Width.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr4Width.HistoryString = "ColumnsWith";
-            this.txtFormHeaderMablagParametr4Width.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtFormHeaderMablagParametr4Width.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderMablagParametr4Width.Location = new System.Drawing.Point(6, 13);
             this.txtFormHeaderMablagParametr4Width.MaxLength = 4;
             this.txtFormHeaderMablagParametr4Width.MaxNumber = new decimal(new int[] {
@@ -292,7 +292,7 @@ namespace Acc.Cash
             this.txtFormHeaderMablagParametr3Width.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtFormHeaderMablagParametr3Width.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr3Width.HistoryString = "ColumnsWith";
-            this.txtFormHeaderMablagParametr3Width.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtFormHeaderMablagParametr3Width.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderMablagParametr3Width.Location = new System.Drawing.Point(110, 63);
             this.txtFormHeaderMablagParametr3Width.MaxLength = 4;
             this.txtFormHeaderMablagParametr3Width.MaxNumber = new decimal(new int[] {
@@ -323,7 +323,7 @@ namespace Acc.Cash
             this.txtFormHeaderMablagParametr2Width.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtFormHeaderMablagParametr2Width.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr2Width.HistoryString = "ColumnsWith";
-            this.txtFormHeaderMablagParametr2Width.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtFormHeaderMablagParametr2Width.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderMablagParametr2Width.Location = new System.Drawing.Point(110, 37);
             this.txtFormHeaderMablagParametr2Width.MaxLength = 4;
             this.txtFormHeaderMablagParametr2Width.MaxNumber = new decimal(new int[] {
@@ -354,7 +354,7 @@ namespace Acc.Cash
             this.txtFormHeaderMablagParametr1Width.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtFormHeaderMablagParametr1Width.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr1Width.HistoryString = "ColumnsWith";
-            this.txtFormHeaderMablagParametr1Width.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtFormHeaderMablagParametr1Width.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderMablagParametr1Width.Location = new System.Drawing.Point(110, 14);
             this.txtFormHeaderMablagParametr1Width.MaxLength = 4;
             this.txtFormHeaderMablagParametr1Width.MaxNumber = new decimal(new int[] {
@@ -400,7 +400,7 @@ namespace Acc.Cash
             this.txtHeaderFormTozihatWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHeaderFormTozihatWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderFormTozihatWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderFormTozihatWidth.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtHeaderFormTozihatWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderFormTozihatWidth.Location = new System.Drawing.Point(311, 110);
             this.txtHeaderFormTozihatWidth.MaxLength = 4;
             this.txtHeaderFormTozihatWidth.MaxNumber = new decimal(new int[] {
@@ -562,7 +562,7 @@ namespace Acc.Cash
             this.txtHeaderGroh4NameWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHeaderGroh4NameWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderGroh4NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderGroh4NameWidth.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtHeaderGroh4NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderGroh4NameWidth.Location = new System.Drawing.Point(211, 107);
             this.txtHeaderGroh4NameWidth.MaxLength = 4;
             this.txtHeaderGroh4NameWidth.MaxNumber = new decimal(new int[] {
@@ -593,7 +593,7 @@ namespace Acc.Cash
             this.txtHeaderGroh3NameWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHeaderGroh3NameWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderGroh3NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderGroh3NameWidth.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtHeaderGroh3NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderGroh3NameWidth.Location = new System.Drawing.Point(211, 85);
             this.txtHeaderGroh3NameWidth.MaxLength = 4;
             this.txtHeaderGroh3NameWidth.MaxNumber = new decimal(new int[] {
@@ -624,7 +624,7 @@ namespace Acc.Cash
             this.txtHeaderGroh2NameWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHeaderGroh2NameWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderGroh2NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderGroh2NameWidth.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtHeaderGroh2NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderGroh2NameWidth.Location = new System.Drawing.Point(211, 62);
             this.txtHeaderGroh2NameWidth.MaxLength = 4;
             this.txtHeaderGroh2NameWidth.MaxNumber = new decimal(new int[] {
@@ -655,7 +655,7 @@ namespace Acc.Cash
             this.txtHeaderGroh1NameWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHeaderGroh1NameWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderGroh1NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderGroh1NameWidth.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtHeaderGroh1NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderGroh1NameWidth.Location = new System.Drawing.Point(211, 39);
             this.txtHeaderGroh1NameWidth.MaxLength = 4;
             this.txtHeaderGroh1NameWidth.MaxNumber = new decimal(new int[] {
@@ -686,7 +686,7 @@ namespace Acc.Cash
             this.txtHeaderKarbarWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHeaderKarbarWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderKarbarWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderKarbarWidth.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtHeaderKarbarWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderKarbarWidth.Location = new System.Drawing.Point(110, 89);
             this.txtHeaderKarbarWidth.MaxLength = 4;
             this.txtHeaderKarbarWidth.MaxNumber = new decimal(new int[] {
@@ -717,7 +717,7 @@ namespace Acc.Cash
             this.txtHeaderFormTypeWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHeaderFormTypeWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderFormTypeWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderFormTypeWidth.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtHeaderFormTypeWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderFormTypeWidth.Location = new System.Drawing.Point(211, 17);
             this.txtHeaderFormTypeWidth.MaxLength = 4;
             this.txtHeaderFormTypeWidth.MaxNumber = new decimal(new int[] {
@@ -748,7 +748,7 @@ namespace Acc.Cash
             this.txtHeaderMablagMandeWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHeaderMablagMandeWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderMablagMandeWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderMablagMandeWidth.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtHeaderMablagMandeWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderMablagMandeWidth.Location = new System.Drawing.Point(311, 14);
             this.txtHeaderMablagMandeWidth.MaxLength = 4;
             this.txtHeaderMablagMandeWidth.MaxNumber = new decimal(new int[] {
@@ -779,7 +779,7 @@ namespace Acc.Cash
             this.txtHeaderMablagAghlamWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHeaderMablagAghlamWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderMablagAghlamWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderMablagAghlamWidth.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtHeaderMablagAghlamWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderMablagAghlamWidth.Location = new System.Drawing.Point(442, 58);
             this.txtHeaderMablagAghlamWidth.MaxLength = 4;
             this.txtHeaderMablagAghlamWidth.MaxNumber = new decimal(new int[] {
@@ -810,7 +810,7 @@ namespace Acc.Cash
             this.txtHeaderTedad2Width.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHeaderTedad2Width.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderTedad2Width.HistoryString = "ColumnsWith";
-            this.txtHeaderTedad2Width.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtHeaderTedad2Width.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderTedad2Width.Location = new System.Drawing.Point(442, 36);
             this.txtHeaderTedad2Width.MaxLength = 4;
             this.txtHeaderTedad2Width.MaxNumber = new decimal(new int[] {

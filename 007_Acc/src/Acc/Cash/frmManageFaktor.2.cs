@@ -29,7 +29,7 @@ namespace Acc.Cash
 			this.txtHeaderTedad1Width.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
 			this.txtHeaderTedad1Width.DataType = TextType.Number;
 			this.txtHeaderTedad1Width.HistoryString = "ColumnsWith";
-			this.txtHeaderTedad1Width.HistoryType = HistoyType.WinFormSetting;
+			this.txtHeaderTedad1Width.HistoryType = HistoyType.None;
 			this.txtHeaderTedad1Width.Location = new System.Drawing.Point(442, 14);
 			this.txtHeaderTedad1Width.MaxLength = 4;
 			this.txtHeaderTedad1Width.MaxNumber = new decimal(new int[] {
@@ -225,7 +225,7 @@ namespace Acc.Cash
 			this.txtCountAsharArz.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
 			this.txtCountAsharArz.DataType = TextType.Number;
 			this.txtCountAsharArz.HistoryString = "ColumnsWith";
-			this.txtCountAsharArz.HistoryType = HistoyType.WinFormSetting;
+			this.txtCountAsharArz.HistoryType = HistoyType.None;
 			this.txtCountAsharArz.Location = new System.Drawing.Point(430, 106);
 			this.txtCountAsharArz.MaxLength = 1;
 			this.txtCountAsharArz.MaxNumber = new decimal(new int[] {
@@ -262,7 +262,7 @@ namespace Acc.Cash
 			this.txtCountAsharVahed3.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
 			this.txtCountAsharVahed3.DataType = TextType.Number;
 			this.txtCountAsharVahed3.HistoryString = "ColumnsWith";
-			this.txtCountAsharVahed3.HistoryType = HistoyType.WinFormSetting;
+			this.txtCountAsharVahed3.HistoryType = HistoyType.None;
 			this.txtCountAsharVahed3.Location = new System.Drawing.Point(430, 82);
 			this.txtCountAsharVahed3.MaxLength = 1;
 			this.txtCountAsharVahed3.MaxNumber = new decimal(new int[] {
@@ -287,7 +287,7 @@ namespace Acc.Cash
 			this.txtCountAsharVahed2.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
 			this.txtCountAsharVahed2.DataType = TextType.Number;
 			this.txtCountAsharVahed2.HistoryString = "ColumnsWith";
-			this.txtCountAsharVahed2.HistoryType = HistoyType.WinFormSetting;
+			this.txtCountAsharVahed2.HistoryType = HistoyType.None;
 			this.txtCountAsharVahed2.Location = new System.Drawing.Point(430, 60);
 			this.txtCountAsharVahed2.MaxLength = 1;
 			this.txtCountAsharVahed2.MaxNumber = new decimal(new int[] {
@@ -312,7 +312,7 @@ namespace Acc.Cash
 			this.txtCountAsharVahed1.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
 			this.txtCountAsharVahed1.DataType = TextType.Number;
 			this.txtCountAsharVahed1.HistoryString = "ColumnsWith";
-			this.txtCountAsharVahed1.HistoryType = HistoyType.WinFormSetting;
+			this.txtCountAsharVahed1.HistoryType = HistoyType.None;
 			this.txtCountAsharVahed1.Location = new System.Drawing.Point(430, 38);
 			this.txtCountAsharVahed1.MaxLength = 1;
 			this.txtCountAsharVahed1.MaxNumber = new decimal(new int[] {
@@ -337,7 +337,7 @@ namespace Acc.Cash
 			this.txtCountAsharGimat.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
 			this.txtCountAsharGimat.DataType = TextType.Number;
 			this.txtCountAsharGimat.HistoryString = "ColumnsWith";
-			this.txtCountAsharGimat.HistoryType = HistoyType.WinFormSetting;
+			this.txtCountAsharGimat.HistoryType = HistoyType.None;
 			this.txtCountAsharGimat.Location = new System.Drawing.Point(430, 16);
 			this.txtCountAsharGimat.MaxLength = 1;
 			this.txtCountAsharGimat.MaxNumber = new decimal(new int[] {
@@ -637,7 +637,7 @@ namespace Acc.Cash
 			this.txtArticleMandeWidth.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
 			this.txtArticleMandeWidth.DataType = TextType.Number;
 			this.txtArticleMandeWidth.HistoryString = "ColumnsWith";
-			this.txtArticleMandeWidth.HistoryType = HistoyType.WinFormSetting;
+			this.txtArticleMandeWidth.HistoryType = HistoyType.None;
 			this.txtArticleMandeWidth.Location = new System.Drawing.Point(732, 177);
 			this.txtArticleMandeWidth.MaxLength = 4;
 			this.txtArticleMandeWidth.MaxNumber = new decimal(new int[] {

@@ -39,7 +39,7 @@ namespace Acc.Cash
             this.txtFormHeaderPotentialCustomerNameSefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFormHeaderPotentialCustomerNameSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderPotentialCustomerNameSefareshatWidth.HistoryString = "ColumnsWith";
-            this.txtFormHeaderPotentialCustomerNameSefareshatWidth.HistoryType = CL.General.HistoyType.System;
+            this.txtFormHeaderPotentialCustomerNameSefareshatWidth.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderPotentialCustomerNameSefareshatWidth.Location = new System.Drawing.Point(214, 115);
             this.txtFormHeaderPotentialCustomerNameSefareshatWidth.MaxLength = 4;
             this.txtFormHeaderPotentialCustomerNameSefareshatWidth.MaxNumber = new decimal(new int[] {
@@ -100,7 +100,7 @@ namespace Acc.Cash
             this.txtFormHeaderGroh4NameSefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFormHeaderGroh4NameSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderGroh4NameSefareshatWidth.HistoryString = "ColumnsWith";
-            this.txtFormHeaderGroh4NameSefareshatWidth.HistoryType = CL.General.HistoyType.System;
+            this.txtFormHeaderGroh4NameSefareshatWidth.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderGroh4NameSefareshatWidth.Location = new System.Drawing.Point(214, 89);
             this.txtFormHeaderGroh4NameSefareshatWidth.MaxLength = 4;
             this.txtFormHeaderGroh4NameSefareshatWidth.MaxNumber = new decimal(new int[] {
@@ -131,7 +131,7 @@ namespace Acc.Cash
             this.txtFormHeaderGroh3NameSefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFormHeaderGroh3NameSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderGroh3NameSefareshatWidth.HistoryString = "ColumnsWith";
-            this.txtFormHeaderGroh3NameSefareshatWidth.HistoryType = CL.General.HistoyType.System;
+            this.txtFormHeaderGroh3NameSefareshatWidth.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderGroh3NameSefareshatWidth.Location = new System.Drawing.Point(214, 63);
             this.txtFormHeaderGroh3NameSefareshatWidth.MaxLength = 4;
             this.txtFormHeaderGroh3NameSefareshatWidth.MaxNumber = new decimal(new int[] {
@@ -162,7 +162,7 @@ namespace Acc.Cash
             this.txtFormHeaderGroh2NameSefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFormHeaderGroh2NameSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderGroh2NameSefareshatWidth.HistoryString = "ColumnsWith";
-            this.txtFormHeaderGroh2NameSefareshatWidth.HistoryType = CL.General.HistoyType.System;
+            this.txtFormHeaderGroh2NameSefareshatWidth.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderGroh2NameSefareshatWidth.Location = new System.Drawing.Point(214, 37);
             this.txtFormHeaderGroh2NameSefareshatWidth.MaxLength = 4;
             this.txtFormHeaderGroh2NameSefareshatWidth.MaxNumber = new decimal(new int[] {
@@ -193,7 +193,7 @@ namespace Acc.Cash
             this.txtFormHeaderGroh1NameSefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFormHeaderGroh1NameSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderGroh1NameSefareshatWidth.HistoryString = "ColumnsWith";
-            this.txtFormHeaderGroh1NameSefareshatWidth.HistoryType = CL.General.HistoyType.System;
+            this.txtFormHeaderGroh1NameSefareshatWidth.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderGroh1NameSefareshatWidth.Location = new System.Drawing.Point(214, 14);
             this.txtFormHeaderGroh1NameSefareshatWidth.MaxLength = 4;
             this.txtFormHeaderGroh1NameSefareshatWidth.MaxNumber = new decimal(new int[] {
@@ -224,7 +224,7 @@ namespace Acc.Cash
             this.txtFormHeaderFormTozihatSefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFormHeaderFormTozihatSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderFormTozihatSefareshatWidth.HistoryString = "ColumnsWith";
-            this.txtFormHeaderFormTozihatSefareshatWidth.HistoryType = CL.General.HistoyType.System;
+            this.txtFormHeaderFormTozihatSefareshatWidth.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderFormTozihatSefareshatWidth.Location = new System.Drawing.Point(319, 37);
             this.txtFormHeaderFormTozihatSefareshatWidth.MaxLength = 4;
             this.txtFormHeaderFormTozihatSefareshatWidth.MaxNumber = new decimal(new int[] {
@@ -255,7 +255,7 @@ namespace Acc.Cash
             this.txtFormHeaderKarbarSefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFormHeaderKarbarSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderKarbarSefareshatWidth.HistoryString = "ColumnsWith";
-            this.txtFormHeaderKarbarSefareshatWidth.HistoryType = CL.General.HistoyType.System;
+            this.txtFormHeaderKarbarSefareshatWidth.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderKarbarSefareshatWidth.Location = new System.Drawing.Point(319, 89);
             this.txtFormHeaderKarbarSefareshatWidth.MaxLength = 4;
             this.txtFormHeaderKarbarSefareshatWidth.MaxNumber = new decimal(new int[] {
@@ -286,7 +286,7 @@ namespace Acc.Cash
             this.txtFormHeaderFormTypeSefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFormHeaderFormTypeSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderFormTypeSefareshatWidth.HistoryString = "ColumnsWith";
-            this.txtFormHeaderFormTypeSefareshatWidth.HistoryType = CL.General.HistoyType.System;
+            this.txtFormHeaderFormTypeSefareshatWidth.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderFormTypeSefareshatWidth.Location = new System.Drawing.Point(319, 63);
             this.txtFormHeaderFormTypeSefareshatWidth.MaxLength = 4;
             this.txtFormHeaderFormTypeSefareshatWidth.MaxNumber = new decimal(new int[] {
@@ -334,7 +334,7 @@ namespace Acc.Cash
             this.txtFormHeaderMablagGhabelPardakhtSefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFormHeaderMablagGhabelPardakhtSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagGhabelPardakhtSefareshatWidth.HistoryString = "ColumnsWith";
-            this.txtFormHeaderMablagGhabelPardakhtSefareshatWidth.HistoryType = CL.General.HistoyType.System;
+            this.txtFormHeaderMablagGhabelPardakhtSefareshatWidth.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderMablagGhabelPardakhtSefareshatWidth.Location = new System.Drawing.Point(426, 90);
             this.txtFormHeaderMablagGhabelPardakhtSefareshatWidth.MaxLength = 4;
             this.txtFormHeaderMablagGhabelPardakhtSefareshatWidth.MaxNumber = new decimal(new int[] {
@@ -365,7 +365,7 @@ namespace Acc.Cash
             this.txtFormHeaderMablagAghlamSefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFormHeaderMablagAghlamSefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagAghlamSefareshatWidth.HistoryString = "ColumnsWith";
-            this.txtFormHeaderMablagAghlamSefareshatWidth.HistoryType = CL.General.HistoyType.System;
+            this.txtFormHeaderMablagAghlamSefareshatWidth.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderMablagAghlamSefareshatWidth.Location = new System.Drawing.Point(426, 64);
             this.txtFormHeaderMablagAghlamSefareshatWidth.MaxLength = 4;
             this.txtFormHeaderMablagAghlamSefareshatWidth.MaxNumber = new decimal(new int[] {
@@ -396,7 +396,7 @@ namespace Acc.Cash
             this.txtFormHeaderTedad2SefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFormHeaderTedad2SefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderTedad2SefareshatWidth.HistoryString = "ColumnsWith";
-            this.txtFormHeaderTedad2SefareshatWidth.HistoryType = CL.General.HistoyType.System;
+            this.txtFormHeaderTedad2SefareshatWidth.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderTedad2SefareshatWidth.Location = new System.Drawing.Point(426, 38);
             this.txtFormHeaderTedad2SefareshatWidth.MaxLength = 4;
             this.txtFormHeaderTedad2SefareshatWidth.MaxNumber = new decimal(new int[] {
@@ -427,7 +427,7 @@ namespace Acc.Cash
             this.txtFormHeaderTedad1SefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFormHeaderTedad1SefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderTedad1SefareshatWidth.HistoryString = "ColumnsWith";
-            this.txtFormHeaderTedad1SefareshatWidth.HistoryType = CL.General.HistoyType.System;
+            this.txtFormHeaderTedad1SefareshatWidth.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderTedad1SefareshatWidth.Location = new System.Drawing.Point(426, 14);
             this.txtFormHeaderTedad1SefareshatWidth.MaxLength = 4;
             this.txtFormHeaderTedad1SefareshatWidth.MaxNumber = new decimal(new int[] {
@@ -629,7 +629,7 @@ namespace Acc.Cash
             this.txtFormHeaderMablagParametr5SefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFormHeaderMablagParametr5SefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr5SefareshatWidth.HistoryString = "ColumnsWith";
-            this.txtFormHeaderMablagParametr5SefareshatWidth.HistoryType = CL.General.HistoyType.System;
+            this.txtFormHeaderMablagParametr5SefareshatWidth.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderMablagParametr5SefareshatWidth.Location = new System.Drawing.Point(6, 38);
             this.txtFormHeaderMablagParametr5SefareshatWidth.MaxLength = 4;
             this.txtFormHeaderMablagParametr5SefareshatWidth.MaxNumber = new decimal(new int[] {
@@ -660,7 +660,7 @@ namespace Acc.Cash
             this.txtFormHeaderMablagParametr4SefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFormHeaderMablagParametr4SefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr4SefareshatWidth.HistoryString = "ColumnsWith";
-            this.txtFormHeaderMablagParametr4SefareshatWidth.HistoryType = CL.General.HistoyType.System;
+            this.txtFormHeaderMablagParametr4SefareshatWidth.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderMablagParametr4SefareshatWidth.Location = new System.Drawing.Point(6, 13);
             this.txtFormHeaderMablagParametr4SefareshatWidth.MaxLength = 4;
             this.txtFormHeaderMablagParametr4SefareshatWidth.MaxNumber = new decimal(new int[] {
@@ -691,7 +691,7 @@ namespace Acc.Cash
             this.txtFormHeaderMablagParametr3SefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFormHeaderMablagParametr3SefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr3SefareshatWidth.HistoryString = "ColumnsWith";
-            this.txtFormHeaderMablagParametr3SefareshatWidth.HistoryType = CL.General.HistoyType.System;
+            this.txtFormHeaderMablagParametr3SefareshatWidth.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderMablagParametr3SefareshatWidth.Location = new System.Drawing.Point(110, 63);
             this.txtFormHeaderMablagParametr3SefareshatWidth.MaxLength = 4;
             this.txtFormHeaderMablagParametr3SefareshatWidth.MaxNumber = new decimal(new int[] {
@@ -722,7 +722,7 @@ namespace Acc.Cash
             this.txtFormHeaderMablagParametr2SefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFormHeaderMablagParametr2SefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr2SefareshatWidth.HistoryString = "ColumnsWith";
-            this.txtFormHeaderMablagParametr2SefareshatWidth.HistoryType = CL.General.HistoyType.System;
+            this.txtFormHeaderMablagParametr2SefareshatWidth.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderMablagParametr2SefareshatWidth.Location = new System.Drawing.Point(110, 37);
             this.txtFormHeaderMablagParametr2SefareshatWidth.MaxLength = 4;
             this.txtFormHeaderMablagParametr2SefareshatWidth.MaxNumber = new decimal(new int[] {
@@ -753,7 +753,7 @@ namespace Acc.Cash
             this.txtFormHeaderMablagParametr1SefareshatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFormHeaderMablagParametr1SefareshatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr1SefareshatWidth.HistoryString = "ColumnsWith";
-            this.txtFormHeaderMablagParametr1SefareshatWidth.HistoryType = CL.General.HistoyType.System;
+            this.txtFormHeaderMablagParametr1SefareshatWidth.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderMablagParametr1SefareshatWidth.Location = new System.Drawing.Point(110, 14);
             this.txtFormHeaderMablagParametr1SefareshatWidth.MaxLength = 4;
             this.txtFormHeaderMablagParametr1SefareshatWidth.MaxNumber = new decimal(new int[] {

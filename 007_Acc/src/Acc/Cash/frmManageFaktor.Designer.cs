@@ -428,7 +428,7 @@ namespace Acc.Cash
             this.txtHeaderAvarezWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeaderAvarezWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderAvarezWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderAvarezWidth.HistoryType = CL.General.HistoyType.FormSaveHistory;
+            this.txtHeaderAvarezWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderAvarezWidth.Location = new System.Drawing.Point(442, 123);
             this.txtHeaderAvarezWidth.MaxLength = 4;
             this.txtHeaderAvarezWidth.MaxNumber = new decimal(new int[] {
@@ -459,7 +459,7 @@ namespace Acc.Cash
             this.txtHeaderTakhfifatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeaderTakhfifatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderTakhfifatWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderTakhfifatWidth.HistoryType = CL.General.HistoyType.FormSaveHistory;
+            this.txtHeaderTakhfifatWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderTakhfifatWidth.Location = new System.Drawing.Point(442, 101);
             this.txtHeaderTakhfifatWidth.MaxLength = 4;
             this.txtHeaderTakhfifatWidth.MaxNumber = new decimal(new int[] {
@@ -490,7 +490,7 @@ namespace Acc.Cash
             this.txtHeaderMablagAghlamArziWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeaderMablagAghlamArziWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderMablagAghlamArziWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderMablagAghlamArziWidth.HistoryType = CL.General.HistoyType.FormSaveHistory;
+            this.txtHeaderMablagAghlamArziWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderMablagAghlamArziWidth.Location = new System.Drawing.Point(311, 36);
             this.txtHeaderMablagAghlamArziWidth.MaxLength = 4;
             this.txtHeaderMablagAghlamArziWidth.MaxNumber = new decimal(new int[] {
@@ -583,7 +583,7 @@ namespace Acc.Cash
             this.txtFormHeaderPardakhTypeNameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFormHeaderPardakhTypeNameWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderPardakhTypeNameWidth.HistoryString = "ColumnsWith";
-            this.txtFormHeaderPardakhTypeNameWidth.HistoryType = CL.General.HistoyType.FormSaveHistory;
+            this.txtFormHeaderPardakhTypeNameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderPardakhTypeNameWidth.Location = new System.Drawing.Point(211, 129);
             this.txtFormHeaderPardakhTypeNameWidth.MaxLength = 4;
             this.txtFormHeaderPardakhTypeNameWidth.MaxNumber = new decimal(new int[] {
@@ -629,7 +629,7 @@ namespace Acc.Cash
             this.txtHeaderAmountReceivedPosWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeaderAmountReceivedPosWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderAmountReceivedPosWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderAmountReceivedPosWidth.HistoryType = CL.General.HistoyType.FormSaveHistory;
+            this.txtHeaderAmountReceivedPosWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderAmountReceivedPosWidth.Location = new System.Drawing.Point(311, 59);
             this.txtHeaderAmountReceivedPosWidth.MaxLength = 4;
             this.txtHeaderAmountReceivedPosWidth.MaxNumber = new decimal(new int[] {
@@ -660,7 +660,7 @@ namespace Acc.Cash
             this.txtHeaderAmountReceivedCashWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHeaderAmountReceivedCashWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderAmountReceivedCashWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderAmountReceivedCashWidth.HistoryType = CL.General.HistoyType.FormSaveHistory;
+            this.txtHeaderAmountReceivedCashWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderAmountReceivedCashWidth.Location = new System.Drawing.Point(311, 84);
             this.txtHeaderAmountReceivedCashWidth.MaxLength = 4;
             this.txtHeaderAmountReceivedCashWidth.MaxNumber = new decimal(new int[] {

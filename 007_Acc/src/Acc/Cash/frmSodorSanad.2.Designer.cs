@@ -81,7 +81,7 @@ namespace Acc.Cash
             this.txtAzNum1.AllowDrop = true;
             this.txtAzNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzNum1.HistoryString = "Num1Form";
-            this.txtAzNum1.HistoryType = CL.General.HistoyType.Standard;
+            this.txtAzNum1.HistoryType = CL.General.HistoyType.None;
             this.txtAzNum1.Location = new System.Drawing.Point(434, 231);
             this.txtAzNum1.MaxLength = 20;
             this.txtAzNum1.MaxNumber = new decimal(new int[] {
@@ -116,7 +116,7 @@ namespace Acc.Cash
             this.txtTaNum1.AllowDrop = true;
             this.txtTaNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaNum1.HistoryString = "Num1Form";
-            this.txtTaNum1.HistoryType = CL.General.HistoyType.Standard;
+            this.txtTaNum1.HistoryType = CL.General.HistoyType.None;
             this.txtTaNum1.Location = new System.Drawing.Point(174, 234);
             this.txtTaNum1.MaxLength = 20;
             this.txtTaNum1.MaxNumber = new decimal(new int[] {

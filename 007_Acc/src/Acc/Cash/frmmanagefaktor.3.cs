@@ -50,7 +50,7 @@ namespace Acc.Cash
 			this.txtArticleAvarezWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtArticleAvarezWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtArticleAvarezWidth.HistoryString = "ColumnsWith";
-			this.txtArticleAvarezWidth.HistoryType = CL.General.HistoyType.Value;
+			this.txtArticleAvarezWidth.HistoryType = CL.General.HistoyType.None;
 			this.txtArticleAvarezWidth.Location = new System.Drawing.Point(732, 153);
 			this.txtArticleAvarezWidth.MaxLength = 4;
 			this.txtArticleAvarezWidth.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -99,7 +99,7 @@ namespace Acc.Cash
 			this.txtArticleTakhfifWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtArticleTakhfifWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtArticleTakhfifWidth.HistoryString = "ColumnsWith";
-			this.txtArticleTakhfifWidth.HistoryType = CL.General.HistoyType.Value;
+			this.txtArticleTakhfifWidth.HistoryType = CL.General.HistoyType.None;
 			this.txtArticleTakhfifWidth.Location = new System.Drawing.Point(732, 130);
 			this.txtArticleTakhfifWidth.MaxLength = 4;
 			this.txtArticleTakhfifWidth.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -136,7 +136,7 @@ namespace Acc.Cash
 			this.txtArticleMablagWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtArticleMablagWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtArticleMablagWidth.HistoryString = "ColumnsWith";
-			this.txtArticleMablagWidth.HistoryType = CL.General.HistoyType.Value;
+			this.txtArticleMablagWidth.HistoryType = CL.General.HistoyType.None;
 			this.txtArticleMablagWidth.Location = new System.Drawing.Point(731, 107);
 			this.txtArticleMablagWidth.MaxLength = 4;
 			this.txtArticleMablagWidth.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -157,7 +157,7 @@ namespace Acc.Cash
 			this.txtArticleGimatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtArticleGimatWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtArticleGimatWidth.HistoryString = "ColumnsWith";
-			this.txtArticleGimatWidth.HistoryType = CL.General.HistoyType.Value;
+			this.txtArticleGimatWidth.HistoryType = CL.General.HistoyType.None;
 			this.txtArticleGimatWidth.Location = new System.Drawing.Point(731, 84);
 			this.txtArticleGimatWidth.MaxLength = 4;
 			this.txtArticleGimatWidth.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -178,7 +178,7 @@ namespace Acc.Cash
 			this.txtArticleTedad2Width.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtArticleTedad2Width.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtArticleTedad2Width.HistoryString = "ColumnsWith";
-			this.txtArticleTedad2Width.HistoryType = CL.General.HistoyType.Value;
+			this.txtArticleTedad2Width.HistoryType = CL.General.HistoyType.None;
 			this.txtArticleTedad2Width.Location = new System.Drawing.Point(731, 61);
 			this.txtArticleTedad2Width.MaxLength = 4;
 			this.txtArticleTedad2Width.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -199,7 +199,7 @@ namespace Acc.Cash
 			this.txtArticleTedad1Width.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtArticleTedad1Width.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtArticleTedad1Width.HistoryString = "ColumnsWith";
-			this.txtArticleTedad1Width.HistoryType = CL.General.HistoyType.Value;
+			this.txtArticleTedad1Width.HistoryType = CL.General.HistoyType.None;
 			this.txtArticleTedad1Width.Location = new System.Drawing.Point(731, 38);
 			this.txtArticleTedad1Width.MaxLength = 4;
 			this.txtArticleTedad1Width.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -220,7 +220,7 @@ namespace Acc.Cash
 			this.txtArticleRadifWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtArticleRadifWidth.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtArticleRadifWidth.HistoryString = "ColumnsWith";
-			this.txtArticleRadifWidth.HistoryType = CL.General.HistoyType.Value;
+			this.txtArticleRadifWidth.HistoryType = CL.General.HistoyType.None;
 			this.txtArticleRadifWidth.Location = new System.Drawing.Point(731, 13);
 			this.txtArticleRadifWidth.MaxLength = 4;
 			this.txtArticleRadifWidth.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });

@@ -134,8 +134,8 @@ namespace Acc.ControlForm
             switch (_CurrentTypeCode)
             {
                 case TypeCode.RptGrohKol:
-                    txtAzCode.HistoryType = HistoyType.GrohKol;
-                    txtTaCode.HistoryType = HistoyType.GrohKol;
+                    txtAzCode.HistoryType = HistoyType.None;
+                    txtTaCode.HistoryType = HistoyType.None;
                     break;
                 case TypeCode.RptGroh1:
                     txtAzCode.HistoryType = HistoyType.Groh1;
@@ -158,25 +158,25 @@ namespace Acc.ControlForm
                     txtTaCode.HistoryType = HistoyType.Groh5;
                     break;
                 case TypeCode.RptTafsili:
-                    txtAzCode.HistoryType = HistoyType.LetTafsili;
-                    txtTaCode.HistoryType = HistoyType.LetTafsili;
+                    txtAzCode.HistoryType = HistoyType.Hesab;
+                    txtTaCode.HistoryType = HistoyType.Hesab;
                     break;
                 case TypeCode.RptVahed:
-                    txtAzCode.HistoryType = HistoyType.LetVahed;
-                    txtTaCode.HistoryType = HistoyType.LetVahed;
+                    txtAzCode.HistoryType = HistoyType.Vahed;
+                    txtTaCode.HistoryType = HistoyType.Vahed;
                     break;
                 case TypeCode.RptFaktor:
                     // An application setting decides this case. When it is on, the boxes use the
                     // general group history; otherwise they use their own history.
                     if (cynevo.Setup.Entities.ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush)
                     {
-                        txtAzCode.HistoryType = HistoyType.GrohKol;
-                        txtTaCode.HistoryType = HistoyType.GrohKol;
+                        txtAzCode.HistoryType = HistoyType.None;
+                        txtTaCode.HistoryType = HistoyType.None;
                     }
                     else
                     {
-                        txtAzCode.HistoryType = HistoyType.LetGrohKol;
-                        txtTaCode.HistoryType = HistoyType.LetGrohKol;
+                        txtAzCode.HistoryType = HistoyType.None;
+                        txtTaCode.HistoryType = HistoyType.None;
                     }
                     break;
                 case TypeCode.RptFaktorGroh1:
@@ -187,8 +187,8 @@ namespace Acc.ControlForm
                     }
                     else
                     {
-                        txtAzCode.HistoryType = HistoyType.LetGroh1;
-                        txtTaCode.HistoryType = HistoyType.LetGroh1;
+                        txtAzCode.HistoryType = HistoyType.Groh1;
+                        txtTaCode.HistoryType = HistoyType.Groh1;
                     }
                     break;
                 case TypeCode.RptFaktorGroh2:
@@ -199,8 +199,8 @@ namespace Acc.ControlForm
                     }
                     else
                     {
-                        txtAzCode.HistoryType = HistoyType.LetGroh2;
-                        txtTaCode.HistoryType = HistoyType.LetGroh2;
+                        txtAzCode.HistoryType = HistoyType.Groh2;
+                        txtTaCode.HistoryType = HistoyType.Groh2;
                     }
                     break;
                 case TypeCode.RptFaktorGroh3:
@@ -211,40 +211,40 @@ namespace Acc.ControlForm
                     }
                     else
                     {
-                        txtAzCode.HistoryType = HistoyType.LetGroh3;
-                        txtTaCode.HistoryType = HistoyType.LetGroh3;
+                        txtAzCode.HistoryType = HistoyType.Groh3;
+                        txtTaCode.HistoryType = HistoyType.Groh3;
                     }
                     break;
                 case TypeCode.RptFaktorTafsili:
-                    txtAzCode.HistoryType = HistoyType.LetTafsili1;
-                    txtTaCode.HistoryType = HistoyType.LetTafsili1;
+                    txtAzCode.HistoryType = HistoyType.Hesab;
+                    txtTaCode.HistoryType = HistoyType.Hesab;
                     break;
                 case TypeCode.RptFaktorVahed:
-                    txtAzCode.HistoryType = HistoyType.LetVahed1;
-                    txtTaCode.HistoryType = HistoyType.LetVahed1;
+                    txtAzCode.HistoryType = HistoyType.Vahed;
+                    txtTaCode.HistoryType = HistoyType.Vahed;
                     break;
                 case TypeCode.RptFaktorTafsili2:
-                    txtAzCode.HistoryType = HistoyType.LetTafsili2;
-                    txtTaCode.HistoryType = HistoyType.LetTafsili2;
+                    txtAzCode.HistoryType = HistoyType.Hesab;
+                    txtTaCode.HistoryType = HistoyType.Hesab;
                     break;
                 case TypeCode.RptFaktorVahed2:
-                    txtAzCode.HistoryType = HistoyType.LetVahed2;
-                    txtTaCode.HistoryType = HistoyType.LetVahed2;
+                    txtAzCode.HistoryType = HistoyType.Vahed;
+                    txtTaCode.HistoryType = HistoyType.Vahed;
                     break;
                 case TypeCode.RptBankChose:
                     // Only the field is set here. The label changes only through the
                     // ReturnTextShart setter.
                     _ReturnTextShart = "بانک";
-                    txtAzCode.HistoryType = HistoyType.LetBank;
-                    txtTaCode.HistoryType = HistoyType.LetBank;
+                    txtAzCode.HistoryType = HistoyType.Bank;
+                    txtTaCode.HistoryType = HistoyType.Bank;
                     break;
                 case TypeCode.frmLetNamayandeh:
-                    txtAzCode.HistoryType = HistoyType.LetNamayandeh;
-                    txtTaCode.HistoryType = HistoyType.LetNamayandeh;
+                    txtAzCode.HistoryType = HistoyType.None;
+                    txtTaCode.HistoryType = HistoyType.None;
                     break;
                 case TypeCode.frmLetDordaVan:
-                    txtAzCode.HistoryType = HistoyType.LetEntity1;
-                    txtTaCode.HistoryType = HistoyType.LetEntity1;
+                    txtAzCode.HistoryType = HistoyType.None;
+                    txtTaCode.HistoryType = HistoyType.None;
                     break;
                 case TypeCode.frmCreateLetParentType:
                     break;
@@ -259,29 +259,29 @@ namespace Acc.ControlForm
                 case TypeCode.RptSanadyadRow:
                     break;
                 case TypeCode.RptSanady:
-                    txtAzCode.HistoryType = HistoyType.LetSanad;
-                    txtTaCode.HistoryType = HistoyType.LetSanad;
+                    txtAzCode.HistoryType = HistoyType.None;
+                    txtTaCode.HistoryType = HistoyType.None;
                     break;
                 case TypeCode.RptAnbar:
                     _ReturnTextShart = "انبار";
-                    txtAzCode.HistoryType = HistoyType.LetAnbar;
-                    txtTaCode.HistoryType = HistoyType.LetAnbar;
+                    txtAzCode.HistoryType = HistoyType.Anbar;
+                    txtTaCode.HistoryType = HistoyType.Anbar;
                     break;
                 case TypeCode.AnbarType0:
-                    txtAzCode.HistoryType = HistoyType.LetAnbarType0;
-                    txtTaCode.HistoryType = HistoyType.LetAnbarType0;
+                    txtAzCode.HistoryType = HistoyType.Anbar;
+                    txtTaCode.HistoryType = HistoyType.Anbar;
                     break;
                 case TypeCode.AnbarType1:
-                    txtAzCode.HistoryType = HistoyType.LetAnbarType1;
-                    txtTaCode.HistoryType = HistoyType.LetAnbarType1;
+                    txtAzCode.HistoryType = HistoyType.Anbar;
+                    txtTaCode.HistoryType = HistoyType.Anbar;
                     break;
                 case TypeCode.frmLetCenterTransaction:
-                    txtAzCode.HistoryType = HistoyType.LetCenterTransaction;
-                    txtTaCode.HistoryType = HistoyType.LetCenterTransaction;
+                    txtAzCode.HistoryType = HistoyType.None;
+                    txtTaCode.HistoryType = HistoyType.None;
                     break;
                 case TypeCode.frmLetTEC_ManagmentBand:
-                    txtAzCode.HistoryType = HistoyType.LetManagmentBand;
-                    txtTaCode.HistoryType = HistoyType.LetManagmentBand;
+                    txtAzCode.HistoryType = HistoyType.None;
+                    txtTaCode.HistoryType = HistoyType.None;
                     break;
                 case TypeCode.frmLetTEC_Project:
                     break;

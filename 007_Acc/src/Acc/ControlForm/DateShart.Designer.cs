@@ -44,7 +44,7 @@ namespace Acc.ControlForm
             this.txtAzDate.AllowDrop = true;
             this.txtAzDate.Culture = new System.Globalization.CultureInfo("");
             this.txtAzDate.HistoryString = "DateForm";
-            this.txtAzDate.HistoryType = CL.General.HistoyType.Date;
+            this.txtAzDate.HistoryType = CL.General.HistoyType.None;
             this.txtAzDate.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtAzDate.Location = new System.Drawing.Point(291, 6);
             this.txtAzDate.Mask = "1000/00/00";
@@ -82,7 +82,7 @@ namespace Acc.ControlForm
             this.txtTaDate.AllowDrop = true;
             this.txtTaDate.Culture = new System.Globalization.CultureInfo("");
             this.txtTaDate.HistoryString = "DateForm";
-            this.txtTaDate.HistoryType = CL.General.HistoyType.Date;
+            this.txtTaDate.HistoryType = CL.General.HistoyType.None;
             this.txtTaDate.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtTaDate.Location = new System.Drawing.Point(76, 6);
             this.txtTaDate.Mask = "1000/00/00";

@@ -654,7 +654,7 @@ namespace Acc.ControlForm
             this.txtTaShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaShAtf.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaShAtf.HistoryString = "NumAtfSAnad";
-            this.txtTaShAtf.HistoryType = CL.General.HistoyType.EntityData;
+            this.txtTaShAtf.HistoryType = CL.General.HistoyType.None;
             this.txtTaShAtf.InsertVirgol = false;
             this.txtTaShAtf.Location = new System.Drawing.Point(45, 60);
             this.txtTaShAtf.MaxLength = 20;
@@ -694,7 +694,7 @@ namespace Acc.ControlForm
             this.txtAzShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzShAtf.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzShAtf.HistoryString = "NumAtfSAnad";
-            this.txtAzShAtf.HistoryType = CL.General.HistoyType.EntityData;
+            this.txtAzShAtf.HistoryType = CL.General.HistoyType.None;
             this.txtAzShAtf.InsertVirgol = false;
             this.txtAzShAtf.Location = new System.Drawing.Point(258, 60);
             this.txtAzShAtf.MaxLength = 20;
@@ -764,7 +764,7 @@ namespace Acc.ControlForm
             this.txtTaShSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaShSanad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaShSanad.HistoryString = "NumSanad";
-            this.txtTaShSanad.HistoryType = CL.General.HistoyType.EntityData;
+            this.txtTaShSanad.HistoryType = CL.General.HistoyType.None;
             this.txtTaShSanad.InsertVirgol = false;
             this.txtTaShSanad.Location = new System.Drawing.Point(45, 32);
             this.txtTaShSanad.MaxLength = 20;
@@ -803,7 +803,7 @@ namespace Acc.ControlForm
             this.txtTaDateSanad.AllowDrop = true;
             this.txtTaDateSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaDateSanad.HistoryString = "DateSanad";
-            this.txtTaDateSanad.HistoryType = CL.General.HistoyType.EntityData;
+            this.txtTaDateSanad.HistoryType = CL.General.HistoyType.None;
             this.txtTaDateSanad.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtTaDateSanad.Location = new System.Drawing.Point(55, 5);
             this.txtTaDateSanad.Mask = "1000/00/00";
@@ -836,7 +836,7 @@ namespace Acc.ControlForm
             this.txtAzDateSanad.AllowDrop = true;
             this.txtAzDateSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzDateSanad.HistoryString = "DateSanad";
-            this.txtAzDateSanad.HistoryType = CL.General.HistoyType.EntityData;
+            this.txtAzDateSanad.HistoryType = CL.General.HistoyType.None;
             this.txtAzDateSanad.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtAzDateSanad.Location = new System.Drawing.Point(268, 5);
             this.txtAzDateSanad.Mask = "1000/00/00";
@@ -870,7 +870,7 @@ namespace Acc.ControlForm
             this.txtAzShSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzShSanad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzShSanad.HistoryString = "NumSanad";
-            this.txtAzShSanad.HistoryType = CL.General.HistoyType.EntityData;
+            this.txtAzShSanad.HistoryType = CL.General.HistoyType.None;
             this.txtAzShSanad.InsertVirgol = false;
             this.txtAzShSanad.Location = new System.Drawing.Point(258, 32);
             this.txtAzShSanad.MaxLength = 20;

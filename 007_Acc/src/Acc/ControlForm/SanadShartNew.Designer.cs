@@ -92,7 +92,7 @@ namespace Acc.ControlForm
             this.txtTaShAtf.AllowDrop = true;
             this.txtTaShAtf.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTaShAtf.HistoryString = "NumAtfSAnad";
-            this.txtTaShAtf.HistoryType = CL.General.HistoyType.Save;
+            this.txtTaShAtf.HistoryType = CL.General.HistoyType.None;
             this.txtTaShAtf.InsertVirgol = false;
             this.txtTaShAtf.Location = new System.Drawing.Point(57, 70);
             this.txtTaShAtf.MaxLength = 20;
@@ -135,7 +135,7 @@ namespace Acc.ControlForm
             this.txtAzShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzShAtf.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAzShAtf.HistoryString = "NumAtfSAnad";
-            this.txtAzShAtf.HistoryType = CL.General.HistoyType.Save;
+            this.txtAzShAtf.HistoryType = CL.General.HistoyType.None;
             this.txtAzShAtf.InsertVirgol = false;
             this.txtAzShAtf.Location = new System.Drawing.Point(276, 70);
             this.txtAzShAtf.MaxLength = 20;
@@ -207,7 +207,7 @@ namespace Acc.ControlForm
             this.txtTaShSanad.AllowDrop = true;
             this.txtTaShSanad.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTaShSanad.HistoryString = "NumSanad";
-            this.txtTaShSanad.HistoryType = CL.General.HistoyType.Save;
+            this.txtTaShSanad.HistoryType = CL.General.HistoyType.None;
             this.txtTaShSanad.InsertVirgol = false;
             this.txtTaShSanad.Location = new System.Drawing.Point(57, 42);
             this.txtTaShSanad.MaxLength = 20;
@@ -248,7 +248,7 @@ namespace Acc.ControlForm
             // 
             this.txtTaDateSanad.AllowDrop = true;
             this.txtTaDateSanad.HistoryString = "DateSanad";
-            this.txtTaDateSanad.HistoryType = CL.General.HistoyType.Save;
+            this.txtTaDateSanad.HistoryType = CL.General.HistoyType.None;
             this.txtTaDateSanad.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtTaDateSanad.Location = new System.Drawing.Point(67, 15);
             this.txtTaDateSanad.Mask = "1000/00/00";
@@ -283,7 +283,7 @@ namespace Acc.ControlForm
             this.txtAzDateSanad.AllowDrop = true;
             this.txtAzDateSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzDateSanad.HistoryString = "DateSanad";
-            this.txtAzDateSanad.HistoryType = CL.General.HistoyType.Save;
+            this.txtAzDateSanad.HistoryType = CL.General.HistoyType.None;
             this.txtAzDateSanad.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtAzDateSanad.Location = new System.Drawing.Point(286, 15);
             this.txtAzDateSanad.Mask = "1000/00/00";
@@ -320,7 +320,7 @@ namespace Acc.ControlForm
             this.txtAzShSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzShSanad.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAzShSanad.HistoryString = "NumSanad";
-            this.txtAzShSanad.HistoryType = CL.General.HistoyType.Save;
+            this.txtAzShSanad.HistoryType = CL.General.HistoyType.None;
             this.txtAzShSanad.InsertVirgol = false;
             this.txtAzShSanad.Location = new System.Drawing.Point(276, 42);
             this.txtAzShSanad.MaxLength = 20;
@@ -492,7 +492,7 @@ namespace Acc.ControlForm
             // 
             this.txtDateAzMultiDataBase.AllowDrop = true;
             this.txtDateAzMultiDataBase.HistoryString = "DateSanad";
-            this.txtDateAzMultiDataBase.HistoryType = CL.General.HistoyType.Save;
+            this.txtDateAzMultiDataBase.HistoryType = CL.General.HistoyType.None;
             this.txtDateAzMultiDataBase.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtDateAzMultiDataBase.Location = new System.Drawing.Point(32, 8);
             this.txtDateAzMultiDataBase.Mask = "1000/00/00";
@@ -525,7 +525,7 @@ namespace Acc.ControlForm
             // 
             this.txtDateTaMultiDataBase.AllowDrop = true;
             this.txtDateTaMultiDataBase.HistoryString = "DateSanad";
-            this.txtDateTaMultiDataBase.HistoryType = CL.General.HistoyType.Save;
+            this.txtDateTaMultiDataBase.HistoryType = CL.General.HistoyType.None;
             this.txtDateTaMultiDataBase.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtDateTaMultiDataBase.Location = new System.Drawing.Point(32, 39);
             this.txtDateTaMultiDataBase.Mask = "1000/00/00";

@@ -96,7 +96,7 @@ namespace Acc.ControlForm
             resources.ApplyResources(this.txtNameArz, "txtNameArz");
             this.txtNameArz.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameArz.HistoryString = "NameArz";
-            this.txtNameArz.HistoryType = CL.General.HistoyType.Field;
+            this.txtNameArz.HistoryType = CL.General.HistoyType.None;
             this.txtNameArz.InsertVirgol = false;
             this.txtNameArz.MaxNumber = new decimal(new int[] {
             1,
@@ -140,7 +140,7 @@ namespace Acc.ControlForm
             resources.ApplyResources(this.txtArzesh, "txtArzesh");
             this.txtArzesh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArzesh.HistoryString = "ArzeshArz";
-            this.txtArzesh.HistoryType = CL.General.HistoyType.Field;
+            this.txtArzesh.HistoryType = CL.General.HistoyType.None;
             this.txtArzesh.InsertVirgol = false;
             this.txtArzesh.MaxNumber = new decimal(new int[] {
             1,

@@ -196,7 +196,7 @@ namespace Acc.ControlForm
             this.txtShahr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtShahr.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtShahr.HistoryString = "Shahr";
-            this.txtShahr.HistoryType = CL.General.HistoyType.Text;
+            this.txtShahr.HistoryType = CL.General.HistoyType.None;
             this.txtShahr.InsertVirgol = false;
             this.txtShahr.Location = new System.Drawing.Point(266, 64);
             this.txtShahr.MaxNumber = new decimal(new int[] {
@@ -219,7 +219,7 @@ namespace Acc.ControlForm
             this.txtCodeMeli.ButtonShowHide = null;
             this.txtCodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMeli.HistoryString = "frmaxGroh_CodeMeli";
-            this.txtCodeMeli.HistoryType = CL.General.HistoyType.Text;
+            this.txtCodeMeli.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMeli.InsertVirgol = false;
             this.txtCodeMeli.LabelText = "کد ملی :";
             this.txtCodeMeli.Location = new System.Drawing.Point(241, 154);
@@ -345,7 +345,7 @@ namespace Acc.ControlForm
             this.txtSabtCode.ButtonShowHide = null;
             this.txtSabtCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSabtCode.HistoryString = "frmaxGroh_NumSabt";
-            this.txtSabtCode.HistoryType = CL.General.HistoyType.Text;
+            this.txtSabtCode.HistoryType = CL.General.HistoyType.None;
             this.txtSabtCode.InsertVirgol = false;
             this.txtSabtCode.LabelText = "شماره ثبت :";
             this.txtSabtCode.Location = new System.Drawing.Point(241, 90);
@@ -422,7 +422,7 @@ namespace Acc.ControlForm
             this.txtCodeEghtesadi.ButtonShowHide = null;
             this.txtCodeEghtesadi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeEghtesadi.HistoryString = "frmaxGroh_CodeEghtesadi";
-            this.txtCodeEghtesadi.HistoryType = CL.General.HistoyType.Text;
+            this.txtCodeEghtesadi.HistoryType = CL.General.HistoyType.None;
             this.txtCodeEghtesadi.InsertVirgol = false;
             this.txtCodeEghtesadi.LabelText = "کد اقتصادی :";
             this.txtCodeEghtesadi.Location = new System.Drawing.Point(241, 122);

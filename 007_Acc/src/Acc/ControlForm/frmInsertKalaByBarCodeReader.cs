@@ -1335,7 +1335,7 @@ namespace Acc.ControlForm {
             this.txtBarCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtBarCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBarCodeKala.HistoryString = "BarCodeKalaInsert";
-            this.txtBarCodeKala.HistoryType = CL.General.HistoyType.Enterali;
+            this.txtBarCodeKala.HistoryType = CL.General.HistoyType.None;
             this.txtBarCodeKala.Location = new System.Drawing.Point(668, 12);
             this.txtBarCodeKala.MaxNumber = new decimal(new int[] {
             1,

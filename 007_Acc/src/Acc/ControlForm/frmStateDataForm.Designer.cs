@@ -254,7 +254,7 @@ namespace Acc.ControlForm
             this.txtTozihat1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTozihat1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat1.HistoryString = "StateFormTozihat1";
-            this.txtTozihat1.HistoryType = CL.General.HistoyType.Global;
+            this.txtTozihat1.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat1.InsertVirgol = false;
             this.txtTozihat1.Location = new System.Drawing.Point(13, 70);
             this.txtTozihat1.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -320,7 +320,7 @@ namespace Acc.ControlForm
             this.txtSharh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh1.HistoryString = "StateFormTozihat1";
-            this.txtSharh1.HistoryType = CL.General.HistoyType.Global;
+            this.txtSharh1.HistoryType = CL.General.HistoyType.None;
             this.txtSharh1.InsertVirgol = false;
             this.txtSharh1.Location = new System.Drawing.Point(13, 44);
             this.txtSharh1.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -481,7 +481,7 @@ namespace Acc.ControlForm
             this.txtTozihat2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTozihat2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat2.HistoryString = "StateFormTozihat1";
-            this.txtTozihat2.HistoryType = CL.General.HistoyType.Global;
+            this.txtTozihat2.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat2.InsertVirgol = false;
             this.txtTozihat2.Location = new System.Drawing.Point(13, 70);
             this.txtTozihat2.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -547,7 +547,7 @@ namespace Acc.ControlForm
             this.txtSharh2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh2.HistoryString = "StateFormTozihat1";
-            this.txtSharh2.HistoryType = CL.General.HistoyType.Global;
+            this.txtSharh2.HistoryType = CL.General.HistoyType.None;
             this.txtSharh2.InsertVirgol = false;
             this.txtSharh2.Location = new System.Drawing.Point(13, 44);
             this.txtSharh2.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -708,7 +708,7 @@ namespace Acc.ControlForm
             this.txtTozihat3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTozihat3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat3.HistoryString = "StateFormTozihat1";
-            this.txtTozihat3.HistoryType = CL.General.HistoyType.Global;
+            this.txtTozihat3.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat3.InsertVirgol = false;
             this.txtTozihat3.Location = new System.Drawing.Point(13, 70);
             this.txtTozihat3.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -774,7 +774,7 @@ namespace Acc.ControlForm
             this.txtSharh3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh3.HistoryString = "StateFormTozihat1";
-            this.txtSharh3.HistoryType = CL.General.HistoyType.Global;
+            this.txtSharh3.HistoryType = CL.General.HistoyType.None;
             this.txtSharh3.InsertVirgol = false;
             this.txtSharh3.Location = new System.Drawing.Point(13, 44);
             this.txtSharh3.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -935,7 +935,7 @@ namespace Acc.ControlForm
             this.txtTozihat4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTozihat4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat4.HistoryString = "StateFormTozihat1";
-            this.txtTozihat4.HistoryType = CL.General.HistoyType.Global;
+            this.txtTozihat4.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat4.InsertVirgol = false;
             this.txtTozihat4.Location = new System.Drawing.Point(13, 70);
             this.txtTozihat4.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -1001,7 +1001,7 @@ namespace Acc.ControlForm
             this.txtSharh4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh4.HistoryString = "StateFormTozihat1";
-            this.txtSharh4.HistoryType = CL.General.HistoyType.Global;
+            this.txtSharh4.HistoryType = CL.General.HistoyType.None;
             this.txtSharh4.InsertVirgol = false;
             this.txtSharh4.Location = new System.Drawing.Point(13, 44);
             this.txtSharh4.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });

@@ -436,7 +436,7 @@ namespace Acc.KharidForush
             this.txtSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSh1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSh1.HistoryString = "Num1Form";
-            this.txtSh1.HistoryType = CL.General.HistoyType.Form;
+            this.txtSh1.HistoryType = CL.General.HistoyType.None;
             this.txtSh1.InsertVirgol = false;
             this.txtSh1.Location = new System.Drawing.Point(931, 12);
             this.txtSh1.MaxLength = 20;
@@ -464,7 +464,7 @@ namespace Acc.KharidForush
             this.txtDateNew.CheckDateOnEnterKey = true;
             this.txtDateNew.CheckDoreMali = true;
             this.txtDateNew.HistoryString = "Date1Form";
-            this.txtDateNew.HistoryType = CL.General.HistoyType.Form;
+            this.txtDateNew.HistoryType = CL.General.HistoyType.None;
             this.txtDateNew.LabelText = "تاریخ فاکتور :";
             this.txtDateNew.Location = new System.Drawing.Point(880, 38);
             this.txtDateNew.Name = "txtDateNew";

@@ -94,7 +94,7 @@ namespace Acc.KharidForush
             this.txtFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFileName.DataType = default(GeneralFRM.FennotroControl.TextType);
             this.txtFileName.HistoryString = "DaryaftFromHoloFaktorMasir";
-            this.txtFileName.HistoryType = CL.General.HistoyType.FilePath;
+            this.txtFileName.HistoryType = CL.General.HistoyType.None;
             this.txtFileName.InsertVirgol = false;
             this.txtFileName.Location = new System.Drawing.Point(36, 15);
             this.txtFileName.MaxLength = 6;

@@ -1231,7 +1231,7 @@ namespace Acc.KharidForush
             this.dateViewAzDate.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dateViewAzDate.ForeColor = System.Drawing.Color.Blue;
             this.dateViewAzDate.HistoryString = "DateForm";
-            this.dateViewAzDate.HistoryType = CL.General.HistoyType.String;
+            this.dateViewAzDate.HistoryType = CL.General.HistoyType.None;
             this.dateViewAzDate.LabelText = "از فاکتور :";
             this.dateViewAzDate.Location = new System.Drawing.Point(239, 3);
             this.dateViewAzDate.Name = "dateViewAzDate";
@@ -1254,7 +1254,7 @@ namespace Acc.KharidForush
             this.dateViewTaDate.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dateViewTaDate.ForeColor = System.Drawing.Color.Blue;
             this.dateViewTaDate.HistoryString = "DateForm";
-            this.dateViewTaDate.HistoryType = CL.General.HistoyType.String;
+            this.dateViewTaDate.HistoryType = CL.General.HistoyType.None;
             this.dateViewTaDate.LabelText = "تا :";
             this.dateViewTaDate.Location = new System.Drawing.Point(111, 3);
             this.dateViewTaDate.Name = "dateViewTaDate";
@@ -1525,7 +1525,7 @@ namespace Acc.KharidForush
             this.txtMablagMandehTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagMandehTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagMandehTa.HistoryString = "NumCheq";
-            this.txtMablagMandehTa.HistoryType = CL.General.HistoyType.String;
+            this.txtMablagMandehTa.HistoryType = CL.General.HistoyType.None;
             this.txtMablagMandehTa.InsertVirgol = true;
             this.txtMablagMandehTa.Location = new System.Drawing.Point(904, 43);
             this.txtMablagMandehTa.MaxNumber = new decimal(new int[] {
@@ -1545,7 +1545,7 @@ namespace Acc.KharidForush
             this.txtMablagMandehAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagMandehAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagMandehAz.HistoryString = "NumCheq";
-            this.txtMablagMandehAz.HistoryType = CL.General.HistoyType.String;
+            this.txtMablagMandehAz.HistoryType = CL.General.HistoyType.None;
             this.txtMablagMandehAz.InsertVirgol = true;
             this.txtMablagMandehAz.Location = new System.Drawing.Point(904, 12);
             this.txtMablagMandehAz.MaxNumber = new decimal(new int[] {
@@ -1616,7 +1616,7 @@ namespace Acc.KharidForush
             this.cmbPardakhTypeNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbPardakhTypeNew.HistoryString = null;
-            this.cmbPardakhTypeNew.HistoryType = CL.General.HistoyType.unknown;
+            this.cmbPardakhTypeNew.HistoryType = CL.General.HistoyType.None;
             this.cmbPardakhTypeNew.LabelText = "نحوه تسویه :";
             this.cmbPardakhTypeNew.Location = new System.Drawing.Point(637, 12);
             this.cmbPardakhTypeNew.Name = "cmbPardakhTypeNew";
@@ -1659,7 +1659,7 @@ namespace Acc.KharidForush
             this.txtDarSadAvarezRadif.AllowDrop = true;
             this.txtDarSadAvarezRadif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarSadAvarezRadif.HistoryString = "DarsadAvarezFaktor";
-            this.txtDarSadAvarezRadif.HistoryType = CL.General.HistoyType.String;
+            this.txtDarSadAvarezRadif.HistoryType = CL.General.HistoyType.None;
             this.txtDarSadAvarezRadif.InsertVirgol = true;
             this.txtDarSadAvarezRadif.Location = new System.Drawing.Point(438, 44);
             this.txtDarSadAvarezRadif.MaxNumber = new decimal(new int[] {
@@ -1690,7 +1690,7 @@ namespace Acc.KharidForush
             this.txtDarSadAvarezBarge.AllowDrop = true;
             this.txtDarSadAvarezBarge.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarSadAvarezBarge.HistoryString = "DarsadAvarezFaktor";
-            this.txtDarSadAvarezBarge.HistoryType = CL.General.HistoyType.String;
+            this.txtDarSadAvarezBarge.HistoryType = CL.General.HistoyType.None;
             this.txtDarSadAvarezBarge.InsertVirgol = true;
             this.txtDarSadAvarezBarge.Location = new System.Drawing.Point(575, 44);
             this.txtDarSadAvarezBarge.MaxNumber = new decimal(new int[] {
@@ -1872,7 +1872,7 @@ namespace Acc.KharidForush
             this.txtDate2Ta.Control1ShowHide = null;
             this.txtDate2Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2Ta.HistoryString = "Date2Form";
-            this.txtDate2Ta.HistoryType = CL.General.HistoyType.String;
+            this.txtDate2Ta.HistoryType = CL.General.HistoyType.None;
             this.txtDate2Ta.LabelText = "تا تاریخ 2 :";
             this.txtDate2Ta.Location = new System.Drawing.Point(237, 38);
             this.txtDate2Ta.Name = "txtDate2Ta";
@@ -1898,7 +1898,7 @@ namespace Acc.KharidForush
             this.txtDate2Az.Control1ShowHide = null;
             this.txtDate2Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2Az.HistoryString = "Date2Form";
-            this.txtDate2Az.HistoryType = CL.General.HistoyType.String;
+            this.txtDate2Az.HistoryType = CL.General.HistoyType.None;
             this.txtDate2Az.LabelText = "از تاریخ 2 :";
             this.txtDate2Az.Location = new System.Drawing.Point(237, 7);
             this.txtDate2Az.Name = "txtDate2Az";
@@ -2122,7 +2122,7 @@ namespace Acc.KharidForush
             this.txtSharhRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhRadif.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhRadif.HistoryString = null;
-            this.txtSharhRadif.HistoryType = CL.General.HistoyType.unknown;
+            this.txtSharhRadif.HistoryType = CL.General.HistoyType.None;
             this.txtSharhRadif.InsertVirgol = false;
             this.txtSharhRadif.LabelText = "شرح ردیف :";
             this.txtSharhRadif.Location = new System.Drawing.Point(3, 38);
@@ -2260,7 +2260,7 @@ namespace Acc.KharidForush
             this.txtDateInsertFaktorTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateInsertFaktorTa.ForeColor = System.Drawing.Color.Navy;
             this.txtDateInsertFaktorTa.HistoryString = null;
-            this.txtDateInsertFaktorTa.HistoryType = CL.General.HistoyType.unknown;
+            this.txtDateInsertFaktorTa.HistoryType = CL.General.HistoyType.None;
             this.txtDateInsertFaktorTa.LabelText = "تا :";
             this.txtDateInsertFaktorTa.Location = new System.Drawing.Point(12, 19);
             this.txtDateInsertFaktorTa.Name = "txtDateInsertFaktorTa";
@@ -2288,7 +2288,7 @@ namespace Acc.KharidForush
             this.txtDateInsertFaktorAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateInsertFaktorAz.ForeColor = System.Drawing.Color.Navy;
             this.txtDateInsertFaktorAz.HistoryString = null;
-            this.txtDateInsertFaktorAz.HistoryType = CL.General.HistoyType.unknown;
+            this.txtDateInsertFaktorAz.HistoryType = CL.General.HistoyType.None;
             this.txtDateInsertFaktorAz.LabelText = "از :";
             this.txtDateInsertFaktorAz.Location = new System.Drawing.Point(198, 19);
             this.txtDateInsertFaktorAz.Name = "txtDateInsertFaktorAz";
@@ -2325,7 +2325,7 @@ namespace Acc.KharidForush
             this.txtDateStartShiftTa.CheckDateOnEnterKey = true;
             this.txtDateStartShiftTa.CheckDoreMali = false;
             this.txtDateStartShiftTa.HistoryString = null;
-            this.txtDateStartShiftTa.HistoryType = CL.General.HistoyType.unknown;
+            this.txtDateStartShiftTa.HistoryType = CL.General.HistoyType.None;
             this.txtDateStartShiftTa.LabelText = "تاریخ شروع شیفت تا :";
             this.txtDateStartShiftTa.Location = new System.Drawing.Point(513, 42);
             this.txtDateStartShiftTa.Name = "txtDateStartShiftTa";
@@ -2344,7 +2344,7 @@ namespace Acc.KharidForush
             this.txtDateStartShiftAz.CheckDateOnEnterKey = true;
             this.txtDateStartShiftAz.CheckDoreMali = false;
             this.txtDateStartShiftAz.HistoryString = null;
-            this.txtDateStartShiftAz.HistoryType = CL.General.HistoyType.unknown;
+            this.txtDateStartShiftAz.HistoryType = CL.General.HistoyType.None;
             this.txtDateStartShiftAz.LabelText = "تاریخ شروع شیفت از :";
             this.txtDateStartShiftAz.Location = new System.Drawing.Point(513, 11);
             this.txtDateStartShiftAz.Name = "txtDateStartShiftAz";

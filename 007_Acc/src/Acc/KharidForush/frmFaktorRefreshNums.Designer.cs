@@ -64,7 +64,7 @@ namespace Acc.KharidForush
             this.txtStartRefreshNums.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtStartRefreshNums.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtStartRefreshNums.HistoryString = null;
-            this.txtStartRefreshNums.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtStartRefreshNums.HistoryType = CL.General.HistoyType.None;
             this.txtStartRefreshNums.InsertVirgol = false;
             this.txtStartRefreshNums.Location = new System.Drawing.Point(202, 128);
             this.txtStartRefreshNums.MaxNumber = new decimal(new int[] {

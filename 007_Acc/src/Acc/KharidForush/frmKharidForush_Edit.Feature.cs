@@ -220,7 +220,7 @@ namespace Acc.KharidForush
             this.txtAzSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzSerialKala.HistoryString = "SerialKalaAz";
-            this.txtAzSerialKala.HistoryType = CL.General.HistoyType.Local;
+            this.txtAzSerialKala.HistoryType = CL.General.HistoyType.None;
             this.txtAzSerialKala.InsertVirgol = false;
             this.txtAzSerialKala.Location = new System.Drawing.Point(188, 12);
             this.txtAzSerialKala.MaxNumber = new decimal(new int[] {
@@ -259,7 +259,7 @@ namespace Acc.KharidForush
             this.txtTaSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaSerialKala.HistoryString = "SerialKalaTa";
-            this.txtTaSerialKala.HistoryType = CL.General.HistoyType.Local;
+            this.txtTaSerialKala.HistoryType = CL.General.HistoyType.None;
             this.txtTaSerialKala.InsertVirgol = false;
             this.txtTaSerialKala.Location = new System.Drawing.Point(10, 12);
             this.txtTaSerialKala.MaxNumber = new decimal(new int[] {

@@ -548,62 +548,62 @@ namespace Acc.KharidForush
 
             // History settings are assigned even to columns removed above. The assignment only
             // touches the column objects, not the grid.
-            clmnBarCodeKala.HistoryType = HistoyType.ShowFrmInfoSefaresh___GridKala;
+            clmnBarCodeKala.HistoryType = HistoyType.Kala;
             clmnBarCodeKala.HistoryString = "BarCodeKalaSefaresh";
 
-            clmnCodeKala.HistoryType = HistoyType.ShowFrmInfoKala___GridKala;
+            clmnCodeKala.HistoryType = HistoyType.Kala;
 
-            clmnCodeAnbar.HistoryType = HistoyType.ShowFrmAnbar___GridKala;
+            clmnCodeAnbar.HistoryType = HistoyType.Kala;
 
-            clmnCodeMarkaz1.HistoryType = HistoyType.ShowFrmInfoCodeMarkaz1___GridKala;
+            clmnCodeMarkaz1.HistoryType = HistoyType.Markaz1;
 
-            clmnCodeMarkaz2.HistoryType = HistoyType.ShowFrmInfoCodeMarkaz2___GridKala;
+            clmnCodeMarkaz2.HistoryType = HistoyType.Markaz2;
 
-            clmnCodeMarkaz3.HistoryType = HistoyType.ShowFrmInfoCodeMarkaz3___GridKala;
+            clmnCodeMarkaz3.HistoryType = HistoyType.Markaz3;
 
-            clmnDarsadAvarez.HistoryType = HistoyType.ShowFrmInfoSefaresh___GridKala;
+            clmnDarsadAvarez.HistoryType = HistoyType.Kala;
             clmnDarsadAvarez.HistoryString = "DarsadAvarezRadifSefaresh";
 
-            clmnDarSadTakhfif.HistoryType = HistoyType.ShowFrmInfoSefaresh___GridKala;
+            clmnDarSadTakhfif.HistoryType = HistoyType.Kala;
             clmnDarSadTakhfif.HistoryString = "DarSadTakhfifRadifSefaresh";
 
-            clmnMablagTakhfif1.HistoryType = HistoyType.ShowFrmInfoSefaresh___GridKala;
+            clmnMablagTakhfif1.HistoryType = HistoyType.Kala;
             clmnMablagTakhfif1.HistoryString = "MablagTakhfif1Sefaresh";
 
-            clmnDarSadTakhfif4.HistoryType = HistoyType.ShowFrmInfoSefaresh___GridKala;
+            clmnDarSadTakhfif4.HistoryType = HistoyType.Kala;
             clmnDarSadTakhfif4.HistoryString = "DarSadTakhfif4RadifSefaresh";
 
-            clmnMablagTakhfif4.HistoryType = HistoyType.ShowFrmInfoSefaresh___GridKala;
+            clmnMablagTakhfif4.HistoryType = HistoyType.Kala;
             clmnMablagTakhfif4.HistoryString = "MablagTakhfif4Sefaresh";
 
-            clmnGimat.HistoryType = HistoyType.ShowFrmInfoSefaresh___GridKala;
+            clmnGimat.HistoryType = HistoyType.Kala;
             clmnGimat.HistoryString = "GimatSefaresh";
 
-            clmnGimatArz.HistoryType = HistoyType.ShowFrmInfoSefaresh___GridKala;
+            clmnGimatArz.HistoryType = HistoyType.Kala;
             clmnGimatArz.HistoryString = "GimatArzSefaresh";
 
-            clmnMablag.HistoryType = HistoyType.ShowFrmInfoSefaresh___GridKala;
+            clmnMablag.HistoryType = HistoyType.Kala;
             clmnMablag.HistoryString = "MablagSefaresh";
 
-            clmnMablagAvarez1.HistoryType = HistoyType.ShowFrmInfoSefaresh___GridKala;
+            clmnMablagAvarez1.HistoryType = HistoyType.Kala;
             clmnMablagAvarez1.HistoryString = "MablagAvarez1Sefaresh";
 
-            clmnNumKala.HistoryType = HistoyType.ShowFrmInfoSefaresh___GridKala;
+            clmnNumKala.HistoryType = HistoyType.Kala;
             clmnNumKala.HistoryString = "NumKalaSefaresh";
 
-            clmnNumCabinet.HistoryType = HistoyType.ShowFrmInfoSefaresh___GridKala;
+            clmnNumCabinet.HistoryType = HistoyType.Kala;
             clmnNumCabinet.HistoryString = "NumCabinetSefaresh";
 
-            clmnSharh.HistoryType = HistoyType.ShowFrmInfoSefaresh___GridKala;
+            clmnSharh.HistoryType = HistoyType.Kala;
             clmnSharh.HistoryString = "clmnSharhSefaresh";
 
-            clmnSize.HistoryType = HistoyType.ShowFrmInfoSefaresh___GridKala;
+            clmnSize.HistoryType = HistoyType.Kala;
             clmnSize.HistoryString = "clmnSizeSefaresh";
 
-            clmnTedad1.HistoryType = HistoyType.ShowFrmInfoSefaresh___GridKala;
+            clmnTedad1.HistoryType = HistoyType.Kala;
             clmnTedad1.HistoryString = "Tedad1Sefaresh";
 
-            clmnTedad2.HistoryType = HistoyType.ShowFrmInfoSefaresh___GridKala;
+            clmnTedad2.HistoryType = HistoyType.Kala;
             clmnTedad2.HistoryString = "Tedad2Sefaresh";
 
             // set ColumnsParametrics

@@ -261,7 +261,7 @@ namespace Acc.KharidForush
             this.txtSharh.AllowDrop = true;
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh.HistoryString = "SharhSefareshat";
-            this.txtSharh.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.Location = new System.Drawing.Point(520, 3);
             this.txtSharh.MaxNumber = new decimal(new int[] {
             1,
@@ -279,7 +279,7 @@ namespace Acc.KharidForush
             this.txtTozihat.AllowDrop = true;
             this.txtTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTozihat.HistoryString = "TozihatSefareshat";
-            this.txtTozihat.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat.Location = new System.Drawing.Point(3, 3);
             this.txtTozihat.MaxNumber = new decimal(new int[] {
             1,
@@ -473,7 +473,7 @@ namespace Acc.KharidForush
             this.txtDateNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDateNew.HistoryString = null;
-            this.txtDateNew.HistoryType = CL.General.HistoyType.Not;
+            this.txtDateNew.HistoryType = CL.General.HistoyType.None;
             this.txtDateNew.LabelText = "تاریخ ؛";
             this.txtDateNew.Location = new System.Drawing.Point(898, 35);
             this.txtDateNew.Name = "txtDateNew";
@@ -494,7 +494,7 @@ namespace Acc.KharidForush
             this.txtDarSadAvarez.AllowDrop = true;
             this.txtDarSadAvarez.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarSadAvarez.HistoryString = "DarsavAvarezSefareshat";
-            this.txtDarSadAvarez.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtDarSadAvarez.HistoryType = CL.General.HistoyType.None;
             this.txtDarSadAvarez.Location = new System.Drawing.Point(3, 6);
             this.txtDarSadAvarez.MaxNumber = new decimal(new int[] {
             99,
@@ -519,7 +519,7 @@ namespace Acc.KharidForush
             this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbPardakhTypeNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbPardakhTypeNew.HistoryString = null;
-            this.cmbPardakhTypeNew.HistoryType = CL.General.HistoyType.Not;
+            this.cmbPardakhTypeNew.HistoryType = CL.General.HistoyType.None;
             this.cmbPardakhTypeNew.LabelText = "نحوه پرداخت :";
             this.cmbPardakhTypeNew.Location = new System.Drawing.Point(270, 3);
             this.cmbPardakhTypeNew.Name = "cmbPardakhTypeNew";
@@ -539,7 +539,7 @@ namespace Acc.KharidForush
             this.txtDarSadTakhfif.AllowDrop = true;
             this.txtDarSadTakhfif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarSadTakhfif.HistoryString = "DarsadTakhfifSefareshat";
-            this.txtDarSadTakhfif.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtDarSadTakhfif.HistoryType = CL.General.HistoyType.None;
             this.txtDarSadTakhfif.Location = new System.Drawing.Point(3, 38);
             this.txtDarSadTakhfif.MaxNumber = new decimal(new int[] {
             1,
@@ -585,7 +585,7 @@ namespace Acc.KharidForush
             this.txtSh2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSh2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSh2.HistoryString = "Num2Form";
-            this.txtSh2.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtSh2.HistoryType = CL.General.HistoyType.None;
             this.txtSh2.Location = new System.Drawing.Point(139, 6);
             this.txtSh2.MaxLength = 20;
             this.txtSh2.MaxNumber = new decimal(new int[] {
@@ -606,7 +606,7 @@ namespace Acc.KharidForush
             this.txtSh3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSh3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSh3.HistoryString = "Num3Form";
-            this.txtSh3.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtSh3.HistoryType = CL.General.HistoyType.None;
             this.txtSh3.Location = new System.Drawing.Point(139, 38);
             this.txtSh3.MaxLength = 20;
             this.txtSh3.MaxNumber = new decimal(new int[] {
@@ -716,7 +716,7 @@ namespace Acc.KharidForush
             this.txtSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSh1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSh1.HistoryString = "Num1Form";
-            this.txtSh1.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtSh1.HistoryType = CL.General.HistoyType.None;
             this.txtSh1.Location = new System.Drawing.Point(62, 4);
             this.txtSh1.MaxLength = 20;
             this.txtSh1.MaxNumber = new decimal(new int[] {
@@ -742,7 +742,7 @@ namespace Acc.KharidForush
             this.txtDate2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDate2New.HistoryString = null;
-            this.txtDate2New.HistoryType = CL.General.HistoyType.Not;
+            this.txtDate2New.HistoryType = CL.General.HistoyType.None;
             this.txtDate2New.LabelText = "تاریخ 2 :";
             this.txtDate2New.Location = new System.Drawing.Point(270, 35);
             this.txtDate2New.Name = "txtDate2New";
@@ -1457,7 +1457,7 @@ namespace Acc.KharidForush
             this.txtTakhfifKol3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTakhfifKol3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTakhfifKol3.HistoryString = "MablagTakhfifSefareshat";
-            this.txtTakhfifKol3.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtTakhfifKol3.HistoryType = CL.General.HistoyType.None;
             this.txtTakhfifKol3.InsertVirgol = true;
             this.txtTakhfifKol3.Location = new System.Drawing.Point(3, 78);
             this.txtTakhfifKol3.MaxLength = 20;
@@ -1648,7 +1648,7 @@ namespace Acc.KharidForush
             this.txtAvarezKol3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAvarezKol3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtAvarezKol3.HistoryString = "MablagAvarezSefareshat";
-            this.txtAvarezKol3.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtAvarezKol3.HistoryType = CL.General.HistoyType.None;
             this.txtAvarezKol3.InsertVirgol = true;
             this.txtAvarezKol3.Location = new System.Drawing.Point(3, 67);
             this.txtAvarezKol3.MaxLength = 20;
@@ -2132,7 +2132,7 @@ namespace Acc.KharidForush
             this.txtParametrsString5.Control1ShowHide = null;
             this.txtParametrsString5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsString5.HistoryString = "StringParametrSefaresh";
-            this.txtParametrsString5.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsString5.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsString5.InsertVirgol = false;
             this.txtParametrsString5.LabelText = "مبلغ پارامتر 5 :";
             this.txtParametrsString5.Location = new System.Drawing.Point(268, 106);
@@ -2163,7 +2163,7 @@ namespace Acc.KharidForush
             this.txtParametrsString4.Control1ShowHide = null;
             this.txtParametrsString4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsString4.HistoryString = "StringParametrSefaresh";
-            this.txtParametrsString4.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsString4.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsString4.InsertVirgol = false;
             this.txtParametrsString4.LabelText = "مبلغ پارامتر 4 :";
             this.txtParametrsString4.Location = new System.Drawing.Point(268, 81);
@@ -2194,7 +2194,7 @@ namespace Acc.KharidForush
             this.txtParametrsString3.Control1ShowHide = null;
             this.txtParametrsString3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsString3.HistoryString = "StringParametrSefaresh";
-            this.txtParametrsString3.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsString3.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsString3.InsertVirgol = false;
             this.txtParametrsString3.LabelText = "مبلغ پارامتر 3 :";
             this.txtParametrsString3.Location = new System.Drawing.Point(268, 56);
@@ -2225,7 +2225,7 @@ namespace Acc.KharidForush
             this.txtParametrsString2.Control1ShowHide = null;
             this.txtParametrsString2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsString2.HistoryString = "StringParametrSefaresh";
-            this.txtParametrsString2.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsString2.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsString2.InsertVirgol = false;
             this.txtParametrsString2.LabelText = "مبلغ پارامتر 2 :";
             this.txtParametrsString2.Location = new System.Drawing.Point(268, 31);
@@ -2256,7 +2256,7 @@ namespace Acc.KharidForush
             this.txtParametrsString1.Control1ShowHide = null;
             this.txtParametrsString1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsString1.HistoryString = "StringParametrSefaresh";
-            this.txtParametrsString1.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsString1.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsString1.InsertVirgol = false;
             this.txtParametrsString1.LabelText = "متن پارامتر ۱ :";
             this.txtParametrsString1.Location = new System.Drawing.Point(268, 6);
@@ -2290,7 +2290,7 @@ namespace Acc.KharidForush
             this.txtParametrsDateSefareshat5.Control1ShowHide = null;
             this.txtParametrsDateSefareshat5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDateSefareshat5.HistoryString = "SefareshatDateParametr5";
-            this.txtParametrsDateSefareshat5.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsDateSefareshat5.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDateSefareshat5.LabelText = "تاریخ پارامتر 5 :";
             this.txtParametrsDateSefareshat5.Location = new System.Drawing.Point(578, 106);
             this.txtParametrsDateSefareshat5.Name = "txtParametrsDateSefareshat5";
@@ -2316,7 +2316,7 @@ namespace Acc.KharidForush
             this.txtParametrsDateSefareshat4.Control1ShowHide = null;
             this.txtParametrsDateSefareshat4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDateSefareshat4.HistoryString = "SefareshatDateParametr4";
-            this.txtParametrsDateSefareshat4.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsDateSefareshat4.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDateSefareshat4.LabelText = "تاریخ پارامتر 4 :";
             this.txtParametrsDateSefareshat4.Location = new System.Drawing.Point(578, 81);
             this.txtParametrsDateSefareshat4.Name = "txtParametrsDateSefareshat4";
@@ -2342,7 +2342,7 @@ namespace Acc.KharidForush
             this.txtParametrsDateSefareshat3.Control1ShowHide = null;
             this.txtParametrsDateSefareshat3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDateSefareshat3.HistoryString = "SefareshatDateParametr3";
-            this.txtParametrsDateSefareshat3.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsDateSefareshat3.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDateSefareshat3.LabelText = "تاریخ پارامتر 3 :";
             this.txtParametrsDateSefareshat3.Location = new System.Drawing.Point(578, 56);
             this.txtParametrsDateSefareshat3.Name = "txtParametrsDateSefareshat3";
@@ -2368,7 +2368,7 @@ namespace Acc.KharidForush
             this.txtParametrsDateSefareshat2.Control1ShowHide = null;
             this.txtParametrsDateSefareshat2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDateSefareshat2.HistoryString = "SefareshatDateParametr2";
-            this.txtParametrsDateSefareshat2.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsDateSefareshat2.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDateSefareshat2.LabelText = "تاریخ پارامتر 2 :";
             this.txtParametrsDateSefareshat2.Location = new System.Drawing.Point(578, 31);
             this.txtParametrsDateSefareshat2.Name = "txtParametrsDateSefareshat2";
@@ -2394,7 +2394,7 @@ namespace Acc.KharidForush
             this.txtParametrsDateSefareshat1.Control1ShowHide = null;
             this.txtParametrsDateSefareshat1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDateSefareshat1.HistoryString = "SefareshatDateParametr1";
-            this.txtParametrsDateSefareshat1.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsDateSefareshat1.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDateSefareshat1.LabelText = "تاریخ پارامتر 1 :";
             this.txtParametrsDateSefareshat1.Location = new System.Drawing.Point(578, 6);
             this.txtParametrsDateSefareshat1.Name = "txtParametrsDateSefareshat1";
@@ -2417,7 +2417,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag5.Control1ShowHide = null;
             this.txtParametrsMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag5.HistoryString = "MablagParametrSefaresh";
-            this.txtParametrsMablag5.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsMablag5.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag5.InsertVirgol = true;
             this.txtParametrsMablag5.LabelText = "مبلغ پارامتر 5 :";
             this.txtParametrsMablag5.Location = new System.Drawing.Point(796, 106);
@@ -2448,7 +2448,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag4.Control1ShowHide = null;
             this.txtParametrsMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag4.HistoryString = "MablagParametrSefaresh";
-            this.txtParametrsMablag4.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsMablag4.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag4.InsertVirgol = true;
             this.txtParametrsMablag4.LabelText = "مبلغ پارامتر 4 :";
             this.txtParametrsMablag4.Location = new System.Drawing.Point(796, 81);
@@ -2479,7 +2479,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag3.Control1ShowHide = null;
             this.txtParametrsMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag3.HistoryString = "MablagParametrSefaresh";
-            this.txtParametrsMablag3.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsMablag3.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag3.InsertVirgol = true;
             this.txtParametrsMablag3.LabelText = "مبلغ پارامتر 3 :";
             this.txtParametrsMablag3.Location = new System.Drawing.Point(796, 56);
@@ -2510,7 +2510,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag2.Control1ShowHide = null;
             this.txtParametrsMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag2.HistoryString = "MablagParametrSefaresh";
-            this.txtParametrsMablag2.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsMablag2.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag2.InsertVirgol = true;
             this.txtParametrsMablag2.LabelText = "مبلغ پارامتر 2 :";
             this.txtParametrsMablag2.Location = new System.Drawing.Point(796, 31);
@@ -2541,7 +2541,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag1.Control1ShowHide = null;
             this.txtParametrsMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag1.HistoryString = "MablagParametrSefaresh";
-            this.txtParametrsMablag1.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsMablag1.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag1.InsertVirgol = true;
             this.txtParametrsMablag1.LabelText = "مبلغ پارامتر 1 :";
             this.txtParametrsMablag1.Location = new System.Drawing.Point(796, 6);

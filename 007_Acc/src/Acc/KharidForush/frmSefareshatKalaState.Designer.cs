@@ -625,7 +625,7 @@ namespace Acc.KharidForush
             this.txtParametrsDate3.CheckDoreMali = false;
             this.txtParametrsDate3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate3.HistoryString = "KharidForushDateParametr3";
-            this.txtParametrsDate3.HistoryType = CL.General.HistoyType.General;
+            this.txtParametrsDate3.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDate3.LabelText = "تاریخ پارامتر 3 :";
             this.txtParametrsDate3.Location = new System.Drawing.Point(457, 60);
             this.txtParametrsDate3.Name = "txtParametrsDate3";
@@ -649,7 +649,7 @@ namespace Acc.KharidForush
             this.txtParametrsDate2.CheckDoreMali = false;
             this.txtParametrsDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate2.HistoryString = "KharidForushDateParametr2";
-            this.txtParametrsDate2.HistoryType = CL.General.HistoyType.General;
+            this.txtParametrsDate2.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDate2.LabelText = "تاریخ پارامتر 2 :";
             this.txtParametrsDate2.Location = new System.Drawing.Point(457, 35);
             this.txtParametrsDate2.Name = "txtParametrsDate2";
@@ -673,7 +673,7 @@ namespace Acc.KharidForush
             this.txtParametrsDate1.CheckDoreMali = false;
             this.txtParametrsDate1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate1.HistoryString = "KharidForushDateParametr1";
-            this.txtParametrsDate1.HistoryType = CL.General.HistoyType.General;
+            this.txtParametrsDate1.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDate1.LabelText = "تاریخ پارامتر 1 :";
             this.txtParametrsDate1.Location = new System.Drawing.Point(457, 10);
             this.txtParametrsDate1.Name = "txtParametrsDate1";
@@ -694,7 +694,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag5.ButtonShowHide = null;
             this.txtParametrsMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag5.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag5.HistoryType = CL.General.HistoyType.General;
+            this.txtParametrsMablag5.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag5.InsertVirgol = true;
             this.txtParametrsMablag5.LabelText = "مبلغ پارامتر 5 :";
             this.txtParametrsMablag5.Location = new System.Drawing.Point(675, 110);
@@ -723,7 +723,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag4.ButtonShowHide = null;
             this.txtParametrsMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag4.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag4.HistoryType = CL.General.HistoyType.General;
+            this.txtParametrsMablag4.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag4.InsertVirgol = true;
             this.txtParametrsMablag4.LabelText = "مبلغ پارامتر 4 :";
             this.txtParametrsMablag4.Location = new System.Drawing.Point(675, 85);
@@ -752,7 +752,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag3.ButtonShowHide = null;
             this.txtParametrsMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag3.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag3.HistoryType = CL.General.HistoyType.General;
+            this.txtParametrsMablag3.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag3.InsertVirgol = true;
             this.txtParametrsMablag3.LabelText = "مبلغ پارامتر 3 :";
             this.txtParametrsMablag3.Location = new System.Drawing.Point(675, 60);
@@ -781,7 +781,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag2.ButtonShowHide = null;
             this.txtParametrsMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag2.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag2.HistoryType = CL.General.HistoyType.General;
+            this.txtParametrsMablag2.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag2.InsertVirgol = true;
             this.txtParametrsMablag2.LabelText = "مبلغ پارامتر 2 :";
             this.txtParametrsMablag2.Location = new System.Drawing.Point(675, 35);
@@ -810,7 +810,7 @@ namespace Acc.KharidForush
             this.txtParametrsMablag1.ButtonShowHide = null;
             this.txtParametrsMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag1.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag1.HistoryType = CL.General.HistoyType.General;
+            this.txtParametrsMablag1.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag1.InsertVirgol = true;
             this.txtParametrsMablag1.LabelText = "مبلغ پارامتر 1 :";
             this.txtParametrsMablag1.Location = new System.Drawing.Point(675, 10);
@@ -1002,7 +1002,7 @@ namespace Acc.KharidForush
             this.txtDate2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDate2New.HistoryString = "Date2Form";
-            this.txtDate2New.HistoryType = CL.General.HistoyType.General;
+            this.txtDate2New.HistoryType = CL.General.HistoyType.None;
             this.txtDate2New.LabelText = "تاریخ 2 :";
             this.txtDate2New.Location = new System.Drawing.Point(139, 3);
             this.txtDate2New.Name = "txtDate2New";
@@ -1023,7 +1023,7 @@ namespace Acc.KharidForush
             this.txtSh2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSh2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSh2New.HistoryString = "Num2Form";
-            this.txtSh2New.HistoryType = CL.General.HistoyType.General;
+            this.txtSh2New.HistoryType = CL.General.HistoyType.None;
             this.txtSh2New.InsertVirgol = true;
             this.txtSh2New.LabelText = "شماره 2 :";
             this.txtSh2New.Location = new System.Drawing.Point(3, 3);
@@ -1053,7 +1053,7 @@ namespace Acc.KharidForush
             this.txtDateNew.CheckDoreMali = true;
             this.txtDateNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDateNew.HistoryString = "Date1Form";
-            this.txtDateNew.HistoryType = CL.General.HistoyType.General;
+            this.txtDateNew.HistoryType = CL.General.HistoyType.None;
             this.txtDateNew.LabelText = "";
             this.txtDateNew.Location = new System.Drawing.Point(783, 35);
             this.txtDateNew.Name = "txtDateNew";
@@ -1095,7 +1095,7 @@ namespace Acc.KharidForush
             this.txtSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSh1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSh1.HistoryString = "Num1Form";
-            this.txtSh1.HistoryType = CL.General.HistoyType.General;
+            this.txtSh1.HistoryType = CL.General.HistoyType.None;
             this.txtSh1.InsertVirgol = false;
             this.txtSh1.Location = new System.Drawing.Point(53, 3);
             this.txtSh1.MaxLength = 20;
@@ -1139,7 +1139,7 @@ namespace Acc.KharidForush
             this.txtSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhNew.HistoryString = "SharhForm";
-            this.txtSharhNew.HistoryType = CL.General.HistoyType.General;
+            this.txtSharhNew.HistoryType = CL.General.HistoyType.None;
             this.txtSharhNew.InsertVirgol = false;
             this.txtSharhNew.LabelText = "شرح :";
             this.txtSharhNew.Location = new System.Drawing.Point(325, 3);
@@ -1197,7 +1197,7 @@ namespace Acc.KharidForush
             this.txtSh3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSh3New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSh3New.HistoryString = "Num3Form";
-            this.txtSh3New.HistoryType = CL.General.HistoyType.General;
+            this.txtSh3New.HistoryType = CL.General.HistoyType.None;
             this.txtSh3New.InsertVirgol = true;
             this.txtSh3New.LabelText = "شماره 3 :";
             this.txtSh3New.Location = new System.Drawing.Point(3, 35);

@@ -1362,7 +1362,7 @@ namespace Acc.KharidForush
             this.dateViewAzDate.CheckDoreMali = false;
             this.dateViewAzDate.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dateViewAzDate.HistoryString = "DateForm";
-            this.dateViewAzDate.HistoryType = CL.General.HistoyType.History;
+            this.dateViewAzDate.HistoryType = CL.General.HistoyType.None;
             this.dateViewAzDate.LabelText = "از تاریخ :";
             this.dateViewAzDate.Location = new System.Drawing.Point(239, 3);
             this.dateViewAzDate.Name = "dateViewAzDate";
@@ -1383,7 +1383,7 @@ namespace Acc.KharidForush
             this.dateViewTaDate.CheckDoreMali = false;
             this.dateViewTaDate.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dateViewTaDate.HistoryString = "DateForm";
-            this.dateViewTaDate.HistoryType = CL.General.HistoyType.History;
+            this.dateViewTaDate.HistoryType = CL.General.HistoyType.None;
             this.dateViewTaDate.LabelText = "تا :";
             this.dateViewTaDate.Location = new System.Drawing.Point(112, 3);
             this.dateViewTaDate.Name = "dateViewTaDate";

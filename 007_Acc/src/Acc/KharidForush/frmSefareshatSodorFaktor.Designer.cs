@@ -131,7 +131,7 @@ namespace Acc.KharidForush
             this.txtDateSefaresh.AllowDrop = true;
             this.txtDateSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateSefaresh.HistoryString = null;
-            this.txtDateSefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtDateSefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtDateSefaresh.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtDateSefaresh.Location = new System.Drawing.Point(436, 45);
             this.txtDateSefaresh.Mask = "1000/00/00";
@@ -320,7 +320,7 @@ namespace Acc.KharidForush
             this.txtTedadArticleSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTedadArticleSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedadArticleSefaresh.HistoryString = null;
-            this.txtTedadArticleSefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtTedadArticleSefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtTedadArticleSefaresh.InsertVirgol = false;
             this.txtTedadArticleSefaresh.Location = new System.Drawing.Point(181, 152);
             this.txtTedadArticleSefaresh.MaxLength = 20;
@@ -357,7 +357,7 @@ namespace Acc.KharidForush
             this.txtMablagJamSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagJamSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagJamSefaresh.HistoryString = null;
-            this.txtMablagJamSefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtMablagJamSefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtMablagJamSefaresh.InsertVirgol = false;
             this.txtMablagJamSefaresh.Location = new System.Drawing.Point(320, 152);
             this.txtMablagJamSefaresh.MaxLength = 20;
@@ -394,7 +394,7 @@ namespace Acc.KharidForush
             this.txtTedad2JamSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTedad2JamSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedad2JamSefaresh.HistoryString = null;
-            this.txtTedad2JamSefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtTedad2JamSefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtTedad2JamSefaresh.InsertVirgol = false;
             this.txtTedad2JamSefaresh.Location = new System.Drawing.Point(486, 152);
             this.txtTedad2JamSefaresh.MaxLength = 20;
@@ -431,7 +431,7 @@ namespace Acc.KharidForush
             this.txtTedad1JamSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTedad1JamSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedad1JamSefaresh.HistoryString = null;
-            this.txtTedad1JamSefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtTedad1JamSefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtTedad1JamSefaresh.InsertVirgol = false;
             this.txtTedad1JamSefaresh.Location = new System.Drawing.Point(612, 152);
             this.txtTedad1JamSefaresh.MaxLength = 20;
@@ -467,7 +467,7 @@ namespace Acc.KharidForush
             this.txtSh3Sefaresh.AllowDrop = true;
             this.txtSh3Sefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSh3Sefaresh.HistoryString = null;
-            this.txtSh3Sefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtSh3Sefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtSh3Sefaresh.InsertVirgol = false;
             this.txtSh3Sefaresh.Location = new System.Drawing.Point(40, 51);
             this.txtSh3Sefaresh.MaxLength = 20;
@@ -503,7 +503,7 @@ namespace Acc.KharidForush
             this.txtSh2Sefaresh.AllowDrop = true;
             this.txtSh2Sefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSh2Sefaresh.HistoryString = null;
-            this.txtSh2Sefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtSh2Sefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtSh2Sefaresh.InsertVirgol = false;
             this.txtSh2Sefaresh.Location = new System.Drawing.Point(166, 51);
             this.txtSh2Sefaresh.MaxLength = 20;
@@ -538,7 +538,7 @@ namespace Acc.KharidForush
             // 
             this.txtDate2Sefaresh.AllowDrop = true;
             this.txtDate2Sefaresh.HistoryString = null;
-            this.txtDate2Sefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtDate2Sefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtDate2Sefaresh.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Insert;
             this.txtDate2Sefaresh.Location = new System.Drawing.Point(294, 46);
             this.txtDate2Sefaresh.Mask = "1000/00/00";
@@ -585,7 +585,7 @@ namespace Acc.KharidForush
             this.txtTypeSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTypeSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtTypeSefaresh.HistoryString = null;
-            this.txtTypeSefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtTypeSefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtTypeSefaresh.InsertVirgol = false;
             this.txtTypeSefaresh.Location = new System.Drawing.Point(575, 15);
             this.txtTypeSefaresh.MaxLength = 20;
@@ -624,7 +624,7 @@ namespace Acc.KharidForush
             this.txtTozihatSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTozihatSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihatSefaresh.HistoryString = null;
-            this.txtTozihatSefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtTozihatSefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtTozihatSefaresh.InsertVirgol = false;
             this.txtTozihatSefaresh.Location = new System.Drawing.Point(6, 123);
             this.txtTozihatSefaresh.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -659,7 +659,7 @@ namespace Acc.KharidForush
             this.txtSharhSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharhSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharhSefaresh.HistoryString = null;
-            this.txtSharhSefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtSharhSefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtSharhSefaresh.InsertVirgol = false;
             this.txtSharhSefaresh.Location = new System.Drawing.Point(381, 123);
             this.txtSharhSefaresh.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -694,7 +694,7 @@ namespace Acc.KharidForush
             this.txtSh1Sefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSh1Sefaresh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSh1Sefaresh.HistoryString = null;
-            this.txtSh1Sefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtSh1Sefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtSh1Sefaresh.InsertVirgol = false;
             this.txtSh1Sefaresh.Location = new System.Drawing.Point(575, 45);
             this.txtSh1Sefaresh.MaxLength = 20;
@@ -718,7 +718,7 @@ namespace Acc.KharidForush
             this.txtGroh4Sefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGroh4Sefaresh.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGroh4Sefaresh.HistoryString = null;
-            this.txtGroh4Sefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtGroh4Sefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtGroh4Sefaresh.InsertVirgol = false;
             this.txtGroh4Sefaresh.Location = new System.Drawing.Point(186, 97);
             this.txtGroh4Sefaresh.MaxLength = 20;
@@ -743,7 +743,7 @@ namespace Acc.KharidForush
             this.txtGroh3Sefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGroh3Sefaresh.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGroh3Sefaresh.HistoryString = null;
-            this.txtGroh3Sefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtGroh3Sefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtGroh3Sefaresh.InsertVirgol = false;
             this.txtGroh3Sefaresh.Location = new System.Drawing.Point(186, 71);
             this.txtGroh3Sefaresh.MaxLength = 20;
@@ -768,7 +768,7 @@ namespace Acc.KharidForush
             this.txtGroh1Sefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGroh1Sefaresh.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGroh1Sefaresh.HistoryString = null;
-            this.txtGroh1Sefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtGroh1Sefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtGroh1Sefaresh.InsertVirgol = false;
             this.txtGroh1Sefaresh.Location = new System.Drawing.Point(548, 71);
             this.txtGroh1Sefaresh.MaxLength = 20;
@@ -793,7 +793,7 @@ namespace Acc.KharidForush
             this.txtGroh2Sefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGroh2Sefaresh.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGroh2Sefaresh.HistoryString = null;
-            this.txtGroh2Sefaresh.HistoryType = CL.General.HistoyType.Nul;
+            this.txtGroh2Sefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtGroh2Sefaresh.InsertVirgol = false;
             this.txtGroh2Sefaresh.Location = new System.Drawing.Point(548, 97);
             this.txtGroh2Sefaresh.MaxLength = 20;
@@ -960,7 +960,7 @@ namespace Acc.KharidForush
             this.txtTedadArticleFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTedadArticleFaktor.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedadArticleFaktor.HistoryString = null;
-            this.txtTedadArticleFaktor.HistoryType = CL.General.HistoyType.Nul;
+            this.txtTedadArticleFaktor.HistoryType = CL.General.HistoyType.None;
             this.txtTedadArticleFaktor.InsertVirgol = false;
             this.txtTedadArticleFaktor.Location = new System.Drawing.Point(181, 165);
             this.txtTedadArticleFaktor.MaxLength = 20;
@@ -997,7 +997,7 @@ namespace Acc.KharidForush
             this.txtMablagJamFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagJamFaktor.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagJamFaktor.HistoryString = null;
-            this.txtMablagJamFaktor.HistoryType = CL.General.HistoyType.Nul;
+            this.txtMablagJamFaktor.HistoryType = CL.General.HistoyType.None;
             this.txtMablagJamFaktor.InsertVirgol = false;
             this.txtMablagJamFaktor.Location = new System.Drawing.Point(320, 165);
             this.txtMablagJamFaktor.MaxLength = 20;
@@ -1034,7 +1034,7 @@ namespace Acc.KharidForush
             this.txtTedad2JamFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTedad2JamFaktor.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedad2JamFaktor.HistoryString = null;
-            this.txtTedad2JamFaktor.HistoryType = CL.General.HistoyType.Nul;
+            this.txtTedad2JamFaktor.HistoryType = CL.General.HistoyType.None;
             this.txtTedad2JamFaktor.InsertVirgol = false;
             this.txtTedad2JamFaktor.Location = new System.Drawing.Point(486, 165);
             this.txtTedad2JamFaktor.MaxLength = 20;
@@ -1071,7 +1071,7 @@ namespace Acc.KharidForush
             this.txtTedad1JamFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTedad1JamFaktor.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedad1JamFaktor.HistoryString = null;
-            this.txtTedad1JamFaktor.HistoryType = CL.General.HistoyType.Nul;
+            this.txtTedad1JamFaktor.HistoryType = CL.General.HistoyType.None;
             this.txtTedad1JamFaktor.InsertVirgol = false;
             this.txtTedad1JamFaktor.Location = new System.Drawing.Point(612, 165);
             this.txtTedad1JamFaktor.MaxLength = 20;
@@ -1148,7 +1148,7 @@ namespace Acc.KharidForush
             this.txtSh3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSh3.Enabled = false;
             this.txtSh3.HistoryString = "Num3Form";
-            this.txtSh3.HistoryType = CL.General.HistoyType.Form;
+            this.txtSh3.HistoryType = CL.General.HistoyType.None;
             this.txtSh3.InsertVirgol = false;
             this.txtSh3.Location = new System.Drawing.Point(6, 46);
             this.txtSh3.MaxLength = 20;
@@ -1183,7 +1183,7 @@ namespace Acc.KharidForush
             this.txtSh2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSh2.Enabled = false;
             this.txtSh2.HistoryString = "Num2Form";
-            this.txtSh2.HistoryType = CL.General.HistoyType.Form;
+            this.txtSh2.HistoryType = CL.General.HistoyType.None;
             this.txtSh2.InsertVirgol = false;
             this.txtSh2.Location = new System.Drawing.Point(131, 45);
             this.txtSh2.MaxLength = 20;
@@ -1231,7 +1231,7 @@ namespace Acc.KharidForush
             this.txtDate2.AllowDrop = true;
             this.txtDate2.Enabled = false;
             this.txtDate2.HistoryString = "DateForm";
-            this.txtDate2.HistoryType = CL.General.HistoyType.Form;
+            this.txtDate2.HistoryType = CL.General.HistoyType.None;
             this.txtDate2.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Insert;
             this.txtDate2.Location = new System.Drawing.Point(273, 45);
             this.txtDate2.Mask = "1000/00/00";
@@ -1266,7 +1266,7 @@ namespace Acc.KharidForush
             this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat.Enabled = false;
             this.txtTozihat.HistoryString = "TozihatSefareshat";
-            this.txtTozihat.HistoryType = CL.General.HistoyType.Form;
+            this.txtTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat.InsertVirgol = false;
             this.txtTozihat.Location = new System.Drawing.Point(6, 139);
             this.txtTozihat.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -1300,7 +1300,7 @@ namespace Acc.KharidForush
             this.txtSharh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh.Enabled = false;
             this.txtSharh.HistoryString = "SharhSefareshat";
-            this.txtSharh.HistoryType = CL.General.HistoyType.Form;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;
             this.txtSharh.Location = new System.Drawing.Point(381, 139);
             this.txtSharh.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -1348,7 +1348,7 @@ namespace Acc.KharidForush
             this.txtDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDate.Culture = new System.Globalization.CultureInfo("");
             this.txtDate.HistoryString = "DateForm";
-            this.txtDate.HistoryType = CL.General.HistoyType.Form;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtDate.Location = new System.Drawing.Point(437, 45);
             this.txtDate.Mask = "1000/00/00";
@@ -1384,7 +1384,7 @@ namespace Acc.KharidForush
             this.txtSh1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSh1.Enabled = false;
             this.txtSh1.HistoryString = "Num1Form";
-            this.txtSh1.HistoryType = CL.General.HistoyType.Form;
+            this.txtSh1.HistoryType = CL.General.HistoyType.None;
             this.txtSh1.InsertVirgol = false;
             this.txtSh1.Location = new System.Drawing.Point(575, 45);
             this.txtSh1.MaxLength = 20;
@@ -1433,7 +1433,7 @@ namespace Acc.KharidForush
             this.txtTypeFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTypeFaktor.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtTypeFaktor.HistoryString = null;
-            this.txtTypeFaktor.HistoryType = CL.General.HistoyType.Nul;
+            this.txtTypeFaktor.HistoryType = CL.General.HistoyType.None;
             this.txtTypeFaktor.InsertVirgol = false;
             this.txtTypeFaktor.Location = new System.Drawing.Point(575, 18);
             this.txtTypeFaktor.MaxLength = 20;

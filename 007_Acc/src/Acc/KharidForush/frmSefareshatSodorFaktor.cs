@@ -113,10 +113,10 @@ namespace Acc.KharidForush
             switch (_CurrentSefareshType)
             {
                 case CL.General.FaktorType.SefareshKharid:
-                    this.txtTypeFaktor.HistoryType = HistoyType.FakKharidType;
+                    this.txtTypeFaktor.HistoryType = HistoyType.None;
                     break;
                 case CL.General.FaktorType.SefareshForush:
-                    this.txtTypeFaktor.HistoryType = HistoyType.FakForushType;
+                    this.txtTypeFaktor.HistoryType = HistoyType.None;
                     break;
             }
 

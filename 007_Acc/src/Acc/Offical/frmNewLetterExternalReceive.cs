@@ -161,7 +161,7 @@ namespace Acc.Offical
                         List<OfficialInternalLetter> PersonelsList = selectedPersonelsTo.ListSelectedPersonelCode();
                         foreach (OfficialInternalLetter _PersonelItem in PersonelsList)
                         {
-                            cynevo.controls.cynevoControl.Histories.InsertHistoryByIDUser(HistoyType.CustomerRelationshipManagement, "", officialCallsCompaniesSelect1.txtCode.Text, CynevoPulse.ReturnIDFromCodeKarbar(_PersonelItem.FK_tbl_OfficialPersonel));
+                            cynevo.controls.cynevoControl.Histories.InsertHistoryByIDUser(HistoyType.None, "", officialCallsCompaniesSelect1.txtCode.Text, CynevoPulse.ReturnIDFromCodeKarbar(_PersonelItem.FK_tbl_OfficialPersonel));
                         }
                     }
                     // The last argument is the recipient kind: 0 To, 1 CC, 2 Bcc, matching

@@ -1025,7 +1025,7 @@ namespace Acc.Offical
             this.txtDateAdd.ButtonShowHide = null;
             this.txtDateAdd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateAdd.HistoryString = "PayNameKargah";
-            this.txtDateAdd.HistoryType = CL.General.HistoyType.Definition;
+            this.txtDateAdd.HistoryType = CL.General.HistoyType.None;
             this.txtDateAdd.InsertVirgol = false;
             this.txtDateAdd.LabelText = "زمان ایجاد :";
             this.txtDateAdd.Location = new System.Drawing.Point(4, 15);
@@ -1054,7 +1054,7 @@ namespace Acc.Offical
             this.txtLetterNumber.ButtonShowHide = null;
             this.txtLetterNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLetterNumber.HistoryString = "PayShomareCart";
-            this.txtLetterNumber.HistoryType = CL.General.HistoyType.Definition;
+            this.txtLetterNumber.HistoryType = CL.General.HistoyType.None;
             this.txtLetterNumber.InsertVirgol = false;
             this.txtLetterNumber.LabelText = "شماره نامه :";
             this.txtLetterNumber.Location = new System.Drawing.Point(227, 15);
@@ -1085,7 +1085,7 @@ namespace Acc.Offical
             this.txtSubjectLetter.ButtonShowHide = null;
             this.txtSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSubjectLetter.HistoryString = "OfficalSubjectLetter";
-            this.txtSubjectLetter.HistoryType = CL.General.HistoyType.Definition;
+            this.txtSubjectLetter.HistoryType = CL.General.HistoyType.None;
             this.txtSubjectLetter.InsertVirgol = false;
             this.txtSubjectLetter.LabelText = "موضوع نامه :";
             this.txtSubjectLetter.Location = new System.Drawing.Point(378, 15);

@@ -267,7 +267,7 @@ namespace Acc.Offical
             this.txtTitleLetter.ButtonShowHide = null;
             this.txtTitleLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTitleLetter.HistoryString = "OfficalTitelLetter";
-            this.txtTitleLetter.HistoryType = CL.General.HistoyType.Text;
+            this.txtTitleLetter.HistoryType = CL.General.HistoyType.None;
             this.txtTitleLetter.InsertVirgol = false;
             this.txtTitleLetter.LabelText = "توضیحات :";
             this.txtTitleLetter.Location = new System.Drawing.Point(225, 19);
@@ -334,7 +334,7 @@ namespace Acc.Offical
             this.txtTitleLetterCC.ButtonShowHide = null;
             this.txtTitleLetterCC.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTitleLetterCC.HistoryString = "OfficalTitelLetter";
-            this.txtTitleLetterCC.HistoryType = CL.General.HistoyType.Text;
+            this.txtTitleLetterCC.HistoryType = CL.General.HistoyType.None;
             this.txtTitleLetterCC.InsertVirgol = false;
             this.txtTitleLetterCC.LabelText = "توضیحات :";
             this.txtTitleLetterCC.Location = new System.Drawing.Point(224, 19);
@@ -415,7 +415,7 @@ namespace Acc.Offical
             this.txtTitleLetterBCC.ButtonShowHide = null;
             this.txtTitleLetterBCC.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTitleLetterBCC.HistoryString = "OfficalTitelLetter";
-            this.txtTitleLetterBCC.HistoryType = CL.General.HistoyType.Text;
+            this.txtTitleLetterBCC.HistoryType = CL.General.HistoyType.None;
             this.txtTitleLetterBCC.InsertVirgol = false;
             this.txtTitleLetterBCC.LabelText = "توضیحات :";
             this.txtTitleLetterBCC.Location = new System.Drawing.Point(224, 19);

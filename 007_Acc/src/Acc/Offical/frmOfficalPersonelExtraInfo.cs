@@ -527,7 +527,7 @@ namespace Acc.Offical
             this.txtPersonelFamily.ButtonShowHide = null;
             this.txtPersonelFamily.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtPersonelFamily.HistoryString = "PersonelExtraInfoFamily";
-            this.txtPersonelFamily.HistoryType = CL.General.HistoyType.Text;
+            this.txtPersonelFamily.HistoryType = CL.General.HistoyType.None;
             this.txtPersonelFamily.InsertVirgol = false;
             this.txtPersonelFamily.LabelText = "نام خانوادگی :";
             this.txtPersonelFamily.Location = new System.Drawing.Point(93, 83);
@@ -556,7 +556,7 @@ namespace Acc.Offical
             this.txtPersonelName.ButtonShowHide = null;
             this.txtPersonelName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtPersonelName.HistoryString = "PersonelExtraInfoName";
-            this.txtPersonelName.HistoryType = CL.General.HistoyType.Text;
+            this.txtPersonelName.HistoryType = CL.General.HistoyType.None;
             this.txtPersonelName.InsertVirgol = false;
             this.txtPersonelName.LabelText = "نام :";
             this.txtPersonelName.Location = new System.Drawing.Point(93, 51);
@@ -586,7 +586,7 @@ namespace Acc.Offical
             this.txtPersonelAttribute.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtPersonelAttribute.ForeColor = System.Drawing.Color.Blue;
             this.txtPersonelAttribute.HistoryString = "PersonelExtraInfoAttribute";
-            this.txtPersonelAttribute.HistoryType = CL.General.HistoyType.Text;
+            this.txtPersonelAttribute.HistoryType = CL.General.HistoyType.None;
             this.txtPersonelAttribute.InsertVirgol = false;
             this.txtPersonelAttribute.LabelText = "پیشوند نام :";
             this.txtPersonelAttribute.Location = new System.Drawing.Point(93, 19);

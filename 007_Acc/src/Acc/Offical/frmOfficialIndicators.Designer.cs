@@ -138,7 +138,7 @@ namespace Acc.Offical
             this.txtExampleFormatNumberLetter.AllowDrop = true;
             this.txtExampleFormatNumberLetter.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtExampleFormatNumberLetter.HistoryString = null;
-            this.txtExampleFormatNumberLetter.HistoryType = CL.General.HistoyType.Non;
+            this.txtExampleFormatNumberLetter.HistoryType = CL.General.HistoyType.None;
             this.txtExampleFormatNumberLetter.InsertVirgol = false;
             this.txtExampleFormatNumberLetter.Location = new System.Drawing.Point(46, 59);
             this.txtExampleFormatNumberLetter.MaxNumber = new decimal(new int[] {
@@ -189,7 +189,7 @@ namespace Acc.Offical
             this.txtFormatNumberLetter.AllowDrop = true;
             this.txtFormatNumberLetter.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormatNumberLetter.HistoryString = null;
-            this.txtFormatNumberLetter.HistoryType = CL.General.HistoyType.Non;
+            this.txtFormatNumberLetter.HistoryType = CL.General.HistoyType.None;
             this.txtFormatNumberLetter.InsertVirgol = false;
             this.txtFormatNumberLetter.Location = new System.Drawing.Point(166, 59);
             this.txtFormatNumberLetter.MaxNumber = new decimal(new int[] {
@@ -223,7 +223,7 @@ namespace Acc.Offical
             this.txtStartNumberLetterFrom.AllowDrop = true;
             this.txtStartNumberLetterFrom.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtStartNumberLetterFrom.HistoryString = null;
-            this.txtStartNumberLetterFrom.HistoryType = CL.General.HistoyType.Non;
+            this.txtStartNumberLetterFrom.HistoryType = CL.General.HistoyType.None;
             this.txtStartNumberLetterFrom.InsertVirgol = false;
             this.txtStartNumberLetterFrom.Location = new System.Drawing.Point(166, 85);
             this.txtStartNumberLetterFrom.MaxNumber = new decimal(new int[] {
@@ -254,7 +254,7 @@ namespace Acc.Offical
             this.txtCodeIndicators.ButtonShowHide = null;
             this.txtCodeIndicators.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeIndicators.HistoryString = null;
-            this.txtCodeIndicators.HistoryType = CL.General.HistoyType.Non;
+            this.txtCodeIndicators.HistoryType = CL.General.HistoyType.None;
             this.txtCodeIndicators.InsertVirgol = false;
             this.txtCodeIndicators.LabelText = "کد اندیکاتور :";
             this.txtCodeIndicators.Location = new System.Drawing.Point(256, 16);
@@ -286,7 +286,7 @@ namespace Acc.Offical
             this.txtNameIndicators.ButtonShowHide = null;
             this.txtNameIndicators.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameIndicators.HistoryString = "PayNameKargah";
-            this.txtNameIndicators.HistoryType = CL.General.HistoyType.Personal;
+            this.txtNameIndicators.HistoryType = CL.General.HistoyType.None;
             this.txtNameIndicators.InsertVirgol = false;
             this.txtNameIndicators.LabelText = "نام اندیکاتور :";
             this.txtNameIndicators.Location = new System.Drawing.Point(6, 48);

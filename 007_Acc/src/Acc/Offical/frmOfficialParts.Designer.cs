@@ -102,7 +102,7 @@ namespace Acc.Offical
             this.clmnCode.FormatColumnCynevo = "";
             this.clmnCode.HeaderText = "کد سمت";
             this.clmnCode.HistoryString = null;
-            this.clmnCode.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnCode.HistoryType = CL.General.HistoyType.None;
             this.clmnCode.IsRadifColumn = false;
             this.clmnCode.IsSizeColumnByUser = false;
             this.clmnCode.IsZeroSetValue = false;
@@ -128,7 +128,7 @@ namespace Acc.Offical
             this.clmnName.FormatColumnCynevo = "";
             this.clmnName.HeaderText = "نام سمت";
             this.clmnName.HistoryString = null;
-            this.clmnName.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnName.HistoryType = CL.General.HistoyType.None;
             this.clmnName.IsRadifColumn = false;
             this.clmnName.IsSizeColumnByUser = false;
             this.clmnName.IsZeroSetValue = false;
@@ -144,7 +144,7 @@ namespace Acc.Offical
             this.txtCodeParts.ButtonShowHide = null;
             this.txtCodeParts.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeParts.HistoryString = null;
-            this.txtCodeParts.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtCodeParts.HistoryType = CL.General.HistoyType.None;
             this.txtCodeParts.InsertVirgol = false;
             this.txtCodeParts.LabelText = "کد قسمت :";
             this.txtCodeParts.Location = new System.Drawing.Point(256, 16);
@@ -176,7 +176,7 @@ namespace Acc.Offical
             this.txtNameParts.ButtonShowHide = null;
             this.txtNameParts.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtNameParts.HistoryString = "PayNameKargah";
-            this.txtNameParts.HistoryType = CL.General.HistoyType.Users;
+            this.txtNameParts.HistoryType = CL.General.HistoyType.None;
             this.txtNameParts.InsertVirgol = false;
             this.txtNameParts.LabelText = "نام قسمت :";
             this.txtNameParts.Location = new System.Drawing.Point(89, 48);

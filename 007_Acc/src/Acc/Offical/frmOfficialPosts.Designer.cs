@@ -167,7 +167,7 @@ namespace Acc.Offical
             this.txtNamePosts.ButtonShowHide = null;
             this.txtNamePosts.CurrentNamingControlDataBase = default(CL.General.NamingControlDataBase);
             this.txtNamePosts.HistoryString = "PayNameKargah";
-            this.txtNamePosts.HistoryType = CL.General.HistoyType.TextBox;
+            this.txtNamePosts.HistoryType = CL.General.HistoyType.None;
             this.txtNamePosts.InsertVirgol = false;
             this.txtNamePosts.LabelText = "نام سمت:";
             this.txtNamePosts.Location = new System.Drawing.Point(89, 48);

@@ -217,7 +217,7 @@ namespace Acc.Offical
             this.txtNameSecretriats.ButtonShowHide = null;
             this.txtNameSecretriats.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameSecretriats.HistoryString = "PayNameKargah";
-            this.txtNameSecretriats.HistoryType = CL.General.HistoyType.Text;
+            this.txtNameSecretriats.HistoryType = CL.General.HistoyType.None;
             this.txtNameSecretriats.InsertVirgol = false;
             this.txtNameSecretriats.LabelText = "نام دبیرخانه :";
             this.txtNameSecretriats.Location = new System.Drawing.Point(14, 48);

@@ -26,7 +26,7 @@ namespace Acc.Peikarebandi
             this.txtHAdress2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHAdress2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHAdress2.HistoryString = "ColumnsWith";
-            this.txtHAdress2.HistoryType = CL.General.HistoyType.Save;
+            this.txtHAdress2.HistoryType = CL.General.HistoyType.None;
             this.txtHAdress2.Location = new System.Drawing.Point(644, 71);
             this.txtHAdress2.MaxLength = 3;
             this.txtHAdress2.MaxNumber = new decimal(new int[] {
@@ -56,7 +56,7 @@ namespace Acc.Peikarebandi
             this.txtHAdress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHAdress1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHAdress1.HistoryString = "ColumnsWith";
-            this.txtHAdress1.HistoryType = CL.General.HistoyType.Save;
+            this.txtHAdress1.HistoryType = CL.General.HistoyType.None;
             this.txtHAdress1.Location = new System.Drawing.Point(644, 45);
             this.txtHAdress1.MaxLength = 3;
             this.txtHAdress1.MaxNumber = new decimal(new int[] {
@@ -86,7 +86,7 @@ namespace Acc.Peikarebandi
             this.txtHTel3txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHTel3txt.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHTel3txt.HistoryString = "ColumnsWith";
-            this.txtHTel3txt.HistoryType = CL.General.HistoyType.Save;
+            this.txtHTel3txt.HistoryType = CL.General.HistoyType.None;
             this.txtHTel3txt.Location = new System.Drawing.Point(769, 97);
             this.txtHTel3txt.MaxLength = 3;
             this.txtHTel3txt.MaxNumber = new decimal(new int[] {
@@ -116,7 +116,7 @@ namespace Acc.Peikarebandi
             this.txtHTel2txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHTel2txt.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHTel2txt.HistoryString = "ColumnsWith";
-            this.txtHTel2txt.HistoryType = CL.General.HistoyType.Save;
+            this.txtHTel2txt.HistoryType = CL.General.HistoyType.None;
             this.txtHTel2txt.Location = new System.Drawing.Point(769, 71);
             this.txtHTel2txt.MaxLength = 3;
             this.txtHTel2txt.MaxNumber = new decimal(new int[] {
@@ -146,7 +146,7 @@ namespace Acc.Peikarebandi
             this.txtHTel1txt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHTel1txt.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHTel1txt.HistoryString = "ColumnsWith";
-            this.txtHTel1txt.HistoryType = CL.General.HistoyType.Save;
+            this.txtHTel1txt.HistoryType = CL.General.HistoyType.None;
             this.txtHTel1txt.Location = new System.Drawing.Point(769, 45);
             this.txtHTel1txt.MaxLength = 3;
             this.txtHTel1txt.MaxNumber = new decimal(new int[] {
@@ -301,7 +301,7 @@ namespace Acc.Peikarebandi
             this.M1Tel1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.M1Tel1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.M1Tel1.HistoryString = "ColumnsWith";
-            this.M1Tel1.HistoryType = CL.General.HistoyType.Save;
+            this.M1Tel1.HistoryType = CL.General.HistoyType.None;
             this.M1Tel1.Location = new System.Drawing.Point(769, 45);
             this.M1Tel1.MaxLength = 3;
             this.M1Tel1.MaxNumber = new decimal(new int[] {
@@ -348,7 +348,7 @@ namespace Acc.Peikarebandi
             this.txtM1CodeMeli.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtM1CodeMeli.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1CodeMeli.HistoryString = "ColumnsWith";
-            this.txtM1CodeMeli.HistoryType = CL.General.HistoyType.Save;
+            this.txtM1CodeMeli.HistoryType = CL.General.HistoyType.None;
             this.txtM1CodeMeli.Location = new System.Drawing.Point(365, 97);
             this.txtM1CodeMeli.MaxLength = 3;
             this.txtM1CodeMeli.MaxNumber = new decimal(new int[] {
@@ -389,7 +389,7 @@ namespace Acc.Peikarebandi
             this.M1Tel2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.M1Tel2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.M1Tel2.HistoryString = "ColumnsWith";
-            this.M1Tel2.HistoryType = CL.General.HistoyType.Save;
+            this.M1Tel2.HistoryType = CL.General.HistoyType.None;
             this.M1Tel2.Location = new System.Drawing.Point(769, 71);
             this.M1Tel2.MaxLength = 3;
             this.M1Tel2.MaxNumber = new decimal(new int[] {
@@ -408,7 +408,7 @@ namespace Acc.Peikarebandi
             this.txtM1CodeEghtesadi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtM1CodeEghtesadi.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1CodeEghtesadi.HistoryString = "ColumnsWith";
-            this.txtM1CodeEghtesadi.HistoryType = CL.General.HistoyType.Save;
+            this.txtM1CodeEghtesadi.HistoryType = CL.General.HistoyType.None;
             this.txtM1CodeEghtesadi.Location = new System.Drawing.Point(365, 71);
             this.txtM1CodeEghtesadi.MaxLength = 3;
             this.txtM1CodeEghtesadi.MaxNumber = new decimal(new int[] {
@@ -449,7 +449,7 @@ namespace Acc.Peikarebandi
             this.M1Tel3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.M1Tel3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.M1Tel3.HistoryString = "ColumnsWith";
-            this.M1Tel3.HistoryType = CL.General.HistoyType.Save;
+            this.M1Tel3.HistoryType = CL.General.HistoyType.None;
             this.M1Tel3.Location = new System.Drawing.Point(769, 97);
             this.M1Tel3.MaxLength = 3;
             this.M1Tel3.MaxNumber = new decimal(new int[] {
@@ -468,7 +468,7 @@ namespace Acc.Peikarebandi
             this.txtM1CodePosti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtM1CodePosti.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1CodePosti.HistoryString = "ColumnsWith";
-            this.txtM1CodePosti.HistoryType = CL.General.HistoyType.Save;
+            this.txtM1CodePosti.HistoryType = CL.General.HistoyType.None;
             this.txtM1CodePosti.Location = new System.Drawing.Point(365, 45);
             this.txtM1CodePosti.MaxLength = 3;
             this.txtM1CodePosti.MaxNumber = new decimal(new int[] {
@@ -509,7 +509,7 @@ namespace Acc.Peikarebandi
             this.M1Tel4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.M1Tel4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.M1Tel4.HistoryString = "ColumnsWith";
-            this.M1Tel4.HistoryType = CL.General.HistoyType.Save;
+            this.M1Tel4.HistoryType = CL.General.HistoyType.None;
             this.M1Tel4.Location = new System.Drawing.Point(769, 123);
             this.M1Tel4.MaxLength = 3;
             this.M1Tel4.MaxNumber = new decimal(new int[] {
@@ -528,7 +528,7 @@ namespace Acc.Peikarebandi
             this.txtM1NumSabt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtM1NumSabt.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1NumSabt.HistoryString = "ColumnsWith";
-            this.txtM1NumSabt.HistoryType = CL.General.HistoyType.Save;
+            this.txtM1NumSabt.HistoryType = CL.General.HistoyType.None;
             this.txtM1NumSabt.Location = new System.Drawing.Point(503, 123);
             this.txtM1NumSabt.MaxLength = 3;
             this.txtM1NumSabt.MaxNumber = new decimal(new int[] {
@@ -569,7 +569,7 @@ namespace Acc.Peikarebandi
             this.txtM1Mobile1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtM1Mobile1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1Mobile1.HistoryString = "ColumnsWith";
-            this.txtM1Mobile1.HistoryType = CL.General.HistoyType.Save;
+            this.txtM1Mobile1.HistoryType = CL.General.HistoyType.None;
             this.txtM1Mobile1.Location = new System.Drawing.Point(769, 149);
             this.txtM1Mobile1.MaxLength = 3;
             this.txtM1Mobile1.MaxNumber = new decimal(new int[] {
@@ -588,7 +588,7 @@ namespace Acc.Peikarebandi
             this.txtM1Faliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtM1Faliat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1Faliat.HistoryString = "ColumnsWith";
-            this.txtM1Faliat.HistoryType = CL.General.HistoyType.Save;
+            this.txtM1Faliat.HistoryType = CL.General.HistoyType.None;
             this.txtM1Faliat.Location = new System.Drawing.Point(503, 97);
             this.txtM1Faliat.MaxLength = 3;
             this.txtM1Faliat.MaxNumber = new decimal(new int[] {
@@ -629,7 +629,7 @@ namespace Acc.Peikarebandi
             this.txtM1Mobile2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtM1Mobile2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1Mobile2.HistoryString = "ColumnsWith";
-            this.txtM1Mobile2.HistoryType = CL.General.HistoyType.Save;
+            this.txtM1Mobile2.HistoryType = CL.General.HistoyType.None;
             this.txtM1Mobile2.Location = new System.Drawing.Point(769, 175);
             this.txtM1Mobile2.MaxLength = 3;
             this.txtM1Mobile2.MaxNumber = new decimal(new int[] {
@@ -648,7 +648,7 @@ namespace Acc.Peikarebandi
             this.txtM1Rabet.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtM1Rabet.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1Rabet.HistoryString = "ColumnsWith";
-            this.txtM1Rabet.HistoryType = CL.General.HistoyType.Save;
+            this.txtM1Rabet.HistoryType = CL.General.HistoyType.None;
             this.txtM1Rabet.Location = new System.Drawing.Point(503, 71);
             this.txtM1Rabet.MaxLength = 3;
             this.txtM1Rabet.MaxNumber = new decimal(new int[] {
@@ -689,7 +689,7 @@ namespace Acc.Peikarebandi
             this.txtM1Adress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtM1Adress1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1Adress1.HistoryString = "ColumnsWith";
-            this.txtM1Adress1.HistoryType = CL.General.HistoyType.Save;
+            this.txtM1Adress1.HistoryType = CL.General.HistoyType.None;
             this.txtM1Adress1.Location = new System.Drawing.Point(644, 45);
             this.txtM1Adress1.MaxLength = 3;
             this.txtM1Adress1.MaxNumber = new decimal(new int[] {
@@ -708,7 +708,7 @@ namespace Acc.Peikarebandi
             this.txtM1Masol.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtM1Masol.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1Masol.HistoryString = "ColumnsWith";
-            this.txtM1Masol.HistoryType = CL.General.HistoyType.Save;
+            this.txtM1Masol.HistoryType = CL.General.HistoyType.None;
             this.txtM1Masol.Location = new System.Drawing.Point(503, 45);
             this.txtM1Masol.MaxLength = 3;
             this.txtM1Masol.MaxNumber = new decimal(new int[] {
@@ -749,7 +749,7 @@ namespace Acc.Peikarebandi
             this.txtM1Adress2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtM1Adress2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1Adress2.HistoryString = "ColumnsWith";
-            this.txtM1Adress2.HistoryType = CL.General.HistoyType.Save;
+            this.txtM1Adress2.HistoryType = CL.General.HistoyType.None;
             this.txtM1Adress2.Location = new System.Drawing.Point(644, 71);
             this.txtM1Adress2.MaxLength = 3;
             this.txtM1Adress2.MaxNumber = new decimal(new int[] {
@@ -768,7 +768,7 @@ namespace Acc.Peikarebandi
             this.txtM1Adress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtM1Adress4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1Adress4.HistoryString = "ColumnsWith";
-            this.txtM1Adress4.HistoryType = CL.General.HistoyType.Save;
+            this.txtM1Adress4.HistoryType = CL.General.HistoyType.None;
             this.txtM1Adress4.Location = new System.Drawing.Point(644, 123);
             this.txtM1Adress4.MaxLength = 3;
             this.txtM1Adress4.MaxNumber = new decimal(new int[] {
@@ -809,7 +809,7 @@ namespace Acc.Peikarebandi
             this.txtM1Adress3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtM1Adress3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM1Adress3.HistoryString = "ColumnsWith";
-            this.txtM1Adress3.HistoryType = CL.General.HistoyType.Save;
+            this.txtM1Adress3.HistoryType = CL.General.HistoyType.None;
             this.txtM1Adress3.Location = new System.Drawing.Point(644, 97);
             this.txtM1Adress3.MaxLength = 3;
             this.txtM1Adress3.MaxNumber = new decimal(new int[] {
@@ -941,7 +941,7 @@ namespace Acc.Peikarebandi
             this.txtM2Tel1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtM2Tel1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtM2Tel1.HistoryString = "ColumnsWith";
-            this.txtM2Tel1.HistoryType = CL.General.HistoyType.Save;
+            this.txtM2Tel1.HistoryType = CL.General.HistoyType.None;
             this.txtM2Tel1.Location = new System.Drawing.Point(769, 45);
             this.txtM2Tel1.MaxLength = 3;
             this.txtM2Tel1.MaxNumber = new decimal(new int[] {

@@ -28,7 +28,7 @@ namespace Acc.Peikarebandi
             txtM2CodeMeli.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM2CodeMeli.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2CodeMeli.HistoryString = "ColumnsWith";
-            txtM2CodeMeli.HistoryType = CL.General.HistoyType.NonABC;
+            txtM2CodeMeli.HistoryType = CL.General.HistoyType.None;
             txtM2CodeMeli.Location = new System.Drawing.Point(365, 97);
             txtM2CodeMeli.MaxLength = 3;
             txtM2CodeMeli.MaxNumber = new decimal(new int[] {
@@ -69,7 +69,7 @@ namespace Acc.Peikarebandi
             txtM2Tel2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM2Tel2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Tel2.HistoryString = "ColumnsWith";
-            txtM2Tel2.HistoryType = CL.General.HistoyType.NonABC;
+            txtM2Tel2.HistoryType = CL.General.HistoyType.None;
             txtM2Tel2.Location = new System.Drawing.Point(769, 71);
             txtM2Tel2.MaxLength = 3;
             txtM2Tel2.MaxNumber = new decimal(new int[] {
@@ -88,7 +88,7 @@ namespace Acc.Peikarebandi
             txtM2CodeEghtesadi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM2CodeEghtesadi.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2CodeEghtesadi.HistoryString = "ColumnsWith";
-            txtM2CodeEghtesadi.HistoryType = CL.General.HistoyType.NonABC;
+            txtM2CodeEghtesadi.HistoryType = CL.General.HistoyType.None;
             txtM2CodeEghtesadi.Location = new System.Drawing.Point(365, 71);
             txtM2CodeEghtesadi.MaxLength = 3;
             txtM2CodeEghtesadi.MaxNumber = new decimal(new int[] {
@@ -129,7 +129,7 @@ namespace Acc.Peikarebandi
             txtM2Tel3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM2Tel3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Tel3.HistoryString = "ColumnsWith";
-            txtM2Tel3.HistoryType = CL.General.HistoyType.NonABC;
+            txtM2Tel3.HistoryType = CL.General.HistoyType.None;
             txtM2Tel3.Location = new System.Drawing.Point(769, 97);
             txtM2Tel3.MaxLength = 3;
             txtM2Tel3.MaxNumber = new decimal(new int[] {
@@ -148,7 +148,7 @@ namespace Acc.Peikarebandi
             txtM2CodePosti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM2CodePosti.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2CodePosti.HistoryString = "ColumnsWith";
-            txtM2CodePosti.HistoryType = CL.General.HistoyType.NonABC;
+            txtM2CodePosti.HistoryType = CL.General.HistoyType.None;
             txtM2CodePosti.Location = new System.Drawing.Point(365, 45);
             txtM2CodePosti.MaxLength = 3;
             txtM2CodePosti.MaxNumber = new decimal(new int[] {
@@ -189,7 +189,7 @@ namespace Acc.Peikarebandi
             txtM2Tel4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM2Tel4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Tel4.HistoryString = "ColumnsWith";
-            txtM2Tel4.HistoryType = CL.General.HistoyType.NonABC;
+            txtM2Tel4.HistoryType = CL.General.HistoyType.None;
             txtM2Tel4.Location = new System.Drawing.Point(769, 123);
             txtM2Tel4.MaxLength = 3;
             txtM2Tel4.MaxNumber = new decimal(new int[] {
@@ -208,7 +208,7 @@ namespace Acc.Peikarebandi
             txtM2NumSabt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM2NumSabt.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2NumSabt.HistoryString = "ColumnsWith";
-            txtM2NumSabt.HistoryType = CL.General.HistoyType.NonABC;
+            txtM2NumSabt.HistoryType = CL.General.HistoyType.None;
             txtM2NumSabt.Location = new System.Drawing.Point(503, 123);
             txtM2NumSabt.MaxLength = 3;
             txtM2NumSabt.MaxNumber = new decimal(new int[] {
@@ -249,7 +249,7 @@ namespace Acc.Peikarebandi
             txtM2Mobile1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM2Mobile1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Mobile1.HistoryString = "ColumnsWith";
-            txtM2Mobile1.HistoryType = CL.General.HistoyType.NonABC;
+            txtM2Mobile1.HistoryType = CL.General.HistoyType.None;
             txtM2Mobile1.Location = new System.Drawing.Point(769, 149);
             txtM2Mobile1.MaxLength = 3;
             txtM2Mobile1.MaxNumber = new decimal(new int[] {
@@ -268,7 +268,7 @@ namespace Acc.Peikarebandi
             txtM2Faliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM2Faliat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Faliat.HistoryString = "ColumnsWith";
-            txtM2Faliat.HistoryType = CL.General.HistoyType.NonABC;
+            txtM2Faliat.HistoryType = CL.General.HistoyType.None;
             txtM2Faliat.Location = new System.Drawing.Point(503, 97);
             txtM2Faliat.MaxLength = 3;
             txtM2Faliat.MaxNumber = new decimal(new int[] {
@@ -309,7 +309,7 @@ namespace Acc.Peikarebandi
             txtM2Mobile2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM2Mobile2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Mobile2.HistoryString = "ColumnsWith";
-            txtM2Mobile2.HistoryType = CL.General.HistoyType.NonABC;
+            txtM2Mobile2.HistoryType = CL.General.HistoyType.None;
             txtM2Mobile2.Location = new System.Drawing.Point(769, 175);
             txtM2Mobile2.MaxLength = 3;
             txtM2Mobile2.MaxNumber = new decimal(new int[] {
@@ -328,7 +328,7 @@ namespace Acc.Peikarebandi
             txtM2Rabet.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM2Rabet.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Rabet.HistoryString = "ColumnsWith";
-            txtM2Rabet.HistoryType = CL.General.HistoyType.NonABC;
+            txtM2Rabet.HistoryType = CL.General.HistoyType.None;
             txtM2Rabet.Location = new System.Drawing.Point(503, 71);
             txtM2Rabet.MaxLength = 3;
             txtM2Rabet.MaxNumber = new decimal(new int[] {
@@ -369,7 +369,7 @@ namespace Acc.Peikarebandi
             txtM2Adress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM2Adress1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Adress1.HistoryString = "ColumnsWith";
-            txtM2Adress1.HistoryType = CL.General.HistoyType.NonABC;
+            txtM2Adress1.HistoryType = CL.General.HistoyType.None;
             txtM2Adress1.Location = new System.Drawing.Point(644, 45);
             txtM2Adress1.MaxLength = 3;
             txtM2Adress1.MaxNumber = new decimal(new int[] {
@@ -388,7 +388,7 @@ namespace Acc.Peikarebandi
             txtM2Masol.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM2Masol.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Masol.HistoryString = "ColumnsWith";
-            txtM2Masol.HistoryType = CL.General.HistoyType.NonABC;
+            txtM2Masol.HistoryType = CL.General.HistoyType.None;
             txtM2Masol.Location = new System.Drawing.Point(503, 45);
             txtM2Masol.MaxLength = 3;
             txtM2Masol.MaxNumber = new decimal(new int[] {
@@ -429,7 +429,7 @@ namespace Acc.Peikarebandi
             txtM2Adress2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM2Adress2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Adress2.HistoryString = "ColumnsWith";
-            txtM2Adress2.HistoryType = CL.General.HistoyType.NonABC;
+            txtM2Adress2.HistoryType = CL.General.HistoyType.None;
             txtM2Adress2.Location = new System.Drawing.Point(644, 71);
             txtM2Adress2.MaxLength = 3;
             txtM2Adress2.MaxNumber = new decimal(new int[] {
@@ -448,7 +448,7 @@ namespace Acc.Peikarebandi
             txtM2Adress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM2Adress4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Adress4.HistoryString = "ColumnsWith";
-            txtM2Adress4.HistoryType = CL.General.HistoyType.NonABC;
+            txtM2Adress4.HistoryType = CL.General.HistoyType.None;
             txtM2Adress4.Location = new System.Drawing.Point(644, 123);
             txtM2Adress4.MaxLength = 3;
             txtM2Adress4.MaxNumber = new decimal(new int[] {
@@ -489,7 +489,7 @@ namespace Acc.Peikarebandi
             txtM2Adress3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM2Adress3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM2Adress3.HistoryString = "ColumnsWith";
-            txtM2Adress3.HistoryType = CL.General.HistoyType.NonABC;
+            txtM2Adress3.HistoryType = CL.General.HistoyType.None;
             txtM2Adress3.Location = new System.Drawing.Point(644, 97);
             txtM2Adress3.MaxLength = 3;
             txtM2Adress3.MaxNumber = new decimal(new int[] {
@@ -621,7 +621,7 @@ namespace Acc.Peikarebandi
             txtM3CodeMeli.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM3CodeMeli.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM3CodeMeli.HistoryString = "ColumnsWith";
-            txtM3CodeMeli.HistoryType = CL.General.HistoyType.NonABC;
+            txtM3CodeMeli.HistoryType = CL.General.HistoyType.None;
             txtM3CodeMeli.Location = new System.Drawing.Point(365, 97);
             txtM3CodeMeli.MaxLength = 3;
             txtM3CodeMeli.MaxNumber = new decimal(new int[] {
@@ -668,7 +668,7 @@ namespace Acc.Peikarebandi
             txtM3Tel1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM3Tel1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM3Tel1.HistoryString = "ColumnsWith";
-            txtM3Tel1.HistoryType = CL.General.HistoyType.NonABC;
+            txtM3Tel1.HistoryType = CL.General.HistoyType.None;
             txtM3Tel1.Location = new System.Drawing.Point(769, 45);
             txtM3Tel1.MaxLength = 3;
             txtM3Tel1.MaxNumber = new decimal(new int[] {
@@ -709,7 +709,7 @@ namespace Acc.Peikarebandi
             txtM3CodeEghtesadi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM3CodeEghtesadi.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM3CodeEghtesadi.HistoryString = "ColumnsWith";
-            txtM3CodeEghtesadi.HistoryType = CL.General.HistoyType.NonABC;
+            txtM3CodeEghtesadi.HistoryType = CL.General.HistoyType.None;
             txtM3CodeEghtesadi.Location = new System.Drawing.Point(365, 71);
             txtM3CodeEghtesadi.MaxLength = 3;
             txtM3CodeEghtesadi.MaxNumber = new decimal(new int[] {
@@ -728,7 +728,7 @@ namespace Acc.Peikarebandi
             txtM3Tel2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM3Tel2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM3Tel2.HistoryString = "ColumnsWith";
-            txtM3Tel2.HistoryType = CL.General.HistoyType.NonABC;
+            txtM3Tel2.HistoryType = CL.General.HistoyType.None;
             txtM3Tel2.Location = new System.Drawing.Point(769, 71);
             txtM3Tel2.MaxLength = 3;
             txtM3Tel2.MaxNumber = new decimal(new int[] {
@@ -769,7 +769,7 @@ namespace Acc.Peikarebandi
             txtM3CodePosti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM3CodePosti.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM3CodePosti.HistoryString = "ColumnsWith";
-            txtM3CodePosti.HistoryType = CL.General.HistoyType.NonABC;
+            txtM3CodePosti.HistoryType = CL.General.HistoyType.None;
             txtM3CodePosti.Location = new System.Drawing.Point(365, 45);
             txtM3CodePosti.MaxLength = 3;
             txtM3CodePosti.MaxNumber = new decimal(new int[] {
@@ -788,7 +788,7 @@ namespace Acc.Peikarebandi
             txtM3Tel3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM3Tel3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM3Tel3.HistoryString = "ColumnsWith";
-            txtM3Tel3.HistoryType = CL.General.HistoyType.NonABC;
+            txtM3Tel3.HistoryType = CL.General.HistoyType.None;
             txtM3Tel3.Location = new System.Drawing.Point(769, 97);
             txtM3Tel3.MaxLength = 3;
             txtM3Tel3.MaxNumber = new decimal(new int[] {
@@ -829,7 +829,7 @@ namespace Acc.Peikarebandi
             txtM3NumSabt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM3NumSabt.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM3NumSabt.HistoryString = "ColumnsWith";
-            txtM3NumSabt.HistoryType = CL.General.HistoyType.NonABC;
+            txtM3NumSabt.HistoryType = CL.General.HistoyType.None;
             txtM3NumSabt.Location = new System.Drawing.Point(503, 123);
             txtM3NumSabt.MaxLength = 3;
             txtM3NumSabt.MaxNumber = new decimal(new int[] {
@@ -848,7 +848,7 @@ namespace Acc.Peikarebandi
             txtM3Tel4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM3Tel4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM3Tel4.HistoryString = "ColumnsWith";
-            txtM3Tel4.HistoryType = CL.General.HistoyType.NonABC;
+            txtM3Tel4.HistoryType = CL.General.HistoyType.None;
             txtM3Tel4.Location = new System.Drawing.Point(769, 123);
             txtM3Tel4.MaxLength = 3;
             txtM3Tel4.MaxNumber = new decimal(new int[] {
@@ -889,7 +889,7 @@ namespace Acc.Peikarebandi
             txtM3Faliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM3Faliat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM3Faliat.HistoryString = "ColumnsWith";
-            txtM3Faliat.HistoryType = CL.General.HistoyType.NonABC;
+            txtM3Faliat.HistoryType = CL.General.HistoyType.None;
             txtM3Faliat.Location = new System.Drawing.Point(503, 97);
             txtM3Faliat.MaxLength = 3;
             txtM3Faliat.MaxNumber = new decimal(new int[] {
@@ -908,7 +908,7 @@ namespace Acc.Peikarebandi
             txtM3Mobile1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM3Mobile1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM3Mobile1.HistoryString = "ColumnsWith";
-            txtM3Mobile1.HistoryType = CL.General.HistoyType.NonABC;
+            txtM3Mobile1.HistoryType = CL.General.HistoyType.None;
             txtM3Mobile1.Location = new System.Drawing.Point(769, 149);
             txtM3Mobile1.MaxLength = 3;
             txtM3Mobile1.MaxNumber = new decimal(new int[] {
@@ -949,7 +949,7 @@ namespace Acc.Peikarebandi
             txtM3Rabet.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             txtM3Rabet.DataType = GeneralFRM.FennotroControl.TextType.Number;
             txtM3Rabet.HistoryString = "ColumnsWith";
-            txtM3Rabet.HistoryType = CL.General.HistoyType.NonABC;
+            txtM3Rabet.HistoryType = CL.General.HistoyType.None;
             txtM3Rabet.Location = new System.Drawing.Point(503, 71);
             txtM3Rabet.MaxLength = 3;
         }

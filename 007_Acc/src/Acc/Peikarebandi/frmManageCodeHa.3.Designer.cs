@@ -18,7 +18,7 @@ namespace Acc.Peikarebandi
             this.txtM3Mobile2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtM3Mobile2.DataType = TextType.Text;
             this.txtM3Mobile2.HistoryString = "ColumnsWith";
-            this.txtM3Mobile2.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtM3Mobile2.HistoryType = CL.General.HistoyType.None;
             this.txtM3Mobile2.Location = new System.Drawing.Point(769, 175);
             this.txtM3Mobile2.MaxLength = 3;
             this.txtM3Mobile2.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -55,7 +55,7 @@ namespace Acc.Peikarebandi
             this.txtM3Masol.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtM3Masol.DataType = TextType.Text;
             this.txtM3Masol.HistoryString = "ColumnsWith";
-            this.txtM3Masol.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtM3Masol.HistoryType = CL.General.HistoyType.None;
             this.txtM3Masol.Location = new System.Drawing.Point(503, 45);
             this.txtM3Masol.MaxLength = 3;
             this.txtM3Masol.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -70,7 +70,7 @@ namespace Acc.Peikarebandi
             this.txtM3Adress1.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtM3Adress1.DataType = TextType.Text;
             this.txtM3Adress1.HistoryString = "ColumnsWith";
-            this.txtM3Adress1.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtM3Adress1.HistoryType = CL.General.HistoyType.None;
             this.txtM3Adress1.Location = new System.Drawing.Point(644, 45);
             this.txtM3Adress1.MaxLength = 3;
             this.txtM3Adress1.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -107,7 +107,7 @@ namespace Acc.Peikarebandi
             this.txtM3Adress4.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtM3Adress4.DataType = TextType.Text;
             this.txtM3Adress4.HistoryString = "ColumnsWith";
-            this.txtM3Adress4.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtM3Adress4.HistoryType = CL.General.HistoyType.None;
             this.txtM3Adress4.Location = new System.Drawing.Point(644, 123);
             this.txtM3Adress4.MaxLength = 3;
             this.txtM3Adress4.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -122,7 +122,7 @@ namespace Acc.Peikarebandi
             this.txtM3Adress2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtM3Adress2.DataType = TextType.Text;
             this.txtM3Adress2.HistoryString = "ColumnsWith";
-            this.txtM3Adress2.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtM3Adress2.HistoryType = CL.General.HistoyType.None;
             this.txtM3Adress2.Location = new System.Drawing.Point(644, 71);
             this.txtM3Adress2.MaxLength = 3;
             this.txtM3Adress2.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -159,7 +159,7 @@ namespace Acc.Peikarebandi
             this.txtM3Adress3.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtM3Adress3.DataType = TextType.Text;
             this.txtM3Adress3.HistoryString = "ColumnsWith";
-            this.txtM3Adress3.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtM3Adress3.HistoryType = CL.General.HistoyType.None;
             this.txtM3Adress3.Location = new System.Drawing.Point(644, 97);
             this.txtM3Adress3.MaxLength = 3;
             this.txtM3Adress3.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -271,7 +271,7 @@ namespace Acc.Peikarebandi
             this.txtG1CodeMeli.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtG1CodeMeli.DataType = TextType.Text;
             this.txtG1CodeMeli.HistoryString = "ColumnsWith";
-            this.txtG1CodeMeli.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1CodeMeli.HistoryType = CL.General.HistoyType.None;
             this.txtG1CodeMeli.Location = new System.Drawing.Point(365, 97);
             this.txtG1CodeMeli.MaxLength = 3;
             this.txtG1CodeMeli.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -314,7 +314,7 @@ namespace Acc.Peikarebandi
             this.txtG1Tel1.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtG1Tel1.DataType = TextType.Text;
             this.txtG1Tel1.HistoryString = "ColumnsWith";
-            this.txtG1Tel1.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Tel1.HistoryType = CL.General.HistoyType.None;
             this.txtG1Tel1.Location = new System.Drawing.Point(769, 45);
             this.txtG1Tel1.MaxLength = 3;
             this.txtG1Tel1.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -351,7 +351,7 @@ namespace Acc.Peikarebandi
             this.txtG1CodeEghtesadi.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtG1CodeEghtesadi.DataType = TextType.Text;
             this.txtG1CodeEghtesadi.HistoryString = "ColumnsWith";
-            this.txtG1CodeEghtesadi.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1CodeEghtesadi.HistoryType = CL.General.HistoyType.None;
             this.txtG1CodeEghtesadi.Location = new System.Drawing.Point(365, 71);
             this.txtG1CodeEghtesadi.MaxLength = 3;
             this.txtG1CodeEghtesadi.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -366,7 +366,7 @@ namespace Acc.Peikarebandi
             this.txtG1Tel2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtG1Tel2.DataType = TextType.Text;
             this.txtG1Tel2.HistoryString = "ColumnsWith";
-            this.txtG1Tel2.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Tel2.HistoryType = CL.General.HistoyType.None;
             this.txtG1Tel2.Location = new System.Drawing.Point(769, 71);
             this.txtG1Tel2.MaxLength = 3;
             this.txtG1Tel2.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -403,7 +403,7 @@ namespace Acc.Peikarebandi
             this.txtG1CodePosti.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtG1CodePosti.DataType = TextType.Text;
             this.txtG1CodePosti.HistoryString = "ColumnsWith";
-            this.txtG1CodePosti.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1CodePosti.HistoryType = CL.General.HistoyType.None;
             this.txtG1CodePosti.Location = new System.Drawing.Point(365, 45);
             this.txtG1CodePosti.MaxLength = 3;
             this.txtG1CodePosti.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -418,7 +418,7 @@ namespace Acc.Peikarebandi
             this.txtG1Tel3.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtG1Tel3.DataType = TextType.Text;
             this.txtG1Tel3.HistoryString = "ColumnsWith";
-            this.txtG1Tel3.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Tel3.HistoryType = CL.General.HistoyType.None;
             this.txtG1Tel3.Location = new System.Drawing.Point(769, 97);
             this.txtG1Tel3.MaxLength = 3;
             this.txtG1Tel3.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -455,7 +455,7 @@ namespace Acc.Peikarebandi
             this.txtG1NumSabt.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtG1NumSabt.DataType = TextType.Text;
             this.txtG1NumSabt.HistoryString = "ColumnsWith";
-            this.txtG1NumSabt.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1NumSabt.HistoryType = CL.General.HistoyType.None;
             this.txtG1NumSabt.Location = new System.Drawing.Point(503, 123);
             this.txtG1NumSabt.MaxLength = 3;
             this.txtG1NumSabt.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -470,7 +470,7 @@ namespace Acc.Peikarebandi
             this.txtG1Tel4.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtG1Tel4.DataType = TextType.Text;
             this.txtG1Tel4.HistoryString = "ColumnsWith";
-            this.txtG1Tel4.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Tel4.HistoryType = CL.General.HistoyType.None;
             this.txtG1Tel4.Location = new System.Drawing.Point(769, 123);
             this.txtG1Tel4.MaxLength = 3;
             this.txtG1Tel4.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -507,7 +507,7 @@ namespace Acc.Peikarebandi
             this.txtG1Faliat.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtG1Faliat.DataType = TextType.Text;
             this.txtG1Faliat.HistoryString = "ColumnsWith";
-            this.txtG1Faliat.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Faliat.HistoryType = CL.General.HistoyType.None;
             this.txtG1Faliat.Location = new System.Drawing.Point(503, 97);
             this.txtG1Faliat.MaxLength = 3;
             this.txtG1Faliat.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -522,7 +522,7 @@ namespace Acc.Peikarebandi
             this.txtG1Mobile1.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtG1Mobile1.DataType = TextType.Text;
             this.txtG1Mobile1.HistoryString = "ColumnsWith";
-            this.txtG1Mobile1.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Mobile1.HistoryType = CL.General.HistoyType.None;
             this.txtG1Mobile1.Location = new System.Drawing.Point(769, 149);
             this.txtG1Mobile1.MaxLength = 3;
             this.txtG1Mobile1.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -559,7 +559,7 @@ namespace Acc.Peikarebandi
             this.txtG1Rabet.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtG1Rabet.DataType = TextType.Text;
             this.txtG1Rabet.HistoryString = "ColumnsWith";
-            this.txtG1Rabet.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Rabet.HistoryType = CL.General.HistoyType.None;
             this.txtG1Rabet.Location = new System.Drawing.Point(503, 71);
             this.txtG1Rabet.MaxLength = 3;
             this.txtG1Rabet.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -574,7 +574,7 @@ namespace Acc.Peikarebandi
             this.txtG1Mobile2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtG1Mobile2.DataType = TextType.Text;
             this.txtG1Mobile2.HistoryString = "ColumnsWith";
-            this.txtG1Mobile2.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Mobile2.HistoryType = CL.General.HistoyType.None;
             this.txtG1Mobile2.Location = new System.Drawing.Point(769, 175);
             this.txtG1Mobile2.MaxLength = 3;
             this.txtG1Mobile2.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -611,7 +611,7 @@ namespace Acc.Peikarebandi
             this.txtG1Masol.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtG1Masol.DataType = TextType.Text;
             this.txtG1Masol.HistoryString = "ColumnsWith";
-            this.txtG1Masol.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Masol.HistoryType = CL.General.HistoyType.None;
             this.txtG1Masol.Location = new System.Drawing.Point(503, 45);
             this.txtG1Masol.MaxLength = 3;
             this.txtG1Masol.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -626,7 +626,7 @@ namespace Acc.Peikarebandi
             this.txtG1Adress1.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtG1Adress1.DataType = TextType.Text;
             this.txtG1Adress1.HistoryString = "ColumnsWith";
-            this.txtG1Adress1.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Adress1.HistoryType = CL.General.HistoyType.None;
             this.txtG1Adress1.Location = new System.Drawing.Point(644, 45);
             this.txtG1Adress1.MaxLength = 3;
             this.txtG1Adress1.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -663,7 +663,7 @@ namespace Acc.Peikarebandi
             this.txtG1Adress4.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtG1Adress4.DataType = TextType.Text;
             this.txtG1Adress4.HistoryString = "ColumnsWith";
-            this.txtG1Adress4.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Adress4.HistoryType = CL.General.HistoyType.None;
             this.txtG1Adress4.Location = new System.Drawing.Point(644, 123);
             this.txtG1Adress4.MaxLength = 3;
             this.txtG1Adress4.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -678,7 +678,7 @@ namespace Acc.Peikarebandi
             this.txtG1Adress2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtG1Adress2.DataType = TextType.Text;
             this.txtG1Adress2.HistoryString = "ColumnsWith";
-            this.txtG1Adress2.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Adress2.HistoryType = CL.General.HistoyType.None;
             this.txtG1Adress2.Location = new System.Drawing.Point(644, 71);
             this.txtG1Adress2.MaxLength = 3;
             this.txtG1Adress2.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -715,7 +715,7 @@ namespace Acc.Peikarebandi
             this.txtG1Adress3.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtG1Adress3.DataType = TextType.Text;
             this.txtG1Adress3.HistoryString = "ColumnsWith";
-            this.txtG1Adress3.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG1Adress3.HistoryType = CL.General.HistoyType.None;
             this.txtG1Adress3.Location = new System.Drawing.Point(644, 97);
             this.txtG1Adress3.MaxLength = 3;
             this.txtG1Adress3.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -827,7 +827,7 @@ namespace Acc.Peikarebandi
             this.txtG2CodeMeli.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtG2CodeMeli.DataType = TextType.Text;
             this.txtG2CodeMeli.HistoryString = "ColumnsWith";
-            this.txtG2CodeMeli.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG2CodeMeli.HistoryType = CL.General.HistoyType.None;
             this.txtG2CodeMeli.Location = new System.Drawing.Point(365, 97);
             this.txtG2CodeMeli.MaxLength = 3;
             this.txtG2CodeMeli.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});
@@ -870,7 +870,7 @@ namespace Acc.Peikarebandi
             this.txtG2Tel1.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtG2Tel1.DataType = TextType.Text;
             this.txtG2Tel1.HistoryString = "ColumnsWith";
-            this.txtG2Tel1.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG2Tel1.HistoryType = CL.General.HistoyType.None;
             this.txtG2Tel1.Location = new System.Drawing.Point(769, 45);
             this.txtG2Tel1.MaxLength = 3;
             this.txtG2Tel1.MaxNumber = new decimal(new int[] {1, 0, 0, -2147483648});

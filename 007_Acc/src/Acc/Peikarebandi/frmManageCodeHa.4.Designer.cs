@@ -8,7 +8,7 @@ namespace Acc.Peikarebandi
             this.txtG3Adress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtG3Adress4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Adress4.HistoryString = "ColumnsWith";
-            this.txtG3Adress4.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG3Adress4.HistoryType = CL.General.HistoyType.None;
             this.txtG3Adress4.Location = new System.Drawing.Point(644, 123);
             this.txtG3Adress4.MaxLength = 3;
             this.txtG3Adress4.MaxNumber = new decimal(new int[] {
@@ -27,7 +27,7 @@ namespace Acc.Peikarebandi
             this.txtG3Adress2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtG3Adress2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Adress2.HistoryString = "ColumnsWith";
-            this.txtG3Adress2.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG3Adress2.HistoryType = CL.General.HistoyType.None;
             this.txtG3Adress2.Location = new System.Drawing.Point(644, 71);
             this.txtG3Adress2.MaxLength = 3;
             this.txtG3Adress2.MaxNumber = new decimal(new int[] {
@@ -68,7 +68,7 @@ namespace Acc.Peikarebandi
             this.txtG3Adress3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtG3Adress3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Adress3.HistoryString = "ColumnsWith";
-            this.txtG3Adress3.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG3Adress3.HistoryType = CL.General.HistoyType.None;
             this.txtG3Adress3.Location = new System.Drawing.Point(644, 97);
             this.txtG3Adress3.MaxLength = 3;
             this.txtG3Adress3.MaxNumber = new decimal(new int[] {
@@ -184,7 +184,7 @@ namespace Acc.Peikarebandi
             this.txtG4CodeMeli.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtG4CodeMeli.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4CodeMeli.HistoryString = "ColumnsWith";
-            this.txtG4CodeMeli.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4CodeMeli.HistoryType = CL.General.HistoyType.None;
             this.txtG4CodeMeli.Location = new System.Drawing.Point(365, 97);
             this.txtG4CodeMeli.MaxLength = 3;
             this.txtG4CodeMeli.MaxNumber = new decimal(new int[] {
@@ -231,7 +231,7 @@ namespace Acc.Peikarebandi
             this.txtG4Tel1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtG4Tel1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Tel1.HistoryString = "ColumnsWith";
-            this.txtG4Tel1.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Tel1.HistoryType = CL.General.HistoyType.None;
             this.txtG4Tel1.Location = new System.Drawing.Point(769, 45);
             this.txtG4Tel1.MaxLength = 3;
             this.txtG4Tel1.MaxNumber = new decimal(new int[] {
@@ -272,7 +272,7 @@ namespace Acc.Peikarebandi
             this.txtG4CodeEghtesadi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtG4CodeEghtesadi.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4CodeEghtesadi.HistoryString = "ColumnsWith";
-            this.txtG4CodeEghtesadi.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4CodeEghtesadi.HistoryType = CL.General.HistoyType.None;
             this.txtG4CodeEghtesadi.Location = new System.Drawing.Point(365, 71);
             this.txtG4CodeEghtesadi.MaxLength = 3;
             this.txtG4CodeEghtesadi.MaxNumber = new decimal(new int[] {
@@ -291,7 +291,7 @@ namespace Acc.Peikarebandi
             this.txtG4Tel2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtG4Tel2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Tel2.HistoryString = "ColumnsWith";
-            this.txtG4Tel2.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Tel2.HistoryType = CL.General.HistoyType.None;
             this.txtG4Tel2.Location = new System.Drawing.Point(769, 71);
             this.txtG4Tel2.MaxLength = 3;
             this.txtG4Tel2.MaxNumber = new decimal(new int[] {
@@ -332,7 +332,7 @@ namespace Acc.Peikarebandi
             this.txtG4CodePosti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtG4CodePosti.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4CodePosti.HistoryString = "ColumnsWith";
-            this.txtG4CodePosti.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4CodePosti.HistoryType = CL.General.HistoyType.None;
             this.txtG4CodePosti.Location = new System.Drawing.Point(365, 45);
             this.txtG4CodePosti.MaxLength = 3;
             this.txtG4CodePosti.MaxNumber = new decimal(new int[] {
@@ -351,7 +351,7 @@ namespace Acc.Peikarebandi
             this.txtG4Tel3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtG4Tel3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Tel3.HistoryString = "ColumnsWith";
-            this.txtG4Tel3.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Tel3.HistoryType = CL.General.HistoyType.None;
             this.txtG4Tel3.Location = new System.Drawing.Point(769, 97);
             this.txtG4Tel3.MaxLength = 3;
             this.txtG4Tel3.MaxNumber = new decimal(new int[] {
@@ -392,7 +392,7 @@ namespace Acc.Peikarebandi
             this.txtG4NumSabt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtG4NumSabt.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4NumSabt.HistoryString = "ColumnsWith";
-            this.txtG4NumSabt.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4NumSabt.HistoryType = CL.General.HistoyType.None;
             this.txtG4NumSabt.Location = new System.Drawing.Point(503, 123);
             this.txtG4NumSabt.MaxLength = 3;
             this.txtG4NumSabt.MaxNumber = new decimal(new int[] {
@@ -411,7 +411,7 @@ namespace Acc.Peikarebandi
             this.txtG4Tel4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtG4Tel4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Tel4.HistoryString = "ColumnsWith";
-            this.txtG4Tel4.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Tel4.HistoryType = CL.General.HistoyType.None;
             this.txtG4Tel4.Location = new System.Drawing.Point(769, 123);
             this.txtG4Tel4.MaxLength = 3;
             this.txtG4Tel4.MaxNumber = new decimal(new int[] {
@@ -452,7 +452,7 @@ namespace Acc.Peikarebandi
             this.txtG4Faliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtG4Faliat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Faliat.HistoryString = "ColumnsWith";
-            this.txtG4Faliat.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Faliat.HistoryType = CL.General.HistoyType.None;
             this.txtG4Faliat.Location = new System.Drawing.Point(503, 97);
             this.txtG4Faliat.MaxLength = 3;
             this.txtG4Faliat.MaxNumber = new decimal(new int[] {
@@ -471,7 +471,7 @@ namespace Acc.Peikarebandi
             this.txtG4Mobile1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtG4Mobile1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Mobile1.HistoryString = "ColumnsWith";
-            this.txtG4Mobile1.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Mobile1.HistoryType = CL.General.HistoyType.None;
             this.txtG4Mobile1.Location = new System.Drawing.Point(769, 149);
             this.txtG4Mobile1.MaxLength = 3;
             this.txtG4Mobile1.MaxNumber = new decimal(new int[] {
@@ -512,7 +512,7 @@ namespace Acc.Peikarebandi
             this.txtG4Rabet.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtG4Rabet.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Rabet.HistoryString = "ColumnsWith";
-            this.txtG4Rabet.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Rabet.HistoryType = CL.General.HistoyType.None;
             this.txtG4Rabet.Location = new System.Drawing.Point(503, 71);
             this.txtG4Rabet.MaxLength = 3;
             this.txtG4Rabet.MaxNumber = new decimal(new int[] {
@@ -531,7 +531,7 @@ namespace Acc.Peikarebandi
             this.txtG4Mobile2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtG4Mobile2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Mobile2.HistoryString = "ColumnsWith";
-            this.txtG4Mobile2.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Mobile2.HistoryType = CL.General.HistoyType.None;
             this.txtG4Mobile2.Location = new System.Drawing.Point(769, 175);
             this.txtG4Mobile2.MaxLength = 3;
             this.txtG4Mobile2.MaxNumber = new decimal(new int[] {
@@ -572,7 +572,7 @@ namespace Acc.Peikarebandi
             this.txtG4Masol.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtG4Masol.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Masol.HistoryString = "ColumnsWith";
-            this.txtG4Masol.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Masol.HistoryType = CL.General.HistoyType.None;
             this.txtG4Masol.Location = new System.Drawing.Point(503, 45);
             this.txtG4Masol.MaxLength = 3;
             this.txtG4Masol.MaxNumber = new decimal(new int[] {
@@ -591,7 +591,7 @@ namespace Acc.Peikarebandi
             this.txtG4Adress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtG4Adress1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Adress1.HistoryString = "ColumnsWith";
-            this.txtG4Adress1.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Adress1.HistoryType = CL.General.HistoyType.None;
             this.txtG4Adress1.Location = new System.Drawing.Point(644, 45);
             this.txtG4Adress1.MaxLength = 3;
             this.txtG4Adress1.MaxNumber = new decimal(new int[] {
@@ -632,7 +632,7 @@ namespace Acc.Peikarebandi
             this.txtG4Adress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtG4Adress4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Adress4.HistoryString = "ColumnsWith";
-            this.txtG4Adress4.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Adress4.HistoryType = CL.General.HistoyType.None;
             this.txtG4Adress4.Location = new System.Drawing.Point(644, 123);
             this.txtG4Adress4.MaxLength = 3;
             this.txtG4Adress4.MaxNumber = new decimal(new int[] {
@@ -651,7 +651,7 @@ namespace Acc.Peikarebandi
             this.txtG4Adress2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtG4Adress2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Adress2.HistoryString = "ColumnsWith";
-            this.txtG4Adress2.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Adress2.HistoryType = CL.General.HistoyType.None;
             this.txtG4Adress2.Location = new System.Drawing.Point(644, 71);
             this.txtG4Adress2.MaxLength = 3;
             this.txtG4Adress2.MaxNumber = new decimal(new int[] {
@@ -692,7 +692,7 @@ namespace Acc.Peikarebandi
             this.txtG4Adress3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtG4Adress3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Adress3.HistoryString = "ColumnsWith";
-            this.txtG4Adress3.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Adress3.HistoryType = CL.General.HistoyType.None;
             this.txtG4Adress3.Location = new System.Drawing.Point(644, 97);
             this.txtG4Adress3.MaxLength = 3;
             this.txtG4Adress3.MaxNumber = new decimal(new int[] {

@@ -24,7 +24,7 @@ namespace Acc.Peikarebandi
             this.txtG2CodeEghtesadi.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG2CodeEghtesadi.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2CodeEghtesadi.HistoryString = "ColumnsWith";
-            this.txtG2CodeEghtesadi.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG2CodeEghtesadi.HistoryType = CL.General.HistoyType.None;
             this.txtG2CodeEghtesadi.Location = new System.Drawing.Point(365, 71);
             this.txtG2CodeEghtesadi.MaxLength = 3;
             this.txtG2CodeEghtesadi.MaxNumber = new decimal(new int[] {
@@ -43,7 +43,7 @@ namespace Acc.Peikarebandi
             this.txtG2Tel2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG2Tel2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Tel2.HistoryString = "ColumnsWith";
-            this.txtG2Tel2.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG2Tel2.HistoryType = CL.General.HistoyType.None;
             this.txtG2Tel2.Location = new System.Drawing.Point(769, 71);
             this.txtG2Tel2.MaxLength = 3;
             this.txtG2Tel2.MaxNumber = new decimal(new int[] {
@@ -84,7 +84,7 @@ namespace Acc.Peikarebandi
             this.txtG2CodePosti.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG2CodePosti.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2CodePosti.HistoryString = "ColumnsWith";
-            this.txtG2CodePosti.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG2CodePosti.HistoryType = CL.General.HistoyType.None;
             this.txtG2CodePosti.Location = new System.Drawing.Point(365, 45);
             this.txtG2CodePosti.MaxLength = 3;
             this.txtG2CodePosti.MaxNumber = new decimal(new int[] {
@@ -103,7 +103,7 @@ namespace Acc.Peikarebandi
             this.txtG2Tel3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG2Tel3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Tel3.HistoryString = "ColumnsWith";
-            this.txtG2Tel3.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG2Tel3.HistoryType = CL.General.HistoyType.None;
             this.txtG2Tel3.Location = new System.Drawing.Point(769, 97);
             this.txtG2Tel3.MaxLength = 3;
             this.txtG2Tel3.MaxNumber = new decimal(new int[] {
@@ -144,7 +144,7 @@ namespace Acc.Peikarebandi
             this.txtG2NumSabt.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG2NumSabt.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2NumSabt.HistoryString = "ColumnsWith";
-            this.txtG2NumSabt.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG2NumSabt.HistoryType = CL.General.HistoyType.None;
             this.txtG2NumSabt.Location = new System.Drawing.Point(503, 123);
             this.txtG2NumSabt.MaxLength = 3;
             this.txtG2NumSabt.MaxNumber = new decimal(new int[] {
@@ -163,7 +163,7 @@ namespace Acc.Peikarebandi
             this.txtG2Tel4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG2Tel4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Tel4.HistoryString = "ColumnsWith";
-            this.txtG2Tel4.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG2Tel4.HistoryType = CL.General.HistoyType.None;
             this.txtG2Tel4.Location = new System.Drawing.Point(769, 123);
             this.txtG2Tel4.MaxLength = 3;
             this.txtG2Tel4.MaxNumber = new decimal(new int[] {
@@ -204,7 +204,7 @@ namespace Acc.Peikarebandi
             this.txtG2Faliat.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG2Faliat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Faliat.HistoryString = "ColumnsWith";
-            this.txtG2Faliat.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG2Faliat.HistoryType = CL.General.HistoyType.None;
             this.txtG2Faliat.Location = new System.Drawing.Point(503, 97);
             this.txtG2Faliat.MaxLength = 3;
             this.txtG2Faliat.MaxNumber = new decimal(new int[] {
@@ -223,7 +223,7 @@ namespace Acc.Peikarebandi
             this.txtG2Mobile1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG2Mobile1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Mobile1.HistoryString = "ColumnsWith";
-            this.txtG2Mobile1.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG2Mobile1.HistoryType = CL.General.HistoyType.None;
             this.txtG2Mobile1.Location = new System.Drawing.Point(769, 149);
             this.txtG2Mobile1.MaxLength = 3;
             this.txtG2Mobile1.MaxNumber = new decimal(new int[] {
@@ -264,7 +264,7 @@ namespace Acc.Peikarebandi
             this.txtG2Rabet.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG2Rabet.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Rabet.HistoryString = "ColumnsWith";
-            this.txtG2Rabet.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG2Rabet.HistoryType = CL.General.HistoyType.None;
             this.txtG2Rabet.Location = new System.Drawing.Point(503, 71);
             this.txtG2Rabet.MaxLength = 3;
             this.txtG2Rabet.MaxNumber = new decimal(new int[] {
@@ -283,7 +283,7 @@ namespace Acc.Peikarebandi
             this.txtG2Mobile2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG2Mobile2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Mobile2.HistoryString = "ColumnsWith";
-            this.txtG2Mobile2.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG2Mobile2.HistoryType = CL.General.HistoyType.None;
             this.txtG2Mobile2.Location = new System.Drawing.Point(769, 175);
             this.txtG2Mobile2.MaxLength = 3;
             this.txtG2Mobile2.MaxNumber = new decimal(new int[] {
@@ -324,7 +324,7 @@ namespace Acc.Peikarebandi
             this.txtG2Masol.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG2Masol.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Masol.HistoryString = "ColumnsWith";
-            this.txtG2Masol.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG2Masol.HistoryType = CL.General.HistoyType.None;
             this.txtG2Masol.Location = new System.Drawing.Point(503, 45);
             this.txtG2Masol.MaxLength = 3;
             this.txtG2Masol.MaxNumber = new decimal(new int[] {
@@ -343,7 +343,7 @@ namespace Acc.Peikarebandi
             this.txtG2Adress1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG2Adress1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Adress1.HistoryString = "ColumnsWith";
-            this.txtG2Adress1.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG2Adress1.HistoryType = CL.General.HistoyType.None;
             this.txtG2Adress1.Location = new System.Drawing.Point(644, 45);
             this.txtG2Adress1.MaxLength = 3;
             this.txtG2Adress1.MaxNumber = new decimal(new int[] {
@@ -384,7 +384,7 @@ namespace Acc.Peikarebandi
             this.txtG2Adress4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG2Adress4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Adress4.HistoryString = "ColumnsWith";
-            this.txtG2Adress4.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG2Adress4.HistoryType = CL.General.HistoyType.None;
             this.txtG2Adress4.Location = new System.Drawing.Point(644, 123);
             this.txtG2Adress4.MaxLength = 3;
             this.txtG2Adress4.MaxNumber = new decimal(new int[] {
@@ -403,7 +403,7 @@ namespace Acc.Peikarebandi
             this.txtG2Adress2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG2Adress2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Adress2.HistoryString = "ColumnsWith";
-            this.txtG2Adress2.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG2Adress2.HistoryType = CL.General.HistoyType.None;
             this.txtG2Adress2.Location = new System.Drawing.Point(644, 71);
             this.txtG2Adress2.MaxLength = 3;
             this.txtG2Adress2.MaxNumber = new decimal(new int[] {
@@ -444,7 +444,7 @@ namespace Acc.Peikarebandi
             this.txtG2Adress3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG2Adress3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG2Adress3.HistoryString = "ColumnsWith";
-            this.txtG2Adress3.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG2Adress3.HistoryType = CL.General.HistoyType.None;
             this.txtG2Adress3.Location = new System.Drawing.Point(644, 97);
             this.txtG2Adress3.MaxLength = 3;
             this.txtG2Adress3.MaxNumber = new decimal(new int[] {
@@ -560,7 +560,7 @@ namespace Acc.Peikarebandi
             this.txtG3CodeMeli.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG3CodeMeli.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3CodeMeli.HistoryString = "ColumnsWith";
-            this.txtG3CodeMeli.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG3CodeMeli.HistoryType = CL.General.HistoyType.None;
             this.txtG3CodeMeli.Location = new System.Drawing.Point(365, 97);
             this.txtG3CodeMeli.MaxLength = 3;
             this.txtG3CodeMeli.MaxNumber = new decimal(new int[] {
@@ -607,7 +607,7 @@ namespace Acc.Peikarebandi
             this.txtG3Tel1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG3Tel1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Tel1.HistoryString = "ColumnsWith";
-            this.txtG3Tel1.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG3Tel1.HistoryType = CL.General.HistoyType.None;
             this.txtG3Tel1.Location = new System.Drawing.Point(769, 45);
             this.txtG3Tel1.MaxLength = 3;
             this.txtG3Tel1.MaxNumber = new decimal(new int[] {
@@ -648,7 +648,7 @@ namespace Acc.Peikarebandi
             this.txtG3CodeEghtesadi.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG3CodeEghtesadi.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3CodeEghtesadi.HistoryString = "ColumnsWith";
-            this.txtG3CodeEghtesadi.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG3CodeEghtesadi.HistoryType = CL.General.HistoyType.None;
             this.txtG3CodeEghtesadi.Location = new System.Drawing.Point(365, 71);
             this.txtG3CodeEghtesadi.MaxLength = 3;
             this.txtG3CodeEghtesadi.MaxNumber = new decimal(new int[] {
@@ -667,7 +667,7 @@ namespace Acc.Peikarebandi
             this.txtG3Tel2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG3Tel2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Tel2.HistoryString = "ColumnsWith";
-            this.txtG3Tel2.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG3Tel2.HistoryType = CL.General.HistoyType.None;
             this.txtG3Tel2.Location = new System.Drawing.Point(769, 71);
             this.txtG3Tel2.MaxLength = 3;
             this.txtG3Tel2.MaxNumber = new decimal(new int[] {
@@ -708,7 +708,7 @@ namespace Acc.Peikarebandi
             this.txtG3CodePosti.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG3CodePosti.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3CodePosti.HistoryString = "ColumnsWith";
-            this.txtG3CodePosti.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG3CodePosti.HistoryType = CL.General.HistoyType.None;
             this.txtG3CodePosti.Location = new System.Drawing.Point(365, 45);
             this.txtG3CodePosti.MaxLength = 3;
             this.txtG3CodePosti.MaxNumber = new decimal(new int[] {
@@ -727,7 +727,7 @@ namespace Acc.Peikarebandi
             this.txtG3Tel3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG3Tel3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Tel3.HistoryString = "ColumnsWith";
-            this.txtG3Tel3.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG3Tel3.HistoryType = CL.General.HistoyType.None;
             this.txtG3Tel3.Location = new System.Drawing.Point(769, 97);
             this.txtG3Tel3.MaxLength = 3;
             this.txtG3Tel3.MaxNumber = new decimal(new int[] {
@@ -768,7 +768,7 @@ namespace Acc.Peikarebandi
             this.txtG3NumSabt.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG3NumSabt.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3NumSabt.HistoryString = "ColumnsWith";
-            this.txtG3NumSabt.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG3NumSabt.HistoryType = CL.General.HistoyType.None;
             this.txtG3NumSabt.Location = new System.Drawing.Point(503, 123);
             this.txtG3NumSabt.MaxLength = 3;
             this.txtG3NumSabt.MaxNumber = new decimal(new int[] {
@@ -787,7 +787,7 @@ namespace Acc.Peikarebandi
             this.txtG3Tel4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG3Tel4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Tel4.HistoryString = "ColumnsWith";
-            this.txtG3Tel4.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG3Tel4.HistoryType = CL.General.HistoyType.None;
             this.txtG3Tel4.Location = new System.Drawing.Point(769, 123);
             this.txtG3Tel4.MaxLength = 3;
             this.txtG3Tel4.MaxNumber = new decimal(new int[] {
@@ -828,7 +828,7 @@ namespace Acc.Peikarebandi
             this.txtG3Faliat.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG3Faliat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Faliat.HistoryString = "ColumnsWith";
-            this.txtG3Faliat.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG3Faliat.HistoryType = CL.General.HistoyType.None;
             this.txtG3Faliat.Location = new System.Drawing.Point(503, 97);
             this.txtG3Faliat.MaxLength = 3;
             this.txtG3Faliat.MaxNumber = new decimal(new int[] {
@@ -847,7 +847,7 @@ namespace Acc.Peikarebandi
             this.txtG3Mobile1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG3Mobile1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Mobile1.HistoryString = "ColumnsWith";
-            this.txtG3Mobile1.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG3Mobile1.HistoryType = CL.General.HistoyType.None;
             this.txtG3Mobile1.Location = new System.Drawing.Point(769, 149);
             this.txtG3Mobile1.MaxLength = 3;
             this.txtG3Mobile1.MaxNumber = new decimal(new int[] {
@@ -888,7 +888,7 @@ namespace Acc.Peikarebandi
             this.txtG3Rabet.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG3Rabet.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Rabet.HistoryString = "ColumnsWith";
-            this.txtG3Rabet.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG3Rabet.HistoryType = CL.General.HistoyType.None;
             this.txtG3Rabet.Location = new System.Drawing.Point(503, 71);
             this.txtG3Rabet.MaxLength = 3;
             this.txtG3Rabet.MaxNumber = new decimal(new int[] {
@@ -907,7 +907,7 @@ namespace Acc.Peikarebandi
             this.txtG3Mobile2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG3Mobile2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Mobile2.HistoryString = "ColumnsWith";
-            this.txtG3Mobile2.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG3Mobile2.HistoryType = CL.General.HistoyType.None;
             this.txtG3Mobile2.Location = new System.Drawing.Point(769, 175);
             this.txtG3Mobile2.MaxLength = 3;
             this.txtG3Mobile2.MaxNumber = new decimal(new int[] {
@@ -948,7 +948,7 @@ namespace Acc.Peikarebandi
             this.txtG3Masol.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG3Masol.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Masol.HistoryString = "ColumnsWith";
-            this.txtG3Masol.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG3Masol.HistoryType = CL.General.HistoyType.None;
             this.txtG3Masol.Location = new System.Drawing.Point(503, 45);
             this.txtG3Masol.MaxLength = 3;
             this.txtG3Masol.MaxNumber = new decimal(new int[] {
@@ -967,7 +967,7 @@ namespace Acc.Peikarebandi
             this.txtG3Adress1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtG3Adress1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Adress1.HistoryString = "ColumnsWith";
-            this.txtG3Adress1.HistoryType = CL.General.HistoyType.ColumnsWith;
+            this.txtG3Adress1.HistoryType = CL.General.HistoyType.None;
             this.txtG3Adress1.Location = new System.Drawing.Point(644, 45);
             this.txtG3Adress1.MaxLength = 3;
             this.txtG3Adress1.MaxNumber = new decimal(new int[] {

@@ -18,7 +18,7 @@ namespace Acc.Peikarebandi
             this.txtKSayer2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtKSayer2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKSayer2.HistoryString = "ColumnsWith";
-            this.txtKSayer2.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtKSayer2.HistoryType = CL.General.HistoyType.None;
             this.txtKSayer2.Location = new System.Drawing.Point(79, 45);
             this.txtKSayer2.MaxLength = 3;
             this.txtKSayer2.MaxNumber = new decimal(new int[] {
@@ -42,7 +42,7 @@ namespace Acc.Peikarebandi
             this.txtKSayer1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtKSayer1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKSayer1.HistoryString = "ColumnsWith";
-            this.txtKSayer1.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtKSayer1.HistoryType = CL.General.HistoyType.None;
             this.txtKSayer1.Location = new System.Drawing.Point(79, 19);
             this.txtKSayer1.MaxLength = 3;
             this.txtKSayer1.MaxNumber = new decimal(new int[] {
@@ -66,7 +66,7 @@ namespace Acc.Peikarebandi
             this.txtKKharid3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtKKharid3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKKharid3.HistoryString = "ColumnsWith";
-            this.txtKKharid3.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtKKharid3.HistoryType = CL.General.HistoyType.None;
             this.txtKKharid3.Location = new System.Drawing.Point(251, 201);
             this.txtKKharid3.MaxLength = 3;
             this.txtKKharid3.MaxNumber = new decimal(new int[] {
@@ -90,7 +90,7 @@ namespace Acc.Peikarebandi
             this.txtKKharid2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtKKharid2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKKharid2.HistoryString = "ColumnsWith";
-            this.txtKKharid2.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtKKharid2.HistoryType = CL.General.HistoyType.None;
             this.txtKKharid2.Location = new System.Drawing.Point(251, 175);
             this.txtKKharid2.MaxLength = 3;
             this.txtKKharid2.MaxNumber = new decimal(new int[] {
@@ -114,7 +114,7 @@ namespace Acc.Peikarebandi
             this.txtKKharid1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtKKharid1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKKharid1.HistoryString = "ColumnsWith";
-            this.txtKKharid1.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtKKharid1.HistoryType = CL.General.HistoyType.None;
             this.txtKKharid1.Location = new System.Drawing.Point(251, 149);
             this.txtKKharid1.MaxLength = 3;
             this.txtKKharid1.MaxNumber = new decimal(new int[] {
@@ -138,7 +138,7 @@ namespace Acc.Peikarebandi
             this.txtKFroush5.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtKFroush5.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKFroush5.HistoryString = "ColumnsWith";
-            this.txtKFroush5.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtKFroush5.HistoryType = CL.General.HistoyType.None;
             this.txtKFroush5.Location = new System.Drawing.Point(251, 123);
             this.txtKFroush5.MaxLength = 3;
             this.txtKFroush5.MaxNumber = new decimal(new int[] {
@@ -162,7 +162,7 @@ namespace Acc.Peikarebandi
             this.txtKFroush4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtKFroush4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKFroush4.HistoryString = "ColumnsWith";
-            this.txtKFroush4.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtKFroush4.HistoryType = CL.General.HistoyType.None;
             this.txtKFroush4.Location = new System.Drawing.Point(251, 97);
             this.txtKFroush4.MaxLength = 3;
             this.txtKFroush4.MaxNumber = new decimal(new int[] {
@@ -186,7 +186,7 @@ namespace Acc.Peikarebandi
             this.txtKFroush3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtKFroush3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKFroush3.HistoryString = "ColumnsWith";
-            this.txtKFroush3.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtKFroush3.HistoryType = CL.General.HistoyType.None;
             this.txtKFroush3.Location = new System.Drawing.Point(251, 71);
             this.txtKFroush3.MaxLength = 3;
             this.txtKFroush3.MaxNumber = new decimal(new int[] {
@@ -210,7 +210,7 @@ namespace Acc.Peikarebandi
             this.txtKFroush2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtKFroush2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKFroush2.HistoryString = "ColumnsWith";
-            this.txtKFroush2.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtKFroush2.HistoryType = CL.General.HistoyType.None;
             this.txtKFroush2.Location = new System.Drawing.Point(251, 45);
             this.txtKFroush2.MaxLength = 3;
             this.txtKFroush2.MaxNumber = new decimal(new int[] {
@@ -234,7 +234,7 @@ namespace Acc.Peikarebandi
             this.txtKFroush1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtKFroush1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKFroush1.HistoryString = "ColumnsWith";
-            this.txtKFroush1.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtKFroush1.HistoryType = CL.General.HistoyType.None;
             this.txtKFroush1.Location = new System.Drawing.Point(251, 19);
             this.txtKFroush1.MaxLength = 3;
             this.txtKFroush1.MaxNumber = new decimal(new int[] {
@@ -258,7 +258,7 @@ namespace Acc.Peikarebandi
             this.txtKFani.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtKFani.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKFani.HistoryString = "ColumnsWith";
-            this.txtKFani.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtKFani.HistoryType = CL.General.HistoyType.None;
             this.txtKFani.Location = new System.Drawing.Point(410, 149);
             this.txtKFani.MaxLength = 3;
             this.txtKFani.MaxNumber = new decimal(new int[] {
@@ -282,7 +282,7 @@ namespace Acc.Peikarebandi
             this.txtKEsteghrar3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtKEsteghrar3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKEsteghrar3.HistoryString = "ColumnsWith";
-            this.txtKEsteghrar3.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtKEsteghrar3.HistoryType = CL.General.HistoyType.None;
             this.txtKEsteghrar3.Location = new System.Drawing.Point(410, 123);
             this.txtKEsteghrar3.MaxLength = 3;
             this.txtKEsteghrar3.MaxNumber = new decimal(new int[] {
@@ -306,7 +306,7 @@ namespace Acc.Peikarebandi
             this.txtKEsteghrar2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtKEsteghrar2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKEsteghrar2.HistoryString = "ColumnsWith";
-            this.txtKEsteghrar2.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtKEsteghrar2.HistoryType = CL.General.HistoyType.None;
             this.txtKEsteghrar2.Location = new System.Drawing.Point(410, 97);
             this.txtKEsteghrar2.MaxLength = 3;
             this.txtKEsteghrar2.MaxNumber = new decimal(new int[] {
@@ -330,7 +330,7 @@ namespace Acc.Peikarebandi
             this.txtKEsteghrar1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtKEsteghrar1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKEsteghrar1.HistoryString = "ColumnsWith";
-            this.txtKEsteghrar1.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtKEsteghrar1.HistoryType = CL.General.HistoyType.None;
             this.txtKEsteghrar1.Location = new System.Drawing.Point(410, 71);
             this.txtKEsteghrar1.MaxLength = 3;
             this.txtKEsteghrar1.MaxNumber = new decimal(new int[] {
@@ -354,7 +354,7 @@ namespace Acc.Peikarebandi
             this.txtKNameLatin.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtKNameLatin.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKNameLatin.HistoryString = "ColumnsWith";
-            this.txtKNameLatin.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtKNameLatin.HistoryType = CL.General.HistoyType.None;
             this.txtKNameLatin.Location = new System.Drawing.Point(410, 45);
             this.txtKNameLatin.MaxLength = 3;
             this.txtKNameLatin.MaxNumber = new decimal(new int[] {
@@ -378,7 +378,7 @@ namespace Acc.Peikarebandi
             this.txtKBarCode.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtKBarCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKBarCode.HistoryString = "ColumnsWith";
-            this.txtKBarCode.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtKBarCode.HistoryType = CL.General.HistoyType.None;
             this.txtKBarCode.Location = new System.Drawing.Point(410, 19);
             this.txtKBarCode.MaxLength = 3;
             this.txtKBarCode.MaxNumber = new decimal(new int[] {
@@ -465,7 +465,7 @@ namespace Acc.Peikarebandi
             this.txtHMobile2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHMobile2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHMobile2.HistoryString = "ColumnsWith";
-            this.txtHMobile2.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtHMobile2.HistoryType = CL.General.HistoyType.None;
             this.txtHMobile2.Location = new System.Drawing.Point(769, 175);
             this.txtHMobile2.MaxLength = 3;
             this.txtHMobile2.MaxNumber = new decimal(new int[] {
@@ -489,7 +489,7 @@ namespace Acc.Peikarebandi
             this.txtHMobile1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHMobile1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHMobile1.HistoryString = "ColumnsWith";
-            this.txtHMobile1.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtHMobile1.HistoryType = CL.General.HistoyType.None;
             this.txtHMobile1.Location = new System.Drawing.Point(769, 149);
             this.txtHMobile1.MaxLength = 3;
             this.txtHMobile1.MaxNumber = new decimal(new int[] {
@@ -574,7 +574,7 @@ namespace Acc.Peikarebandi
             this.txtHCodeMeli.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHCodeMeli.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHCodeMeli.HistoryString = "ColumnsWith";
-            this.txtHCodeMeli.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtHCodeMeli.HistoryType = CL.General.HistoyType.None;
             this.txtHCodeMeli.Location = new System.Drawing.Point(365, 97);
             this.txtHCodeMeli.MaxLength = 3;
             this.txtHCodeMeli.MaxNumber = new decimal(new int[] {
@@ -598,7 +598,7 @@ namespace Acc.Peikarebandi
             this.txtHCodeEghtesadi.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHCodeEghtesadi.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHCodeEghtesadi.HistoryString = "ColumnsWith";
-            this.txtHCodeEghtesadi.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtHCodeEghtesadi.HistoryType = CL.General.HistoyType.None;
             this.txtHCodeEghtesadi.Location = new System.Drawing.Point(365, 71);
             this.txtHCodeEghtesadi.MaxLength = 3;
             this.txtHCodeEghtesadi.MaxNumber = new decimal(new int[] {
@@ -622,7 +622,7 @@ namespace Acc.Peikarebandi
             this.txtHCodePosti.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHCodePosti.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHCodePosti.HistoryString = "ColumnsWith";
-            this.txtHCodePosti.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtHCodePosti.HistoryType = CL.General.HistoyType.None;
             this.txtHCodePosti.Location = new System.Drawing.Point(365, 45);
             this.txtHCodePosti.MaxLength = 3;
             this.txtHCodePosti.MaxNumber = new decimal(new int[] {
@@ -646,7 +646,7 @@ namespace Acc.Peikarebandi
             this.txtHNumSabt.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHNumSabt.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHNumSabt.HistoryString = "ColumnsWith";
-            this.txtHNumSabt.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtHNumSabt.HistoryType = CL.General.HistoyType.None;
             this.txtHNumSabt.Location = new System.Drawing.Point(503, 123);
             this.txtHNumSabt.MaxLength = 3;
             this.txtHNumSabt.MaxNumber = new decimal(new int[] {
@@ -670,7 +670,7 @@ namespace Acc.Peikarebandi
             this.txtHFaliat.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHFaliat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHFaliat.HistoryString = "ColumnsWith";
-            this.txtHFaliat.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtHFaliat.HistoryType = CL.General.HistoyType.None;
             this.txtHFaliat.Location = new System.Drawing.Point(503, 97);
             this.txtHFaliat.MaxLength = 3;
             this.txtHFaliat.MaxNumber = new decimal(new int[] {
@@ -694,7 +694,7 @@ namespace Acc.Peikarebandi
             this.txtHRabet.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHRabet.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHRabet.HistoryString = "ColumnsWith";
-            this.txtHRabet.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtHRabet.HistoryType = CL.General.HistoyType.None;
             this.txtHRabet.Location = new System.Drawing.Point(503, 71);
             this.txtHRabet.MaxLength = 3;
             this.txtHRabet.MaxNumber = new decimal(new int[] {
@@ -718,7 +718,7 @@ namespace Acc.Peikarebandi
             this.txtHMasol.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHMasol.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHMasol.HistoryString = "ColumnsWith";
-            this.txtHMasol.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtHMasol.HistoryType = CL.General.HistoyType.None;
             this.txtHMasol.Location = new System.Drawing.Point(503, 45);
             this.txtHMasol.MaxLength = 3;
             this.txtHMasol.MaxNumber = new decimal(new int[] {
@@ -742,7 +742,7 @@ namespace Acc.Peikarebandi
             this.txtHAdress4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHAdress4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHAdress4.HistoryString = "ColumnsWith";
-            this.txtHAdress4.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtHAdress4.HistoryType = CL.General.HistoyType.None;
             this.txtHAdress4.Location = new System.Drawing.Point(644, 123);
             this.txtHAdress4.MaxLength = 3;
             this.txtHAdress4.MaxNumber = new decimal(new int[] {
@@ -766,7 +766,7 @@ namespace Acc.Peikarebandi
             this.txtHTel4txt.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHTel4txt.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHTel4txt.HistoryString = "ColumnsWith";
-            this.txtHTel4txt.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtHTel4txt.HistoryType = CL.General.HistoyType.None;
             this.txtHTel4txt.Location = new System.Drawing.Point(769, 123);
             this.txtHTel4txt.MaxLength = 3;
             this.txtHTel4txt.MaxNumber = new decimal(new int[] {
@@ -790,7 +790,7 @@ namespace Acc.Peikarebandi
             this.txtHAdress3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtHAdress3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHAdress3.HistoryString = "ColumnsWith";
-            this.txtHAdress3.HistoryType = CL.General.HistoyType.OpenedForms;
+            this.txtHAdress3.HistoryType = CL.General.HistoyType.None;
             this.txtHAdress3.Location = new System.Drawing.Point(644, 97);
             this.txtHAdress3.MaxLength = 3;
             this.txtHAdress3.MaxNumber = new decimal(new int[] {

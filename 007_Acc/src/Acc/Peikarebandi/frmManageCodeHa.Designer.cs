@@ -689,7 +689,7 @@ namespace Acc.Peikarebandi
             this.txtKVahed2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtKVahed2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKVahed2.HistoryString = "ColumnsWith";
-            this.txtKVahed2.HistoryType = CL.General.HistoyType.AZTable;
+            this.txtKVahed2.HistoryType = CL.General.HistoyType.None;
             this.txtKVahed2.Location = new System.Drawing.Point(79, 149);
             this.txtKVahed2.MaxLength = 3;
             this.txtKVahed2.MaxNumber = new decimal(new int[] {
@@ -719,7 +719,7 @@ namespace Acc.Peikarebandi
             this.txtKVahed1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtKVahed1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKVahed1.HistoryString = "ColumnsWith";
-            this.txtKVahed1.HistoryType = CL.General.HistoyType.AZTable;
+            this.txtKVahed1.HistoryType = CL.General.HistoyType.None;
             this.txtKVahed1.Location = new System.Drawing.Point(79, 123);
             this.txtKVahed1.MaxLength = 3;
             this.txtKVahed1.MaxNumber = new decimal(new int[] {
@@ -749,7 +749,7 @@ namespace Acc.Peikarebandi
             this.txtKSefaresh.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtKSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKSefaresh.HistoryString = "ColumnsWith";
-            this.txtKSefaresh.HistoryType = CL.General.HistoyType.AZTable;
+            this.txtKSefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtKSefaresh.Location = new System.Drawing.Point(79, 97);
             this.txtKSefaresh.MaxLength = 3;
             this.txtKSefaresh.MaxNumber = new decimal(new int[] {
@@ -779,7 +779,7 @@ namespace Acc.Peikarebandi
             this.txtKSayer3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtKSayer3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKSayer3.HistoryString = "ColumnsWith";
-            this.txtKSayer3.HistoryType = CL.General.HistoyType.AZTable;
+            this.txtKSayer3.HistoryType = CL.General.HistoyType.None;
             this.txtKSayer3.Location = new System.Drawing.Point(79, 71);
             this.txtKSayer3.MaxLength = 3;
             this.txtKSayer3.MaxNumber = new decimal(new int[] {

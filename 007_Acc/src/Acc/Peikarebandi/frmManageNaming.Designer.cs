@@ -193,7 +193,7 @@ namespace Acc.Peikarebandi
             this.txtNameTedad3.AllowDrop = true;
             this.txtNameTedad3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameTedad3.HistoryString = "NamingManageName";
-            this.txtNameTedad3.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtNameTedad3.HistoryType = CL.General.HistoyType.None;
             this.txtNameTedad3.Location = new System.Drawing.Point(25, 66);
             this.txtNameTedad3.MaxLength = 15;
             this.txtNameTedad3.MaxNumber = new decimal(new int[] {
@@ -223,7 +223,7 @@ namespace Acc.Peikarebandi
             this.txtNameTedad2.AllowDrop = true;
             this.txtNameTedad2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameTedad2.HistoryString = "NamingManageName";
-            this.txtNameTedad2.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtNameTedad2.HistoryType = CL.General.HistoyType.None;
             this.txtNameTedad2.Location = new System.Drawing.Point(25, 40);
             this.txtNameTedad2.MaxLength = 15;
             this.txtNameTedad2.MaxNumber = new decimal(new int[] {
@@ -241,7 +241,7 @@ namespace Acc.Peikarebandi
             this.txtNameTedad1.AllowDrop = true;
             this.txtNameTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameTedad1.HistoryString = "NamingManageName";
-            this.txtNameTedad1.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtNameTedad1.HistoryType = CL.General.HistoyType.None;
             this.txtNameTedad1.Location = new System.Drawing.Point(25, 14);
             this.txtNameTedad1.MaxLength = 15;
             this.txtNameTedad1.MaxNumber = new decimal(new int[] {
@@ -454,7 +454,7 @@ namespace Acc.Peikarebandi
             this.txtNameMarkaz3.AllowDrop = true;
             this.txtNameMarkaz3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameMarkaz3.HistoryString = "NamingManageName";
-            this.txtNameMarkaz3.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtNameMarkaz3.HistoryType = CL.General.HistoyType.None;
             this.txtNameMarkaz3.Location = new System.Drawing.Point(302, 74);
             this.txtNameMarkaz3.MaxLength = 15;
             this.txtNameMarkaz3.MaxNumber = new decimal(new int[] {
@@ -485,7 +485,7 @@ namespace Acc.Peikarebandi
             this.txtNameMarkaz2.AllowDrop = true;
             this.txtNameMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameMarkaz2.HistoryString = "NamingManageName";
-            this.txtNameMarkaz2.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtNameMarkaz2.HistoryType = CL.General.HistoyType.None;
             this.txtNameMarkaz2.Location = new System.Drawing.Point(302, 48);
             this.txtNameMarkaz2.MaxLength = 15;
             this.txtNameMarkaz2.MaxNumber = new decimal(new int[] {
@@ -504,7 +504,7 @@ namespace Acc.Peikarebandi
             this.txtNameMarkaz1.AllowDrop = true;
             this.txtNameMarkaz1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameMarkaz1.HistoryString = "NamingManageName";
-            this.txtNameMarkaz1.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtNameMarkaz1.HistoryType = CL.General.HistoyType.None;
             this.txtNameMarkaz1.Location = new System.Drawing.Point(302, 22);
             this.txtNameMarkaz1.MaxLength = 15;
             this.txtNameMarkaz1.MaxNumber = new decimal(new int[] {
@@ -926,7 +926,7 @@ namespace Acc.Peikarebandi
             this.txtNameGroh8.AllowDrop = true;
             this.txtNameGroh8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameGroh8.HistoryString = "NamingManageName";
-            this.txtNameGroh8.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtNameGroh8.HistoryType = CL.General.HistoyType.None;
             this.txtNameGroh8.Location = new System.Drawing.Point(267, 206);
             this.txtNameGroh8.MaxLength = 15;
             this.txtNameGroh8.MaxNumber = new decimal(new int[] {
@@ -956,7 +956,7 @@ namespace Acc.Peikarebandi
             this.txtNameGroh7.AllowDrop = true;
             this.txtNameGroh7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameGroh7.HistoryString = "NamingManageName";
-            this.txtNameGroh7.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtNameGroh7.HistoryType = CL.General.HistoyType.None;
             this.txtNameGroh7.Location = new System.Drawing.Point(267, 180);
             this.txtNameGroh7.MaxLength = 15;
             this.txtNameGroh7.MaxNumber = new decimal(new int[] {
@@ -986,7 +986,7 @@ namespace Acc.Peikarebandi
             this.txtNameGroh6.AllowDrop = true;
             this.txtNameGroh6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameGroh6.HistoryString = "NamingManageName";
-            this.txtNameGroh6.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtNameGroh6.HistoryType = CL.General.HistoyType.None;
             this.txtNameGroh6.Location = new System.Drawing.Point(267, 154);
             this.txtNameGroh6.MaxLength = 15;
             this.txtNameGroh6.MaxNumber = new decimal(new int[] {
@@ -1016,7 +1016,7 @@ namespace Acc.Peikarebandi
             this.txtNameGroh5.AllowDrop = true;
             this.txtNameGroh5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameGroh5.HistoryString = "NamingManageName";
-            this.txtNameGroh5.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtNameGroh5.HistoryType = CL.General.HistoyType.None;
             this.txtNameGroh5.Location = new System.Drawing.Point(267, 128);
             this.txtNameGroh5.MaxLength = 15;
             this.txtNameGroh5.MaxNumber = new decimal(new int[] {
@@ -1046,7 +1046,7 @@ namespace Acc.Peikarebandi
             this.txtNameGroh4.AllowDrop = true;
             this.txtNameGroh4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameGroh4.HistoryString = "NamingManageName";
-            this.txtNameGroh4.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtNameGroh4.HistoryType = CL.General.HistoyType.None;
             this.txtNameGroh4.Location = new System.Drawing.Point(267, 102);
             this.txtNameGroh4.MaxLength = 15;
             this.txtNameGroh4.MaxNumber = new decimal(new int[] {
@@ -1064,7 +1064,7 @@ namespace Acc.Peikarebandi
             this.txtNameGroh3.AllowDrop = true;
             this.txtNameGroh3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameGroh3.HistoryString = "NamingManageName";
-            this.txtNameGroh3.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtNameGroh3.HistoryType = CL.General.HistoyType.None;
             this.txtNameGroh3.Location = new System.Drawing.Point(267, 76);
             this.txtNameGroh3.MaxLength = 15;
             this.txtNameGroh3.MaxNumber = new decimal(new int[] {
@@ -1082,7 +1082,7 @@ namespace Acc.Peikarebandi
             this.txtNameGroh2.AllowDrop = true;
             this.txtNameGroh2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameGroh2.HistoryString = "NamingManageName";
-            this.txtNameGroh2.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtNameGroh2.HistoryType = CL.General.HistoyType.None;
             this.txtNameGroh2.Location = new System.Drawing.Point(267, 50);
             this.txtNameGroh2.MaxLength = 15;
             this.txtNameGroh2.MaxNumber = new decimal(new int[] {
@@ -1100,7 +1100,7 @@ namespace Acc.Peikarebandi
             this.txtNameGroh1.AllowDrop = true;
             this.txtNameGroh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameGroh1.HistoryString = "NamingManageName";
-            this.txtNameGroh1.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtNameGroh1.HistoryType = CL.General.HistoyType.None;
             this.txtNameGroh1.Location = new System.Drawing.Point(267, 24);
             this.txtNameGroh1.MaxLength = 15;
             this.txtNameGroh1.MaxNumber = new decimal(new int[] {
@@ -1337,7 +1337,7 @@ namespace Acc.Peikarebandi
             this.txtAmvalM4.AllowDrop = true;
             this.txtAmvalM4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAmvalM4.HistoryString = "NamingManageName";
-            this.txtAmvalM4.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtAmvalM4.HistoryType = CL.General.HistoyType.None;
             this.txtAmvalM4.Location = new System.Drawing.Point(9, 97);
             this.txtAmvalM4.MaxLength = 15;
             this.txtAmvalM4.MaxNumber = new decimal(new int[] {
@@ -1367,7 +1367,7 @@ namespace Acc.Peikarebandi
             this.txtAmvalM3.AllowDrop = true;
             this.txtAmvalM3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAmvalM3.HistoryString = "NamingManageName";
-            this.txtAmvalM3.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtAmvalM3.HistoryType = CL.General.HistoyType.None;
             this.txtAmvalM3.Location = new System.Drawing.Point(9, 71);
             this.txtAmvalM3.MaxLength = 15;
             this.txtAmvalM3.MaxNumber = new decimal(new int[] {
@@ -1397,7 +1397,7 @@ namespace Acc.Peikarebandi
             this.txtAmvalM2.AllowDrop = true;
             this.txtAmvalM2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAmvalM2.HistoryString = "NamingManageName";
-            this.txtAmvalM2.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtAmvalM2.HistoryType = CL.General.HistoyType.None;
             this.txtAmvalM2.Location = new System.Drawing.Point(9, 45);
             this.txtAmvalM2.MaxLength = 15;
             this.txtAmvalM2.MaxNumber = new decimal(new int[] {
@@ -1427,7 +1427,7 @@ namespace Acc.Peikarebandi
             this.txtAmvalM1.AllowDrop = true;
             this.txtAmvalM1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAmvalM1.HistoryString = "NamingManageName";
-            this.txtAmvalM1.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtAmvalM1.HistoryType = CL.General.HistoyType.None;
             this.txtAmvalM1.Location = new System.Drawing.Point(9, 19);
             this.txtAmvalM1.MaxLength = 15;
             this.txtAmvalM1.MaxNumber = new decimal(new int[] {
@@ -1475,7 +1475,7 @@ namespace Acc.Peikarebandi
             this.txtForushM4.AllowDrop = true;
             this.txtForushM4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtForushM4.HistoryString = "NamingManageName";
-            this.txtForushM4.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtForushM4.HistoryType = CL.General.HistoyType.None;
             this.txtForushM4.Location = new System.Drawing.Point(9, 97);
             this.txtForushM4.MaxLength = 15;
             this.txtForushM4.MaxNumber = new decimal(new int[] {
@@ -1505,7 +1505,7 @@ namespace Acc.Peikarebandi
             this.txtForushM3.AllowDrop = true;
             this.txtForushM3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtForushM3.HistoryString = "NamingManageName";
-            this.txtForushM3.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtForushM3.HistoryType = CL.General.HistoyType.None;
             this.txtForushM3.Location = new System.Drawing.Point(9, 71);
             this.txtForushM3.MaxLength = 15;
             this.txtForushM3.MaxNumber = new decimal(new int[] {
@@ -1535,7 +1535,7 @@ namespace Acc.Peikarebandi
             this.txtForushM2.AllowDrop = true;
             this.txtForushM2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtForushM2.HistoryString = "NamingManageName";
-            this.txtForushM2.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtForushM2.HistoryType = CL.General.HistoyType.None;
             this.txtForushM2.Location = new System.Drawing.Point(9, 45);
             this.txtForushM2.MaxLength = 15;
             this.txtForushM2.MaxNumber = new decimal(new int[] {
@@ -1565,7 +1565,7 @@ namespace Acc.Peikarebandi
             this.txtForushM1.AllowDrop = true;
             this.txtForushM1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtForushM1.HistoryString = "NamingManageName";
-            this.txtForushM1.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtForushM1.HistoryType = CL.General.HistoyType.None;
             this.txtForushM1.Location = new System.Drawing.Point(9, 19);
             this.txtForushM1.MaxLength = 15;
             this.txtForushM1.MaxNumber = new decimal(new int[] {
@@ -1613,7 +1613,7 @@ namespace Acc.Peikarebandi
             this.txtWarantyM4.AllowDrop = true;
             this.txtWarantyM4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtWarantyM4.HistoryString = "NamingManageName";
-            this.txtWarantyM4.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtWarantyM4.HistoryType = CL.General.HistoyType.None;
             this.txtWarantyM4.Location = new System.Drawing.Point(9, 97);
             this.txtWarantyM4.MaxLength = 15;
             this.txtWarantyM4.MaxNumber = new decimal(new int[] {
@@ -1643,7 +1643,7 @@ namespace Acc.Peikarebandi
             this.txtWarantyM3.AllowDrop = true;
             this.txtWarantyM3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtWarantyM3.HistoryString = "NamingManageName";
-            this.txtWarantyM3.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtWarantyM3.HistoryType = CL.General.HistoyType.None;
             this.txtWarantyM3.Location = new System.Drawing.Point(9, 71);
             this.txtWarantyM3.MaxLength = 15;
             this.txtWarantyM3.MaxNumber = new decimal(new int[] {
@@ -1673,7 +1673,7 @@ namespace Acc.Peikarebandi
             this.txtWarantyM2.AllowDrop = true;
             this.txtWarantyM2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtWarantyM2.HistoryString = "NamingManageName";
-            this.txtWarantyM2.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtWarantyM2.HistoryType = CL.General.HistoyType.None;
             this.txtWarantyM2.Location = new System.Drawing.Point(9, 45);
             this.txtWarantyM2.MaxLength = 15;
             this.txtWarantyM2.MaxNumber = new decimal(new int[] {
@@ -1703,7 +1703,7 @@ namespace Acc.Peikarebandi
             this.txtWarantyM1.AllowDrop = true;
             this.txtWarantyM1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtWarantyM1.HistoryString = "NamingManageName";
-            this.txtWarantyM1.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtWarantyM1.HistoryType = CL.General.HistoyType.None;
             this.txtWarantyM1.Location = new System.Drawing.Point(9, 19);
             this.txtWarantyM1.MaxLength = 15;
             this.txtWarantyM1.MaxNumber = new decimal(new int[] {
@@ -1751,7 +1751,7 @@ namespace Acc.Peikarebandi
             this.txtCashM4.AllowDrop = true;
             this.txtCashM4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCashM4.HistoryString = "NamingManageName";
-            this.txtCashM4.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtCashM4.HistoryType = CL.General.HistoyType.None;
             this.txtCashM4.Location = new System.Drawing.Point(9, 97);
             this.txtCashM4.MaxLength = 15;
             this.txtCashM4.MaxNumber = new decimal(new int[] {
@@ -1781,7 +1781,7 @@ namespace Acc.Peikarebandi
             this.txtCashM3.AllowDrop = true;
             this.txtCashM3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCashM3.HistoryString = "NamingManageName";
-            this.txtCashM3.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtCashM3.HistoryType = CL.General.HistoyType.None;
             this.txtCashM3.Location = new System.Drawing.Point(9, 71);
             this.txtCashM3.MaxLength = 15;
             this.txtCashM3.MaxNumber = new decimal(new int[] {
@@ -1811,7 +1811,7 @@ namespace Acc.Peikarebandi
             this.txtCashM2.AllowDrop = true;
             this.txtCashM2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCashM2.HistoryString = "NamingManageName";
-            this.txtCashM2.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtCashM2.HistoryType = CL.General.HistoyType.None;
             this.txtCashM2.Location = new System.Drawing.Point(9, 45);
             this.txtCashM2.MaxLength = 15;
             this.txtCashM2.MaxNumber = new decimal(new int[] {
@@ -1841,7 +1841,7 @@ namespace Acc.Peikarebandi
             this.txtCashM1.AllowDrop = true;
             this.txtCashM1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCashM1.HistoryString = "NamingManageName";
-            this.txtCashM1.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtCashM1.HistoryType = CL.General.HistoyType.None;
             this.txtCashM1.Location = new System.Drawing.Point(9, 19);
             this.txtCashM1.MaxLength = 15;
             this.txtCashM1.MaxNumber = new decimal(new int[] {
@@ -1889,7 +1889,7 @@ namespace Acc.Peikarebandi
             this.txtAnbarM4.AllowDrop = true;
             this.txtAnbarM4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAnbarM4.HistoryString = "NamingManageName";
-            this.txtAnbarM4.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtAnbarM4.HistoryType = CL.General.HistoyType.None;
             this.txtAnbarM4.Location = new System.Drawing.Point(9, 97);
             this.txtAnbarM4.MaxLength = 15;
             this.txtAnbarM4.MaxNumber = new decimal(new int[] {
@@ -1919,7 +1919,7 @@ namespace Acc.Peikarebandi
             this.txtAnbarM3.AllowDrop = true;
             this.txtAnbarM3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAnbarM3.HistoryString = "NamingManageName";
-            this.txtAnbarM3.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtAnbarM3.HistoryType = CL.General.HistoyType.None;
             this.txtAnbarM3.Location = new System.Drawing.Point(9, 71);
             this.txtAnbarM3.MaxLength = 15;
             this.txtAnbarM3.MaxNumber = new decimal(new int[] {
@@ -1949,7 +1949,7 @@ namespace Acc.Peikarebandi
             this.txtAnbarM2.AllowDrop = true;
             this.txtAnbarM2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAnbarM2.HistoryString = "NamingManageName";
-            this.txtAnbarM2.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtAnbarM2.HistoryType = CL.General.HistoyType.None;
             this.txtAnbarM2.Location = new System.Drawing.Point(9, 45);
             this.txtAnbarM2.MaxLength = 15;
             this.txtAnbarM2.MaxNumber = new decimal(new int[] {
@@ -1979,7 +1979,7 @@ namespace Acc.Peikarebandi
             this.txtAnbarM1.AllowDrop = true;
             this.txtAnbarM1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAnbarM1.HistoryString = "NamingManageName";
-            this.txtAnbarM1.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtAnbarM1.HistoryType = CL.General.HistoyType.None;
             this.txtAnbarM1.Location = new System.Drawing.Point(9, 19);
             this.txtAnbarM1.MaxLength = 15;
             this.txtAnbarM1.MaxNumber = new decimal(new int[] {
@@ -2027,7 +2027,7 @@ namespace Acc.Peikarebandi
             this.txtHesabM4.AllowDrop = true;
             this.txtHesabM4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHesabM4.HistoryString = "NamingManageName";
-            this.txtHesabM4.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtHesabM4.HistoryType = CL.General.HistoyType.None;
             this.txtHesabM4.Location = new System.Drawing.Point(7, 97);
             this.txtHesabM4.MaxLength = 15;
             this.txtHesabM4.MaxNumber = new decimal(new int[] {
@@ -2057,7 +2057,7 @@ namespace Acc.Peikarebandi
             this.txtHesabM3.AllowDrop = true;
             this.txtHesabM3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHesabM3.HistoryString = "NamingManageName";
-            this.txtHesabM3.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtHesabM3.HistoryType = CL.General.HistoyType.None;
             this.txtHesabM3.Location = new System.Drawing.Point(7, 71);
             this.txtHesabM3.MaxLength = 15;
             this.txtHesabM3.MaxNumber = new decimal(new int[] {
@@ -2087,7 +2087,7 @@ namespace Acc.Peikarebandi
             this.txtHesabM2.AllowDrop = true;
             this.txtHesabM2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHesabM2.HistoryString = "NamingManageName";
-            this.txtHesabM2.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtHesabM2.HistoryType = CL.General.HistoyType.None;
             this.txtHesabM2.Location = new System.Drawing.Point(7, 45);
             this.txtHesabM2.MaxLength = 15;
             this.txtHesabM2.MaxNumber = new decimal(new int[] {
@@ -2117,7 +2117,7 @@ namespace Acc.Peikarebandi
             this.txtHesabM1.AllowDrop = true;
             this.txtHesabM1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHesabM1.HistoryString = "NamingManageName";
-            this.txtHesabM1.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtHesabM1.HistoryType = CL.General.HistoyType.None;
             this.txtHesabM1.Location = new System.Drawing.Point(7, 19);
             this.txtHesabM1.MaxLength = 15;
             this.txtHesabM1.MaxNumber = new decimal(new int[] {
@@ -2165,7 +2165,7 @@ namespace Acc.Peikarebandi
             this.txtTolidM4.AllowDrop = true;
             this.txtTolidM4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTolidM4.HistoryString = "NamingManageName";
-            this.txtTolidM4.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtTolidM4.HistoryType = CL.General.HistoyType.None;
             this.txtTolidM4.Location = new System.Drawing.Point(9, 97);
             this.txtTolidM4.MaxLength = 15;
             this.txtTolidM4.MaxNumber = new decimal(new int[] {
@@ -2195,7 +2195,7 @@ namespace Acc.Peikarebandi
             this.txtTolidM3.AllowDrop = true;
             this.txtTolidM3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTolidM3.HistoryString = "NamingManageName";
-            this.txtTolidM3.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtTolidM3.HistoryType = CL.General.HistoyType.None;
             this.txtTolidM3.Location = new System.Drawing.Point(9, 71);
             this.txtTolidM3.MaxLength = 15;
             this.txtTolidM3.MaxNumber = new decimal(new int[] {
@@ -2225,7 +2225,7 @@ namespace Acc.Peikarebandi
             this.txtTolidM2.AllowDrop = true;
             this.txtTolidM2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTolidM2.HistoryString = "NamingManageName";
-            this.txtTolidM2.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtTolidM2.HistoryType = CL.General.HistoyType.None;
             this.txtTolidM2.Location = new System.Drawing.Point(9, 45);
             this.txtTolidM2.MaxLength = 15;
             this.txtTolidM2.MaxNumber = new decimal(new int[] {
@@ -2255,7 +2255,7 @@ namespace Acc.Peikarebandi
             this.txtTolidM1.AllowDrop = true;
             this.txtTolidM1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTolidM1.HistoryString = "NamingManageName";
-            this.txtTolidM1.HistoryType = CL.General.HistoyType.تصادفی;
+            this.txtTolidM1.HistoryType = CL.General.HistoyType.None;
             this.txtTolidM1.Location = new System.Drawing.Point(9, 19);
             this.txtTolidM1.MaxLength = 15;
             this.txtTolidM1.MaxNumber = new decimal(new int[] {

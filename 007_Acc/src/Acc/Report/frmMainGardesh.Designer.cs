@@ -383,7 +383,7 @@ namespace Acc.Report
             this.txtSharhArticle.AllowDrop = true;
             this.txtSharhArticle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharhArticle.HistoryString = "SharhArticleSanad";
-            this.txtSharhArticle.HistoryType = CL.General.HistoyType.General;
+            this.txtSharhArticle.HistoryType = CL.General.HistoyType.None;
             this.txtSharhArticle.Location = new System.Drawing.Point(64, 19);
             this.txtSharhArticle.MaxNumber = new decimal(new int[] {
             1,

@@ -126,7 +126,7 @@ namespace Acc.Report
             this.txtTaMablagArz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaMablagArz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaMablagArz.HistoryString = "MablagArz";
-            this.txtTaMablagArz.HistoryType = CL.General.HistoyType.General;
+            this.txtTaMablagArz.HistoryType = CL.General.HistoyType.None;
             this.txtTaMablagArz.InsertVirgol = false;
             this.txtTaMablagArz.Location = new System.Drawing.Point(63, 90);
             this.txtTaMablagArz.MaxNumber = new decimal(new int[] {
@@ -149,7 +149,7 @@ namespace Acc.Report
             this.txtAzMablagArz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzMablagArz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzMablagArz.HistoryString = "MablagArz";
-            this.txtAzMablagArz.HistoryType = CL.General.HistoyType.General;
+            this.txtAzMablagArz.HistoryType = CL.General.HistoyType.None;
             this.txtAzMablagArz.InsertVirgol = false;
             this.txtAzMablagArz.Location = new System.Drawing.Point(260, 90);
             this.txtAzMablagArz.MaxNumber = new decimal(new int[] {
@@ -200,7 +200,7 @@ namespace Acc.Report
             this.txtTaMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaMablag.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaMablag.HistoryString = "Mablag";
-            this.txtTaMablag.HistoryType = CL.General.HistoyType.General;
+            this.txtTaMablag.HistoryType = CL.General.HistoyType.None;
             this.txtTaMablag.InsertVirgol = true;
             this.txtTaMablag.Location = new System.Drawing.Point(61, 65);
             this.txtTaMablag.MaxLength = 20;
@@ -239,7 +239,7 @@ namespace Acc.Report
             this.txtAzMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzMablag.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzMablag.HistoryString = "Mablag";
-            this.txtAzMablag.HistoryType = CL.General.HistoyType.General;
+            this.txtAzMablag.HistoryType = CL.General.HistoyType.None;
             this.txtAzMablag.InsertVirgol = true;
             this.txtAzMablag.Location = new System.Drawing.Point(260, 65);
             this.txtAzMablag.MaxLength = 20;
@@ -278,7 +278,7 @@ namespace Acc.Report
             this.txtSharhArticle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharhArticle.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharhArticle.HistoryString = "SharhArticleSanad";
-            this.txtSharhArticle.HistoryType = CL.General.HistoyType.General;
+            this.txtSharhArticle.HistoryType = CL.General.HistoyType.None;
             this.txtSharhArticle.InsertVirgol = false;
             this.txtSharhArticle.Location = new System.Drawing.Point(21, 41);
             this.txtSharhArticle.MaxNumber = new decimal(new int[] {
@@ -382,7 +382,7 @@ namespace Acc.Report
             this.txtTaTedad2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaTedad2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaTedad2.HistoryString = "Tedad2";
-            this.txtTaTedad2.HistoryType = CL.General.HistoyType.General;
+            this.txtTaTedad2.HistoryType = CL.General.HistoyType.None;
             this.txtTaTedad2.InsertVirgol = false;
             this.txtTaTedad2.Location = new System.Drawing.Point(62, 63);
             this.txtTaTedad2.MaxLength = 20;
@@ -421,7 +421,7 @@ namespace Acc.Report
             this.txtAzTedad2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzTedad2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzTedad2.HistoryString = "Tedad2";
-            this.txtAzTedad2.HistoryType = CL.General.HistoyType.General;
+            this.txtAzTedad2.HistoryType = CL.General.HistoyType.None;
             this.txtAzTedad2.InsertVirgol = false;
             this.txtAzTedad2.Location = new System.Drawing.Point(261, 63);
             this.txtAzTedad2.MaxLength = 20;
@@ -460,7 +460,7 @@ namespace Acc.Report
             this.txtTaTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaTedad1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaTedad1.HistoryString = "Tedad1";
-            this.txtTaTedad1.HistoryType = CL.General.HistoyType.General;
+            this.txtTaTedad1.HistoryType = CL.General.HistoyType.None;
             this.txtTaTedad1.InsertVirgol = false;
             this.txtTaTedad1.Location = new System.Drawing.Point(62, 39);
             this.txtTaTedad1.MaxLength = 20;
@@ -499,7 +499,7 @@ namespace Acc.Report
             this.txtAzTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzTedad1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzTedad1.HistoryString = "Tedad1";
-            this.txtAzTedad1.HistoryType = CL.General.HistoyType.General;
+            this.txtAzTedad1.HistoryType = CL.General.HistoyType.None;
             this.txtAzTedad1.InsertVirgol = false;
             this.txtAzTedad1.Location = new System.Drawing.Point(261, 39);
             this.txtAzTedad1.MaxLength = 20;
@@ -715,7 +715,7 @@ namespace Acc.Report
             this.txtTaShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaShAtf.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaShAtf.HistoryString = "NumCheq";
-            this.txtTaShAtf.HistoryType = CL.General.HistoyType.Cheq;
+            this.txtTaShAtf.HistoryType = CL.General.HistoyType.Bank;
             this.txtTaShAtf.InsertVirgol = false;
             this.txtTaShAtf.Location = new System.Drawing.Point(69, 35);
             this.txtTaShAtf.MaxLength = 20;
@@ -753,7 +753,7 @@ namespace Acc.Report
             this.txtTaDateAtf.AllowDrop = true;
             this.txtTaDateAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaDateAtf.HistoryString = "DateCheq";
-            this.txtTaDateAtf.HistoryType = CL.General.HistoyType.General;
+            this.txtTaDateAtf.HistoryType = CL.General.HistoyType.None;
             this.txtTaDateAtf.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtTaDateAtf.Location = new System.Drawing.Point(79, 11);
             this.txtTaDateAtf.Mask = "1000/00/00";
@@ -786,7 +786,7 @@ namespace Acc.Report
             this.txtAzDateAtf.AllowDrop = true;
             this.txtAzDateAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzDateAtf.HistoryString = "DateCheq";
-            this.txtAzDateAtf.HistoryType = CL.General.HistoyType.General;
+            this.txtAzDateAtf.HistoryType = CL.General.HistoyType.None;
             this.txtAzDateAtf.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtAzDateAtf.Location = new System.Drawing.Point(309, 11);
             this.txtAzDateAtf.Mask = "1000/00/00";
@@ -820,7 +820,7 @@ namespace Acc.Report
             this.txtAzShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzShAtf.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzShAtf.HistoryString = "NumCheq";
-            this.txtAzShAtf.HistoryType = CL.General.HistoyType.Cheq;
+            this.txtAzShAtf.HistoryType = CL.General.HistoyType.Bank;
             this.txtAzShAtf.InsertVirgol = false;
             this.txtAzShAtf.Location = new System.Drawing.Point(299, 35);
             this.txtAzShAtf.MaxLength = 20;

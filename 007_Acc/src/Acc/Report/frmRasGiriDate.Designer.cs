@@ -351,7 +351,7 @@ namespace Acc.Report
             this.txtDateMabda.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateMabda.Culture = new System.Globalization.CultureInfo("");
             this.txtDateMabda.HistoryString = "DateForm";
-            this.txtDateMabda.HistoryType = CL.General.HistoyType.Form;
+            this.txtDateMabda.HistoryType = CL.General.HistoyType.None;
             this.txtDateMabda.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtDateMabda.Location = new System.Drawing.Point(714, 9);
             this.txtDateMabda.Mask = "1000/00/00";

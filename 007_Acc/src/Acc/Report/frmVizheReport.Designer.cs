@@ -114,7 +114,7 @@ namespace Acc.Report
             this.txtTaMablagArz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaMablagArz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaMablagArz.HistoryString = "MablagArz";
-            this.txtTaMablagArz.HistoryType = CL.General.HistoyType.String;
+            this.txtTaMablagArz.HistoryType = CL.General.HistoyType.None;
             this.txtTaMablagArz.Location = new System.Drawing.Point(63, 90);
             this.txtTaMablagArz.MaxNumber = new decimal(new int[] {
             1,
@@ -134,7 +134,7 @@ namespace Acc.Report
             this.txtAzMablagArz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzMablagArz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzMablagArz.HistoryString = "MablagArz";
-            this.txtAzMablagArz.HistoryType = CL.General.HistoyType.String;
+            this.txtAzMablagArz.HistoryType = CL.General.HistoyType.None;
             this.txtAzMablagArz.Location = new System.Drawing.Point(260, 90);
             this.txtAzMablagArz.MaxNumber = new decimal(new int[] {
             1,
@@ -178,7 +178,7 @@ namespace Acc.Report
             this.txtTaMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaMablag.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaMablag.HistoryString = "Mablag";
-            this.txtTaMablag.HistoryType = CL.General.HistoyType.String;
+            this.txtTaMablag.HistoryType = CL.General.HistoyType.None;
             this.txtTaMablag.InsertVirgol = true;
             this.txtTaMablag.Location = new System.Drawing.Point(61, 65);
             this.txtTaMablag.MaxLength = 20;
@@ -212,7 +212,7 @@ namespace Acc.Report
             this.txtAzMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzMablag.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzMablag.HistoryString = "Mablag";
-            this.txtAzMablag.HistoryType = CL.General.HistoyType.String;
+            this.txtAzMablag.HistoryType = CL.General.HistoyType.None;
             this.txtAzMablag.InsertVirgol = true;
             this.txtAzMablag.Location = new System.Drawing.Point(260, 65);
             this.txtAzMablag.MaxLength = 20;
@@ -245,7 +245,7 @@ namespace Acc.Report
             this.txtSharhArticle.AllowDrop = true;
             this.txtSharhArticle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharhArticle.HistoryString = "SharhArticleSanad";
-            this.txtSharhArticle.HistoryType = CL.General.HistoyType.String;
+            this.txtSharhArticle.HistoryType = CL.General.HistoyType.None;
             this.txtSharhArticle.Location = new System.Drawing.Point(21, 41);
             this.txtSharhArticle.MaxNumber = new decimal(new int[] {
             1,
@@ -343,7 +343,7 @@ namespace Acc.Report
             this.txtTaTedad2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaTedad2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaTedad2.HistoryString = "Tedad2";
-            this.txtTaTedad2.HistoryType = CL.General.HistoyType.String;
+            this.txtTaTedad2.HistoryType = CL.General.HistoyType.None;
             this.txtTaTedad2.Location = new System.Drawing.Point(62, 63);
             this.txtTaTedad2.MaxLength = 20;
             this.txtTaTedad2.MaxNumber = new decimal(new int[] {
@@ -377,7 +377,7 @@ namespace Acc.Report
             this.txtAzTedad2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzTedad2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzTedad2.HistoryString = "Tedad2";
-            this.txtAzTedad2.HistoryType = CL.General.HistoyType.String;
+            this.txtAzTedad2.HistoryType = CL.General.HistoyType.None;
             this.txtAzTedad2.Location = new System.Drawing.Point(261, 63);
             this.txtAzTedad2.MaxLength = 20;
             this.txtAzTedad2.MaxNumber = new decimal(new int[] {
@@ -411,7 +411,7 @@ namespace Acc.Report
             this.txtTaTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaTedad1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaTedad1.HistoryString = "Tedad1";
-            this.txtTaTedad1.HistoryType = CL.General.HistoyType.String;
+            this.txtTaTedad1.HistoryType = CL.General.HistoyType.None;
             this.txtTaTedad1.Location = new System.Drawing.Point(62, 39);
             this.txtTaTedad1.MaxLength = 20;
             this.txtTaTedad1.MaxNumber = new decimal(new int[] {
@@ -445,7 +445,7 @@ namespace Acc.Report
             this.txtAzTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzTedad1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzTedad1.HistoryString = "Tedad1";
-            this.txtAzTedad1.HistoryType = CL.General.HistoyType.String;
+            this.txtAzTedad1.HistoryType = CL.General.HistoyType.None;
             this.txtAzTedad1.Location = new System.Drawing.Point(261, 39);
             this.txtAzTedad1.MaxLength = 20;
             this.txtAzTedad1.MaxNumber = new decimal(new int[] {
@@ -685,7 +685,7 @@ namespace Acc.Report
             this.txtTaShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaShAtf.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaShAtf.HistoryString = "NumCheq";
-            this.txtTaShAtf.HistoryType = CL.General.HistoyType.TransStatus;
+            this.txtTaShAtf.HistoryType = CL.General.HistoyType.None;
             this.txtTaShAtf.Location = new System.Drawing.Point(69, 35);
             this.txtTaShAtf.MaxLength = 20;
             this.txtTaShAtf.MaxNumber = new decimal(new int[] {
@@ -717,7 +717,7 @@ namespace Acc.Report
             this.txtTaDateAtf.AllowDrop = true;
             this.txtTaDateAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaDateAtf.HistoryString = "DateCheq";
-            this.txtTaDateAtf.HistoryType = CL.General.HistoyType.String;
+            this.txtTaDateAtf.HistoryType = CL.General.HistoyType.None;
             this.txtTaDateAtf.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtTaDateAtf.Location = new System.Drawing.Point(79, 11);
             this.txtTaDateAtf.Mask = "1000/00/00";
@@ -748,7 +748,7 @@ namespace Acc.Report
             this.txtAzDateAtf.AllowDrop = true;
             this.txtAzDateAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzDateAtf.HistoryString = "DateCheq";
-            this.txtAzDateAtf.HistoryType = CL.General.HistoyType.String;
+            this.txtAzDateAtf.HistoryType = CL.General.HistoyType.None;
             this.txtAzDateAtf.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtAzDateAtf.Location = new System.Drawing.Point(309, 11);
             this.txtAzDateAtf.Mask = "1000/00/00";
@@ -780,7 +780,7 @@ namespace Acc.Report
             this.txtAzShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzShAtf.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzShAtf.HistoryString = "NumCheq";
-            this.txtAzShAtf.HistoryType = CL.General.HistoyType.TransStatus;
+            this.txtAzShAtf.HistoryType = CL.General.HistoyType.None;
             this.txtAzShAtf.Location = new System.Drawing.Point(299, 35);
             this.txtAzShAtf.MaxLength = 20;
             this.txtAzShAtf.MaxNumber = new decimal(new int[] {

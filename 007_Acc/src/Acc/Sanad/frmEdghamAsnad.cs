@@ -458,7 +458,7 @@ namespace Acc.Sanad
             this.dateView1.CheckDateOnEnterKey = true;
             this.dateView1.CheckDoreMali = false;
             this.dateView1.HistoryString = "DateForm";
-            this.dateView1.HistoryType = CL.General.HistoyType.Form;
+            this.dateView1.HistoryType = CL.General.HistoyType.None;
             this.dateView1.LabelText = "تاریخ سند جدید :";
             this.dateView1.Location = new System.Drawing.Point(173, 200);
             this.dateView1.Name = "dateView1";

@@ -121,7 +121,7 @@ namespace Acc.Sanad
             this.txtCountSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCountSanad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCountSanad.HistoryString = null;
-            this.txtCountSanad.HistoryType = CL.General.HistoyType.Non;
+            this.txtCountSanad.HistoryType = CL.General.HistoyType.None;
             this.txtCountSanad.InsertVirgol = false;
             this.txtCountSanad.Location = new System.Drawing.Point(182, 42);
             this.txtCountSanad.MaxNumber = new decimal(new int[] {

@@ -391,7 +391,7 @@ namespace Acc.Sanad
             this.txtNumSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumSanad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumSanad.HistoryString = "NumSanad";
-            this.txtNumSanad.HistoryType = CL.General.HistoyType.Remote;
+            this.txtNumSanad.HistoryType = CL.General.HistoyType.None;
             this.txtNumSanad.InsertVirgol = false;
             this.txtNumSanad.Location = new System.Drawing.Point(81, 121);
             this.txtNumSanad.MaxLength = 20;
@@ -445,7 +445,7 @@ namespace Acc.Sanad
             this.txtAzDateSanad.AllowDrop = true;
             this.txtAzDateSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzDateSanad.HistoryString = "DateSanad";
-            this.txtAzDateSanad.HistoryType = CL.General.HistoyType.Remote;
+            this.txtAzDateSanad.HistoryType = CL.General.HistoyType.None;
             this.txtAzDateSanad.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtAzDateSanad.Location = new System.Drawing.Point(81, 72);
             this.txtAzDateSanad.Mask = "1000/00/00";

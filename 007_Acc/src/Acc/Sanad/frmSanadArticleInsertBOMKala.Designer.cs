@@ -437,7 +437,7 @@ namespace Acc.Sanad
             this.txtSharhBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharhBOM.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharhBOM.HistoryString = "SharhInsertBomHesab";
-            this.txtSharhBOM.HistoryType = CL.General.HistoyType.Text;
+            this.txtSharhBOM.HistoryType = CL.General.HistoyType.None;
             this.txtSharhBOM.InsertVirgol = false;
             this.txtSharhBOM.Location = new System.Drawing.Point(155, 43);
             this.txtSharhBOM.MaxNumber = new decimal(new int[] {

@@ -48,7 +48,7 @@ namespace Acc.Sanad
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtInform.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtInform.HistoryString = null;
-            this.txtInform.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtInform.HistoryType = CL.General.HistoyType.None;
             this.txtInform.InsertVirgol = false;
             this.txtInform.Location = new System.Drawing.Point(7, 7);
             this.txtInform.MaxNumber = new decimal(new int[] {

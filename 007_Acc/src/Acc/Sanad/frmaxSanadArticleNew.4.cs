@@ -134,29 +134,29 @@ namespace Acc.Sanad
             #region HistorySetup
             clmnArz.HistoryType = HistoyType.Arz;
             clmnDateCheq.HistoryString = "CheqDate";
-            clmnDateCheq.HistoryType = HistoyType.String;
-            clmnHesab.HistoryType = HistoyType.Code;
+            clmnDateCheq.HistoryType = HistoyType.None;
+            clmnHesab.HistoryType = HistoyType.None;
             clmnKala.HistoryType = HistoyType.Kala;
             clmnMablagArz.HistoryString = "MablagArz";
-            clmnMablagArz.HistoryType = HistoyType.String;
+            clmnMablagArz.HistoryType = HistoyType.None;
             clmnArzeshArz.HistoryString = "ArzeshArz";
-            clmnArzeshArz.HistoryType = HistoyType.String;
+            clmnArzeshArz.HistoryType = HistoyType.None;
             // Debit and credit also share the "Mablag" history source.
             clmnMablagBedehkar.HistoryString = "Mablag";
-            clmnMablagBedehkar.HistoryType = HistoyType.String;
+            clmnMablagBedehkar.HistoryType = HistoyType.None;
             clmnMablagBestankar.HistoryString = "Mablag";
-            clmnMablagBestankar.HistoryType = HistoyType.String;
+            clmnMablagBestankar.HistoryType = HistoyType.None;
             clmnMarkaz1.HistoryType = HistoyType.Markaz1;
             clmnMarkaz2.HistoryType = HistoyType.Markaz2;
             clmnMarkaz3.HistoryType = HistoyType.Markaz3;
             clmnNumCheq.HistoryString = "NumCheq";
-            clmnNumCheq.HistoryType = HistoyType.String;
+            clmnNumCheq.HistoryType = HistoyType.None;
             clmnSharh.HistoryString = "SharhArticleSanad";
-            clmnSharh.HistoryType = HistoyType.String;
+            clmnSharh.HistoryType = HistoyType.None;
             clmnTedad1.HistoryString = "Tedad1";
-            clmnTedad1.HistoryType = HistoyType.String;
+            clmnTedad1.HistoryType = HistoyType.None;
             clmnTedad2.HistoryString = "Tedad2";
-            clmnTedad2.HistoryType = HistoyType.String;
+            clmnTedad2.HistoryType = HistoyType.None;
             #endregion
 
             #region Set Widths

@@ -136,7 +136,7 @@ namespace Acc.Sanad
             this.txtPeivast.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtPeivast.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtPeivast.HistoryString = "PeyvastSanad";
-            this.txtPeivast.HistoryType = CL.General.HistoyType.Int;
+            this.txtPeivast.HistoryType = CL.General.HistoyType.None;
             this.txtPeivast.Location = new System.Drawing.Point(620, 32);
             this.txtPeivast.MaxLength = 20;
             this.txtPeivast.MaxNumber = new decimal(new int[] {
@@ -213,7 +213,7 @@ namespace Acc.Sanad
             this.txtNumAtf.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumAtf.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtNumAtf.HistoryString = "NumAtfSanad";
-            this.txtNumAtf.HistoryType = CL.General.HistoyType.Int;
+            this.txtNumAtf.HistoryType = CL.General.HistoyType.None;
             this.txtNumAtf.Location = new System.Drawing.Point(790, 32);
             this.txtNumAtf.MaxLength = 20;
             this.txtNumAtf.MaxNumber = new decimal(new int[] {
@@ -236,7 +236,7 @@ namespace Acc.Sanad
             this.tableLayoutPanel2.SetColumnSpan(this.txtDate, 2);
             this.txtDate.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDate.HistoryString = "DateSanad";
-            this.txtDate.HistoryType = CL.General.HistoyType.Int;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "";
             this.txtDate.Location = new System.Drawing.Point(620, 3);
             this.txtDate.Name = "txtDate";
@@ -256,7 +256,7 @@ namespace Acc.Sanad
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharhSanad.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.FileSystem;
             this.txtSharhSanad.HistoryString = "SharhSanad";
-            this.txtSharhSanad.HistoryType = CL.General.HistoyType.Int;
+            this.txtSharhSanad.HistoryType = CL.General.HistoyType.None;
             this.txtSharhSanad.Location = new System.Drawing.Point(3, 32);
             this.txtSharhSanad.MaxNumber = new decimal(new int[] {
             1,

@@ -980,7 +980,7 @@ namespace Acc.Sanad
 			this.txtLastDateSanadGhateiShode.AllowDrop = true;
 			this.txtLastDateSanadGhateiShode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtLastDateSanadGhateiShode.HistoryString = null;
-			this.txtLastDateSanadGhateiShode.HistoryType = CL.General.HistoyType.UnHistory;
+			this.txtLastDateSanadGhateiShode.HistoryType = CL.General.HistoyType.None;
 			this.txtLastDateSanadGhateiShode.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
 			this.txtLastDateSanadGhateiShode.Location = new System.Drawing.Point(353, 8);
 			this.txtLastDateSanadGhateiShode.Mask = "1000/00/00";
@@ -1033,7 +1033,7 @@ namespace Acc.Sanad
 			this.txtShAtfTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtShAtfTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtShAtfTa.HistoryString = "NumAtfSAnad";
-			this.txtShAtfTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtShAtfTa.HistoryType = CL.General.HistoyType.None;
 			this.txtShAtfTa.Location = new System.Drawing.Point(539, 68);
 			this.txtShAtfTa.MaxLength = 20;
 			this.txtShAtfTa.MaxNumber = new decimal(new int[] {
@@ -1066,7 +1066,7 @@ namespace Acc.Sanad
 			this.txtShAtfAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtShAtfAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtShAtfAz.HistoryString = "NumAtfSAnad";
-			this.txtShAtfAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtShAtfAz.HistoryType = CL.General.HistoyType.None;
 			this.txtShAtfAz.Location = new System.Drawing.Point(752, 68);
 			this.txtShAtfAz.MaxLength = 20;
 			this.txtShAtfAz.MaxNumber = new decimal(new int[] {
@@ -1098,7 +1098,7 @@ namespace Acc.Sanad
 			this.txtShSanadTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtShSanadTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtShSanadTa.HistoryString = "NumSanad";
-			this.txtShSanadTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtShSanadTa.HistoryType = CL.General.HistoyType.None;
 			this.txtShSanadTa.Location = new System.Drawing.Point(539, 40);
 			this.txtShSanadTa.MaxLength = 20;
 			this.txtShSanadTa.MaxNumber = new decimal(new int[] {
@@ -1131,7 +1131,7 @@ namespace Acc.Sanad
 			this.txtShSanadAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtShSanadAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtShSanadAz.HistoryString = "NumSanad";
-			this.txtShSanadAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtShSanadAz.HistoryType = CL.General.HistoyType.None;
 			this.txtShSanadAz.Location = new System.Drawing.Point(752, 40);
 			this.txtShSanadAz.MaxLength = 20;
 			this.txtShSanadAz.MaxNumber = new decimal(new int[] {
@@ -1167,7 +1167,7 @@ namespace Acc.Sanad
 			this.txtDateSanadTa.Control1ShowHide = null;
 			this.txtDateSanadTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtDateSanadTa.HistoryString = "Date2Form";
-			this.txtDateSanadTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtDateSanadTa.HistoryType = CL.General.HistoyType.None;
 			this.txtDateSanadTa.LabelText = "تا تاریخ :";
 			this.txtDateSanadTa.Location = new System.Drawing.Point(523, 9);
 			this.txtDateSanadTa.Name = "txtDateSanadTa";
@@ -1194,7 +1194,7 @@ namespace Acc.Sanad
 			this.txtDateSanadAz.Control1ShowHide = null;
 			this.txtDateSanadAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtDateSanadAz.HistoryString = "Date2Form";
-			this.txtDateSanadAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtDateSanadAz.HistoryType = CL.General.HistoyType.None;
 			this.txtDateSanadAz.LabelText = "از تاریخ :";
 			this.txtDateSanadAz.Location = new System.Drawing.Point(717, 9);
 			this.txtDateSanadAz.Name = "txtDateSanadAz";
@@ -1316,7 +1316,7 @@ namespace Acc.Sanad
 			this.txtMablagArzArticleAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtMablagArzArticleAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtMablagArzArticleAz.HistoryString = "NumCheq";
-			this.txtMablagArzArticleAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtMablagArzArticleAz.HistoryType = CL.General.HistoyType.None;
 			this.txtMablagArzArticleAz.Location = new System.Drawing.Point(6, 19);
 			this.txtMablagArzArticleAz.MaxNumber = new decimal(new int[] {
             1,
@@ -1362,7 +1362,7 @@ namespace Acc.Sanad
 			this.txtMablagArzArticleTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtMablagArzArticleTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtMablagArzArticleTa.HistoryString = "NumCheq";
-			this.txtMablagArzArticleTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtMablagArzArticleTa.HistoryType = CL.General.HistoyType.None;
 			this.txtMablagArzArticleTa.Location = new System.Drawing.Point(6, 50);
 			this.txtMablagArzArticleTa.MaxNumber = new decimal(new int[] {
             1,
@@ -1396,7 +1396,7 @@ namespace Acc.Sanad
 			this.txtMablagArticleAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtMablagArticleAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtMablagArticleAz.HistoryString = "NumCheq";
-			this.txtMablagArticleAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtMablagArticleAz.HistoryType = CL.General.HistoyType.None;
 			this.txtMablagArticleAz.InsertVirgol = true;
 			this.txtMablagArticleAz.Location = new System.Drawing.Point(17, 19);
 			this.txtMablagArticleAz.MaxNumber = new decimal(new int[] {
@@ -1442,7 +1442,7 @@ namespace Acc.Sanad
 			this.txtMablagArticleTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtMablagArticleTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtMablagArticleTa.HistoryString = "NumCheq";
-			this.txtMablagArticleTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtMablagArticleTa.HistoryType = CL.General.HistoyType.None;
 			this.txtMablagArticleTa.InsertVirgol = true;
 			this.txtMablagArticleTa.Location = new System.Drawing.Point(17, 50);
 			this.txtMablagArticleTa.MaxNumber = new decimal(new int[] {
@@ -1476,7 +1476,7 @@ namespace Acc.Sanad
 			this.txtMablagSanadAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtMablagSanadAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtMablagSanadAz.HistoryString = "NumCheq";
-			this.txtMablagSanadAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtMablagSanadAz.HistoryType = CL.General.HistoyType.None;
 			this.txtMablagSanadAz.InsertVirgol = true;
 			this.txtMablagSanadAz.Location = new System.Drawing.Point(6, 19);
 			this.txtMablagSanadAz.MaxNumber = new decimal(new int[] {
@@ -1522,7 +1522,7 @@ namespace Acc.Sanad
 			this.txtMablagSanadTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtMablagSanadTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtMablagSanadTa.HistoryString = "NumCheq";
-			this.txtMablagSanadTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtMablagSanadTa.HistoryType = CL.General.HistoyType.None;
 			this.txtMablagSanadTa.InsertVirgol = true;
 			this.txtMablagSanadTa.Location = new System.Drawing.Point(6, 50);
 			this.txtMablagSanadTa.MaxNumber = new decimal(new int[] {
@@ -1859,7 +1859,7 @@ namespace Acc.Sanad
 			this.cmbFilter1Sanad.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
 			this.cmbFilter1Sanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.cmbFilter1Sanad.HistoryString = null;
-			this.cmbFilter1Sanad.HistoryType = CL.General.HistoyType.UnHistory;
+			this.cmbFilter1Sanad.HistoryType = CL.General.HistoyType.None;
 			this.cmbFilter1Sanad.LabelText = "فیلتر 1 :";
 			this.cmbFilter1Sanad.Location = new System.Drawing.Point(6, 1);
 			this.cmbFilter1Sanad.Name = "cmbFilter1Sanad";
@@ -1909,7 +1909,7 @@ namespace Acc.Sanad
 			this.txtEditDateTa.Control1ShowHide = null;
 			this.txtEditDateTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtEditDateTa.HistoryString = "Date2Form";
-			this.txtEditDateTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtEditDateTa.HistoryType = CL.General.HistoyType.None;
 			this.txtEditDateTa.LabelText = "تا تاریخ :";
 			this.txtEditDateTa.Location = new System.Drawing.Point(6, 51);
 			this.txtEditDateTa.Name = "txtEditDateTa";
@@ -1936,7 +1936,7 @@ namespace Acc.Sanad
 			this.txtEditDateAz.Control1ShowHide = null;
 			this.txtEditDateAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtEditDateAz.HistoryString = "Date2Form";
-			this.txtEditDateAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtEditDateAz.HistoryType = CL.General.HistoyType.None;
 			this.txtEditDateAz.LabelText = "از تاریخ :";
 			this.txtEditDateAz.Location = new System.Drawing.Point(6, 19);
 			this.txtEditDateAz.Name = "txtEditDateAz";
@@ -1975,7 +1975,7 @@ namespace Acc.Sanad
 			this.txtInsertDateTa.Control1ShowHide = null;
 			this.txtInsertDateTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtInsertDateTa.HistoryString = "Date2Form";
-			this.txtInsertDateTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtInsertDateTa.HistoryType = CL.General.HistoyType.None;
 			this.txtInsertDateTa.LabelText = "تا تاریخ :";
 			this.txtInsertDateTa.Location = new System.Drawing.Point(6, 51);
 			this.txtInsertDateTa.Name = "txtInsertDateTa";
@@ -2002,7 +2002,7 @@ namespace Acc.Sanad
 			this.txtInsertDateAz.Control1ShowHide = null;
 			this.txtInsertDateAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtInsertDateAz.HistoryString = "Date2Form";
-			this.txtInsertDateAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtInsertDateAz.HistoryType = CL.General.HistoyType.None;
 			this.txtInsertDateAz.LabelText = "از تاریخ :";
 			this.txtInsertDateAz.Location = new System.Drawing.Point(6, 19);
 			this.txtInsertDateAz.Name = "txtInsertDateAz";

@@ -227,7 +227,7 @@ namespace Acc.Warranty
             this.payLabelAndTextBox3.ButtonShowHide = null;
             this.payLabelAndTextBox3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndTextBox3.HistoryString = null;
-            this.payLabelAndTextBox3.HistoryType = CL.General.HistoyType.Tools;
+            this.payLabelAndTextBox3.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndTextBox3.InsertVirgol = true;
             this.payLabelAndTextBox3.LabelText = "پارامتر 3 :";
             this.payLabelAndTextBox3.Location = new System.Drawing.Point(25, 135);
@@ -256,7 +256,7 @@ namespace Acc.Warranty
             this.payLabelAndTextBox2.ButtonShowHide = null;
             this.payLabelAndTextBox2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndTextBox2.HistoryString = null;
-            this.payLabelAndTextBox2.HistoryType = CL.General.HistoyType.Tools;
+            this.payLabelAndTextBox2.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndTextBox2.InsertVirgol = true;
             this.payLabelAndTextBox2.LabelText = "پارامتر 2 :";
             this.payLabelAndTextBox2.Location = new System.Drawing.Point(284, 135);
@@ -285,7 +285,7 @@ namespace Acc.Warranty
             this.payLabelAndTextBox1.ButtonShowHide = null;
             this.payLabelAndTextBox1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndTextBox1.HistoryString = null;
-            this.payLabelAndTextBox1.HistoryType = CL.General.HistoyType.Tools;
+            this.payLabelAndTextBox1.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndTextBox1.InsertVirgol = true;
             this.payLabelAndTextBox1.LabelText = "پارامتر 1 :";
             this.payLabelAndTextBox1.Location = new System.Drawing.Point(543, 135);
@@ -471,7 +471,7 @@ namespace Acc.Warranty
             this.txtNumGaranty.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGaranty.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumGaranty.HistoryString = "NumGaranty";
-            this.txtNumGaranty.HistoryType = CL.General.HistoyType.Tools;
+            this.txtNumGaranty.HistoryType = CL.General.HistoyType.None;
             this.txtNumGaranty.InsertVirgol = false;
             this.txtNumGaranty.Location = new System.Drawing.Point(372, 21);
             this.txtNumGaranty.MaxNumber = new decimal(new int[] {
@@ -494,7 +494,7 @@ namespace Acc.Warranty
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh.HistoryString = "SharhCartGaranty";
-            this.txtSharh.HistoryType = CL.General.HistoyType.License;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;
             this.txtSharh.Location = new System.Drawing.Point(7, 315);
             this.txtSharh.MaxLength = 20;
@@ -563,7 +563,7 @@ namespace Acc.Warranty
             this.txtGarantyEnd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGarantyEnd.Culture = new System.Globalization.CultureInfo("");
             this.txtGarantyEnd.HistoryString = "DateEndGaranty";
-            this.txtGarantyEnd.HistoryType = CL.General.HistoyType.License;
+            this.txtGarantyEnd.HistoryType = CL.General.HistoyType.None;
             this.txtGarantyEnd.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtGarantyEnd.Location = new System.Drawing.Point(139, 109);
             this.txtGarantyEnd.Mask = "1000/00/00";
@@ -610,7 +610,7 @@ namespace Acc.Warranty
             this.txtModatZemanat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtModatZemanat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtModatZemanat.HistoryString = "WarModatZemanat";
-            this.txtModatZemanat.HistoryType = CL.General.HistoyType.Tools;
+            this.txtModatZemanat.HistoryType = CL.General.HistoyType.None;
             this.txtModatZemanat.InsertVirgol = false;
             this.txtModatZemanat.Location = new System.Drawing.Point(679, 109);
             this.txtModatZemanat.MaxNumber = new decimal(new int[] {
@@ -663,7 +663,7 @@ namespace Acc.Warranty
             this.txtGarantyStart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGarantyStart.Culture = new System.Globalization.CultureInfo("");
             this.txtGarantyStart.HistoryString = "DateStartGaranty";
-            this.txtGarantyStart.HistoryType = CL.General.HistoyType.License;
+            this.txtGarantyStart.HistoryType = CL.General.HistoyType.None;
             this.txtGarantyStart.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtGarantyStart.Location = new System.Drawing.Point(396, 109);
             this.txtGarantyStart.Mask = "1000/00/00";
@@ -698,7 +698,7 @@ namespace Acc.Warranty
             this.txtDateFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateFaktor.Culture = new System.Globalization.CultureInfo("");
             this.txtDateFaktor.HistoryString = "DateForm";
-            this.txtDateFaktor.HistoryType = CL.General.HistoyType.License;
+            this.txtDateFaktor.HistoryType = CL.General.HistoyType.None;
             this.txtDateFaktor.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtDateFaktor.Location = new System.Drawing.Point(396, 83);
             this.txtDateFaktor.Mask = "1000/00/00";
@@ -733,7 +733,7 @@ namespace Acc.Warranty
             this.txtNumFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumFaktor.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumFaktor.HistoryString = "Num1Form";
-            this.txtNumFaktor.HistoryType = CL.General.HistoyType.License;
+            this.txtNumFaktor.HistoryType = CL.General.HistoyType.None;
             this.txtNumFaktor.InsertVirgol = false;
             this.txtNumFaktor.Location = new System.Drawing.Point(679, 83);
             this.txtNumFaktor.MaxNumber = new decimal(new int[] {
@@ -783,7 +783,7 @@ namespace Acc.Warranty
             this.txtCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKala.HistoryString = null;
-            this.txtCodeKala.HistoryType = CL.General.HistoyType.Software;
+            this.txtCodeKala.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKala.InsertVirgol = false;
             this.txtCodeKala.Location = new System.Drawing.Point(631, 54);
             this.txtCodeKala.MaxNumber = new decimal(new int[] {
@@ -882,7 +882,7 @@ namespace Acc.Warranty
             this.txtSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSerialKala.HistoryString = "SerialKala";
-            this.txtSerialKala.HistoryType = CL.General.HistoyType.License;
+            this.txtSerialKala.HistoryType = CL.General.HistoyType.None;
             this.txtSerialKala.InsertVirgol = false;
             this.txtSerialKala.Location = new System.Drawing.Point(644, 21);
             this.txtSerialKala.MaxNumber = new decimal(new int[] {

@@ -195,7 +195,7 @@ namespace Acc.Warranty
             this.txtNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNum1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNum1.HistoryString = "Num1Form";
-            this.txtNum1.HistoryType = CL.General.HistoyType.String;
+            this.txtNum1.HistoryType = CL.General.HistoyType.None;
             this.txtNum1.InsertVirgol = false;
             this.txtNum1.Location = new System.Drawing.Point(712, 4);
             this.txtNum1.MaxNumber = new decimal(new int[] {
@@ -263,7 +263,7 @@ namespace Acc.Warranty
             this.txtWarrantyType.AllowDrop = true;
             this.txtWarrantyType.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtWarrantyType.HistoryString = null;
-            this.txtWarrantyType.HistoryType = CL.General.HistoyType.Int;
+            this.txtWarrantyType.HistoryType = CL.General.HistoyType.None;
             this.txtWarrantyType.InsertVirgol = false;
             this.txtWarrantyType.Location = new System.Drawing.Point(3, 4);
             this.txtWarrantyType.MaxNumber = new decimal(new int[] {
@@ -303,7 +303,7 @@ namespace Acc.Warranty
             this.txtDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDate.Culture = new System.Globalization.CultureInfo("");
             this.txtDate.HistoryString = "DateForm";
-            this.txtDate.HistoryType = CL.General.HistoyType.String;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtDate.Location = new System.Drawing.Point(585, 4);
             this.txtDate.Mask = "1000/00/00";
@@ -325,7 +325,7 @@ namespace Acc.Warranty
             this.txtNum3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNum3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNum3.HistoryString = "Num3Form";
-            this.txtNum3.HistoryType = CL.General.HistoyType.String;
+            this.txtNum3.HistoryType = CL.General.HistoyType.None;
             this.txtNum3.InsertVirgol = false;
             this.txtNum3.Location = new System.Drawing.Point(330, 4);
             this.txtNum3.MaxNumber = new decimal(new int[] {
@@ -376,7 +376,7 @@ namespace Acc.Warranty
             this.txtNum2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNum2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNum2.HistoryString = "Num2Form";
-            this.txtNum2.HistoryType = CL.General.HistoyType.String;
+            this.txtNum2.HistoryType = CL.General.HistoyType.None;
             this.txtNum2.InsertVirgol = false;
             this.txtNum2.Location = new System.Drawing.Point(439, 4);
             this.txtNum2.MaxNumber = new decimal(new int[] {
@@ -432,7 +432,7 @@ namespace Acc.Warranty
             this.txtEndGaranti.AllowDrop = true;
             this.txtEndGaranti.Culture = new System.Globalization.CultureInfo("");
             this.txtEndGaranti.HistoryString = null;
-            this.txtEndGaranti.HistoryType = CL.General.HistoyType.Int;
+            this.txtEndGaranti.HistoryType = CL.General.HistoyType.None;
             this.txtEndGaranti.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtEndGaranti.Location = new System.Drawing.Point(3, 5);
             this.txtEndGaranti.Mask = "1000/00/00";
@@ -481,7 +481,7 @@ namespace Acc.Warranty
             this.txtNumFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumFaktor.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumFaktor.HistoryString = null;
-            this.txtNumFaktor.HistoryType = CL.General.HistoyType.Int;
+            this.txtNumFaktor.HistoryType = CL.General.HistoyType.None;
             this.txtNumFaktor.InsertVirgol = false;
             this.txtNumFaktor.Location = new System.Drawing.Point(191, 5);
             this.txtNumFaktor.MaxNumber = new decimal(new int[] {
@@ -537,7 +537,7 @@ namespace Acc.Warranty
             this.txtSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSerialKala.HistoryString = "SerialKala";
-            this.txtSerialKala.HistoryType = CL.General.HistoyType.String;
+            this.txtSerialKala.HistoryType = CL.General.HistoyType.None;
             this.txtSerialKala.InsertVirgol = false;
             this.txtSerialKala.Location = new System.Drawing.Point(676, 5);
             this.txtSerialKala.MaxNumber = new decimal(new int[] {
@@ -563,7 +563,7 @@ namespace Acc.Warranty
             this.txtNumGaranty.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGaranty.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumGaranty.HistoryString = "NumGaranty";
-            this.txtNumGaranty.HistoryType = CL.General.HistoyType.String;
+            this.txtNumGaranty.HistoryType = CL.General.HistoyType.None;
             this.txtNumGaranty.InsertVirgol = false;
             this.txtNumGaranty.Location = new System.Drawing.Point(479, 5);
             this.txtNumGaranty.MaxNumber = new decimal(new int[] {
@@ -602,7 +602,7 @@ namespace Acc.Warranty
             this.txtDateFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateFaktor.Culture = new System.Globalization.CultureInfo("");
             this.txtDateFaktor.HistoryString = null;
-            this.txtDateFaktor.HistoryType = CL.General.HistoyType.Int;
+            this.txtDateFaktor.HistoryType = CL.General.HistoyType.None;
             this.txtDateFaktor.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtDateFaktor.Location = new System.Drawing.Point(326, 5);
             this.txtDateFaktor.Mask = "1000/00/00";
@@ -700,7 +700,7 @@ namespace Acc.Warranty
             this.txtSharh4New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh4New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharh4New.HistoryString = "Sharh4Waranty";
-            this.txtSharh4New.HistoryType = CL.General.HistoyType.String;
+            this.txtSharh4New.HistoryType = CL.General.HistoyType.None;
             this.txtSharh4New.InsertVirgol = false;
             this.txtSharh4New.LabelText = "شرح 4 :";
             this.txtSharh4New.Location = new System.Drawing.Point(3, 93);
@@ -731,7 +731,7 @@ namespace Acc.Warranty
             this.txtTozihatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihatNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTozihatNew.HistoryString = "TozihatWaranty";
-            this.txtTozihatNew.HistoryType = CL.General.HistoyType.String;
+            this.txtTozihatNew.HistoryType = CL.General.HistoyType.None;
             this.txtTozihatNew.InsertVirgol = false;
             this.txtTozihatNew.LabelText = "توضیحات :";
             this.txtTozihatNew.Location = new System.Drawing.Point(3, 33);
@@ -761,7 +761,7 @@ namespace Acc.Warranty
             this.txtSharh2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharh2New.HistoryString = "Sharh2Waranty";
-            this.txtSharh2New.HistoryType = CL.General.HistoyType.String;
+            this.txtSharh2New.HistoryType = CL.General.HistoyType.None;
             this.txtSharh2New.InsertVirgol = false;
             this.txtSharh2New.LabelText = "شرح 2 :";
             this.txtSharh2New.Location = new System.Drawing.Point(3, 63);
@@ -791,7 +791,7 @@ namespace Acc.Warranty
             this.txtSharh3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh3New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharh3New.HistoryString = "Sharh3Waranty";
-            this.txtSharh3New.HistoryType = CL.General.HistoyType.String;
+            this.txtSharh3New.HistoryType = CL.General.HistoyType.None;
             this.txtSharh3New.InsertVirgol = false;
             this.txtSharh3New.LabelText = "شرح 3 :";
             this.txtSharh3New.Location = new System.Drawing.Point(576, 93);
@@ -821,7 +821,7 @@ namespace Acc.Warranty
             this.txtStateSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtStateSharhNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtStateSharhNew.HistoryString = "StateSharhWaranty";
-            this.txtStateSharhNew.HistoryType = CL.General.HistoyType.String;
+            this.txtStateSharhNew.HistoryType = CL.General.HistoyType.None;
             this.txtStateSharhNew.InsertVirgol = false;
             this.txtStateSharhNew.LabelText = "وضعیت دستگاه:";
             this.txtStateSharhNew.Location = new System.Drawing.Point(3, 3);
@@ -851,7 +851,7 @@ namespace Acc.Warranty
             this.txtErorSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtErorSharhNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtErorSharhNew.HistoryString = "ErrorSharhWaranty";
-            this.txtErorSharhNew.HistoryType = CL.General.HistoyType.String;
+            this.txtErorSharhNew.HistoryType = CL.General.HistoyType.None;
             this.txtErorSharhNew.InsertVirgol = false;
             this.txtErorSharhNew.LabelText = "مشکل دستگاه :";
             this.txtErorSharhNew.Location = new System.Drawing.Point(576, 3);
@@ -881,7 +881,7 @@ namespace Acc.Warranty
             this.txtSharh1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh1New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharh1New.HistoryString = "Sharh1Waranty";
-            this.txtSharh1New.HistoryType = CL.General.HistoyType.String;
+            this.txtSharh1New.HistoryType = CL.General.HistoyType.None;
             this.txtSharh1New.InsertVirgol = false;
             this.txtSharh1New.LabelText = "شرح 1 :";
             this.txtSharh1New.Location = new System.Drawing.Point(576, 63);
@@ -986,7 +986,7 @@ namespace Acc.Warranty
             this.clmnGanebyCode.FormatColumnCynevo = "";
             this.clmnGanebyCode.HeaderText = "کد کالا";
             this.clmnGanebyCode.HistoryString = null;
-            this.clmnGanebyCode.HistoryType = CL.General.HistoyType.Int;
+            this.clmnGanebyCode.HistoryType = CL.General.HistoyType.None;
             this.clmnGanebyCode.IsRadifColumn = false;
             this.clmnGanebyCode.IsSizeColumnByUser = false;
             this.clmnGanebyCode.IsZeroSetValue = false;
@@ -1010,7 +1010,7 @@ namespace Acc.Warranty
             this.clmnGanebySharh.FormatColumnCynevo = "";
             this.clmnGanebySharh.HeaderText = "شرح";
             this.clmnGanebySharh.HistoryString = null;
-            this.clmnGanebySharh.HistoryType = CL.General.HistoyType.Int;
+            this.clmnGanebySharh.HistoryType = CL.General.HistoyType.None;
             this.clmnGanebySharh.IsRadifColumn = false;
             this.clmnGanebySharh.IsSizeColumnByUser = false;
             this.clmnGanebySharh.IsZeroSetValue = false;
@@ -1034,7 +1034,7 @@ namespace Acc.Warranty
             this.clmnGanebyTedad1.FormatColumnCynevo = "";
             this.clmnGanebyTedad1.HeaderText = "تعداد 1";
             this.clmnGanebyTedad1.HistoryString = null;
-            this.clmnGanebyTedad1.HistoryType = CL.General.HistoyType.Int;
+            this.clmnGanebyTedad1.HistoryType = CL.General.HistoyType.None;
             this.clmnGanebyTedad1.IsRadifColumn = false;
             this.clmnGanebyTedad1.IsSizeColumnByUser = false;
             this.clmnGanebyTedad1.IsZeroSetValue = false;
@@ -1098,7 +1098,7 @@ namespace Acc.Warranty
             this.clmnTamasDate.FormatColumnCynevo = "";
             this.clmnTamasDate.HeaderText = "تاریخ تماس";
             this.clmnTamasDate.HistoryString = null;
-            this.clmnTamasDate.HistoryType = CL.General.HistoyType.Int;
+            this.clmnTamasDate.HistoryType = CL.General.HistoyType.None;
             this.clmnTamasDate.IsRadifColumn = false;
             this.clmnTamasDate.IsSizeColumnByUser = false;
             this.clmnTamasDate.IsZeroSetValue = false;
@@ -1148,7 +1148,7 @@ namespace Acc.Warranty
             this.txtMablagParametr11.ButtonShowHide = null;
             this.txtMablagParametr11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr11.HistoryString = null;
-            this.txtMablagParametr11.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr11.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr11.InsertVirgol = true;
             this.txtMablagParametr11.LabelText = "مبلغ پارامتر 11 :";
             this.txtMablagParametr11.Location = new System.Drawing.Point(330, 60);
@@ -1177,7 +1177,7 @@ namespace Acc.Warranty
             this.txtMablagParametr12.ButtonShowHide = null;
             this.txtMablagParametr12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr12.HistoryString = null;
-            this.txtMablagParametr12.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr12.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr12.InsertVirgol = true;
             this.txtMablagParametr12.LabelText = "مبلغ پارامتر 12 :";
             this.txtMablagParametr12.Location = new System.Drawing.Point(330, 87);
@@ -1206,7 +1206,7 @@ namespace Acc.Warranty
             this.txtMablagParametr10.ButtonShowHide = null;
             this.txtMablagParametr10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr10.HistoryString = null;
-            this.txtMablagParametr10.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr10.InsertVirgol = true;
             this.txtMablagParametr10.LabelText = "مبلغ پارامتر 10 :";
             this.txtMablagParametr10.Location = new System.Drawing.Point(330, 33);
@@ -1235,7 +1235,7 @@ namespace Acc.Warranty
             this.txtMablagParametr8.ButtonShowHide = null;
             this.txtMablagParametr8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr8.HistoryString = null;
-            this.txtMablagParametr8.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr8.InsertVirgol = true;
             this.txtMablagParametr8.LabelText = "مبلغ پارامتر 8 :";
             this.txtMablagParametr8.Location = new System.Drawing.Point(602, 87);
@@ -1264,7 +1264,7 @@ namespace Acc.Warranty
             this.txtMablagParametr5.ButtonShowHide = null;
             this.txtMablagParametr5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr5.HistoryString = null;
-            this.txtMablagParametr5.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr5.InsertVirgol = true;
             this.txtMablagParametr5.LabelText = "مبلغ پارامتر 5 :";
             this.txtMablagParametr5.Location = new System.Drawing.Point(602, 6);
@@ -1293,7 +1293,7 @@ namespace Acc.Warranty
             this.txtMablagParametr9.ButtonShowHide = null;
             this.txtMablagParametr9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr9.HistoryString = null;
-            this.txtMablagParametr9.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr9.InsertVirgol = true;
             this.txtMablagParametr9.LabelText = "مبلغ پارامتر 9 :";
             this.txtMablagParametr9.Location = new System.Drawing.Point(330, 6);
@@ -1322,7 +1322,7 @@ namespace Acc.Warranty
             this.txtMablagParametr6.ButtonShowHide = null;
             this.txtMablagParametr6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr6.HistoryString = null;
-            this.txtMablagParametr6.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr6.InsertVirgol = true;
             this.txtMablagParametr6.LabelText = "مبلغ پارامتر 6 :";
             this.txtMablagParametr6.Location = new System.Drawing.Point(602, 33);
@@ -1351,7 +1351,7 @@ namespace Acc.Warranty
             this.txtMablagParametr7.ButtonShowHide = null;
             this.txtMablagParametr7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr7.HistoryString = null;
-            this.txtMablagParametr7.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr7.InsertVirgol = true;
             this.txtMablagParametr7.LabelText = "مبلغ پارامتر 7 :";
             this.txtMablagParametr7.Location = new System.Drawing.Point(602, 60);
@@ -1380,7 +1380,7 @@ namespace Acc.Warranty
             this.txtMablagParametr4.ButtonShowHide = null;
             this.txtMablagParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr4.HistoryString = null;
-            this.txtMablagParametr4.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr4.InsertVirgol = true;
             this.txtMablagParametr4.LabelText = "مبلغ پارامتر 4 :";
             this.txtMablagParametr4.Location = new System.Drawing.Point(875, 87);
@@ -1409,7 +1409,7 @@ namespace Acc.Warranty
             this.txtMablagParametr3.ButtonShowHide = null;
             this.txtMablagParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr3.HistoryString = null;
-            this.txtMablagParametr3.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr3.InsertVirgol = true;
             this.txtMablagParametr3.LabelText = "مبلغ پارامتر 3 :";
             this.txtMablagParametr3.Location = new System.Drawing.Point(875, 60);
@@ -1438,7 +1438,7 @@ namespace Acc.Warranty
             this.txtMablagParametr2.ButtonShowHide = null;
             this.txtMablagParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr2.HistoryString = null;
-            this.txtMablagParametr2.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr2.InsertVirgol = true;
             this.txtMablagParametr2.LabelText = "مبلغ پارامتر 2 :";
             this.txtMablagParametr2.Location = new System.Drawing.Point(875, 33);
@@ -1467,7 +1467,7 @@ namespace Acc.Warranty
             this.txtMablagParametr1.ButtonShowHide = null;
             this.txtMablagParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1.HistoryString = null;
-            this.txtMablagParametr1.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1.InsertVirgol = true;
             this.txtMablagParametr1.LabelText = "مبلغ پارامتر 1 :";
             this.txtMablagParametr1.Location = new System.Drawing.Point(875, 6);
@@ -1558,7 +1558,7 @@ namespace Acc.Warranty
             this.txtDate1.CheckDoreMali = false;
             this.txtDate1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate1.HistoryString = null;
-            this.txtDate1.HistoryType = CL.General.HistoyType.Int;
+            this.txtDate1.HistoryType = CL.General.HistoyType.None;
             this.txtDate1.LabelText = "تاریخ 1 :";
             this.txtDate1.Location = new System.Drawing.Point(2, 6);
             this.txtDate1.Name = "txtDate1";
@@ -1583,7 +1583,7 @@ namespace Acc.Warranty
             this.txtDate8.CheckDoreMali = false;
             this.txtDate8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate8.HistoryString = null;
-            this.txtDate8.HistoryType = CL.General.HistoyType.Int;
+            this.txtDate8.HistoryType = CL.General.HistoyType.None;
             this.txtDate8.LabelText = "تاریخ 8 :";
             this.txtDate8.Location = new System.Drawing.Point(2, 209);
             this.txtDate8.Name = "txtDate8";
@@ -1608,7 +1608,7 @@ namespace Acc.Warranty
             this.txtDate7.CheckDoreMali = false;
             this.txtDate7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate7.HistoryString = null;
-            this.txtDate7.HistoryType = CL.General.HistoyType.Int;
+            this.txtDate7.HistoryType = CL.General.HistoyType.None;
             this.txtDate7.LabelText = "تاریخ 7 :";
             this.txtDate7.Location = new System.Drawing.Point(2, 180);
             this.txtDate7.Name = "txtDate7";
@@ -1633,7 +1633,7 @@ namespace Acc.Warranty
             this.txtDate6.CheckDoreMali = false;
             this.txtDate6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate6.HistoryString = null;
-            this.txtDate6.HistoryType = CL.General.HistoyType.Int;
+            this.txtDate6.HistoryType = CL.General.HistoyType.None;
             this.txtDate6.LabelText = "تاریخ 6 :";
             this.txtDate6.Location = new System.Drawing.Point(2, 151);
             this.txtDate6.Name = "txtDate6";
@@ -1658,7 +1658,7 @@ namespace Acc.Warranty
             this.txtDate5.CheckDoreMali = false;
             this.txtDate5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate5.HistoryString = null;
-            this.txtDate5.HistoryType = CL.General.HistoyType.Int;
+            this.txtDate5.HistoryType = CL.General.HistoyType.None;
             this.txtDate5.LabelText = "تاریخ 5 :";
             this.txtDate5.Location = new System.Drawing.Point(2, 122);
             this.txtDate5.Name = "txtDate5";
@@ -1683,7 +1683,7 @@ namespace Acc.Warranty
             this.txtDate4.CheckDoreMali = false;
             this.txtDate4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate4.HistoryString = null;
-            this.txtDate4.HistoryType = CL.General.HistoyType.Int;
+            this.txtDate4.HistoryType = CL.General.HistoyType.None;
             this.txtDate4.LabelText = "تاریخ 4 :";
             this.txtDate4.Location = new System.Drawing.Point(2, 93);
             this.txtDate4.Name = "txtDate4";
@@ -1708,7 +1708,7 @@ namespace Acc.Warranty
             this.txtDate3.CheckDoreMali = false;
             this.txtDate3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate3.HistoryString = null;
-            this.txtDate3.HistoryType = CL.General.HistoyType.Int;
+            this.txtDate3.HistoryType = CL.General.HistoyType.None;
             this.txtDate3.LabelText = "تاریخ 3 :";
             this.txtDate3.Location = new System.Drawing.Point(2, 64);
             this.txtDate3.Name = "txtDate3";
@@ -1733,7 +1733,7 @@ namespace Acc.Warranty
             this.txtDate2.CheckDoreMali = false;
             this.txtDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2.HistoryString = null;
-            this.txtDate2.HistoryType = CL.General.HistoyType.Int;
+            this.txtDate2.HistoryType = CL.General.HistoyType.None;
             this.txtDate2.LabelText = "تاریخ 2 :";
             this.txtDate2.Location = new System.Drawing.Point(2, 35);
             this.txtDate2.Name = "txtDate2";
@@ -2191,7 +2191,7 @@ namespace Acc.Warranty
             // 
             this.txtTime1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime1.HistoryString = null;
-            this.txtTime1.HistoryType = CL.General.HistoyType.Int;
+            this.txtTime1.HistoryType = CL.General.HistoyType.None;
             this.txtTime1.LabelText = "زمان 1 :";
             this.txtTime1.Location = new System.Drawing.Point(13, 6);
             this.txtTime1.Name = "txtTime1";
@@ -2209,7 +2209,7 @@ namespace Acc.Warranty
             // 
             this.txtTime8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime8.HistoryString = null;
-            this.txtTime8.HistoryType = CL.General.HistoyType.Int;
+            this.txtTime8.HistoryType = CL.General.HistoyType.None;
             this.txtTime8.LabelText = "زمان 8 :";
             this.txtTime8.Location = new System.Drawing.Point(13, 216);
             this.txtTime8.Name = "txtTime8";
@@ -2227,7 +2227,7 @@ namespace Acc.Warranty
             // 
             this.txtTime7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime7.HistoryString = null;
-            this.txtTime7.HistoryType = CL.General.HistoyType.Int;
+            this.txtTime7.HistoryType = CL.General.HistoyType.None;
             this.txtTime7.LabelText = "زمان 7 :";
             this.txtTime7.Location = new System.Drawing.Point(13, 186);
             this.txtTime7.Name = "txtTime7";
@@ -2245,7 +2245,7 @@ namespace Acc.Warranty
             // 
             this.txtTime6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime6.HistoryString = null;
-            this.txtTime6.HistoryType = CL.General.HistoyType.Int;
+            this.txtTime6.HistoryType = CL.General.HistoyType.None;
             this.txtTime6.LabelText = "زمان 6 :";
             this.txtTime6.Location = new System.Drawing.Point(13, 156);
             this.txtTime6.Name = "txtTime6";
@@ -2263,7 +2263,7 @@ namespace Acc.Warranty
             // 
             this.txtTime5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime5.HistoryString = null;
-            this.txtTime5.HistoryType = CL.General.HistoyType.Int;
+            this.txtTime5.HistoryType = CL.General.HistoyType.None;
             this.txtTime5.LabelText = "زمان 5 :";
             this.txtTime5.Location = new System.Drawing.Point(13, 126);
             this.txtTime5.Name = "txtTime5";
@@ -2281,7 +2281,7 @@ namespace Acc.Warranty
             // 
             this.txtTime4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime4.HistoryString = null;
-            this.txtTime4.HistoryType = CL.General.HistoyType.Int;
+            this.txtTime4.HistoryType = CL.General.HistoyType.None;
             this.txtTime4.LabelText = "زمان 4 :";
             this.txtTime4.Location = new System.Drawing.Point(13, 96);
             this.txtTime4.Name = "txtTime4";
@@ -2299,7 +2299,7 @@ namespace Acc.Warranty
             // 
             this.txtTime3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime3.HistoryString = null;
-            this.txtTime3.HistoryType = CL.General.HistoyType.Int;
+            this.txtTime3.HistoryType = CL.General.HistoyType.None;
             this.txtTime3.LabelText = "زمان 3 :";
             this.txtTime3.Location = new System.Drawing.Point(13, 66);
             this.txtTime3.Name = "txtTime3";
@@ -2317,7 +2317,7 @@ namespace Acc.Warranty
             // 
             this.txtTime2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime2.HistoryString = null;
-            this.txtTime2.HistoryType = CL.General.HistoyType.Int;
+            this.txtTime2.HistoryType = CL.General.HistoyType.None;
             this.txtTime2.LabelText = "زمان 2 :";
             this.txtTime2.Location = new System.Drawing.Point(13, 36);
             this.txtTime2.Name = "txtTime2";

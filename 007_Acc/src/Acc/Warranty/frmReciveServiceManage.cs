@@ -512,7 +512,7 @@ namespace Acc.Warranty
             this.txtLstPotentialCustomerName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstPotentialCustomerName.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstPotentialCustomerName.HistoryString = "ColumnsWith";
-            this.txtLstPotentialCustomerName.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstPotentialCustomerName.HistoryType = CL.General.HistoyType.None;
             this.txtLstPotentialCustomerName.Location = new System.Drawing.Point(571, 311);
             this.txtLstPotentialCustomerName.MaxLength = 3;
             this.txtLstPotentialCustomerName.MaxNumber = new decimal(new int[] {
@@ -539,7 +539,7 @@ namespace Acc.Warranty
             this.txtLstFilter5Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstFilter5Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstFilter5Name.HistoryString = "ColumnsWith";
-            this.txtLstFilter5Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstFilter5Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstFilter5Name.Location = new System.Drawing.Point(571, 285);
             this.txtLstFilter5Name.MaxLength = 3;
             this.txtLstFilter5Name.MaxNumber = new decimal(new int[] {
@@ -566,7 +566,7 @@ namespace Acc.Warranty
             this.txtLstFilter4Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstFilter4Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstFilter4Name.HistoryString = "ColumnsWith";
-            this.txtLstFilter4Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstFilter4Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstFilter4Name.Location = new System.Drawing.Point(571, 259);
             this.txtLstFilter4Name.MaxLength = 3;
             this.txtLstFilter4Name.MaxNumber = new decimal(new int[] {
@@ -593,7 +593,7 @@ namespace Acc.Warranty
             this.txtLstFilter3Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstFilter3Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstFilter3Name.HistoryString = "ColumnsWith";
-            this.txtLstFilter3Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstFilter3Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstFilter3Name.Location = new System.Drawing.Point(571, 233);
             this.txtLstFilter3Name.MaxLength = 3;
             this.txtLstFilter3Name.MaxNumber = new decimal(new int[] {
@@ -620,7 +620,7 @@ namespace Acc.Warranty
             this.txtLstFilter2Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstFilter2Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstFilter2Name.HistoryString = "ColumnsWith";
-            this.txtLstFilter2Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstFilter2Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstFilter2Name.Location = new System.Drawing.Point(571, 207);
             this.txtLstFilter2Name.MaxLength = 3;
             this.txtLstFilter2Name.MaxNumber = new decimal(new int[] {
@@ -647,7 +647,7 @@ namespace Acc.Warranty
             this.txtLstFilter1Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstFilter1Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstFilter1Name.HistoryString = "ColumnsWith";
-            this.txtLstFilter1Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstFilter1Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstFilter1Name.Location = new System.Drawing.Point(571, 181);
             this.txtLstFilter1Name.MaxLength = 3;
             this.txtLstFilter1Name.MaxNumber = new decimal(new int[] {
@@ -674,7 +674,7 @@ namespace Acc.Warranty
             this.txtLstGroh8Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstGroh8Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh8Name.HistoryString = "ColumnsWith";
-            this.txtLstGroh8Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstGroh8Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstGroh8Name.Location = new System.Drawing.Point(688, 311);
             this.txtLstGroh8Name.MaxLength = 3;
             this.txtLstGroh8Name.MaxNumber = new decimal(new int[] {
@@ -701,7 +701,7 @@ namespace Acc.Warranty
             this.txtLstGroh7Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstGroh7Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh7Name.HistoryString = "ColumnsWith";
-            this.txtLstGroh7Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstGroh7Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstGroh7Name.Location = new System.Drawing.Point(688, 285);
             this.txtLstGroh7Name.MaxLength = 3;
             this.txtLstGroh7Name.MaxNumber = new decimal(new int[] {
@@ -728,7 +728,7 @@ namespace Acc.Warranty
             this.txtLstGroh6Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstGroh6Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh6Name.HistoryString = "ColumnsWith";
-            this.txtLstGroh6Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstGroh6Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstGroh6Name.Location = new System.Drawing.Point(688, 259);
             this.txtLstGroh6Name.MaxLength = 3;
             this.txtLstGroh6Name.MaxNumber = new decimal(new int[] {
@@ -755,7 +755,7 @@ namespace Acc.Warranty
             this.txtLstGroh5Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstGroh5Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh5Name.HistoryString = "ColumnsWith";
-            this.txtLstGroh5Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstGroh5Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstGroh5Name.Location = new System.Drawing.Point(688, 233);
             this.txtLstGroh5Name.MaxLength = 3;
             this.txtLstGroh5Name.MaxNumber = new decimal(new int[] {
@@ -782,7 +782,7 @@ namespace Acc.Warranty
             this.txtLstSharh4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstSharh4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstSharh4.HistoryString = "ColumnsWith";
-            this.txtLstSharh4.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstSharh4.HistoryType = CL.General.HistoyType.None;
             this.txtLstSharh4.Location = new System.Drawing.Point(329, 259);
             this.txtLstSharh4.MaxLength = 3;
             this.txtLstSharh4.MaxNumber = new decimal(new int[] {
@@ -809,7 +809,7 @@ namespace Acc.Warranty
             this.txtLstSharh3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstSharh3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstSharh3.HistoryString = "ColumnsWith";
-            this.txtLstSharh3.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstSharh3.HistoryType = CL.General.HistoyType.None;
             this.txtLstSharh3.Location = new System.Drawing.Point(329, 233);
             this.txtLstSharh3.MaxLength = 3;
             this.txtLstSharh3.MaxNumber = new decimal(new int[] {
@@ -836,7 +836,7 @@ namespace Acc.Warranty
             this.txtLstSharh2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstSharh2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstSharh2.HistoryString = "ColumnsWith";
-            this.txtLstSharh2.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstSharh2.HistoryType = CL.General.HistoyType.None;
             this.txtLstSharh2.Location = new System.Drawing.Point(329, 207);
             this.txtLstSharh2.MaxLength = 3;
             this.txtLstSharh2.MaxNumber = new decimal(new int[] {
@@ -863,7 +863,7 @@ namespace Acc.Warranty
             this.txtLstSharh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstSharh1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstSharh1.HistoryString = "ColumnsWith";
-            this.txtLstSharh1.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstSharh1.HistoryType = CL.General.HistoyType.None;
             this.txtLstSharh1.Location = new System.Drawing.Point(329, 181);
             this.txtLstSharh1.MaxLength = 3;
             this.txtLstSharh1.MaxNumber = new decimal(new int[] {
@@ -994,7 +994,7 @@ namespace Acc.Warranty
             this.txtLstStateSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstStateSharh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstStateSharh.HistoryString = "ColumnsWith";
-            this.txtLstStateSharh.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstStateSharh.HistoryType = CL.General.HistoyType.None;
             this.txtLstStateSharh.Location = new System.Drawing.Point(427, 311);
             this.txtLstStateSharh.MaxLength = 3;
             this.txtLstStateSharh.MaxNumber = new decimal(new int[] {
@@ -1021,7 +1021,7 @@ namespace Acc.Warranty
             this.txtLstErorSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstErorSharh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstErorSharh.HistoryString = "ColumnsWith";
-            this.txtLstErorSharh.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstErorSharh.HistoryType = CL.General.HistoyType.None;
             this.txtLstErorSharh.Location = new System.Drawing.Point(427, 285);
             this.txtLstErorSharh.MaxLength = 3;
             this.txtLstErorSharh.MaxNumber = new decimal(new int[] {
@@ -1074,7 +1074,7 @@ namespace Acc.Warranty
             this.txtLstNameKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstNameKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstNameKala.HistoryString = "ColumnsWith";
-            this.txtLstNameKala.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstNameKala.HistoryType = CL.General.HistoyType.None;
             this.txtLstNameKala.Location = new System.Drawing.Point(688, 155);
             this.txtLstNameKala.MaxLength = 3;
             this.txtLstNameKala.MaxNumber = new decimal(new int[] {
@@ -1116,7 +1116,7 @@ namespace Acc.Warranty
             this.txtLstGroh4Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstGroh4Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh4Name.HistoryString = "ColumnsWith";
-            this.txtLstGroh4Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstGroh4Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstGroh4Name.Location = new System.Drawing.Point(203, 259);
             this.txtLstGroh4Name.MaxLength = 3;
             this.txtLstGroh4Name.MaxNumber = new decimal(new int[] {
@@ -1143,7 +1143,7 @@ namespace Acc.Warranty
             this.txtLstGroh3Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstGroh3Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh3Name.HistoryString = "ColumnsWith";
-            this.txtLstGroh3Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstGroh3Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstGroh3Name.Location = new System.Drawing.Point(203, 233);
             this.txtLstGroh3Name.MaxLength = 3;
             this.txtLstGroh3Name.MaxNumber = new decimal(new int[] {
@@ -1170,7 +1170,7 @@ namespace Acc.Warranty
             this.txtLstGroh2Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstGroh2Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh2Name.HistoryString = "ColumnsWith";
-            this.txtLstGroh2Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstGroh2Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstGroh2Name.Location = new System.Drawing.Point(203, 207);
             this.txtLstGroh2Name.MaxLength = 3;
             this.txtLstGroh2Name.MaxNumber = new decimal(new int[] {
@@ -1197,7 +1197,7 @@ namespace Acc.Warranty
             this.txtLstGroh1Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstGroh1Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh1Name.HistoryString = "ColumnsWith";
-            this.txtLstGroh1Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstGroh1Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstGroh1Name.Location = new System.Drawing.Point(203, 181);
             this.txtLstGroh1Name.MaxLength = 3;
             this.txtLstGroh1Name.MaxNumber = new decimal(new int[] {
@@ -1224,7 +1224,7 @@ namespace Acc.Warranty
             this.txtLstKarbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstKarbar.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstKarbar.HistoryString = "ColumnsWith";
-            this.txtLstKarbar.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstKarbar.HistoryType = CL.General.HistoyType.None;
             this.txtLstKarbar.Location = new System.Drawing.Point(688, 207);
             this.txtLstKarbar.MaxLength = 3;
             this.txtLstKarbar.MaxNumber = new decimal(new int[] {
@@ -1251,7 +1251,7 @@ namespace Acc.Warranty
             this.txtLstFormType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstFormType.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstFormType.HistoryString = "ColumnsWith";
-            this.txtLstFormType.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstFormType.HistoryType = CL.General.HistoyType.None;
             this.txtLstFormType.Location = new System.Drawing.Point(688, 181);
             this.txtLstFormType.MaxLength = 3;
             this.txtLstFormType.MaxNumber = new decimal(new int[] {
@@ -1278,7 +1278,7 @@ namespace Acc.Warranty
             this.txtLstMablagMande.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstMablagMande.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstMablagMande.HistoryString = "ColumnsWith";
-            this.txtLstMablagMande.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstMablagMande.HistoryType = CL.General.HistoyType.None;
             this.txtLstMablagMande.Location = new System.Drawing.Point(427, 259);
             this.txtLstMablagMande.MaxLength = 3;
             this.txtLstMablagMande.MaxNumber = new decimal(new int[] {
@@ -1305,7 +1305,7 @@ namespace Acc.Warranty
             this.txtLstMablagAghlam.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstMablagAghlam.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstMablagAghlam.HistoryString = "ColumnsWith";
-            this.txtLstMablagAghlam.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstMablagAghlam.HistoryType = CL.General.HistoyType.None;
             this.txtLstMablagAghlam.Location = new System.Drawing.Point(427, 233);
             this.txtLstMablagAghlam.MaxLength = 3;
             this.txtLstMablagAghlam.MaxNumber = new decimal(new int[] {
@@ -1332,7 +1332,7 @@ namespace Acc.Warranty
             this.txtLstTedad2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstTedad2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstTedad2.HistoryString = "ColumnsWith";
-            this.txtLstTedad2.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstTedad2.HistoryType = CL.General.HistoyType.None;
             this.txtLstTedad2.Location = new System.Drawing.Point(427, 207);
             this.txtLstTedad2.MaxLength = 3;
             this.txtLstTedad2.MaxNumber = new decimal(new int[] {
@@ -1359,7 +1359,7 @@ namespace Acc.Warranty
             this.txtLstTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLstTedad1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstTedad1.HistoryString = "ColumnsWith";
-            this.txtLstTedad1.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstTedad1.HistoryType = CL.General.HistoyType.None;
             this.txtLstTedad1.Location = new System.Drawing.Point(427, 181);
             this.txtLstTedad1.MaxLength = 3;
             this.txtLstTedad1.MaxNumber = new decimal(new int[] {

@@ -274,7 +274,7 @@ namespace Anbar.Forms
             this.txtNum3JoinByOtherAnbar.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtNum3JoinByOtherAnbar.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNum3JoinByOtherAnbar.HistoryString = null;
-            this.txtNum3JoinByOtherAnbar.HistoryType = CL.General.HistoyType.Notting;
+            this.txtNum3JoinByOtherAnbar.HistoryType = CL.General.HistoyType.None;
             this.txtNum3JoinByOtherAnbar.InsertVirgol = false;
             this.txtNum3JoinByOtherAnbar.Location = new System.Drawing.Point(187, 94);
             this.txtNum3JoinByOtherAnbar.MaxLength = 4;
@@ -327,7 +327,7 @@ namespace Anbar.Forms
             this.txtNum2JoinByOtherAnbar.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtNum2JoinByOtherAnbar.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNum2JoinByOtherAnbar.HistoryString = null;
-            this.txtNum2JoinByOtherAnbar.HistoryType = CL.General.HistoyType.Notting;
+            this.txtNum2JoinByOtherAnbar.HistoryType = CL.General.HistoyType.None;
             this.txtNum2JoinByOtherAnbar.InsertVirgol = false;
             this.txtNum2JoinByOtherAnbar.Location = new System.Drawing.Point(187, 68);
             this.txtNum2JoinByOtherAnbar.MaxLength = 4;

@@ -54,7 +54,7 @@ namespace GeneralFRM.Forms
             this.txtSerialKala.AllowDrop = true;
             this.txtSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSerialKala.HistoryString = "SerialKalaAz";
-            this.txtSerialKala.HistoryType = CL.General.HistoyType.GetString;
+            this.txtSerialKala.HistoryType = CL.General.HistoyType.None;
             this.txtSerialKala.Location = new System.Drawing.Point(443, 12);
             this.txtSerialKala.MaxNumber = new decimal(new int[] {
             1,

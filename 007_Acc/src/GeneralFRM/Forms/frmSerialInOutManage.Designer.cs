@@ -60,7 +60,7 @@ namespace GeneralFRM.Forms
             this.txtAzSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzSerialKala.HistoryString = "SerialKalaAz";
-            this.txtAzSerialKala.HistoryType = CL.General.HistoyType.lstItems;
+            this.txtAzSerialKala.HistoryType = CL.General.HistoyType.None;
             this.txtAzSerialKala.InsertVirgol = false;
             this.txtAzSerialKala.Location = new System.Drawing.Point(142, 12);
             this.txtAzSerialKala.MaxNumber = new decimal(new int[] {
@@ -101,7 +101,7 @@ namespace GeneralFRM.Forms
             this.txtTaSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaSerialKala.Enabled = false;
             this.txtTaSerialKala.HistoryString = "SerialKalaTa";
-            this.txtTaSerialKala.HistoryType = CL.General.HistoyType.lstItems;
+            this.txtTaSerialKala.HistoryType = CL.General.HistoyType.None;
             this.txtTaSerialKala.InsertVirgol = false;
             this.txtTaSerialKala.Location = new System.Drawing.Point(142, 38);
             this.txtTaSerialKala.MaxNumber = new decimal(new int[] {
@@ -214,7 +214,7 @@ namespace GeneralFRM.Forms
             this.clmnRadif.FormatColumnCynevo = "";
             this.clmnRadif.HeaderText = "ردیف";
             this.clmnRadif.HistoryString = null;
-            this.clmnRadif.HistoryType = CL.General.HistoyType.General;
+            this.clmnRadif.HistoryType = CL.General.HistoyType.None;
             this.clmnRadif.IsRadifColumn = false;
             this.clmnRadif.IsSizeColumnByUser = false;
             this.clmnRadif.IsZeroSetValue = false;
@@ -239,7 +239,7 @@ namespace GeneralFRM.Forms
             this.clmnSerial.FormatColumnCynevo = "";
             this.clmnSerial.HeaderText = "سریال";
             this.clmnSerial.HistoryString = null;
-            this.clmnSerial.HistoryType = CL.General.HistoyType.General;
+            this.clmnSerial.HistoryType = CL.General.HistoyType.None;
             this.clmnSerial.IsRadifColumn = false;
             this.clmnSerial.IsSizeColumnByUser = false;
             this.clmnSerial.IsZeroSetValue = false;
@@ -262,7 +262,7 @@ namespace GeneralFRM.Forms
             this.clmnTedad1.FormatColumnCynevo = "";
             this.clmnTedad1.HeaderText = "تعداد 1";
             this.clmnTedad1.HistoryString = null;
-            this.clmnTedad1.HistoryType = CL.General.HistoyType.General;
+            this.clmnTedad1.HistoryType = CL.General.HistoyType.None;
             this.clmnTedad1.IsRadifColumn = false;
             this.clmnTedad1.IsSizeColumnByUser = false;
             this.clmnTedad1.IsZeroSetValue = false;
@@ -294,7 +294,7 @@ namespace GeneralFRM.Forms
             this.txtTedad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTedad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedad.HistoryString = "SerialKalaTa";
-            this.txtTedad.HistoryType = CL.General.HistoyType.lstItems;
+            this.txtTedad.HistoryType = CL.General.HistoyType.None;
             this.txtTedad.InsertVirgol = false;
             this.txtTedad.Location = new System.Drawing.Point(10, 12);
             this.txtTedad.MaxNumber = new decimal(new int[] {

@@ -53,7 +53,7 @@ namespace GeneralFRM.Forms
             this.txtAzSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzSerialKala.HistoryString = "SerialKalaAz";
-            this.txtAzSerialKala.HistoryType = CL.General.HistoyType.ReadWrite;
+            this.txtAzSerialKala.HistoryType = CL.General.HistoyType.None;
             this.txtAzSerialKala.InsertVirgol = false;
             this.txtAzSerialKala.Location = new System.Drawing.Point(122, 12);
             this.txtAzSerialKala.MaxNumber = -1M;

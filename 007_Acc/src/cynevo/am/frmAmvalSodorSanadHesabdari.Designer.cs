@@ -336,7 +336,7 @@ namespace cynevo.am
             this.txtAzDateMohasebe.CheckDateOnEnterKey = true;
             this.txtAzDateMohasebe.CheckDoreMali = false;
             this.txtAzDateMohasebe.HistoryString = "TaDateMohasebeEstehlak";
-            this.txtAzDateMohasebe.HistoryType = CL.General.HistoyType.Last;
+            this.txtAzDateMohasebe.HistoryType = CL.General.HistoyType.None;
             this.txtAzDateMohasebe.LabelText = "از تاریخ :";
             this.txtAzDateMohasebe.Location = new System.Drawing.Point(333, 28);
             this.txtAzDateMohasebe.Name = "txtAzDateMohasebe";
@@ -354,7 +354,7 @@ namespace cynevo.am
             this.txtTaDateMohasebe.CheckDateOnEnterKey = true;
             this.txtTaDateMohasebe.CheckDoreMali = false;
             this.txtTaDateMohasebe.HistoryString = "TaDateMohasebeEstehlak";
-            this.txtTaDateMohasebe.HistoryType = CL.General.HistoyType.Last;
+            this.txtTaDateMohasebe.HistoryType = CL.General.HistoyType.None;
             this.txtTaDateMohasebe.LabelText = "تا تاریخ :";
             this.txtTaDateMohasebe.Location = new System.Drawing.Point(84, 28);
             this.txtTaDateMohasebe.Name = "txtTaDateMohasebe";

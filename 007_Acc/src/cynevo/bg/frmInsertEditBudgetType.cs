@@ -358,7 +358,7 @@ namespace cynevo.bg
             this.txtName.BackColor = System.Drawing.Color.LightYellow;
             this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = null;
-            this.txtName.HistoryType = CL.General.HistoyType.Persian;
+            this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(285, 45);
             this.txtName.MaxNumber = new decimal(new int[] {
@@ -382,7 +382,7 @@ namespace cynevo.bg
             this.txtCode.BackColor = System.Drawing.Color.LightYellow;
             this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
-            this.txtCode.HistoryType = CL.General.HistoyType.General;
+            this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
             this.txtCode.Location = new System.Drawing.Point(529, 16);
             this.txtCode.MaxNumber = new decimal(new int[] {

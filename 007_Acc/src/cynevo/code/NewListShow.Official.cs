@@ -191,7 +191,7 @@ namespace cynevo.code
                             // company types are skipped.
                             if (_Item.TypeCompanies == (int)OfficialCompanyType.Customer)
                             {
-                                cynevoControl.Histories.InsertHistoryByCodeUser(HistoyType.CreateLetter, "", _Item.CodeCompanies, _CodeKarbarID);
+                                cynevoControl.Histories.InsertHistoryByCodeUser(HistoyType.None, "", _Item.CodeCompanies, _CodeKarbarID);
                             }
                         }
                     }

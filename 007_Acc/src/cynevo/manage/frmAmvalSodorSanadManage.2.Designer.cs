@@ -103,7 +103,7 @@ namespace cynevo.manage
             // 
             this.txtBarKenariCodeKalaBes.AllowDrop = true;
             this.txtBarKenariCodeKalaBes.HistoryString = null;
-            this.txtBarKenariCodeKalaBes.HistoryType = HistoyType.DefaultValue;
+            this.txtBarKenariCodeKalaBes.HistoryType = HistoyType.None;
             this.txtBarKenariCodeKalaBes.Location = new System.Drawing.Point(162, 63);
             this.txtBarKenariCodeKalaBes.MaxNumber = new decimal(new int[] {
             1,
@@ -120,7 +120,7 @@ namespace cynevo.manage
             // 
             this.txtBarKenariCodeKalaBed.AllowDrop = true;
             this.txtBarKenariCodeKalaBed.HistoryString = null;
-            this.txtBarKenariCodeKalaBed.HistoryType = HistoyType.DefaultValue;
+            this.txtBarKenariCodeKalaBed.HistoryType = HistoyType.None;
             this.txtBarKenariCodeKalaBed.Location = new System.Drawing.Point(162, 37);
             this.txtBarKenariCodeKalaBed.MaxNumber = new decimal(new int[] {
             1,
@@ -175,7 +175,7 @@ namespace cynevo.manage
             this.txtBarKenariNumAtfSanadHesab.AllowDrop = true;
             this.txtBarKenariNumAtfSanadHesab.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.txtBarKenariNumAtfSanadHesab.HistoryString = null;
-            this.txtBarKenariNumAtfSanadHesab.HistoryType = HistoyType.Number;
+            this.txtBarKenariNumAtfSanadHesab.HistoryType = HistoyType.None;
             this.txtBarKenariNumAtfSanadHesab.Location = new System.Drawing.Point(194, 95);
             this.txtBarKenariNumAtfSanadHesab.MaxLength = 20;
             this.txtBarKenariNumAtfSanadHesab.MaxNumber = new decimal(new int[] {
@@ -205,7 +205,7 @@ namespace cynevo.manage
             // 
             this.txtBarKenariSharhBes.AllowDrop = true;
             this.txtBarKenariSharhBes.HistoryString = "SharhSanadCashType";
-            this.txtBarKenariSharhBes.HistoryType = HistoyType.String;
+            this.txtBarKenariSharhBes.HistoryType = HistoyType.None;
             this.txtBarKenariSharhBes.Location = new System.Drawing.Point(390, 147);
             this.txtBarKenariSharhBes.MaxLength = 100;
             this.txtBarKenariSharhBes.MaxNumber = new decimal(new int[] {
@@ -222,7 +222,7 @@ namespace cynevo.manage
             // 
             this.txtBarKenariSharhBed.AllowDrop = true;
             this.txtBarKenariSharhBed.HistoryString = "SharhSanadCashType";
-            this.txtBarKenariSharhBed.HistoryType = HistoyType.String;
+            this.txtBarKenariSharhBed.HistoryType = HistoyType.None;
             this.txtBarKenariSharhBed.Location = new System.Drawing.Point(390, 121);
             this.txtBarKenariSharhBed.MaxLength = 100;
             this.txtBarKenariSharhBed.MaxNumber = new decimal(new int[] {
@@ -239,7 +239,7 @@ namespace cynevo.manage
             // 
             this.txtBarKenariSharhSanad.AllowDrop = true;
             this.txtBarKenariSharhSanad.HistoryString = "SharhSanadCashType";
-            this.txtBarKenariSharhSanad.HistoryType = HistoyType.String;
+            this.txtBarKenariSharhSanad.HistoryType = HistoyType.None;
             this.txtBarKenariSharhSanad.Location = new System.Drawing.Point(390, 95);
             this.txtBarKenariSharhSanad.MaxLength = 100;
             this.txtBarKenariSharhSanad.MaxNumber = new decimal(new int[] {
@@ -256,7 +256,7 @@ namespace cynevo.manage
             // 
             this.txtBarKenariCodeMarkaz3Bes.AllowDrop = true;
             this.txtBarKenariCodeMarkaz3Bes.HistoryString = null;
-            this.txtBarKenariCodeMarkaz3Bes.HistoryType = HistoyType.DefaultValue;
+            this.txtBarKenariCodeMarkaz3Bes.HistoryType = HistoyType.None;
             this.txtBarKenariCodeMarkaz3Bes.Location = new System.Drawing.Point(292, 63);
             this.txtBarKenariCodeMarkaz3Bes.MaxNumber = new decimal(new int[] {
             1,
@@ -273,7 +273,7 @@ namespace cynevo.manage
             // 
             this.txtBarKenariCodeMarkaz3Bed.AllowDrop = true;
             this.txtBarKenariCodeMarkaz3Bed.HistoryString = null;
-            this.txtBarKenariCodeMarkaz3Bed.HistoryType = HistoyType.DefaultValue;
+            this.txtBarKenariCodeMarkaz3Bed.HistoryType = HistoyType.None;
             this.txtBarKenariCodeMarkaz3Bed.Location = new System.Drawing.Point(292, 37);
             this.txtBarKenariCodeMarkaz3Bed.MaxNumber = new decimal(new int[] {
             1,
@@ -290,7 +290,7 @@ namespace cynevo.manage
             // 
             this.txtBarKenariCodeMarkaz2Bes.AllowDrop = true;
             this.txtBarKenariCodeMarkaz2Bes.HistoryString = null;
-            this.txtBarKenariCodeMarkaz2Bes.HistoryType = HistoyType.NumberResult;
+            this.txtBarKenariCodeMarkaz2Bes.HistoryType = HistoyType.None;
             this.txtBarKenariCodeMarkaz2Bes.Location = new System.Drawing.Point(422, 65);
             this.txtBarKenariCodeMarkaz2Bes.MaxNumber = new decimal(new int[] {
             1,
@@ -307,7 +307,7 @@ namespace cynevo.manage
             // 
             this.txtBarKenariCodeMarkaz2Bed.AllowDrop = true;
             this.txtBarKenariCodeMarkaz2Bed.HistoryString = null;
-            this.txtBarKenariCodeMarkaz2Bed.HistoryType = HistoyType.NumberResult;
+            this.txtBarKenariCodeMarkaz2Bed.HistoryType = HistoyType.None;
             this.txtBarKenariCodeMarkaz2Bed.Location = new System.Drawing.Point(422, 37);
             this.txtBarKenariCodeMarkaz2Bed.MaxNumber = new decimal(new int[] {
             1,
@@ -324,7 +324,7 @@ namespace cynevo.manage
             // 
             this.txtBarKenariCodeMarkaz1Bes.AllowDrop = true;
             this.txtBarKenariCodeMarkaz1Bes.HistoryString = null;
-            this.txtBarKenariCodeMarkaz1Bes.HistoryType = HistoyType.StringResult;
+            this.txtBarKenariCodeMarkaz1Bes.HistoryType = HistoyType.None;
             this.txtBarKenariCodeMarkaz1Bes.Location = new System.Drawing.Point(552, 63);
             this.txtBarKenariCodeMarkaz1Bes.MaxNumber = new decimal(new int[] {
             1,
@@ -356,7 +356,7 @@ namespace cynevo.manage
             // 
             this.txtBarKenariCodeMarkaz1Bed.AllowDrop = true;
             this.txtBarKenariCodeMarkaz1Bed.HistoryString = null;
-            this.txtBarKenariCodeMarkaz1Bed.HistoryType = HistoyType.StringResult;
+            this.txtBarKenariCodeMarkaz1Bed.HistoryType = HistoyType.None;
             this.txtBarKenariCodeMarkaz1Bed.Location = new System.Drawing.Point(552, 37);
             this.txtBarKenariCodeMarkaz1Bed.MaxNumber = new decimal(new int[] {
             1,
@@ -373,7 +373,7 @@ namespace cynevo.manage
             // 
             this.txtBarKenariCodeHesabBes.AllowDrop = true;
             this.txtBarKenariCodeHesabBes.HistoryString = null;
-            this.txtBarKenariCodeHesabBes.HistoryType = HistoyType.Number;
+            this.txtBarKenariCodeHesabBes.HistoryType = HistoyType.None;
             this.txtBarKenariCodeHesabBes.Location = new System.Drawing.Point(682, 63);
             this.txtBarKenariCodeHesabBes.MaxNumber = new decimal(new int[] {
             1,
@@ -390,7 +390,7 @@ namespace cynevo.manage
             // 
             this.txtBarKenariCodeHesabBed.AllowDrop = true;
             this.txtBarKenariCodeHesabBed.HistoryString = null;
-            this.txtBarKenariCodeHesabBed.HistoryType = HistoyType.Number;
+            this.txtBarKenariCodeHesabBed.HistoryType = HistoyType.None;
             this.txtBarKenariCodeHesabBed.Location = new System.Drawing.Point(682, 37);
             this.txtBarKenariCodeHesabBed.MaxNumber = new decimal(new int[] {
             1,
@@ -684,7 +684,7 @@ namespace cynevo.manage
             this.txtSodorHavaleMarkaz3Radif.AllowDrop = true;
             this.txtSodorHavaleMarkaz3Radif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSodorHavaleMarkaz3Radif.HistoryString = "FaktorTypeSodorHavaleG4";
-            this.txtSodorHavaleMarkaz3Radif.HistoryType = HistoyType.String;
+            this.txtSodorHavaleMarkaz3Radif.HistoryType = HistoyType.None;
             this.txtSodorHavaleMarkaz3Radif.Location = new System.Drawing.Point(498, 190);
             this.txtSodorHavaleMarkaz3Radif.MaxLength = 20;
             this.txtSodorHavaleMarkaz3Radif.MaxNumber = new decimal(new int[] {
@@ -716,7 +716,7 @@ namespace cynevo.manage
             this.txtSodorHavaleMarkaz2Radif.AllowDrop = true;
             this.txtSodorHavaleMarkaz2Radif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSodorHavaleMarkaz2Radif.HistoryString = "FaktorTypeSodorHavaleG3";
-            this.txtSodorHavaleMarkaz2Radif.HistoryType = HistoyType.String;
+            this.txtSodorHavaleMarkaz2Radif.HistoryType = HistoyType.None;
             this.txtSodorHavaleMarkaz2Radif.Location = new System.Drawing.Point(498, 164);
             this.txtSodorHavaleMarkaz2Radif.MaxLength = 20;
             this.txtSodorHavaleMarkaz2Radif.MaxNumber = new decimal(new int[] {
@@ -748,7 +748,7 @@ namespace cynevo.manage
             this.txtSodorHavaleMarkaz1Radif.AllowDrop = true;
             this.txtSodorHavaleMarkaz1Radif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSodorHavaleMarkaz1Radif.HistoryString = "FaktorTypeSodorHavaleG2";
-            this.txtSodorHavaleMarkaz1Radif.HistoryType = HistoyType.String;
+            this.txtSodorHavaleMarkaz1Radif.HistoryType = HistoyType.None;
             this.txtSodorHavaleMarkaz1Radif.Location = new System.Drawing.Point(695, 190);
             this.txtSodorHavaleMarkaz1Radif.MaxLength = 20;
             this.txtSodorHavaleMarkaz1Radif.MaxNumber = new decimal(new int[] {
@@ -780,7 +780,7 @@ namespace cynevo.manage
             this.txtSodorHavaleHesabRadif.AllowDrop = true;
             this.txtSodorHavaleHesabRadif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSodorHavaleHesabRadif.HistoryString = "FaktorTypeSodorHavaleG1";
-            this.txtSodorHavaleHesabRadif.HistoryType = HistoyType.String;
+            this.txtSodorHavaleHesabRadif.HistoryType = HistoyType.None;
             this.txtSodorHavaleHesabRadif.Location = new System.Drawing.Point(695, 164);
             this.txtSodorHavaleHesabRadif.MaxLength = 20;
             this.txtSodorHavaleHesabRadif.MaxNumber = new decimal(new int[] {
@@ -811,7 +811,7 @@ namespace cynevo.manage
             this.txtSodorHavaleCodeAnbarMoghabel.AllowDrop = true;
             this.txtSodorHavaleCodeAnbarMoghabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSodorHavaleCodeAnbarMoghabel.HistoryString = "FaktorTypeSodorHavaleG1";
-            this.txtSodorHavaleCodeAnbarMoghabel.HistoryType = HistoyType.String;
+            this.txtSodorHavaleCodeAnbarMoghabel.HistoryType = HistoyType.None;
             this.txtSodorHavaleCodeAnbarMoghabel.Location = new System.Drawing.Point(325, 33);
             this.txtSodorHavaleCodeAnbarMoghabel.MaxLength = 20;
             this.txtSodorHavaleCodeAnbarMoghabel.MaxNumber = new decimal(new int[] {

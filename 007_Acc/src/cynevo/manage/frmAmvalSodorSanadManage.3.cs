@@ -201,7 +201,7 @@ namespace cynevo.manage
             // 
             txtIncreaseCodeKalaBes.AllowDrop = true;
             txtIncreaseCodeKalaBes.HistoryString = null;
-            txtIncreaseCodeKalaBes.HistoryType = CL.General.HistoyType.NoSearch;
+            txtIncreaseCodeKalaBes.HistoryType = CL.General.HistoyType.None;
             txtIncreaseCodeKalaBes.Location = new System.Drawing.Point(164, 63);
             txtIncreaseCodeKalaBes.MaxNumber = -1;
             txtIncreaseCodeKalaBes.Name = "txtIncreaseCodeKalaBes";
@@ -214,7 +214,7 @@ namespace cynevo.manage
             // 
             txtIncreaseCodeKalaBed.AllowDrop = true;
             txtIncreaseCodeKalaBed.HistoryString = null;
-            txtIncreaseCodeKalaBed.HistoryType = CL.General.HistoyType.NoSearch;
+            txtIncreaseCodeKalaBed.HistoryType = CL.General.HistoyType.None;
             txtIncreaseCodeKalaBed.Location = new System.Drawing.Point(164, 37);
             txtIncreaseCodeKalaBed.MaxNumber = -1;
             txtIncreaseCodeKalaBed.Name = "txtIncreaseCodeKalaBed";
@@ -265,7 +265,7 @@ namespace cynevo.manage
             txtIncreaseNumAtfSanadHesab.AllowDrop = true;
             txtIncreaseNumAtfSanadHesab.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             txtIncreaseNumAtfSanadHesab.HistoryString = null;
-            txtIncreaseNumAtfSanadHesab.HistoryType = CL.General.HistoyType.ListItem;
+            txtIncreaseNumAtfSanadHesab.HistoryType = CL.General.HistoyType.None;
             txtIncreaseNumAtfSanadHesab.Location = new System.Drawing.Point(196, 95);
             txtIncreaseNumAtfSanadHesab.MaxLength = 20;
             txtIncreaseNumAtfSanadHesab.MaxNumber = -1;
@@ -291,7 +291,7 @@ namespace cynevo.manage
             // 
             txtIncreaseSharhBes.AllowDrop = true;
             txtIncreaseSharhBes.HistoryString = "SharhSanadCashType";
-            txtIncreaseSharhBes.HistoryType = CL.General.HistoyType.StringGenerator;
+            txtIncreaseSharhBes.HistoryType = CL.General.HistoyType.None;
             txtIncreaseSharhBes.Location = new System.Drawing.Point(392, 147);
             txtIncreaseSharhBes.MaxLength = 100;
             txtIncreaseSharhBes.MaxNumber = -1;
@@ -304,7 +304,7 @@ namespace cynevo.manage
             // 
             txtIncreaseSharhBed.AllowDrop = true;
             txtIncreaseSharhBed.HistoryString = "SharhSanadCashType";
-            txtIncreaseSharhBed.HistoryType = CL.General.HistoyType.StringGenerator;
+            txtIncreaseSharhBed.HistoryType = CL.General.HistoyType.None;
             txtIncreaseSharhBed.Location = new System.Drawing.Point(392, 121);
             txtIncreaseSharhBed.MaxLength = 100;
             txtIncreaseSharhBed.MaxNumber = -1;
@@ -317,7 +317,7 @@ namespace cynevo.manage
             // 
             txtIncreaseSharhSanad.AllowDrop = true;
             txtIncreaseSharhSanad.HistoryString = "SharhSanadCashType";
-            txtIncreaseSharhSanad.HistoryType = CL.General.HistoyType.StringGenerator;
+            txtIncreaseSharhSanad.HistoryType = CL.General.HistoyType.None;
             txtIncreaseSharhSanad.Location = new System.Drawing.Point(392, 95);
             txtIncreaseSharhSanad.MaxLength = 100;
             txtIncreaseSharhSanad.MaxNumber = -1;
@@ -330,7 +330,7 @@ namespace cynevo.manage
             // 
             txtIncreaseCodeMarkaz3Bes.AllowDrop = true;
             txtIncreaseCodeMarkaz3Bes.HistoryString = null;
-            txtIncreaseCodeMarkaz3Bes.HistoryType = CL.General.HistoyType.NoSearch;
+            txtIncreaseCodeMarkaz3Bes.HistoryType = CL.General.HistoyType.None;
             txtIncreaseCodeMarkaz3Bes.Location = new System.Drawing.Point(294, 63);
             txtIncreaseCodeMarkaz3Bes.MaxNumber = -1;
             txtIncreaseCodeMarkaz3Bes.Name = "txtIncreaseCodeMarkaz3Bes";
@@ -343,7 +343,7 @@ namespace cynevo.manage
             // 
             txtIncreaseCodeMarkaz3Bed.AllowDrop = true;
             txtIncreaseCodeMarkaz3Bed.HistoryString = null;
-            txtIncreaseCodeMarkaz3Bed.HistoryType = CL.General.HistoyType.NoSearch;
+            txtIncreaseCodeMarkaz3Bed.HistoryType = CL.General.HistoyType.None;
             txtIncreaseCodeMarkaz3Bed.Location = new System.Drawing.Point(294, 37);
             txtIncreaseCodeMarkaz3Bed.MaxNumber = -1;
             txtIncreaseCodeMarkaz3Bed.Name = "txtIncreaseCodeMarkaz3Bed";
@@ -356,7 +356,7 @@ namespace cynevo.manage
             // 
             txtIncreaseCodeMarkaz2Bes.AllowDrop = true;
             txtIncreaseCodeMarkaz2Bes.HistoryString = null;
-            txtIncreaseCodeMarkaz2Bes.HistoryType = CL.General.HistoyType.WordSeprator;
+            txtIncreaseCodeMarkaz2Bes.HistoryType = CL.General.HistoyType.None;
             txtIncreaseCodeMarkaz2Bes.Location = new System.Drawing.Point(424, 65);
             txtIncreaseCodeMarkaz2Bes.MaxNumber = -1;
             txtIncreaseCodeMarkaz2Bes.Name = "txtIncreaseCodeMarkaz2Bes";
@@ -369,7 +369,7 @@ namespace cynevo.manage
             // 
             txtIncreaseCodeMarkaz2Bed.AllowDrop = true;
             txtIncreaseCodeMarkaz2Bed.HistoryString = null;
-            txtIncreaseCodeMarkaz2Bed.HistoryType = CL.General.HistoyType.WordSeprator;
+            txtIncreaseCodeMarkaz2Bed.HistoryType = CL.General.HistoyType.None;
             txtIncreaseCodeMarkaz2Bed.Location = new System.Drawing.Point(424, 37);
             txtIncreaseCodeMarkaz2Bed.MaxNumber = -1;
             txtIncreaseCodeMarkaz2Bed.Name = "txtIncreaseCodeMarkaz2Bed";
@@ -382,7 +382,7 @@ namespace cynevo.manage
             // 
             txtIncreaseCodeMarkaz1Bes.AllowDrop = true;
             txtIncreaseCodeMarkaz1Bes.HistoryString = null;
-            txtIncreaseCodeMarkaz1Bes.HistoryType = CL.General.HistoyType.TreeItem;
+            txtIncreaseCodeMarkaz1Bes.HistoryType = CL.General.HistoyType.None;
             txtIncreaseCodeMarkaz1Bes.Location = new System.Drawing.Point(554, 63);
             txtIncreaseCodeMarkaz1Bes.MaxNumber = -1;
             txtIncreaseCodeMarkaz1Bes.Name = "txtIncreaseCodeMarkaz1Bes";
@@ -410,7 +410,7 @@ namespace cynevo.manage
             // 
             txtIncreaseCodeMarkaz1Bed.AllowDrop = true;
             txtIncreaseCodeMarkaz1Bed.HistoryString = null;
-            txtIncreaseCodeMarkaz1Bed.HistoryType = CL.General.HistoyType.TreeItem;
+            txtIncreaseCodeMarkaz1Bed.HistoryType = CL.General.HistoyType.None;
             txtIncreaseCodeMarkaz1Bed.Location = new System.Drawing.Point(554, 37);
             txtIncreaseCodeMarkaz1Bed.MaxNumber = -1;
             txtIncreaseCodeMarkaz1Bed.Name = "txtIncreaseCodeMarkaz1Bed";
@@ -423,7 +423,7 @@ namespace cynevo.manage
             // 
             txtIncreaseCodeHesabBes.AllowDrop = true;
             txtIncreaseCodeHesabBes.HistoryString = null;
-            txtIncreaseCodeHesabBes.HistoryType = CL.General.HistoyType.ListItem;
+            txtIncreaseCodeHesabBes.HistoryType = CL.General.HistoyType.None;
             txtIncreaseCodeHesabBes.Location = new System.Drawing.Point(684, 63);
             txtIncreaseCodeHesabBes.MaxNumber = -1;
             txtIncreaseCodeHesabBes.Name = "txtIncreaseCodeHesabBes";
@@ -436,7 +436,7 @@ namespace cynevo.manage
             // 
             txtIncreaseCodeHesabBed.AllowDrop = true;
             txtIncreaseCodeHesabBed.HistoryString = null;
-            txtIncreaseCodeHesabBed.HistoryType = CL.General.HistoyType.ListItem;
+            txtIncreaseCodeHesabBed.HistoryType = CL.General.HistoyType.None;
             txtIncreaseCodeHesabBed.Location = new System.Drawing.Point(684, 37);
             txtIncreaseCodeHesabBed.MaxNumber = -1;
             txtIncreaseCodeHesabBed.Name = "txtIncreaseCodeHesabBed";

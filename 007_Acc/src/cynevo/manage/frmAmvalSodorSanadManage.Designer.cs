@@ -422,7 +422,7 @@ namespace cynevo.manage
             this.txtEstehlakNumAtfSanadHesab.AllowDrop = true;
             this.txtEstehlakNumAtfSanadHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtEstehlakNumAtfSanadHesab.HistoryString = null;
-            this.txtEstehlakNumAtfSanadHesab.HistoryType = CL.General.HistoyType.MaxLegth;
+            this.txtEstehlakNumAtfSanadHesab.HistoryType = CL.General.HistoyType.None;
             this.txtEstehlakNumAtfSanadHesab.Location = new System.Drawing.Point(196, 95);
             this.txtEstehlakNumAtfSanadHesab.MaxLength = 20;
             this.txtEstehlakNumAtfSanadHesab.MaxNumber = new decimal(new int[] {
@@ -452,7 +452,7 @@ namespace cynevo.manage
             // 
             this.txtEstehlakSharhBes.AllowDrop = true;
             this.txtEstehlakSharhBes.HistoryString = "SharhSanadCashType";
-            this.txtEstehlakSharhBes.HistoryType = CL.General.HistoyType.TedadChap;
+            this.txtEstehlakSharhBes.HistoryType = CL.General.HistoyType.None;
             this.txtEstehlakSharhBes.Location = new System.Drawing.Point(392, 147);
             this.txtEstehlakSharhBes.MaxLength = 100;
             this.txtEstehlakSharhBes.MaxNumber = new decimal(new int[] {
@@ -469,7 +469,7 @@ namespace cynevo.manage
             // 
             this.txtEstehlakSharhBed.AllowDrop = true;
             this.txtEstehlakSharhBed.HistoryString = "SharhSanadCashType";
-            this.txtEstehlakSharhBed.HistoryType = CL.General.HistoyType.TedadChap;
+            this.txtEstehlakSharhBed.HistoryType = CL.General.HistoyType.None;
             this.txtEstehlakSharhBed.Location = new System.Drawing.Point(392, 121);
             this.txtEstehlakSharhBed.MaxLength = 100;
             this.txtEstehlakSharhBed.MaxNumber = new decimal(new int[] {
@@ -486,7 +486,7 @@ namespace cynevo.manage
             // 
             this.txtEstehlakSharhSanad.AllowDrop = true;
             this.txtEstehlakSharhSanad.HistoryString = "SharhSanadCashType";
-            this.txtEstehlakSharhSanad.HistoryType = CL.General.HistoyType.TedadChap;
+            this.txtEstehlakSharhSanad.HistoryType = CL.General.HistoyType.None;
             this.txtEstehlakSharhSanad.Location = new System.Drawing.Point(392, 95);
             this.txtEstehlakSharhSanad.MaxLength = 100;
             this.txtEstehlakSharhSanad.MaxNumber = new decimal(new int[] {
@@ -620,7 +620,7 @@ namespace cynevo.manage
             // 
             this.txtEstehlakCodeHesabBes.AllowDrop = true;
             this.txtEstehlakCodeHesabBes.HistoryString = null;
-            this.txtEstehlakCodeHesabBes.HistoryType = CL.General.HistoyType.MaxLegth;
+            this.txtEstehlakCodeHesabBes.HistoryType = CL.General.HistoyType.None;
             this.txtEstehlakCodeHesabBes.Location = new System.Drawing.Point(684, 63);
             this.txtEstehlakCodeHesabBes.MaxNumber = new decimal(new int[] {
             1,
@@ -637,7 +637,7 @@ namespace cynevo.manage
             // 
             this.txtEstehlakCodeHesabBed.AllowDrop = true;
             this.txtEstehlakCodeHesabBed.HistoryString = null;
-            this.txtEstehlakCodeHesabBed.HistoryType = CL.General.HistoyType.MaxLegth;
+            this.txtEstehlakCodeHesabBed.HistoryType = CL.General.HistoyType.None;
             this.txtEstehlakCodeHesabBed.Location = new System.Drawing.Point(684, 37);
             this.txtEstehlakCodeHesabBed.MaxNumber = new decimal(new int[] {
             1,

@@ -42,7 +42,7 @@ namespace cynevo.manage
             this.txtSodorHavaleCodeNoeBarge.AllowDrop = true;
             this.txtSodorHavaleCodeNoeBarge.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtSodorHavaleCodeNoeBarge.HistoryString = "FaktorTypeSodorHavaleG1";
-            this.txtSodorHavaleCodeNoeBarge.HistoryType = CL.General.HistoyType.FaktorType;
+            this.txtSodorHavaleCodeNoeBarge.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleCodeNoeBarge.Location = new System.Drawing.Point(510, 33);
             this.txtSodorHavaleCodeNoeBarge.MaxLength = 20;
             this.txtSodorHavaleCodeNoeBarge.MaxNumber = new decimal(new int[] {
@@ -73,7 +73,7 @@ namespace cynevo.manage
             this.txtSodorHavaleCodeAnbar.AllowDrop = true;
             this.txtSodorHavaleCodeAnbar.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtSodorHavaleCodeAnbar.HistoryString = "FaktorTypeSodorHavaleG1";
-            this.txtSodorHavaleCodeAnbar.HistoryType = CL.General.HistoyType.FaktorType;
+            this.txtSodorHavaleCodeAnbar.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleCodeAnbar.Location = new System.Drawing.Point(710, 33);
             this.txtSodorHavaleCodeAnbar.MaxLength = 20;
             this.txtSodorHavaleCodeAnbar.MaxNumber = new decimal(new int[] {
@@ -104,7 +104,7 @@ namespace cynevo.manage
             this.txtSodorHavaleNum3.AllowDrop = true;
             this.txtSodorHavaleNum3.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtSodorHavaleNum3.HistoryString = "FaktorTypeSodorHavaleNum3";
-            this.txtSodorHavaleNum3.HistoryType = CL.General.HistoyType.FaktorType;
+            this.txtSodorHavaleNum3.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleNum3.Location = new System.Drawing.Point(388, 137);
             this.txtSodorHavaleNum3.MaxLength = 20;
             this.txtSodorHavaleNum3.MaxNumber = new decimal(new int[] {
@@ -135,7 +135,7 @@ namespace cynevo.manage
             this.txtSodorHavaleNum2.AllowDrop = true;
             this.txtSodorHavaleNum2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtSodorHavaleNum2.HistoryString = "FaktorTypeSodorHavaleNum2";
-            this.txtSodorHavaleNum2.HistoryType = CL.General.HistoyType.FaktorType;
+            this.txtSodorHavaleNum2.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleNum2.Location = new System.Drawing.Point(388, 111);
             this.txtSodorHavaleNum2.MaxLength = 20;
             this.txtSodorHavaleNum2.MaxNumber = new decimal(new int[] {
@@ -166,7 +166,7 @@ namespace cynevo.manage
             this.txtSodorHavaleTozihat.AllowDrop = true;
             this.txtSodorHavaleTozihat.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtSodorHavaleTozihat.HistoryString = "FaktorTypeSodorHavaleTozihat";
-            this.txtSodorHavaleTozihat.HistoryType = CL.General.HistoyType.FaktorType;
+            this.txtSodorHavaleTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleTozihat.Location = new System.Drawing.Point(6, 85);
             this.txtSodorHavaleTozihat.MaxLength = 20;
             this.txtSodorHavaleTozihat.MaxNumber = new decimal(new int[] {
@@ -196,7 +196,7 @@ namespace cynevo.manage
             this.txtSodorHavaleSharh.AllowDrop = true;
             this.txtSodorHavaleSharh.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtSodorHavaleSharh.HistoryString = "FaktorTypeSodorHavaleSharh";
-            this.txtSodorHavaleSharh.HistoryType = CL.General.HistoyType.FaktorType;
+            this.txtSodorHavaleSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleSharh.Location = new System.Drawing.Point(6, 59);
             this.txtSodorHavaleSharh.MaxLength = 20;
             this.txtSodorHavaleSharh.MaxNumber = new decimal(new int[] {
@@ -226,7 +226,7 @@ namespace cynevo.manage
             this.txtSodorHavaleGroh8.AllowDrop = true;
             this.txtSodorHavaleGroh8.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtSodorHavaleGroh8.HistoryString = "FaktorTypeSodorHavaleG8";
-            this.txtSodorHavaleGroh8.HistoryType = CL.General.HistoyType.FaktorType;
+            this.txtSodorHavaleGroh8.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleGroh8.Location = new System.Drawing.Point(498, 137);
             this.txtSodorHavaleGroh8.MaxLength = 20;
             this.txtSodorHavaleGroh8.MaxNumber = new decimal(new int[] {
@@ -257,7 +257,7 @@ namespace cynevo.manage
             this.txtSodorHavaleGroh7.AllowDrop = true;
             this.txtSodorHavaleGroh7.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtSodorHavaleGroh7.HistoryString = "FaktorTypeSodorHavaleG7";
-            this.txtSodorHavaleGroh7.HistoryType = CL.General.HistoyType.FaktorType;
+            this.txtSodorHavaleGroh7.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleGroh7.Location = new System.Drawing.Point(498, 111);
             this.txtSodorHavaleGroh7.MaxLength = 20;
             this.txtSodorHavaleGroh7.MaxNumber = new decimal(new int[] {
@@ -288,7 +288,7 @@ namespace cynevo.manage
             this.txtSodorHavaleGroh6.AllowDrop = true;
             this.txtSodorHavaleGroh6.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtSodorHavaleGroh6.HistoryString = "FaktorTypeSodorHavaleG6";
-            this.txtSodorHavaleGroh6.HistoryType = CL.General.HistoyType.FaktorType;
+            this.txtSodorHavaleGroh6.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleGroh6.Location = new System.Drawing.Point(498, 85);
             this.txtSodorHavaleGroh6.MaxLength = 20;
             this.txtSodorHavaleGroh6.MaxNumber = new decimal(new int[] {
@@ -319,7 +319,7 @@ namespace cynevo.manage
             this.txtSodorHavaleGroh5.AllowDrop = true;
             this.txtSodorHavaleGroh5.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtSodorHavaleGroh5.HistoryString = "FaktorTypeSodorHavaleG5";
-            this.txtSodorHavaleGroh5.HistoryType = CL.General.HistoyType.FaktorType;
+            this.txtSodorHavaleGroh5.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleGroh5.Location = new System.Drawing.Point(498, 59);
             this.txtSodorHavaleGroh5.MaxLength = 20;
             this.txtSodorHavaleGroh5.MaxNumber = new decimal(new int[] {
@@ -350,7 +350,7 @@ namespace cynevo.manage
             this.txtSodorHavaleGroh4.AllowDrop = true;
             this.txtSodorHavaleGroh4.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtSodorHavaleGroh4.HistoryString = "FaktorTypeSodorHavaleG4";
-            this.txtSodorHavaleGroh4.HistoryType = CL.General.HistoyType.FaktorType;
+            this.txtSodorHavaleGroh4.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleGroh4.Location = new System.Drawing.Point(695, 137);
             this.txtSodorHavaleGroh4.MaxLength = 20;
             this.txtSodorHavaleGroh4.MaxNumber = new decimal(new int[] {
@@ -381,7 +381,7 @@ namespace cynevo.manage
             this.txtSodorHavaleGroh3.AllowDrop = true;
             this.txtSodorHavaleGroh3.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtSodorHavaleGroh3.HistoryString = "FaktorTypeSodorHavaleG3";
-            this.txtSodorHavaleGroh3.HistoryType = CL.General.HistoyType.FaktorType;
+            this.txtSodorHavaleGroh3.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleGroh3.Location = new System.Drawing.Point(695, 111);
             this.txtSodorHavaleGroh3.MaxLength = 20;
             this.txtSodorHavaleGroh3.MaxNumber = new decimal(new int[] {
@@ -412,7 +412,7 @@ namespace cynevo.manage
             this.txtSodorHavaleGroh2.AllowDrop = true;
             this.txtSodorHavaleGroh2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtSodorHavaleGroh2.HistoryString = "FaktorTypeSodorHavaleG2";
-            this.txtSodorHavaleGroh2.HistoryType = CL.General.HistoyType.FaktorType;
+            this.txtSodorHavaleGroh2.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleGroh2.Location = new System.Drawing.Point(695, 85);
             this.txtSodorHavaleGroh2.MaxLength = 20;
             this.txtSodorHavaleGroh2.MaxNumber = new decimal(new int[] {
@@ -443,7 +443,7 @@ namespace cynevo.manage
             this.txtSodorHavaleGroh1.AllowDrop = true;
             this.txtSodorHavaleGroh1.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtSodorHavaleGroh1.HistoryString = "FaktorTypeSodorHavaleG1";
-            this.txtSodorHavaleGroh1.HistoryType = CL.General.HistoyType.FaktorType;
+            this.txtSodorHavaleGroh1.HistoryType = CL.General.HistoyType.None;
             this.txtSodorHavaleGroh1.Location = new System.Drawing.Point(695, 59);
             this.txtSodorHavaleGroh1.MaxLength = 20;
             this.txtSodorHavaleGroh1.MaxNumber = new decimal(new int[] {
@@ -568,7 +568,7 @@ namespace cynevo.manage
             // 
             this.txtDecreaseCodeKalaBes.AllowDrop = true;
             this.txtDecreaseCodeKalaBes.HistoryString = null;
-            this.txtDecreaseCodeKalaBes.HistoryType = CL.General.HistoyType.Mount;
+            this.txtDecreaseCodeKalaBes.HistoryType = CL.General.HistoyType.None;
             this.txtDecreaseCodeKalaBes.Location = new System.Drawing.Point(164, 63);
             this.txtDecreaseCodeKalaBes.MaxNumber = new decimal(new int[] {
             1,
@@ -585,7 +585,7 @@ namespace cynevo.manage
             // 
             this.txtDecreaseCodeKalaBed.AllowDrop = true;
             this.txtDecreaseCodeKalaBed.HistoryString = null;
-            this.txtDecreaseCodeKalaBed.HistoryType = CL.General.HistoyType.Mount;
+            this.txtDecreaseCodeKalaBed.HistoryType = CL.General.HistoyType.None;
             this.txtDecreaseCodeKalaBed.Location = new System.Drawing.Point(164, 37);
             this.txtDecreaseCodeKalaBed.MaxNumber = new decimal(new int[] {
             1,
@@ -640,7 +640,7 @@ namespace cynevo.manage
             this.txtDecreaseNumAtfSanadHesab.AllowDrop = true;
             this.txtDecreaseNumAtfSanadHesab.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.txtDecreaseNumAtfSanadHesab.HistoryString = null;
-            this.txtDecreaseNumAtfSanadHesab.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtDecreaseNumAtfSanadHesab.HistoryType = CL.General.HistoyType.None;
             this.txtDecreaseNumAtfSanadHesab.Location = new System.Drawing.Point(196, 95);
             this.txtDecreaseNumAtfSanadHesab.MaxLength = 20;
             this.txtDecreaseNumAtfSanadHesab.MaxNumber = new decimal(new int[] {
@@ -670,7 +670,7 @@ namespace cynevo.manage
             // 
             this.txtDecreaseSharhBes.AllowDrop = true;
             this.txtDecreaseSharhBes.HistoryString = "SharhSanadCashType";
-            this.txtDecreaseSharhBes.HistoryType = CL.General.HistoyType.FaktorType;
+            this.txtDecreaseSharhBes.HistoryType = CL.General.HistoyType.None;
             this.txtDecreaseSharhBes.Location = new System.Drawing.Point(392, 147);
             this.txtDecreaseSharhBes.MaxLength = 100;
             this.txtDecreaseSharhBes.MaxNumber = new decimal(new int[] {
@@ -687,7 +687,7 @@ namespace cynevo.manage
             // 
             this.txtDecreaseSharhBed.AllowDrop = true;
             this.txtDecreaseSharhBed.HistoryString = "SharhSanadCashType";
-            this.txtDecreaseSharhBed.HistoryType = CL.General.HistoyType.FaktorType;
+            this.txtDecreaseSharhBed.HistoryType = CL.General.HistoyType.None;
             this.txtDecreaseSharhBed.Location = new System.Drawing.Point(392, 121);
             this.txtDecreaseSharhBed.MaxLength = 100;
             this.txtDecreaseSharhBed.MaxNumber = new decimal(new int[] {
@@ -704,7 +704,7 @@ namespace cynevo.manage
             // 
             this.txtDecreaseSharhSanad.AllowDrop = true;
             this.txtDecreaseSharhSanad.HistoryString = "SharhSanadCashType";
-            this.txtDecreaseSharhSanad.HistoryType = CL.General.HistoyType.FaktorType;
+            this.txtDecreaseSharhSanad.HistoryType = CL.General.HistoyType.None;
             this.txtDecreaseSharhSanad.Location = new System.Drawing.Point(392, 95);
             this.txtDecreaseSharhSanad.MaxLength = 100;
             this.txtDecreaseSharhSanad.MaxNumber = new decimal(new int[] {
@@ -721,7 +721,7 @@ namespace cynevo.manage
             // 
             this.txtDecreaseCodeMarkaz3Bes.AllowDrop = true;
             this.txtDecreaseCodeMarkaz3Bes.HistoryString = null;
-            this.txtDecreaseCodeMarkaz3Bes.HistoryType = CL.General.HistoyType.Mount;
+            this.txtDecreaseCodeMarkaz3Bes.HistoryType = CL.General.HistoyType.None;
             this.txtDecreaseCodeMarkaz3Bes.Location = new System.Drawing.Point(294, 63);
             this.txtDecreaseCodeMarkaz3Bes.MaxNumber = new decimal(new int[] {
             1,
@@ -738,7 +738,7 @@ namespace cynevo.manage
             // 
             this.txtDecreaseCodeMarkaz3Bed.AllowDrop = true;
             this.txtDecreaseCodeMarkaz3Bed.HistoryString = null;
-            this.txtDecreaseCodeMarkaz3Bed.HistoryType = CL.General.HistoyType.Mount;
+            this.txtDecreaseCodeMarkaz3Bed.HistoryType = CL.General.HistoyType.None;
             this.txtDecreaseCodeMarkaz3Bed.Location = new System.Drawing.Point(294, 37);
             this.txtDecreaseCodeMarkaz3Bed.MaxNumber = new decimal(new int[] {
             1,
@@ -838,7 +838,7 @@ namespace cynevo.manage
             // 
             this.txtDecreaseCodeHesabBes.AllowDrop = true;
             this.txtDecreaseCodeHesabBes.HistoryString = null;
-            this.txtDecreaseCodeHesabBes.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtDecreaseCodeHesabBes.HistoryType = CL.General.HistoyType.None;
             this.txtDecreaseCodeHesabBes.Location = new System.Drawing.Point(684, 63);
             this.txtDecreaseCodeHesabBes.MaxNumber = new decimal(new int[] {
             1,
@@ -855,7 +855,7 @@ namespace cynevo.manage
             // 
             this.txtDecreaseCodeHesabBed.AllowDrop = true;
             this.txtDecreaseCodeHesabBed.HistoryString = null;
-            this.txtDecreaseCodeHesabBed.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtDecreaseCodeHesabBed.HistoryType = CL.General.HistoyType.None;
             this.txtDecreaseCodeHesabBed.Location = new System.Drawing.Point(684, 37);
             this.txtDecreaseCodeHesabBed.MaxNumber = new decimal(new int[] {
             1,

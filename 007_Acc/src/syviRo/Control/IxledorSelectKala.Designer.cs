@@ -556,7 +556,7 @@ namespace syviRo.Control
             // 
             this.txtCodeKala.AllowDrop = true;
             this.txtCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
-            this.txtCodeKala.HistoryType = CL.General.HistoyType.MoshtariS;
+            this.txtCodeKala.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKala.Location = new System.Drawing.Point(36, 4);
             this.txtCodeKala.MaxNumber = new decimal(new int[] {
             1,

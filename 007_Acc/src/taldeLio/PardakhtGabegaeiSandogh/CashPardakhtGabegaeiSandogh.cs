@@ -61,13 +61,13 @@ namespace taldeLio.PardakhtGabegaeiSandogh
             // These run after InitializeComponent, so they override the designer's empty format
             // and no-history settings.
             clmnMablagCheq.FormatColumnCynevo = "N0";
-            clmnMablagCheq.HistoryType = HistoyType.GridCellHistory;
+            clmnMablagCheq.HistoryType = HistoyType.None;
             clmnMablagCheq.HistoryString = "MalagCheqCash";
 
-            clmnNumCheq.HistoryType = HistoyType.GridCellHistory;
+            clmnNumCheq.HistoryType = HistoyType.None;
             clmnNumCheq.HistoryString = "NumCheq";
 
-            clmnTozihat.HistoryType = HistoyType.GridCellHistory;
+            clmnTozihat.HistoryType = HistoyType.None;
             clmnTozihat.HistoryString = "BabatCash";
 
             GridListManage.FetchColor(dgvList);

@@ -69,7 +69,7 @@ namespace GeneralFRM.FennotroControl.AdvanceTextEditor
             this.txtHistoryCommentFormOnvan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHistoryCommentFormOnvan.DataType = cynevo.controls.TextType.Text;
             this.txtHistoryCommentFormOnvan.HistoryString = "NameKala";
-            this.txtHistoryCommentFormOnvan.HistoryType = CL.General.HistoyType.Text;
+            this.txtHistoryCommentFormOnvan.HistoryType = CL.General.HistoyType.None;
             this.txtHistoryCommentFormOnvan.InsertVirgol = false;
             this.txtHistoryCommentFormOnvan.Location = new System.Drawing.Point(6, 21);
             this.txtHistoryCommentFormOnvan.MaxLength = 250;
@@ -121,7 +121,7 @@ namespace GeneralFRM.FennotroControl.AdvanceTextEditor
             this.txtCodeHistoryCommentForms.AllowDrop = true;
             this.txtCodeHistoryCommentForms.DataType = cynevo.controls.TextType.Number;
             this.txtCodeHistoryCommentForms.HistoryString = null;
-            this.txtCodeHistoryCommentForms.HistoryType = CL.General.HistoyType.Number;
+            this.txtCodeHistoryCommentForms.HistoryType = CL.General.HistoyType.None;
             this.txtCodeHistoryCommentForms.InsertVirgol = false;
             this.txtCodeHistoryCommentForms.Location = new System.Drawing.Point(652, 21);
             this.txtCodeHistoryCommentForms.MaxNumber = new decimal(new int[] {

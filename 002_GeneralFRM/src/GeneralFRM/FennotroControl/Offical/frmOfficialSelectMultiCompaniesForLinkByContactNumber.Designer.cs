@@ -132,7 +132,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.clmnCode.FormatColumnCynevo = "";
             this.clmnCode.HeaderText = "کد";
             this.clmnCode.HistoryString = null;
-            this.clmnCode.HistoryType = CL.General.HistoyType.Non;
+            this.clmnCode.HistoryType = CL.General.HistoyType.None;
             this.clmnCode.IsRadifColumn = false;
             this.clmnCode.IsSizeColumnByUser = false;
             this.clmnCode.IsZeroSetValue = false;
@@ -157,7 +157,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.clmnName.FormatColumnCynevo = "";
             this.clmnName.HeaderText = "نام";
             this.clmnName.HistoryString = null;
-            this.clmnName.HistoryType = CL.General.HistoyType.Non;
+            this.clmnName.HistoryType = CL.General.HistoyType.None;
             this.clmnName.IsRadifColumn = false;
             this.clmnName.IsSizeColumnByUser = false;
             this.clmnName.IsZeroSetValue = false;
@@ -181,7 +181,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.clmnType.FormatColumnCynevo = "";
             this.clmnType.HeaderText = "نوع";
             this.clmnType.HistoryString = null;
-            this.clmnType.HistoryType = CL.General.HistoyType.Non;
+            this.clmnType.HistoryType = CL.General.HistoyType.None;
             this.clmnType.IsRadifColumn = false;
             this.clmnType.IsSizeColumnByUser = false;
             this.clmnType.IsZeroSetValue = false;

@@ -19,7 +19,7 @@ namespace GeneralFRM.FennotroControl.PayControl
         private string _LabelText = "";
         private CL.EntityClasses.Pay.pyNaming _ReturnNaming = new CL.EntityClasses.Pay.pyNaming();
         private string _HistoryString = null;
-        private CL.General.HistoyType _HistoryType = CL.General.HistoyType.HistoryType_00;
+        private CL.General.HistoyType _HistoryType = CL.General.HistoyType.None;
 
         private bool _SaveOption = false;
         private bool _IsLoadNaming = true;

@@ -101,7 +101,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             //
             this.txtValue.AllowDrop = true;
             this.txtValue.HistoryString = null;
-            this.txtValue.HistoryType = HistoyType.HistoryNone;
+            this.txtValue.HistoryType = HistoyType.None;
             this.txtValue.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtValue.Location = new System.Drawing.Point(37, 3);
             this.txtValue.Anchor = ( AnchorStyles.Right);
@@ -197,7 +197,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             //
             this.txtValue.AllowDrop = true;
             this.txtValue.HistoryString = null;
-            this.txtValue.HistoryType = HistoyType.HistoryNone;
+            this.txtValue.HistoryType = HistoyType.None;
             this.txtValue.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtValue.Location = new System.Drawing.Point(37, 3);
             this.txtValue.Anchor = ( AnchorStyles.Top  | AnchorStyles.Right);

@@ -267,7 +267,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCode.DataType = cynevo.controls.TextType.Text;
             this.txtCode.HistoryString = null;
-            this.txtCode.HistoryType = CL.General.HistoyType.DataBaseLocal;
+            this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
             this.txtCode.Location = new System.Drawing.Point(343, 19);
             this.txtCode.MaxNumber = new decimal(new int[] {
@@ -308,7 +308,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh.DataType = cynevo.controls.TextType.Text;
             this.txtSharh.HistoryString = null;
-            this.txtSharh.HistoryType = CL.General.HistoyType.DataBaseLocal;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;
             this.txtSharh.Location = new System.Drawing.Point(6, 45);
             this.txtSharh.MaxLength = 30;
@@ -441,7 +441,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             this.txtGadavelCodeMarkaz3.ButtonShowHide = null;
             this.txtGadavelCodeMarkaz3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtGadavelCodeMarkaz3.HistoryString = null;
-            this.txtGadavelCodeMarkaz3.HistoryType = CL.General.HistoyType.OnlyThisFormAndRunningTime;
+            this.txtGadavelCodeMarkaz3.HistoryType = CL.General.HistoyType.None;
             this.txtGadavelCodeMarkaz3.InsertVirgol = false;
             this.txtGadavelCodeMarkaz3.LabelText = "کد مرکز هزینه 3 :";
             this.txtGadavelCodeMarkaz3.Location = new System.Drawing.Point(200, 155);
@@ -470,7 +470,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             this.txtGadavelCodeMarkaz2.ButtonShowHide = null;
             this.txtGadavelCodeMarkaz2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtGadavelCodeMarkaz2.HistoryString = null;
-            this.txtGadavelCodeMarkaz2.HistoryType = CL.General.HistoyType.OnlyThisForm;
+            this.txtGadavelCodeMarkaz2.HistoryType = CL.General.HistoyType.None;
             this.txtGadavelCodeMarkaz2.InsertVirgol = false;
             this.txtGadavelCodeMarkaz2.LabelText = "کد مرکز هزینه 2 :";
             this.txtGadavelCodeMarkaz2.Location = new System.Drawing.Point(200, 125);
@@ -499,7 +499,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             this.txtGadavelCodeMarkaz1.ButtonShowHide = null;
             this.txtGadavelCodeMarkaz1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtGadavelCodeMarkaz1.HistoryString = null;
-            this.txtGadavelCodeMarkaz1.HistoryType = CL.General.HistoyType.AllFormsAndRunningTime;
+            this.txtGadavelCodeMarkaz1.HistoryType = CL.General.HistoyType.None;
             this.txtGadavelCodeMarkaz1.InsertVirgol = false;
             this.txtGadavelCodeMarkaz1.LabelText = "کد مرکز هزینه 1 :";
             this.txtGadavelCodeMarkaz1.Location = new System.Drawing.Point(200, 97);
@@ -528,7 +528,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             this.txtGadavelCodeHesab.ButtonShowHide = null;
             this.txtGadavelCodeHesab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtGadavelCodeHesab.HistoryString = null;
-            this.txtGadavelCodeHesab.HistoryType = CL.General.HistoyType.AllForms;
+            this.txtGadavelCodeHesab.HistoryType = CL.General.HistoyType.None;
             this.txtGadavelCodeHesab.InsertVirgol = false;
             this.txtGadavelCodeHesab.LabelText = "کد حساب :";
             this.txtGadavelCodeHesab.Location = new System.Drawing.Point(200, 69);

@@ -61,7 +61,7 @@ namespace cynevo.controls.PayControl
         /// <summary>
         /// این پراپرتی تو کنترل لیست باید مقدار داده شود تا اگر اس کیو ال تهیه شده است مقدار مناسب خود را بگیرد 
         /// </summary>
-        public HistoyType HistoryType { get; set; } = HistoyType.History;
+        public HistoyType HistoryType { get; set; } = HistoyType.None;
         /// <summary>
         /// مشخص می شود که فرم کنترل وضعیت مقدار دهی شده پایه پرداخت را بعد از پر شدن ودر صورت تغییر مقدارها در دستور سیو داشته باشد یا ندارد
         /// اگر این پراپرتی صحیح باشد معنی دارد که فرم مقدار دهی شده پایه برای تغییر حقوق و دستمزد پرسنل در زمان کلیک شدن گزینه های سیو

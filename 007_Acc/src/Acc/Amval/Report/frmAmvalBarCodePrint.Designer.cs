@@ -206,7 +206,7 @@ namespace Acc.Amval.Report
             this.clmnRadif.FormatColumnCynevo = "";
             this.clmnRadif.HeaderText = "R";
             this.clmnRadif.HistoryString = null;
-            this.clmnRadif.HistoryType = CL.General.HistoyType.History_None;
+            this.clmnRadif.HistoryType = CL.General.HistoyType.None;
             this.clmnRadif.IsRadifColumn = false;
             this.clmnRadif.IsSizeColumnByUser = false;
             this.clmnRadif.IsZeroSetValue = false;
@@ -239,7 +239,7 @@ namespace Acc.Amval.Report
             this.clmnBarCodeKala.FormatColumnCynevo = "";
             this.clmnBarCodeKala.HeaderText = "شماره کارت";
             this.clmnBarCodeKala.HistoryString = null;
-            this.clmnBarCodeKala.HistoryType = CL.General.HistoyType.History_None;
+            this.clmnBarCodeKala.HistoryType = CL.General.HistoyType.None;
             this.clmnBarCodeKala.IsRadifColumn = false;
             this.clmnBarCodeKala.IsSizeColumnByUser = false;
             this.clmnBarCodeKala.IsZeroSetValue = false;
@@ -263,7 +263,7 @@ namespace Acc.Amval.Report
             this.clmnNameAmval.FormatColumnCynevo = "";
             this.clmnNameAmval.HeaderText = "نام دارائی";
             this.clmnNameAmval.HistoryString = null;
-            this.clmnNameAmval.HistoryType = CL.General.HistoyType.History_None;
+            this.clmnNameAmval.HistoryType = CL.General.HistoyType.None;
             this.clmnNameAmval.IsRadifColumn = false;
             this.clmnNameAmval.IsSizeColumnByUser = false;
             this.clmnNameAmval.IsZeroSetValue = false;
@@ -286,7 +286,7 @@ namespace Acc.Amval.Report
             this.clmnNumPelak.FormatColumnCynevo = "";
             this.clmnNumPelak.HeaderText = "شماره پلاک";
             this.clmnNumPelak.HistoryString = null;
-            this.clmnNumPelak.HistoryType = CL.General.HistoyType.History_None;
+            this.clmnNumPelak.HistoryType = CL.General.HistoyType.None;
             this.clmnNumPelak.IsRadifColumn = false;
             this.clmnNumPelak.IsSizeColumnByUser = false;
             this.clmnNumPelak.IsZeroSetValue = false;

@@ -209,7 +209,7 @@ namespace Acc.Anbar.AnbarTolid
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh.HistoryString = "SharhSanadAnbar";
-            this.txtSharh.HistoryType = CL.General.HistoyType.Save;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;
             this.txtSharh.Location = new System.Drawing.Point(302, 15);
             this.txtSharh.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -272,7 +272,7 @@ namespace Acc.Anbar.AnbarTolid
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = true;
             this.txtDate.HistoryString = "DateForm";
-            this.txtDate.HistoryType = CL.General.HistoyType.Save;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "";
             this.txtDate.Location = new System.Drawing.Point(748, 13);
             this.txtDate.Name = "txtDate";

@@ -31,7 +31,7 @@ namespace Acc.Anbar.ControlAnbar
             this.dateViewAz.CheckDateOnEnterKey = true;
             this.dateViewAz.CheckDoreMali = false;
             this.dateViewAz.HistoryString = "DateForm";
-            this.dateViewAz.HistoryType = CL.General.HistoyType.Form;
+            this.dateViewAz.HistoryType = CL.General.HistoyType.None;
             this.dateViewAz.LabelText = "از تاریخ :";
             this.dateViewAz.Location = new System.Drawing.Point(190, 3);
             this.dateViewAz.Name = "dateViewAz";
@@ -50,7 +50,7 @@ namespace Acc.Anbar.ControlAnbar
             this.dateViewTa.CheckDateOnEnterKey = true;
             this.dateViewTa.CheckDoreMali = false;
             this.dateViewTa.HistoryString = "DateForm";
-            this.dateViewTa.HistoryType = CL.General.HistoyType.Form;
+            this.dateViewTa.HistoryType = CL.General.HistoyType.None;
             this.dateViewTa.LabelText = "تا تاریخ :";
             this.dateViewTa.Location = new System.Drawing.Point(3, 3);
             this.dateViewTa.Name = "dateViewTa";
@@ -68,7 +68,7 @@ namespace Acc.Anbar.ControlAnbar
             this.txtNumAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumAz.HistoryString = "Num1Form";
-            this.txtNumAz.HistoryType = CL.General.HistoyType.Form;
+            this.txtNumAz.HistoryType = CL.General.HistoyType.None;
             this.txtNumAz.InsertVirgol = false;
             this.txtNumAz.Location = new System.Drawing.Point(226, 31);
             this.txtNumAz.MaxNumber = new decimal(new int[] {
@@ -113,7 +113,7 @@ namespace Acc.Anbar.ControlAnbar
             this.txtNumTa.AllowDrop = true;
             this.txtNumTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumTa.HistoryString = "Num1Form";
-            this.txtNumTa.HistoryType = CL.General.HistoyType.Form;
+            this.txtNumTa.HistoryType = CL.General.HistoyType.None;
             this.txtNumTa.InsertVirgol = false;
             this.txtNumTa.Location = new System.Drawing.Point(38, 31);
             this.txtNumTa.MaxNumber = new decimal(new int[] {

@@ -299,7 +299,7 @@ namespace Acc.Anbar.ControlAnbar
             this.txtVaznKhales.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtVaznKhales.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtVaznKhales.HistoryString = null;
-            this.txtVaznKhales.HistoryType = CL.General.HistoyType.Numeric;
+            this.txtVaznKhales.HistoryType = CL.General.HistoyType.None;
             this.txtVaznKhales.InsertVirgol = true;
             this.txtVaznKhales.Location = new System.Drawing.Point(315, 75);
             this.txtVaznKhales.MaxNumber = new decimal(new int[] {
@@ -336,7 +336,7 @@ namespace Acc.Anbar.ControlAnbar
             this.txtVaznMashinPor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtVaznMashinPor.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtVaznMashinPor.HistoryString = null;
-            this.txtVaznMashinPor.HistoryType = CL.General.HistoyType.Numeric;
+            this.txtVaznMashinPor.HistoryType = CL.General.HistoyType.None;
             this.txtVaznMashinPor.InsertVirgol = true;
             this.txtVaznMashinPor.Location = new System.Drawing.Point(315, 49);
             this.txtVaznMashinPor.MaxNumber = new decimal(new int[] {
@@ -374,7 +374,7 @@ namespace Acc.Anbar.ControlAnbar
             this.txtMashinFree.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMashinFree.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMashinFree.HistoryString = null;
-            this.txtMashinFree.HistoryType = CL.General.HistoyType.Numeric;
+            this.txtMashinFree.HistoryType = CL.General.HistoyType.None;
             this.txtMashinFree.InsertVirgol = true;
             this.txtMashinFree.Location = new System.Drawing.Point(315, 23);
             this.txtMashinFree.MaxNumber = new decimal(new int[] {

@@ -358,7 +358,7 @@ namespace Acc.Anbar.ControlAnbar
             this.txtFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFileName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileName.HistoryString = "DaryaftTextPayMasir";
-            this.txtFileName.HistoryType = CL.General.HistoyType.Text;
+            this.txtFileName.HistoryType = CL.General.HistoyType.None;
             this.txtFileName.InsertVirgol = false;
             this.txtFileName.Location = new System.Drawing.Point(51, 19);
             this.txtFileName.MaxLength = 6;

@@ -196,7 +196,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnRadif.FormatColumnCynevo = "";
             this.clmnRadif.HeaderText = "ردیف";
             this.clmnRadif.HistoryString = null;
-            this.clmnRadif.HistoryType = CL.General.HistoyType.Ignore;
+            this.clmnRadif.HistoryType = CL.General.HistoyType.None;
             this.clmnRadif.IsRadifColumn = false;
             this.clmnRadif.IsSizeColumnByUser = false;
             this.clmnRadif.IsZeroSetValue = false;
@@ -221,7 +221,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnCodeKala.FormatColumnCynevo = "";
             this.clmnCodeKala.HeaderText = "کد کالا";
             this.clmnCodeKala.HistoryString = null;
-            this.clmnCodeKala.HistoryType = CL.General.HistoyType.Ignore;
+            this.clmnCodeKala.HistoryType = CL.General.HistoyType.None;
             this.clmnCodeKala.IsRadifColumn = false;
             this.clmnCodeKala.IsSizeColumnByUser = false;
             this.clmnCodeKala.IsZeroSetValue = false;
@@ -246,7 +246,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnSharh.FormatColumnCynevo = "";
             this.clmnSharh.HeaderText = "شرح";
             this.clmnSharh.HistoryString = null;
-            this.clmnSharh.HistoryType = CL.General.HistoyType.Ignore;
+            this.clmnSharh.HistoryType = CL.General.HistoyType.None;
             this.clmnSharh.IsRadifColumn = false;
             this.clmnSharh.IsSizeColumnByUser = false;
             this.clmnSharh.IsZeroSetValue = false;
@@ -271,7 +271,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnTedad1.FormatColumnCynevo = "";
             this.clmnTedad1.HeaderText = "تعداد 1";
             this.clmnTedad1.HistoryString = null;
-            this.clmnTedad1.HistoryType = CL.General.HistoyType.Ignore;
+            this.clmnTedad1.HistoryType = CL.General.HistoyType.None;
             this.clmnTedad1.IsRadifColumn = false;
             this.clmnTedad1.IsSizeColumnByUser = false;
             this.clmnTedad1.IsZeroSetValue = false;
@@ -295,7 +295,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnGimat.FormatColumnCynevo = "";
             this.clmnGimat.HeaderText = "بهای واحد";
             this.clmnGimat.HistoryString = null;
-            this.clmnGimat.HistoryType = CL.General.HistoyType.Ignore;
+            this.clmnGimat.HistoryType = CL.General.HistoyType.None;
             this.clmnGimat.IsRadifColumn = false;
             this.clmnGimat.IsSizeColumnByUser = false;
             this.clmnGimat.IsZeroSetValue = false;
@@ -318,7 +318,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnMablag.FormatColumnCynevo = "";
             this.clmnMablag.HeaderText = "بهای کل";
             this.clmnMablag.HistoryString = null;
-            this.clmnMablag.HistoryType = CL.General.HistoyType.Ignore;
+            this.clmnMablag.HistoryType = CL.General.HistoyType.None;
             this.clmnMablag.IsRadifColumn = false;
             this.clmnMablag.IsSizeColumnByUser = false;
             this.clmnMablag.IsZeroSetValue = false;
@@ -360,7 +360,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.txtSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSh1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSh1.HistoryString = "Num1Form";
-            this.txtSh1.HistoryType = CL.General.HistoyType.onlyAddandUpdate;
+            this.txtSh1.HistoryType = CL.General.HistoyType.None;
             this.txtSh1.InsertVirgol = false;
             this.txtSh1.Location = new System.Drawing.Point(931, 12);
             this.txtSh1.MaxLength = 20;
@@ -388,7 +388,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.txtDateNew.CheckDateOnEnterKey = true;
             this.txtDateNew.CheckDoreMali = true;
             this.txtDateNew.HistoryString = "Date1Form";
-            this.txtDateNew.HistoryType = CL.General.HistoyType.onlyAddandUpdate;
+            this.txtDateNew.HistoryType = CL.General.HistoyType.None;
             this.txtDateNew.LabelText = "تاریخ برگه :";
             this.txtDateNew.Location = new System.Drawing.Point(880, 38);
             this.txtDateNew.Name = "txtDateNew";

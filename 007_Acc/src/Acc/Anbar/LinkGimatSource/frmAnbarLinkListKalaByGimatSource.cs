@@ -572,7 +572,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnSerial.FormatColumnCynevo = "";
             this.clmnSerial.HeaderText = "سریال";
             this.clmnSerial.HistoryString = null;
-            this.clmnSerial.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnSerial.HistoryType = CL.General.HistoyType.None;
             this.clmnSerial.IsRadifColumn = false;
             this.clmnSerial.IsSizeColumnByUser = false;
             this.clmnSerial.IsZeroSetValue = false;
@@ -596,7 +596,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnNum1.FormatColumnCynevo = "";
             this.clmnNum1.HeaderText = "شماره 1";
             this.clmnNum1.HistoryString = null;
-            this.clmnNum1.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnNum1.HistoryType = CL.General.HistoyType.None;
             this.clmnNum1.IsRadifColumn = false;
             this.clmnNum1.IsSizeColumnByUser = false;
             this.clmnNum1.IsZeroSetValue = false;
@@ -621,7 +621,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnNum2.FormatColumnCynevo = "";
             this.clmnNum2.HeaderText = "شماره 2";
             this.clmnNum2.HistoryString = null;
-            this.clmnNum2.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnNum2.HistoryType = CL.General.HistoyType.None;
             this.clmnNum2.IsRadifColumn = false;
             this.clmnNum2.IsSizeColumnByUser = false;
             this.clmnNum2.IsZeroSetValue = false;
@@ -646,7 +646,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnNum3.FormatColumnCynevo = "";
             this.clmnNum3.HeaderText = "شماره 3";
             this.clmnNum3.HistoryString = null;
-            this.clmnNum3.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnNum3.HistoryType = CL.General.HistoyType.None;
             this.clmnNum3.IsRadifColumn = false;
             this.clmnNum3.IsSizeColumnByUser = false;
             this.clmnNum3.IsZeroSetValue = false;
@@ -671,7 +671,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnDate1.FormatColumnCynevo = "";
             this.clmnDate1.HeaderText = "تاریخ";
             this.clmnDate1.HistoryString = null;
-            this.clmnDate1.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnDate1.HistoryType = CL.General.HistoyType.None;
             this.clmnDate1.IsRadifColumn = false;
             this.clmnDate1.IsSizeColumnByUser = false;
             this.clmnDate1.IsZeroSetValue = false;
@@ -696,7 +696,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnDate2.FormatColumnCynevo = "";
             this.clmnDate2.HeaderText = "تاریخ 2";
             this.clmnDate2.HistoryString = null;
-            this.clmnDate2.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnDate2.HistoryType = CL.General.HistoyType.None;
             this.clmnDate2.IsRadifColumn = false;
             this.clmnDate2.IsSizeColumnByUser = false;
             this.clmnDate2.IsZeroSetValue = false;
@@ -718,7 +718,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnAnbar.FormatColumnCynevo = "";
             this.clmnAnbar.HeaderText = "انبار";
             this.clmnAnbar.HistoryString = null;
-            this.clmnAnbar.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnAnbar.HistoryType = CL.General.HistoyType.None;
             this.clmnAnbar.IsRadifColumn = false;
             this.clmnAnbar.IsSizeColumnByUser = false;
             this.clmnAnbar.IsZeroSetValue = false;
@@ -740,7 +740,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnAnbarMoghabel.FormatColumnCynevo = "";
             this.clmnAnbarMoghabel.HeaderText = "انبار مقابل";
             this.clmnAnbarMoghabel.HistoryString = null;
-            this.clmnAnbarMoghabel.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnAnbarMoghabel.HistoryType = CL.General.HistoyType.None;
             this.clmnAnbarMoghabel.IsRadifColumn = false;
             this.clmnAnbarMoghabel.IsSizeColumnByUser = false;
             this.clmnAnbarMoghabel.IsZeroSetValue = false;
@@ -762,7 +762,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnGroh1.FormatColumnCynevo = "";
             this.clmnGroh1.HeaderText = "گروه 1";
             this.clmnGroh1.HistoryString = null;
-            this.clmnGroh1.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnGroh1.HistoryType = CL.General.HistoyType.None;
             this.clmnGroh1.IsRadifColumn = false;
             this.clmnGroh1.IsSizeColumnByUser = false;
             this.clmnGroh1.IsZeroSetValue = false;
@@ -785,7 +785,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnGroh2.FormatColumnCynevo = "";
             this.clmnGroh2.HeaderText = "گروه 2";
             this.clmnGroh2.HistoryString = null;
-            this.clmnGroh2.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnGroh2.HistoryType = CL.General.HistoyType.None;
             this.clmnGroh2.IsRadifColumn = false;
             this.clmnGroh2.IsSizeColumnByUser = false;
             this.clmnGroh2.IsZeroSetValue = false;
@@ -808,7 +808,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnGroh3.FormatColumnCynevo = "";
             this.clmnGroh3.HeaderText = "گروه 3";
             this.clmnGroh3.HistoryString = null;
-            this.clmnGroh3.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnGroh3.HistoryType = CL.General.HistoyType.None;
             this.clmnGroh3.IsRadifColumn = false;
             this.clmnGroh3.IsSizeColumnByUser = false;
             this.clmnGroh3.IsZeroSetValue = false;
@@ -831,7 +831,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnGroh4.FormatColumnCynevo = "";
             this.clmnGroh4.HeaderText = "گروه 4";
             this.clmnGroh4.HistoryString = null;
-            this.clmnGroh4.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnGroh4.HistoryType = CL.General.HistoyType.None;
             this.clmnGroh4.IsRadifColumn = false;
             this.clmnGroh4.IsSizeColumnByUser = false;
             this.clmnGroh4.IsZeroSetValue = false;
@@ -855,7 +855,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnSharh.FormatColumnCynevo = "";
             this.clmnSharh.HeaderText = "شرح";
             this.clmnSharh.HistoryString = null;
-            this.clmnSharh.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnSharh.HistoryType = CL.General.HistoyType.None;
             this.clmnSharh.IsRadifColumn = false;
             this.clmnSharh.IsSizeColumnByUser = false;
             this.clmnSharh.IsZeroSetValue = false;
@@ -880,7 +880,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnTozihat.FormatColumnCynevo = "";
             this.clmnTozihat.HeaderText = "توضیحات";
             this.clmnTozihat.HistoryString = null;
-            this.clmnTozihat.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnTozihat.HistoryType = CL.General.HistoyType.None;
             this.clmnTozihat.IsRadifColumn = false;
             this.clmnTozihat.IsSizeColumnByUser = false;
             this.clmnTozihat.IsZeroSetValue = false;
@@ -903,7 +903,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnTedad1.FormatColumnCynevo = "";
             this.clmnTedad1.HeaderText = "تعداد1";
             this.clmnTedad1.HistoryString = null;
-            this.clmnTedad1.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnTedad1.HistoryType = CL.General.HistoyType.None;
             this.clmnTedad1.IsRadifColumn = false;
             this.clmnTedad1.IsSizeColumnByUser = false;
             this.clmnTedad1.IsZeroSetValue = false;
@@ -927,7 +927,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnTedad2.FormatColumnCynevo = "";
             this.clmnTedad2.HeaderText = "تعداد2";
             this.clmnTedad2.HistoryString = null;
-            this.clmnTedad2.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnTedad2.HistoryType = CL.General.HistoyType.None;
             this.clmnTedad2.IsRadifColumn = false;
             this.clmnTedad2.IsSizeColumnByUser = false;
             this.clmnTedad2.IsZeroSetValue = false;
@@ -951,7 +951,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnMablagAghlam.FormatColumnCynevo = "";
             this.clmnMablagAghlam.HeaderText = "مبلغ اقلام";
             this.clmnMablagAghlam.HistoryString = null;
-            this.clmnMablagAghlam.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnMablagAghlam.HistoryType = CL.General.HistoyType.None;
             this.clmnMablagAghlam.IsRadifColumn = false;
             this.clmnMablagAghlam.IsSizeColumnByUser = false;
             this.clmnMablagAghlam.IsZeroSetValue = false;
@@ -974,7 +974,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnFormName.FormatColumnCynevo = "";
             this.clmnFormName.HeaderText = "نوع فرم";
             this.clmnFormName.HistoryString = null;
-            this.clmnFormName.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnFormName.HistoryType = CL.General.HistoyType.None;
             this.clmnFormName.IsRadifColumn = false;
             this.clmnFormName.IsSizeColumnByUser = false;
             this.clmnFormName.IsZeroSetValue = false;
@@ -997,7 +997,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnTedadArticle.FormatColumnCynevo = "";
             this.clmnTedadArticle.HeaderText = "تعداد آرتیکل";
             this.clmnTedadArticle.HistoryString = null;
-            this.clmnTedadArticle.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.clmnTedadArticle.HistoryType = CL.General.HistoyType.None;
             this.clmnTedadArticle.IsRadifColumn = false;
             this.clmnTedadArticle.IsSizeColumnByUser = false;
             this.clmnTedadArticle.IsZeroSetValue = false;
@@ -1138,7 +1138,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.Enabled = false;
             this.txtDate.HistoryString = null;
-            this.txtDate.HistoryType = CL.General.HistoyType.AddByGoal;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "تاریخ از :";
             this.txtDate.Location = new System.Drawing.Point(849, 12);
             this.txtDate.Name = "txtDate";

@@ -289,7 +289,7 @@ namespace Acc.Anbar.Report
             this.txtTaSerialKala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtTaSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTaSerialKala.HistoryString = "BarCodeKalaInsert";
-            this.txtTaSerialKala.HistoryType = CL.General.HistoyType.Custom;
+            this.txtTaSerialKala.HistoryType = CL.General.HistoyType.None;
             this.txtTaSerialKala.InsertVirgol = false;
             this.txtTaSerialKala.Location = new System.Drawing.Point(201, 212);
             this.txtTaSerialKala.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -356,7 +356,7 @@ namespace Acc.Anbar.Report
             this.txtAzSerialKala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtAzSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAzSerialKala.HistoryString = "BarCodeKalaInsert";
-            this.txtAzSerialKala.HistoryType = CL.General.HistoyType.Custom;
+            this.txtAzSerialKala.HistoryType = CL.General.HistoyType.None;
             this.txtAzSerialKala.InsertVirgol = false;
             this.txtAzSerialKala.Location = new System.Drawing.Point(393, 212);
             this.txtAzSerialKala.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });

@@ -207,7 +207,7 @@ namespace Acc.Anbar.Report
             this.clmnRadif.FormatColumnCynevo = "";
             this.clmnRadif.HeaderText = "ردیف";
             this.clmnRadif.HistoryString = null;
-            this.clmnRadif.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnRadif.HistoryType = CL.General.HistoyType.None;
             this.clmnRadif.IsRadifColumn = false;
             this.clmnRadif.IsSizeColumnByUser = false;
             this.clmnRadif.IsZeroSetValue = false;
@@ -231,7 +231,7 @@ namespace Acc.Anbar.Report
             this.clmnCodeKala.FormatColumnCynevo = "";
             this.clmnCodeKala.HeaderText = "کد کالا";
             this.clmnCodeKala.HistoryString = null;
-            this.clmnCodeKala.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnCodeKala.HistoryType = CL.General.HistoyType.None;
             this.clmnCodeKala.IsRadifColumn = false;
             this.clmnCodeKala.IsSizeColumnByUser = false;
             this.clmnCodeKala.IsZeroSetValue = false;
@@ -254,7 +254,7 @@ namespace Acc.Anbar.Report
             this.clmnBarCodeKala.FormatColumnCynevo = "";
             this.clmnBarCodeKala.HeaderText = "بارکدکالا";
             this.clmnBarCodeKala.HistoryString = null;
-            this.clmnBarCodeKala.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnBarCodeKala.HistoryType = CL.General.HistoyType.None;
             this.clmnBarCodeKala.IsRadifColumn = false;
             this.clmnBarCodeKala.IsSizeColumnByUser = false;
             this.clmnBarCodeKala.IsZeroSetValue = false;
@@ -278,7 +278,7 @@ namespace Acc.Anbar.Report
             this.clmnNameKala.FormatColumnCynevo = "";
             this.clmnNameKala.HeaderText = "نام کالا";
             this.clmnNameKala.HistoryString = null;
-            this.clmnNameKala.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnNameKala.HistoryType = CL.General.HistoyType.None;
             this.clmnNameKala.IsRadifColumn = false;
             this.clmnNameKala.IsSizeColumnByUser = false;
             this.clmnNameKala.IsZeroSetValue = false;
@@ -302,7 +302,7 @@ namespace Acc.Anbar.Report
             this.clmnVahed1Name.FormatColumnCynevo = "";
             this.clmnVahed1Name.HeaderText = "نام واحد 1";
             this.clmnVahed1Name.HistoryString = null;
-            this.clmnVahed1Name.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnVahed1Name.HistoryType = CL.General.HistoyType.None;
             this.clmnVahed1Name.IsRadifColumn = false;
             this.clmnVahed1Name.IsSizeColumnByUser = false;
             this.clmnVahed1Name.IsZeroSetValue = false;
@@ -325,7 +325,7 @@ namespace Acc.Anbar.Report
             this.clmnVahed2Name.FormatColumnCynevo = "";
             this.clmnVahed2Name.HeaderText = "نام واحد 2";
             this.clmnVahed2Name.HistoryString = null;
-            this.clmnVahed2Name.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnVahed2Name.HistoryType = CL.General.HistoyType.None;
             this.clmnVahed2Name.IsRadifColumn = false;
             this.clmnVahed2Name.IsSizeColumnByUser = false;
             this.clmnVahed2Name.IsZeroSetValue = false;
@@ -348,7 +348,7 @@ namespace Acc.Anbar.Report
             this.clmnFani.FormatColumnCynevo = "";
             this.clmnFani.HeaderText = "مشخصات فنی";
             this.clmnFani.HistoryString = null;
-            this.clmnFani.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnFani.HistoryType = CL.General.HistoyType.None;
             this.clmnFani.IsRadifColumn = false;
             this.clmnFani.IsSizeColumnByUser = false;
             this.clmnFani.IsZeroSetValue = false;
@@ -371,7 +371,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad1In.FormatColumnCynevo = "";
             this.clmnAvalTedad1In.HeaderText = "تعداد1 ورود اول دوره";
             this.clmnAvalTedad1In.HistoryString = null;
-            this.clmnAvalTedad1In.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalTedad1In.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalTedad1In.IsRadifColumn = false;
             this.clmnAvalTedad1In.IsSizeColumnByUser = false;
             this.clmnAvalTedad1In.IsZeroSetValue = false;
@@ -394,7 +394,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad2In.FormatColumnCynevo = "";
             this.clmnAvalTedad2In.HeaderText = "تعداد2 ورود اول دوره";
             this.clmnAvalTedad2In.HistoryString = null;
-            this.clmnAvalTedad2In.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalTedad2In.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalTedad2In.IsRadifColumn = false;
             this.clmnAvalTedad2In.IsSizeColumnByUser = false;
             this.clmnAvalTedad2In.IsZeroSetValue = false;
@@ -417,7 +417,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad3In.FormatColumnCynevo = "";
             this.clmnAvalTedad3In.HeaderText = "تعداد3 ورود اول دوره";
             this.clmnAvalTedad3In.HistoryString = null;
-            this.clmnAvalTedad3In.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalTedad3In.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalTedad3In.IsRadifColumn = false;
             this.clmnAvalTedad3In.IsSizeColumnByUser = false;
             this.clmnAvalTedad3In.IsZeroSetValue = false;
@@ -441,7 +441,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalMablagIn.FormatColumnCynevo = "";
             this.clmnAvalMablagIn.HeaderText = "مبلغ ورود اول دوره";
             this.clmnAvalMablagIn.HistoryString = null;
-            this.clmnAvalMablagIn.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalMablagIn.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalMablagIn.IsRadifColumn = false;
             this.clmnAvalMablagIn.IsSizeColumnByUser = false;
             this.clmnAvalMablagIn.IsZeroSetValue = false;
@@ -464,7 +464,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad1Out.FormatColumnCynevo = "";
             this.clmnAvalTedad1Out.HeaderText = "تعداد1 خروج اول دوره";
             this.clmnAvalTedad1Out.HistoryString = null;
-            this.clmnAvalTedad1Out.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalTedad1Out.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalTedad1Out.IsRadifColumn = false;
             this.clmnAvalTedad1Out.IsSizeColumnByUser = false;
             this.clmnAvalTedad1Out.IsZeroSetValue = false;
@@ -488,7 +488,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad2Out.FormatColumnCynevo = "";
             this.clmnAvalTedad2Out.HeaderText = "تعداد2 خروج اول دوره";
             this.clmnAvalTedad2Out.HistoryString = null;
-            this.clmnAvalTedad2Out.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalTedad2Out.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalTedad2Out.IsRadifColumn = false;
             this.clmnAvalTedad2Out.IsSizeColumnByUser = false;
             this.clmnAvalTedad2Out.IsZeroSetValue = false;
@@ -512,7 +512,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad3Out.FormatColumnCynevo = "";
             this.clmnAvalTedad3Out.HeaderText = "تعداد3 خروج اول دوره";
             this.clmnAvalTedad3Out.HistoryString = null;
-            this.clmnAvalTedad3Out.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalTedad3Out.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalTedad3Out.IsRadifColumn = false;
             this.clmnAvalTedad3Out.IsSizeColumnByUser = false;
             this.clmnAvalTedad3Out.IsZeroSetValue = false;
@@ -536,7 +536,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalMablagOut.FormatColumnCynevo = "";
             this.clmnAvalMablagOut.HeaderText = "مبلغ خروج اول دوره";
             this.clmnAvalMablagOut.HistoryString = null;
-            this.clmnAvalMablagOut.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalMablagOut.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalMablagOut.IsRadifColumn = false;
             this.clmnAvalMablagOut.IsSizeColumnByUser = false;
             this.clmnAvalMablagOut.IsZeroSetValue = false;
@@ -560,7 +560,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad1Mande.FormatColumnCynevo = "";
             this.clmnAvalTedad1Mande.HeaderText = "تعداد1 مانده اول دوره";
             this.clmnAvalTedad1Mande.HistoryString = null;
-            this.clmnAvalTedad1Mande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalTedad1Mande.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalTedad1Mande.IsRadifColumn = false;
             this.clmnAvalTedad1Mande.IsSizeColumnByUser = false;
             this.clmnAvalTedad1Mande.IsZeroSetValue = false;
@@ -584,7 +584,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad2Mande.FormatColumnCynevo = "";
             this.clmnAvalTedad2Mande.HeaderText = "تعداد2 مانده اول دوره";
             this.clmnAvalTedad2Mande.HistoryString = null;
-            this.clmnAvalTedad2Mande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalTedad2Mande.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalTedad2Mande.IsRadifColumn = false;
             this.clmnAvalTedad2Mande.IsSizeColumnByUser = false;
             this.clmnAvalTedad2Mande.IsZeroSetValue = false;
@@ -608,7 +608,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalTedad3Mande.FormatColumnCynevo = "";
             this.clmnAvalTedad3Mande.HeaderText = "تعداد3 مانده اول دوره";
             this.clmnAvalTedad3Mande.HistoryString = null;
-            this.clmnAvalTedad3Mande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalTedad3Mande.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalTedad3Mande.IsRadifColumn = false;
             this.clmnAvalTedad3Mande.IsSizeColumnByUser = false;
             this.clmnAvalTedad3Mande.IsZeroSetValue = false;
@@ -632,7 +632,7 @@ namespace Acc.Anbar.Report
             this.clmnAvalMablagMande.FormatColumnCynevo = "";
             this.clmnAvalMablagMande.HeaderText = "مبلغ مانده اول دوره";
             this.clmnAvalMablagMande.HistoryString = null;
-            this.clmnAvalMablagMande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnAvalMablagMande.HistoryType = CL.General.HistoyType.None;
             this.clmnAvalMablagMande.IsRadifColumn = false;
             this.clmnAvalMablagMande.IsSizeColumnByUser = false;
             this.clmnAvalMablagMande.IsZeroSetValue = false;
@@ -656,7 +656,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad1In.FormatColumnCynevo = "";
             this.clmnTeyTedad1In.HeaderText = "تعداد1 ورود طی دوره";
             this.clmnTeyTedad1In.HistoryString = null;
-            this.clmnTeyTedad1In.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyTedad1In.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyTedad1In.IsRadifColumn = false;
             this.clmnTeyTedad1In.IsSizeColumnByUser = false;
             this.clmnTeyTedad1In.IsZeroSetValue = false;
@@ -680,7 +680,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad2In.FormatColumnCynevo = "";
             this.clmnTeyTedad2In.HeaderText = "تعداد2 ورود طی دوره";
             this.clmnTeyTedad2In.HistoryString = null;
-            this.clmnTeyTedad2In.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyTedad2In.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyTedad2In.IsRadifColumn = false;
             this.clmnTeyTedad2In.IsSizeColumnByUser = false;
             this.clmnTeyTedad2In.IsZeroSetValue = false;
@@ -704,7 +704,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad3In.FormatColumnCynevo = "";
             this.clmnTeyTedad3In.HeaderText = "تعداد3 ورود طی دوره";
             this.clmnTeyTedad3In.HistoryString = null;
-            this.clmnTeyTedad3In.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyTedad3In.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyTedad3In.IsRadifColumn = false;
             this.clmnTeyTedad3In.IsSizeColumnByUser = false;
             this.clmnTeyTedad3In.IsZeroSetValue = false;
@@ -728,7 +728,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyMablagIn.FormatColumnCynevo = "";
             this.clmnTeyMablagIn.HeaderText = "مبلغ ورود طی دوره";
             this.clmnTeyMablagIn.HistoryString = null;
-            this.clmnTeyMablagIn.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyMablagIn.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyMablagIn.IsRadifColumn = false;
             this.clmnTeyMablagIn.IsSizeColumnByUser = false;
             this.clmnTeyMablagIn.IsZeroSetValue = false;
@@ -752,7 +752,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad1Out.FormatColumnCynevo = "";
             this.clmnTeyTedad1Out.HeaderText = "تعداد1 خروج طی دوره";
             this.clmnTeyTedad1Out.HistoryString = null;
-            this.clmnTeyTedad1Out.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyTedad1Out.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyTedad1Out.IsRadifColumn = false;
             this.clmnTeyTedad1Out.IsSizeColumnByUser = false;
             this.clmnTeyTedad1Out.IsZeroSetValue = false;
@@ -776,7 +776,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad2Out.FormatColumnCynevo = "";
             this.clmnTeyTedad2Out.HeaderText = "تعداد2 خروج طی دوره";
             this.clmnTeyTedad2Out.HistoryString = null;
-            this.clmnTeyTedad2Out.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyTedad2Out.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyTedad2Out.IsRadifColumn = false;
             this.clmnTeyTedad2Out.IsSizeColumnByUser = false;
             this.clmnTeyTedad2Out.IsZeroSetValue = false;
@@ -800,7 +800,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad3Out.FormatColumnCynevo = "";
             this.clmnTeyTedad3Out.HeaderText = "تعداد3 خروج طی دوره";
             this.clmnTeyTedad3Out.HistoryString = null;
-            this.clmnTeyTedad3Out.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyTedad3Out.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyTedad3Out.IsRadifColumn = false;
             this.clmnTeyTedad3Out.IsSizeColumnByUser = false;
             this.clmnTeyTedad3Out.IsZeroSetValue = false;
@@ -824,7 +824,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyMablagOut.FormatColumnCynevo = "";
             this.clmnTeyMablagOut.HeaderText = "مبلغ خروج طی دوره";
             this.clmnTeyMablagOut.HistoryString = null;
-            this.clmnTeyMablagOut.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyMablagOut.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyMablagOut.IsRadifColumn = false;
             this.clmnTeyMablagOut.IsSizeColumnByUser = false;
             this.clmnTeyMablagOut.IsZeroSetValue = false;
@@ -848,7 +848,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad1Mande.FormatColumnCynevo = "";
             this.clmnTeyTedad1Mande.HeaderText = "تعداد1 مانده طی دوره";
             this.clmnTeyTedad1Mande.HistoryString = null;
-            this.clmnTeyTedad1Mande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyTedad1Mande.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyTedad1Mande.IsRadifColumn = false;
             this.clmnTeyTedad1Mande.IsSizeColumnByUser = false;
             this.clmnTeyTedad1Mande.IsZeroSetValue = false;
@@ -872,7 +872,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad2Mande.FormatColumnCynevo = "";
             this.clmnTeyTedad2Mande.HeaderText = "تعداد2 مانده طی دوره";
             this.clmnTeyTedad2Mande.HistoryString = null;
-            this.clmnTeyTedad2Mande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyTedad2Mande.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyTedad2Mande.IsRadifColumn = false;
             this.clmnTeyTedad2Mande.IsSizeColumnByUser = false;
             this.clmnTeyTedad2Mande.IsZeroSetValue = false;
@@ -896,7 +896,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyTedad3Mande.FormatColumnCynevo = "";
             this.clmnTeyTedad3Mande.HeaderText = "تعداد3 مانده طی دوره";
             this.clmnTeyTedad3Mande.HistoryString = null;
-            this.clmnTeyTedad3Mande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyTedad3Mande.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyTedad3Mande.IsRadifColumn = false;
             this.clmnTeyTedad3Mande.IsSizeColumnByUser = false;
             this.clmnTeyTedad3Mande.IsZeroSetValue = false;
@@ -920,7 +920,7 @@ namespace Acc.Anbar.Report
             this.clmnTeyMablagMande.FormatColumnCynevo = "";
             this.clmnTeyMablagMande.HeaderText = "مبلغ مانده طی دوره";
             this.clmnTeyMablagMande.HistoryString = null;
-            this.clmnTeyMablagMande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnTeyMablagMande.HistoryType = CL.General.HistoyType.None;
             this.clmnTeyMablagMande.IsRadifColumn = false;
             this.clmnTeyMablagMande.IsSizeColumnByUser = false;
             this.clmnTeyMablagMande.IsZeroSetValue = false;
@@ -944,7 +944,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad1In.FormatColumnCynevo = "";
             this.clmnKolTedad1In.HeaderText = "تعداد1 ورود پایان دوره";
             this.clmnKolTedad1In.HistoryString = null;
-            this.clmnKolTedad1In.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolTedad1In.HistoryType = CL.General.HistoyType.None;
             this.clmnKolTedad1In.IsRadifColumn = false;
             this.clmnKolTedad1In.IsSizeColumnByUser = false;
             this.clmnKolTedad1In.IsZeroSetValue = false;
@@ -968,7 +968,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad2In.FormatColumnCynevo = "";
             this.clmnKolTedad2In.HeaderText = "تعداد2 ورود پایان دوره";
             this.clmnKolTedad2In.HistoryString = null;
-            this.clmnKolTedad2In.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolTedad2In.HistoryType = CL.General.HistoyType.None;
             this.clmnKolTedad2In.IsRadifColumn = false;
             this.clmnKolTedad2In.IsSizeColumnByUser = false;
             this.clmnKolTedad2In.IsZeroSetValue = false;
@@ -992,7 +992,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad3In.FormatColumnCynevo = "";
             this.clmnKolTedad3In.HeaderText = "تعداد3 ورود پایان دوره";
             this.clmnKolTedad3In.HistoryString = null;
-            this.clmnKolTedad3In.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolTedad3In.HistoryType = CL.General.HistoyType.None;
             this.clmnKolTedad3In.IsRadifColumn = false;
             this.clmnKolTedad3In.IsSizeColumnByUser = false;
             this.clmnKolTedad3In.IsZeroSetValue = false;
@@ -1016,7 +1016,7 @@ namespace Acc.Anbar.Report
             this.clmnKolMablagIn.FormatColumnCynevo = "";
             this.clmnKolMablagIn.HeaderText = "مبلغ ورود پایان دوره";
             this.clmnKolMablagIn.HistoryString = null;
-            this.clmnKolMablagIn.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolMablagIn.HistoryType = CL.General.HistoyType.None;
             this.clmnKolMablagIn.IsRadifColumn = false;
             this.clmnKolMablagIn.IsSizeColumnByUser = false;
             this.clmnKolMablagIn.IsZeroSetValue = false;
@@ -1040,7 +1040,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad1Out.FormatColumnCynevo = "";
             this.clmnKolTedad1Out.HeaderText = "تعداد1 خروج پایان دوره";
             this.clmnKolTedad1Out.HistoryString = null;
-            this.clmnKolTedad1Out.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolTedad1Out.HistoryType = CL.General.HistoyType.None;
             this.clmnKolTedad1Out.IsRadifColumn = false;
             this.clmnKolTedad1Out.IsSizeColumnByUser = false;
             this.clmnKolTedad1Out.IsZeroSetValue = false;
@@ -1064,7 +1064,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad2Out.FormatColumnCynevo = "";
             this.clmnKolTedad2Out.HeaderText = "تعداد2 خروج پایان دوره";
             this.clmnKolTedad2Out.HistoryString = null;
-            this.clmnKolTedad2Out.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolTedad2Out.HistoryType = CL.General.HistoyType.None;
             this.clmnKolTedad2Out.IsRadifColumn = false;
             this.clmnKolTedad2Out.IsSizeColumnByUser = false;
             this.clmnKolTedad2Out.IsZeroSetValue = false;
@@ -1088,7 +1088,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad3Out.FormatColumnCynevo = "";
             this.clmnKolTedad3Out.HeaderText = "تعداد3 خروج پایان دوره";
             this.clmnKolTedad3Out.HistoryString = null;
-            this.clmnKolTedad3Out.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolTedad3Out.HistoryType = CL.General.HistoyType.None;
             this.clmnKolTedad3Out.IsRadifColumn = false;
             this.clmnKolTedad3Out.IsSizeColumnByUser = false;
             this.clmnKolTedad3Out.IsZeroSetValue = false;
@@ -1112,7 +1112,7 @@ namespace Acc.Anbar.Report
             this.clmnKolMablagOut.FormatColumnCynevo = "";
             this.clmnKolMablagOut.HeaderText = "مبلغ خروج پایان دوره";
             this.clmnKolMablagOut.HistoryString = null;
-            this.clmnKolMablagOut.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolMablagOut.HistoryType = CL.General.HistoyType.None;
             this.clmnKolMablagOut.IsRadifColumn = false;
             this.clmnKolMablagOut.IsSizeColumnByUser = false;
             this.clmnKolMablagOut.IsZeroSetValue = false;
@@ -1136,7 +1136,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad1Mande.FormatColumnCynevo = "";
             this.clmnKolTedad1Mande.HeaderText = "تعداد1 مانده پایان دوره";
             this.clmnKolTedad1Mande.HistoryString = null;
-            this.clmnKolTedad1Mande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolTedad1Mande.HistoryType = CL.General.HistoyType.None;
             this.clmnKolTedad1Mande.IsRadifColumn = false;
             this.clmnKolTedad1Mande.IsSizeColumnByUser = false;
             this.clmnKolTedad1Mande.IsZeroSetValue = false;
@@ -1160,7 +1160,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad2Mande.FormatColumnCynevo = "";
             this.clmnKolTedad2Mande.HeaderText = "تعداد2 مانده پایان دوره";
             this.clmnKolTedad2Mande.HistoryString = null;
-            this.clmnKolTedad2Mande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolTedad2Mande.HistoryType = CL.General.HistoyType.None;
             this.clmnKolTedad2Mande.IsRadifColumn = false;
             this.clmnKolTedad2Mande.IsSizeColumnByUser = false;
             this.clmnKolTedad2Mande.IsZeroSetValue = false;
@@ -1184,7 +1184,7 @@ namespace Acc.Anbar.Report
             this.clmnKolTedad3Mande.FormatColumnCynevo = "";
             this.clmnKolTedad3Mande.HeaderText = "تعداد3 مانده پایان دوره";
             this.clmnKolTedad3Mande.HistoryString = null;
-            this.clmnKolTedad3Mande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolTedad3Mande.HistoryType = CL.General.HistoyType.None;
             this.clmnKolTedad3Mande.IsRadifColumn = false;
             this.clmnKolTedad3Mande.IsSizeColumnByUser = false;
             this.clmnKolTedad3Mande.IsZeroSetValue = false;
@@ -1207,7 +1207,7 @@ namespace Acc.Anbar.Report
             this.clmnKolMablagMande.FormatColumnCynevo = "";
             this.clmnKolMablagMande.HeaderText = "مبلغ مانده پایان دوره";
             this.clmnKolMablagMande.HistoryString = null;
-            this.clmnKolMablagMande.HistoryType = CL.General.HistoyType.ThisTime;
+            this.clmnKolMablagMande.HistoryType = CL.General.HistoyType.None;
             this.clmnKolMablagMande.IsRadifColumn = false;
             this.clmnKolMablagMande.IsSizeColumnByUser = false;
             this.clmnKolMablagMande.IsZeroSetValue = false;

@@ -307,7 +307,7 @@ namespace Acc.Anbar.Report
             this.txtSayer3.ButtonShowHide = null;
             this.txtSayer3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSayer3.HistoryString = "SayerMoshakhasat3Kalaha";
-            this.txtSayer3.HistoryType = CL.General.HistoyType.Field;
+            this.txtSayer3.HistoryType = CL.General.HistoyType.None;
             this.txtSayer3.InsertVirgol = false;
             this.txtSayer3.LabelText = "سایر مشخصات 3 :";
             this.txtSayer3.Location = new System.Drawing.Point(22, 172);
@@ -336,7 +336,7 @@ namespace Acc.Anbar.Report
             this.txtSayer2.ButtonShowHide = null;
             this.txtSayer2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSayer2.HistoryString = "SayerMoshakhasat2Kalaha";
-            this.txtSayer2.HistoryType = CL.General.HistoyType.Field;
+            this.txtSayer2.HistoryType = CL.General.HistoyType.None;
             this.txtSayer2.InsertVirgol = false;
             this.txtSayer2.LabelText = "سایر مشخصات 2 :";
             this.txtSayer2.Location = new System.Drawing.Point(22, 142);
@@ -365,7 +365,7 @@ namespace Acc.Anbar.Report
             this.txtSayer1.ButtonShowHide = null;
             this.txtSayer1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSayer1.HistoryString = "SayerMoshakhasat1Kalaha";
-            this.txtSayer1.HistoryType = CL.General.HistoyType.Field;
+            this.txtSayer1.HistoryType = CL.General.HistoyType.None;
             this.txtSayer1.InsertVirgol = false;
             this.txtSayer1.LabelText = "سایر مشخصات 1 :";
             this.txtSayer1.Location = new System.Drawing.Point(22, 112);
@@ -394,7 +394,7 @@ namespace Acc.Anbar.Report
             this.txtEsteghrar3New.ButtonShowHide = null;
             this.txtEsteghrar3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEsteghrar3New.HistoryString = "MahaleEsteghrar3Kalaha";
-            this.txtEsteghrar3New.HistoryType = CL.General.HistoyType.Field;
+            this.txtEsteghrar3New.HistoryType = CL.General.HistoyType.None;
             this.txtEsteghrar3New.InsertVirgol = false;
             this.txtEsteghrar3New.LabelText = "محل استقرار 3 :";
             this.txtEsteghrar3New.Location = new System.Drawing.Point(272, 172);
@@ -423,7 +423,7 @@ namespace Acc.Anbar.Report
             this.txtEsteghrar2New.ButtonShowHide = null;
             this.txtEsteghrar2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEsteghrar2New.HistoryString = "MahaleEsteghrar2Kalaha";
-            this.txtEsteghrar2New.HistoryType = CL.General.HistoyType.Field;
+            this.txtEsteghrar2New.HistoryType = CL.General.HistoyType.None;
             this.txtEsteghrar2New.InsertVirgol = false;
             this.txtEsteghrar2New.LabelText = "محل استقرار 2 :";
             this.txtEsteghrar2New.Location = new System.Drawing.Point(273, 142);
@@ -452,7 +452,7 @@ namespace Acc.Anbar.Report
             this.txtEsteghrar1New.ButtonShowHide = null;
             this.txtEsteghrar1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEsteghrar1New.HistoryString = "MahaleEsteghrar1Kalaha";
-            this.txtEsteghrar1New.HistoryType = CL.General.HistoyType.Field;
+            this.txtEsteghrar1New.HistoryType = CL.General.HistoyType.None;
             this.txtEsteghrar1New.InsertVirgol = false;
             this.txtEsteghrar1New.LabelText = "محل استقرار 1 :";
             this.txtEsteghrar1New.Location = new System.Drawing.Point(273, 112);

@@ -49,7 +49,7 @@ namespace Acc.Anbar.Shomaresh
             this.txtBarCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtBarCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtBarCodeKala.HistoryString = "BarCodeKalaInsert";
-            this.txtBarCodeKala.HistoryType = CL.General.HistoyType.SaveHistory;
+            this.txtBarCodeKala.HistoryType = CL.General.HistoyType.None;
             this.txtBarCodeKala.InsertVirgol = false;
             this.txtBarCodeKala.Location = new System.Drawing.Point(513, 12);
             this.txtBarCodeKala.MaxNumber = new decimal(new int[] {

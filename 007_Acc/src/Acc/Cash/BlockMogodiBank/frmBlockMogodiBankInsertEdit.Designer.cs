@@ -117,7 +117,7 @@ namespace Acc.Cash.BlockMogodiBank
             this.txtMablagBlockMogodiBank.ButtonShowHide = null;
             this.txtMablagBlockMogodiBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagBlockMogodiBank.HistoryString = null;
-            this.txtMablagBlockMogodiBank.HistoryType = CL.General.HistoyType.OnlyEnter;
+            this.txtMablagBlockMogodiBank.HistoryType = CL.General.HistoyType.None;
             this.txtMablagBlockMogodiBank.InsertVirgol = true;
             this.txtMablagBlockMogodiBank.LabelText = "مبلغ مسدود شده :";
             this.txtMablagBlockMogodiBank.Location = new System.Drawing.Point(227, 173);
@@ -145,7 +145,7 @@ namespace Acc.Cash.BlockMogodiBank
             this.txtTozihatBlockMogodiBank.ButtonShowHide = null;
             this.txtTozihatBlockMogodiBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihatBlockMogodiBank.HistoryString = null;
-            this.txtTozihatBlockMogodiBank.HistoryType = CL.General.HistoyType.OnlyEnter;
+            this.txtTozihatBlockMogodiBank.HistoryType = CL.General.HistoyType.None;
             this.txtTozihatBlockMogodiBank.InsertVirgol = false;
             this.txtTozihatBlockMogodiBank.LabelText = "توضیحات :";
             this.txtTozihatBlockMogodiBank.Location = new System.Drawing.Point(6, 141);
@@ -173,7 +173,7 @@ namespace Acc.Cash.BlockMogodiBank
             this.txtNum1BlockMogodiBank.ButtonShowHide = null;
             this.txtNum1BlockMogodiBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNum1BlockMogodiBank.HistoryString = null;
-            this.txtNum1BlockMogodiBank.HistoryType = CL.General.HistoyType.OnlyEnter;
+            this.txtNum1BlockMogodiBank.HistoryType = CL.General.HistoyType.None;
             this.txtNum1BlockMogodiBank.InsertVirgol = true;
             this.txtNum1BlockMogodiBank.LabelText = "شماره :";
             this.txtNum1BlockMogodiBank.Location = new System.Drawing.Point(324, 13);
@@ -205,7 +205,7 @@ namespace Acc.Cash.BlockMogodiBank
             this.txtDate1BlockMogodiBank.CheckDoreMali = true;
             this.txtDate1BlockMogodiBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate1BlockMogodiBank.HistoryString = null;
-            this.txtDate1BlockMogodiBank.HistoryType = CL.General.HistoyType.OnlyEnter;
+            this.txtDate1BlockMogodiBank.HistoryType = CL.General.HistoyType.None;
             this.txtDate1BlockMogodiBank.LabelText = "تاریخ :";
             this.txtDate1BlockMogodiBank.Location = new System.Drawing.Point(256, 45);
             this.txtDate1BlockMogodiBank.Name = "txtDate1BlockMogodiBank";

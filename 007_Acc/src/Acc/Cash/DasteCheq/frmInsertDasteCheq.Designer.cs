@@ -278,7 +278,7 @@ namespace Acc.Cash.DasteCheq
             this.txtNameShobe.Control1ShowHide = null;
             this.txtNameShobe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameShobe.HistoryString = "ShobeBank";
-            this.txtNameShobe.HistoryType = CL.General.HistoyType.ComboBoxListLock;
+            this.txtNameShobe.HistoryType = CL.General.HistoyType.None;
             this.txtNameShobe.InsertVirgol = false;
             this.txtNameShobe.LabelText = "نام شعبه :";
             this.txtNameShobe.Location = new System.Drawing.Point(18, 107);
@@ -333,7 +333,7 @@ namespace Acc.Cash.DasteCheq
             this.txtDateTahvilDasteCheq.Control1ShowHide = null;
             this.txtDateTahvilDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateTahvilDasteCheq.HistoryString = "DateTahvilCheq";
-            this.txtDateTahvilDasteCheq.HistoryType = CL.General.HistoyType.ComboBoxListLock;
+            this.txtDateTahvilDasteCheq.HistoryType = CL.General.HistoyType.None;
             this.txtDateTahvilDasteCheq.LabelText = "تاریخ تحویل :";
             this.txtDateTahvilDasteCheq.Location = new System.Drawing.Point(18, 11);
             this.txtDateTahvilDasteCheq.Name = "txtDateTahvilDasteCheq";
@@ -441,7 +441,7 @@ namespace Acc.Cash.DasteCheq
             this.txtSharhDasteCheq.Control1ShowHide = null;
             this.txtSharhDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhDasteCheq.HistoryString = "SharhDasteCheq";
-            this.txtSharhDasteCheq.HistoryType = CL.General.HistoyType.ComboBoxListLock;
+            this.txtSharhDasteCheq.HistoryType = CL.General.HistoyType.None;
             this.txtSharhDasteCheq.InsertVirgol = false;
             this.txtSharhDasteCheq.LabelText = "شرح دسته چک :";
             this.txtSharhDasteCheq.Location = new System.Drawing.Point(401, 43);

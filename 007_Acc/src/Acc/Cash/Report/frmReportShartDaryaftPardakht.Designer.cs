@@ -309,7 +309,7 @@ namespace Acc.Cash.Report
             this.txtSharh.AllowDrop = true;
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh.HistoryString = "SharhBabatCash";
-            this.txtSharh.HistoryType = CL.General.HistoyType.Save;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.Location = new System.Drawing.Point(166, 64);
             this.txtSharh.MaxLength = 50;
             this.txtSharh.MaxNumber = new decimal(new int[] {
@@ -340,7 +340,7 @@ namespace Acc.Cash.Report
             this.txtBabat.AllowDrop = true;
             this.txtBabat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtBabat.HistoryString = "BabatCash";
-            this.txtBabat.HistoryType = CL.General.HistoyType.Save;
+            this.txtBabat.HistoryType = CL.General.HistoyType.None;
             this.txtBabat.Location = new System.Drawing.Point(166, 38);
             this.txtBabat.MaxLength = 50;
             this.txtBabat.MaxNumber = new decimal(new int[] {
@@ -387,7 +387,7 @@ namespace Acc.Cash.Report
             this.txtTaMablagCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaMablagCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaMablagCheq.HistoryString = "NumCheq";
-            this.txtTaMablagCheq.HistoryType = CL.General.HistoyType.Save;
+            this.txtTaMablagCheq.HistoryType = CL.General.HistoyType.None;
             this.txtTaMablagCheq.InsertVirgol = true;
             this.txtTaMablagCheq.Location = new System.Drawing.Point(141, 94);
             this.txtTaMablagCheq.MaxLength = 20;
@@ -445,7 +445,7 @@ namespace Acc.Cash.Report
             this.txtAzMablagCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzMablagCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzMablagCheq.HistoryString = "NumCheq";
-            this.txtAzMablagCheq.HistoryType = CL.General.HistoyType.Save;
+            this.txtAzMablagCheq.HistoryType = CL.General.HistoyType.None;
             this.txtAzMablagCheq.InsertVirgol = true;
             this.txtAzMablagCheq.Location = new System.Drawing.Point(352, 94);
             this.txtAzMablagCheq.MaxLength = 20;
@@ -466,7 +466,7 @@ namespace Acc.Cash.Report
             this.txtTaFormNum.AllowDrop = true;
             this.txtTaFormNum.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaFormNum.HistoryString = "NumCheq";
-            this.txtTaFormNum.HistoryType = CL.General.HistoyType.Save;
+            this.txtTaFormNum.HistoryType = CL.General.HistoyType.None;
             this.txtTaFormNum.Location = new System.Drawing.Point(216, 41);
             this.txtTaFormNum.MaxLength = 20;
             this.txtTaFormNum.MaxNumber = new decimal(new int[] {
@@ -522,7 +522,7 @@ namespace Acc.Cash.Report
             this.txtAzFormNum.AllowDrop = true;
             this.txtAzFormNum.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzFormNum.HistoryString = "NumCheq";
-            this.txtAzFormNum.HistoryType = CL.General.HistoyType.Save;
+            this.txtAzFormNum.HistoryType = CL.General.HistoyType.None;
             this.txtAzFormNum.Location = new System.Drawing.Point(427, 41);
             this.txtAzFormNum.MaxLength = 20;
             this.txtAzFormNum.MaxNumber = new decimal(new int[] {
@@ -671,7 +671,7 @@ namespace Acc.Cash.Report
             this.txtTaNumCheck.AllowDrop = true;
             this.txtTaNumCheck.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaNumCheck.HistoryString = "NumCheq";
-            this.txtTaNumCheck.HistoryType = CL.General.HistoyType.Save;
+            this.txtTaNumCheck.HistoryType = CL.General.HistoyType.None;
             this.txtTaNumCheck.Location = new System.Drawing.Point(169, 68);
             this.txtTaNumCheck.MaxLength = 20;
             this.txtTaNumCheck.MaxNumber = new decimal(new int[] {
@@ -727,7 +727,7 @@ namespace Acc.Cash.Report
             this.txtAzNumCheck.AllowDrop = true;
             this.txtAzNumCheck.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzNumCheck.HistoryString = "NumCheq";
-            this.txtAzNumCheck.HistoryType = CL.General.HistoyType.Save;
+            this.txtAzNumCheck.HistoryType = CL.General.HistoyType.None;
             this.txtAzNumCheck.Location = new System.Drawing.Point(382, 68);
             this.txtAzNumCheck.MaxLength = 20;
             this.txtAzNumCheck.MaxNumber = new decimal(new int[] {

@@ -46,7 +46,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.txtDate.CheckDoreMali = true;
             this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.HistoryString = null;
-            this.txtDate.HistoryType = CL.General.HistoyType.DateBox;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "تاریخ :";
             this.txtDate.Location = new System.Drawing.Point(309, 19);
             this.txtDate.Name = "txtDate";

@@ -86,7 +86,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.clmnDate.FormatColumnCynevo = "";
             this.clmnDate.HeaderText = "تاریخ";
             this.clmnDate.HistoryString = null;
-            this.clmnDate.HistoryType = CL.General.HistoyType.OnlyUsere;
+            this.clmnDate.HistoryType = CL.General.HistoyType.None;
             this.clmnDate.IsRadifColumn = false;
             this.clmnDate.IsSizeColumnByUser = false;
             this.clmnDate.IsZeroSetValue = false;
@@ -108,7 +108,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.clmnCodeKala.FormatColumnCynevo = "";
             this.clmnCodeKala.HeaderText = "کد کالا";
             this.clmnCodeKala.HistoryString = null;
-            this.clmnCodeKala.HistoryType = CL.General.HistoyType.OnlyUsere;
+            this.clmnCodeKala.HistoryType = CL.General.HistoyType.None;
             this.clmnCodeKala.IsRadifColumn = false;
             this.clmnCodeKala.IsSizeColumnByUser = false;
             this.clmnCodeKala.IsZeroSetValue = false;
@@ -131,7 +131,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.clmnNameKala.FormatColumnCynevo = "";
             this.clmnNameKala.HeaderText = "نام کالا";
             this.clmnNameKala.HistoryString = null;
-            this.clmnNameKala.HistoryType = CL.General.HistoyType.OnlyUsere;
+            this.clmnNameKala.HistoryType = CL.General.HistoyType.None;
             this.clmnNameKala.IsRadifColumn = false;
             this.clmnNameKala.IsSizeColumnByUser = false;
             this.clmnNameKala.IsZeroSetValue = false;
@@ -153,7 +153,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.clmnMogodi.FormatColumnCynevo = "";
             this.clmnMogodi.HeaderText = "موجودی";
             this.clmnMogodi.HistoryString = null;
-            this.clmnMogodi.HistoryType = CL.General.HistoyType.OnlyUsere;
+            this.clmnMogodi.HistoryType = CL.General.HistoyType.None;
             this.clmnMogodi.IsRadifColumn = false;
             this.clmnMogodi.IsSizeColumnByUser = false;
             this.clmnMogodi.IsZeroSetValue = false;
@@ -172,7 +172,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.txtDate.CheckDoreMali = true;
             this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.HistoryString = null;
-            this.txtDate.HistoryType = CL.General.HistoyType.OnlyUsere;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "تاریخ :";
             this.txtDate.Location = new System.Drawing.Point(351, 4);
             this.txtDate.Name = "txtDate";
@@ -194,7 +194,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.txtTedad1.ButtonShowHide = null;
             this.txtTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTedad1.HistoryString = null;
-            this.txtTedad1.HistoryType = CL.General.HistoyType.OnlyUsere;
+            this.txtTedad1.HistoryType = CL.General.HistoyType.None;
             this.txtTedad1.InsertVirgol = true;
             this.txtTedad1.LabelText = "تعداد :";
             this.txtTedad1.Location = new System.Drawing.Point(396, 64);

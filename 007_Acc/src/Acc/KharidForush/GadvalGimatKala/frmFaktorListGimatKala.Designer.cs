@@ -64,7 +64,7 @@ namespace Acc.KharidForush.GadvalGimatKala
             this.txtCode.AllowDrop = true;
             this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCode.HistoryString = null;
-            this.txtCode.HistoryType = CL.General.HistoyType.Na;
+            this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
             this.txtCode.Location = new System.Drawing.Point(367, 19);
             this.txtCode.MaxNumber = new decimal(new int[] {1,0,0,-2147483648});
@@ -101,7 +101,7 @@ namespace Acc.KharidForush.GadvalGimatKala
             this.txtSharh.AllowDrop = true;
             this.txtSharh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh.HistoryString = null;
-            this.txtSharh.HistoryType = CL.General.HistoyType.Na;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;
             this.txtSharh.Location = new System.Drawing.Point(24, 45);
             this.txtSharh.MaxNumber = new decimal(new int[] {1,0,0,-2147483648});

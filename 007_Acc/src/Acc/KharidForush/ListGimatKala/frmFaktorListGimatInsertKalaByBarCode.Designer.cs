@@ -52,7 +52,7 @@ namespace Acc.KharidForush.ListGimatKala
             this.txtBarCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtBarCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtBarCodeKala.HistoryString = "BarCodeKalaInsert";
-            this.txtBarCodeKala.HistoryType = CL.General.HistoyType.User;
+            this.txtBarCodeKala.HistoryType = CL.General.HistoyType.None;
             this.txtBarCodeKala.InsertVirgol = false;
             this.txtBarCodeKala.Location = new System.Drawing.Point(513, 12);
             this.txtBarCodeKala.MaxNumber = new decimal(new int[] {

@@ -499,7 +499,7 @@ namespace Acc.KharidForush.ListGimatKala
             this.txtDateExpire.CheckDateOnEnterKey = true;
             this.txtDateExpire.CheckDoreMali = false;
             this.txtDateExpire.HistoryString = "DateForm";
-            this.txtDateExpire.HistoryType = CL.General.HistoyType.Date;
+            this.txtDateExpire.HistoryType = CL.General.HistoyType.None;
             this.txtDateExpire.LabelText = "تاریخ اعتبار :";
             this.txtDateExpire.Location = new System.Drawing.Point(588, 48);
             this.txtDateExpire.Name = "txtDateExpire";
@@ -518,7 +518,7 @@ namespace Acc.KharidForush.ListGimatKala
             this.txtDateStart.CheckDateOnEnterKey = true;
             this.txtDateStart.CheckDoreMali = false;
             this.txtDateStart.HistoryString = "DateForm";
-            this.txtDateStart.HistoryType = CL.General.HistoyType.Date;
+            this.txtDateStart.HistoryType = CL.General.HistoyType.None;
             this.txtDateStart.LabelText = "تاریخ شروع :";
             this.txtDateStart.Location = new System.Drawing.Point(778, 48);
             this.txtDateStart.Name = "txtDateStart";

@@ -272,7 +272,7 @@ namespace Acc.KharidForush.ListGimatKala
             this.txtDateFaktor.CheckDoreMali = false;
             this.txtDateFaktor.Enabled = false;
             this.txtDateFaktor.HistoryString = null;
-            this.txtDateFaktor.HistoryType = CL.General.HistoyType.Labels;
+            this.txtDateFaktor.HistoryType = CL.General.HistoyType.None;
             this.txtDateFaktor.LabelText = " ";
             this.txtDateFaktor.Location = new System.Drawing.Point(12, 6);
             this.txtDateFaktor.Name = "txtDateFaktor";

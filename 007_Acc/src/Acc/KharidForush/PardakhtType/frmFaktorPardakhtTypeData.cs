@@ -154,7 +154,7 @@ namespace Acc.KharidForush.PardakhtType
             this.cmbPardakhTypeNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbPardakhTypeNew.HistoryString = null;
-            this.cmbPardakhTypeNew.HistoryType = CL.General.HistoyType.Non;
+            this.cmbPardakhTypeNew.HistoryType = CL.General.HistoyType.None;
             this.cmbPardakhTypeNew.LabelText = "نحوه پرداخت :";
             this.cmbPardakhTypeNew.Location = new System.Drawing.Point(119, 19);
             this.cmbPardakhTypeNew.Name = "cmbPardakhTypeNew";

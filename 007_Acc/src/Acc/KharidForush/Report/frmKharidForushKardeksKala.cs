@@ -1085,7 +1085,7 @@ namespace Acc.KharidForush.Report
             this.txtSizeKala.AllowDrop = true;
             this.txtSizeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSizeKala.HistoryString = "clmnSize";
-            this.txtSizeKala.HistoryType = CL.General.HistoyType.AutoCompletStart;
+            this.txtSizeKala.HistoryType = CL.General.HistoyType.None;
             this.txtSizeKala.Location = new System.Drawing.Point(194, 59);
             this.txtSizeKala.MaxNumber = new decimal(new int[] {
             1,
@@ -1143,7 +1143,7 @@ namespace Acc.KharidForush.Report
             this.txtNumCabinet.AllowDrop = true;
             this.txtNumCabinet.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumCabinet.HistoryString = "NumCabinet";
-            this.txtNumCabinet.HistoryType = CL.General.HistoyType.AutoCompletStart;
+            this.txtNumCabinet.HistoryType = CL.General.HistoyType.None;
             this.txtNumCabinet.Location = new System.Drawing.Point(194, 33);
             this.txtNumCabinet.MaxNumber = new decimal(new int[] {
             1,
@@ -1201,7 +1201,7 @@ namespace Acc.KharidForush.Report
             this.txtNumKala.AllowDrop = true;
             this.txtNumKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumKala.HistoryString = "NumKala";
-            this.txtNumKala.HistoryType = CL.General.HistoyType.AutoCompletStart;
+            this.txtNumKala.HistoryType = CL.General.HistoyType.None;
             this.txtNumKala.Location = new System.Drawing.Point(194, 6);
             this.txtNumKala.MaxNumber = new decimal(new int[] {
             1,

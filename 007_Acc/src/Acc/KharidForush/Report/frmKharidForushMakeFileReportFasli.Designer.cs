@@ -127,7 +127,7 @@ namespace Acc.KharidForush.Report
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFileListKarkard.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileListKarkard.HistoryString = "FrFileAccessForush3Mah";
-            this.txtFileListKarkard.HistoryType = CL.General.HistoyType.String;
+            this.txtFileListKarkard.HistoryType = CL.General.HistoyType.None;
             this.txtFileListKarkard.InsertVirgol = false;
             this.txtFileListKarkard.Location = new System.Drawing.Point(32, 4);
             this.txtFileListKarkard.MaxLength = 6;
@@ -230,7 +230,7 @@ namespace Acc.KharidForush.Report
             this.clmnKalaKhadamatName.FormatColumnCynevo = "";
             this.clmnKalaKhadamatName.HeaderText = "شرح کالا یا خدمات";
             this.clmnKalaKhadamatName.HistoryString = null;
-            this.clmnKalaKhadamatName.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnKalaKhadamatName.HistoryType = CL.General.HistoyType.None;
             this.clmnKalaKhadamatName.IsRadifColumn = false;
             this.clmnKalaKhadamatName.IsSizeColumnByUser = false;
             this.clmnKalaKhadamatName.IsZeroSetValue = false;
@@ -253,7 +253,7 @@ namespace Acc.KharidForush.Report
             this.clmnKalaCode.FormatColumnCynevo = "";
             this.clmnKalaCode.HeaderText = "کد کالا";
             this.clmnKalaCode.HistoryString = null;
-            this.clmnKalaCode.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnKalaCode.HistoryType = CL.General.HistoyType.None;
             this.clmnKalaCode.IsRadifColumn = false;
             this.clmnKalaCode.IsSizeColumnByUser = false;
             this.clmnKalaCode.IsZeroSetValue = false;
@@ -286,7 +286,7 @@ namespace Acc.KharidForush.Report
             this.clmnPrice.FormatColumnCynevo = "";
             this.clmnPrice.HeaderText = "مبلغ گزارش";
             this.clmnPrice.HistoryString = null;
-            this.clmnPrice.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnPrice.HistoryType = CL.General.HistoyType.None;
             this.clmnPrice.IsRadifColumn = false;
             this.clmnPrice.IsSizeColumnByUser = false;
             this.clmnPrice.IsZeroSetValue = false;
@@ -311,7 +311,7 @@ namespace Acc.KharidForush.Report
             this.clmnMaliatArzeshAfzoodeh.FormatColumnCynevo = "";
             this.clmnMaliatArzeshAfzoodeh.HeaderText = "ارزش افزوده";
             this.clmnMaliatArzeshAfzoodeh.HistoryString = null;
-            this.clmnMaliatArzeshAfzoodeh.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnMaliatArzeshAfzoodeh.HistoryType = CL.General.HistoyType.None;
             this.clmnMaliatArzeshAfzoodeh.IsRadifColumn = false;
             this.clmnMaliatArzeshAfzoodeh.IsSizeColumnByUser = false;
             this.clmnMaliatArzeshAfzoodeh.IsZeroSetValue = false;
@@ -336,7 +336,7 @@ namespace Acc.KharidForush.Report
             this.clmnAvarezArzeshAfzoodeh.FormatColumnCynevo = "";
             this.clmnAvarezArzeshAfzoodeh.HeaderText = "عوارض";
             this.clmnAvarezArzeshAfzoodeh.HistoryString = null;
-            this.clmnAvarezArzeshAfzoodeh.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnAvarezArzeshAfzoodeh.HistoryType = CL.General.HistoyType.None;
             this.clmnAvarezArzeshAfzoodeh.IsRadifColumn = false;
             this.clmnAvarezArzeshAfzoodeh.IsSizeColumnByUser = false;
             this.clmnAvarezArzeshAfzoodeh.IsZeroSetValue = false;
@@ -358,7 +358,7 @@ namespace Acc.KharidForush.Report
             this.clmnHCKharidarTypeCode.FormatColumnCynevo = "";
             this.clmnHCKharidarTypeCode.HeaderText = "عدد نوع خریدار";
             this.clmnHCKharidarTypeCode.HistoryString = null;
-            this.clmnHCKharidarTypeCode.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnHCKharidarTypeCode.HistoryType = CL.General.HistoyType.None;
             this.clmnHCKharidarTypeCode.IsRadifColumn = false;
             this.clmnHCKharidarTypeCode.IsSizeColumnByUser = false;
             this.clmnHCKharidarTypeCode.IsZeroSetValue = false;
@@ -380,7 +380,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarPostCode.FormatColumnCynevo = "";
             this.clmnKharidarPostCode.HeaderText = "کد پستی";
             this.clmnKharidarPostCode.HistoryString = null;
-            this.clmnKharidarPostCode.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnKharidarPostCode.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidarPostCode.IsRadifColumn = false;
             this.clmnKharidarPostCode.IsSizeColumnByUser = false;
             this.clmnKharidarPostCode.IsZeroSetValue = false;
@@ -402,7 +402,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarPerCityCode.FormatColumnCynevo = "";
             this.clmnKharidarPerCityCode.HeaderText = "پیش کد شهرستان";
             this.clmnKharidarPerCityCode.HistoryString = null;
-            this.clmnKharidarPerCityCode.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnKharidarPerCityCode.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidarPerCityCode.IsRadifColumn = false;
             this.clmnKharidarPerCityCode.IsSizeColumnByUser = false;
             this.clmnKharidarPerCityCode.IsZeroSetValue = false;
@@ -424,7 +424,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarTell.FormatColumnCynevo = "";
             this.clmnKharidarTell.HeaderText = "تلفن";
             this.clmnKharidarTell.HistoryString = null;
-            this.clmnKharidarTell.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnKharidarTell.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidarTell.IsRadifColumn = false;
             this.clmnKharidarTell.IsSizeColumnByUser = false;
             this.clmnKharidarTell.IsZeroSetValue = false;
@@ -446,7 +446,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarAddress.FormatColumnCynevo = "";
             this.clmnKharidarAddress.HeaderText = "آدرس خریدار";
             this.clmnKharidarAddress.HistoryString = null;
-            this.clmnKharidarAddress.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnKharidarAddress.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidarAddress.IsRadifColumn = false;
             this.clmnKharidarAddress.IsSizeColumnByUser = false;
             this.clmnKharidarAddress.IsZeroSetValue = false;
@@ -468,7 +468,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarName.FormatColumnCynevo = "";
             this.clmnKharidarName.HeaderText = "نام خریدار";
             this.clmnKharidarName.HistoryString = null;
-            this.clmnKharidarName.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnKharidarName.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidarName.IsRadifColumn = false;
             this.clmnKharidarName.IsSizeColumnByUser = false;
             this.clmnKharidarName.IsZeroSetValue = false;
@@ -491,7 +491,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarLastNameSherkatName.FormatColumnCynevo = "";
             this.clmnKharidarLastNameSherkatName.HeaderText = "نام شرکت/نام خانوادگی خریدار";
             this.clmnKharidarLastNameSherkatName.HistoryString = null;
-            this.clmnKharidarLastNameSherkatName.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnKharidarLastNameSherkatName.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidarLastNameSherkatName.IsRadifColumn = false;
             this.clmnKharidarLastNameSherkatName.IsSizeColumnByUser = false;
             this.clmnKharidarLastNameSherkatName.IsZeroSetValue = false;
@@ -513,7 +513,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarEconomicNO.FormatColumnCynevo = "";
             this.clmnKharidarEconomicNO.HeaderText = "کد اقتصادی";
             this.clmnKharidarEconomicNO.HistoryString = null;
-            this.clmnKharidarEconomicNO.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnKharidarEconomicNO.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidarEconomicNO.IsRadifColumn = false;
             this.clmnKharidarEconomicNO.IsSizeColumnByUser = false;
             this.clmnKharidarEconomicNO.IsZeroSetValue = false;
@@ -535,7 +535,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarNationalCode.FormatColumnCynevo = "";
             this.clmnKharidarNationalCode.HeaderText = "کدملی/شناسه ملی";
             this.clmnKharidarNationalCode.HistoryString = null;
-            this.clmnKharidarNationalCode.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnKharidarNationalCode.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidarNationalCode.IsRadifColumn = false;
             this.clmnKharidarNationalCode.IsSizeColumnByUser = false;
             this.clmnKharidarNationalCode.IsZeroSetValue = false;
@@ -557,7 +557,7 @@ namespace Acc.KharidForush.Report
             this.clmnHCKharidarType1Code.FormatColumnCynevo = "";
             this.clmnHCKharidarType1Code.HeaderText = "عدد نوع خرید";
             this.clmnHCKharidarType1Code.HistoryString = null;
-            this.clmnHCKharidarType1Code.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnHCKharidarType1Code.HistoryType = CL.General.HistoyType.None;
             this.clmnHCKharidarType1Code.IsRadifColumn = false;
             this.clmnHCKharidarType1Code.IsSizeColumnByUser = false;
             this.clmnHCKharidarType1Code.IsZeroSetValue = false;
@@ -579,7 +579,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarHozeh.FormatColumnCynevo = "";
             this.clmnKharidarHozeh.HeaderText = "حوزه";
             this.clmnKharidarHozeh.HistoryString = null;
-            this.clmnKharidarHozeh.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnKharidarHozeh.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidarHozeh.IsRadifColumn = false;
             this.clmnKharidarHozeh.IsSizeColumnByUser = false;
             this.clmnKharidarHozeh.IsZeroSetValue = false;
@@ -601,7 +601,7 @@ namespace Acc.KharidForush.Report
             this.clmnStateCode.FormatColumnCynevo = "";
             this.clmnStateCode.HeaderText = "کد استان";
             this.clmnStateCode.HistoryString = null;
-            this.clmnStateCode.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnStateCode.HistoryType = CL.General.HistoyType.None;
             this.clmnStateCode.IsRadifColumn = false;
             this.clmnStateCode.IsSizeColumnByUser = false;
             this.clmnStateCode.IsZeroSetValue = false;
@@ -623,7 +623,7 @@ namespace Acc.KharidForush.Report
             this.clmnCityCode.FormatColumnCynevo = "";
             this.clmnCityCode.HeaderText = "شهر خریدار";
             this.clmnCityCode.HistoryString = null;
-            this.clmnCityCode.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnCityCode.HistoryType = CL.General.HistoyType.None;
             this.clmnCityCode.IsRadifColumn = false;
             this.clmnCityCode.IsSizeColumnByUser = false;
             this.clmnCityCode.IsZeroSetValue = false;
@@ -653,7 +653,7 @@ namespace Acc.KharidForush.Report
             this.clmnTempKey.FormatColumnCynevo = "";
             this.clmnTempKey.HeaderText = "TempKey";
             this.clmnTempKey.HistoryString = null;
-            this.clmnTempKey.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnTempKey.HistoryType = CL.General.HistoyType.None;
             this.clmnTempKey.IsRadifColumn = false;
             this.clmnTempKey.IsSizeColumnByUser = false;
             this.clmnTempKey.IsZeroSetValue = false;

@@ -330,7 +330,7 @@ namespace Acc.KharidForush.Report
             this.txtKalaKhadamatName.AllowDrop = true;
             this.txtKalaKhadamatName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKalaKhadamatName.HistoryString = "ForushKalaKhadamatName";
-            this.txtKalaKhadamatName.HistoryType = CL.General.HistoyType.Global;
+            this.txtKalaKhadamatName.HistoryType = CL.General.HistoyType.None;
             this.txtKalaKhadamatName.Location = new System.Drawing.Point(144, 40);
             this.txtKalaKhadamatName.MaxLength = 100;
             this.txtKalaKhadamatName.MaxNumber = new decimal(new int[] {

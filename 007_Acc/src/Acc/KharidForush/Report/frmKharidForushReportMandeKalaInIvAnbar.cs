@@ -355,7 +355,7 @@ namespace Acc.KharidForush.Report
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = false;
             this.txtDate.HistoryString = "DateForm";
-            this.txtDate.HistoryType = CL.General.HistoyType.Date;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "تاریخ نمایش موجودی :";
             this.txtDate.Location = new System.Drawing.Point(6, 23);
             this.txtDate.Name = "txtDate";

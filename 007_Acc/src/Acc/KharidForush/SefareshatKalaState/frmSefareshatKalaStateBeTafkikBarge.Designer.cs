@@ -182,7 +182,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnID.FormatColumnCynevo = "";
             this.clmnID.HeaderText = "سریال";
             this.clmnID.HistoryString = null;
-            this.clmnID.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnID.HistoryType = CL.General.HistoyType.None;
             this.clmnID.IsRadifColumn = false;
             this.clmnID.IsSizeColumnByUser = false;
             this.clmnID.IsZeroSetValue = false;
@@ -205,7 +205,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnNum1.FormatColumnCynevo = "";
             this.clmnNum1.HeaderText = "شماره 1";
             this.clmnNum1.HistoryString = null;
-            this.clmnNum1.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnNum1.HistoryType = CL.General.HistoyType.None;
             this.clmnNum1.IsRadifColumn = false;
             this.clmnNum1.IsSizeColumnByUser = false;
             this.clmnNum1.IsZeroSetValue = false;
@@ -228,7 +228,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnDate.FormatColumnCynevo = "";
             this.clmnDate.HeaderText = "تاریخ سفارش";
             this.clmnDate.HistoryString = null;
-            this.clmnDate.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnDate.HistoryType = CL.General.HistoyType.None;
             this.clmnDate.IsRadifColumn = false;
             this.clmnDate.IsSizeColumnByUser = false;
             this.clmnDate.IsZeroSetValue = false;
@@ -251,7 +251,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnCodeMoshtari.FormatColumnCynevo = "";
             this.clmnCodeMoshtari.HeaderText = "کد طرف حساب";
             this.clmnCodeMoshtari.HistoryString = null;
-            this.clmnCodeMoshtari.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnCodeMoshtari.HistoryType = CL.General.HistoyType.None;
             this.clmnCodeMoshtari.IsRadifColumn = false;
             this.clmnCodeMoshtari.IsSizeColumnByUser = false;
             this.clmnCodeMoshtari.IsZeroSetValue = false;
@@ -274,7 +274,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnNameMoshtari.FormatColumnCynevo = "";
             this.clmnNameMoshtari.HeaderText = "نام طرف حساب";
             this.clmnNameMoshtari.HistoryString = null;
-            this.clmnNameMoshtari.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnNameMoshtari.HistoryType = CL.General.HistoyType.None;
             this.clmnNameMoshtari.IsRadifColumn = false;
             this.clmnNameMoshtari.IsSizeColumnByUser = false;
             this.clmnNameMoshtari.IsZeroSetValue = false;
@@ -299,7 +299,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnCodeKala.FormatColumnCynevo = "";
             this.clmnCodeKala.HeaderText = "کد کالا";
             this.clmnCodeKala.HistoryString = null;
-            this.clmnCodeKala.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnCodeKala.HistoryType = CL.General.HistoyType.None;
             this.clmnCodeKala.IsRadifColumn = false;
             this.clmnCodeKala.IsSizeColumnByUser = false;
             this.clmnCodeKala.IsZeroSetValue = false;
@@ -323,7 +323,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnNameKala.FormatColumnCynevo = "";
             this.clmnNameKala.HeaderText = "نام کالا";
             this.clmnNameKala.HistoryString = null;
-            this.clmnNameKala.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnNameKala.HistoryType = CL.General.HistoyType.None;
             this.clmnNameKala.IsRadifColumn = false;
             this.clmnNameKala.IsSizeColumnByUser = false;
             this.clmnNameKala.IsZeroSetValue = false;
@@ -347,7 +347,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1SefareshKharid.FormatColumnCynevo = "";
             this.clmnTedad1SefareshKharid.HeaderText = "تعداد 1 سفارش خرید";
             this.clmnTedad1SefareshKharid.HistoryString = null;
-            this.clmnTedad1SefareshKharid.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnTedad1SefareshKharid.HistoryType = CL.General.HistoyType.None;
             this.clmnTedad1SefareshKharid.IsRadifColumn = false;
             this.clmnTedad1SefareshKharid.IsSizeColumnByUser = false;
             this.clmnTedad1SefareshKharid.IsZeroSetValue = false;
@@ -371,7 +371,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1SefareshForush.FormatColumnCynevo = "";
             this.clmnTedad1SefareshForush.HeaderText = "تعداد 1 سفارش فروش";
             this.clmnTedad1SefareshForush.HistoryString = null;
-            this.clmnTedad1SefareshForush.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnTedad1SefareshForush.HistoryType = CL.General.HistoyType.None;
             this.clmnTedad1SefareshForush.IsRadifColumn = false;
             this.clmnTedad1SefareshForush.IsSizeColumnByUser = false;
             this.clmnTedad1SefareshForush.IsZeroSetValue = false;
@@ -393,7 +393,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1ResidAnbar.FormatColumnCynevo = "";
             this.clmnTedad1ResidAnbar.HeaderText = "تعداد 1 رسید انبار";
             this.clmnTedad1ResidAnbar.HistoryString = null;
-            this.clmnTedad1ResidAnbar.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnTedad1ResidAnbar.HistoryType = CL.General.HistoyType.None;
             this.clmnTedad1ResidAnbar.IsRadifColumn = false;
             this.clmnTedad1ResidAnbar.IsSizeColumnByUser = false;
             this.clmnTedad1ResidAnbar.IsZeroSetValue = false;
@@ -415,7 +415,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1HavaleAnbar.FormatColumnCynevo = "";
             this.clmnTedad1HavaleAnbar.HeaderText = "تعداد 1 حواله انبار";
             this.clmnTedad1HavaleAnbar.HistoryString = null;
-            this.clmnTedad1HavaleAnbar.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnTedad1HavaleAnbar.HistoryType = CL.General.HistoyType.None;
             this.clmnTedad1HavaleAnbar.IsRadifColumn = false;
             this.clmnTedad1HavaleAnbar.IsSizeColumnByUser = false;
             this.clmnTedad1HavaleAnbar.IsZeroSetValue = false;
@@ -437,7 +437,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1FaktorKharid.FormatColumnCynevo = "";
             this.clmnTedad1FaktorKharid.HeaderText = "تعداد 1 فاکتور خرید";
             this.clmnTedad1FaktorKharid.HistoryString = null;
-            this.clmnTedad1FaktorKharid.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnTedad1FaktorKharid.HistoryType = CL.General.HistoyType.None;
             this.clmnTedad1FaktorKharid.IsRadifColumn = false;
             this.clmnTedad1FaktorKharid.IsSizeColumnByUser = false;
             this.clmnTedad1FaktorKharid.IsZeroSetValue = false;
@@ -459,7 +459,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1FaktorForush.FormatColumnCynevo = "";
             this.clmnTedad1FaktorForush.HeaderText = "تعداد 1 فاکتور فروش";
             this.clmnTedad1FaktorForush.HistoryString = null;
-            this.clmnTedad1FaktorForush.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnTedad1FaktorForush.HistoryType = CL.General.HistoyType.None;
             this.clmnTedad1FaktorForush.IsRadifColumn = false;
             this.clmnTedad1FaktorForush.IsSizeColumnByUser = false;
             this.clmnTedad1FaktorForush.IsZeroSetValue = false;

@@ -215,7 +215,7 @@ namespace Acc.Offical.CRM
             this.txtCommentAppointment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCommentAppointment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCommentAppointment.HistoryString = "ResultsCall";
-            this.txtCommentAppointment.HistoryType = CL.General.HistoyType.TextBox;
+            this.txtCommentAppointment.HistoryType = CL.General.HistoyType.None;
             this.txtCommentAppointment.InsertVirgol = false;
             this.txtCommentAppointment.IsOnEnterKeyGotoNewLin = true;
             this.txtCommentAppointment.Location = new System.Drawing.Point(11, 140);
@@ -253,7 +253,7 @@ namespace Acc.Offical.CRM
             this.txtTitleAppointment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTitleAppointment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTitleAppointment.HistoryString = "TitleAppoinment";
-            this.txtTitleAppointment.HistoryType = CL.General.HistoyType.TextBox;
+            this.txtTitleAppointment.HistoryType = CL.General.HistoyType.None;
             this.txtTitleAppointment.InsertVirgol = false;
             this.txtTitleAppointment.Location = new System.Drawing.Point(11, 114);
             this.txtTitleAppointment.MaxLength = 50;

@@ -242,7 +242,7 @@ namespace Acc.Offical.CRM
                             var list = selectedPersonels.ListSelectedPersonelCode();
                             foreach (var item in list)
                             {
-                                cynevo.controls.cynevoControl.Histories.InsertHistoryByIDUser(CL.General.HistoyType.Call, "", _ReturnOfficialAppointment.CodeCompaniesAppointment, cynevo.pulse.CynevoPulse.ReturnIDFromCodeKarbar(item.FK_tbl_OfficialPersonel));
+                                cynevo.controls.cynevoControl.Histories.InsertHistoryByIDUser(CL.General.HistoyType.None, "", _ReturnOfficialAppointment.CodeCompaniesAppointment, cynevo.pulse.CynevoPulse.ReturnIDFromCodeKarbar(item.FK_tbl_OfficialPersonel));
                             }
                         }
 
@@ -375,7 +375,7 @@ namespace Acc.Offical.CRM
             _OfficialInternalLetterComponent.Insert(_OfficialInternalLetter);
             if (_ReturnOfficialAppointment.TypeCompaniesAppointment == 1)
             {
-                cynevo.controls.cynevoControl.Histories.InsertHistoryCurrentUser(CL.General.HistoyType.Call, "", _ReturnOfficialAppointment.CodeCompaniesAppointment);
+                cynevo.controls.cynevoControl.Histories.InsertHistoryCurrentUser(CL.General.HistoyType.None, "", _ReturnOfficialAppointment.CodeCompaniesAppointment);
             }
             return _OfficialInternalLetter;
         }

@@ -45,7 +45,7 @@ namespace Acc.Offical.CRM
             this.txtNameCompanies.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameCompanies.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtNameCompanies.HistoryString = null;
-            this.txtNameCompanies.HistoryType = CL.General.HistoyType.Normal;
+            this.txtNameCompanies.HistoryType = CL.General.HistoyType.None;
             this.txtNameCompanies.InsertVirgol = false;
             this.txtNameCompanies.Location = new System.Drawing.Point(53, 3);
             this.txtNameCompanies.MaxNumber = new decimal(new int[] {
@@ -71,7 +71,7 @@ namespace Acc.Offical.CRM
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
-            this.txtCode.HistoryType = CL.General.HistoyType.Normal;
+            this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
             this.txtCode.Location = new System.Drawing.Point(181, 3);
             this.txtCode.MaxNumber = new decimal(new int[] {

@@ -150,7 +150,7 @@ namespace Acc.Offical.CRM
             btnNewMoshtari.Visible = false;
             btnReportTotal.Visible = false;
 
-            txtNameCompanies.HistoryType = CL.General.HistoyType.OtherPotentialCode;
+            txtNameCompanies.HistoryType = CL.General.HistoyType.PotentialCustomer;
             txtNameCompanies.HistoryString = "OtherPotentialCode";
         }
 
@@ -175,8 +175,8 @@ namespace Acc.Offical.CRM
             btnNewMoshtari.Visible = _ShowButtonInsertNew;
             btnReportTotal.Visible = _ShowButtonReportTotal;
 
-            txtNameCompanies.HistoryType = CL.General.HistoyType.Normal;
-            txtCode.HistoryType = CL.General.HistoyType.PotentialCode;
+            txtNameCompanies.HistoryType = CL.General.HistoyType.None;
+            txtCode.HistoryType = CL.General.HistoyType.PotentialCustomer;
         }
         /// <summary>
         /// Actual-customer layout. The new-customer button is always hidden here, and the report
@@ -196,41 +196,41 @@ namespace Acc.Offical.CRM
             btnNewMoshtari.Visible = false;
             btnReportTotal.Visible = _ShowButtonReportTotal;
 
-            txtNameCompanies.HistoryType = CL.General.HistoyType.Normal;
+            txtNameCompanies.HistoryType = CL.General.HistoyType.None;
             // Picks the history category for txtCode from the same setting that
             // ReturnTypeCodeMoshtari reads, using its own ladder, so the two must be changed
             // together. Values outside 1–7 use ActuallyCode history.
             if (cynevo.Setup.Entities.ManageCTL.Official.CompaniesCodeType == 1)
             {
-                txtCode.HistoryType = CL.General.HistoyType.FirstActuallyCode;
+                txtCode.HistoryType = CL.General.HistoyType.None;
             }
             else if (cynevo.Setup.Entities.ManageCTL.Official.CompaniesCodeType == 2)
             {
-                txtCode.HistoryType = CL.General.HistoyType.SecondActuallyCode;
+                txtCode.HistoryType = CL.General.HistoyType.None;
             }
             else if (cynevo.Setup.Entities.ManageCTL.Official.CompaniesCodeType == 3)
             {
-                txtCode.HistoryType = CL.General.HistoyType.ThirdActuallyCode;
+                txtCode.HistoryType = CL.General.HistoyType.None;
             }
             else if (cynevo.Setup.Entities.ManageCTL.Official.CompaniesCodeType == 4)
             {
-                txtCode.HistoryType = CL.General.HistoyType.FourthActuallyCode;
+                txtCode.HistoryType = CL.General.HistoyType.None;
             }
             else if (cynevo.Setup.Entities.ManageCTL.Official.CompaniesCodeType == 5)
             {
-                txtCode.HistoryType = CL.General.HistoyType.FifthActuallyCode;
+                txtCode.HistoryType = CL.General.HistoyType.None;
             }
             else if (cynevo.Setup.Entities.ManageCTL.Official.CompaniesCodeType == 6)
             {
-                txtCode.HistoryType = CL.General.HistoyType.SixthActuallyCode;
+                txtCode.HistoryType = CL.General.HistoyType.None;
             }
             else if (cynevo.Setup.Entities.ManageCTL.Official.CompaniesCodeType == 7)
             {
-                txtCode.HistoryType = CL.General.HistoyType.SeventhActuallyCode;
+                txtCode.HistoryType = CL.General.HistoyType.None;
             }
             else
             {
-                txtCode.HistoryType = CL.General.HistoyType.ActuallyCode;
+                txtCode.HistoryType = CL.General.HistoyType.None;
             }
         }
 
@@ -619,13 +619,13 @@ namespace Acc.Offical.CRM
             // the current user.
             if (_ReturnOfficialCalls.TypeCompanies == 1)
             {
-                cynevoControl.Histories.InsertHistoryCurrentUser(CL.General.HistoyType.PotentialCode, "", txtCode.Text);
+                cynevoControl.Histories.InsertHistoryCurrentUser(CL.General.HistoyType.PotentialCustomer, "", txtCode.Text);
                 // When the call is assigned to someone other than the person registering it, the
                 // code is also added to that person's history. Their personnel code is turned into
                 // a user ID first.
                 if (_ReturnOfficialCalls.FK_tbl_OfficialPersonel != _ReturnOfficialCalls.FK_tbl_OfficialRegisterPersonel)
                 {
-                    cynevoControl.Histories.InsertHistoryByIDUser(CL.General.HistoyType.PotentialCode, "", txtCode.Text, CynevoPulse.ReturnIDFromCodeKarbar(_ReturnOfficialCalls.FK_tbl_OfficialPersonel));
+                    cynevoControl.Histories.InsertHistoryByIDUser(CL.General.HistoyType.PotentialCustomer, "", txtCode.Text, CynevoPulse.ReturnIDFromCodeKarbar(_ReturnOfficialCalls.FK_tbl_OfficialPersonel));
                 }
             }
         }
@@ -639,7 +639,7 @@ namespace Acc.Offical.CRM
 
             if (_ReturnOfficialNotes.TypeCompaniesNotes == 1)
             {
-                cynevoControl.Histories.InsertHistoryCurrentUser(CL.General.HistoyType.PotentialCode, "", txtCode.Text);
+                cynevoControl.Histories.InsertHistoryCurrentUser(CL.General.HistoyType.PotentialCustomer, "", txtCode.Text);
             }
         }
 
@@ -651,12 +651,12 @@ namespace Acc.Offical.CRM
 
             if (_ReturnOfficialEvent.TypeCompaniesEvent == 1)
             {
-                cynevoControl.Histories.InsertHistoryCurrentUser(CL.General.HistoyType.PotentialCode, "", txtCode.Text);
+                cynevoControl.Histories.InsertHistoryCurrentUser(CL.General.HistoyType.PotentialCustomer, "", txtCode.Text);
                 // Same rule as for calls: the assigned person also gets the code in history when
                 // they differ from the creator.
                 if (_ReturnOfficialEvent.FK_tbl_OfficialPersonelEvent != _ReturnOfficialEvent.FK_tbl_OfficialCreatorEvent)
                 {
-                    cynevoControl.Histories.InsertHistoryByIDUser(CL.General.HistoyType.PotentialCode, "", txtCode.Text, CynevoPulse.ReturnIDFromCodeKarbar(_ReturnOfficialEvent.FK_tbl_OfficialPersonelEvent));
+                    cynevoControl.Histories.InsertHistoryByIDUser(CL.General.HistoyType.PotentialCustomer, "", txtCode.Text, CynevoPulse.ReturnIDFromCodeKarbar(_ReturnOfficialEvent.FK_tbl_OfficialPersonelEvent));
                 }
             }
         }
@@ -678,7 +678,7 @@ namespace Acc.Offical.CRM
 
             if (_ReturnOfficialInternalLetter.TypeCompanies == 1)
             {
-                cynevoControl.Histories.InsertHistoryCurrentUser(CL.General.HistoyType.PotentialCode, "", txtCode.Text);
+                cynevoControl.Histories.InsertHistoryCurrentUser(CL.General.HistoyType.PotentialCustomer, "", txtCode.Text);
             }
         }
 

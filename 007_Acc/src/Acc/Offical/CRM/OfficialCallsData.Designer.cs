@@ -352,7 +352,7 @@ namespace Acc.Offical.CRM
             this.txtResultsCall.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtResultsCall.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtResultsCall.HistoryString = "ResultsCall";
-            this.txtResultsCall.HistoryType = CL.General.HistoyType.ThisEvent;
+            this.txtResultsCall.HistoryType = CL.General.HistoyType.None;
             this.txtResultsCall.InsertVirgol = false;
             this.txtResultsCall.IsOnEnterKeyGotoNewLin = true;
             this.txtResultsCall.Location = new System.Drawing.Point(10, 184);
@@ -394,7 +394,7 @@ namespace Acc.Offical.CRM
             this.txtTitleCall.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTitleCall.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTitleCall.HistoryString = "TitleCall";
-            this.txtTitleCall.HistoryType = CL.General.HistoyType.ThisEvent;
+            this.txtTitleCall.HistoryType = CL.General.HistoyType.None;
             this.txtTitleCall.InsertVirgol = false;
             this.txtTitleCall.IsOnEnterKeyGotoNewLin = true;
             this.txtTitleCall.Location = new System.Drawing.Point(10, 102);

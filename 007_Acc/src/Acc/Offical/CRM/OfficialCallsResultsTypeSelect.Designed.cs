@@ -44,7 +44,7 @@ namespace Acc.Offical.CRM
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameResultsType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameResultsType.HistoryString = null;
-            this.txtNameResultsType.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtNameResultsType.HistoryType = CL.General.HistoyType.None;
             this.txtNameResultsType.InsertVirgol = false;
             this.txtNameResultsType.Location = new System.Drawing.Point(1, 2);
             this.txtNameResultsType.MaxNumber = new decimal(new int[] {
@@ -69,7 +69,7 @@ namespace Acc.Offical.CRM
             this.txtCodeResultsType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeResultsType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeResultsType.HistoryString = null;
-            this.txtCodeResultsType.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtCodeResultsType.HistoryType = CL.General.HistoyType.None;
             this.txtCodeResultsType.InsertVirgol = false;
             this.txtCodeResultsType.Location = new System.Drawing.Point(236, 2);
             this.txtCodeResultsType.MaxNumber = new decimal(new int[] {

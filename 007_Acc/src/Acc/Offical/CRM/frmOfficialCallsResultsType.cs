@@ -280,7 +280,7 @@ namespace Acc.Offical.CRM
             this.txtResultsCallSampleSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtResultsCallSampleSharh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtResultsCallSampleSharh.HistoryString = null;
-            this.txtResultsCallSampleSharh.HistoryType = CL.General.HistoyType.String;
+            this.txtResultsCallSampleSharh.HistoryType = CL.General.HistoyType.None;
             this.txtResultsCallSampleSharh.InsertVirgol = false;
             this.txtResultsCallSampleSharh.Location = new System.Drawing.Point(4, 116);
             this.txtResultsCallSampleSharh.MaxNumber = new decimal(new int[] {
@@ -400,7 +400,7 @@ namespace Acc.Offical.CRM
             this.txtNameResultsType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameResultsType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameResultsType.HistoryString = null;
-            this.txtNameResultsType.HistoryType = CL.General.HistoyType.String;
+            this.txtNameResultsType.HistoryType = CL.General.HistoyType.None;
             this.txtNameResultsType.InsertVirgol = false;
             this.txtNameResultsType.Location = new System.Drawing.Point(6, 46);
             this.txtNameResultsType.MaxNumber = new decimal(new int[] {
@@ -436,7 +436,7 @@ namespace Acc.Offical.CRM
             this.txtCodeResultsType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeResultsType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeResultsType.HistoryString = null;
-            this.txtCodeResultsType.HistoryType = CL.General.HistoyType.String;
+            this.txtCodeResultsType.HistoryType = CL.General.HistoyType.None;
             this.txtCodeResultsType.InsertVirgol = false;
             this.txtCodeResultsType.Location = new System.Drawing.Point(276, 20);
             this.txtCodeResultsType.MaxNumber = new decimal(new int[] {

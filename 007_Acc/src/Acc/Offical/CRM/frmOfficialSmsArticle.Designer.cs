@@ -243,7 +243,7 @@ namespace Acc.Offical.CRM
             this.txtMessageSMS.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMessageSMS.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMessageSMS.HistoryString = "MessageSMS";
-            this.txtMessageSMS.HistoryType = CL.General.HistoyType.Official;
+            this.txtMessageSMS.HistoryType = CL.General.HistoyType.None;
             this.txtMessageSMS.InsertVirgol = false;
             this.txtMessageSMS.Location = new System.Drawing.Point(6, 58);
             this.txtMessageSMS.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });

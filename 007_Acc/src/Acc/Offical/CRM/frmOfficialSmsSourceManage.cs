@@ -291,7 +291,7 @@ namespace Acc.Offical.CRM
             this.txtNameSMSSourceManage.Control1ShowHide = null;
             this.txtNameSMSSourceManage.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameSMSSourceManage.HistoryString = "PayNameKargah";
-            this.txtNameSMSSourceManage.HistoryType = CL.General.HistoyType.History;
+            this.txtNameSMSSourceManage.HistoryType = CL.General.HistoyType.None;
             this.txtNameSMSSourceManage.InsertVirgol = false;
             this.txtNameSMSSourceManage.LabelText = "نام سرویس دهنده :";
             this.txtNameSMSSourceManage.Location = new System.Drawing.Point(89, 48);

@@ -22,7 +22,7 @@ namespace Acc.Offical.CRM
             this.clmnSMSState.FormatColumnCynevo = "";
             this.clmnSMSState.HeaderText = "نتیجه پیام";
             this.clmnSMSState.HistoryString = null;
-            this.clmnSMSState.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnSMSState.HistoryType = CL.General.HistoyType.None;
             this.clmnSMSState.IsRadifColumn = false;
             this.clmnSMSState.IsSizeColumnByUser = false;
             this.clmnSMSState.IsZeroSetValue = false;
@@ -42,7 +42,7 @@ namespace Acc.Offical.CRM
             this.clmnDateDeliver.FormatColumnCynevo = "";
             this.clmnDateDeliver.HeaderText = "زمان ارسال";
             this.clmnDateDeliver.HistoryString = null;
-            this.clmnDateDeliver.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnDateDeliver.HistoryType = CL.General.HistoyType.None;
             this.clmnDateDeliver.IsRadifColumn = false;
             this.clmnDateDeliver.IsSizeColumnByUser = false;
             this.clmnDateDeliver.IsZeroSetValue = false;
@@ -62,7 +62,7 @@ namespace Acc.Offical.CRM
             this.clmnTimeDeliver.FormatColumnCynevo = "";
             this.clmnTimeDeliver.HeaderText = "زمان تحویل";
             this.clmnTimeDeliver.HistoryString = null;
-            this.clmnTimeDeliver.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnTimeDeliver.HistoryType = CL.General.HistoyType.None;
             this.clmnTimeDeliver.IsRadifColumn = false;
             this.clmnTimeDeliver.IsSizeColumnByUser = false;
             this.clmnTimeDeliver.IsZeroSetValue = false;
@@ -82,7 +82,7 @@ namespace Acc.Offical.CRM
             this.clmnNamePersonelArticle.FormatColumnCynevo = "";
             this.clmnNamePersonelArticle.HeaderText = "ارسال کننده";
             this.clmnNamePersonelArticle.HistoryString = null;
-            this.clmnNamePersonelArticle.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnNamePersonelArticle.HistoryType = CL.General.HistoyType.None;
             this.clmnNamePersonelArticle.IsRadifColumn = false;
             this.clmnNamePersonelArticle.IsSizeColumnByUser = false;
             this.clmnNamePersonelArticle.IsZeroSetValue = false;
@@ -102,7 +102,7 @@ namespace Acc.Offical.CRM
             this.clmnSourceLineNumberArticle.FormatColumnCynevo = "";
             this.clmnSourceLineNumberArticle.HeaderText = "سرویس ارسال کننده";
             this.clmnSourceLineNumberArticle.HistoryString = null;
-            this.clmnSourceLineNumberArticle.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnSourceLineNumberArticle.HistoryType = CL.General.HistoyType.None;
             this.clmnSourceLineNumberArticle.IsRadifColumn = false;
             this.clmnSourceLineNumberArticle.IsSizeColumnByUser = false;
             this.clmnSourceLineNumberArticle.IsZeroSetValue = false;
@@ -213,7 +213,7 @@ namespace Acc.Offical.CRM
             this.clmnSequenceNumber.FormatColumnCynevo = "";
             this.clmnSequenceNumber.HeaderText = "شماره ایمیل";
             this.clmnSequenceNumber.HistoryString = null;
-            this.clmnSequenceNumber.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnSequenceNumber.HistoryType = CL.General.HistoyType.None;
             this.clmnSequenceNumber.IsRadifColumn = false;
             this.clmnSequenceNumber.IsSizeColumnByUser = false;
             this.clmnSequenceNumber.IsZeroSetValue = false;
@@ -235,7 +235,7 @@ namespace Acc.Offical.CRM
             this.clmnDate.FormatColumnCynevo = "";
             this.clmnDate.HeaderText = "زمان دریافت";
             this.clmnDate.HistoryString = null;
-            this.clmnDate.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnDate.HistoryType = CL.General.HistoyType.None;
             this.clmnDate.IsRadifColumn = false;
             this.clmnDate.IsSizeColumnByUser = false;
             this.clmnDate.IsZeroSetValue = false;
@@ -257,7 +257,7 @@ namespace Acc.Offical.CRM
             this.clmnFrom.FormatColumnCynevo = "";
             this.clmnFrom.HeaderText = "ارسال کننده";
             this.clmnFrom.HistoryString = null;
-            this.clmnFrom.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnFrom.HistoryType = CL.General.HistoyType.None;
             this.clmnFrom.IsRadifColumn = false;
             this.clmnFrom.IsSizeColumnByUser = false;
             this.clmnFrom.IsZeroSetValue = false;
@@ -281,7 +281,7 @@ namespace Acc.Offical.CRM
             this.clmnSubject.FormatColumnCynevo = "";
             this.clmnSubject.HeaderText = "موضوع ایمیل";
             this.clmnSubject.HistoryString = null;
-            this.clmnSubject.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnSubject.HistoryType = CL.General.HistoyType.None;
             this.clmnSubject.IsRadifColumn = false;
             this.clmnSubject.IsSizeColumnByUser = false;
             this.clmnSubject.IsZeroSetValue = false;
@@ -402,7 +402,7 @@ namespace Acc.Offical.CRM
             this.clmnAttachCount.FormatColumnCynevo = "";
             this.clmnAttachCount.HeaderText = "P";
             this.clmnAttachCount.HistoryString = null;
-            this.clmnAttachCount.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnAttachCount.HistoryType = CL.General.HistoyType.None;
             this.clmnAttachCount.IsRadifColumn = false;
             this.clmnAttachCount.IsSizeColumnByUser = false;
             this.clmnAttachCount.IsZeroSetValue = false;
@@ -425,7 +425,7 @@ namespace Acc.Offical.CRM
             this.clmnStartPrimary.FormatColumnCynevo = "";
             this.clmnStartPrimary.HeaderText = "زمان شروع اولیه";
             this.clmnStartPrimary.HistoryString = null;
-            this.clmnStartPrimary.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnStartPrimary.HistoryType = CL.General.HistoyType.None;
             this.clmnStartPrimary.IsRadifColumn = false;
             this.clmnStartPrimary.IsSizeColumnByUser = false;
             this.clmnStartPrimary.IsZeroSetValue = false;
@@ -447,7 +447,7 @@ namespace Acc.Offical.CRM
             this.clmnEndPrimary.FormatColumnCynevo = "";
             this.clmnEndPrimary.HeaderText = "زمان اتمام اولیه";
             this.clmnEndPrimary.HistoryString = null;
-            this.clmnEndPrimary.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnEndPrimary.HistoryType = CL.General.HistoyType.None;
             this.clmnEndPrimary.IsRadifColumn = false;
             this.clmnEndPrimary.IsSizeColumnByUser = false;
             this.clmnEndPrimary.IsZeroSetValue = false;
@@ -469,7 +469,7 @@ namespace Acc.Offical.CRM
             this.clmnStart.FormatColumnCynevo = "";
             this.clmnStart.HeaderText = "زمان شروع";
             this.clmnStart.HistoryString = null;
-            this.clmnStart.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnStart.HistoryType = CL.General.HistoyType.None;
             this.clmnStart.IsRadifColumn = false;
             this.clmnStart.IsSizeColumnByUser = false;
             this.clmnStart.IsZeroSetValue = false;
@@ -491,7 +491,7 @@ namespace Acc.Offical.CRM
             this.clmnEnd.FormatColumnCynevo = "";
             this.clmnEnd.HeaderText = "زمان پایان";
             this.clmnEnd.HistoryString = null;
-            this.clmnEnd.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnEnd.HistoryType = CL.General.HistoyType.None;
             this.clmnEnd.IsRadifColumn = false;
             this.clmnEnd.IsSizeColumnByUser = false;
             this.clmnEnd.IsZeroSetValue = false;
@@ -513,7 +513,7 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnAmin1.FormatColumnCynevo = "";
             this.gridViewTextBoxColumnAmin1.HeaderText = "مدت زمان قرار";
             this.gridViewTextBoxColumnAmin1.HistoryString = null;
-            this.gridViewTextBoxColumnAmin1.HistoryType = CL.General.HistoyType.Undefind;
+            this.gridViewTextBoxColumnAmin1.HistoryType = CL.General.HistoyType.None;
             this.gridViewTextBoxColumnAmin1.IsRadifColumn = false;
             this.gridViewTextBoxColumnAmin1.IsSizeColumnByUser = false;
             this.gridViewTextBoxColumnAmin1.IsZeroSetValue = false;
@@ -535,7 +535,7 @@ namespace Acc.Offical.CRM
             this.clmnLetterNumber.FormatColumnCynevo = "";
             this.clmnLetterNumber.HeaderText = "شماره نامه ابلاغ شده";
             this.clmnLetterNumber.HistoryString = null;
-            this.clmnLetterNumber.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnLetterNumber.HistoryType = CL.General.HistoyType.None;
             this.clmnLetterNumber.IsRadifColumn = false;
             this.clmnLetterNumber.IsSizeColumnByUser = false;
             this.clmnLetterNumber.IsZeroSetValue = false;
@@ -557,7 +557,7 @@ namespace Acc.Offical.CRM
             this.clmnLetterMinutes.FormatColumnCynevo = "";
             this.clmnLetterMinutes.HeaderText = "شماره نامه صورتجلسه";
             this.clmnLetterMinutes.HistoryString = null;
-            this.clmnLetterMinutes.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnLetterMinutes.HistoryType = CL.General.HistoyType.None;
             this.clmnLetterMinutes.IsRadifColumn = false;
             this.clmnLetterMinutes.IsSizeColumnByUser = false;
             this.clmnLetterMinutes.IsZeroSetValue = false;
@@ -580,7 +580,7 @@ namespace Acc.Offical.CRM
             this.clmnNameCompanies.FormatColumnCynevo = "";
             this.clmnNameCompanies.HeaderText = "نام شرکت";
             this.clmnNameCompanies.HistoryString = null;
-            this.clmnNameCompanies.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnNameCompanies.HistoryType = CL.General.HistoyType.None;
             this.clmnNameCompanies.IsRadifColumn = false;
             this.clmnNameCompanies.IsSizeColumnByUser = false;
             this.clmnNameCompanies.IsZeroSetValue = false;
@@ -603,7 +603,7 @@ namespace Acc.Offical.CRM
             this.clmnTitleAppointment.FormatColumnCynevo = "";
             this.clmnTitleAppointment.HeaderText = "موضوع";
             this.clmnTitleAppointment.HistoryString = null;
-            this.clmnTitleAppointment.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnTitleAppointment.HistoryType = CL.General.HistoyType.None;
             this.clmnTitleAppointment.IsRadifColumn = false;
             this.clmnTitleAppointment.IsSizeColumnByUser = false;
             this.clmnTitleAppointment.IsZeroSetValue = false;
@@ -625,7 +625,7 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnAmin2.FormatColumnCynevo = "";
             this.gridViewTextBoxColumnAmin2.HeaderText = "توضیحات";
             this.gridViewTextBoxColumnAmin2.HistoryString = null;
-            this.gridViewTextBoxColumnAmin2.HistoryType = CL.General.HistoyType.Undefind;
+            this.gridViewTextBoxColumnAmin2.HistoryType = CL.General.HistoyType.None;
             this.gridViewTextBoxColumnAmin2.IsRadifColumn = false;
             this.gridViewTextBoxColumnAmin2.IsSizeColumnByUser = false;
             this.gridViewTextBoxColumnAmin2.IsZeroSetValue = false;
@@ -647,7 +647,7 @@ namespace Acc.Offical.CRM
             this.clmnAmount1.FormatColumnCynevo = "";
             this.clmnAmount1.HeaderText = "مبلغ پارامتر 1";
             this.clmnAmount1.HistoryString = null;
-            this.clmnAmount1.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnAmount1.HistoryType = CL.General.HistoyType.None;
             this.clmnAmount1.IsRadifColumn = false;
             this.clmnAmount1.IsSizeColumnByUser = false;
             this.clmnAmount1.IsZeroSetValue = false;
@@ -669,7 +669,7 @@ namespace Acc.Offical.CRM
             this.clmnAmount2.FormatColumnCynevo = "";
             this.clmnAmount2.HeaderText = "مبلغ پارامتر 2";
             this.clmnAmount2.HistoryString = null;
-            this.clmnAmount2.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnAmount2.HistoryType = CL.General.HistoyType.None;
             this.clmnAmount2.IsRadifColumn = false;
             this.clmnAmount2.IsSizeColumnByUser = false;
             this.clmnAmount2.IsZeroSetValue = false;
@@ -691,7 +691,7 @@ namespace Acc.Offical.CRM
             this.clmnDescription1.FormatColumnCynevo = "";
             this.clmnDescription1.HeaderText = "شرح 1";
             this.clmnDescription1.HistoryString = null;
-            this.clmnDescription1.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnDescription1.HistoryType = CL.General.HistoyType.None;
             this.clmnDescription1.IsRadifColumn = false;
             this.clmnDescription1.IsSizeColumnByUser = false;
             this.clmnDescription1.IsZeroSetValue = false;
@@ -713,7 +713,7 @@ namespace Acc.Offical.CRM
             this.clmnDescription2.FormatColumnCynevo = "";
             this.clmnDescription2.HeaderText = "شرح 2";
             this.clmnDescription2.HistoryString = null;
-            this.clmnDescription2.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnDescription2.HistoryType = CL.General.HistoyType.None;
             this.clmnDescription2.IsRadifColumn = false;
             this.clmnDescription2.IsSizeColumnByUser = false;
             this.clmnDescription2.IsZeroSetValue = false;
@@ -735,7 +735,7 @@ namespace Acc.Offical.CRM
             this.clmnPersonelComplete.FormatColumnCynevo = "";
             this.clmnPersonelComplete.HeaderText = "کاربر ثبت کننده اطلاعات";
             this.clmnPersonelComplete.HistoryString = null;
-            this.clmnPersonelComplete.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnPersonelComplete.HistoryType = CL.General.HistoyType.None;
             this.clmnPersonelComplete.IsRadifColumn = false;
             this.clmnPersonelComplete.IsSizeColumnByUser = false;
             this.clmnPersonelComplete.IsZeroSetValue = false;
@@ -757,7 +757,7 @@ namespace Acc.Offical.CRM
             this.clmnPersonelConfirmed.FormatColumnCynevo = "";
             this.clmnPersonelConfirmed.HeaderText = "کاربر تائید کننده اطلاعات";
             this.clmnPersonelConfirmed.HistoryString = null;
-            this.clmnPersonelConfirmed.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnPersonelConfirmed.HistoryType = CL.General.HistoyType.None;
             this.clmnPersonelConfirmed.IsRadifColumn = false;
             this.clmnPersonelConfirmed.IsSizeColumnByUser = false;
             this.clmnPersonelConfirmed.IsZeroSetValue = false;
@@ -779,7 +779,7 @@ namespace Acc.Offical.CRM
             this.clmnPersonelCancel.FormatColumnCynevo = "";
             this.clmnPersonelCancel.HeaderText = "کاربر لغو کننده قرار";
             this.clmnPersonelCancel.HistoryString = null;
-            this.clmnPersonelCancel.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnPersonelCancel.HistoryType = CL.General.HistoyType.None;
             this.clmnPersonelCancel.IsRadifColumn = false;
             this.clmnPersonelCancel.IsSizeColumnByUser = false;
             this.clmnPersonelCancel.IsZeroSetValue = false;

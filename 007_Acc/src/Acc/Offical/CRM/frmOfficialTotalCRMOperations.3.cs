@@ -444,7 +444,7 @@ namespace Acc.Offical.CRM
             this.txtTimeCreatePotentialCustomer.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTimeCreatePotentialCustomer.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTimeCreatePotentialCustomer.HistoryString = null;
-            this.txtTimeCreatePotentialCustomer.HistoryType = CL.General.HistoyType.NoSave;
+            this.txtTimeCreatePotentialCustomer.HistoryType = CL.General.HistoyType.None;
             this.txtTimeCreatePotentialCustomer.InsertVirgol = false;
             this.txtTimeCreatePotentialCustomer.Location = new System.Drawing.Point(441, 14);
             this.txtTimeCreatePotentialCustomer.MaxNumber = new decimal(new int[] {
@@ -468,7 +468,7 @@ namespace Acc.Offical.CRM
             this.txtFK_tbl_OfficialPersonelCreator.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFK_tbl_OfficialPersonelCreator.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFK_tbl_OfficialPersonelCreator.HistoryString = null;
-            this.txtFK_tbl_OfficialPersonelCreator.HistoryType = CL.General.HistoyType.NoSave;
+            this.txtFK_tbl_OfficialPersonelCreator.HistoryType = CL.General.HistoyType.None;
             this.txtFK_tbl_OfficialPersonelCreator.InsertVirgol = false;
             this.txtFK_tbl_OfficialPersonelCreator.Location = new System.Drawing.Point(661, 14);
             this.txtFK_tbl_OfficialPersonelCreator.MaxNumber = new decimal(new int[] {
@@ -662,7 +662,7 @@ namespace Acc.Offical.CRM
             this.clmnTimeStart.FormatColumnCynevo = "";
             this.clmnTimeStart.HeaderText = "زمان شروع";
             this.clmnTimeStart.HistoryString = null;
-            this.clmnTimeStart.HistoryType = CL.General.HistoyType.NoSave;
+            this.clmnTimeStart.HistoryType = CL.General.HistoyType.None;
             this.clmnTimeStart.IsRadifColumn = false;
             this.clmnTimeStart.IsSizeColumnByUser = false;
             this.clmnTimeStart.IsZeroSetValue = false;
@@ -685,7 +685,7 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnFennotro5.FormatColumnCynevo = "";
             this.gridViewTextBoxColumnFennotro5.HeaderText = "موضوع";
             this.gridViewTextBoxColumnFennotro5.HistoryString = null;
-            this.gridViewTextBoxColumnFennotro5.HistoryType = CL.General.HistoyType.NoSave;
+            this.gridViewTextBoxColumnFennotro5.HistoryType = CL.General.HistoyType.None;
             this.gridViewTextBoxColumnFennotro5.IsRadifColumn = false;
             this.gridViewTextBoxColumnFennotro5.IsSizeColumnByUser = false;
             this.gridViewTextBoxColumnFennotro5.IsZeroSetValue = false;
@@ -708,7 +708,7 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnFennotro6.FormatColumnCynevo = "";
             this.gridViewTextBoxColumnFennotro6.HeaderText = "نام مشتری";
             this.gridViewTextBoxColumnFennotro6.HistoryString = null;
-            this.gridViewTextBoxColumnFennotro6.HistoryType = CL.General.HistoyType.NoSave;
+            this.gridViewTextBoxColumnFennotro6.HistoryType = CL.General.HistoyType.None;
             this.gridViewTextBoxColumnFennotro6.IsRadifColumn = false;
             this.gridViewTextBoxColumnFennotro6.IsSizeColumnByUser = false;
             this.gridViewTextBoxColumnFennotro6.IsZeroSetValue = false;
@@ -732,7 +732,7 @@ namespace Acc.Offical.CRM
             this.clmnFilter1Event.FormatColumnCynevo = "";
             this.clmnFilter1Event.HeaderText = "نوع فعالیت";
             this.clmnFilter1Event.HistoryString = null;
-            this.clmnFilter1Event.HistoryType = CL.General.HistoyType.NoSave;
+            this.clmnFilter1Event.HistoryType = CL.General.HistoyType.None;
             this.clmnFilter1Event.IsRadifColumn = false;
             this.clmnFilter1Event.IsSizeColumnByUser = false;
             this.clmnFilter1Event.IsZeroSetValue = false;
@@ -754,7 +754,7 @@ namespace Acc.Offical.CRM
             this.clmnFilter2Event.FormatColumnCynevo = "";
             this.clmnFilter2Event.HeaderText = "وضعیت";
             this.clmnFilter2Event.HistoryString = null;
-            this.clmnFilter2Event.HistoryType = CL.General.HistoyType.NoSave;
+            this.clmnFilter2Event.HistoryType = CL.General.HistoyType.None;
             this.clmnFilter2Event.IsRadifColumn = false;
             this.clmnFilter2Event.IsSizeColumnByUser = false;
             this.clmnFilter2Event.IsZeroSetValue = false;
@@ -776,7 +776,7 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnFennotro7.FormatColumnCynevo = "";
             this.gridViewTextBoxColumnFennotro7.HeaderText = "زمان ایجاد";
             this.gridViewTextBoxColumnFennotro7.HistoryString = null;
-            this.gridViewTextBoxColumnFennotro7.HistoryType = CL.General.HistoyType.NoSave;
+            this.gridViewTextBoxColumnFennotro7.HistoryType = CL.General.HistoyType.None;
             this.gridViewTextBoxColumnFennotro7.IsRadifColumn = false;
             this.gridViewTextBoxColumnFennotro7.IsSizeColumnByUser = false;
             this.gridViewTextBoxColumnFennotro7.IsZeroSetValue = false;
@@ -798,7 +798,7 @@ namespace Acc.Offical.CRM
             this.clmnDateEnd.FormatColumnCynevo = "";
             this.clmnDateEnd.HeaderText = "زمان اتمام";
             this.clmnDateEnd.HistoryString = null;
-            this.clmnDateEnd.HistoryType = CL.General.HistoyType.NoSave;
+            this.clmnDateEnd.HistoryType = CL.General.HistoyType.None;
             this.clmnDateEnd.IsRadifColumn = false;
             this.clmnDateEnd.IsSizeColumnByUser = false;
             this.clmnDateEnd.IsZeroSetValue = false;
@@ -820,7 +820,7 @@ namespace Acc.Offical.CRM
             this.clmnRepeatDate.FormatColumnCynevo = "";
             this.clmnRepeatDate.HeaderText = "مهلت پایان";
             this.clmnRepeatDate.HistoryString = null;
-            this.clmnRepeatDate.HistoryType = CL.General.HistoyType.NoSave;
+            this.clmnRepeatDate.HistoryType = CL.General.HistoyType.None;
             this.clmnRepeatDate.IsRadifColumn = false;
             this.clmnRepeatDate.IsSizeColumnByUser = false;
             this.clmnRepeatDate.IsZeroSetValue = false;
@@ -842,7 +842,7 @@ namespace Acc.Offical.CRM
             this.clmnMizanTakhir.FormatColumnCynevo = "";
             this.clmnMizanTakhir.HeaderText = "میزان تاخیر";
             this.clmnMizanTakhir.HistoryString = null;
-            this.clmnMizanTakhir.HistoryType = CL.General.HistoyType.NoSave;
+            this.clmnMizanTakhir.HistoryType = CL.General.HistoyType.None;
             this.clmnMizanTakhir.IsRadifColumn = false;
             this.clmnMizanTakhir.IsSizeColumnByUser = false;
             this.clmnMizanTakhir.IsZeroSetValue = false;
@@ -864,7 +864,7 @@ namespace Acc.Offical.CRM
             this.clmnTieLastFollowing.FormatColumnCynevo = "";
             this.clmnTieLastFollowing.HeaderText = "زمان آخرین پیگیری";
             this.clmnTieLastFollowing.HistoryString = null;
-            this.clmnTieLastFollowing.HistoryType = CL.General.HistoyType.NoSave;
+            this.clmnTieLastFollowing.HistoryType = CL.General.HistoyType.None;
             this.clmnTieLastFollowing.IsRadifColumn = false;
             this.clmnTieLastFollowing.IsSizeColumnByUser = false;
             this.clmnTieLastFollowing.IsZeroSetValue = false;

@@ -34,7 +34,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceSerialKala.FormatColumnCynevo = "";
             this.clmnReciveServiceSerialKala.HeaderText = "سریال کالا";
             this.clmnReciveServiceSerialKala.HistoryString = null;
-            this.clmnReciveServiceSerialKala.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceSerialKala.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceSerialKala.IsRadifColumn = false;
             this.clmnReciveServiceSerialKala.IsSizeColumnByUser = false;
             this.clmnReciveServiceSerialKala.IsZeroSetValue = false;
@@ -57,7 +57,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceNameKala.FormatColumnCynevo = "";
             this.clmnReciveServiceNameKala.HeaderText = "نام کالا";
             this.clmnReciveServiceNameKala.HistoryString = null;
-            this.clmnReciveServiceNameKala.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceNameKala.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceNameKala.IsRadifColumn = false;
             this.clmnReciveServiceNameKala.IsSizeColumnByUser = false;
             this.clmnReciveServiceNameKala.IsZeroSetValue = false;
@@ -80,7 +80,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate1.FormatColumnCynevo = "";
             this.clmnReciveServiceDate1.HeaderText = "تاریخ1";
             this.clmnReciveServiceDate1.HistoryString = null;
-            this.clmnReciveServiceDate1.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceDate1.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceDate1.IsRadifColumn = false;
             this.clmnReciveServiceDate1.IsSizeColumnByUser = false;
             this.clmnReciveServiceDate1.IsZeroSetValue = false;
@@ -104,7 +104,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate2.FormatColumnCynevo = "";
             this.clmnReciveServiceDate2.HeaderText = "تاریخ2";
             this.clmnReciveServiceDate2.HistoryString = null;
-            this.clmnReciveServiceDate2.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceDate2.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceDate2.IsRadifColumn = false;
             this.clmnReciveServiceDate2.IsSizeColumnByUser = false;
             this.clmnReciveServiceDate2.IsZeroSetValue = false;
@@ -128,7 +128,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate3.FormatColumnCynevo = "";
             this.clmnReciveServiceDate3.HeaderText = "تاریخ3";
             this.clmnReciveServiceDate3.HistoryString = null;
-            this.clmnReciveServiceDate3.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceDate3.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceDate3.IsRadifColumn = false;
             this.clmnReciveServiceDate3.IsSizeColumnByUser = false;
             this.clmnReciveServiceDate3.IsZeroSetValue = false;
@@ -152,7 +152,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate4.FormatColumnCynevo = "";
             this.clmnReciveServiceDate4.HeaderText = "تاریخ4";
             this.clmnReciveServiceDate4.HistoryString = null;
-            this.clmnReciveServiceDate4.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceDate4.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceDate4.IsRadifColumn = false;
             this.clmnReciveServiceDate4.IsSizeColumnByUser = false;
             this.clmnReciveServiceDate4.IsZeroSetValue = false;
@@ -176,7 +176,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate5.FormatColumnCynevo = "";
             this.clmnReciveServiceDate5.HeaderText = "تاریخ5";
             this.clmnReciveServiceDate5.HistoryString = null;
-            this.clmnReciveServiceDate5.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceDate5.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceDate5.IsRadifColumn = false;
             this.clmnReciveServiceDate5.IsSizeColumnByUser = false;
             this.clmnReciveServiceDate5.IsZeroSetValue = false;
@@ -200,7 +200,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate6.FormatColumnCynevo = "";
             this.clmnReciveServiceDate6.HeaderText = "تاریخ6";
             this.clmnReciveServiceDate6.HistoryString = null;
-            this.clmnReciveServiceDate6.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceDate6.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceDate6.IsRadifColumn = false;
             this.clmnReciveServiceDate6.IsSizeColumnByUser = false;
             this.clmnReciveServiceDate6.IsZeroSetValue = false;
@@ -224,7 +224,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate7.FormatColumnCynevo = "";
             this.clmnReciveServiceDate7.HeaderText = "تاریخ7";
             this.clmnReciveServiceDate7.HistoryString = null;
-            this.clmnReciveServiceDate7.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceDate7.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceDate7.IsRadifColumn = false;
             this.clmnReciveServiceDate7.IsSizeColumnByUser = false;
             this.clmnReciveServiceDate7.IsZeroSetValue = false;
@@ -248,7 +248,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceDate8.FormatColumnCynevo = "";
             this.clmnReciveServiceDate8.HeaderText = "تاریخ8";
             this.clmnReciveServiceDate8.HistoryString = null;
-            this.clmnReciveServiceDate8.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceDate8.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceDate8.IsRadifColumn = false;
             this.clmnReciveServiceDate8.IsSizeColumnByUser = false;
             this.clmnReciveServiceDate8.IsZeroSetValue = false;
@@ -272,7 +272,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceErorSharh.FormatColumnCynevo = "";
             this.clmnReciveServiceErorSharh.HeaderText = "مشکل دستگاه";
             this.clmnReciveServiceErorSharh.HistoryString = null;
-            this.clmnReciveServiceErorSharh.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceErorSharh.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceErorSharh.IsRadifColumn = false;
             this.clmnReciveServiceErorSharh.IsSizeColumnByUser = false;
             this.clmnReciveServiceErorSharh.IsZeroSetValue = false;
@@ -294,7 +294,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceStateSharh.FormatColumnCynevo = "";
             this.clmnReciveServiceStateSharh.HeaderText = "وضعیت دستگاه";
             this.clmnReciveServiceStateSharh.HistoryString = null;
-            this.clmnReciveServiceStateSharh.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceStateSharh.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceStateSharh.IsRadifColumn = false;
             this.clmnReciveServiceStateSharh.IsSizeColumnByUser = false;
             this.clmnReciveServiceStateSharh.IsZeroSetValue = false;
@@ -317,7 +317,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceTozihat.FormatColumnCynevo = "";
             this.clmnReciveServiceTozihat.HeaderText = "توضیحات";
             this.clmnReciveServiceTozihat.HistoryString = null;
-            this.clmnReciveServiceTozihat.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceTozihat.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceTozihat.IsRadifColumn = false;
             this.clmnReciveServiceTozihat.IsSizeColumnByUser = false;
             this.clmnReciveServiceTozihat.IsZeroSetValue = false;
@@ -340,7 +340,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceNoeForm.FormatColumnCynevo = "";
             this.clmnReciveServiceNoeForm.HeaderText = "نوع فرم";
             this.clmnReciveServiceNoeForm.HistoryString = null;
-            this.clmnReciveServiceNoeForm.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceNoeForm.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceNoeForm.IsRadifColumn = false;
             this.clmnReciveServiceNoeForm.IsSizeColumnByUser = false;
             this.clmnReciveServiceNoeForm.IsZeroSetValue = false;
@@ -363,7 +363,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceSharh1.FormatColumnCynevo = "";
             this.clmnReciveServiceSharh1.HeaderText = "شرح 1";
             this.clmnReciveServiceSharh1.HistoryString = null;
-            this.clmnReciveServiceSharh1.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceSharh1.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceSharh1.IsRadifColumn = false;
             this.clmnReciveServiceSharh1.IsSizeColumnByUser = false;
             this.clmnReciveServiceSharh1.IsZeroSetValue = false;
@@ -386,7 +386,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceSharh2.FormatColumnCynevo = "";
             this.clmnReciveServiceSharh2.HeaderText = "شرح 2";
             this.clmnReciveServiceSharh2.HistoryString = null;
-            this.clmnReciveServiceSharh2.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceSharh2.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceSharh2.IsRadifColumn = false;
             this.clmnReciveServiceSharh2.IsSizeColumnByUser = false;
             this.clmnReciveServiceSharh2.IsZeroSetValue = false;
@@ -409,7 +409,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceSharh3.FormatColumnCynevo = "";
             this.clmnReciveServiceSharh3.HeaderText = "شرح 3";
             this.clmnReciveServiceSharh3.HistoryString = null;
-            this.clmnReciveServiceSharh3.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceSharh3.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceSharh3.IsRadifColumn = false;
             this.clmnReciveServiceSharh3.IsSizeColumnByUser = false;
             this.clmnReciveServiceSharh3.IsZeroSetValue = false;
@@ -432,7 +432,7 @@ namespace Acc.Offical.CRM
             this.clmnReciveServiceSharh4.FormatColumnCynevo = "";
             this.clmnReciveServiceSharh4.HeaderText = "شرح 4";
             this.clmnReciveServiceSharh4.HistoryString = null;
-            this.clmnReciveServiceSharh4.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnReciveServiceSharh4.HistoryType = CL.General.HistoyType.None;
             this.clmnReciveServiceSharh4.IsRadifColumn = false;
             this.clmnReciveServiceSharh4.IsSizeColumnByUser = false;
             this.clmnReciveServiceSharh4.IsZeroSetValue = false;
@@ -541,7 +541,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidNum1.FormatColumnCynevo = "";
             this.clmnKharidNum1.HeaderText = "شماره 1";
             this.clmnKharidNum1.HistoryString = null;
-            this.clmnKharidNum1.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnKharidNum1.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidNum1.IsRadifColumn = false;
             this.clmnKharidNum1.IsSizeColumnByUser = false;
             this.clmnKharidNum1.IsZeroSetValue = false;
@@ -566,7 +566,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidDate.FormatColumnCynevo = "";
             this.clmnKharidDate.HeaderText = "تاریخ";
             this.clmnKharidDate.HistoryString = null;
-            this.clmnKharidDate.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnKharidDate.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidDate.IsRadifColumn = false;
             this.clmnKharidDate.IsSizeColumnByUser = false;
             this.clmnKharidDate.IsZeroSetValue = false;
@@ -592,7 +592,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidNoeForm.FormatColumnCynevo = "";
             this.clmnKharidNoeForm.HeaderText = "نوع فرم";
             this.clmnKharidNoeForm.HistoryString = null;
-            this.clmnKharidNoeForm.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnKharidNoeForm.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidNoeForm.IsRadifColumn = false;
             this.clmnKharidNoeForm.IsSizeColumnByUser = false;
             this.clmnKharidNoeForm.IsZeroSetValue = false;
@@ -617,7 +617,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidSharh.FormatColumnCynevo = "";
             this.clmnKharidSharh.HeaderText = "شرح";
             this.clmnKharidSharh.HistoryString = null;
-            this.clmnKharidSharh.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnKharidSharh.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidSharh.IsRadifColumn = false;
             this.clmnKharidSharh.IsSizeColumnByUser = false;
             this.clmnKharidSharh.IsZeroSetValue = false;
@@ -644,7 +644,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidTedad1.FormatColumnCynevo = "";
             this.clmnKharidTedad1.HeaderText = "تعداد1";
             this.clmnKharidTedad1.HistoryString = null;
-            this.clmnKharidTedad1.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnKharidTedad1.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidTedad1.IsRadifColumn = false;
             this.clmnKharidTedad1.IsSizeColumnByUser = false;
             this.clmnKharidTedad1.IsZeroSetValue = false;
@@ -670,7 +670,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidMablagAghlam.FormatColumnCynevo = "";
             this.clmnKharidMablagAghlam.HeaderText = "مبلغ اقلام";
             this.clmnKharidMablagAghlam.HistoryString = null;
-            this.clmnKharidMablagAghlam.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnKharidMablagAghlam.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidMablagAghlam.IsRadifColumn = false;
             this.clmnKharidMablagAghlam.IsSizeColumnByUser = false;
             this.clmnKharidMablagAghlam.IsZeroSetValue = false;
@@ -695,7 +695,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidMablagGhabelPardakht.FormatColumnCynevo = "";
             this.clmnKharidMablagGhabelPardakht.HeaderText = "قابل پرداخت";
             this.clmnKharidMablagGhabelPardakht.HistoryString = null;
-            this.clmnKharidMablagGhabelPardakht.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnKharidMablagGhabelPardakht.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidMablagGhabelPardakht.IsRadifColumn = false;
             this.clmnKharidMablagGhabelPardakht.IsSizeColumnByUser = false;
             this.clmnKharidMablagGhabelPardakht.IsZeroSetValue = false;
@@ -717,7 +717,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidMablagMande.FormatColumnCynevo = "";
             this.clmnKharidMablagMande.HeaderText = "مبلغ مانده";
             this.clmnKharidMablagMande.HistoryString = null;
-            this.clmnKharidMablagMande.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnKharidMablagMande.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidMablagMande.IsRadifColumn = false;
             this.clmnKharidMablagMande.IsSizeColumnByUser = false;
             this.clmnKharidMablagMande.IsZeroSetValue = false;
@@ -740,7 +740,7 @@ namespace Acc.Offical.CRM
             this.clmnKharidTedadArticle.FormatColumnCynevo = "";
             this.clmnKharidTedadArticle.HeaderText = "تعداد آرتیکل";
             this.clmnKharidTedadArticle.HistoryString = null;
-            this.clmnKharidTedadArticle.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnKharidTedadArticle.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidTedadArticle.IsRadifColumn = false;
             this.clmnKharidTedadArticle.IsSizeColumnByUser = false;
             this.clmnKharidTedadArticle.IsZeroSetValue = false;
@@ -850,7 +850,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtNum1.FormatColumnCynevo = "";
             this.clmnPardakhtNum1.HeaderText = "شماره فرم";
             this.clmnPardakhtNum1.HistoryString = null;
-            this.clmnPardakhtNum1.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnPardakhtNum1.HistoryType = CL.General.HistoyType.None;
             this.clmnPardakhtNum1.IsRadifColumn = false;
             this.clmnPardakhtNum1.IsSizeColumnByUser = false;
             this.clmnPardakhtNum1.IsZeroSetValue = false;
@@ -874,7 +874,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtDateForm.FormatColumnCynevo = "";
             this.clmnPardakhtDateForm.HeaderText = "تاریخ فرم";
             this.clmnPardakhtDateForm.HistoryString = null;
-            this.clmnPardakhtDateForm.HistoryType = CL.General.HistoyType.OmumiInNameTable;
+            this.clmnPardakhtDateForm.HistoryType = CL.General.HistoyType.None;
             this.clmnPardakhtDateForm.IsRadifColumn = false;
             this.clmnPardakhtDateForm.IsSizeColumnByUser = false;
             this.clmnPardakhtDateForm.IsZeroSetValue = false;

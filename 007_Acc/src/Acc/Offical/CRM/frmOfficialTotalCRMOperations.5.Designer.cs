@@ -18,7 +18,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtNumChek.FormatColumnCynevo = "";
             this.clmnPardakhtNumChek.HeaderText = "شماره چک";
             this.clmnPardakhtNumChek.HistoryString = null;
-            this.clmnPardakhtNumChek.HistoryType = CL.General.HistoyType.Insert;
+            this.clmnPardakhtNumChek.HistoryType = CL.General.HistoyType.None;
             this.clmnPardakhtNumChek.IsRadifColumn = false;
             this.clmnPardakhtNumChek.IsSizeColumnByUser = false;
             this.clmnPardakhtNumChek.IsZeroSetValue = false;
@@ -41,7 +41,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtDateChek.FormatColumnCynevo = "";
             this.clmnPardakhtDateChek.HeaderText = "تاریخ چک";
             this.clmnPardakhtDateChek.HistoryString = null;
-            this.clmnPardakhtDateChek.HistoryType = CL.General.HistoyType.Insert;
+            this.clmnPardakhtDateChek.HistoryType = CL.General.HistoyType.None;
             this.clmnPardakhtDateChek.IsRadifColumn = false;
             this.clmnPardakhtDateChek.IsSizeColumnByUser = false;
             this.clmnPardakhtDateChek.IsZeroSetValue = false;
@@ -65,7 +65,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtMablag.FormatColumnCynevo = "";
             this.clmnPardakhtMablag.HeaderText = "مبلغ";
             this.clmnPardakhtMablag.HistoryString = null;
-            this.clmnPardakhtMablag.HistoryType = CL.General.HistoyType.Insert;
+            this.clmnPardakhtMablag.HistoryType = CL.General.HistoyType.None;
             this.clmnPardakhtMablag.IsRadifColumn = false;
             this.clmnPardakhtMablag.IsSizeColumnByUser = false;
             this.clmnPardakhtMablag.IsZeroSetValue = false;
@@ -90,7 +90,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtDateVosol.FormatColumnCynevo = "";
             this.clmnPardakhtDateVosol.HeaderText = "تاریخ وصول";
             this.clmnPardakhtDateVosol.HistoryString = null;
-            this.clmnPardakhtDateVosol.HistoryType = CL.General.HistoyType.Insert;
+            this.clmnPardakhtDateVosol.HistoryType = CL.General.HistoyType.None;
             this.clmnPardakhtDateVosol.IsRadifColumn = false;
             this.clmnPardakhtDateVosol.IsSizeColumnByUser = false;
             this.clmnPardakhtDateVosol.IsZeroSetValue = false;
@@ -114,7 +114,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtDateBargashti.FormatColumnCynevo = "";
             this.clmnPardakhtDateBargashti.HeaderText = "تاریخ برگشت";
             this.clmnPardakhtDateBargashti.HistoryString = null;
-            this.clmnPardakhtDateBargashti.HistoryType = CL.General.HistoyType.Insert;
+            this.clmnPardakhtDateBargashti.HistoryType = CL.General.HistoyType.None;
             this.clmnPardakhtDateBargashti.IsRadifColumn = false;
             this.clmnPardakhtDateBargashti.IsSizeColumnByUser = false;
             this.clmnPardakhtDateBargashti.IsZeroSetValue = false;
@@ -139,7 +139,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtSharh.FormatColumnCynevo = "";
             this.clmnPardakhtSharh.HeaderText = "شرح";
             this.clmnPardakhtSharh.HistoryString = null;
-            this.clmnPardakhtSharh.HistoryType = CL.General.HistoyType.Insert;
+            this.clmnPardakhtSharh.HistoryType = CL.General.HistoyType.None;
             this.clmnPardakhtSharh.IsRadifColumn = false;
             this.clmnPardakhtSharh.IsSizeColumnByUser = false;
             this.clmnPardakhtSharh.IsZeroSetValue = false;
@@ -165,7 +165,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtBabat.FormatColumnCynevo = "";
             this.clmnPardakhtBabat.HeaderText = "بابت";
             this.clmnPardakhtBabat.HistoryString = null;
-            this.clmnPardakhtBabat.HistoryType = CL.General.HistoyType.Insert;
+            this.clmnPardakhtBabat.HistoryType = CL.General.HistoyType.None;
             this.clmnPardakhtBabat.IsRadifColumn = false;
             this.clmnPardakhtBabat.IsSizeColumnByUser = false;
             this.clmnPardakhtBabat.IsZeroSetValue = false;
@@ -190,7 +190,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtFormTypeName.FormatColumnCynevo = "";
             this.clmnPardakhtFormTypeName.HeaderText = "نوع پرداخت";
             this.clmnPardakhtFormTypeName.HistoryString = null;
-            this.clmnPardakhtFormTypeName.HistoryType = CL.General.HistoyType.Insert;
+            this.clmnPardakhtFormTypeName.HistoryType = CL.General.HistoyType.None;
             this.clmnPardakhtFormTypeName.IsRadifColumn = false;
             this.clmnPardakhtFormTypeName.IsSizeColumnByUser = false;
             this.clmnPardakhtFormTypeName.IsZeroSetValue = false;

@@ -71,7 +71,7 @@ namespace Acc.Offical.Control
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtValue.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtValue.HistoryString = null;
-            this.txtValue.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtValue.HistoryType = CL.General.HistoyType.None;
             this.txtValue.InsertVirgol = false;
             this.txtValue.Location = new System.Drawing.Point(29, 3);
             this.txtValue.MaxNumber = new decimal(new int[] {

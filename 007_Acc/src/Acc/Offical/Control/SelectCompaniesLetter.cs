@@ -337,7 +337,7 @@ namespace Acc.Offical.Control
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameCompanies.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameCompanies.HistoryString = "OfficialCompanies";
-            this.txtNameCompanies.HistoryType = CL.General.HistoyType.sharh;
+            this.txtNameCompanies.HistoryType = CL.General.HistoyType.None;
             this.txtNameCompanies.InsertVirgol = false;
             this.txtNameCompanies.Location = new System.Drawing.Point(54, 4);
             this.txtNameCompanies.MaxNumber = new decimal(new int[] {

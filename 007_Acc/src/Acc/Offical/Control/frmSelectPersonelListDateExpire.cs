@@ -596,7 +596,7 @@ namespace Acc.Offical.Control
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTittle.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTittle.HistoryString = null;
-            this.txtTittle.HistoryType = CL.General.HistoyType.Non;
+            this.txtTittle.HistoryType = CL.General.HistoyType.None;
             this.txtTittle.InsertVirgol = false;
             this.txtTittle.Location = new System.Drawing.Point(329, 17);
             this.txtTittle.MaxLength = 500;
@@ -624,7 +624,7 @@ namespace Acc.Offical.Control
             this.txtDateExpire.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateExpire.ForeColor = System.Drawing.Color.Navy;
             this.txtDateExpire.HistoryString = null;
-            this.txtDateExpire.HistoryType = CL.General.HistoyType.Non;
+            this.txtDateExpire.HistoryType = CL.General.HistoyType.None;
             this.txtDateExpire.LabelText = "تاریخ :";
             this.txtDateExpire.Location = new System.Drawing.Point(815, 43);
             this.txtDateExpire.Name = "txtDateExpire";
@@ -713,7 +713,7 @@ namespace Acc.Offical.Control
             this.clmnCode.FormatColumnCynevo = "";
             this.clmnCode.HeaderText = "کد";
             this.clmnCode.HistoryString = null;
-            this.clmnCode.HistoryType = CL.General.HistoyType.Non;
+            this.clmnCode.HistoryType = CL.General.HistoyType.None;
             this.clmnCode.IsRadifColumn = false;
             this.clmnCode.IsSizeColumnByUser = false;
             this.clmnCode.IsZeroSetValue = false;
@@ -739,7 +739,7 @@ namespace Acc.Offical.Control
             this.clmnName.FormatColumnCynevo = "";
             this.clmnName.HeaderText = "نام";
             this.clmnName.HistoryString = null;
-            this.clmnName.HistoryType = CL.General.HistoyType.Non;
+            this.clmnName.HistoryType = CL.General.HistoyType.None;
             this.clmnName.IsRadifColumn = false;
             this.clmnName.IsSizeColumnByUser = false;
             this.clmnName.IsZeroSetValue = false;
@@ -764,7 +764,7 @@ namespace Acc.Offical.Control
             this.clmnTitleLetter.FormatColumnCynevo = "";
             this.clmnTitleLetter.HeaderText = "توضیحات";
             this.clmnTitleLetter.HistoryString = null;
-            this.clmnTitleLetter.HistoryType = CL.General.HistoyType.Non;
+            this.clmnTitleLetter.HistoryType = CL.General.HistoyType.None;
             this.clmnTitleLetter.IsRadifColumn = false;
             this.clmnTitleLetter.IsSizeColumnByUser = false;
             this.clmnTitleLetter.IsZeroSetValue = false;
@@ -793,7 +793,7 @@ namespace Acc.Offical.Control
             this.clmnDateExpire.FormatColumnCynevo = "";
             this.clmnDateExpire.HeaderText = "مهلت پاسخگویی";
             this.clmnDateExpire.HistoryString = null;
-            this.clmnDateExpire.HistoryType = CL.General.HistoyType.Non;
+            this.clmnDateExpire.HistoryType = CL.General.HistoyType.None;
             this.clmnDateExpire.IsRadifColumn = false;
             this.clmnDateExpire.IsSizeColumnByUser = false;
             this.clmnDateExpire.IsZeroSetValue = false;

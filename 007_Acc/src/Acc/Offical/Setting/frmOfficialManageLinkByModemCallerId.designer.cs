@@ -194,7 +194,7 @@ namespace Acc.Offical.Setting
             this.txtBaudRate.AllowDrop = true;
             this.txtBaudRate.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBaudRate.HistoryString = null;
-            this.txtBaudRate.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtBaudRate.HistoryType = CL.General.HistoyType.None;
             this.txtBaudRate.InsertVirgol = false;
             this.txtBaudRate.Location = new System.Drawing.Point(86, 56);
             this.txtBaudRate.MaxNumber = new decimal(new int[] {
@@ -218,7 +218,7 @@ namespace Acc.Offical.Setting
             this.txtDataBits.AllowDrop = true;
             this.txtDataBits.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDataBits.HistoryString = null;
-            this.txtDataBits.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtDataBits.HistoryType = CL.General.HistoyType.None;
             this.txtDataBits.InsertVirgol = false;
             this.txtDataBits.Location = new System.Drawing.Point(86, 82);
             this.txtDataBits.MaxNumber = new decimal(new int[] {
@@ -242,7 +242,7 @@ namespace Acc.Offical.Setting
             this.txtPortName.AllowDrop = true;
             this.txtPortName.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtPortName.HistoryString = null;
-            this.txtPortName.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtPortName.HistoryType = CL.General.HistoyType.None;
             this.txtPortName.InsertVirgol = false;
             this.txtPortName.Location = new System.Drawing.Point(86, 134);
             this.txtPortName.MaxNumber = new decimal(new int[] {
@@ -370,7 +370,7 @@ namespace Acc.Offical.Setting
             this.txtInternalLineNumberOLD.AllowDrop = true;
             this.txtInternalLineNumberOLD.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtInternalLineNumberOLD.HistoryString = null;
-            this.txtInternalLineNumberOLD.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtInternalLineNumberOLD.HistoryType = CL.General.HistoyType.None;
             this.txtInternalLineNumberOLD.InsertVirgol = false;
             this.txtInternalLineNumberOLD.Location = new System.Drawing.Point(4, 19);
             this.txtInternalLineNumberOLD.MaxNumber = new decimal(new int[] {
@@ -437,7 +437,7 @@ namespace Acc.Offical.Setting
             this.txtCommand2.AllowDrop = true;
             this.txtCommand2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCommand2.HistoryString = null;
-            this.txtCommand2.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtCommand2.HistoryType = CL.General.HistoyType.None;
             this.txtCommand2.InsertVirgol = false;
             this.txtCommand2.Location = new System.Drawing.Point(86, 213);
             this.txtCommand2.MaxNumber = new decimal(new int[] {
@@ -461,7 +461,7 @@ namespace Acc.Offical.Setting
             this.txtCommand1.AllowDrop = true;
             this.txtCommand1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCommand1.HistoryString = null;
-            this.txtCommand1.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtCommand1.HistoryType = CL.General.HistoyType.None;
             this.txtCommand1.InsertVirgol = false;
             this.txtCommand1.Location = new System.Drawing.Point(86, 187);
             this.txtCommand1.MaxNumber = new decimal(new int[] {
@@ -535,7 +535,7 @@ namespace Acc.Offical.Setting
             this.txtCodeKarbar.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKarbar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeKarbar.HistoryString = null;
-            this.txtCodeKarbar.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtCodeKarbar.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKarbar.InsertVirgol = false;
             this.txtCodeKarbar.Location = new System.Drawing.Point(243, 3);
             this.txtCodeKarbar.MaxLength = 3;
@@ -620,7 +620,7 @@ namespace Acc.Offical.Setting
             this.txtNameKarbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameKarbar.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNameKarbar.HistoryString = null;
-            this.txtNameKarbar.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtNameKarbar.HistoryType = CL.General.HistoyType.None;
             this.txtNameKarbar.InsertVirgol = false;
             this.txtNameKarbar.Location = new System.Drawing.Point(3, 3);
             this.txtNameKarbar.MaxNumber = new decimal(new int[] {

@@ -262,7 +262,7 @@ namespace Acc.Offical.Setting
             this.txtSubjectLetter.ButtonShowHide = null;
             this.txtSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSubjectLetter.HistoryString = "OfficalSubjectLetter";
-            this.txtSubjectLetter.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtSubjectLetter.HistoryType = CL.General.HistoyType.None;
             this.txtSubjectLetter.InsertVirgol = false;
             this.txtSubjectLetter.LabelText = "موضوع نامه :";
             this.txtSubjectLetter.Location = new System.Drawing.Point(9, 160);

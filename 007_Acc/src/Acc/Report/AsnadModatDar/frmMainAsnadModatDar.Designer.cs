@@ -183,7 +183,7 @@ namespace Acc.Report.AsnadModatDar
             this.txtTaShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaShAtf.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTaShAtf.HistoryString = "NumCheq";
-            this.txtTaShAtf.HistoryType = CL.General.HistoyType.Custom;
+            this.txtTaShAtf.HistoryType = CL.General.HistoyType.None;
             this.txtTaShAtf.InsertVirgol = false;
             this.txtTaShAtf.Location = new System.Drawing.Point(79, 39);
             this.txtTaShAtf.MaxLength = 20;
@@ -222,7 +222,7 @@ namespace Acc.Report.AsnadModatDar
             this.txtTaDateAtf.AllowDrop = true;
             this.txtTaDateAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaDateAtf.HistoryString = "DateCheq";
-            this.txtTaDateAtf.HistoryType = CL.General.HistoyType.Custom;
+            this.txtTaDateAtf.HistoryType = CL.General.HistoyType.None;
             this.txtTaDateAtf.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtTaDateAtf.Location = new System.Drawing.Point(89, 13);
             this.txtTaDateAtf.Mask = "1000/00/00";
@@ -255,7 +255,7 @@ namespace Acc.Report.AsnadModatDar
             this.txtAzDateAtf.AllowDrop = true;
             this.txtAzDateAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzDateAtf.HistoryString = "DateCheq";
-            this.txtAzDateAtf.HistoryType = CL.General.HistoyType.Custom;
+            this.txtAzDateAtf.HistoryType = CL.General.HistoyType.None;
             this.txtAzDateAtf.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtAzDateAtf.Location = new System.Drawing.Point(319, 13);
             this.txtAzDateAtf.Mask = "1000/00/00";
@@ -289,7 +289,7 @@ namespace Acc.Report.AsnadModatDar
             this.txtAzShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzShAtf.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAzShAtf.HistoryString = "NumCheq";
-            this.txtAzShAtf.HistoryType = CL.General.HistoyType.Custom;
+            this.txtAzShAtf.HistoryType = CL.General.HistoyType.None;
             this.txtAzShAtf.InsertVirgol = false;
             this.txtAzShAtf.Location = new System.Drawing.Point(309, 39);
             this.txtAzShAtf.MaxLength = 20;

@@ -170,7 +170,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.txtTitleLetter.ButtonShowHide = null;
             this.txtTitleLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTitleLetter.HistoryString = "PayName";
-            this.txtTitleLetter.HistoryType = CL.General.HistoyType.Text;
+            this.txtTitleLetter.HistoryType = CL.General.HistoyType.None;
             this.txtTitleLetter.InsertVirgol = false;
             this.txtTitleLetter.LabelText = "توضیحات نامه :";
             this.txtTitleLetter.Location = new System.Drawing.Point(4, 16);
@@ -212,7 +212,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.txtDateReply.ButtonShowHide = null;
             this.txtDateReply.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateReply.HistoryString = "PayNameKargah";
-            this.txtDateReply.HistoryType = CL.General.HistoyType.Text;
+            this.txtDateReply.HistoryType = CL.General.HistoyType.None;
             this.txtDateReply.InsertVirgol = false;
             this.txtDateReply.LabelText = " پاسخگویی :";
             this.txtDateReply.Location = new System.Drawing.Point(3, 43);
@@ -242,7 +242,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.txtDateView.ButtonShowHide = null;
             this.txtDateView.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateView.HistoryString = "PayNameKargah";
-            this.txtDateView.HistoryType = CL.General.HistoyType.Text;
+            this.txtDateView.HistoryType = CL.General.HistoyType.None;
             this.txtDateView.InsertVirgol = false;
             this.txtDateView.LabelText = "زمان مشاهده :";
             this.txtDateView.Location = new System.Drawing.Point(228, 43);
@@ -272,7 +272,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.txtDateAdd.ButtonShowHide = null;
             this.txtDateAdd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateAdd.HistoryString = "PayNameKargah";
-            this.txtDateAdd.HistoryType = CL.General.HistoyType.Text;
+            this.txtDateAdd.HistoryType = CL.General.HistoyType.None;
             this.txtDateAdd.InsertVirgol = false;
             this.txtDateAdd.LabelText = "زمان ارسال :";
             this.txtDateAdd.Location = new System.Drawing.Point(453, 43);
@@ -331,7 +331,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.txtNamePersonel.ButtonShowHide = null;
             this.txtNamePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNamePersonel.HistoryString = "PayNameKargah";
-            this.txtNamePersonel.HistoryType = CL.General.HistoyType.Text;
+            this.txtNamePersonel.HistoryType = CL.General.HistoyType.None;
             this.txtNamePersonel.InsertVirgol = false;
             this.txtNamePersonel.LabelText = "نام :";
             this.txtNamePersonel.Location = new System.Drawing.Point(6, 11);

@@ -159,12 +159,12 @@ namespace cynevo.oc.PotentialCustomer
                 // follow-up employee only when that is someone else.
                 if (öfficialPotentialCustomer.FK_tbl_OfficialPersonelCreator != öfficialPotentialCustomer.FK_tbl_OfficialPersonelFolowUp)
                     cynevoControl.Histories.InsertHistoryByIDUser(
-                        HistoyType.InsertPotentialCustomerCode,
+                        HistoyType.PotentialCustomer,
                         "",
                         öfficialPotentialCustomer.CodePotentialCustomer,
                         CynevoPulse.ReturnIDFromCodeKarbar(öfficialPotentialCustomer.FK_tbl_OfficialPersonelFolowUp));
                 else
-                    cynevoControl.Histories.InsertHistoryCurrentUser(HistoyType.InsertPotentialCustomerCode, "", öfficialPotentialCustomer.CodePotentialCustomer);
+                    cynevoControl.Histories.InsertHistoryCurrentUser(HistoyType.PotentialCustomer, "", öfficialPotentialCustomer.CodePotentialCustomer);
 
                 // Back to edit/view mode, so txtCode, the list button, New and Delete are usable
                 // again on the saved record.

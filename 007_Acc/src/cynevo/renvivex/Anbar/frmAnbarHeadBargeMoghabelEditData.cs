@@ -382,7 +382,7 @@ namespace cynevo.renvivex.Anbar
             this.txtSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhNew.HistoryString = "SharhForm";
-            this.txtSharhNew.HistoryType = CL.General.HistoyType.Select;
+            this.txtSharhNew.HistoryType = CL.General.HistoyType.None;
             this.txtSharhNew.InsertVirgol = false;
             this.txtSharhNew.LabelText = "شرح :";
             this.txtSharhNew.Location = new System.Drawing.Point(346, 3);
@@ -413,7 +413,7 @@ namespace cynevo.renvivex.Anbar
             this.txtTozihatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihatNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTozihatNew.HistoryString = "TozihatForm";
-            this.txtTozihatNew.HistoryType = CL.General.HistoyType.Distinct;
+            this.txtTozihatNew.HistoryType = CL.General.HistoyType.None;
             this.txtTozihatNew.InsertVirgol = false;
             this.txtTozihatNew.LabelText = "توضیحات :";
             this.txtTozihatNew.Location = new System.Drawing.Point(346, 35);

@@ -129,7 +129,7 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsDate5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate5.Enabled = false;
             this.txtParametrsDate5.HistoryString = "KharidForushDateParametr5";
-            this.txtParametrsDate5.HistoryType = CL.General.HistoyType.Normal;
+            this.txtParametrsDate5.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDate5.LabelText = "تاریخ پارامتر 5 :";
             this.txtParametrsDate5.Location = new System.Drawing.Point(478, 117);
             this.txtParametrsDate5.Name = "txtParametrsDate5";
@@ -157,7 +157,7 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsDate4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate4.Enabled = false;
             this.txtParametrsDate4.HistoryString = "KharidForushDateParametr4";
-            this.txtParametrsDate4.HistoryType = CL.General.HistoyType.Normal;
+            this.txtParametrsDate4.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDate4.LabelText = "تاریخ پارامتر 4 :";
             this.txtParametrsDate4.Location = new System.Drawing.Point(478, 92);
             this.txtParametrsDate4.Name = "txtParametrsDate4";
@@ -185,7 +185,7 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsDate3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate3.Enabled = false;
             this.txtParametrsDate3.HistoryString = "KharidForushDateParametr3";
-            this.txtParametrsDate3.HistoryType = CL.General.HistoyType.Normal;
+            this.txtParametrsDate3.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDate3.LabelText = "تاریخ پارامتر 3 :";
             this.txtParametrsDate3.Location = new System.Drawing.Point(478, 67);
             this.txtParametrsDate3.Name = "txtParametrsDate3";
@@ -213,7 +213,7 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate2.Enabled = false;
             this.txtParametrsDate2.HistoryString = "KharidForushDateParametr2";
-            this.txtParametrsDate2.HistoryType = CL.General.HistoyType.Normal;
+            this.txtParametrsDate2.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDate2.LabelText = "تاریخ پارامتر 2 :";
             this.txtParametrsDate2.Location = new System.Drawing.Point(478, 42);
             this.txtParametrsDate2.Name = "txtParametrsDate2";
@@ -241,7 +241,7 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsDate1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate1.Enabled = false;
             this.txtParametrsDate1.HistoryString = "KharidForushDateParametr1";
-            this.txtParametrsDate1.HistoryType = CL.General.HistoyType.Normal;
+            this.txtParametrsDate1.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDate1.LabelText = "تاریخ پارامتر 1 :";
             this.txtParametrsDate1.Location = new System.Drawing.Point(478, 17);
             this.txtParametrsDate1.Name = "txtParametrsDate1";
@@ -265,7 +265,7 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsMablag5.Control1ShowHide = null;
             this.txtParametrsMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag5.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag5.HistoryType = CL.General.HistoyType.Normal;
+            this.txtParametrsMablag5.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag5.InsertVirgol = true;
             this.txtParametrsMablag5.LabelText = "مبلغ پارامتر 5 :";
             this.txtParametrsMablag5.Location = new System.Drawing.Point(696, 117);
@@ -296,7 +296,7 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsMablag4.Control1ShowHide = null;
             this.txtParametrsMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag4.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag4.HistoryType = CL.General.HistoyType.Normal;
+            this.txtParametrsMablag4.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag4.InsertVirgol = true;
             this.txtParametrsMablag4.LabelText = "مبلغ پارامتر 4 :";
             this.txtParametrsMablag4.Location = new System.Drawing.Point(696, 92);
@@ -327,7 +327,7 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsMablag3.Control1ShowHide = null;
             this.txtParametrsMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag3.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag3.HistoryType = CL.General.HistoyType.Normal;
+            this.txtParametrsMablag3.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag3.InsertVirgol = true;
             this.txtParametrsMablag3.LabelText = "مبلغ پارامتر 3 :";
             this.txtParametrsMablag3.Location = new System.Drawing.Point(696, 67);
@@ -358,7 +358,7 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsMablag2.Control1ShowHide = null;
             this.txtParametrsMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag2.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag2.HistoryType = CL.General.HistoyType.Normal;
+            this.txtParametrsMablag2.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag2.InsertVirgol = true;
             this.txtParametrsMablag2.LabelText = "مبلغ پارامتر 2 :";
             this.txtParametrsMablag2.Location = new System.Drawing.Point(696, 42);
@@ -389,7 +389,7 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsMablag1.Control1ShowHide = null;
             this.txtParametrsMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag1.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag1.HistoryType = CL.General.HistoyType.Normal;
+            this.txtParametrsMablag1.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag1.InsertVirgol = true;
             this.txtParametrsMablag1.LabelText = "مبلغ پارامتر 1 :";
             this.txtParametrsMablag1.Location = new System.Drawing.Point(696, 17);
@@ -457,7 +457,7 @@ namespace cynevo.renvivex.Anbar
             this.txtDate2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDate2New.HistoryString = "Date2Form";
-            this.txtDate2New.HistoryType = CL.General.HistoyType.Normal;
+            this.txtDate2New.HistoryType = CL.General.HistoyType.None;
             this.txtDate2New.LabelText = "تاریخ 2 :";
             this.txtDate2New.Location = new System.Drawing.Point(143, 3);
             this.txtDate2New.Name = "txtDate2New";
@@ -480,7 +480,7 @@ namespace cynevo.renvivex.Anbar
             this.txtSh2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSh2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSh2New.HistoryString = "Num2Form";
-            this.txtSh2New.HistoryType = CL.General.HistoyType.Normal;
+            this.txtSh2New.HistoryType = CL.General.HistoyType.None;
             this.txtSh2New.InsertVirgol = true;
             this.txtSh2New.LabelText = "شماره 2 :";
             this.txtSh2New.Location = new System.Drawing.Point(3, 3);
@@ -511,7 +511,7 @@ namespace cynevo.renvivex.Anbar
             this.txtDateNew.CheckDoreMali = true;
             this.txtDateNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDateNew.HistoryString = "Date1Form";
-            this.txtDateNew.HistoryType = CL.General.HistoyType.Normal;
+            this.txtDateNew.HistoryType = CL.General.HistoyType.None;
             this.txtDateNew.LabelText = "";
             this.txtDateNew.Location = new System.Drawing.Point(783, 35);
             this.txtDateNew.Name = "txtDateNew";
@@ -550,7 +550,7 @@ namespace cynevo.renvivex.Anbar
             this.txtSh1.AllowDrop = true;
             this.txtSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSh1.HistoryString = "Num1Form";
-            this.txtSh1.HistoryType = CL.General.HistoyType.Normal;
+            this.txtSh1.HistoryType = CL.General.HistoyType.None;
             this.txtSh1.Location = new System.Drawing.Point(59, 3);
             this.txtSh1.MaxLength = 20;
             this.txtSh1.MaxNumber = new decimal(new int[] {
@@ -589,7 +589,7 @@ namespace cynevo.renvivex.Anbar
             this.txtSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhNew.HistoryString = "SharhForm";
-            this.txtSharhNew.HistoryType = CL.General.HistoyType.Normal;
+            this.txtSharhNew.HistoryType = CL.General.HistoyType.None;
             this.txtSharhNew.InsertVirgol = false;
             this.txtSharhNew.LabelText = "شرح :";
             this.txtSharhNew.Location = new System.Drawing.Point(346, 3);
@@ -651,7 +651,7 @@ namespace cynevo.renvivex.Anbar
             this.txtSh3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSh3New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSh3New.HistoryString = "Num3Form";
-            this.txtSh3New.HistoryType = CL.General.HistoyType.Normal;
+            this.txtSh3New.HistoryType = CL.General.HistoyType.None;
             this.txtSh3New.InsertVirgol = true;
             this.txtSh3New.LabelText = "شماره 3 :";
             this.txtSh3New.Location = new System.Drawing.Point(3, 35);

@@ -168,7 +168,7 @@ namespace cynevo.renvivex.Cash
             this.txtSharh3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharh3.HistoryString = "CashArticleEditSharh3";
-            this.txtSharh3.HistoryType = CL.General.HistoyType.LastDate;
+            this.txtSharh3.HistoryType = CL.General.HistoyType.None;
             this.txtSharh3.InsertVirgol = false;
             this.txtSharh3.LabelText = "شرح 3 :";
             this.txtSharh3.Location = new System.Drawing.Point(560, 3);
@@ -199,7 +199,7 @@ namespace cynevo.renvivex.Cash
             this.txtSharh4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharh4.HistoryString = "CashArticleEditSharh4";
-            this.txtSharh4.HistoryType = CL.General.HistoyType.LastDate;
+            this.txtSharh4.HistoryType = CL.General.HistoyType.None;
             this.txtSharh4.InsertVirgol = false;
             this.txtSharh4.LabelText = "شرح 4 :";
             this.txtSharh4.Location = new System.Drawing.Point(3, 3);
@@ -249,7 +249,7 @@ namespace cynevo.renvivex.Cash
             this.txtBabat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtBabat.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtBabat.HistoryString = "BabatCash";
-            this.txtBabat.HistoryType = CL.General.HistoyType.LastDate;
+            this.txtBabat.HistoryType = CL.General.HistoyType.None;
             this.txtBabat.InsertVirgol = false;
             this.txtBabat.LabelText = "بابت :";
             this.txtBabat.Location = new System.Drawing.Point(560, 3);
@@ -280,7 +280,7 @@ namespace cynevo.renvivex.Cash
             this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharh.HistoryString = "SharhBabatCash";
-            this.txtSharh.HistoryType = CL.General.HistoyType.LastDate;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;
             this.txtSharh.LabelText = "شرح :";
             this.txtSharh.Location = new System.Drawing.Point(3, 3);
@@ -379,7 +379,7 @@ namespace cynevo.renvivex.Cash
             this.txtVosolVagozari.CheckDateOnEnterKey = true;
             this.txtVosolVagozari.CheckDoreMali = false;
             this.txtVosolVagozari.HistoryString = "DateCheq";
-            this.txtVosolVagozari.HistoryType = CL.General.HistoyType.LastDate;
+            this.txtVosolVagozari.HistoryType = CL.General.HistoyType.None;
             this.txtVosolVagozari.LabelText = "تاریخ واگذاری :";
             this.txtVosolVagozari.Location = new System.Drawing.Point(11, 7);
             this.txtVosolVagozari.Name = "txtVosolVagozari";
@@ -416,7 +416,7 @@ namespace cynevo.renvivex.Cash
             this.txtBargashti.CheckDateOnEnterKey = true;
             this.txtBargashti.CheckDoreMali = false;
             this.txtBargashti.HistoryString = "DateCheq";
-            this.txtBargashti.HistoryType = CL.General.HistoyType.LastDate;
+            this.txtBargashti.HistoryType = CL.General.HistoyType.None;
             this.txtBargashti.LabelText = "تاریخ برگشت :";
             this.txtBargashti.Location = new System.Drawing.Point(11, 35);
             this.txtBargashti.Name = "txtBargashti";
@@ -437,7 +437,7 @@ namespace cynevo.renvivex.Cash
             this.txtVosol.CheckDateOnEnterKey = true;
             this.txtVosol.CheckDoreMali = false;
             this.txtVosol.HistoryString = "DateCheq";
-            this.txtVosol.HistoryType = CL.General.HistoyType.LastDate;
+            this.txtVosol.HistoryType = CL.General.HistoyType.None;
             this.txtVosol.LabelText = "تاریخ وصول :";
             this.txtVosol.Location = new System.Drawing.Point(11, 7);
             this.txtVosol.Name = "txtVosol";
@@ -474,7 +474,7 @@ namespace cynevo.renvivex.Cash
             this.txtBargashtiE.CheckDateOnEnterKey = false;
             this.txtBargashtiE.CheckDoreMali = false;
             this.txtBargashtiE.HistoryString = "DateCheq";
-            this.txtBargashtiE.HistoryType = CL.General.HistoyType.LastDate;
+            this.txtBargashtiE.HistoryType = CL.General.HistoyType.None;
             this.txtBargashtiE.LabelText = "تاریخ برگشت :";
             this.txtBargashtiE.Location = new System.Drawing.Point(10, 66);
             this.txtBargashtiE.Name = "txtBargashtiE";
@@ -493,7 +493,7 @@ namespace cynevo.renvivex.Cash
             this.txtVosolE.CheckDateOnEnterKey = false;
             this.txtVosolE.CheckDoreMali = false;
             this.txtVosolE.HistoryString = "DateCheq";
-            this.txtVosolE.HistoryType = CL.General.HistoyType.LastDate;
+            this.txtVosolE.HistoryType = CL.General.HistoyType.None;
             this.txtVosolE.LabelText = "تاریخ وصول :";
             this.txtVosolE.Location = new System.Drawing.Point(10, 38);
             this.txtVosolE.Name = "txtVosolE";
@@ -512,7 +512,7 @@ namespace cynevo.renvivex.Cash
             this.txtVosolVagozariE.CheckDateOnEnterKey = false;
             this.txtVosolVagozariE.CheckDoreMali = false;
             this.txtVosolVagozariE.HistoryString = "DateCheq";
-            this.txtVosolVagozariE.HistoryType = CL.General.HistoyType.LastDate;
+            this.txtVosolVagozariE.HistoryType = CL.General.HistoyType.None;
             this.txtVosolVagozariE.LabelText = "تاریخ واگذاری :";
             this.txtVosolVagozariE.Location = new System.Drawing.Point(10, 10);
             this.txtVosolVagozariE.Name = "txtVosolVagozariE";
@@ -559,7 +559,7 @@ namespace cynevo.renvivex.Cash
             this.txtNumSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumSanad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumSanad.HistoryString = "NumCheq";
-            this.txtNumSanad.HistoryType = CL.General.HistoyType.LastDate;
+            this.txtNumSanad.HistoryType = CL.General.HistoyType.None;
             this.txtNumSanad.Location = new System.Drawing.Point(32, 5);
             this.txtNumSanad.MaxLength = 20;
             this.txtNumSanad.MaxNumber = new decimal(new int[] {
@@ -595,7 +595,7 @@ namespace cynevo.renvivex.Cash
             this.txtDateSanad.CheckDoreMali = false;
             this.txtDateSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDateSanad.HistoryString = "DateCheq";
-            this.txtDateSanad.HistoryType = CL.General.HistoyType.LastDate;
+            this.txtDateSanad.HistoryType = CL.General.HistoyType.None;
             this.txtDateSanad.LabelText = "تاریخ چک/فیش :";
             this.txtDateSanad.Location = new System.Drawing.Point(910, 63);
             this.txtDateSanad.Name = "txtDateSanad";
@@ -614,7 +614,7 @@ namespace cynevo.renvivex.Cash
             this.txtMablagSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMablagSanad.HistoryString = "MalagCheqCash";
-            this.txtMablagSanad.HistoryType = CL.General.HistoyType.LastDate;
+            this.txtMablagSanad.HistoryType = CL.General.HistoyType.None;
             this.txtMablagSanad.InsertVirgol = true;
             this.txtMablagSanad.LabelText = "مبلغ چک/فیش :";
             this.txtMablagSanad.Location = new System.Drawing.Point(910, 93);
@@ -647,7 +647,7 @@ namespace cynevo.renvivex.Cash
             this.txtMablagGestAsl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMablagGestAsl.ForeColor = System.Drawing.Color.Blue;
             this.txtMablagGestAsl.HistoryString = "MalagCheqCash";
-            this.txtMablagGestAsl.HistoryType = CL.General.HistoyType.LastDate;
+            this.txtMablagGestAsl.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestAsl.InsertVirgol = true;
             this.txtMablagGestAsl.LabelText = "مبلغ اصل قسط :";
             this.txtMablagGestAsl.Location = new System.Drawing.Point(725, 33);
@@ -682,7 +682,7 @@ namespace cynevo.renvivex.Cash
             this.txtMablagGestBahre.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMablagGestBahre.ForeColor = System.Drawing.Color.Blue;
             this.txtMablagGestBahre.HistoryString = "MalagCheqCash";
-            this.txtMablagGestBahre.HistoryType = CL.General.HistoyType.LastDate;
+            this.txtMablagGestBahre.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestBahre.InsertVirgol = true;
             this.txtMablagGestBahre.LabelText = "مبلغ بهره :";
             this.txtMablagGestBahre.Location = new System.Drawing.Point(725, 63);
@@ -717,7 +717,7 @@ namespace cynevo.renvivex.Cash
             this.txtMablagGestGarime.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMablagGestGarime.ForeColor = System.Drawing.Color.Blue;
             this.txtMablagGestGarime.HistoryString = "MalagCheqCash";
-            this.txtMablagGestGarime.HistoryType = CL.General.HistoyType.LastDate;
+            this.txtMablagGestGarime.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestGarime.InsertVirgol = true;
             this.txtMablagGestGarime.LabelText = "جریمه قسط :";
             this.txtMablagGestGarime.Location = new System.Drawing.Point(725, 93);
@@ -847,7 +847,7 @@ namespace cynevo.renvivex.Cash
             this.txtTedadRuz.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTedadRuz.Enabled = false;
             this.txtTedadRuz.HistoryString = "BabatCash";
-            this.txtTedadRuz.HistoryType = CL.General.HistoyType.LastDate;
+            this.txtTedadRuz.HistoryType = CL.General.HistoyType.None;
             this.txtTedadRuz.InsertVirgol = false;
             this.txtTedadRuz.LabelText = "تعداد روز:";
             this.txtTedadRuz.Location = new System.Drawing.Point(132, 63);
@@ -880,7 +880,7 @@ namespace cynevo.renvivex.Cash
             this.txtKeler.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtKeler.Enabled = false;
             this.txtKeler.HistoryString = "KelerCash";
-            this.txtKeler.HistoryType = CL.General.HistoyType.LastDate;
+            this.txtKeler.HistoryType = CL.General.HistoyType.None;
             this.txtKeler.InsertVirgol = true;
             this.txtKeler.LabelText = "کلر:";
             this.txtKeler.Location = new System.Drawing.Point(132, 33);
@@ -912,7 +912,7 @@ namespace cynevo.renvivex.Cash
             this.txtAccountNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAccountNumber.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtAccountNumber.HistoryString = "AccountNumberCash";
-            this.txtAccountNumber.HistoryType = CL.General.HistoyType.LastDate;
+            this.txtAccountNumber.HistoryType = CL.General.HistoyType.None;
             this.txtAccountNumber.InsertVirgol = false;
             this.txtAccountNumber.LabelText = "شماره حساب :";
             this.txtAccountNumber.Location = new System.Drawing.Point(509, 63);
@@ -945,7 +945,7 @@ namespace cynevo.renvivex.Cash
             this.txtMablagArz.Enabled = false;
             this.txtMablagArz.ForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMablagArz.HistoryString = "MalagCheqCashArz";
-            this.txtMablagArz.HistoryType = CL.General.HistoyType.LastDate;
+            this.txtMablagArz.HistoryType = CL.General.HistoyType.None;
             this.txtMablagArz.InsertVirgol = false;
             this.txtMablagArz.LabelText = "مقدار ارز :";
             this.txtMablagArz.Location = new System.Drawing.Point(339, 33);
@@ -978,7 +978,7 @@ namespace cynevo.renvivex.Cash
             this.txtShobe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShobe.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtShobe.HistoryString = "ShobeBank";
-            this.txtShobe.HistoryType = CL.General.HistoyType.LastDate;
+            this.txtShobe.HistoryType = CL.General.HistoyType.None;
             this.txtShobe.InsertVirgol = false;
             this.txtShobe.LabelText = "شعبه :";
             this.txtShobe.Location = new System.Drawing.Point(339, 63);
@@ -1009,7 +1009,7 @@ namespace cynevo.renvivex.Cash
             this.txtVosolPishBini.CheckDoreMali = false;
             this.txtVosolPishBini.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtVosolPishBini.HistoryString = "DateCheq";
-            this.txtVosolPishBini.HistoryType = CL.General.HistoyType.LastDate;
+            this.txtVosolPishBini.HistoryType = CL.General.HistoyType.None;
             this.txtVosolPishBini.LabelText = "پیش بینی وصول :";
             this.txtVosolPishBini.Location = new System.Drawing.Point(339, 93);
             this.txtVosolPishBini.Name = "txtVosolPishBini";

@@ -283,7 +283,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtNameGroh.AllowDrop = true;
             this.txtNameGroh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameGroh.HistoryString = null;
-            this.txtNameGroh.HistoryType = CL.General.HistoyType.Local;
+            this.txtNameGroh.HistoryType = CL.General.HistoyType.None;
             this.txtNameGroh.Location = new System.Drawing.Point(10, 38);
             this.txtNameGroh.MaxNumber = new decimal(new int[] {
                     1,
@@ -764,7 +764,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtPishCodeShahrestan.AllowDrop = true;
             this.txtPishCodeShahrestan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPishCodeShahrestan.HistoryString = "Mobile";
-            this.txtPishCodeShahrestan.HistoryType = CL.General.HistoyType.Local;
+            this.txtPishCodeShahrestan.HistoryType = CL.General.HistoyType.None;
             this.txtPishCodeShahrestan.Location = new System.Drawing.Point(6, 188);
             this.txtPishCodeShahrestan.MaxLength = 20;
             this.txtPishCodeShahrestan.MaxNumber = new decimal(new int[] {
@@ -859,7 +859,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtShahr.AllowDrop = true;
             this.txtShahr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtShahr.HistoryString = "Shahr";
-            this.txtShahr.HistoryType = CL.General.HistoyType.Local;
+            this.txtShahr.HistoryType = CL.General.HistoyType.None;
             this.txtShahr.Location = new System.Drawing.Point(193, 7);
             this.txtShahr.MaxNumber = new decimal(new int[] {
             1,
@@ -1234,7 +1234,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtCodeMeli.Control1ShowHide = null;
             this.txtCodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMeli.HistoryString = "frmaxGroh_CodeMeli";
-            this.txtCodeMeli.HistoryType = CL.General.HistoyType.Local;
+            this.txtCodeMeli.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMeli.InsertVirgol = false;
             this.txtCodeMeli.LabelText = "کد ملی :";
             this.txtCodeMeli.Location = new System.Drawing.Point(6, 214);
@@ -1266,7 +1266,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtCodeEghtesadi.Control1ShowHide = null;
             this.txtCodeEghtesadi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeEghtesadi.HistoryString = "frmaxGroh_CodeEghtesadi";
-            this.txtCodeEghtesadi.HistoryType = CL.General.HistoyType.Local;
+            this.txtCodeEghtesadi.HistoryType = CL.General.HistoyType.None;
             this.txtCodeEghtesadi.InsertVirgol = false;
             this.txtCodeEghtesadi.LabelText = "کد اقتصادی :";
             this.txtCodeEghtesadi.Location = new System.Drawing.Point(244, 214);
@@ -1297,7 +1297,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtSabtCode.Control1ShowHide = null;
             this.txtSabtCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSabtCode.HistoryString = "frmaxGroh_NumSabt";
-            this.txtSabtCode.HistoryType = CL.General.HistoyType.Local;
+            this.txtSabtCode.HistoryType = CL.General.HistoyType.None;
             this.txtSabtCode.InsertVirgol = false;
             this.txtSabtCode.LabelText = "شماره ثبت :";
             this.txtSabtCode.Location = new System.Drawing.Point(493, 214);
@@ -1328,7 +1328,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtWebSiteNew.Control1ShowHide = null;
             this.txtWebSiteNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtWebSiteNew.HistoryString = "frmaxGroh_Internet";
-            this.txtWebSiteNew.HistoryType = CL.General.HistoyType.Local;
+            this.txtWebSiteNew.HistoryType = CL.General.HistoyType.None;
             this.txtWebSiteNew.InsertVirgol = false;
             this.txtWebSiteNew.LabelText = "آدرس اینترنت :";
             this.txtWebSiteNew.Location = new System.Drawing.Point(180, 186);
@@ -1359,7 +1359,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtEmailNew.Control1ShowHide = null;
             this.txtEmailNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEmailNew.HistoryString = "frmaxGroh_Email";
-            this.txtEmailNew.HistoryType = CL.General.HistoyType.Local;
+            this.txtEmailNew.HistoryType = CL.General.HistoyType.None;
             this.txtEmailNew.InsertVirgol = false;
             this.txtEmailNew.LabelText = "ایمیل :";
             this.txtEmailNew.Location = new System.Drawing.Point(451, 186);
@@ -1390,7 +1390,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtRabetNew.Control1ShowHide = null;
             this.txtRabetNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtRabetNew.HistoryString = "frmaxGroh_Rabet";
-            this.txtRabetNew.HistoryType = CL.General.HistoyType.Local;
+            this.txtRabetNew.HistoryType = CL.General.HistoyType.None;
             this.txtRabetNew.InsertVirgol = false;
             this.txtRabetNew.LabelText = "نام رابط :";
             this.txtRabetNew.Location = new System.Drawing.Point(180, 160);
@@ -1421,7 +1421,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtMasolNew.Control1ShowHide = null;
             this.txtMasolNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMasolNew.HistoryString = "frmaxGroh_Masol";
-            this.txtMasolNew.HistoryType = CL.General.HistoyType.Local;
+            this.txtMasolNew.HistoryType = CL.General.HistoyType.None;
             this.txtMasolNew.InsertVirgol = false;
             this.txtMasolNew.LabelText = "نام مسئول :";
             this.txtMasolNew.Location = new System.Drawing.Point(451, 160);
@@ -1452,7 +1452,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtFaliatNew.Control1ShowHide = null;
             this.txtFaliatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtFaliatNew.HistoryString = "frmaxGroh_Faliat";
-            this.txtFaliatNew.HistoryType = CL.General.HistoyType.Local;
+            this.txtFaliatNew.HistoryType = CL.General.HistoyType.None;
             this.txtFaliatNew.InsertVirgol = false;
             this.txtFaliatNew.LabelText = "فعالیت :";
             this.txtFaliatNew.Location = new System.Drawing.Point(180, 134);
@@ -1483,7 +1483,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtCodePostiNew.Control1ShowHide = null;
             this.txtCodePostiNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodePostiNew.HistoryString = "frmaxGroh_CodePosti";
-            this.txtCodePostiNew.HistoryType = CL.General.HistoyType.Local;
+            this.txtCodePostiNew.HistoryType = CL.General.HistoyType.None;
             this.txtCodePostiNew.InsertVirgol = false;
             this.txtCodePostiNew.LabelText = "کدپستی :";
             this.txtCodePostiNew.Location = new System.Drawing.Point(451, 134);
@@ -1514,7 +1514,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtMobail2New.Control1ShowHide = null;
             this.txtMobail2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMobail2New.HistoryString = "frmaxGroh_Mobile2";
-            this.txtMobail2New.HistoryType = CL.General.HistoyType.Local;
+            this.txtMobail2New.HistoryType = CL.General.HistoyType.None;
             this.txtMobail2New.InsertVirgol = false;
             this.txtMobail2New.LabelText = "همراه 2 :";
             this.txtMobail2New.Location = new System.Drawing.Point(6, 160);
@@ -1545,7 +1545,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtMobail1New.Control1ShowHide = null;
             this.txtMobail1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMobail1New.HistoryString = "frmaxGroh_Mobile1";
-            this.txtMobail1New.HistoryType = CL.General.HistoyType.Local;
+            this.txtMobail1New.HistoryType = CL.General.HistoyType.None;
             this.txtMobail1New.InsertVirgol = false;
             this.txtMobail1New.LabelText = "همراه 1 :";
             this.txtMobail1New.Location = new System.Drawing.Point(6, 134);
@@ -1612,7 +1612,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtTel4New.Control1ShowHide = null;
             this.txtTel4New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel4New.HistoryString = "frmaxGroh_Tel4";
-            this.txtTel4New.HistoryType = CL.General.HistoyType.Local;
+            this.txtTel4New.HistoryType = CL.General.HistoyType.None;
             this.txtTel4New.InsertVirgol = false;
             this.txtTel4New.LabelText = "تلفن 4 :";
             this.txtTel4New.Location = new System.Drawing.Point(6, 108);
@@ -1643,7 +1643,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtTel3New.Control1ShowHide = null;
             this.txtTel3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel3New.HistoryString = "frmaxGroh_Tel3";
-            this.txtTel3New.HistoryType = CL.General.HistoyType.Local;
+            this.txtTel3New.HistoryType = CL.General.HistoyType.None;
             this.txtTel3New.InsertVirgol = false;
             this.txtTel3New.LabelText = "تلفن 3 :";
             this.txtTel3New.Location = new System.Drawing.Point(6, 82);
@@ -1674,7 +1674,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtTel2New.Control1ShowHide = null;
             this.txtTel2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel2New.HistoryString = "frmaxGroh_Tel2";
-            this.txtTel2New.HistoryType = CL.General.HistoyType.Local;
+            this.txtTel2New.HistoryType = CL.General.HistoyType.None;
             this.txtTel2New.InsertVirgol = false;
             this.txtTel2New.LabelText = "تلفن 2 :";
             this.txtTel2New.Location = new System.Drawing.Point(6, 56);
@@ -1705,7 +1705,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtTel1New.Control1ShowHide = null;
             this.txtTel1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel1New.HistoryString = "frmaxGroh_Tel1";
-            this.txtTel1New.HistoryType = CL.General.HistoyType.Local;
+            this.txtTel1New.HistoryType = CL.General.HistoyType.None;
             this.txtTel1New.InsertVirgol = false;
             this.txtTel1New.LabelText = "تلفن 1 :";
             this.txtTel1New.Location = new System.Drawing.Point(6, 30);
@@ -1736,7 +1736,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtAdress4New.Control1ShowHide = null;
             this.txtAdress4New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress4New.HistoryString = "frmaxGroh_Address4";
-            this.txtAdress4New.HistoryType = CL.General.HistoyType.Local;
+            this.txtAdress4New.HistoryType = CL.General.HistoyType.None;
             this.txtAdress4New.InsertVirgol = false;
             this.txtAdress4New.LabelText = "آدرس 4 :";
             this.txtAdress4New.Location = new System.Drawing.Point(180, 108);
@@ -1767,7 +1767,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtAdress3New.Control1ShowHide = null;
             this.txtAdress3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress3New.HistoryString = "frmaxGroh_Address3";
-            this.txtAdress3New.HistoryType = CL.General.HistoyType.Local;
+            this.txtAdress3New.HistoryType = CL.General.HistoyType.None;
             this.txtAdress3New.InsertVirgol = false;
             this.txtAdress3New.LabelText = "آدرس 3 :";
             this.txtAdress3New.Location = new System.Drawing.Point(180, 82);
@@ -1798,7 +1798,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtAdress2New.Control1ShowHide = null;
             this.txtAdress2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress2New.HistoryString = "frmaxGroh_Address2";
-            this.txtAdress2New.HistoryType = CL.General.HistoyType.Local;
+            this.txtAdress2New.HistoryType = CL.General.HistoyType.None;
             this.txtAdress2New.InsertVirgol = false;
             this.txtAdress2New.LabelText = "آدرس 2 :";
             this.txtAdress2New.Location = new System.Drawing.Point(180, 56);
@@ -1829,7 +1829,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtAdress1New.Control1ShowHide = null;
             this.txtAdress1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdress1New.HistoryString = "frmaxGroh_Address1";
-            this.txtAdress1New.HistoryType = CL.General.HistoyType.Local;
+            this.txtAdress1New.HistoryType = CL.General.HistoyType.None;
             this.txtAdress1New.InsertVirgol = false;
             this.txtAdress1New.LabelText = "آدرس 1 :";
             this.txtAdress1New.Location = new System.Drawing.Point(180, 30);
@@ -1911,7 +1911,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtDateAzNew.Control1ShowHide = null;
             this.txtDateAzNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateAzNew.HistoryString = "frmaxGroh_Date";
-            this.txtDateAzNew.HistoryType = CL.General.HistoyType.Local;
+            this.txtDateAzNew.HistoryType = CL.General.HistoyType.None;
             this.txtDateAzNew.LabelText = "تاریخ 1 :";
             this.txtDateAzNew.Location = new System.Drawing.Point(256, 11);
             this.txtDateAzNew.Name = "txtDateAzNew";
@@ -1937,7 +1937,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtDateTaNew.Control1ShowHide = null;
             this.txtDateTaNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateTaNew.HistoryString = "frmaxGroh_Date";
-            this.txtDateTaNew.HistoryType = CL.General.HistoyType.Local;
+            this.txtDateTaNew.HistoryType = CL.General.HistoyType.None;
             this.txtDateTaNew.LabelText = "تاریخ 2 :";
             this.txtDateTaNew.Location = new System.Drawing.Point(33, 11);
             this.txtDateTaNew.Name = "txtDateTaNew";
@@ -2186,7 +2186,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtGimat14.AllowDrop = true;
             this.txtGimat14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat14.HistoryString = "Qimat";
-            this.txtGimat14.HistoryType = CL.General.HistoyType.Local;
+            this.txtGimat14.HistoryType = CL.General.HistoyType.None;
             this.txtGimat14.Location = new System.Drawing.Point(5, 169);
             this.txtGimat14.MaxLength = 20;
             this.txtGimat14.MaxNumber = new decimal(new int[] {
@@ -2220,7 +2220,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtGimat7.AllowDrop = true;
             this.txtGimat7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat7.HistoryString = "Qimat";
-            this.txtGimat7.HistoryType = CL.General.HistoyType.Local;
+            this.txtGimat7.HistoryType = CL.General.HistoyType.None;
             this.txtGimat7.Location = new System.Drawing.Point(127, 169);
             this.txtGimat7.MaxLength = 20;
             this.txtGimat7.MaxNumber = new decimal(new int[] {
@@ -2254,7 +2254,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtGimat13.AllowDrop = true;
             this.txtGimat13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat13.HistoryString = "Qimat";
-            this.txtGimat13.HistoryType = CL.General.HistoyType.Local;
+            this.txtGimat13.HistoryType = CL.General.HistoyType.None;
             this.txtGimat13.Location = new System.Drawing.Point(5, 143);
             this.txtGimat13.MaxLength = 20;
             this.txtGimat13.MaxNumber = new decimal(new int[] {
@@ -2288,7 +2288,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtGimat6.AllowDrop = true;
             this.txtGimat6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat6.HistoryString = "Qimat";
-            this.txtGimat6.HistoryType = CL.General.HistoyType.Local;
+            this.txtGimat6.HistoryType = CL.General.HistoyType.None;
             this.txtGimat6.Location = new System.Drawing.Point(127, 143);
             this.txtGimat6.MaxLength = 20;
             this.txtGimat6.MaxNumber = new decimal(new int[] {
@@ -2322,7 +2322,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtGimat12.AllowDrop = true;
             this.txtGimat12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat12.HistoryString = "Qimat";
-            this.txtGimat12.HistoryType = CL.General.HistoyType.Local;
+            this.txtGimat12.HistoryType = CL.General.HistoyType.None;
             this.txtGimat12.Location = new System.Drawing.Point(5, 117);
             this.txtGimat12.MaxLength = 20;
             this.txtGimat12.MaxNumber = new decimal(new int[] {
@@ -2356,7 +2356,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtGimat5.AllowDrop = true;
             this.txtGimat5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat5.HistoryString = "Qimat";
-            this.txtGimat5.HistoryType = CL.General.HistoyType.Local;
+            this.txtGimat5.HistoryType = CL.General.HistoyType.None;
             this.txtGimat5.Location = new System.Drawing.Point(127, 117);
             this.txtGimat5.MaxLength = 20;
             this.txtGimat5.MaxNumber = new decimal(new int[] {
@@ -2390,7 +2390,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtGimat11.AllowDrop = true;
             this.txtGimat11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat11.HistoryString = "Qimat";
-            this.txtGimat11.HistoryType = CL.General.HistoyType.Local;
+            this.txtGimat11.HistoryType = CL.General.HistoyType.None;
             this.txtGimat11.Location = new System.Drawing.Point(5, 91);
             this.txtGimat11.MaxLength = 20;
             this.txtGimat11.MaxNumber = new decimal(new int[] {
@@ -2424,7 +2424,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtGimat4.AllowDrop = true;
             this.txtGimat4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat4.HistoryString = "Qimat";
-            this.txtGimat4.HistoryType = CL.General.HistoyType.Local;
+            this.txtGimat4.HistoryType = CL.General.HistoyType.None;
             this.txtGimat4.Location = new System.Drawing.Point(127, 91);
             this.txtGimat4.MaxLength = 20;
             this.txtGimat4.MaxNumber = new decimal(new int[] {
@@ -2458,7 +2458,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtGimat10.AllowDrop = true;
             this.txtGimat10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat10.HistoryString = "Qimat";
-            this.txtGimat10.HistoryType = CL.General.HistoyType.Local;
+            this.txtGimat10.HistoryType = CL.General.HistoyType.None;
             this.txtGimat10.Location = new System.Drawing.Point(5, 65);
             this.txtGimat10.MaxLength = 20;
             this.txtGimat10.MaxNumber = new decimal(new int[] {
@@ -2492,7 +2492,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtGimat3.AllowDrop = true;
             this.txtGimat3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat3.HistoryString = "Qimat";
-            this.txtGimat3.HistoryType = CL.General.HistoyType.Local;
+            this.txtGimat3.HistoryType = CL.General.HistoyType.None;
             this.txtGimat3.Location = new System.Drawing.Point(127, 65);
             this.txtGimat3.MaxLength = 20;
             this.txtGimat3.MaxNumber = new decimal(new int[] {
@@ -2526,7 +2526,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtGimat9.AllowDrop = true;
             this.txtGimat9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat9.HistoryString = "Qimat";
-            this.txtGimat9.HistoryType = CL.General.HistoyType.Local;
+            this.txtGimat9.HistoryType = CL.General.HistoyType.None;
             this.txtGimat9.Location = new System.Drawing.Point(5, 39);
             this.txtGimat9.MaxLength = 20;
             this.txtGimat9.MaxNumber = new decimal(new int[] {
@@ -2560,7 +2560,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtGimat2.AllowDrop = true;
             this.txtGimat2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat2.HistoryString = "Qimat";
-            this.txtGimat2.HistoryType = CL.General.HistoyType.Local;
+            this.txtGimat2.HistoryType = CL.General.HistoyType.None;
             this.txtGimat2.Location = new System.Drawing.Point(127, 39);
             this.txtGimat2.MaxLength = 20;
             this.txtGimat2.MaxNumber = new decimal(new int[] {
@@ -2594,7 +2594,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtGimat8.AllowDrop = true;
             this.txtGimat8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat8.HistoryString = "Qimat";
-            this.txtGimat8.HistoryType = CL.General.HistoyType.Local;
+            this.txtGimat8.HistoryType = CL.General.HistoyType.None;
             this.txtGimat8.Location = new System.Drawing.Point(5, 14);
             this.txtGimat8.MaxLength = 20;
             this.txtGimat8.MaxNumber = new decimal(new int[] {
@@ -2628,7 +2628,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtGimat1.AllowDrop = true;
             this.txtGimat1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat1.HistoryString = "Qimat";
-            this.txtGimat1.HistoryType = CL.General.HistoyType.Local;
+            this.txtGimat1.HistoryType = CL.General.HistoyType.None;
             this.txtGimat1.Location = new System.Drawing.Point(127, 14);
             this.txtGimat1.MaxLength = 20;
             this.txtGimat1.MaxNumber = new decimal(new int[] {

@@ -193,42 +193,42 @@ namespace cynevo.renvivex.CodeForm
             {
                 case GrohType.Moshtari:
                     this.Text = "ایجاد و تصحیح " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh1Used;
-                    txtCodeGroh.HistoryType = HistoyType.CodeGroh1;
+                    txtCodeGroh.HistoryType = HistoyType.Groh1;
                     txtNameGroh.HistoryString = "NameGroh1";
                     break;
                 case GrohType.Tajhiz:
                     this.Text = "ایجاد و تصحیح " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh2Used;
-                    txtCodeGroh.HistoryType = HistoyType.CodeGroh2;
+                    txtCodeGroh.HistoryType = HistoyType.Groh2;
                     txtNameGroh.HistoryString = "NameGroh2";
                     break;
                 case GrohType.Riyanat:
                     this.Text = "ایجاد و تصحیح " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh3Used;
-                    txtCodeGroh.HistoryType = HistoyType.CodeGroh3;
+                    txtCodeGroh.HistoryType = HistoyType.Groh3;
                     txtNameGroh.HistoryString = "NameGroh3";
                     break;
                 case GrohType.Bank:
                     this.Text = "ایجاد و تصحیح " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh4Used;
-                    txtCodeGroh.HistoryType = HistoyType.CodeGroh4;
+                    txtCodeGroh.HistoryType = HistoyType.Groh4;
                     txtNameGroh.HistoryString = "NameGroh4";
                     break;
                 case GrohType.VahedTejari:
                     this.Text = "ایجاد و تصحیح " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh5Used;
-                    txtCodeGroh.HistoryType = HistoyType.CodeGroh5;
+                    txtCodeGroh.HistoryType = HistoyType.Groh5;
                     txtNameGroh.HistoryString = "NameGroh5";
                     break;
                 case GrohType.Masrafi:
                     this.Text = "ایجاد و تصحیح " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh6Used;
-                    txtCodeGroh.HistoryType = HistoyType.CodeGroh6;
+                    txtCodeGroh.HistoryType = HistoyType.Groh6;
                     txtNameGroh.HistoryString = "NameGroh6";
                     break;
                 case GrohType.Moadi:
                     this.Text = "ایجاد و تصحیح " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh7Used;
-                    txtCodeGroh.HistoryType = HistoyType.CodeGroh7;
+                    txtCodeGroh.HistoryType = HistoyType.Groh7;
                     txtNameGroh.HistoryString = "NameGroh7";
                     break;
                 case GrohType.Jari:
                     this.Text = "ایجاد و تصحیح " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh8Used;
-                    txtCodeGroh.HistoryType = HistoyType.CodeGroh8;
+                    txtCodeGroh.HistoryType = HistoyType.Groh8;
                     txtNameGroh.HistoryString = "NameGroh8";
                     break;
                 default:

@@ -1550,19 +1550,19 @@ namespace cynevo.renvivex.Control
                     case CL.General.TypeCode.ListKharidBargashti:
                         this.lblCode.Text = @"کد برگشتی خرید :";
                         this.lblName.Text = @"نام برگشتی خرید :";
-                        this.txtCode.HistoryType = HistoyType.AnbariMojodiList1;
+                        this.txtCode.HistoryType = HistoyType.Anbar;
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.ListKharidBargashti;
                         break;
                     case CL.General.TypeCode.ListFroushBargashti1:
                         this.lblCode.Text = @"کد نوع فاکتور :";
                         this.lblName.Text = @"نام نوع فاکتور :";
-                        this.txtCode.HistoryType = HistoyType.AnbariMojodiList1;
+                        this.txtCode.HistoryType = HistoyType.Anbar;
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.ListFroushBargashti1;
                         break;
                     case CL.General.TypeCode.ListFroush:
                         this.lblCode.Text = @"کد فروش :";
                         this.lblName.Text = @"نام فروش :";
-                        this.txtCode.HistoryType = HistoyType.AnbariMojodiList1;
+                        this.txtCode.HistoryType = HistoyType.Anbar;
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.ListFroush;
                         break;
                     case CL.General.TypeCode.ListFroushBargashti:
@@ -1574,19 +1574,19 @@ namespace cynevo.renvivex.Control
                     case CL.General.TypeCode.Faktor_SefareshKharid:
                         this.lblCode.Text = @"کد سفارش خرید :";
                         this.lblName.Text = @"نام سفارش خرید :";
-                        this.txtCode.HistoryType = HistoyType.AnbariFaktor_SefareshKharid;
+                        this.txtCode.HistoryType = HistoyType.SefareshKharid;
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.Faktor_SefareshKharid;
                         break;
                     case CL.General.TypeCode.Faktor_SefareshForush:
                         this.lblCode.Text = @"کد سفارش فروش :";
                         this.lblName.Text = @"نام سفارش فروش :";
-                        this.txtCode.HistoryType = HistoyType.AnbariFaktor_SefareshForush;
+                        this.txtCode.HistoryType = HistoyType.SefareshForush;
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.Faktor_SefareshForush;
                         break;
                     case CL.General.TypeCode.Faktor_DarkhastKharid:
                         this.lblCode.Text = @"کد خدمات :";
                         this.lblName.Text = @"نام خدمات :";
-                        this.txtCode.HistoryType = HistoyType.Faktor_DarkhastKharid;
+                        this.txtCode.HistoryType = HistoyType.SefareshKharid;
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.Faktor_DarkhastKharid;
                         break;
                     case CL.General.TypeCode.Groh1:
@@ -1737,19 +1737,19 @@ namespace cynevo.renvivex.Control
                     case CL.General.TypeCode.Anbar:
                         this.lblCode.Text = @"کد انبار :";
                         this.lblName.Text = @"نام انبار :";
-                        this.txtCode.HistoryType = HistoyType.AnbarEdariAnbar;
+                        this.txtCode.HistoryType = HistoyType.Anbar;
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.Anbar;
                         break;
                     case CL.General.TypeCode.ListAnbarId:
                         this.lblCode.Text = @"کد رسید :";
                         this.lblName.Text = @"نام رسید :";
-                        this.txtCode.HistoryType = HistoyType.ListAnbar;
+                        this.txtCode.HistoryType = HistoyType.Anbar;
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.ListAnbarId;
                         break;
                     case CL.General.TypeCode.ListAnbarEdari:
                         this.lblCode.Text = @"کد حواله :";
                         this.lblName.Text = @"نام حواله :";
-                        this.txtCode.HistoryType = HistoyType.ListAnbarEdari;
+                        this.txtCode.HistoryType = HistoyType.Anbar;
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.ListAnbarEdari;
                         break;
                     case CL.General.TypeCode.Moaen_Arzi:
@@ -1760,13 +1760,13 @@ namespace cynevo.renvivex.Control
                     case CL.General.TypeCode.Noe_Daryaft:
                         this.lblCode.Text = @"کد نوع دریافت :";
                         this.lblName.Text = @"نام نوع دریافت :";
-                        this.txtCode.HistoryType = HistoyType.NoeDaryaft;
+                        this.txtCode.HistoryType = HistoyType.CashDaryaft;
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.Noe_Daryaft;
                         break;
                     case CL.General.TypeCode.Noe_Pardakht:
                         this.lblCode.Text = @"کد نوع پرداخت :";
                         this.lblName.Text = @"نام نوع پرداخت :";
-                        this.txtCode.HistoryType = HistoyType.NoePardakht;
+                        this.txtCode.HistoryType = HistoyType.CashPardakht;
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.Noe_Pardakht;
                         break;
                     case CL.General.TypeCode.Moshtari:
@@ -1864,15 +1864,15 @@ namespace cynevo.renvivex.Control
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.ListKharid;
                         break;
                     case CL.General.TypeCode.ListKharidBargashti:
-                        this.txtCode.HistoryType = HistoyType.AnbariMojodiList1;
+                        this.txtCode.HistoryType = HistoyType.Anbar;
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.ListKharidBargashti;
                         break;
                     case CL.General.TypeCode.ListFroushBargashti1:
-                        this.txtCode.HistoryType = HistoyType.AnbariMojodiList1;
+                        this.txtCode.HistoryType = HistoyType.Anbar;
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.ListFroushBargashti1;
                         break;
                     case CL.General.TypeCode.ListFroush:
-                        this.txtCode.HistoryType = HistoyType.AnbariMojodiList1;
+                        this.txtCode.HistoryType = HistoyType.Anbar;
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.ListFroush;
                         break;
                     case CL.General.TypeCode.ListFroushBargashti:
@@ -1881,15 +1881,15 @@ namespace cynevo.renvivex.Control
                         break;
 
                     case CL.General.TypeCode.Faktor_SefareshKharid:
-                        this.txtCode.HistoryType = HistoyType.AnbariFaktor_SefareshKharid;
+                        this.txtCode.HistoryType = HistoyType.SefareshKharid;
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.Faktor_SefareshKharid;
                         break;
                     case CL.General.TypeCode.Faktor_SefareshForush:
-                        this.txtCode.HistoryType = HistoyType.AnbariFaktor_SefareshForush;
+                        this.txtCode.HistoryType = HistoyType.SefareshForush;
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.Faktor_SefareshForush;
                         break;
                     case CL.General.TypeCode.Faktor_DarkhastKharid:
-                        this.txtCode.HistoryType = HistoyType.Faktor_DarkhastKharid;
+                        this.txtCode.HistoryType = HistoyType.SefareshKharid;
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.Faktor_DarkhastKharid;
                         break;
                     case CL.General.TypeCode.Groh1:
@@ -1992,26 +1992,26 @@ namespace cynevo.renvivex.Control
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.Vahed;
                         break;
                     case CL.General.TypeCode.Anbar:
-                        this.txtCode.HistoryType = HistoyType.AnbarEdariAnbar;
+                        this.txtCode.HistoryType = HistoyType.Anbar;
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.Anbar;
                         break;
                     case CL.General.TypeCode.ListAnbarId:
-                        this.txtCode.HistoryType = HistoyType.ListAnbar;
+                        this.txtCode.HistoryType = HistoyType.Anbar;
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.ListAnbarId;
                         break;
                     case CL.General.TypeCode.ListAnbarEdari:
-                        this.txtCode.HistoryType = HistoyType.ListAnbarEdari;
+                        this.txtCode.HistoryType = HistoyType.Anbar;
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.ListAnbarEdari;
                         break;
                     case CL.General.TypeCode.Moaen_Arzi:
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.Moaen_Arzi;
                         break;
                     case CL.General.TypeCode.Noe_Daryaft:
-                        this.txtCode.HistoryType = HistoyType.NoeDaryaft;
+                        this.txtCode.HistoryType = HistoyType.CashDaryaft;
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.Noe_Daryaft;
                         break;
                     case CL.General.TypeCode.Noe_Pardakht:
-                        this.txtCode.HistoryType = HistoyType.NoePardakht;
+                        this.txtCode.HistoryType = HistoyType.CashPardakht;
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.Noe_Pardakht;
                         break;
                     case CL.General.TypeCode.Karkard:

@@ -579,7 +579,7 @@ namespace cynevo.renvivex.Hall
             this.txtNewCode.Control1ShowHide = null;
             this.txtNewCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNewCode.HistoryString = null;
-            this.txtNewCode.HistoryType = CL.General.HistoyType.NoControl;
+            this.txtNewCode.HistoryType = CL.General.HistoyType.None;
             this.txtNewCode.InsertVirgol = false;
             this.txtNewCode.LabelText = "کد منوی جدید :";
             this.txtNewCode.Location = new System.Drawing.Point(67, 14);
@@ -610,7 +610,7 @@ namespace cynevo.renvivex.Hall
             this.txtNewName.Control1ShowHide = null;
             this.txtNewName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNewName.HistoryString = null;
-            this.txtNewName.HistoryType = CL.General.HistoyType.NoControl;
+            this.txtNewName.HistoryType = CL.General.HistoyType.None;
             this.txtNewName.InsertVirgol = false;
             this.txtNewName.LabelText = "نام :";
             this.txtNewName.Location = new System.Drawing.Point(67, 46);

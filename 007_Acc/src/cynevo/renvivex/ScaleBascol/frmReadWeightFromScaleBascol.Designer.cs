@@ -107,7 +107,7 @@ namespace cynevo.renvivex.ScaleBascol
             this.txtScaleUnitType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtScaleUnitType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtScaleUnitType.HistoryString = "NameKala";
-            this.txtScaleUnitType.HistoryType = CL.General.HistoyType.NameKala;
+            this.txtScaleUnitType.HistoryType = CL.General.HistoyType.Kala;
             this.txtScaleUnitType.InsertVirgol = false;
             this.txtScaleUnitType.Location = new System.Drawing.Point(55, 97);
             this.txtScaleUnitType.MaxLength = 250;
@@ -143,7 +143,7 @@ namespace cynevo.renvivex.ScaleBascol
             this.txtKalaUnitType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtKalaUnitType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtKalaUnitType.HistoryString = "NameKala";
-            this.txtKalaUnitType.HistoryType = CL.General.HistoyType.NameKala;
+            this.txtKalaUnitType.HistoryType = CL.General.HistoyType.Kala;
             this.txtKalaUnitType.InsertVirgol = false;
             this.txtKalaUnitType.Location = new System.Drawing.Point(55, 71);
             this.txtKalaUnitType.MaxLength = 250;
@@ -179,7 +179,7 @@ namespace cynevo.renvivex.ScaleBascol
             this.txtNameKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameKala.HistoryString = "NameKala";
-            this.txtNameKala.HistoryType = CL.General.HistoyType.NameKala;
+            this.txtNameKala.HistoryType = CL.General.HistoyType.Kala;
             this.txtNameKala.InsertVirgol = false;
             this.txtNameKala.Location = new System.Drawing.Point(11, 45);
             this.txtNameKala.MaxLength = 250;
@@ -201,7 +201,7 @@ namespace cynevo.renvivex.ScaleBascol
             this.txtCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtCodeKala.HistoryString = null;
-            this.txtCodeKala.HistoryType = CL.General.HistoyType.CodeKala;
+            this.txtCodeKala.HistoryType = CL.General.HistoyType.Kala;
             this.txtCodeKala.InsertVirgol = false;
             this.txtCodeKala.Location = new System.Drawing.Point(115, 19);
             this.txtCodeKala.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });

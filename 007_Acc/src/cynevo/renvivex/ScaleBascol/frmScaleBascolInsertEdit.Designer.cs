@@ -164,7 +164,7 @@ namespace cynevo.renvivex.ScaleBascol
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = "";
-            this.txtName.HistoryType = CL.General.HistoyType.Object;
+            this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(14, 44);
             this.txtName.MaxLength = 20;
@@ -202,7 +202,7 @@ namespace cynevo.renvivex.ScaleBascol
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
-            this.txtCode.HistoryType = CL.General.HistoyType.Code;
+            this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
             this.txtCode.Location = new System.Drawing.Point(184, 15);
             this.txtCode.MaxLength = 20;
@@ -369,7 +369,7 @@ namespace cynevo.renvivex.ScaleBascol
             this.txtIpAddress.AllowDrop = true;
             this.txtIpAddress.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtIpAddress.HistoryString = null;
-            this.txtIpAddress.HistoryType = CL.General.HistoyType.Code;
+            this.txtIpAddress.HistoryType = CL.General.HistoyType.None;
             this.txtIpAddress.InsertVirgol = false;
             this.txtIpAddress.Location = new System.Drawing.Point(86, 19);
             this.txtIpAddress.MaxNumber = new decimal(new int[] {
@@ -405,7 +405,7 @@ namespace cynevo.renvivex.ScaleBascol
             this.txtBaudRate.AllowDrop = true;
             this.txtBaudRate.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtBaudRate.HistoryString = null;
-            this.txtBaudRate.HistoryType = CL.General.HistoyType.Code;
+            this.txtBaudRate.HistoryType = CL.General.HistoyType.None;
             this.txtBaudRate.InsertVirgol = false;
             this.txtBaudRate.Location = new System.Drawing.Point(86, 60);
             this.txtBaudRate.MaxNumber = new decimal(new int[] {
@@ -556,7 +556,7 @@ namespace cynevo.renvivex.ScaleBascol
             this.txtPortName.AllowDrop = true;
             this.txtPortName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPortName.HistoryString = null;
-            this.txtPortName.HistoryType = CL.General.HistoyType.Code;
+            this.txtPortName.HistoryType = CL.General.HistoyType.None;
             this.txtPortName.InsertVirgol = false;
             this.txtPortName.Location = new System.Drawing.Point(86, 138);
             this.txtPortName.MaxNumber = new decimal(new int[] {
@@ -593,7 +593,7 @@ namespace cynevo.renvivex.ScaleBascol
             this.txtDataBits.AllowDrop = true;
             this.txtDataBits.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDataBits.HistoryString = null;
-            this.txtDataBits.HistoryType = CL.General.HistoyType.Code;
+            this.txtDataBits.HistoryType = CL.General.HistoyType.None;
             this.txtDataBits.InsertVirgol = false;
             this.txtDataBits.Location = new System.Drawing.Point(86, 86);
             this.txtDataBits.MaxNumber = new decimal(new int[] {

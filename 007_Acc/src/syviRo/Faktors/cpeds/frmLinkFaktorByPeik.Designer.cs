@@ -217,7 +217,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnNumWaitLinked.FormatColumnCynevo = "";
             this.clmnNumWaitLinked.HeaderText = "شماره";
             this.clmnNumWaitLinked.HistoryString = null;
-            this.clmnNumWaitLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnNumWaitLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnNumWaitLinked.IsRadifColumn = false;
             this.clmnNumWaitLinked.IsSizeColumnByUser = false;
             this.clmnNumWaitLinked.IsZeroSetValue = false;
@@ -240,7 +240,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnDateWaitLinked.FormatColumnCynevo = "";
             this.clmnDateWaitLinked.HeaderText = "تاریخ";
             this.clmnDateWaitLinked.HistoryString = null;
-            this.clmnDateWaitLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnDateWaitLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnDateWaitLinked.IsRadifColumn = false;
             this.clmnDateWaitLinked.IsSizeColumnByUser = false;
             this.clmnDateWaitLinked.IsZeroSetValue = false;
@@ -263,7 +263,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnTimeWaitLinked.FormatColumnCynevo = "";
             this.clmnTimeWaitLinked.HeaderText = "زمان";
             this.clmnTimeWaitLinked.HistoryString = null;
-            this.clmnTimeWaitLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnTimeWaitLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnTimeWaitLinked.IsRadifColumn = false;
             this.clmnTimeWaitLinked.IsSizeColumnByUser = false;
             this.clmnTimeWaitLinked.IsZeroSetValue = false;
@@ -288,7 +288,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnNameMoshtariWaitLinked.FormatColumnCynevo = "";
             this.clmnNameMoshtariWaitLinked.HeaderText = "نام مشترک";
             this.clmnNameMoshtariWaitLinked.HistoryString = null;
-            this.clmnNameMoshtariWaitLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnNameMoshtariWaitLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnNameMoshtariWaitLinked.IsRadifColumn = false;
             this.clmnNameMoshtariWaitLinked.IsSizeColumnByUser = false;
             this.clmnNameMoshtariWaitLinked.IsZeroSetValue = false;
@@ -312,7 +312,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnGhabelPardakhtWaitLinked.FormatColumnCynevo = "";
             this.clmnGhabelPardakhtWaitLinked.HeaderText = "مبلغ فاکتور";
             this.clmnGhabelPardakhtWaitLinked.HistoryString = null;
-            this.clmnGhabelPardakhtWaitLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnGhabelPardakhtWaitLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnGhabelPardakhtWaitLinked.IsRadifColumn = false;
             this.clmnGhabelPardakhtWaitLinked.IsSizeColumnByUser = false;
             this.clmnGhabelPardakhtWaitLinked.IsZeroSetValue = false;
@@ -335,7 +335,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentSectorWaitLinked.FormatColumnCynevo = "";
             this.clmnRentSectorWaitLinked.HeaderText = "کرایه";
             this.clmnRentSectorWaitLinked.HistoryString = null;
-            this.clmnRentSectorWaitLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnRentSectorWaitLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnRentSectorWaitLinked.IsRadifColumn = false;
             this.clmnRentSectorWaitLinked.IsSizeColumnByUser = false;
             this.clmnRentSectorWaitLinked.IsZeroSetValue = false;
@@ -358,7 +358,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentDeliveryManWaitLinked.FormatColumnCynevo = "";
             this.clmnRentDeliveryManWaitLinked.HeaderText = "کرایه پیک";
             this.clmnRentDeliveryManWaitLinked.HistoryString = null;
-            this.clmnRentDeliveryManWaitLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnRentDeliveryManWaitLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnRentDeliveryManWaitLinked.IsRadifColumn = false;
             this.clmnRentDeliveryManWaitLinked.IsSizeColumnByUser = false;
             this.clmnRentDeliveryManWaitLinked.IsZeroSetValue = false;
@@ -383,7 +383,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnSectorWaitLinked.FormatColumnCynevo = "";
             this.clmnSectorWaitLinked.HeaderText = "محله";
             this.clmnSectorWaitLinked.HistoryString = null;
-            this.clmnSectorWaitLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnSectorWaitLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnSectorWaitLinked.IsRadifColumn = false;
             this.clmnSectorWaitLinked.IsSizeColumnByUser = false;
             this.clmnSectorWaitLinked.IsZeroSetValue = false;
@@ -409,7 +409,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnAddressWaitLinked.FormatColumnCynevo = "";
             this.clmnAddressWaitLinked.HeaderText = "آدرس";
             this.clmnAddressWaitLinked.HistoryString = null;
-            this.clmnAddressWaitLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnAddressWaitLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnAddressWaitLinked.IsRadifColumn = false;
             this.clmnAddressWaitLinked.IsSizeColumnByUser = false;
             this.clmnAddressWaitLinked.IsZeroSetValue = false;
@@ -433,7 +433,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnTelWaitLinked.FormatColumnCynevo = "";
             this.clmnTelWaitLinked.HeaderText = "تلفن";
             this.clmnTelWaitLinked.HistoryString = null;
-            this.clmnTelWaitLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnTelWaitLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnTelWaitLinked.IsRadifColumn = false;
             this.clmnTelWaitLinked.IsSizeColumnByUser = false;
             this.clmnTelWaitLinked.IsZeroSetValue = false;
@@ -456,7 +456,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnCodeMoshtariWaitLinked.FormatColumnCynevo = "";
             this.clmnCodeMoshtariWaitLinked.HeaderText = "کد اشتراک";
             this.clmnCodeMoshtariWaitLinked.HistoryString = null;
-            this.clmnCodeMoshtariWaitLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnCodeMoshtariWaitLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnCodeMoshtariWaitLinked.IsRadifColumn = false;
             this.clmnCodeMoshtariWaitLinked.IsSizeColumnByUser = false;
             this.clmnCodeMoshtariWaitLinked.IsZeroSetValue = false;
@@ -532,7 +532,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnNumLinked.FormatColumnCynevo = "";
             this.clmnNumLinked.HeaderText = "شماره";
             this.clmnNumLinked.HistoryString = null;
-            this.clmnNumLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnNumLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnNumLinked.IsRadifColumn = false;
             this.clmnNumLinked.IsSizeColumnByUser = false;
             this.clmnNumLinked.IsZeroSetValue = false;
@@ -555,7 +555,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnDateLinked.FormatColumnCynevo = "";
             this.clmnDateLinked.HeaderText = "تاریخ";
             this.clmnDateLinked.HistoryString = null;
-            this.clmnDateLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnDateLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnDateLinked.IsRadifColumn = false;
             this.clmnDateLinked.IsSizeColumnByUser = false;
             this.clmnDateLinked.IsZeroSetValue = false;
@@ -578,7 +578,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnTimeLinked.FormatColumnCynevo = "";
             this.clmnTimeLinked.HeaderText = "زمان";
             this.clmnTimeLinked.HistoryString = null;
-            this.clmnTimeLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnTimeLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnTimeLinked.IsRadifColumn = false;
             this.clmnTimeLinked.IsSizeColumnByUser = false;
             this.clmnTimeLinked.IsZeroSetValue = false;
@@ -603,7 +603,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnNameMoshtariLinked.FormatColumnCynevo = "";
             this.clmnNameMoshtariLinked.HeaderText = "نام مشترک";
             this.clmnNameMoshtariLinked.HistoryString = null;
-            this.clmnNameMoshtariLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnNameMoshtariLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnNameMoshtariLinked.IsRadifColumn = false;
             this.clmnNameMoshtariLinked.IsSizeColumnByUser = false;
             this.clmnNameMoshtariLinked.IsZeroSetValue = false;
@@ -627,7 +627,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnGhabelPardakhtLinked.FormatColumnCynevo = "";
             this.clmnGhabelPardakhtLinked.HeaderText = "مبلغ فاکتور";
             this.clmnGhabelPardakhtLinked.HistoryString = null;
-            this.clmnGhabelPardakhtLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnGhabelPardakhtLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnGhabelPardakhtLinked.IsRadifColumn = false;
             this.clmnGhabelPardakhtLinked.IsSizeColumnByUser = false;
             this.clmnGhabelPardakhtLinked.IsZeroSetValue = false;
@@ -650,7 +650,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentSectorLinked.FormatColumnCynevo = "";
             this.clmnRentSectorLinked.HeaderText = "کرایه";
             this.clmnRentSectorLinked.HistoryString = null;
-            this.clmnRentSectorLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnRentSectorLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnRentSectorLinked.IsRadifColumn = false;
             this.clmnRentSectorLinked.IsSizeColumnByUser = false;
             this.clmnRentSectorLinked.IsZeroSetValue = false;
@@ -673,7 +673,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentDeliveryManLinked.FormatColumnCynevo = "";
             this.clmnRentDeliveryManLinked.HeaderText = "کرایه پیک";
             this.clmnRentDeliveryManLinked.HistoryString = null;
-            this.clmnRentDeliveryManLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnRentDeliveryManLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnRentDeliveryManLinked.IsRadifColumn = false;
             this.clmnRentDeliveryManLinked.IsSizeColumnByUser = false;
             this.clmnRentDeliveryManLinked.IsZeroSetValue = false;
@@ -696,7 +696,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnDeliveryMan.FormatColumnCynevo = "";
             this.clmnDeliveryMan.HeaderText = "نام راننده";
             this.clmnDeliveryMan.HistoryString = null;
-            this.clmnDeliveryMan.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnDeliveryMan.HistoryType = CL.General.HistoyType.None;
             this.clmnDeliveryMan.IsRadifColumn = false;
             this.clmnDeliveryMan.IsSizeColumnByUser = false;
             this.clmnDeliveryMan.IsZeroSetValue = false;
@@ -721,7 +721,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnTozihat.FormatColumnCynevo = "";
             this.clmnTozihat.HeaderText = "توضیحات";
             this.clmnTozihat.HistoryString = null;
-            this.clmnTozihat.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnTozihat.HistoryType = CL.General.HistoyType.None;
             this.clmnTozihat.IsRadifColumn = false;
             this.clmnTozihat.IsSizeColumnByUser = false;
             this.clmnTozihat.IsZeroSetValue = false;
@@ -746,7 +746,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnAddressLinked.FormatColumnCynevo = "";
             this.clmnAddressLinked.HeaderText = "آدرس";
             this.clmnAddressLinked.HistoryString = null;
-            this.clmnAddressLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnAddressLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnAddressLinked.IsRadifColumn = false;
             this.clmnAddressLinked.IsSizeColumnByUser = false;
             this.clmnAddressLinked.IsZeroSetValue = false;
@@ -772,7 +772,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnSectorLinked.FormatColumnCynevo = "";
             this.clmnSectorLinked.HeaderText = "محله";
             this.clmnSectorLinked.HistoryString = null;
-            this.clmnSectorLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnSectorLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnSectorLinked.IsRadifColumn = false;
             this.clmnSectorLinked.IsSizeColumnByUser = false;
             this.clmnSectorLinked.IsZeroSetValue = false;
@@ -796,7 +796,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnTelLinked.FormatColumnCynevo = "";
             this.clmnTelLinked.HeaderText = "تلفن";
             this.clmnTelLinked.HistoryString = null;
-            this.clmnTelLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnTelLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnTelLinked.IsRadifColumn = false;
             this.clmnTelLinked.IsSizeColumnByUser = false;
             this.clmnTelLinked.IsZeroSetValue = false;
@@ -819,7 +819,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnCodeMoshtariLinked.FormatColumnCynevo = "";
             this.clmnCodeMoshtariLinked.HeaderText = "کد اشتراک";
             this.clmnCodeMoshtariLinked.HistoryString = null;
-            this.clmnCodeMoshtariLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnCodeMoshtariLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnCodeMoshtariLinked.IsRadifColumn = false;
             this.clmnCodeMoshtariLinked.IsSizeColumnByUser = false;
             this.clmnCodeMoshtariLinked.IsZeroSetValue = false;
@@ -893,7 +893,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnNumNotLinked.FormatColumnCynevo = "";
             this.clmnNumNotLinked.HeaderText = "شماره";
             this.clmnNumNotLinked.HistoryString = null;
-            this.clmnNumNotLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnNumNotLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnNumNotLinked.IsRadifColumn = false;
             this.clmnNumNotLinked.IsSizeColumnByUser = false;
             this.clmnNumNotLinked.IsZeroSetValue = false;
@@ -916,7 +916,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnDateNotLinked.FormatColumnCynevo = "";
             this.clmnDateNotLinked.HeaderText = "تاریخ";
             this.clmnDateNotLinked.HistoryString = null;
-            this.clmnDateNotLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnDateNotLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnDateNotLinked.IsRadifColumn = false;
             this.clmnDateNotLinked.IsSizeColumnByUser = false;
             this.clmnDateNotLinked.IsZeroSetValue = false;
@@ -939,7 +939,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnTimeNotLinked.FormatColumnCynevo = "";
             this.clmnTimeNotLinked.HeaderText = "زمان";
             this.clmnTimeNotLinked.HistoryString = null;
-            this.clmnTimeNotLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnTimeNotLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnTimeNotLinked.IsRadifColumn = false;
             this.clmnTimeNotLinked.IsSizeColumnByUser = false;
             this.clmnTimeNotLinked.IsZeroSetValue = false;
@@ -964,7 +964,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnNameMoshtariNotLinked.FormatColumnCynevo = "";
             this.clmnNameMoshtariNotLinked.HeaderText = "نام مشترک";
             this.clmnNameMoshtariNotLinked.HistoryString = null;
-            this.clmnNameMoshtariNotLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnNameMoshtariNotLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnNameMoshtariNotLinked.IsRadifColumn = false;
             this.clmnNameMoshtariNotLinked.IsSizeColumnByUser = false;
             this.clmnNameMoshtariNotLinked.IsZeroSetValue = false;
@@ -988,7 +988,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnGhabelPardakhtNotLinked.FormatColumnCynevo = "";
             this.clmnGhabelPardakhtNotLinked.HeaderText = "مبلغ فاکتور";
             this.clmnGhabelPardakhtNotLinked.HistoryString = null;
-            this.clmnGhabelPardakhtNotLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnGhabelPardakhtNotLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnGhabelPardakhtNotLinked.IsRadifColumn = false;
             this.clmnGhabelPardakhtNotLinked.IsSizeColumnByUser = false;
             this.clmnGhabelPardakhtNotLinked.IsZeroSetValue = false;
@@ -1011,7 +1011,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentSectorNotLinked.FormatColumnCynevo = "";
             this.clmnRentSectorNotLinked.HeaderText = "کرایه";
             this.clmnRentSectorNotLinked.HistoryString = null;
-            this.clmnRentSectorNotLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnRentSectorNotLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnRentSectorNotLinked.IsRadifColumn = false;
             this.clmnRentSectorNotLinked.IsSizeColumnByUser = false;
             this.clmnRentSectorNotLinked.IsZeroSetValue = false;
@@ -1034,7 +1034,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnRentDeliveryManNotLinked.FormatColumnCynevo = "";
             this.clmnRentDeliveryManNotLinked.HeaderText = "کرایه پیک";
             this.clmnRentDeliveryManNotLinked.HistoryString = null;
-            this.clmnRentDeliveryManNotLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnRentDeliveryManNotLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnRentDeliveryManNotLinked.IsRadifColumn = false;
             this.clmnRentDeliveryManNotLinked.IsSizeColumnByUser = false;
             this.clmnRentDeliveryManNotLinked.IsZeroSetValue = false;
@@ -1059,7 +1059,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnSectorNotLinked.FormatColumnCynevo = "";
             this.clmnSectorNotLinked.HeaderText = "محله";
             this.clmnSectorNotLinked.HistoryString = null;
-            this.clmnSectorNotLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnSectorNotLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnSectorNotLinked.IsRadifColumn = false;
             this.clmnSectorNotLinked.IsSizeColumnByUser = false;
             this.clmnSectorNotLinked.IsZeroSetValue = false;
@@ -1085,7 +1085,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnAddressNotLinked.FormatColumnCynevo = "";
             this.clmnAddressNotLinked.HeaderText = "آدرس";
             this.clmnAddressNotLinked.HistoryString = null;
-            this.clmnAddressNotLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnAddressNotLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnAddressNotLinked.IsRadifColumn = false;
             this.clmnAddressNotLinked.IsSizeColumnByUser = false;
             this.clmnAddressNotLinked.IsZeroSetValue = false;
@@ -1109,7 +1109,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnTelNotLinked.FormatColumnCynevo = "";
             this.clmnTelNotLinked.HeaderText = "تلفن";
             this.clmnTelNotLinked.HistoryString = null;
-            this.clmnTelNotLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnTelNotLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnTelNotLinked.IsRadifColumn = false;
             this.clmnTelNotLinked.IsSizeColumnByUser = false;
             this.clmnTelNotLinked.IsZeroSetValue = false;
@@ -1133,7 +1133,7 @@ namespace syviRo.Faktors.cpeds
             this.clmnCodeMoshtariNotLinked.FormatColumnCynevo = "";
             this.clmnCodeMoshtariNotLinked.HeaderText = "کد اشتراک";
             this.clmnCodeMoshtariNotLinked.HistoryString = null;
-            this.clmnCodeMoshtariNotLinked.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnCodeMoshtariNotLinked.HistoryType = CL.General.HistoyType.None;
             this.clmnCodeMoshtariNotLinked.IsRadifColumn = false;
             this.clmnCodeMoshtariNotLinked.IsSizeColumnByUser = false;
             this.clmnCodeMoshtariNotLinked.IsZeroSetValue = false;
@@ -1197,7 +1197,7 @@ namespace syviRo.Faktors.cpeds
             this.txtDateFaktorAz.Control1ShowHide = null;
             this.txtDateFaktorAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateFaktorAz.HistoryString = null;
-            this.txtDateFaktorAz.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtDateFaktorAz.HistoryType = CL.General.HistoyType.None;
             this.txtDateFaktorAz.LabelText = "تاریخ فاکتور از :";
             this.txtDateFaktorAz.Location = new System.Drawing.Point(203, 9);
             this.txtDateFaktorAz.Name = "txtDateFaktorAz";
@@ -1249,7 +1249,7 @@ namespace syviRo.Faktors.cpeds
             this.txtDateFaktorTa.Control1ShowHide = null;
             this.txtDateFaktorTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateFaktorTa.HistoryString = null;
-            this.txtDateFaktorTa.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtDateFaktorTa.HistoryType = CL.General.HistoyType.None;
             this.txtDateFaktorTa.LabelText = "تا :";
             this.txtDateFaktorTa.Location = new System.Drawing.Point(203, 35);
             this.txtDateFaktorTa.Name = "txtDateFaktorTa";

@@ -312,7 +312,7 @@ namespace syviRo.form.Ixledor
             this.txtName.BackColor = System.Drawing.Color.LightYellow;
             this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtName.HistoryString = null;
-            this.txtName.HistoryType = CL.General.HistoyType.DataBase;
+            this.txtName.HistoryType = CL.General.HistoyType.OtherDataBase;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(285, 45);
             this.txtName.MaxNumber = new decimal(new int[] {
@@ -336,7 +336,7 @@ namespace syviRo.form.Ixledor
             this.txtCode.BackColor = System.Drawing.Color.LightYellow;
             this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCode.HistoryString = null;
-            this.txtCode.HistoryType = CL.General.HistoyType.No;
+            this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
             this.txtCode.Location = new System.Drawing.Point(529, 16);
             this.txtCode.MaxNumber = new decimal(new int[] {

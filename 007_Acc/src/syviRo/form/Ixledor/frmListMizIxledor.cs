@@ -315,7 +315,7 @@ namespace syviRo.form.Ixledor
             this.clmnCode.FormatColumnCynevo = "";
             this.clmnCode.HeaderText = "کد";
             this.clmnCode.HistoryString = null;
-            this.clmnCode.HistoryType = CL.General.HistoyType.NotUse;
+            this.clmnCode.HistoryType = CL.General.HistoyType.None;
             this.clmnCode.IsRadifColumn = false;
             this.clmnCode.IsSizeColumnByUser = false;
             this.clmnCode.IsZeroSetValue = false;
@@ -340,7 +340,7 @@ namespace syviRo.form.Ixledor
             this.clmnName.FormatColumnCynevo = "";
             this.clmnName.HeaderText = "نام";
             this.clmnName.HistoryString = null;
-            this.clmnName.HistoryType = CL.General.HistoyType.NotUse;
+            this.clmnName.HistoryType = CL.General.HistoyType.None;
             this.clmnName.IsRadifColumn = false;
             this.clmnName.IsSizeColumnByUser = false;
             this.clmnName.IsZeroSetValue = false;
@@ -364,7 +364,7 @@ namespace syviRo.form.Ixledor
             this.clmnState.FormatColumnCynevo = "";
             this.clmnState.HeaderText = "وضعیت";
             this.clmnState.HistoryString = null;
-            this.clmnState.HistoryType = CL.General.HistoyType.NotUse;
+            this.clmnState.HistoryType = CL.General.HistoyType.None;
             this.clmnState.IsRadifColumn = false;
             this.clmnState.IsSizeColumnByUser = false;
             this.clmnState.IsZeroSetValue = false;
@@ -386,7 +386,7 @@ namespace syviRo.form.Ixledor
             this.clmnMahalEsteghrar.FormatColumnCynevo = "";
             this.clmnMahalEsteghrar.HeaderText = "محل استقرار";
             this.clmnMahalEsteghrar.HistoryString = null;
-            this.clmnMahalEsteghrar.HistoryType = CL.General.HistoyType.NotUse;
+            this.clmnMahalEsteghrar.HistoryType = CL.General.HistoyType.None;
             this.clmnMahalEsteghrar.IsRadifColumn = false;
             this.clmnMahalEsteghrar.IsSizeColumnByUser = false;
             this.clmnMahalEsteghrar.IsZeroSetValue = false;
@@ -409,7 +409,7 @@ namespace syviRo.form.Ixledor
             this.clmnNumFish.FormatColumnCynevo = "";
             this.clmnNumFish.HeaderText = "شماره فیش";
             this.clmnNumFish.HistoryString = null;
-            this.clmnNumFish.HistoryType = CL.General.HistoyType.NotUse;
+            this.clmnNumFish.HistoryType = CL.General.HistoyType.None;
             this.clmnNumFish.IsRadifColumn = false;
             this.clmnNumFish.IsSizeColumnByUser = false;
             this.clmnNumFish.IsZeroSetValue = false;
@@ -431,7 +431,7 @@ namespace syviRo.form.Ixledor
             this.clmnGhabelPardakht.FormatColumnCynevo = "";
             this.clmnGhabelPardakht.HeaderText = "مبلغ فیش";
             this.clmnGhabelPardakht.HistoryString = null;
-            this.clmnGhabelPardakht.HistoryType = CL.General.HistoyType.NotUse;
+            this.clmnGhabelPardakht.HistoryType = CL.General.HistoyType.None;
             this.clmnGhabelPardakht.IsRadifColumn = false;
             this.clmnGhabelPardakht.IsSizeColumnByUser = false;
             this.clmnGhabelPardakht.IsZeroSetValue = false;
@@ -453,7 +453,7 @@ namespace syviRo.form.Ixledor
             this.clmnTimeStart.FormatColumnCynevo = "";
             this.clmnTimeStart.HeaderText = "زمان شروع";
             this.clmnTimeStart.HistoryString = null;
-            this.clmnTimeStart.HistoryType = CL.General.HistoyType.NotUse;
+            this.clmnTimeStart.HistoryType = CL.General.HistoyType.None;
             this.clmnTimeStart.IsRadifColumn = false;
             this.clmnTimeStart.IsSizeColumnByUser = false;
             this.clmnTimeStart.IsZeroSetValue = false;
@@ -469,7 +469,7 @@ namespace syviRo.form.Ixledor
             this.txtAll.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAll.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAll.HistoryString = null;
-            this.txtAll.HistoryType = CL.General.HistoyType.NotUse;
+            this.txtAll.HistoryType = CL.General.HistoyType.None;
             this.txtAll.InsertVirgol = false;
             this.txtAll.Location = new System.Drawing.Point(572, 10);
             this.txtAll.MaxNumber = new decimal(new int[] {
@@ -599,7 +599,7 @@ namespace syviRo.form.Ixledor
             this.cmbCodeParametr4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr4.HistoryString = null;
-            this.cmbCodeParametr4.HistoryType = CL.General.HistoyType.NotUse;
+            this.cmbCodeParametr4.HistoryType = CL.General.HistoyType.None;
             this.cmbCodeParametr4.LabelText = "محل استقرار :";
             this.cmbCodeParametr4.Location = new System.Drawing.Point(283, 7);
             this.cmbCodeParametr4.Name = "cmbCodeParametr4";

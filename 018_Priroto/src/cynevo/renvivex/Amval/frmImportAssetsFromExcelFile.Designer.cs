@@ -98,7 +98,7 @@ namespace cynevo.renvivex.Amval
             this.txtMasirExcelFile.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMasirExcelFile.HistoryString = "DaryaftTextBOMMasir";
-            this.txtMasirExcelFile.HistoryType = CL.General.HistoyType.Folder;
+            this.txtMasirExcelFile.HistoryType = CL.General.HistoyType.None;
             this.txtMasirExcelFile.Location = new System.Drawing.Point(410, 17);
             this.txtMasirExcelFile.MaxLength = 6;
             this.txtMasirExcelFile.MaxNumber = new decimal(new int[] {

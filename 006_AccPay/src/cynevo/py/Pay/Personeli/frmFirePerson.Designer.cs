@@ -81,7 +81,7 @@ namespace cynevo.py.Pay.Personeli
             this.txtDateEnd.Control1ShowHide = null;
             this.txtDateEnd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateEnd.HistoryString = null;
-            this.txtDateEnd.HistoryType = CL.General.HistoyType.Writing;
+            this.txtDateEnd.HistoryType = CL.General.HistoyType.None;
             this.txtDateEnd.LabelText = "تاریخ پایان کار :";
             this.txtDateEnd.Location = new System.Drawing.Point(175, 19);
             this.txtDateEnd.Name = "txtDateEnd";

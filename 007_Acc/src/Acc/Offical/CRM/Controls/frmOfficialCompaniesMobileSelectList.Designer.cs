@@ -255,7 +255,7 @@ namespace Acc.Offical.CRM.Controls
             this.txtTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat.HistoryString = "OfficialPotentialCustomerListTozihat";
-            this.txtTozihat.HistoryType = CL.General.HistoyType.Report;
+            this.txtTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat.InsertVirgol = false;
             this.txtTozihat.Location = new System.Drawing.Point(432, 10);
             this.txtTozihat.MaxNumber = new decimal(new int[] {
@@ -313,7 +313,7 @@ namespace Acc.Offical.CRM.Controls
             this.txtSearch.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSearch.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSearch.HistoryString = "OfficialPotentialCustomerListSearch";
-            this.txtSearch.HistoryType = CL.General.HistoyType.Report;
+            this.txtSearch.HistoryType = CL.General.HistoyType.None;
             this.txtSearch.InsertVirgol = false;
             this.txtSearch.Location = new System.Drawing.Point(805, 10);
             this.txtSearch.MaxNumber = new decimal(new int[] {
@@ -533,7 +533,7 @@ namespace Acc.Offical.CRM.Controls
             this.txtDateCreateAz.CheckDoreMali = false;
             this.txtDateCreateAz.Controls.Add(this.lblDate);
             this.txtDateCreateAz.HistoryString = "OfficialPotentialCustomerListDate";
-            this.txtDateCreateAz.HistoryType = CL.General.HistoyType.Report;
+            this.txtDateCreateAz.HistoryType = CL.General.HistoyType.None;
             this.txtDateCreateAz.LabelText = "تاریخ ایجاد مشتری از :";
             this.txtDateCreateAz.Location = new System.Drawing.Point(845, 6);
             this.txtDateCreateAz.Name = "txtDateCreateAz";
@@ -565,7 +565,7 @@ namespace Acc.Offical.CRM.Controls
             this.txtDateCreateTa.CheckDoreMali = false;
             this.txtDateCreateTa.Controls.Add(this.lblDateTa);
             this.txtDateCreateTa.HistoryString = "OfficialPotentialCustomerListDate";
-            this.txtDateCreateTa.HistoryType = CL.General.HistoyType.Report;
+            this.txtDateCreateTa.HistoryType = CL.General.HistoyType.None;
             this.txtDateCreateTa.LabelText = "تا :";
             this.txtDateCreateTa.Location = new System.Drawing.Point(845, 34);
             this.txtDateCreateTa.Name = "txtDateCreateTa";
@@ -616,7 +616,7 @@ namespace Acc.Offical.CRM.Controls
             this.txtCodePosti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodePosti.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodePosti.HistoryString = "OfficialPotentialCustomerListCodePosti";
-            this.txtCodePosti.HistoryType = CL.General.HistoyType.Report;
+            this.txtCodePosti.HistoryType = CL.General.HistoyType.None;
             this.txtCodePosti.InsertVirgol = false;
             this.txtCodePosti.Location = new System.Drawing.Point(210, 38);
             this.txtCodePosti.MaxLength = 20;
@@ -654,7 +654,7 @@ namespace Acc.Offical.CRM.Controls
             this.txtAddress.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAddress.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress.HistoryString = "OfficialPotentialCustomerListAdres";
-            this.txtAddress.HistoryType = CL.General.HistoyType.Report;
+            this.txtAddress.HistoryType = CL.General.HistoyType.None;
             this.txtAddress.InsertVirgol = false;
             this.txtAddress.Location = new System.Drawing.Point(413, 38);
             this.txtAddress.MaxLength = 200;
@@ -691,7 +691,7 @@ namespace Acc.Offical.CRM.Controls
             this.txtShahr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtShahr.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtShahr.HistoryString = "OfficialPotentialCustomerListShahr";
-            this.txtShahr.HistoryType = CL.General.HistoyType.Report;
+            this.txtShahr.HistoryType = CL.General.HistoyType.None;
             this.txtShahr.InsertVirgol = false;
             this.txtShahr.Location = new System.Drawing.Point(210, 11);
             this.txtShahr.MaxNumber = new decimal(new int[] {
@@ -889,7 +889,7 @@ namespace Acc.Offical.CRM.Controls
             this.txtPhoneNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPhoneNumber.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPhoneNumber.HistoryString = "OfficialPotentialCustomerListTel";
-            this.txtPhoneNumber.HistoryType = CL.General.HistoyType.Report;
+            this.txtPhoneNumber.HistoryType = CL.General.HistoyType.None;
             this.txtPhoneNumber.InsertVirgol = false;
             this.txtPhoneNumber.Location = new System.Drawing.Point(889, 9);
             this.txtPhoneNumber.MaxNumber = new decimal(new int[] {

@@ -53,7 +53,7 @@ namespace Acc.Offical.CRM.Event
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtResultsEvent.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtResultsEvent.HistoryString = "ResultsEvent";
-            this.txtResultsEvent.HistoryType = CL.General.HistoyType.Save;
+            this.txtResultsEvent.HistoryType = CL.General.HistoyType.None;
             this.txtResultsEvent.InsertVirgol = false;
             this.txtResultsEvent.IsOnEnterKeyGotoNewLin = true;
             this.txtResultsEvent.Location = new System.Drawing.Point(6, 88);

@@ -413,7 +413,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtDateBahreBardari.CheckDoreMali = false;
             this.txtDateBahreBardari.Controls.Add(this.lblDate);
             this.txtDateBahreBardari.HistoryString = null;
-            this.txtDateBahreBardari.HistoryType = CL.General.HistoyType.Combo;
+            this.txtDateBahreBardari.HistoryType = CL.General.HistoyType.None;
             this.txtDateBahreBardari.LabelText = "بهره برداری :";
             this.txtDateBahreBardari.Location = new System.Drawing.Point(8, 80);
             this.txtDateBahreBardari.Name = "txtDateBahreBardari";
@@ -640,7 +640,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtDateKharid.CheckDoreMali = false;
             this.txtDateKharid.Controls.Add(this.object_62e3f690_9930_4412_8af7_67173ec448d0);
             this.txtDateKharid.HistoryString = null;
-            this.txtDateKharid.HistoryType = CL.General.HistoyType.Combo;
+            this.txtDateKharid.HistoryType = CL.General.HistoyType.None;
             this.txtDateKharid.LabelText = "تاریخ خرید :";
             this.txtDateKharid.Location = new System.Drawing.Point(168, 80);
             this.txtDateKharid.Name = "txtDateKharid";
@@ -805,7 +805,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastID.Control1ShowHide = null;
             this.txtLastID.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLastID.HistoryString = null;
-            this.txtLastID.HistoryType = CL.General.HistoyType.Combo;
+            this.txtLastID.HistoryType = CL.General.HistoyType.None;
             this.txtLastID.InsertVirgol = true;
             this.txtLastID.LabelText = "سریال :";
             this.txtLastID.Location = new System.Drawing.Point(13, 20);
@@ -836,7 +836,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastNum1.Control1ShowHide = null;
             this.txtLastNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLastNum1.HistoryString = null;
-            this.txtLastNum1.HistoryType = CL.General.HistoyType.Combo;
+            this.txtLastNum1.HistoryType = CL.General.HistoyType.None;
             this.txtLastNum1.InsertVirgol = true;
             this.txtLastNum1.LabelText = "شماره :";
             this.txtLastNum1.Location = new System.Drawing.Point(205, 20);
@@ -867,7 +867,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastTozihat.Control1ShowHide = null;
             this.txtLastTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLastTozihat.HistoryString = null;
-            this.txtLastTozihat.HistoryType = CL.General.HistoyType.Combo;
+            this.txtLastTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtLastTozihat.InsertVirgol = false;
             this.txtLastTozihat.LabelText = "توضیحات :";
             this.txtLastTozihat.Location = new System.Drawing.Point(6, 51);
@@ -898,7 +898,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastSharh.Control1ShowHide = null;
             this.txtLastSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLastSharh.HistoryString = null;
-            this.txtLastSharh.HistoryType = CL.General.HistoyType.Combo;
+            this.txtLastSharh.HistoryType = CL.General.HistoyType.None;
             this.txtLastSharh.InsertVirgol = false;
             this.txtLastSharh.LabelText = "شرح :";
             this.txtLastSharh.Location = new System.Drawing.Point(422, 51);
@@ -950,7 +950,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastNumDarkhast.Control1ShowHide = null;
             this.txtLastNumDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLastNumDarkhast.HistoryString = null;
-            this.txtLastNumDarkhast.HistoryType = CL.General.HistoyType.Combo;
+            this.txtLastNumDarkhast.HistoryType = CL.General.HistoyType.None;
             this.txtLastNumDarkhast.InsertVirgol = true;
             this.txtLastNumDarkhast.LabelText = "شماره درخواست :";
             this.txtLastNumDarkhast.Location = new System.Drawing.Point(397, 20);
@@ -1005,7 +1005,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastDate.Control1ShowHide = null;
             this.txtLastDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLastDate.HistoryString = null;
-            this.txtLastDate.HistoryType = CL.General.HistoyType.Combo;
+            this.txtLastDate.HistoryType = CL.General.HistoyType.None;
             this.txtLastDate.LabelText = "تاریخ :";
             this.txtLastDate.Location = new System.Drawing.Point(622, 20);
             this.txtLastDate.Name = "txtLastDate";
@@ -1134,7 +1134,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtID.Control1ShowHide = null;
             this.txtID.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtID.HistoryString = null;
-            this.txtID.HistoryType = CL.General.HistoyType.Combo;
+            this.txtID.HistoryType = CL.General.HistoyType.None;
             this.txtID.InsertVirgol = true;
             this.txtID.LabelText = "سریال :";
             this.txtID.Location = new System.Drawing.Point(13, 19);
@@ -1165,7 +1165,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtNum1.Control1ShowHide = null;
             this.txtNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNum1.HistoryString = null;
-            this.txtNum1.HistoryType = CL.General.HistoyType.Combo;
+            this.txtNum1.HistoryType = CL.General.HistoyType.None;
             this.txtNum1.InsertVirgol = true;
             this.txtNum1.LabelText = "شماره :";
             this.txtNum1.Location = new System.Drawing.Point(205, 19);
@@ -1280,7 +1280,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtTozihat.Control1ShowHide = null;
             this.txtTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihat.HistoryString = "AssetMoveArticleTozihat";
-            this.txtTozihat.HistoryType = CL.General.HistoyType.Save;
+            this.txtTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat.InsertVirgol = false;
             this.txtTozihat.LabelText = "توضیحات :";
             this.txtTozihat.Location = new System.Drawing.Point(6, 53);
@@ -1311,7 +1311,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtSharh.Control1ShowHide = null;
             this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh.HistoryString = "AssetMoveArticleSharh";
-            this.txtSharh.HistoryType = CL.General.HistoyType.Save;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;
             this.txtSharh.LabelText = "شرح :";
             this.txtSharh.Location = new System.Drawing.Point(422, 53);
@@ -1342,7 +1342,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtNumDarkhast.Control1ShowHide = null;
             this.txtNumDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumDarkhast.HistoryString = "AssetMoveArticleNumDarkhast";
-            this.txtNumDarkhast.HistoryType = CL.General.HistoyType.Save;
+            this.txtNumDarkhast.HistoryType = CL.General.HistoyType.None;
             this.txtNumDarkhast.InsertVirgol = false;
             this.txtNumDarkhast.LabelText = "شماره درخواست :";
             this.txtNumDarkhast.Location = new System.Drawing.Point(397, 19);
@@ -1376,7 +1376,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtDate.Control1ShowHide = null;
             this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.HistoryString = "AssetMoveArticleDate";
-            this.txtDate.HistoryType = CL.General.HistoyType.Save;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "تاریخ  :";
             this.txtDate.Location = new System.Drawing.Point(622, 19);
             this.txtDate.Name = "txtDate";

@@ -87,7 +87,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtAddress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAddress4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress4.HistoryString = null;
-            this.txtAddress4.HistoryType = CL.General.HistoyType.Local;
+            this.txtAddress4.HistoryType = CL.General.HistoyType.None;
             this.txtAddress4.InsertVirgol = false;
             this.txtAddress4.Location = new System.Drawing.Point(6, 71);
             this.txtAddress4.MaxNumber = new decimal(new int[] {
@@ -125,7 +125,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtName.BackColor = System.Drawing.Color.LightYellow;
             this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = null;
-            this.txtName.HistoryType = CL.General.HistoyType.Local;
+            this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(285, 45);
             this.txtName.MaxNumber = new decimal(new int[] {

@@ -223,7 +223,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.clmnRadif.FormatColumnCynevo = "";
             this.clmnRadif.HeaderText = "ردیف";
             this.clmnRadif.HistoryString = null;
-            this.clmnRadif.HistoryType = CL.General.HistoyType.عادی;
+            this.clmnRadif.HistoryType = CL.General.HistoyType.None;
             this.clmnRadif.IsRadifColumn = false;
             this.clmnRadif.IsSizeColumnByUser = false;
             this.clmnRadif.IsZeroSetValue = false;
@@ -247,7 +247,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.clmnCodeKala.FormatColumnCynevo = "";
             this.clmnCodeKala.HeaderText = "کد کالا";
             this.clmnCodeKala.HistoryString = null;
-            this.clmnCodeKala.HistoryType = CL.General.HistoyType.عادی;
+            this.clmnCodeKala.HistoryType = CL.General.HistoyType.None;
             this.clmnCodeKala.IsRadifColumn = false;
             this.clmnCodeKala.IsSizeColumnByUser = false;
             this.clmnCodeKala.IsZeroSetValue = false;
@@ -271,7 +271,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.clmnNameKala.FormatColumnCynevo = "";
             this.clmnNameKala.HeaderText = "نام کالا";
             this.clmnNameKala.HistoryString = null;
-            this.clmnNameKala.HistoryType = CL.General.HistoyType.عادی;
+            this.clmnNameKala.HistoryType = CL.General.HistoyType.None;
             this.clmnNameKala.IsRadifColumn = false;
             this.clmnNameKala.IsSizeColumnByUser = false;
             this.clmnNameKala.IsZeroSetValue = false;
@@ -295,7 +295,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.clmnTedad.FormatColumnCynevo = "";
             this.clmnTedad.HeaderText = "تعداد";
             this.clmnTedad.HistoryString = null;
-            this.clmnTedad.HistoryType = CL.General.HistoyType.عادی;
+            this.clmnTedad.HistoryType = CL.General.HistoyType.None;
             this.clmnTedad.IsRadifColumn = false;
             this.clmnTedad.IsSizeColumnByUser = false;
             this.clmnTedad.IsZeroSetValue = false;
@@ -318,7 +318,7 @@ namespace cynevo.renvivex.Anbar.BOM
             this.clmnMablag.FormatColumnCynevo = "";
             this.clmnMablag.HeaderText = "مبلغ";
             this.clmnMablag.HistoryString = null;
-            this.clmnMablag.HistoryType = CL.General.HistoyType.عادی;
+            this.clmnMablag.HistoryType = CL.General.HistoyType.None;
             this.clmnMablag.IsRadifColumn = false;
             this.clmnMablag.IsSizeColumnByUser = false;
             this.clmnMablag.IsZeroSetValue = false;

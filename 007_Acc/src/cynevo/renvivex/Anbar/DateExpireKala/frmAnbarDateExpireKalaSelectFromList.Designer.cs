@@ -136,7 +136,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             this.clmnDateExpireKala.FormatColumnCynevo = "";
             this.clmnDateExpireKala.HeaderText = "تاریخ انقضا";
             this.clmnDateExpireKala.HistoryString = null;
-            this.clmnDateExpireKala.HistoryType = CL.General.HistoyType.String;
+            this.clmnDateExpireKala.HistoryType = CL.General.HistoyType.None;
             this.clmnDateExpireKala.IsRadifColumn = false;
             this.clmnDateExpireKala.IsSizeColumnByUser = false;
             this.clmnDateExpireKala.IsZeroSetValue = false;
@@ -162,7 +162,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             this.clmnOldTozihat.FormatColumnCynevo = "";
             this.clmnOldTozihat.HeaderText = "توضیحات";
             this.clmnOldTozihat.HistoryString = null;
-            this.clmnOldTozihat.HistoryType = CL.General.HistoyType.String;
+            this.clmnOldTozihat.HistoryType = CL.General.HistoyType.None;
             this.clmnOldTozihat.IsRadifColumn = false;
             this.clmnOldTozihat.IsSizeColumnByUser = false;
             this.clmnOldTozihat.IsZeroSetValue = false;
@@ -184,7 +184,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             this.clmnMogodiKala.FormatColumnCynevo = "";
             this.clmnMogodiKala.HeaderText = "موجودی انبار";
             this.clmnMogodiKala.HistoryString = null;
-            this.clmnMogodiKala.HistoryType = CL.General.HistoyType.String;
+            this.clmnMogodiKala.HistoryType = CL.General.HistoyType.None;
             this.clmnMogodiKala.IsRadifColumn = false;
             this.clmnMogodiKala.IsSizeColumnByUser = false;
             this.clmnMogodiKala.IsZeroSetValue = false;

@@ -620,7 +620,7 @@ namespace cynevo.renvivex.Anbar.Report
             this.txtLastDateSanadAnbar.CheckDateOnEnterKey = true;
             this.txtLastDateSanadAnbar.CheckDoreMali = true;
             this.txtLastDateSanadAnbar.HistoryString = "";
-            this.txtLastDateSanadAnbar.HistoryType = CL.General.HistoyType.Empty;
+            this.txtLastDateSanadAnbar.HistoryType = CL.General.HistoyType.None;
             this.txtLastDateSanadAnbar.LabelText = "   ";
             this.txtLastDateSanadAnbar.Location = new System.Drawing.Point(7, 157);
             this.txtLastDateSanadAnbar.Name = "txtLastDateSanadAnbar";

@@ -181,7 +181,7 @@ namespace cynevo.renvivex.Anbar.Report
             this.txtLastDateSanadAnbar.CheckDateOnEnterKey = true;
             this.txtLastDateSanadAnbar.CheckDoreMali = true;
             this.txtLastDateSanadAnbar.HistoryString = "";
-            this.txtLastDateSanadAnbar.HistoryType = CL.General.HistoyType.Tarikhche;
+            this.txtLastDateSanadAnbar.HistoryType = CL.General.HistoyType.None;
             this.txtLastDateSanadAnbar.LabelText = "تاریخ آخرین سند انبار :";
             this.txtLastDateSanadAnbar.Location = new System.Drawing.Point(61, 71);
             this.txtLastDateSanadAnbar.Name = "txtLastDateSanadAnbar";

@@ -157,7 +157,7 @@ namespace cynevo.renvivex.Anbar.SendCargo
 
         private void frmAnbarBOM_Load(object sender, EventArgs e)
         {
-            clmnTozihat.HistoryType = HistoyType.ControlValue;
+            clmnTozihat.HistoryType = HistoyType.None;
             clmnTozihat.HistoryString = "TozihatArticleBom";
             FetchRoleKarbar();
         }

@@ -71,7 +71,7 @@ namespace cynevo.renvivex.Cash.New
             this.txtMablagGhabelTasvieh.AllowDrop = true;
             this.txtMablagGhabelTasvieh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagGhabelTasvieh.HistoryString = null;
-            this.txtMablagGhabelTasvieh.HistoryType = CL.General.HistoyType.Less;
+            this.txtMablagGhabelTasvieh.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGhabelTasvieh.InsertVirgol = true;
             this.txtMablagGhabelTasvieh.Location = new System.Drawing.Point(3, 3);
             this.txtMablagGhabelTasvieh.MaxLength = 20;

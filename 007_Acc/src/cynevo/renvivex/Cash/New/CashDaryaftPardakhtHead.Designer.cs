@@ -210,7 +210,7 @@ namespace cynevo.renvivex.Cash.New
             this.txtDateForm.Control1ShowHide = null;
             this.txtDateForm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateForm.HistoryString = "DateFormCash";
-            this.txtDateForm.HistoryType = CL.General.HistoyType.Normal;
+            this.txtDateForm.HistoryType = CL.General.HistoyType.None;
             this.txtDateForm.LabelText = "تاریخ فرم :";
             this.txtDateForm.Location = new System.Drawing.Point(163, 3);
             this.txtDateForm.Name = "txtDateForm";
@@ -232,7 +232,7 @@ namespace cynevo.renvivex.Cash.New
             this.txtSharhForm.Control1ShowHide = null;
             this.txtSharhForm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhForm.HistoryString = "SharhFormCash";
-            this.txtSharhForm.HistoryType = CL.General.HistoyType.Normal;
+            this.txtSharhForm.HistoryType = CL.General.HistoyType.None;
             this.txtSharhForm.InsertVirgol = false;
             this.txtSharhForm.LabelText = "شرح فرم :";
             this.txtSharhForm.Location = new System.Drawing.Point(379, 3);

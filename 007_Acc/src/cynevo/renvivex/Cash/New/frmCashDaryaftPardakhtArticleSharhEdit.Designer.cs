@@ -69,7 +69,7 @@ namespace cynevo.renvivex.Cash.New
             this.txtSharh.ButtonShowHide = null;
             this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh.HistoryString = "SharhBabatCash";
-            this.txtSharh.HistoryType = CL.General.HistoyType.SelectMaxCount;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;
             this.txtSharh.LabelText = "شرح :";
             this.txtSharh.Location = new System.Drawing.Point(3, 3);
@@ -100,7 +100,7 @@ namespace cynevo.renvivex.Cash.New
             this.txtBabat.ButtonShowHide = null;
             this.txtBabat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtBabat.HistoryString = "BabatCash";
-            this.txtBabat.HistoryType = CL.General.HistoyType.SelectMaxCount;
+            this.txtBabat.HistoryType = CL.General.HistoyType.None;
             this.txtBabat.InsertVirgol = false;
             this.txtBabat.LabelText = "بابت :";
             this.txtBabat.Location = new System.Drawing.Point(572, 3);
@@ -131,7 +131,7 @@ namespace cynevo.renvivex.Cash.New
             this.txtSharh4.ButtonShowHide = null;
             this.txtSharh4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh4.HistoryString = "CashArticleEditSharh4";
-            this.txtSharh4.HistoryType = CL.General.HistoyType.SelectMaxCount;
+            this.txtSharh4.HistoryType = CL.General.HistoyType.None;
             this.txtSharh4.InsertVirgol = false;
             this.txtSharh4.LabelText = "شرح 4 :";
             this.txtSharh4.Location = new System.Drawing.Point(3, 33);
@@ -162,7 +162,7 @@ namespace cynevo.renvivex.Cash.New
             this.txtSharh3.ButtonShowHide = null;
             this.txtSharh3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh3.HistoryString = "CashArticleEditSharh3";
-            this.txtSharh3.HistoryType = CL.General.HistoyType.SelectMaxCount;
+            this.txtSharh3.HistoryType = CL.General.HistoyType.None;
             this.txtSharh3.InsertVirgol = false;
             this.txtSharh3.LabelText = "شرح 3 :";
             this.txtSharh3.Location = new System.Drawing.Point(572, 33);

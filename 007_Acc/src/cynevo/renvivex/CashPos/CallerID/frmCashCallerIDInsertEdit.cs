@@ -403,7 +403,7 @@ namespace cynevo.renvivex.CashPos.CallerID
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = "";
-            this.txtName.HistoryType = CL.General.HistoyType.Text;
+            this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(14, 44);
             this.txtName.MaxLength = 20;

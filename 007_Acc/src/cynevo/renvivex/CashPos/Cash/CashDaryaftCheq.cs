@@ -74,26 +74,26 @@ namespace cynevo.renvivex.CashPos.Cash
             // 1,500,000.
             this.clmnMablagCheq.FormatColumnCynevo = "N0";
 
-            this.clmnAccountNumber.HistoryType = CL.General.HistoyType.Cynevo;
+            this.clmnAccountNumber.HistoryType = CL.General.HistoyType.None;
             this.clmnAccountNumber.HistoryString = "AccountNumberCash";
 
-            this.clmnDateCheq.HistoryType = CL.General.HistoyType.Cynevo;
+            this.clmnDateCheq.HistoryType = CL.General.HistoyType.None;
             this.clmnDateCheq.HistoryString = "DateCheq";
 
 
-            this.clmnMablagCheq.HistoryType = CL.General.HistoyType.Cynevo;
+            this.clmnMablagCheq.HistoryType = CL.General.HistoyType.None;
             this.clmnMablagCheq.HistoryString = "MalagCheqCash";
 
 
-            this.clmnNumCheq.HistoryType = CL.General.HistoyType.Cynevo;
+            this.clmnNumCheq.HistoryType = CL.General.HistoyType.None;
             this.clmnNumCheq.HistoryString = "NumCheq";
 
 
-            this.clmnShobe.HistoryType = CL.General.HistoyType.Cynevo;
+            this.clmnShobe.HistoryType = CL.General.HistoyType.None;
             this.clmnShobe.HistoryString = "ShobeBank";
 
 
-            this.clmnTozihat.HistoryType = CL.General.HistoyType.Cynevo;
+            this.clmnTozihat.HistoryType = CL.General.HistoyType.None;
             this.clmnTozihat.HistoryString = "BabatCash";
 
             cynevo.controls.cynevoControl.GridListManage.FetchColor(dgvList);

@@ -52,11 +52,11 @@ namespace cynevo.renvivex.CashPos.Cash
             // These settings come after InitializeComponent because the designer code sets the
             // same properties to empty or None.
             clmnMablagCheq.FormatColumnCynevo = "N0";
-            clmnMablagCheq.HistoryType = CL.General.HistoyType.SetValueInSetupBase;
+            clmnMablagCheq.HistoryType = CL.General.HistoyType.None;
             clmnMablagCheq.HistoryString = "MalagCheqCash";
-            clmnNumCheq.HistoryType = CL.General.HistoyType.SetValueInSetupBase;
+            clmnNumCheq.HistoryType = CL.General.HistoyType.None;
             clmnNumCheq.HistoryString = "NumCheq";
-            clmnTozihat.HistoryType = CL.General.HistoyType.SetValueInSetupBase;
+            clmnTozihat.HistoryType = CL.General.HistoyType.None;
             clmnTozihat.HistoryString = "BabatCash";
             cynevo.controls.cynevoControl.GridListManage.FetchColor(dgvList);
             dgvList.ReturnColumnFirst = clmnMablagCheq;

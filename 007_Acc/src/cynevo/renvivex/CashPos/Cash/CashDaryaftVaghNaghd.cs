@@ -67,11 +67,11 @@ namespace cynevo.renvivex.CashPos.Cash
             // N0 shows whole numbers with group separators, e.g. 1234567 as 1,234,567, with the
             // separator following the current culture.
             clmnMablagCheq.FormatColumnCynevo = "N0";
-            clmnMablagCheq.HistoryType = HistoyType.NameField;
+            clmnMablagCheq.HistoryType = HistoyType.None;
             clmnMablagCheq.HistoryString = "MalagCheqCash";
 
              
-            clmnTozihat.HistoryType = HistoyType.NameField;
+            clmnTozihat.HistoryType = HistoyType.None;
             clmnTozihat.HistoryString = "BabatCash";
 
             cynevoControl.GridListManage.FetchColor(dgvList);
@@ -861,7 +861,7 @@ namespace cynevo.renvivex.CashPos.Cash
             this.clmnRadif.FormatColumnCynevo = "";
             this.clmnRadif.HeaderText = "ردیف";
             this.clmnRadif.HistoryString = null;
-            this.clmnRadif.HistoryType = CL.General.HistoyType.NotHistory;
+            this.clmnRadif.HistoryType = CL.General.HistoyType.None;
             this.clmnRadif.IsRadifColumn = false;
             this.clmnRadif.IsSizeColumnByUser = false;
             this.clmnRadif.IsZeroSetValue = false;
@@ -892,7 +892,7 @@ namespace cynevo.renvivex.CashPos.Cash
             this.clmnMablagCheq.FormatColumnCynevo = "";
             this.clmnMablagCheq.HeaderText = "مبلغ";
             this.clmnMablagCheq.HistoryString = null;
-            this.clmnMablagCheq.HistoryType = CL.General.HistoyType.NotHistory;
+            this.clmnMablagCheq.HistoryType = CL.General.HistoyType.None;
             this.clmnMablagCheq.IsRadifColumn = false;
             this.clmnMablagCheq.IsSizeColumnByUser = false;
             this.clmnMablagCheq.IsZeroSetValue = false;
@@ -915,7 +915,7 @@ namespace cynevo.renvivex.CashPos.Cash
             this.clmnTozihat.FormatColumnCynevo = "";
             this.clmnTozihat.HeaderText = "توضیحات";
             this.clmnTozihat.HistoryString = null;
-            this.clmnTozihat.HistoryType = CL.General.HistoyType.NotHistory;
+            this.clmnTozihat.HistoryType = CL.General.HistoyType.None;
             this.clmnTozihat.IsRadifColumn = false;
             this.clmnTozihat.IsSizeColumnByUser = false;
             this.clmnTozihat.IsZeroSetValue = false;

@@ -97,7 +97,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtAddress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAddress4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress4.HistoryString = null;
-            this.txtAddress4.HistoryType = cynevo.CL.General.HistoyType.Save;
+            this.txtAddress4.HistoryType = cynevo.CL.General.HistoyType.None;
             this.txtAddress4.InsertVirgol = false;
             this.txtAddress4.Location = new System.Drawing.Point(6, 123);
             this.txtAddress4.MaxNumber = new decimal(new int[] {
@@ -208,7 +208,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtAddress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAddress1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress1.HistoryString = null;
-            this.txtAddress1.HistoryType = cynevo.CL.General.HistoyType.Save;
+            this.txtAddress1.HistoryType = cynevo.CL.General.HistoyType.None;
             this.txtAddress1.InsertVirgol = false;
             this.txtAddress1.Location = new System.Drawing.Point(6, 71);
             this.txtAddress1.MaxNumber = new decimal(new int[] {
@@ -246,7 +246,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtName.BackColor = System.Drawing.Color.LightYellow;
             this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = null;
-            this.txtName.HistoryType = cynevo.CL.General.HistoyType.Save;
+            this.txtName.HistoryType = cynevo.CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(285, 45);
             this.txtName.MaxNumber = new decimal(new int[] {

@@ -85,7 +85,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.cmbCodeParametr4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr4.HistoryString = null;
-            this.cmbCodeParametr4.HistoryType = CL.General.HistoyType.NoneHistory;
+            this.cmbCodeParametr4.HistoryType = CL.General.HistoyType.None;
             this.cmbCodeParametr4.LabelText = "محل استقرار :";
             this.cmbCodeParametr4.Location = new System.Drawing.Point(411, 71);
             this.cmbCodeParametr4.Name = "cmbCodeParametr4";
@@ -124,7 +124,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtName.BackColor = System.Drawing.Color.LightYellow;
             this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = null;
-            this.txtName.HistoryType = CL.General.HistoyType.SaveOption;
+            this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(285, 45);
             this.txtName.MaxNumber = new decimal(new int[] {
@@ -148,7 +148,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtCode.BackColor = System.Drawing.Color.LightYellow;
             this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
-            this.txtCode.HistoryType = CL.General.HistoyType.NoneHistory;
+            this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
             this.txtCode.Location = new System.Drawing.Point(480, 16);
             this.txtCode.MaxNumber = new decimal(new int[] {

@@ -889,7 +889,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtAddress4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtAddress4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress4.HistoryString = null;
-            this.txtAddress4.HistoryType = CL.General.HistoyType.SaveHistory;
+            this.txtAddress4.HistoryType = CL.General.HistoyType.None;
             this.txtAddress4.InsertVirgol = false;
             this.txtAddress4.Location = new System.Drawing.Point(6, 306);
             this.txtAddress4.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -1193,7 +1193,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtAddress1.BackColor = System.Drawing.Color.LightYellow;
             this.txtAddress1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress1.HistoryString = null;
-            this.txtAddress1.HistoryType = CL.General.HistoyType.SaveHistory;
+            this.txtAddress1.HistoryType = CL.General.HistoyType.None;
             this.txtAddress1.InsertVirgol = false;
             this.txtAddress1.Location = new System.Drawing.Point(6, 136);
             this.txtAddress1.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -1250,7 +1250,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtName.BackColor = System.Drawing.Color.LightYellow;
             this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = null;
-            this.txtName.HistoryType = CL.General.HistoyType.SaveHistory;
+            this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(285, 45);
             this.txtName.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });

@@ -354,7 +354,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName.DataType = TextType.Text;
             this.txtName.HistoryString = "";
-            this.txtName.HistoryType = HistoyType.Name;
+            this.txtName.HistoryType = HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(171, 44);
             this.txtName.MaxLength = 20;

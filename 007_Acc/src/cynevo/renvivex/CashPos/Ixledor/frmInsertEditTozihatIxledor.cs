@@ -295,7 +295,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh.HistoryString = "";
-            this.txtSharh.HistoryType = CL.General.HistoyType.EntityTozihatSaderMansouri;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;
             this.txtSharh.Location = new System.Drawing.Point(157, 44);
             this.txtSharh.MaxLength = 100;
@@ -332,7 +332,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = "";
-            this.txtName.HistoryType = CL.General.HistoyType.EntityTozihatSaderMansouri;
+            this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(8, 15);
             this.txtName.MaxLength = 50;
@@ -370,7 +370,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
-            this.txtCode.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
             this.txtCode.Location = new System.Drawing.Point(367, 15);
             this.txtCode.MaxLength = 20;
@@ -516,7 +516,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtMablagHazine.AllowDrop = true;
             this.txtMablagHazine.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagHazine.HistoryString = null;
-            this.txtMablagHazine.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtMablagHazine.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHazine.InsertVirgol = false;
             this.txtMablagHazine.Location = new System.Drawing.Point(17, 45);
             this.txtMablagHazine.MaxNumber = new decimal(new int[] {

@@ -235,7 +235,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtName.BackColor = System.Drawing.Color.White;
             this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = "";
-            this.txtName.HistoryType = CL.General.HistoyType.Combo;
+            this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(14, 44);
             this.txtName.MaxLength = 20;

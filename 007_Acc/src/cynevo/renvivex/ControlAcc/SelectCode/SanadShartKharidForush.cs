@@ -565,7 +565,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             // 
             txtTaShSanad.AllowDrop = true;
             txtTaShSanad.HistoryString = "NumSanad";
-            txtTaShSanad.HistoryType = HistoyType.ByHistoryString;
+            txtTaShSanad.HistoryType = HistoyType.None;
             txtTaShSanad.Location = new Point(57, 42);
             txtTaShSanad.MaxLength = 20;
             txtTaShSanad.MaxNumber = new decimal(new int[] { 1, 0, 0, int.MinValue });
@@ -594,7 +594,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             // 
             txtTaDateSanad.AllowDrop = true;
             txtTaDateSanad.HistoryString = "DateSanad";
-            txtTaDateSanad.HistoryType = HistoyType.ByHistoryString;
+            txtTaDateSanad.HistoryType = HistoyType.None;
             txtTaDateSanad.InsertKeyMode = InsertKeyMode.Overwrite;
             txtTaDateSanad.Location = new Point(67, 15);
             txtTaDateSanad.Mask = "1000/00/00";
@@ -626,7 +626,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             txtAzDateSanad.AllowDrop = true;
             txtAzDateSanad.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             txtAzDateSanad.HistoryString = "DateSanad";
-            txtAzDateSanad.HistoryType = HistoyType.ByHistoryString;
+            txtAzDateSanad.HistoryType = HistoyType.None;
             txtAzDateSanad.InsertKeyMode = InsertKeyMode.Overwrite;
             txtAzDateSanad.Location = new Point(286, 15);
             txtAzDateSanad.Mask = "1000/00/00";
@@ -659,7 +659,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             txtAzShSanad.AllowDrop = true;
             txtAzShSanad.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             txtAzShSanad.HistoryString = "NumSanad";
-            txtAzShSanad.HistoryType = HistoyType.ByHistoryString;
+            txtAzShSanad.HistoryType = HistoyType.None;
             txtAzShSanad.Location = new Point(276, 42);
             txtAzShSanad.MaxLength = 20;
             txtAzShSanad.MaxNumber = new decimal(new int[] { 1, 0, 0, int.MinValue });
@@ -799,7 +799,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             // 
             txtDateAzMultiDataBase.AllowDrop = true;
             txtDateAzMultiDataBase.HistoryString = "DateSanad";
-            txtDateAzMultiDataBase.HistoryType = HistoyType.ByHistoryString;
+            txtDateAzMultiDataBase.HistoryType = HistoyType.None;
             txtDateAzMultiDataBase.InsertKeyMode = InsertKeyMode.Overwrite;
             txtDateAzMultiDataBase.Location = new Point(32, 8);
             txtDateAzMultiDataBase.Mask = "1000/00/00";
@@ -830,7 +830,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode
             // 
             txtDateTaMultiDataBase.AllowDrop = true;
             txtDateTaMultiDataBase.HistoryString = "DateSanad";
-            txtDateTaMultiDataBase.HistoryType = HistoyType.ByHistoryString;
+            txtDateTaMultiDataBase.HistoryType = HistoyType.None;
             txtDateTaMultiDataBase.InsertKeyMode = InsertKeyMode.Overwrite;
             txtDateTaMultiDataBase.Location = new Point(32, 39);
             txtDateTaMultiDataBase.Mask = "1000/00/00";

@@ -173,7 +173,7 @@ namespace cynevo.renvivex.KharidForush.AvalDore
             this.dateViewTaDate.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dateViewTaDate.ForeColor = System.Drawing.Color.Blue;
             this.dateViewTaDate.HistoryString = "DateForm";
-            this.dateViewTaDate.HistoryType = CL.General.HistoyType.General;
+            this.dateViewTaDate.HistoryType = CL.General.HistoyType.None;
             this.dateViewTaDate.LabelText = "تا :";
             this.dateViewTaDate.Location = new System.Drawing.Point(111, 3);
             this.dateViewTaDate.Name = "dateViewTaDate";
@@ -195,7 +195,7 @@ namespace cynevo.renvivex.KharidForush.AvalDore
             this.dateViewAzDate.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dateViewAzDate.ForeColor = System.Drawing.Color.Blue;
             this.dateViewAzDate.HistoryString = "DateForm";
-            this.dateViewAzDate.HistoryType = CL.General.HistoyType.General;
+            this.dateViewAzDate.HistoryType = CL.General.HistoyType.None;
             this.dateViewAzDate.LabelText = "از فاکتور :";
             this.dateViewAzDate.Location = new System.Drawing.Point(239, 3);
             this.dateViewAzDate.Name = "dateViewAzDate";
@@ -458,7 +458,7 @@ namespace cynevo.renvivex.KharidForush.AvalDore
             this.txtDate2Ta.Control1ShowHide = null;
             this.txtDate2Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2Ta.HistoryString = "Date2Form";
-            this.txtDate2Ta.HistoryType = CL.General.HistoyType.General;
+            this.txtDate2Ta.HistoryType = CL.General.HistoyType.None;
             this.txtDate2Ta.LabelText = "تا تاریخ 2 :";
             this.txtDate2Ta.Location = new System.Drawing.Point(237, 38);
             this.txtDate2Ta.Name = "txtDate2Ta";
@@ -484,7 +484,7 @@ namespace cynevo.renvivex.KharidForush.AvalDore
             this.txtDate2Az.Control1ShowHide = null;
             this.txtDate2Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2Az.HistoryString = "Date2Form";
-            this.txtDate2Az.HistoryType = CL.General.HistoyType.General;
+            this.txtDate2Az.HistoryType = CL.General.HistoyType.None;
             this.txtDate2Az.LabelText = "از تاریخ 2 :";
             this.txtDate2Az.Location = new System.Drawing.Point(237, 7);
             this.txtDate2Az.Name = "txtDate2Az";
@@ -569,7 +569,7 @@ namespace cynevo.renvivex.KharidForush.AvalDore
             this.txtMablagMandehTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagMandehTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagMandehTa.HistoryString = "NumCheq";
-            this.txtMablagMandehTa.HistoryType = CL.General.HistoyType.General;
+            this.txtMablagMandehTa.HistoryType = CL.General.HistoyType.None;
             this.txtMablagMandehTa.InsertVirgol = true;
             this.txtMablagMandehTa.Location = new System.Drawing.Point(904, 43);
             this.txtMablagMandehTa.MaxNumber = new decimal(new int[] {
@@ -589,7 +589,7 @@ namespace cynevo.renvivex.KharidForush.AvalDore
             this.txtMablagMandehAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagMandehAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagMandehAz.HistoryString = "NumCheq";
-            this.txtMablagMandehAz.HistoryType = CL.General.HistoyType.General;
+            this.txtMablagMandehAz.HistoryType = CL.General.HistoyType.None;
             this.txtMablagMandehAz.InsertVirgol = true;
             this.txtMablagMandehAz.Location = new System.Drawing.Point(904, 12);
             this.txtMablagMandehAz.MaxNumber = new decimal(new int[] {

@@ -460,7 +460,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             this.txtDate.Control1ShowHide = null;
             this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.HistoryString = "ShartListDataSaleGroup";
-            this.txtDate.HistoryType = CL.General.HistoyType.Form;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "تاریخ :";
             this.txtDate.Location = new System.Drawing.Point(1076, 3);
             this.txtDate.Name = "txtDate";

@@ -102,7 +102,7 @@ namespace cynevo.renvivex.KharidForush.KharidForushFasli
             this.txtFileListKarkard.AllowDrop = true;
             this.txtFileListKarkard.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFileListKarkard.HistoryString = "FrFileAccessForush3Mah";
-            this.txtFileListKarkard.HistoryType = CL.General.HistoyType.File;
+            this.txtFileListKarkard.HistoryType = CL.General.HistoyType.None;
             this.txtFileListKarkard.Location = new System.Drawing.Point(32, 4);
             this.txtFileListKarkard.MaxLength = 6;
             this.txtFileListKarkard.MaxNumber = new decimal(new int[] {

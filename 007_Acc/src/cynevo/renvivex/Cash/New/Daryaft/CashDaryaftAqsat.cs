@@ -69,16 +69,16 @@ namespace cynevo.renvivex.Cash.New.Daryaft
             clmnMablagAsl.FormatColumnCynevo = "N0";
             clmnMablagBahre.FormatColumnCynevo = "N0";
 
-            clmnMablagCheq.HistoryType = HistoyType.LastOrder;
+            clmnMablagCheq.HistoryType = HistoyType.None;
             clmnMablagCheq.HistoryString = "MalagCheqCash";
 
-            clmnNum.HistoryType = HistoyType.LastOrder;
+            clmnNum.HistoryType = HistoyType.None;
             clmnNum.HistoryString = "NumCheq";
 
-            clmnDate.HistoryType = HistoyType.LastOrder;
+            clmnDate.HistoryType = HistoyType.None;
             clmnDate.HistoryString = "DateQest";
 
-            clmnTozihat.HistoryType = HistoyType.LastOrder;
+            clmnTozihat.HistoryType = HistoyType.None;
             clmnTozihat.HistoryString = "BabatCash";
 
 

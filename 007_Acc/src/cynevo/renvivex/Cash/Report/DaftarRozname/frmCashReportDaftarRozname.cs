@@ -316,7 +316,7 @@ namespace cynevo.renvivex.Cash.Report.DaftarRozname
             this.txtDateReport.Control1ShowHide = null;
             this.txtDateReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateReport.HistoryString = null;
-            this.txtDateReport.HistoryType = CL.General.HistoyType.Normal;
+            this.txtDateReport.HistoryType = CL.General.HistoyType.None;
             this.txtDateReport.LabelText = "تاریخ گزارش :";
             this.txtDateReport.Location = new System.Drawing.Point(692, 0);
             this.txtDateReport.Name = "txtDateReport";
