@@ -1,8 +1,6 @@
 using CL;
-using CL.Constants.Enum;
 using DALC.Freamwork;
 using DALC.LIB;
-using DALC.Query;
 using DALC.Warehouse.Query;
 using System;
 using System.Linq;

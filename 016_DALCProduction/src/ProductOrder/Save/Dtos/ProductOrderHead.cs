@@ -1,5 +1,4 @@
 using cynevo.Setup.Entities;
-using DALC.Freamwork.Attribute;
 using DALC.Freamwork.Dtos;
 using static DALC.Freamwork.Dtos.Head;
 using DALC.Freamwork.Dtos.Head.Attributes;

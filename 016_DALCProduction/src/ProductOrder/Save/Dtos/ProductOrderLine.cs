@@ -1,4 +1,3 @@
-using DALC.Freamwork.Attribute;
 using static DALC.Freamwork.Dtos.Head;
 using DALC.Freamwork.Dtos.Head.Attributes;
 
