@@ -7,7 +7,7 @@ using BLL.Official;
 using System.Windows.Forms;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.oc.Properties;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using System.Drawing;
 
 namespace cynevo.oc

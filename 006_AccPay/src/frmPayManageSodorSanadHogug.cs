@@ -11,7 +11,7 @@ using static GeneralFRM.GeneralACT;
 using static CL.General;
 using CL.EntityClasses.Pay;
 using cynevo.code;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using System.Xml;
 using GeneralFRM.FennotroControl;
 using TypeCode = CL.General.TypeCode;

@@ -19,7 +19,7 @@ using CL.EntityClasses.Anbar;
 using CL.EntityClasses.Official;
 
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 
 using cynevo.controls;
 

@@ -19,7 +19,7 @@ using cynevo.Setup.Utility;
 
 using CL.EntityClasses.SPCT;
 using cynevo.resources;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using System.Net;
 using System.Net.NetworkInformation;
 using CL.EntityClasses.TCF;

@@ -9,7 +9,7 @@ using GeneralFRM.FennotroControl.PayControl;
 using CL.EntityClasses.Pay;
 using BLL.Pay;
 using static cynevo.code.CynevoCode;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.Pay.Hogugi

@@ -8,7 +8,7 @@ using cynevo.Setup.Common;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Plugin;
 using cynevo.Setup.ShareComponents;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.Pay;
 using GeneralFRM.AminControl;
 using BLL.Pay;

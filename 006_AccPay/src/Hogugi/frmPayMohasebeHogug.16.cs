@@ -19,7 +19,7 @@ using BLL.Pay.SanaviatKhedmat;
 using BLL.Cynevo;
 using CL.EntityClasses.Pay.MablaghMoavaghfarhangi;
 using BLL.Pay.MablaghMoavaghfarhangi;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.DataBase;
 using System.Diagnostics;
 using BLL.Pay;

@@ -8,7 +8,7 @@ using cynevo.controls.cynevoControl.ObjectSet;
 using GeneralFRM.AminControl;
 using BLL.reports;
 using static cynevo.Setup.Entities.ManageApp;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using static cynevo.report.cynevoReport;
 using System.Xml;
 using CL.General.Class;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using cynevo.controls;
 using cynevo.controls.cynevoControl.ObjectSet;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Utility.NativeMethods;
 using BLL;
 using BLL.Pay;

@@ -9,7 +9,7 @@ using GeneralFRM.AminControl;
 using BLL.LIB;
 using cynevo.Setup.Entities;
 using CL;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using BLL;
 using ObjectSet = cynevo.controls.cynevoControl.ObjectSet;
 using ComponentStatus = BLL.LIB.GeneralBLL.ComponentStatus;

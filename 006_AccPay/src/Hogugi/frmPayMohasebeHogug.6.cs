@@ -4,7 +4,7 @@ using GeneralFRM;
 using CL;
 using BLL;
 using Acc.common;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.Pay;
 using CL.CollectionClasses.Pay;
 using CL.CollectionClasses;

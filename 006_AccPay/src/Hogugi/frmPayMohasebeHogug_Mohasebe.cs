@@ -7,7 +7,7 @@ using cynevo.controls.cynevoFrm;
 
 using cynevo.CacheApp;
 using cynevo.CacheApp.CacheEntity.Pay;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using General.Utility;
 using Payment;
 

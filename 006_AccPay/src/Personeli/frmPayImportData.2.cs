@@ -7,7 +7,7 @@ using CL.Menu;
 using static CL.General;
 using CL.EntityClasses.Pay;
 using BLL.Pay;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM.FennotroControl;
 using System.Xml;
 using System.Collections.Generic;

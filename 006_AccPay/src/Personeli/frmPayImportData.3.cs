@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using GeneralFRM;
 using GeneralFRM.AminControl;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.controls.cynevoControl.ObjectSet;
 using static CL.General;
 using CL.General.PublicEnum;

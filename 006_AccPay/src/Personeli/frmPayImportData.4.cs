@@ -6,7 +6,7 @@ using cynevo.controls.cynevoControl.ObjectSet;
 using BLL.Pay;
 using static CL.General;
 using CL.EntityClasses.Pay;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 
 namespace Acc.Pay.Personeli
 {

@@ -17,7 +17,7 @@ using cynevo.controls.Auto;
 using cynevo.DataSet;
 using cynevo.EntityAndCollection;
 using cynevo.Setup.ClsSetting;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using DALC.DataBaseFrmManager.BaseForm;
 using GeneralFRM.AminControl;
 using static GeneralFRM.GeneralACT;

@@ -7,7 +7,7 @@ using BLL.Pay;
 using CL.EntityClasses.Pay;
 using DALC;
 using CL.General.Methods;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
  
 
 using System.Xml;

@@ -17,7 +17,7 @@ using cynevo.code;
 using GeneralFRM.FennotroControl.PayControl;
 using cynevo.Setup.Entities;
 using cynevo.controls;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Utility;
 using GeneralFRM.FennotroControl;
 

@@ -11,7 +11,7 @@ using System.IO;
 using Excel = Microsoft.Office.Interop.Excel;
 using cynevo.DataSet;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using static cynevo.report.cynevoReport;
 using cynevo.controls;
 using CL.EntityClasses.Pay;

@@ -5,7 +5,7 @@ using cynevo.Setup.Utility;
 using cynevo.SCBF;
 using cynevo.controls;
 using BLL;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 
 namespace Acc.Pay.Report
 {

@@ -11,7 +11,7 @@ using cynevo.Setup.Entities;
 using GeneralFRM.FennotroControl;
 using CL.EntityClasses;
 using BLL;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using Acc.EntityClasses;
 using System.Data.SqlClient;
 using System.Xml.Serialization;

@@ -9,7 +9,7 @@ using BLL.Pay;
 using CL.EntityClasses;
 using CL.EntityClasses.Pay;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using DALC;
 using DALC.Freamwork;
 using cynevo.renvivex;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Diagnostics;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.controls;
 
 namespace Acc

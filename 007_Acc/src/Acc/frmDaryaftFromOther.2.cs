@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using CL.EntityClasses;
 using GeneralFRM.AminControl;
 using static cynevo.Setup.Entities.ManageApp;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Utility;
 using BLL;
 using DALC;

@@ -9,7 +9,7 @@ using cynevo.controls;
 using cynevo.DataSet.amis_axDataSetTableAdapters;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using BLL;
 using CL.EntityClasses;
 using DALC;

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using static CL.General;
 using cynevo.pulse;
 using CL.EntityClasses;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevoUtility = cynevo.Setup.Utility.cynevoUtility;
 using BLL;
 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Acc.ControlForm;
 using cynevo.code;
 using cynevo.controls.cynevoControl;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using BLL;
 using CL.EntityClasses;
 using GeneralFRM.AminControl;

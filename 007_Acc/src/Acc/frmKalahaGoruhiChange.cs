@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.code;
 using cynevo.controls;
 

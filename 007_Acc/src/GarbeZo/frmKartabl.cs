@@ -7,7 +7,7 @@ using cynevo.Setup.Entities;
 using CL.EntityClasses.Official;
 using static CL.General;
 using GeneralFRM.AminControl;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses;
 using CL;
 using cynevo.oc.Model;

@@ -9,7 +9,7 @@ using GeneralFRM.FennotroControl;
 using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.KharidForush;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.controls;

@@ -14,7 +14,7 @@ using cynevo.resources;
 using cynevo.controls;
 using cynevo.renvivex.Cash;
 using cynevo.renvivex.Cash.New;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.DataSet.Cash.New;
 using CL.classCA;
 using static CL.General;

@@ -20,7 +20,7 @@ using cynevo.code;
 using cynevo.Setup.Entities;
 using cynevo.renvivex.CashPos;
 using cynevo.renvivex.Properties;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Utility;
 using GeneralFRM.FennotroControl;
 

@@ -6,7 +6,7 @@ using cynevo.code;
 using cynevo.Setup.Utility;
 using cynevo.controls;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.controls.Events;
 using cynevo.resources;
 using cynevo.renvivex.Cash.New;

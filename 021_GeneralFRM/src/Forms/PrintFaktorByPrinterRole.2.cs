@@ -2,7 +2,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using CL.EntityClasses;
 using CL.LocalClasses;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 
 namespace GeneralFRM.Forms
 {

@@ -7,7 +7,7 @@ using BarcodeLib;
 using System.Drawing.Imaging;
 using cynevo.CachApp;
 using cynevo.LanguageManager;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using BLL.Marketing;
 using CL.EntityClasses;
 using DALC;

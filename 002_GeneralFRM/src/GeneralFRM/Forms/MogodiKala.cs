@@ -13,7 +13,7 @@ using BLL.LIB;
 using BLL.Anbar;
 using BLL.Hesab;
 
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
 using cynevo.controls.cynevoControl;
 

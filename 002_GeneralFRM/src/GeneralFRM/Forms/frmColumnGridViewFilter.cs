@@ -6,7 +6,7 @@ using static CL.General;
 using GeneralFRM.FennotroControl;
 using cynevo.PublicClasss;
 using GeneralFRM.FennotroControl.PayControl;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM.Forms.GridView;
 using GeneralFRM.AminControl;
 

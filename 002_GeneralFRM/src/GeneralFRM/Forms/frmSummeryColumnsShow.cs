@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using cynevo.DataSet;
 using cynevo.desktop.CS;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.setup.asset;
 using cynevo.setup.asset.AminReport;
 using GeneralFRM.AminControl;

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using cynevo.CacheApp.Kala;
 using cynevo.CacheApp.Moshtari;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.controls;
 using GeneralFRM.AminControl;

@@ -7,7 +7,7 @@ using CL.EntityClasses;
 using System.Windows.Forms;
 using CL.Languages;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.Anbar;
 using BLL.Anbar;
 using cynevo.code;

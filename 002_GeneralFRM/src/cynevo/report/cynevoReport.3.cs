@@ -7,7 +7,7 @@ using cynevo.Setup.Entities;
 using System.IO;
 using CustomControl.Buttons;
 using cynevo.amResources.Images;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using static CL.General;
 using System.Xml;
 using CL.EntityClasses.DateBaseItems;

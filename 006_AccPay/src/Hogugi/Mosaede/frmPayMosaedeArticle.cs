@@ -9,7 +9,7 @@ using GeneralFRM.FennotroControl;
 using BLL.Pay.MosaedeDarkhast;
 using CL.EntityClasses.Pay.DarkhastMosaede;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.code;
 using cynevo.controls;
 using Acc.EntityClasses;

@@ -11,7 +11,7 @@ using cynevo.Setup.Utility;
 using cynevo.code.reportHelp;
 using BLL.Pay.MosaedeDarkhast;
 using CL.EntityClasses.Pay;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using BLL.Pay;
 using CL.EntityClasses;
 using Acc.Pay.Report;

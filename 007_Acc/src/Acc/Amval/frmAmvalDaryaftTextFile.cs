@@ -6,7 +6,7 @@ using System.IO;
 using System.Text;
 
 using cynevo.controls;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.Amval;
 using BLL.Amval;
 using static CL.General;

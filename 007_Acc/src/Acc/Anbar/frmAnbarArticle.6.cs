@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using cynevo.controls.cynevoControl;
 using static cynevo.code.NewListShow;
 using System.Drawing;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using static cynevo.code.CynevoCode;
 using Dal.Freamwork;
 using MessageBoxes;

@@ -10,7 +10,7 @@ using cynevo.code;
 using cynevo.controls;
 using cynevo.DBQuery;
 using cynevo.pulse;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.renvivex.Anbar;
 using cynevo.renvivex.ControlAcc;
 using CL.EntityClasses;

@@ -32,7 +32,7 @@ using BLL;
 using BLL.LIB;
 
 using CynevoTool.PCPoss;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 
 using Acc.Anbar.ControlAnbar;
 using Acc.ControlForm;

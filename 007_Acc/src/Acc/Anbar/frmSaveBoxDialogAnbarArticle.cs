@@ -12,7 +12,7 @@ using BLL;
 using static Acc.Cash.GeneralFAK;
 using cynevo.Setup.Utility;
 using static GeneralFRM.GeneralACT;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
 using System.Windows.Forms;
 

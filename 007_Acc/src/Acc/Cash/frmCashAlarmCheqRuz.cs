@@ -7,7 +7,7 @@ using GeneralFRM.FennotroControl;
 using cynevo.controls.cynevoControl;
 using static cynevo.code.NewListShow;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL;
 using GeneralFRM.AminControl;
 

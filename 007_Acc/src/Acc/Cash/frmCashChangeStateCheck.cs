@@ -5,7 +5,7 @@ namespace Acc.Cash
     using cynevo.pulse;
     using cynevo.pulse.ICynevoDALC;
     using cynevo.Setup.Entities;
-    using cynevo.Setup.Utility.cynevoUtility;
+    using static cynevo.Setup.Utility.cynevoUtility;
     using BLL;
     using CL.EntityClasses;
     using static CL.General;

@@ -18,7 +18,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using cynevo.DataSet.CashDataSetTableAdapters;
 using BLL.OperationStatus;
 using BLL;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using Acc.ControlForm.Faktor;
 
 namespace Acc.Cash

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using code;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using static CL.General;
 using cynevo.controls.cynevoControl;
 using cynevo.controls;

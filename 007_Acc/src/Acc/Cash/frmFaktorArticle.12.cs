@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using cynevo.controls;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.code;
 using Acc.ControlForm;
 

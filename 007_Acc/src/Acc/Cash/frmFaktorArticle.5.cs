@@ -16,7 +16,7 @@ using cynevo.code.ModelIntercaction.Base;
 using cynevo.renvivex;
 using cynevo.renvivex.KharidForush.Samane;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 
 namespace Acc.Cash
 {

@@ -9,7 +9,7 @@ using System.Data;
 using cynevo.code;
 using GeneralFRM.Faktor;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Acc.GeneralType;
 using BLL;
 using cynevo.pulse.sms;

@@ -32,7 +32,7 @@ using BLL;
 using DALC;
 using cynevo.Setup.Entities;
 using CrystalDecisions.CrystalReports.Engine;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM.FennotroControl;
 using TypeCode = CL.General.TypeCode;
 

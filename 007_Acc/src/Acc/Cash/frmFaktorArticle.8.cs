@@ -48,7 +48,7 @@ using cynevo.Setup.Entities;
 
 using cynevo.Setup.Utility;
 
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 
 using cynevo.controls.cynevoControl;
 

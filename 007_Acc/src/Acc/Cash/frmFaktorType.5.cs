@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.controls.cynevoControl;
 
 namespace Acc.Cash

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using cynevo.controls.cynevoControl;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 
 
 namespace Acc.Cash

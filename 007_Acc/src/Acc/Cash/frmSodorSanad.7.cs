@@ -11,7 +11,7 @@ using CL.EntityClasses;
 using cynevo.code;
 using System.Data.SqlClient;
 using DALC;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Utility.cynevoParameter;
 using DALC.Freamwork;
 using System.Xml.Schema;

@@ -12,7 +12,7 @@ using GeneralFRM.AminControl;
 using CL.EntityClasses;
 using cynevo.controls.cynevoControl;
 using static Acc.Cash.GeneralFAK;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
 using static CL.General;
 using cynevo.Setup.Entities.ForeignLanguage;

@@ -10,7 +10,7 @@ using BLL.Anbar;
 using cynevo.code;
 using cynevo.renvivex;
 using static cynevo.Setup.Entities.ManageApp;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 
 namespace Acc.ImportForm
 {

@@ -15,7 +15,7 @@ using CL.EntityClasses.MessageException;
 using cynevo.controls;
 using cynevo.Setup;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.report;
 using cynevo.report.EntityClasses.ReportEntity;
 using cynevo.crystal;

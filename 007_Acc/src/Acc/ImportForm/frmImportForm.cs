@@ -6,7 +6,7 @@ using System.Data.SqlClient;
 using BLL.OC;
 using BLL.LIB;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using System.IO;
 using DBCntrl;
 using GeneralFRM.AminControl;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using cynevo.controls;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.code;
 using DALC;
 using BLL;

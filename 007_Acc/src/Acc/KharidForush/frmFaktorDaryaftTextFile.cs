@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using GeneralFRM;
 using GeneralFRM.FennotroControl;
 using static cynevo.Setup.Entities.ManageApp;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.controls;
 using ClProc = CL.General.TypeCode;
 using ClHisto = CL.General.HistoyType;

@@ -8,7 +8,7 @@ using CL;
 using static CL.General;
 using CL.EntityClasses;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using lbmc.Patterns;
 using CL.Errors;
 using cynevo.code;

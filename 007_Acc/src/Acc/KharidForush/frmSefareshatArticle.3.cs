@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Acc.ControlForm;
 using GeneralFRM.AminControl;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.code;
 using Acc.EntityClasses;
 using BLL;

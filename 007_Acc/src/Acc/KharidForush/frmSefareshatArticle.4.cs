@@ -16,7 +16,7 @@ using GeneralFRM.classes;
 using cynevo.Setup.Entities;
 using CL.EntityClasses.KharidForush;
 using DALC.Officils.ConversionMethodClass.KharidForush;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using BLL.KharidForush;
 
 namespace Acc.KharidForush

@@ -6,7 +6,7 @@ using cynevo.Setup.Utility;
 using GeneralFRM.AminControl;
 using CL.Setup.Entity;
 using System.Data.SqlClient;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM;
 using static CL.General;
 using CL.EntityClasses;

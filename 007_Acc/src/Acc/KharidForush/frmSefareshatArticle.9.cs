@@ -15,7 +15,7 @@ using cynevo.GeneralState;
 using ManageApp = cynevo.Setup.Entities.ManageApp;
 using ManageCTL = cynevo.Setup.Entities.ManageCTL;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.UtilityAcc.ManageKarbaran;
 using cynevo.Warehouse;
 using Cynevo.Warehouse.Warehousing.ManageFormTafsilatAnbar;

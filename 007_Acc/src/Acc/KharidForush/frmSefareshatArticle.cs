@@ -9,7 +9,7 @@ using CL;
 using BLL;
 using cynevo.Setup;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.ManageApp;
 using BLL.Managment;
 

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Acc.Cash;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using BLL;
 using BLL.LIB;
 using CL.EntityClasses;

@@ -3,7 +3,7 @@ using cynevo.controls;
 using cynevo.controls.Base;
 using cynevo.Setup;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL;
 using CL.EntityClasses;
 using static CL.General;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using CL.EntityClasses;
 using static CL.General;
 using CL.General.EnumType;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using BLL;
 using cynevo.controls;
 using cynevo.Setup.Utility;

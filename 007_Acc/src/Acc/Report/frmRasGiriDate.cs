@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
 using GeneralFRM;
 using cynevo.controls;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Temp.TMain;
 using cynevo.AccMng.Central;
 using cynevo.Setup.Entities;

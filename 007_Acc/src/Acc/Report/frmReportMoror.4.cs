@@ -10,7 +10,7 @@ using static cynevo.code.NewListShow;
 using cynevo.DataSet.AccDataSet;
 using cynevo.Setup.Entities;
 using static cynevo.Setup.GeneralSetup;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.pulse;
 using GeneralFRM.FennotroControl;
 using TypeCode = CL.General.TypeCode;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using cynevo.code;
 using cynevo.controls;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses;
 using GeneralFRM.AminControl;
 using GeneralFRM.FennotroControl;

@@ -5,7 +5,7 @@ using CL;
 using CL.EntityClasses;
 using static CL.General;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
 using cynevo.code;
 

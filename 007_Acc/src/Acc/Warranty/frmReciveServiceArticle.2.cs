@@ -25,7 +25,7 @@ using GeneralFRM;
 using static Acc.Cash.GeneralFAK;
 using cynevo.controls;
 using GeneralFRM.AminControl;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using Acc.Cash;
 using GeneralFRM.FennotroControl;
 

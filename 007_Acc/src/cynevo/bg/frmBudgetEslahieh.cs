@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using cynevo.controls.cynevoControl;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using BLL.Budget;
 
 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Entities.Utility;
 using cynevo.Setup.Entities.Utility.cynevoUtility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 
 using cynevo.NaghshemehanTools.MessagingTools;
 using cynevo.NaghshemehanTools.MessagingTools.SMS;

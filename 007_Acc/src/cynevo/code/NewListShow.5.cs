@@ -3,7 +3,7 @@ namespace cynevo.code
     using static cynevo.code.CynevoCode;
     using cynevo.controls.cynevoControl;
     using static cynevo.Setup.Entities.ManageApp;
-    using cynevo.Setup.Utility.cynevoUtility;
+    using static cynevo.Setup.Utility.cynevoUtility;
     using cynevo.renvivex.CashPos.Ixledor;
     using syviRo.form.Ixledor;
     using BLL;

@@ -8,7 +8,7 @@ using CL.EntityClasses.Official;
 using static CL.General;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM.AminControl.Offical;
 using cynevo.Setup.Utility.Official;
 using Priroto.BLL;

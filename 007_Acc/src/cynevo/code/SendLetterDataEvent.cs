@@ -8,7 +8,7 @@ using cynevo.Setup.Entities;
 using cynevo.pulse;
 using BLL;
 using BLL.Official;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 
 namespace cynevo.code
 {

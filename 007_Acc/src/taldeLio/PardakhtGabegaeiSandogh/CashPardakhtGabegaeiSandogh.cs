@@ -8,7 +8,7 @@ using GeneralFRM.AminControl;
 using static CL.General;
 using BLL;
 using cynevo.code;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.controls;
 using cynevo.controls.Events;
 using cynevo.renvivex.Properties;

@@ -10,7 +10,7 @@ using static CL.General;
 using cynevo.controls.FennotroTools;
 using cynevo.pulse;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using BLL.Pay;
 using CL.EntityClasses.Lading;
 using cynevo.controls.PayControl;

@@ -7,7 +7,7 @@ using System.IO;
 using CL.EntityClasses.Anbar;
 using GeneralFRM.AminControl.Comsorce;
 using cynevo.renvivex.EntityManage;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM.AminControl.Comsorce.History;
 
 namespace Acc.Anbar.ControlAnbar

@@ -16,7 +16,7 @@ using cynevo.DataSet;
 using GeneralFRM.Forms;
 using cynevo.code;
 using Contorols;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Server;
 using cynevo.Setup.Entities;
 using BLL;

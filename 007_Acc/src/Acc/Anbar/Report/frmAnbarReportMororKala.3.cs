@@ -23,7 +23,7 @@ using BLL.Accounting.Report.FunctionalBLL;
 using Acc.Report.Partial.Functions;
 using cynevo.Setup.Entities.Model;
 using static cynevo.Setup.GeneralSetup;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Utility;
 using cynevo.Setup.WebServices;
 using cynevo.Setup.Entities;

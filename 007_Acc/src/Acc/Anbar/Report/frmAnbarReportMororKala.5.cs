@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using static CL.General;
 using CL.EntityClasses;
 using cynevo.DataSet;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using DALC.Freamwork;
 using TypeCode = CL.General.TypeCode;
 using DataGridViewAmin = GeneralFRM.AminControl.DataGridViewAmin;

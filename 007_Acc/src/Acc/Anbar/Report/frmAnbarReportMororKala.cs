@@ -13,7 +13,7 @@ using CL.Dal;
 using CL.Helper.ProjectManaging;
 using Acc.DAL;
 using cynevo.controls;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
 using Acc.ControlForm;
 using cynevo.Setup.Classes;

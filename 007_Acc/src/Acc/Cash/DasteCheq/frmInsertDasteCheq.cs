@@ -13,7 +13,7 @@ using GeneralFRM.GeneralFRM;
 using static CL.General;
 using CL.EntityClasses;
 using cynevo.controls.PayControl;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using Contorols;
 using GeneralFRM.AminControl;
 

@@ -8,7 +8,7 @@ using GeneralFRM.AminControl;
 using CL.EntityClasses;
 using cynevo.DataSet;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using Acc.ControlForm;
 using CL;
 using GeneralFRM.FennotroControl;

@@ -9,7 +9,7 @@ using cynevo.code;
 using GeneralFRM.AminControl;
 using static CL.General;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.DataSet;
 using Acc.ControlForm;
 using CL.Security;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using CL.EntityClasses.KharidForush;
 using static CL.General;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM.AminControl;
 using Acc.ControlForm;
 using cynevo.pulse;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using cynevo.Setup.Entities.Enums;
 using cynevo.Setup.Entities.Tools;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.code;
 using CL.EntityClasses;

@@ -10,7 +10,7 @@ using BLL.Anbar;
 using CL.EntityClasses.Anbar;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.controls.cynevoControl;
 
 using DB_Access.adodbStandard;

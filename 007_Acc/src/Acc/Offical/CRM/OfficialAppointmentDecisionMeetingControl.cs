@@ -7,7 +7,7 @@ using cynevo.controls;
 using cynevo.CQuery.Enums;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Entities.ManageApp.GeneralTable;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using BLL.Official;
 using BLL.Official.FinancialYear;
 using BLL.Official.Setup;

@@ -9,7 +9,7 @@ using static CL.General;
 using CL.EntityClasses.Official;
 using cynevo.Setup.Entities;
 using cynevo.controls;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using BLL.Official;
 using BLL.LIB;
 using static cynevo.code.NewListShow.Official.SendLetterData;

@@ -7,7 +7,7 @@ using cynevo.code;
 using GeneralFRM.Class;
 using cynevo.pulse;
 using BLL.Official;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.Official;
 namespace Acc.Offical.Setting
 {

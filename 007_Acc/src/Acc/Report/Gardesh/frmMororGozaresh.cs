@@ -22,7 +22,7 @@ using Acc.ControlForm;
 using static cynevo.report.cynevoReport;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.code.serach;
 using GeneralFRM.AminControl;
 

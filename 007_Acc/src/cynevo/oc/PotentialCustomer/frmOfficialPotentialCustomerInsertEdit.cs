@@ -10,7 +10,7 @@ using cynevo.controls;
 using GeneralFRM.AminControl;
 using static CL.General;
 using cynevo.pulse;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.controls.Report;
 
 namespace cynevo.oc.PotentialCustomer

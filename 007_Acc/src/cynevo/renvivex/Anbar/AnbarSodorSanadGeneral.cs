@@ -23,7 +23,7 @@ using static GeneralFRM.GeneralACT;
 using BLL.Hesabdari;
 using CL.EntityClasses.Hesabdari;
 using cynevo.controls;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.oc.Base;
 using DALC.Warehouse;
 using cynevo.controls.Hesabdari;

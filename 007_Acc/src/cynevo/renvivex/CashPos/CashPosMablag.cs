@@ -1,5 +1,5 @@
 using static cynevo.Setup.Entities.ManageApp;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.KharidForush;
 using GeneralFRM.GridAmin;
 using System;

@@ -18,7 +18,7 @@ using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Entities;
 using BLL.KharidForush;
 using cynevo.pafm.FennotroExtentionControl;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Reports.KharidForush;
 using cynevo.Setup;
 using cynevo.Setup.Utility;

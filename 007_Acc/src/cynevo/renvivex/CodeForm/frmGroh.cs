@@ -7,7 +7,7 @@ using System;
 using System.Windows.Forms;
 using BLL;
 using cynevo.Setup.Ic.Enumerator;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM.FennotroControl;
 using GeneralFRM.FennotroControl.PayControl;
 using GeneralFRM.AminControl;

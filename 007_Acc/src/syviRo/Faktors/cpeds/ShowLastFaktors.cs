@@ -4,7 +4,7 @@ using BLL.KharidForush;
 using CL.EntityClasses;
 using static CL.General;
 using GeneralFRM.AminControl;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 
 
 

@@ -10,7 +10,7 @@ using CL.EntityClasses.KharidForush;
 using CL;
 using System.Collections.Generic;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 
 namespace syviRo.Faktors.cpeds
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Utility.cynevoUtility.Convertor;
 using cynevo.controls.cynevoControl;
 using cynevo.DataSet;

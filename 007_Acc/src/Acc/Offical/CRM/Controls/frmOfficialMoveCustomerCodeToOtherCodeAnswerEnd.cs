@@ -1,7 +1,7 @@
 using static cynevo.code.CynevoCode;
 using static BLL.CynevoCheckCodeS;
 using cynevo.pulse;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using static CL.General;
 using System;
 using System.ComponentModel;

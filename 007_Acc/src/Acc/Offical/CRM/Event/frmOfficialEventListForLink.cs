@@ -5,7 +5,7 @@ using CL.EntityClasses.Official;
 using CL.EntityClasses.React;
 using CL.Files;
 using CL.Security;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using static cynevo.Setup.Entities.ManageApp;
 using BLL.Official;
 using static CL.General;

@@ -7,7 +7,7 @@ using cynevo.CacheApp;
 using cynevo.controls;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using BLL;
 using BLL.Amval;
 using CL.EntityClasses.Amval;

@@ -4,7 +4,7 @@ using cynevo.CSTools.Extention;
 using cynevo.Setup.Entities.AppSettings;
 using cynevo.Setup.Entities.General;
 using static cynevo.Setup.Entities.ManageApp;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Utility.cynevoUtility.WindowsForm;
 using cynevo.Setup.Utility.AppSettings;
 using cynevo.renvivex.Properties;

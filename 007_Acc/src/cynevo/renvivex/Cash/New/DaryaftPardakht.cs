@@ -16,7 +16,7 @@ using CL.EntityClasses;
 using Acc.ControlForm;
 using GeneralFRM.FennotroControl;
 using resources = cynevo.resources.ResourceAll;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using BLL.Pay;
 using CL.Security;
 using CL.EntityClasses.Pay;

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using cynevo.controls;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.code;
 using cynevo.resources;
 using cynevo.renvivex.Properties;

@@ -10,7 +10,7 @@ using CL;
 using GeneralFRM.Language;
 using CL.EntityClasses;
 using CL.EntityClasses.Accounting.axArzFee.DAO;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.Accounting.axArzFee.Entities;
 using GeneralFRM.AminControl;
 using GeneralFRM.DataControls;

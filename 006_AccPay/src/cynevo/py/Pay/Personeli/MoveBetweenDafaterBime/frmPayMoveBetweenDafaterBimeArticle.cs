@@ -4,7 +4,7 @@ using cynevo.Card;
 using cynevo.code;
 using cynevo.Core;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Utility.Printing;
 using cynevo.controls;
 using cynevo.controls.Grid;

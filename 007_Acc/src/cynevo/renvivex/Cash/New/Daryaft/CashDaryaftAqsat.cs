@@ -1,4 +1,4 @@
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses;
 using cynevo.Setup.Utility;
 using cynevo.code;

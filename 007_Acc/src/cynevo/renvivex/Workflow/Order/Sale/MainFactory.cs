@@ -6,7 +6,7 @@ using CL.EntityClasses.Anbar;
 using CL.EntityClasses.Accounting.Base;
 using CL.EntityClasses.Workflow.Order.Sale;
 using DALC.Workflow.Order.Sale;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.Workflow.Data.Order;
 using GeneralFRM.Forms;
 using System.Windows.Forms;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses;
 using CL.EntityClasses.Accounting.Base;
 using CL.EntityClasses.Anbar;
