@@ -91,7 +91,7 @@ namespace cynevo.mivinor
             this.dgvCalls.OnCellFormatingClearZeroNumber = true;
             this.dgvCalls.ReturnColumnFirst = ((System.Windows.Forms.DataGridViewColumn)(null));
             this.dgvCalls.ColumnRadif = "";
-            this.dgvCalls.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.ThisSheet;
+            this.dgvCalls.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvCalls.RowHeadersVisible = false;
             this.dgvCalls.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvCalls.Size = new System.Drawing.Size(942, 323);
@@ -111,7 +111,7 @@ namespace cynevo.mivinor
             this.clmnTime.FormatColumnCynevo = "";
             this.clmnTime.HeaderText = "تاریخ و ساعت";
             this.clmnTime.HistoryString = null;
-            this.clmnTime.HistoryType = CL.General.HistoyType.ForCreation;
+            this.clmnTime.HistoryType = CL.General.HistoyType.None;
             this.clmnTime.IsRadifColumn = false;
             this.clmnTime.IsSizeColumnByUser = false;
             this.clmnTime.IsZeroSetValue = false;
@@ -119,7 +119,7 @@ namespace cynevo.mivinor
             this.clmnTime.NameField = "";
             this.clmnTime.NameFieldInSetupBool = null;
             this.clmnTime.NameFieldInSetupString = "";
-            this.clmnTime.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnTime.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTime.Width = 120;
             // 
             // clmnSharh
@@ -136,7 +136,7 @@ namespace cynevo.mivinor
             this.clmnSharh.FormatColumnCynevo = "";
             this.clmnSharh.HeaderText = "شرح عملیات";
             this.clmnSharh.HistoryString = null;
-            this.clmnSharh.HistoryType = CL.General.HistoyType.ForCreation;
+            this.clmnSharh.HistoryType = CL.General.HistoyType.None;
             this.clmnSharh.IsRadifColumn = false;
             this.clmnSharh.IsSizeColumnByUser = false;
             this.clmnSharh.IsZeroSetValue = false;
@@ -145,7 +145,7 @@ namespace cynevo.mivinor
             this.clmnSharh.NameField = "";
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
-            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnFK_tbl_axFaktorHead
             // 
@@ -159,7 +159,7 @@ namespace cynevo.mivinor
             this.clmnFK_tbl_axFaktorHead.FormatColumnCynevo = "";
             this.clmnFK_tbl_axFaktorHead.HeaderText = "سریال فاکتور";
             this.clmnFK_tbl_axFaktorHead.HistoryString = null;
-            this.clmnFK_tbl_axFaktorHead.HistoryType = CL.General.HistoyType.ForCreation;
+            this.clmnFK_tbl_axFaktorHead.HistoryType = CL.General.HistoyType.None;
             this.clmnFK_tbl_axFaktorHead.IsRadifColumn = false;
             this.clmnFK_tbl_axFaktorHead.IsSizeColumnByUser = false;
             this.clmnFK_tbl_axFaktorHead.IsZeroSetValue = false;
@@ -167,7 +167,7 @@ namespace cynevo.mivinor
             this.clmnFK_tbl_axFaktorHead.NameField = "";
             this.clmnFK_tbl_axFaktorHead.NameFieldInSetupBool = null;
             this.clmnFK_tbl_axFaktorHead.NameFieldInSetupString = "";
-            this.clmnFK_tbl_axFaktorHead.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnFK_tbl_axFaktorHead.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGUID
             // 
@@ -183,7 +183,7 @@ namespace cynevo.mivinor
             this.clmnGUID.FormatColumnCynevo = "";
             this.clmnGUID.HeaderText = "شناسه";
             this.clmnGUID.HistoryString = null;
-            this.clmnGUID.HistoryType = CL.General.HistoyType.ForCreation;
+            this.clmnGUID.HistoryType = CL.General.HistoyType.None;
             this.clmnGUID.IsRadifColumn = false;
             this.clmnGUID.IsSizeColumnByUser = false;
             this.clmnGUID.IsZeroSetValue = false;
@@ -192,7 +192,7 @@ namespace cynevo.mivinor
             this.clmnGUID.NameField = "";
             this.clmnGUID.NameFieldInSetupBool = null;
             this.clmnGUID.NameFieldInSetupString = "";
-            this.clmnGUID.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnGUID.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnGUID.Width = 240;
             // 
             // clmnNameBranch
@@ -209,7 +209,7 @@ namespace cynevo.mivinor
             this.clmnNameBranch.FormatColumnCynevo = "";
             this.clmnNameBranch.HeaderText = "نام شعبه";
             this.clmnNameBranch.HistoryString = null;
-            this.clmnNameBranch.HistoryType = CL.General.HistoyType.ForCreation;
+            this.clmnNameBranch.HistoryType = CL.General.HistoyType.None;
             this.clmnNameBranch.IsRadifColumn = false;
             this.clmnNameBranch.IsSizeColumnByUser = false;
             this.clmnNameBranch.IsZeroSetValue = false;
@@ -217,7 +217,7 @@ namespace cynevo.mivinor
             this.clmnNameBranch.NameField = "";
             this.clmnNameBranch.NameFieldInSetupBool = null;
             this.clmnNameBranch.NameFieldInSetupString = "";
-            this.clmnNameBranch.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNameBranch.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // notifyIcon1
             // 
@@ -251,7 +251,7 @@ namespace cynevo.mivinor
             this.btnRefresh.CheckRoleClick = true;
             this.btnRefresh.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnRefresh.Image = ((System.Drawing.Image)(resources.GetObject("btnRefresh.Image")));
-            this.btnRefresh.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Update;
+            this.btnRefresh.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Edit;
             this.btnRefresh.KeyDownUp2Tab = false;
             this.btnRefresh.KeyLeftRight2DownUp = true;
             this.btnRefresh.Location = new System.Drawing.Point(3, 329);

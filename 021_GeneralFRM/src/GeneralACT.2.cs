@@ -19,7 +19,7 @@ using CL.EntityClasses.Anbar;
 using CL.EntityClasses.Official;
 
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 
 using cynevo.controls;
 
@@ -91,7 +91,7 @@ namespace GeneralFRM
                                     }
                                     catch (Exception ex)
                                     {
-                                        Logger.Log(Logger.LogLayer.UI, ex, item);
+                                        Logger.Log(Logger.LogLayer.PRL, ex, item);
                                     }
                                 }
                                 else
@@ -107,7 +107,7 @@ namespace GeneralFRM
                                     }
                                     catch (Exception ex)
                                     {
-                                        Logger.Log(Logger.LogLayer.UI, ex, item);
+                                        Logger.Log(Logger.LogLayer.PRL, ex, item);
                                     }
                                 }
                             }

@@ -443,7 +443,7 @@ namespace SetupProgram
             // 
             this.lblSal.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSal.AutoSize = true;
-            this.lblSal.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingCash;
+            this.lblSal.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSal.ForeColor = System.Drawing.Color.Navy;
             this.lblSal.Location = new System.Drawing.Point(359, 27);
             this.lblSal.Name = "lblSal";
@@ -457,9 +457,9 @@ namespace SetupProgram
             // 
             this.txtOnvan.AllowDrop = true;
             this.txtOnvan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtOnvan.DataType = GeneralFRM.FennotroControl.TextType.GeneralText;
+            this.txtOnvan.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtOnvan.HistoryString = "";
-            this.txtOnvan.HistoryType = CL.General.HistoyType.NameParameter;
+            this.txtOnvan.HistoryType = CL.General.HistoyType.None;
             this.txtOnvan.InputLanguageCultureID = 1065;
             this.txtOnvan.InsertVirgol = false;
             this.txtOnvan.Location = new System.Drawing.Point(30, 51);
@@ -483,9 +483,9 @@ namespace SetupProgram
             // 
             this.txtNewYear.AllowDrop = true;
             this.txtNewYear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNewYear.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNewYear.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNewYear.HistoryString = null;
-            this.txtNewYear.HistoryType = CL.General.HistoyType.NameParameter;
+            this.txtNewYear.HistoryType = CL.General.HistoyType.None;
             this.txtNewYear.InputLanguageCultureID = 1033;
             this.txtNewYear.InsertVirgol = false;
             this.txtNewYear.Location = new System.Drawing.Point(290, 24);
@@ -510,7 +510,7 @@ namespace SetupProgram
             // 
             this.labelFennotro1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro1.AutoSize = true;
-            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingCash;
+            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.ForeColor = System.Drawing.Color.Navy;
             this.labelFennotro1.Location = new System.Drawing.Point(359, 54);
             this.labelFennotro1.Name = "labelFennotro1";
@@ -562,7 +562,7 @@ namespace SetupProgram
             // 
             this.lblLock.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblLock.AutoSize = true;
-            this.lblLock.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingCash;
+            this.lblLock.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblLock.Location = new System.Drawing.Point(341, 110);
             this.lblLock.Name = "lblLock";
             this.lblLock.NameField = "";
@@ -575,9 +575,9 @@ namespace SetupProgram
             // 
             this.txtPasword.AllowDrop = true;
             this.txtPasword.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtPasword.DataType = GeneralFRM.FennotroControl.TextType.GeneralText;
+            this.txtPasword.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPasword.HistoryString = null;
-            this.txtPasword.HistoryType = CL.General.HistoyType.NameParameter;
+            this.txtPasword.HistoryType = CL.General.HistoyType.None;
             this.txtPasword.InputLanguageCultureID = 1033;
             this.txtPasword.InsertVirgol = false;
             this.txtPasword.Location = new System.Drawing.Point(202, 74);
@@ -603,7 +603,7 @@ namespace SetupProgram
             // 
             this.lblPasword.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPasword.AutoSize = true;
-            this.lblPasword.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingCash;
+            this.lblPasword.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPasword.Location = new System.Drawing.Point(341, 77);
             this.lblPasword.Name = "lblPasword";
             this.lblPasword.NameField = "";
@@ -616,9 +616,9 @@ namespace SetupProgram
             // 
             this.txtUser.AllowDrop = true;
             this.txtUser.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtUser.DataType = GeneralFRM.FennotroControl.TextType.GeneralText;
+            this.txtUser.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtUser.HistoryString = null;
-            this.txtUser.HistoryType = CL.General.HistoyType.NameParameter;
+            this.txtUser.HistoryType = CL.General.HistoyType.None;
             this.txtUser.InputLanguageCultureID = 1033;
             this.txtUser.InsertVirgol = false;
             this.txtUser.Location = new System.Drawing.Point(202, 47);
@@ -643,7 +643,7 @@ namespace SetupProgram
             // 
             this.lblUser.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblUser.AutoSize = true;
-            this.lblUser.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingCash;
+            this.lblUser.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblUser.Location = new System.Drawing.Point(341, 50);
             this.lblUser.Name = "lblUser";
             this.lblUser.NameField = "";
@@ -656,9 +656,9 @@ namespace SetupProgram
             // 
             this.txtNameDaftar.AllowDrop = true;
             this.txtNameDaftar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameDaftar.DataType = GeneralFRM.FennotroControl.TextType.GeneralText;
+            this.txtNameDaftar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameDaftar.HistoryString = null;
-            this.txtNameDaftar.HistoryType = CL.General.HistoyType.NameParameter;
+            this.txtNameDaftar.HistoryType = CL.General.HistoyType.None;
             this.txtNameDaftar.InputLanguageCultureID = 1033;
             this.txtNameDaftar.InsertVirgol = false;
             this.txtNameDaftar.Location = new System.Drawing.Point(150, 142);
@@ -682,7 +682,7 @@ namespace SetupProgram
             // 
             this.lblNameDaftar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNameDaftar.AutoSize = true;
-            this.lblNameDaftar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingCash;
+            this.lblNameDaftar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameDaftar.Location = new System.Drawing.Point(341, 145);
             this.lblNameDaftar.Name = "lblNameDaftar";
             this.lblNameDaftar.NameField = "";
@@ -695,7 +695,7 @@ namespace SetupProgram
             // 
             this.lblDataBaseName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDataBaseName.AutoSize = true;
-            this.lblDataBaseName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingCash;
+            this.lblDataBaseName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDataBaseName.Location = new System.Drawing.Point(341, 23);
             this.lblDataBaseName.Name = "lblDataBaseName";
             this.lblDataBaseName.NameField = "";

@@ -91,9 +91,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif1.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif1.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif1.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif1.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif1.InsertVirgol = true;
             this.txtMablagHokmHogugRadif1.LabelText = "حکم حقوقی ردیف 1 :";
             this.txtMablagHokmHogugRadif1.Location = new Point(414, 31);
@@ -116,7 +116,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif1.AllowDrop = true;
             this.txtDarsadHokmHogugRadif1.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif1.HistoryString = null;
             this.txtDarsadHokmHogugRadif1.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif1.InsertVirgol = false;
@@ -135,9 +135,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif2.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif2.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif2.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif2.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif2.InsertVirgol = true;
             this.txtMablagHokmHogugRadif2.LabelText = "حکم حقوقی ردیف 2 :";
             this.txtMablagHokmHogugRadif2.Location = new Point(414, 60);
@@ -160,7 +160,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif2.AllowDrop = true;
             this.txtDarsadHokmHogugRadif2.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif2.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif2.HistoryString = null;
             this.txtDarsadHokmHogugRadif2.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif2.InsertVirgol = false;
@@ -179,9 +179,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif3.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif3.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif3.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif3.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif3.InsertVirgol = true;
             this.txtMablagHokmHogugRadif3.LabelText = "حکم حقوقی ردیف 3 :";
             this.txtMablagHokmHogugRadif3.Location = new Point(414, 89);
@@ -204,7 +204,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif3.AllowDrop = true;
             this.txtDarsadHokmHogugRadif3.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif3.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif3.HistoryString = null;
             this.txtDarsadHokmHogugRadif3.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif3.InsertVirgol = false;
@@ -223,9 +223,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif4.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif4.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif4.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif4.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif4.InsertVirgol = true;
             this.txtMablagHokmHogugRadif4.LabelText = "حکم حقوقی ردیف 4 :";
             this.txtMablagHokmHogugRadif4.Location = new Point(414, 118);
@@ -248,7 +248,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif4.AllowDrop = true;
             this.txtDarsadHokmHogugRadif4.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif4.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif4.HistoryString = null;
             this.txtDarsadHokmHogugRadif4.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif4.InsertVirgol = false;
@@ -267,9 +267,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif5.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif5.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif5.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif5.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif5.InsertVirgol = true;
             this.txtMablagHokmHogugRadif5.LabelText = "حکم حقوقی ردیف 5 :";
             this.txtMablagHokmHogugRadif5.Location = new Point(414, 147);
@@ -292,7 +292,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif5.AllowDrop = true;
             this.txtDarsadHokmHogugRadif5.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif5.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif5.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif5.HistoryString = null;
             this.txtDarsadHokmHogugRadif5.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif5.InsertVirgol = false;
@@ -311,9 +311,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif6.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif6.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif6.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif6.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif6.InsertVirgol = true;
             this.txtMablagHokmHogugRadif6.LabelText = "حکم حقوقی ردیف 6 :";
             this.txtMablagHokmHogugRadif6.Location = new Point(414, 176);
@@ -336,7 +336,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif6.AllowDrop = true;
             this.txtDarsadHokmHogugRadif6.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif6.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif6.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif6.HistoryString = null;
             this.txtDarsadHokmHogugRadif6.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif6.InsertVirgol = false;
@@ -355,9 +355,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif7.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif7.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif7.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif7.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif7.InsertVirgol = true;
             this.txtMablagHokmHogugRadif7.LabelText = "حکم حقوقی ردیف 7 :";
             this.txtMablagHokmHogugRadif7.Location = new Point(414, 205);
@@ -380,7 +380,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif7.AllowDrop = true;
             this.txtDarsadHokmHogugRadif7.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif7.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif7.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif7.HistoryString = null;
             this.txtDarsadHokmHogugRadif7.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif7.InsertVirgol = false;
@@ -399,9 +399,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif8.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif8.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif8.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif8.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif8.InsertVirgol = true;
             this.txtMablagHokmHogugRadif8.LabelText = "حکم حقوقی ردیف 8 :";
             this.txtMablagHokmHogugRadif8.Location = new Point(414, 234);
@@ -424,7 +424,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif8.AllowDrop = true;
             this.txtDarsadHokmHogugRadif8.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif8.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif8.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif8.HistoryString = null;
             this.txtDarsadHokmHogugRadif8.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif8.InsertVirgol = false;
@@ -443,9 +443,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif9.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif9.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif9.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif9.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif9.InsertVirgol = true;
             this.txtMablagHokmHogugRadif9.LabelText = "حکم حقوقی ردیف 9 :";
             this.txtMablagHokmHogugRadif9.Location = new Point(414, 263);
@@ -468,7 +468,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif9.AllowDrop = true;
             this.txtDarsadHokmHogugRadif9.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif9.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif9.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif9.HistoryString = null;
             this.txtDarsadHokmHogugRadif9.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif9.InsertVirgol = false;
@@ -487,9 +487,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif10.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif10.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif10.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif10.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif10.InsertVirgol = true;
             this.txtMablagHokmHogugRadif10.LabelText = "حکم حقوقی ردیف 10 :";
             this.txtMablagHokmHogugRadif10.Location = new Point(414, 292);
@@ -512,7 +512,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif10.AllowDrop = true;
             this.txtDarsadHokmHogugRadif10.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif10.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif10.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif10.HistoryString = null;
             this.txtDarsadHokmHogugRadif10.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif10.InsertVirgol = false;
@@ -531,9 +531,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif11.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif11.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif11.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif11.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif11.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif11.InsertVirgol = true;
             this.txtMablagHokmHogugRadif11.LabelText = "حکم حقوقی ردیف 11 :";
             this.txtMablagHokmHogugRadif11.Location = new Point(85, 31);
@@ -556,7 +556,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif11.AllowDrop = true;
             this.txtDarsadHokmHogugRadif11.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif11.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif11.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif11.HistoryString = null;
             this.txtDarsadHokmHogugRadif11.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif11.InsertVirgol = false;
@@ -575,9 +575,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif12.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif12.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif12.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif12.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif12.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif12.InsertVirgol = true;
             this.txtMablagHokmHogugRadif12.LabelText = "حکم حقوقی ردیف 12 :";
             this.txtMablagHokmHogugRadif12.Location = new Point(85, 60);
@@ -600,7 +600,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif12.AllowDrop = true;
             this.txtDarsadHokmHogugRadif12.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif12.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif12.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif12.HistoryString = null;
             this.txtDarsadHokmHogugRadif12.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif12.InsertVirgol = false;
@@ -619,9 +619,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif13.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif13.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif13.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif13.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif13.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif13.InsertVirgol = true;
             this.txtMablagHokmHogugRadif13.LabelText = "حکم حقوقی ردیف 13 :";
             this.txtMablagHokmHogugRadif13.Location = new Point(85, 89);
@@ -644,7 +644,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif13.AllowDrop = true;
             this.txtDarsadHokmHogugRadif13.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif13.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif13.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif13.HistoryString = null;
             this.txtDarsadHokmHogugRadif13.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif13.InsertVirgol = false;
@@ -663,9 +663,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif14.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif14.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif14.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif14.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif14.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif14.InsertVirgol = true;
             this.txtMablagHokmHogugRadif14.LabelText = "حکم حقوقی ردیف 14 :";
             this.txtMablagHokmHogugRadif14.Location = new Point(85, 118);
@@ -688,7 +688,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif14.AllowDrop = true;
             this.txtDarsadHokmHogugRadif14.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif14.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif14.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif14.HistoryString = null;
             this.txtDarsadHokmHogugRadif14.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif14.InsertVirgol = false;
@@ -707,9 +707,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif15.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif15.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif15.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif15.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif15.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif15.InsertVirgol = true;
             this.txtMablagHokmHogugRadif15.LabelText = "حکم حقوقی ردیف 15 :";
             this.txtMablagHokmHogugRadif15.Location = new Point(85, 147);
@@ -732,7 +732,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif15.AllowDrop = true;
             this.txtDarsadHokmHogugRadif15.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif15.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif15.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif15.HistoryString = null;
             this.txtDarsadHokmHogugRadif15.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif15.InsertVirgol = false;
@@ -751,9 +751,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif16.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif16.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif16.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif16.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif16.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif16.InsertVirgol = true;
             this.txtMablagHokmHogugRadif16.LabelText = "حکم حقوقی ردیف 16 :";
             this.txtMablagHokmHogugRadif16.Location = new Point(85, 176);
@@ -776,7 +776,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif16.AllowDrop = true;
             this.txtDarsadHokmHogugRadif16.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif16.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif16.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif16.HistoryString = null;
             this.txtDarsadHokmHogugRadif16.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif16.InsertVirgol = false;
@@ -795,9 +795,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif17.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif17.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif17.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif17.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif17.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif17.InsertVirgol = true;
             this.txtMablagHokmHogugRadif17.LabelText = "حکم حقوقی ردیف 17 :";
             this.txtMablagHokmHogugRadif17.Location = new Point(85, 205);
@@ -820,7 +820,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif17.AllowDrop = true;
             this.txtDarsadHokmHogugRadif17.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif17.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif17.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif17.HistoryString = null;
             this.txtDarsadHokmHogugRadif17.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif17.InsertVirgol = false;
@@ -839,9 +839,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif18.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif18.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif18.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif18.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif18.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif18.InsertVirgol = true;
             this.txtMablagHokmHogugRadif18.LabelText = "حکم حقوقی ردیف 18 :";
             this.txtMablagHokmHogugRadif18.Location = new Point(85, 234);
@@ -864,7 +864,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif18.AllowDrop = true;
             this.txtDarsadHokmHogugRadif18.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif18.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif18.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif18.HistoryString = null;
             this.txtDarsadHokmHogugRadif18.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif18.InsertVirgol = false;
@@ -883,9 +883,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif19.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif19.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif19.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif19.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif19.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif19.InsertVirgol = true;
             this.txtMablagHokmHogugRadif19.LabelText = "حکم حقوقی ردیف 19 :";
             this.txtMablagHokmHogugRadif19.Location = new Point(85, 263);
@@ -908,7 +908,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif19.AllowDrop = true;
             this.txtDarsadHokmHogugRadif19.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif19.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif19.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif19.HistoryString = null;
             this.txtDarsadHokmHogugRadif19.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif19.InsertVirgol = false;
@@ -927,9 +927,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagHokmHogugRadif20.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagHokmHogugRadif20.ButtonShowHide = null;
-            this.txtMablagHokmHogugRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagHokmHogugRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagHokmHogugRadif20.HistoryString = "MablagHokmHogugi";
-            this.txtMablagHokmHogugRadif20.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagHokmHogugRadif20.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHokmHogugRadif20.InsertVirgol = true;
             this.txtMablagHokmHogugRadif20.LabelText = "حکم حقوقی ردیف 20 :";
             this.txtMablagHokmHogugRadif20.Location = new Point(85, 292);
@@ -952,7 +952,7 @@ namespace Acc.Pay.Control
             // 
             this.txtDarsadHokmHogugRadif20.AllowDrop = true;
             this.txtDarsadHokmHogugRadif20.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtDarsadHokmHogugRadif20.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtDarsadHokmHogugRadif20.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDarsadHokmHogugRadif20.HistoryString = null;
             this.txtDarsadHokmHogugRadif20.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadHokmHogugRadif20.InsertVirgol = false;
@@ -973,7 +973,7 @@ namespace Acc.Pay.Control
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Image = ((Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -992,7 +992,7 @@ namespace Acc.Pay.Control
             this.btnOk.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -1010,9 +1010,9 @@ namespace Acc.Pay.Control
             // 
             this.txtSharhHokm.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtSharhHokm.ButtonShowHide = null;
-            this.txtSharhHokm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSharhHokm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhHokm.HistoryString = "Hokm_SharhHokm";
-            this.txtSharhHokm.HistoryType = CL.General.HistoyType.Local;
+            this.txtSharhHokm.HistoryType = CL.General.HistoyType.None;
             this.txtSharhHokm.InsertVirgol = false;
             this.txtSharhHokm.LabelText = "شرح حکم :";
             this.txtSharhHokm.Location = new Point(11, 120);
@@ -1034,7 +1034,7 @@ namespace Acc.Pay.Control
             // labelAmin1
             // 
             this.labelAmin1.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new Point(420, 9);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";
@@ -1047,7 +1047,7 @@ namespace Acc.Pay.Control
             // labelAmin2
             // 
             this.labelAmin2.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.Location = new Point(347, 9);
             this.labelAmin2.Name = "labelAmin2";
             this.labelAmin2.NameField = "";
@@ -1060,7 +1060,7 @@ namespace Acc.Pay.Control
             // labelAmin3
             // 
             this.labelAmin3.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.labelAmin3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin3.Location = new Point(19, 9);
             this.labelAmin3.Name = "labelAmin3";
             this.labelAmin3.NameField = "";
@@ -1073,7 +1073,7 @@ namespace Acc.Pay.Control
             // labelAmin4
             // 
             this.labelAmin4.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.labelAmin4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin4.Location = new Point(88, 9);
             this.labelAmin4.Name = "labelAmin4";
             this.labelAmin4.NameField = "";
@@ -1165,9 +1165,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.ButtonShowHide = null;
-            this.txtMablagSaghfKasrBedehiHesabdariPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagSaghfKasrBedehiHesabdariPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.HistoryString = "MablagHokmHogugi";
-            this.txtMablagSaghfKasrBedehiHesabdariPersonel.HistoryType = CL.General.HistoyType.Local;
+            this.txtMablagSaghfKasrBedehiHesabdariPersonel.HistoryType = CL.General.HistoyType.None;
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.InsertVirgol = true;
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.LabelText = "سقف کسر مبلغ بدهی در حسابداری :";
             this.txtMablagSaghfKasrBedehiHesabdariPersonel.Location = new Point(12, 91);
@@ -1190,7 +1190,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsBazKharidSanavat.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsBazKharidSanavat.Checked = false;
-            this.ckIsBazKharidSanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsBazKharidSanavat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBazKharidSanavat.HistoryString = null;
             this.ckIsBazKharidSanavat.HistoryType = CL.General.HistoyType.None;
             this.ckIsBazKharidSanavat.IsLoadNaming = true;
@@ -1209,7 +1209,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsBazKharidMorkhasi.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsBazKharidMorkhasi.Checked = false;
-            this.ckIsBazKharidMorkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsBazKharidMorkhasi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBazKharidMorkhasi.HistoryString = null;
             this.ckIsBazKharidMorkhasi.HistoryType = CL.General.HistoyType.None;
             this.ckIsBazKharidMorkhasi.IsLoadNaming = true;
@@ -1228,7 +1228,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsBazKharidEidi.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsBazKharidEidi.Checked = false;
-            this.ckIsBazKharidEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsBazKharidEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBazKharidEidi.HistoryString = null;
             this.ckIsBazKharidEidi.HistoryType = CL.General.HistoyType.None;
             this.ckIsBazKharidEidi.IsLoadNaming = true;
@@ -1247,7 +1247,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsBazKharidBon.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsBazKharidBon.Checked = false;
-            this.ckIsBazKharidBon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsBazKharidBon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBazKharidBon.HistoryString = null;
             this.ckIsBazKharidBon.HistoryType = CL.General.HistoyType.None;
             this.ckIsBazKharidBon.IsLoadNaming = true;
@@ -1266,7 +1266,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsMaliat.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsMaliat.Checked = false;
-            this.ckIsMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsMaliat.HistoryString = null;
             this.ckIsMaliat.HistoryType = CL.General.HistoyType.None;
             this.ckIsMaliat.IsLoadNaming = true;
@@ -1285,7 +1285,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsTadilMaliat.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsTadilMaliat.Checked = false;
-            this.ckIsTadilMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsTadilMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsTadilMaliat.HistoryString = null;
             this.ckIsTadilMaliat.HistoryType = CL.General.HistoyType.None;
             this.ckIsTadilMaliat.IsLoadNaming = true;
@@ -1304,7 +1304,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsMoafiatAzadegan.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsMoafiatAzadegan.Checked = false;
-            this.ckIsMoafiatAzadegan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsMoafiatAzadegan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsMoafiatAzadegan.HistoryString = null;
             this.ckIsMoafiatAzadegan.HistoryType = CL.General.HistoyType.None;
             this.ckIsMoafiatAzadegan.IsLoadNaming = true;
@@ -1323,7 +1323,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsMoafiatMantagei.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsMoafiatMantagei.Checked = false;
-            this.ckIsMoafiatMantagei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsMoafiatMantagei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsMoafiatMantagei.HistoryString = null;
             this.ckIsMoafiatMantagei.HistoryType = CL.General.HistoyType.None;
             this.ckIsMoafiatMantagei.IsLoadNaming = true;
@@ -1342,7 +1342,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsBimeTakmili.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsBimeTakmili.Checked = false;
-            this.ckIsBimeTakmili.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsBimeTakmili.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBimeTakmili.HistoryString = null;
             this.ckIsBimeTakmili.HistoryType = CL.General.HistoyType.None;
             this.ckIsBimeTakmili.IsLoadNaming = true;
@@ -1361,7 +1361,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsKhadamatDarmani.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsKhadamatDarmani.Checked = false;
-            this.ckIsKhadamatDarmani.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsKhadamatDarmani.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsKhadamatDarmani.HistoryString = null;
             this.ckIsKhadamatDarmani.HistoryType = CL.General.HistoyType.None;
             this.ckIsKhadamatDarmani.IsLoadNaming = true;
@@ -1380,7 +1380,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsMoafiatKarfarma.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsMoafiatKarfarma.Checked = false;
-            this.ckIsMoafiatKarfarma.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsMoafiatKarfarma.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsMoafiatKarfarma.HistoryString = null;
             this.ckIsMoafiatKarfarma.HistoryType = CL.General.HistoyType.None;
             this.ckIsMoafiatKarfarma.IsLoadNaming = true;
@@ -1399,7 +1399,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsBime.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsBime.Checked = false;
-            this.ckIsBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsBime.HistoryString = null;
             this.ckIsBime.HistoryType = CL.General.HistoyType.None;
             this.ckIsBime.IsLoadNaming = true;
@@ -1418,7 +1418,7 @@ namespace Acc.Pay.Control
             // 
             this.ckIsTaminEgtemaei.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ckIsTaminEgtemaei.Checked = false;
-            this.ckIsTaminEgtemaei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.ckIsTaminEgtemaei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckIsTaminEgtemaei.HistoryString = null;
             this.ckIsTaminEgtemaei.HistoryType = CL.General.HistoyType.None;
             this.ckIsTaminEgtemaei.IsLoadNaming = true;

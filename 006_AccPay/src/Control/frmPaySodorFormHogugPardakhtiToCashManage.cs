@@ -403,7 +403,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3MagsadGoruhi
             // 
             this.lblMarkaz3MagsadGoruhi.AutoSize = true;
-            this.lblMarkaz3MagsadGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz3MagsadGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3MagsadGoruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3MagsadGoruhi.Location = new System.Drawing.Point(119, 100);
             this.lblMarkaz3MagsadGoruhi.Name = "lblMarkaz3MagsadGoruhi";
@@ -416,7 +416,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2MagsadGoruhi
             // 
             this.lblMarkaz2MagsadGoruhi.AutoSize = true;
-            this.lblMarkaz2MagsadGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz2MagsadGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2MagsadGoruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2MagsadGoruhi.Location = new System.Drawing.Point(119, 74);
             this.lblMarkaz2MagsadGoruhi.Name = "lblMarkaz2MagsadGoruhi";
@@ -429,7 +429,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1MagsadGoruhi
             // 
             this.lblMarkaz1MagsadGoruhi.AutoSize = true;
-            this.lblMarkaz1MagsadGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz1MagsadGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1MagsadGoruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1MagsadGoruhi.Location = new System.Drawing.Point(119, 48);
             this.lblMarkaz1MagsadGoruhi.Name = "lblMarkaz1MagsadGoruhi";
@@ -442,7 +442,7 @@ namespace Acc.Pay.Control
             // lblHesabMagsadGoruhi
             // 
             this.lblHesabMagsadGoruhi.AutoSize = true;
-            this.lblHesabMagsadGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblHesabMagsadGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabMagsadGoruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabMagsadGoruhi.Location = new System.Drawing.Point(119, 22);
             this.lblHesabMagsadGoruhi.Name = "lblHesabMagsadGoruhi";
@@ -456,9 +456,9 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabMagsadGoruhi.AllowDrop = true;
             this.txtHesabMagsadGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabMagsadGoruhi.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtHesabMagsadGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabMagsadGoruhi.HistoryString = null;
-            this.txtHesabMagsadGoruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtHesabMagsadGoruhi.HistoryType = CL.General.HistoyType.None;
             this.txtHesabMagsadGoruhi.InsertVirgol = false;
             this.txtHesabMagsadGoruhi.Location = new System.Drawing.Point(6, 19);
             this.txtHesabMagsadGoruhi.MaxNumber = new decimal(new int[] {
@@ -480,9 +480,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1MagsadGoruhi.AllowDrop = true;
             this.txtMarkaz1MagsadGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1MagsadGoruhi.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz1MagsadGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1MagsadGoruhi.HistoryString = null;
-            this.txtMarkaz1MagsadGoruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz1MagsadGoruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1MagsadGoruhi.InsertVirgol = false;
             this.txtMarkaz1MagsadGoruhi.Location = new System.Drawing.Point(6, 45);
             this.txtMarkaz1MagsadGoruhi.MaxNumber = new decimal(new int[] {
@@ -504,9 +504,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2MagsadGoruhi.AllowDrop = true;
             this.txtMarkaz2MagsadGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2MagsadGoruhi.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz2MagsadGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2MagsadGoruhi.HistoryString = null;
-            this.txtMarkaz2MagsadGoruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz2MagsadGoruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2MagsadGoruhi.InsertVirgol = false;
             this.txtMarkaz2MagsadGoruhi.Location = new System.Drawing.Point(6, 71);
             this.txtMarkaz2MagsadGoruhi.MaxNumber = new decimal(new int[] {
@@ -528,9 +528,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3MagsadGoruhi.AllowDrop = true;
             this.txtMarkaz3MagsadGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3MagsadGoruhi.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz3MagsadGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3MagsadGoruhi.HistoryString = null;
-            this.txtMarkaz3MagsadGoruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz3MagsadGoruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3MagsadGoruhi.InsertVirgol = false;
             this.txtMarkaz3MagsadGoruhi.Location = new System.Drawing.Point(6, 97);
             this.txtMarkaz3MagsadGoruhi.MaxNumber = new decimal(new int[] {
@@ -569,7 +569,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3Vaset2Goruhi
             // 
             this.lblMarkaz3Vaset2Goruhi.AutoSize = true;
-            this.lblMarkaz3Vaset2Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz3Vaset2Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3Vaset2Goruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3Vaset2Goruhi.Location = new System.Drawing.Point(122, 100);
             this.lblMarkaz3Vaset2Goruhi.Name = "lblMarkaz3Vaset2Goruhi";
@@ -583,9 +583,9 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabVaset2Goruhi.AllowDrop = true;
             this.txtHesabVaset2Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabVaset2Goruhi.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtHesabVaset2Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabVaset2Goruhi.HistoryString = null;
-            this.txtHesabVaset2Goruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtHesabVaset2Goruhi.HistoryType = CL.General.HistoyType.None;
             this.txtHesabVaset2Goruhi.InsertVirgol = false;
             this.txtHesabVaset2Goruhi.Location = new System.Drawing.Point(9, 19);
             this.txtHesabVaset2Goruhi.MaxNumber = new decimal(new int[] {
@@ -606,7 +606,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2Vaset2Goruhi
             // 
             this.lblMarkaz2Vaset2Goruhi.AutoSize = true;
-            this.lblMarkaz2Vaset2Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz2Vaset2Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2Vaset2Goruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2Vaset2Goruhi.Location = new System.Drawing.Point(122, 74);
             this.lblMarkaz2Vaset2Goruhi.Name = "lblMarkaz2Vaset2Goruhi";
@@ -620,9 +620,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1Vaset2Goruhi.AllowDrop = true;
             this.txtMarkaz1Vaset2Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1Vaset2Goruhi.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz1Vaset2Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1Vaset2Goruhi.HistoryString = null;
-            this.txtMarkaz1Vaset2Goruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz1Vaset2Goruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1Vaset2Goruhi.InsertVirgol = false;
             this.txtMarkaz1Vaset2Goruhi.Location = new System.Drawing.Point(9, 45);
             this.txtMarkaz1Vaset2Goruhi.MaxNumber = new decimal(new int[] {
@@ -643,7 +643,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1Vaset2Goruhi
             // 
             this.lblMarkaz1Vaset2Goruhi.AutoSize = true;
-            this.lblMarkaz1Vaset2Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz1Vaset2Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1Vaset2Goruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1Vaset2Goruhi.Location = new System.Drawing.Point(122, 48);
             this.lblMarkaz1Vaset2Goruhi.Name = "lblMarkaz1Vaset2Goruhi";
@@ -657,9 +657,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2Vaset2Goruhi.AllowDrop = true;
             this.txtMarkaz2Vaset2Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2Vaset2Goruhi.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz2Vaset2Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2Vaset2Goruhi.HistoryString = null;
-            this.txtMarkaz2Vaset2Goruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz2Vaset2Goruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2Vaset2Goruhi.InsertVirgol = false;
             this.txtMarkaz2Vaset2Goruhi.Location = new System.Drawing.Point(9, 71);
             this.txtMarkaz2Vaset2Goruhi.MaxNumber = new decimal(new int[] {
@@ -680,7 +680,7 @@ namespace Acc.Pay.Control
             // lblHesabVaset2Goruhi
             // 
             this.lblHesabVaset2Goruhi.AutoSize = true;
-            this.lblHesabVaset2Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblHesabVaset2Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabVaset2Goruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabVaset2Goruhi.Location = new System.Drawing.Point(122, 22);
             this.lblHesabVaset2Goruhi.Name = "lblHesabVaset2Goruhi";
@@ -694,9 +694,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3Vaset2Goruhi.AllowDrop = true;
             this.txtMarkaz3Vaset2Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3Vaset2Goruhi.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz3Vaset2Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3Vaset2Goruhi.HistoryString = null;
-            this.txtMarkaz3Vaset2Goruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz3Vaset2Goruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3Vaset2Goruhi.InsertVirgol = false;
             this.txtMarkaz3Vaset2Goruhi.Location = new System.Drawing.Point(9, 97);
             this.txtMarkaz3Vaset2Goruhi.MaxNumber = new decimal(new int[] {
@@ -756,7 +756,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3Vaset1Goruhi
             // 
             this.lblMarkaz3Vaset1Goruhi.AutoSize = true;
-            this.lblMarkaz3Vaset1Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz3Vaset1Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3Vaset1Goruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3Vaset1Goruhi.Location = new System.Drawing.Point(119, 100);
             this.lblMarkaz3Vaset1Goruhi.Name = "lblMarkaz3Vaset1Goruhi";
@@ -769,7 +769,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2Vaset1Goruhi
             // 
             this.lblMarkaz2Vaset1Goruhi.AutoSize = true;
-            this.lblMarkaz2Vaset1Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz2Vaset1Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2Vaset1Goruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2Vaset1Goruhi.Location = new System.Drawing.Point(119, 74);
             this.lblMarkaz2Vaset1Goruhi.Name = "lblMarkaz2Vaset1Goruhi";
@@ -782,7 +782,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1Vaset1Goruhi
             // 
             this.lblMarkaz1Vaset1Goruhi.AutoSize = true;
-            this.lblMarkaz1Vaset1Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz1Vaset1Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1Vaset1Goruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1Vaset1Goruhi.Location = new System.Drawing.Point(119, 48);
             this.lblMarkaz1Vaset1Goruhi.Name = "lblMarkaz1Vaset1Goruhi";
@@ -795,7 +795,7 @@ namespace Acc.Pay.Control
             // lblHesabVaset1Goruhi
             // 
             this.lblHesabVaset1Goruhi.AutoSize = true;
-            this.lblHesabVaset1Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblHesabVaset1Goruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabVaset1Goruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabVaset1Goruhi.Location = new System.Drawing.Point(119, 22);
             this.lblHesabVaset1Goruhi.Name = "lblHesabVaset1Goruhi";
@@ -809,9 +809,9 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabVaset1Goruhi.AllowDrop = true;
             this.txtHesabVaset1Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabVaset1Goruhi.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtHesabVaset1Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabVaset1Goruhi.HistoryString = null;
-            this.txtHesabVaset1Goruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtHesabVaset1Goruhi.HistoryType = CL.General.HistoyType.None;
             this.txtHesabVaset1Goruhi.InsertVirgol = false;
             this.txtHesabVaset1Goruhi.Location = new System.Drawing.Point(6, 19);
             this.txtHesabVaset1Goruhi.MaxNumber = new decimal(new int[] {
@@ -833,9 +833,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1Vaset1Goruhi.AllowDrop = true;
             this.txtMarkaz1Vaset1Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1Vaset1Goruhi.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz1Vaset1Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1Vaset1Goruhi.HistoryString = null;
-            this.txtMarkaz1Vaset1Goruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz1Vaset1Goruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1Vaset1Goruhi.InsertVirgol = false;
             this.txtMarkaz1Vaset1Goruhi.Location = new System.Drawing.Point(6, 45);
             this.txtMarkaz1Vaset1Goruhi.MaxNumber = new decimal(new int[] {
@@ -857,9 +857,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2Vaset1Goruhi.AllowDrop = true;
             this.txtMarkaz2Vaset1Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2Vaset1Goruhi.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz2Vaset1Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2Vaset1Goruhi.HistoryString = null;
-            this.txtMarkaz2Vaset1Goruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz2Vaset1Goruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2Vaset1Goruhi.InsertVirgol = false;
             this.txtMarkaz2Vaset1Goruhi.Location = new System.Drawing.Point(6, 71);
             this.txtMarkaz2Vaset1Goruhi.MaxNumber = new decimal(new int[] {
@@ -881,9 +881,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3Vaset1Goruhi.AllowDrop = true;
             this.txtMarkaz3Vaset1Goruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3Vaset1Goruhi.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz3Vaset1Goruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3Vaset1Goruhi.HistoryString = null;
-            this.txtMarkaz3Vaset1Goruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz3Vaset1Goruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3Vaset1Goruhi.InsertVirgol = false;
             this.txtMarkaz3Vaset1Goruhi.Location = new System.Drawing.Point(6, 97);
             this.txtMarkaz3Vaset1Goruhi.MaxNumber = new decimal(new int[] {
@@ -922,7 +922,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3MabdaGoruhi
             // 
             this.lblMarkaz3MabdaGoruhi.AutoSize = true;
-            this.lblMarkaz3MabdaGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz3MabdaGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3MabdaGoruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3MabdaGoruhi.Location = new System.Drawing.Point(120, 100);
             this.lblMarkaz3MabdaGoruhi.Name = "lblMarkaz3MabdaGoruhi";
@@ -935,7 +935,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2MabdaGoruhi
             // 
             this.lblMarkaz2MabdaGoruhi.AutoSize = true;
-            this.lblMarkaz2MabdaGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz2MabdaGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2MabdaGoruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2MabdaGoruhi.Location = new System.Drawing.Point(120, 74);
             this.lblMarkaz2MabdaGoruhi.Name = "lblMarkaz2MabdaGoruhi";
@@ -948,7 +948,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1MabdaGoruhi
             // 
             this.lblMarkaz1MabdaGoruhi.AutoSize = true;
-            this.lblMarkaz1MabdaGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz1MabdaGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1MabdaGoruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1MabdaGoruhi.Location = new System.Drawing.Point(120, 48);
             this.lblMarkaz1MabdaGoruhi.Name = "lblMarkaz1MabdaGoruhi";
@@ -961,7 +961,7 @@ namespace Acc.Pay.Control
             // lblHesabMabdaGoruhi
             // 
             this.lblHesabMabdaGoruhi.AutoSize = true;
-            this.lblHesabMabdaGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblHesabMabdaGoruhi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabMabdaGoruhi.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabMabdaGoruhi.Location = new System.Drawing.Point(120, 22);
             this.lblHesabMabdaGoruhi.Name = "lblHesabMabdaGoruhi";
@@ -975,9 +975,9 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabMabdaGoruhi.AllowDrop = true;
             this.txtHesabMabdaGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabMabdaGoruhi.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtHesabMabdaGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabMabdaGoruhi.HistoryString = null;
-            this.txtHesabMabdaGoruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtHesabMabdaGoruhi.HistoryType = CL.General.HistoyType.None;
             this.txtHesabMabdaGoruhi.InsertVirgol = false;
             this.txtHesabMabdaGoruhi.Location = new System.Drawing.Point(7, 19);
             this.txtHesabMabdaGoruhi.MaxNumber = new decimal(new int[] {
@@ -999,9 +999,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1MabdaGoruhi.AllowDrop = true;
             this.txtMarkaz1MabdaGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1MabdaGoruhi.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz1MabdaGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1MabdaGoruhi.HistoryString = null;
-            this.txtMarkaz1MabdaGoruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz1MabdaGoruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1MabdaGoruhi.InsertVirgol = false;
             this.txtMarkaz1MabdaGoruhi.Location = new System.Drawing.Point(7, 45);
             this.txtMarkaz1MabdaGoruhi.MaxNumber = new decimal(new int[] {
@@ -1023,9 +1023,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2MabdaGoruhi.AllowDrop = true;
             this.txtMarkaz2MabdaGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2MabdaGoruhi.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz2MabdaGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2MabdaGoruhi.HistoryString = null;
-            this.txtMarkaz2MabdaGoruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz2MabdaGoruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2MabdaGoruhi.InsertVirgol = false;
             this.txtMarkaz2MabdaGoruhi.Location = new System.Drawing.Point(7, 71);
             this.txtMarkaz2MabdaGoruhi.MaxNumber = new decimal(new int[] {
@@ -1047,9 +1047,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3MabdaGoruhi.AllowDrop = true;
             this.txtMarkaz3MabdaGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3MabdaGoruhi.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz3MabdaGoruhi.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3MabdaGoruhi.HistoryString = null;
-            this.txtMarkaz3MabdaGoruhi.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz3MabdaGoruhi.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3MabdaGoruhi.InsertVirgol = false;
             this.txtMarkaz3MabdaGoruhi.Location = new System.Drawing.Point(7, 97);
             this.txtMarkaz3MabdaGoruhi.MaxNumber = new decimal(new int[] {
@@ -1082,7 +1082,7 @@ namespace Acc.Pay.Control
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.btnOk;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -1102,7 +1102,7 @@ namespace Acc.Pay.Control
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.btnCancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -1152,7 +1152,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3MagsadPersonel
             // 
             this.lblMarkaz3MagsadPersonel.AutoSize = true;
-            this.lblMarkaz3MagsadPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz3MagsadPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3MagsadPersonel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3MagsadPersonel.Location = new System.Drawing.Point(119, 100);
             this.lblMarkaz3MagsadPersonel.Name = "lblMarkaz3MagsadPersonel";
@@ -1165,7 +1165,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2MagsadPersonel
             // 
             this.lblMarkaz2MagsadPersonel.AutoSize = true;
-            this.lblMarkaz2MagsadPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz2MagsadPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2MagsadPersonel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2MagsadPersonel.Location = new System.Drawing.Point(119, 74);
             this.lblMarkaz2MagsadPersonel.Name = "lblMarkaz2MagsadPersonel";
@@ -1178,7 +1178,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1MagsadPersonel
             // 
             this.lblMarkaz1MagsadPersonel.AutoSize = true;
-            this.lblMarkaz1MagsadPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz1MagsadPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1MagsadPersonel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1MagsadPersonel.Location = new System.Drawing.Point(119, 48);
             this.lblMarkaz1MagsadPersonel.Name = "lblMarkaz1MagsadPersonel";
@@ -1191,7 +1191,7 @@ namespace Acc.Pay.Control
             // lblHesabMagsadPersonel
             // 
             this.lblHesabMagsadPersonel.AutoSize = true;
-            this.lblHesabMagsadPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblHesabMagsadPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabMagsadPersonel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabMagsadPersonel.Location = new System.Drawing.Point(119, 22);
             this.lblHesabMagsadPersonel.Name = "lblHesabMagsadPersonel";
@@ -1205,9 +1205,9 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabMagsadPersonel.AllowDrop = true;
             this.txtHesabMagsadPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabMagsadPersonel.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtHesabMagsadPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabMagsadPersonel.HistoryString = null;
-            this.txtHesabMagsadPersonel.HistoryType = CL.General.HistoyType.none;
+            this.txtHesabMagsadPersonel.HistoryType = CL.General.HistoyType.None;
             this.txtHesabMagsadPersonel.InsertVirgol = false;
             this.txtHesabMagsadPersonel.Location = new System.Drawing.Point(6, 19);
             this.txtHesabMagsadPersonel.MaxNumber = new decimal(new int[] {
@@ -1229,9 +1229,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1MagsadPersonel.AllowDrop = true;
             this.txtMarkaz1MagsadPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1MagsadPersonel.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz1MagsadPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1MagsadPersonel.HistoryString = null;
-            this.txtMarkaz1MagsadPersonel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz1MagsadPersonel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1MagsadPersonel.InsertVirgol = false;
             this.txtMarkaz1MagsadPersonel.Location = new System.Drawing.Point(6, 45);
             this.txtMarkaz1MagsadPersonel.MaxNumber = new decimal(new int[] {
@@ -1253,9 +1253,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2MagsadPersonel.AllowDrop = true;
             this.txtMarkaz2MagsadPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2MagsadPersonel.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz2MagsadPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2MagsadPersonel.HistoryString = null;
-            this.txtMarkaz2MagsadPersonel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz2MagsadPersonel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2MagsadPersonel.InsertVirgol = false;
             this.txtMarkaz2MagsadPersonel.Location = new System.Drawing.Point(6, 71);
             this.txtMarkaz2MagsadPersonel.MaxNumber = new decimal(new int[] {
@@ -1277,9 +1277,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3MagsadPersonel.AllowDrop = true;
             this.txtMarkaz3MagsadPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3MagsadPersonel.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz3MagsadPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3MagsadPersonel.HistoryString = null;
-            this.txtMarkaz3MagsadPersonel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz3MagsadPersonel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3MagsadPersonel.InsertVirgol = false;
             this.txtMarkaz3MagsadPersonel.Location = new System.Drawing.Point(6, 97);
             this.txtMarkaz3MagsadPersonel.MaxNumber = new decimal(new int[] {
@@ -1318,7 +1318,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3Vaset2Personel
             // 
             this.lblMarkaz3Vaset2Personel.AutoSize = true;
-            this.lblMarkaz3Vaset2Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz3Vaset2Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3Vaset2Personel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3Vaset2Personel.Location = new System.Drawing.Point(122, 100);
             this.lblMarkaz3Vaset2Personel.Name = "lblMarkaz3Vaset2Personel";
@@ -1332,9 +1332,9 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabVaset2Personel.AllowDrop = true;
             this.txtHesabVaset2Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabVaset2Personel.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtHesabVaset2Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabVaset2Personel.HistoryString = null;
-            this.txtHesabVaset2Personel.HistoryType = CL.General.HistoyType.none;
+            this.txtHesabVaset2Personel.HistoryType = CL.General.HistoyType.None;
             this.txtHesabVaset2Personel.InsertVirgol = false;
             this.txtHesabVaset2Personel.Location = new System.Drawing.Point(9, 19);
             this.txtHesabVaset2Personel.MaxNumber = new decimal(new int[] {
@@ -1355,7 +1355,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2Vaset2Personel
             // 
             this.lblMarkaz2Vaset2Personel.AutoSize = true;
-            this.lblMarkaz2Vaset2Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz2Vaset2Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2Vaset2Personel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2Vaset2Personel.Location = new System.Drawing.Point(122, 74);
             this.lblMarkaz2Vaset2Personel.Name = "lblMarkaz2Vaset2Personel";
@@ -1369,9 +1369,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1Vaset2Personel.AllowDrop = true;
             this.txtMarkaz1Vaset2Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1Vaset2Personel.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz1Vaset2Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1Vaset2Personel.HistoryString = null;
-            this.txtMarkaz1Vaset2Personel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz1Vaset2Personel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1Vaset2Personel.InsertVirgol = false;
             this.txtMarkaz1Vaset2Personel.Location = new System.Drawing.Point(9, 45);
             this.txtMarkaz1Vaset2Personel.MaxNumber = new decimal(new int[] {
@@ -1392,7 +1392,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1Vaset2Personel
             // 
             this.lblMarkaz1Vaset2Personel.AutoSize = true;
-            this.lblMarkaz1Vaset2Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz1Vaset2Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1Vaset2Personel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1Vaset2Personel.Location = new System.Drawing.Point(122, 48);
             this.lblMarkaz1Vaset2Personel.Name = "lblMarkaz1Vaset2Personel";
@@ -1406,9 +1406,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2Vaset2Personel.AllowDrop = true;
             this.txtMarkaz2Vaset2Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2Vaset2Personel.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz2Vaset2Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2Vaset2Personel.HistoryString = null;
-            this.txtMarkaz2Vaset2Personel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz2Vaset2Personel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2Vaset2Personel.InsertVirgol = false;
             this.txtMarkaz2Vaset2Personel.Location = new System.Drawing.Point(9, 71);
             this.txtMarkaz2Vaset2Personel.MaxNumber = new decimal(new int[] {
@@ -1429,7 +1429,7 @@ namespace Acc.Pay.Control
             // lblHesabVaset2Personel
             // 
             this.lblHesabVaset2Personel.AutoSize = true;
-            this.lblHesabVaset2Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblHesabVaset2Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabVaset2Personel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabVaset2Personel.Location = new System.Drawing.Point(122, 22);
             this.lblHesabVaset2Personel.Name = "lblHesabVaset2Personel";
@@ -1443,9 +1443,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3Vaset2Personel.AllowDrop = true;
             this.txtMarkaz3Vaset2Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3Vaset2Personel.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz3Vaset2Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3Vaset2Personel.HistoryString = null;
-            this.txtMarkaz3Vaset2Personel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz3Vaset2Personel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3Vaset2Personel.InsertVirgol = false;
             this.txtMarkaz3Vaset2Personel.Location = new System.Drawing.Point(9, 97);
             this.txtMarkaz3Vaset2Personel.MaxNumber = new decimal(new int[] {
@@ -1505,7 +1505,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3Vaset1Personel
             // 
             this.lblMarkaz3Vaset1Personel.AutoSize = true;
-            this.lblMarkaz3Vaset1Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz3Vaset1Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3Vaset1Personel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3Vaset1Personel.Location = new System.Drawing.Point(119, 100);
             this.lblMarkaz3Vaset1Personel.Name = "lblMarkaz3Vaset1Personel";
@@ -1518,7 +1518,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2Vaset1Personel
             // 
             this.lblMarkaz2Vaset1Personel.AutoSize = true;
-            this.lblMarkaz2Vaset1Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz2Vaset1Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2Vaset1Personel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2Vaset1Personel.Location = new System.Drawing.Point(119, 74);
             this.lblMarkaz2Vaset1Personel.Name = "lblMarkaz2Vaset1Personel";
@@ -1531,7 +1531,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1Vaset1Personel
             // 
             this.lblMarkaz1Vaset1Personel.AutoSize = true;
-            this.lblMarkaz1Vaset1Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz1Vaset1Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1Vaset1Personel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1Vaset1Personel.Location = new System.Drawing.Point(119, 48);
             this.lblMarkaz1Vaset1Personel.Name = "lblMarkaz1Vaset1Personel";
@@ -1544,7 +1544,7 @@ namespace Acc.Pay.Control
             // lblHesabVaset1Personel
             // 
             this.lblHesabVaset1Personel.AutoSize = true;
-            this.lblHesabVaset1Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblHesabVaset1Personel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabVaset1Personel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabVaset1Personel.Location = new System.Drawing.Point(119, 22);
             this.lblHesabVaset1Personel.Name = "lblHesabVaset1Personel";
@@ -1558,9 +1558,9 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabVaset1Personel.AllowDrop = true;
             this.txtHesabVaset1Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabVaset1Personel.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtHesabVaset1Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabVaset1Personel.HistoryString = null;
-            this.txtHesabVaset1Personel.HistoryType = CL.General.HistoyType.none;
+            this.txtHesabVaset1Personel.HistoryType = CL.General.HistoyType.None;
             this.txtHesabVaset1Personel.InsertVirgol = false;
             this.txtHesabVaset1Personel.Location = new System.Drawing.Point(6, 19);
             this.txtHesabVaset1Personel.MaxNumber = new decimal(new int[] {
@@ -1582,9 +1582,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1Vaset1Personel.AllowDrop = true;
             this.txtMarkaz1Vaset1Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1Vaset1Personel.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz1Vaset1Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1Vaset1Personel.HistoryString = null;
-            this.txtMarkaz1Vaset1Personel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz1Vaset1Personel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1Vaset1Personel.InsertVirgol = false;
             this.txtMarkaz1Vaset1Personel.Location = new System.Drawing.Point(6, 45);
             this.txtMarkaz1Vaset1Personel.MaxNumber = new decimal(new int[] {
@@ -1606,9 +1606,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2Vaset1Personel.AllowDrop = true;
             this.txtMarkaz2Vaset1Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2Vaset1Personel.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz2Vaset1Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2Vaset1Personel.HistoryString = null;
-            this.txtMarkaz2Vaset1Personel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz2Vaset1Personel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2Vaset1Personel.InsertVirgol = false;
             this.txtMarkaz2Vaset1Personel.Location = new System.Drawing.Point(6, 71);
             this.txtMarkaz2Vaset1Personel.MaxNumber = new decimal(new int[] {
@@ -1630,9 +1630,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3Vaset1Personel.AllowDrop = true;
             this.txtMarkaz3Vaset1Personel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3Vaset1Personel.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz3Vaset1Personel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3Vaset1Personel.HistoryString = null;
-            this.txtMarkaz3Vaset1Personel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz3Vaset1Personel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3Vaset1Personel.InsertVirgol = false;
             this.txtMarkaz3Vaset1Personel.Location = new System.Drawing.Point(6, 97);
             this.txtMarkaz3Vaset1Personel.MaxNumber = new decimal(new int[] {
@@ -1671,7 +1671,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3MabdaPersonel
             // 
             this.lblMarkaz3MabdaPersonel.AutoSize = true;
-            this.lblMarkaz3MabdaPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz3MabdaPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3MabdaPersonel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3MabdaPersonel.Location = new System.Drawing.Point(120, 100);
             this.lblMarkaz3MabdaPersonel.Name = "lblMarkaz3MabdaPersonel";
@@ -1684,7 +1684,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2MabdaPersonel
             // 
             this.lblMarkaz2MabdaPersonel.AutoSize = true;
-            this.lblMarkaz2MabdaPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz2MabdaPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2MabdaPersonel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2MabdaPersonel.Location = new System.Drawing.Point(120, 74);
             this.lblMarkaz2MabdaPersonel.Name = "lblMarkaz2MabdaPersonel";
@@ -1697,7 +1697,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1MabdaPersonel
             // 
             this.lblMarkaz1MabdaPersonel.AutoSize = true;
-            this.lblMarkaz1MabdaPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblMarkaz1MabdaPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1MabdaPersonel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1MabdaPersonel.Location = new System.Drawing.Point(120, 48);
             this.lblMarkaz1MabdaPersonel.Name = "lblMarkaz1MabdaPersonel";
@@ -1710,7 +1710,7 @@ namespace Acc.Pay.Control
             // lblHesabMabdaPersonel
             // 
             this.lblHesabMabdaPersonel.AutoSize = true;
-            this.lblHesabMabdaPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MarkazDLLDBDataSet;
+            this.lblHesabMabdaPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabMabdaPersonel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabMabdaPersonel.Location = new System.Drawing.Point(120, 22);
             this.lblHesabMabdaPersonel.Name = "lblHesabMabdaPersonel";
@@ -1724,9 +1724,9 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabMabdaPersonel.AllowDrop = true;
             this.txtHesabMabdaPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabMabdaPersonel.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtHesabMabdaPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtHesabMabdaPersonel.HistoryString = null;
-            this.txtHesabMabdaPersonel.HistoryType = CL.General.HistoyType.none;
+            this.txtHesabMabdaPersonel.HistoryType = CL.General.HistoyType.None;
             this.txtHesabMabdaPersonel.InsertVirgol = false;
             this.txtHesabMabdaPersonel.Location = new System.Drawing.Point(7, 19);
             this.txtHesabMabdaPersonel.MaxNumber = new decimal(new int[] {
@@ -1748,9 +1748,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1MabdaPersonel.AllowDrop = true;
             this.txtMarkaz1MabdaPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1MabdaPersonel.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz1MabdaPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz1MabdaPersonel.HistoryString = null;
-            this.txtMarkaz1MabdaPersonel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz1MabdaPersonel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1MabdaPersonel.InsertVirgol = false;
             this.txtMarkaz1MabdaPersonel.Location = new System.Drawing.Point(7, 45);
             this.txtMarkaz1MabdaPersonel.MaxNumber = new decimal(new int[] {
@@ -1772,9 +1772,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2MabdaPersonel.AllowDrop = true;
             this.txtMarkaz2MabdaPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2MabdaPersonel.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz2MabdaPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz2MabdaPersonel.HistoryString = null;
-            this.txtMarkaz2MabdaPersonel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz2MabdaPersonel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2MabdaPersonel.InsertVirgol = false;
             this.txtMarkaz2MabdaPersonel.Location = new System.Drawing.Point(7, 71);
             this.txtMarkaz2MabdaPersonel.MaxNumber = new decimal(new int[] {
@@ -1796,9 +1796,9 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3MabdaPersonel.AllowDrop = true;
             this.txtMarkaz3MabdaPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3MabdaPersonel.DataType = GeneralFRM.AminControl.TextType.HesabMoeinCode2Word;
+            this.txtMarkaz3MabdaPersonel.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtMarkaz3MabdaPersonel.HistoryString = null;
-            this.txtMarkaz3MabdaPersonel.HistoryType = CL.General.HistoyType.none;
+            this.txtMarkaz3MabdaPersonel.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3MabdaPersonel.InsertVirgol = false;
             this.txtMarkaz3MabdaPersonel.Location = new System.Drawing.Point(7, 97);
             this.txtMarkaz3MabdaPersonel.MaxNumber = new decimal(new int[] {

@@ -19,7 +19,7 @@ using BLL.Pay.SanaviatKhedmat;
 using BLL.Cynevo;
 using CL.EntityClasses.Pay.MablaghMoavaghfarhangi;
 using BLL.Pay.MablaghMoavaghfarhangi;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.DataBase;
 using System.Diagnostics;
 using BLL.Pay;
@@ -79,7 +79,7 @@ namespace Acc.Pay.Hogugi
         private string ReturnCodeGadvalField(pyGadavel pyGad)
         {
             pyGadavelComponent pyGadCmp = new pyGadavelComponent();
-            pyGadCmp.LoadGadavelFromCodeAndType(pyGad, GadavelControlDataBase.tbl_pyGadavel);
+            pyGadCmp.LoadGadavelFromCodeAndType(pyGad, GadavelControlDataBase.DataBaseSalMali);
             return pyGad.CodeGadavel.ToString();
         }
 

@@ -191,9 +191,9 @@ namespace Acc.Pay.Paye
             this.txtNameGharadadType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameGharadadType.ButtonShowHide = null;
             this.txtNameGharadadType.Control1ShowHide = null;
-            this.txtNameGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Character;
+            this.txtNameGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameGharadadType.HistoryString = null;
-            this.txtNameGharadadType.HistoryType = CL.General.HistoyType.Character;
+            this.txtNameGharadadType.HistoryType = CL.General.HistoyType.None;
             this.txtNameGharadadType.InsertVirgol = false;
             this.txtNameGharadadType.LabelText = "نام قرارداد :";
             this.txtNameGharadadType.Location = new System.Drawing.Point(347, 12);
@@ -222,9 +222,9 @@ namespace Acc.Pay.Paye
             this.txtCodeGharadadType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeGharadadType.ButtonShowHide = null;
             this.txtCodeGharadadType.Control1ShowHide = null;
-            this.txtCodeGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Character;
+            this.txtCodeGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeGharadadType.HistoryString = null;
-            this.txtCodeGharadadType.HistoryType = CL.General.HistoyType.Character;
+            this.txtCodeGharadadType.HistoryType = CL.General.HistoyType.None;
             this.txtCodeGharadadType.InsertVirgol = false;
             this.txtCodeGharadadType.LabelText = "کد قرارداد :";
             this.txtCodeGharadadType.Location = new System.Drawing.Point(785, 12);
@@ -284,7 +284,7 @@ namespace Acc.Pay.Paye
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -322,7 +322,7 @@ namespace Acc.Pay.Paye
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -484,9 +484,9 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribBimeMoafiatMantaghe.ButtonShowHide = null;
             this.txtZaribBimeMoafiatMantaghe.Control1ShowHide = null;
-            this.txtZaribBimeMoafiatMantaghe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Character;
+            this.txtZaribBimeMoafiatMantaghe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribBimeMoafiatMantaghe.HistoryString = null;
-            this.txtZaribBimeMoafiatMantaghe.HistoryType = CL.General.HistoyType.Character;
+            this.txtZaribBimeMoafiatMantaghe.HistoryType = CL.General.HistoyType.None;
             this.txtZaribBimeMoafiatMantaghe.InsertVirgol = true;
             this.txtZaribBimeMoafiatMantaghe.LabelText = "معافیت منطقه ای :";
             this.txtZaribBimeMoafiatMantaghe.Location = new System.Drawing.Point(143, 42);
@@ -514,9 +514,9 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribBimeMoafiatAzadegan.ButtonShowHide = null;
             this.txtZaribBimeMoafiatAzadegan.Control1ShowHide = null;
-            this.txtZaribBimeMoafiatAzadegan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Character;
+            this.txtZaribBimeMoafiatAzadegan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribBimeMoafiatAzadegan.HistoryString = null;
-            this.txtZaribBimeMoafiatAzadegan.HistoryType = CL.General.HistoyType.Character;
+            this.txtZaribBimeMoafiatAzadegan.HistoryType = CL.General.HistoyType.None;
             this.txtZaribBimeMoafiatAzadegan.InsertVirgol = true;
             this.txtZaribBimeMoafiatAzadegan.LabelText = "معافیت آزادگان :";
             this.txtZaribBimeMoafiatAzadegan.Location = new System.Drawing.Point(143, 74);
@@ -544,9 +544,9 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribBimeHadeaghalMashmolBime.ButtonShowHide = null;
             this.txtZaribBimeHadeaghalMashmolBime.Control1ShowHide = null;
-            this.txtZaribBimeHadeaghalMashmolBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Character;
+            this.txtZaribBimeHadeaghalMashmolBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribBimeHadeaghalMashmolBime.HistoryString = null;
-            this.txtZaribBimeHadeaghalMashmolBime.HistoryType = CL.General.HistoyType.Character;
+            this.txtZaribBimeHadeaghalMashmolBime.HistoryType = CL.General.HistoyType.None;
             this.txtZaribBimeHadeaghalMashmolBime.InsertVirgol = true;
             this.txtZaribBimeHadeaghalMashmolBime.LabelText = "حداقل مشمول بیمه :";
             this.txtZaribBimeHadeaghalMashmolBime.Location = new System.Drawing.Point(667, 102);
@@ -573,10 +573,10 @@ namespace Acc.Pay.Paye
             // ckZaribBimeRoundDastMozdRuzane
             // 
             this.ckZaribBimeRoundDastMozdRuzane.Checked = false;
-            this.ckZaribBimeRoundDastMozdRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Character;
+            this.ckZaribBimeRoundDastMozdRuzane.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckZaribBimeRoundDastMozdRuzane.Enabled = false;
             this.ckZaribBimeRoundDastMozdRuzane.HistoryString = null;
-            this.ckZaribBimeRoundDastMozdRuzane.HistoryType = CL.General.HistoyType.Character;
+            this.ckZaribBimeRoundDastMozdRuzane.HistoryType = CL.General.HistoyType.None;
             this.ckZaribBimeRoundDastMozdRuzane.IsLoadNaming = true;
             this.ckZaribBimeRoundDastMozdRuzane.LabelText = "دستمزد روزانه روند شود";
             this.ckZaribBimeRoundDastMozdRuzane.Location = new System.Drawing.Point(277, 38);
@@ -593,9 +593,9 @@ namespace Acc.Pay.Paye
             // ckZaribBimeHadeaksarBeNesbatKarkard
             // 
             this.ckZaribBimeHadeaksarBeNesbatKarkard.Checked = false;
-            this.ckZaribBimeHadeaksarBeNesbatKarkard.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Character;
+            this.ckZaribBimeHadeaksarBeNesbatKarkard.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckZaribBimeHadeaksarBeNesbatKarkard.HistoryString = null;
-            this.ckZaribBimeHadeaksarBeNesbatKarkard.HistoryType = CL.General.HistoyType.Character;
+            this.ckZaribBimeHadeaksarBeNesbatKarkard.HistoryType = CL.General.HistoyType.None;
             this.ckZaribBimeHadeaksarBeNesbatKarkard.IsLoadNaming = true;
             this.ckZaribBimeHadeaksarBeNesbatKarkard.LabelText = "حداکثر مشمول بیمه متناسب با کارکرد باشد";
             this.ckZaribBimeHadeaksarBeNesbatKarkard.Location = new System.Drawing.Point(277, 6);
@@ -612,9 +612,9 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribBimeHadeaksarMashmolBime.ButtonShowHide = null;
             this.txtZaribBimeHadeaksarMashmolBime.Control1ShowHide = null;
-            this.txtZaribBimeHadeaksarMashmolBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Character;
+            this.txtZaribBimeHadeaksarMashmolBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribBimeHadeaksarMashmolBime.HistoryString = null;
-            this.txtZaribBimeHadeaksarMashmolBime.HistoryType = CL.General.HistoyType.Character;
+            this.txtZaribBimeHadeaksarMashmolBime.HistoryType = CL.General.HistoyType.None;
             this.txtZaribBimeHadeaksarMashmolBime.InsertVirgol = true;
             this.txtZaribBimeHadeaksarMashmolBime.LabelText = "حداکثر مشمول بیمه :";
             this.txtZaribBimeHadeaksarMashmolBime.Location = new System.Drawing.Point(667, 134);
@@ -642,9 +642,9 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribBimeSahmBikari.ButtonShowHide = null;
             this.txtZaribBimeSahmBikari.Control1ShowHide = null;
-            this.txtZaribBimeSahmBikari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Character;
+            this.txtZaribBimeSahmBikari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribBimeSahmBikari.HistoryString = null;
-            this.txtZaribBimeSahmBikari.HistoryType = CL.General.HistoyType.Character;
+            this.txtZaribBimeSahmBikari.HistoryType = CL.General.HistoyType.None;
             this.txtZaribBimeSahmBikari.InsertVirgol = true;
             this.txtZaribBimeSahmBikari.LabelText = "بیمه کاری :";
             this.txtZaribBimeSahmBikari.Location = new System.Drawing.Point(732, 70);
@@ -672,9 +672,9 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribBimeSahmKarfarma.ButtonShowHide = null;
             this.txtZaribBimeSahmKarfarma.Control1ShowHide = null;
-            this.txtZaribBimeSahmKarfarma.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Character;
+            this.txtZaribBimeSahmKarfarma.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribBimeSahmKarfarma.HistoryString = null;
-            this.txtZaribBimeSahmKarfarma.HistoryType = CL.General.HistoyType.Character;
+            this.txtZaribBimeSahmKarfarma.HistoryType = CL.General.HistoyType.None;
             this.txtZaribBimeSahmKarfarma.InsertVirgol = true;
             this.txtZaribBimeSahmKarfarma.LabelText = "سهم کارفرما :";
             this.txtZaribBimeSahmKarfarma.Location = new System.Drawing.Point(732, 38);
@@ -702,9 +702,9 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribBimeSahmKargar.ButtonShowHide = null;
             this.txtZaribBimeSahmKargar.Control1ShowHide = null;
-            this.txtZaribBimeSahmKargar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Character;
+            this.txtZaribBimeSahmKargar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtZaribBimeSahmKargar.HistoryString = null;
-            this.txtZaribBimeSahmKargar.HistoryType = CL.General.HistoyType.Character;
+            this.txtZaribBimeSahmKargar.HistoryType = CL.General.HistoyType.None;
             this.txtZaribBimeSahmKargar.InsertVirgol = true;
             this.txtZaribBimeSahmKargar.LabelText = "سهم بیمه شده :";
             this.InitializeComponentPart2();

@@ -17,7 +17,7 @@ using cynevo.code;
 using GeneralFRM.FennotroControl.PayControl;
 using cynevo.Setup.Entities;
 using cynevo.controls;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Utility;
 using GeneralFRM.FennotroControl;
 
@@ -637,7 +637,7 @@ namespace Acc.Pay.Personeli
             {
                 pictureBox.Image = Resources.tag_green;
                 pictureBox.Tag = ImagePicturBoxState.SetDefualtPic;
-                Logger.Log(Logger.LogLayer.BusinessLayer, er, "private void SavePicturPersonel()");
+                Logger.Log(Logger.LogLayer.BLL, er, "private void SavePicturPersonel()");
             }
         }
 

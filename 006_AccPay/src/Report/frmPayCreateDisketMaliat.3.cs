@@ -173,7 +173,7 @@ namespace Acc.Pay.Report
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -192,7 +192,7 @@ namespace Acc.Pay.Report
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Tick;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -239,7 +239,7 @@ namespace Acc.Pay.Report
             // 
             this.lblFileListMaliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileListMaliat.AutoSize = true;
-            this.lblFileListMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileListMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileListMaliat.Location = new System.Drawing.Point(518, 21);
             this.lblFileListMaliat.Name = "lblFileListMaliat";
             this.lblFileListMaliat.NameField = "";
@@ -252,9 +252,9 @@ namespace Acc.Pay.Report
             // 
             this.txtFileListMaliat.AllowDrop = true;
             this.txtFileListMaliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFileListMaliat.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtFileListMaliat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileListMaliat.HistoryString = null;
-            this.txtFileListMaliat.HistoryType = CL.General.HistoyType.User;
+            this.txtFileListMaliat.HistoryType = CL.General.HistoyType.None;
             this.txtFileListMaliat.InsertVirgol = false;
             this.txtFileListMaliat.Location = new System.Drawing.Point(38, 18);
             this.txtFileListMaliat.MaxLength = 6;
@@ -279,7 +279,7 @@ namespace Acc.Pay.Report
             // 
             this.lblFileRizListMaliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileRizListMaliat.AutoSize = true;
-            this.lblFileRizListMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileRizListMaliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileRizListMaliat.Location = new System.Drawing.Point(518, 52);
             this.lblFileRizListMaliat.Name = "lblFileRizListMaliat";
             this.lblFileRizListMaliat.NameField = "";
@@ -292,9 +292,9 @@ namespace Acc.Pay.Report
             // 
             this.txtFileRizListMaliat.AllowDrop = true;
             this.txtFileRizListMaliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFileRizListMaliat.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtFileRizListMaliat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileRizListMaliat.HistoryString = null;
-            this.txtFileRizListMaliat.HistoryType = CL.General.HistoyType.User;
+            this.txtFileRizListMaliat.HistoryType = CL.General.HistoyType.None;
             this.txtFileRizListMaliat.InsertVirgol = false;
             this.txtFileRizListMaliat.Location = new System.Drawing.Point(38, 49);
             this.txtFileRizListMaliat.MaxLength = 6;
@@ -333,9 +333,9 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField7.AllowDrop = true;
             this.txtHHField7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField7.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtHHField7.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField7.HistoryString = null;
-            this.txtHHField7.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField7.HistoryType = CL.General.HistoyType.None;
             this.txtHHField7.InsertVirgol = false;
             this.txtHHField7.Location = new System.Drawing.Point(336, 146);
             this.txtHHField7.MaxLength = 30;
@@ -358,7 +358,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField7.AutoSize = true;
-            this.lblHHField7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField7.Location = new System.Drawing.Point(514, 149);
             this.lblHHField7.Name = "lblHHField7";
             this.lblHHField7.NameField = "";
@@ -371,9 +371,9 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField3.AllowDrop = true;
             this.txtHHField3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField3.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtHHField3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField3.HistoryString = null;
-            this.txtHHField3.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField3.HistoryType = CL.General.HistoyType.None;
             this.txtHHField3.InsertVirgol = false;
             this.txtHHField3.Location = new System.Drawing.Point(449, 66);
             this.txtHHField3.MaxNumber = new decimal(new int[] {
@@ -395,7 +395,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField3.AutoSize = true;
-            this.lblHHField3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField3.ForeColor = System.Drawing.Color.Blue;
             this.lblHHField3.Location = new System.Drawing.Point(517, 70);
             this.lblHHField3.Name = "lblHHField3";
@@ -409,9 +409,9 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField4.AllowDrop = true;
             this.txtHHField4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField4.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtHHField4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField4.HistoryString = null;
-            this.txtHHField4.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField4.HistoryType = CL.General.HistoyType.None;
             this.txtHHField4.InsertVirgol = false;
             this.txtHHField4.Location = new System.Drawing.Point(384, 66);
             this.txtHHField4.MaxNumber = new decimal(new int[] {
@@ -433,7 +433,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField4.AutoSize = true;
-            this.lblHHField4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField4.ForeColor = System.Drawing.Color.Blue;
             this.lblHHField4.Location = new System.Drawing.Point(415, 70);
             this.lblHHField4.Name = "lblHHField4";
@@ -447,9 +447,9 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField1.AllowDrop = true;
             this.txtHHField1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField1.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtHHField1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField1.HistoryString = null;
-            this.txtHHField1.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField1.HistoryType = CL.General.HistoyType.None;
             this.txtHHField1.InsertVirgol = false;
             this.txtHHField1.Location = new System.Drawing.Point(411, 14);
             this.txtHHField1.MaxNumber = new decimal(new int[] {
@@ -471,7 +471,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField1.AutoSize = true;
-            this.lblHHField1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField1.ForeColor = System.Drawing.Color.Blue;
             this.lblHHField1.Location = new System.Drawing.Point(514, 18);
             this.lblHHField1.Name = "lblHHField1";
@@ -536,7 +536,7 @@ namespace Acc.Pay.Report
             this.txtKField21.CheckDateOnEnterKey = true;
             this.txtKField21.CheckDoreMali = true;
             this.txtKField21.HistoryString = "DateForm";
-            this.txtKField21.HistoryType = CL.General.HistoyType.User;
+            this.txtKField21.HistoryType = CL.General.HistoyType.None;
             this.txtKField21.LabelText = "تاریخ چک پرداختی :  ";
             this.txtKField21.Location = new System.Drawing.Point(423, 41);
             this.txtKField21.Name = "txtKField21";
@@ -551,9 +551,9 @@ namespace Acc.Pay.Report
             // 
             this.txtKField20.AllowDrop = true;
             this.txtKField20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField20.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtKField20.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField20.HistoryString = null;
-            this.txtKField20.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField20.HistoryType = CL.General.HistoyType.None;
             this.txtKField20.InsertVirgol = false;
             this.txtKField20.Location = new System.Drawing.Point(421, 18);
             this.txtKField20.MaxNumber = new decimal(new int[] {
@@ -575,7 +575,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField20.AutoSize = true;
-            this.lblKField20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField20.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblKField20.Location = new System.Drawing.Point(527, 21);
             this.lblKField20.Name = "lblKField20";
@@ -626,9 +626,9 @@ namespace Acc.Pay.Report
             // 
             this.txtKField24.AllowDrop = true;
             this.txtKField24.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField24.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtKField24.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField24.HistoryString = null;
-            this.txtKField24.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField24.HistoryType = CL.General.HistoyType.None;
             this.txtKField24.InsertVirgol = false;
             this.txtKField24.Location = new System.Drawing.Point(45, 18);
             this.txtKField24.MaxNumber = new decimal(new int[] {
@@ -650,7 +650,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField22.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField22.AutoSize = true;
-            this.lblKField22.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField22.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField22.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblKField22.Location = new System.Drawing.Point(211, 48);
             this.lblKField22.Name = "lblKField22";
@@ -664,7 +664,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField24.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField24.AutoSize = true;
-            this.lblKField24.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField24.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField24.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblKField24.Location = new System.Drawing.Point(211, 22);
             this.lblKField24.Name = "lblKField24";
@@ -678,7 +678,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField23.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField23.AutoSize = true;
-            this.lblKField23.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField23.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField23.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblKField23.Location = new System.Drawing.Point(211, 75);
             this.lblKField23.Name = "lblKField23";
@@ -692,9 +692,9 @@ namespace Acc.Pay.Report
             // 
             this.txtKField23.AllowDrop = true;
             this.txtKField23.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField23.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtKField23.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtKField23.HistoryString = null;
-            this.txtKField23.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField23.HistoryType = CL.General.HistoyType.None;
             this.txtKField23.InsertVirgol = false;
             this.txtKField23.Location = new System.Drawing.Point(45, 71);
             this.txtKField23.MaxNumber = new decimal(new int[] {
@@ -737,7 +737,7 @@ namespace Acc.Pay.Report
             this.txtKField16.CheckDateOnEnterKey = true;
             this.txtKField16.CheckDoreMali = true;
             this.txtKField16.HistoryString = "DateForm";
-            this.txtKField16.HistoryType = CL.General.HistoyType.User;
+            this.txtKField16.HistoryType = CL.General.HistoyType.None;
             this.txtKField16.LabelText = "تاریخ ثبت دفتر روزنامه :  ";
             this.txtKField16.Location = new System.Drawing.Point(4, 13);
             this.txtKField16.Name = "txtKField16";
@@ -752,9 +752,9 @@ namespace Acc.Pay.Report
             // 
             this.txtKField17.AllowDrop = true;
             this.txtKField17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField17.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField17.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField17.HistoryString = null;
-            this.txtKField17.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField17.HistoryType = CL.General.HistoyType.None;
             this.txtKField17.InsertVirgol = true;
             this.txtKField17.Location = new System.Drawing.Point(12, 43);
             this.txtKField17.MaxNumber = new decimal(new int[] {
@@ -776,7 +776,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField17.AutoSize = true;
-            this.lblKField17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField17.ForeColor = System.Drawing.Color.Blue;
             this.lblKField17.Location = new System.Drawing.Point(78, 46);
             this.lblKField17.Name = "lblKField17";
@@ -790,9 +790,9 @@ namespace Acc.Pay.Report
             // 
             this.txtKField25.AllowDrop = true;
             this.txtKField25.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField25.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField25.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField25.HistoryString = null;
-            this.txtKField25.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField25.HistoryType = CL.General.HistoyType.None;
             this.txtKField25.InsertVirgol = true;
             this.txtKField25.Location = new System.Drawing.Point(28, 149);
             this.txtKField25.MaxNumber = new decimal(new int[] {
@@ -814,7 +814,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField25.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField25.AutoSize = true;
-            this.lblKField25.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField25.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField25.ForeColor = System.Drawing.Color.Red;
             this.lblKField25.Location = new System.Drawing.Point(134, 152);
             this.lblKField25.Name = "lblKField25";
@@ -828,9 +828,9 @@ namespace Acc.Pay.Report
             // 
             this.txtKField18.AllowDrop = true;
             this.txtKField18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField18.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField18.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField18.HistoryString = null;
-            this.txtKField18.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField18.HistoryType = CL.General.HistoyType.None;
             this.txtKField18.InsertVirgol = true;
             this.txtKField18.Location = new System.Drawing.Point(12, 69);
             this.txtKField18.MaxNumber = new decimal(new int[] {
@@ -852,7 +852,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField18.AutoSize = true;
-            this.lblKField18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField18.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblKField18.Location = new System.Drawing.Point(78, 72);
             this.lblKField18.Name = "lblKField18";
@@ -889,7 +889,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField19.AutoSize = true;
-            this.lblKField19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField19.ForeColor = System.Drawing.Color.Blue;
             this.lblKField19.Location = new System.Drawing.Point(153, 102);
             this.lblKField19.Name = "lblKField19";
@@ -931,7 +931,7 @@ namespace Acc.Pay.Report
             // lblKMablagHeaderTaMah
             // 
             this.lblKMablagHeaderTaMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblKMablagHeaderTaMah.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKMablagHeaderTaMah.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKMablagHeaderTaMah.ForeColor = System.Drawing.Color.Navy;
             this.lblKMablagHeaderTaMah.Location = new System.Drawing.Point(5, 13);
             this.lblKMablagHeaderTaMah.Name = "lblKMablagHeaderTaMah";
@@ -945,7 +945,7 @@ namespace Acc.Pay.Report
             // lblKMablagHeaderMahGari
             // 
             this.lblKMablagHeaderMahGari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblKMablagHeaderMahGari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKMablagHeaderMahGari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKMablagHeaderMahGari.ForeColor = System.Drawing.Color.Navy;
             this.lblKMablagHeaderMahGari.Location = new System.Drawing.Point(137, 13);
             this.lblKMablagHeaderMahGari.Name = "lblKMablagHeaderMahGari";
@@ -960,9 +960,9 @@ namespace Acc.Pay.Report
             // 
             this.txtKField10.AllowDrop = true;
             this.txtKField10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField10.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField10.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField10.HistoryString = null;
-            this.txtKField10.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField10.HistoryType = CL.General.HistoyType.None;
             this.txtKField10.InsertVirgol = true;
             this.txtKField10.Location = new System.Drawing.Point(5, 31);
             this.txtKField10.MaxNumber = new decimal(new int[] {
@@ -985,9 +985,9 @@ namespace Acc.Pay.Report
             // 
             this.txtKField12.AllowDrop = true;
             this.txtKField12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField12.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField12.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField12.HistoryString = null;
-            this.txtKField12.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField12.HistoryType = CL.General.HistoyType.None;
             this.txtKField12.InsertVirgol = true;
             this.txtKField12.Location = new System.Drawing.Point(5, 77);
             this.txtKField12.MaxNumber = new decimal(new int[] {
@@ -1010,9 +1010,9 @@ namespace Acc.Pay.Report
             // 
             this.txtKField11.AllowDrop = true;
             this.txtKField11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField11.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField11.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField11.HistoryString = null;
-            this.txtKField11.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField11.HistoryType = CL.General.HistoyType.None;
             this.txtKField11.InsertVirgol = true;
             this.txtKField11.Location = new System.Drawing.Point(5, 54);
             this.txtKField11.MaxNumber = new decimal(new int[] {
@@ -1035,9 +1035,9 @@ namespace Acc.Pay.Report
             // 
             this.txtKField13.AllowDrop = true;
             this.txtKField13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField13.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField13.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField13.HistoryString = null;
-            this.txtKField13.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField13.HistoryType = CL.General.HistoyType.None;
             this.txtKField13.InsertVirgol = true;
             this.txtKField13.Location = new System.Drawing.Point(5, 100);
             this.txtKField13.MaxNumber = new decimal(new int[] {
@@ -1061,9 +1061,9 @@ namespace Acc.Pay.Report
             // 
             this.txtKField14.AllowDrop = true;
             this.txtKField14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField14.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField14.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField14.HistoryString = null;
-            this.txtKField14.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField14.HistoryType = CL.General.HistoyType.None;
             this.txtKField14.InsertVirgol = true;
             this.txtKField14.Location = new System.Drawing.Point(5, 123);
             this.txtKField14.MaxNumber = new decimal(new int[] {
@@ -1086,9 +1086,9 @@ namespace Acc.Pay.Report
             // 
             this.txtKField15.AllowDrop = true;
             this.txtKField15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField15.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField15.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField15.HistoryString = null;
-            this.txtKField15.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField15.HistoryType = CL.General.HistoyType.None;
             this.txtKField15.InsertVirgol = true;
             this.txtKField15.Location = new System.Drawing.Point(5, 146);
             this.txtKField15.MaxNumber = new decimal(new int[] {
@@ -1111,9 +1111,9 @@ namespace Acc.Pay.Report
             // 
             this.txtKField6.AllowDrop = true;
             this.txtKField6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField6.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField6.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField6.HistoryString = null;
-            this.txtKField6.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField6.HistoryType = CL.General.HistoyType.None;
             this.txtKField6.InsertVirgol = true;
             this.txtKField6.Location = new System.Drawing.Point(137, 77);
             this.txtKField6.MaxNumber = new decimal(new int[] {
@@ -1136,7 +1136,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField6.AutoSize = true;
-            this.lblKField6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField6.ForeColor = System.Drawing.Color.Blue;
             this.lblKField6.Location = new System.Drawing.Point(253, 81);
             this.lblKField6.Name = "lblKField6";
@@ -1151,9 +1151,9 @@ namespace Acc.Pay.Report
             // 
             this.txtKField5.AllowDrop = true;
             this.txtKField5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField5.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField5.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField5.HistoryString = null;
-            this.txtKField5.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField5.HistoryType = CL.General.HistoyType.None;
             this.txtKField5.InsertVirgol = true;
             this.txtKField5.Location = new System.Drawing.Point(137, 54);
             this.txtKField5.MaxNumber = new decimal(new int[] {
@@ -1176,7 +1176,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField5.AutoSize = true;
-            this.lblKField5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField5.ForeColor = System.Drawing.Color.Blue;
             this.lblKField5.Location = new System.Drawing.Point(253, 58);
             this.lblKField5.Name = "lblKField5";
@@ -1191,9 +1191,9 @@ namespace Acc.Pay.Report
             // 
             this.txtKField4.AllowDrop = true;
             this.txtKField4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField4.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField4.HistoryString = null;
-            this.txtKField4.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField4.HistoryType = CL.General.HistoyType.None;
             this.txtKField4.InsertVirgol = true;
             this.txtKField4.Location = new System.Drawing.Point(137, 31);
             this.txtKField4.MaxNumber = new decimal(new int[] {
@@ -1216,9 +1216,9 @@ namespace Acc.Pay.Report
             // 
             this.txtKField7.AllowDrop = true;
             this.txtKField7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField7.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField7.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField7.HistoryString = null;
-            this.txtKField7.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField7.HistoryType = CL.General.HistoyType.None;
             this.txtKField7.InsertVirgol = true;
             this.txtKField7.Location = new System.Drawing.Point(137, 100);
             this.txtKField7.MaxNumber = new decimal(new int[] {
@@ -1242,7 +1242,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField4.AutoSize = true;
-            this.lblKField4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField4.ForeColor = System.Drawing.Color.Blue;
             this.lblKField4.Location = new System.Drawing.Point(253, 35);
             this.lblKField4.Name = "lblKField4";
@@ -1257,7 +1257,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField9.AutoSize = true;
-            this.lblKField9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField9.ForeColor = System.Drawing.Color.Red;
             this.lblKField9.Location = new System.Drawing.Point(253, 150);
             this.lblKField9.Name = "lblKField9";
@@ -1273,7 +1273,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField7.AutoSize = true;
-            this.lblKField7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField7.ForeColor = System.Drawing.Color.Red;
             this.lblKField7.Location = new System.Drawing.Point(253, 104);
             this.lblKField7.Name = "lblKField7";
@@ -1289,9 +1289,9 @@ namespace Acc.Pay.Report
             // 
             this.txtKField9.AllowDrop = true;
             this.txtKField9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField9.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField9.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField9.HistoryString = null;
-            this.txtKField9.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField9.HistoryType = CL.General.HistoyType.None;
             this.txtKField9.InsertVirgol = true;
             this.txtKField9.Location = new System.Drawing.Point(137, 146);
             this.txtKField9.MaxNumber = new decimal(new int[] {
@@ -1315,9 +1315,9 @@ namespace Acc.Pay.Report
             // 
             this.txtKField8.AllowDrop = true;
             this.txtKField8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField8.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField8.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField8.HistoryString = null;
-            this.txtKField8.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField8.HistoryType = CL.General.HistoyType.None;
             this.txtKField8.InsertVirgol = true;
             this.txtKField8.Location = new System.Drawing.Point(137, 123);
             this.txtKField8.MaxNumber = new decimal(new int[] {
@@ -1341,7 +1341,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField8.AutoSize = true;
-            this.lblKField8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField8.ForeColor = System.Drawing.Color.Red;
             this.lblKField8.Location = new System.Drawing.Point(253, 127);
             this.lblKField8.Name = "lblKField8";
@@ -1372,9 +1372,9 @@ namespace Acc.Pay.Report
             // 
             this.txtKField1.AllowDrop = true;
             this.txtKField1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField1.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField1.HistoryString = null;
-            this.txtKField1.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField1.HistoryType = CL.General.HistoyType.None;
             this.txtKField1.InsertVirgol = false;
             this.txtKField1.Location = new System.Drawing.Point(495, 18);
             this.txtKField1.MaxNumber = new decimal(new int[] {
@@ -1396,7 +1396,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField1.AutoSize = true;
-            this.lblKField1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField1.ForeColor = System.Drawing.Color.Blue;
             this.lblKField1.Location = new System.Drawing.Point(598, 22);
             this.lblKField1.Name = "lblKField1";
@@ -1410,7 +1410,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField3.AutoSize = true;
-            this.lblKField3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField3.ForeColor = System.Drawing.Color.Blue;
             this.lblKField3.Location = new System.Drawing.Point(153, 23);
             this.lblKField3.Name = "lblKField3";
@@ -1424,9 +1424,9 @@ namespace Acc.Pay.Report
             // 
             this.txtKField3.AllowDrop = true;
             this.txtKField3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField3.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField3.HistoryString = null;
-            this.txtKField3.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField3.HistoryType = CL.General.HistoyType.None;
             this.txtKField3.InsertVirgol = false;
             this.txtKField3.Location = new System.Drawing.Point(122, 19);
             this.txtKField3.MaxNumber = new decimal(new int[] {
@@ -1448,7 +1448,7 @@ namespace Acc.Pay.Report
             // 
             this.lblKField2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKField2.AutoSize = true;
-            this.lblKField2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKField2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKField2.ForeColor = System.Drawing.Color.Blue;
             this.lblKField2.Location = new System.Drawing.Point(83, 23);
             this.lblKField2.Name = "lblKField2";
@@ -1462,9 +1462,9 @@ namespace Acc.Pay.Report
             // 
             this.txtKField2.AllowDrop = true;
             this.txtKField2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKField2.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtKField2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKField2.HistoryString = null;
-            this.txtKField2.HistoryType = CL.General.HistoyType.Company;
+            this.txtKField2.HistoryType = CL.General.HistoyType.None;
             this.txtKField2.InsertVirgol = false;
             this.txtKField2.Location = new System.Drawing.Point(15, 19);
             this.txtKField2.MaxNumber = new decimal(new int[] {
@@ -1539,9 +1539,9 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField21.AllowDrop = true;
             this.txtHHField21.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField21.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtHHField21.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField21.HistoryString = null;
-            this.txtHHField21.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField21.HistoryType = CL.General.HistoyType.None;
             this.txtHHField21.InsertVirgol = false;
             this.txtHHField21.Location = new System.Drawing.Point(70, 220);
             this.txtHHField21.MaxLength = 30;
@@ -1564,7 +1564,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField21.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField21.AutoSize = true;
-            this.lblHHField21.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField21.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField21.Location = new System.Drawing.Point(184, 223);
             this.lblHHField21.Name = "lblHHField21";
             this.lblHHField21.NameField = "";
@@ -1578,9 +1578,9 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField20.AllowDrop = true;
             this.txtHHField20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField20.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtHHField20.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField20.HistoryString = null;
-            this.txtHHField20.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField20.HistoryType = CL.General.HistoyType.None;
             this.txtHHField20.InsertVirgol = false;
             this.txtHHField20.Location = new System.Drawing.Point(6, 194);
             this.txtHHField20.MaxLength = 30;
@@ -1603,7 +1603,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField20.AutoSize = true;
-            this.lblHHField20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField20.Location = new System.Drawing.Point(184, 197);
             this.lblHHField20.Name = "lblHHField20";
             this.lblHHField20.NameField = "";
@@ -1617,9 +1617,9 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField19.AllowDrop = true;
             this.txtHHField19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField19.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtHHField19.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField19.HistoryString = null;
-            this.txtHHField19.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField19.HistoryType = CL.General.HistoyType.None;
             this.txtHHField19.InsertVirgol = false;
             this.txtHHField19.Location = new System.Drawing.Point(6, 168);
             this.txtHHField19.MaxLength = 30;
@@ -1642,7 +1642,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField19.AutoSize = true;
-            this.lblHHField19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField19.Location = new System.Drawing.Point(184, 171);
             this.lblHHField19.Name = "lblHHField19";
             this.lblHHField19.NameField = "";
@@ -1656,9 +1656,9 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField18.AllowDrop = true;
             this.txtHHField18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField18.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtHHField18.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField18.HistoryString = null;
-            this.txtHHField18.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField18.HistoryType = CL.General.HistoyType.None;
             this.txtHHField18.InsertVirgol = false;
             this.txtHHField18.Location = new System.Drawing.Point(81, 142);
             this.txtHHField18.MaxNumber = new decimal(new int[] {
@@ -1680,7 +1680,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField18.AutoSize = true;
-            this.lblHHField18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField18.Location = new System.Drawing.Point(184, 146);
             this.lblHHField18.Name = "lblHHField18";
             this.lblHHField18.NameField = "";
@@ -1694,9 +1694,9 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField17.AllowDrop = true;
             this.txtHHField17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField17.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtHHField17.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField17.HistoryString = null;
-            this.txtHHField17.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField17.HistoryType = CL.General.HistoyType.None;
             this.txtHHField17.InsertVirgol = false;
             this.txtHHField17.Location = new System.Drawing.Point(70, 92);
             this.txtHHField17.MaxLength = 30;
@@ -1719,7 +1719,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField17.AutoSize = true;
-            this.lblHHField17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField17.Location = new System.Drawing.Point(184, 95);
             this.lblHHField17.Name = "lblHHField17";
             this.lblHHField17.NameField = "";
@@ -1733,9 +1733,9 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField16.AllowDrop = true;
             this.txtHHField16.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField16.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtHHField16.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField16.HistoryString = null;
-            this.txtHHField16.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField16.HistoryType = CL.General.HistoyType.None;
             this.txtHHField16.InsertVirgol = false;
             this.txtHHField16.Location = new System.Drawing.Point(6, 66);
             this.txtHHField16.MaxLength = 30;
@@ -1758,7 +1758,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField16.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField16.AutoSize = true;
-            this.lblHHField16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField16.Location = new System.Drawing.Point(184, 69);
             this.lblHHField16.Name = "lblHHField16";
             this.lblHHField16.NameField = "";
@@ -1772,9 +1772,9 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField15.AllowDrop = true;
             this.txtHHField15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField15.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtHHField15.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField15.HistoryString = null;
-            this.txtHHField15.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField15.HistoryType = CL.General.HistoyType.None;
             this.txtHHField15.InsertVirgol = false;
             this.txtHHField15.Location = new System.Drawing.Point(6, 40);
             this.txtHHField15.MaxLength = 30;
@@ -1797,7 +1797,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField15.AutoSize = true;
-            this.lblHHField15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField15.Location = new System.Drawing.Point(184, 43);
             this.lblHHField15.Name = "lblHHField15";
             this.lblHHField15.NameField = "";
@@ -1811,9 +1811,9 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField14.AllowDrop = true;
             this.txtHHField14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField14.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtHHField14.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField14.HistoryString = null;
-            this.txtHHField14.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField14.HistoryType = CL.General.HistoyType.None;
             this.txtHHField14.InsertVirgol = false;
             this.txtHHField14.Location = new System.Drawing.Point(81, 14);
             this.txtHHField14.MaxNumber = new decimal(new int[] {
@@ -1835,7 +1835,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField14.AutoSize = true;
-            this.lblHHField14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField14.Location = new System.Drawing.Point(184, 18);
             this.lblHHField14.Name = "lblHHField14";
             this.lblHHField14.NameField = "";
@@ -1849,9 +1849,9 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField13.AllowDrop = true;
             this.txtHHField13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField13.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtHHField13.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField13.HistoryString = null;
-            this.txtHHField13.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField13.HistoryType = CL.General.HistoyType.None;
             this.txtHHField13.InsertVirgol = false;
             this.txtHHField13.Location = new System.Drawing.Point(6, 302);
             this.txtHHField13.MaxNumber = new decimal(new int[] {
@@ -1873,7 +1873,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField13.AutoSize = true;
-            this.lblHHField13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField13.Location = new System.Drawing.Point(514, 306);
             this.lblHHField13.Name = "lblHHField13";
             this.lblHHField13.NameField = "";
@@ -1886,9 +1886,9 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField12.AllowDrop = true;
             this.txtHHField12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField12.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtHHField12.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField12.HistoryString = null;
-            this.txtHHField12.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField12.HistoryType = CL.General.HistoyType.None;
             this.txtHHField12.InsertVirgol = false;
             this.txtHHField12.Location = new System.Drawing.Point(411, 276);
             this.txtHHField12.MaxNumber = new decimal(new int[] {
@@ -1910,7 +1910,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField12.AutoSize = true;
-            this.lblHHField12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField12.Location = new System.Drawing.Point(514, 280);
             this.lblHHField12.Name = "lblHHField12";
             this.lblHHField12.NameField = "";
@@ -1923,9 +1923,9 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField11.AllowDrop = true;
             this.txtHHField11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField11.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtHHField11.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField11.HistoryString = null;
-            this.txtHHField11.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField11.HistoryType = CL.General.HistoyType.None;
             this.txtHHField11.InsertVirgol = false;
             this.txtHHField11.Location = new System.Drawing.Point(411, 250);
             this.txtHHField11.MaxNumber = new decimal(new int[] {
@@ -1947,7 +1947,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField11.AutoSize = true;
-            this.lblHHField11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField11.Location = new System.Drawing.Point(514, 254);
             this.lblHHField11.Name = "lblHHField11";
             this.lblHHField11.NameField = "";
@@ -1960,9 +1960,9 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField10.AllowDrop = true;
             this.txtHHField10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField10.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtHHField10.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField10.HistoryString = null;
-            this.txtHHField10.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField10.HistoryType = CL.General.HistoyType.None;
             this.txtHHField10.InsertVirgol = false;
             this.txtHHField10.Location = new System.Drawing.Point(411, 224);
             this.txtHHField10.MaxNumber = new decimal(new int[] {
@@ -1984,7 +1984,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField10.AutoSize = true;
-            this.lblHHField10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField10.Location = new System.Drawing.Point(514, 228);
             this.lblHHField10.Name = "lblHHField10";
             this.lblHHField10.NameField = "";
@@ -1997,9 +1997,9 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField9.AllowDrop = true;
             this.txtHHField9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField9.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtHHField9.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField9.HistoryString = null;
-            this.txtHHField9.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField9.HistoryType = CL.General.HistoyType.None;
             this.txtHHField9.InsertVirgol = false;
             this.txtHHField9.Location = new System.Drawing.Point(387, 198);
             this.txtHHField9.MaxLength = 30;
@@ -2022,7 +2022,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField9.AutoSize = true;
-            this.lblHHField9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField9.Location = new System.Drawing.Point(514, 201);
             this.lblHHField9.Name = "lblHHField9";
             this.lblHHField9.NameField = "";
@@ -2035,9 +2035,9 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField8.AllowDrop = true;
             this.txtHHField8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField8.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtHHField8.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHHField8.HistoryString = null;
-            this.txtHHField8.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField8.HistoryType = CL.General.HistoyType.None;
             this.txtHHField8.InsertVirgol = false;
             this.txtHHField8.Location = new System.Drawing.Point(302, 172);
             this.txtHHField8.MaxLength = 30;
@@ -2060,7 +2060,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField8.AutoSize = true;
-            this.lblHHField8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField8.Location = new System.Drawing.Point(517, 175);
             this.lblHHField8.Name = "lblHHField8";
             this.lblHHField8.NameField = "";
@@ -2073,7 +2073,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField6.AutoSize = true;
-            this.lblHHField6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField6.Location = new System.Drawing.Point(517, 122);
             this.lblHHField6.Name = "lblHHField6";
             this.lblHHField6.NameField = "";
@@ -2086,7 +2086,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField5.AutoSize = true;
-            this.lblHHField5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField5.Location = new System.Drawing.Point(514, 96);
             this.lblHHField5.Name = "lblHHField5";
             this.lblHHField5.NameField = "";
@@ -2146,9 +2146,9 @@ namespace Acc.Pay.Report
             // 
             this.txtHHField2.AllowDrop = true;
             this.txtHHField2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHHField2.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtHHField2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHHField2.HistoryString = null;
-            this.txtHHField2.HistoryType = CL.General.HistoyType.Company;
+            this.txtHHField2.HistoryType = CL.General.HistoyType.None;
             this.txtHHField2.InsertVirgol = false;
             this.txtHHField2.Location = new System.Drawing.Point(453, 40);
             this.txtHHField2.MaxNumber = new decimal(new int[] {
@@ -2170,7 +2170,7 @@ namespace Acc.Pay.Report
             // 
             this.lblHHField2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblHHField2.AutoSize = true;
-            this.lblHHField2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHHField2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHHField2.Location = new System.Drawing.Point(517, 44);
             this.lblHHField2.Name = "lblHHField2";
             this.lblHHField2.NameField = "";
@@ -2250,14 +2250,14 @@ namespace Acc.Pay.Report
             this.dgvData.OnCellFormatingClearZeroNumber = false;
             this.dgvData.ReturnColumnFirst = null;
             this.dgvData.ColumnRadif = "";
-            this.dgvData.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.NotSearch;
+            this.dgvData.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvData.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvData.Size = new System.Drawing.Size(698, 349);
             this.dgvData.TabIndex = 0;
             // 
             // clmnField1
             // 
-            this.clmnField1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField1.Filtering = true;
@@ -2267,7 +2267,7 @@ namespace Acc.Pay.Report
             this.clmnField1.FormatColumnCynevo = "";
             this.clmnField1.HeaderText = "کد ملی";
             this.clmnField1.HistoryString = null;
-            this.clmnField1.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField1.HistoryType = CL.General.HistoyType.None;
             this.clmnField1.IsRadifColumn = false;
             this.clmnField1.IsSizeColumnByUser = false;
             this.clmnField1.IsZeroSetValue = false;
@@ -2276,12 +2276,12 @@ namespace Acc.Pay.Report
             this.clmnField1.NameFieldInSetupBool = null;
             this.clmnField1.NameFieldInSetupString = "";
             this.clmnField1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnField1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField1.ToolTipText = "1";
             // 
             // clmnField2
             // 
-            this.clmnField2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField2.Filtering = true;
@@ -2291,7 +2291,7 @@ namespace Acc.Pay.Report
             this.clmnField2.FormatColumnCynevo = "";
             this.clmnField2.HeaderText = "نام";
             this.clmnField2.HistoryString = null;
-            this.clmnField2.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField2.HistoryType = CL.General.HistoyType.None;
             this.clmnField2.IsRadifColumn = false;
             this.clmnField2.IsSizeColumnByUser = false;
             this.clmnField2.IsZeroSetValue = false;
@@ -2299,12 +2299,12 @@ namespace Acc.Pay.Report
             this.clmnField2.NameField = "";
             this.clmnField2.NameFieldInSetupBool = null;
             this.clmnField2.NameFieldInSetupString = "";
-            this.clmnField2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField2.ToolTipText = "2";
             // 
             // clmnField3
             // 
-            this.clmnField3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField3.Filtering = true;
@@ -2314,7 +2314,7 @@ namespace Acc.Pay.Report
             this.clmnField3.FormatColumnCynevo = "";
             this.clmnField3.HeaderText = "نام خانوادگی";
             this.clmnField3.HistoryString = null;
-            this.clmnField3.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField3.HistoryType = CL.General.HistoyType.None;
             this.clmnField3.IsRadifColumn = false;
             this.clmnField3.IsSizeColumnByUser = false;
             this.clmnField3.IsZeroSetValue = false;
@@ -2322,12 +2322,12 @@ namespace Acc.Pay.Report
             this.clmnField3.NameField = "";
             this.clmnField3.NameFieldInSetupBool = null;
             this.clmnField3.NameFieldInSetupString = "";
-            this.clmnField3.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField3.ToolTipText = "3";
             // 
             // clmnField4
             // 
-            this.clmnField4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField4.Filtering = true;
@@ -2337,7 +2337,7 @@ namespace Acc.Pay.Report
             this.clmnField4.FormatColumnCynevo = "";
             this.clmnField4.HeaderText = "نام پدر";
             this.clmnField4.HistoryString = null;
-            this.clmnField4.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField4.HistoryType = CL.General.HistoyType.None;
             this.clmnField4.IsRadifColumn = false;
             this.clmnField4.IsSizeColumnByUser = false;
             this.clmnField4.IsZeroSetValue = false;
@@ -2345,12 +2345,12 @@ namespace Acc.Pay.Report
             this.clmnField4.NameField = "";
             this.clmnField4.NameFieldInSetupBool = null;
             this.clmnField4.NameFieldInSetupString = "";
-            this.clmnField4.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField4.ToolTipText = "4";
             // 
             // clmnField5
             // 
-            this.clmnField5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField5.Filtering = true;
@@ -2360,7 +2360,7 @@ namespace Acc.Pay.Report
             this.clmnField5.FormatColumnCynevo = "";
             this.clmnField5.HeaderText = "نوع استخدام";
             this.clmnField5.HistoryString = null;
-            this.clmnField5.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField5.HistoryType = CL.General.HistoyType.None;
             this.clmnField5.IsRadifColumn = false;
             this.clmnField5.IsSizeColumnByUser = false;
             this.clmnField5.IsZeroSetValue = false;
@@ -2368,12 +2368,12 @@ namespace Acc.Pay.Report
             this.clmnField5.NameField = "";
             this.clmnField5.NameFieldInSetupBool = null;
             this.clmnField5.NameFieldInSetupString = "";
-            this.clmnField5.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField5.ToolTipText = "5";
             // 
             // clmnField6
             // 
-            this.clmnField6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField6.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField6.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField6.Filtering = true;
@@ -2383,7 +2383,7 @@ namespace Acc.Pay.Report
             this.clmnField6.FormatColumnCynevo = "";
             this.clmnField6.HeaderText = "کد پستی";
             this.clmnField6.HistoryString = null;
-            this.clmnField6.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField6.HistoryType = CL.General.HistoyType.None;
             this.clmnField6.IsRadifColumn = false;
             this.clmnField6.IsSizeColumnByUser = false;
             this.clmnField6.IsZeroSetValue = false;
@@ -2391,12 +2391,12 @@ namespace Acc.Pay.Report
             this.clmnField6.NameField = "";
             this.clmnField6.NameFieldInSetupBool = null;
             this.clmnField6.NameFieldInSetupString = "";
-            this.clmnField6.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField6.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField6.ToolTipText = "6";
             // 
             // clmnField7
             // 
-            this.clmnField7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField7.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField7.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField7.Filtering = true;
@@ -2406,7 +2406,7 @@ namespace Acc.Pay.Report
             this.clmnField7.FormatColumnCynevo = "";
             this.clmnField7.HeaderText = "سمت";
             this.clmnField7.HistoryString = null;
-            this.clmnField7.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField7.HistoryType = CL.General.HistoyType.None;
             this.clmnField7.IsRadifColumn = false;
             this.clmnField7.IsSizeColumnByUser = false;
             this.clmnField7.IsZeroSetValue = false;
@@ -2414,12 +2414,12 @@ namespace Acc.Pay.Report
             this.clmnField7.NameField = "";
             this.clmnField7.NameFieldInSetupBool = null;
             this.clmnField7.NameFieldInSetupString = "";
-            this.clmnField7.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField7.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField7.ToolTipText = "7";
             // 
             // clmnField8
             // 
-            this.clmnField8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField8.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField8.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField8.Filtering = true;
@@ -2429,7 +2429,7 @@ namespace Acc.Pay.Report
             this.clmnField8.FormatColumnCynevo = "";
             this.clmnField8.HeaderText = "سنوات خدمت";
             this.clmnField8.HistoryString = null;
-            this.clmnField8.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField8.HistoryType = CL.General.HistoyType.None;
             this.clmnField8.IsRadifColumn = false;
             this.clmnField8.IsSizeColumnByUser = false;
             this.clmnField8.IsZeroSetValue = false;
@@ -2437,12 +2437,12 @@ namespace Acc.Pay.Report
             this.clmnField8.NameField = "";
             this.clmnField8.NameFieldInSetupBool = null;
             this.clmnField8.NameFieldInSetupString = "";
-            this.clmnField8.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField8.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField8.ToolTipText = "8";
             // 
             // clmnField9
             // 
-            this.clmnField9.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField9.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField9.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField9.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField9.Filtering = true;
@@ -2452,7 +2452,7 @@ namespace Acc.Pay.Report
             this.clmnField9.FormatColumnCynevo = "";
             this.clmnField9.HeaderText = "مدرک تحصیلی";
             this.clmnField9.HistoryString = null;
-            this.clmnField9.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField9.HistoryType = CL.General.HistoyType.None;
             this.clmnField9.IsRadifColumn = false;
             this.clmnField9.IsSizeColumnByUser = false;
             this.clmnField9.IsZeroSetValue = false;
@@ -2460,12 +2460,12 @@ namespace Acc.Pay.Report
             this.clmnField9.NameField = "";
             this.clmnField9.NameFieldInSetupBool = null;
             this.clmnField9.NameFieldInSetupString = "";
-            this.clmnField9.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField9.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField9.ToolTipText = "9";
             // 
             // clmnField10
             // 
-            this.clmnField10.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField10.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField10.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField10.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField10.Filtering = true;
@@ -2475,7 +2475,7 @@ namespace Acc.Pay.Report
             this.clmnField10.FormatColumnCynevo = "";
             this.clmnField10.HeaderText = "کد رسته";
             this.clmnField10.HistoryString = null;
-            this.clmnField10.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField10.HistoryType = CL.General.HistoyType.None;
             this.clmnField10.IsRadifColumn = false;
             this.clmnField10.IsSizeColumnByUser = false;
             this.clmnField10.IsZeroSetValue = false;
@@ -2483,12 +2483,12 @@ namespace Acc.Pay.Report
             this.clmnField10.NameField = "";
             this.clmnField10.NameFieldInSetupBool = null;
             this.clmnField10.NameFieldInSetupString = "";
-            this.clmnField10.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField10.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField10.ToolTipText = "10";
             // 
             // clmnField11
             // 
-            this.clmnField11.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField11.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField11.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField11.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField11.Filtering = true;
@@ -2498,7 +2498,7 @@ namespace Acc.Pay.Report
             this.clmnField11.FormatColumnCynevo = "";
             this.clmnField11.HeaderText = "معافیت";
             this.clmnField11.HistoryString = null;
-            this.clmnField11.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField11.HistoryType = CL.General.HistoyType.None;
             this.clmnField11.IsRadifColumn = false;
             this.clmnField11.IsSizeColumnByUser = false;
             this.clmnField11.IsZeroSetValue = false;
@@ -2506,12 +2506,12 @@ namespace Acc.Pay.Report
             this.clmnField11.NameField = "";
             this.clmnField11.NameFieldInSetupBool = null;
             this.clmnField11.NameFieldInSetupString = "";
-            this.clmnField11.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField11.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField11.ToolTipText = "11";
             // 
             // clmnField12
             // 
-            this.clmnField12.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField12.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField12.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField12.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField12.Filtering = true;
@@ -2521,7 +2521,7 @@ namespace Acc.Pay.Report
             this.clmnField12.FormatColumnCynevo = "";
             this.clmnField12.HeaderText = "ملیت";
             this.clmnField12.HistoryString = null;
-            this.clmnField12.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField12.HistoryType = CL.General.HistoyType.None;
             this.clmnField12.IsRadifColumn = false;
             this.clmnField12.IsSizeColumnByUser = false;
             this.clmnField12.IsZeroSetValue = false;
@@ -2529,12 +2529,12 @@ namespace Acc.Pay.Report
             this.clmnField12.NameField = "";
             this.clmnField12.NameFieldInSetupBool = null;
             this.clmnField12.NameFieldInSetupString = "";
-            this.clmnField12.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField12.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField12.ToolTipText = "12";
             // 
             // clmnField13
             // 
-            this.clmnField13.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField13.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField13.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField13.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField13.Filtering = true;
@@ -2544,7 +2544,7 @@ namespace Acc.Pay.Report
             this.clmnField13.FormatColumnCynevo = "";
             this.clmnField13.HeaderText = "کشور";
             this.clmnField13.HistoryString = null;
-            this.clmnField13.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField13.HistoryType = CL.General.HistoyType.None;
             this.clmnField13.IsRadifColumn = false;
             this.clmnField13.IsSizeColumnByUser = false;
             this.clmnField13.IsZeroSetValue = false;
@@ -2552,12 +2552,12 @@ namespace Acc.Pay.Report
             this.clmnField13.NameField = "";
             this.clmnField13.NameFieldInSetupBool = null;
             this.clmnField13.NameFieldInSetupString = "";
-            this.clmnField13.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField13.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField13.ToolTipText = "13";
             // 
             // clmnField14
             // 
-            this.clmnField14.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField14.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField14.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField14.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField14.Filtering = true;
@@ -2567,7 +2567,7 @@ namespace Acc.Pay.Report
             this.clmnField14.FormatColumnCynevo = "";
             this.clmnField14.HeaderText = "کد نوع بیمه";
             this.clmnField14.HistoryString = null;
-            this.clmnField14.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField14.HistoryType = CL.General.HistoyType.None;
             this.clmnField14.IsRadifColumn = false;
             this.clmnField14.IsSizeColumnByUser = false;
             this.clmnField14.IsZeroSetValue = false;
@@ -2575,12 +2575,12 @@ namespace Acc.Pay.Report
             this.clmnField14.NameField = "";
             this.clmnField14.NameFieldInSetupBool = null;
             this.clmnField14.NameFieldInSetupString = "";
-            this.clmnField14.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField14.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField14.ToolTipText = "14";
             // 
             // clmnField15
             // 
-            this.clmnField15.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField15.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField15.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField15.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField15.Filtering = true;
@@ -2590,7 +2590,7 @@ namespace Acc.Pay.Report
             this.clmnField15.FormatColumnCynevo = "";
             this.clmnField15.HeaderText = "نام بیمه";
             this.clmnField15.HistoryString = null;
-            this.clmnField15.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField15.HistoryType = CL.General.HistoyType.None;
             this.clmnField15.IsRadifColumn = false;
             this.clmnField15.IsSizeColumnByUser = false;
             this.clmnField15.IsZeroSetValue = false;
@@ -2598,12 +2598,12 @@ namespace Acc.Pay.Report
             this.clmnField15.NameField = "";
             this.clmnField15.NameFieldInSetupBool = null;
             this.clmnField15.NameFieldInSetupString = "";
-            this.clmnField15.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField15.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField15.ToolTipText = "15";
             // 
             // clmnField16
             // 
-            this.clmnField16.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField16.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField16.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField16.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField16.Filtering = true;
@@ -2613,7 +2613,7 @@ namespace Acc.Pay.Report
             this.clmnField16.FormatColumnCynevo = "";
             this.clmnField16.HeaderText = "شماره بیمه";
             this.clmnField16.HistoryString = null;
-            this.clmnField16.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField16.HistoryType = CL.General.HistoyType.None;
             this.clmnField16.IsRadifColumn = false;
             this.clmnField16.IsSizeColumnByUser = false;
             this.clmnField16.IsZeroSetValue = false;
@@ -2621,12 +2621,12 @@ namespace Acc.Pay.Report
             this.clmnField16.NameField = "";
             this.clmnField16.NameFieldInSetupBool = null;
             this.clmnField16.NameFieldInSetupString = "";
-            this.clmnField16.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField16.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField16.ToolTipText = "16";
             // 
             // clmnField17
             // 
-            this.clmnField17.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField17.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField17.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField17.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField17.Filtering = true;
@@ -2636,7 +2636,7 @@ namespace Acc.Pay.Report
             this.clmnField17.FormatColumnCynevo = "";
             this.clmnField17.HeaderText = "حقوق و مزایای مستمر پرداختی / تخصیصی در ماه جاری";
             this.clmnField17.HistoryString = null;
-            this.clmnField17.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField17.HistoryType = CL.General.HistoyType.None;
             this.clmnField17.IsRadifColumn = false;
             this.clmnField17.IsSizeColumnByUser = false;
             this.clmnField17.IsZeroSetValue = false;
@@ -2644,13 +2644,13 @@ namespace Acc.Pay.Report
             this.clmnField17.NameField = "";
             this.clmnField17.NameFieldInSetupBool = null;
             this.clmnField17.NameFieldInSetupString = "";
-            this.clmnField17.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField17.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField17.ToolTipText = "17";
             this.clmnField17.Width = 150;
             // 
             // clmnField18
             // 
-            this.clmnField18.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField18.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField18.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField18.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField18.Filtering = true;
@@ -2660,7 +2660,7 @@ namespace Acc.Pay.Report
             this.clmnField18.FormatColumnCynevo = "";
             this.clmnField18.HeaderText = "اضافه كار و مزاياي غيرمستمر پرداختي/ تخصيصي در ماه جاری";
             this.clmnField18.HistoryString = null;
-            this.clmnField18.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField18.HistoryType = CL.General.HistoyType.None;
             this.clmnField18.IsRadifColumn = false;
             this.clmnField18.IsSizeColumnByUser = false;
             this.clmnField18.IsZeroSetValue = false;
@@ -2668,13 +2668,13 @@ namespace Acc.Pay.Report
             this.clmnField18.NameField = "";
             this.clmnField18.NameFieldInSetupBool = null;
             this.clmnField18.NameFieldInSetupString = "";
-            this.clmnField18.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField18.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField18.ToolTipText = "18";
             this.clmnField18.Width = 150;
             // 
             // clmnField19
             // 
-            this.clmnField19.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField19.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField19.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField19.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField19.Filtering = true;
@@ -2684,7 +2684,7 @@ namespace Acc.Pay.Report
             this.clmnField19.FormatColumnCynevo = "";
             this.clmnField19.HeaderText = "سایر پرداختهای ماه جاری (درصورتی که مالیات آن قبلا پرداخت نشده باشد)";
             this.clmnField19.HistoryString = null;
-            this.clmnField19.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField19.HistoryType = CL.General.HistoyType.None;
             this.clmnField19.IsRadifColumn = false;
             this.clmnField19.IsSizeColumnByUser = false;
             this.clmnField19.IsZeroSetValue = false;
@@ -2692,13 +2692,13 @@ namespace Acc.Pay.Report
             this.clmnField19.NameField = "";
             this.clmnField19.NameFieldInSetupBool = null;
             this.clmnField19.NameFieldInSetupString = "";
-            this.clmnField19.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField19.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField19.ToolTipText = "19";
             this.clmnField19.Width = 150;
             // 
             // clmnField20
             // 
-            this.clmnField20.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField20.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField20.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField20.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField20.Filtering = true;
@@ -2708,7 +2708,7 @@ namespace Acc.Pay.Report
             this.clmnField20.FormatColumnCynevo = "";
             this.clmnField20.HeaderText = "جمع کل مبالغ پرداختی / تخصیصی نقدی در ماه جاری";
             this.clmnField20.HistoryString = null;
-            this.clmnField20.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField20.HistoryType = CL.General.HistoyType.None;
             this.clmnField20.IsRadifColumn = false;
             this.clmnField20.IsSizeColumnByUser = false;
             this.clmnField20.IsZeroSetValue = false;
@@ -2716,13 +2716,13 @@ namespace Acc.Pay.Report
             this.clmnField20.NameField = "";
             this.clmnField20.NameFieldInSetupBool = null;
             this.clmnField20.NameFieldInSetupString = "";
-            this.clmnField20.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField20.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField20.ToolTipText = "20";
             this.clmnField20.Width = 150;
             // 
             // clmnField21
             // 
-            this.clmnField21.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField21.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField21.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField21.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField21.Filtering = true;
@@ -2732,7 +2732,7 @@ namespace Acc.Pay.Report
             this.clmnField21.FormatColumnCynevo = "";
             this.clmnField21.HeaderText = "كسر مي شود معافيت موضوع ماده 91 ( به استثناي بندهاي 10 و 13)";
             this.clmnField21.HistoryString = null;
-            this.clmnField21.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField21.HistoryType = CL.General.HistoyType.None;
             this.clmnField21.IsRadifColumn = false;
             this.clmnField21.IsSizeColumnByUser = false;
             this.clmnField21.IsZeroSetValue = false;
@@ -2740,13 +2740,13 @@ namespace Acc.Pay.Report
             this.clmnField21.NameField = "";
             this.clmnField21.NameFieldInSetupBool = null;
             this.clmnField21.NameFieldInSetupString = "";
-            this.clmnField21.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField21.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField21.ToolTipText = "21";
             this.clmnField21.Width = 150;
             // 
             // clmnField22
             // 
-            this.clmnField22.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField22.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField22.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField22.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField22.Filtering = true;
@@ -2756,7 +2756,7 @@ namespace Acc.Pay.Report
             this.clmnField22.FormatColumnCynevo = "";
             this.clmnField22.HeaderText = "مانده پرداختي / تخصيصي نقدی ماه جاري پس از كسر معافيت ماده 91";
             this.clmnField22.HistoryString = null;
-            this.clmnField22.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField22.HistoryType = CL.General.HistoyType.None;
             this.clmnField22.IsRadifColumn = false;
             this.clmnField22.IsSizeColumnByUser = false;
             this.clmnField22.IsZeroSetValue = false;
@@ -2764,13 +2764,13 @@ namespace Acc.Pay.Report
             this.clmnField22.NameField = "";
             this.clmnField22.NameFieldInSetupBool = null;
             this.clmnField22.NameFieldInSetupString = "";
-            this.clmnField22.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField22.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField22.ToolTipText = "22";
             this.clmnField22.Width = 150;
             // 
             // clmnField23
             // 
-            this.clmnField23.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField23.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField23.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField23.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField23.Filtering = true;
@@ -2780,7 +2780,7 @@ namespace Acc.Pay.Report
             this.clmnField23.FormatColumnCynevo = "";
             this.clmnField23.HeaderText = "مبلغ پرداختي/ تخصيصي غيرنقدي در ماه جاری";
             this.clmnField23.HistoryString = null;
-            this.clmnField23.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField23.HistoryType = CL.General.HistoyType.None;
             this.clmnField23.IsRadifColumn = false;
             this.clmnField23.IsSizeColumnByUser = false;
             this.clmnField23.IsZeroSetValue = false;
@@ -2788,13 +2788,13 @@ namespace Acc.Pay.Report
             this.clmnField23.NameField = "";
             this.clmnField23.NameFieldInSetupBool = null;
             this.clmnField23.NameFieldInSetupString = "";
-            this.clmnField23.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField23.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField23.ToolTipText = "23";
             this.clmnField23.Width = 150;
             // 
             // clmnField24
             // 
-            this.clmnField24.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField24.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField24.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField24.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField24.Filtering = true;
@@ -2804,7 +2804,7 @@ namespace Acc.Pay.Report
             this.clmnField24.FormatColumnCynevo = "";
             this.clmnField24.HeaderText = "مبلغ قابل احتساب بابت مسكن (بند الف ماده 83 )";
             this.clmnField24.HistoryString = null;
-            this.clmnField24.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField24.HistoryType = CL.General.HistoyType.None;
             this.clmnField24.IsRadifColumn = false;
             this.clmnField24.IsSizeColumnByUser = false;
             this.clmnField24.IsZeroSetValue = false;
@@ -2812,13 +2812,13 @@ namespace Acc.Pay.Report
             this.clmnField24.NameField = "";
             this.clmnField24.NameFieldInSetupBool = null;
             this.clmnField24.NameFieldInSetupString = "";
-            this.clmnField24.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField24.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField24.ToolTipText = "24";
             this.clmnField24.Width = 150;
             // 
             // clmnField25
             // 
-            this.clmnField25.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField25.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField25.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField25.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField25.Filtering = true;
@@ -2828,7 +2828,7 @@ namespace Acc.Pay.Report
             this.clmnField25.FormatColumnCynevo = "";
             this.clmnField25.HeaderText = "مبلغ قابل احتساب بابت اتومبيل (بند ب ماده 83 )";
             this.clmnField25.HistoryString = null;
-            this.clmnField25.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField25.HistoryType = CL.General.HistoyType.None;
             this.clmnField25.IsRadifColumn = false;
             this.clmnField25.IsSizeColumnByUser = false;
             this.clmnField25.IsZeroSetValue = false;
@@ -2836,13 +2836,13 @@ namespace Acc.Pay.Report
             this.clmnField25.NameField = "";
             this.clmnField25.NameFieldInSetupBool = null;
             this.clmnField25.NameFieldInSetupString = "";
-            this.clmnField25.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField25.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField25.ToolTipText = "25";
             this.clmnField25.Width = 150;
             // 
             // clmnField26
             // 
-            this.clmnField26.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField26.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField26.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField26.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField26.Filtering = true;
@@ -2852,7 +2852,7 @@ namespace Acc.Pay.Report
             this.clmnField26.FormatColumnCynevo = "";
             this.clmnField26.HeaderText = "جمع كل مبالغ پرداختي / تخصيصي غير نقدي در ماه جاری";
             this.clmnField26.HistoryString = null;
-            this.clmnField26.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField26.HistoryType = CL.General.HistoyType.None;
             this.clmnField26.IsRadifColumn = false;
             this.clmnField26.IsSizeColumnByUser = false;
             this.clmnField26.IsZeroSetValue = false;
@@ -2860,13 +2860,13 @@ namespace Acc.Pay.Report
             this.clmnField26.NameField = "";
             this.clmnField26.NameFieldInSetupBool = null;
             this.clmnField26.NameFieldInSetupString = "";
-            this.clmnField26.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField26.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField26.ToolTipText = "26";
             this.clmnField26.Width = 150;
             // 
             // clmnField27
             // 
-            this.clmnField27.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField27.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField27.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField27.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField27.Filtering = true;
@@ -2876,7 +2876,7 @@ namespace Acc.Pay.Report
             this.clmnField27.FormatColumnCynevo = "";
             this.clmnField27.HeaderText = "مانده پرداختي / تخصيصي غيرنقدي پس از كسر معافيت بند 13 ماده 91";
             this.clmnField27.HistoryString = null;
-            this.clmnField27.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField27.HistoryType = CL.General.HistoyType.None;
             this.clmnField27.IsRadifColumn = false;
             this.clmnField27.IsSizeColumnByUser = false;
             this.clmnField27.IsZeroSetValue = false;
@@ -2884,13 +2884,13 @@ namespace Acc.Pay.Report
             this.clmnField27.NameField = "";
             this.clmnField27.NameFieldInSetupBool = null;
             this.clmnField27.NameFieldInSetupString = "";
-            this.clmnField27.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField27.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField27.ToolTipText = "27";
             this.clmnField27.Width = 150;
             // 
             // clmnField28
             // 
-            this.clmnField28.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField28.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField28.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField28.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField28.Filtering = true;
@@ -2900,7 +2900,7 @@ namespace Acc.Pay.Report
             this.clmnField28.FormatColumnCynevo = "";
             this.clmnField28.HeaderText = "مبلغ پرداختي / تخصيصي پاداش يا عيدي پایان سال در ماه جاري";
             this.clmnField28.HistoryString = null;
-            this.clmnField28.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField28.HistoryType = CL.General.HistoyType.None;
             this.clmnField28.IsRadifColumn = false;
             this.clmnField28.IsSizeColumnByUser = false;
             this.clmnField28.IsZeroSetValue = false;
@@ -2908,13 +2908,13 @@ namespace Acc.Pay.Report
             this.clmnField28.NameField = "";
             this.clmnField28.NameFieldInSetupBool = null;
             this.clmnField28.NameFieldInSetupString = "";
-            this.clmnField28.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField28.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField28.ToolTipText = "28";
             this.clmnField28.Width = 150;
             // 
             // clmnField29
             // 
-            this.clmnField29.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField29.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField29.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField29.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField29.Filtering = true;
@@ -2924,7 +2924,7 @@ namespace Acc.Pay.Report
             this.clmnField29.FormatColumnCynevo = "";
             this.clmnField29.HeaderText = "مانده پرداختی / تخصیصی عیدی یا پاداش پس از کسر معافیت بند 10 ماده 91";
             this.clmnField29.HistoryString = null;
-            this.clmnField29.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField29.HistoryType = CL.General.HistoyType.None;
             this.clmnField29.IsRadifColumn = false;
             this.clmnField29.IsSizeColumnByUser = false;
             this.clmnField29.IsZeroSetValue = false;
@@ -2932,13 +2932,13 @@ namespace Acc.Pay.Report
             this.clmnField29.NameField = "";
             this.clmnField29.NameFieldInSetupBool = null;
             this.clmnField29.NameFieldInSetupString = "";
-            this.clmnField29.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField29.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField29.ToolTipText = "29";
             this.clmnField29.Width = 150;
             // 
             // clmnField30
             // 
-            this.clmnField30.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField30.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField30.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField30.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField30.Filtering = true;
@@ -2948,7 +2948,7 @@ namespace Acc.Pay.Report
             this.clmnField30.FormatColumnCynevo = "";
             this.clmnField30.HeaderText = "جمع كل مانده حقوق و مزاياي نقدي، غيرنقدي و عيدي و پاداش";
             this.clmnField30.HistoryString = null;
-            this.clmnField30.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField30.HistoryType = CL.General.HistoyType.None;
             this.clmnField30.IsRadifColumn = false;
             this.clmnField30.IsSizeColumnByUser = false;
             this.clmnField30.IsZeroSetValue = false;
@@ -2956,13 +2956,13 @@ namespace Acc.Pay.Report
             this.clmnField30.NameField = "";
             this.clmnField30.NameFieldInSetupBool = null;
             this.clmnField30.NameFieldInSetupString = "";
-            this.clmnField30.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField30.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField30.ToolTipText = "30";
             this.clmnField30.Width = 150;
             // 
             // clmnField31
             // 
-            this.clmnField31.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField31.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField31.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField31.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField31.Filtering = true;
@@ -2972,7 +2972,7 @@ namespace Acc.Pay.Report
             this.clmnField31.FormatColumnCynevo = "";
             this.clmnField31.HeaderText = "كسر مي شود ساير معافيتها";
             this.clmnField31.HistoryString = null;
-            this.clmnField31.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField31.HistoryType = CL.General.HistoyType.None;
             this.clmnField31.IsRadifColumn = false;
             this.clmnField31.IsSizeColumnByUser = false;
             this.clmnField31.IsZeroSetValue = false;
@@ -2980,13 +2980,13 @@ namespace Acc.Pay.Report
             this.clmnField31.NameField = "";
             this.clmnField31.NameFieldInSetupBool = null;
             this.clmnField31.NameFieldInSetupString = "";
-            this.clmnField31.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField31.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField31.ToolTipText = "31";
             this.clmnField31.Width = 150;
             // 
             // clmnField32
             // 
-            this.clmnField32.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField32.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField32.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField32.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField32.Filtering = true;
@@ -2996,7 +2996,7 @@ namespace Acc.Pay.Report
             this.clmnField32.FormatColumnCynevo = "";
             this.clmnField32.HeaderText = "درآمد مشمول ماليات حقوق پس از كسر معافيت ماده 84";
             this.clmnField32.HistoryString = null;
-            this.clmnField32.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField32.HistoryType = CL.General.HistoyType.None;
             this.clmnField32.IsRadifColumn = false;
             this.clmnField32.IsSizeColumnByUser = false;
             this.clmnField32.IsZeroSetValue = false;
@@ -3004,13 +3004,13 @@ namespace Acc.Pay.Report
             this.clmnField32.NameField = "";
             this.clmnField32.NameFieldInSetupBool = null;
             this.clmnField32.NameFieldInSetupString = "";
-            this.clmnField32.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField32.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField32.ToolTipText = "32";
             this.clmnField32.Width = 150;
             // 
             // clmnField33
             // 
-            this.clmnField33.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField33.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField33.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField33.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField33.Filtering = true;
@@ -3020,7 +3020,7 @@ namespace Acc.Pay.Report
             this.clmnField33.FormatColumnCynevo = "";
             this.clmnField33.HeaderText = "ماليات ماه جاري";
             this.clmnField33.HistoryString = null;
-            this.clmnField33.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField33.HistoryType = CL.General.HistoyType.None;
             this.clmnField33.IsRadifColumn = false;
             this.clmnField33.IsSizeColumnByUser = false;
             this.clmnField33.IsZeroSetValue = false;
@@ -3028,13 +3028,13 @@ namespace Acc.Pay.Report
             this.clmnField33.NameField = "";
             this.clmnField33.NameFieldInSetupBool = null;
             this.clmnField33.NameFieldInSetupString = "";
-            this.clmnField33.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField33.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField33.ToolTipText = "33";
             this.clmnField33.Width = 150;
             // 
             // clmnField34
             // 
-            this.clmnField34.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnField34.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnField34.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField34.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnField34.Filtering = true;
@@ -3044,7 +3044,7 @@ namespace Acc.Pay.Report
             this.clmnField34.FormatColumnCynevo = "";
             this.clmnField34.HeaderText = "ماليات قابل پرداخت";
             this.clmnField34.HistoryString = null;
-            this.clmnField34.HistoryType = CL.General.HistoyType.Company;
+            this.clmnField34.HistoryType = CL.General.HistoyType.None;
             this.clmnField34.IsRadifColumn = false;
             this.clmnField34.IsSizeColumnByUser = false;
             this.clmnField34.IsZeroSetValue = false;
@@ -3052,7 +3052,7 @@ namespace Acc.Pay.Report
             this.clmnField34.NameField = "";
             this.clmnField34.NameFieldInSetupBool = null;
             this.clmnField34.NameFieldInSetupString = "";
-            this.clmnField34.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.FilterUserControl_textBox;
+            this.clmnField34.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnField34.ToolTipText = "34";
             this.clmnField34.Width = 150;
             // 

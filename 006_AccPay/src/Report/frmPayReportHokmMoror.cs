@@ -616,50 +616,50 @@ namespace Acc.Pay.Report
             #region ColumnValueType
 
             // Replaces the Unknown value type set in InitializeComponent for these columns.
-            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Int;
-            clmnMablagHokmHogugRadif1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif6.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif7.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif8.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif9.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif10.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif11.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif12.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif13.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif14.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif15.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif16.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif17.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif18.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif19.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmHogugRadif20.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagJamHogugTalmenex.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagJamHogugPaye.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif6.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif7.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif8.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif9.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif10.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif11.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif12.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif13.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif14.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif15.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif16.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif17.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif18.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif19.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagHokmParametrRadif20.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMablagSaghfKasrBedehiHesabdariPersonel.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            clmnMablagHokmHogugRadif1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif6.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif7.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif8.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif9.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif10.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif11.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif12.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif13.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif14.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif15.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif16.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif17.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif18.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif19.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmHogugRadif20.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagJamHogugTalmenex.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagJamHogugPaye.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif4.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif5.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif6.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif7.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif8.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif9.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif10.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif11.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif12.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif13.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif14.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif15.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif16.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif17.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif18.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif19.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagHokmParametrRadif20.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagSaghfKasrBedehiHesabdariPersonel.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
             #endregion ColumnValueType
         }
 
@@ -876,7 +876,7 @@ namespace Acc.Pay.Report
             GridViewList.ReadOnly = true;
             GridViewList.ReturnColumnFirst = null;
             GridViewList.ColumnRadif = "clmnRadif";
-            GridViewList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.EqualColumn;
+            GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 178);
@@ -901,7 +901,7 @@ namespace Acc.Pay.Report
             // 
             // clmnRadif
             // 
-            clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnRadif.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnRadif.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnRadif.Filtering = true;
@@ -910,7 +910,7 @@ namespace Acc.Pay.Report
             clmnRadif.FilterText = "";
             clmnRadif.HeaderText = "ردیف";
             clmnRadif.HistoryString = null;
-            clmnRadif.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnRadif.HistoryType = CL.General.HistoyType.None;
             clmnRadif.IsRadifColumn = false;
             clmnRadif.IsZeroSetValue = false;
             clmnRadif.Name = "clmnRadif";
@@ -918,12 +918,12 @@ namespace Acc.Pay.Report
             clmnRadif.NameFieldInSetupBool = null;
             clmnRadif.NameFieldInSetupString = "";
             clmnRadif.ReadOnly = true;
-            clmnRadif.SearchColumnType = FilterTypeColumn.Remove;
+            clmnRadif.SearchColumnType = FilterTypeColumn.InText;
             clmnRadif.Width = 50;
             // 
             // clmnCodePersonel
             // 
-            clmnCodePersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnCodePersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnCodePersonel.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnCodePersonel.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnCodePersonel.Filtering = true;
@@ -932,7 +932,7 @@ namespace Acc.Pay.Report
             clmnCodePersonel.FilterText = "";
             clmnCodePersonel.HeaderText = "کد پرسنلی";
             clmnCodePersonel.HistoryString = null;
-            clmnCodePersonel.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnCodePersonel.HistoryType = CL.General.HistoyType.None;
             clmnCodePersonel.IsRadifColumn = false;
             clmnCodePersonel.IsZeroSetValue = false;
             clmnCodePersonel.Name = "clmnCodePersonel";
@@ -940,12 +940,12 @@ namespace Acc.Pay.Report
             clmnCodePersonel.NameFieldInSetupBool = null;
             clmnCodePersonel.NameFieldInSetupString = "";
             clmnCodePersonel.ReadOnly = true;
-            clmnCodePersonel.SearchColumnType = FilterTypeColumn.Remove;
+            clmnCodePersonel.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnNamePersonel
             // 
             clmnNamePersonel.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            clmnNamePersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnNamePersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnNamePersonel.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnNamePersonel.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnNamePersonel.Filtering = true;
@@ -954,7 +954,7 @@ namespace Acc.Pay.Report
             clmnNamePersonel.FilterText = "";
             clmnNamePersonel.HeaderText = "نام پرسنلی";
             clmnNamePersonel.HistoryString = null;
-            clmnNamePersonel.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnNamePersonel.HistoryType = CL.General.HistoyType.None;
             clmnNamePersonel.IsRadifColumn = false;
             clmnNamePersonel.IsZeroSetValue = false;
             clmnNamePersonel.MinimumWidth = 200;
@@ -963,11 +963,11 @@ namespace Acc.Pay.Report
             clmnNamePersonel.NameFieldInSetupBool = null;
             clmnNamePersonel.NameFieldInSetupString = "";
             clmnNamePersonel.ReadOnly = true;
-            clmnNamePersonel.SearchColumnType = FilterTypeColumn.Remove;
+            clmnNamePersonel.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnNameGhararDad
             // 
-            clmnNameGhararDad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnNameGhararDad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnNameGhararDad.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnNameGhararDad.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnNameGhararDad.Filtering = true;
@@ -976,7 +976,7 @@ namespace Acc.Pay.Report
             clmnNameGhararDad.FilterText = "";
             clmnNameGhararDad.HeaderText = "نوع قرارداد";
             clmnNameGhararDad.HistoryString = null;
-            clmnNameGhararDad.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnNameGhararDad.HistoryType = CL.General.HistoyType.None;
             clmnNameGhararDad.IsRadifColumn = false;
             clmnNameGhararDad.IsZeroSetValue = false;
             clmnNameGhararDad.Name = "clmnNameGhararDad";
@@ -984,12 +984,12 @@ namespace Acc.Pay.Report
             clmnNameGhararDad.NameFieldInSetupBool = null;
             clmnNameGhararDad.NameFieldInSetupString = "";
             clmnNameGhararDad.ReadOnly = true;
-            clmnNameGhararDad.SearchColumnType = FilterTypeColumn.Remove;
+            clmnNameGhararDad.SearchColumnType = FilterTypeColumn.InText;
             clmnNameGhararDad.Width = 120;
             // 
             // clmnDaftarMaliat_Name
             // 
-            clmnDaftarMaliat_Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnDaftarMaliat_Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnDaftarMaliat_Name.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnDaftarMaliat_Name.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnDaftarMaliat_Name.Filtering = true;
@@ -998,7 +998,7 @@ namespace Acc.Pay.Report
             clmnDaftarMaliat_Name.FilterText = "";
             clmnDaftarMaliat_Name.HeaderText = "دفتر مالیات";
             clmnDaftarMaliat_Name.HistoryString = null;
-            clmnDaftarMaliat_Name.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnDaftarMaliat_Name.HistoryType = CL.General.HistoyType.None;
             clmnDaftarMaliat_Name.IsRadifColumn = false;
             clmnDaftarMaliat_Name.IsZeroSetValue = false;
             clmnDaftarMaliat_Name.Name = "clmnDaftarMaliat_Name";
@@ -1006,11 +1006,11 @@ namespace Acc.Pay.Report
             clmnDaftarMaliat_Name.NameFieldInSetupBool = null;
             clmnDaftarMaliat_Name.NameFieldInSetupString = "";
             clmnDaftarMaliat_Name.ReadOnly = true;
-            clmnDaftarMaliat_Name.SearchColumnType = FilterTypeColumn.Remove;
+            clmnDaftarMaliat_Name.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnDaftarBime_Name
             // 
-            clmnDaftarBime_Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnDaftarBime_Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnDaftarBime_Name.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnDaftarBime_Name.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnDaftarBime_Name.Filtering = true;
@@ -1019,7 +1019,7 @@ namespace Acc.Pay.Report
             clmnDaftarBime_Name.FilterText = "";
             clmnDaftarBime_Name.HeaderText = "دفتر بیمه";
             clmnDaftarBime_Name.HistoryString = null;
-            clmnDaftarBime_Name.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnDaftarBime_Name.HistoryType = CL.General.HistoyType.None;
             clmnDaftarBime_Name.IsRadifColumn = false;
             clmnDaftarBime_Name.IsZeroSetValue = false;
             clmnDaftarBime_Name.Name = "clmnDaftarBime_Name";
@@ -1027,11 +1027,11 @@ namespace Acc.Pay.Report
             clmnDaftarBime_Name.NameFieldInSetupBool = null;
             clmnDaftarBime_Name.NameFieldInSetupString = "";
             clmnDaftarBime_Name.ReadOnly = true;
-            clmnDaftarBime_Name.SearchColumnType = FilterTypeColumn.Remove;
+            clmnDaftarBime_Name.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnNumHesab1
             // 
-            clmnNumHesab1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnNumHesab1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnNumHesab1.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnNumHesab1.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnNumHesab1.Filtering = true;
@@ -1040,7 +1040,7 @@ namespace Acc.Pay.Report
             clmnNumHesab1.FilterText = "";
             clmnNumHesab1.HeaderText = "شماره حساب1";
             clmnNumHesab1.HistoryString = null;
-            clmnNumHesab1.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnNumHesab1.HistoryType = CL.General.HistoyType.None;
             clmnNumHesab1.IsRadifColumn = false;
             clmnNumHesab1.IsZeroSetValue = false;
             clmnNumHesab1.Name = "clmnNumHesab1";
@@ -1048,11 +1048,11 @@ namespace Acc.Pay.Report
             clmnNumHesab1.NameFieldInSetupBool = null;
             clmnNumHesab1.NameFieldInSetupString = "";
             clmnNumHesab1.ReadOnly = true;
-            clmnNumHesab1.SearchColumnType = FilterTypeColumn.Remove;
+            clmnNumHesab1.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnNumHesab2
             // 
-            clmnNumHesab2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnNumHesab2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnNumHesab2.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnNumHesab2.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnNumHesab2.Filtering = true;
@@ -1061,7 +1061,7 @@ namespace Acc.Pay.Report
             clmnNumHesab2.FilterText = "";
             clmnNumHesab2.HeaderText = "شماره حساب2";
             clmnNumHesab2.HistoryString = null;
-            clmnNumHesab2.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnNumHesab2.HistoryType = CL.General.HistoyType.None;
             clmnNumHesab2.IsRadifColumn = false;
             clmnNumHesab2.IsZeroSetValue = false;
             clmnNumHesab2.Name = "clmnNumHesab2";
@@ -1069,11 +1069,11 @@ namespace Acc.Pay.Report
             clmnNumHesab2.NameFieldInSetupBool = null;
             clmnNumHesab2.NameFieldInSetupString = "";
             clmnNumHesab2.ReadOnly = true;
-            clmnNumHesab2.SearchColumnType = FilterTypeColumn.Remove;
+            clmnNumHesab2.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnNumHesab3
             // 
-            clmnNumHesab3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnNumHesab3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnNumHesab3.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnNumHesab3.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnNumHesab3.Filtering = true;
@@ -1082,7 +1082,7 @@ namespace Acc.Pay.Report
             clmnNumHesab3.FilterText = "";
             clmnNumHesab3.HeaderText = "شماره حساب3";
             clmnNumHesab3.HistoryString = null;
-            clmnNumHesab3.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnNumHesab3.HistoryType = CL.General.HistoyType.None;
             clmnNumHesab3.IsRadifColumn = false;
             clmnNumHesab3.IsZeroSetValue = false;
             clmnNumHesab3.Name = "clmnNumHesab3";
@@ -1090,11 +1090,11 @@ namespace Acc.Pay.Report
             clmnNumHesab3.NameFieldInSetupBool = null;
             clmnNumHesab3.NameFieldInSetupString = "";
             clmnNumHesab3.ReadOnly = true;
-            clmnNumHesab3.SearchColumnType = FilterTypeColumn.Remove;
+            clmnNumHesab3.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnFilter1
             // 
-            clmnFilter1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnFilter1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnFilter1.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnFilter1.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnFilter1.Filtering = true;
@@ -1103,7 +1103,7 @@ namespace Acc.Pay.Report
             clmnFilter1.FilterText = "";
             clmnFilter1.HeaderText = "فیلتر1";
             clmnFilter1.HistoryString = null;
-            clmnFilter1.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnFilter1.HistoryType = CL.General.HistoyType.None;
             clmnFilter1.IsRadifColumn = false;
             clmnFilter1.IsZeroSetValue = false;
             clmnFilter1.Name = "clmnFilter1";
@@ -1111,12 +1111,12 @@ namespace Acc.Pay.Report
             clmnFilter1.NameFieldInSetupBool = null;
             clmnFilter1.NameFieldInSetupString = "";
             clmnFilter1.ReadOnly = true;
-            clmnFilter1.SearchColumnType = FilterTypeColumn.Remove;
+            clmnFilter1.SearchColumnType = FilterTypeColumn.InText;
             clmnFilter1.Width = 150;
             // 
             // clmnFilter2
             // 
-            clmnFilter2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnFilter2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnFilter2.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnFilter2.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnFilter2.Filtering = true;
@@ -1125,7 +1125,7 @@ namespace Acc.Pay.Report
             clmnFilter2.FilterText = "";
             clmnFilter2.HeaderText = "فیلتر2";
             clmnFilter2.HistoryString = null;
-            clmnFilter2.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnFilter2.HistoryType = CL.General.HistoyType.None;
             clmnFilter2.IsRadifColumn = false;
             clmnFilter2.IsZeroSetValue = false;
             clmnFilter2.Name = "clmnFilter2";
@@ -1133,12 +1133,12 @@ namespace Acc.Pay.Report
             clmnFilter2.NameFieldInSetupBool = null;
             clmnFilter2.NameFieldInSetupString = "";
             clmnFilter2.ReadOnly = true;
-            clmnFilter2.SearchColumnType = FilterTypeColumn.Remove;
+            clmnFilter2.SearchColumnType = FilterTypeColumn.InText;
             clmnFilter2.Width = 150;
             // 
             // clmnFilter3
             // 
-            clmnFilter3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnFilter3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnFilter3.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnFilter3.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnFilter3.Filtering = true;
@@ -1147,7 +1147,7 @@ namespace Acc.Pay.Report
             clmnFilter3.FilterText = "";
             clmnFilter3.HeaderText = "فیلتر3";
             clmnFilter3.HistoryString = null;
-            clmnFilter3.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnFilter3.HistoryType = CL.General.HistoyType.None;
             clmnFilter3.IsRadifColumn = false;
             clmnFilter3.IsZeroSetValue = false;
             clmnFilter3.Name = "clmnFilter3";
@@ -1155,12 +1155,12 @@ namespace Acc.Pay.Report
             clmnFilter3.NameFieldInSetupBool = null;
             clmnFilter3.NameFieldInSetupString = "";
             clmnFilter3.ReadOnly = true;
-            clmnFilter3.SearchColumnType = FilterTypeColumn.Remove;
+            clmnFilter3.SearchColumnType = FilterTypeColumn.InText;
             clmnFilter3.Width = 150;
             // 
             // clmnMablagHokmHogugRadif1
             // 
-            clmnMablagHokmHogugRadif1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif1.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif1.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif1.Filtering = true;
@@ -1169,7 +1169,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif1.FilterText = "";
             clmnMablagHokmHogugRadif1.HeaderText = "حکم حقوق 1";
             clmnMablagHokmHogugRadif1.HistoryString = null;
-            clmnMablagHokmHogugRadif1.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif1.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif1.IsRadifColumn = false;
             clmnMablagHokmHogugRadif1.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif1.Name = "clmnMablagHokmHogugRadif1";
@@ -1177,11 +1177,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif1.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif1.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif1.ReadOnly = true;
-            clmnMablagHokmHogugRadif1.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif1.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif2
             // 
-            clmnMablagHokmHogugRadif2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif2.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif2.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif2.Filtering = true;
@@ -1190,7 +1190,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif2.FilterText = "";
             clmnMablagHokmHogugRadif2.HeaderText = "حکم حقوق 2";
             clmnMablagHokmHogugRadif2.HistoryString = null;
-            clmnMablagHokmHogugRadif2.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif2.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif2.IsRadifColumn = false;
             clmnMablagHokmHogugRadif2.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif2.Name = "clmnMablagHokmHogugRadif2";
@@ -1198,11 +1198,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif2.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif2.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif2.ReadOnly = true;
-            clmnMablagHokmHogugRadif2.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif2.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif3
             // 
-            clmnMablagHokmHogugRadif3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif3.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif3.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif3.Filtering = true;
@@ -1211,7 +1211,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif3.FilterText = "";
             clmnMablagHokmHogugRadif3.HeaderText = "حکم حقوق 3";
             clmnMablagHokmHogugRadif3.HistoryString = null;
-            clmnMablagHokmHogugRadif3.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif3.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif3.IsRadifColumn = false;
             clmnMablagHokmHogugRadif3.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif3.Name = "clmnMablagHokmHogugRadif3";
@@ -1219,11 +1219,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif3.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif3.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif3.ReadOnly = true;
-            clmnMablagHokmHogugRadif3.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif3.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif4
             // 
-            clmnMablagHokmHogugRadif4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif4.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif4.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif4.Filtering = true;
@@ -1232,7 +1232,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif4.FilterText = "";
             clmnMablagHokmHogugRadif4.HeaderText = "حکم حقوق 4";
             clmnMablagHokmHogugRadif4.HistoryString = null;
-            clmnMablagHokmHogugRadif4.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif4.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif4.IsRadifColumn = false;
             clmnMablagHokmHogugRadif4.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif4.Name = "clmnMablagHokmHogugRadif4";
@@ -1240,11 +1240,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif4.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif4.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif4.ReadOnly = true;
-            clmnMablagHokmHogugRadif4.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif4.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif5
             // 
-            clmnMablagHokmHogugRadif5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif5.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif5.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif5.Filtering = true;
@@ -1253,7 +1253,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif5.FilterText = "";
             clmnMablagHokmHogugRadif5.HeaderText = "حکم حقوق 5";
             clmnMablagHokmHogugRadif5.HistoryString = null;
-            clmnMablagHokmHogugRadif5.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif5.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif5.IsRadifColumn = false;
             clmnMablagHokmHogugRadif5.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif5.Name = "clmnMablagHokmHogugRadif5";
@@ -1261,11 +1261,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif5.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif5.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif5.ReadOnly = true;
-            clmnMablagHokmHogugRadif5.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif5.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif6
             // 
-            clmnMablagHokmHogugRadif6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif6.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif6.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif6.Filtering = true;
@@ -1274,7 +1274,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif6.FilterText = "";
             clmnMablagHokmHogugRadif6.HeaderText = "حکم حقوق 6";
             clmnMablagHokmHogugRadif6.HistoryString = null;
-            clmnMablagHokmHogugRadif6.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif6.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif6.IsRadifColumn = false;
             clmnMablagHokmHogugRadif6.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif6.Name = "clmnMablagHokmHogugRadif6";
@@ -1282,11 +1282,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif6.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif6.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif6.ReadOnly = true;
-            clmnMablagHokmHogugRadif6.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif6.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif7
             // 
-            clmnMablagHokmHogugRadif7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif7.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif7.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif7.Filtering = true;
@@ -1295,7 +1295,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif7.FilterText = "";
             clmnMablagHokmHogugRadif7.HeaderText = "حکم حقوق 7";
             clmnMablagHokmHogugRadif7.HistoryString = null;
-            clmnMablagHokmHogugRadif7.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif7.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif7.IsRadifColumn = false;
             clmnMablagHokmHogugRadif7.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif7.Name = "clmnMablagHokmHogugRadif7";
@@ -1303,11 +1303,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif7.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif7.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif7.ReadOnly = true;
-            clmnMablagHokmHogugRadif7.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif7.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif8
             // 
-            clmnMablagHokmHogugRadif8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif8.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif8.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif8.Filtering = true;
@@ -1316,7 +1316,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif8.FilterText = "";
             clmnMablagHokmHogugRadif8.HeaderText = "حکم حقوق 8";
             clmnMablagHokmHogugRadif8.HistoryString = null;
-            clmnMablagHokmHogugRadif8.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif8.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif8.IsRadifColumn = false;
             clmnMablagHokmHogugRadif8.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif8.Name = "clmnMablagHokmHogugRadif8";
@@ -1324,11 +1324,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif8.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif8.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif8.ReadOnly = true;
-            clmnMablagHokmHogugRadif8.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif8.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif9
             // 
-            clmnMablagHokmHogugRadif9.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif9.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif9.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif9.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif9.Filtering = true;
@@ -1337,7 +1337,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif9.FilterText = "";
             clmnMablagHokmHogugRadif9.HeaderText = "حکم حقوق 9";
             clmnMablagHokmHogugRadif9.HistoryString = null;
-            clmnMablagHokmHogugRadif9.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif9.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif9.IsRadifColumn = false;
             clmnMablagHokmHogugRadif9.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif9.Name = "clmnMablagHokmHogugRadif9";
@@ -1345,11 +1345,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif9.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif9.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif9.ReadOnly = true;
-            clmnMablagHokmHogugRadif9.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif9.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif10
             // 
-            clmnMablagHokmHogugRadif10.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif10.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif10.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif10.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif10.Filtering = true;
@@ -1358,7 +1358,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif10.FilterText = "";
             clmnMablagHokmHogugRadif10.HeaderText = "حکم حقوق 10";
             clmnMablagHokmHogugRadif10.HistoryString = null;
-            clmnMablagHokmHogugRadif10.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif10.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif10.IsRadifColumn = false;
             clmnMablagHokmHogugRadif10.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif10.Name = "clmnMablagHokmHogugRadif10";
@@ -1366,11 +1366,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif10.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif10.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif10.ReadOnly = true;
-            clmnMablagHokmHogugRadif10.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif10.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif11
             // 
-            clmnMablagHokmHogugRadif11.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif11.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif11.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif11.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif11.Filtering = true;
@@ -1379,7 +1379,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif11.FilterText = "";
             clmnMablagHokmHogugRadif11.HeaderText = "حکم حقوق 11";
             clmnMablagHokmHogugRadif11.HistoryString = null;
-            clmnMablagHokmHogugRadif11.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif11.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif11.IsRadifColumn = false;
             clmnMablagHokmHogugRadif11.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif11.Name = "clmnMablagHokmHogugRadif11";
@@ -1387,11 +1387,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif11.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif11.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif11.ReadOnly = true;
-            clmnMablagHokmHogugRadif11.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif11.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif12
             // 
-            clmnMablagHokmHogugRadif12.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif12.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif12.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif12.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif12.Filtering = true;
@@ -1400,7 +1400,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif12.FilterText = "";
             clmnMablagHokmHogugRadif12.HeaderText = "حکم حقوق 12";
             clmnMablagHokmHogugRadif12.HistoryString = null;
-            clmnMablagHokmHogugRadif12.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif12.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif12.IsRadifColumn = false;
             clmnMablagHokmHogugRadif12.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif12.Name = "clmnMablagHokmHogugRadif12";
@@ -1408,11 +1408,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif12.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif12.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif12.ReadOnly = true;
-            clmnMablagHokmHogugRadif12.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif12.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif13
             // 
-            clmnMablagHokmHogugRadif13.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif13.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif13.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif13.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif13.Filtering = true;
@@ -1421,7 +1421,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif13.FilterText = "";
             clmnMablagHokmHogugRadif13.HeaderText = "حکم حقوق 13";
             clmnMablagHokmHogugRadif13.HistoryString = null;
-            clmnMablagHokmHogugRadif13.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif13.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif13.IsRadifColumn = false;
             clmnMablagHokmHogugRadif13.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif13.Name = "clmnMablagHokmHogugRadif13";
@@ -1429,11 +1429,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif13.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif13.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif13.ReadOnly = true;
-            clmnMablagHokmHogugRadif13.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif13.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif14
             // 
-            clmnMablagHokmHogugRadif14.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif14.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif14.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif14.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif14.Filtering = true;
@@ -1442,7 +1442,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif14.FilterText = "";
             clmnMablagHokmHogugRadif14.HeaderText = "حکم حقوق 14";
             clmnMablagHokmHogugRadif14.HistoryString = null;
-            clmnMablagHokmHogugRadif14.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif14.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif14.IsRadifColumn = false;
             clmnMablagHokmHogugRadif14.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif14.Name = "clmnMablagHokmHogugRadif14";
@@ -1450,11 +1450,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif14.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif14.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif14.ReadOnly = true;
-            clmnMablagHokmHogugRadif14.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif14.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif15
             // 
-            clmnMablagHokmHogugRadif15.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif15.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif15.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif15.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif15.Filtering = true;
@@ -1463,7 +1463,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif15.FilterText = "";
             clmnMablagHokmHogugRadif15.HeaderText = "حکم حقوق 15";
             clmnMablagHokmHogugRadif15.HistoryString = null;
-            clmnMablagHokmHogugRadif15.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif15.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif15.IsRadifColumn = false;
             clmnMablagHokmHogugRadif15.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif15.Name = "clmnMablagHokmHogugRadif15";
@@ -1471,11 +1471,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif15.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif15.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif15.ReadOnly = true;
-            clmnMablagHokmHogugRadif15.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif15.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif16
             // 
-            clmnMablagHokmHogugRadif16.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif16.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif16.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif16.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif16.Filtering = true;
@@ -1484,7 +1484,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif16.FilterText = "";
             clmnMablagHokmHogugRadif16.HeaderText = "حکم حقوق 16";
             clmnMablagHokmHogugRadif16.HistoryString = null;
-            clmnMablagHokmHogugRadif16.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif16.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif16.IsRadifColumn = false;
             clmnMablagHokmHogugRadif16.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif16.Name = "clmnMablagHokmHogugRadif16";
@@ -1492,11 +1492,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif16.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif16.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif16.ReadOnly = true;
-            clmnMablagHokmHogugRadif16.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif16.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif17
             // 
-            clmnMablagHokmHogugRadif17.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif17.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif17.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif17.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif17.Filtering = true;
@@ -1505,7 +1505,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif17.FilterText = "";
             clmnMablagHokmHogugRadif17.HeaderText = "حکم حقوق 17";
             clmnMablagHokmHogugRadif17.HistoryString = null;
-            clmnMablagHokmHogugRadif17.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif17.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif17.IsRadifColumn = false;
             clmnMablagHokmHogugRadif17.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif17.Name = "clmnMablagHokmHogugRadif17";
@@ -1513,11 +1513,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif17.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif17.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif17.ReadOnly = true;
-            clmnMablagHokmHogugRadif17.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif17.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif18
             // 
-            clmnMablagHokmHogugRadif18.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif18.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif18.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif18.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif18.Filtering = true;
@@ -1526,7 +1526,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif18.FilterText = "";
             clmnMablagHokmHogugRadif18.HeaderText = "حکم حقوق 18";
             clmnMablagHokmHogugRadif18.HistoryString = null;
-            clmnMablagHokmHogugRadif18.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif18.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif18.IsRadifColumn = false;
             clmnMablagHokmHogugRadif18.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif18.Name = "clmnMablagHokmHogugRadif18";
@@ -1534,11 +1534,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif18.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif18.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif18.ReadOnly = true;
-            clmnMablagHokmHogugRadif18.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif18.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif19
             // 
-            clmnMablagHokmHogugRadif19.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif19.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif19.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif19.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif19.Filtering = true;
@@ -1547,7 +1547,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif19.FilterText = "";
             clmnMablagHokmHogugRadif19.HeaderText = "حکم حقوق 19";
             clmnMablagHokmHogugRadif19.HistoryString = null;
-            clmnMablagHokmHogugRadif19.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif19.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif19.IsRadifColumn = false;
             clmnMablagHokmHogugRadif19.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif19.Name = "clmnMablagHokmHogugRadif19";
@@ -1555,11 +1555,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif19.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif19.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif19.ReadOnly = true;
-            clmnMablagHokmHogugRadif19.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif19.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmHogugRadif20
             // 
-            clmnMablagHokmHogugRadif20.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmHogugRadif20.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmHogugRadif20.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif20.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmHogugRadif20.Filtering = true;
@@ -1568,7 +1568,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif20.FilterText = "";
             clmnMablagHokmHogugRadif20.HeaderText = "حکم حقوق 20";
             clmnMablagHokmHogugRadif20.HistoryString = null;
-            clmnMablagHokmHogugRadif20.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmHogugRadif20.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmHogugRadif20.IsRadifColumn = false;
             clmnMablagHokmHogugRadif20.IsZeroSetValue = false;
             clmnMablagHokmHogugRadif20.Name = "clmnMablagHokmHogugRadif20";
@@ -1576,11 +1576,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmHogugRadif20.NameFieldInSetupBool = null;
             clmnMablagHokmHogugRadif20.NameFieldInSetupString = "";
             clmnMablagHokmHogugRadif20.ReadOnly = true;
-            clmnMablagHokmHogugRadif20.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmHogugRadif20.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagJamHogugTalmenex
             // 
-            clmnMablagJamHogugTalmenex.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagJamHogugTalmenex.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagJamHogugTalmenex.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagJamHogugTalmenex.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagJamHogugTalmenex.Filtering = true;
@@ -1589,7 +1589,7 @@ namespace Acc.Pay.Report
             clmnMablagJamHogugTalmenex.FilterText = "";
             clmnMablagJamHogugTalmenex.HeaderText = "جمع حقوق و مزایا";
             clmnMablagJamHogugTalmenex.HistoryString = null;
-            clmnMablagJamHogugTalmenex.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagJamHogugTalmenex.HistoryType = CL.General.HistoyType.None;
             clmnMablagJamHogugTalmenex.IsRadifColumn = false;
             clmnMablagJamHogugTalmenex.IsZeroSetValue = false;
             clmnMablagJamHogugTalmenex.Name = "clmnMablagJamHogugTalmenex";
@@ -1597,11 +1597,11 @@ namespace Acc.Pay.Report
             clmnMablagJamHogugTalmenex.NameFieldInSetupBool = null;
             clmnMablagJamHogugTalmenex.NameFieldInSetupString = "";
             clmnMablagJamHogugTalmenex.ReadOnly = true;
-            clmnMablagJamHogugTalmenex.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagJamHogugTalmenex.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagJamHogugPaye
             // 
-            clmnMablagJamHogugPaye.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagJamHogugPaye.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagJamHogugPaye.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagJamHogugPaye.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagJamHogugPaye.Filtering = true;
@@ -1610,7 +1610,7 @@ namespace Acc.Pay.Report
             clmnMablagJamHogugPaye.FilterText = "";
             clmnMablagJamHogugPaye.HeaderText = "جمع حقوق پایه";
             clmnMablagJamHogugPaye.HistoryString = null;
-            clmnMablagJamHogugPaye.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagJamHogugPaye.HistoryType = CL.General.HistoyType.None;
             clmnMablagJamHogugPaye.IsRadifColumn = false;
             clmnMablagJamHogugPaye.IsZeroSetValue = false;
             clmnMablagJamHogugPaye.Name = "clmnMablagJamHogugPaye";
@@ -1618,11 +1618,11 @@ namespace Acc.Pay.Report
             clmnMablagJamHogugPaye.NameFieldInSetupBool = null;
             clmnMablagJamHogugPaye.NameFieldInSetupString = "";
             clmnMablagJamHogugPaye.ReadOnly = true;
-            clmnMablagJamHogugPaye.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagJamHogugPaye.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif1
             // 
-            clmnMablagHokmParametrRadif1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif1.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif1.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif1.Filtering = true;
@@ -1631,7 +1631,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif1.FilterText = "";
             clmnMablagHokmParametrRadif1.HeaderText = "پارامتر حکم 1";
             clmnMablagHokmParametrRadif1.HistoryString = null;
-            clmnMablagHokmParametrRadif1.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif1.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif1.IsRadifColumn = false;
             clmnMablagHokmParametrRadif1.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif1.Name = "clmnMablagHokmParametrRadif1";
@@ -1639,11 +1639,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif1.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif1.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif1.ReadOnly = true;
-            clmnMablagHokmParametrRadif1.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif1.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif2
             // 
-            clmnMablagHokmParametrRadif2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif2.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif2.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif2.Filtering = true;
@@ -1652,7 +1652,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif2.FilterText = "";
             clmnMablagHokmParametrRadif2.HeaderText = "پارامتر حکم 2";
             clmnMablagHokmParametrRadif2.HistoryString = null;
-            clmnMablagHokmParametrRadif2.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif2.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif2.IsRadifColumn = false;
             clmnMablagHokmParametrRadif2.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif2.Name = "clmnMablagHokmParametrRadif2";
@@ -1660,11 +1660,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif2.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif2.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif2.ReadOnly = true;
-            clmnMablagHokmParametrRadif2.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif2.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif3
             // 
-            clmnMablagHokmParametrRadif3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif3.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif3.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif3.Filtering = true;
@@ -1673,7 +1673,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif3.FilterText = "";
             clmnMablagHokmParametrRadif3.HeaderText = "پارامتر حکم 3";
             clmnMablagHokmParametrRadif3.HistoryString = null;
-            clmnMablagHokmParametrRadif3.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif3.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif3.IsRadifColumn = false;
             clmnMablagHokmParametrRadif3.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif3.Name = "clmnMablagHokmParametrRadif3";
@@ -1681,11 +1681,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif3.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif3.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif3.ReadOnly = true;
-            clmnMablagHokmParametrRadif3.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif3.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif4
             // 
-            clmnMablagHokmParametrRadif4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif4.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif4.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif4.Filtering = true;
@@ -1694,7 +1694,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif4.FilterText = "";
             clmnMablagHokmParametrRadif4.HeaderText = "پارامتر حکم 4";
             clmnMablagHokmParametrRadif4.HistoryString = null;
-            clmnMablagHokmParametrRadif4.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif4.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif4.IsRadifColumn = false;
             clmnMablagHokmParametrRadif4.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif4.Name = "clmnMablagHokmParametrRadif4";
@@ -1702,11 +1702,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif4.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif4.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif4.ReadOnly = true;
-            clmnMablagHokmParametrRadif4.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif4.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif5
             // 
-            clmnMablagHokmParametrRadif5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif5.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif5.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif5.Filtering = true;
@@ -1715,7 +1715,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif5.FilterText = "";
             clmnMablagHokmParametrRadif5.HeaderText = "پارامتر حکم 5";
             clmnMablagHokmParametrRadif5.HistoryString = null;
-            clmnMablagHokmParametrRadif5.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif5.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif5.IsRadifColumn = false;
             clmnMablagHokmParametrRadif5.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif5.Name = "clmnMablagHokmParametrRadif5";
@@ -1723,11 +1723,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif5.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif5.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif5.ReadOnly = true;
-            clmnMablagHokmParametrRadif5.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif5.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif6
             // 
-            clmnMablagHokmParametrRadif6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif6.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif6.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif6.Filtering = true;
@@ -1736,7 +1736,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif6.FilterText = "";
             clmnMablagHokmParametrRadif6.HeaderText = "پارامتر حکم 6";
             clmnMablagHokmParametrRadif6.HistoryString = null;
-            clmnMablagHokmParametrRadif6.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif6.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif6.IsRadifColumn = false;
             clmnMablagHokmParametrRadif6.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif6.Name = "clmnMablagHokmParametrRadif6";
@@ -1744,11 +1744,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif6.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif6.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif6.ReadOnly = true;
-            clmnMablagHokmParametrRadif6.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif6.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif7
             // 
-            clmnMablagHokmParametrRadif7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif7.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif7.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif7.Filtering = true;
@@ -1757,7 +1757,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif7.FilterText = "";
             clmnMablagHokmParametrRadif7.HeaderText = "پارامتر حکم 7";
             clmnMablagHokmParametrRadif7.HistoryString = null;
-            clmnMablagHokmParametrRadif7.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif7.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif7.IsRadifColumn = false;
             clmnMablagHokmParametrRadif7.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif7.Name = "clmnMablagHokmParametrRadif7";
@@ -1765,11 +1765,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif7.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif7.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif7.ReadOnly = true;
-            clmnMablagHokmParametrRadif7.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif7.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif8
             // 
-            clmnMablagHokmParametrRadif8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif8.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif8.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif8.Filtering = true;
@@ -1778,7 +1778,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif8.FilterText = "";
             clmnMablagHokmParametrRadif8.HeaderText = "پارامتر حکم 8";
             clmnMablagHokmParametrRadif8.HistoryString = null;
-            clmnMablagHokmParametrRadif8.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif8.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif8.IsRadifColumn = false;
             clmnMablagHokmParametrRadif8.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif8.Name = "clmnMablagHokmParametrRadif8";
@@ -1786,11 +1786,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif8.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif8.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif8.ReadOnly = true;
-            clmnMablagHokmParametrRadif8.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif8.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif9
             // 
-            clmnMablagHokmParametrRadif9.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif9.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif9.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif9.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif9.Filtering = true;
@@ -1799,7 +1799,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif9.FilterText = "";
             clmnMablagHokmParametrRadif9.HeaderText = "پارامتر حکم 9";
             clmnMablagHokmParametrRadif9.HistoryString = null;
-            clmnMablagHokmParametrRadif9.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif9.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif9.IsRadifColumn = false;
             clmnMablagHokmParametrRadif9.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif9.Name = "clmnMablagHokmParametrRadif9";
@@ -1807,11 +1807,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif9.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif9.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif9.ReadOnly = true;
-            clmnMablagHokmParametrRadif9.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif9.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif10
             // 
-            clmnMablagHokmParametrRadif10.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif10.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif10.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif10.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif10.Filtering = true;
@@ -1820,7 +1820,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif10.FilterText = "";
             clmnMablagHokmParametrRadif10.HeaderText = "پارامتر حکم 10";
             clmnMablagHokmParametrRadif10.HistoryString = null;
-            clmnMablagHokmParametrRadif10.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif10.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif10.IsRadifColumn = false;
             clmnMablagHokmParametrRadif10.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif10.Name = "clmnMablagHokmParametrRadif10";
@@ -1828,11 +1828,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif10.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif10.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif10.ReadOnly = true;
-            clmnMablagHokmParametrRadif10.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif10.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif11
             // 
-            clmnMablagHokmParametrRadif11.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif11.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif11.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif11.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif11.Filtering = true;
@@ -1841,7 +1841,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif11.FilterText = "";
             clmnMablagHokmParametrRadif11.HeaderText = "پارامتر حکم 11";
             clmnMablagHokmParametrRadif11.HistoryString = null;
-            clmnMablagHokmParametrRadif11.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif11.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif11.IsRadifColumn = false;
             clmnMablagHokmParametrRadif11.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif11.Name = "clmnMablagHokmParametrRadif11";
@@ -1849,11 +1849,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif11.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif11.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif11.ReadOnly = true;
-            clmnMablagHokmParametrRadif11.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif11.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif12
             // 
-            clmnMablagHokmParametrRadif12.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif12.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif12.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif12.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif12.Filtering = true;
@@ -1862,7 +1862,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif12.FilterText = "";
             clmnMablagHokmParametrRadif12.HeaderText = "پارامتر حکم 12";
             clmnMablagHokmParametrRadif12.HistoryString = null;
-            clmnMablagHokmParametrRadif12.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif12.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif12.IsRadifColumn = false;
             clmnMablagHokmParametrRadif12.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif12.Name = "clmnMablagHokmParametrRadif12";
@@ -1870,11 +1870,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif12.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif12.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif12.ReadOnly = true;
-            clmnMablagHokmParametrRadif12.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif12.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif13
             // 
-            clmnMablagHokmParametrRadif13.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif13.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif13.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif13.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif13.Filtering = true;
@@ -1883,7 +1883,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif13.FilterText = "";
             clmnMablagHokmParametrRadif13.HeaderText = "پارامتر حکم 13";
             clmnMablagHokmParametrRadif13.HistoryString = null;
-            clmnMablagHokmParametrRadif13.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif13.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif13.IsRadifColumn = false;
             clmnMablagHokmParametrRadif13.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif13.Name = "clmnMablagHokmParametrRadif13";
@@ -1891,11 +1891,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif13.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif13.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif13.ReadOnly = true;
-            clmnMablagHokmParametrRadif13.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif13.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif14
             // 
-            clmnMablagHokmParametrRadif14.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif14.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif14.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif14.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif14.Filtering = true;
@@ -1904,7 +1904,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif14.FilterText = "";
             clmnMablagHokmParametrRadif14.HeaderText = "پارامتر حکم 14";
             clmnMablagHokmParametrRadif14.HistoryString = null;
-            clmnMablagHokmParametrRadif14.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif14.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif14.IsRadifColumn = false;
             clmnMablagHokmParametrRadif14.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif14.Name = "clmnMablagHokmParametrRadif14";
@@ -1912,11 +1912,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif14.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif14.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif14.ReadOnly = true;
-            clmnMablagHokmParametrRadif14.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif14.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif15
             // 
-            clmnMablagHokmParametrRadif15.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif15.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif15.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif15.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif15.Filtering = true;
@@ -1925,7 +1925,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif15.FilterText = "";
             clmnMablagHokmParametrRadif15.HeaderText = "پارامتر حکم 15";
             clmnMablagHokmParametrRadif15.HistoryString = null;
-            clmnMablagHokmParametrRadif15.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif15.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif15.IsRadifColumn = false;
             clmnMablagHokmParametrRadif15.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif15.Name = "clmnMablagHokmParametrRadif15";
@@ -1933,11 +1933,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif15.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif15.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif15.ReadOnly = true;
-            clmnMablagHokmParametrRadif15.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif15.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif16
             // 
-            clmnMablagHokmParametrRadif16.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif16.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif16.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif16.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif16.Filtering = true;
@@ -1946,7 +1946,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif16.FilterText = "";
             clmnMablagHokmParametrRadif16.HeaderText = "پارامتر حکم 16";
             clmnMablagHokmParametrRadif16.HistoryString = null;
-            clmnMablagHokmParametrRadif16.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif16.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif16.IsRadifColumn = false;
             clmnMablagHokmParametrRadif16.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif16.Name = "clmnMablagHokmParametrRadif16";
@@ -1954,11 +1954,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif16.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif16.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif16.ReadOnly = true;
-            clmnMablagHokmParametrRadif16.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif16.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif17
             // 
-            clmnMablagHokmParametrRadif17.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif17.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif17.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif17.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif17.Filtering = true;
@@ -1967,7 +1967,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif17.FilterText = "";
             clmnMablagHokmParametrRadif17.HeaderText = "پارامتر حکم 17";
             clmnMablagHokmParametrRadif17.HistoryString = null;
-            clmnMablagHokmParametrRadif17.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif17.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif17.IsRadifColumn = false;
             clmnMablagHokmParametrRadif17.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif17.Name = "clmnMablagHokmParametrRadif17";
@@ -1975,11 +1975,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif17.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif17.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif17.ReadOnly = true;
-            clmnMablagHokmParametrRadif17.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif17.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif18
             // 
-            clmnMablagHokmParametrRadif18.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif18.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif18.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif18.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif18.Filtering = true;
@@ -1988,7 +1988,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif18.FilterText = "";
             clmnMablagHokmParametrRadif18.HeaderText = "پارامتر حکم 18";
             clmnMablagHokmParametrRadif18.HistoryString = null;
-            clmnMablagHokmParametrRadif18.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif18.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif18.IsRadifColumn = false;
             clmnMablagHokmParametrRadif18.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif18.Name = "clmnMablagHokmParametrRadif18";
@@ -1996,11 +1996,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif18.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif18.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif18.ReadOnly = true;
-            clmnMablagHokmParametrRadif18.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif18.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif19
             // 
-            clmnMablagHokmParametrRadif19.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif19.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif19.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif19.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif19.Filtering = true;
@@ -2009,7 +2009,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif19.FilterText = "";
             clmnMablagHokmParametrRadif19.HeaderText = "پارامتر حکم 19";
             clmnMablagHokmParametrRadif19.HistoryString = null;
-            clmnMablagHokmParametrRadif19.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif19.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif19.IsRadifColumn = false;
             clmnMablagHokmParametrRadif19.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif19.Name = "clmnMablagHokmParametrRadif19";
@@ -2017,11 +2017,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif19.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif19.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif19.ReadOnly = true;
-            clmnMablagHokmParametrRadif19.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif19.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagHokmParametrRadif20
             // 
-            clmnMablagHokmParametrRadif20.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagHokmParametrRadif20.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagHokmParametrRadif20.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif20.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagHokmParametrRadif20.Filtering = true;
@@ -2030,7 +2030,7 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif20.FilterText = "";
             clmnMablagHokmParametrRadif20.HeaderText = "پارامتر حکم 20";
             clmnMablagHokmParametrRadif20.HistoryString = null;
-            clmnMablagHokmParametrRadif20.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagHokmParametrRadif20.HistoryType = CL.General.HistoyType.None;
             clmnMablagHokmParametrRadif20.IsRadifColumn = false;
             clmnMablagHokmParametrRadif20.IsZeroSetValue = false;
             clmnMablagHokmParametrRadif20.Name = "clmnMablagHokmParametrRadif20";
@@ -2038,11 +2038,11 @@ namespace Acc.Pay.Report
             clmnMablagHokmParametrRadif20.NameFieldInSetupBool = null;
             clmnMablagHokmParametrRadif20.NameFieldInSetupString = "";
             clmnMablagHokmParametrRadif20.ReadOnly = true;
-            clmnMablagHokmParametrRadif20.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagHokmParametrRadif20.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnMablagSaghfKasrBedehiHesabdariPersonel
             // 
-            clmnMablagSaghfKasrBedehiHesabdariPersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnMablagSaghfKasrBedehiHesabdariPersonel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnMablagSaghfKasrBedehiHesabdariPersonel.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagSaghfKasrBedehiHesabdariPersonel.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnMablagSaghfKasrBedehiHesabdariPersonel.Filtering = true;
@@ -2051,7 +2051,7 @@ namespace Acc.Pay.Report
             clmnMablagSaghfKasrBedehiHesabdariPersonel.FilterText = "";
             clmnMablagSaghfKasrBedehiHesabdariPersonel.HeaderText = "سقف کسر مبلغ بدهی";
             clmnMablagSaghfKasrBedehiHesabdariPersonel.HistoryString = null;
-            clmnMablagSaghfKasrBedehiHesabdariPersonel.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnMablagSaghfKasrBedehiHesabdariPersonel.HistoryType = CL.General.HistoyType.None;
             clmnMablagSaghfKasrBedehiHesabdariPersonel.IsRadifColumn = false;
             clmnMablagSaghfKasrBedehiHesabdariPersonel.IsZeroSetValue = false;
             clmnMablagSaghfKasrBedehiHesabdariPersonel.Name = "clmnMablagSaghfKasrBedehiHesabdariPersonel";
@@ -2059,7 +2059,7 @@ namespace Acc.Pay.Report
             clmnMablagSaghfKasrBedehiHesabdariPersonel.NameFieldInSetupBool = null;
             clmnMablagSaghfKasrBedehiHesabdariPersonel.NameFieldInSetupString = "";
             clmnMablagSaghfKasrBedehiHesabdariPersonel.ReadOnly = true;
-            clmnMablagSaghfKasrBedehiHesabdariPersonel.SearchColumnType = FilterTypeColumn.Remove;
+            clmnMablagSaghfKasrBedehiHesabdariPersonel.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnIsTaminEgtemaei
             // 
@@ -2141,7 +2141,7 @@ namespace Acc.Pay.Report
             // 
             // clmnSharhHokm
             // 
-            clmnSharhHokm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Unknown;
+            clmnSharhHokm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             clmnSharhHokm.SetFilterDateAz(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnSharhHokm.SetFilterDateTa(new DateTime(1800, 1, 1, 0, 0, 0, 0));
             clmnSharhHokm.Filtering = true;
@@ -2150,7 +2150,7 @@ namespace Acc.Pay.Report
             clmnSharhHokm.FilterText = "";
             clmnSharhHokm.HeaderText = "شرح حکم";
             clmnSharhHokm.HistoryString = null;
-            clmnSharhHokm.HistoryType = CL.General.HistoyType.zNotSetActiveer;
+            clmnSharhHokm.HistoryType = CL.General.HistoyType.None;
             clmnSharhHokm.IsRadifColumn = false;
             clmnSharhHokm.IsZeroSetValue = false;
             clmnSharhHokm.Name = "clmnSharhHokm";
@@ -2158,7 +2158,7 @@ namespace Acc.Pay.Report
             clmnSharhHokm.NameFieldInSetupBool = null;
             clmnSharhHokm.NameFieldInSetupString = "";
             clmnSharhHokm.ReadOnly = true;
-            clmnSharhHokm.SearchColumnType = FilterTypeColumn.Remove;
+            clmnSharhHokm.SearchColumnType = FilterTypeColumn.InText;
             // 
             // btnCancel
             // 

@@ -157,7 +157,7 @@ namespace Acc
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel3;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel2;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel4;
-        private GeneralFRM.AminControl.TextBoxAminMultiLanguage txtNameHesabNew;
+        private GeneralFRM.FennotroControl.TextBoxFennotroMultiLanguage txtNameHesabNew;
         public bool EditTakmiliHesab { get; set; } = false;
         private bool _IsLoadMarakez = false;
         private bool _IsSaveMarakez1 = false;
@@ -170,7 +170,7 @@ namespace Acc
         public axCoding_Form()
         {
             InitializeComponent();
-            txtNameHesabNew.HistoryType = CL.General.HistoyType.TextBox;
+            txtNameHesabNew.HistoryType = CL.General.HistoyType.None;
             txtNameHesabNew.HistoryString = "NameHesab";
             // Checkbox captions come from the configured cost-centre titles, so they follow the
             // setup and not the designer text.

@@ -184,11 +184,11 @@ namespace Acc
                 this.GridView.IsNotFilterRows = false;
                 this.GridView.Location = new System.Drawing.Point(3, 16);
                 this.GridView.Name = "GridView";
-                this.GridView.NameTableProperty = GeneralFRM.AminControl.DataGridViewColumnEntityNameInDataBase.IvSarfaslConstSannad;
+                this.GridView.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.IvSarfaslConstSannad;
                 this.GridView.OnCellFormatingClearZeroNumber = false;
                 this.GridView.ReturnColumnFirst = null;
                 this.GridView.ColumnRadif = "";
-                this.GridView.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.PriceWithSeparator;
+                this.GridView.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
                 dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
                 dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
                 dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -228,7 +228,7 @@ namespace Acc
                 // 
                 // clmnNum1
                 // 
-                this.clmnNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnNum1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNum1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNum1.Filtering = true;
@@ -247,7 +247,7 @@ namespace Acc
                 this.clmnNum1.NameField = "";
                 this.clmnNum1.NameFieldInSetupBool = null;
                 this.clmnNum1.NameFieldInSetupString = "";
-                this.clmnNum1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnNum1.Width = 60;
                 // 
                 // clmnDelSelected
@@ -258,7 +258,7 @@ namespace Acc
                 // 
                 // clmnNum2
                 // 
-                this.clmnNum2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnNum2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnNum2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNum2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNum2.Filtering = true;
@@ -277,12 +277,12 @@ namespace Acc
                 this.clmnNum2.NameField = "";
                 this.clmnNum2.NameFieldInSetupBool = null;
                 this.clmnNum2.NameFieldInSetupString = "";
-                this.clmnNum2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnNum2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnNum2.Width = 60;
                 // 
                 // clmnNum3
                 // 
-                this.clmnNum3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnNum3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnNum3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNum3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNum3.Filtering = true;
@@ -301,12 +301,12 @@ namespace Acc
                 this.clmnNum3.NameField = "";
                 this.clmnNum3.NameFieldInSetupBool = null;
                 this.clmnNum3.NameFieldInSetupString = "";
-                this.clmnNum3.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnNum3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnNum3.Width = 60;
                 // 
                 // clmnDate
                 // 
-                this.clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnDate.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate.Filtering = true;
@@ -325,12 +325,12 @@ namespace Acc
                 this.clmnDate.NameField = "";
                 this.clmnDate.NameFieldInSetupBool = null;
                 this.clmnDate.NameFieldInSetupString = "";
-                this.clmnDate.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnDate.Width = 70;
                 // 
                 // clmnNumSefareshat
                 // 
-                this.clmnNumSefareshat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnNumSefareshat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnNumSefareshat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNumSefareshat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNumSefareshat.Filtering = true;
@@ -349,11 +349,11 @@ namespace Acc
                 this.clmnNumSefareshat.NameFieldInSetupBool = null;
                 this.clmnNumSefareshat.NameFieldInSetupString = "";
                 this.clmnNumSefareshat.ReadOnly = true;
-                this.clmnNumSefareshat.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnNumSefareshat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnNumFaktor
                 // 
-                this.clmnNumFaktor.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnNumFaktor.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnNumFaktor.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNumFaktor.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNumFaktor.Filtering = true;
@@ -372,12 +372,12 @@ namespace Acc
                 this.clmnNumFaktor.NameField = "";
                 this.clmnNumFaktor.NameFieldInSetupBool = null;
                 this.clmnNumFaktor.NameFieldInSetupString = "";
-                this.clmnNumFaktor.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnNumFaktor.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnNumFaktor.Width = 60;
                 // 
                 // clmnDateFaktor
                 // 
-                this.clmnDateFaktor.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnDateFaktor.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnDateFaktor.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDateFaktor.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDateFaktor.Filtering = true;
@@ -396,12 +396,12 @@ namespace Acc
                 this.clmnDateFaktor.NameField = "";
                 this.clmnDateFaktor.NameFieldInSetupBool = null;
                 this.clmnDateFaktor.NameFieldInSetupString = "";
-                this.clmnDateFaktor.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnDateFaktor.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnDateFaktor.Width = 70;
                 // 
                 // clmnSerialKala
                 // 
-                this.clmnSerialKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnSerialKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnSerialKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnSerialKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnSerialKala.Filtering = true;
@@ -420,11 +420,11 @@ namespace Acc
                 this.clmnSerialKala.NameField = "";
                 this.clmnSerialKala.NameFieldInSetupBool = null;
                 this.clmnSerialKala.NameFieldInSetupString = "";
-                this.clmnSerialKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnSerialKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnNameKala
                 // 
-                this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnNameKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNameKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNameKala.Filtering = true;
@@ -443,11 +443,11 @@ namespace Acc
                 this.clmnNameKala.NameField = "";
                 this.clmnNameKala.NameFieldInSetupBool = null;
                 this.clmnNameKala.NameFieldInSetupString = "";
-                this.clmnNameKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnDate1
                 // 
-                this.clmnDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnDate1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate1.Filtering = true;
@@ -466,12 +466,12 @@ namespace Acc
                 this.clmnDate1.NameField = "";
                 this.clmnDate1.NameFieldInSetupBool = null;
                 this.clmnDate1.NameFieldInSetupString = "";
-                this.clmnDate1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnDate1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnDate1.Width = 70;
                 // 
                 // clmnDate2
                 // 
-                this.clmnDate2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnDate2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnDate2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate2.Filtering = true;
@@ -490,12 +490,12 @@ namespace Acc
                 this.clmnDate2.NameField = "";
                 this.clmnDate2.NameFieldInSetupBool = null;
                 this.clmnDate2.NameFieldInSetupString = "";
-                this.clmnDate2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnDate2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnDate2.Width = 70;
                 // 
                 // clmnDate3
                 // 
-                this.clmnDate3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnDate3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnDate3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate3.Filtering = true;
@@ -514,12 +514,12 @@ namespace Acc
                 this.clmnDate3.NameField = "";
                 this.clmnDate3.NameFieldInSetupBool = null;
                 this.clmnDate3.NameFieldInSetupString = "";
-                this.clmnDate3.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnDate3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnDate3.Width = 70;
                 // 
                 // clmnDate4
                 // 
-                this.clmnDate4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnDate4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnDate4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate4.Filtering = true;
@@ -538,12 +538,12 @@ namespace Acc
                 this.clmnDate4.NameField = "";
                 this.clmnDate4.NameFieldInSetupBool = null;
                 this.clmnDate4.NameFieldInSetupString = "";
-                this.clmnDate4.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnDate4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnDate4.Width = 70;
                 // 
                 // clmnDate5
                 // 
-                this.clmnDate5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnDate5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnDate5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate5.Filtering = true;
@@ -562,12 +562,12 @@ namespace Acc
                 this.clmnDate5.NameField = "";
                 this.clmnDate5.NameFieldInSetupBool = null;
                 this.clmnDate5.NameFieldInSetupString = "";
-                this.clmnDate5.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnDate5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnDate5.Width = 70;
                 // 
                 // clmnDate6
                 // 
-                this.clmnDate6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnDate6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnDate6.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate6.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate6.Filtering = true;
@@ -586,12 +586,12 @@ namespace Acc
                 this.clmnDate6.NameField = "";
                 this.clmnDate6.NameFieldInSetupBool = null;
                 this.clmnDate6.NameFieldInSetupString = "";
-                this.clmnDate6.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnDate6.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnDate6.Width = 70;
                 // 
                 // clmnDate7
                 // 
-                this.clmnDate7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnDate7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnDate7.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate7.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate7.Filtering = true;
@@ -610,12 +610,12 @@ namespace Acc
                 this.clmnDate7.NameField = "";
                 this.clmnDate7.NameFieldInSetupBool = null;
                 this.clmnDate7.NameFieldInSetupString = "";
-                this.clmnDate7.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnDate7.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnDate7.Width = 70;
                 // 
                 // clmnDate8
                 // 
-                this.clmnDate8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnDate8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnDate8.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate8.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnDate8.Filtering = true;
@@ -634,12 +634,12 @@ namespace Acc
                 this.clmnDate8.NameField = "";
                 this.clmnDate8.NameFieldInSetupBool = null;
                 this.clmnDate8.NameFieldInSetupString = "";
-                this.clmnDate8.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnDate8.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnDate8.Width = 70;
                 // 
                 // clmnPotentialCustomer
                 // 
-                this.clmnPotentialCustomer.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnPotentialCustomer.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnPotentialCustomer.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnPotentialCustomer.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnPotentialCustomer.Filtering = true;
@@ -657,11 +657,11 @@ namespace Acc
                 this.clmnPotentialCustomer.NameField = "";
                 this.clmnPotentialCustomer.NameFieldInSetupBool = null;
                 this.clmnPotentialCustomer.NameFieldInSetupString = "";
-                this.clmnPotentialCustomer.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnPotentialCustomer.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnGrp1
                 // 
-                this.clmnGrp1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnGrp1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnGrp1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp1.Filtering = true;
@@ -680,11 +680,11 @@ namespace Acc
                 this.clmnGrp1.NameField = "";
                 this.clmnGrp1.NameFieldInSetupBool = null;
                 this.clmnGrp1.NameFieldInSetupString = "";
-                this.clmnGrp1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnGrp1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnGrp2
                 // 
-                this.clmnGrp2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnGrp2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnGrp2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp2.Filtering = true;
@@ -703,11 +703,11 @@ namespace Acc
                 this.clmnGrp2.NameField = "";
                 this.clmnGrp2.NameFieldInSetupBool = null;
                 this.clmnGrp2.NameFieldInSetupString = "";
-                this.clmnGrp2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnGrp2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnGrp3
                 // 
-                this.clmnGrp3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnGrp3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnGrp3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp3.Filtering = true;
@@ -726,11 +726,11 @@ namespace Acc
                 this.clmnGrp3.NameField = "";
                 this.clmnGrp3.NameFieldInSetupBool = null;
                 this.clmnGrp3.NameFieldInSetupString = "";
-                this.clmnGrp3.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnGrp3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnGrp4
                 // 
-                this.clmnGrp4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnGrp4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnGrp4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp4.Filtering = true;
@@ -749,11 +749,11 @@ namespace Acc
                 this.clmnGrp4.NameField = "";
                 this.clmnGrp4.NameFieldInSetupBool = null;
                 this.clmnGrp4.NameFieldInSetupString = "";
-                this.clmnGrp4.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnGrp4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnGrp5
                 // 
-                this.clmnGrp5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnGrp5.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnGrp5.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp5.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp5.Filtering = true;
@@ -772,11 +772,11 @@ namespace Acc
                 this.clmnGrp5.NameField = "";
                 this.clmnGrp5.NameFieldInSetupBool = null;
                 this.clmnGrp5.NameFieldInSetupString = "";
-                this.clmnGrp5.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnGrp5.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnGrp6
                 // 
-                this.clmnGrp6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnGrp6.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnGrp6.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp6.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp6.Filtering = true;
@@ -795,11 +795,11 @@ namespace Acc
                 this.clmnGrp6.NameField = "";
                 this.clmnGrp6.NameFieldInSetupBool = null;
                 this.clmnGrp6.NameFieldInSetupString = "";
-                this.clmnGrp6.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnGrp6.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnGrp7
                 // 
-                this.clmnGrp7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnGrp7.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnGrp7.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp7.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp7.Filtering = true;
@@ -818,11 +818,11 @@ namespace Acc
                 this.clmnGrp7.NameField = "";
                 this.clmnGrp7.NameFieldInSetupBool = null;
                 this.clmnGrp7.NameFieldInSetupString = "";
-                this.clmnGrp7.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnGrp7.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnGrp8
                 // 
-                this.clmnGrp8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnGrp8.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnGrp8.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp8.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnGrp8.Filtering = true;
@@ -841,11 +841,11 @@ namespace Acc
                 this.clmnGrp8.NameField = "";
                 this.clmnGrp8.NameFieldInSetupBool = null;
                 this.clmnGrp8.NameFieldInSetupString = "";
-                this.clmnGrp8.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnGrp8.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnFilter1Name
                 // 
-                this.clmnFilter1Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnFilter1Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnFilter1Name.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnFilter1Name.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnFilter1Name.Filtering = true;
@@ -863,11 +863,11 @@ namespace Acc
                 this.clmnFilter1Name.NameField = "";
                 this.clmnFilter1Name.NameFieldInSetupBool = null;
                 this.clmnFilter1Name.NameFieldInSetupString = "";
-                this.clmnFilter1Name.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnFilter1Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnFilter2Name
                 // 
-                this.clmnFilter2Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnFilter2Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnFilter2Name.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnFilter2Name.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnFilter2Name.Filtering = true;
@@ -885,11 +885,11 @@ namespace Acc
                 this.clmnFilter2Name.NameField = "";
                 this.clmnFilter2Name.NameFieldInSetupBool = null;
                 this.clmnFilter2Name.NameFieldInSetupString = "";
-                this.clmnFilter2Name.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnFilter2Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnFilter3Name
                 // 
-                this.clmnFilter3Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnFilter3Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnFilter3Name.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnFilter3Name.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnFilter3Name.Filtering = true;
@@ -907,11 +907,11 @@ namespace Acc
                 this.clmnFilter3Name.NameField = "";
                 this.clmnFilter3Name.NameFieldInSetupBool = null;
                 this.clmnFilter3Name.NameFieldInSetupString = "";
-                this.clmnFilter3Name.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnFilter3Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnFilter4Name
                 // 
-                this.clmnFilter4Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnFilter4Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnFilter4Name.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnFilter4Name.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnFilter4Name.Filtering = true;
@@ -929,11 +929,11 @@ namespace Acc
                 this.clmnFilter4Name.NameField = "";
                 this.clmnFilter4Name.NameFieldInSetupBool = null;
                 this.clmnFilter4Name.NameFieldInSetupString = "";
-                this.clmnFilter4Name.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnFilter4Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnFilter5Name
                 // 
-                this.clmnFilter5Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnFilter5Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnFilter5Name.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnFilter5Name.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnFilter5Name.Filtering = true;
@@ -951,11 +951,11 @@ namespace Acc
                 this.clmnFilter5Name.NameField = "";
                 this.clmnFilter5Name.NameFieldInSetupBool = null;
                 this.clmnFilter5Name.NameFieldInSetupString = "";
-                this.clmnFilter5Name.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnFilter5Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnErorSharh
                 // 
-                this.clmnErorSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnErorSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnErorSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnErorSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnErorSharh.Filtering = true;
@@ -973,11 +973,11 @@ namespace Acc
                 this.clmnErorSharh.NameField = "";
                 this.clmnErorSharh.NameFieldInSetupBool = null;
                 this.clmnErorSharh.NameFieldInSetupString = "";
-                this.clmnErorSharh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnErorSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnStateSharh
                 // 
-                this.clmnStateSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnStateSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnStateSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnStateSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnStateSharh.Filtering = true;
@@ -995,12 +995,12 @@ namespace Acc
                 this.clmnStateSharh.NameField = "";
                 this.clmnStateSharh.NameFieldInSetupBool = null;
                 this.clmnStateSharh.NameFieldInSetupString = "";
-                this.clmnStateSharh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnStateSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnTozihat
                 // 
                 this.clmnTozihat.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-                this.clmnTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnTozihat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnTozihat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnTozihat.Filtering = true;
@@ -1019,11 +1019,11 @@ namespace Acc
                 this.clmnTozihat.NameField = "";
                 this.clmnTozihat.NameFieldInSetupBool = null;
                 this.clmnTozihat.NameFieldInSetupString = "";
-                this.clmnTozihat.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnSharh1
                 // 
-                this.clmnSharh1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnSharh1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnSharh1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnSharh1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnSharh1.Filtering = true;
@@ -1043,12 +1043,12 @@ namespace Acc
                 this.clmnSharh1.NameField = "";
                 this.clmnSharh1.NameFieldInSetupBool = null;
                 this.clmnSharh1.NameFieldInSetupString = "";
-                this.clmnSharh1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnSharh1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnSharh1.Width = 200;
                 // 
                 // clmnSharh2
                 // 
-                this.clmnSharh2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnSharh2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnSharh2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnSharh2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnSharh2.Filtering = true;
@@ -1068,12 +1068,12 @@ namespace Acc
                 this.clmnSharh2.NameField = "";
                 this.clmnSharh2.NameFieldInSetupBool = null;
                 this.clmnSharh2.NameFieldInSetupString = "";
-                this.clmnSharh2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnSharh2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnSharh2.Width = 200;
                 // 
                 // clmnSharh3
                 // 
-                this.clmnSharh3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnSharh3.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnSharh3.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnSharh3.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnSharh3.Filtering = true;
@@ -1093,12 +1093,12 @@ namespace Acc
                 this.clmnSharh3.NameField = "";
                 this.clmnSharh3.NameFieldInSetupBool = null;
                 this.clmnSharh3.NameFieldInSetupString = "";
-                this.clmnSharh3.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnSharh3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnSharh3.Width = 200;
                 // 
                 // clmnSharh4
                 // 
-                this.clmnSharh4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnSharh4.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnSharh4.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnSharh4.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnSharh4.Filtering = true;
@@ -1118,12 +1118,12 @@ namespace Acc
                 this.clmnSharh4.NameField = "";
                 this.clmnSharh4.NameFieldInSetupBool = null;
                 this.clmnSharh4.NameFieldInSetupString = "";
-                this.clmnSharh4.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnSharh4.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnSharh4.Width = 200;
                 // 
                 // clmnTedad1
                 // 
-                this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnTedad1.Filtering = true;
@@ -1142,12 +1142,12 @@ namespace Acc
                 this.clmnTedad1.NameField = "";
                 this.clmnTedad1.NameFieldInSetupBool = null;
                 this.clmnTedad1.NameFieldInSetupString = "";
-                this.clmnTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnTedad1.Width = 60;
                 // 
                 // clmnTedad2
                 // 
-                this.clmnTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnTedad2.Filtering = true;
@@ -1166,12 +1166,12 @@ namespace Acc
                 this.clmnTedad2.NameField = "";
                 this.clmnTedad2.NameFieldInSetupBool = null;
                 this.clmnTedad2.NameFieldInSetupString = "";
-                this.clmnTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 this.clmnTedad2.Width = 60;
                 // 
                 // clmnMablagAghlam
                 // 
-                this.clmnMablagAghlam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnMablagAghlam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnMablagAghlam.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnMablagAghlam.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnMablagAghlam.Filtering = true;
@@ -1190,11 +1190,11 @@ namespace Acc
                 this.clmnMablagAghlam.NameField = "";
                 this.clmnMablagAghlam.NameFieldInSetupBool = null;
                 this.clmnMablagAghlam.NameFieldInSetupString = "";
-                this.clmnMablagAghlam.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnMablagAghlam.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnMablagMande
                 // 
-                this.clmnMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnMablagMande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnMablagMande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnMablagMande.Filtering = true;
@@ -1213,11 +1213,11 @@ namespace Acc
                 this.clmnMablagMande.NameField = "";
                 this.clmnMablagMande.NameFieldInSetupBool = null;
                 this.clmnMablagMande.NameFieldInSetupString = "";
-                this.clmnMablagMande.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnKarbar
                 // 
-                this.clmnKarbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnKarbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnKarbar.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnKarbar.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnKarbar.Filtering = true;
@@ -1236,11 +1236,11 @@ namespace Acc
                 this.clmnKarbar.NameField = "";
                 this.clmnKarbar.NameFieldInSetupBool = null;
                 this.clmnKarbar.NameFieldInSetupString = "";
-                this.clmnKarbar.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnKarbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnNoeForm
                 // 
-                this.clmnNoeForm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnNoeForm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnNoeForm.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNoeForm.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnNoeForm.Filtering = true;
@@ -1259,11 +1259,11 @@ namespace Acc
                 this.clmnNoeForm.NameField = "";
                 this.clmnNoeForm.NameFieldInSetupBool = null;
                 this.clmnNoeForm.NameFieldInSetupString = "";
-                this.clmnNoeForm.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnNoeForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // clmnTedadArticle
                 // 
-                this.clmnTedadArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NUMBER;
+                this.clmnTedadArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
                 this.clmnTedadArticle.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnTedadArticle.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
                 this.clmnTedadArticle.Filtering = true;
@@ -1282,7 +1282,7 @@ namespace Acc
                 this.clmnTedadArticle.NameField = "";
                 this.clmnTedadArticle.NameFieldInSetupBool = null;
                 this.clmnTedadArticle.NameFieldInSetupString = "";
-                this.clmnTedadArticle.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Filter;
+                this.clmnTedadArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
                 // 
                 // grpBtnForm
                 // 
@@ -1433,7 +1433,7 @@ namespace Acc
                 this.btnExitFaktorList.DialogResult = System.Windows.Forms.DialogResult.Cancel;
                 this.btnExitFaktorList.Dock = System.Windows.Forms.DockStyle.Fill;
                 this.btnExitFaktorList.Image = ((System.Drawing.Image)(resources.GetObject("btnExitFaktorList.Image")));
-                this.btnExitFaktorList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+                this.btnExitFaktorList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
                 this.btnExitFaktorList.ImeMode = System.Windows.Forms.ImeMode.NoControl;
                 this.btnExitFaktorList.KeyDownUp2Tab = false;
                 this.btnExitFaktorList.KeyLeftRight2DownUp = true;

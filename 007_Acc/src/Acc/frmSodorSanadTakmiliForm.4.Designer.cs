@@ -118,7 +118,7 @@ namespace Acc
             //
             this.lblParametr3SharhBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblParametr3SharhBestankar.AutoSize = true;
-            this.lblParametr3SharhBestankar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Empty;
+            this.lblParametr3SharhBestankar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblParametr3SharhBestankar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblParametr3SharhBestankar.Location = new System.Drawing.Point(588, 87);
             this.lblParametr3SharhBestankar.Name = "lblParametr3SharhBestankar";
@@ -132,9 +132,9 @@ namespace Acc
             //
             this.txtParametr3SharhBestankar.AllowDrop = true;
             this.txtParametr3SharhBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr3SharhBestankar.DataType = GeneralFRM.AminControl.TextType.Empty;
+            this.txtParametr3SharhBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3SharhBestankar.HistoryString = "SharhParametrSodorSanadTakmili";
-            this.txtParametr3SharhBestankar.HistoryType = CL.General.HistoyType.FreeText;
+            this.txtParametr3SharhBestankar.HistoryType = CL.General.HistoyType.None;
             this.txtParametr3SharhBestankar.InsertVirgol = false;
             this.txtParametr3SharhBestankar.Location = new System.Drawing.Point(214, 84);
             this.txtParametr3SharhBestankar.MaxLength = 120;
@@ -156,7 +156,7 @@ namespace Acc
             //
             this.lblParametr3SharhBedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblParametr3SharhBedehkar.AutoSize = true;
-            this.lblParametr3SharhBedehkar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Empty;
+            this.lblParametr3SharhBedehkar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblParametr3SharhBedehkar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblParametr3SharhBedehkar.Location = new System.Drawing.Point(588, 35);
             this.lblParametr3SharhBedehkar.Name = "lblParametr3SharhBedehkar";
@@ -170,9 +170,9 @@ namespace Acc
             //
             this.txtParametr3SharhBedehkar.AllowDrop = true;
             this.txtParametr3SharhBedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr3SharhBedehkar.DataType = GeneralFRM.AminControl.TextType.Empty;
+            this.txtParametr3SharhBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3SharhBedehkar.HistoryString = "SharhParametrSodorSanadTakmili";
-            this.txtParametr3SharhBedehkar.HistoryType = CL.General.HistoyType.FreeText;
+            this.txtParametr3SharhBedehkar.HistoryType = CL.General.HistoyType.None;
             this.txtParametr3SharhBedehkar.InsertVirgol = false;
             this.txtParametr3SharhBedehkar.Location = new System.Drawing.Point(214, 32);
             this.txtParametr3SharhBedehkar.MaxLength = 120;
@@ -194,9 +194,9 @@ namespace Acc
             //
             this.txtParametr3CodeMarkaz3Bestankar.AllowDrop = true;
             this.txtParametr3CodeMarkaz3Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr3CodeMarkaz3Bestankar.DataType = GeneralFRM.AminControl.TextType.Empty;
+            this.txtParametr3CodeMarkaz3Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeMarkaz3Bestankar.HistoryString = null;
-            this.txtParametr3CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.ContactPlanDetail;
+            this.txtParametr3CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr3CodeMarkaz3Bestankar.InsertVirgol = false;
             this.txtParametr3CodeMarkaz3Bestankar.Location = new System.Drawing.Point(87, 58);
             this.txtParametr3CodeMarkaz3Bestankar.MaxLength = 20;
@@ -219,9 +219,9 @@ namespace Acc
             //
             this.txtParametr3CodeMarkaz2Bestankar.AllowDrop = true;
             this.txtParametr3CodeMarkaz2Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr3CodeMarkaz2Bestankar.DataType = GeneralFRM.AminControl.TextType.Empty;
+            this.txtParametr3CodeMarkaz2Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeMarkaz2Bestankar.HistoryString = null;
-            this.txtParametr3CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.ContactPlanMoein;
+            this.txtParametr3CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr3CodeMarkaz2Bestankar.InsertVirgol = false;
             this.txtParametr3CodeMarkaz2Bestankar.Location = new System.Drawing.Point(212, 58);
             this.txtParametr3CodeMarkaz2Bestankar.MaxLength = 20;
@@ -244,9 +244,9 @@ namespace Acc
             //
             this.txtParametr3CodeMarkaz1Bestankar.AllowDrop = true;
             this.txtParametr3CodeMarkaz1Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr3CodeMarkaz1Bestankar.DataType = GeneralFRM.AminControl.TextType.Empty;
+            this.txtParametr3CodeMarkaz1Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeMarkaz1Bestankar.HistoryString = null;
-            this.txtParametr3CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.ContactPlanTafsili;
+            this.txtParametr3CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr3CodeMarkaz1Bestankar.InsertVirgol = false;
             this.txtParametr3CodeMarkaz1Bestankar.Location = new System.Drawing.Point(339, 58);
             this.txtParametr3CodeMarkaz1Bestankar.MaxLength = 20;
@@ -269,9 +269,9 @@ namespace Acc
             //
             this.txtParametr3CodeHesabBestankar.AllowDrop = true;
             this.txtParametr3CodeHesabBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr3CodeHesabBestankar.DataType = GeneralFRM.AminControl.TextType.Empty;
+            this.txtParametr3CodeHesabBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeHesabBestankar.HistoryString = null;
-            this.txtParametr3CodeHesabBestankar.HistoryType = CL.General.HistoyType.ContactPlanKol;
+            this.txtParametr3CodeHesabBestankar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr3CodeHesabBestankar.InsertVirgol = false;
             this.txtParametr3CodeHesabBestankar.Location = new System.Drawing.Point(466, 58);
             this.txtParametr3CodeHesabBestankar.MaxLength = 20;
@@ -294,7 +294,7 @@ namespace Acc
             //
             this.lblParametr3TarafBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblParametr3TarafBestankar.AutoSize = true;
-            this.lblParametr3TarafBestankar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Empty;
+            this.lblParametr3TarafBestankar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblParametr3TarafBestankar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblParametr3TarafBestankar.Location = new System.Drawing.Point(588, 61);
             this.lblParametr3TarafBestankar.Name = "lblParametr3TarafBestankar";
@@ -308,9 +308,9 @@ namespace Acc
             //
             this.txtParametr3CodeMarkaz3Bedehkar.AllowDrop = true;
             this.txtParametr3CodeMarkaz3Bedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr3CodeMarkaz3Bedehkar.DataType = GeneralFRM.AminControl.TextType.Empty;
+            this.txtParametr3CodeMarkaz3Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeMarkaz3Bedehkar.HistoryString = null;
-            this.txtParametr3CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.ContactPlanDetail;
+            this.txtParametr3CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr3CodeMarkaz3Bedehkar.InsertVirgol = false;
             this.txtParametr3CodeMarkaz3Bedehkar.Location = new System.Drawing.Point(87, 6);
             this.txtParametr3CodeMarkaz3Bedehkar.MaxLength = 20;
@@ -333,9 +333,9 @@ namespace Acc
             //
             this.txtParametr3CodeMarkaz2Bedehkar.AllowDrop = true;
             this.txtParametr3CodeMarkaz2Bedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr3CodeMarkaz2Bedehkar.DataType = GeneralFRM.AminControl.TextType.Empty;
+            this.txtParametr3CodeMarkaz2Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeMarkaz2Bedehkar.HistoryString = null;
-            this.txtParametr3CodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.ContactPlanMoein;
+            this.txtParametr3CodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr3CodeMarkaz2Bedehkar.InsertVirgol = false;
             this.txtParametr3CodeMarkaz2Bedehkar.Location = new System.Drawing.Point(212, 6);
             this.txtParametr3CodeMarkaz2Bedehkar.MaxLength = 20;
@@ -358,9 +358,9 @@ namespace Acc
             //
             this.txtParametr3CodeMarkaz1Bedehkar.AllowDrop = true;
             this.txtParametr3CodeMarkaz1Bedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr3CodeMarkaz1Bedehkar.DataType = GeneralFRM.AminControl.TextType.Empty;
+            this.txtParametr3CodeMarkaz1Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeMarkaz1Bedehkar.HistoryString = null;
-            this.txtParametr3CodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.ContactPlanTafsili;
+            this.txtParametr3CodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr3CodeMarkaz1Bedehkar.InsertVirgol = false;
             this.txtParametr3CodeMarkaz1Bedehkar.Location = new System.Drawing.Point(339, 6);
             this.txtParametr3CodeMarkaz1Bedehkar.MaxLength = 20;
@@ -383,9 +383,9 @@ namespace Acc
             //
             this.txtParametr3CodeHesabBedehkar.AllowDrop = true;
             this.txtParametr3CodeHesabBedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr3CodeHesabBedehkar.DataType = GeneralFRM.AminControl.TextType.Empty;
+            this.txtParametr3CodeHesabBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr3CodeHesabBedehkar.HistoryString = null;
-            this.txtParametr3CodeHesabBedehkar.HistoryType = CL.General.HistoyType.ContactPlanKol;
+            this.txtParametr3CodeHesabBedehkar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr3CodeHesabBedehkar.InsertVirgol = false;
             this.txtParametr3CodeHesabBedehkar.Location = new System.Drawing.Point(466, 6);
             this.txtParametr3CodeHesabBedehkar.MaxLength = 20;
@@ -408,7 +408,7 @@ namespace Acc
             //
             this.lblParametr3TarafBedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblParametr3TarafBedehkar.AutoSize = true;
-            this.lblParametr3TarafBedehkar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Empty;
+            this.lblParametr3TarafBedehkar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblParametr3TarafBedehkar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblParametr3TarafBedehkar.Location = new System.Drawing.Point(588, 9);
             this.lblParametr3TarafBedehkar.Name = "lblParametr3TarafBedehkar";
@@ -566,7 +566,7 @@ namespace Acc
             //
             this.lblParametr4SharhBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblParametr4SharhBestankar.AutoSize = true;
-            this.lblParametr4SharhBestankar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Empty;
+            this.lblParametr4SharhBestankar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblParametr4SharhBestankar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblParametr4SharhBestankar.Location = new System.Drawing.Point(588, 87);
             this.lblParametr4SharhBestankar.Name = "lblParametr4SharhBestankar";
@@ -580,9 +580,9 @@ namespace Acc
             //
             this.txtParametr4SharhBestankar.AllowDrop = true;
             this.txtParametr4SharhBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr4SharhBestankar.DataType = GeneralFRM.AminControl.TextType.Empty;
+            this.txtParametr4SharhBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr4SharhBestankar.HistoryString = "SharhParametrSodorSanadTakmili";
-            this.txtParametr4SharhBestankar.HistoryType = CL.General.HistoyType.FreeText;
+            this.txtParametr4SharhBestankar.HistoryType = CL.General.HistoyType.None;
             this.txtParametr4SharhBestankar.InsertVirgol = false;
             this.txtParametr4SharhBestankar.Location = new System.Drawing.Point(214, 84);
             this.txtParametr4SharhBestankar.MaxLength = 120;
@@ -604,7 +604,7 @@ namespace Acc
             //
             this.lblParametr4SharhBedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblParametr4SharhBedehkar.AutoSize = true;
-            this.lblParametr4SharhBedehkar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Empty;
+            this.lblParametr4SharhBedehkar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblParametr4SharhBedehkar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblParametr4SharhBedehkar.Location = new System.Drawing.Point(588, 35);
             this.lblParametr4SharhBedehkar.Name = "lblParametr4SharhBedehkar";
@@ -618,9 +618,9 @@ namespace Acc
             //
             this.txtParametr4SharhBedehkar.AllowDrop = true;
             this.txtParametr4SharhBedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr4SharhBedehkar.DataType = GeneralFRM.AminControl.TextType.Empty;
+            this.txtParametr4SharhBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr4SharhBedehkar.HistoryString = "SharhParametrSodorSanadTakmili";
-            this.txtParametr4SharhBedehkar.HistoryType = CL.General.HistoyType.FreeText;
+            this.txtParametr4SharhBedehkar.HistoryType = CL.General.HistoyType.None;
             this.txtParametr4SharhBedehkar.InsertVirgol = false;
             this.txtParametr4SharhBedehkar.Location = new System.Drawing.Point(214, 32);
             this.txtParametr4SharhBedehkar.MaxLength = 120;
@@ -642,9 +642,9 @@ namespace Acc
             //
             this.txtParametr4CodeMarkaz3Bestankar.AllowDrop = true;
             this.txtParametr4CodeMarkaz3Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr4CodeMarkaz3Bestankar.DataType = GeneralFRM.AminControl.TextType.Empty;
+            this.txtParametr4CodeMarkaz3Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr4CodeMarkaz3Bestankar.HistoryString = null;
-            this.txtParametr4CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.ContactPlanDetail;
+            this.txtParametr4CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr4CodeMarkaz3Bestankar.InsertVirgol = false;
             this.txtParametr4CodeMarkaz3Bestankar.Location = new System.Drawing.Point(87, 58);
             this.txtParametr4CodeMarkaz3Bestankar.MaxLength = 20;
@@ -667,9 +667,9 @@ namespace Acc
             //
             this.txtParametr4CodeMarkaz2Bestankar.AllowDrop = true;
             this.txtParametr4CodeMarkaz2Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr4CodeMarkaz2Bestankar.DataType = GeneralFRM.AminControl.TextType.Empty;
+            this.txtParametr4CodeMarkaz2Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr4CodeMarkaz2Bestankar.HistoryString = null;
-            this.txtParametr4CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.ContactPlanMoein;
+            this.txtParametr4CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr4CodeMarkaz2Bestankar.InsertVirgol = false;
             this.txtParametr4CodeMarkaz2Bestankar.Location = new System.Drawing.Point(212, 58);
             this.txtParametr4CodeMarkaz2Bestankar.MaxLength = 20;
@@ -692,9 +692,9 @@ namespace Acc
             //
             this.txtParametr4CodeMarkaz1Bestankar.AllowDrop = true;
             this.txtParametr4CodeMarkaz1Bestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr4CodeMarkaz1Bestankar.DataType = GeneralFRM.AminControl.TextType.Empty;
+            this.txtParametr4CodeMarkaz1Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr4CodeMarkaz1Bestankar.HistoryString = null;
-            this.txtParametr4CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.ContactPlanTafsili;
+            this.txtParametr4CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr4CodeMarkaz1Bestankar.InsertVirgol = false;
             this.txtParametr4CodeMarkaz1Bestankar.Location = new System.Drawing.Point(339, 58);
             this.txtParametr4CodeMarkaz1Bestankar.MaxLength = 20;
@@ -717,9 +717,9 @@ namespace Acc
             //
             this.txtParametr4CodeHesabBestankar.AllowDrop = true;
             this.txtParametr4CodeHesabBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr4CodeHesabBestankar.DataType = GeneralFRM.AminControl.TextType.Empty;
+            this.txtParametr4CodeHesabBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr4CodeHesabBestankar.HistoryString = null;
-            this.txtParametr4CodeHesabBestankar.HistoryType = CL.General.HistoyType.ContactPlanKol;
+            this.txtParametr4CodeHesabBestankar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr4CodeHesabBestankar.InsertVirgol = false;
             this.txtParametr4CodeHesabBestankar.Location = new System.Drawing.Point(466, 58);
             this.txtParametr4CodeHesabBestankar.MaxLength = 20;
@@ -742,7 +742,7 @@ namespace Acc
             //
             this.lblParametr4TarafBestankar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblParametr4TarafBestankar.AutoSize = true;
-            this.lblParametr4TarafBestankar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Empty;
+            this.lblParametr4TarafBestankar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblParametr4TarafBestankar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblParametr4TarafBestankar.Location = new System.Drawing.Point(588, 61);
             this.lblParametr4TarafBestankar.Name = "lblParametr4TarafBestankar";
@@ -756,9 +756,9 @@ namespace Acc
             //
             this.txtParametr4CodeMarkaz3Bedehkar.AllowDrop = true;
             this.txtParametr4CodeMarkaz3Bedehkar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtParametr4CodeMarkaz3Bedehkar.DataType = GeneralFRM.AminControl.TextType.Empty;
+            this.txtParametr4CodeMarkaz3Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtParametr4CodeMarkaz3Bedehkar.HistoryString = null;
-            this.txtParametr4CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.ContactPlanDetail;
+            this.txtParametr4CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.Hesab;
             this.txtParametr4CodeMarkaz3Bedehkar.InsertVirgol = false;
             this.txtParametr4CodeMarkaz3Bedehkar.Location = new System.Drawing.Point(87, 6);
             this.txtParametr4CodeMarkaz3Bedehkar.MaxLength = 20;

@@ -49,10 +49,10 @@ namespace Acc
             // 
             this.txtSharhParametr18.ButtonShowHide = null;
             this.txtSharhParametr18.Control1ShowHide = null;
-            this.txtSharhParametr18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr18.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr18.HistoryString = "SharhParametr18";
-            this.txtSharhParametr18.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr18.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr18.InsertVirgol = false;
             this.txtSharhParametr18.LabelText = "شرح پارامتر 18 :";
             this.txtSharhParametr18.Location = new System.Drawing.Point(7557, 195);
@@ -79,10 +79,10 @@ namespace Acc
             // 
             this.txtSharhParametr17.ButtonShowHide = null;
             this.txtSharhParametr17.Control1ShowHide = null;
-            this.txtSharhParametr17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr17.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr17.HistoryString = "SharhParametr17";
-            this.txtSharhParametr17.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr17.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr17.InsertVirgol = false;
             this.txtSharhParametr17.LabelText = "شرح پارامتر 17 :";
             this.txtSharhParametr17.Location = new System.Drawing.Point(7557, 168);
@@ -109,10 +109,10 @@ namespace Acc
             // 
             this.txtSharhParametr16.ButtonShowHide = null;
             this.txtSharhParametr16.Control1ShowHide = null;
-            this.txtSharhParametr16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr16.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr16.HistoryString = "SharhParametr16";
-            this.txtSharhParametr16.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr16.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr16.InsertVirgol = false;
             this.txtSharhParametr16.LabelText = "شرح پارامتر 16 :";
             this.txtSharhParametr16.Location = new System.Drawing.Point(7557, 141);
@@ -139,10 +139,10 @@ namespace Acc
             // 
             this.txtSharhParametr15.ButtonShowHide = null;
             this.txtSharhParametr15.Control1ShowHide = null;
-            this.txtSharhParametr15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr15.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr15.HistoryString = "SharhParametr15";
-            this.txtSharhParametr15.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr15.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr15.InsertVirgol = false;
             this.txtSharhParametr15.LabelText = "شرح پارامتر 15 :";
             this.txtSharhParametr15.Location = new System.Drawing.Point(7557, 114);
@@ -169,10 +169,10 @@ namespace Acc
             // 
             this.txtSharhParametr14.ButtonShowHide = null;
             this.txtSharhParametr14.Control1ShowHide = null;
-            this.txtSharhParametr14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr14.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr14.HistoryString = "SharhParametr14";
-            this.txtSharhParametr14.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr14.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr14.InsertVirgol = false;
             this.txtSharhParametr14.LabelText = "شرح پارامتر 14 :";
             this.txtSharhParametr14.Location = new System.Drawing.Point(7557, 87);
@@ -199,10 +199,10 @@ namespace Acc
             // 
             this.txtSharhParametr13.ButtonShowHide = null;
             this.txtSharhParametr13.Control1ShowHide = null;
-            this.txtSharhParametr13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr13.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr13.HistoryString = "SharhParametr13";
-            this.txtSharhParametr13.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr13.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr13.InsertVirgol = false;
             this.txtSharhParametr13.LabelText = "شرح پارامتر 13 :";
             this.txtSharhParametr13.Location = new System.Drawing.Point(7557, 60);
@@ -229,10 +229,10 @@ namespace Acc
             // 
             this.txtSharhParametr12.ButtonShowHide = null;
             this.txtSharhParametr12.Control1ShowHide = null;
-            this.txtSharhParametr12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr12.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr12.HistoryString = "SharhParametr12";
-            this.txtSharhParametr12.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr12.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr12.InsertVirgol = false;
             this.txtSharhParametr12.LabelText = "شرح پارامتر 12 :";
             this.txtSharhParametr12.Location = new System.Drawing.Point(7557, 33);
@@ -259,10 +259,10 @@ namespace Acc
             // 
             this.txtSharhParametr11.ButtonShowHide = null;
             this.txtSharhParametr11.Control1ShowHide = null;
-            this.txtSharhParametr11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr11.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtSharhParametr11.HistoryString = "SharhParametr11";
-            this.txtSharhParametr11.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr11.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr11.InsertVirgol = false;
             this.txtSharhParametr11.LabelText = "شرح پارامتر 11 :";
             this.txtSharhParametr11.Location = new System.Drawing.Point(7557, 6);
@@ -289,10 +289,10 @@ namespace Acc
             // 
             this.txtSharhParametr10.ButtonShowHide = null;
             this.txtSharhParametr10.Control1ShowHide = null;
-            this.txtSharhParametr10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr10.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr10.HistoryString = "SharhParametr10";
-            this.txtSharhParametr10.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr10.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr10.InsertVirgol = false;
             this.txtSharhParametr10.LabelText = "شرح پارامتر 10 :";
             this.txtSharhParametr10.Location = new System.Drawing.Point(8237, 249);
@@ -319,10 +319,10 @@ namespace Acc
             // 
             this.txtSharhParametr9.ButtonShowHide = null;
             this.txtSharhParametr9.Control1ShowHide = null;
-            this.txtSharhParametr9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr9.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr9.HistoryString = "SharhParametr9";
-            this.txtSharhParametr9.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr9.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr9.InsertVirgol = false;
             this.txtSharhParametr9.LabelText = "شرح پارامتر 9 :";
             this.txtSharhParametr9.Location = new System.Drawing.Point(8237, 222);
@@ -349,10 +349,10 @@ namespace Acc
             // 
             this.txtSharhParametr8.ButtonShowHide = null;
             this.txtSharhParametr8.Control1ShowHide = null;
-            this.txtSharhParametr8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr8.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr8.HistoryString = "SharhParametr8";
-            this.txtSharhParametr8.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr8.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr8.InsertVirgol = false;
             this.txtSharhParametr8.LabelText = "شرح پارامتر 8 :";
             this.txtSharhParametr8.Location = new System.Drawing.Point(8237, 195);
@@ -379,10 +379,10 @@ namespace Acc
             // 
             this.txtSharhParametr7.ButtonShowHide = null;
             this.txtSharhParametr7.Control1ShowHide = null;
-            this.txtSharhParametr7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr7.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr7.HistoryString = "SharhParametr7";
-            this.txtSharhParametr7.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr7.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr7.InsertVirgol = false;
             this.txtSharhParametr7.LabelText = "شرح پارامتر 7 :";
             this.txtSharhParametr7.Location = new System.Drawing.Point(8237, 168);
@@ -409,10 +409,10 @@ namespace Acc
             // 
             this.txtSharhParametr6.ButtonShowHide = null;
             this.txtSharhParametr6.Control1ShowHide = null;
-            this.txtSharhParametr6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr6.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr6.HistoryString = "SharhParametr6";
-            this.txtSharhParametr6.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr6.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr6.InsertVirgol = false;
             this.txtSharhParametr6.LabelText = "شرح پارامتر 6 :";
             this.txtSharhParametr6.Location = new System.Drawing.Point(8237, 141);
@@ -439,10 +439,10 @@ namespace Acc
             // 
             this.txtMablagParametr5.ButtonShowHide = null;
             this.txtMablagParametr5.Control1ShowHide = null;
-            this.txtMablagParametr5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtMablagParametr5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr5.ForeColor = System.Drawing.Color.Brown;
             this.txtMablagParametr5.HistoryString = "MablagParametr5";
-            this.txtMablagParametr5.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtMablagParametr5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr5.InsertVirgol = true;
             this.txtMablagParametr5.LabelText = "مبلغ پارامتر 5 :";
             this.txtMablagParametr5.Location = new System.Drawing.Point(7796, 250);
@@ -469,10 +469,10 @@ namespace Acc
             // 
             this.txtMablagParametr4.ButtonShowHide = null;
             this.txtMablagParametr4.Control1ShowHide = null;
-            this.txtMablagParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtMablagParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr4.ForeColor = System.Drawing.Color.Brown;
             this.txtMablagParametr4.HistoryString = "MablagParametr4";
-            this.txtMablagParametr4.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtMablagParametr4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr4.InsertVirgol = true;
             this.txtMablagParametr4.LabelText = "مبلغ پارامتر 4 :";
             this.txtMablagParametr4.Location = new System.Drawing.Point(7796, 222);
@@ -499,10 +499,10 @@ namespace Acc
             // 
             this.txtMablagParametr3.ButtonShowHide = null;
             this.txtMablagParametr3.Control1ShowHide = null;
-            this.txtMablagParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtMablagParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr3.ForeColor = System.Drawing.Color.Brown;
             this.txtMablagParametr3.HistoryString = "MablagParametr3";
-            this.txtMablagParametr3.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtMablagParametr3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr3.InsertVirgol = true;
             this.txtMablagParametr3.LabelText = "مبلغ پارامتر 3 :";
             this.txtMablagParametr3.Location = new System.Drawing.Point(7796, 195);
@@ -529,10 +529,10 @@ namespace Acc
             // 
             this.txtMablagParametr2.ButtonShowHide = null;
             this.txtMablagParametr2.Control1ShowHide = null;
-            this.txtMablagParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtMablagParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr2.ForeColor = System.Drawing.Color.Brown;
             this.txtMablagParametr2.HistoryString = "MablagParametr2";
-            this.txtMablagParametr2.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtMablagParametr2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr2.InsertVirgol = true;
             this.txtMablagParametr2.LabelText = "مبلغ پارامتر 2 :";
             this.txtMablagParametr2.Location = new System.Drawing.Point(7796, 168);
@@ -559,10 +559,10 @@ namespace Acc
             // 
             this.txtMablagParametr1.ButtonShowHide = null;
             this.txtMablagParametr1.Control1ShowHide = null;
-            this.txtMablagParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtMablagParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1.ForeColor = System.Drawing.Color.Brown;
             this.txtMablagParametr1.HistoryString = "MablagParametr1";
-            this.txtMablagParametr1.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtMablagParametr1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1.InsertVirgol = true;
             this.txtMablagParametr1.LabelText = "مبلغ پارامتر 1 :";
             this.txtMablagParametr1.Location = new System.Drawing.Point(7796, 141);
@@ -589,10 +589,10 @@ namespace Acc
             // 
             this.txtSharhParametr5.ButtonShowHide = null;
             this.txtSharhParametr5.Control1ShowHide = null;
-            this.txtSharhParametr5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr5.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr5.HistoryString = "SharhParametr5";
-            this.txtSharhParametr5.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr5.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr5.InsertVirgol = false;
             this.txtSharhParametr5.LabelText = "شرح پارامتر 5 :";
             this.txtSharhParametr5.Location = new System.Drawing.Point(8237, 114);
@@ -619,10 +619,10 @@ namespace Acc
             // 
             this.txtSharhParametr4.ButtonShowHide = null;
             this.txtSharhParametr4.Control1ShowHide = null;
-            this.txtSharhParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr4.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr4.HistoryString = "SharhParametr4";
-            this.txtSharhParametr4.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr4.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr4.InsertVirgol = false;
             this.txtSharhParametr4.LabelText = "شرح پارامتر 4 :";
             this.txtSharhParametr4.Location = new System.Drawing.Point(8237, 87);
@@ -649,10 +649,10 @@ namespace Acc
             // 
             this.txtSharhParametr3.ButtonShowHide = null;
             this.txtSharhParametr3.Control1ShowHide = null;
-            this.txtSharhParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr3.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr3.HistoryString = "SharhParametr3";
-            this.txtSharhParametr3.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr3.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr3.InsertVirgol = false;
             this.txtSharhParametr3.LabelText = "شرح پارامتر 3 :";
             this.txtSharhParametr3.Location = new System.Drawing.Point(8237, 60);
@@ -679,10 +679,10 @@ namespace Acc
             // 
             this.txtSharhParametr2.ButtonShowHide = null;
             this.txtSharhParametr2.Control1ShowHide = null;
-            this.txtSharhParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr2.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr2.HistoryString = "SharhParametr2";
-            this.txtSharhParametr2.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr2.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr2.InsertVirgol = false;
             this.txtSharhParametr2.LabelText = "شرح پارامتر 2 :";
             this.txtSharhParametr2.Location = new System.Drawing.Point(8237, 33);
@@ -709,10 +709,10 @@ namespace Acc
             // 
             this.txtSharhParametr1.ButtonShowHide = null;
             this.txtSharhParametr1.Control1ShowHide = null;
-            this.txtSharhParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.SharhParametr1_100;
+            this.txtSharhParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr1.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr1.HistoryString = "SharhParametr1";
-            this.txtSharhParametr1.HistoryType = CL.General.HistoyType.FieldNameInLocalDb;
+            this.txtSharhParametr1.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr1.InsertVirgol = false;
             this.txtSharhParametr1.LabelText = "شرح پارامتر 1 :";
             this.txtSharhParametr1.Location = new System.Drawing.Point(8237, 6);
@@ -820,7 +820,7 @@ namespace Acc
             // 
             this.txtCodeMarkaz.AllowDrop = true;
             this.txtCodeMarkaz.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.txtCodeMarkaz.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCodeMarkaz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeMarkaz.HistoryString = null;
             this.txtCodeMarkaz.Location = new System.Drawing.Point(536, 3);
             this.txtCodeMarkaz.MaxNumber = new decimal(new int[] {

@@ -273,7 +273,7 @@ namespace zenlaZa
             this.dgvCalls.OnCellFormatingClearZeroNumber = false;
             this.dgvCalls.ReturnColumnFirst = null;
             this.dgvCalls.ColumnRadif = "";
-            this.dgvCalls.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.LastRow;
+            this.dgvCalls.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvCalls.RowHeadersVisible = false;
             this.dgvCalls.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvCalls.Size = new System.Drawing.Size(429, 356);
@@ -283,7 +283,7 @@ namespace zenlaZa
             // 
             // clmnTime
             // 
-            this.clmnTime.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.PersianDate;
+            this.clmnTime.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
             this.clmnTime.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTime.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTime.Filtering = true;
@@ -292,19 +292,19 @@ namespace zenlaZa
             this.clmnTime.FilterText = "";
             this.clmnTime.HeaderText = "زمان";
             this.clmnTime.HistoryString = null;
-            this.clmnTime.HistoryType = CL.General.HistoyType.Update;
+            this.clmnTime.HistoryType = CL.General.HistoyType.None;
             this.clmnTime.IsRadifColumn = false;
             this.clmnTime.IsZeroSetValue = false;
             this.clmnTime.Name = "clmnTime";
             this.clmnTime.NameField = "";
             this.clmnTime.NameFieldInSetupBool = null;
             this.clmnTime.NameFieldInSetupString = "";
-            this.clmnTime.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.String;
+            this.clmnTime.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTime.Width = 80;
             // 
             // clmnContactNumber
             // 
-            this.clmnContactNumber.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.PersianDate;
+            this.clmnContactNumber.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
             this.clmnContactNumber.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnContactNumber.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnContactNumber.Filtering = true;
@@ -313,19 +313,19 @@ namespace zenlaZa
             this.clmnContactNumber.FilterText = "";
             this.clmnContactNumber.HeaderText = "شماره تلفن";
             this.clmnContactNumber.HistoryString = null;
-            this.clmnContactNumber.HistoryType = CL.General.HistoyType.Update;
+            this.clmnContactNumber.HistoryType = CL.General.HistoyType.None;
             this.clmnContactNumber.IsRadifColumn = false;
             this.clmnContactNumber.IsZeroSetValue = false;
             this.clmnContactNumber.Name = "clmnContactNumber";
             this.clmnContactNumber.NameField = "";
             this.clmnContactNumber.NameFieldInSetupBool = null;
             this.clmnContactNumber.NameFieldInSetupString = "";
-            this.clmnContactNumber.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.String;
+            this.clmnContactNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameCustomer
             // 
             this.clmnNameCustomer.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameCustomer.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.PersianDate;
+            this.clmnNameCustomer.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
             this.clmnNameCustomer.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameCustomer.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameCustomer.Filtering = true;
@@ -334,14 +334,14 @@ namespace zenlaZa
             this.clmnNameCustomer.FilterText = "";
             this.clmnNameCustomer.HeaderText = "نام تماس گیرنده";
             this.clmnNameCustomer.HistoryString = null;
-            this.clmnNameCustomer.HistoryType = CL.General.HistoyType.Update;
+            this.clmnNameCustomer.HistoryType = CL.General.HistoyType.None;
             this.clmnNameCustomer.IsRadifColumn = false;
             this.clmnNameCustomer.IsZeroSetValue = false;
             this.clmnNameCustomer.Name = "clmnNameCustomer";
             this.clmnNameCustomer.NameField = "";
             this.clmnNameCustomer.NameFieldInSetupBool = null;
             this.clmnNameCustomer.NameFieldInSetupString = "";
-            this.clmnNameCustomer.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.String;
+            this.clmnNameCustomer.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDeatail
             // 

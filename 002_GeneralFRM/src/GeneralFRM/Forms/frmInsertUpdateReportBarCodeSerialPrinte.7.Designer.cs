@@ -18,7 +18,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp6X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp6X.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp6X.HistoryString = null;
-			this.txtHeadGrp6X.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp6X.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp6X.InsertVirgol = false;
 			this.txtHeadGrp6X.Location = new System.Drawing.Point(31, 19);
 			this.txtHeadGrp6X.MaxNumber = new decimal(new int[] {
@@ -40,7 +40,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp6X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp6X.AutoSize = true;
-			this.lblHeadGrp6X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp6X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp6X.Location = new System.Drawing.Point(8, 22);
 			this.lblHeadGrp6X.Name = "lblHeadGrp6X";
 			this.lblHeadGrp6X.NameField = "";
@@ -69,7 +69,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp6FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp6FontSize.AutoSize = true;
-			this.lblHeadGrp6FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp6FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp6FontSize.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadGrp6FontSize.Location = new System.Drawing.Point(258, 48);
 			this.lblHeadGrp6FontSize.Name = "lblHeadGrp6FontSize";
@@ -85,7 +85,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp6FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp6FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp6FontSize.HistoryString = null;
-			this.txtHeadGrp6FontSize.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp6FontSize.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp6FontSize.InsertVirgol = false;
 			this.txtHeadGrp6FontSize.Location = new System.Drawing.Point(216, 45);
 			this.txtHeadGrp6FontSize.MaxLength = 6;
@@ -110,7 +110,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp6FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp6FontName.AutoSize = true;
-			this.lblHeadGrp6FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp6FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp6FontName.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadGrp6FontName.Location = new System.Drawing.Point(258, 22);
 			this.lblHeadGrp6FontName.Name = "lblHeadGrp6FontName";
@@ -126,7 +126,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp6FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp6FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp6FontName.HistoryString = null;
-			this.txtHeadGrp6FontName.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp6FontName.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp6FontName.InsertVirgol = false;
 			this.txtHeadGrp6FontName.Location = new System.Drawing.Point(163, 19);
 			this.txtHeadGrp6FontName.MaxLength = 6;
@@ -190,7 +190,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.labelFennotro15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.labelFennotro15.AutoSize = true;
-			this.labelFennotro15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.labelFennotro15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.labelFennotro15.Location = new System.Drawing.Point(71, 48);
 			this.labelFennotro15.Name = "labelFennotro15";
 			this.labelFennotro15.NameField = "";
@@ -206,7 +206,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp7H.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp7H.DataType = GeneralFRM.FennotroControl.TextType.Code;
 			this.txtHeadGrp7H.HistoryString = null;
-			this.txtHeadGrp7H.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp7H.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp7H.InsertVirgol = false;
 			this.txtHeadGrp7H.Location = new System.Drawing.Point(91, 45);
 			this.txtHeadGrp7H.MaxNumber = new decimal(new int[] {
@@ -230,7 +230,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp7W.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp7W.DataType = GeneralFRM.FennotroControl.TextType.Code;
 			this.txtHeadGrp7W.HistoryString = null;
-			this.txtHeadGrp7W.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp7W.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp7W.InsertVirgol = false;
 			this.txtHeadGrp7W.Location = new System.Drawing.Point(91, 19);
 			this.txtHeadGrp7W.MaxNumber = new decimal(new int[] {
@@ -252,7 +252,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.labelFennotro16.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.labelFennotro16.AutoSize = true;
-			this.labelFennotro16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.labelFennotro16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.labelFennotro16.Location = new System.Drawing.Point(68, 22);
 			this.labelFennotro16.Name = "labelFennotro16";
 			this.labelFennotro16.NameField = "";
@@ -266,7 +266,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp7Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp7Y.AutoSize = true;
-			this.lblHeadGrp7Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp7Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp7Y.Location = new System.Drawing.Point(6, 48);
 			this.lblHeadGrp7Y.Name = "lblHeadGrp7Y";
 			this.lblHeadGrp7Y.NameField = "";
@@ -282,7 +282,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp7Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp7Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp7Y.HistoryString = null;
-			this.txtHeadGrp7Y.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp7Y.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp7Y.InsertVirgol = false;
 			this.txtHeadGrp7Y.Location = new System.Drawing.Point(29, 45);
 			this.txtHeadGrp7Y.MaxNumber = new decimal(new int[] {
@@ -306,7 +306,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp7X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp7X.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp7X.HistoryString = null;
-			this.txtHeadGrp7X.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp7X.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp7X.InsertVirgol = false;
 			this.txtHeadGrp7X.Location = new System.Drawing.Point(29, 19);
 			this.txtHeadGrp7X.MaxNumber = new decimal(new int[] {
@@ -328,7 +328,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp7X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp7X.AutoSize = true;
-			this.lblHeadGrp7X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp7X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp7X.Location = new System.Drawing.Point(6, 22);
 			this.lblHeadGrp7X.Name = "lblHeadGrp7X";
 			this.lblHeadGrp7X.NameField = "";
@@ -357,7 +357,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp7FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp7FontSize.AutoSize = true;
-			this.lblHeadGrp7FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp7FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp7FontSize.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadGrp7FontSize.Location = new System.Drawing.Point(258, 48);
 			this.lblHeadGrp7FontSize.Name = "lblHeadGrp7FontSize";
@@ -373,7 +373,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp7FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp7FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp7FontSize.HistoryString = null;
-			this.txtHeadGrp7FontSize.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp7FontSize.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp7FontSize.InsertVirgol = false;
 			this.txtHeadGrp7FontSize.Location = new System.Drawing.Point(216, 45);
 			this.txtHeadGrp7FontSize.MaxLength = 6;
@@ -398,7 +398,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp7FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp7FontName.AutoSize = true;
-			this.lblHeadGrp7FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp7FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp7FontName.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadGrp7FontName.Location = new System.Drawing.Point(258, 22);
 			this.lblHeadGrp7FontName.Name = "lblHeadGrp7FontName";
@@ -414,7 +414,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp7FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp7FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp7FontName.HistoryString = null;
-			this.txtHeadGrp7FontName.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp7FontName.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp7FontName.InsertVirgol = false;
 			this.txtHeadGrp7FontName.Location = new System.Drawing.Point(163, 19);
 			this.txtHeadGrp7FontName.MaxLength = 6;
@@ -478,7 +478,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.labelFennotro13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.labelFennotro13.AutoSize = true;
-			this.labelFennotro13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.labelFennotro13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.labelFennotro13.Location = new System.Drawing.Point(71, 48);
 			this.labelFennotro13.Name = "labelFennotro13";
 			this.labelFennotro13.NameField = "";
@@ -494,7 +494,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp5H.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp5H.DataType = GeneralFRM.FennotroControl.TextType.Code;
 			this.txtHeadGrp5H.HistoryString = null;
-			this.txtHeadGrp5H.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp5H.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp5H.InsertVirgol = false;
 			this.txtHeadGrp5H.Location = new System.Drawing.Point(91, 45);
 			this.txtHeadGrp5H.MaxNumber = new decimal(new int[] {
@@ -518,7 +518,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp5W.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp5W.DataType = GeneralFRM.FennotroControl.TextType.Code;
 			this.txtHeadGrp5W.HistoryString = null;
-			this.txtHeadGrp5W.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp5W.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp5W.InsertVirgol = false;
 			this.txtHeadGrp5W.Location = new System.Drawing.Point(91, 19);
 			this.txtHeadGrp5W.MaxNumber = new decimal(new int[] {
@@ -540,7 +540,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.labelFennotro14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.labelFennotro14.AutoSize = true;
-			this.labelFennotro14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.labelFennotro14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.labelFennotro14.Location = new System.Drawing.Point(68, 22);
 			this.labelFennotro14.Name = "labelFennotro14";
 			this.labelFennotro14.NameField = "";
@@ -554,7 +554,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp5Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp5Y.AutoSize = true;
-			this.lblHeadGrp5Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp5Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp5Y.Location = new System.Drawing.Point(6, 48);
 			this.lblHeadGrp5Y.Name = "lblHeadGrp5Y";
 			this.lblHeadGrp5Y.NameField = "";
@@ -570,7 +570,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp5Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp5Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp5Y.HistoryString = null;
-			this.txtHeadGrp5Y.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp5Y.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp5Y.InsertVirgol = false;
 			this.txtHeadGrp5Y.Location = new System.Drawing.Point(29, 45);
 			this.txtHeadGrp5Y.MaxNumber = new decimal(new int[] {
@@ -594,7 +594,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp5X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp5X.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp5X.HistoryString = null;
-			this.txtHeadGrp5X.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp5X.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp5X.InsertVirgol = false;
 			this.txtHeadGrp5X.Location = new System.Drawing.Point(29, 19);
 			this.txtHeadGrp5X.MaxNumber = new decimal(new int[] {
@@ -616,7 +616,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp5X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp5X.AutoSize = true;
-			this.lblHeadGrp5X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp5X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp5X.Location = new System.Drawing.Point(6, 22);
 			this.lblHeadGrp5X.Name = "lblHeadGrp5X";
 			this.lblHeadGrp5X.NameField = "";
@@ -645,7 +645,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp5FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp5FontSize.AutoSize = true;
-			this.lblHeadGrp5FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp5FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp5FontSize.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadGrp5FontSize.Location = new System.Drawing.Point(258, 48);
 			this.lblHeadGrp5FontSize.Name = "lblHeadGrp5FontSize";
@@ -661,7 +661,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp5FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp5FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp5FontSize.HistoryString = null;
-			this.txtHeadGrp5FontSize.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp5FontSize.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp5FontSize.InsertVirgol = false;
 			this.txtHeadGrp5FontSize.Location = new System.Drawing.Point(216, 45);
 			this.txtHeadGrp5FontSize.MaxLength = 6;
@@ -686,7 +686,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp5FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp5FontName.AutoSize = true;
-			this.lblHeadGrp5FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp5FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp5FontName.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadGrp5FontName.Location = new System.Drawing.Point(258, 22);
 			this.lblHeadGrp5FontName.Name = "lblHeadGrp5FontName";
@@ -702,7 +702,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp5FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp5FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp5FontName.HistoryString = null;
-			this.txtHeadGrp5FontName.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp5FontName.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp5FontName.InsertVirgol = false;
 			this.txtHeadGrp5FontName.Location = new System.Drawing.Point(163, 19);
 			this.txtHeadGrp5FontName.MaxLength = 6;
@@ -766,7 +766,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.labelFennotro5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.labelFennotro5.AutoSize = true;
-			this.labelFennotro5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.labelFennotro5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.labelFennotro5.Location = new System.Drawing.Point(73, 48);
 			this.labelFennotro5.Name = "labelFennotro5";
 			this.labelFennotro5.NameField = "";
@@ -782,7 +782,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp4H.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp4H.DataType = GeneralFRM.FennotroControl.TextType.Code;
 			this.txtHeadGrp4H.HistoryString = null;
-			this.txtHeadGrp4H.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp4H.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp4H.InsertVirgol = false;
 			this.txtHeadGrp4H.Location = new System.Drawing.Point(93, 45);
 			this.txtHeadGrp4H.MaxNumber = new decimal(new int[] {
@@ -806,7 +806,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp4W.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp4W.DataType = GeneralFRM.FennotroControl.TextType.Code;
 			this.txtHeadGrp4W.HistoryString = null;
-			this.txtHeadGrp4W.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp4W.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp4W.InsertVirgol = false;
 			this.txtHeadGrp4W.Location = new System.Drawing.Point(93, 19);
 			this.txtHeadGrp4W.MaxNumber = new decimal(new int[] {
@@ -828,7 +828,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.labelFennotro6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.labelFennotro6.AutoSize = true;
-			this.labelFennotro6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.labelFennotro6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.labelFennotro6.Location = new System.Drawing.Point(70, 22);
 			this.labelFennotro6.Name = "labelFennotro6";
 			this.labelFennotro6.NameField = "";
@@ -842,7 +842,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp4Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp4Y.AutoSize = true;
-			this.lblHeadGrp4Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp4Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp4Y.Location = new System.Drawing.Point(8, 48);
 			this.lblHeadGrp4Y.Name = "lblHeadGrp4Y";
 			this.lblHeadGrp4Y.NameField = "";
@@ -858,7 +858,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp4Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp4Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp4Y.HistoryString = null;
-			this.txtHeadGrp4Y.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp4Y.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp4Y.InsertVirgol = false;
 			this.txtHeadGrp4Y.Location = new System.Drawing.Point(31, 45);
 			this.txtHeadGrp4Y.MaxNumber = new decimal(new int[] {
@@ -882,7 +882,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp4X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp4X.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp4X.HistoryString = null;
-			this.txtHeadGrp4X.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp4X.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp4X.InsertVirgol = false;
 			this.txtHeadGrp4X.Location = new System.Drawing.Point(31, 19);
 			this.txtHeadGrp4X.MaxNumber = new decimal(new int[] {
@@ -904,7 +904,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp4X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp4X.AutoSize = true;
-			this.lblHeadGrp4X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp4X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp4X.Location = new System.Drawing.Point(8, 22);
 			this.lblHeadGrp4X.Name = "lblHeadGrp4X";
 			this.lblHeadGrp4X.NameField = "";
@@ -933,7 +933,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp4FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp4FontSize.AutoSize = true;
-			this.lblHeadGrp4FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp4FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp4FontSize.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadGrp4FontSize.Location = new System.Drawing.Point(258, 48);
 			this.lblHeadGrp4FontSize.Name = "lblHeadGrp4FontSize";
@@ -949,7 +949,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp4FontSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp4FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp4FontSize.HistoryString = null;
-			this.txtHeadGrp4FontSize.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp4FontSize.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp4FontSize.InsertVirgol = false;
 			this.txtHeadGrp4FontSize.Location = new System.Drawing.Point(216, 45);
 			this.txtHeadGrp4FontSize.MaxLength = 6;
@@ -974,7 +974,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp4FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp4FontName.AutoSize = true;
-			this.lblHeadGrp4FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp4FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp4FontName.ForeColor = System.Drawing.Color.Black;
 			this.lblHeadGrp4FontName.Location = new System.Drawing.Point(258, 22);
 			this.lblHeadGrp4FontName.Name = "lblHeadGrp4FontName";
@@ -990,7 +990,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp4FontName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp4FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp4FontName.HistoryString = null;
-			this.txtHeadGrp4FontName.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp4FontName.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp4FontName.InsertVirgol = false;
 			this.txtHeadGrp4FontName.Location = new System.Drawing.Point(163, 19);
 			this.txtHeadGrp4FontName.MaxLength = 6;
@@ -1054,7 +1054,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.labelFennotro11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.labelFennotro11.AutoSize = true;
-			this.labelFennotro11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.labelFennotro11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.labelFennotro11.Location = new System.Drawing.Point(71, 48);
 			this.labelFennotro11.Name = "labelFennotro11";
 			this.labelFennotro11.NameField = "";
@@ -1070,7 +1070,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp3H.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp3H.DataType = GeneralFRM.FennotroControl.TextType.Code;
 			this.txtHeadGrp3H.HistoryString = null;
-			this.txtHeadGrp3H.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp3H.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp3H.InsertVirgol = false;
 			this.txtHeadGrp3H.Location = new System.Drawing.Point(91, 45);
 			this.txtHeadGrp3H.MaxNumber = new decimal(new int[] {
@@ -1094,7 +1094,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp3W.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp3W.DataType = GeneralFRM.FennotroControl.TextType.Code;
 			this.txtHeadGrp3W.HistoryString = null;
-			this.txtHeadGrp3W.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp3W.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp3W.InsertVirgol = false;
 			this.txtHeadGrp3W.Location = new System.Drawing.Point(91, 19);
 			this.txtHeadGrp3W.MaxNumber = new decimal(new int[] {
@@ -1116,7 +1116,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.labelFennotro12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.labelFennotro12.AutoSize = true;
-			this.labelFennotro12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.labelFennotro12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.labelFennotro12.Location = new System.Drawing.Point(68, 22);
 			this.labelFennotro12.Name = "labelFennotro12";
 			this.labelFennotro12.NameField = "";
@@ -1130,7 +1130,7 @@ namespace GeneralFRM.Forms
 			// 
 			this.lblHeadGrp3Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.lblHeadGrp3Y.AutoSize = true;
-			this.lblHeadGrp3Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingControleFa;
+			this.lblHeadGrp3Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblHeadGrp3Y.Location = new System.Drawing.Point(6, 48);
 			this.lblHeadGrp3Y.Name = "lblHeadGrp3Y";
 			this.lblHeadGrp3Y.NameField = "";
@@ -1146,7 +1146,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp3Y.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp3Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp3Y.HistoryString = null;
-			this.txtHeadGrp3Y.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp3Y.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp3Y.InsertVirgol = false;
 			this.txtHeadGrp3Y.Location = new System.Drawing.Point(29, 45);
 			this.txtHeadGrp3Y.MaxNumber = new decimal(new int[] {
@@ -1170,7 +1170,7 @@ namespace GeneralFRM.Forms
 			this.txtHeadGrp3X.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtHeadGrp3X.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtHeadGrp3X.HistoryString = null;
-			this.txtHeadGrp3X.HistoryType = CL.General.HistoyType.TextControl;
+			this.txtHeadGrp3X.HistoryType = CL.General.HistoyType.None;
 			this.txtHeadGrp3X.InsertVirgol = false;
 			this.txtHeadGrp3X.Location = new System.Drawing.Point(29, 19);
 			this.txtHeadGrp3X.MaxNumber = new decimal(new int[] {

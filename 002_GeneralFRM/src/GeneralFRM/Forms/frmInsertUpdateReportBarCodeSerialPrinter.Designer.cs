@@ -4,7 +4,7 @@ namespace GeneralFRM.Forms
     {
         private void InitializeComponentPart4()
         {
-            this.lblGimatListKalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimatListKalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatListKalaW.Location = new System.Drawing.Point(68, 22);
             this.lblGimatListKalaW.Name = "lblGimatListKalaW";
             this.lblGimatListKalaW.NameField = "";
@@ -17,7 +17,7 @@ namespace GeneralFRM.Forms
 
             this.lblGimatListKalaY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimatListKalaY.AutoSize = true;
-            this.lblGimatListKalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimatListKalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatListKalaY.Location = new System.Drawing.Point(6, 48);
             this.lblGimatListKalaY.Name = "lblGimatListKalaY";
             this.lblGimatListKalaY.NameField = "";
@@ -34,7 +34,7 @@ namespace GeneralFRM.Forms
             this.txtGimatListKalaY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtGimatListKalaY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimatListKalaY.HistoryString = null;
-            this.txtGimatListKalaY.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtGimatListKalaY.HistoryType = CL.General.HistoyType.None;
             this.txtGimatListKalaY.InsertVirgol = false;
             this.txtGimatListKalaY.Location = new System.Drawing.Point(29, 45);
             this.txtGimatListKalaY.MaxNumber = new decimal(new int[] {
@@ -58,7 +58,7 @@ namespace GeneralFRM.Forms
             this.txtGimatListKalaX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtGimatListKalaX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimatListKalaX.HistoryString = null;
-            this.txtGimatListKalaX.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtGimatListKalaX.HistoryType = CL.General.HistoyType.None;
             this.txtGimatListKalaX.InsertVirgol = false;
             this.txtGimatListKalaX.Location = new System.Drawing.Point(29, 19);
             this.txtGimatListKalaX.MaxNumber = new decimal(new int[] {
@@ -80,7 +80,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimatListKalaX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimatListKalaX.AutoSize = true;
-            this.lblGimatListKalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimatListKalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatListKalaX.Location = new System.Drawing.Point(6, 22);
             this.lblGimatListKalaX.Name = "lblGimatListKalaX";
             this.lblGimatListKalaX.NameField = "";
@@ -109,7 +109,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimatListKalaFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimatListKalaFontSize.AutoSize = true;
-            this.lblGimatListKalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimatListKalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatListKalaFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblGimatListKalaFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblGimatListKalaFontSize.Name = "lblGimatListKalaFontSize";
@@ -125,7 +125,7 @@ namespace GeneralFRM.Forms
             this.txtGimatListKalaFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtGimatListKalaFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimatListKalaFontSize.HistoryString = null;
-            this.txtGimatListKalaFontSize.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtGimatListKalaFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtGimatListKalaFontSize.InsertVirgol = false;
             this.txtGimatListKalaFontSize.Location = new System.Drawing.Point(195, 45);
             this.txtGimatListKalaFontSize.MaxLength = 6;
@@ -150,7 +150,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimatListKalaFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimatListKalaFontName.AutoSize = true;
-            this.lblGimatListKalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimatListKalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatListKalaFontName.ForeColor = System.Drawing.Color.Black;
             this.lblGimatListKalaFontName.Location = new System.Drawing.Point(237, 22);
             this.lblGimatListKalaFontName.Name = "lblGimatListKalaFontName";
@@ -166,7 +166,7 @@ namespace GeneralFRM.Forms
             this.txtGimatListKalaFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtGimatListKalaFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimatListKalaFontName.HistoryString = null;
-            this.txtGimatListKalaFontName.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtGimatListKalaFontName.HistoryType = CL.General.HistoyType.None;
             this.txtGimatListKalaFontName.InsertVirgol = false;
             this.txtGimatListKalaFontName.Location = new System.Drawing.Point(161, 19);
             this.txtGimatListKalaFontName.MaxLength = 6;
@@ -230,7 +230,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimat2KalaH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimat2KalaH.AutoSize = true;
-            this.lblGimat2KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimat2KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat2KalaH.Location = new System.Drawing.Point(71, 48);
             this.lblGimat2KalaH.Name = "lblGimat2KalaH";
             this.lblGimat2KalaH.NameField = "";
@@ -246,7 +246,7 @@ namespace GeneralFRM.Forms
             this.txtGimat2KalaH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtGimat2KalaH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGimat2KalaH.HistoryString = null;
-            this.txtGimat2KalaH.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtGimat2KalaH.HistoryType = CL.General.HistoyType.None;
             this.txtGimat2KalaH.InsertVirgol = false;
             this.txtGimat2KalaH.Location = new System.Drawing.Point(91, 45);
             this.txtGimat2KalaH.MaxNumber = new decimal(new int[] {
@@ -270,7 +270,7 @@ namespace GeneralFRM.Forms
             this.txtGimat2KalaW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtGimat2KalaW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGimat2KalaW.HistoryString = null;
-            this.txtGimat2KalaW.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtGimat2KalaW.HistoryType = CL.General.HistoyType.None;
             this.txtGimat2KalaW.InsertVirgol = false;
             this.txtGimat2KalaW.Location = new System.Drawing.Point(91, 19);
             this.txtGimat2KalaW.MaxNumber = new decimal(new int[] {
@@ -292,7 +292,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimat2KalaW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimat2KalaW.AutoSize = true;
-            this.lblGimat2KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimat2KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat2KalaW.Location = new System.Drawing.Point(68, 22);
             this.lblGimat2KalaW.Name = "lblGimat2KalaW";
             this.lblGimat2KalaW.NameField = "";
@@ -306,7 +306,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimat2KalaY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimat2KalaY.AutoSize = true;
-            this.lblGimat2KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimat2KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat2KalaY.Location = new System.Drawing.Point(6, 48);
             this.lblGimat2KalaY.Name = "lblGimat2KalaY";
             this.lblGimat2KalaY.NameField = "";
@@ -322,7 +322,7 @@ namespace GeneralFRM.Forms
             this.txtGimat2KalaY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtGimat2KalaY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat2KalaY.HistoryString = null;
-            this.txtGimat2KalaY.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtGimat2KalaY.HistoryType = CL.General.HistoyType.None;
             this.txtGimat2KalaY.InsertVirgol = false;
             this.txtGimat2KalaY.Location = new System.Drawing.Point(29, 45);
             this.txtGimat2KalaY.MaxNumber = new decimal(new int[] {
@@ -346,7 +346,7 @@ namespace GeneralFRM.Forms
             this.txtGimat2KalaX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtGimat2KalaX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat2KalaX.HistoryString = null;
-            this.txtGimat2KalaX.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtGimat2KalaX.HistoryType = CL.General.HistoyType.None;
             this.txtGimat2KalaX.InsertVirgol = false;
             this.txtGimat2KalaX.Location = new System.Drawing.Point(29, 19);
             this.txtGimat2KalaX.MaxNumber = new decimal(new int[] {
@@ -368,7 +368,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimat2KalaX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimat2KalaX.AutoSize = true;
-            this.lblGimat2KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimat2KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat2KalaX.Location = new System.Drawing.Point(6, 22);
             this.lblGimat2KalaX.Name = "lblGimat2KalaX";
             this.lblGimat2KalaX.NameField = "";
@@ -397,7 +397,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimat2KalaFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimat2KalaFontSize.AutoSize = true;
-            this.lblGimat2KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimat2KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat2KalaFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblGimat2KalaFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblGimat2KalaFontSize.Name = "lblGimat2KalaFontSize";
@@ -413,7 +413,7 @@ namespace GeneralFRM.Forms
             this.txtGimat2KalaFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtGimat2KalaFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat2KalaFontSize.HistoryString = null;
-            this.txtGimat2KalaFontSize.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtGimat2KalaFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtGimat2KalaFontSize.InsertVirgol = false;
             this.txtGimat2KalaFontSize.Location = new System.Drawing.Point(195, 45);
             this.txtGimat2KalaFontSize.MaxLength = 6;
@@ -438,7 +438,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimat2KalaFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimat2KalaFontName.AutoSize = true;
-            this.lblGimat2KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimat2KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat2KalaFontName.ForeColor = System.Drawing.Color.Black;
             this.lblGimat2KalaFontName.Location = new System.Drawing.Point(237, 22);
             this.lblGimat2KalaFontName.Name = "lblGimat2KalaFontName";
@@ -454,7 +454,7 @@ namespace GeneralFRM.Forms
             this.txtGimat2KalaFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtGimat2KalaFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat2KalaFontName.HistoryString = null;
-            this.txtGimat2KalaFontName.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtGimat2KalaFontName.HistoryType = CL.General.HistoyType.None;
             this.txtGimat2KalaFontName.InsertVirgol = false;
             this.txtGimat2KalaFontName.Location = new System.Drawing.Point(161, 19);
             this.txtGimat2KalaFontName.MaxLength = 6;
@@ -518,7 +518,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSayer1KalaH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblSayer1KalaH.AutoSize = true;
-            this.lblSayer1KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblSayer1KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSayer1KalaH.Location = new System.Drawing.Point(71, 48);
             this.lblSayer1KalaH.Name = "lblSayer1KalaH";
             this.lblSayer1KalaH.NameField = "";
@@ -534,7 +534,7 @@ namespace GeneralFRM.Forms
             this.txtSayer1KalaH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSayer1KalaH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtSayer1KalaH.HistoryString = null;
-            this.txtSayer1KalaH.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtSayer1KalaH.HistoryType = CL.General.HistoyType.None;
             this.txtSayer1KalaH.InsertVirgol = false;
             this.txtSayer1KalaH.Location = new System.Drawing.Point(91, 45);
             this.txtSayer1KalaH.MaxNumber = new decimal(new int[] {
@@ -558,7 +558,7 @@ namespace GeneralFRM.Forms
             this.txtSayer1KalaW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSayer1KalaW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtSayer1KalaW.HistoryString = null;
-            this.txtSayer1KalaW.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtSayer1KalaW.HistoryType = CL.General.HistoyType.None;
             this.txtSayer1KalaW.InsertVirgol = false;
             this.txtSayer1KalaW.Location = new System.Drawing.Point(91, 19);
             this.txtSayer1KalaW.MaxNumber = new decimal(new int[] {
@@ -580,7 +580,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSayer1KalaW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblSayer1KalaW.AutoSize = true;
-            this.lblSayer1KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblSayer1KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSayer1KalaW.Location = new System.Drawing.Point(68, 22);
             this.lblSayer1KalaW.Name = "lblSayer1KalaW";
             this.lblSayer1KalaW.NameField = "";
@@ -594,7 +594,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSayer1KalaY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblSayer1KalaY.AutoSize = true;
-            this.lblSayer1KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblSayer1KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSayer1KalaY.Location = new System.Drawing.Point(6, 48);
             this.lblSayer1KalaY.Name = "lblSayer1KalaY";
             this.lblSayer1KalaY.NameField = "";
@@ -610,7 +610,7 @@ namespace GeneralFRM.Forms
             this.txtSayer1KalaY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSayer1KalaY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSayer1KalaY.HistoryString = null;
-            this.txtSayer1KalaY.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtSayer1KalaY.HistoryType = CL.General.HistoyType.None;
             this.txtSayer1KalaY.InsertVirgol = false;
             this.txtSayer1KalaY.Location = new System.Drawing.Point(29, 45);
             this.txtSayer1KalaY.MaxNumber = new decimal(new int[] {
@@ -634,7 +634,7 @@ namespace GeneralFRM.Forms
             this.txtSayer1KalaX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSayer1KalaX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSayer1KalaX.HistoryString = null;
-            this.txtSayer1KalaX.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtSayer1KalaX.HistoryType = CL.General.HistoyType.None;
             this.txtSayer1KalaX.InsertVirgol = false;
             this.txtSayer1KalaX.Location = new System.Drawing.Point(29, 19);
             this.txtSayer1KalaX.MaxNumber = new decimal(new int[] {
@@ -656,7 +656,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSayer1KalaX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblSayer1KalaX.AutoSize = true;
-            this.lblSayer1KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblSayer1KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSayer1KalaX.Location = new System.Drawing.Point(6, 22);
             this.lblSayer1KalaX.Name = "lblSayer1KalaX";
             this.lblSayer1KalaX.NameField = "";
@@ -685,7 +685,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSayer1KalaFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblSayer1KalaFontSize.AutoSize = true;
-            this.lblSayer1KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblSayer1KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSayer1KalaFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblSayer1KalaFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblSayer1KalaFontSize.Name = "lblSayer1KalaFontSize";
@@ -701,7 +701,7 @@ namespace GeneralFRM.Forms
             this.txtSayer1KalaFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSayer1KalaFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSayer1KalaFontSize.HistoryString = null;
-            this.txtSayer1KalaFontSize.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtSayer1KalaFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtSayer1KalaFontSize.InsertVirgol = false;
             this.txtSayer1KalaFontSize.Location = new System.Drawing.Point(195, 45);
             this.txtSayer1KalaFontSize.MaxLength = 6;
@@ -726,7 +726,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblSayer1KalaFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblSayer1KalaFontName.AutoSize = true;
-            this.lblSayer1KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblSayer1KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSayer1KalaFontName.ForeColor = System.Drawing.Color.Black;
             this.lblSayer1KalaFontName.Location = new System.Drawing.Point(237, 22);
             this.lblSayer1KalaFontName.Name = "lblSayer1KalaFontName";
@@ -742,7 +742,7 @@ namespace GeneralFRM.Forms
             this.txtSayer1KalaFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSayer1KalaFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSayer1KalaFontName.HistoryString = null;
-            this.txtSayer1KalaFontName.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtSayer1KalaFontName.HistoryType = CL.General.HistoyType.None;
             this.txtSayer1KalaFontName.InsertVirgol = false;
             this.txtSayer1KalaFontName.Location = new System.Drawing.Point(161, 19);
             this.txtSayer1KalaFontName.MaxLength = 6;
@@ -806,7 +806,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblEsteghrar1KalaH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblEsteghrar1KalaH.AutoSize = true;
-            this.lblEsteghrar1KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblEsteghrar1KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEsteghrar1KalaH.Location = new System.Drawing.Point(71, 48);
             this.lblEsteghrar1KalaH.Name = "lblEsteghrar1KalaH";
             this.lblEsteghrar1KalaH.NameField = "";
@@ -822,7 +822,7 @@ namespace GeneralFRM.Forms
             this.txtEsteghrar1KalaH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtEsteghrar1KalaH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtEsteghrar1KalaH.HistoryString = null;
-            this.txtEsteghrar1KalaH.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtEsteghrar1KalaH.HistoryType = CL.General.HistoyType.None;
             this.txtEsteghrar1KalaH.InsertVirgol = false;
             this.txtEsteghrar1KalaH.Location = new System.Drawing.Point(91, 45);
             this.txtEsteghrar1KalaH.MaxNumber = new decimal(new int[] {
@@ -846,7 +846,7 @@ namespace GeneralFRM.Forms
             this.txtEsteghrar1KalaW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtEsteghrar1KalaW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtEsteghrar1KalaW.HistoryString = null;
-            this.txtEsteghrar1KalaW.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtEsteghrar1KalaW.HistoryType = CL.General.HistoyType.None;
             this.txtEsteghrar1KalaW.InsertVirgol = false;
             this.txtEsteghrar1KalaW.Location = new System.Drawing.Point(91, 19);
             this.txtEsteghrar1KalaW.MaxNumber = new decimal(new int[] {
@@ -868,7 +868,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblEsteghrar1KalaW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblEsteghrar1KalaW.AutoSize = true;
-            this.lblEsteghrar1KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblEsteghrar1KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEsteghrar1KalaW.Location = new System.Drawing.Point(68, 22);
             this.lblEsteghrar1KalaW.Name = "lblEsteghrar1KalaW";
             this.lblEsteghrar1KalaW.NameField = "";
@@ -882,7 +882,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblEsteghrar1KalaY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblEsteghrar1KalaY.AutoSize = true;
-            this.lblEsteghrar1KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblEsteghrar1KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEsteghrar1KalaY.Location = new System.Drawing.Point(6, 48);
             this.lblEsteghrar1KalaY.Name = "lblEsteghrar1KalaY";
             this.lblEsteghrar1KalaY.NameField = "";
@@ -898,7 +898,7 @@ namespace GeneralFRM.Forms
             this.txtEsteghrar1KalaY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtEsteghrar1KalaY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtEsteghrar1KalaY.HistoryString = null;
-            this.txtEsteghrar1KalaY.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtEsteghrar1KalaY.HistoryType = CL.General.HistoyType.None;
             this.txtEsteghrar1KalaY.InsertVirgol = false;
             this.txtEsteghrar1KalaY.Location = new System.Drawing.Point(29, 45);
             this.txtEsteghrar1KalaY.MaxNumber = new decimal(new int[] {
@@ -922,7 +922,7 @@ namespace GeneralFRM.Forms
             this.txtEsteghrar1KalaX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtEsteghrar1KalaX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtEsteghrar1KalaX.HistoryString = null;
-            this.txtEsteghrar1KalaX.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtEsteghrar1KalaX.HistoryType = CL.General.HistoyType.None;
             this.txtEsteghrar1KalaX.InsertVirgol = false;
             this.txtEsteghrar1KalaX.Location = new System.Drawing.Point(29, 19);
             this.txtEsteghrar1KalaX.MaxNumber = new decimal(new int[] {
@@ -944,7 +944,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblEsteghrar1KalaX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblEsteghrar1KalaX.AutoSize = true;
-            this.lblEsteghrar1KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblEsteghrar1KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEsteghrar1KalaX.Location = new System.Drawing.Point(6, 22);
             this.lblEsteghrar1KalaX.Name = "lblEsteghrar1KalaX";
             this.lblEsteghrar1KalaX.NameField = "";
@@ -973,7 +973,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblEsteghrar1KalaFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblEsteghrar1KalaFontSize.AutoSize = true;
-            this.lblEsteghrar1KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblEsteghrar1KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEsteghrar1KalaFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblEsteghrar1KalaFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblEsteghrar1KalaFontSize.Name = "lblEsteghrar1KalaFontSize";
@@ -989,7 +989,7 @@ namespace GeneralFRM.Forms
             this.txtEsteghrar1KalaFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtEsteghrar1KalaFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtEsteghrar1KalaFontSize.HistoryString = null;
-            this.txtEsteghrar1KalaFontSize.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtEsteghrar1KalaFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtEsteghrar1KalaFontSize.InsertVirgol = false;
             this.txtEsteghrar1KalaFontSize.Location = new System.Drawing.Point(195, 45);
             this.txtEsteghrar1KalaFontSize.MaxLength = 6;
@@ -1014,7 +1014,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblEsteghrar1KalaFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblEsteghrar1KalaFontName.AutoSize = true;
-            this.lblEsteghrar1KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblEsteghrar1KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEsteghrar1KalaFontName.ForeColor = System.Drawing.Color.Black;
             this.lblEsteghrar1KalaFontName.Location = new System.Drawing.Point(237, 22);
             this.lblEsteghrar1KalaFontName.Name = "lblEsteghrar1KalaFontName";
@@ -1030,7 +1030,7 @@ namespace GeneralFRM.Forms
             this.txtEsteghrar1KalaFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtEsteghrar1KalaFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtEsteghrar1KalaFontName.HistoryString = null;
-            this.txtEsteghrar1KalaFontName.HistoryType = CL.General.HistoyType.Ignore;
+            this.txtEsteghrar1KalaFontName.HistoryType = CL.General.HistoyType.None;
             this.txtEsteghrar1KalaFontName.InsertVirgol = false;
             this.txtEsteghrar1KalaFontName.Location = new System.Drawing.Point(161, 19);
             this.txtEsteghrar1KalaFontName.MaxLength = 6;
@@ -1094,7 +1094,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblGimatKalaH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimatKalaH.AutoSize = true;
-            this.lblGimatKalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FieldNameArabic;
+            this.lblGimatKalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatKalaH.Location = new System.Drawing.Point(71, 48);
             this.lblGimatKalaH.Name = "lblGimatKalaH";
             this.lblGimatKalaH.NameField = "";

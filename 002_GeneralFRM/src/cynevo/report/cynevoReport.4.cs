@@ -5,7 +5,7 @@ using cynevo.Setup.Utility;
 using static CL.General;
 using System.Collections.Generic;
 using CL.EntityClasses;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 
 namespace cynevo.report
 {
@@ -771,7 +771,7 @@ namespace cynevo.report
                         }
                     }
                 }
-                catch (Exception ex) { Logger.Log(Logger.LogLayer.PL, ex, "public static void ReturnNameReportFromFile(string FileName, out string Name, out int Radif)"); }
+                catch (Exception ex) { Logger.Log(Logger.LogLayer.PRL, ex, "public static void ReturnNameReportFromFile(string FileName, out string Name, out int Radif)"); }
             }
 
 

@@ -76,11 +76,11 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.cmbMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbMah.ButtonShowHide = null;
             this.cmbMah.Control1ShowHide = null;
-            this.cmbMah.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbMah.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbMah.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbMah.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbMah.ForeColor = System.Drawing.Color.Blue;
             this.cmbMah.HistoryString = null;
-            this.cmbMah.HistoryType = CL.General.HistoyType.Text;
+            this.cmbMah.HistoryType = CL.General.HistoyType.None;
             this.cmbMah.LabelText = "ماه حقوقی مساعده :";
             this.cmbMah.Location = new System.Drawing.Point(462, 12);
             this.cmbMah.Name = "cmbMah";
@@ -136,9 +136,9 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.txtTozihatMosaede.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTozihatMosaede.ButtonShowHide = null;
             this.txtTozihatMosaede.Control1ShowHide = null;
-            this.txtTozihatMosaede.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTozihatMosaede.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihatMosaede.HistoryString = "MosaedeDarkhast_Tozihat";
-            this.txtTozihatMosaede.HistoryType = CL.General.HistoyType.Text;
+            this.txtTozihatMosaede.HistoryType = CL.General.HistoyType.None;
             this.txtTozihatMosaede.InsertVirgol = false;
             this.txtTozihatMosaede.LabelText = "توضیحات :";
             this.txtTozihatMosaede.Location = new System.Drawing.Point(7, 44);
@@ -168,9 +168,9 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.txtSharhMosaede.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharhMosaede.ButtonShowHide = null;
             this.txtSharhMosaede.Control1ShowHide = null;
-            this.txtSharhMosaede.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSharhMosaede.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhMosaede.HistoryString = "MosaedeDarkhast_Sharh";
-            this.txtSharhMosaede.HistoryType = CL.General.HistoyType.Text;
+            this.txtSharhMosaede.HistoryType = CL.General.HistoyType.None;
             this.txtSharhMosaede.InsertVirgol = false;
             this.txtSharhMosaede.LabelText = "شرح :";
             this.txtSharhMosaede.Location = new System.Drawing.Point(450, 44);
@@ -203,9 +203,9 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.txtDateMosaede.CheckDateOnEnterKey = true;
             this.txtDateMosaede.CheckDoreMali = true;
             this.txtDateMosaede.Control1ShowHide = null;
-            this.txtDateMosaede.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateMosaede.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateMosaede.HistoryString = "MosaedeDarkhast_Date";
-            this.txtDateMosaede.HistoryType = CL.General.HistoyType.Date;
+            this.txtDateMosaede.HistoryType = CL.General.HistoyType.None;
             this.txtDateMosaede.LabelText = "تاریخ :";
             this.txtDateMosaede.Location = new System.Drawing.Point(676, 12);
             this.txtDateMosaede.Name = "txtDateMosaede";
@@ -352,7 +352,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.btnInsertRow.CheckRoleClick = true;
             this.btnInsertRow.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnInsertRow.Image = ((System.Drawing.Image)(resources.GetObject("btnInsertRow.Image")));
-            this.btnInsertRow.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
+            this.btnInsertRow.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsertRow.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsertRow.KeyDownUp2Tab = false;
             this.btnInsertRow.KeyLeftRight2DownUp = true;
@@ -407,7 +407,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.btnSave.CheckRoleClick = true;
             this.btnSave.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
-            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
+            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnSave.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSave.KeyDownUp2Tab = false;
             this.btnSave.KeyLeftRight2DownUp = true;
@@ -460,7 +460,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;

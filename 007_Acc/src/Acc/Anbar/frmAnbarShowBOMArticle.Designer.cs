@@ -47,7 +47,7 @@ namespace Acc.Anbar
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(507, 343);
@@ -66,7 +66,7 @@ namespace Acc.Anbar
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(196, 343);
@@ -83,7 +83,7 @@ namespace Acc.Anbar
             // 
             this.lblSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh.AutoSize = true;
-            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh.Location = new System.Drawing.Point(597, 41);
             this.lblSharh.Name = "lblSharh";
             this.lblSharh.NameField = "";
@@ -96,7 +96,7 @@ namespace Acc.Anbar
             // 
             this.txtCodeBOM.AllowDrop = true;
             this.txtCodeBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeBOM.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCodeBOM.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeBOM.HistoryString = null;
             this.txtCodeBOM.HistoryType = CL.General.HistoyType.None;
             this.txtCodeBOM.InsertVirgol = false;
@@ -122,7 +122,7 @@ namespace Acc.Anbar
             // 
             this.lblCodeBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeBOM.AutoSize = true;
-            this.lblCodeBOM.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeBOM.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeBOM.Location = new System.Drawing.Point(718, 41);
             this.lblCodeBOM.Name = "lblCodeBOM";
             this.lblCodeBOM.NameField = "";
@@ -135,9 +135,9 @@ namespace Acc.Anbar
             // 
             this.txtSharhBOM.AllowDrop = true;
             this.txtSharhBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharhBOM.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtSharhBOM.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharhBOM.HistoryString = "SharhKalaBom";
-            this.txtSharhBOM.HistoryType = CL.General.HistoyType.Active;
+            this.txtSharhBOM.HistoryType = CL.General.HistoyType.None;
             this.txtSharhBOM.InsertVirgol = false;
             this.txtSharhBOM.Location = new System.Drawing.Point(276, 38);
             this.txtSharhBOM.MaxNumber = new decimal(new int[] {
@@ -194,7 +194,7 @@ namespace Acc.Anbar
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(819, 273);
             this.dgvList.StandardTab = true;
@@ -220,7 +220,7 @@ namespace Acc.Anbar
             this.clmnKala.NameField = "";
             this.clmnKala.NameFieldInSetupBool = null;
             this.clmnKala.NameFieldInSetupString = "";
-            this.clmnKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSharh
             // 
@@ -243,7 +243,7 @@ namespace Acc.Anbar
             this.clmnSharh.NameField = "";
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
-            this.clmnSharh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1
             // 
@@ -265,7 +265,7 @@ namespace Acc.Anbar
             this.clmnTedad1.NameField = "";
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
-            this.clmnTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad2
             // 
@@ -287,7 +287,7 @@ namespace Acc.Anbar
             this.clmnTedad2.NameField = "";
             this.clmnTedad2.NameFieldInSetupBool = null;
             this.clmnTedad2.NameFieldInSetupString = "";
-            this.clmnTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad3
             // 
@@ -309,7 +309,7 @@ namespace Acc.Anbar
             this.clmnTedad3.NameField = "";
             this.clmnTedad3.NameFieldInSetupBool = null;
             this.clmnTedad3.NameFieldInSetupString = "";
-            this.clmnTedad3.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnTedad3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGimat
             // 
@@ -331,7 +331,7 @@ namespace Acc.Anbar
             this.clmnGimat.NameField = "";
             this.clmnGimat.NameFieldInSetupBool = null;
             this.clmnGimat.NameFieldInSetupString = "";
-            this.clmnGimat.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnGimat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablag
             // 
@@ -353,13 +353,13 @@ namespace Acc.Anbar
             this.clmnMablag.NameField = "";
             this.clmnMablag.NameFieldInSetupBool = null;
             this.clmnMablag.NameFieldInSetupString = "";
-            this.clmnMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // txtTedad1
             // 
             this.txtTedad1.AllowDrop = true;
             this.txtTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedad1.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTedad1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedad1.HistoryString = null;
             this.txtTedad1.HistoryType = CL.General.HistoyType.None;
             this.txtTedad1.InsertVirgol = false;
@@ -383,7 +383,7 @@ namespace Acc.Anbar
             // 
             this.lblTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedad1.AutoSize = true;
-            this.lblTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad1.Location = new System.Drawing.Point(78, 41);
             this.lblTedad1.Name = "lblTedad1";
             this.lblTedad1.NameField = "";
@@ -399,7 +399,7 @@ namespace Acc.Anbar
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = false;
             this.txtDate.HistoryString = "DateForm";
-            this.txtDate.HistoryType = CL.General.HistoyType.Active;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "";
             this.txtDate.Location = new System.Drawing.Point(131, 36);
             this.txtDate.Name = "txtDate";

@@ -612,7 +612,7 @@ namespace Acc.Anbar
             this.txtNameType.AllowDrop = true;
             this.txtNameType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameType.HistoryString = "NameAnbarType";
-            this.txtNameType.HistoryType = CL.General.HistoyType.SaveKeyHistory;
+            this.txtNameType.HistoryType = CL.General.HistoyType.None;
             this.txtNameType.Location = new System.Drawing.Point(312, 15);
             this.txtNameType.MaxNumber = new decimal(new int[] {
             1,
@@ -641,7 +641,7 @@ namespace Acc.Anbar
             // 
             this.txtCodeAnbarType.AllowDrop = true;
             this.txtCodeAnbarType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeAnbarType.DataType = GeneralFRM.AminControl.TextType.OnlyNumber;
+            this.txtCodeAnbarType.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeAnbarType.HistoryString = null;
             this.txtCodeAnbarType.Location = new System.Drawing.Point(761, 15);
             this.txtCodeAnbarType.MaxLength = 20;
@@ -696,7 +696,7 @@ namespace Acc.Anbar
             this.txtName2Type.AllowDrop = true;
             this.txtName2Type.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName2Type.HistoryString = "NameAnbarType";
-            this.txtName2Type.HistoryType = CL.General.HistoyType.SaveKeyHistory;
+            this.txtName2Type.HistoryType = CL.General.HistoyType.None;
             this.txtName2Type.Location = new System.Drawing.Point(114, 15);
             this.txtName2Type.MaxNumber = new decimal(new int[] {
             1,

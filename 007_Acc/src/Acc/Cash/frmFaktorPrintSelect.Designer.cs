@@ -65,7 +65,7 @@ namespace Acc.Cash
             this.GridViewPrintSelect.ReadOnly = true;
             this.GridViewPrintSelect.ReturnColumnFirst = null;
             this.GridViewPrintSelect.ColumnRadif = "";
-            this.GridViewPrintSelect.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.NotDefinedHeader;
+            this.GridViewPrintSelect.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridViewPrintSelect.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.GridViewPrintSelect.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.GridViewPrintSelect.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -78,7 +78,7 @@ namespace Acc.Cash
             // clmnNamePrintForm
             // 
             this.clmnNamePrintForm.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNamePrintForm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.StringWithoutSpace;
+            this.clmnNamePrintForm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNamePrintForm.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNamePrintForm.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNamePrintForm.Filtering = true;
@@ -88,7 +88,7 @@ namespace Acc.Cash
             this.clmnNamePrintForm.FormatColumnCynevo = "";
             this.clmnNamePrintForm.HeaderText = "";
             this.clmnNamePrintForm.HistoryString = null;
-            this.clmnNamePrintForm.HistoryType = CL.General.HistoyType.Modify;
+            this.clmnNamePrintForm.HistoryType = CL.General.HistoyType.None;
             this.clmnNamePrintForm.IsRadifColumn = false;
             this.clmnNamePrintForm.IsSizeColumnByUser = false;
             this.clmnNamePrintForm.IsZeroSetValue = false;
@@ -98,12 +98,12 @@ namespace Acc.Cash
             this.clmnNamePrintForm.NameFieldInSetupBool = null;
             this.clmnNamePrintForm.NameFieldInSetupString = "";
             this.clmnNamePrintForm.ReadOnly = true;
-            this.clmnNamePrintForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Start;
+            this.clmnNamePrintForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // clmnNameFileForm
             // 
             this.clmnNameFileForm.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
-            this.clmnNameFileForm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.StringWithoutSpace;
+            this.clmnNameFileForm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnNameFileForm.DefaultCellStyle = dataGridViewCellStyle2;
             this.clmnNameFileForm.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -115,7 +115,7 @@ namespace Acc.Cash
             this.clmnNameFileForm.FormatColumnCynevo = "";
             this.clmnNameFileForm.HeaderText = "";
             this.clmnNameFileForm.HistoryString = null;
-            this.clmnNameFileForm.HistoryType = CL.General.HistoyType.Modify;
+            this.clmnNameFileForm.HistoryType = CL.General.HistoyType.None;
             this.clmnNameFileForm.IsRadifColumn = false;
             this.clmnNameFileForm.IsSizeColumnByUser = false;
             this.clmnNameFileForm.IsZeroSetValue = false;
@@ -124,7 +124,7 @@ namespace Acc.Cash
             this.clmnNameFileForm.NameFieldInSetupBool = null;
             this.clmnNameFileForm.NameFieldInSetupString = "";
             this.clmnNameFileForm.ReadOnly = true;
-            this.clmnNameFileForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Start;
+            this.clmnNameFileForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             this.clmnNameFileForm.Width = 5;
             // 
             // grpPrintSelect
@@ -147,7 +147,7 @@ namespace Acc.Cash
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -167,7 +167,7 @@ namespace Acc.Cash
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

@@ -395,10 +395,10 @@ namespace Acc.Cash
             this.cmbNum2AutoBySystem.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbNum2AutoBySystem.ButtonShowHide = null;
             this.cmbNum2AutoBySystem.Control1ShowHide = null;
-            this.cmbNum2AutoBySystem.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.NotControl;
-            this.cmbNum2AutoBySystem.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.AutoByDataBase;
+            this.cmbNum2AutoBySystem.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbNum2AutoBySystem.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbNum2AutoBySystem.HistoryString = null;
-            this.cmbNum2AutoBySystem.HistoryType = CL.General.HistoyType.NotUse;
+            this.cmbNum2AutoBySystem.HistoryType = CL.General.HistoyType.None;
             this.cmbNum2AutoBySystem.LabelText = "شماره 2 :";
             this.cmbNum2AutoBySystem.Location = new System.Drawing.Point(6, 16);
             this.cmbNum2AutoBySystem.Name = "cmbNum2AutoBySystem";
@@ -418,10 +418,10 @@ namespace Acc.Cash
             this.cmbNum3AutoBySystem.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbNum3AutoBySystem.ButtonShowHide = null;
             this.cmbNum3AutoBySystem.Control1ShowHide = null;
-            this.cmbNum3AutoBySystem.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.NotControl;
-            this.cmbNum3AutoBySystem.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.AutoByDataBase;
+            this.cmbNum3AutoBySystem.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbNum3AutoBySystem.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbNum3AutoBySystem.HistoryString = null;
-            this.cmbNum3AutoBySystem.HistoryType = CL.General.HistoyType.NotUse;
+            this.cmbNum3AutoBySystem.HistoryType = CL.General.HistoyType.None;
             this.cmbNum3AutoBySystem.LabelText = "شماره 3 :";
             this.cmbNum3AutoBySystem.Location = new System.Drawing.Point(6, 48);
             this.cmbNum3AutoBySystem.Name = "cmbNum3AutoBySystem";

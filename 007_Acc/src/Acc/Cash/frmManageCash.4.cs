@@ -154,7 +154,7 @@ namespace Acc.Cash
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.NocheckX;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -174,7 +174,7 @@ namespace Acc.Cash
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Okey;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -434,7 +434,7 @@ namespace Acc.Cash
             // 
             this.lblBalanceFaktorAndCashSathCodeMoshtariType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblBalanceFaktorAndCashSathCodeMoshtariType.AutoSize = true;
-            this.lblBalanceFaktorAndCashSathCodeMoshtariType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.LabelText;
+            this.lblBalanceFaktorAndCashSathCodeMoshtariType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBalanceFaktorAndCashSathCodeMoshtariType.Location = new System.Drawing.Point(165, 16);
             this.lblBalanceFaktorAndCashSathCodeMoshtariType.Name = "lblBalanceFaktorAndCashSathCodeMoshtariType";
             this.lblBalanceFaktorAndCashSathCodeMoshtariType.NameField = "";
@@ -492,7 +492,7 @@ namespace Acc.Cash
             // 
             this.lblStateListCashLockForSodorSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblStateListCashLockForSodorSanad.AutoSize = true;
-            this.lblStateListCashLockForSodorSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.LabelText;
+            this.lblStateListCashLockForSodorSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblStateListCashLockForSodorSanad.ForeColor = System.Drawing.Color.Blue;
             this.lblStateListCashLockForSodorSanad.Location = new System.Drawing.Point(232, 156);
             this.lblStateListCashLockForSodorSanad.Name = "lblStateListCashLockForSodorSanad";
@@ -526,7 +526,7 @@ namespace Acc.Cash
             // 
             this.lblSodorSanadPardakhtTarafBedehkarType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSodorSanadPardakhtTarafBedehkarType.AutoSize = true;
-            this.lblSodorSanadPardakhtTarafBedehkarType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.LabelText;
+            this.lblSodorSanadPardakhtTarafBedehkarType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSodorSanadPardakhtTarafBedehkarType.ForeColor = System.Drawing.Color.Blue;
             this.lblSodorSanadPardakhtTarafBedehkarType.Location = new System.Drawing.Point(232, 100);
             this.lblSodorSanadPardakhtTarafBedehkarType.Name = "lblSodorSanadPardakhtTarafBedehkarType";
@@ -560,7 +560,7 @@ namespace Acc.Cash
             // 
             this.lblSodorSanadDaryaftTarafBestankarType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSodorSanadDaryaftTarafBestankarType.AutoSize = true;
-            this.lblSodorSanadDaryaftTarafBestankarType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.LabelText;
+            this.lblSodorSanadDaryaftTarafBestankarType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSodorSanadDaryaftTarafBestankarType.ForeColor = System.Drawing.Color.Blue;
             this.lblSodorSanadDaryaftTarafBestankarType.Location = new System.Drawing.Point(232, 73);
             this.lblSodorSanadDaryaftTarafBestankarType.Name = "lblSodorSanadDaryaftTarafBestankarType";
@@ -627,7 +627,7 @@ namespace Acc.Cash
             // 
             this.lblFormDaryaftPardakhtFormFaktorType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFormDaryaftPardakhtFormFaktorType.AutoSize = true;
-            this.lblFormDaryaftPardakhtFormFaktorType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.LabelText;
+            this.lblFormDaryaftPardakhtFormFaktorType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFormDaryaftPardakhtFormFaktorType.Location = new System.Drawing.Point(232, 183);
             this.lblFormDaryaftPardakhtFormFaktorType.Name = "lblFormDaryaftPardakhtFormFaktorType";
             this.lblFormDaryaftPardakhtFormFaktorType.NameField = "";
@@ -675,7 +675,7 @@ namespace Acc.Cash
             // 
             this.lblSodorMogadadType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSodorMogadadType.AutoSize = true;
-            this.lblSodorMogadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.LabelText;
+            this.lblSodorMogadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSodorMogadadType.ForeColor = System.Drawing.Color.Red;
             this.lblSodorMogadadType.Location = new System.Drawing.Point(232, 129);
             this.lblSodorMogadadType.Name = "lblSodorMogadadType";
@@ -689,7 +689,7 @@ namespace Acc.Cash
             // 
             this.lblPardakhtFromDaryaftLevel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPardakhtFromDaryaftLevel.AutoSize = true;
-            this.lblPardakhtFromDaryaftLevel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.LabelText;
+            this.lblPardakhtFromDaryaftLevel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPardakhtFromDaryaftLevel.Location = new System.Drawing.Point(232, 47);
             this.lblPardakhtFromDaryaftLevel.Name = "lblPardakhtFromDaryaftLevel";
             this.lblPardakhtFromDaryaftLevel.NameField = "";

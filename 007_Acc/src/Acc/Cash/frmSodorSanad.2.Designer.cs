@@ -41,7 +41,7 @@ namespace Acc.Cash
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.NewNoState16x16;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -61,7 +61,7 @@ namespace Acc.Cash
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Check;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -81,7 +81,7 @@ namespace Acc.Cash
             this.txtAzNum1.AllowDrop = true;
             this.txtAzNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzNum1.HistoryString = "Num1Form";
-            this.txtAzNum1.HistoryType = CL.General.HistoyType.Standard;
+            this.txtAzNum1.HistoryType = CL.General.HistoyType.None;
             this.txtAzNum1.Location = new System.Drawing.Point(434, 231);
             this.txtAzNum1.MaxLength = 20;
             this.txtAzNum1.MaxNumber = new decimal(new int[] {
@@ -116,7 +116,7 @@ namespace Acc.Cash
             this.txtTaNum1.AllowDrop = true;
             this.txtTaNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaNum1.HistoryString = "Num1Form";
-            this.txtTaNum1.HistoryType = CL.General.HistoyType.Standard;
+            this.txtTaNum1.HistoryType = CL.General.HistoyType.None;
             this.txtTaNum1.Location = new System.Drawing.Point(174, 234);
             this.txtTaNum1.MaxLength = 20;
             this.txtTaNum1.MaxNumber = new decimal(new int[] {
@@ -332,7 +332,7 @@ namespace Acc.Cash
             this.txtAzDateNew.CheckDateOnEnterKey = true;
             this.txtAzDateNew.CheckDoreMali = false;
             this.txtAzDateNew.Control1ShowHide = null;
-            this.txtAzDateNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtAzDateNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAzDateNew.HistoryString = null;
             this.txtAzDateNew.HistoryType = CL.General.HistoyType.None;
             this.txtAzDateNew.LabelText = "از تاریخ :";
@@ -356,7 +356,7 @@ namespace Acc.Cash
             this.txtTaDateNew.CheckDateOnEnterKey = true;
             this.txtTaDateNew.CheckDoreMali = false;
             this.txtTaDateNew.Control1ShowHide = null;
-            this.txtTaDateNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTaDateNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTaDateNew.HistoryString = null;
             this.txtTaDateNew.HistoryType = CL.General.HistoyType.None;
             this.txtTaDateNew.LabelText = "تا تاریخ :";

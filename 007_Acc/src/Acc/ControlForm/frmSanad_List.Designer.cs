@@ -83,7 +83,7 @@ namespace Acc.ControlForm
             this.GridViewListAsnad.OnCellFormatingClearZeroNumber = false;
             this.GridViewListAsnad.ReturnColumnFirst = null;
             this.GridViewListAsnad.ColumnRadif = "";
-            this.GridViewListAsnad.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.GridViewListAsnad.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -106,7 +106,7 @@ namespace Acc.ControlForm
             // 
             // clmnNumSanad
             // 
-            this.clmnNumSanad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnNumSanad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNumSanad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumSanad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumSanad.Filtering = true;
@@ -126,12 +126,12 @@ namespace Acc.ControlForm
             this.clmnNumSanad.NameFieldInSetupBool = null;
             this.clmnNumSanad.NameFieldInSetupString = "";
             this.clmnNumSanad.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNumSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNumSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNumSanad.Width = 80;
             // 
             // clmnNum2Sanad
             // 
-            this.clmnNum2Sanad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnNum2Sanad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNum2Sanad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum2Sanad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum2Sanad.Filtering = true;
@@ -151,12 +151,12 @@ namespace Acc.ControlForm
             this.clmnNum2Sanad.NameFieldInSetupBool = null;
             this.clmnNum2Sanad.NameFieldInSetupString = "";
             this.clmnNum2Sanad.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum2Sanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNum2Sanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNum2Sanad.Width = 80;
             // 
             // clmnPeivast
             // 
-            this.clmnPeivast.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnPeivast.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnPeivast.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPeivast.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPeivast.Filtering = true;
@@ -176,12 +176,12 @@ namespace Acc.ControlForm
             this.clmnPeivast.NameFieldInSetupBool = null;
             this.clmnPeivast.NameFieldInSetupString = "";
             this.clmnPeivast.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnPeivast.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnPeivast.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnPeivast.Width = 80;
             // 
             // clmnDateSanad
             // 
-            this.clmnDateSanad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnDateSanad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateSanad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateSanad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateSanad.Filtering = true;
@@ -200,12 +200,12 @@ namespace Acc.ControlForm
             this.clmnDateSanad.NameField = "";
             this.clmnDateSanad.NameFieldInSetupBool = null;
             this.clmnDateSanad.NameFieldInSetupString = "";
-            this.clmnDateSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDateSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDateSanad.Width = 80;
             // 
             // clmnSharh
             // 
-            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.Filtering = true;
@@ -225,7 +225,7 @@ namespace Acc.ControlForm
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnSharh.Width = 200;
             // 
             // clmnMablag
@@ -250,7 +250,7 @@ namespace Acc.ControlForm
             this.clmnMablag.NameFieldInSetupBool = null;
             this.clmnMablag.NameFieldInSetupString = "SanadHeaderMablagWidth";
             this.clmnMablag.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablag.Width = 120;
             // 
             // clmnTedadArticle
@@ -274,12 +274,12 @@ namespace Acc.ControlForm
             this.clmnTedadArticle.NameField = "";
             this.clmnTedadArticle.NameFieldInSetupBool = null;
             this.clmnTedadArticle.NameFieldInSetupString = "";
-            this.clmnTedadArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTedadArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTedadArticle.Width = 85;
             // 
             // clmnModeSanad
             // 
-            this.clmnModeSanad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnModeSanad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnModeSanad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnModeSanad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnModeSanad.Filtering = true;
@@ -298,11 +298,11 @@ namespace Acc.ControlForm
             this.clmnModeSanad.NameFieldInSetupBool = null;
             this.clmnModeSanad.NameFieldInSetupString = "SanadHeaderModeWidth";
             this.clmnModeSanad.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnModeSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnModeSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTypeSanad
             // 
-            this.clmnTypeSanad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnTypeSanad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTypeSanad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTypeSanad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTypeSanad.Filtering = true;
@@ -321,12 +321,12 @@ namespace Acc.ControlForm
             this.clmnTypeSanad.NameField = "";
             this.clmnTypeSanad.NameFieldInSetupBool = null;
             this.clmnTypeSanad.NameFieldInSetupString = "SanadHeaderTypeWidth";
-            this.clmnTypeSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTypeSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTypeSanad.Width = 150;
             // 
             // clmnKarbar
             // 
-            this.clmnKarbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnKarbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnKarbar.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKarbar.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKarbar.Filtering = true;
@@ -346,11 +346,11 @@ namespace Acc.ControlForm
             this.clmnKarbar.NameFieldInSetupBool = null;
             this.clmnKarbar.NameFieldInSetupString = "SanadHeaderKarbarWidth";
             this.clmnKarbar.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnKarbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnKarbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSystemOwner
             // 
-            this.clmnSystemOwner.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnSystemOwner.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSystemOwner.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSystemOwner.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSystemOwner.Filtering = true;
@@ -369,7 +369,7 @@ namespace Acc.ControlForm
             this.clmnSystemOwner.NameFieldInSetupBool = null;
             this.clmnSystemOwner.NameFieldInSetupString = "SanadHeaderSystemOwnerWidth";
             this.clmnSystemOwner.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnSystemOwner.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSystemOwner.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // btnClose
             // 
@@ -377,7 +377,7 @@ namespace Acc.ControlForm
             this.btnClose.CheckRoleClick = true;
             this.btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnClose.Image = ((System.Drawing.Image)(resources.GetObject("btnClose.Image")));
-            this.btnClose.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
+            this.btnClose.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnClose.KeyDownUp2Tab = false;
             this.btnClose.KeyLeftRight2DownUp = true;
             this.btnClose.Location = new System.Drawing.Point(255, 215);
@@ -396,7 +396,7 @@ namespace Acc.ControlForm
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(471, 215);

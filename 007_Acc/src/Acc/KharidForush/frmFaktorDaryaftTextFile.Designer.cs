@@ -47,7 +47,7 @@ namespace Acc.KharidForush
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(10, 360);
             this.lblInform.Name = "lblInform";
@@ -71,7 +71,7 @@ namespace Acc.KharidForush
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -89,7 +89,7 @@ namespace Acc.KharidForush
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -122,7 +122,7 @@ namespace Acc.KharidForush
             this.txtFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFileName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileName.HistoryString = "DaryaftTextFaktorMasir";
-            this.txtFileName.HistoryType = CL.General.HistoyType.FileName;
+            this.txtFileName.HistoryType = CL.General.HistoyType.None;
             this.txtFileName.InsertVirgol = false;
             this.txtFileName.Location = new System.Drawing.Point(37, 8);
             this.txtFileName.MaxLength = 6;
@@ -147,7 +147,7 @@ namespace Acc.KharidForush
             // 
             this.lblFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileName.AutoSize = true;
-            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileName.Location = new System.Drawing.Point(444, 11);
             this.lblFileName.Name = "lblFileName";
             this.lblFileName.NameField = "";
@@ -277,7 +277,7 @@ namespace Acc.KharidForush
             this.GridViewTextFile.OnCellFormatingClearZeroNumber = false;
             this.GridViewTextFile.ReturnColumnFirst = null;
             this.GridViewTextFile.ColumnRadif = "";
-            this.GridViewTextFile.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.GridViewTextFile.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridViewTextFile.Size = new System.Drawing.Size(295, 301);
             this.GridViewTextFile.TabIndex = 51;
             this.GridViewTextFile.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.GridViewTextFile_RowsAdded);
@@ -383,7 +383,7 @@ namespace Acc.KharidForush
             // 
             this.lblSplitCountTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSplitCountTextFile.AutoSize = true;
-            this.lblSplitCountTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSplitCountTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSplitCountTextFile.Location = new System.Drawing.Point(415, 71);
             this.lblSplitCountTextFile.Name = "lblSplitCountTextFile";
             this.lblSplitCountTextFile.NameField = "";
@@ -423,7 +423,7 @@ namespace Acc.KharidForush
             // 
             this.lblSplitTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSplitTextFile.AutoSize = true;
-            this.lblSplitTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSplitTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSplitTextFile.Location = new System.Drawing.Point(415, 45);
             this.lblSplitTextFile.Name = "lblSplitTextFile";
             this.lblSplitTextFile.NameField = "";
@@ -463,7 +463,7 @@ namespace Acc.KharidForush
             // 
             this.lblTedadTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedadTextFile.AutoSize = true;
-            this.lblTedadTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTedadTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadTextFile.Location = new System.Drawing.Point(415, 19);
             this.lblTedadTextFile.Name = "lblTedadTextFile";
             this.lblTedadTextFile.NameField = "";

@@ -274,7 +274,7 @@ namespace Acc.KharidForush
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -369,7 +369,7 @@ namespace Acc.KharidForush
             this.GridViewFaktor.OnCellFormatingClearZeroNumber = false;
             this.GridViewFaktor.ReturnColumnFirst = null;
             this.GridViewFaktor.ColumnRadif = "clmnRadif";
-            this.GridViewFaktor.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.LeftLike;
+            this.GridViewFaktor.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -390,7 +390,7 @@ namespace Acc.KharidForush
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -409,12 +409,12 @@ namespace Acc.KharidForush
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 40;
             // 
             // clmnCodeKala
             // 
-            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnCodeKala.DefaultCellStyle = dataGridViewCellStyle4;
             this.clmnCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -436,12 +436,12 @@ namespace Acc.KharidForush
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
             this.clmnCodeKala.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSharh
             // 
             this.clmnSharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.Filtering = true;
@@ -462,11 +462,11 @@ namespace Acc.KharidForush
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1SefareshKharid
             // 
-            this.clmnTedad1SefareshKharid.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnTedad1SefareshKharid.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1SefareshKharid.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1SefareshKharid.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1SefareshKharid.Filtering = true;
@@ -485,12 +485,12 @@ namespace Acc.KharidForush
             this.clmnTedad1SefareshKharid.NameField = "";
             this.clmnTedad1SefareshKharid.NameFieldInSetupBool = null;
             this.clmnTedad1SefareshKharid.NameFieldInSetupString = "";
-            this.clmnTedad1SefareshKharid.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnTedad1SefareshKharid.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTedad1SefareshKharid.Width = 80;
             // 
             // clmnTedad1SefareshForush
             // 
-            this.clmnTedad1SefareshForush.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnTedad1SefareshForush.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1SefareshForush.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1SefareshForush.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1SefareshForush.Filtering = true;
@@ -508,11 +508,11 @@ namespace Acc.KharidForush
             this.clmnTedad1SefareshForush.NameField = "";
             this.clmnTedad1SefareshForush.NameFieldInSetupBool = null;
             this.clmnTedad1SefareshForush.NameFieldInSetupString = "";
-            this.clmnTedad1SefareshForush.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnTedad1SefareshForush.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1ResidAnbar
             // 
-            this.clmnTedad1ResidAnbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnTedad1ResidAnbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1ResidAnbar.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1ResidAnbar.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1ResidAnbar.Filtering = true;
@@ -530,11 +530,11 @@ namespace Acc.KharidForush
             this.clmnTedad1ResidAnbar.NameField = "";
             this.clmnTedad1ResidAnbar.NameFieldInSetupBool = null;
             this.clmnTedad1ResidAnbar.NameFieldInSetupString = "";
-            this.clmnTedad1ResidAnbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnTedad1ResidAnbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1HavaleAnbar
             // 
-            this.clmnTedad1HavaleAnbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnTedad1HavaleAnbar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1HavaleAnbar.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1HavaleAnbar.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1HavaleAnbar.Filtering = true;
@@ -552,11 +552,11 @@ namespace Acc.KharidForush
             this.clmnTedad1HavaleAnbar.NameField = "";
             this.clmnTedad1HavaleAnbar.NameFieldInSetupBool = null;
             this.clmnTedad1HavaleAnbar.NameFieldInSetupString = "";
-            this.clmnTedad1HavaleAnbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnTedad1HavaleAnbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1FaktorKharid
             // 
-            this.clmnTedad1FaktorKharid.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnTedad1FaktorKharid.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1FaktorKharid.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1FaktorKharid.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1FaktorKharid.Filtering = true;
@@ -574,11 +574,11 @@ namespace Acc.KharidForush
             this.clmnTedad1FaktorKharid.NameField = "";
             this.clmnTedad1FaktorKharid.NameFieldInSetupBool = null;
             this.clmnTedad1FaktorKharid.NameFieldInSetupString = "";
-            this.clmnTedad1FaktorKharid.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnTedad1FaktorKharid.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1FaktorForush
             // 
-            this.clmnTedad1FaktorForush.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnTedad1FaktorForush.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1FaktorForush.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1FaktorForush.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1FaktorForush.Filtering = true;
@@ -596,7 +596,7 @@ namespace Acc.KharidForush
             this.clmnTedad1FaktorForush.NameField = "";
             this.clmnTedad1FaktorForush.NameFieldInSetupBool = null;
             this.clmnTedad1FaktorForush.NameFieldInSetupString = "";
-            this.clmnTedad1FaktorForush.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.String;
+            this.clmnTedad1FaktorForush.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tbgParametrs
             // 
@@ -623,9 +623,9 @@ namespace Acc.KharidForush
             this.txtParametrsDate3.CheckDateOnEmptyNoEror = false;
             this.txtParametrsDate3.CheckDateOnEnterKey = true;
             this.txtParametrsDate3.CheckDoreMali = false;
-            this.txtParametrsDate3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtParametrsDate3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate3.HistoryString = "KharidForushDateParametr3";
-            this.txtParametrsDate3.HistoryType = CL.General.HistoyType.General;
+            this.txtParametrsDate3.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDate3.LabelText = "تاریخ پارامتر 3 :";
             this.txtParametrsDate3.Location = new System.Drawing.Point(457, 60);
             this.txtParametrsDate3.Name = "txtParametrsDate3";
@@ -647,9 +647,9 @@ namespace Acc.KharidForush
             this.txtParametrsDate2.CheckDateOnEmptyNoEror = false;
             this.txtParametrsDate2.CheckDateOnEnterKey = true;
             this.txtParametrsDate2.CheckDoreMali = false;
-            this.txtParametrsDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtParametrsDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate2.HistoryString = "KharidForushDateParametr2";
-            this.txtParametrsDate2.HistoryType = CL.General.HistoyType.General;
+            this.txtParametrsDate2.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDate2.LabelText = "تاریخ پارامتر 2 :";
             this.txtParametrsDate2.Location = new System.Drawing.Point(457, 35);
             this.txtParametrsDate2.Name = "txtParametrsDate2";
@@ -671,9 +671,9 @@ namespace Acc.KharidForush
             this.txtParametrsDate1.CheckDateOnEmptyNoEror = false;
             this.txtParametrsDate1.CheckDateOnEnterKey = true;
             this.txtParametrsDate1.CheckDoreMali = false;
-            this.txtParametrsDate1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtParametrsDate1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate1.HistoryString = "KharidForushDateParametr1";
-            this.txtParametrsDate1.HistoryType = CL.General.HistoyType.General;
+            this.txtParametrsDate1.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDate1.LabelText = "تاریخ پارامتر 1 :";
             this.txtParametrsDate1.Location = new System.Drawing.Point(457, 10);
             this.txtParametrsDate1.Name = "txtParametrsDate1";
@@ -692,9 +692,9 @@ namespace Acc.KharidForush
             // 
             this.txtParametrsMablag5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag5.ButtonShowHide = null;
-            this.txtParametrsMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtParametrsMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag5.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag5.HistoryType = CL.General.HistoyType.General;
+            this.txtParametrsMablag5.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag5.InsertVirgol = true;
             this.txtParametrsMablag5.LabelText = "مبلغ پارامتر 5 :";
             this.txtParametrsMablag5.Location = new System.Drawing.Point(675, 110);
@@ -721,9 +721,9 @@ namespace Acc.KharidForush
             // 
             this.txtParametrsMablag4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag4.ButtonShowHide = null;
-            this.txtParametrsMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtParametrsMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag4.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag4.HistoryType = CL.General.HistoyType.General;
+            this.txtParametrsMablag4.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag4.InsertVirgol = true;
             this.txtParametrsMablag4.LabelText = "مبلغ پارامتر 4 :";
             this.txtParametrsMablag4.Location = new System.Drawing.Point(675, 85);
@@ -750,9 +750,9 @@ namespace Acc.KharidForush
             // 
             this.txtParametrsMablag3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag3.ButtonShowHide = null;
-            this.txtParametrsMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtParametrsMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag3.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag3.HistoryType = CL.General.HistoyType.General;
+            this.txtParametrsMablag3.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag3.InsertVirgol = true;
             this.txtParametrsMablag3.LabelText = "مبلغ پارامتر 3 :";
             this.txtParametrsMablag3.Location = new System.Drawing.Point(675, 60);
@@ -779,9 +779,9 @@ namespace Acc.KharidForush
             // 
             this.txtParametrsMablag2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag2.ButtonShowHide = null;
-            this.txtParametrsMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtParametrsMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag2.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag2.HistoryType = CL.General.HistoyType.General;
+            this.txtParametrsMablag2.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag2.InsertVirgol = true;
             this.txtParametrsMablag2.LabelText = "مبلغ پارامتر 2 :";
             this.txtParametrsMablag2.Location = new System.Drawing.Point(675, 35);
@@ -808,9 +808,9 @@ namespace Acc.KharidForush
             // 
             this.txtParametrsMablag1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag1.ButtonShowHide = null;
-            this.txtParametrsMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtParametrsMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag1.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag1.HistoryType = CL.General.HistoyType.General;
+            this.txtParametrsMablag1.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag1.InsertVirgol = true;
             this.txtParametrsMablag1.LabelText = "مبلغ پارامتر 1 :";
             this.txtParametrsMablag1.Location = new System.Drawing.Point(675, 10);
@@ -907,7 +907,7 @@ namespace Acc.KharidForush
             this.btnSaveArticleSanad.CheckRoleClick = true;
             this.btnSaveArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSaveArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnSaveArticleSanad.Image")));
-            this.btnSaveArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Confirm;
+            this.btnSaveArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnSaveArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSaveArticleSanad.KeyDownUp2Tab = false;
             this.btnSaveArticleSanad.KeyLeftRight2DownUp = true;
@@ -978,8 +978,8 @@ namespace Acc.KharidForush
             // cmbPardakhTypeNew
             // 
             this.cmbPardakhTypeNew.Control1ShowHide = null;
-            this.cmbPardakhTypeNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.cmbPardakhTypeNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbPardakhTypeNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbPardakhTypeNew.Enabled = false;
             this.cmbPardakhTypeNew.LabelText = "نحوه تسویه :";
@@ -999,10 +999,10 @@ namespace Acc.KharidForush
             this.txtDate2New.CheckDateOnEmptyNoEror = false;
             this.txtDate2New.CheckDateOnEnterKey = false;
             this.txtDate2New.CheckDoreMali = false;
-            this.txtDate2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtDate2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDate2New.HistoryString = "Date2Form";
-            this.txtDate2New.HistoryType = CL.General.HistoyType.General;
+            this.txtDate2New.HistoryType = CL.General.HistoyType.None;
             this.txtDate2New.LabelText = "تاریخ 2 :";
             this.txtDate2New.Location = new System.Drawing.Point(139, 3);
             this.txtDate2New.Name = "txtDate2New";
@@ -1020,10 +1020,10 @@ namespace Acc.KharidForush
             // txtSh2New
             // 
             this.txtSh2New.ButtonShowHide = null;
-            this.txtSh2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtSh2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSh2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSh2New.HistoryString = "Num2Form";
-            this.txtSh2New.HistoryType = CL.General.HistoyType.General;
+            this.txtSh2New.HistoryType = CL.General.HistoyType.None;
             this.txtSh2New.InsertVirgol = true;
             this.txtSh2New.LabelText = "شماره 2 :";
             this.txtSh2New.Location = new System.Drawing.Point(3, 3);
@@ -1053,7 +1053,7 @@ namespace Acc.KharidForush
             this.txtDateNew.CheckDoreMali = true;
             this.txtDateNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDateNew.HistoryString = "Date1Form";
-            this.txtDateNew.HistoryType = CL.General.HistoyType.General;
+            this.txtDateNew.HistoryType = CL.General.HistoyType.None;
             this.txtDateNew.LabelText = "";
             this.txtDateNew.Location = new System.Drawing.Point(783, 35);
             this.txtDateNew.Name = "txtDateNew";
@@ -1079,7 +1079,7 @@ namespace Acc.KharidForush
             // 
             this.lblSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSh1.AutoSize = true;
-            this.lblSh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.lblSh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSh1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSh1.Location = new System.Drawing.Point(102, 7);
             this.lblSh1.Name = "lblSh1";
@@ -1093,9 +1093,9 @@ namespace Acc.KharidForush
             // 
             this.txtSh1.AllowDrop = true;
             this.txtSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSh1.DataType = GeneralFRM.FennotroControl.TextType.Numeric;
+            this.txtSh1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSh1.HistoryString = "Num1Form";
-            this.txtSh1.HistoryType = CL.General.HistoyType.General;
+            this.txtSh1.HistoryType = CL.General.HistoyType.None;
             this.txtSh1.InsertVirgol = false;
             this.txtSh1.Location = new System.Drawing.Point(53, 3);
             this.txtSh1.MaxLength = 20;
@@ -1136,10 +1136,10 @@ namespace Acc.KharidForush
             // txtSharhNew
             // 
             this.txtSharhNew.ButtonShowHide = null;
-            this.txtSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhNew.HistoryString = "SharhForm";
-            this.txtSharhNew.HistoryType = CL.General.HistoyType.General;
+            this.txtSharhNew.HistoryType = CL.General.HistoyType.None;
             this.txtSharhNew.InsertVirgol = false;
             this.txtSharhNew.LabelText = "شرح :";
             this.txtSharhNew.Location = new System.Drawing.Point(325, 3);
@@ -1165,7 +1165,7 @@ namespace Acc.KharidForush
             // txtTozihatNew
             // 
             this.txtTozihatNew.ButtonShowHide = null;
-            this.txtTozihatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtTozihatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihatNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTozihatNew.HistoryString = "TozihatForm";
             this.txtTozihatNew.HistoryType = CL.General.HistoyType.None;
@@ -1194,10 +1194,10 @@ namespace Acc.KharidForush
             // txtSh3New
             // 
             this.txtSh3New.ButtonShowHide = null;
-            this.txtSh3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameDataBase;
+            this.txtSh3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSh3New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSh3New.HistoryString = "Num3Form";
-            this.txtSh3New.HistoryType = CL.General.HistoyType.General;
+            this.txtSh3New.HistoryType = CL.General.HistoyType.None;
             this.txtSh3New.InsertVirgol = true;
             this.txtSh3New.LabelText = "شماره 3 :";
             this.txtSh3New.Location = new System.Drawing.Point(3, 35);

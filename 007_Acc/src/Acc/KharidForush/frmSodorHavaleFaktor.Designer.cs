@@ -89,7 +89,7 @@ namespace Acc.KharidForush
             this.txtTaNum1.AllowDrop = true;
             this.txtTaNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaNum1.HistoryString = "Num1Form";
-            this.txtTaNum1.HistoryType = CL.General.HistoyType.Number;
+            this.txtTaNum1.HistoryType = CL.General.HistoyType.None;
             this.txtTaNum1.Location = new System.Drawing.Point(53, 89);
             this.txtTaNum1.MaxLength = 20;
             this.txtTaNum1.MaxNumber = new decimal(new int[] {
@@ -122,7 +122,7 @@ namespace Acc.KharidForush
             this.txtAzNum1.AllowDrop = true;
             this.txtAzNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzNum1.HistoryString = "Num1Form";
-            this.txtAzNum1.HistoryType = CL.General.HistoyType.Number;
+            this.txtAzNum1.HistoryType = CL.General.HistoyType.None;
             this.txtAzNum1.Location = new System.Drawing.Point(313, 86);
             this.txtAzNum1.MaxLength = 20;
             this.txtAzNum1.MaxNumber = new decimal(new int[] {
@@ -187,7 +187,7 @@ namespace Acc.KharidForush
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -206,7 +206,7 @@ namespace Acc.KharidForush
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

@@ -151,9 +151,9 @@ namespace Acc.Offical
             // txtDateAdd
             // 
             this.txtDateAdd.ButtonShowHide = null;
-            this.txtDateAdd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateAdd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateAdd.HistoryString = "PayNameKargah";
-            this.txtDateAdd.HistoryType = CL.General.HistoyType.TextBox;
+            this.txtDateAdd.HistoryType = CL.General.HistoyType.None;
             this.txtDateAdd.InsertVirgol = false;
             this.txtDateAdd.LabelText = "زمان ایجاد :";
             this.txtDateAdd.Location = new System.Drawing.Point(4, 15);
@@ -180,9 +180,9 @@ namespace Acc.Offical
             // txtLetterNumber
             // 
             this.txtLetterNumber.ButtonShowHide = null;
-            this.txtLetterNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtLetterNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLetterNumber.HistoryString = "PayShomareCart";
-            this.txtLetterNumber.HistoryType = CL.General.HistoyType.TextBox;
+            this.txtLetterNumber.HistoryType = CL.General.HistoyType.None;
             this.txtLetterNumber.InsertVirgol = false;
             this.txtLetterNumber.LabelText = "شماره نامه :";
             this.txtLetterNumber.Location = new System.Drawing.Point(227, 15);
@@ -211,9 +211,9 @@ namespace Acc.Offical
             this.txtSubjectLetter.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSubjectLetter.ButtonShowHide = null;
-            this.txtSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSubjectLetter.HistoryString = "OfficalSubjectLetter";
-            this.txtSubjectLetter.HistoryType = CL.General.HistoyType.TextBox;
+            this.txtSubjectLetter.HistoryType = CL.General.HistoyType.None;
             this.txtSubjectLetter.InsertVirgol = false;
             this.txtSubjectLetter.LabelText = "موضوع نامه :";
             this.txtSubjectLetter.Location = new System.Drawing.Point(378, 15);
@@ -256,7 +256,7 @@ namespace Acc.Offical
             this.txtDateLetterRecived.CheckDateOnEmptyNoEror = false;
             this.txtDateLetterRecived.CheckDateOnEnterKey = true;
             this.txtDateLetterRecived.CheckDoreMali = false;
-            this.txtDateLetterRecived.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateLetterRecived.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateLetterRecived.ForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDateLetterRecived.HistoryString = null;
             this.txtDateLetterRecived.HistoryType = CL.General.HistoyType.None;
@@ -278,7 +278,7 @@ namespace Acc.Offical
             // 
             this.txtLetterNumberRecived.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLetterNumberRecived.ButtonShowHide = null;
-            this.txtLetterNumberRecived.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtLetterNumberRecived.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLetterNumberRecived.ForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLetterNumberRecived.HistoryString = "";
             this.txtLetterNumberRecived.HistoryType = CL.General.HistoyType.None;
@@ -337,7 +337,7 @@ namespace Acc.Offical
             // 
             this.lblPriority.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPriority.AutoSize = true;
-            this.lblPriority.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPriority.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPriority.Location = new System.Drawing.Point(162, 50);
             this.lblPriority.Name = "lblPriority";
             this.lblPriority.NameField = "";
@@ -395,7 +395,7 @@ namespace Acc.Offical
             // 
             this.lblPrivateType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPrivateType.AutoSize = true;
-            this.lblPrivateType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPrivateType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPrivateType.Location = new System.Drawing.Point(162, 23);
             this.lblPrivateType.Name = "lblPrivateType";
             this.lblPrivateType.NameField = "";
@@ -483,7 +483,7 @@ namespace Acc.Offical
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -534,7 +534,7 @@ namespace Acc.Offical
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;

@@ -6,9 +6,9 @@ namespace Acc.Peikarebandi
         {
             this.txtG3Adress4.AllowDrop = true;
             this.txtG3Adress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG3Adress4.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtG3Adress4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Adress4.HistoryString = "ColumnsWith";
-            this.txtG3Adress4.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG3Adress4.HistoryType = CL.General.HistoyType.None;
             this.txtG3Adress4.Location = new System.Drawing.Point(644, 123);
             this.txtG3Adress4.MaxLength = 3;
             this.txtG3Adress4.MaxNumber = new decimal(new int[] {
@@ -25,9 +25,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG3Adress2.AllowDrop = true;
             this.txtG3Adress2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG3Adress2.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtG3Adress2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Adress2.HistoryString = "ColumnsWith";
-            this.txtG3Adress2.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG3Adress2.HistoryType = CL.General.HistoyType.None;
             this.txtG3Adress2.Location = new System.Drawing.Point(644, 71);
             this.txtG3Adress2.MaxLength = 3;
             this.txtG3Adress2.MaxNumber = new decimal(new int[] {
@@ -66,9 +66,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG3Adress3.AllowDrop = true;
             this.txtG3Adress3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG3Adress3.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtG3Adress3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG3Adress3.HistoryString = "ColumnsWith";
-            this.txtG3Adress3.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG3Adress3.HistoryType = CL.General.HistoyType.None;
             this.txtG3Adress3.Location = new System.Drawing.Point(644, 97);
             this.txtG3Adress3.MaxLength = 3;
             this.txtG3Adress3.MaxNumber = new decimal(new int[] {
@@ -182,9 +182,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4CodeMeli.AllowDrop = true;
             this.txtG4CodeMeli.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4CodeMeli.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtG4CodeMeli.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4CodeMeli.HistoryString = "ColumnsWith";
-            this.txtG4CodeMeli.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4CodeMeli.HistoryType = CL.General.HistoyType.None;
             this.txtG4CodeMeli.Location = new System.Drawing.Point(365, 97);
             this.txtG4CodeMeli.MaxLength = 3;
             this.txtG4CodeMeli.MaxNumber = new decimal(new int[] {
@@ -229,9 +229,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Tel1.AllowDrop = true;
             this.txtG4Tel1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Tel1.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtG4Tel1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Tel1.HistoryString = "ColumnsWith";
-            this.txtG4Tel1.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Tel1.HistoryType = CL.General.HistoyType.None;
             this.txtG4Tel1.Location = new System.Drawing.Point(769, 45);
             this.txtG4Tel1.MaxLength = 3;
             this.txtG4Tel1.MaxNumber = new decimal(new int[] {
@@ -270,9 +270,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4CodeEghtesadi.AllowDrop = true;
             this.txtG4CodeEghtesadi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4CodeEghtesadi.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtG4CodeEghtesadi.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4CodeEghtesadi.HistoryString = "ColumnsWith";
-            this.txtG4CodeEghtesadi.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4CodeEghtesadi.HistoryType = CL.General.HistoyType.None;
             this.txtG4CodeEghtesadi.Location = new System.Drawing.Point(365, 71);
             this.txtG4CodeEghtesadi.MaxLength = 3;
             this.txtG4CodeEghtesadi.MaxNumber = new decimal(new int[] {
@@ -289,9 +289,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Tel2.AllowDrop = true;
             this.txtG4Tel2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Tel2.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtG4Tel2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Tel2.HistoryString = "ColumnsWith";
-            this.txtG4Tel2.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Tel2.HistoryType = CL.General.HistoyType.None;
             this.txtG4Tel2.Location = new System.Drawing.Point(769, 71);
             this.txtG4Tel2.MaxLength = 3;
             this.txtG4Tel2.MaxNumber = new decimal(new int[] {
@@ -330,9 +330,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4CodePosti.AllowDrop = true;
             this.txtG4CodePosti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4CodePosti.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtG4CodePosti.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4CodePosti.HistoryString = "ColumnsWith";
-            this.txtG4CodePosti.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4CodePosti.HistoryType = CL.General.HistoyType.None;
             this.txtG4CodePosti.Location = new System.Drawing.Point(365, 45);
             this.txtG4CodePosti.MaxLength = 3;
             this.txtG4CodePosti.MaxNumber = new decimal(new int[] {
@@ -349,9 +349,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Tel3.AllowDrop = true;
             this.txtG4Tel3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Tel3.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtG4Tel3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Tel3.HistoryString = "ColumnsWith";
-            this.txtG4Tel3.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Tel3.HistoryType = CL.General.HistoyType.None;
             this.txtG4Tel3.Location = new System.Drawing.Point(769, 97);
             this.txtG4Tel3.MaxLength = 3;
             this.txtG4Tel3.MaxNumber = new decimal(new int[] {
@@ -390,9 +390,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4NumSabt.AllowDrop = true;
             this.txtG4NumSabt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4NumSabt.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtG4NumSabt.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4NumSabt.HistoryString = "ColumnsWith";
-            this.txtG4NumSabt.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4NumSabt.HistoryType = CL.General.HistoyType.None;
             this.txtG4NumSabt.Location = new System.Drawing.Point(503, 123);
             this.txtG4NumSabt.MaxLength = 3;
             this.txtG4NumSabt.MaxNumber = new decimal(new int[] {
@@ -409,9 +409,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Tel4.AllowDrop = true;
             this.txtG4Tel4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Tel4.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtG4Tel4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Tel4.HistoryString = "ColumnsWith";
-            this.txtG4Tel4.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Tel4.HistoryType = CL.General.HistoyType.None;
             this.txtG4Tel4.Location = new System.Drawing.Point(769, 123);
             this.txtG4Tel4.MaxLength = 3;
             this.txtG4Tel4.MaxNumber = new decimal(new int[] {
@@ -450,9 +450,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Faliat.AllowDrop = true;
             this.txtG4Faliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Faliat.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtG4Faliat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Faliat.HistoryString = "ColumnsWith";
-            this.txtG4Faliat.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Faliat.HistoryType = CL.General.HistoyType.None;
             this.txtG4Faliat.Location = new System.Drawing.Point(503, 97);
             this.txtG4Faliat.MaxLength = 3;
             this.txtG4Faliat.MaxNumber = new decimal(new int[] {
@@ -469,9 +469,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Mobile1.AllowDrop = true;
             this.txtG4Mobile1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Mobile1.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtG4Mobile1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Mobile1.HistoryString = "ColumnsWith";
-            this.txtG4Mobile1.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Mobile1.HistoryType = CL.General.HistoyType.None;
             this.txtG4Mobile1.Location = new System.Drawing.Point(769, 149);
             this.txtG4Mobile1.MaxLength = 3;
             this.txtG4Mobile1.MaxNumber = new decimal(new int[] {
@@ -510,9 +510,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Rabet.AllowDrop = true;
             this.txtG4Rabet.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Rabet.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtG4Rabet.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Rabet.HistoryString = "ColumnsWith";
-            this.txtG4Rabet.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Rabet.HistoryType = CL.General.HistoyType.None;
             this.txtG4Rabet.Location = new System.Drawing.Point(503, 71);
             this.txtG4Rabet.MaxLength = 3;
             this.txtG4Rabet.MaxNumber = new decimal(new int[] {
@@ -529,9 +529,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Mobile2.AllowDrop = true;
             this.txtG4Mobile2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Mobile2.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtG4Mobile2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Mobile2.HistoryString = "ColumnsWith";
-            this.txtG4Mobile2.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Mobile2.HistoryType = CL.General.HistoyType.None;
             this.txtG4Mobile2.Location = new System.Drawing.Point(769, 175);
             this.txtG4Mobile2.MaxLength = 3;
             this.txtG4Mobile2.MaxNumber = new decimal(new int[] {
@@ -570,9 +570,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Masol.AllowDrop = true;
             this.txtG4Masol.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Masol.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtG4Masol.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Masol.HistoryString = "ColumnsWith";
-            this.txtG4Masol.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Masol.HistoryType = CL.General.HistoyType.None;
             this.txtG4Masol.Location = new System.Drawing.Point(503, 45);
             this.txtG4Masol.MaxLength = 3;
             this.txtG4Masol.MaxNumber = new decimal(new int[] {
@@ -589,9 +589,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Adress1.AllowDrop = true;
             this.txtG4Adress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Adress1.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtG4Adress1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Adress1.HistoryString = "ColumnsWith";
-            this.txtG4Adress1.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Adress1.HistoryType = CL.General.HistoyType.None;
             this.txtG4Adress1.Location = new System.Drawing.Point(644, 45);
             this.txtG4Adress1.MaxLength = 3;
             this.txtG4Adress1.MaxNumber = new decimal(new int[] {
@@ -630,9 +630,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Adress4.AllowDrop = true;
             this.txtG4Adress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Adress4.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtG4Adress4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Adress4.HistoryString = "ColumnsWith";
-            this.txtG4Adress4.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Adress4.HistoryType = CL.General.HistoyType.None;
             this.txtG4Adress4.Location = new System.Drawing.Point(644, 123);
             this.txtG4Adress4.MaxLength = 3;
             this.txtG4Adress4.MaxNumber = new decimal(new int[] {
@@ -649,9 +649,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Adress2.AllowDrop = true;
             this.txtG4Adress2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Adress2.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtG4Adress2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Adress2.HistoryString = "ColumnsWith";
-            this.txtG4Adress2.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Adress2.HistoryType = CL.General.HistoyType.None;
             this.txtG4Adress2.Location = new System.Drawing.Point(644, 71);
             this.txtG4Adress2.MaxLength = 3;
             this.txtG4Adress2.MaxNumber = new decimal(new int[] {
@@ -690,9 +690,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtG4Adress3.AllowDrop = true;
             this.txtG4Adress3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtG4Adress3.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtG4Adress3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtG4Adress3.HistoryString = "ColumnsWith";
-            this.txtG4Adress3.HistoryType = CL.General.HistoyType.Trim;
+            this.txtG4Adress3.HistoryType = CL.General.HistoyType.None;
             this.txtG4Adress3.Location = new System.Drawing.Point(644, 97);
             this.txtG4Adress3.MaxLength = 3;
             this.txtG4Adress3.MaxNumber = new decimal(new int[] {

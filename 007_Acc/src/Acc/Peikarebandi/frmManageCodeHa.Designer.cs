@@ -400,7 +400,7 @@ namespace Acc.Peikarebandi
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Image_Log_Out;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -420,7 +420,7 @@ namespace Acc.Peikarebandi
             this.btnOk.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Image_OK;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -606,7 +606,7 @@ namespace Acc.Peikarebandi
             // txtKalaLenShartForSearchKala
             // 
             this.txtKalaLenShartForSearchKala.AllowDrop = true;
-            this.txtKalaLenShartForSearchKala.DataType = GeneralFRM.AminControl.TextType.Int;
+            this.txtKalaLenShartForSearchKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKalaLenShartForSearchKala.HistoryString = null;
             this.txtKalaLenShartForSearchKala.Location = new System.Drawing.Point(665, 244);
             this.txtKalaLenShartForSearchKala.MaxNumber = new decimal(new int[] {
@@ -687,9 +687,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtKVahed2.AllowDrop = true;
             this.txtKVahed2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKVahed2.DataType = GeneralFRM.AminControl.TextType.Int;
+            this.txtKVahed2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKVahed2.HistoryString = "ColumnsWith";
-            this.txtKVahed2.HistoryType = CL.General.HistoyType.AZTable;
+            this.txtKVahed2.HistoryType = CL.General.HistoyType.None;
             this.txtKVahed2.Location = new System.Drawing.Point(79, 149);
             this.txtKVahed2.MaxLength = 3;
             this.txtKVahed2.MaxNumber = new decimal(new int[] {
@@ -717,9 +717,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtKVahed1.AllowDrop = true;
             this.txtKVahed1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKVahed1.DataType = GeneralFRM.AminControl.TextType.Int;
+            this.txtKVahed1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKVahed1.HistoryString = "ColumnsWith";
-            this.txtKVahed1.HistoryType = CL.General.HistoyType.AZTable;
+            this.txtKVahed1.HistoryType = CL.General.HistoyType.None;
             this.txtKVahed1.Location = new System.Drawing.Point(79, 123);
             this.txtKVahed1.MaxLength = 3;
             this.txtKVahed1.MaxNumber = new decimal(new int[] {
@@ -747,9 +747,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtKSefaresh.AllowDrop = true;
             this.txtKSefaresh.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKSefaresh.DataType = GeneralFRM.AminControl.TextType.Int;
+            this.txtKSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKSefaresh.HistoryString = "ColumnsWith";
-            this.txtKSefaresh.HistoryType = CL.General.HistoyType.AZTable;
+            this.txtKSefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtKSefaresh.Location = new System.Drawing.Point(79, 97);
             this.txtKSefaresh.MaxLength = 3;
             this.txtKSefaresh.MaxNumber = new decimal(new int[] {
@@ -777,9 +777,9 @@ namespace Acc.Peikarebandi
             // 
             this.txtKSayer3.AllowDrop = true;
             this.txtKSayer3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtKSayer3.DataType = GeneralFRM.AminControl.TextType.Int;
+            this.txtKSayer3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtKSayer3.HistoryString = "ColumnsWith";
-            this.txtKSayer3.HistoryType = CL.General.HistoyType.AZTable;
+            this.txtKSayer3.HistoryType = CL.General.HistoyType.None;
             this.txtKSayer3.Location = new System.Drawing.Point(79, 71);
             this.txtKSayer3.MaxLength = 3;
             this.txtKSayer3.MaxNumber = new decimal(new int[] {

@@ -419,7 +419,7 @@ namespace Acc.Sanad
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -438,7 +438,7 @@ namespace Acc.Sanad
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -479,7 +479,7 @@ namespace Acc.Sanad
             // lblTime
             // 
             this.lblTime.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblTime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTime.ForeColor = System.Drawing.Color.Blue;
             this.lblTime.Location = new System.Drawing.Point(18, 149);
             this.lblTime.Name = "lblTime";
@@ -492,7 +492,7 @@ namespace Acc.Sanad
             // 
             this.lblTimeName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTimeName.AutoSize = true;
-            this.lblTimeName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTimeName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTimeName.Location = new System.Drawing.Point(137, 149);
             this.lblTimeName.Name = "lblTimeName";
             this.lblTimeName.NameField = "";
@@ -504,7 +504,7 @@ namespace Acc.Sanad
             // lblRadifArtickle
             // 
             this.lblRadifArtickle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblRadifArtickle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblRadifArtickle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblRadifArtickle.ForeColor = System.Drawing.Color.Navy;
             this.lblRadifArtickle.Location = new System.Drawing.Point(82, 76);
             this.lblRadifArtickle.Name = "lblRadifArtickle";
@@ -518,7 +518,7 @@ namespace Acc.Sanad
             // 
             this.lblNameRadifArtickle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNameRadifArtickle.AutoSize = true;
-            this.lblNameRadifArtickle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameRadifArtickle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameRadifArtickle.Location = new System.Drawing.Point(138, 76);
             this.lblNameRadifArtickle.Name = "lblNameRadifArtickle";
             this.lblNameRadifArtickle.NameField = "";
@@ -530,7 +530,7 @@ namespace Acc.Sanad
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(10, 178);
             this.lblInform.Name = "lblInform";
@@ -551,7 +551,7 @@ namespace Acc.Sanad
             // lblDateSanadControl
             // 
             this.lblDateSanadControl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblDateSanadControl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateSanadControl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateSanadControl.ForeColor = System.Drawing.Color.Navy;
             this.lblDateSanadControl.Location = new System.Drawing.Point(57, 102);
             this.lblDateSanadControl.Name = "lblDateSanadControl";
@@ -565,7 +565,7 @@ namespace Acc.Sanad
             // 
             this.label8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label8.AutoSize = true;
-            this.label8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.label8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label8.Location = new System.Drawing.Point(138, 102);
             this.label8.Name = "label8";
             this.label8.NameField = "";
@@ -577,7 +577,7 @@ namespace Acc.Sanad
             // lblCountRadifMoshkel
             // 
             this.lblCountRadifMoshkel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblCountRadifMoshkel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCountRadifMoshkel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountRadifMoshkel.ForeColor = System.Drawing.Color.Red;
             this.lblCountRadifMoshkel.Location = new System.Drawing.Point(75, 125);
             this.lblCountRadifMoshkel.Name = "lblCountRadifMoshkel";
@@ -591,7 +591,7 @@ namespace Acc.Sanad
             // 
             this.label6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label6.AutoSize = true;
-            this.label6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.label6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label6.Location = new System.Drawing.Point(137, 125);
             this.label6.Name = "label6";
             this.label6.NameField = "";
@@ -603,7 +603,7 @@ namespace Acc.Sanad
             // lblCountAsnad
             // 
             this.lblCountAsnad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblCountAsnad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCountAsnad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountAsnad.ForeColor = System.Drawing.Color.Navy;
             this.lblCountAsnad.Location = new System.Drawing.Point(95, 25);
             this.lblCountAsnad.Name = "lblCountAsnad";
@@ -617,7 +617,7 @@ namespace Acc.Sanad
             // 
             this.label4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label4.AutoSize = true;
-            this.label4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.label4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label4.Location = new System.Drawing.Point(137, 25);
             this.label4.Name = "label4";
             this.label4.NameField = "";
@@ -629,7 +629,7 @@ namespace Acc.Sanad
             // lblNumSanadControl
             // 
             this.lblNumSanadControl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNumSanadControl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumSanadControl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumSanadControl.ForeColor = System.Drawing.Color.Navy;
             this.lblNumSanadControl.Location = new System.Drawing.Point(95, 50);
             this.lblNumSanadControl.Name = "lblNumSanadControl";
@@ -643,7 +643,7 @@ namespace Acc.Sanad
             // 
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
-            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label1.Location = new System.Drawing.Point(137, 50);
             this.label1.Name = "label1";
             this.label1.NameField = "";
@@ -708,7 +708,7 @@ namespace Acc.Sanad
             this.GridList.ReadOnly = true;
             this.GridList.ReturnColumnFirst = null;
             this.GridList.ColumnRadif = "";
-            this.GridList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.GridList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -751,7 +751,7 @@ namespace Acc.Sanad
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnNumSanad
@@ -776,7 +776,7 @@ namespace Acc.Sanad
             this.clmnNumSanad.NameFieldInSetupBool = null;
             this.clmnNumSanad.NameFieldInSetupString = "";
             this.clmnNumSanad.ReadOnly = true;
-            this.clmnNumSanad.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnNumSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNumSanad.Width = 80;
             // 
             // clmnDateSanad
@@ -801,7 +801,7 @@ namespace Acc.Sanad
             this.clmnDateSanad.NameFieldInSetupBool = null;
             this.clmnDateSanad.NameFieldInSetupString = "";
             this.clmnDateSanad.ReadOnly = true;
-            this.clmnDateSanad.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnDateSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDateSanad.Width = 80;
             // 
             // clmnCodeHesab
@@ -825,7 +825,7 @@ namespace Acc.Sanad
             this.clmnCodeHesab.NameFieldInSetupBool = null;
             this.clmnCodeHesab.NameFieldInSetupString = "";
             this.clmnCodeHesab.ReadOnly = true;
-            this.clmnCodeHesab.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnCodeHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCodeHesab.Width = 120;
             // 
             // clmnSharh
@@ -851,7 +851,7 @@ namespace Acc.Sanad
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.ReadOnly = true;
-            this.clmnSharh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnEditbtn
             // 
@@ -894,7 +894,7 @@ namespace Acc.Sanad
             // lblInformGhatei
             // 
             this.lblInformGhatei.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInformGhatei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInformGhatei.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInformGhatei.ForeColor = System.Drawing.Color.Navy;
             this.lblInformGhatei.Location = new System.Drawing.Point(10, 167);
             this.lblInformGhatei.Name = "lblInformGhatei";
@@ -923,7 +923,7 @@ namespace Acc.Sanad
             // 
             this.txtNumSanad.AllowDrop = true;
             this.txtNumSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumSanad.DataType = GeneralFRM.AminControl.TextType.None;
+            this.txtNumSanad.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumSanad.HistoryString = null;
             this.txtNumSanad.HistoryType = CL.General.HistoyType.None;
             this.txtNumSanad.InsertVirgol = false;

@@ -81,7 +81,7 @@ namespace Acc.Sanad
             this.GridView.OnCellFormatingClearZeroNumber = false;
             this.GridView.ReturnColumnFirst = null;
             this.GridView.ColumnRadif = "clmnRadif";
-            this.GridView.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.GridView.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridView.RowTemplate.Height = 28;
             this.GridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.GridView.Size = new System.Drawing.Size(798, 303);
@@ -110,7 +110,7 @@ namespace Acc.Sanad
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnKala
@@ -135,7 +135,7 @@ namespace Acc.Sanad
             this.clmnKala.NameField = "";
             this.clmnKala.NameFieldInSetupBool = null;
             this.clmnKala.NameFieldInSetupString = "";
-            this.clmnKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnKala.Width = 120;
             // 
             // clmnSharh
@@ -160,7 +160,7 @@ namespace Acc.Sanad
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.ReadOnly = true;
-            this.clmnSharh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1
             // 
@@ -185,7 +185,7 @@ namespace Acc.Sanad
             this.clmnTedad1.NameField = "";
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
-            this.clmnTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTedad1.Width = 80;
             // 
             // clmnMablag
@@ -210,7 +210,7 @@ namespace Acc.Sanad
             this.clmnMablag.NameField = "";
             this.clmnMablag.NameFieldInSetupBool = null;
             this.clmnMablag.NameFieldInSetupString = "";
-            this.clmnMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // groupBox1
             // 
@@ -253,7 +253,7 @@ namespace Acc.Sanad
             // 
             this.txtMablag.AllowDrop = true;
             this.txtMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablag.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablag.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablag.HistoryString = null;
             this.txtMablag.HistoryType = CL.General.HistoyType.None;
             this.txtMablag.InsertVirgol = false;
@@ -279,7 +279,7 @@ namespace Acc.Sanad
             // 
             this.lblMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablag.AutoSize = true;
-            this.lblMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablag.Location = new System.Drawing.Point(150, 72);
             this.lblMablag.Name = "lblMablag";
             this.lblMablag.NameField = "";
@@ -292,7 +292,7 @@ namespace Acc.Sanad
             // 
             this.txtTedad.AllowDrop = true;
             this.txtTedad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedad.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTedad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedad.HistoryString = null;
             this.txtTedad.HistoryType = CL.General.HistoyType.None;
             this.txtTedad.InsertVirgol = true;
@@ -317,7 +317,7 @@ namespace Acc.Sanad
             // 
             this.lblArtRadifWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblArtRadifWidth.AutoSize = true;
-            this.lblArtRadifWidth.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblArtRadifWidth.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblArtRadifWidth.Location = new System.Drawing.Point(726, 72);
             this.lblArtRadifWidth.Name = "lblArtRadifWidth";
             this.lblArtRadifWidth.NameField = "";
@@ -364,7 +364,7 @@ namespace Acc.Sanad
             // 
             this.lblSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh.AutoSize = true;
-            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh.Location = new System.Drawing.Point(552, 47);
             this.lblSharh.Name = "lblSharh";
             this.lblSharh.NameField = "";
@@ -377,7 +377,7 @@ namespace Acc.Sanad
             // 
             this.txtCodeBOM.AllowDrop = true;
             this.txtCodeBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeBOM.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCodeBOM.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeBOM.HistoryString = null;
             this.txtCodeBOM.HistoryType = CL.General.HistoyType.None;
             this.txtCodeBOM.InsertVirgol = false;
@@ -404,7 +404,7 @@ namespace Acc.Sanad
             // 
             this.lblCodeBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeBOM.AutoSize = true;
-            this.lblCodeBOM.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeBOM.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeBOM.Location = new System.Drawing.Point(677, 46);
             this.lblCodeBOM.Name = "lblCodeBOM";
             this.lblCodeBOM.NameField = "";
@@ -435,9 +435,9 @@ namespace Acc.Sanad
             // 
             this.txtSharhBOM.AllowDrop = true;
             this.txtSharhBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharhBOM.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtSharhBOM.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharhBOM.HistoryString = "SharhInsertBomHesab";
-            this.txtSharhBOM.HistoryType = CL.General.HistoyType.Text;
+            this.txtSharhBOM.HistoryType = CL.General.HistoyType.None;
             this.txtSharhBOM.InsertVirgol = false;
             this.txtSharhBOM.Location = new System.Drawing.Point(155, 43);
             this.txtSharhBOM.MaxNumber = new decimal(new int[] {
@@ -460,7 +460,7 @@ namespace Acc.Sanad
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -479,7 +479,7 @@ namespace Acc.Sanad
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

@@ -219,7 +219,7 @@ namespace Acc.Sanad
 			this.GridViewListSanad.LoadedDataAndStartToSaveSelectedChange = false;
 			this.GridViewListSanad.Location = new System.Drawing.Point(3, 72);
 			this.GridViewListSanad.Name = "GridViewListSanad";
-			this.GridViewListSanad.NameTableProperty = GeneralFRM.AminControl.DataGridViewColumnEntityNameInDataBase.HesabdariSanadHead;
+			this.GridViewListSanad.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.HesabdariSanadHead;
 			dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
 			dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -682,7 +682,7 @@ namespace Acc.Sanad
 			this.btnNewListAsanad.CheckRoleClick = true;
 			this.btnNewListAsanad.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.btnNewListAsanad.Image = ((System.Drawing.Image)(resources.GetObject("btnNewListAsanad.Image")));
-			this.btnNewListAsanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
+			this.btnNewListAsanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
 			this.btnNewListAsanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.btnNewListAsanad.KeyDownUp2Tab = false;
 			this.btnNewListAsanad.KeyLeftRight2DownUp = true;
@@ -723,7 +723,7 @@ namespace Acc.Sanad
 			this.btnExitAsnadList.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			this.btnExitAsnadList.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.btnExitAsnadList.Image = ((System.Drawing.Image)(resources.GetObject("btnExitAsnadList.Image")));
-			this.btnExitAsnadList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+			this.btnExitAsnadList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
 			this.btnExitAsnadList.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.btnExitAsnadList.KeyDownUp2Tab = false;
 			this.btnExitAsnadList.KeyLeftRight2DownUp = true;
@@ -817,7 +817,7 @@ namespace Acc.Sanad
 			this.btnEditListAsanad.CheckRoleClick = true;
 			this.btnEditListAsanad.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.btnEditListAsanad.Image = ((System.Drawing.Image)(resources.GetObject("btnEditListAsanad.Image")));
-			this.btnEditListAsanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.edit;
+			this.btnEditListAsanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Edit;
 			this.btnEditListAsanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
 			this.btnEditListAsanad.KeyDownUp2Tab = false;
 			this.btnEditListAsanad.KeyLeftRight2DownUp = true;
@@ -980,7 +980,7 @@ namespace Acc.Sanad
 			this.txtLastDateSanadGhateiShode.AllowDrop = true;
 			this.txtLastDateSanadGhateiShode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtLastDateSanadGhateiShode.HistoryString = null;
-			this.txtLastDateSanadGhateiShode.HistoryType = CL.General.HistoyType.UnHistory;
+			this.txtLastDateSanadGhateiShode.HistoryType = CL.General.HistoyType.None;
 			this.txtLastDateSanadGhateiShode.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
 			this.txtLastDateSanadGhateiShode.Location = new System.Drawing.Point(353, 8);
 			this.txtLastDateSanadGhateiShode.Mask = "1000/00/00";
@@ -1031,9 +1031,9 @@ namespace Acc.Sanad
 			// 
 			this.txtShAtfTa.AllowDrop = true;
 			this.txtShAtfTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtShAtfTa.DataType = GeneralFRM.AminControl.TextType.PoleKol;
+			this.txtShAtfTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtShAtfTa.HistoryString = "NumAtfSAnad";
-			this.txtShAtfTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtShAtfTa.HistoryType = CL.General.HistoyType.None;
 			this.txtShAtfTa.Location = new System.Drawing.Point(539, 68);
 			this.txtShAtfTa.MaxLength = 20;
 			this.txtShAtfTa.MaxNumber = new decimal(new int[] {
@@ -1064,9 +1064,9 @@ namespace Acc.Sanad
 			// 
 			this.txtShAtfAz.AllowDrop = true;
 			this.txtShAtfAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtShAtfAz.DataType = GeneralFRM.AminControl.TextType.PoleKol;
+			this.txtShAtfAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtShAtfAz.HistoryString = "NumAtfSAnad";
-			this.txtShAtfAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtShAtfAz.HistoryType = CL.General.HistoyType.None;
 			this.txtShAtfAz.Location = new System.Drawing.Point(752, 68);
 			this.txtShAtfAz.MaxLength = 20;
 			this.txtShAtfAz.MaxNumber = new decimal(new int[] {
@@ -1096,9 +1096,9 @@ namespace Acc.Sanad
 			// 
 			this.txtShSanadTa.AllowDrop = true;
 			this.txtShSanadTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtShSanadTa.DataType = GeneralFRM.AminControl.TextType.PoleKol;
+			this.txtShSanadTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtShSanadTa.HistoryString = "NumSanad";
-			this.txtShSanadTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtShSanadTa.HistoryType = CL.General.HistoyType.None;
 			this.txtShSanadTa.Location = new System.Drawing.Point(539, 40);
 			this.txtShSanadTa.MaxLength = 20;
 			this.txtShSanadTa.MaxNumber = new decimal(new int[] {
@@ -1129,9 +1129,9 @@ namespace Acc.Sanad
 			// 
 			this.txtShSanadAz.AllowDrop = true;
 			this.txtShSanadAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtShSanadAz.DataType = GeneralFRM.AminControl.TextType.PoleKol;
+			this.txtShSanadAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtShSanadAz.HistoryString = "NumSanad";
-			this.txtShSanadAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtShSanadAz.HistoryType = CL.General.HistoyType.None;
 			this.txtShSanadAz.Location = new System.Drawing.Point(752, 40);
 			this.txtShSanadAz.MaxLength = 20;
 			this.txtShSanadAz.MaxNumber = new decimal(new int[] {
@@ -1165,9 +1165,9 @@ namespace Acc.Sanad
 			this.txtDateSanadTa.CheckDateOnEnterKey = false;
 			this.txtDateSanadTa.CheckDoreMali = false;
 			this.txtDateSanadTa.Control1ShowHide = null;
-			this.txtDateSanadTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.txtDateSanadTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtDateSanadTa.HistoryString = "Date2Form";
-			this.txtDateSanadTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtDateSanadTa.HistoryType = CL.General.HistoyType.None;
 			this.txtDateSanadTa.LabelText = "تا تاریخ :";
 			this.txtDateSanadTa.Location = new System.Drawing.Point(523, 9);
 			this.txtDateSanadTa.Name = "txtDateSanadTa";
@@ -1192,9 +1192,9 @@ namespace Acc.Sanad
 			this.txtDateSanadAz.CheckDateOnEnterKey = false;
 			this.txtDateSanadAz.CheckDoreMali = false;
 			this.txtDateSanadAz.Control1ShowHide = null;
-			this.txtDateSanadAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.txtDateSanadAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtDateSanadAz.HistoryString = "Date2Form";
-			this.txtDateSanadAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtDateSanadAz.HistoryType = CL.General.HistoyType.None;
 			this.txtDateSanadAz.LabelText = "از تاریخ :";
 			this.txtDateSanadAz.Location = new System.Drawing.Point(717, 9);
 			this.txtDateSanadAz.Name = "txtDateSanadAz";
@@ -1314,9 +1314,9 @@ namespace Acc.Sanad
 			// 
 			this.txtMablagArzArticleAz.AllowDrop = true;
 			this.txtMablagArzArticleAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtMablagArzArticleAz.DataType = GeneralFRM.AminControl.TextType.PoleKol;
+			this.txtMablagArzArticleAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtMablagArzArticleAz.HistoryString = "NumCheq";
-			this.txtMablagArzArticleAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtMablagArzArticleAz.HistoryType = CL.General.HistoyType.None;
 			this.txtMablagArzArticleAz.Location = new System.Drawing.Point(6, 19);
 			this.txtMablagArzArticleAz.MaxNumber = new decimal(new int[] {
             1,
@@ -1360,9 +1360,9 @@ namespace Acc.Sanad
 			// 
 			this.txtMablagArzArticleTa.AllowDrop = true;
 			this.txtMablagArzArticleTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtMablagArzArticleTa.DataType = GeneralFRM.AminControl.TextType.PoleKol;
+			this.txtMablagArzArticleTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtMablagArzArticleTa.HistoryString = "NumCheq";
-			this.txtMablagArzArticleTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtMablagArzArticleTa.HistoryType = CL.General.HistoyType.None;
 			this.txtMablagArzArticleTa.Location = new System.Drawing.Point(6, 50);
 			this.txtMablagArzArticleTa.MaxNumber = new decimal(new int[] {
             1,
@@ -1394,9 +1394,9 @@ namespace Acc.Sanad
 			// 
 			this.txtMablagArticleAz.AllowDrop = true;
 			this.txtMablagArticleAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtMablagArticleAz.DataType = GeneralFRM.AminControl.TextType.PoleKol;
+			this.txtMablagArticleAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtMablagArticleAz.HistoryString = "NumCheq";
-			this.txtMablagArticleAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtMablagArticleAz.HistoryType = CL.General.HistoyType.None;
 			this.txtMablagArticleAz.InsertVirgol = true;
 			this.txtMablagArticleAz.Location = new System.Drawing.Point(17, 19);
 			this.txtMablagArticleAz.MaxNumber = new decimal(new int[] {
@@ -1440,9 +1440,9 @@ namespace Acc.Sanad
 			// 
 			this.txtMablagArticleTa.AllowDrop = true;
 			this.txtMablagArticleTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtMablagArticleTa.DataType = GeneralFRM.AminControl.TextType.PoleKol;
+			this.txtMablagArticleTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtMablagArticleTa.HistoryString = "NumCheq";
-			this.txtMablagArticleTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtMablagArticleTa.HistoryType = CL.General.HistoyType.None;
 			this.txtMablagArticleTa.InsertVirgol = true;
 			this.txtMablagArticleTa.Location = new System.Drawing.Point(17, 50);
 			this.txtMablagArticleTa.MaxNumber = new decimal(new int[] {
@@ -1474,9 +1474,9 @@ namespace Acc.Sanad
 			// 
 			this.txtMablagSanadAz.AllowDrop = true;
 			this.txtMablagSanadAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtMablagSanadAz.DataType = GeneralFRM.AminControl.TextType.PoleKol;
+			this.txtMablagSanadAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtMablagSanadAz.HistoryString = "NumCheq";
-			this.txtMablagSanadAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtMablagSanadAz.HistoryType = CL.General.HistoyType.None;
 			this.txtMablagSanadAz.InsertVirgol = true;
 			this.txtMablagSanadAz.Location = new System.Drawing.Point(6, 19);
 			this.txtMablagSanadAz.MaxNumber = new decimal(new int[] {
@@ -1520,9 +1520,9 @@ namespace Acc.Sanad
 			// 
 			this.txtMablagSanadTa.AllowDrop = true;
 			this.txtMablagSanadTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtMablagSanadTa.DataType = GeneralFRM.AminControl.TextType.PoleKol;
+			this.txtMablagSanadTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
 			this.txtMablagSanadTa.HistoryString = "NumCheq";
-			this.txtMablagSanadTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtMablagSanadTa.HistoryType = CL.General.HistoyType.None;
 			this.txtMablagSanadTa.InsertVirgol = true;
 			this.txtMablagSanadTa.Location = new System.Drawing.Point(6, 50);
 			this.txtMablagSanadTa.MaxNumber = new decimal(new int[] {
@@ -1856,10 +1856,10 @@ namespace Acc.Sanad
 			// 
 			this.cmbFilter1Sanad.ButtonShowHide = null;
 			this.cmbFilter1Sanad.Control1ShowHide = null;
-			this.cmbFilter1Sanad.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-			this.cmbFilter1Sanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.cmbFilter1Sanad.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+			this.cmbFilter1Sanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.cmbFilter1Sanad.HistoryString = null;
-			this.cmbFilter1Sanad.HistoryType = CL.General.HistoyType.UnHistory;
+			this.cmbFilter1Sanad.HistoryType = CL.General.HistoyType.None;
 			this.cmbFilter1Sanad.LabelText = "فیلتر 1 :";
 			this.cmbFilter1Sanad.Location = new System.Drawing.Point(6, 1);
 			this.cmbFilter1Sanad.Name = "cmbFilter1Sanad";
@@ -1907,9 +1907,9 @@ namespace Acc.Sanad
 			this.txtEditDateTa.CheckDateOnEnterKey = false;
 			this.txtEditDateTa.CheckDoreMali = false;
 			this.txtEditDateTa.Control1ShowHide = null;
-			this.txtEditDateTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.txtEditDateTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtEditDateTa.HistoryString = "Date2Form";
-			this.txtEditDateTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtEditDateTa.HistoryType = CL.General.HistoyType.None;
 			this.txtEditDateTa.LabelText = "تا تاریخ :";
 			this.txtEditDateTa.Location = new System.Drawing.Point(6, 51);
 			this.txtEditDateTa.Name = "txtEditDateTa";
@@ -1934,9 +1934,9 @@ namespace Acc.Sanad
 			this.txtEditDateAz.CheckDateOnEnterKey = false;
 			this.txtEditDateAz.CheckDoreMali = false;
 			this.txtEditDateAz.Control1ShowHide = null;
-			this.txtEditDateAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.txtEditDateAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtEditDateAz.HistoryString = "Date2Form";
-			this.txtEditDateAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtEditDateAz.HistoryType = CL.General.HistoyType.None;
 			this.txtEditDateAz.LabelText = "از تاریخ :";
 			this.txtEditDateAz.Location = new System.Drawing.Point(6, 19);
 			this.txtEditDateAz.Name = "txtEditDateAz";
@@ -1973,9 +1973,9 @@ namespace Acc.Sanad
 			this.txtInsertDateTa.CheckDateOnEnterKey = false;
 			this.txtInsertDateTa.CheckDoreMali = false;
 			this.txtInsertDateTa.Control1ShowHide = null;
-			this.txtInsertDateTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.txtInsertDateTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtInsertDateTa.HistoryString = "Date2Form";
-			this.txtInsertDateTa.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtInsertDateTa.HistoryType = CL.General.HistoyType.None;
 			this.txtInsertDateTa.LabelText = "تا تاریخ :";
 			this.txtInsertDateTa.Location = new System.Drawing.Point(6, 51);
 			this.txtInsertDateTa.Name = "txtInsertDateTa";
@@ -2000,9 +2000,9 @@ namespace Acc.Sanad
 			this.txtInsertDateAz.CheckDateOnEnterKey = false;
 			this.txtInsertDateAz.CheckDoreMali = false;
 			this.txtInsertDateAz.Control1ShowHide = null;
-			this.txtInsertDateAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+			this.txtInsertDateAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtInsertDateAz.HistoryString = "Date2Form";
-			this.txtInsertDateAz.HistoryType = CL.General.HistoyType.Manage_HistoryAuto;
+			this.txtInsertDateAz.HistoryType = CL.General.HistoyType.None;
 			this.txtInsertDateAz.LabelText = "از تاریخ :";
 			this.txtInsertDateAz.Location = new System.Drawing.Point(6, 19);
 			this.txtInsertDateAz.Name = "txtInsertDateAz";
@@ -2067,7 +2067,7 @@ namespace Acc.Sanad
 			this.btnMerge.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnMerge.CheckRoleClick = true;
 			this.btnMerge.Image = ((System.Drawing.Image)(resources.GetObject("btnMerge.Image")));
-			this.btnMerge.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Batch;
+			this.btnMerge.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.None;
 			this.btnMerge.KeyDownUp2Tab = false;
 			this.btnMerge.KeyLeftRight2DownUp = true;
 			this.btnMerge.Location = new System.Drawing.Point(411, 8);

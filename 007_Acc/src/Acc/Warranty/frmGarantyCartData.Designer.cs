@@ -86,7 +86,7 @@ namespace Acc.Warranty
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -106,7 +106,7 @@ namespace Acc.Warranty
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -174,8 +174,8 @@ namespace Acc.Warranty
             // 
             this.payLabelAndComboBox3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.payLabelAndComboBox3.Control1ShowHide = null;
-            this.payLabelAndComboBox3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.payLabelAndComboBox3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.payLabelAndComboBox3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.payLabelAndComboBox3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndComboBox3.LabelText = "فیلتر 3 :";
             this.payLabelAndComboBox3.Location = new System.Drawing.Point(25, 167);
             this.payLabelAndComboBox3.Name = "payLabelAndComboBox3";
@@ -191,8 +191,8 @@ namespace Acc.Warranty
             // 
             this.payLabelAndComboBox2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.payLabelAndComboBox2.Control1ShowHide = null;
-            this.payLabelAndComboBox2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.payLabelAndComboBox2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.payLabelAndComboBox2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.payLabelAndComboBox2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndComboBox2.LabelText = "فیلتر 2 :";
             this.payLabelAndComboBox2.Location = new System.Drawing.Point(284, 167);
             this.payLabelAndComboBox2.Name = "payLabelAndComboBox2";
@@ -208,8 +208,8 @@ namespace Acc.Warranty
             // 
             this.payLabelAndComboBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.payLabelAndComboBox1.Control1ShowHide = null;
-            this.payLabelAndComboBox1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.payLabelAndComboBox1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.payLabelAndComboBox1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.payLabelAndComboBox1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndComboBox1.LabelText = "فیلتر 1 :";
             this.payLabelAndComboBox1.Location = new System.Drawing.Point(543, 167);
             this.payLabelAndComboBox1.Name = "payLabelAndComboBox1";
@@ -225,9 +225,9 @@ namespace Acc.Warranty
             // 
             this.payLabelAndTextBox3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.payLabelAndTextBox3.ButtonShowHide = null;
-            this.payLabelAndTextBox3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.payLabelAndTextBox3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndTextBox3.HistoryString = null;
-            this.payLabelAndTextBox3.HistoryType = CL.General.HistoyType.Tools;
+            this.payLabelAndTextBox3.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndTextBox3.InsertVirgol = true;
             this.payLabelAndTextBox3.LabelText = "پارامتر 3 :";
             this.payLabelAndTextBox3.Location = new System.Drawing.Point(25, 135);
@@ -254,9 +254,9 @@ namespace Acc.Warranty
             // 
             this.payLabelAndTextBox2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.payLabelAndTextBox2.ButtonShowHide = null;
-            this.payLabelAndTextBox2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.payLabelAndTextBox2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndTextBox2.HistoryString = null;
-            this.payLabelAndTextBox2.HistoryType = CL.General.HistoyType.Tools;
+            this.payLabelAndTextBox2.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndTextBox2.InsertVirgol = true;
             this.payLabelAndTextBox2.LabelText = "پارامتر 2 :";
             this.payLabelAndTextBox2.Location = new System.Drawing.Point(284, 135);
@@ -283,9 +283,9 @@ namespace Acc.Warranty
             // 
             this.payLabelAndTextBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.payLabelAndTextBox1.ButtonShowHide = null;
-            this.payLabelAndTextBox1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.payLabelAndTextBox1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payLabelAndTextBox1.HistoryString = null;
-            this.payLabelAndTextBox1.HistoryType = CL.General.HistoyType.Tools;
+            this.payLabelAndTextBox1.HistoryType = CL.General.HistoyType.None;
             this.payLabelAndTextBox1.InsertVirgol = true;
             this.payLabelAndTextBox1.LabelText = "پارامتر 1 :";
             this.payLabelAndTextBox1.Location = new System.Drawing.Point(543, 135);
@@ -456,7 +456,7 @@ namespace Acc.Warranty
             // 
             this.lblNumGaranty.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNumGaranty.AutoSize = true;
-            this.lblNumGaranty.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblNumGaranty.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumGaranty.Location = new System.Drawing.Point(503, 25);
             this.lblNumGaranty.Name = "lblNumGaranty";
             this.lblNumGaranty.NameField = "";
@@ -469,9 +469,9 @@ namespace Acc.Warranty
             // 
             this.txtNumGaranty.AllowDrop = true;
             this.txtNumGaranty.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumGaranty.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtNumGaranty.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumGaranty.HistoryString = "NumGaranty";
-            this.txtNumGaranty.HistoryType = CL.General.HistoyType.Tools;
+            this.txtNumGaranty.HistoryType = CL.General.HistoyType.None;
             this.txtNumGaranty.InsertVirgol = false;
             this.txtNumGaranty.Location = new System.Drawing.Point(372, 21);
             this.txtNumGaranty.MaxNumber = new decimal(new int[] {
@@ -492,9 +492,9 @@ namespace Acc.Warranty
             // 
             this.txtSharh.AllowDrop = true;
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharh.DataType = GeneralFRM.AminControl.TextType.Persian;
+            this.txtSharh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh.HistoryString = "SharhCartGaranty";
-            this.txtSharh.HistoryType = CL.General.HistoyType.License;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;
             this.txtSharh.Location = new System.Drawing.Point(7, 315);
             this.txtSharh.MaxLength = 20;
@@ -517,7 +517,7 @@ namespace Acc.Warranty
             // 
             this.lblSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh.AutoSize = true;
-            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSharh.Location = new System.Drawing.Point(775, 318);
             this.lblSharh.Name = "lblSharh";
@@ -563,7 +563,7 @@ namespace Acc.Warranty
             this.txtGarantyEnd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGarantyEnd.Culture = new System.Globalization.CultureInfo("");
             this.txtGarantyEnd.HistoryString = "DateEndGaranty";
-            this.txtGarantyEnd.HistoryType = CL.General.HistoyType.License;
+            this.txtGarantyEnd.HistoryType = CL.General.HistoyType.None;
             this.txtGarantyEnd.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtGarantyEnd.Location = new System.Drawing.Point(139, 109);
             this.txtGarantyEnd.Mask = "1000/00/00";
@@ -582,7 +582,7 @@ namespace Acc.Warranty
             // 
             this.lblGarantyEnd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGarantyEnd.AutoSize = true;
-            this.lblGarantyEnd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblGarantyEnd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGarantyEnd.Location = new System.Drawing.Point(217, 112);
             this.lblGarantyEnd.Name = "lblGarantyEnd";
             this.lblGarantyEnd.NameField = "";
@@ -595,7 +595,7 @@ namespace Acc.Warranty
             // 
             this.lblMah.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMah.AutoSize = true;
-            this.lblMah.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblMah.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMah.Location = new System.Drawing.Point(651, 112);
             this.lblMah.Name = "lblMah";
             this.lblMah.NameField = "";
@@ -608,9 +608,9 @@ namespace Acc.Warranty
             // 
             this.txtModatZemanat.AllowDrop = true;
             this.txtModatZemanat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtModatZemanat.DataType = GeneralFRM.AminControl.TextType.English;
+            this.txtModatZemanat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtModatZemanat.HistoryString = "WarModatZemanat";
-            this.txtModatZemanat.HistoryType = CL.General.HistoyType.Tools;
+            this.txtModatZemanat.HistoryType = CL.General.HistoyType.None;
             this.txtModatZemanat.InsertVirgol = false;
             this.txtModatZemanat.Location = new System.Drawing.Point(679, 109);
             this.txtModatZemanat.MaxNumber = new decimal(new int[] {
@@ -633,7 +633,7 @@ namespace Acc.Warranty
             // 
             this.lblModatZemanat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblModatZemanat.AutoSize = true;
-            this.lblModatZemanat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblModatZemanat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblModatZemanat.Location = new System.Drawing.Point(731, 112);
             this.lblModatZemanat.Name = "lblModatZemanat";
             this.lblModatZemanat.NameField = "";
@@ -663,7 +663,7 @@ namespace Acc.Warranty
             this.txtGarantyStart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGarantyStart.Culture = new System.Globalization.CultureInfo("");
             this.txtGarantyStart.HistoryString = "DateStartGaranty";
-            this.txtGarantyStart.HistoryType = CL.General.HistoyType.License;
+            this.txtGarantyStart.HistoryType = CL.General.HistoyType.None;
             this.txtGarantyStart.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtGarantyStart.Location = new System.Drawing.Point(396, 109);
             this.txtGarantyStart.Mask = "1000/00/00";
@@ -683,7 +683,7 @@ namespace Acc.Warranty
             // 
             this.lblGarantyStart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGarantyStart.AutoSize = true;
-            this.lblGarantyStart.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblGarantyStart.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGarantyStart.Location = new System.Drawing.Point(474, 112);
             this.lblGarantyStart.Name = "lblGarantyStart";
             this.lblGarantyStart.NameField = "";
@@ -698,7 +698,7 @@ namespace Acc.Warranty
             this.txtDateFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateFaktor.Culture = new System.Globalization.CultureInfo("");
             this.txtDateFaktor.HistoryString = "DateForm";
-            this.txtDateFaktor.HistoryType = CL.General.HistoyType.License;
+            this.txtDateFaktor.HistoryType = CL.General.HistoyType.None;
             this.txtDateFaktor.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtDateFaktor.Location = new System.Drawing.Point(396, 83);
             this.txtDateFaktor.Mask = "1000/00/00";
@@ -718,7 +718,7 @@ namespace Acc.Warranty
             // 
             this.lblDateFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDateFaktor.AutoSize = true;
-            this.lblDateFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblDateFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateFaktor.Location = new System.Drawing.Point(474, 86);
             this.lblDateFaktor.Name = "lblDateFaktor";
             this.lblDateFaktor.NameField = "";
@@ -731,9 +731,9 @@ namespace Acc.Warranty
             // 
             this.txtNumFaktor.AllowDrop = true;
             this.txtNumFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumFaktor.DataType = GeneralFRM.AminControl.TextType.English;
+            this.txtNumFaktor.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumFaktor.HistoryString = "Num1Form";
-            this.txtNumFaktor.HistoryType = CL.General.HistoyType.License;
+            this.txtNumFaktor.HistoryType = CL.General.HistoyType.None;
             this.txtNumFaktor.InsertVirgol = false;
             this.txtNumFaktor.Location = new System.Drawing.Point(679, 83);
             this.txtNumFaktor.MaxNumber = new decimal(new int[] {
@@ -755,7 +755,7 @@ namespace Acc.Warranty
             // 
             this.lblNumFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNumFaktor.AutoSize = true;
-            this.lblNumFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblNumFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumFaktor.Location = new System.Drawing.Point(731, 86);
             this.lblNumFaktor.Name = "lblNumFaktor";
             this.lblNumFaktor.NameField = "";
@@ -767,7 +767,7 @@ namespace Acc.Warranty
             // lblNameKala
             // 
             this.lblNameKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKala.ForeColor = System.Drawing.Color.Blue;
             this.lblNameKala.Location = new System.Drawing.Point(232, 55);
             this.lblNameKala.Name = "lblNameKala";
@@ -781,9 +781,9 @@ namespace Acc.Warranty
             // 
             this.txtCodeKala.AllowDrop = true;
             this.txtCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeKala.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKala.HistoryString = null;
-            this.txtCodeKala.HistoryType = CL.General.HistoyType.Software;
+            this.txtCodeKala.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKala.InsertVirgol = false;
             this.txtCodeKala.Location = new System.Drawing.Point(631, 54);
             this.txtCodeKala.MaxNumber = new decimal(new int[] {
@@ -838,7 +838,7 @@ namespace Acc.Warranty
             // 
             this.lblCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKala.AutoSize = true;
-            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKala.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCodeKala.Location = new System.Drawing.Point(772, 57);
             this.lblCodeKala.Name = "lblCodeKala";
@@ -852,7 +852,7 @@ namespace Acc.Warranty
             // 
             this.lblSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSerialKala.AutoSize = true;
-            this.lblSerialKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblSerialKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSerialKala.Location = new System.Drawing.Point(775, 25);
             this.lblSerialKala.Name = "lblSerialKala";
             this.lblSerialKala.NameField = "";
@@ -880,9 +880,9 @@ namespace Acc.Warranty
             // 
             this.txtSerialKala.AllowDrop = true;
             this.txtSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSerialKala.DataType = GeneralFRM.AminControl.TextType.Persian;
+            this.txtSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSerialKala.HistoryString = "SerialKala";
-            this.txtSerialKala.HistoryType = CL.General.HistoyType.License;
+            this.txtSerialKala.HistoryType = CL.General.HistoyType.None;
             this.txtSerialKala.InsertVirgol = false;
             this.txtSerialKala.Location = new System.Drawing.Point(644, 21);
             this.txtSerialKala.MaxNumber = new decimal(new int[] {
@@ -906,7 +906,7 @@ namespace Acc.Warranty
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblInform.BackColor = System.Drawing.SystemColors.Control;
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cynevo;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblInform.Location = new System.Drawing.Point(241, 349);

@@ -53,9 +53,9 @@ namespace Acc.Warranty
             clmnDateFaktor.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
             clmnDateGarantyEnd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
             clmnDateGarantyStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
-            clmnNumFaktor.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
-            clmnNumGaranty.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
-            clmnSerialKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            clmnNumFaktor.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnNumGaranty.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnSerialKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
 
 
 
@@ -409,7 +409,7 @@ namespace Acc.Warranty
             catch (Exception ex)
             {
                 cynevo.controls.cynevoControl.ErorInSystem(ex);
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, ex, "private void frmGarantyCartList_KeyDown(object sender, KeyEventArgs e)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, ex, "private void frmGarantyCartList_KeyDown(object sender, KeyEventArgs e)");
             }
         }
         #endregion

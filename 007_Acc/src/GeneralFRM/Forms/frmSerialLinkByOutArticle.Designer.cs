@@ -51,9 +51,9 @@ namespace GeneralFRM.Forms
             // 
             this.txtAzSerialKala.AllowDrop = true;
             this.txtAzSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzSerialKala.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAzSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzSerialKala.HistoryString = "SerialKalaAz";
-            this.txtAzSerialKala.HistoryType = CL.General.HistoyType.ReadWrite;
+            this.txtAzSerialKala.HistoryType = CL.General.HistoyType.None;
             this.txtAzSerialKala.InsertVirgol = false;
             this.txtAzSerialKala.Location = new System.Drawing.Point(122, 12);
             this.txtAzSerialKala.MaxNumber = -1M;
@@ -72,7 +72,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKala.AutoSize = true;
-            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.cDefaultNoDefined;
+            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKala.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCodeKala.Location = new System.Drawing.Point(298, 15);
             this.lblCodeKala.Name = "lblCodeKala";
@@ -107,7 +107,7 @@ namespace GeneralFRM.Forms
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.F2;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -141,7 +141,7 @@ namespace GeneralFRM.Forms
             this.dgvSerial.OnCellFormatingClearZeroNumber = false;
             this.dgvSerial.ReturnColumnFirst = null;
             this.dgvSerial.ColumnRadif = "clmnRadif";
-            this.dgvSerial.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.AllRow;
+            this.dgvSerial.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvSerial.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvSerial.Size = new System.Drawing.Size(350, 224);
             this.dgvSerial.StandardTab = true;
@@ -168,7 +168,7 @@ namespace GeneralFRM.Forms
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.AllData;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 60;
             // 
             // clmnSerial
@@ -193,7 +193,7 @@ namespace GeneralFRM.Forms
             this.clmnSerial.NameFieldInSetupBool = null;
             this.clmnSerial.NameFieldInSetupString = "";
             this.clmnSerial.ReadOnly = true;
-            this.clmnSerial.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.AllData;
+            this.clmnSerial.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1
             // 
@@ -216,7 +216,7 @@ namespace GeneralFRM.Forms
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
             this.clmnTedad1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.AllData;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // btnInsert
             // 

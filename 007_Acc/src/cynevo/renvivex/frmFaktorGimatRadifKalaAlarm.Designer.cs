@@ -53,7 +53,7 @@ namespace cynevo.renvivex
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(58, 386);
@@ -71,7 +71,7 @@ namespace cynevo.renvivex
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(272, 386);
@@ -102,7 +102,7 @@ namespace cynevo.renvivex
             // 
             // lblQimatControl
             // 
-            this.lblQimatControl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblQimatControl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblQimatControl.ForeColor = System.Drawing.Color.Navy;
             this.lblQimatControl.Location = new System.Drawing.Point(6, 81);
             this.lblQimatControl.Name = "lblQimatControl";
@@ -116,7 +116,7 @@ namespace cynevo.renvivex
             // labelAmin4
             // 
             this.labelAmin4.AutoSize = true;
-            this.labelAmin4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin4.Location = new System.Drawing.Point(148, 87);
             this.labelAmin4.Name = "labelAmin4";
             this.labelAmin4.NameField = "";
@@ -127,7 +127,7 @@ namespace cynevo.renvivex
             // 
             // lblQimatRadif
             // 
-            this.lblQimatRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblQimatRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblQimatRadif.ForeColor = System.Drawing.Color.Red;
             this.lblQimatRadif.Location = new System.Drawing.Point(256, 81);
             this.lblQimatRadif.Name = "lblQimatRadif";
@@ -141,7 +141,7 @@ namespace cynevo.renvivex
             // labelAmin1
             // 
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(398, 87);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";
@@ -153,7 +153,7 @@ namespace cynevo.renvivex
             // txtNameKala
             // 
             this.txtNameKala.AllowDrop = true;
-            this.txtNameKala.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameKala.HistoryString = null;
             this.txtNameKala.HistoryType = CL.General.HistoyType.None;
             this.txtNameKala.InsertVirgol = false;
@@ -176,7 +176,7 @@ namespace cynevo.renvivex
             // lblNameKala
             // 
             this.lblNameKala.AutoSize = true;
-            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKala.Location = new System.Drawing.Point(421, 48);
             this.lblNameKala.Name = "lblNameKala";
             this.lblNameKala.NameField = "";
@@ -188,7 +188,7 @@ namespace cynevo.renvivex
             // txtCodeKala
             // 
             this.txtCodeKala.AllowDrop = true;
-            this.txtCodeKala.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeKala.HistoryString = null;
             this.txtCodeKala.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKala.InsertVirgol = false;
@@ -211,7 +211,7 @@ namespace cynevo.renvivex
             // lblCodeKala
             // 
             this.lblCodeKala.AutoSize = true;
-            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKala.Location = new System.Drawing.Point(421, 22);
             this.lblCodeKala.Name = "lblCodeKala";
             this.lblCodeKala.NameField = "";

@@ -8,7 +8,7 @@ using GeneralFRM.AminControl;
 using static CL.General;
 using BLL;
 using cynevo.code;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.controls;
 using cynevo.controls.Events;
 using cynevo.renvivex.Properties;
@@ -61,13 +61,13 @@ namespace taldeLio.PardakhtGabegaeiSandogh
             // These run after InitializeComponent, so they override the designer's empty format
             // and no-history settings.
             clmnMablagCheq.FormatColumnCynevo = "N0";
-            clmnMablagCheq.HistoryType = HistoyType.GridCellHistory;
+            clmnMablagCheq.HistoryType = HistoyType.None;
             clmnMablagCheq.HistoryString = "MalagCheqCash";
 
-            clmnNumCheq.HistoryType = HistoyType.GridCellHistory;
+            clmnNumCheq.HistoryType = HistoyType.None;
             clmnNumCheq.HistoryString = "NumCheq";
 
-            clmnTozihat.HistoryType = HistoyType.GridCellHistory;
+            clmnTozihat.HistoryType = HistoyType.None;
             clmnTozihat.HistoryString = "BabatCash";
 
             GridListManage.FetchColor(dgvList);
@@ -758,7 +758,7 @@ namespace taldeLio.PardakhtGabegaeiSandogh
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.GeneralError, ex, "internal bool LoadArticle(axCashArticle item)");
+                Logger.Log(Logger.LogLayer.MSG, ex, "internal bool LoadArticle(axCashArticle item)");
             }
             return false;
         }
@@ -833,7 +833,7 @@ namespace taldeLio.PardakhtGabegaeiSandogh
         private void dgvList_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             dgvList[e.ColumnIndex, e.RowIndex].Value = null;
-            Logger.Log(Logger.LogLayer.GeneralError, e.Exception, "clmn:" + dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex + 1).ToString());
+            Logger.Log(Logger.LogLayer.MSG, e.Exception, "clmn:" + dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex + 1).ToString());
             e.Cancel = true;
             if (OnCellDataError != null)
             {

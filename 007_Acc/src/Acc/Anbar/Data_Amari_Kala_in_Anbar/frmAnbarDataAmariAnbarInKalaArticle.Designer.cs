@@ -107,7 +107,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.GridView.OnCellFormatingClearZeroNumber = false;
             this.GridView.ReturnColumnFirst = null;
             this.GridView.ColumnRadif = "clmnRadif";
-            this.GridView.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.GridView.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridView.RowTemplate.Height = 28;
             this.GridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.GridView.Size = new System.Drawing.Size(917, 290);
@@ -146,7 +146,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnCodeAnbar
@@ -171,7 +171,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.clmnCodeAnbar.NameField = "";
             this.clmnCodeAnbar.NameFieldInSetupBool = null;
             this.clmnCodeAnbar.NameFieldInSetupString = "";
-            this.clmnCodeAnbar.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnCodeAnbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCodeAnbar.Width = 120;
             // 
             // clmnSharh
@@ -196,7 +196,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.ReadOnly = true;
-            this.clmnSharh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNumCabinet
             // 
@@ -218,7 +218,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.clmnNumCabinet.NameField = "";
             this.clmnNumCabinet.NameFieldInSetupBool = null;
             this.clmnNumCabinet.NameFieldInSetupString = "";
-            this.clmnNumCabinet.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnNumCabinet.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSaghfTagdidSefaresh
             // 
@@ -240,7 +240,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.clmnSaghfTagdidSefaresh.NameField = "";
             this.clmnSaghfTagdidSefaresh.NameFieldInSetupBool = null;
             this.clmnSaghfTagdidSefaresh.NameFieldInSetupString = "";
-            this.clmnSaghfTagdidSefaresh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnSaghfTagdidSefaresh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNoghteBohrani
             // 
@@ -262,7 +262,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.clmnNoghteBohrani.NameField = "";
             this.clmnNoghteBohrani.NameFieldInSetupBool = null;
             this.clmnNoghteBohrani.NameFieldInSetupString = "";
-            this.clmnNoghteBohrani.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnNoghteBohrani.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSaghfBalaieMogodi
             // 
@@ -284,7 +284,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.clmnSaghfBalaieMogodi.NameField = "";
             this.clmnSaghfBalaieMogodi.NameFieldInSetupBool = null;
             this.clmnSaghfBalaieMogodi.NameFieldInSetupString = "";
-            this.clmnSaghfBalaieMogodi.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnSaghfBalaieMogodi.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tblpListAsnad
             // 
@@ -353,7 +353,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.btnSave.CheckRoleClick = true;
             this.btnSave.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
-            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
+            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnSave.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSave.KeyDownUp2Tab = false;
             this.btnSave.KeyLeftRight2DownUp = true;
@@ -426,7 +426,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.controls.cynevoControl;
 using CL.EntityClasses.Anbar;
@@ -35,7 +35,7 @@ namespace Acc.Anbar.DateExpireKala {
 
         public frmAnbarDateExpireKalaShowList(IvAnbarArticle ivArt, IvAnbarList ivHead, List<IvAnbarDateExpireKala> _ListDateExpireUsedInForm) {
             InitializeComponent();
-            clmnDateExpireKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.DateShamsi;
+            clmnDateExpireKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
             clmnTedad1.HeaderText = Titles.NameTedad1Used;
             // A null NullValue leaves image cells blank instead of showing the missing-image icon.
             clmnEror.DefaultCellStyle.NullValue = null;

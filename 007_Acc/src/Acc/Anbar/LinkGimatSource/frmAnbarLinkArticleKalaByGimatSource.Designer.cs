@@ -90,7 +90,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.EscClose;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
@@ -109,7 +109,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.SaveOK;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(781, 3);
@@ -165,7 +165,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.dgvList.OnCellFormatingClearZeroNumber = true;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.NameColumnsIsDBField;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -196,7 +196,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnRadif.FormatColumnCynevo = "";
             this.clmnRadif.HeaderText = "ردیف";
             this.clmnRadif.HistoryString = null;
-            this.clmnRadif.HistoryType = CL.General.HistoyType.Ignore;
+            this.clmnRadif.HistoryType = CL.General.HistoyType.None;
             this.clmnRadif.IsRadifColumn = false;
             this.clmnRadif.IsSizeColumnByUser = false;
             this.clmnRadif.IsZeroSetValue = false;
@@ -204,7 +204,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnRadif.NameField = "";
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
-            this.clmnRadif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoFilter;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 40;
             // 
             // clmnCodeKala
@@ -221,7 +221,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnCodeKala.FormatColumnCynevo = "";
             this.clmnCodeKala.HeaderText = "کد کالا";
             this.clmnCodeKala.HistoryString = null;
-            this.clmnCodeKala.HistoryType = CL.General.HistoyType.Ignore;
+            this.clmnCodeKala.HistoryType = CL.General.HistoyType.None;
             this.clmnCodeKala.IsRadifColumn = false;
             this.clmnCodeKala.IsSizeColumnByUser = false;
             this.clmnCodeKala.IsZeroSetValue = false;
@@ -231,7 +231,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
             this.clmnCodeKala.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoFilter;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSharh
             // 
@@ -246,7 +246,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnSharh.FormatColumnCynevo = "";
             this.clmnSharh.HeaderText = "شرح";
             this.clmnSharh.HistoryString = null;
-            this.clmnSharh.HistoryType = CL.General.HistoyType.Ignore;
+            this.clmnSharh.HistoryType = CL.General.HistoyType.None;
             this.clmnSharh.IsRadifColumn = false;
             this.clmnSharh.IsSizeColumnByUser = false;
             this.clmnSharh.IsZeroSetValue = false;
@@ -257,7 +257,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSharh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoFilter;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1
             // 
@@ -271,7 +271,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnTedad1.FormatColumnCynevo = "";
             this.clmnTedad1.HeaderText = "تعداد 1";
             this.clmnTedad1.HistoryString = null;
-            this.clmnTedad1.HistoryType = CL.General.HistoyType.Ignore;
+            this.clmnTedad1.HistoryType = CL.General.HistoyType.None;
             this.clmnTedad1.IsRadifColumn = false;
             this.clmnTedad1.IsSizeColumnByUser = false;
             this.clmnTedad1.IsZeroSetValue = false;
@@ -280,7 +280,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnTedad1.NameField = "";
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
-            this.clmnTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoFilter;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTedad1.Width = 80;
             // 
             // clmnGimat
@@ -295,7 +295,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnGimat.FormatColumnCynevo = "";
             this.clmnGimat.HeaderText = "بهای واحد";
             this.clmnGimat.HistoryString = null;
-            this.clmnGimat.HistoryType = CL.General.HistoyType.Ignore;
+            this.clmnGimat.HistoryType = CL.General.HistoyType.None;
             this.clmnGimat.IsRadifColumn = false;
             this.clmnGimat.IsSizeColumnByUser = false;
             this.clmnGimat.IsZeroSetValue = false;
@@ -304,7 +304,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnGimat.NameField = "";
             this.clmnGimat.NameFieldInSetupBool = null;
             this.clmnGimat.NameFieldInSetupString = "";
-            this.clmnGimat.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoFilter;
+            this.clmnGimat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablag
             // 
@@ -318,7 +318,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnMablag.FormatColumnCynevo = "";
             this.clmnMablag.HeaderText = "بهای کل";
             this.clmnMablag.HistoryString = null;
-            this.clmnMablag.HistoryType = CL.General.HistoyType.Ignore;
+            this.clmnMablag.HistoryType = CL.General.HistoyType.None;
             this.clmnMablag.IsRadifColumn = false;
             this.clmnMablag.IsSizeColumnByUser = false;
             this.clmnMablag.IsZeroSetValue = false;
@@ -327,7 +327,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.clmnMablag.NameField = "";
             this.clmnMablag.NameFieldInSetupBool = null;
             this.clmnMablag.NameFieldInSetupString = "";
-            this.clmnMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoFilter;
+            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablag.Width = 120;
             // 
             // prnCodeAllView
@@ -344,7 +344,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.lblSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSh1.AutoSize = true;
-            this.lblSh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Non;
+            this.lblSh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSh1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSh1.Location = new System.Drawing.Point(980, 16);
             this.lblSh1.Name = "lblSh1";
@@ -358,9 +358,9 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.txtSh1.AllowDrop = true;
             this.txtSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSh1.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtSh1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSh1.HistoryString = "Num1Form";
-            this.txtSh1.HistoryType = CL.General.HistoyType.onlyAddandUpdate;
+            this.txtSh1.HistoryType = CL.General.HistoyType.None;
             this.txtSh1.InsertVirgol = false;
             this.txtSh1.Location = new System.Drawing.Point(931, 12);
             this.txtSh1.MaxLength = 20;
@@ -388,7 +388,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.txtDateNew.CheckDateOnEnterKey = true;
             this.txtDateNew.CheckDoreMali = true;
             this.txtDateNew.HistoryString = "Date1Form";
-            this.txtDateNew.HistoryType = CL.General.HistoyType.onlyAddandUpdate;
+            this.txtDateNew.HistoryType = CL.General.HistoyType.None;
             this.txtDateNew.LabelText = "تاریخ برگه :";
             this.txtDateNew.Location = new System.Drawing.Point(880, 38);
             this.txtDateNew.Name = "txtDateNew";

@@ -66,8 +66,8 @@ namespace Acc.Cash.DasteCheq
             this.cmbBankList.SelectedIndexChanged += new EventHandler(cmbBankList_SelectedIndexChanged);
 
             // Overrides the String type set in InitializeComponent for these two columns.
-            this.clmnCodeDasteCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberNonMomayez;
-            this.clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberNonMomayez;
+            this.clmnCodeDasteCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
+            this.clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             this.clmnNumCheq.IsSizeColumnByUser = true;
             this.clmnCodeDasteCheq.IsSizeColumnByUser = true;
             this.clmnRadif.IsSizeColumnByUser = true;
@@ -326,7 +326,7 @@ namespace Acc.Cash.DasteCheq
             // 
             this.txtCodeDasteCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeDasteCheq.ButtonShowHide = null;
-            this.txtCodeDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeDasteCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeDasteCheq.HistoryString = null;
             this.txtCodeDasteCheq.HistoryType = CL.General.HistoyType.None;
             this.txtCodeDasteCheq.InsertVirgol = true;
@@ -357,7 +357,7 @@ namespace Acc.Cash.DasteCheq
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(639, 17);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";
@@ -415,7 +415,7 @@ namespace Acc.Cash.DasteCheq
             this.GridViewList.ReadOnly = true;
             this.GridViewList.ReturnColumnFirst = null;
             this.GridViewList.ColumnRadif = "";
-            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridViewList.RowHeadersVisible = false;
             this.GridViewList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.GridViewList.Size = new System.Drawing.Size(861, 317);
@@ -427,7 +427,7 @@ namespace Acc.Cash.DasteCheq
             // 
             // clmnNumCheq
             // 
-            this.clmnNumCheq.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnNumCheq.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnNumCheq.DefaultCellStyle = dataGridViewCellStyle2;
             this.clmnNumCheq.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -448,11 +448,11 @@ namespace Acc.Cash.DasteCheq
             this.clmnNumCheq.NameFieldInSetupBool = null;
             this.clmnNumCheq.NameFieldInSetupString = "";
             this.clmnNumCheq.ReadOnly = true;
-            this.clmnNumCheq.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnNumCheq.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.clmnRadif.DefaultCellStyle = dataGridViewCellStyle3;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -473,12 +473,12 @@ namespace Acc.Cash.DasteCheq
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSharhDasteCheq
             // 
             this.clmnSharhDasteCheq.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSharhDasteCheq.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnSharhDasteCheq.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSharhDasteCheq.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharhDasteCheq.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharhDasteCheq.Filtering = true;
@@ -497,11 +497,11 @@ namespace Acc.Cash.DasteCheq
             this.clmnSharhDasteCheq.NameFieldInSetupBool = null;
             this.clmnSharhDasteCheq.NameFieldInSetupString = "";
             this.clmnSharhDasteCheq.ReadOnly = true;
-            this.clmnSharhDasteCheq.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnSharhDasteCheq.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeDasteCheq
             // 
-            this.clmnCodeDasteCheq.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnCodeDasteCheq.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.clmnCodeDasteCheq.DefaultCellStyle = dataGridViewCellStyle4;
             this.clmnCodeDasteCheq.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -522,13 +522,13 @@ namespace Acc.Cash.DasteCheq
             this.clmnCodeDasteCheq.NameFieldInSetupBool = null;
             this.clmnCodeDasteCheq.NameFieldInSetupString = "";
             this.clmnCodeDasteCheq.ReadOnly = true;
-            this.clmnCodeDasteCheq.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnCodeDasteCheq.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // txtNumCheq
             // 
             this.txtNumCheq.AllowDrop = true;
             this.txtNumCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumCheq.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtNumCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumCheq.HistoryString = null;
             this.txtNumCheq.HistoryType = CL.General.HistoyType.None;
             this.txtNumCheq.InsertVirgol = false;
@@ -551,7 +551,7 @@ namespace Acc.Cash.DasteCheq
             // 
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
-            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label1.Location = new System.Drawing.Point(807, 17);
             this.label1.Name = "label1";
             this.label1.NameField = "";
@@ -566,7 +566,7 @@ namespace Acc.Cash.DasteCheq
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(250, 375);
@@ -584,7 +584,7 @@ namespace Acc.Cash.DasteCheq
             this.btnOk.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(503, 375);

@@ -13,7 +13,7 @@ using GeneralFRM.GeneralFRM;
 using static CL.General;
 using CL.EntityClasses;
 using cynevo.controls.PayControl;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using Contorols;
 using GeneralFRM.AminControl;
 
@@ -32,7 +32,7 @@ namespace Acc.Cash.DasteCheq
             // N0 shows amounts with group separators and no decimals, for example 1234567 as
             // "1,234,567".
             clmnMablag.DefaultCellStyle.Format = "N0";
-            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumberPoint;
+            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
             dgvSerial.ColumnRadif = clmnRadif.Name;
         }
 

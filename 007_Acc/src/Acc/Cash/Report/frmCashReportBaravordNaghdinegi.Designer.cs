@@ -165,7 +165,7 @@ namespace Acc.Cash.Report
             this.txtDateReport.CheckDateOnEmptyNoEror = false;
             this.txtDateReport.CheckDateOnEnterKey = true;
             this.txtDateReport.CheckDoreMali = false;
-            this.txtDateReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateReport.HistoryString = null;
             this.txtDateReport.HistoryType = CL.General.HistoyType.None;
             this.txtDateReport.LabelText = "تاریخ گزارش :";
@@ -187,7 +187,7 @@ namespace Acc.Cash.Report
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(407, 2);
@@ -332,7 +332,7 @@ namespace Acc.Cash.Report
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(268, 79);
@@ -630,7 +630,7 @@ namespace Acc.Cash.Report
             this.dgvForm.OnCellFormatingClearZeroNumber = true;
             this.dgvForm.ReturnColumnFirst = null;
             this.dgvForm.ColumnRadif = "clmnRadif";
-            this.dgvForm.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvForm.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvForm.RowHeadersWidth = 30;
             this.dgvForm.RowTemplate.Height = 25;
             this.dgvForm.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -642,7 +642,7 @@ namespace Acc.Cash.Report
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -660,12 +660,12 @@ namespace Acc.Cash.Report
             this.clmnRadif.NameField = "";
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnCodeBank
             // 
-            this.clmnCodeBank.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnCodeBank.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCodeBank.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeBank.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeBank.Filtering = true;
@@ -683,12 +683,12 @@ namespace Acc.Cash.Report
             this.clmnCodeBank.NameField = "";
             this.clmnCodeBank.NameFieldInSetupBool = null;
             this.clmnCodeBank.NameFieldInSetupString = "";
-            this.clmnCodeBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnCodeBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameBank
             // 
             this.clmnNameBank.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameBank.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnNameBank.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameBank.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameBank.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameBank.Filtering = true;
@@ -706,11 +706,11 @@ namespace Acc.Cash.Report
             this.clmnNameBank.NameField = "";
             this.clmnNameBank.NameFieldInSetupBool = null;
             this.clmnNameBank.NameFieldInSetupString = "";
-            this.clmnNameBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNameBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagMogodiBank
             // 
-            this.clmnMablagMogodiBank.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMablagMogodiBank.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagMogodiBank.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMogodiBank.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMogodiBank.Filtering = true;
@@ -728,12 +728,12 @@ namespace Acc.Cash.Report
             this.clmnMablagMogodiBank.NameField = "";
             this.clmnMablagMogodiBank.NameFieldInSetupBool = null;
             this.clmnMablagMogodiBank.NameFieldInSetupString = "";
-            this.clmnMablagMogodiBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagMogodiBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablagMogodiBank.Width = 120;
             // 
             // clmnMablagMogodiBankGhabelBardasht
             // 
-            this.clmnMablagMogodiBankGhabelBardasht.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMablagMogodiBankGhabelBardasht.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle2.ForeColor = System.Drawing.Color.Blue;
             this.clmnMablagMogodiBankGhabelBardasht.DefaultCellStyle = dataGridViewCellStyle2;
             this.clmnMablagMogodiBankGhabelBardasht.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -753,11 +753,11 @@ namespace Acc.Cash.Report
             this.clmnMablagMogodiBankGhabelBardasht.NameField = "";
             this.clmnMablagMogodiBankGhabelBardasht.NameFieldInSetupBool = null;
             this.clmnMablagMogodiBankGhabelBardasht.NameFieldInSetupString = "";
-            this.clmnMablagMogodiBankGhabelBardasht.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagMogodiBankGhabelBardasht.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagCheqVagozarShode
             // 
-            this.clmnMablagCheqVagozarShode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMablagCheqVagozarShode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagCheqVagozarShode.DividerWidth = 5;
             this.clmnMablagCheqVagozarShode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagCheqVagozarShode.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -776,12 +776,12 @@ namespace Acc.Cash.Report
             this.clmnMablagCheqVagozarShode.NameField = "";
             this.clmnMablagCheqVagozarShode.NameFieldInSetupBool = null;
             this.clmnMablagCheqVagozarShode.NameFieldInSetupString = "";
-            this.clmnMablagCheqVagozarShode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagCheqVagozarShode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablagCheqVagozarShode.Width = 120;
             // 
             // clmnMablagCheqPardakhti
             // 
-            this.clmnMablagCheqPardakhti.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMablagCheqPardakhti.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagCheqPardakhti.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagCheqPardakhti.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagCheqPardakhti.Filtering = true;
@@ -799,12 +799,12 @@ namespace Acc.Cash.Report
             this.clmnMablagCheqPardakhti.NameField = "";
             this.clmnMablagCheqPardakhti.NameFieldInSetupBool = null;
             this.clmnMablagCheqPardakhti.NameFieldInSetupString = "";
-            this.clmnMablagCheqPardakhti.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagCheqPardakhti.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablagCheqPardakhti.Width = 120;
             // 
             // clmnMablagAgsatBank
             // 
-            this.clmnMablagAgsatBank.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMablagAgsatBank.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagAgsatBank.DividerWidth = 5;
             this.clmnMablagAgsatBank.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagAgsatBank.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -823,12 +823,12 @@ namespace Acc.Cash.Report
             this.clmnMablagAgsatBank.NameField = "";
             this.clmnMablagAgsatBank.NameFieldInSetupBool = null;
             this.clmnMablagAgsatBank.NameFieldInSetupString = "";
-            this.clmnMablagAgsatBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagAgsatBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablagAgsatBank.Width = 120;
             // 
             // clmnMablagMande
             // 
-            this.clmnMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMablagMande.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagMande.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMande.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMande.Filtering = true;
@@ -846,7 +846,7 @@ namespace Acc.Cash.Report
             this.clmnMablagMande.NameField = "";
             this.clmnMablagMande.NameFieldInSetupBool = null;
             this.clmnMablagMande.NameFieldInSetupString = "";
-            this.clmnMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablagMande.Width = 120;
             // 
             // btnShowBlockMablagMogodiBank

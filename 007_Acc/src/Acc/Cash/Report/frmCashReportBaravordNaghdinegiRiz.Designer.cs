@@ -161,7 +161,7 @@ namespace Acc.Cash.Report
             // 
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCode.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtCode.HistoryString = null;
             this.txtCode.Location = new System.Drawing.Point(697, 32);
             this.txtCode.MaxNumber = new decimal(new int[] {
@@ -242,7 +242,7 @@ namespace Acc.Cash.Report
             this.btnMoshahedeForm.CheckRoleClick = true;
             this.btnMoshahedeForm.Enabled = false;
             this.btnMoshahedeForm.Image = ((System.Drawing.Image)(resources.GetObject("btnMoshahedeForm.Image")));
-            this.btnMoshahedeForm.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Show;
+            this.btnMoshahedeForm.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Filter;
             this.btnMoshahedeForm.KeyDownUp2Tab = false;
             this.btnMoshahedeForm.KeyLeftRight2DownUp = true;
             this.btnMoshahedeForm.Location = new System.Drawing.Point(620, 2);
@@ -270,7 +270,7 @@ namespace Acc.Cash.Report
             // txtJamMandeKol
             // 
             this.txtJamMandeKol.AllowDrop = true;
-            this.txtJamMandeKol.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtJamMandeKol.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtJamMandeKol.HistoryString = null;
             this.txtJamMandeKol.InsertVirgol = true;
             this.txtJamMandeKol.Location = new System.Drawing.Point(9, 3);
@@ -293,7 +293,7 @@ namespace Acc.Cash.Report
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(342, 2);
@@ -312,7 +312,7 @@ namespace Acc.Cash.Report
             this.btnShowEditFormArt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnShowEditFormArt.CheckRoleClick = true;
             this.btnShowEditFormArt.Image = ((System.Drawing.Image)(resources.GetObject("btnShowEditFormArt.Image")));
-            this.btnShowEditFormArt.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Show;
+            this.btnShowEditFormArt.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Filter;
             this.btnShowEditFormArt.KeyDownUp2Tab = false;
             this.btnShowEditFormArt.KeyLeftRight2DownUp = true;
             this.btnShowEditFormArt.Location = new System.Drawing.Point(759, 2);

@@ -151,10 +151,10 @@ namespace Acc.KharidForush.PardakhtType
             // 
             this.cmbPardakhTypeNew.ButtonShowHide = null;
             this.cmbPardakhTypeNew.Control1ShowHide = null;
-            this.cmbPardakhTypeNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Short_table_pyGadavel;
-            this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Short_tblFaktorKhaledBaBR;
+            this.cmbPardakhTypeNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbPardakhTypeNew.HistoryString = null;
-            this.cmbPardakhTypeNew.HistoryType = CL.General.HistoyType.Non;
+            this.cmbPardakhTypeNew.HistoryType = CL.General.HistoyType.None;
             this.cmbPardakhTypeNew.LabelText = "نحوه پرداخت :";
             this.cmbPardakhTypeNew.Location = new System.Drawing.Point(119, 19);
             this.cmbPardakhTypeNew.Name = "cmbPardakhTypeNew";
@@ -175,7 +175,7 @@ namespace Acc.KharidForush.PardakhtType
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(221, 24);

@@ -80,7 +80,7 @@ namespace Acc.KharidForush.Report
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -111,7 +111,7 @@ namespace Acc.KharidForush.Report
             // 
             this.lblFileListKarkard.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileListKarkard.AutoSize = true;
-            this.lblFileListKarkard.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileListKarkard.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileListKarkard.Location = new System.Drawing.Point(564, 7);
             this.lblFileListKarkard.Name = "lblFileListKarkard";
             this.lblFileListKarkard.NameField = "";
@@ -125,9 +125,9 @@ namespace Acc.KharidForush.Report
             this.txtFileListKarkard.AllowDrop = true;
             this.txtFileListKarkard.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFileListKarkard.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtFileListKarkard.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileListKarkard.HistoryString = "FrFileAccessForush3Mah";
-            this.txtFileListKarkard.HistoryType = CL.General.HistoyType.String;
+            this.txtFileListKarkard.HistoryType = CL.General.HistoyType.None;
             this.txtFileListKarkard.InsertVirgol = false;
             this.txtFileListKarkard.Location = new System.Drawing.Point(32, 4);
             this.txtFileListKarkard.MaxLength = 6;
@@ -211,7 +211,7 @@ namespace Acc.KharidForush.Report
             this.dgvData.OnCellFormatingClearZeroNumber = true;
             this.dgvData.ReturnColumnFirst = null;
             this.dgvData.ColumnRadif = "";
-            this.dgvData.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Min;
+            this.dgvData.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvData.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvData.Size = new System.Drawing.Size(901, 391);
             this.dgvData.TabIndex = 1;
@@ -220,7 +220,7 @@ namespace Acc.KharidForush.Report
             // clmnKalaKhadamatName
             // 
             this.clmnKalaKhadamatName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnKalaKhadamatName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnKalaKhadamatName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnKalaKhadamatName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKalaKhadamatName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKalaKhadamatName.Filtering = true;
@@ -230,7 +230,7 @@ namespace Acc.KharidForush.Report
             this.clmnKalaKhadamatName.FormatColumnCynevo = "";
             this.clmnKalaKhadamatName.HeaderText = "شرح کالا یا خدمات";
             this.clmnKalaKhadamatName.HistoryString = null;
-            this.clmnKalaKhadamatName.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnKalaKhadamatName.HistoryType = CL.General.HistoyType.None;
             this.clmnKalaKhadamatName.IsRadifColumn = false;
             this.clmnKalaKhadamatName.IsSizeColumnByUser = false;
             this.clmnKalaKhadamatName.IsZeroSetValue = false;
@@ -239,11 +239,11 @@ namespace Acc.KharidForush.Report
             this.clmnKalaKhadamatName.NameField = "";
             this.clmnKalaKhadamatName.NameFieldInSetupBool = null;
             this.clmnKalaKhadamatName.NameFieldInSetupString = "";
-            this.clmnKalaKhadamatName.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Equal;
+            this.clmnKalaKhadamatName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnKalaCode
             // 
-            this.clmnKalaCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnKalaCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnKalaCode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKalaCode.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKalaCode.Filtering = true;
@@ -253,7 +253,7 @@ namespace Acc.KharidForush.Report
             this.clmnKalaCode.FormatColumnCynevo = "";
             this.clmnKalaCode.HeaderText = "کد کالا";
             this.clmnKalaCode.HistoryString = null;
-            this.clmnKalaCode.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnKalaCode.HistoryType = CL.General.HistoyType.None;
             this.clmnKalaCode.IsRadifColumn = false;
             this.clmnKalaCode.IsSizeColumnByUser = false;
             this.clmnKalaCode.IsZeroSetValue = false;
@@ -261,7 +261,7 @@ namespace Acc.KharidForush.Report
             this.clmnKalaCode.NameField = "";
             this.clmnKalaCode.NameFieldInSetupBool = null;
             this.clmnKalaCode.NameFieldInSetupString = "";
-            this.clmnKalaCode.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Equal;
+            this.clmnKalaCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnBargashtType
             // 
@@ -273,7 +273,7 @@ namespace Acc.KharidForush.Report
             // 
             // clmnPrice
             // 
-            this.clmnPrice.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnPrice.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle3.Format = "N0";
             dataGridViewCellStyle3.NullValue = null;
             this.clmnPrice.DefaultCellStyle = dataGridViewCellStyle3;
@@ -286,7 +286,7 @@ namespace Acc.KharidForush.Report
             this.clmnPrice.FormatColumnCynevo = "";
             this.clmnPrice.HeaderText = "مبلغ گزارش";
             this.clmnPrice.HistoryString = null;
-            this.clmnPrice.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnPrice.HistoryType = CL.General.HistoyType.None;
             this.clmnPrice.IsRadifColumn = false;
             this.clmnPrice.IsSizeColumnByUser = false;
             this.clmnPrice.IsZeroSetValue = false;
@@ -294,11 +294,11 @@ namespace Acc.KharidForush.Report
             this.clmnPrice.NameField = "";
             this.clmnPrice.NameFieldInSetupBool = null;
             this.clmnPrice.NameFieldInSetupString = "";
-            this.clmnPrice.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Equal;
+            this.clmnPrice.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnMaliatArzeshAfzoodeh
             // 
-            this.clmnMaliatArzeshAfzoodeh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMaliatArzeshAfzoodeh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle4.Format = "N0";
             dataGridViewCellStyle4.NullValue = null;
             this.clmnMaliatArzeshAfzoodeh.DefaultCellStyle = dataGridViewCellStyle4;
@@ -311,7 +311,7 @@ namespace Acc.KharidForush.Report
             this.clmnMaliatArzeshAfzoodeh.FormatColumnCynevo = "";
             this.clmnMaliatArzeshAfzoodeh.HeaderText = "ارزش افزوده";
             this.clmnMaliatArzeshAfzoodeh.HistoryString = null;
-            this.clmnMaliatArzeshAfzoodeh.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnMaliatArzeshAfzoodeh.HistoryType = CL.General.HistoyType.None;
             this.clmnMaliatArzeshAfzoodeh.IsRadifColumn = false;
             this.clmnMaliatArzeshAfzoodeh.IsSizeColumnByUser = false;
             this.clmnMaliatArzeshAfzoodeh.IsZeroSetValue = false;
@@ -319,11 +319,11 @@ namespace Acc.KharidForush.Report
             this.clmnMaliatArzeshAfzoodeh.NameField = "";
             this.clmnMaliatArzeshAfzoodeh.NameFieldInSetupBool = null;
             this.clmnMaliatArzeshAfzoodeh.NameFieldInSetupString = "";
-            this.clmnMaliatArzeshAfzoodeh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Equal;
+            this.clmnMaliatArzeshAfzoodeh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnAvarezArzeshAfzoodeh
             // 
-            this.clmnAvarezArzeshAfzoodeh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnAvarezArzeshAfzoodeh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle5.Format = "N0";
             dataGridViewCellStyle5.NullValue = null;
             this.clmnAvarezArzeshAfzoodeh.DefaultCellStyle = dataGridViewCellStyle5;
@@ -336,7 +336,7 @@ namespace Acc.KharidForush.Report
             this.clmnAvarezArzeshAfzoodeh.FormatColumnCynevo = "";
             this.clmnAvarezArzeshAfzoodeh.HeaderText = "عوارض";
             this.clmnAvarezArzeshAfzoodeh.HistoryString = null;
-            this.clmnAvarezArzeshAfzoodeh.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnAvarezArzeshAfzoodeh.HistoryType = CL.General.HistoyType.None;
             this.clmnAvarezArzeshAfzoodeh.IsRadifColumn = false;
             this.clmnAvarezArzeshAfzoodeh.IsSizeColumnByUser = false;
             this.clmnAvarezArzeshAfzoodeh.IsZeroSetValue = false;
@@ -344,11 +344,11 @@ namespace Acc.KharidForush.Report
             this.clmnAvarezArzeshAfzoodeh.NameField = "";
             this.clmnAvarezArzeshAfzoodeh.NameFieldInSetupBool = null;
             this.clmnAvarezArzeshAfzoodeh.NameFieldInSetupString = "";
-            this.clmnAvarezArzeshAfzoodeh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Equal;
+            this.clmnAvarezArzeshAfzoodeh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnHCKharidarTypeCode
             // 
-            this.clmnHCKharidarTypeCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnHCKharidarTypeCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnHCKharidarTypeCode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHCKharidarTypeCode.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHCKharidarTypeCode.Filtering = true;
@@ -358,7 +358,7 @@ namespace Acc.KharidForush.Report
             this.clmnHCKharidarTypeCode.FormatColumnCynevo = "";
             this.clmnHCKharidarTypeCode.HeaderText = "عدد نوع خریدار";
             this.clmnHCKharidarTypeCode.HistoryString = null;
-            this.clmnHCKharidarTypeCode.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnHCKharidarTypeCode.HistoryType = CL.General.HistoyType.None;
             this.clmnHCKharidarTypeCode.IsRadifColumn = false;
             this.clmnHCKharidarTypeCode.IsSizeColumnByUser = false;
             this.clmnHCKharidarTypeCode.IsZeroSetValue = false;
@@ -366,11 +366,11 @@ namespace Acc.KharidForush.Report
             this.clmnHCKharidarTypeCode.NameField = "";
             this.clmnHCKharidarTypeCode.NameFieldInSetupBool = null;
             this.clmnHCKharidarTypeCode.NameFieldInSetupString = "";
-            this.clmnHCKharidarTypeCode.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Equal;
+            this.clmnHCKharidarTypeCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnKharidarPostCode
             // 
-            this.clmnKharidarPostCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnKharidarPostCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnKharidarPostCode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidarPostCode.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidarPostCode.Filtering = true;
@@ -380,7 +380,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarPostCode.FormatColumnCynevo = "";
             this.clmnKharidarPostCode.HeaderText = "کد پستی";
             this.clmnKharidarPostCode.HistoryString = null;
-            this.clmnKharidarPostCode.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnKharidarPostCode.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidarPostCode.IsRadifColumn = false;
             this.clmnKharidarPostCode.IsSizeColumnByUser = false;
             this.clmnKharidarPostCode.IsZeroSetValue = false;
@@ -388,11 +388,11 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarPostCode.NameField = "";
             this.clmnKharidarPostCode.NameFieldInSetupBool = null;
             this.clmnKharidarPostCode.NameFieldInSetupString = "";
-            this.clmnKharidarPostCode.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Equal;
+            this.clmnKharidarPostCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnKharidarPerCityCode
             // 
-            this.clmnKharidarPerCityCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnKharidarPerCityCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnKharidarPerCityCode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidarPerCityCode.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidarPerCityCode.Filtering = true;
@@ -402,7 +402,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarPerCityCode.FormatColumnCynevo = "";
             this.clmnKharidarPerCityCode.HeaderText = "پیش کد شهرستان";
             this.clmnKharidarPerCityCode.HistoryString = null;
-            this.clmnKharidarPerCityCode.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnKharidarPerCityCode.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidarPerCityCode.IsRadifColumn = false;
             this.clmnKharidarPerCityCode.IsSizeColumnByUser = false;
             this.clmnKharidarPerCityCode.IsZeroSetValue = false;
@@ -410,11 +410,11 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarPerCityCode.NameField = "";
             this.clmnKharidarPerCityCode.NameFieldInSetupBool = null;
             this.clmnKharidarPerCityCode.NameFieldInSetupString = "";
-            this.clmnKharidarPerCityCode.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Equal;
+            this.clmnKharidarPerCityCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnKharidarTell
             // 
-            this.clmnKharidarTell.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnKharidarTell.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnKharidarTell.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidarTell.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidarTell.Filtering = true;
@@ -424,7 +424,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarTell.FormatColumnCynevo = "";
             this.clmnKharidarTell.HeaderText = "تلفن";
             this.clmnKharidarTell.HistoryString = null;
-            this.clmnKharidarTell.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnKharidarTell.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidarTell.IsRadifColumn = false;
             this.clmnKharidarTell.IsSizeColumnByUser = false;
             this.clmnKharidarTell.IsZeroSetValue = false;
@@ -432,11 +432,11 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarTell.NameField = "";
             this.clmnKharidarTell.NameFieldInSetupBool = null;
             this.clmnKharidarTell.NameFieldInSetupString = "";
-            this.clmnKharidarTell.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Equal;
+            this.clmnKharidarTell.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnKharidarAddress
             // 
-            this.clmnKharidarAddress.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnKharidarAddress.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnKharidarAddress.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidarAddress.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidarAddress.Filtering = true;
@@ -446,7 +446,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarAddress.FormatColumnCynevo = "";
             this.clmnKharidarAddress.HeaderText = "آدرس خریدار";
             this.clmnKharidarAddress.HistoryString = null;
-            this.clmnKharidarAddress.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnKharidarAddress.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidarAddress.IsRadifColumn = false;
             this.clmnKharidarAddress.IsSizeColumnByUser = false;
             this.clmnKharidarAddress.IsZeroSetValue = false;
@@ -454,11 +454,11 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarAddress.NameField = "";
             this.clmnKharidarAddress.NameFieldInSetupBool = null;
             this.clmnKharidarAddress.NameFieldInSetupString = "";
-            this.clmnKharidarAddress.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Equal;
+            this.clmnKharidarAddress.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnKharidarName
             // 
-            this.clmnKharidarName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnKharidarName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnKharidarName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidarName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidarName.Filtering = true;
@@ -468,7 +468,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarName.FormatColumnCynevo = "";
             this.clmnKharidarName.HeaderText = "نام خریدار";
             this.clmnKharidarName.HistoryString = null;
-            this.clmnKharidarName.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnKharidarName.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidarName.IsRadifColumn = false;
             this.clmnKharidarName.IsSizeColumnByUser = false;
             this.clmnKharidarName.IsZeroSetValue = false;
@@ -476,12 +476,12 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarName.NameField = "";
             this.clmnKharidarName.NameFieldInSetupBool = null;
             this.clmnKharidarName.NameFieldInSetupString = "";
-            this.clmnKharidarName.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Equal;
+            this.clmnKharidarName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             this.clmnKharidarName.Width = 150;
             // 
             // clmnKharidarLastNameSherkatName
             // 
-            this.clmnKharidarLastNameSherkatName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnKharidarLastNameSherkatName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnKharidarLastNameSherkatName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidarLastNameSherkatName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidarLastNameSherkatName.Filtering = true;
@@ -491,7 +491,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarLastNameSherkatName.FormatColumnCynevo = "";
             this.clmnKharidarLastNameSherkatName.HeaderText = "نام شرکت/نام خانوادگی خریدار";
             this.clmnKharidarLastNameSherkatName.HistoryString = null;
-            this.clmnKharidarLastNameSherkatName.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnKharidarLastNameSherkatName.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidarLastNameSherkatName.IsRadifColumn = false;
             this.clmnKharidarLastNameSherkatName.IsSizeColumnByUser = false;
             this.clmnKharidarLastNameSherkatName.IsZeroSetValue = false;
@@ -499,11 +499,11 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarLastNameSherkatName.NameField = "";
             this.clmnKharidarLastNameSherkatName.NameFieldInSetupBool = null;
             this.clmnKharidarLastNameSherkatName.NameFieldInSetupString = "";
-            this.clmnKharidarLastNameSherkatName.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Equal;
+            this.clmnKharidarLastNameSherkatName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnKharidarEconomicNO
             // 
-            this.clmnKharidarEconomicNO.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnKharidarEconomicNO.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnKharidarEconomicNO.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidarEconomicNO.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidarEconomicNO.Filtering = true;
@@ -513,7 +513,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarEconomicNO.FormatColumnCynevo = "";
             this.clmnKharidarEconomicNO.HeaderText = "کد اقتصادی";
             this.clmnKharidarEconomicNO.HistoryString = null;
-            this.clmnKharidarEconomicNO.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnKharidarEconomicNO.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidarEconomicNO.IsRadifColumn = false;
             this.clmnKharidarEconomicNO.IsSizeColumnByUser = false;
             this.clmnKharidarEconomicNO.IsZeroSetValue = false;
@@ -521,11 +521,11 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarEconomicNO.NameField = "";
             this.clmnKharidarEconomicNO.NameFieldInSetupBool = null;
             this.clmnKharidarEconomicNO.NameFieldInSetupString = "";
-            this.clmnKharidarEconomicNO.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Equal;
+            this.clmnKharidarEconomicNO.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnKharidarNationalCode
             // 
-            this.clmnKharidarNationalCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnKharidarNationalCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnKharidarNationalCode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidarNationalCode.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidarNationalCode.Filtering = true;
@@ -535,7 +535,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarNationalCode.FormatColumnCynevo = "";
             this.clmnKharidarNationalCode.HeaderText = "کدملی/شناسه ملی";
             this.clmnKharidarNationalCode.HistoryString = null;
-            this.clmnKharidarNationalCode.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnKharidarNationalCode.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidarNationalCode.IsRadifColumn = false;
             this.clmnKharidarNationalCode.IsSizeColumnByUser = false;
             this.clmnKharidarNationalCode.IsZeroSetValue = false;
@@ -543,11 +543,11 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarNationalCode.NameField = "";
             this.clmnKharidarNationalCode.NameFieldInSetupBool = null;
             this.clmnKharidarNationalCode.NameFieldInSetupString = "";
-            this.clmnKharidarNationalCode.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Equal;
+            this.clmnKharidarNationalCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnHCKharidarType1Code
             // 
-            this.clmnHCKharidarType1Code.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnHCKharidarType1Code.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnHCKharidarType1Code.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHCKharidarType1Code.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHCKharidarType1Code.Filtering = true;
@@ -557,7 +557,7 @@ namespace Acc.KharidForush.Report
             this.clmnHCKharidarType1Code.FormatColumnCynevo = "";
             this.clmnHCKharidarType1Code.HeaderText = "عدد نوع خرید";
             this.clmnHCKharidarType1Code.HistoryString = null;
-            this.clmnHCKharidarType1Code.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnHCKharidarType1Code.HistoryType = CL.General.HistoyType.None;
             this.clmnHCKharidarType1Code.IsRadifColumn = false;
             this.clmnHCKharidarType1Code.IsSizeColumnByUser = false;
             this.clmnHCKharidarType1Code.IsZeroSetValue = false;
@@ -565,11 +565,11 @@ namespace Acc.KharidForush.Report
             this.clmnHCKharidarType1Code.NameField = "";
             this.clmnHCKharidarType1Code.NameFieldInSetupBool = null;
             this.clmnHCKharidarType1Code.NameFieldInSetupString = "";
-            this.clmnHCKharidarType1Code.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Equal;
+            this.clmnHCKharidarType1Code.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnKharidarHozeh
             // 
-            this.clmnKharidarHozeh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnKharidarHozeh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnKharidarHozeh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidarHozeh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidarHozeh.Filtering = true;
@@ -579,7 +579,7 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarHozeh.FormatColumnCynevo = "";
             this.clmnKharidarHozeh.HeaderText = "حوزه";
             this.clmnKharidarHozeh.HistoryString = null;
-            this.clmnKharidarHozeh.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnKharidarHozeh.HistoryType = CL.General.HistoyType.None;
             this.clmnKharidarHozeh.IsRadifColumn = false;
             this.clmnKharidarHozeh.IsSizeColumnByUser = false;
             this.clmnKharidarHozeh.IsZeroSetValue = false;
@@ -587,11 +587,11 @@ namespace Acc.KharidForush.Report
             this.clmnKharidarHozeh.NameField = "";
             this.clmnKharidarHozeh.NameFieldInSetupBool = null;
             this.clmnKharidarHozeh.NameFieldInSetupString = "";
-            this.clmnKharidarHozeh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Equal;
+            this.clmnKharidarHozeh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnStateCode
             // 
-            this.clmnStateCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnStateCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnStateCode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnStateCode.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnStateCode.Filtering = true;
@@ -601,7 +601,7 @@ namespace Acc.KharidForush.Report
             this.clmnStateCode.FormatColumnCynevo = "";
             this.clmnStateCode.HeaderText = "کد استان";
             this.clmnStateCode.HistoryString = null;
-            this.clmnStateCode.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnStateCode.HistoryType = CL.General.HistoyType.None;
             this.clmnStateCode.IsRadifColumn = false;
             this.clmnStateCode.IsSizeColumnByUser = false;
             this.clmnStateCode.IsZeroSetValue = false;
@@ -609,11 +609,11 @@ namespace Acc.KharidForush.Report
             this.clmnStateCode.NameField = "";
             this.clmnStateCode.NameFieldInSetupBool = null;
             this.clmnStateCode.NameFieldInSetupString = "";
-            this.clmnStateCode.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Equal;
+            this.clmnStateCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnCityCode
             // 
-            this.clmnCityCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnCityCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCityCode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCityCode.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCityCode.Filtering = true;
@@ -623,7 +623,7 @@ namespace Acc.KharidForush.Report
             this.clmnCityCode.FormatColumnCynevo = "";
             this.clmnCityCode.HeaderText = "شهر خریدار";
             this.clmnCityCode.HistoryString = null;
-            this.clmnCityCode.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnCityCode.HistoryType = CL.General.HistoyType.None;
             this.clmnCityCode.IsRadifColumn = false;
             this.clmnCityCode.IsSizeColumnByUser = false;
             this.clmnCityCode.IsZeroSetValue = false;
@@ -631,7 +631,7 @@ namespace Acc.KharidForush.Report
             this.clmnCityCode.NameField = "";
             this.clmnCityCode.NameFieldInSetupBool = null;
             this.clmnCityCode.NameFieldInSetupString = "";
-            this.clmnCityCode.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Equal;
+            this.clmnCityCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnIsSent
             // 
@@ -643,7 +643,7 @@ namespace Acc.KharidForush.Report
             // 
             // clmnTempKey
             // 
-            this.clmnTempKey.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnTempKey.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTempKey.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTempKey.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTempKey.Filtering = true;
@@ -653,7 +653,7 @@ namespace Acc.KharidForush.Report
             this.clmnTempKey.FormatColumnCynevo = "";
             this.clmnTempKey.HeaderText = "TempKey";
             this.clmnTempKey.HistoryString = null;
-            this.clmnTempKey.HistoryType = CL.General.HistoyType.PersianDate;
+            this.clmnTempKey.HistoryType = CL.General.HistoyType.None;
             this.clmnTempKey.IsRadifColumn = false;
             this.clmnTempKey.IsSizeColumnByUser = false;
             this.clmnTempKey.IsZeroSetValue = false;
@@ -661,7 +661,7 @@ namespace Acc.KharidForush.Report
             this.clmnTempKey.NameField = "";
             this.clmnTempKey.NameFieldInSetupBool = null;
             this.clmnTempKey.NameFieldInSetupString = "";
-            this.clmnTempKey.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Equal;
+            this.clmnTempKey.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             // 
             // clmnSarjam
             // 
@@ -701,7 +701,7 @@ namespace Acc.KharidForush.Report
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

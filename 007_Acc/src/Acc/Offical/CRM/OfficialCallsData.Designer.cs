@@ -90,7 +90,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtCallInsertType.AllowDrop = true;
             this.txtCallInsertType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCallInsertType.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCallInsertType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCallInsertType.HistoryString = null;
             this.txtCallInsertType.HistoryType = CL.General.HistoyType.None;
             this.txtCallInsertType.InsertVirgol = false;
@@ -153,7 +153,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtCallTime.AllowDrop = true;
             this.txtCallTime.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCallTime.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCallTime.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCallTime.HistoryString = null;
             this.txtCallTime.HistoryType = CL.General.HistoyType.None;
             this.txtCallTime.InsertVirgol = false;
@@ -178,7 +178,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblCallTime.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCallTime.AutoSize = true;
-            this.lblCallTime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Alias;
+            this.lblCallTime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCallTime.Location = new System.Drawing.Point(254, 21);
             this.lblCallTime.Name = "lblCallTime";
             this.lblCallTime.NameField = "";
@@ -191,7 +191,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtExternalLineNumber.AllowDrop = true;
             this.txtExternalLineNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtExternalLineNumber.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtExternalLineNumber.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtExternalLineNumber.HistoryString = null;
             this.txtExternalLineNumber.HistoryType = CL.General.HistoyType.None;
             this.txtExternalLineNumber.InsertVirgol = false;
@@ -217,7 +217,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblExternalLineNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblExternalLineNumber.AutoSize = true;
-            this.lblExternalLineNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Alias;
+            this.lblExternalLineNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblExternalLineNumber.Location = new System.Drawing.Point(50, 21);
             this.lblExternalLineNumber.Name = "lblExternalLineNumber";
             this.lblExternalLineNumber.NameField = "";
@@ -230,7 +230,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtInternalLineNumber.AllowDrop = true;
             this.txtInternalLineNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInternalLineNumber.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtInternalLineNumber.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtInternalLineNumber.HistoryString = null;
             this.txtInternalLineNumber.HistoryType = CL.General.HistoyType.None;
             this.txtInternalLineNumber.InsertVirgol = false;
@@ -256,7 +256,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblInternalLineNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblInternalLineNumber.AutoSize = true;
-            this.lblInternalLineNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Alias;
+            this.lblInternalLineNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInternalLineNumber.Location = new System.Drawing.Point(50, 50);
             this.lblInternalLineNumber.Name = "lblInternalLineNumber";
             this.lblInternalLineNumber.NameField = "";
@@ -269,7 +269,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblCallType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCallType.AutoSize = true;
-            this.lblCallType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Alias;
+            this.lblCallType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCallType.Location = new System.Drawing.Point(509, 50);
             this.lblCallType.Name = "lblCallType";
             this.lblCallType.NameField = "";
@@ -350,9 +350,9 @@ namespace Acc.Offical.CRM
             // 
             this.txtResultsCall.AllowDrop = true;
             this.txtResultsCall.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtResultsCall.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtResultsCall.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtResultsCall.HistoryString = "ResultsCall";
-            this.txtResultsCall.HistoryType = CL.General.HistoyType.ThisEvent;
+            this.txtResultsCall.HistoryType = CL.General.HistoyType.None;
             this.txtResultsCall.InsertVirgol = false;
             this.txtResultsCall.IsOnEnterKeyGotoNewLin = true;
             this.txtResultsCall.Location = new System.Drawing.Point(10, 184);
@@ -379,7 +379,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblResultsCall.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblResultsCall.AutoSize = true;
-            this.lblResultsCall.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Alias;
+            this.lblResultsCall.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblResultsCall.Location = new System.Drawing.Point(509, 187);
             this.lblResultsCall.Name = "lblResultsCall";
             this.lblResultsCall.NameField = "";
@@ -392,9 +392,9 @@ namespace Acc.Offical.CRM
             // 
             this.txtTitleCall.AllowDrop = true;
             this.txtTitleCall.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTitleCall.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTitleCall.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTitleCall.HistoryString = "TitleCall";
-            this.txtTitleCall.HistoryType = CL.General.HistoyType.ThisEvent;
+            this.txtTitleCall.HistoryType = CL.General.HistoyType.None;
             this.txtTitleCall.InsertVirgol = false;
             this.txtTitleCall.IsOnEnterKeyGotoNewLin = true;
             this.txtTitleCall.Location = new System.Drawing.Point(10, 102);
@@ -421,7 +421,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblTitleCall.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTitleCall.AutoSize = true;
-            this.lblTitleCall.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Alias;
+            this.lblTitleCall.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTitleCall.Location = new System.Drawing.Point(509, 108);
             this.lblTitleCall.Name = "lblTitleCall";
             this.lblTitleCall.NameField = "";
@@ -437,7 +437,7 @@ namespace Acc.Offical.CRM
             this.txtDateCall.CheckDateOnEmptyNoEror = false;
             this.txtDateCall.CheckDateOnEnterKey = true;
             this.txtDateCall.CheckDoreMali = false;
-            this.txtDateCall.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Alias;
+            this.txtDateCall.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateCall.HistoryString = null;
             this.txtDateCall.HistoryType = CL.General.HistoyType.None;
             this.txtDateCall.LabelText = "زمان تماس :";

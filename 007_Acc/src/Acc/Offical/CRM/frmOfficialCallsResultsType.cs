@@ -278,9 +278,9 @@ namespace Acc.Offical.CRM
             // 
             this.txtResultsCallSampleSharh.AllowDrop = true;
             this.txtResultsCallSampleSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtResultsCallSampleSharh.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtResultsCallSampleSharh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtResultsCallSampleSharh.HistoryString = null;
-            this.txtResultsCallSampleSharh.HistoryType = CL.General.HistoyType.String;
+            this.txtResultsCallSampleSharh.HistoryType = CL.General.HistoyType.None;
             this.txtResultsCallSampleSharh.InsertVirgol = false;
             this.txtResultsCallSampleSharh.Location = new System.Drawing.Point(4, 116);
             this.txtResultsCallSampleSharh.MaxNumber = new decimal(new int[] {
@@ -300,7 +300,7 @@ namespace Acc.Offical.CRM
             // labelAmin5
             // 
             this.labelAmin5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.String;
+            this.labelAmin5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin5.Location = new System.Drawing.Point(324, 109);
             this.labelAmin5.Name = "labelAmin5";
             this.labelAmin5.NameField = "";
@@ -336,7 +336,7 @@ namespace Acc.Offical.CRM
             // 
             this.labelAmin4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin4.AutoSize = true;
-            this.labelAmin4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.String;
+            this.labelAmin4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin4.Location = new System.Drawing.Point(324, 49);
             this.labelAmin4.Name = "labelAmin4";
             this.labelAmin4.NameField = "";
@@ -349,7 +349,7 @@ namespace Acc.Offical.CRM
             // 
             this.labelAmin3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin3.AutoSize = true;
-            this.labelAmin3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.String;
+            this.labelAmin3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin3.Location = new System.Drawing.Point(324, 22);
             this.labelAmin3.Name = "labelAmin3";
             this.labelAmin3.NameField = "";
@@ -398,9 +398,9 @@ namespace Acc.Offical.CRM
             // 
             this.txtNameResultsType.AllowDrop = true;
             this.txtNameResultsType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameResultsType.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtNameResultsType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameResultsType.HistoryString = null;
-            this.txtNameResultsType.HistoryType = CL.General.HistoyType.String;
+            this.txtNameResultsType.HistoryType = CL.General.HistoyType.None;
             this.txtNameResultsType.InsertVirgol = false;
             this.txtNameResultsType.Location = new System.Drawing.Point(6, 46);
             this.txtNameResultsType.MaxNumber = new decimal(new int[] {
@@ -421,7 +421,7 @@ namespace Acc.Offical.CRM
             // 
             this.labelAmin2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin2.AutoSize = true;
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.String;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.Location = new System.Drawing.Point(330, 49);
             this.labelAmin2.Name = "labelAmin2";
             this.labelAmin2.NameField = "";
@@ -434,9 +434,9 @@ namespace Acc.Offical.CRM
             // 
             this.txtCodeResultsType.AllowDrop = true;
             this.txtCodeResultsType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeResultsType.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtCodeResultsType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeResultsType.HistoryString = null;
-            this.txtCodeResultsType.HistoryType = CL.General.HistoyType.String;
+            this.txtCodeResultsType.HistoryType = CL.General.HistoyType.None;
             this.txtCodeResultsType.InsertVirgol = false;
             this.txtCodeResultsType.Location = new System.Drawing.Point(276, 20);
             this.txtCodeResultsType.MaxNumber = new decimal(new int[] {
@@ -461,7 +461,7 @@ namespace Acc.Offical.CRM
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.String;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(330, 24);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";
@@ -491,7 +491,7 @@ namespace Acc.Offical.CRM
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.BackArrow;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Back;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(12, 276);
@@ -509,7 +509,7 @@ namespace Acc.Offical.CRM
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(241, 245);

@@ -254,7 +254,7 @@ namespace Acc.Offical.CRM
             this.txtCodeSMSSourceManage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeSMSSourceManage.ButtonShowHide = null;
             this.txtCodeSMSSourceManage.Control1ShowHide = null;
-            this.txtCodeSMSSourceManage.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeSMSSourceManage.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeSMSSourceManage.HistoryString = null;
             this.txtCodeSMSSourceManage.HistoryType = CL.General.HistoyType.None;
             this.txtCodeSMSSourceManage.InsertVirgol = false;
@@ -289,9 +289,9 @@ namespace Acc.Offical.CRM
             this.txtNameSMSSourceManage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameSMSSourceManage.ButtonShowHide = null;
             this.txtNameSMSSourceManage.Control1ShowHide = null;
-            this.txtNameSMSSourceManage.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNameSMSSourceManage.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameSMSSourceManage.HistoryString = "PayNameKargah";
-            this.txtNameSMSSourceManage.HistoryType = CL.General.HistoyType.History;
+            this.txtNameSMSSourceManage.HistoryType = CL.General.HistoyType.None;
             this.txtNameSMSSourceManage.InsertVirgol = false;
             this.txtNameSMSSourceManage.LabelText = "نام سرویس دهنده :";
             this.txtNameSMSSourceManage.Location = new System.Drawing.Point(89, 48);
@@ -355,7 +355,7 @@ namespace Acc.Offical.CRM
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(241, 345);
@@ -391,7 +391,7 @@ namespace Acc.Offical.CRM
             this.btnInsert.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
             this.btnInsert.Location = new System.Drawing.Point(12, 345);
@@ -425,7 +425,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblCompanyServiceSourceType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCompanyServiceSourceType.AutoSize = true;
-            this.lblCompanyServiceSourceType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCompanyServiceSourceType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCompanyServiceSourceType.Location = new System.Drawing.Point(309, 21);
             this.lblCompanyServiceSourceType.Name = "lblCompanyServiceSourceType";
             this.lblCompanyServiceSourceType.NameField = "";
@@ -463,7 +463,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblLineNumberSourceManage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblLineNumberSourceManage.AutoSize = true;
-            this.lblLineNumberSourceManage.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblLineNumberSourceManage.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblLineNumberSourceManage.Location = new System.Drawing.Point(309, 100);
             this.lblLineNumberSourceManage.Name = "lblLineNumberSourceManage";
             this.lblLineNumberSourceManage.NameField = "";
@@ -476,7 +476,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtLineNumberSourceManage.AllowDrop = true;
             this.txtLineNumberSourceManage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLineNumberSourceManage.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtLineNumberSourceManage.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtLineNumberSourceManage.HistoryString = null;
             this.txtLineNumberSourceManage.HistoryType = CL.General.HistoyType.None;
             this.txtLineNumberSourceManage.InsertVirgol = false;
@@ -500,7 +500,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblPasswordSourceManage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPasswordSourceManage.AutoSize = true;
-            this.lblPasswordSourceManage.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPasswordSourceManage.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPasswordSourceManage.Location = new System.Drawing.Point(309, 74);
             this.lblPasswordSourceManage.Name = "lblPasswordSourceManage";
             this.lblPasswordSourceManage.NameField = "";
@@ -513,7 +513,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtPasswordSourceManage.AllowDrop = true;
             this.txtPasswordSourceManage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtPasswordSourceManage.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtPasswordSourceManage.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPasswordSourceManage.HistoryString = null;
             this.txtPasswordSourceManage.HistoryType = CL.General.HistoyType.None;
             this.txtPasswordSourceManage.InsertVirgol = false;
@@ -538,7 +538,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblUserNameSourceManage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblUserNameSourceManage.AutoSize = true;
-            this.lblUserNameSourceManage.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblUserNameSourceManage.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblUserNameSourceManage.Location = new System.Drawing.Point(309, 48);
             this.lblUserNameSourceManage.Name = "lblUserNameSourceManage";
             this.lblUserNameSourceManage.NameField = "";
@@ -551,7 +551,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtUserNameSourceManage.AllowDrop = true;
             this.txtUserNameSourceManage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtUserNameSourceManage.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtUserNameSourceManage.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtUserNameSourceManage.HistoryString = null;
             this.txtUserNameSourceManage.HistoryType = CL.General.HistoyType.None;
             this.txtUserNameSourceManage.InsertVirgol = false;

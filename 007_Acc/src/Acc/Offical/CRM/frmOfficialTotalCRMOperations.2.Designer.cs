@@ -12,7 +12,7 @@ namespace Acc.Offical.CRM
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.clmnSMSState.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnSMSState.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnSMSState.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSMSState.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSMSState.Filtering = true;
@@ -22,7 +22,7 @@ namespace Acc.Offical.CRM
             this.clmnSMSState.FormatColumnCynevo = "";
             this.clmnSMSState.HeaderText = "نتیجه پیام";
             this.clmnSMSState.HistoryString = null;
-            this.clmnSMSState.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnSMSState.HistoryType = CL.General.HistoyType.None;
             this.clmnSMSState.IsRadifColumn = false;
             this.clmnSMSState.IsSizeColumnByUser = false;
             this.clmnSMSState.IsZeroSetValue = false;
@@ -31,8 +31,8 @@ namespace Acc.Offical.CRM
             this.clmnSMSState.NameField = "";
             this.clmnSMSState.NameFieldInSetupBool = null;
             this.clmnSMSState.NameFieldInSetupString = "";
-            this.clmnSMSState.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
-            this.clmnDateDeliver.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnSMSState.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
+            this.clmnDateDeliver.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnDateDeliver.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateDeliver.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateDeliver.Filtering = true;
@@ -42,7 +42,7 @@ namespace Acc.Offical.CRM
             this.clmnDateDeliver.FormatColumnCynevo = "";
             this.clmnDateDeliver.HeaderText = "زمان ارسال";
             this.clmnDateDeliver.HistoryString = null;
-            this.clmnDateDeliver.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnDateDeliver.HistoryType = CL.General.HistoyType.None;
             this.clmnDateDeliver.IsRadifColumn = false;
             this.clmnDateDeliver.IsSizeColumnByUser = false;
             this.clmnDateDeliver.IsZeroSetValue = false;
@@ -51,8 +51,8 @@ namespace Acc.Offical.CRM
             this.clmnDateDeliver.NameField = "";
             this.clmnDateDeliver.NameFieldInSetupBool = null;
             this.clmnDateDeliver.NameFieldInSetupString = "";
-            this.clmnDateDeliver.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
-            this.clmnTimeDeliver.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnDateDeliver.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
+            this.clmnTimeDeliver.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTimeDeliver.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeDeliver.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeDeliver.Filtering = true;
@@ -62,7 +62,7 @@ namespace Acc.Offical.CRM
             this.clmnTimeDeliver.FormatColumnCynevo = "";
             this.clmnTimeDeliver.HeaderText = "زمان تحویل";
             this.clmnTimeDeliver.HistoryString = null;
-            this.clmnTimeDeliver.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnTimeDeliver.HistoryType = CL.General.HistoyType.None;
             this.clmnTimeDeliver.IsRadifColumn = false;
             this.clmnTimeDeliver.IsSizeColumnByUser = false;
             this.clmnTimeDeliver.IsZeroSetValue = false;
@@ -71,8 +71,8 @@ namespace Acc.Offical.CRM
             this.clmnTimeDeliver.NameField = "";
             this.clmnTimeDeliver.NameFieldInSetupBool = null;
             this.clmnTimeDeliver.NameFieldInSetupString = "";
-            this.clmnTimeDeliver.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
-            this.clmnNamePersonelArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnTimeDeliver.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
+            this.clmnNamePersonelArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNamePersonelArticle.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNamePersonelArticle.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNamePersonelArticle.Filtering = true;
@@ -82,7 +82,7 @@ namespace Acc.Offical.CRM
             this.clmnNamePersonelArticle.FormatColumnCynevo = "";
             this.clmnNamePersonelArticle.HeaderText = "ارسال کننده";
             this.clmnNamePersonelArticle.HistoryString = null;
-            this.clmnNamePersonelArticle.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnNamePersonelArticle.HistoryType = CL.General.HistoyType.None;
             this.clmnNamePersonelArticle.IsRadifColumn = false;
             this.clmnNamePersonelArticle.IsSizeColumnByUser = false;
             this.clmnNamePersonelArticle.IsZeroSetValue = false;
@@ -91,8 +91,8 @@ namespace Acc.Offical.CRM
             this.clmnNamePersonelArticle.NameField = "";
             this.clmnNamePersonelArticle.NameFieldInSetupBool = null;
             this.clmnNamePersonelArticle.NameFieldInSetupString = "";
-            this.clmnNamePersonelArticle.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
-            this.clmnSourceLineNumberArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnNamePersonelArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
+            this.clmnSourceLineNumberArticle.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnSourceLineNumberArticle.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSourceLineNumberArticle.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSourceLineNumberArticle.Filtering = true;
@@ -102,7 +102,7 @@ namespace Acc.Offical.CRM
             this.clmnSourceLineNumberArticle.FormatColumnCynevo = "";
             this.clmnSourceLineNumberArticle.HeaderText = "سرویس ارسال کننده";
             this.clmnSourceLineNumberArticle.HistoryString = null;
-            this.clmnSourceLineNumberArticle.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnSourceLineNumberArticle.HistoryType = CL.General.HistoyType.None;
             this.clmnSourceLineNumberArticle.IsRadifColumn = false;
             this.clmnSourceLineNumberArticle.IsSizeColumnByUser = false;
             this.clmnSourceLineNumberArticle.IsZeroSetValue = false;
@@ -111,7 +111,7 @@ namespace Acc.Offical.CRM
             this.clmnSourceLineNumberArticle.NameField = "";
             this.clmnSourceLineNumberArticle.NameFieldInSetupBool = null;
             this.clmnSourceLineNumberArticle.NameFieldInSetupString = "";
-            this.clmnSourceLineNumberArticle.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
+            this.clmnSourceLineNumberArticle.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.tpgEmail.BackColor = System.Drawing.SystemColors.Control;
             this.tpgEmail.Controls.Add(this.tableLayoutPanel10);
             this.tpgEmail.Location = new System.Drawing.Point(4, 22);
@@ -176,7 +176,7 @@ namespace Acc.Offical.CRM
             this.dgvListEmails.OnCellFormatingClearZeroNumber = true;
             this.dgvListEmails.ReturnColumnFirst = null;
             this.dgvListEmails.ColumnRadif = "";
-            this.dgvListEmails.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvListEmails.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -203,7 +203,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnSequenceNumber
             // 
-            this.clmnSequenceNumber.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnSequenceNumber.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnSequenceNumber.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSequenceNumber.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSequenceNumber.Filtering = true;
@@ -213,7 +213,7 @@ namespace Acc.Offical.CRM
             this.clmnSequenceNumber.FormatColumnCynevo = "";
             this.clmnSequenceNumber.HeaderText = "شماره ایمیل";
             this.clmnSequenceNumber.HistoryString = null;
-            this.clmnSequenceNumber.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnSequenceNumber.HistoryType = CL.General.HistoyType.None;
             this.clmnSequenceNumber.IsRadifColumn = false;
             this.clmnSequenceNumber.IsSizeColumnByUser = false;
             this.clmnSequenceNumber.IsZeroSetValue = false;
@@ -221,11 +221,11 @@ namespace Acc.Offical.CRM
             this.clmnSequenceNumber.NameField = "";
             this.clmnSequenceNumber.NameFieldInSetupBool = null;
             this.clmnSequenceNumber.NameFieldInSetupString = "";
-            this.clmnSequenceNumber.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
+            this.clmnSequenceNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDate
             // 
-            this.clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnDate.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.Filtering = true;
@@ -235,7 +235,7 @@ namespace Acc.Offical.CRM
             this.clmnDate.FormatColumnCynevo = "";
             this.clmnDate.HeaderText = "زمان دریافت";
             this.clmnDate.HistoryString = null;
-            this.clmnDate.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnDate.HistoryType = CL.General.HistoyType.None;
             this.clmnDate.IsRadifColumn = false;
             this.clmnDate.IsSizeColumnByUser = false;
             this.clmnDate.IsZeroSetValue = false;
@@ -243,11 +243,11 @@ namespace Acc.Offical.CRM
             this.clmnDate.NameField = "";
             this.clmnDate.NameFieldInSetupBool = null;
             this.clmnDate.NameFieldInSetupString = "";
-            this.clmnDate.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
+            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnFrom
             // 
-            this.clmnFrom.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnFrom.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnFrom.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFrom.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFrom.Filtering = true;
@@ -257,7 +257,7 @@ namespace Acc.Offical.CRM
             this.clmnFrom.FormatColumnCynevo = "";
             this.clmnFrom.HeaderText = "ارسال کننده";
             this.clmnFrom.HistoryString = null;
-            this.clmnFrom.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnFrom.HistoryType = CL.General.HistoyType.None;
             this.clmnFrom.IsRadifColumn = false;
             this.clmnFrom.IsSizeColumnByUser = false;
             this.clmnFrom.IsZeroSetValue = false;
@@ -265,13 +265,13 @@ namespace Acc.Offical.CRM
             this.clmnFrom.NameField = "";
             this.clmnFrom.NameFieldInSetupBool = null;
             this.clmnFrom.NameFieldInSetupString = "";
-            this.clmnFrom.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
+            this.clmnFrom.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnFrom.Width = 200;
             // 
             // clmnSubject
             // 
             this.clmnSubject.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSubject.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnSubject.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnSubject.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSubject.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSubject.Filtering = true;
@@ -281,7 +281,7 @@ namespace Acc.Offical.CRM
             this.clmnSubject.FormatColumnCynevo = "";
             this.clmnSubject.HeaderText = "موضوع ایمیل";
             this.clmnSubject.HistoryString = null;
-            this.clmnSubject.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnSubject.HistoryType = CL.General.HistoyType.None;
             this.clmnSubject.IsRadifColumn = false;
             this.clmnSubject.IsSizeColumnByUser = false;
             this.clmnSubject.IsZeroSetValue = false;
@@ -289,7 +289,7 @@ namespace Acc.Offical.CRM
             this.clmnSubject.NameField = "";
             this.clmnSubject.NameFieldInSetupBool = null;
             this.clmnSubject.NameFieldInSetupString = "";
-            this.clmnSubject.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
+            this.clmnSubject.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tpgAppointment
             // 
@@ -371,7 +371,7 @@ namespace Acc.Offical.CRM
             this.dgvListAppointment.OnCellFormatingClearZeroNumber = true;
             this.dgvListAppointment.ReturnColumnFirst = null;
             this.dgvListAppointment.ColumnRadif = "";
-            this.dgvListAppointment.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvListAppointment.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle6.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -392,7 +392,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnAttachCount
             // 
-            this.clmnAttachCount.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnAttachCount.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAttachCount.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAttachCount.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAttachCount.Filtering = true;
@@ -402,7 +402,7 @@ namespace Acc.Offical.CRM
             this.clmnAttachCount.FormatColumnCynevo = "";
             this.clmnAttachCount.HeaderText = "P";
             this.clmnAttachCount.HistoryString = null;
-            this.clmnAttachCount.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnAttachCount.HistoryType = CL.General.HistoyType.None;
             this.clmnAttachCount.IsRadifColumn = false;
             this.clmnAttachCount.IsSizeColumnByUser = false;
             this.clmnAttachCount.IsZeroSetValue = false;
@@ -410,12 +410,12 @@ namespace Acc.Offical.CRM
             this.clmnAttachCount.NameField = "";
             this.clmnAttachCount.NameFieldInSetupBool = null;
             this.clmnAttachCount.NameFieldInSetupString = "";
-            this.clmnAttachCount.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
+            this.clmnAttachCount.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnAttachCount.Width = 20;
             // 
             // clmnStartPrimary
             // 
-            this.clmnStartPrimary.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnStartPrimary.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnStartPrimary.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnStartPrimary.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnStartPrimary.Filtering = true;
@@ -425,7 +425,7 @@ namespace Acc.Offical.CRM
             this.clmnStartPrimary.FormatColumnCynevo = "";
             this.clmnStartPrimary.HeaderText = "زمان شروع اولیه";
             this.clmnStartPrimary.HistoryString = null;
-            this.clmnStartPrimary.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnStartPrimary.HistoryType = CL.General.HistoyType.None;
             this.clmnStartPrimary.IsRadifColumn = false;
             this.clmnStartPrimary.IsSizeColumnByUser = false;
             this.clmnStartPrimary.IsZeroSetValue = false;
@@ -433,11 +433,11 @@ namespace Acc.Offical.CRM
             this.clmnStartPrimary.NameField = "";
             this.clmnStartPrimary.NameFieldInSetupBool = null;
             this.clmnStartPrimary.NameFieldInSetupString = "";
-            this.clmnStartPrimary.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
+            this.clmnStartPrimary.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnEndPrimary
             // 
-            this.clmnEndPrimary.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnEndPrimary.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnEndPrimary.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEndPrimary.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEndPrimary.Filtering = true;
@@ -447,7 +447,7 @@ namespace Acc.Offical.CRM
             this.clmnEndPrimary.FormatColumnCynevo = "";
             this.clmnEndPrimary.HeaderText = "زمان اتمام اولیه";
             this.clmnEndPrimary.HistoryString = null;
-            this.clmnEndPrimary.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnEndPrimary.HistoryType = CL.General.HistoyType.None;
             this.clmnEndPrimary.IsRadifColumn = false;
             this.clmnEndPrimary.IsSizeColumnByUser = false;
             this.clmnEndPrimary.IsZeroSetValue = false;
@@ -455,11 +455,11 @@ namespace Acc.Offical.CRM
             this.clmnEndPrimary.NameField = "";
             this.clmnEndPrimary.NameFieldInSetupBool = null;
             this.clmnEndPrimary.NameFieldInSetupString = "";
-            this.clmnEndPrimary.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
+            this.clmnEndPrimary.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnStart
             // 
-            this.clmnStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnStart.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnStart.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnStart.Filtering = true;
@@ -469,7 +469,7 @@ namespace Acc.Offical.CRM
             this.clmnStart.FormatColumnCynevo = "";
             this.clmnStart.HeaderText = "زمان شروع";
             this.clmnStart.HistoryString = null;
-            this.clmnStart.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnStart.HistoryType = CL.General.HistoyType.None;
             this.clmnStart.IsRadifColumn = false;
             this.clmnStart.IsSizeColumnByUser = false;
             this.clmnStart.IsZeroSetValue = false;
@@ -477,11 +477,11 @@ namespace Acc.Offical.CRM
             this.clmnStart.NameField = "";
             this.clmnStart.NameFieldInSetupBool = null;
             this.clmnStart.NameFieldInSetupString = "";
-            this.clmnStart.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
+            this.clmnStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnEnd
             // 
-            this.clmnEnd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnEnd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnEnd.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEnd.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnEnd.Filtering = true;
@@ -491,7 +491,7 @@ namespace Acc.Offical.CRM
             this.clmnEnd.FormatColumnCynevo = "";
             this.clmnEnd.HeaderText = "زمان پایان";
             this.clmnEnd.HistoryString = null;
-            this.clmnEnd.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnEnd.HistoryType = CL.General.HistoyType.None;
             this.clmnEnd.IsRadifColumn = false;
             this.clmnEnd.IsSizeColumnByUser = false;
             this.clmnEnd.IsZeroSetValue = false;
@@ -499,11 +499,11 @@ namespace Acc.Offical.CRM
             this.clmnEnd.NameField = "";
             this.clmnEnd.NameFieldInSetupBool = null;
             this.clmnEnd.NameFieldInSetupString = "";
-            this.clmnEnd.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
+            this.clmnEnd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // gridViewTextBoxColumnAmin1
             // 
-            this.gridViewTextBoxColumnAmin1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.gridViewTextBoxColumnAmin1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.gridViewTextBoxColumnAmin1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin1.Filtering = true;
@@ -513,7 +513,7 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnAmin1.FormatColumnCynevo = "";
             this.gridViewTextBoxColumnAmin1.HeaderText = "مدت زمان قرار";
             this.gridViewTextBoxColumnAmin1.HistoryString = null;
-            this.gridViewTextBoxColumnAmin1.HistoryType = CL.General.HistoyType.Undefind;
+            this.gridViewTextBoxColumnAmin1.HistoryType = CL.General.HistoyType.None;
             this.gridViewTextBoxColumnAmin1.IsRadifColumn = false;
             this.gridViewTextBoxColumnAmin1.IsSizeColumnByUser = false;
             this.gridViewTextBoxColumnAmin1.IsZeroSetValue = false;
@@ -521,11 +521,11 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnAmin1.NameField = "";
             this.gridViewTextBoxColumnAmin1.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin1.NameFieldInSetupString = "";
-            this.gridViewTextBoxColumnAmin1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
+            this.gridViewTextBoxColumnAmin1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnLetterNumber
             // 
-            this.clmnLetterNumber.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnLetterNumber.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnLetterNumber.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnLetterNumber.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnLetterNumber.Filtering = true;
@@ -535,7 +535,7 @@ namespace Acc.Offical.CRM
             this.clmnLetterNumber.FormatColumnCynevo = "";
             this.clmnLetterNumber.HeaderText = "شماره نامه ابلاغ شده";
             this.clmnLetterNumber.HistoryString = null;
-            this.clmnLetterNumber.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnLetterNumber.HistoryType = CL.General.HistoyType.None;
             this.clmnLetterNumber.IsRadifColumn = false;
             this.clmnLetterNumber.IsSizeColumnByUser = false;
             this.clmnLetterNumber.IsZeroSetValue = false;
@@ -543,11 +543,11 @@ namespace Acc.Offical.CRM
             this.clmnLetterNumber.NameField = "";
             this.clmnLetterNumber.NameFieldInSetupBool = null;
             this.clmnLetterNumber.NameFieldInSetupString = "";
-            this.clmnLetterNumber.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
+            this.clmnLetterNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnLetterMinutes
             // 
-            this.clmnLetterMinutes.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnLetterMinutes.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnLetterMinutes.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnLetterMinutes.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnLetterMinutes.Filtering = true;
@@ -557,7 +557,7 @@ namespace Acc.Offical.CRM
             this.clmnLetterMinutes.FormatColumnCynevo = "";
             this.clmnLetterMinutes.HeaderText = "شماره نامه صورتجلسه";
             this.clmnLetterMinutes.HistoryString = null;
-            this.clmnLetterMinutes.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnLetterMinutes.HistoryType = CL.General.HistoyType.None;
             this.clmnLetterMinutes.IsRadifColumn = false;
             this.clmnLetterMinutes.IsSizeColumnByUser = false;
             this.clmnLetterMinutes.IsZeroSetValue = false;
@@ -565,12 +565,12 @@ namespace Acc.Offical.CRM
             this.clmnLetterMinutes.NameField = "";
             this.clmnLetterMinutes.NameFieldInSetupBool = null;
             this.clmnLetterMinutes.NameFieldInSetupString = "";
-            this.clmnLetterMinutes.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
+            this.clmnLetterMinutes.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameCompanies
             // 
             this.clmnNameCompanies.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameCompanies.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnNameCompanies.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNameCompanies.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameCompanies.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameCompanies.Filtering = true;
@@ -580,7 +580,7 @@ namespace Acc.Offical.CRM
             this.clmnNameCompanies.FormatColumnCynevo = "";
             this.clmnNameCompanies.HeaderText = "نام شرکت";
             this.clmnNameCompanies.HistoryString = null;
-            this.clmnNameCompanies.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnNameCompanies.HistoryType = CL.General.HistoyType.None;
             this.clmnNameCompanies.IsRadifColumn = false;
             this.clmnNameCompanies.IsSizeColumnByUser = false;
             this.clmnNameCompanies.IsZeroSetValue = false;
@@ -589,11 +589,11 @@ namespace Acc.Offical.CRM
             this.clmnNameCompanies.NameField = "";
             this.clmnNameCompanies.NameFieldInSetupBool = null;
             this.clmnNameCompanies.NameFieldInSetupString = "";
-            this.clmnNameCompanies.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
+            this.clmnNameCompanies.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTitleAppointment
             // 
-            this.clmnTitleAppointment.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnTitleAppointment.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTitleAppointment.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTitleAppointment.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTitleAppointment.Filtering = true;
@@ -603,7 +603,7 @@ namespace Acc.Offical.CRM
             this.clmnTitleAppointment.FormatColumnCynevo = "";
             this.clmnTitleAppointment.HeaderText = "موضوع";
             this.clmnTitleAppointment.HistoryString = null;
-            this.clmnTitleAppointment.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnTitleAppointment.HistoryType = CL.General.HistoyType.None;
             this.clmnTitleAppointment.IsRadifColumn = false;
             this.clmnTitleAppointment.IsSizeColumnByUser = false;
             this.clmnTitleAppointment.IsZeroSetValue = false;
@@ -611,11 +611,11 @@ namespace Acc.Offical.CRM
             this.clmnTitleAppointment.NameField = "";
             this.clmnTitleAppointment.NameFieldInSetupBool = null;
             this.clmnTitleAppointment.NameFieldInSetupString = "";
-            this.clmnTitleAppointment.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
+            this.clmnTitleAppointment.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // gridViewTextBoxColumnAmin2
             // 
-            this.gridViewTextBoxColumnAmin2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.gridViewTextBoxColumnAmin2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.gridViewTextBoxColumnAmin2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.gridViewTextBoxColumnAmin2.Filtering = true;
@@ -625,7 +625,7 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnAmin2.FormatColumnCynevo = "";
             this.gridViewTextBoxColumnAmin2.HeaderText = "توضیحات";
             this.gridViewTextBoxColumnAmin2.HistoryString = null;
-            this.gridViewTextBoxColumnAmin2.HistoryType = CL.General.HistoyType.Undefind;
+            this.gridViewTextBoxColumnAmin2.HistoryType = CL.General.HistoyType.None;
             this.gridViewTextBoxColumnAmin2.IsRadifColumn = false;
             this.gridViewTextBoxColumnAmin2.IsSizeColumnByUser = false;
             this.gridViewTextBoxColumnAmin2.IsZeroSetValue = false;
@@ -633,11 +633,11 @@ namespace Acc.Offical.CRM
             this.gridViewTextBoxColumnAmin2.NameField = "";
             this.gridViewTextBoxColumnAmin2.NameFieldInSetupBool = null;
             this.gridViewTextBoxColumnAmin2.NameFieldInSetupString = "";
-            this.gridViewTextBoxColumnAmin2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
+            this.gridViewTextBoxColumnAmin2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAmount1
             // 
-            this.clmnAmount1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnAmount1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAmount1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAmount1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAmount1.Filtering = true;
@@ -647,7 +647,7 @@ namespace Acc.Offical.CRM
             this.clmnAmount1.FormatColumnCynevo = "";
             this.clmnAmount1.HeaderText = "مبلغ پارامتر 1";
             this.clmnAmount1.HistoryString = null;
-            this.clmnAmount1.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnAmount1.HistoryType = CL.General.HistoyType.None;
             this.clmnAmount1.IsRadifColumn = false;
             this.clmnAmount1.IsSizeColumnByUser = false;
             this.clmnAmount1.IsZeroSetValue = false;
@@ -655,11 +655,11 @@ namespace Acc.Offical.CRM
             this.clmnAmount1.NameField = "";
             this.clmnAmount1.NameFieldInSetupBool = null;
             this.clmnAmount1.NameFieldInSetupString = "";
-            this.clmnAmount1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
+            this.clmnAmount1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAmount2
             // 
-            this.clmnAmount2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnAmount2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnAmount2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAmount2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAmount2.Filtering = true;
@@ -669,7 +669,7 @@ namespace Acc.Offical.CRM
             this.clmnAmount2.FormatColumnCynevo = "";
             this.clmnAmount2.HeaderText = "مبلغ پارامتر 2";
             this.clmnAmount2.HistoryString = null;
-            this.clmnAmount2.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnAmount2.HistoryType = CL.General.HistoyType.None;
             this.clmnAmount2.IsRadifColumn = false;
             this.clmnAmount2.IsSizeColumnByUser = false;
             this.clmnAmount2.IsZeroSetValue = false;
@@ -677,11 +677,11 @@ namespace Acc.Offical.CRM
             this.clmnAmount2.NameField = "";
             this.clmnAmount2.NameFieldInSetupBool = null;
             this.clmnAmount2.NameFieldInSetupString = "";
-            this.clmnAmount2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
+            this.clmnAmount2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDescription1
             // 
-            this.clmnDescription1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnDescription1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnDescription1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDescription1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDescription1.Filtering = true;
@@ -691,7 +691,7 @@ namespace Acc.Offical.CRM
             this.clmnDescription1.FormatColumnCynevo = "";
             this.clmnDescription1.HeaderText = "شرح 1";
             this.clmnDescription1.HistoryString = null;
-            this.clmnDescription1.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnDescription1.HistoryType = CL.General.HistoyType.None;
             this.clmnDescription1.IsRadifColumn = false;
             this.clmnDescription1.IsSizeColumnByUser = false;
             this.clmnDescription1.IsZeroSetValue = false;
@@ -699,11 +699,11 @@ namespace Acc.Offical.CRM
             this.clmnDescription1.NameField = "";
             this.clmnDescription1.NameFieldInSetupBool = null;
             this.clmnDescription1.NameFieldInSetupString = "";
-            this.clmnDescription1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
+            this.clmnDescription1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDescription2
             // 
-            this.clmnDescription2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnDescription2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnDescription2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDescription2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDescription2.Filtering = true;
@@ -713,7 +713,7 @@ namespace Acc.Offical.CRM
             this.clmnDescription2.FormatColumnCynevo = "";
             this.clmnDescription2.HeaderText = "شرح 2";
             this.clmnDescription2.HistoryString = null;
-            this.clmnDescription2.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnDescription2.HistoryType = CL.General.HistoyType.None;
             this.clmnDescription2.IsRadifColumn = false;
             this.clmnDescription2.IsSizeColumnByUser = false;
             this.clmnDescription2.IsZeroSetValue = false;
@@ -721,11 +721,11 @@ namespace Acc.Offical.CRM
             this.clmnDescription2.NameField = "";
             this.clmnDescription2.NameFieldInSetupBool = null;
             this.clmnDescription2.NameFieldInSetupString = "";
-            this.clmnDescription2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
+            this.clmnDescription2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPersonelComplete
             // 
-            this.clmnPersonelComplete.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnPersonelComplete.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnPersonelComplete.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPersonelComplete.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPersonelComplete.Filtering = true;
@@ -735,7 +735,7 @@ namespace Acc.Offical.CRM
             this.clmnPersonelComplete.FormatColumnCynevo = "";
             this.clmnPersonelComplete.HeaderText = "کاربر ثبت کننده اطلاعات";
             this.clmnPersonelComplete.HistoryString = null;
-            this.clmnPersonelComplete.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnPersonelComplete.HistoryType = CL.General.HistoyType.None;
             this.clmnPersonelComplete.IsRadifColumn = false;
             this.clmnPersonelComplete.IsSizeColumnByUser = false;
             this.clmnPersonelComplete.IsZeroSetValue = false;
@@ -743,11 +743,11 @@ namespace Acc.Offical.CRM
             this.clmnPersonelComplete.NameField = "";
             this.clmnPersonelComplete.NameFieldInSetupBool = null;
             this.clmnPersonelComplete.NameFieldInSetupString = "";
-            this.clmnPersonelComplete.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
+            this.clmnPersonelComplete.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPersonelConfirmed
             // 
-            this.clmnPersonelConfirmed.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnPersonelConfirmed.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnPersonelConfirmed.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPersonelConfirmed.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPersonelConfirmed.Filtering = true;
@@ -757,7 +757,7 @@ namespace Acc.Offical.CRM
             this.clmnPersonelConfirmed.FormatColumnCynevo = "";
             this.clmnPersonelConfirmed.HeaderText = "کاربر تائید کننده اطلاعات";
             this.clmnPersonelConfirmed.HistoryString = null;
-            this.clmnPersonelConfirmed.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnPersonelConfirmed.HistoryType = CL.General.HistoyType.None;
             this.clmnPersonelConfirmed.IsRadifColumn = false;
             this.clmnPersonelConfirmed.IsSizeColumnByUser = false;
             this.clmnPersonelConfirmed.IsZeroSetValue = false;
@@ -765,11 +765,11 @@ namespace Acc.Offical.CRM
             this.clmnPersonelConfirmed.NameField = "";
             this.clmnPersonelConfirmed.NameFieldInSetupBool = null;
             this.clmnPersonelConfirmed.NameFieldInSetupString = "";
-            this.clmnPersonelConfirmed.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
+            this.clmnPersonelConfirmed.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPersonelCancel
             // 
-            this.clmnPersonelCancel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.SCH_Logical;
+            this.clmnPersonelCancel.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnPersonelCancel.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPersonelCancel.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPersonelCancel.Filtering = true;
@@ -779,7 +779,7 @@ namespace Acc.Offical.CRM
             this.clmnPersonelCancel.FormatColumnCynevo = "";
             this.clmnPersonelCancel.HeaderText = "کاربر لغو کننده قرار";
             this.clmnPersonelCancel.HistoryString = null;
-            this.clmnPersonelCancel.HistoryType = CL.General.HistoyType.Undefind;
+            this.clmnPersonelCancel.HistoryType = CL.General.HistoyType.None;
             this.clmnPersonelCancel.IsRadifColumn = false;
             this.clmnPersonelCancel.IsSizeColumnByUser = false;
             this.clmnPersonelCancel.IsZeroSetValue = false;
@@ -787,7 +787,7 @@ namespace Acc.Offical.CRM
             this.clmnPersonelCancel.NameField = "";
             this.clmnPersonelCancel.NameFieldInSetupBool = null;
             this.clmnPersonelCancel.NameFieldInSetupString = "";
-            this.clmnPersonelCancel.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Except;
+            this.clmnPersonelCancel.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tpgInternalLetters
             // 
@@ -923,7 +923,7 @@ namespace Acc.Offical.CRM
             this.dgvListInternalLetters.OnCellFormatingClearZeroNumber = true;
             this.dgvListInternalLetters.ReturnColumnFirst = null;
             this.dgvListInternalLetters.ColumnRadif = "";
-            this.dgvListInternalLetters.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvListInternalLetters.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
         }
     }
 }

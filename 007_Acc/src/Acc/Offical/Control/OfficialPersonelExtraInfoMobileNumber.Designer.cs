@@ -69,9 +69,9 @@ namespace Acc.Offical.Control
             this.txtValue.AllowDrop = true;
             this.txtValue.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtValue.DataType = GeneralFRM.FennotroControl.TextType.Digit;
+            this.txtValue.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtValue.HistoryString = null;
-            this.txtValue.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtValue.HistoryType = CL.General.HistoyType.None;
             this.txtValue.InsertVirgol = false;
             this.txtValue.Location = new System.Drawing.Point(29, 3);
             this.txtValue.MaxNumber = new decimal(new int[] {

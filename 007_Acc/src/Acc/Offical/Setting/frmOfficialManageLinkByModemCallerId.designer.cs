@@ -77,7 +77,7 @@ namespace Acc.Offical.Setting
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.LogOut;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(35, 363);
@@ -95,7 +95,7 @@ namespace Acc.Offical.Setting
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(208, 363);
@@ -127,7 +127,7 @@ namespace Acc.Offical.Setting
             // lblBaudRate
             // 
             this.lblBaudRate.AutoSize = true;
-            this.lblBaudRate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Normal;
+            this.lblBaudRate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBaudRate.Location = new System.Drawing.Point(19, 59);
             this.lblBaudRate.Name = "lblBaudRate";
             this.lblBaudRate.NameField = "";
@@ -140,7 +140,7 @@ namespace Acc.Offical.Setting
             // lblDataBits
             // 
             this.lblDataBits.AutoSize = true;
-            this.lblDataBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Normal;
+            this.lblDataBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDataBits.Location = new System.Drawing.Point(27, 85);
             this.lblDataBits.Name = "lblDataBits";
             this.lblDataBits.NameField = "";
@@ -153,7 +153,7 @@ namespace Acc.Offical.Setting
             // lblStopBits
             // 
             this.lblStopBits.AutoSize = true;
-            this.lblStopBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Normal;
+            this.lblStopBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblStopBits.Location = new System.Drawing.Point(28, 163);
             this.lblStopBits.Name = "lblStopBits";
             this.lblStopBits.NameField = "";
@@ -166,7 +166,7 @@ namespace Acc.Offical.Setting
             // lblParity
             // 
             this.lblParity.AutoSize = true;
-            this.lblParity.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Normal;
+            this.lblParity.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblParity.Location = new System.Drawing.Point(41, 111);
             this.lblParity.Name = "lblParity";
             this.lblParity.NameField = "";
@@ -179,7 +179,7 @@ namespace Acc.Offical.Setting
             // lblPortName
             // 
             this.lblPortName.AutoSize = true;
-            this.lblPortName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Normal;
+            this.lblPortName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPortName.Location = new System.Drawing.Point(20, 137);
             this.lblPortName.Name = "lblPortName";
             this.lblPortName.NameField = "";
@@ -192,9 +192,9 @@ namespace Acc.Offical.Setting
             // txtBaudRate
             // 
             this.txtBaudRate.AllowDrop = true;
-            this.txtBaudRate.DataType = GeneralFRM.AminControl.TextType.Numeric;
+            this.txtBaudRate.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBaudRate.HistoryString = null;
-            this.txtBaudRate.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtBaudRate.HistoryType = CL.General.HistoyType.None;
             this.txtBaudRate.InsertVirgol = false;
             this.txtBaudRate.Location = new System.Drawing.Point(86, 56);
             this.txtBaudRate.MaxNumber = new decimal(new int[] {
@@ -216,9 +216,9 @@ namespace Acc.Offical.Setting
             // txtDataBits
             // 
             this.txtDataBits.AllowDrop = true;
-            this.txtDataBits.DataType = GeneralFRM.AminControl.TextType.Numeric;
+            this.txtDataBits.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDataBits.HistoryString = null;
-            this.txtDataBits.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtDataBits.HistoryType = CL.General.HistoyType.None;
             this.txtDataBits.InsertVirgol = false;
             this.txtDataBits.Location = new System.Drawing.Point(86, 82);
             this.txtDataBits.MaxNumber = new decimal(new int[] {
@@ -240,9 +240,9 @@ namespace Acc.Offical.Setting
             // txtPortName
             // 
             this.txtPortName.AllowDrop = true;
-            this.txtPortName.DataType = GeneralFRM.AminControl.TextType.Numeric;
+            this.txtPortName.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtPortName.HistoryString = null;
-            this.txtPortName.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtPortName.HistoryType = CL.General.HistoyType.None;
             this.txtPortName.InsertVirgol = false;
             this.txtPortName.Location = new System.Drawing.Point(86, 134);
             this.txtPortName.MaxNumber = new decimal(new int[] {
@@ -368,9 +368,9 @@ namespace Acc.Offical.Setting
             // txtInternalLineNumberOLD
             // 
             this.txtInternalLineNumberOLD.AllowDrop = true;
-            this.txtInternalLineNumberOLD.DataType = GeneralFRM.AminControl.TextType.Numeric;
+            this.txtInternalLineNumberOLD.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtInternalLineNumberOLD.HistoryString = null;
-            this.txtInternalLineNumberOLD.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtInternalLineNumberOLD.HistoryType = CL.General.HistoyType.None;
             this.txtInternalLineNumberOLD.InsertVirgol = false;
             this.txtInternalLineNumberOLD.Location = new System.Drawing.Point(4, 19);
             this.txtInternalLineNumberOLD.MaxNumber = new decimal(new int[] {
@@ -422,7 +422,7 @@ namespace Acc.Offical.Setting
             // lblCommand2
             // 
             this.lblCommand2.AutoSize = true;
-            this.lblCommand2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Normal;
+            this.lblCommand2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCommand2.Location = new System.Drawing.Point(11, 216);
             this.lblCommand2.Name = "lblCommand2";
             this.lblCommand2.NameField = "";
@@ -435,9 +435,9 @@ namespace Acc.Offical.Setting
             // txtCommand2
             // 
             this.txtCommand2.AllowDrop = true;
-            this.txtCommand2.DataType = GeneralFRM.AminControl.TextType.Numeric;
+            this.txtCommand2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCommand2.HistoryString = null;
-            this.txtCommand2.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtCommand2.HistoryType = CL.General.HistoyType.None;
             this.txtCommand2.InsertVirgol = false;
             this.txtCommand2.Location = new System.Drawing.Point(86, 213);
             this.txtCommand2.MaxNumber = new decimal(new int[] {
@@ -459,9 +459,9 @@ namespace Acc.Offical.Setting
             // txtCommand1
             // 
             this.txtCommand1.AllowDrop = true;
-            this.txtCommand1.DataType = GeneralFRM.AminControl.TextType.Numeric;
+            this.txtCommand1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCommand1.HistoryString = null;
-            this.txtCommand1.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtCommand1.HistoryType = CL.General.HistoyType.None;
             this.txtCommand1.InsertVirgol = false;
             this.txtCommand1.Location = new System.Drawing.Point(86, 187);
             this.txtCommand1.MaxNumber = new decimal(new int[] {
@@ -483,7 +483,7 @@ namespace Acc.Offical.Setting
             // lblCommand1
             // 
             this.lblCommand1.AutoSize = true;
-            this.lblCommand1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Normal;
+            this.lblCommand1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCommand1.Location = new System.Drawing.Point(11, 190);
             this.lblCommand1.Name = "lblCommand1";
             this.lblCommand1.NameField = "";
@@ -532,10 +532,10 @@ namespace Acc.Offical.Setting
             // txtCodeKarbar
             // 
             this.txtCodeKarbar.AllowDrop = true;
-            this.txtCodeKarbar.DataType = GeneralFRM.AminControl.TextType.NumericInt;
+            this.txtCodeKarbar.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKarbar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeKarbar.HistoryString = null;
-            this.txtCodeKarbar.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtCodeKarbar.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKarbar.InsertVirgol = false;
             this.txtCodeKarbar.Location = new System.Drawing.Point(243, 3);
             this.txtCodeKarbar.MaxLength = 3;
@@ -559,7 +559,7 @@ namespace Acc.Offical.Setting
             // lblCodeKarbar
             // 
             this.lblCodeKarbar.AutoSize = true;
-            this.lblCodeKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Normal;
+            this.lblCodeKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKarbar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblCodeKarbar.Location = new System.Drawing.Point(282, 0);
             this.lblCodeKarbar.Name = "lblCodeKarbar";
@@ -603,7 +603,7 @@ namespace Acc.Offical.Setting
             // 
             // lblNameKarbar
             // 
-            this.lblNameKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Normal;
+            this.lblNameKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKarbar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblNameKarbar.Location = new System.Drawing.Point(282, 0);
             this.lblNameKarbar.Name = "lblNameKarbar";
@@ -618,9 +618,9 @@ namespace Acc.Offical.Setting
             // 
             this.txtNameKarbar.AllowDrop = true;
             this.txtNameKarbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameKarbar.DataType = GeneralFRM.AminControl.TextType.Numeric;
+            this.txtNameKarbar.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNameKarbar.HistoryString = null;
-            this.txtNameKarbar.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtNameKarbar.HistoryType = CL.General.HistoyType.None;
             this.txtNameKarbar.InsertVirgol = false;
             this.txtNameKarbar.Location = new System.Drawing.Point(3, 3);
             this.txtNameKarbar.MaxNumber = new decimal(new int[] {

@@ -80,7 +80,7 @@ namespace Acc.Offical.Setting
             // 
             this.lblFormType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFormType.AutoSize = true;
-            this.lblFormType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFormType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFormType.Location = new System.Drawing.Point(370, 20);
             this.lblFormType.Name = "lblFormType";
             this.lblFormType.NameField = "";
@@ -134,7 +134,7 @@ namespace Acc.Offical.Setting
             // txtValueHashtagList
             // 
             this.txtValueHashtagList.AllowDrop = true;
-            this.txtValueHashtagList.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtValueHashtagList.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtValueHashtagList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtValueHashtagList.HistoryString = null;
             this.txtValueHashtagList.HistoryType = CL.General.HistoyType.None;
@@ -201,7 +201,7 @@ namespace Acc.Offical.Setting
             // 
             this.lblReciverLetterFromFormCodeType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblReciverLetterFromFormCodeType.AutoSize = true;
-            this.lblReciverLetterFromFormCodeType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblReciverLetterFromFormCodeType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblReciverLetterFromFormCodeType.Location = new System.Drawing.Point(511, 103);
             this.lblReciverLetterFromFormCodeType.Name = "lblReciverLetterFromFormCodeType";
             this.lblReciverLetterFromFormCodeType.NameField = "";
@@ -260,9 +260,9 @@ namespace Acc.Offical.Setting
             this.txtSubjectLetter.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSubjectLetter.ButtonShowHide = null;
-            this.txtSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSubjectLetter.HistoryString = "OfficalSubjectLetter";
-            this.txtSubjectLetter.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtSubjectLetter.HistoryType = CL.General.HistoyType.None;
             this.txtSubjectLetter.InsertVirgol = false;
             this.txtSubjectLetter.LabelText = "موضوع نامه :";
             this.txtSubjectLetter.Location = new System.Drawing.Point(9, 160);
@@ -291,7 +291,7 @@ namespace Acc.Offical.Setting
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(39, 16);
@@ -309,7 +309,7 @@ namespace Acc.Offical.Setting
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(406, 16);
@@ -326,7 +326,7 @@ namespace Acc.Offical.Setting
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(561, 20);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";

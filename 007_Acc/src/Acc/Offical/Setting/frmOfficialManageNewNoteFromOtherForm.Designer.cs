@@ -61,7 +61,7 @@ namespace Acc.Offical.Setting
             // 
             this.lblFormType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFormType.AutoSize = true;
-            this.lblFormType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFormType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFormType.Location = new System.Drawing.Point(266, 20);
             this.lblFormType.Name = "lblFormType";
             this.lblFormType.NameField = "";
@@ -110,7 +110,7 @@ namespace Acc.Offical.Setting
             // 
             this.lblPriorityEvent.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPriorityEvent.AutoSize = true;
-            this.lblPriorityEvent.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPriorityEvent.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPriorityEvent.Location = new System.Drawing.Point(221, 90);
             this.lblPriorityEvent.Name = "lblPriorityEvent";
             this.lblPriorityEvent.NameField = "";
@@ -123,8 +123,8 @@ namespace Acc.Offical.Setting
             // 
             this.cmbDirectionNotes.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbDirectionNotes.Control1ShowHide = null;
-            this.cmbDirectionNotes.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Pay;
-            this.cmbDirectionNotes.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pay;
+            this.cmbDirectionNotes.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbDirectionNotes.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbDirectionNotes.LabelText = "نوع یادداشت :";
             this.cmbDirectionNotes.Location = new System.Drawing.Point(18, 51);
             this.cmbDirectionNotes.Name = "cmbDirectionNotes";
@@ -140,8 +140,8 @@ namespace Acc.Offical.Setting
             // 
             this.cmbTypeNotes.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbTypeNotes.Control1ShowHide = null;
-            this.cmbTypeNotes.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Pay;
-            this.cmbTypeNotes.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Pay;
+            this.cmbTypeNotes.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTypeNotes.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTypeNotes.LabelText = "موضوع یادداشت :";
             this.cmbTypeNotes.Location = new System.Drawing.Point(18, 19);
             this.cmbTypeNotes.Name = "cmbTypeNotes";
@@ -167,7 +167,7 @@ namespace Acc.Offical.Setting
             // txtValueHashtagList
             // 
             this.txtValueHashtagList.AllowDrop = true;
-            this.txtValueHashtagList.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtValueHashtagList.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtValueHashtagList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtValueHashtagList.HistoryString = null;
             this.txtValueHashtagList.HistoryType = CL.General.HistoyType.None;
@@ -197,7 +197,7 @@ namespace Acc.Offical.Setting
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(11, 16);
@@ -215,7 +215,7 @@ namespace Acc.Offical.Setting
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(239, 16);

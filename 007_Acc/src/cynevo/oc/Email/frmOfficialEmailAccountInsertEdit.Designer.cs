@@ -136,7 +136,7 @@ namespace cynevo.oc.Email
             // txtOutgoingMailServerPort
             // 
             this.txtOutgoingMailServerPort.AllowDrop = true;
-            this.txtOutgoingMailServerPort.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtOutgoingMailServerPort.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtOutgoingMailServerPort.HistoryString = null;
             this.txtOutgoingMailServerPort.HistoryType = CL.General.HistoyType.None;
             this.txtOutgoingMailServerPort.InsertVirgol = false;
@@ -159,7 +159,7 @@ namespace cynevo.oc.Email
             // lblOutgoingMailServerPort
             // 
             this.lblOutgoingMailServerPort.AutoSize = true;
-            this.lblOutgoingMailServerPort.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblOutgoingMailServerPort.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblOutgoingMailServerPort.Location = new System.Drawing.Point(346, 210);
             this.lblOutgoingMailServerPort.Name = "lblOutgoingMailServerPort";
             this.lblOutgoingMailServerPort.NameField = "";
@@ -172,7 +172,7 @@ namespace cynevo.oc.Email
             // txtIncomingMailServerPort
             // 
             this.txtIncomingMailServerPort.AllowDrop = true;
-            this.txtIncomingMailServerPort.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtIncomingMailServerPort.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtIncomingMailServerPort.HistoryString = null;
             this.txtIncomingMailServerPort.HistoryType = CL.General.HistoyType.None;
             this.txtIncomingMailServerPort.InsertVirgol = false;
@@ -195,7 +195,7 @@ namespace cynevo.oc.Email
             // lblIncomingMailServerPort
             // 
             this.lblIncomingMailServerPort.AutoSize = true;
-            this.lblIncomingMailServerPort.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblIncomingMailServerPort.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblIncomingMailServerPort.Location = new System.Drawing.Point(346, 183);
             this.lblIncomingMailServerPort.Name = "lblIncomingMailServerPort";
             this.lblIncomingMailServerPort.NameField = "";
@@ -208,7 +208,7 @@ namespace cynevo.oc.Email
             // txtOutgoingMailServer
             // 
             this.txtOutgoingMailServer.AllowDrop = true;
-            this.txtOutgoingMailServer.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtOutgoingMailServer.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtOutgoingMailServer.HistoryString = null;
             this.txtOutgoingMailServer.HistoryType = CL.General.HistoyType.None;
             this.txtOutgoingMailServer.InsertVirgol = false;
@@ -231,7 +231,7 @@ namespace cynevo.oc.Email
             // lblOutgoingMailServer
             // 
             this.lblOutgoingMailServer.AutoSize = true;
-            this.lblOutgoingMailServer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblOutgoingMailServer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblOutgoingMailServer.Location = new System.Drawing.Point(6, 210);
             this.lblOutgoingMailServer.Name = "lblOutgoingMailServer";
             this.lblOutgoingMailServer.NameField = "";
@@ -244,7 +244,7 @@ namespace cynevo.oc.Email
             // txtIncomingMailServer
             // 
             this.txtIncomingMailServer.AllowDrop = true;
-            this.txtIncomingMailServer.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtIncomingMailServer.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtIncomingMailServer.HistoryString = null;
             this.txtIncomingMailServer.HistoryType = CL.General.HistoyType.None;
             this.txtIncomingMailServer.InsertVirgol = false;
@@ -267,7 +267,7 @@ namespace cynevo.oc.Email
             // lblIncomingMailServer
             // 
             this.lblIncomingMailServer.AutoSize = true;
-            this.lblIncomingMailServer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblIncomingMailServer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblIncomingMailServer.Location = new System.Drawing.Point(45, 183);
             this.lblIncomingMailServer.Name = "lblIncomingMailServer";
             this.lblIncomingMailServer.NameField = "";
@@ -300,7 +300,7 @@ namespace cynevo.oc.Email
             // lblAccountType
             // 
             this.lblAccountType.AutoSize = true;
-            this.lblAccountType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAccountType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAccountType.Location = new System.Drawing.Point(77, 141);
             this.lblAccountType.Name = "lblAccountType";
             this.lblAccountType.NameField = "";
@@ -313,7 +313,7 @@ namespace cynevo.oc.Email
             // txtPasswordRetype
             // 
             this.txtPasswordRetype.AllowDrop = true;
-            this.txtPasswordRetype.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtPasswordRetype.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPasswordRetype.HistoryString = null;
             this.txtPasswordRetype.HistoryType = CL.General.HistoyType.None;
             this.txtPasswordRetype.InsertVirgol = false;
@@ -337,7 +337,7 @@ namespace cynevo.oc.Email
             // lblPasswordRetype
             // 
             this.lblPasswordRetype.AutoSize = true;
-            this.lblPasswordRetype.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPasswordRetype.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPasswordRetype.Location = new System.Drawing.Point(61, 96);
             this.lblPasswordRetype.Name = "lblPasswordRetype";
             this.lblPasswordRetype.NameField = "";
@@ -350,7 +350,7 @@ namespace cynevo.oc.Email
             // txtPassword
             // 
             this.txtPassword.AllowDrop = true;
-            this.txtPassword.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtPassword.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPassword.HistoryString = null;
             this.txtPassword.HistoryType = CL.General.HistoyType.None;
             this.txtPassword.InsertVirgol = false;
@@ -374,7 +374,7 @@ namespace cynevo.oc.Email
             // lblPassword
             // 
             this.lblPassword.AutoSize = true;
-            this.lblPassword.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPassword.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPassword.Location = new System.Drawing.Point(98, 70);
             this.lblPassword.Name = "lblPassword";
             this.lblPassword.NameField = "";
@@ -387,7 +387,7 @@ namespace cynevo.oc.Email
             // txtEmailAddress
             // 
             this.txtEmailAddress.AllowDrop = true;
-            this.txtEmailAddress.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtEmailAddress.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtEmailAddress.HistoryString = null;
             this.txtEmailAddress.HistoryType = CL.General.HistoyType.None;
             this.txtEmailAddress.InsertVirgol = false;
@@ -410,7 +410,7 @@ namespace cynevo.oc.Email
             // lblEmailAddress
             // 
             this.lblEmailAddress.AutoSize = true;
-            this.lblEmailAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblEmailAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEmailAddress.Location = new System.Drawing.Point(75, 25);
             this.lblEmailAddress.Name = "lblEmailAddress";
             this.lblEmailAddress.NameField = "";
@@ -424,7 +424,7 @@ namespace cynevo.oc.Email
             // 
             this.txtNameEmailAccount.AllowDrop = true;
             this.txtNameEmailAccount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameEmailAccount.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameEmailAccount.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameEmailAccount.HistoryString = null;
             this.txtNameEmailAccount.HistoryType = CL.General.HistoyType.None;
             this.txtNameEmailAccount.InsertVirgol = false;
@@ -447,7 +447,7 @@ namespace cynevo.oc.Email
             // 
             this.lblNameEmailAccount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNameEmailAccount.AutoSize = true;
-            this.lblNameEmailAccount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameEmailAccount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameEmailAccount.Location = new System.Drawing.Point(452, 49);
             this.lblNameEmailAccount.Name = "lblNameEmailAccount";
             this.lblNameEmailAccount.NameField = "";
@@ -460,7 +460,7 @@ namespace cynevo.oc.Email
             // 
             this.txtCodeEmailAccount.AllowDrop = true;
             this.txtCodeEmailAccount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeEmailAccount.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCodeEmailAccount.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeEmailAccount.HistoryString = null;
             this.txtCodeEmailAccount.HistoryType = CL.General.HistoyType.None;
             this.txtCodeEmailAccount.InsertVirgol = false;
@@ -487,7 +487,7 @@ namespace cynevo.oc.Email
             // 
             this.lblCodeEmailAccount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeEmailAccount.AutoSize = true;
-            this.lblCodeEmailAccount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeEmailAccount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeEmailAccount.Location = new System.Drawing.Point(452, 24);
             this.lblCodeEmailAccount.Name = "lblCodeEmailAccount";
             this.lblCodeEmailAccount.NameField = "";
@@ -535,7 +535,7 @@ namespace cynevo.oc.Email
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(318, 398);
@@ -571,7 +571,7 @@ namespace cynevo.oc.Email
             this.btnInsert.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
             this.btnInsert.Location = new System.Drawing.Point(89, 398);

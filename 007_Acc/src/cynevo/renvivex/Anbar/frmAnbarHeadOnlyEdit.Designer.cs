@@ -126,10 +126,10 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsDate5.CheckDateOnEnterKey = true;
             this.txtParametrsDate5.CheckDoreMali = false;
             this.txtParametrsDate5.Control1ShowHide = null;
-            this.txtParametrsDate5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsDate5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate5.Enabled = false;
             this.txtParametrsDate5.HistoryString = "KharidForushDateParametr5";
-            this.txtParametrsDate5.HistoryType = CL.General.HistoyType.Normal;
+            this.txtParametrsDate5.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDate5.LabelText = "تاریخ پارامتر 5 :";
             this.txtParametrsDate5.Location = new System.Drawing.Point(478, 117);
             this.txtParametrsDate5.Name = "txtParametrsDate5";
@@ -154,10 +154,10 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsDate4.CheckDateOnEnterKey = true;
             this.txtParametrsDate4.CheckDoreMali = false;
             this.txtParametrsDate4.Control1ShowHide = null;
-            this.txtParametrsDate4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsDate4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate4.Enabled = false;
             this.txtParametrsDate4.HistoryString = "KharidForushDateParametr4";
-            this.txtParametrsDate4.HistoryType = CL.General.HistoyType.Normal;
+            this.txtParametrsDate4.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDate4.LabelText = "تاریخ پارامتر 4 :";
             this.txtParametrsDate4.Location = new System.Drawing.Point(478, 92);
             this.txtParametrsDate4.Name = "txtParametrsDate4";
@@ -182,10 +182,10 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsDate3.CheckDateOnEnterKey = true;
             this.txtParametrsDate3.CheckDoreMali = false;
             this.txtParametrsDate3.Control1ShowHide = null;
-            this.txtParametrsDate3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsDate3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate3.Enabled = false;
             this.txtParametrsDate3.HistoryString = "KharidForushDateParametr3";
-            this.txtParametrsDate3.HistoryType = CL.General.HistoyType.Normal;
+            this.txtParametrsDate3.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDate3.LabelText = "تاریخ پارامتر 3 :";
             this.txtParametrsDate3.Location = new System.Drawing.Point(478, 67);
             this.txtParametrsDate3.Name = "txtParametrsDate3";
@@ -210,10 +210,10 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsDate2.CheckDateOnEnterKey = true;
             this.txtParametrsDate2.CheckDoreMali = false;
             this.txtParametrsDate2.Control1ShowHide = null;
-            this.txtParametrsDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate2.Enabled = false;
             this.txtParametrsDate2.HistoryString = "KharidForushDateParametr2";
-            this.txtParametrsDate2.HistoryType = CL.General.HistoyType.Normal;
+            this.txtParametrsDate2.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDate2.LabelText = "تاریخ پارامتر 2 :";
             this.txtParametrsDate2.Location = new System.Drawing.Point(478, 42);
             this.txtParametrsDate2.Name = "txtParametrsDate2";
@@ -238,10 +238,10 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsDate1.CheckDateOnEnterKey = true;
             this.txtParametrsDate1.CheckDoreMali = false;
             this.txtParametrsDate1.Control1ShowHide = null;
-            this.txtParametrsDate1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsDate1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDate1.Enabled = false;
             this.txtParametrsDate1.HistoryString = "KharidForushDateParametr1";
-            this.txtParametrsDate1.HistoryType = CL.General.HistoyType.Normal;
+            this.txtParametrsDate1.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDate1.LabelText = "تاریخ پارامتر 1 :";
             this.txtParametrsDate1.Location = new System.Drawing.Point(478, 17);
             this.txtParametrsDate1.Name = "txtParametrsDate1";
@@ -263,9 +263,9 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsMablag5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag5.ButtonShowHide = null;
             this.txtParametrsMablag5.Control1ShowHide = null;
-            this.txtParametrsMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag5.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag5.HistoryType = CL.General.HistoyType.Normal;
+            this.txtParametrsMablag5.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag5.InsertVirgol = true;
             this.txtParametrsMablag5.LabelText = "مبلغ پارامتر 5 :";
             this.txtParametrsMablag5.Location = new System.Drawing.Point(696, 117);
@@ -294,9 +294,9 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsMablag4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag4.ButtonShowHide = null;
             this.txtParametrsMablag4.Control1ShowHide = null;
-            this.txtParametrsMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag4.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag4.HistoryType = CL.General.HistoyType.Normal;
+            this.txtParametrsMablag4.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag4.InsertVirgol = true;
             this.txtParametrsMablag4.LabelText = "مبلغ پارامتر 4 :";
             this.txtParametrsMablag4.Location = new System.Drawing.Point(696, 92);
@@ -325,9 +325,9 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsMablag3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag3.ButtonShowHide = null;
             this.txtParametrsMablag3.Control1ShowHide = null;
-            this.txtParametrsMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag3.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag3.HistoryType = CL.General.HistoyType.Normal;
+            this.txtParametrsMablag3.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag3.InsertVirgol = true;
             this.txtParametrsMablag3.LabelText = "مبلغ پارامتر 3 :";
             this.txtParametrsMablag3.Location = new System.Drawing.Point(696, 67);
@@ -356,9 +356,9 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsMablag2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag2.ButtonShowHide = null;
             this.txtParametrsMablag2.Control1ShowHide = null;
-            this.txtParametrsMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag2.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag2.HistoryType = CL.General.HistoyType.Normal;
+            this.txtParametrsMablag2.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag2.InsertVirgol = true;
             this.txtParametrsMablag2.LabelText = "مبلغ پارامتر 2 :";
             this.txtParametrsMablag2.Location = new System.Drawing.Point(696, 42);
@@ -387,9 +387,9 @@ namespace cynevo.renvivex.Anbar
             this.txtParametrsMablag1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag1.ButtonShowHide = null;
             this.txtParametrsMablag1.Control1ShowHide = null;
-            this.txtParametrsMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtParametrsMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag1.HistoryString = "MablagParametrFaktor";
-            this.txtParametrsMablag1.HistoryType = CL.General.HistoyType.Normal;
+            this.txtParametrsMablag1.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag1.InsertVirgol = true;
             this.txtParametrsMablag1.LabelText = "مبلغ پارامتر 1 :";
             this.txtParametrsMablag1.Location = new System.Drawing.Point(696, 17);
@@ -454,10 +454,10 @@ namespace cynevo.renvivex.Anbar
             this.txtDate2New.CheckDateOnEnterKey = false;
             this.txtDate2New.CheckDoreMali = false;
             this.txtDate2New.Control1ShowHide = null;
-            this.txtDate2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDate2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDate2New.HistoryString = "Date2Form";
-            this.txtDate2New.HistoryType = CL.General.HistoyType.Normal;
+            this.txtDate2New.HistoryType = CL.General.HistoyType.None;
             this.txtDate2New.LabelText = "تاریخ 2 :";
             this.txtDate2New.Location = new System.Drawing.Point(143, 3);
             this.txtDate2New.Name = "txtDate2New";
@@ -477,10 +477,10 @@ namespace cynevo.renvivex.Anbar
             // 
             this.txtSh2New.ButtonShowHide = null;
             this.txtSh2New.Control1ShowHide = null;
-            this.txtSh2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSh2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSh2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSh2New.HistoryString = "Num2Form";
-            this.txtSh2New.HistoryType = CL.General.HistoyType.Normal;
+            this.txtSh2New.HistoryType = CL.General.HistoyType.None;
             this.txtSh2New.InsertVirgol = true;
             this.txtSh2New.LabelText = "شماره 2 :";
             this.txtSh2New.Location = new System.Drawing.Point(3, 3);
@@ -511,7 +511,7 @@ namespace cynevo.renvivex.Anbar
             this.txtDateNew.CheckDoreMali = true;
             this.txtDateNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDateNew.HistoryString = "Date1Form";
-            this.txtDateNew.HistoryType = CL.General.HistoyType.Normal;
+            this.txtDateNew.HistoryType = CL.General.HistoyType.None;
             this.txtDateNew.LabelText = "";
             this.txtDateNew.Location = new System.Drawing.Point(783, 35);
             this.txtDateNew.Name = "txtDateNew";
@@ -550,7 +550,7 @@ namespace cynevo.renvivex.Anbar
             this.txtSh1.AllowDrop = true;
             this.txtSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSh1.HistoryString = "Num1Form";
-            this.txtSh1.HistoryType = CL.General.HistoyType.Normal;
+            this.txtSh1.HistoryType = CL.General.HistoyType.None;
             this.txtSh1.Location = new System.Drawing.Point(59, 3);
             this.txtSh1.MaxLength = 20;
             this.txtSh1.MaxNumber = new decimal(new int[] {
@@ -586,10 +586,10 @@ namespace cynevo.renvivex.Anbar
             // 
             this.txtSharhNew.ButtonShowHide = null;
             this.txtSharhNew.Control1ShowHide = null;
-            this.txtSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhNew.HistoryString = "SharhForm";
-            this.txtSharhNew.HistoryType = CL.General.HistoyType.Normal;
+            this.txtSharhNew.HistoryType = CL.General.HistoyType.None;
             this.txtSharhNew.InsertVirgol = false;
             this.txtSharhNew.LabelText = "شرح :";
             this.txtSharhNew.Location = new System.Drawing.Point(346, 3);
@@ -617,7 +617,7 @@ namespace cynevo.renvivex.Anbar
             // 
             this.txtTozihatNew.ButtonShowHide = null;
             this.txtTozihatNew.Control1ShowHide = null;
-            this.txtTozihatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTozihatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihatNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTozihatNew.HistoryString = "TozihatForm";
             this.txtTozihatNew.HistoryType = CL.General.HistoyType.None;
@@ -648,10 +648,10 @@ namespace cynevo.renvivex.Anbar
             // 
             this.txtSh3New.ButtonShowHide = null;
             this.txtSh3New.Control1ShowHide = null;
-            this.txtSh3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSh3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSh3New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSh3New.HistoryString = "Num3Form";
-            this.txtSh3New.HistoryType = CL.General.HistoyType.Normal;
+            this.txtSh3New.HistoryType = CL.General.HistoyType.None;
             this.txtSh3New.InsertVirgol = true;
             this.txtSh3New.LabelText = "شماره 3 :";
             this.txtSh3New.Location = new System.Drawing.Point(3, 35);
@@ -785,7 +785,7 @@ namespace cynevo.renvivex.Anbar
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(325, 336);
@@ -802,7 +802,7 @@ namespace cynevo.renvivex.Anbar
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(561, 336);

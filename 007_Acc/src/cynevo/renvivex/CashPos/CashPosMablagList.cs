@@ -1,6 +1,6 @@
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using BLL;
 using BLL.KharidForush;
 using CL.EntityClasses;
@@ -107,7 +107,7 @@ namespace cynevo.renvivex.CashPos
             {
                 Dock = DockStyle.Fill,
                 TextAlign = HorizontalAlignment.Center,
-                DataType = GeneralFRM.AminControl.TextType.Int,
+                DataType = GeneralFRM.FennotroControl.TextType.Number,
                 ReadOnly = true,
                 BackColor = Color.White,
                 TabStop = false

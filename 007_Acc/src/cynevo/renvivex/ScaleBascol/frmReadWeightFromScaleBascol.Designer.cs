@@ -54,7 +54,7 @@ namespace cynevo.renvivex.ScaleBascol
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(6, 15);
@@ -72,7 +72,7 @@ namespace cynevo.renvivex.ScaleBascol
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(171, 15);
@@ -105,9 +105,9 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.txtScaleUnitType.AllowDrop = true;
             this.txtScaleUnitType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtScaleUnitType.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtScaleUnitType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtScaleUnitType.HistoryString = "NameKala";
-            this.txtScaleUnitType.HistoryType = CL.General.HistoyType.NameKala;
+            this.txtScaleUnitType.HistoryType = CL.General.HistoyType.Kala;
             this.txtScaleUnitType.InsertVirgol = false;
             this.txtScaleUnitType.Location = new System.Drawing.Point(55, 97);
             this.txtScaleUnitType.MaxLength = 250;
@@ -127,7 +127,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.lblScaleUnitType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblScaleUnitType.AutoSize = true;
-            this.lblScaleUnitType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblScaleUnitType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblScaleUnitType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblScaleUnitType.Location = new System.Drawing.Point(209, 100);
             this.lblScaleUnitType.Name = "lblScaleUnitType";
@@ -141,9 +141,9 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.txtKalaUnitType.AllowDrop = true;
             this.txtKalaUnitType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtKalaUnitType.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtKalaUnitType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtKalaUnitType.HistoryString = "NameKala";
-            this.txtKalaUnitType.HistoryType = CL.General.HistoyType.NameKala;
+            this.txtKalaUnitType.HistoryType = CL.General.HistoyType.Kala;
             this.txtKalaUnitType.InsertVirgol = false;
             this.txtKalaUnitType.Location = new System.Drawing.Point(55, 71);
             this.txtKalaUnitType.MaxLength = 250;
@@ -163,7 +163,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.lblKalaUnitType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKalaUnitType.AutoSize = true;
-            this.lblKalaUnitType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKalaUnitType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKalaUnitType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblKalaUnitType.Location = new System.Drawing.Point(209, 74);
             this.lblKalaUnitType.Name = "lblKalaUnitType";
@@ -177,9 +177,9 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.txtNameKala.AllowDrop = true;
             this.txtNameKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameKala.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameKala.HistoryString = "NameKala";
-            this.txtNameKala.HistoryType = CL.General.HistoyType.NameKala;
+            this.txtNameKala.HistoryType = CL.General.HistoyType.Kala;
             this.txtNameKala.InsertVirgol = false;
             this.txtNameKala.Location = new System.Drawing.Point(11, 45);
             this.txtNameKala.MaxLength = 250;
@@ -199,9 +199,9 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.txtCodeKala.AllowDrop = true;
             this.txtCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeKala.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtCodeKala.HistoryString = null;
-            this.txtCodeKala.HistoryType = CL.General.HistoyType.CodeKala;
+            this.txtCodeKala.HistoryType = CL.General.HistoyType.Kala;
             this.txtCodeKala.InsertVirgol = false;
             this.txtCodeKala.Location = new System.Drawing.Point(115, 19);
             this.txtCodeKala.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -221,7 +221,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.lblNameKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNameKala.AutoSize = true;
-            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKala.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNameKala.Location = new System.Drawing.Point(255, 49);
             this.lblNameKala.Name = "lblNameKala";
@@ -235,7 +235,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.lblCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKala.AutoSize = true;
-            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKala.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCodeKala.Location = new System.Drawing.Point(256, 22);
             this.lblCodeKala.Name = "lblCodeKala";
@@ -258,7 +258,7 @@ namespace cynevo.renvivex.ScaleBascol
             // txtValue
             // 
             this.txtValue.AllowDrop = true;
-            this.txtValue.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtValue.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtValue.HistoryString = null;
             this.txtValue.HistoryType = CL.General.HistoyType.None;
             this.txtValue.InsertVirgol = false;
@@ -277,7 +277,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.lblValue.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblValue.AutoSize = true;
-            this.lblValue.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblValue.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblValue.ForeColor = System.Drawing.Color.SteelBlue;
             this.lblValue.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblValue.Location = new System.Drawing.Point(209, 28);

@@ -123,7 +123,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.CancelNoBacgkround2;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -142,7 +142,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.DoneNoBacgkround;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -161,7 +161,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.btnPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.PrintNoBacgkround;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
@@ -460,7 +460,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.GridViewList.ReadOnly = true;
             this.GridViewList.ReturnColumnFirst = null;
             this.GridViewList.ColumnRadif = "";
-            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Contanes;
+            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -527,7 +527,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -546,12 +546,12 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnNum1
             // 
-            this.clmnNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnNum1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1.Filtering = true;
@@ -570,11 +570,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnNum1.NameFieldInSetupBool = null;
             this.clmnNum1.NameFieldInSetupString = "";
             this.clmnNum1.ReadOnly = true;
-            this.clmnNum1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDate1
             // 
-            this.clmnDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnDate1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate1.Filtering = true;
@@ -593,11 +593,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnDate1.NameFieldInSetupBool = null;
             this.clmnDate1.NameFieldInSetupString = "";
             this.clmnDate1.ReadOnly = true;
-            this.clmnDate1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnDate1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeKala
             // 
-            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeKala.Filtering = true;
@@ -616,11 +616,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
             this.clmnCodeKala.ReadOnly = true;
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnBarCodeKala
             // 
-            this.clmnBarCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnBarCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnBarCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnBarCodeKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnBarCodeKala.Filtering = true;
@@ -639,11 +639,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnBarCodeKala.NameFieldInSetupBool = null;
             this.clmnBarCodeKala.NameFieldInSetupString = "";
             this.clmnBarCodeKala.ReadOnly = true;
-            this.clmnBarCodeKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnBarCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameKala
             // 
-            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnNameKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.Filtering = true;
@@ -662,11 +662,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
             this.clmnNameKala.ReadOnly = true;
-            this.clmnNameKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSanadType
             // 
-            this.clmnSanadType.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnSanadType.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSanadType.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSanadType.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSanadType.Filtering = true;
@@ -685,11 +685,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSanadType.NameFieldInSetupBool = null;
             this.clmnSanadType.NameFieldInSetupString = "";
             this.clmnSanadType.ReadOnly = true;
-            this.clmnSanadType.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnSanadType.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeAnbarMabda
             // 
-            this.clmnCodeAnbarMabda.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnCodeAnbarMabda.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnCodeAnbarMabda.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeAnbarMabda.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeAnbarMabda.Filtering = true;
@@ -708,11 +708,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnCodeAnbarMabda.NameFieldInSetupBool = null;
             this.clmnCodeAnbarMabda.NameFieldInSetupString = "";
             this.clmnCodeAnbarMabda.ReadOnly = true;
-            this.clmnCodeAnbarMabda.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnCodeAnbarMabda.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameAnbarMabda
             // 
-            this.clmnNameAnbarMabda.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnNameAnbarMabda.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnNameAnbarMabda.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameAnbarMabda.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameAnbarMabda.Filtering = true;
@@ -731,11 +731,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnNameAnbarMabda.NameFieldInSetupBool = null;
             this.clmnNameAnbarMabda.NameFieldInSetupString = "";
             this.clmnNameAnbarMabda.ReadOnly = true;
-            this.clmnNameAnbarMabda.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnNameAnbarMabda.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeAnbarMaghsad
             // 
-            this.clmnCodeAnbarMaghsad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnCodeAnbarMaghsad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnCodeAnbarMaghsad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeAnbarMaghsad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeAnbarMaghsad.Filtering = true;
@@ -754,11 +754,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnCodeAnbarMaghsad.NameFieldInSetupBool = null;
             this.clmnCodeAnbarMaghsad.NameFieldInSetupString = "";
             this.clmnCodeAnbarMaghsad.ReadOnly = true;
-            this.clmnCodeAnbarMaghsad.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnCodeAnbarMaghsad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameAnbarMaghsad
             // 
-            this.clmnNameAnbarMaghsad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnNameAnbarMaghsad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnNameAnbarMaghsad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameAnbarMaghsad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameAnbarMaghsad.Filtering = true;
@@ -777,11 +777,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnNameAnbarMaghsad.NameFieldInSetupBool = null;
             this.clmnNameAnbarMaghsad.NameFieldInSetupString = "";
             this.clmnNameAnbarMaghsad.ReadOnly = true;
-            this.clmnNameAnbarMaghsad.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnNameAnbarMaghsad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnVahed1Name
             // 
-            this.clmnVahed1Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnVahed1Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnVahed1Name.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnVahed1Name.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnVahed1Name.Filtering = true;
@@ -800,11 +800,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnVahed1Name.NameFieldInSetupBool = null;
             this.clmnVahed1Name.NameFieldInSetupString = "";
             this.clmnVahed1Name.ReadOnly = true;
-            this.clmnVahed1Name.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnVahed1Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnVahed2Name
             // 
-            this.clmnVahed2Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnVahed2Name.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnVahed2Name.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnVahed2Name.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnVahed2Name.Filtering = true;
@@ -823,11 +823,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnVahed2Name.NameFieldInSetupBool = null;
             this.clmnVahed2Name.NameFieldInSetupString = "";
             this.clmnVahed2Name.ReadOnly = true;
-            this.clmnVahed2Name.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnVahed2Name.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnFanni
             // 
-            this.clmnFanni.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnFanni.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnFanni.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFanni.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFanni.Filtering = true;
@@ -846,11 +846,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnFanni.NameFieldInSetupBool = null;
             this.clmnFanni.NameFieldInSetupString = "";
             this.clmnFanni.ReadOnly = true;
-            this.clmnFanni.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnFanni.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeGroh1
             // 
-            this.clmnCodeGroh1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnCodeGroh1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnCodeGroh1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeGroh1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeGroh1.Filtering = true;
@@ -869,11 +869,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnCodeGroh1.NameFieldInSetupBool = null;
             this.clmnCodeGroh1.NameFieldInSetupString = "";
             this.clmnCodeGroh1.ReadOnly = true;
-            this.clmnCodeGroh1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnCodeGroh1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameGroh1
             // 
-            this.clmnNameGroh1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnNameGroh1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnNameGroh1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameGroh1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameGroh1.Filtering = true;
@@ -892,11 +892,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnNameGroh1.NameFieldInSetupBool = null;
             this.clmnNameGroh1.NameFieldInSetupString = "";
             this.clmnNameGroh1.ReadOnly = true;
-            this.clmnNameGroh1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnNameGroh1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalDoreTedad1
             // 
-            this.clmnAvalDoreTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnAvalDoreTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnAvalDoreTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalDoreTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalDoreTedad1.Filtering = true;
@@ -915,11 +915,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnAvalDoreTedad1.NameFieldInSetupBool = null;
             this.clmnAvalDoreTedad1.NameFieldInSetupString = "";
             this.clmnAvalDoreTedad1.ReadOnly = true;
-            this.clmnAvalDoreTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnAvalDoreTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalDoreTedad2
             // 
-            this.clmnAvalDoreTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnAvalDoreTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnAvalDoreTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalDoreTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalDoreTedad2.Filtering = true;
@@ -938,11 +938,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnAvalDoreTedad2.NameFieldInSetupBool = null;
             this.clmnAvalDoreTedad2.NameFieldInSetupString = "";
             this.clmnAvalDoreTedad2.ReadOnly = true;
-            this.clmnAvalDoreTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnAvalDoreTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalDoreMablag
             // 
-            this.clmnAvalDoreMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnAvalDoreMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnAvalDoreMablag.DividerWidth = 5;
             this.clmnAvalDoreMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalDoreMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -962,11 +962,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnAvalDoreMablag.NameFieldInSetupBool = null;
             this.clmnAvalDoreMablag.NameFieldInSetupString = "";
             this.clmnAvalDoreMablag.ReadOnly = true;
-            this.clmnAvalDoreMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnAvalDoreMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidTedad1
             // 
-            this.clmnKharidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnKharidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidTedad1.Filtering = true;
@@ -985,11 +985,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidTedad1.NameFieldInSetupBool = null;
             this.clmnKharidTedad1.NameFieldInSetupString = "";
             this.clmnKharidTedad1.ReadOnly = true;
-            this.clmnKharidTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnKharidTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidTedad2
             // 
-            this.clmnKharidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnKharidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidTedad2.Filtering = true;
@@ -1008,11 +1008,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidTedad2.NameFieldInSetupBool = null;
             this.clmnKharidTedad2.NameFieldInSetupString = "";
             this.clmnKharidTedad2.ReadOnly = true;
-            this.clmnKharidTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnKharidTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidMablag
             // 
-            this.clmnKharidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnKharidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidMablag.DividerWidth = 5;
             this.clmnKharidMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1032,11 +1032,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidMablag.NameFieldInSetupBool = null;
             this.clmnKharidMablag.NameFieldInSetupString = "";
             this.clmnKharidMablag.ReadOnly = true;
-            this.clmnKharidMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnKharidMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidBargashtTedad1
             // 
-            this.clmnKharidBargashtTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnKharidBargashtTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidBargashtTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidBargashtTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidBargashtTedad1.Filtering = true;
@@ -1055,11 +1055,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidBargashtTedad1.NameFieldInSetupBool = null;
             this.clmnKharidBargashtTedad1.NameFieldInSetupString = "";
             this.clmnKharidBargashtTedad1.ReadOnly = true;
-            this.clmnKharidBargashtTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnKharidBargashtTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidBargashtTedad2
             // 
-            this.clmnKharidBargashtTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnKharidBargashtTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidBargashtTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidBargashtTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidBargashtTedad2.Filtering = true;
@@ -1078,11 +1078,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidBargashtTedad2.NameFieldInSetupBool = null;
             this.clmnKharidBargashtTedad2.NameFieldInSetupString = "";
             this.clmnKharidBargashtTedad2.ReadOnly = true;
-            this.clmnKharidBargashtTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnKharidBargashtTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidBargashtMablag
             // 
-            this.clmnKharidBargashtMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnKharidBargashtMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidBargashtMablag.DividerWidth = 5;
             this.clmnKharidBargashtMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidBargashtMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1102,11 +1102,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidBargashtMablag.NameFieldInSetupBool = null;
             this.clmnKharidBargashtMablag.NameFieldInSetupString = "";
             this.clmnKharidBargashtMablag.ReadOnly = true;
-            this.clmnKharidBargashtMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnKharidBargashtMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnResidTolidTedad1
             // 
-            this.clmnResidTolidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnResidTolidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnResidTolidTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnResidTolidTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnResidTolidTedad1.Filtering = true;
@@ -1125,11 +1125,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnResidTolidTedad1.NameFieldInSetupBool = null;
             this.clmnResidTolidTedad1.NameFieldInSetupString = "";
             this.clmnResidTolidTedad1.ReadOnly = true;
-            this.clmnResidTolidTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnResidTolidTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnResidTolidTedad2
             // 
-            this.clmnResidTolidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnResidTolidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnResidTolidTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnResidTolidTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnResidTolidTedad2.Filtering = true;
@@ -1148,11 +1148,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnResidTolidTedad2.NameFieldInSetupBool = null;
             this.clmnResidTolidTedad2.NameFieldInSetupString = "";
             this.clmnResidTolidTedad2.ReadOnly = true;
-            this.clmnResidTolidTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnResidTolidTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnResidTolidMablag
             // 
-            this.clmnResidTolidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnResidTolidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnResidTolidMablag.DividerWidth = 5;
             this.clmnResidTolidMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnResidTolidMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1172,11 +1172,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnResidTolidMablag.NameFieldInSetupBool = null;
             this.clmnResidTolidMablag.NameFieldInSetupString = "";
             this.clmnResidTolidMablag.ReadOnly = true;
-            this.clmnResidTolidMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnResidTolidMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerInTedad1
             // 
-            this.clmnSayerInTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnSayerInTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerInTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerInTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerInTedad1.Filtering = true;
@@ -1195,11 +1195,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerInTedad1.NameFieldInSetupBool = null;
             this.clmnSayerInTedad1.NameFieldInSetupString = "";
             this.clmnSayerInTedad1.ReadOnly = true;
-            this.clmnSayerInTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnSayerInTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerInTedad2
             // 
-            this.clmnSayerInTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnSayerInTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerInTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerInTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerInTedad2.Filtering = true;
@@ -1218,11 +1218,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerInTedad2.NameFieldInSetupBool = null;
             this.clmnSayerInTedad2.NameFieldInSetupString = "";
             this.clmnSayerInTedad2.ReadOnly = true;
-            this.clmnSayerInTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnSayerInTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerInMablag
             // 
-            this.clmnSayerInMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnSayerInMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerInMablag.DividerWidth = 10;
             this.clmnSayerInMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerInMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1242,11 +1242,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerInMablag.NameFieldInSetupBool = null;
             this.clmnSayerInMablag.NameFieldInSetupString = "";
             this.clmnSayerInMablag.ReadOnly = true;
-            this.clmnSayerInMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnSayerInMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleTolidTedad1
             // 
-            this.clmnHavaleTolidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnHavaleTolidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleTolidTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleTolidTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleTolidTedad1.Filtering = true;
@@ -1265,11 +1265,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleTolidTedad1.NameFieldInSetupBool = null;
             this.clmnHavaleTolidTedad1.NameFieldInSetupString = "";
             this.clmnHavaleTolidTedad1.ReadOnly = true;
-            this.clmnHavaleTolidTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnHavaleTolidTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleTolidTedad2
             // 
-            this.clmnHavaleTolidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnHavaleTolidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleTolidTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleTolidTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleTolidTedad2.Filtering = true;
@@ -1288,11 +1288,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleTolidTedad2.NameFieldInSetupBool = null;
             this.clmnHavaleTolidTedad2.NameFieldInSetupString = "";
             this.clmnHavaleTolidTedad2.ReadOnly = true;
-            this.clmnHavaleTolidTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnHavaleTolidTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleTolidMablag
             // 
-            this.clmnHavaleTolidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnHavaleTolidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleTolidMablag.DividerWidth = 5;
             this.clmnHavaleTolidMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleTolidMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1312,11 +1312,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleTolidMablag.NameFieldInSetupBool = null;
             this.clmnHavaleTolidMablag.NameFieldInSetupString = "";
             this.clmnHavaleTolidMablag.ReadOnly = true;
-            this.clmnHavaleTolidMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnHavaleTolidMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleZaieatTedad1
             // 
-            this.clmnHavaleZaieatTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnHavaleZaieatTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleZaieatTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleZaieatTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleZaieatTedad1.Filtering = true;
@@ -1335,11 +1335,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleZaieatTedad1.NameFieldInSetupBool = null;
             this.clmnHavaleZaieatTedad1.NameFieldInSetupString = "";
             this.clmnHavaleZaieatTedad1.ReadOnly = true;
-            this.clmnHavaleZaieatTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnHavaleZaieatTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleZaieatTedad2
             // 
-            this.clmnHavaleZaieatTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnHavaleZaieatTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleZaieatTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleZaieatTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleZaieatTedad2.Filtering = true;
@@ -1358,11 +1358,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleZaieatTedad2.NameFieldInSetupBool = null;
             this.clmnHavaleZaieatTedad2.NameFieldInSetupString = "";
             this.clmnHavaleZaieatTedad2.ReadOnly = true;
-            this.clmnHavaleZaieatTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnHavaleZaieatTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleZaieatMablag
             // 
-            this.clmnHavaleZaieatMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnHavaleZaieatMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleZaieatMablag.DividerWidth = 5;
             this.clmnHavaleZaieatMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleZaieatMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1382,11 +1382,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleZaieatMablag.NameFieldInSetupBool = null;
             this.clmnHavaleZaieatMablag.NameFieldInSetupString = "";
             this.clmnHavaleZaieatMablag.ReadOnly = true;
-            this.clmnHavaleZaieatMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnHavaleZaieatMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerOutTedad1
             // 
-            this.clmnSayerOutTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnSayerOutTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerOutTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerOutTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerOutTedad1.Filtering = true;
@@ -1405,11 +1405,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerOutTedad1.NameFieldInSetupBool = null;
             this.clmnSayerOutTedad1.NameFieldInSetupString = "";
             this.clmnSayerOutTedad1.ReadOnly = true;
-            this.clmnSayerOutTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnSayerOutTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerOutTedad2
             // 
-            this.clmnSayerOutTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnSayerOutTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerOutTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerOutTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerOutTedad2.Filtering = true;
@@ -1428,11 +1428,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerOutTedad2.NameFieldInSetupBool = null;
             this.clmnSayerOutTedad2.NameFieldInSetupString = "";
             this.clmnSayerOutTedad2.ReadOnly = true;
-            this.clmnSayerOutTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnSayerOutTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerOutMablag
             // 
-            this.clmnSayerOutMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnSayerOutMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerOutMablag.DividerWidth = 5;
             this.clmnSayerOutMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerOutMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1452,11 +1452,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerOutMablag.NameFieldInSetupBool = null;
             this.clmnSayerOutMablag.NameFieldInSetupString = "";
             this.clmnSayerOutMablag.ReadOnly = true;
-            this.clmnSayerOutMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnSayerOutMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushTedad1
             // 
-            this.clmnForushTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnForushTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushTedad1.Filtering = true;
@@ -1475,11 +1475,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushTedad1.NameFieldInSetupBool = null;
             this.clmnForushTedad1.NameFieldInSetupString = "";
             this.clmnForushTedad1.ReadOnly = true;
-            this.clmnForushTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnForushTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushTedad2
             // 
-            this.clmnForushTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnForushTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushTedad2.Filtering = true;
@@ -1498,11 +1498,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushTedad2.NameFieldInSetupBool = null;
             this.clmnForushTedad2.NameFieldInSetupString = "";
             this.clmnForushTedad2.ReadOnly = true;
-            this.clmnForushTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnForushTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushMablag
             // 
-            this.clmnForushMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnForushMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushMablag.DividerWidth = 5;
             this.clmnForushMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1522,11 +1522,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushMablag.NameFieldInSetupBool = null;
             this.clmnForushMablag.NameFieldInSetupString = "";
             this.clmnForushMablag.ReadOnly = true;
-            this.clmnForushMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnForushMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushBargashtTedad1
             // 
-            this.clmnForushBargashtTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnForushBargashtTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushBargashtTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushBargashtTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushBargashtTedad1.Filtering = true;
@@ -1545,11 +1545,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushBargashtTedad1.NameFieldInSetupBool = null;
             this.clmnForushBargashtTedad1.NameFieldInSetupString = "";
             this.clmnForushBargashtTedad1.ReadOnly = true;
-            this.clmnForushBargashtTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnForushBargashtTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushBargashtTedad2
             // 
-            this.clmnForushBargashtTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnForushBargashtTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushBargashtTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushBargashtTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushBargashtTedad2.Filtering = true;
@@ -1568,11 +1568,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushBargashtTedad2.NameFieldInSetupBool = null;
             this.clmnForushBargashtTedad2.NameFieldInSetupString = "";
             this.clmnForushBargashtTedad2.ReadOnly = true;
-            this.clmnForushBargashtTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnForushBargashtTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushBargashtMablag
             // 
-            this.clmnForushBargashtMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnForushBargashtMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushBargashtMablag.DividerWidth = 5;
             this.clmnForushBargashtMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushBargashtMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1592,11 +1592,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushBargashtMablag.NameFieldInSetupBool = null;
             this.clmnForushBargashtMablag.NameFieldInSetupString = "";
             this.clmnForushBargashtMablag.ReadOnly = true;
-            this.clmnForushBargashtMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnForushBargashtMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTakhfifatForushMablag
             // 
-            this.clmnTakhfifatForushMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnTakhfifatForushMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnTakhfifatForushMablag.DividerWidth = 5;
             this.clmnTakhfifatForushMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTakhfifatForushMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1616,11 +1616,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnTakhfifatForushMablag.NameFieldInSetupBool = null;
             this.clmnTakhfifatForushMablag.NameFieldInSetupString = "";
             this.clmnTakhfifatForushMablag.ReadOnly = true;
-            this.clmnTakhfifatForushMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnTakhfifatForushMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushKhalesTedad1
             // 
-            this.clmnForushKhalesTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnForushKhalesTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushKhalesTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushKhalesTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushKhalesTedad1.Filtering = true;
@@ -1639,11 +1639,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushKhalesTedad1.NameFieldInSetupBool = null;
             this.clmnForushKhalesTedad1.NameFieldInSetupString = "";
             this.clmnForushKhalesTedad1.ReadOnly = true;
-            this.clmnForushKhalesTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnForushKhalesTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushKhalesTedad2
             // 
-            this.clmnForushKhalesTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnForushKhalesTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushKhalesTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushKhalesTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushKhalesTedad2.Filtering = true;
@@ -1662,11 +1662,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushKhalesTedad2.NameFieldInSetupBool = null;
             this.clmnForushKhalesTedad2.NameFieldInSetupString = "";
             this.clmnForushKhalesTedad2.ReadOnly = true;
-            this.clmnForushKhalesTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnForushKhalesTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushKhalesMablag
             // 
-            this.clmnForushKhalesMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnForushKhalesMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushKhalesMablag.DividerWidth = 10;
             this.clmnForushKhalesMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushKhalesMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1686,11 +1686,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushKhalesMablag.NameFieldInSetupBool = null;
             this.clmnForushKhalesMablag.NameFieldInSetupString = "";
             this.clmnForushKhalesMablag.ReadOnly = true;
-            this.clmnForushKhalesMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnForushKhalesMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMogodiPayanDoreTedad1
             // 
-            this.clmnMogodiPayanDoreTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnMogodiPayanDoreTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnMogodiPayanDoreTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiPayanDoreTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiPayanDoreTedad1.Filtering = true;
@@ -1709,11 +1709,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnMogodiPayanDoreTedad1.NameFieldInSetupBool = null;
             this.clmnMogodiPayanDoreTedad1.NameFieldInSetupString = "";
             this.clmnMogodiPayanDoreTedad1.ReadOnly = true;
-            this.clmnMogodiPayanDoreTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnMogodiPayanDoreTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMogodiPayanDoreTedad2
             // 
-            this.clmnMogodiPayanDoreTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnMogodiPayanDoreTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnMogodiPayanDoreTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiPayanDoreTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiPayanDoreTedad2.Filtering = true;
@@ -1732,11 +1732,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnMogodiPayanDoreTedad2.NameFieldInSetupBool = null;
             this.clmnMogodiPayanDoreTedad2.NameFieldInSetupString = "";
             this.clmnMogodiPayanDoreTedad2.ReadOnly = true;
-            this.clmnMogodiPayanDoreTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnMogodiPayanDoreTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnQimatMiangin
             // 
-            this.clmnQimatMiangin.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnQimatMiangin.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnQimatMiangin.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnQimatMiangin.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnQimatMiangin.Filtering = true;
@@ -1755,12 +1755,12 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnQimatMiangin.NameFieldInSetupBool = null;
             this.clmnQimatMiangin.NameFieldInSetupString = "";
             this.clmnQimatMiangin.ReadOnly = true;
-            this.clmnQimatMiangin.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnQimatMiangin.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnQimatMiangin.Visible = false;
             // 
             // clmnMogodiPayanDoreMablag
             // 
-            this.clmnMogodiPayanDoreMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnMogodiPayanDoreMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnMogodiPayanDoreMablag.DividerWidth = 5;
             this.clmnMogodiPayanDoreMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiPayanDoreMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1780,11 +1780,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnMogodiPayanDoreMablag.NameFieldInSetupBool = null;
             this.clmnMogodiPayanDoreMablag.NameFieldInSetupString = "";
             this.clmnMogodiPayanDoreMablag.ReadOnly = true;
-            this.clmnMogodiPayanDoreMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnMogodiPayanDoreMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGimatTamamShodeTedad1
             // 
-            this.clmnGimatTamamShodeTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnGimatTamamShodeTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnGimatTamamShodeTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimatTamamShodeTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimatTamamShodeTedad1.Filtering = true;
@@ -1803,11 +1803,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnGimatTamamShodeTedad1.NameFieldInSetupBool = null;
             this.clmnGimatTamamShodeTedad1.NameFieldInSetupString = "";
             this.clmnGimatTamamShodeTedad1.ReadOnly = true;
-            this.clmnGimatTamamShodeTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnGimatTamamShodeTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGimatTamamShodeTedad2
             // 
-            this.clmnGimatTamamShodeTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnGimatTamamShodeTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnGimatTamamShodeTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimatTamamShodeTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimatTamamShodeTedad2.Filtering = true;
@@ -1826,11 +1826,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnGimatTamamShodeTedad2.NameFieldInSetupBool = null;
             this.clmnGimatTamamShodeTedad2.NameFieldInSetupString = "";
             this.clmnGimatTamamShodeTedad2.ReadOnly = true;
-            this.clmnGimatTamamShodeTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnGimatTamamShodeTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGimatTamamShodeMablag
             // 
-            this.clmnGimatTamamShodeMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnGimatTamamShodeMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnGimatTamamShodeMablag.DividerWidth = 5;
             this.clmnGimatTamamShodeMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimatTamamShodeMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1850,11 +1850,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnGimatTamamShodeMablag.NameFieldInSetupBool = null;
             this.clmnGimatTamamShodeMablag.NameFieldInSetupString = "";
             this.clmnGimatTamamShodeMablag.ReadOnly = true;
-            this.clmnGimatTamamShodeMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnGimatTamamShodeMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSodeNaVizhe
             // 
-            this.clmnSodeNaVizhe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.NumberSafeDecimal;
+            this.clmnSodeNaVizhe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSodeNaVizhe.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSodeNaVizhe.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSodeNaVizhe.Filtering = true;
@@ -1873,7 +1873,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSodeNaVizhe.NameFieldInSetupBool = null;
             this.clmnSodeNaVizhe.NameFieldInSetupString = "";
             this.clmnSodeNaVizhe.ReadOnly = true;
-            this.clmnSodeNaVizhe.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NoSearch;
+            this.clmnSodeNaVizhe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // frmAnbarReportSoratGardeshKalaMororRiz
             // 

@@ -177,7 +177,7 @@ namespace Acc.Offical.CRM.Controls
             // lblMobileType
             // 
             this.lblMobileType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblMobileType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMobileType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMobileType.ForeColor = System.Drawing.Color.Red;
             this.lblMobileType.Location = new System.Drawing.Point(1015, 3);
             this.lblMobileType.Name = "lblMobileType";
@@ -240,7 +240,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.labelAmin4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin4.AutoSize = true;
-            this.labelAmin4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin4.Location = new System.Drawing.Point(1042, 40);
             this.labelAmin4.Name = "labelAmin4";
             this.labelAmin4.NameField = "";
@@ -253,9 +253,9 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.txtTozihat.AllowDrop = true;
             this.txtTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTozihat.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat.HistoryString = "OfficialPotentialCustomerListTozihat";
-            this.txtTozihat.HistoryType = CL.General.HistoyType.Report;
+            this.txtTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat.InsertVirgol = false;
             this.txtTozihat.Location = new System.Drawing.Point(432, 10);
             this.txtTozihat.MaxNumber = new decimal(new int[] {
@@ -277,7 +277,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTozihat.AutoSize = true;
-            this.lblTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTozihat.Location = new System.Drawing.Point(669, 13);
             this.lblTozihat.Name = "lblTozihat";
             this.lblTozihat.NameField = "";
@@ -311,9 +311,9 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.txtSearch.AllowDrop = true;
             this.txtSearch.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSearch.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtSearch.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSearch.HistoryString = "OfficialPotentialCustomerListSearch";
-            this.txtSearch.HistoryType = CL.General.HistoyType.Report;
+            this.txtSearch.HistoryType = CL.General.HistoyType.None;
             this.txtSearch.InsertVirgol = false;
             this.txtSearch.Location = new System.Drawing.Point(805, 10);
             this.txtSearch.MaxNumber = new decimal(new int[] {
@@ -334,7 +334,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblSearch.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSearch.AutoSize = true;
-            this.lblSearch.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSearch.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSearch.Location = new System.Drawing.Point(1042, 13);
             this.lblSearch.Name = "lblSearch";
             this.lblSearch.NameField = "";
@@ -416,8 +416,8 @@ namespace Acc.Offical.CRM.Controls
             // payGadavelLead_Source
             // 
             this.payGadavelLead_Source.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.payGadavelLead_Source.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Official;
-            this.payGadavelLead_Source.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Official;
+            this.payGadavelLead_Source.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.payGadavelLead_Source.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payGadavelLead_Source.Location = new System.Drawing.Point(90, 4);
             this.payGadavelLead_Source.Name = "payGadavelLead_Source";
             this.payGadavelLead_Source.NameField = "PotentialCustomer_Lead_Source";
@@ -428,8 +428,8 @@ namespace Acc.Offical.CRM.Controls
             // payGadavelOwnerShip
             // 
             this.payGadavelOwnerShip.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.payGadavelOwnerShip.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Official;
-            this.payGadavelOwnerShip.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Official;
+            this.payGadavelOwnerShip.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.payGadavelOwnerShip.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payGadavelOwnerShip.Location = new System.Drawing.Point(334, 4);
             this.payGadavelOwnerShip.Name = "payGadavelOwnerShip";
             this.payGadavelOwnerShip.NameField = "PotentialCustomer_OwnerShip";
@@ -440,8 +440,8 @@ namespace Acc.Offical.CRM.Controls
             // payGadavelTypeCustomer
             // 
             this.payGadavelTypeCustomer.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.payGadavelTypeCustomer.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Official;
-            this.payGadavelTypeCustomer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Official;
+            this.payGadavelTypeCustomer.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.payGadavelTypeCustomer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payGadavelTypeCustomer.Location = new System.Drawing.Point(577, 4);
             this.payGadavelTypeCustomer.Name = "payGadavelTypeCustomer";
             this.payGadavelTypeCustomer.NameField = "PotentialCustomer_TypeCustomer";
@@ -452,8 +452,8 @@ namespace Acc.Offical.CRM.Controls
             // payGadavelCheckIndustry
             // 
             this.payGadavelCheckIndustry.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.payGadavelCheckIndustry.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Official;
-            this.payGadavelCheckIndustry.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Official;
+            this.payGadavelCheckIndustry.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.payGadavelCheckIndustry.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.payGadavelCheckIndustry.Location = new System.Drawing.Point(821, 4);
             this.payGadavelCheckIndustry.Name = "payGadavelCheckIndustry";
             this.payGadavelCheckIndustry.NameField = "PotentialCustomer_Industry";
@@ -533,7 +533,7 @@ namespace Acc.Offical.CRM.Controls
             this.txtDateCreateAz.CheckDoreMali = false;
             this.txtDateCreateAz.Controls.Add(this.lblDate);
             this.txtDateCreateAz.HistoryString = "OfficialPotentialCustomerListDate";
-            this.txtDateCreateAz.HistoryType = CL.General.HistoyType.Report;
+            this.txtDateCreateAz.HistoryType = CL.General.HistoyType.None;
             this.txtDateCreateAz.LabelText = "تاریخ ایجاد مشتری از :";
             this.txtDateCreateAz.Location = new System.Drawing.Point(845, 6);
             this.txtDateCreateAz.Name = "txtDateCreateAz";
@@ -547,7 +547,7 @@ namespace Acc.Offical.CRM.Controls
             // lblDate
             // 
             this.lblDate.AutoSize = true;
-            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDate.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDate.Location = new System.Drawing.Point(98, 6);
             this.lblDate.Name = "lblDate";
@@ -565,7 +565,7 @@ namespace Acc.Offical.CRM.Controls
             this.txtDateCreateTa.CheckDoreMali = false;
             this.txtDateCreateTa.Controls.Add(this.lblDateTa);
             this.txtDateCreateTa.HistoryString = "OfficialPotentialCustomerListDate";
-            this.txtDateCreateTa.HistoryType = CL.General.HistoyType.Report;
+            this.txtDateCreateTa.HistoryType = CL.General.HistoyType.None;
             this.txtDateCreateTa.LabelText = "تا :";
             this.txtDateCreateTa.Location = new System.Drawing.Point(845, 34);
             this.txtDateCreateTa.Name = "txtDateCreateTa";
@@ -579,7 +579,7 @@ namespace Acc.Offical.CRM.Controls
             // lblDateTa
             // 
             this.lblDateTa.AutoSize = true;
-            this.lblDateTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateTa.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDateTa.Location = new System.Drawing.Point(98, 6);
             this.lblDateTa.Name = "lblDateTa";
@@ -614,9 +614,9 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.txtCodePosti.AllowDrop = true;
             this.txtCodePosti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodePosti.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtCodePosti.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodePosti.HistoryString = "OfficialPotentialCustomerListCodePosti";
-            this.txtCodePosti.HistoryType = CL.General.HistoyType.Report;
+            this.txtCodePosti.HistoryType = CL.General.HistoyType.None;
             this.txtCodePosti.InsertVirgol = false;
             this.txtCodePosti.Location = new System.Drawing.Point(210, 38);
             this.txtCodePosti.MaxLength = 20;
@@ -638,7 +638,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblCodePosti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodePosti.AutoSize = true;
-            this.lblCodePosti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodePosti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodePosti.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCodePosti.Location = new System.Drawing.Point(347, 42);
             this.lblCodePosti.Name = "lblCodePosti";
@@ -652,9 +652,9 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.txtAddress.AllowDrop = true;
             this.txtAddress.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAddress.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtAddress.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress.HistoryString = "OfficialPotentialCustomerListAdres";
-            this.txtAddress.HistoryType = CL.General.HistoyType.Report;
+            this.txtAddress.HistoryType = CL.General.HistoyType.None;
             this.txtAddress.InsertVirgol = false;
             this.txtAddress.Location = new System.Drawing.Point(413, 38);
             this.txtAddress.MaxLength = 200;
@@ -676,7 +676,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblAddress.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAddress.AutoSize = true;
-            this.lblAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddress.Location = new System.Drawing.Point(1008, 41);
             this.lblAddress.Name = "lblAddress";
             this.lblAddress.NameField = "";
@@ -689,9 +689,9 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.txtShahr.AllowDrop = true;
             this.txtShahr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtShahr.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtShahr.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtShahr.HistoryString = "OfficialPotentialCustomerListShahr";
-            this.txtShahr.HistoryType = CL.General.HistoyType.Report;
+            this.txtShahr.HistoryType = CL.General.HistoyType.None;
             this.txtShahr.InsertVirgol = false;
             this.txtShahr.Location = new System.Drawing.Point(210, 11);
             this.txtShahr.MaxNumber = new decimal(new int[] {
@@ -712,7 +712,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblShahr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblShahr.AutoSize = true;
-            this.lblShahr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblShahr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblShahr.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblShahr.Location = new System.Drawing.Point(346, 15);
             this.lblShahr.Name = "lblShahr";
@@ -726,7 +726,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblShahrestan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblShahrestan.AutoSize = true;
-            this.lblShahrestan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblShahrestan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblShahrestan.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblShahrestan.Location = new System.Drawing.Point(569, 15);
             this.lblShahrestan.Name = "lblShahrestan";
@@ -740,7 +740,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblOstan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblOstan.AutoSize = true;
-            this.lblOstan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblOstan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblOstan.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblOstan.Location = new System.Drawing.Point(786, 15);
             this.lblOstan.Name = "lblOstan";
@@ -754,7 +754,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.labelAmin2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin2.AutoSize = true;
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.Location = new System.Drawing.Point(1008, 15);
             this.labelAmin2.Name = "labelAmin2";
             this.labelAmin2.NameField = "";
@@ -873,7 +873,7 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.lblPhoneNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPhoneNumber.AutoSize = true;
-            this.lblPhoneNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPhoneNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPhoneNumber.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblPhoneNumber.Location = new System.Drawing.Point(1021, 12);
             this.lblPhoneNumber.Name = "lblPhoneNumber";
@@ -887,9 +887,9 @@ namespace Acc.Offical.CRM.Controls
             // 
             this.txtPhoneNumber.AllowDrop = true;
             this.txtPhoneNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtPhoneNumber.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtPhoneNumber.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPhoneNumber.HistoryString = "OfficialPotentialCustomerListTel";
-            this.txtPhoneNumber.HistoryType = CL.General.HistoyType.Report;
+            this.txtPhoneNumber.HistoryType = CL.General.HistoyType.None;
             this.txtPhoneNumber.InsertVirgol = false;
             this.txtPhoneNumber.Location = new System.Drawing.Point(889, 9);
             this.txtPhoneNumber.MaxNumber = new decimal(new int[] {
@@ -949,7 +949,7 @@ namespace Acc.Offical.CRM.Controls
             this.dgvListForSelect.ReadOnly = true;
             this.dgvListForSelect.ReturnColumnFirst = null;
             this.dgvListForSelect.ColumnRadif = "";
-            this.dgvListForSelect.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Normal;
+            this.dgvListForSelect.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvListForSelect.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvListForSelect.Size = new System.Drawing.Size(528, 280);
             this.dgvListForSelect.TabIndex = 2;
@@ -977,7 +977,7 @@ namespace Acc.Offical.CRM.Controls
             this.clmnCodeList.NameFieldInSetupBool = null;
             this.clmnCodeList.NameFieldInSetupString = "";
             this.clmnCodeList.ReadOnly = true;
-            this.clmnCodeList.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnCodeList.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCodeList.Width = 80;
             // 
             // clmnNameDataMobile
@@ -1002,7 +1002,7 @@ namespace Acc.Offical.CRM.Controls
             this.clmnNameDataMobile.NameFieldInSetupBool = null;
             this.clmnNameDataMobile.NameFieldInSetupString = "";
             this.clmnNameDataMobile.ReadOnly = true;
-            this.clmnNameDataMobile.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnNameDataMobile.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSematDataMobile
             // 
@@ -1026,7 +1026,7 @@ namespace Acc.Offical.CRM.Controls
             this.clmnSematDataMobile.NameFieldInSetupBool = null;
             this.clmnSematDataMobile.NameFieldInSetupString = "";
             this.clmnSematDataMobile.ReadOnly = true;
-            this.clmnSematDataMobile.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnSematDataMobile.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameList
             // 
@@ -1051,7 +1051,7 @@ namespace Acc.Offical.CRM.Controls
             this.clmnNameList.NameFieldInSetupBool = null;
             this.clmnNameList.NameFieldInSetupString = "";
             this.clmnNameList.ReadOnly = true;
-            this.clmnNameList.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnNameList.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTypeComanyList
             // 
@@ -1075,7 +1075,7 @@ namespace Acc.Offical.CRM.Controls
             this.clmnTypeComanyList.NameFieldInSetupBool = null;
             this.clmnTypeComanyList.NameFieldInSetupString = "";
             this.clmnTypeComanyList.ReadOnly = true;
-            this.clmnTypeComanyList.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnTypeComanyList.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // dgvListSelected
             // 
@@ -1120,7 +1120,7 @@ namespace Acc.Offical.CRM.Controls
             this.dgvListSelected.ReadOnly = true;
             this.dgvListSelected.ReturnColumnFirst = null;
             this.dgvListSelected.ColumnRadif = "";
-            this.dgvListSelected.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Normal;
+            this.dgvListSelected.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvListSelected.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvListSelected.Size = new System.Drawing.Size(529, 280);
             this.dgvListSelected.TabIndex = 4;
@@ -1148,7 +1148,7 @@ namespace Acc.Offical.CRM.Controls
             this.clmnCodeListSelected.NameFieldInSetupBool = null;
             this.clmnCodeListSelected.NameFieldInSetupString = "";
             this.clmnCodeListSelected.ReadOnly = true;
-            this.clmnCodeListSelected.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnCodeListSelected.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCodeListSelected.Width = 80;
             // 
             // clmnNameDataMobileListSelected
@@ -1173,7 +1173,7 @@ namespace Acc.Offical.CRM.Controls
             this.clmnNameDataMobileListSelected.NameFieldInSetupBool = null;
             this.clmnNameDataMobileListSelected.NameFieldInSetupString = "";
             this.clmnNameDataMobileListSelected.ReadOnly = true;
-            this.clmnNameDataMobileListSelected.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnNameDataMobileListSelected.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSematDataMobileListSelected
             // 
@@ -1197,7 +1197,7 @@ namespace Acc.Offical.CRM.Controls
             this.clmnSematDataMobileListSelected.NameFieldInSetupBool = null;
             this.clmnSematDataMobileListSelected.NameFieldInSetupString = "";
             this.clmnSematDataMobileListSelected.ReadOnly = true;
-            this.clmnSematDataMobileListSelected.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnSematDataMobileListSelected.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameListSelected
             // 
@@ -1222,7 +1222,7 @@ namespace Acc.Offical.CRM.Controls
             this.clmnNameListSelected.NameFieldInSetupBool = null;
             this.clmnNameListSelected.NameFieldInSetupString = "";
             this.clmnNameListSelected.ReadOnly = true;
-            this.clmnNameListSelected.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnNameListSelected.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTypeComanyListSelected
             // 
@@ -1246,12 +1246,12 @@ namespace Acc.Offical.CRM.Controls
             this.clmnTypeComanyListSelected.NameFieldInSetupBool = null;
             this.clmnTypeComanyListSelected.NameFieldInSetupString = "";
             this.clmnTypeComanyListSelected.ReadOnly = true;
-            this.clmnTypeComanyListSelected.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnTypeComanyListSelected.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // lblHeader1
             // 
             this.lblHeader1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblHeader1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHeader1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHeader1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblHeader1.ForeColor = System.Drawing.Color.Red;
             this.lblHeader1.Location = new System.Drawing.Point(574, 120);
@@ -1266,7 +1266,7 @@ namespace Acc.Offical.CRM.Controls
             // lblHeader2
             // 
             this.lblHeader2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lblHeader2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHeader2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHeader2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblHeader2.ForeColor = System.Drawing.Color.Blue;
             this.lblHeader2.Location = new System.Drawing.Point(3, 120);
@@ -1356,7 +1356,7 @@ namespace Acc.Offical.CRM.Controls
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(181, 432);
@@ -1374,7 +1374,7 @@ namespace Acc.Offical.CRM.Controls
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(806, 432);

@@ -5,7 +5,7 @@ using CL.EntityClasses.Official;
 using CL.EntityClasses.React;
 using CL.Files;
 using CL.Security;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using static cynevo.Setup.Entities.ManageApp;
 using BLL.Official;
 using static CL.General;
@@ -28,7 +28,7 @@ namespace Acc.Offical.CRM.Event
             InitializeComponent();
             GridListManage.FetchColor(dgvListEvent);
             //این کار را برای فیلتر جستجو ستاره......
-            clmnStart.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.TimeTextColumn;
+            clmnStart.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Time;
             // The fifth item exists only for users with this role, so index 4 can only be selected
             // by them.
             if (CynevoPulse.User.IsInRole(AppRoles.Main.Official.OfficialEvents.MoshahedeOfficialEventAllUser))

@@ -265,7 +265,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.dgvList.LoadedDataAndStartToSaveSelectedChange = false;
             this.dgvList.Location = new System.Drawing.Point(0, 72);
             this.dgvList.Name = "dgvList";
-            this.dgvList.NameTableProperty = GeneralFRM.AminControl.DataGridViewColumnEntityNameInDataBase.AmvalMoveAsset;
+            this.dgvList.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.AmvalMoveAsset;
             this.dgvList.RowHeadersWidth = 30;
             this.dgvList.RowTemplate.Height = 28;
             this.dgvList.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -471,7 +471,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;

@@ -95,9 +95,9 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtAddress4.AllowDrop = true;
             this.txtAddress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAddress4.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtAddress4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress4.HistoryString = null;
-            this.txtAddress4.HistoryType = cynevo.CL.General.HistoyType.Save;
+            this.txtAddress4.HistoryType = cynevo.CL.General.HistoyType.None;
             this.txtAddress4.InsertVirgol = false;
             this.txtAddress4.Location = new System.Drawing.Point(6, 123);
             this.txtAddress4.MaxNumber = new decimal(new int[] {
@@ -118,7 +118,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblAddress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAddress4.AutoSize = true;
-            this.lblAddress4.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.None;
+            this.lblAddress4.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddress4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAddress4.Location = new System.Drawing.Point(598, 126);
             this.lblAddress4.Name = "lblAddress4";
@@ -132,7 +132,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtMobile1.AllowDrop = true;
             this.txtMobile1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMobile1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMobile1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMobile1.HistoryString = null;
             this.txtMobile1.HistoryType = cynevo.CL.General.HistoyType.None;
             this.txtMobile1.InsertVirgol = false;
@@ -155,7 +155,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblMobile1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMobile1.AutoSize = true;
-            this.lblMobile1.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.None;
+            this.lblMobile1.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMobile1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMobile1.Location = new System.Drawing.Point(326, 101);
             this.lblMobile1.Name = "lblMobile1";
@@ -169,7 +169,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtTel1.AllowDrop = true;
             this.txtTel1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTel1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTel1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTel1.HistoryString = null;
             this.txtTel1.HistoryType = cynevo.CL.General.HistoyType.None;
             this.txtTel1.InsertVirgol = false;
@@ -192,7 +192,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblTel1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTel1.AutoSize = true;
-            this.lblTel1.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.None;
+            this.lblTel1.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTel1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTel1.Location = new System.Drawing.Point(598, 101);
             this.lblTel1.Name = "lblTel1";
@@ -206,9 +206,9 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtAddress1.AllowDrop = true;
             this.txtAddress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAddress1.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtAddress1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress1.HistoryString = null;
-            this.txtAddress1.HistoryType = cynevo.CL.General.HistoyType.Save;
+            this.txtAddress1.HistoryType = cynevo.CL.General.HistoyType.None;
             this.txtAddress1.InsertVirgol = false;
             this.txtAddress1.Location = new System.Drawing.Point(6, 71);
             this.txtAddress1.MaxNumber = new decimal(new int[] {
@@ -229,7 +229,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblAddress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAddress1.AutoSize = true;
-            this.lblAddress1.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.None;
+            this.lblAddress1.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddress1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAddress1.Location = new System.Drawing.Point(598, 74);
             this.lblAddress1.Name = "lblAddress1";
@@ -244,9 +244,9 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName.BackColor = System.Drawing.Color.LightYellow;
-            this.txtName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = null;
-            this.txtName.HistoryType = cynevo.CL.General.HistoyType.Save;
+            this.txtName.HistoryType = cynevo.CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(285, 45);
             this.txtName.MaxNumber = new decimal(new int[] {
@@ -268,7 +268,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCode.BackColor = System.Drawing.Color.LightYellow;
-            this.txtCode.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = cynevo.CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
@@ -310,7 +310,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.None;
+            this.lblName.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblName.Location = new System.Drawing.Point(598, 48);
             this.lblName.Name = "lblName";
@@ -324,7 +324,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblCodeMarkaz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeMarkaz.AutoSize = true;
-            this.lblCodeMarkaz.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.None;
+            this.lblCodeMarkaz.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeMarkaz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCodeMarkaz.Location = new System.Drawing.Point(598, 20);
             this.lblCodeMarkaz.Name = "lblCodeMarkaz";
@@ -337,7 +337,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // lblCode
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblCode.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.None;
+            this.lblCode.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.Location = new System.Drawing.Point(89, 2);
             this.lblCode.Name = "lblCode";
             this.lblCode.NameField = "";
@@ -350,7 +350,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // labelAmin1
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin1.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = cynevo.CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(89, 2);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";

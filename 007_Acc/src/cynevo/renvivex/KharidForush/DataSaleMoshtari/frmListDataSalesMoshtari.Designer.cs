@@ -317,7 +317,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // 
             this.btnEditAmmountTaeid.CheckRoleClick = true;
             this.btnEditAmmountTaeid.Image = ((System.Drawing.Image)(resources.GetObject("btnEditAmmountTaeid.Image")));
-            this.btnEditAmmountTaeid.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
+            this.btnEditAmmountTaeid.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnEditAmmountTaeid.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEditAmmountTaeid.KeyDownUp2Tab = false;
             this.btnEditAmmountTaeid.KeyLeftRight2DownUp = true;
@@ -335,7 +335,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // 
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -417,7 +417,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // 
             this.btnUndoTaeid.CheckRoleClick = true;
             this.btnUndoTaeid.Image = ((System.Drawing.Image)(resources.GetObject("btnUndoTaeid.Image")));
-            this.btnUndoTaeid.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Undo;
+            this.btnUndoTaeid.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Back;
             this.btnUndoTaeid.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnUndoTaeid.KeyDownUp2Tab = false;
             this.btnUndoTaeid.KeyLeftRight2DownUp = true;
@@ -436,7 +436,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
@@ -458,9 +458,9 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = true;
             this.txtDate.Control1ShowHide = null;
-            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.HistoryString = "ShartListDataSaleGroup";
-            this.txtDate.HistoryType = CL.General.HistoyType.Form;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "تاریخ :";
             this.txtDate.Location = new System.Drawing.Point(1076, 3);
             this.txtDate.Name = "txtDate";
@@ -480,8 +480,8 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // 
             this.cmbParametr1.ButtonShowHide = null;
             this.cmbParametr1.Control1ShowHide = null;
-            this.cmbParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbParametr1.Dock = System.Windows.Forms.DockStyle.Top;
             this.cmbParametr1.HistoryString = null;
             this.cmbParametr1.HistoryType = CL.General.HistoyType.None;
@@ -503,8 +503,8 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // 
             this.cmbParametr2.ButtonShowHide = null;
             this.cmbParametr2.Control1ShowHide = null;
-            this.cmbParametr2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbParametr2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbParametr2.Dock = System.Windows.Forms.DockStyle.Top;
             this.cmbParametr2.HistoryString = null;
             this.cmbParametr2.HistoryType = CL.General.HistoyType.None;
@@ -526,8 +526,8 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // 
             this.cmbCodeParametr1.ButtonShowHide = null;
             this.cmbCodeParametr1.Control1ShowHide = null;
-            this.cmbCodeParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbCodeParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbCodeParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr1.Dock = System.Windows.Forms.DockStyle.Top;
             this.cmbCodeParametr1.HistoryString = null;
             this.cmbCodeParametr1.HistoryType = CL.General.HistoyType.None;
@@ -593,8 +593,8 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // 
             this.cmbIsOkFormState.ButtonShowHide = null;
             this.cmbIsOkFormState.Control1ShowHide = null;
-            this.cmbIsOkFormState.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbIsOkFormState.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbIsOkFormState.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbIsOkFormState.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbIsOkFormState.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbIsOkFormState.HistoryString = null;
             this.cmbIsOkFormState.HistoryType = CL.General.HistoyType.None;
@@ -620,8 +620,8 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // 
             this.cmbGroupKala.ButtonShowHide = null;
             this.cmbGroupKala.Control1ShowHide = null;
-            this.cmbGroupKala.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbGroupKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbGroupKala.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbGroupKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbGroupKala.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbGroupKala.HistoryString = null;
             this.cmbGroupKala.HistoryType = CL.General.HistoyType.None;
@@ -643,8 +643,8 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // 
             this.cmbIsOkCountState.ButtonShowHide = null;
             this.cmbIsOkCountState.Control1ShowHide = null;
-            this.cmbIsOkCountState.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbIsOkCountState.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbIsOkCountState.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbIsOkCountState.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbIsOkCountState.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbIsOkCountState.HistoryString = null;
             this.cmbIsOkCountState.HistoryType = CL.General.HistoyType.None;
