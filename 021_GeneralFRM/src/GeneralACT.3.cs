@@ -18,7 +18,7 @@ using CL;
 using CL.EntityClasses.Anbar;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
-using CL.General;
+using static CL.General;
 using cynevo.Setup.Input;
 
 namespace GeneralFRM

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using DALC.DataAccess;
 using cynevo.Resources.MyStringResources;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using cynevo.Pulse;
 using cynevo.Controls.Extenders;

@@ -13,7 +13,7 @@ using CL.EntityClasses.Accounting.StateShowAlarm;
 using CL.EntityClasses;
 using CL.Security;
 using BLL.KharidForush;
-using CL.Security.AppRoles.Main.FormHa.Sefareshat;
+using static CL.Security.AppRoles.Main.FormHa.Sefareshat;
 
 using StateSefareshForush = CL.Security.AppRoles.Main.FormHa.Sefareshat.StateSefareshatForushForm;
 using StateFaktorForush = CL.Security.AppRoles.Main.FormHa.KharidFrosh.StateFaktorForushForm;
@@ -22,7 +22,7 @@ using StateHavaleAnbar = CL.Security.AppRoles.Main.Anbar.Sanad.StateHavaleAnbarF
 using TypeCode = CL.General.TypeCode;
 using System.Linq;
 using cynevo.pulse;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Official;
 using BLL.Official;
 

@@ -1,5 +1,5 @@
 using DALC.DataAccess;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using BLL;
 using BLL.LIB;

@@ -8,10 +8,10 @@ using CL.Security;
 using DALC.User;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using cynevo.report.cynevoReport;
+using static cynevo.report.cynevoReport;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Entities.ManageUser;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageUser;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Entities.ManageApp.Enums;
 
 

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using CL.EntityClasses;
 using BLL;
 using DALC;

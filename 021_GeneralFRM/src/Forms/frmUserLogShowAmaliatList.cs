@@ -8,7 +8,7 @@ using BLL.User;
 
 using GeneralFRM.FennotroControl;
 
-using CL.General;
+using static CL.General;
 using CL.Security;
 
 namespace GeneralFRM.Forms

@@ -21,7 +21,7 @@ namespace Acc.ControlForm
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.lblDate = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
             this.btnCalender = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.txtDate = new GeneralFRM.FennotroControl.DateTextBox();
+            this.txtDate = new GeneralFRM.AminControl.DateTextBox();
             this.tableLayoutPanel1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -113,7 +113,7 @@ namespace Acc.ControlForm
 
         private GeneralFRM.FennotroControl.LabelFennotro lblDate;
         internal GeneralFRM.FennotroControl.ButtonFennotro btnCalender;
-        private GeneralFRM.FennotroControl.DateTextBox txtDate;
+        private GeneralFRM.AminControl.DateTextBox txtDate;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
     }
 }

@@ -8,7 +8,7 @@ using cynevo.resources.Properties;
 using cynevo.Setup.Utility;
 using cynevo.UserSaveForm;
 using cynevo.UserSaveForm.Entities;
-using CL.General;
+using static CL.General;
 using GeneralFRM.FennotroControl.PayControl;
 
 namespace Acc.ControlForm

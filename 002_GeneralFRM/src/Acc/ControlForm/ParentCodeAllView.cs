@@ -9,12 +9,12 @@ using cynevo.controls;
 using cynevo.Setup.Utility;
 using cynevo.code;
 using cynevo.Setup.Entities;
-using CL.General;
+using static CL.General;
 using DALC;
 using FunctionSearch = BLL.CynevoCheckCodeS;
 using CL.EntityClasses;
 using BLL;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using cynevo.CacheApp;
 using cynevo.DataSet;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using cynevo.controls;
-using CL.General;
+using static CL.General;
 using cynevo.Setup.Utility.cynevoUtility;
 
 namespace GeneralFRM.AminControl

@@ -1,7 +1,7 @@
 using System.Linq;
 using System.Windows.Forms;
 using cynevo.controls;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.Setup.Entities;
 using CL.EntityClasses.Languages;
 namespace GeneralFRM.AminControl

@@ -4,7 +4,7 @@ using cynevo.Setup.Entities;
 using System.Linq;
 using cynevo.pulse;
 using CL.EntityClasses.Languages;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 
 namespace GeneralFRM.AminControl
 {

@@ -4,7 +4,7 @@ using cynevo.controls;
 using CL.EntityClasses.Languages;
 using cynevo.Setup.Entities;
 using cynevo.Setup.ValueObject;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 
 namespace GeneralFRM.AminControl
 {

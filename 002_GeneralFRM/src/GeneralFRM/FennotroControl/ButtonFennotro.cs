@@ -124,9 +124,9 @@ namespace GeneralFRM.FennotroControl
 
         private void ContextMenuStrip_ItemAdded(object sender, ToolStripItemEventArgs e)
         {
-            if (e.Item is ToolStripMenuItemFennotro)
+            if (e.Item is GeneralFRM.AminControl.ToolStripMenuItemAmin)
             {
-                (e.Item as ToolStripMenuItemFennotro).ParentButton = this;
+                (e.Item as GeneralFRM.AminControl.ToolStripMenuItemAmin).ParentButton = this;
             }
         }
 

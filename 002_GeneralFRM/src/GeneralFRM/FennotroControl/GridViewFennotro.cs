@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using System.Collections;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;

@@ -1,4 +1,4 @@
-using CL.General;
+using static CL.General;
 using System;
 using System.ComponentModel;
 using System.Drawing;

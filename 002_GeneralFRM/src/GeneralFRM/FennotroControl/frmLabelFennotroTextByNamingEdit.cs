@@ -5,7 +5,7 @@ namespace GeneralFRM.FennotroControl
     using System.Drawing;
     using System.Windows.Forms;
 
-    using CL.General;
+    using static CL.General;
     using BLL.Pay;
     using CL.EntityClasses.Pay;
 

@@ -15,10 +15,10 @@ using BLL.Hesab;
 
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 
 
-using CL.General;
+using static CL.General;
 
 namespace GeneralFRM.Forms
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using System.Drawing;
 using System.IO;

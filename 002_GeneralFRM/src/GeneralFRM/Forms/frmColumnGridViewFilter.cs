@@ -1,8 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using cynevo.controls.cynevoControl;
-using CL.General;
+using static cynevo.controls.cynevoControl;
+using static CL.General;
 using GeneralFRM.FennotroControl;
 using cynevo.PublicClasss;
 using GeneralFRM.FennotroControl.PayControl;

@@ -30,7 +30,7 @@ namespace GeneralFRM.Forms
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmDateRasColumnsShow));
-            this.txtDateMabda = new GeneralFRM.FennotroControl.DateTextBox();
+            this.txtDateMabda = new GeneralFRM.AminControl.DateTextBox();
             this.lblDateMabda = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
             this.btnDateMabda = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblColumnDate = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
@@ -42,7 +42,7 @@ namespace GeneralFRM.Forms
             this.lblTedadRadif = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
             this.txtTedadRadif = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblDateRas = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
-            this.txtDateRas = new GeneralFRM.FennotroControl.DateTextBox();
+            this.txtDateRas = new GeneralFRM.AminControl.DateTextBox();
             this.lblTedadRuz = new GeneralFRM.FennotroControl.LabelFennotro(this.components);
             this.txtTedadRuz = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
@@ -393,7 +393,7 @@ namespace GeneralFRM.Forms
 
         #endregion
 
-        private GeneralFRM.FennotroControl.DateTextBox txtDateMabda;
+        private GeneralFRM.AminControl.DateTextBox txtDateMabda;
         private GeneralFRM.FennotroControl.LabelFennotro lblDateMabda;
         internal GeneralFRM.FennotroControl.ButtonFennotro btnDateMabda;
         private GeneralFRM.FennotroControl.LabelFennotro lblColumnDate;
@@ -405,7 +405,7 @@ namespace GeneralFRM.Forms
         private GeneralFRM.FennotroControl.LabelFennotro lblTedadRadif;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtTedadRadif;
         private GeneralFRM.FennotroControl.LabelFennotro lblDateRas;
-        private GeneralFRM.FennotroControl.DateTextBox txtDateRas;
+        private GeneralFRM.AminControl.DateTextBox txtDateRas;
         private GeneralFRM.FennotroControl.LabelFennotro lblTedadRuz;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtTedadRuz;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using cynevo.controls;
 using CrystalDecisions.Shared;
-using CL.General;
+using static CL.General;
 using GeneralFRM.FennotroControl;
 using cynevo.Setup.Utility.cynevoUtility;
 using System.Linq;

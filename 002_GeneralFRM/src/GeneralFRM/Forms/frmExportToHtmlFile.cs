@@ -9,7 +9,7 @@ using System.Diagnostics;
 using System.Collections;
 
 using GeneralFRM;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using GeneralFRM.FennotroControl;
 using cynevo.controls;

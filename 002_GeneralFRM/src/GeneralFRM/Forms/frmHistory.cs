@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using GeneralFRM.FennotroControl;
 
 namespace GeneralFRM.Forms
@@ -556,7 +556,7 @@ namespace GeneralFRM.Forms
         /// <summary>
         /// Same steps in the same order as the TextBox constructor. The two must be kept in step.
         /// </summary>
-        public frmHistory(HistoryFormMode HisFormMode, DateTextBox txt, HistoyType HisType, String strHistFil)
+        public frmHistory(HistoryFormMode HisFormMode, GeneralFRM.AminControl.DateTextBox txt, HistoyType HisType, String strHistFil)
         {
             InitializeComponent();
 

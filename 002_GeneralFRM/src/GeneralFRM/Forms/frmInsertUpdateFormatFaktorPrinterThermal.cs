@@ -11,7 +11,7 @@ using cynevo.report;
 using BLL.FormFreamwork;
 using BLL.General;
 using BLL.RoleSpecial;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 namespace GeneralFRM.Forms
 {

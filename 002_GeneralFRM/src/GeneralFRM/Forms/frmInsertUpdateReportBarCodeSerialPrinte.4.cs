@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
 using System.Drawing;
 using GeneralFRM.Forms;
-using CL.General;
+using static CL.General;
 using GeneralFRM.VB.MyExtensions;
 
 namespace GeneralFRM.Forms

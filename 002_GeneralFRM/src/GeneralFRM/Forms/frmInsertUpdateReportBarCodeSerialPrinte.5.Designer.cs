@@ -1,4 +1,4 @@
-using CL.General;
+using static CL.General;
 using GeneralFRM.FennotroControl;
 namespace GeneralFRM.Forms
 {

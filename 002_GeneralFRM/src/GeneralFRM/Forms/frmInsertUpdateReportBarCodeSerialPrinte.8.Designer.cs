@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using cynevo.framwork.Tools.FComponent;
-using CL.General;
+using static CL.General;
 using GeneralFRM.FennotroControl;
 using cynevo.controls;
 using GeneralFRM.Forms.SearchForms;

@@ -15,7 +15,7 @@ using System.Drawing.Printing;
 using cynevo.Setup.Utility;
 using CL.EntityClasses.Amval;
 using System.IO;
-using cynevo.Setup.Entities.ManageCTL;
+using static cynevo.Setup.Entities.ManageCTL;
 using System.Text;
 using System.Xml;
 using cynevo.report;

@@ -5,7 +5,7 @@ using BLL;
 using CL.EntityClasses;
 using GeneralFRM.FennotroControl;
 using FarsiLibrary.Win;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 
 namespace GeneralFRM.Forms
 {

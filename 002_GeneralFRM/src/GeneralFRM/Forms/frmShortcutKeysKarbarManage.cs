@@ -15,7 +15,7 @@ namespace GeneralFRM.Forms
             private set { _CurrentKarbarShortcutKeys = value; }
         }
         #endregion
-        public frmShortcutKeysKarbarManage(FennotroControl.ToolStripMenuItemFennotro _tls)
+        public frmShortcutKeysKarbarManage(GeneralFRM.AminControl.ToolStripMenuItemAmin _tls)
         {
             InitializeComponent();
             _CurrentKarbarShortcutKeys = ReturnCurrentMenu(_tls);
@@ -24,7 +24,7 @@ namespace GeneralFRM.Forms
             cmbKeys.DisplayMember = "Name";
             cmbKeys.ValueMember = "KeyCode";
         }
-        axKarbarShortcutKeys ReturnCurrentMenu(FennotroControl.ToolStripMenuItemFennotro _tls)
+        axKarbarShortcutKeys ReturnCurrentMenu(GeneralFRM.AminControl.ToolStripMenuItemAmin _tls)
         {
             axKarbarShortcutKeys _CurrentMenu = new axKarbarShortcutKeys();
             _CurrentMenu.FK_tbl_axKarbar = cynevo.Setup.Entities.ManageApp.User.CodeKarbar;

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
-using CL.General;
+using static CL.General;
 using BLL;
-using cynevo.report.cynevoReport;
-using cynevo.controls.cynevoControl.ObjectSet;
+using static cynevo.report.cynevoReport;
+using static cynevo.controls.cynevoControl.ObjectSet;
 
 namespace GeneralFRM.Forms
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using GeneralFRM.FennotroControl;
 
 namespace GeneralFRM.HelpForm

@@ -5,7 +5,7 @@ using BLL.Anbar;
 using CL.EntityClasses.Anbar;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Utility.cynevoUtility;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 
 namespace cynevo.code
 {

@@ -9,7 +9,7 @@ using CL.EntityClasses.Anbar;
 using CL.EntityClasses.KharidForush;
 using CL.EntityClasses.KharidForush.ListGimatKala;
 using CL.EntityClasses.Official;
-using CL.General;
+using static CL.General;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.controls;
 

@@ -1,7 +1,7 @@
 using cynevo.DataSet;
 using CL.EntityClasses;
 using BLL;
-using BLL.CynevoCheckCodeS;
+using static BLL.CynevoCheckCodeS;
 using System.Collections.Generic;
 using CL.Enums;
 using cynevo.Setup;

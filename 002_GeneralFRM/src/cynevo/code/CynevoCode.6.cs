@@ -1,11 +1,11 @@
 using System;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Entities.ManageApp;
-using cynevo.Setup.Entities.ManageUser;
+using static cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageUser;
 using cynevo.DataSet;
 using cynevo.Setup.Utility.cynevoUtility;
-using cynevo.Setup.Entities.ManageCTL;
+using static cynevo.Setup.Entities.ManageCTL;
 using cynevo.Pulse.BLogic.BLCTL;
 
 namespace cynevo.code

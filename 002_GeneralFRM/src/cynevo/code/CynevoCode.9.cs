@@ -1,11 +1,11 @@
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using DALC;
 using CL;
 using FarsiLibrary.Win.Controls;
 using CL.EntityClasses;
 using System.Data.SqlClient;
-using cynevo.report.cynevoReport;
+using static cynevo.report.cynevoReport;
 
 
 namespace cynevo.code

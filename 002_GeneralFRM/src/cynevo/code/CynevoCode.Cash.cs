@@ -4,7 +4,7 @@ using cynevo.controls;
 using CL.EntityClasses;
 using System.Windows.Forms;
 using BLL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Pay;
 using CL.EntityClasses.Pay.DarkhastMosaede;
 

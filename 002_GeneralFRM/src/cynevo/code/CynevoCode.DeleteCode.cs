@@ -1,4 +1,4 @@
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.Official;
 using CL.EntityClasses.Anbar;

@@ -7,7 +7,7 @@ using cynevo.Setup.DLL;
 using cynevo.Setup.Entities;
 
 using cynevo.message;
-using cynevo.report.cynevoReport;
+using static cynevo.report.cynevoReport;
 
 using cynevo.agenda.AgendaApp;
 using cynevo.job.JobApp;

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using GeneralFRM.AminControl.PayControl;
-using CL.General;
+using static CL.General;
 
 namespace cynevo.code
 {

@@ -5,7 +5,7 @@ using System.Security.Cryptography;
 
 namespace cynevo.code
 {
-    using cynevo.Setup.Entities.ManageApp;
+    using static cynevo.Setup.Entities.ManageApp;
     using cynevo.CacheApp;
 
     public partial class CynevoCode

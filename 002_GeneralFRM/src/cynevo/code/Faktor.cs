@@ -14,7 +14,7 @@ using DALC.DBHelper;
 using CL.EntityClasses.Pay;
 using DALC;
 using cynevo.Setup.Entities;
-using BLL.CynevoCheckCodeS;
+using static BLL.CynevoCheckCodeS;
 using BLL.KharidForoush;
 using cynevo.Setup.Utility;
 using CL.Utility;

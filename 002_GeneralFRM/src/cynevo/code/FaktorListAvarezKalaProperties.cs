@@ -1,6 +1,6 @@
 using System;
 using cynevo.controls;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using CL.EntityClasses;
 using GeneralFRM.AminControl;
 

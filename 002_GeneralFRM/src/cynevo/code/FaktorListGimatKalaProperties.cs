@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using cynevo.controls;
 using BLL.KharidForush;
 using CL.EntityClasses.KharidForush.ListGimatKala;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 namespace cynevo.code
 {
     public partial class CynevoCode

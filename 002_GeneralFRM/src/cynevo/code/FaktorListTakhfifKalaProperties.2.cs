@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using cynevo.CacheApp.Kala;
 using cynevo.CacheApp.Moshtari;
 using cynevo.Setup.Utility.cynevoUtility;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.controls;
 using GeneralFRM.AminControl;
 using CL.EntityClasses.KharidForush;

@@ -4,7 +4,7 @@ using cynevo.controls;
 using BLL.KharidForush;
 using CL.EntityClasses.KharidForush.ListGimatKala;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses;

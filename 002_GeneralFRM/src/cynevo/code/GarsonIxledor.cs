@@ -1,7 +1,7 @@
 using BLL;
 using CL;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 
 namespace cynevo.code
 {

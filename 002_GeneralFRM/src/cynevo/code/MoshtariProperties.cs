@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using CL;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using BLL;
 using BLL.LIB;
 using Acc.KharidForush;

@@ -1,6 +1,6 @@
 using CL;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using BLL;
 
 namespace cynevo.code

@@ -2,7 +2,7 @@ using CL;
 using CL.CynevoConstant;
 using CL.EntityClasses;
 using System.Data.SqlClient;
-using cynevo.report.cynevoReport;
+using static cynevo.report.cynevoReport;
 using System.Data;
 using DALC;
 using DALC.GeneralDataSetTableAdapters;

@@ -1,7 +1,7 @@
 using System;
-using cynevo.Setup.Entities.ManageUser;
+using static cynevo.Setup.Entities.ManageUser;
 using cynevo.Setup.Entities.ManageApp.CodingTedad;
-using cynevo.Setup.Entities.ManageCTL;
+using static cynevo.Setup.Entities.ManageCTL;
 using cynevo.Setup.BLL.FreamworkBLL.Cach;
 using cynevo.Setup.Entities.ManageCTL.CTLGeneralFrameworks;
 using Common;

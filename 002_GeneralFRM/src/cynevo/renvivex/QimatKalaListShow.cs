@@ -12,7 +12,7 @@ using cynevo.controls;
 using cynevo.pulse;
 using cynevo.Setup;
 using CL.Security;
-using CL.General;
+using static CL.General;
 using CL;
 using CL.User;
 using BLL.Pay;

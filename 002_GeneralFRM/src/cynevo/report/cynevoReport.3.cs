@@ -8,7 +8,7 @@ using System.IO;
 using CustomControl.Buttons;
 using cynevo.amResources.Images;
 using cynevo.Setup.Utility.cynevoUtility;
-using CL.General;
+using static CL.General;
 using System.Xml;
 using CL.EntityClasses.DateBaseItems;
 using System.Net.Mail;

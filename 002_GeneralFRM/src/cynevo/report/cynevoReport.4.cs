@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 using System.IO;
 using cynevo.Setup.Utility;
-using CL.General;
+using static CL.General;
 using System.Collections.Generic;
 using CL.EntityClasses;
 using cynevo.Setup.Utility.cynevoUtility;

@@ -5,7 +5,7 @@ using System.IO;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using BLL;
 using CL.EntityClasses;
 using GeneralFRM.Forms;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using BLL.Official;
 using CL.EntityClasses.Official;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 
 namespace GeneralFRM.FennotroControl.Offical
 {

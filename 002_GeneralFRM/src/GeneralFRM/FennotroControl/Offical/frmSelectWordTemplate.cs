@@ -3,7 +3,7 @@ using System.IO;
 using System.Windows.Forms;
 
 using cynevo.controls;
-using cynevo.report.cynevoReport;
+using static cynevo.report.cynevoReport;
 using cynevo.Setup.Entities;
 
 namespace GeneralFRM.FennotroControl.Offical

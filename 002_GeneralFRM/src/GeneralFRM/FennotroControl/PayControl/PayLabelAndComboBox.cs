@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Pay;
 using CL.EntityClasses;
 using cynevo.Setup.Entities;

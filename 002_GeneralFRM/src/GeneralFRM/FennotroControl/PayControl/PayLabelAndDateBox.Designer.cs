@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using cynevo.controls;
 using FennotroControl;
 using CL.EntityClasses.Pay;
-using CL.General;
+using static CL.General;
 using cynevo.controls.FennotroTools;
 using cynevo.pulse;
 using cynevo.Setup.Entities;
@@ -27,7 +27,7 @@ namespace GeneralFRM.FennotroControl.PayControl
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
         public cynevo.controls.ButtonFennotro btnCalender;
-        private cynevo.controls.DateTextBox txtValue;
+        private GeneralFRM.AminControl.DateTextBox txtValue;
 
         [DefaultValue(false)]
         public bool CheckDateLockAndUnlock { get; set; } = false;
@@ -56,7 +56,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             //InitializeControl
             tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             this.btnCalender = new cynevo.controls.ButtonFennotro();
-            this.txtValue = new cynevo.controls.DateTextBox();
+            this.txtValue = new GeneralFRM.AminControl.DateTextBox();
 
             SetControlValue(tableLayoutPanel2);
             this.tableLayoutPanel1.Controls.Add(this.tableLayoutPanel2, 2, 0);
@@ -150,7 +150,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             //InitializeControl
             tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             this.btnCalender = new cynevo.controls.ButtonFennotro();
-            this.txtValue = new cynevo.controls.DateTextBox();
+            this.txtValue = new GeneralFRM.AminControl.DateTextBox();
 
             if (ManageLaguageChange.Instance.IsForeignLanguage && !ManageLaguageChange.Instance.CurrentLanguage.IsRightToLeft)
             { CurrentDateBoxType = DateBoxType.Miladi; }

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using cynevo.controls;
 using FennotroControl;
 using CL.EntityClasses.Pay;
-using CL.General;
+using static CL.General;
 using cynevo.controls.FennotroTools;
 using cynevo.pulse;
 using cynevo.Setup.Entities;

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using cynevo.controls;
 using CL.EntityClasses.Pay;
-using CL.General;
+using static CL.General;
 
 namespace GeneralFRM.FennotroControl.PayControl
 {

@@ -9,7 +9,7 @@ namespace cynevo.controls.Control
     using System.Linq;
     using System.Windows.Forms;
     using cynevo.Setup;
-    using cynevoControl;
+    using static cynevoControl;
     using GeneralFRM.FennotroControl;
 
     /// <summary>

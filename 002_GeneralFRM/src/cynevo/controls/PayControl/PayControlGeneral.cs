@@ -5,7 +5,7 @@ using CL.EntityClasses.Pay;
 using BLL.Pay;
 using CL.EntityClasses;
 using cynevo.pulse;
-using CL.General;
+using static CL.General;
 
 namespace cynevo.controls.PayControl
 {

@@ -5,7 +5,7 @@ namespace cynevo.controls.PayControl
     using BLL.Pay;
     using CL;
     using CL.EntityClasses.Pay;
-    using CL.General;
+    using static CL.General;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -1,0 +1,211 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using CL.EntityClasses;
+
+namespace GeneralFRM.AminControl
+{
+    /// <summary>
+    /// The program's combo box (formerly also called ComboBoxFennotro).
+    /// - ReadOnlyMode: the pick can't be changed (list and keys blocked), drawn in the read-only colours.
+    /// - SelectIndexDefaultSelect: the item picked when the box is created, unless SaveFormOption
+    ///   restores the user's last pick (kept per form and SaveOptionString; ComboBoxAmin.Options.cs).
+    /// - FileNameReport: a report-file pattern ("ReportPayFishHogug*.rpt"); the box then lists the
+    ///   matching reports (ComboBoxAmin.Options.cs) and ReturnReportItem is the one picked.
+    /// - Keys: Ctrl+F4 and Ctrl+F1 raise OnCtrlF4KeyDown / OnCtrlF1KeyDown (edit the picked item),
+    ///   Space raises OnOnEditItemBySpaceKey; with CheckFreeShowListByEnterKey, Enter on an empty
+    ///   box opens the list instead of moving on.
+    /// </summary>
+    public partial class ComboBoxAmin : ComboBox
+    {
+        public delegate void _OnCtrlF4KeyDown(object sender);
+        public delegate void _OnCtrlF1KeyDown(object sender);
+        public delegate void _OnEditItemBySpaceKey(object sender);
+        public delegate void _OnShowDataByList();
+
+        public event _OnCtrlF4KeyDown OnCtrlF4KeyDown;
+        public event _OnCtrlF1KeyDown OnCtrlF1KeyDown;
+        public event _OnEditItemBySpaceKey OnOnEditItemBySpaceKey;
+        public event _OnShowDataByList OnShowDataByList;
+
+        public ComboBoxAmin()
+        {
+        }
+
+        public ComboBoxAmin(IContainer container) : this()
+        {
+            container?.Add(this);
+        }
+
+        [DefaultValue(false)]
+        public bool SaveFormOption { get; set; } = false;
+
+        [DefaultValue("")]
+        public string SaveOptionString { get; set; } = "";
+
+        /// <summary>The item picked when the box is created; -1 picks none.</summary>
+        [DefaultValue(-1)]
+        public int SelectIndexDefaultSelect { get; set; } = -1;
+
+        [DefaultValue("")]
+        public string FileNameReport { get; set; } = "";
+
+        [DefaultValue(false)]
+        public bool CheckFreeShowListByEnterKey { get; set; } = false;
+
+        public Color ReadOnlyBackColor { get; set; } = SystemColors.Control;
+        public Color ReadOnlyForeColor { get; set; } = SystemColors.WindowText;
+
+        private bool _ReadOnlyMode;
+        private Color _BackColorEditable = SystemColors.Window;
+        private Color _ForeColorEditable = SystemColors.WindowText;
+
+        [DefaultValue(false)]
+        public bool ReadOnlyMode
+        {
+            get { return _ReadOnlyMode; }
+            set
+            {
+                if (value == _ReadOnlyMode)
+                    return;
+                if (value)
+                {
+                    _BackColorEditable = BackColor;
+                    _ForeColorEditable = ForeColor;
+                    BackColor = ReadOnlyBackColor;
+                    ForeColor = ReadOnlyForeColor;
+                }
+                else
+                {
+                    BackColor = _BackColorEditable;
+                    ForeColor = _ForeColorEditable;
+                }
+                _ReadOnlyMode = value;
+            }
+        }
+
+        /// <summary>The report picked when the box lists reports (FileNameReport), else null.</summary>
+        [Browsable(false)]
+        public ReportItem ReturnReportItem => SelectedItem as ReportItem;
+
+        [Browsable(false)]
+        public byte SelectedIndexByte => SelectedIndex < 0 ? (byte)0 : (byte)SelectedIndex;
+
+        public void SelectedIndexByByte(byte index)
+        {
+            SelectedIndex = index < Items.Count ? index : -1;
+        }
+
+        public string SelectedItemText()
+        {
+            return SelectedItem == null ? "" : GetItemText(SelectedItem);
+        }
+
+        public void ClearSelectedIndex()
+        {
+            SelectedIndex = -1;
+            if (DropDownStyle != ComboBoxStyle.DropDownList)
+                Text = "";
+        }
+
+        /// <summary>Opens the list so a value can be picked.</summary>
+        public void ShowFormList()
+        {
+            if (ReadOnlyMode || Items.Count == 0)
+                return;
+            DroppedDown = true;
+            OnShowDataByList?.Invoke();
+        }
+
+        partial void LoadReportItems();
+        partial void LoadFormOption();
+        partial void KeepFormOption(bool inDataBase);
+
+        /// <summary>Picks the user's kept item (SaveFormOption); call after filling the items.</summary>
+        public void LoadSelectedItemComboBox()
+        {
+            if (SaveFormOption)
+                LoadFormOption();
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (!string.IsNullOrEmpty(FileNameReport) && !DesignMode)
+                LoadReportItems();
+            if (SelectIndexDefaultSelect >= 0 && SelectIndexDefaultSelect < Items.Count && SelectedIndex < 0)
+                SelectedIndex = SelectIndexDefaultSelect;
+            LoadSelectedItemComboBox();
+        }
+
+        protected override void OnSelectionChangeCommitted(EventArgs e)
+        {
+            if (SaveFormOption)
+                KeepFormOption(false);
+            base.OnSelectionChangeCommitted(e);
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Middle && SaveFormOption && FindForm() != null)
+                KeepFormOption(true);
+            base.OnMouseUp(e);
+        }
+
+        protected override void OnDropDown(EventArgs e)
+        {
+            if (ReadOnlyMode)
+                BeginInvoke(new Action(() => DroppedDown = false));
+            base.OnDropDown(e);
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (ReadOnlyMode)
+                e.Handled = true;
+            base.OnKeyPress(e);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyData == (Keys.Control | Keys.F4))
+            {
+                e.Handled = true;
+                OnCtrlF4KeyDown?.Invoke(this);
+            }
+            else if (e.KeyData == (Keys.Control | Keys.F1))
+            {
+                e.Handled = true;
+                OnCtrlF1KeyDown?.Invoke(this);
+            }
+            else if (e.KeyData == Keys.Space && OnOnEditItemBySpaceKey != null)
+            {
+                e.Handled = e.SuppressKeyPress = true;
+                OnOnEditItemBySpaceKey(this);
+            }
+            else if (e.KeyData == Keys.Enter && CheckFreeShowListByEnterKey && SelectedIndex < 0 && !DroppedDown)
+            {
+                e.Handled = e.SuppressKeyPress = true;
+                ShowFormList();
+            }
+            else if (ReadOnlyMode && (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown || e.KeyCode == Keys.Home || e.KeyCode == Keys.End || e.KeyCode == Keys.Delete))
+            {
+                e.Handled = e.SuppressKeyPress = true;
+            }
+            base.OnKeyDown(e);
+        }
+
+        protected override void OnMouseWheel(MouseEventArgs e)
+        {
+            if (ReadOnlyMode)
+            {
+                var handled = e as HandledMouseEventArgs;
+                if (handled != null)
+                    handled.Handled = true;
+                return;
+            }
+            base.OnMouseWheel(e);
+        }
+    }
+}
