@@ -229,7 +229,7 @@ namespace cynevo.controls
             public static void FilterNumbricKeyPrees(KeyPressEventArgs e, bool allowDecimal)
             {
                 NormalizeDigit(e);
-                if (allowDecimal && (e.KeyChar == '.' || e.KeyChar == '/' || e.KeyChar == '\u066B'))
+                if (allowDecimal && (e.KeyChar == '.' || e.KeyChar == '\u066B'))
                 {
                     e.KeyChar = '.';
                     return;
