@@ -4,22 +4,13 @@ using cynevo.Resources;
 using InputForms = GeneralFRM.FennotroControl.InputForms;
 using BLL;
 using DALC;
-using cynevo.CacheApp;
-using CL.Public;
-using CL.Inventory;
-using BLL.Inventory;
 using BLL.Anbar;
 using CL.EntityClasses;
-using cynevo.Controls;
-using CL.ToolClasses;
-using cynevo.controls.datasourcecontrol;
-using cynevo.controls.DataSourceGroupControl;
 using CL;
 using CL.EntityClasses.Anbar;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
 using static CL.General;
-using cynevo.Setup.Input;
 
 namespace GeneralFRM
 {

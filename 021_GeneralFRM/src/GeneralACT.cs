@@ -7,25 +7,17 @@ using System.Data;
 using System.IO;
 using System.IO.Ports;
 using CL.EntityClasses.Official;
-using CL.EntityClasses.BackgroundWork;
 using cynevo.controls;
-using CL.EntityClasses.Costumer;
 using BLL.Official;
-using CL.EntityClasses.ManageSMS;
-using DALC.Costumer;
 using cynevo.Setup.Utility;
 
 
 
-using CL.EntityClasses.SPCT;
 using cynevo.resources;
 using cynevo.Setup.Utility.cynevoUtility;
 using System.Net;
 using System.Net.NetworkInformation;
-using CL.EntityClasses.TCF;
-using DALC.WTS;
 using BarcodeLib;
-using cynevo.CacheApp;
 
 
 namespace GeneralFRM

@@ -1,16 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DALC.DataAccess;
 using cynevo.Resources.MyStringResources;
 using static CL.General;
 using CL.EntityClasses;
-using cynevo.Pulse;
-using cynevo.Controls.Extenders;
 using CL.EntityClasses.Accounting.StateShowAlarm;
 using cynevo.Setup.Entities;
-using BLL.Taraz;
-using BLL.Accounting.StateShowAlarm;
 using BLL.Anbar;
 using TypeCode = CL.General.TypeCode;
 using Titles = cynevo.Setup.Entities.ManageApp.Titles;

@@ -7,7 +7,6 @@ using BLL;
 
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
-using cynevo.CacheClasses;
 using System.Collections.Generic;
 using CL.EntityClasses.Accounting.StateShowAlarm;
 using CL.EntityClasses;

@@ -1,9 +1,7 @@
-using DALC.DataAccess;
 using static CL.General;
 using CL.EntityClasses;
 using BLL;
 using BLL.LIB;
-using BLL.Facade;
 
 namespace GeneralFRM
 {

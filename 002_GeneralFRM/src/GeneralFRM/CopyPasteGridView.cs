@@ -12,7 +12,6 @@ using static cynevo.report.cynevoReport;
 using cynevo.Setup.Utility;
 using static cynevo.Setup.Entities.ManageUser;
 using static cynevo.Setup.Entities.ManageApp;
-using cynevo.Setup.Entities.ManageApp.Enums;
 
 
 namespace GeneralFRM

@@ -1,5 +1,4 @@
 using CL.EntityClasses;
-using BLL.TarazComponent;
 using cynevo.code;
 
 namespace GeneralFRM

@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using CL.EntityClasses;
-using CL.LocalClasses;
 using cynevo.Setup.Utility.cynevoUtility;
 
 namespace GeneralFRM.Forms

@@ -1,14 +1,9 @@
 using System.Drawing;
 using System.Drawing.Printing;
 using cynevo.Resources;
-using cynevo.Setup.GlobalVariables;
-using cynevo.Setup.Controls;
 using BarcodeLib;
 using System.Drawing.Imaging;
-using cynevo.CachApp;
-using cynevo.LanguageManager;
 using cynevo.Setup.Utility.cynevoUtility;
-using BLL.Marketing;
 using CL.EntityClasses;
 using DALC;
 using cynevo.Setup;
@@ -17,14 +12,7 @@ using cynevo.Setup.Utility;
 using cynevo.Setup.Utility.cynevoUtility.Calculator;
 using swf=System.Windows.Forms;
 using BLL.Accounting;
-using CL.Collections;
-using cynevo.RoleManager;
-using BLL.fnc;
-using BLL.Inventory;
-using cynevo.Acc.GlobalVariables;
 using System.Drawing.Drawing2D;
-using BLL.Reports;
-using cynevo.Setup.Controls.Extenders;
 
 namespace GeneralFRM.Forms
 {

@@ -3,10 +3,8 @@ using System.Drawing.Printing;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
 using CL.EntityClasses;
-using CL.ListClasses;
 using CL;
 using BLL;
-using CL.Controls;
 
 
 

@@ -1,13 +1,10 @@
 using cynevo.controls;
 using cynevo.Setup;
-using Detection;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Drawing;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.XmlLoad;
 using System.Drawing.Imaging;
-using cynevo.CacheApp;
 namespace GeneralFRM.Forms
 {
     public partial class PrintFaktorByPrinterRole

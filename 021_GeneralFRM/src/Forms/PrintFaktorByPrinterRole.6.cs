@@ -8,11 +8,8 @@ using System.Drawing.Imaging;
 
 using cynevo.Setup;
 using cynevo.code;
-using cynevo.Setup.Utility.Print;
 using cynevo.Setup.Entities;
 using CL.EntityClasses;
-using CL.Enums;
-using CL.Editors;
 using BLL;
 
 #endregion

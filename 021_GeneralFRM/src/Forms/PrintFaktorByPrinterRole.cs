@@ -8,8 +8,6 @@ using System.Windows;
 using CL.EntityClasses;
 using cynevo.controls;
 using System.Drawing.Printing;
-using CL.ViewClasses;
-using CL.ViewClasses.Classes;
 
 namespace GeneralFRM.Forms
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Printing;
 using BLL;
-using BLL.EntityClasses;
 using System.IO;
 using BarcodeLib;
 

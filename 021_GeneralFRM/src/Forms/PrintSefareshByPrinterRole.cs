@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility.cynevoUtility;
 using BLL;
-using cynevo.Setup.Entities.DataKeys;
 using cynevo.code;
 using DALC;
 using CL.EntityClasses;

@@ -6,8 +6,6 @@ using cynevo.controls;
 using static cynevo.controls.cynevoControl;
 using cynevo.resources.Properties;
 using cynevo.Setup.Utility;
-using cynevo.UserSaveForm;
-using cynevo.UserSaveForm.Entities;
 using static CL.General;
 using GeneralFRM.FennotroControl.PayControl;
 

@@ -15,7 +15,6 @@ using FunctionSearch = BLL.CynevoCheckCodeS;
 using CL.EntityClasses;
 using BLL;
 using static BLL.LIB.GeneralBLL;
-using cynevo.CacheApp;
 using cynevo.DataSet;
 
 namespace Acc.ControlForm

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using cynevo.controls;
 using cynevo.Setup.Entities;
-using cynevo.Setup.MessageBoxCynevo;
 using BLL.Pay;
 using CL.EntityClasses.Pay;
 using static cynevo.controls.cynevoControl;

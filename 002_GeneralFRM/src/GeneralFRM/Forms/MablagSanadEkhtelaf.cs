@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using CL.EntityClasses;
-using cynevo.CacheApp;
 using cynevo.Setup.Entities;
 using CL;
-using cynevo.Setup.BLL;
 using cynevo.controls;
 using GeneralFRM.FennotroControl;
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using static cynevo.controls.cynevoControl;
 using static CL.General;
 using GeneralFRM.FennotroControl;
-using cynevo.PublicClasss;
 using GeneralFRM.FennotroControl.PayControl;
 using cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM.Forms.GridView;

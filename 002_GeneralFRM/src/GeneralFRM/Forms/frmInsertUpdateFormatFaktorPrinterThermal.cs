@@ -2,15 +2,10 @@ using System;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using cynevo.CacheApp;
-using cynevo.CacheApp.FormFreamwork;
-using cynevo.CacheApp.Globals;
 using cynevo.controls;
 using cynevo.Setup.Entities;
 using cynevo.report;
-using BLL.FormFreamwork;
 using BLL.General;
-using BLL.RoleSpecial;
 using static CL.General;
 using CL.EntityClasses;
 namespace GeneralFRM.Forms

@@ -4,7 +4,6 @@ using GeneralFRM.FennotroControl;
 using System.Drawing;
 using GeneralFRM.Forms;
 using static CL.General;
-using GeneralFRM.VB.MyExtensions;
 
 namespace GeneralFRM.Forms
 {

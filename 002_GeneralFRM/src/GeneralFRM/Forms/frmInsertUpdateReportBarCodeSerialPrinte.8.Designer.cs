@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
-using cynevo.framwork.Tools.FComponent;
 using static CL.General;
 using GeneralFRM.FennotroControl;
 using cynevo.controls;
-using GeneralFRM.Forms.SearchForms;
 
 namespace GeneralFRM.Forms
 {

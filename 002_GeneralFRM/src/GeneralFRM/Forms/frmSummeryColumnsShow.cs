@@ -5,10 +5,7 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using cynevo.DataSet;
-using cynevo.desktop.CS;
 using cynevo.Setup.Utility.cynevoUtility;
-using cynevo.setup.asset;
-using cynevo.setup.asset.AminReport;
 using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms

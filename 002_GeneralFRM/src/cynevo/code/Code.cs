@@ -3,9 +3,7 @@ using CL.EntityClasses;
 using BLL;
 using static BLL.CynevoCheckCodeS;
 using System.Collections.Generic;
-using CL.Enums;
 using cynevo.Setup;
-using BLL.KharidForoush;
 
 namespace cynevo.code
 {

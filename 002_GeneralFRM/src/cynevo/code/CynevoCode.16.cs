@@ -8,10 +8,7 @@ using CL.EntityClasses.Anbar;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevoUtility = cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
-using cynevo.Setup.DataSet.Domain;
-using cynevo.Setup.DataSet.Reports;
 using cynevo.Setup.Utility;
-using CL.EntityClasses.NewCheck;
 
 namespace cynevo.code
 {

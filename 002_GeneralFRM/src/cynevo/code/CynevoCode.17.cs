@@ -1,20 +1,11 @@
 using BLL;
 using CL.EntityClasses;
-using BLL.TarazComponent;
 using System.Data.SqlClient;
-using DALC.DBInterface;
-using DAL;
-using BLL.TarazComponent;
-using DAL.BLLDataSetTableAdapters;
 using System.Windows.Forms;
-using BLL.AmelMoshtaryanComponent;
-using BLL.AmelKarkonanComponents;
-using BLL.TarazComponent;
 using FarsiLibrary.Win;
 using System.Collections.Concurrent;
 using cynevo.code;
 using cynevo.Setup;
-using cynevo.Setup.Entities.Manage;
 using System.Data.SqlClient;
 
 namespace cynevo.code

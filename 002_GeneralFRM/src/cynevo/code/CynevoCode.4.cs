@@ -5,7 +5,6 @@ using cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses;
 using cynevo.DataSet;
 using cynevo.Setup.Utility;
-using DevBoy;
 using System.Windows.Forms;
 using cynevo.resources;
 using Entities = cynevo.Setup.Entities;

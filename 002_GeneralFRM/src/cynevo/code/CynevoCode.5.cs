@@ -1,15 +1,11 @@
 using System;
 using System.Windows.Forms;
-using cynevo.CTLCode;
 using CL;
 
 using CL.EntityClasses;
 using BLL;
 using cynevo.DataSet;
-using cynevo.Billing;
 using FarsiLibrary.Win;
-using cynevo.Allowance;
-using cynevo.Cynevo.CTL;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
 

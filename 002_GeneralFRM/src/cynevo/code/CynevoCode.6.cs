@@ -6,7 +6,6 @@ using static cynevo.Setup.Entities.ManageUser;
 using cynevo.DataSet;
 using cynevo.Setup.Utility.cynevoUtility;
 using static cynevo.Setup.Entities.ManageCTL;
-using cynevo.Pulse.BLogic.BLCTL;
 
 namespace cynevo.code
 {

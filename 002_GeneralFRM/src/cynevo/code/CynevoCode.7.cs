@@ -4,21 +4,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using cynevo.Setup.UI.General;
 using cynevo.Setup.Entities;
-using CL.EntityClasses.Amar;
-using CL.Constants;
-using CL.EntityClasses.SellAndBuy;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.VaraianControlInspector;
 using cynevo.Setup.UI.Cash;
 using cynevo.Setup.UI.Kala;
-using cynevo.Setup.UI.Haml;
 using CL.EntityClasses;
 using CL.EntityClasses.Kala;
-using CL.EntityClasses.Haml;
-using cynevo.Setup.UI.AutomationOffice;
-using cynevo.Setup.UI.Reports;
 
-using CL.EntityClasses.Culfarz;
 
 namespace cynevo.code
 {

@@ -1,18 +1,10 @@
 using System.Data.SqlClient;
 
-using cynevo.CacheApp;
 using cynevo.DataSet;
-using cynevo.ExtentionMethod;
-using cynevo.Setup.DLL;
 using cynevo.Setup.Entities;
 
-using cynevo.message;
 using static cynevo.report.cynevoReport;
 
-using cynevo.agenda.AgendaApp;
-using cynevo.job.JobApp;
-using cynevo.meet.MeetApp;
-using cynevo.pulse.PulseApp;
 using cynevo.Setup;
 using CL;
 using BLL;

@@ -6,7 +6,6 @@ using System.Security.Cryptography;
 namespace cynevo.code
 {
     using static cynevo.Setup.Entities.ManageApp;
-    using cynevo.CacheApp;
 
     public partial class CynevoCode
     {

@@ -1,5 +1,4 @@
 using CL.EntityClasses;
-using ReadOnlyClasses;
 using System.Windows.Forms;
 using BLL;
 using cynevo.controls;

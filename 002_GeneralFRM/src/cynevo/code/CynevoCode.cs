@@ -1,8 +1,6 @@
 using System;
 using CL.EntityClasses.KharidForush;
 using CL.EntityClasses.KharidForush.ListGimatKala;
-using CL.EntityClasses.Outputs.Forms.WarehousesForms;
-using CL.EntityClasses.Outputs.Forms.AnbarForms.RptDataSets;
 
 namespace cynevo.code
 {

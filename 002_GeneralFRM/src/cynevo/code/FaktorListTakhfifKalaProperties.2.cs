@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using cynevo.CacheApp.Kala;
-using cynevo.CacheApp.Moshtari;
 using cynevo.Setup.Utility.cynevoUtility;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.controls;

@@ -5,7 +5,6 @@ using cynevo.Setup.Utility;
 using Newtonsoft.Json;
 using System.Data;
 using CL.EntityClasses;
-using CL.EntityInterfaces;
 namespace cynevo.code
 {
     public partial class CynevoCode

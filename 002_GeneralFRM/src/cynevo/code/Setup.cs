@@ -1,15 +1,9 @@
 using CL;
-using CL.CynevoConstant;
 using CL.EntityClasses;
 using System.Data.SqlClient;
 using static cynevo.report.cynevoReport;
 using System.Data;
 using DALC;
-using DALC.GeneralDataSetTableAdapters;
-using DALC.Others.sp_ShowFaktorTableAdapter;
-using DALC.Others.sp_ShowFaktorTableAdapters;
-using cynevo.cache;
-using DAL;
 using Entities = cynevo.Setup.Entities;
 namespace cynevo.code
 {

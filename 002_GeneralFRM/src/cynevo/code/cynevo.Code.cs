@@ -1,30 +1,13 @@
 using System;
 using static cynevo.Setup.Entities.ManageUser;
-using cynevo.Setup.Entities.ManageApp.CodingTedad;
 using static cynevo.Setup.Entities.ManageCTL;
-using cynevo.Setup.BLL.FreamworkBLL.Cach;
-using cynevo.Setup.Entities.ManageCTL.CTLGeneralFrameworks;
-using Common;
-using Service.IrisHorizon;
-using Common.CustomConst;
-using cynevo.Setup.WinForm;
 using cynevo.Setup;
-using cynevo.Setup.Cryptographer;
-using cynevo.Setup.Entities.ManageCTL.DiffLocal;
 using System.Windows.Forms;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
 using DALC;
-using cynevo.Setup.Entities.ManageCTL.SanadHesab;
-using cynevo.Setup.Entities.ManageCTL.CTLCollection;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using cynevo.Setup.Utility.FontExtensions;
-using cynevo.controls.Serialization;
-using cynevo.Setup.Utility.Network;
-using cynevo.setup.BLL.Frameworks.FreamworkBLLCache.PureCach;
-using cynevo.Setup.CommentUtility;
-using cynevo.Codes.Printing.Extentions;
 
     namespace cynevo.code
     {

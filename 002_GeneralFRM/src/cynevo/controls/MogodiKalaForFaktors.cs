@@ -5,7 +5,6 @@ using BLL;
 using System.Data;
 using CL.EntityClasses;
 using System.Windows.Forms;
-using CL.Languages;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.Anbar;

@@ -2,18 +2,14 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using cynevo.Setup.Utility;
-using CL.EntityClasses.SystemTables;
 using cynevo.Setup.Entities;
 using System.IO;
-using CustomControl.Buttons;
 using cynevo.amResources.Images;
 using cynevo.Setup.Utility.cynevoUtility;
 using static CL.General;
 using System.Xml;
-using CL.EntityClasses.DateBaseItems;
 using System.Net.Mail;
 using CrystalDecisions.CrystalReports.Engine;
-using CL.EntityClasses.Export.Excel;
 using CrystalDecisions.Windows.Forms;
 using DALC.ClasseshaView.Pay;
 using System.Diagnostics;
@@ -21,11 +17,7 @@ using System.Drawing;
 using CL.EntityClasses.Pay;
 using CL.EntityClasses;
 using CL.EntityClasses.Amval;
-using CL.EntityClasses.DetailReport;
-using CL.EntityClasses.Help;
-using cynevo.Setup.Entities.Managers;
 using FarsiLibrary.Win;
-using ProgressCtr;
 using cynevo.resources.Print;
 using cynevo.DataSet.CrystalReport.setdata.Document;
 using CrystalDecisions.Shared;
@@ -35,7 +27,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Xml;
 using System.IO;
-using CL.EntityClasses.Export.Word;
 
 namespace cynevo.report
 {

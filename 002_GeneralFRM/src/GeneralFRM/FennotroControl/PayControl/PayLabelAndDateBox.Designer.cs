@@ -4,15 +4,12 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using cynevo.controls;
-using FennotroControl;
 using CL.EntityClasses.Pay;
 using static CL.General;
-using cynevo.controls.FennotroTools;
 using cynevo.pulse;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility.cynevoUtility;
 using BLL.Pay;
-using CL.EntityClasses.Lading;
 using cynevo.controls.PayControl;
 using cynevo.Setup.Utility;
 
