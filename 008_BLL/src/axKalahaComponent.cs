@@ -2,15 +2,14 @@ using System;
 using System.Data;
 using CL.EntityClasses;
 using DALC;
-using DALC.LIB.GeneralDAL;
+using static DALC.LIB.GeneralDAL;
 using System.Collections.Generic;
 using CL.EntityClasses.Anbar;
-using BLL.LIB.GeneralBLL;
+using static BLL.LIB.GeneralBLL;
 using CL;
 using CL.Security;
 using System.Windows;
 using System.Windows.Forms;
-using CL.EntityClasses.QueryAnaleez;
 using CL.EntityClasses.KharidForush;
 
 

@@ -5,11 +5,12 @@ namespace Acc.Pay.Control
     using BLL.Pay;
     using CL.EntityClasses.Pay;
     using GeneralFRM.FennotroControl;
-    using GeneralFRM.GeneralACT;
+    using static GeneralFRM.GeneralACT;
     using System;
     using System.Windows.Forms;
+    using GeneralFRM.AminControl;
 
-    public partial class frmPaySodorSanadBazkharidPersonel : FormFennotro
+    public partial class frmPaySodorSanadBazkharidPersonel : FormAmin
     {
         private void btnCancel_Click(object sender, EventArgs e)
         {

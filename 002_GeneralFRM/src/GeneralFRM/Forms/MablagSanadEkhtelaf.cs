@@ -7,6 +7,7 @@ using cynevo.Setup.Entities;
 using CL;
 using cynevo.controls;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
@@ -15,9 +16,9 @@ namespace GeneralFRM.Forms
         double _ReturnMablagArzEkhtelaf = 0;
         long _ReturnMablagEkhtelaf = 0;
         private GridViewFennotro dgv;
-        private GridViewTextBoxColumnFennotro clmnSharh;
-        private GridViewTextBoxColumnFennotro clmnRial;
-        private GridViewTextBoxColumnFennotro clmnArzKol;
+        private GridViewTextBoxColumnAmin clmnSharh;
+        private GridViewTextBoxColumnAmin clmnRial;
+        private GridViewTextBoxColumnAmin clmnArzKol;
         int iRowBed = -1;
         int iRowBes = -1;
         int iRowMande = -1;
@@ -286,9 +287,9 @@ namespace GeneralFRM.Forms
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
             this.dgv = new GeneralFRM.FennotroControl.GridViewFennotro();
-            this.clmnSharh = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnRial = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
-            this.clmnArzKol = new GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotro();
+            this.clmnSharh = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnRial = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnArzKol = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             ((System.ComponentModel.ISupportInitialize)(this.dgv)).BeginInit();
             this.SuspendLayout();
             // 

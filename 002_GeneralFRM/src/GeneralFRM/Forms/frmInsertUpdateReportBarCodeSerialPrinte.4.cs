@@ -4,10 +4,11 @@ using GeneralFRM.FennotroControl;
 using System.Drawing;
 using GeneralFRM.Forms;
 using static CL.General;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
-    public partial class frmInsertUpdateReportBarCodeSerialPrinte : FormFennotro
+    public partial class frmInsertUpdateReportBarCodeSerialPrinte : FormAmin
     {
 
         #region InitializeComponent

@@ -3,10 +3,11 @@ using System.Windows.Forms;
 using static CL.General;
 using GeneralFRM.FennotroControl;
 using cynevo.controls;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
-    public partial class frmInsertUpdateReportBarCodeSerialPrinte: FormFennotro
+    public partial class frmInsertUpdateReportBarCodeSerialPrinte: FormAmin
     {
         #region Methods
 

@@ -2,7 +2,6 @@ using BLL;
 using CL.EntityClasses;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using FarsiLibrary.Win;
 using System.Collections.Concurrent;
 using cynevo.code;
 using cynevo.Setup;

@@ -5,7 +5,6 @@ using CL;
 using CL.EntityClasses;
 using BLL;
 using cynevo.DataSet;
-using FarsiLibrary.Win;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;
 

@@ -17,7 +17,6 @@ using System.Drawing;
 using CL.EntityClasses.Pay;
 using CL.EntityClasses;
 using CL.EntityClasses.Amval;
-using FarsiLibrary.Win;
 using cynevo.resources.Print;
 using cynevo.DataSet.CrystalReport.setdata.Document;
 using CrystalDecisions.Shared;

@@ -9,13 +9,14 @@ using CL.EntityClasses.KharidForush;
 using cynevo.code;
 using CL.SqlHelper;
 using CL.EntityClasses;
-using GeneralFRM.AminControl.PayControl;
+using GeneralFRM.FennotroControl.PayControl;
 using System.Collections.Generic;
 using Renvivex.GUI.ABZAR;
 using cynevo.controls;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
 using cynevo.renvivex.Anbar;
+using GeneralFRM.FennotroControl;
 namespace Acc.Anbar
 {
     public partial class frmAnbarArticle : FormAmin
@@ -188,21 +189,16 @@ namespace Acc.Anbar
         #endregion
         #region "Controls"
         private IContainer components = null;
-        private CheckBoxAmin ckControl;
-        private TextBoxAmin txtTozihat;
+        private CheckBoxFennotro ckControl;
         private LabelAmin lblTozihat;
-        public TextBoxAmin txtNum3;
         private LabelAmin lblNum3;
-        public TextBoxAmin txtNum2;
         private LabelAmin lblNum2;
-        private TextBoxAmin txtSharh;
+        private TextBoxFennotro txtSharh;
         private LabelAmin lblSharh;
-        public TextBoxAmin txtNum1;
         private LabelAmin lblNum1;
         private TableLayoutPanel tableLayoutPanel1;
-        private TabControlAmin tabControl1;
-        private TextBoxAmin txtDarSadTakhfif;
-        private TextBoxAmin txtDarSadAvarez;
+        private TextBoxFennotro txtDarSadTakhfif;
+        private TextBoxFennotro txtDarSadAvarez;
         private LabelAmin lblDarSadAvarez;
         private LabelAmin lblDarSadTakhfif;
         private TableLayoutPanel tableLayoutPanel2;
@@ -210,58 +206,35 @@ namespace Acc.Anbar
         private TableLayoutPanel tableLayoutPanel3;
         private TableLayoutPanel tableLayoutPanel4;
         private LabelAmin label12;
-        private TextBoxAmin txtTakhfif1;
-        private TextBoxAmin txtTakhfif2;
-        private TextBoxAmin txtTakhfif3;
-        private TextBoxAmin txtTakhfifKol;
         private LabelAmin label9;
         private LabelAmin label10;
         private LabelAmin label11;
         private TableLayoutPanel tableLayoutPanel5;
         private LabelAmin label8;
-        private TextBoxAmin txtAvarez1;
-        private TextBoxAmin txtAvarez2;
-        private TextBoxAmin txtAvarez3;
-        private TextBoxAmin txtAvarezKol;
         private LabelAmin label5;
         private LabelAmin label6;
         private LabelAmin label7;
         private TableLayoutPanel tableLayoutPanel6;
-        private TextBoxAmin txtJamMande;
-        private TextBoxAmin txtMablagPardakhtShode;
-        private TextBoxAmin txtMablagMande;
+        private TextBoxFennotro txtJamMande;
+        private TextBoxFennotro txtMablagPardakhtShode;
         private LabelAmin label3;
         private LabelAmin label4;
         private LabelAmin label1;
         private LabelAmin label2;
-        private TextBoxAmin txtMablagAghlam;
         private TableLayoutPanel tblpListAsnad;
-        private ButtonAmin btnExit;
-        private ButtonAmin btnCutRows;
-        private ButtonAmin btnDelete;
-        private ButtonAmin btnInsert;
-        private ButtonAmin btnSave;
-        private ButtonAmin btnPrint;
-        private ButtonAmin btnPasteRows;
-        private ButtonAmin btnCopyRows;
+        private ButtonFennotro btnExit;
+        private ButtonFennotro btnCutRows;
+        private ButtonFennotro btnDelete;
+        private ButtonFennotro btnInsert;
+        private ButtonFennotro btnSave;
+        private ButtonFennotro btnPrint;
+        private ButtonFennotro btnPasteRows;
+        private ButtonFennotro btnCopyRows;
         private GroupBoxAmin grpMabalagParametr;
-        private MogodiKala mogodiKala;
-        private Acc.ControlForm.ParentCodeAllView prnCodeAllView;
-        private GridViewAmin GridViewJam;
-        internal GridViewAmin GridView;
         internal Contorols.CodehaView codehaAnbar;
         internal TabPage tpgSanad;
         internal TabPage tpgTakhfifAvarez;
-        internal Acc.ControlForm.DateView txtDate;
         internal Contorols.CodehaView codehaAnbarTaraf;
-        internal Contorols.CodehaView codehaGroh1;
-        internal Contorols.CodehaView codehaGroh2;
-        internal Contorols.CodehaView codehaGroh4;
-        internal Contorols.CodehaView codehaGroh3;
-        internal Contorols.CodehaView codehaGroh8;
-        internal Contorols.CodehaView codehaGroh7;
-        internal Contorols.CodehaView codehaGroh6;
-        internal Contorols.CodehaView codehaGroh5;
         internal Acc.ControlForm.DateView txtDate2;
         private PayLabelAndTextBox txtParametrsMablag1;
         private PayLabelAndTextBox txtParametrsMablag5;
@@ -269,16 +242,7 @@ namespace Acc.Anbar
         private PayLabelAndTextBox txtParametrsMablag3;
         private PayLabelAndTextBox txtParametrsMablag2;
         private Contorols.CodehaView txtCodeArz;
-        private DataGridViewTextBoxColumn clmnText;
-        private DataGridViewTextBoxColumn clmnJamTedad1;
-        private DataGridViewTextBoxColumn clmnJamTedad2;
-        private DataGridViewTextBoxColumn clmnJamTedad3;
-        private GridViewTextBoxColumnAmin clmnJamMablagArz;
-        private DataGridViewTextBoxColumn clmnJamMablag;
-        private DataGridViewTextBoxColumn clmnJamTakhfif1;
-        private DataGridViewTextBoxColumn clmnJamAvarez1;
-        private DataGridViewTextBoxColumn clmnJamMande;
-        private ButtonAmin btnEmkanat;
+        private ButtonFennotro btnEmkanat;
         private ContextMenuStrip contextMenuStripEmkanat;
         private ToolStripMenuItem ToolStripMenuItemFromBarCode;
         private ToolStripMenuItem ToolStripMenuItemInsertSerialKala;
@@ -302,34 +266,12 @@ namespace Acc.Anbar
         private ToolStripMenuItem ToolStripMenuItemEditBargeMoghabelData;
         private DataGridViewImageColumn clmnChange;
         private GridViewTextBoxColumnAmin clmnRadif;
-        private GridViewTextBoxColumnAmin clmnBarcodeKala;
-        private GridViewTextBoxColumnAmin clmnCodeKala;
         private GridViewTextBoxColumnAmin clmnBOM;
-        private GridViewTextBoxColumnAmin clmnCodeHesab;
-        private GridViewTextBoxColumnAmin clmnMarkaz1;
-        private GridViewTextBoxColumnAmin clmnMarkaz2;
-        private GridViewTextBoxColumnAmin clmnMarkaz3;
-        private GridViewTextBoxColumnAmin clmnSharh;
         private GridViewTextBoxColumnAmin clmnParameter1Column;
         private GridViewTextBoxColumnAmin clmnParameter2Column;
         private GridViewTextBoxColumnAmin clmnParameter3Column;
         private GridViewTextBoxColumnAmin clmnParameter4Column;
         private GridViewTextBoxColumnAmin clmnParameter5Column;
-        private GridViewTextBoxColumnAmin clmnNumCabinet;
-        private GridViewTextBoxColumnAmin clmnSerial;
-        private GridViewTextBoxColumnAmin clmnNum;
-        private GridViewTextBoxColumnAmin clmnSize;
-        private GridViewTextBoxColumnAmin clmnTedad1;
-        private GridViewTextBoxColumnAmin clmnTedad2;
-        private GridViewTextBoxColumnAmin clmnTedad3;
-        private GridViewTextBoxColumnAmin clmnGimatArz;
-        private GridViewTextBoxColumnAmin clmnGimat;
-        private GridViewTextBoxColumnAmin clmnMablag;
-        private GridViewTextBoxColumnAmin clmnDarsadTakhfif;
-        private GridViewTextBoxColumnAmin clmnMablagTakhfif;
-        private GridViewTextBoxColumnAmin clmnDarsadAvarez;
-        private GridViewTextBoxColumnAmin clmnMablagAvarez;
-        private GridViewTextBoxColumnAmin clmnMablagMande;
         #endregion
         #region "Constructor"
         /// <summary>
@@ -349,7 +291,7 @@ namespace Acc.Anbar
             // so the load does not fire edit and recalculation logic. They are attached again at
             // the end of the constructor. Removing a handler that is not attached does nothing, so
             // each handler ends up attached once.
-            GridView.OnCellTextChange -= new GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
+            GridView.OnCellTextChange -= new GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
             GridView.OnCellEndEditValue -= GridView_OnCellEndEditValue;
             txtDarSadAvarez.TextChanged -= new EventHandler(txtDarSadAvarez_TextChanged);
             txtDarSadTakhfif.TextChanged -= new EventHandler(txtDarSadTakhfif_TextChanged);
@@ -490,7 +432,7 @@ namespace Acc.Anbar
             #endregion
             #region "Enable Event"
             // The handlers are attached again only after every row and header field has been set.
-            GridView.OnCellTextChange += new GridViewAmin._OnCellTextChange(GridView_OnCellTextChange);
+            GridView.OnCellTextChange += new GridViewFennotro._OnCellTextChange(GridView_OnCellTextChange);
             GridView.OnCellEndEditValue += GridView_OnCellEndEditValue;
             txtDarSadAvarez.TextChanged += new EventHandler(txtDarSadAvarez_TextChanged);
             txtDarSadTakhfif.TextChanged += new EventHandler(txtDarSadTakhfif_TextChanged);
@@ -510,24 +452,24 @@ namespace Acc.Anbar
             clmnNumCabinet.NameField = "clmnNumCabinetAnbar";
             clmnSize.NameField = "clmnSizeKalaAnbar";
             // Anbar Article
-            clmnBOM.ColumnValueType = GridViewTextBoxColumnAminColumnType.String;
-            clmnCodeHesab.ColumnValueType = GridViewTextBoxColumnAminColumnType.String;
-            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnAminColumnType.String;
-            clmnDarsadAvarez.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnDarsadTakhfif.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnGimat.ColumnValueType = GridViewTextBoxColumnAminColumnType.Price;
-            clmnGimatArz.ColumnValueType = GridViewTextBoxColumnAminColumnType.Price;
-            clmnMablag.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnMablagAvarez.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnMablagTakhfif.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnMarkaz1.ColumnValueType = GridViewTextBoxColumnAminColumnType.String;
-            clmnMarkaz2.ColumnValueType = GridViewTextBoxColumnAminColumnType.String;
-            clmnMarkaz3.ColumnValueType = GridViewTextBoxColumnAminColumnType.String;
-            clmnNum.ColumnValueType = GridViewTextBoxColumnAminColumnType.Price;
-            clmnTedad1.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnTedad2.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
-            clmnTedad3.ColumnValueType = GridViewTextBoxColumnAminColumnType.Numeric;
+            clmnBOM.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
+            clmnCodeHesab.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
+            clmnCodeKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
+            clmnDarsadAvarez.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnDarsadTakhfif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnGimat.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Price;
+            clmnGimatArz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Price;
+            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnMablagAvarez.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnMablagMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnMablagTakhfif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnMarkaz1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
+            clmnMarkaz2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
+            clmnMarkaz3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.String;
+            clmnNum.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Price;
+            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
+            clmnTedad3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Numeric;
         }
         #endregion
     }

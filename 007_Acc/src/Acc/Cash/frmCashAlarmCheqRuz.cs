@@ -5,14 +5,15 @@ using BLL;
 using System.Collections.Generic;
 using GeneralFRM.FennotroControl;
 using cynevo.controls.cynevoControl;
-using cynevo.code.NewListShow;
+using static cynevo.code.NewListShow;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility.cynevoUtility;
 using CL;
+using GeneralFRM.AminControl;
 
 namespace Acc.Cash
 {
-    public partial class frmCashAlarmCheqRuz : FormFennotro
+    public partial class frmCashAlarmCheqRuz : FormAmin
     {
         #region Prop
 

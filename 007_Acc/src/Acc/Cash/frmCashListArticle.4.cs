@@ -5,20 +5,21 @@ using System.Windows.Forms;
 using cynevo.controls.cynevoControl;
 using CrystalDecisions.CrystalReports.Engine;
 using cynevo.Setup.Entities;
-using cynevo.report.cynevoReport;
+using static cynevo.report.cynevoReport;
 using cynevo.controls.cynevoPayControl;
 using System.Data.SqlClient;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Cash;
 using CL.EntityClasses;
 using BLL.Cash;
 using Acc.Cash;
 using cynevo.code;
 using GeneralFRM.FennotroControl;
+using GeneralFRM.AminControl;
 
 namespace Acc.Cash
 {
-    public partial class frmCashListArticle : FormFennotro
+    public partial class frmCashListArticle : FormAmin
     {
         #region Functions
         /// <summary>

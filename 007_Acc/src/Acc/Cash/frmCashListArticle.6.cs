@@ -11,7 +11,7 @@ using cynevo.Setup.Utility;
 using cynevo.code;
 using cynevo.report;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Cash;
 using cynevo.report.CrystalReportCynevo;
 using CrystalDecisions.CrystalReports.Engine;
@@ -23,7 +23,7 @@ using Acc.ControlForm.Faktor;
 
 namespace Acc.Cash
 {
-    public partial class frmCashListArticle : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmCashListArticle : GeneralFRM.AminControl.FormAmin
     {
 
         private void btnVagozariCheck_Click(object sender, EventArgs e)

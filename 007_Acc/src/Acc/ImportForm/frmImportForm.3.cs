@@ -5,11 +5,11 @@ using CL;
 using cynevo.Setup.Utility.cynevoUtility;
 using BLL;
 using DALC;
-using cynevo.report.cynevoReport;
+using static cynevo.report.cynevoReport;
 
 namespace Acc.ImportForm
 {
-    public partial class frmImportForm : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmImportForm : GeneralFRM.AminControl.FormAmin
     {
         #region[-- Variables --]
         #endregion

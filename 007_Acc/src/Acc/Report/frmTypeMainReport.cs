@@ -1,12 +1,12 @@
 using System;
 using System.Windows.Forms;
 using cynevo.Setup.Entities;
-using CL.General;
+using static CL.General;
 using TypeCode = CL.General.TypeCode;
 
 namespace Acc.Report
 {
-    public partial class frmTypeMainReport : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmTypeMainReport : GeneralFRM.AminControl.FormAmin
     {
         /// <summary>
         /// Callers set these before showing the dialog; Load and CheckTypeAndSath read them.

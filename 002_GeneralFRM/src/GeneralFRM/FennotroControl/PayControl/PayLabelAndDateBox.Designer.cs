@@ -12,6 +12,7 @@ using cynevo.Setup.Utility.cynevoUtility;
 using BLL.Pay;
 using cynevo.controls.PayControl;
 using cynevo.Setup.Utility;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.FennotroControl.PayControl
 {
@@ -245,7 +246,7 @@ namespace GeneralFRM.FennotroControl.PayControl
                 }
 
                 FetchToEditNaming();
-                ((this.FindForm() as FormFennotro)).PayNamingEditModeForm = PayNamingEditMode.SharedPayNamingEditMode;
+                ((this.FindForm() as FormAmin)).PayNamingEditModeForm = PayNamingEditMode.SharedPayNamingEditMode;
             }
         }
 

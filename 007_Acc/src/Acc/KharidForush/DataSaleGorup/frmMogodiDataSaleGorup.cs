@@ -8,13 +8,13 @@ using BLL.DataSaleGorup;
 using BLL.LIB;
 using CL;
 using CL.EntityClasses.DataSaleGorup;
-using CL.General;
+using static CL.General;
 
 #endregion
 
 namespace Acc.KharidForush.DataSaleGorup
 {
-    public partial class frmMogodiDataSaleGorup : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmMogodiDataSaleGorup : GeneralFRM.AminControl.FormAmin
     {
         public frmMogodiDataSaleGorup()
         {

@@ -6,18 +6,19 @@ using cynevo.controls;
 using KeyDownManage = cynevo.controls.cynevoControl.KeyDownManage;
 using GeneralFRM.FennotroControl;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
 using cynevo.DataSet;
 using BLL.OperationStatus;
 using Acc.EntityClasses;
-using Acc.Cash.GeneralFAK;
+using static Acc.Cash.GeneralFAK;
 using cynevo.Setup.Entities;
 using Acc.ControlForm;
 using Acc.Report.Gardesh;
+using GeneralFRM.AminControl;
 
 namespace Acc.Report.TafziliShenavar
 {
-    public partial class frmGardeshTafziliShenavar : FormFennotro
+    public partial class frmGardeshTafziliShenavar : FormAmin
     {
         public frmGardeshTafziliShenavar()
         {

@@ -3,17 +3,17 @@ using System.Windows;
 using System.Windows.Forms;
 using BLL;
 using CL;
-using CL.General;
+using static CL.General;
 using Acc.EntityClasses;
 using Acc.ControlForm;
-using cynevo.code.CynevoCode;
-using cynevo.code.CynevoCode.GeneralDataSet;
+using static cynevo.code.CynevoCode;
+using static cynevo.code.CynevoCode.GeneralDataSet;
 using cynevo.controls;
 using cynevo.DataSet;
 
 namespace Acc.Report.Taraz
 {
-    public partial class frmMainTaraz : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmMainTaraz : GeneralFRM.AminControl.FormAmin
     {
         /// <summary>
         /// Holds the enum name, not the enum. A caller can set it before the form loads to choose

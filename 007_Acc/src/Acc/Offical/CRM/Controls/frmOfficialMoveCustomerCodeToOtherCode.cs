@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using CL.General;
+using static CL.General;
 using BLL.LIB;
 using CL;
 using BLL;
@@ -14,7 +14,7 @@ using CL.EntityClasses.NewStampDuty;
 
 namespace Acc.Offical.CRM.Controls
 {
-    public partial class frmOfficialMoveCustomerCodeToOtherCode : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmOfficialMoveCustomerCodeToOtherCode : GeneralFRM.AminControl.FormAmin
     {
         public frmOfficialMoveCustomerCodeToOtherCode()
         {

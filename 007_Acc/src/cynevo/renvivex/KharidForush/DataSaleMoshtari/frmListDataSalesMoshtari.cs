@@ -11,19 +11,20 @@ using cynevo.controls;
 using CL;
 using GeneralFRM.FennotroControl.PayControl;
 using cynevo.code;
-using GeneralFRM.GeneralACT;
+using static GeneralFRM.GeneralACT;
 using cynevo.Setup;
 using cynevo.Setup.Utility;
 using Acc.KharidForush.DataSaleGorup;
 using BLL.KharidForush;
 using Acc.KharidForush;
-using Acc.Cash.GeneralFAK;
+using static Acc.Cash.GeneralFAK;
 using CL.EntityClasses;
 using Contorols;
+using GeneralFRM.AminControl;
 using TypeCode = CL.General.TypeCode;
 namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
 {
-    public partial class frmListDataSalesMoshtari : FormFennotro
+    public partial class frmListDataSalesMoshtari : FormAmin
     {
         public frmListDataSalesMoshtari()
         {
