@@ -15,7 +15,7 @@ namespace cynevo.oc.PotentialCustomer
 
         private void InitializeComponent()
         {
-            this.panelCynevo1 = new GeneralFRM.FennotroControl.PanelCynevo();
+            this.panelCynevo1 = new GeneralFRM.AminControl.PanelCynevo();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             this.grpContactNumber = new GeneralFRM.AminControl.GroupBoxAmin();
             this.grpEmail = new GeneralFRM.AminControl.GroupBoxAmin();
@@ -36,7 +36,7 @@ namespace cynevo.oc.PotentialCustomer
             this.txtDescription1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtDescription2 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox();
             this.txtComment = new GeneralFRM.FennotroControl.TextBoxFennotro();
-            this.panelCynevo2 = new GeneralFRM.FennotroControl.PanelCynevo();
+            this.panelCynevo2 = new GeneralFRM.AminControl.PanelCynevo();
             this.labelFennotro1 = new GeneralFRM.AminControl.LabelAmin();
             this.contactCompanyFieldPanel1 = new cynevo.oc.PotentialCustomerContact.ContactCompanyFieldPanel();
             this.officialSelectHashtag1 = new cynevo.oc.Hashtag.OfficialSelectHashtag();
@@ -611,7 +611,7 @@ namespace cynevo.oc.PotentialCustomer
 
         }
 
-        private GeneralFRM.FennotroControl.PanelCynevo panelCynevo1;
+        private GeneralFRM.AminControl.PanelCynevo panelCynevo1;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtComment;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtDescription2;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndTextBox txtDescription1;
@@ -637,7 +637,7 @@ namespace cynevo.oc.PotentialCustomer
         public cynevo.oc.PotentialCustomerEmail.EmailCompanyFieldPanel emailCompanyFieldPanel1;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
         private System.Windows.Forms.GroupBox groupBox1;
-        private GeneralFRM.FennotroControl.PanelCynevo panelCynevo2;
+        private GeneralFRM.AminControl.PanelCynevo panelCynevo2;
         private GeneralFRM.AminControl.LabelAmin labelFennotro1;
     }
 }

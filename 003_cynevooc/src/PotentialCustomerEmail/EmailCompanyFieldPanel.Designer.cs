@@ -16,7 +16,7 @@ namespace cynevo.oc.PotentialCustomerEmail
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.panelCynevo1 = new GeneralFRM.FennotroControl.PanelCynevo(this.components);
+            this.panelCynevo1 = new GeneralFRM.AminControl.PanelCynevo(this.components);
             this.btnAdd = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.panelCynevo1.SuspendLayout();
             this.SuspendLayout();
@@ -50,7 +50,7 @@ namespace cynevo.oc.PotentialCustomerEmail
 
         }
 
-        private GeneralFRM.FennotroControl.PanelCynevo panelCynevo1;
+        private GeneralFRM.AminControl.PanelCynevo panelCynevo1;
         public GeneralFRM.FennotroControl.ButtonFennotro btnAdd;
     }
 }

@@ -28,7 +28,7 @@ namespace GarbeZo
             this.tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel();
             this.attacheFileNew1 = new GeneralFRM.FennotroControl.Offical.AttacheFileNew();
             this.showLetterAttacheFormsMali1 = new Acc.Offical.Control.ShowLetterAttacheFormsMali();
-            this.panelCynevo1 = new GeneralFRM.FennotroControl.PanelCynevo(this.components);
+            this.panelCynevo1 = new GeneralFRM.AminControl.PanelCynevo(this.components);
             this.tableLayoutPanel5 = new System.Windows.Forms.TableLayoutPanel();
             this.panel1 = new System.Windows.Forms.Panel();
             this.lblPriority = new GeneralFRM.AminControl.LabelAmin(this.components);
@@ -972,7 +972,7 @@ namespace GarbeZo
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel4;
         private GeneralFRM.FennotroControl.Offical.SelectedPersonels selectedCompaniesLink;
-        private GeneralFRM.FennotroControl.PanelCynevo panelCynevo1;
+        private GeneralFRM.AminControl.PanelCynevo panelCynevo1;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel5;
         private System.Windows.Forms.Panel panel1;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndDateBox txtDateExpire;

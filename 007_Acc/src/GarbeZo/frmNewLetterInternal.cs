@@ -592,12 +592,12 @@ namespace GarbeZo
         
         private void contextMenuStripArchive_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
-            ToolStripMenuItemFennotro _Menu = e.ClickedItem as ToolStripMenuItemFennotro;
+            ToolStripMenuItemAmin _Menu = e.ClickedItem as ToolStripMenuItemAmin;
             // Closes after a successful archive. A failure shows a generic error and keeps the
             // form open.
             if (_ReturnOfficialLetterForShowList.Id != 0)
             {
-                if (cynevo.code.NewListShow.Official.InternalArchiveCategories.Archive_ItemClicked(e.ClickedItem as ToolStripMenuItemFennotro,_ReturnOfficialLetterForShowList))
+                if (cynevo.code.NewListShow.Official.InternalArchiveCategories.Archive_ItemClicked(e.ClickedItem as ToolStripMenuItemAmin,_ReturnOfficialLetterForShowList))
                 {
                     Close();
                 }

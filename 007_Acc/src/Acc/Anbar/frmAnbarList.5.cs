@@ -163,12 +163,12 @@ namespace Acc.Anbar
             this.lblAmountType = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.tpg3 = new System.Windows.Forms.TabPage();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
-            this.panelCynevo1 = new GeneralFRM.FennotroControl.PanelCynevo(this.components);
+            this.panelCynevo1 = new GeneralFRM.AminControl.PanelCynevo(this.components);
             this.lblLinkBySefareshatState = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblLinkByFaktorState = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbLinkBySefareshatState = new GeneralFRM.AminControl.ComboBoxAmin();
             this.cmbLinkByFaktorState = new GeneralFRM.AminControl.ComboBoxAmin();
-            this.panelCynevo2 = new GeneralFRM.FennotroControl.PanelCynevo(this.components);
+            this.panelCynevo2 = new GeneralFRM.AminControl.PanelCynevo(this.components);
             this.cmbFilter1 = new GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox(this.components);
             this.labelFennotro1 = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbLinkBySanadHesabState = new GeneralFRM.AminControl.ComboBoxAmin();
@@ -2604,10 +2604,10 @@ namespace Acc.Anbar
         private GeneralFRM.AminControl.LabelAmin lblAmountType;
         private System.Windows.Forms.TabPage tpg3;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
-        private GeneralFRM.FennotroControl.PanelCynevo panelCynevo1;
+        private GeneralFRM.AminControl.PanelCynevo panelCynevo1;
         private GeneralFRM.AminControl.LabelAmin lblLinkBySefareshatState;
         private GeneralFRM.AminControl.LabelAmin lblLinkByFaktorState;
-        private GeneralFRM.FennotroControl.PanelCynevo panelCynevo2;
+        private GeneralFRM.AminControl.PanelCynevo panelCynevo2;
         private GeneralFRM.FennotroControl.PayControl.PayLabelAndComboBox cmbFilter1;
         private GeneralFRM.AminControl.LabelAmin labelFennotro1;
         private Contorols.CodehaView codeGroh5;

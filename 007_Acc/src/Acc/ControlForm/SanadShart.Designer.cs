@@ -18,9 +18,9 @@ namespace Acc.ControlForm
         private GeneralFRM.AminControl.LabelAmin lblAzShAtf;
         public GeneralFRM.FennotroControl.TextBoxFennotro txtTaShSanad;
         private GeneralFRM.AminControl.LabelAmin lblTaShSanad;
-        public GeneralFRM.FennotroControl.DateTextBox txtTaDateSanad;
+        public GeneralFRM.AminControl.DateTextBox txtTaDateSanad;
         private GeneralFRM.AminControl.LabelAmin lblTaDateSanad;
-        public GeneralFRM.FennotroControl.DateTextBox txtAzDateSanad;
+        public GeneralFRM.AminControl.DateTextBox txtAzDateSanad;
         private GeneralFRM.AminControl.LabelAmin lblAzDateSanad;
         public GeneralFRM.FennotroControl.TextBoxFennotro txtAzShSanad;
         private GeneralFRM.AminControl.LabelAmin lblAzShSanad;
@@ -608,9 +608,9 @@ namespace Acc.ControlForm
             this.btnAzListAsnad = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtTaShSanad = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTaShSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTaDateSanad = new GeneralFRM.FennotroControl.DateTextBox();
+            this.txtTaDateSanad = new GeneralFRM.AminControl.DateTextBox();
             this.lblTaDateSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtAzDateSanad = new GeneralFRM.FennotroControl.DateTextBox();
+            this.txtAzDateSanad = new GeneralFRM.AminControl.DateTextBox();
             this.lblAzDateSanad = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtAzShSanad = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblAzShSanad = new GeneralFRM.AminControl.LabelAmin(this.components);

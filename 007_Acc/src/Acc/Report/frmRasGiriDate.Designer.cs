@@ -45,7 +45,7 @@ namespace Acc.Report
             this.clmnMablagBed = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.clmnMablagBes = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.btnDateRas = new GeneralFRM.FennotroControl.ButtonFennotro();
-            this.txtDateMabda = new GeneralFRM.FennotroControl.DateTextBox();
+            this.txtDateMabda = new GeneralFRM.AminControl.DateTextBox();
             this.lblNameDateMabda = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblNameCountKol = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.lblCountKol = new GeneralFRM.AminControl.LabelAmin(this.components);
@@ -857,7 +857,7 @@ namespace Acc.Report
 
         private GeneralFRM.FennotroControl.GridViewFennotro GridViewList;
         internal GeneralFRM.FennotroControl.ButtonFennotro btnDateRas;
-        private GeneralFRM.FennotroControl.DateTextBox txtDateMabda;
+        private GeneralFRM.AminControl.DateTextBox txtDateMabda;
         private GeneralFRM.AminControl.LabelAmin lblNameDateMabda;
         private GeneralFRM.AminControl.LabelAmin lblNameCountKol;
         private GeneralFRM.AminControl.LabelAmin lblCountKol;

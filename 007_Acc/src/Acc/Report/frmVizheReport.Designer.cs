@@ -69,9 +69,9 @@ namespace Acc.Report
             this.grpAtfShart = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtTaShAtf = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblTaShAtf = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtTaDateAtf = new GeneralFRM.FennotroControl.DateTextBox();
+            this.txtTaDateAtf = new GeneralFRM.AminControl.DateTextBox();
             this.lblTaDateAtf = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtAzDateAtf = new GeneralFRM.FennotroControl.DateTextBox();
+            this.txtAzDateAtf = new GeneralFRM.AminControl.DateTextBox();
             this.lblAzDateAtf = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtAzShAtf = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblAzShAtf = new GeneralFRM.AminControl.LabelAmin(this.components);
@@ -960,9 +960,9 @@ namespace Acc.Report
         private GeneralFRM.AminControl.GroupBoxAmin grpAtfShart;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtTaShAtf;
         private GeneralFRM.AminControl.LabelAmin lblTaShAtf;
-        private GeneralFRM.FennotroControl.DateTextBox txtTaDateAtf;
+        private GeneralFRM.AminControl.DateTextBox txtTaDateAtf;
         private GeneralFRM.AminControl.LabelAmin lblTaDateAtf;
-        private GeneralFRM.FennotroControl.DateTextBox txtAzDateAtf;
+        private GeneralFRM.AminControl.DateTextBox txtAzDateAtf;
         private GeneralFRM.AminControl.LabelAmin lblAzDateAtf;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtAzShAtf;
         private GeneralFRM.AminControl.LabelAmin lblAzShAtf;

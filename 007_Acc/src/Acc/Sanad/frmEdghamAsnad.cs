@@ -15,7 +15,7 @@ namespace Acc.Sanad
         private GeneralFRM.FennotroControl.ButtonFennotro btnClose;
         private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
         private GeneralFRM.AminControl.GroupBoxAmin grpEdgham;
-        public GeneralFRM.FennotroControl.DateTextBox txtLastDateSanadGhateiShode;
+        public GeneralFRM.AminControl.DateTextBox txtLastDateSanadGhateiShode;
         private GeneralFRM.AminControl.LabelAmin lblLastDateSanadGhatei;
         private Acc.ControlForm.SanadShart sanadShart1;
         private Acc.ControlForm.DateView dateView1;
@@ -333,7 +333,7 @@ namespace Acc.Sanad
             this.cmbDeleteAsnadState = new GeneralFRM.AminControl.ComboBoxAmin();
             this.ckMoveLinkToNewSanad = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.dateView1 = new Acc.ControlForm.DateView();
-            this.txtLastDateSanadGhateiShode = new GeneralFRM.FennotroControl.DateTextBox();
+            this.txtLastDateSanadGhateiShode = new GeneralFRM.AminControl.DateTextBox();
             this.lblLastDateSanadGhatei = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.grpDate = new GeneralFRM.AminControl.GroupBoxAmin();
             this.grpSelectedSanad = new GeneralFRM.AminControl.GroupBoxAmin();

@@ -46,7 +46,7 @@ namespace Acc.Offical.CRM
             this.tbcTotalCRM = new GeneralFRM.AminControl.TabControlAmin();
             this.tpgData = new System.Windows.Forms.TabPage();
             this.tableLayoutPanel16 = new System.Windows.Forms.TableLayoutPanel();
-            this.panelCynevo2 = new GeneralFRM.FennotroControl.PanelCynevo(this.components);
+            this.panelCynevo2 = new GeneralFRM.AminControl.PanelCynevo(this.components);
             this.btnSelectSalMali = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.officialPotentialCustomerData1 = new OfficialPotentialCustomerData();
             this.groupBoxFennotro1 = new GeneralFRM.AminControl.GroupBoxAmin();
@@ -263,7 +263,7 @@ namespace Acc.Offical.CRM
             this.txtCodeActuallyCustomer = new Contorols.Code();
             this.btnEsc = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.officialCallsCompaniesSelect1 = new Acc.Offical.OfficialCallsCompaniesSelect();
-            this.panelCynevo1 = new GeneralFRM.FennotroControl.PanelCynevo(this.components);
+            this.panelCynevo1 = new GeneralFRM.AminControl.PanelCynevo(this.components);
             this.lblSalMali = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.cmbSalMali = new GeneralFRM.AminControl.ComboBoxAmin();
             this.ckAutoUpdateCode = new GeneralFRM.FennotroControl.CheckBoxFennotro();
