@@ -5,6 +5,7 @@ using CL.EntityClasses.Languages;
 using cynevo.controls;
 using cynevo.Setup.Entities;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl.PayControl;
 using GeneralFRM.Forms;
 using Xunit;
 
@@ -249,6 +250,55 @@ namespace Acc.Tests
                 frm.txtExpression.Text = "2+";
                 Assert.Equal("", frm.lblResult.Text);
                 frm.Close();
+            }
+        }
+
+        [Fact]
+        public void PayrollMonthStepsAcrossTheYearAndIsDatedByItsFirstDay()
+        {
+            using (var month = new PaySalMahActive())
+            {
+                var changes = new List<DateTime>();
+                month.OnChangeSalOrMah += d => changes.Add(d);
+                month.SetDate(new DateTime(2021, 3, 25), false);
+                Assert.Equal("1400/01", month.ReturnDateStr7());
+                Assert.Equal(new DateTime(2021, 3, 21), month.ReturnDate());
+                Assert.Empty(changes);
+
+                month.GoBackMah();
+                Assert.Equal("1399/12", month.ReturnDateStr7());
+                Assert.Equal(new DateTime(2021, 2, 19), changes[0]);
+                month.GoNextMah();
+                Assert.Equal(1400, month.ReturnYear());
+                Assert.Equal(1, month.ReturnMonth());
+            }
+        }
+
+        [Fact]
+        public void EffectiveMonthBoxKeepsTheMonthOfAFullDateAndRefusesAnImpossibleMonth()
+        {
+            using (var box = new PayDateAsar())
+            {
+                box.ReturnDateAsarStr = "1399/05/12";
+                Assert.Equal("1399/05", box.ReturnDateAsarStr);
+                Assert.Equal(new DateTime(2020, 7, 22), box.ReturnDateAsar);
+                Assert.Equal(5, box.ReturnMont());
+
+                box.ReturnDateAsarStr = "1399/13";
+                Assert.Equal(0, box.ReturnMont());
+                Assert.Equal(CL.General.DefaultValues.DateDefaultValue, box.ReturnDateAsar);
+            }
+        }
+
+        [Fact]
+        public void TaxListTypeIsTheChosenIndexAndNoneOutsideOneToTen()
+        {
+            using (var type = new PaySelectTypePardakhtMaliat())
+            {
+                type.SelectThisItem(7);
+                Assert.Equal(7, type.Value());
+                type.SelectThisItem(11);
+                Assert.Equal(0, type.Value());
             }
         }
     }
