@@ -1,10 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using static CL.General;
 using GeneralFRM.FennotroControl;
-using cynevo.PublicClasss;
 using GeneralFRM.FennotroControl.PayControl;
 using static cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM.Forms.GridView;

@@ -30,7 +30,7 @@ namespace GeneralFRM.Forms
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmDateRasColumnsShow));
-            this.txtDateMabda = new GeneralFRM.FennotroControl.DateTextBox();
+            this.txtDateMabda = new GeneralFRM.AminControl.DateTextBox();
             this.lblDateMabda = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.btnDateMabda = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.lblColumnDate = new GeneralFRM.AminControl.LabelAmin(this.components);
@@ -42,7 +42,7 @@ namespace GeneralFRM.Forms
             this.lblTedadRadif = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtTedadRadif = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblDateRas = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtDateRas = new GeneralFRM.FennotroControl.DateTextBox();
+            this.txtDateRas = new GeneralFRM.AminControl.DateTextBox();
             this.lblTedadRuz = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtTedadRuz = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
@@ -393,7 +393,7 @@ namespace GeneralFRM.Forms
 
         #endregion
 
-        private GeneralFRM.FennotroControl.DateTextBox txtDateMabda;
+        private GeneralFRM.AminControl.DateTextBox txtDateMabda;
         private GeneralFRM.AminControl.LabelAmin lblDateMabda;
         internal GeneralFRM.FennotroControl.ButtonFennotro btnDateMabda;
         private GeneralFRM.AminControl.LabelAmin lblColumnDate;
@@ -405,7 +405,7 @@ namespace GeneralFRM.Forms
         private GeneralFRM.AminControl.LabelAmin lblTedadRadif;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtTedadRadif;
         private GeneralFRM.AminControl.LabelAmin lblDateRas;
-        private GeneralFRM.FennotroControl.DateTextBox txtDateRas;
+        private GeneralFRM.AminControl.DateTextBox txtDateRas;
         private GeneralFRM.AminControl.LabelAmin lblTedadRuz;
         private GeneralFRM.FennotroControl.TextBoxFennotro txtTedadRuz;
         private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using BLL;
 using CL.EntityClasses;
 using GeneralFRM.FennotroControl;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
