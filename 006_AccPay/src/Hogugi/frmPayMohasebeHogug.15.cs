@@ -3,7 +3,6 @@ using System.Windows.Forms.VisualStyles;
 using cynevo.Controls.Mngr;
 using cynevo.CustomControls;
 using cynevo.DataSet;
-using cynevo.DataSet.Material.ManageApp;
 using cynevo.Setup.Common;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Plugin;

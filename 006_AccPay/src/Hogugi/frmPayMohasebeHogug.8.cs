@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DALC.Freamwork;
-using cynevo.DataSet.Pay;
 using CL.EntityClasses.Pay;
 using GeneralFRM.AminControl;
 using DALC.Payment;

@@ -6,8 +6,6 @@ using Acc.Common;
 using Acc.ControlForm;
 using cynevo.CacheApp;
 using cynevo.controls;
-using cynevo.DataSet.Pay;
-using cynevo.DataSet.Pay.DSPMohasebeHogugTableAdapters;
 using cynevo.report.cynevoReport;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Entities.ManageCTL;

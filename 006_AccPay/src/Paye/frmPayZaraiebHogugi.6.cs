@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using cynevo.DataSet.Pay;
 using BLL;
 using DALC;
 using DALC.Amak;

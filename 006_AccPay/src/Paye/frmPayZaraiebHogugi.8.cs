@@ -17,9 +17,6 @@ using BLL.Prs.D;
 using BLL.Prs.D.Base;
 using BLL.Prs.Archive;
 
-using cynevo.DataSet.Base;
-using cynevo.DataSet.ASansor;
-using cynevo.DataSet.PayMas;
 
 using Acc.Pay;
 

@@ -9,13 +9,11 @@ using DALC.Pay.PayReportTableAdapters;
 using PersianDate.Standard;
 using Acc.Pay.Report.Rpt;
 using cynevo.DataSet;
-using cynevo.DataSet.PayDataSetTableAdapters;
 using Acc.Pay.skit;
 using Galnolor.CL.Pas;
 using System.Data.SqlClient;
 using Acc.Pay.pulse;
 using DALC.Pay.PayReportTableAdapters.PayReportDataTableTableAdapters;
-using cynevo.DataSet.PayReportDatatTableAdapters;
 using DALC.Pay.PayReportTableAdapters.QueriesTableAdapters;
 
 

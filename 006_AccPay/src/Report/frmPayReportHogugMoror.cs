@@ -17,7 +17,6 @@ using ENT = CL.EntityClasses;
 using BS = BLL;
 using GF = GeneralFRM;
 
-using cynevo.DataSet.PayDataSetTableAdapters;
 
 using System.Data.SqlClient;
 using CL.Enumeration.PayEnum;

@@ -10,7 +10,6 @@ using Acc.ControlForm;
 using cynevo.DataSet;
 using CL;
 using cynevo.report.cynevoReport;
-using cynevo.DataSet.Clerical;
 using cynevo.controls.cynevoControl;
 using cynevo.Setup.Entities;
 using CL.EntityClasses.Core;

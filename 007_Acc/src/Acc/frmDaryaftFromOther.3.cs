@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using cynevo.code;
 using cynevo.controls;
-using cynevo.DataSet.amis_axDataSetTableAdapters;
 using cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Utility.cynevoUtility;

@@ -11,7 +11,6 @@ using CL.EntityClasses;
 using GeneralFRM.AminControl;
 using GeneralFRM.GeneralACT;
 using CL.General;
-using cynevo.DataSet.Dataset_SharedTableAdapters;
 using cynevo.resources;
 
 namespace Acc

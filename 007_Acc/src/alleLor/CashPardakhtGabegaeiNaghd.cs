@@ -15,7 +15,6 @@ using cynevo.controls;
 using cynevo.renvivex.Cash;
 using cynevo.renvivex.Cash.New;
 using cynevo.Setup.Utility.cynevoUtility;
-using cynevo.DataSet.Cash.New;
 using CL.classCA;
 using CL.General;
 using CL.documents;

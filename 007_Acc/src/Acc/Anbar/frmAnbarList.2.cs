@@ -8,7 +8,6 @@ using cynevo.controls;
 using DALC.Anbar;
 using CL.EntityClasses;
 using cynevo.renvivex.Anbar;
-using cynevo.DataSet.Anbar;
 using BLL.Anbar;
 using CL.EntityClasses.Kharid;
 using DALC.Anbar.Validation;

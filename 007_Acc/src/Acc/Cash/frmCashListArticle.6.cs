@@ -15,7 +15,6 @@ using CL.General;
 using CL.EntityClasses.Cash;
 using cynevo.report.CrystalReportCynevo;
 using CrystalDecisions.CrystalReports.Engine;
-using cynevo.DataSet.CashDataSetTableAdapters;
 using BLL.OperationStatus;
 using BLL;
 using cynevo.Setup.Utility.cynevoUtility;

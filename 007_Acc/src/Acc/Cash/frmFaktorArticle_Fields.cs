@@ -20,7 +20,6 @@ using cynevo.Setup.ODP;
 using cynevo.code.NewListShow.BarGij;
 using CL.General;
 using cynevo.controls.CtrlMove;
-using cynevo.DataSet.axFaktorDetails;
 using cynevo.code.NewListShow.Visitor;
 using cynevo.controls.PayControl;
 using GeneralFRM.AminControl;

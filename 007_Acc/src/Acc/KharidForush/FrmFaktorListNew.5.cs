@@ -17,7 +17,6 @@ using cynevo.code.CynevoCode;
 using BLL.CustomerPOS;
 using cynevo.Setup.Entities;
 using Code.General;
-using cynevo.DataSet.Code;
 using TTMS;
 using TypeCode = CL.General.TypeCode;
 

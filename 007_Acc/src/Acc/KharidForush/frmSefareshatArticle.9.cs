@@ -41,7 +41,6 @@ using Cynevo.GeneralState;
 using TextRuler.AdvancedTextEditorControl;
 using cynevo.report;
 using System.Linq;
-using cynevo.DataSet.BasicDataSetDataTableAdapters;
 using cynevo.code.CynevoCode;
 using cynevo.code;
 using cynevo.Setup.Utility.Win;

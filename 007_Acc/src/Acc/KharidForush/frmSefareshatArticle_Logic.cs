@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using cynevo.controls;
-using cynevo.DataSet.DALCs;
 using cynevo.limit;
 using cynevo.pulse;
 using CL;

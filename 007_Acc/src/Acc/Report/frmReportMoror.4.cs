@@ -7,7 +7,7 @@ using BLL;
 using GeneralFRM.AminControl;
 using cynevo.code;
 using cynevo.code.NewListShow;
-using cynevo.DataSet.AccDataSet;
+using static cynevo.DataSet.AccDataSet;
 using cynevo.Setup.Entities;
 using cynevo.Setup.GeneralSetup;
 using cynevo.Setup.Utility.cynevoUtility;

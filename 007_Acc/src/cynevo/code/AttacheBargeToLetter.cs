@@ -14,9 +14,6 @@ using cynevo.NaghshemehanTools.MessagingTools.Email;
 using cynevo.pulse;
 
 using cynevo.DataSet;
-using cynevo.DataSet.Official;
-using cynevo.DataSet.Acc;
-using cynevo.DataSet.Offical;
 
 using CL.General;
 using CL.LIB;

@@ -31,7 +31,6 @@ using cynevo.Setup.Win32;
 using Santa.Utils.WaitingForm;
 using cynevo.DataSet;
 using cynevo.controls.PayControl.Views;
-using cynevo.DataSet.AccaRepDataSetTableAdapters;
 using cynevo.CacheApp;
 using cynevo.Setup.Permissions;
 using cynevo.Setup.ViewHelper;

@@ -9,7 +9,6 @@ using BLL;
 using BLL.GlobalReport;
 using Acc.ControlForm.FormAcc.SapUser;
 using DALC.Warehouse.Listing;
-using cynevo.DataSet.Warehouse;
 
 
 
