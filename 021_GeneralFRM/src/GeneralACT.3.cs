@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using cynevo.Resources;
 using InputForms = GeneralFRM.FennotroControl.InputForms;
 using BLL;
 using DALC;

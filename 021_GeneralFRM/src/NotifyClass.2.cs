@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DALC.DataAccess;
-using cynevo.Resources.MyStringResources;
 using CL.General;
 using CL.EntityClasses;
 using cynevo.Pulse;

@@ -12,7 +12,6 @@ using cynevo.controls.cynevoControl;
 using cynevo.code;
 using DALC.Warehouse;
 using cynevo.CacheApp;
-using cynevo.resources.Resource;
 
 
 namespace Acc

@@ -18,7 +18,6 @@ using cynevo.CacheApp;
 using DataTable = Priroto.Framework.Data.DataTable;
 using GeneralFRM.GeneralACT;
 using System.Data.SqlClient;
-using cynevo.resources.Resource;
 
 
 namespace Acc

@@ -13,7 +13,6 @@ using CL.EntityClasses.Global;
 using CL.EntityClasses.Brs;
 using CL.EntityClasses.Bud;
 using CL.EntityClasses.Rep;
-using cynevo.Setup.Utility.Resources;
 namespace DALC.Pay
 {
     #region public class pyFishHogugComponentDB

@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Drawing.Printing;
-using cynevo.Resources;
 using cynevo.Setup.GlobalVariables;
 using cynevo.Setup.Controls;
 using BarcodeLib;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using cynevo.controls;
 using static cynevo.controls.cynevoControl;
-using cynevo.resources.Properties;
 using cynevo.Setup.Utility;
 using cynevo.UserSaveForm;
 using cynevo.UserSaveForm.Entities;

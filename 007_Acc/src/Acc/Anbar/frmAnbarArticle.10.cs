@@ -73,7 +73,7 @@ namespace Acc.Anbar
                         _Currentrow.Cells[clmnChange.Name].ToolTipText = ivArt.ErorRowString;
                         break;
                     case 3:
-                        _Currentrow.Cells[clmnChange.Name].Value = Resources.info;
+                        _Currentrow.Cells[clmnChange.Name].Value = Resources.get_info;
                         _Currentrow.Cells[clmnChange.Name].ToolTipText = ivArt.ErorRowString;
                         break;
                     default:

@@ -15,7 +15,6 @@ using cynevo.renvivex.Official;
 using GeneralFRM;
 using zenlaZa;
 using Acc.ControlForm;
-using cynevo.resources.Localization;
 using cynevo.renvivex.Official.Localization;
 
 namespace Acc.Anbar

@@ -16,7 +16,6 @@ using Common;
 using Priroto;
 using cynevo.Garanti_Controls;
 using DALC.Production;
-using cynevo.pbs_resources;
 using Setting;
 using GeneralFRM.AminControl;
 

@@ -57,7 +57,6 @@ using lbm;
 
 namespace Acc.Cash
 {
-    using cynevoResources = global::cynevo.resources.Properties.Resources;
     public partial class frmFaktorArticle : FormAmin, cynevo.renvivex.KharidForush.Samane.IShowNextForm
     {
         #region [Controls]

@@ -6,7 +6,6 @@ using CL.General;
 using cynevo.Setup;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Entities.ManageApp;
-using cynevo.Resources;
 using CL.Security;
 using CL.EntityClasses;
 using CL.EntityClasses.Warehouse;

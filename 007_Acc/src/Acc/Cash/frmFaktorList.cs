@@ -21,7 +21,6 @@ using cynevo.Setup;
 using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
 using cynevo.resources;
-using cynevo.resources.Icon;
 using Acc.ControlForm;
 using CL.EntityClasses.KharidForush;
 using SetupProgram.CynevoSetup;

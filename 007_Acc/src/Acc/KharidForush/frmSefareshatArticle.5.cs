@@ -13,7 +13,6 @@ using cynevo.Setup.Utility;
 using CL.EntityClasses;
 using CL;
 using BLL;
-using cynevo.Resources;
 
 namespace Acc.KharidForush
 {

@@ -12,8 +12,6 @@ using GeneralFRM.AminControl;
 using Acc.ControlForm;
 using cynevo.pulse;
 using GeneralFRM.Helper;
-using DataSetDataColumn = cynevo.DataSet.DataSetCynevoTableAdapters.DataColumn;
-using DataSetSanad = cynevo.DataSet.DataSetSanad;
 
 
 namespace Acc.Sanad

@@ -9,8 +9,6 @@ namespace cynevo.manage
     using DALC.BackOffice;
     using DataBaseFramework.KernlerDataBoundContext;
     using GeneralFRM.AminControl;
-    using cynevo.resources.MainFormRessources;
-    using resources.GeneralResource;
     using System.Drawing;
     using System.Windows.Forms;
 

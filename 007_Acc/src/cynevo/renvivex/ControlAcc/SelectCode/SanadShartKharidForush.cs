@@ -14,7 +14,6 @@ using cynevo.Setup.CommonType;
 using CL.General;
 using CL.EntityClasses;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Resources;
 using cynevo.Setup.Utility;
 using BLL;
 using GeneralFRM.Classes;
