@@ -4,7 +4,7 @@
     using CL.EntityClasses;
     using cynevo.Setup.Utility;
     using cynevo.Setup.Entities;
-    using cynevo.Setup.Entities.ManageApp;    using DALC.KharidForush;
+    using static cynevo.Setup.Entities.ManageApp;    using DALC.KharidForush;
 
 #endregion
 
@@ -44,7 +44,7 @@ namespace DALC
             // keeps the user who created it.
             if (axHeadSave.ID == 0)
                 {
-                    axHeadSave.Karbar = User.CodeKarbar;
+                    axHeadSave.Karbar = cynevo.Setup.Entities.ManageApp.User.CodeKarbar;
                 }
             
             //ذخیره فاکتور

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DALC.DataAccess;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using cynevo.Pulse;
 using cynevo.Controls.Extenders;

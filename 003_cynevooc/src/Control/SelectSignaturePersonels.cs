@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
 using CL.EntityClasses.General;
-using DALC.LIB.GeneralDAL;
-using DALC.DALC;
+using static DALC.LIB.GeneralDAL;
+using DALC.UsersDB;
 using CL.EntityClasses.Official;
 using BLL.Official;
 using System.Collections.Generic;

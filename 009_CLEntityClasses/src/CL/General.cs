@@ -16,6 +16,14 @@ namespace CL {
         }
 
         /// <summary>
+        /// How a grid row differs from its saved copy; 0 means unchanged.
+        /// </summary>
+        public enum Record_Situation {
+            Update = 1,
+            New = 2
+        }
+
+        /// <summary>
         /// Selects which bounds of a code range apply: none, only a start, only an end, or both.
         /// </summary>
         public enum StateShartAzTaCode {
@@ -63,7 +71,8 @@ namespace CL {
             DateToRang=0,
             DateNotToRang=1,
             DateIsBeforPeriod = 2,
-            DateIsAfterPeriod = 3
+            DateIsAfterPeriod = 3,
+            Null = 4
         }
 
         public enum NoeReport {
@@ -720,7 +729,14 @@ namespace CL {
             ValidKey=7,
             InvalidLockKey=8,
             CanNotLoadLicense=9,
-            ConnectedServerOnly=10
+            ConnectedServerOnly=10,
+            // The names the licence check (005_CL CheckHardLock, CynevoPulse) uses for the states above.
+            KeyNotExistInSystem=CanNotLoadLicense,
+            KeyExistInSystem=ValidKey,
+            TheKeyIsOK=ValidKey,
+            ProgrammIntegerNotExist=QueryNotSuccessfull,
+            OtherPC=CannotRunByThisLock,
+            ProgrammStringNotExist=11
         }
         public enum KartablInternalLetterType {
             Inbox=0,

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using CL.Controller.Factory;
 using CL.EntityClasses.Accounting.StateShowAlarm;
-using CL.InterfaceClasses;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using System.Linq;
-using cynevo.Setup.Helper;
 using Dapper;
 using DALC.LIB;
 using cynevo.Setup.Utility;
@@ -64,7 +61,7 @@ namespace DALC.KharidForush
                 using (SqlConnection myConnection = GeneralDAL.Connection)
                 {
                     return myConnection.Query<FaktorHeadForShowNotifyList>(query,
-                        new { Tashkis = filterFaktorForush.Tashkis, DateForm = filterFaktorForush.DateForm, CodeKarbar = User.CodeKarbar }).ToList();
+                        new { Tashkis = filterFaktorForush.Tashkis, DateForm = filterFaktorForush.DateForm, CodeKarbar = cynevo.Setup.Entities.ManageApp.User.CodeKarbar }).ToList();
                 }
             }
             catch (Exception exp)

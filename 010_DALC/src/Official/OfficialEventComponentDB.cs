@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using cynevo.Setup.Utility;
 using System.Data;
 using DALC.LIB;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using CL.EntityClasses.Official;
 
 
@@ -968,7 +968,7 @@ namespace DALC.Official
  " Where tbl_OfficialEventLinkByAppointments.FK_tbl_OfficialEvent = @FK_tbl_OfficialEvent " + System.Environment.NewLine +
  " UNION ALL " + System.Environment.NewLine +
  " SELECT FK_tbl_OfficialEvent, null as LastFollowing, 9  as TypeFollow FROM tbl_OfficialEventSendNotificationPersonel " + System.Environment.NewLine +
- " Where tbl_OfficialEventSendNotificationPersonel.FK_tbl_OfficialEvent = @FK_tbl_OfficialEvent AND tbl_OfficialEventSendNotificationPersonel.FK_tbl_OfficialPersonel = " + User.CodeKarbar.ToString() + " " + System.Environment.NewLine +
+ " Where tbl_OfficialEventSendNotificationPersonel.FK_tbl_OfficialEvent = @FK_tbl_OfficialEvent AND tbl_OfficialEventSendNotificationPersonel.FK_tbl_OfficialPersonel = " + cynevo.Setup.Entities.ManageApp.User.CodeKarbar.ToString() + " " + System.Environment.NewLine +
  " ) as tblKol GROUP BY FK_tbl_OfficialEvent");
                 sqlCMD.CommandType = CommandType.Text;
 
@@ -1204,7 +1204,7 @@ namespace DALC.Official
         /// FK_tbl_OfficialPersonel and NameKarbar filled. They are ordered by staff code, and the
         /// results are appended to _Lst.
         /// </summary>
-        public GeneralDAL.OperationStatus LoadPersonelLinked(OfficialEvent _ReturnOfficialEvent, List<OfficialInternalLetter> _Lst)
+        public GeneralDAL.OperationStatus LoadPersonelLinked(OfficialEvent _ReturnOfficialEvent, List<CL.EntityClasses.Official.OfficialInternalLetter> _Lst)
         {
             GeneralDAL.OperationStatus oprStatus = GeneralDAL.OperationStatus.OperationSuccessful;
             try
@@ -1231,7 +1231,7 @@ namespace DALC.Official
                         {
                             while (sqlDRD.Read())
                             {
-                                OfficialInternalLetter OfficialInt = new OfficialInternalLetter();
+                                CL.EntityClasses.Official.OfficialInternalLetter OfficialInt = new CL.EntityClasses.Official.OfficialInternalLetter();
                                 if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal("FK_tbl_OfficialPersonel"))) { OfficialInt.FK_tbl_OfficialPersonel = sqlDRD.GetInt32(sqlDRD.GetOrdinal("FK_tbl_OfficialPersonel")); } else { OfficialInt.FK_tbl_OfficialPersonel = 0; }
                                 if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal("NameKarbar"))) { OfficialInt.NameKarbar = sqlDRD.GetString(sqlDRD.GetOrdinal("NameKarbar")); } else { OfficialInt.NameKarbar = ""; }
                                 _Lst.Add(OfficialInt);
@@ -1763,7 +1763,7 @@ namespace DALC.Official
         /// Returns the staff codes that have notifications on for this event, ordered by code. Only
         /// FK_tbl_OfficialPersonel is filled, and the results are appended to _Lst.
         /// </summary>
-        public GeneralDAL.OperationStatus LoadPersonelNotificationThisEventOn(OfficialEvent _ReturnOfficialEvent, List<OfficialInternalLetter> _Lst)
+        public GeneralDAL.OperationStatus LoadPersonelNotificationThisEventOn(OfficialEvent _ReturnOfficialEvent, List<CL.EntityClasses.Official.OfficialInternalLetter> _Lst)
         {
             GeneralDAL.OperationStatus oprStatus = GeneralDAL.OperationStatus.OperationSuccessful;
             try
@@ -1790,7 +1790,7 @@ namespace DALC.Official
                         {
                             while (sqlDRD.Read())
                             {
-                                OfficialInternalLetter OfficialInt = new OfficialInternalLetter();
+                                CL.EntityClasses.Official.OfficialInternalLetter OfficialInt = new CL.EntityClasses.Official.OfficialInternalLetter();
                                 if (!sqlDRD.IsDBNull(sqlDRD.GetOrdinal("FK_tbl_OfficialPersonel"))) { OfficialInt.FK_tbl_OfficialPersonel = sqlDRD.GetInt32(sqlDRD.GetOrdinal("FK_tbl_OfficialPersonel")); } else { OfficialInt.FK_tbl_OfficialPersonel = 0; }
                                 _Lst.Add(OfficialInt);
                             }

@@ -8,13 +8,14 @@ using BLL;
 using CL.EntityClasses;
 using CL.User;
 using cynevo.controls;
-using DALC.DALC;
+using DALC.UsersDB;
 using GeneralFRM.FennotroControl;
 using cynevo.report;
+using GeneralFRM.AminControl;
 
 namespace GeneralFRM.Forms
 {
-    public partial class frmSelectYear : FormFennotro
+    public partial class frmSelectYear : FormAmin
     {
         #region ----------------------------   properties   -------------------------
         /// <summary>

@@ -7,7 +7,7 @@ using static cynevo.controls.cynevoControl;
 using cynevo.Setup.Utility;
 using cynevo.UserSaveForm;
 using cynevo.UserSaveForm.Entities;
-using CL.General;
+using static CL.General;
 using GeneralFRM.FennotroControl.PayControl;
 
 namespace Acc.ControlForm
@@ -150,10 +150,10 @@ namespace Acc.ControlForm
         {
             if (SaveFormOption)
             {
-                if (ParentForm is GeneralFRM.FennotroControl.FormFennotro)
+                if (ParentForm is GeneralFRM.AminControl.FormAmin)
                 {
                     cynevoControl.FormOptionSet.GetFormOption(ParentForm,
-                        (ParentForm as GeneralFRM.FennotroControl.FormFennotro).CurrentFormTypeCode, txtDate);
+                        (ParentForm as GeneralFRM.AminControl.FormAmin).CurrentFormTypeCode, txtDate);
                 }
                 else
                 {

@@ -10,16 +10,17 @@ using cynevo.controls.cynevoControl;
 using cynevo.controls.cynevoControl.ObjectSet;
 using cynevo.Setup.Utility;
 using cynevo.renvivex.Amval;
-using CL.General;
+using static CL.General;
 using BLL;
 using CL.EntityClasses;
 using CL.Security ;
 using cynevo.Setup.Entities;
+using GeneralFRM.AminControl;
 
 
 namespace Acc.Amval
 {
-    public partial class frmAmvalMohasebeEstehlak : FormFennotro 
+    public partial class frmAmvalMohasebeEstehlak : FormAmin 
     {
         axReportFilterNew axFil = new axReportFilterNew();
         private List<CL.EntityClasses.Amval.AmAmvalCartDaraeiStateChenge> _ListStartAndEndAdamEstefade = new List<CL.EntityClasses.Amval.AmAmvalCartDaraeiStateChenge>   ();

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CL.EntityClasses.Amval;
-using CL.General;
+using static CL.General;
 using BLL.LIB;
 
 namespace Acc.Amval
@@ -45,10 +45,10 @@ namespace Acc.Amval
 
         private void FetchColumnsProperties()
         {
-            clmnDate1.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Date;
+            clmnDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
 
-            clmnMablag.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Price;
-            clmnNerkhMohasebe.ColumnValueType = GeneralFRM.AminControl.GridViewTextBoxColumnAminColumnType.Price;
+            clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Price;
+            clmnNerkhMohasebe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Price;
 
             clmnDate1.Width = cynevo.Setup.Entities.ManageUser.ListColumns.DateWidth;
             clmnMablag.Width = cynevo.Setup.Entities.ManageApp.Amval.MablagEstehlak;

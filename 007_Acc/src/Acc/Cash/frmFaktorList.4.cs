@@ -11,9 +11,9 @@ namespace Acc.Cash
     using Acc.ControlForm;
     using Acc.ImportForm;
     using cynevo.code;
-    using cynevo.code.CynevoCode;
-    using cynevo.code.CynevoCode.GeneralDataSet;
-    using cynevo.code.NewListShow;
+    using static cynevo.code.CynevoCode;
+    using static cynevo.code.CynevoCode.GeneralDataSet;
+    using static cynevo.code.NewListShow;
     using cynevo.code.NewPrint;
     using cynevo.controls;
     using cynevo.controls.ComboBoxItems;
@@ -25,14 +25,14 @@ namespace Acc.Cash
     using BLL.axAnbarComponentPackage;
     using BLL.Invoice;
     using CL.EntityClasses;
-    using CL.General;
+    using static CL.General;
     using CL.Node;
     using DataAccessLayer.DalAnbar;
     using DataAccessLayer.ServiceAnbarGardan;
     using Feramework.Core.Enum;
     using GeneralFRM;
     using GeneralFRM.AminControl;
-    using GeneralFRM.GeneralACT;
+    using static GeneralFRM.GeneralACT;
     using FaktorType = CL.General.FaktorType;
     using TypeCode = CL.General.TypeCode;
 
@@ -630,7 +630,7 @@ namespace Acc.Cash
                     if (GridViewListFaktor.CurrentRow.Tag is CL.EntityClasses.axFaktorListForShow)
                     {
                         CL.EntityClasses.axFaktorList axFak = new CL.EntityClasses.axFaktorList(GridViewListFaktor.CurrentRow.Tag as CL.EntityClasses.axFaktorListForShow);
-                        Anbar.frmAnbarList frm = new Anbar.frmAnbarList(TypeCode.AnbarList, Anbar.AnbarListFormTypeSanad.ListAll);
+                        Acc.Anbar.frmAnbarList frm = new Acc.Anbar.frmAnbarList(TypeCode.AnbarList, Acc.Anbar.AnbarListFormTypeSanad.ListAll);
                         frm.ReturnIdFaktorForList = axFak.ID;
                         frm.MdiParent = this.MdiParent;
                         frm.Show();

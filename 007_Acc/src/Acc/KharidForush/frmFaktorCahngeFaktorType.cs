@@ -6,8 +6,8 @@ using System.Linq;
 using System.Windows.Forms;
 using GeneralFRM;
 using CL.EntityClasses;
-using CL.General;
-using Acc.Cash.GeneralFAK;
+using static CL.General;
+using static Acc.Cash.GeneralFAK;
 using cynevo.code;
 using AcceptancePanel;
 using cynevo.controls;
@@ -24,11 +24,12 @@ using CL.EntityClasses.Anbar;
 using GeneralFRM.FennotroControl;
 using cynevo.resources;
 using BLL.Anbar;
-using CL.General;
+using static CL.General;
+using GeneralFRM.AminControl;
 
 namespace Acc.KharidForush
 {
-    public partial class frmFaktorCahngeFaktorType : FormFennotro
+    public partial class frmFaktorCahngeFaktorType : FormAmin
     {
         /// <summary>
         /// Order mode. The type record is filled from the order's type code and TashkisSefaresh and

@@ -6,7 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using GeneralFRM;
 using GeneralFRM.FennotroControl;
-using cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility.cynevoUtility;
 using cynevo.controls;
 using ClProc = CL.General.TypeCode;
@@ -14,10 +14,11 @@ using ClHisto = CL.General.HistoyType;
 using CL.EntityClasses;
 using System.Reflection;
 using System.IO;
+using GeneralFRM.AminControl;
 
 namespace Acc.KharidForush
 {
-    public partial class frmFaktorDaryaftTextFile : FormFennotro
+    public partial class frmFaktorDaryaftTextFile : FormAmin
     {
         /// <summary>
         /// Holds, for each header, line-item and service field, the zero-based column of the

@@ -7,9 +7,9 @@ using System.Linq;
 using System.Windows.Forms;
 using cynevo.controls.cynevoControl;
 using DALC.DataAccess;
-using CL.General;
-using cynevo.Setup.Entities.ManageApp;
-using cynevo.Setup.Entities.ManageUser;
+using static CL.General;
+using static cynevo.Setup.Entities.ManageApp;
+using static cynevo.Setup.Entities.ManageUser;
 using cynevo.Setup.Utility;
 using CL.EntityClasses.Kalayab;
 using BLL.Kalayab;
@@ -17,6 +17,7 @@ using cynevo.controls.cynevoControl.Charts;
 using CL.EntityClasses.Acc;
 using CL.EntityClasses.Budget;
 using BLL.Budget;
+using GeneralFRM.FennotroControl;
 namespace cynevo.bg
 {
     public partial class frmBudgetHazineArticle : FormAmin
@@ -48,10 +49,10 @@ namespace cynevo.bg
            
 
 
-            clmnAmountApproved.ColumnValueType = GridViewTextBoxColumnAminColumnType.BigIntInputNC;
-            clmnAmountProposal.ColumnValueType = GridViewTextBoxColumnAminColumnType.BigIntInputNC;
-            clmnMosavabOld.ColumnValueType = GridViewTextBoxColumnAminColumnType.BigIntInputNC;
-            clmnVosoliOld.ColumnValueType = GridViewTextBoxColumnAminColumnType.BigIntInputNC;
+            clmnAmountApproved.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.BigIntInputNC;
+            clmnAmountProposal.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.BigIntInputNC;
+            clmnMosavabOld.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.BigIntInputNC;
+            clmnVosoliOld.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.BigIntInputNC;
 
 
 

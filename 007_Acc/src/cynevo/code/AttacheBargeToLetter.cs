@@ -15,7 +15,7 @@ using cynevo.pulse;
 
 using cynevo.DataSet;
 
-using CL.General;
+using static CL.General;
 using CL.LIB;
 using CL.EntityClasses;
 using CL.EntityClasses.Acc;

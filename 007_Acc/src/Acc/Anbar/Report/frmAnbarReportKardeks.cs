@@ -6,7 +6,7 @@ using cynevo.pulse;
 using cynevo.DataSet;
 using cynevo.code;
 using BLL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 using BLL.Anbar;
@@ -18,7 +18,7 @@ using CrystalDecisions.Windows.Forms;
 
 namespace Acc.Anbar.Report
 {
-    public partial class frmAnbarReportKardeks : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmAnbarReportKardeks : GeneralFRM.AminControl.FormAmin
     {
         /// <summary>
         /// Set only by the constructor before InitializeComponent and SetProperties run. Every

@@ -2,17 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CL;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.Official;
 using CL.Properties;
 using cynevo.controls;
 using GeneralFRM.FennotroControl;
 using cynevo.code;
+using GeneralFRM.AminControl;
 
 namespace Acc.Offical.CRM
 {
-    public partial class frmOfficialSmsTextPredefinedForPreviewListText : FormFennotro
+    public partial class frmOfficialSmsTextPredefinedForPreviewListText : FormAmin
     {
         private OfficialFormSenderSMSFormSender _CurrentOfficialFormSenderSMSFormSender = default(OfficialFormSenderSMSFormSender);
         public OfficialFormSenderSMSFormSender CurrentOfficialFormSenderSMSFormSender

@@ -6,7 +6,7 @@ using BLL.LIB;
 using CL.DataBaseEntityClasses;
 using CL.EntityClasses;
 using CL.EntityClasses.Common;
-using CL.General;
+using static CL.General;
 using CL.EntityClasses.Official;
 using BLL.Official;
 using CL.LanguageStyle;
@@ -18,7 +18,7 @@ using GeneralFRM.FennotroControl;
 
 namespace Acc.Offical.Control
 {
-    public partial class frmOfficialCommunicationImage : GeneralFRM.FennotroControl.FormFennotro
+    public partial class frmOfficialCommunicationImage : GeneralFRM.AminControl.FormAmin
     {
         private OfficialCommunicationImageFormMode _CurrentOfficialCommunicationImageFormMode;
         public OfficialCommunicationImageFormMode CurrentOfficialCommunicationImageFormMode

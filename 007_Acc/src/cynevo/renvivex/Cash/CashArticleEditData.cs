@@ -4,78 +4,35 @@ using System.Windows.Forms;
 using cynevo.DataSet;
 using CL.EntityClasses;
 using GeneralFRM.AminControl;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.Cash
 {
     public partial class CashArticleEditData : UserControl
     {
-        private System.Windows.Forms.TableLayoutPanel tlpMain;
-        private System.Windows.Forms.Panel panel1;
-        public GeneralFRM.AminControl.TextBoxAmin txtNumSanad;
-        private GeneralFRM.AminControl.LabelAmin lblNumSanad;
-        private Acc.ControlForm.DateView txtDateSanad;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMablagSanad;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMablagGestAsl;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMablagGestBahre;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMablagGestGarime;
-        private System.Windows.Forms.Panel panel2;
-        private GeneralFRM.AminControl.CheckBoxAmin ckIsSanad2;
-        private GeneralFRM.AminControl.CheckBoxAmin ckIsSanad3;
-        private GeneralFRM.AminControl.CheckBoxAmin ckIsSanadBargasht;
-        private GeneralFRM.AminControl.CheckBoxAmin ckIsSanad1;
-        private GeneralFRM.AminControl.CheckBoxAmin ckEbtal;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtTedadRuz;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtKeler;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtAccountNumber;
-        private Contorols.CodehaView txtCodeArz;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMablagArz;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtShobe;
-        private Acc.ControlForm.DateView txtVosolPishBini;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndComboBox cmbFilter1CashArticle;
-        private Contorols.CodehaView txtBankCode;
-        private System.Windows.Forms.Panel panel5;
-        private GeneralFRM.AminControl.TabControlAmin tbcMarahel;
-        private System.Windows.Forms.TabPage tpgM1;
+        public GeneralFRM.FennotroControl.TextBoxFennotro txtNumSanad;
         public Contorols.Code txtMarkaz3Mabda;
         public Contorols.Code txtMarkaz2Mabda;
         public Contorols.Code txtMarkaz1Mabda;
         public Contorols.Code txtHesabMabda;
-        private System.Windows.Forms.TabPage tpgM2;
         public Contorols.Code txtMarkaz3Vaset1;
         public Contorols.Code txtMarkaz2Vaset1;
         public Contorols.Code txtMarkaz1Vaset1;
-        private System.Windows.Forms.TabPage tpgM3;
         public Contorols.Code txtMarkaz3Vaset2;
         public Contorols.Code txtMarkaz2Vaset2;
-        private Acc.ControlForm.DateView txtVosolVagozari;
         public Contorols.Code txtMarkaz1Vaset2;
         public Contorols.Code txtHesabVaset2;
-        private System.Windows.Forms.TabPage tpgM4;
-        private Acc.ControlForm.DateView txtBargashti;
-        private Acc.ControlForm.DateView txtVosol;
         public Contorols.Code txtMarkaz3Magsad;
         public Contorols.Code txtMarkaz2Magsad;
         public Contorols.Code txtMarkaz1Magsad;
         public Contorols.Code txtHesabMagsad;
-        private GeneralFRM.AminControl.GroupBoxAmin grpHesab;
-        private Acc.ControlForm.DateView txtBargashtiE;
-        private Acc.ControlForm.DateView txtVosolE;
-        private Acc.ControlForm.DateView txtVosolVagozariE;
         public Contorols.Code txtHesabMagsadE;
         public Contorols.Code txtHesabVaset2E;
         public Contorols.Code txtHesabVaset1E;
         public Contorols.Code txtHesabMabdaE;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtBabat;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharh;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel4;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharh3;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtSharh4;
         public Contorols.Code txtHesabVaset1;
-        public GeneralFRM.AminControl.ButtonAmin btnListCheqDaryaftaniVosolNashode;
+        public GeneralFRM.FennotroControl.ButtonFennotro btnListCheqDaryaftaniVosolNashode;
         public Contorols.CodehaView txtCashType;
-        private GeneralFRM.AminControl.PayControl.PayLabelAndTextBox txtMablagNerkhArz;
-        private System.ComponentModel.IContainer components = null;
 
         public CashArticleEditData()
         {
@@ -136,13 +93,13 @@ namespace cynevo.renvivex.Cash
         public CL.General.CashTashkisMode CurrentTashkisMode
         { get { return _CurrentTashkisMode; } set { _CurrentTashkisMode = value; } }
 
-        GridViewAmin _Return_dgvCash;
+        GridViewFennotro _Return_dgvCash;
 
         /// <summary>
         /// Call this before use. The cash type list depends on the mode: Pardakhti selects the
         /// payment cheque types, and every other mode falls back to the received types.
         /// </summary>
-        public void SetSetting(CL.General.CashTashkisMode _TashkisMode, GridViewAmin _dgvCash)
+        public void SetSetting(CL.General.CashTashkisMode _TashkisMode, GridViewFennotro _dgvCash)
         {
             _Return_dgvCash = _dgvCash; _CurrentTashkisMode = _TashkisMode;
             if (_CurrentTashkisMode == CL.General.CashTashkisMode.Pardakhti)

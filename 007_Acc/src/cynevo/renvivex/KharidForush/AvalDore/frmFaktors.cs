@@ -12,12 +12,13 @@ using cynevo.renvivex.Properties;
 using BLL;
 using BLL.KharidForush.AvalDore;
 using CL.EntityClasses;
-using CL.General;
+using static CL.General;
+using GeneralFRM.AminControl;
 using TypeCode = CL.General.TypeCode;
 
 namespace cynevo.renvivex.KharidForush.AvalDore
 {
-    public partial class frmFaktors : FormFennotro
+    public partial class frmFaktors : FormAmin
     {
         /// <summary>
         /// Chooses between Gregorian and the stored Shamsi text when dates are shown; it is read

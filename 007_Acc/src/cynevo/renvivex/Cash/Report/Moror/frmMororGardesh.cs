@@ -4,16 +4,17 @@ using cynevo.renvivex.Properties;
 using CrystalDecisions.CrystalReports.Engine;
 using CL.EntityClasses;
 using CL.EntityClasses.Cash.ReportTaraz;
-using cynevo.code.NewListShow;
+using static cynevo.code.NewListShow;
 using cynevo.controls.cynevoControl;
-using cynevo.report.cynevoReport;
-using cynevo.Setup.Entities.ManageUser;
+using static cynevo.report.cynevoReport;
+using static cynevo.Setup.Entities.ManageUser;
 using DALC;
 using GeneralFRM.AminControl;
 using System.Drawing;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using System.Linq;
+using GeneralFRM.FennotroControl;
 
 namespace cynevo.renvivex.Cash.Report.Moror
 {
@@ -56,9 +57,9 @@ namespace cynevo.renvivex.Cash.Report.Moror
             clmnCreditorAmount.FormatColumnCynevo = "N0";
             clmnDebtorAmount.FormatColumnCynevo = "N0";
             clmnMande.FormatColumnCynevo = "N0";
-            clmnCreditorAmount.ColumnValueType = GridViewTextBoxColumnAminColumnType.Long;
-            clmnDebtorAmount.ColumnValueType = GridViewTextBoxColumnAminColumnType.Long;
-            clmnMande.ColumnValueType = GridViewTextBoxColumnAminColumnType.Long;
+            clmnCreditorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
+            clmnDebtorAmount.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
+            clmnMande.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Long;
         }
 
         private void AnbarReportMororRizGardesh_Load(object sender, EventArgs e)
