@@ -2015,16 +2015,16 @@ namespace cynevo.DataSet {
                         string TaDateSanad, 
                         string AzDateCash, 
                         string TaDateCash, 
-                        System.DateTime AzDateBargasht, 
-                        System.DateTime TaDateBargasht, 
+                        string AzDateBargasht, 
+                        string TaDateBargasht, 
                         string AzDateCheq, 
                         string TaDateCheq, 
                         string AzDatePishBini, 
                         string TaDatePishBini, 
-                        System.DateTime AzDateVagozari, 
-                        System.DateTime TaDateVagozari, 
-                        System.DateTime AzDateVosol, 
-                        System.DateTime TaDateVosol, 
+                        string AzDateVagozari, 
+                        string TaDateVagozari, 
+                        string AzDateVosol, 
+                        string TaDateVosol, 
                         string AzNumCheq, 
                         string TaNumCheq, 
                         double ReportFontSize, 
@@ -2719,9 +2719,9 @@ namespace cynevo.DataSet {
                 this.Columns.Add(this.columnAzDateCash);
                 this.columnTaDateCash = new System.Data.DataColumn("TaDateCash", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnTaDateCash);
-                this.columnAzDateBargasht = new System.Data.DataColumn("AzDateBargasht", typeof(System.DateTime), null, System.Data.MappingType.Element);
+                this.columnAzDateBargasht = new System.Data.DataColumn("AzDateBargasht", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnAzDateBargasht);
-                this.columnTaDateBargasht = new System.Data.DataColumn("TaDateBargasht", typeof(System.DateTime), null, System.Data.MappingType.Element);
+                this.columnTaDateBargasht = new System.Data.DataColumn("TaDateBargasht", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnTaDateBargasht);
                 this.columnAzDateCheq = new System.Data.DataColumn("AzDateCheq", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnAzDateCheq);
@@ -2731,13 +2731,13 @@ namespace cynevo.DataSet {
                 this.Columns.Add(this.columnAzDatePishBini);
                 this.columnTaDatePishBini = new System.Data.DataColumn("TaDatePishBini", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnTaDatePishBini);
-                this.columnAzDateVagozari = new System.Data.DataColumn("AzDateVagozari", typeof(System.DateTime), null, System.Data.MappingType.Element);
+                this.columnAzDateVagozari = new System.Data.DataColumn("AzDateVagozari", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnAzDateVagozari);
-                this.columnTaDateVagozari = new System.Data.DataColumn("TaDateVagozari", typeof(System.DateTime), null, System.Data.MappingType.Element);
+                this.columnTaDateVagozari = new System.Data.DataColumn("TaDateVagozari", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnTaDateVagozari);
-                this.columnAzDateVosol = new System.Data.DataColumn("AzDateVosol", typeof(System.DateTime), null, System.Data.MappingType.Element);
+                this.columnAzDateVosol = new System.Data.DataColumn("AzDateVosol", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnAzDateVosol);
-                this.columnTaDateVosol = new System.Data.DataColumn("TaDateVosol", typeof(System.DateTime), null, System.Data.MappingType.Element);
+                this.columnTaDateVosol = new System.Data.DataColumn("TaDateVosol", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnTaDateVosol);
                 this.columnAzNumCheq = new System.Data.DataColumn("AzNumCheq", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnAzNumCheq);
@@ -4904,10 +4904,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public System.DateTime AzDateBargasht {
+            public string AzDateBargasht {
                 get {
                     try {
-                        return ((System.DateTime)(this[this.tablesp_tbl_axSetupSql.AzDateBargashtColumn]));
+                        return ((string)(this[this.tablesp_tbl_axSetupSql.AzDateBargashtColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -4918,10 +4918,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public System.DateTime TaDateBargasht {
+            public string TaDateBargasht {
                 get {
                     try {
-                        return ((System.DateTime)(this[this.tablesp_tbl_axSetupSql.TaDateBargashtColumn]));
+                        return ((string)(this[this.tablesp_tbl_axSetupSql.TaDateBargashtColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -4988,10 +4988,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public System.DateTime AzDateVagozari {
+            public string AzDateVagozari {
                 get {
                     try {
-                        return ((System.DateTime)(this[this.tablesp_tbl_axSetupSql.AzDateVagozariColumn]));
+                        return ((string)(this[this.tablesp_tbl_axSetupSql.AzDateVagozariColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -5002,10 +5002,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public System.DateTime TaDateVagozari {
+            public string TaDateVagozari {
                 get {
                     try {
-                        return ((System.DateTime)(this[this.tablesp_tbl_axSetupSql.TaDateVagozariColumn]));
+                        return ((string)(this[this.tablesp_tbl_axSetupSql.TaDateVagozariColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -5016,10 +5016,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public System.DateTime AzDateVosol {
+            public string AzDateVosol {
                 get {
                     try {
-                        return ((System.DateTime)(this[this.tablesp_tbl_axSetupSql.AzDateVosolColumn]));
+                        return ((string)(this[this.tablesp_tbl_axSetupSql.AzDateVosolColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -5030,10 +5030,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public System.DateTime TaDateVosol {
+            public string TaDateVosol {
                 get {
                     try {
-                        return ((System.DateTime)(this[this.tablesp_tbl_axSetupSql.TaDateVosolColumn]));
+                        return ((string)(this[this.tablesp_tbl_axSetupSql.TaDateVosolColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
