@@ -13248,7 +13248,7 @@ namespace cynevo.DataSet {
                         bool IsGhateiSanad, 
                         int Mab_Bedehkar, 
                         int Mab_Bestankar, 
-                        int Mablag_Sanad, 
+                        long Mablag_Sanad, 
                         int Mode_Sanad, 
                         int Radif_ArticleSanad, 
                         string Sharh_Sanad, 
@@ -13508,7 +13508,7 @@ namespace cynevo.DataSet {
                 this.Columns.Add(this.columnMab_Bedehkar);
                 this.columnMab_Bestankar = new System.Data.DataColumn("Mab_Bestankar", typeof(int), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnMab_Bestankar);
-                this.columnMablag_Sanad = new System.Data.DataColumn("Mablag_Sanad", typeof(int), null, System.Data.MappingType.Element);
+                this.columnMablag_Sanad = new System.Data.DataColumn("Mablag_Sanad", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnMablag_Sanad);
                 this.columnMode_Sanad = new System.Data.DataColumn("Mode_Sanad", typeof(int), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnMode_Sanad);
@@ -14275,10 +14275,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Mablag_Sanad {
+            public long Mablag_Sanad {
                 get {
                     try {
-                        return ((int)(this[this.tablesp_tbl_axGardeshlst.Mablag_SanadColumn]));
+                        return ((long)(this[this.tablesp_tbl_axGardeshlst.Mablag_SanadColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);

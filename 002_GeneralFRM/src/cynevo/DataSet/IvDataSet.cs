@@ -8420,7 +8420,7 @@ namespace cynevo.DataSet {
                         string Kala_BarCode_Kala, 
                         string Kala_Name, 
                         string FormType_NameType, 
-                        string FK_tbl_IvAnbar, 
+                        int FK_tbl_IvAnbar, 
                         string Anbar_NameAnbar, 
                         string FK_tbl_IvAnbarMoghabel, 
                         string AnbarMoghabel_NameAnbar, 
@@ -8634,7 +8634,7 @@ namespace cynevo.DataSet {
                 this.Columns.Add(this.columnKala_Name);
                 this.columnFormType_NameType = new System.Data.DataColumn("FormType_NameType", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFormType_NameType);
-                this.columnFK_tbl_IvAnbar = new System.Data.DataColumn("FK_tbl_IvAnbar", typeof(string), null, System.Data.MappingType.Element);
+                this.columnFK_tbl_IvAnbar = new System.Data.DataColumn("FK_tbl_IvAnbar", typeof(int), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFK_tbl_IvAnbar);
                 this.columnAnbar_NameAnbar = new System.Data.DataColumn("Anbar_NameAnbar", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnAnbar_NameAnbar);
@@ -9019,10 +9019,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public string FK_tbl_IvAnbar {
+            public int FK_tbl_IvAnbar {
                 get {
                     try {
-                        return ((string)(this[this.tableAnbarReportRizGardesh.FK_tbl_IvAnbarColumn]));
+                        return ((int)(this[this.tableAnbarReportRizGardesh.FK_tbl_IvAnbarColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -14368,7 +14368,7 @@ namespace cynevo.DataSet {
                         string BarCode_Kala, 
                         string NameKala_Fa, 
                         string NameTypeForm, 
-                        string FK_tbl_IvAnbar, 
+                        int FK_tbl_IvAnbar, 
                         string NameAnbar, 
                         string FK_tbl_IvAnbarMoghabel, 
                         string NameVahed1, 
@@ -14574,7 +14574,7 @@ namespace cynevo.DataSet {
                 this.Columns.Add(this.columnNameKala_Fa);
                 this.columnNameTypeForm = new System.Data.DataColumn("NameTypeForm", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnNameTypeForm);
-                this.columnFK_tbl_IvAnbar = new System.Data.DataColumn("FK_tbl_IvAnbar", typeof(string), null, System.Data.MappingType.Element);
+                this.columnFK_tbl_IvAnbar = new System.Data.DataColumn("FK_tbl_IvAnbar", typeof(int), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFK_tbl_IvAnbar);
                 this.columnNameAnbar = new System.Data.DataColumn("NameAnbar", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnNameAnbar);
@@ -14965,10 +14965,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public string FK_tbl_IvAnbar {
+            public int FK_tbl_IvAnbar {
                 get {
                     try {
-                        return ((string)(this[this.tableReportAnbarSoratGardeshKalaRizGardesh.FK_tbl_IvAnbarColumn]));
+                        return ((int)(this[this.tableReportAnbarSoratGardeshKalaRizGardesh.FK_tbl_IvAnbarColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);

@@ -7590,7 +7590,7 @@ namespace cynevo.DataSet {
                 this.Rows.Add(row);
             }
             
-            public tbl_OfficialInternalLetterForReportRow Addtbl_OfficialInternalLetterForReportRow(string Reciver_DateAddedStr, string Reciver_DateAdded, string Reciver_DateExpireStr, string Reciver_DateExpire, string Reciver_DateUnReadStr, string Reciver_DateUnRead) {
+            public tbl_OfficialInternalLetterForReportRow Addtbl_OfficialInternalLetterForReportRow(string Reciver_DateAddedStr, System.DateTime Reciver_DateAdded, string Reciver_DateExpireStr, System.DateTime Reciver_DateExpire, string Reciver_DateUnReadStr, System.DateTime Reciver_DateUnRead) {
                 tbl_OfficialInternalLetterForReportRow rowtbl_OfficialInternalLetterForReportRow = ((tbl_OfficialInternalLetterForReportRow)(this.NewRow()));
                 rowtbl_OfficialInternalLetterForReportRow.ItemArray = new object[] {
                         Reciver_DateAddedStr,
@@ -7633,15 +7633,15 @@ namespace cynevo.DataSet {
             private void InitClass() {
                 this.columnReciver_DateAddedStr = new System.Data.DataColumn("Reciver_DateAddedStr", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnReciver_DateAddedStr);
-                this.columnReciver_DateAdded = new System.Data.DataColumn("Reciver_DateAdded", typeof(string), null, System.Data.MappingType.Element);
+                this.columnReciver_DateAdded = new System.Data.DataColumn("Reciver_DateAdded", typeof(System.DateTime), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnReciver_DateAdded);
                 this.columnReciver_DateExpireStr = new System.Data.DataColumn("Reciver_DateExpireStr", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnReciver_DateExpireStr);
-                this.columnReciver_DateExpire = new System.Data.DataColumn("Reciver_DateExpire", typeof(string), null, System.Data.MappingType.Element);
+                this.columnReciver_DateExpire = new System.Data.DataColumn("Reciver_DateExpire", typeof(System.DateTime), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnReciver_DateExpire);
                 this.columnReciver_DateUnReadStr = new System.Data.DataColumn("Reciver_DateUnReadStr", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnReciver_DateUnReadStr);
-                this.columnReciver_DateUnRead = new System.Data.DataColumn("Reciver_DateUnRead", typeof(string), null, System.Data.MappingType.Element);
+                this.columnReciver_DateUnRead = new System.Data.DataColumn("Reciver_DateUnRead", typeof(System.DateTime), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnReciver_DateUnRead);
             }
             
@@ -7714,10 +7714,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public string Reciver_DateAdded {
+            public System.DateTime Reciver_DateAdded {
                 get {
                     try {
-                        return ((string)(this[this.tabletbl_OfficialInternalLetterForReport.Reciver_DateAddedColumn]));
+                        return ((System.DateTime)(this[this.tabletbl_OfficialInternalLetterForReport.Reciver_DateAddedColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -7742,10 +7742,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public string Reciver_DateExpire {
+            public System.DateTime Reciver_DateExpire {
                 get {
                     try {
-                        return ((string)(this[this.tabletbl_OfficialInternalLetterForReport.Reciver_DateExpireColumn]));
+                        return ((System.DateTime)(this[this.tabletbl_OfficialInternalLetterForReport.Reciver_DateExpireColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -7770,10 +7770,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public string Reciver_DateUnRead {
+            public System.DateTime Reciver_DateUnRead {
                 get {
                     try {
-                        return ((string)(this[this.tabletbl_OfficialInternalLetterForReport.Reciver_DateUnReadColumn]));
+                        return ((System.DateTime)(this[this.tabletbl_OfficialInternalLetterForReport.Reciver_DateUnReadColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);

@@ -1738,7 +1738,7 @@ namespace cynevo.DataSet {
                         int HokmHogug_MablagParametrRadif18, 
                         int HokmHogug_MablagParametrRadif19, 
                         int HokmHogug_MablagParametrRadif20, 
-                        int HokmHogug_MablagSaghfKasrBedehiHesabdariPersonel, 
+                        long HokmHogug_MablagSaghfKasrBedehiHesabdariPersonel, 
                         bool HokmHogug_IsTaminEgtemaei, 
                         bool HokmHogug_IsBime, 
                         bool HokmHogug_IsMoafiatKarfarma, 
@@ -2325,7 +2325,7 @@ namespace cynevo.DataSet {
                 this.Columns.Add(this.columnHokmHogug_MablagParametrRadif19);
                 this.columnHokmHogug_MablagParametrRadif20 = new System.Data.DataColumn("HokmHogug_MablagParametrRadif20", typeof(int), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnHokmHogug_MablagParametrRadif20);
-                this.columnHokmHogug_MablagSaghfKasrBedehiHesabdariPersonel = new System.Data.DataColumn("HokmHogug_MablagSaghfKasrBedehiHesabdariPersonel", typeof(int), null, System.Data.MappingType.Element);
+                this.columnHokmHogug_MablagSaghfKasrBedehiHesabdariPersonel = new System.Data.DataColumn("HokmHogug_MablagSaghfKasrBedehiHesabdariPersonel", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnHokmHogug_MablagSaghfKasrBedehiHesabdariPersonel);
                 this.columnHokmHogug_IsTaminEgtemaei = new System.Data.DataColumn("HokmHogug_IsTaminEgtemaei", typeof(bool), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnHokmHogug_IsTaminEgtemaei);
@@ -4194,10 +4194,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int HokmHogug_MablagSaghfKasrBedehiHesabdariPersonel {
+            public long HokmHogug_MablagSaghfKasrBedehiHesabdariPersonel {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyPersonel.HokmHogug_MablagSaghfKasrBedehiHesabdariPersonelColumn]));
+                        return ((long)(this[this.tabletbl_pyPersonel.HokmHogug_MablagSaghfKasrBedehiHesabdariPersonelColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -7524,173 +7524,173 @@ namespace cynevo.DataSet {
                         string Personel_NameFilter1, 
                         string Personel_NameFilter2, 
                         string Personel_NameFilter3, 
-                        int KarKard_KarkardMahRuzane, 
-                        int KarKard_KarkardMahSaati, 
-                        int KarKard_EzafeKariSaati1, 
-                        int KarKard_EzafeKariSaati2, 
-                        int KarKard_EzafeKariSaati3, 
-                        int KarKard_EzafeKariSaati4, 
-                        int KarKard_EzafeKariSaati5, 
-                        int KarKard_TatilKariSaati, 
-                        int KarKard_GomeKariSaati, 
-                        int KarKard_ShabKariSaati, 
-                        int KarKard_GibatRuzane, 
-                        int KarKard_KasrKarRuzane, 
-                        int KarKard_MamoriatRuzane1, 
-                        int KarKard_MamoriatRuzane2, 
-                        int KarKard_MamoriatRuzane3, 
-                        int KarKard_MamoriatRuzane4, 
-                        int KarKard_MamoriatRuzane5, 
-                        int KarKard_MorkhasiBedonHogugRuzane, 
-                        int KarKard_MorkhasiEstehghaghiRuzane, 
-                        int KarKard_MorkhasiEstehghaghiSaati, 
-                        int KarKard_MorkhasiEstehlagiRuzane, 
-                        int KarKard_MorkhasiSayerRuzane, 
-                        int KarKard_MorkhasiTashvighiRuzane, 
-                        int KarKard_TagilSaati, 
-                        int KarKard_TakhirSaati, 
-                        int KarKard_NobatKariRuzane1, 
-                        int KarKard_NobatKariRuzane2, 
-                        int KarKard_NobatKariRuzane3, 
-                        int KarKard_ParametrRuzane1, 
-                        int KarKard_ParametrRuzane2, 
-                        int KarKard_ParametrRuzane3, 
-                        int KarKard_ParametrRuzane4, 
-                        int KarKard_ParametrRuzane5, 
-                        int KarKard_ParametrSaati1, 
-                        int KarKard_ParametrSaati2, 
-                        int KarKard_ParametrSaati3, 
-                        int KarKard_ParametrSaati4, 
-                        int KarKard_ParametrSaati5, 
-                        int Fish_MablagHokmHogugRadif1, 
-                        int Fish_MablagHokmHogugRadif2, 
-                        int Fish_MablagHokmHogugRadif3, 
-                        int Fish_MablagHokmHogugRadif4, 
-                        int Fish_MablagHokmHogugRadif5, 
-                        int Fish_MablagHokmHogugRadif6, 
-                        int Fish_MablagHokmHogugRadif7, 
-                        int Fish_MablagHokmHogugRadif8, 
-                        int Fish_MablagHokmHogugRadif9, 
-                        int Fish_MablagHokmHogugRadif10, 
-                        int Fish_MablagHokmHogugRadif11, 
-                        int Fish_MablagHokmHogugRadif12, 
-                        int Fish_MablagHokmHogugRadif13, 
-                        int Fish_MablagHokmHogugRadif14, 
-                        int Fish_MablagHokmHogugRadif15, 
-                        int Fish_MablagHokmHogugRadif16, 
-                        int Fish_MablagHokmHogugRadif17, 
-                        int Fish_MablagHokmHogugRadif18, 
-                        int Fish_MablagHokmHogugRadif19, 
-                        int Fish_MablagHokmHogugRadif20, 
-                        int Fish_MablagTalmenexHogugRadif1, 
-                        int Fish_MablagTalmenexHogugRadif2, 
-                        int Fish_MablagTalmenexHogugRadif3, 
-                        int Fish_MablagTalmenexHogugRadif4, 
-                        int Fish_MablagTalmenexHogugRadif5, 
-                        int Fish_MablagTalmenexHogugRadif6, 
-                        int Fish_MablagTalmenexHogugRadif7, 
-                        int Fish_MablagTalmenexHogugRadif8, 
-                        int Fish_MablagTalmenexHogugRadif9, 
-                        int Fish_MablagTalmenexHogugRadif10, 
-                        int Fish_MablagTalmenexHogugRadif11, 
-                        int Fish_MablagTalmenexHogugRadif12, 
-                        int Fish_MablagTalmenexHogugRadif13, 
-                        int Fish_MablagTalmenexHogugRadif14, 
-                        int Fish_MablagTalmenexHogugRadif15, 
-                        int Fish_MablagTalmenexHogugRadif16, 
-                        int Fish_MablagTalmenexHogugRadif17, 
-                        int Fish_MablagTalmenexHogugRadif18, 
-                        int Fish_MablagTalmenexHogugRadif19, 
-                        int Fish_MablagTalmenexHogugRadif20, 
-                        int Fish_MablagEzafeKariSaati1, 
-                        int Fish_MablagEzafeKariSaati2, 
-                        int Fish_MablagEzafeKariSaati3, 
-                        int Fish_MablagEzafeKariSaati4, 
-                        int Fish_MablagEzafeKariSaati5, 
-                        int Fish_MablagGomeKariSaati, 
-                        int Fish_MablagShabKariSaati, 
-                        int Fish_MablagTatilKariSaati, 
-                        int Fish_MablagMamoriatRuzane1, 
-                        int Fish_MablagMamoriatRuzane2, 
-                        int Fish_MablagMamoriatRuzane3, 
-                        int Fish_MablagMamoriatRuzane4, 
-                        int Fish_MablagMamoriatRuzane5, 
-                        int Fish_MablagNobatKariRuzane1, 
-                        int Fish_MablagNobatKariRuzane2, 
-                        int Fish_MablagNobatKariRuzane3, 
-                        int Fish_MablagBazkharidMorkhasi, 
-                        int Fish_MablagBazkharidEidi, 
-                        int Fish_MablagBazkharidSanavat, 
-                        int Fish_MablagBazkharidBon, 
-                        int Fish_MablagBazpardakhtFish, 
-                        int Fish_RoundMahGhabl, 
-                        int Fish_JamEzafatFish, 
+                        float KarKard_KarkardMahRuzane, 
+                        double KarKard_KarkardMahSaati, 
+                        double KarKard_EzafeKariSaati1, 
+                        double KarKard_EzafeKariSaati2, 
+                        double KarKard_EzafeKariSaati3, 
+                        double KarKard_EzafeKariSaati4, 
+                        double KarKard_EzafeKariSaati5, 
+                        double KarKard_TatilKariSaati, 
+                        double KarKard_GomeKariSaati, 
+                        double KarKard_ShabKariSaati, 
+                        double KarKard_GibatRuzane, 
+                        double KarKard_KasrKarRuzane, 
+                        double KarKard_MamoriatRuzane1, 
+                        double KarKard_MamoriatRuzane2, 
+                        double KarKard_MamoriatRuzane3, 
+                        double KarKard_MamoriatRuzane4, 
+                        double KarKard_MamoriatRuzane5, 
+                        double KarKard_MorkhasiBedonHogugRuzane, 
+                        double KarKard_MorkhasiEstehghaghiRuzane, 
+                        double KarKard_MorkhasiEstehghaghiSaati, 
+                        double KarKard_MorkhasiEstehlagiRuzane, 
+                        double KarKard_MorkhasiSayerRuzane, 
+                        double KarKard_MorkhasiTashvighiRuzane, 
+                        double KarKard_TagilSaati, 
+                        double KarKard_TakhirSaati, 
+                        double KarKard_NobatKariRuzane1, 
+                        double KarKard_NobatKariRuzane2, 
+                        double KarKard_NobatKariRuzane3, 
+                        double KarKard_ParametrRuzane1, 
+                        double KarKard_ParametrRuzane2, 
+                        double KarKard_ParametrRuzane3, 
+                        double KarKard_ParametrRuzane4, 
+                        double KarKard_ParametrRuzane5, 
+                        double KarKard_ParametrSaati1, 
+                        double KarKard_ParametrSaati2, 
+                        double KarKard_ParametrSaati3, 
+                        double KarKard_ParametrSaati4, 
+                        double KarKard_ParametrSaati5, 
+                        long Fish_MablagHokmHogugRadif1, 
+                        long Fish_MablagHokmHogugRadif2, 
+                        long Fish_MablagHokmHogugRadif3, 
+                        long Fish_MablagHokmHogugRadif4, 
+                        long Fish_MablagHokmHogugRadif5, 
+                        long Fish_MablagHokmHogugRadif6, 
+                        long Fish_MablagHokmHogugRadif7, 
+                        long Fish_MablagHokmHogugRadif8, 
+                        long Fish_MablagHokmHogugRadif9, 
+                        long Fish_MablagHokmHogugRadif10, 
+                        long Fish_MablagHokmHogugRadif11, 
+                        long Fish_MablagHokmHogugRadif12, 
+                        long Fish_MablagHokmHogugRadif13, 
+                        long Fish_MablagHokmHogugRadif14, 
+                        long Fish_MablagHokmHogugRadif15, 
+                        long Fish_MablagHokmHogugRadif16, 
+                        long Fish_MablagHokmHogugRadif17, 
+                        long Fish_MablagHokmHogugRadif18, 
+                        long Fish_MablagHokmHogugRadif19, 
+                        long Fish_MablagHokmHogugRadif20, 
+                        long Fish_MablagTalmenexHogugRadif1, 
+                        long Fish_MablagTalmenexHogugRadif2, 
+                        long Fish_MablagTalmenexHogugRadif3, 
+                        long Fish_MablagTalmenexHogugRadif4, 
+                        long Fish_MablagTalmenexHogugRadif5, 
+                        long Fish_MablagTalmenexHogugRadif6, 
+                        long Fish_MablagTalmenexHogugRadif7, 
+                        long Fish_MablagTalmenexHogugRadif8, 
+                        long Fish_MablagTalmenexHogugRadif9, 
+                        long Fish_MablagTalmenexHogugRadif10, 
+                        long Fish_MablagTalmenexHogugRadif11, 
+                        long Fish_MablagTalmenexHogugRadif12, 
+                        long Fish_MablagTalmenexHogugRadif13, 
+                        long Fish_MablagTalmenexHogugRadif14, 
+                        long Fish_MablagTalmenexHogugRadif15, 
+                        long Fish_MablagTalmenexHogugRadif16, 
+                        long Fish_MablagTalmenexHogugRadif17, 
+                        long Fish_MablagTalmenexHogugRadif18, 
+                        long Fish_MablagTalmenexHogugRadif19, 
+                        long Fish_MablagTalmenexHogugRadif20, 
+                        long Fish_MablagEzafeKariSaati1, 
+                        long Fish_MablagEzafeKariSaati2, 
+                        long Fish_MablagEzafeKariSaati3, 
+                        long Fish_MablagEzafeKariSaati4, 
+                        long Fish_MablagEzafeKariSaati5, 
+                        long Fish_MablagGomeKariSaati, 
+                        long Fish_MablagShabKariSaati, 
+                        long Fish_MablagTatilKariSaati, 
+                        long Fish_MablagMamoriatRuzane1, 
+                        long Fish_MablagMamoriatRuzane2, 
+                        long Fish_MablagMamoriatRuzane3, 
+                        long Fish_MablagMamoriatRuzane4, 
+                        long Fish_MablagMamoriatRuzane5, 
+                        long Fish_MablagNobatKariRuzane1, 
+                        long Fish_MablagNobatKariRuzane2, 
+                        long Fish_MablagNobatKariRuzane3, 
+                        long Fish_MablagBazkharidMorkhasi, 
+                        long Fish_MablagBazkharidEidi, 
+                        long Fish_MablagBazkharidSanavat, 
+                        long Fish_MablagBazkharidBon, 
+                        long Fish_MablagBazpardakhtFish, 
+                        long Fish_RoundMahGhabl, 
+                        long Fish_JamEzafatFish, 
                         long Fish_BimeSahmeKargar, 
                         long Fish_MaliatFish, 
-                        int Fish_MablagKosorMahaneHogugRadif1, 
-                        int Fish_MablagKosorMahaneHogugRadif2, 
-                        int Fish_MablagKosorMahaneHogugRadif3, 
-                        int Fish_MablagKosorMahaneHogugRadif4, 
-                        int Fish_MablagKosorMahaneHogugRadif5, 
-                        int Fish_MablagKosorMahaneHogugRadif6, 
-                        int Fish_MablagKosorMahaneHogugRadif7, 
-                        int Fish_MablagKosorMahaneHogugRadif8, 
-                        int Fish_MablagKosorMahaneHogugRadif9, 
-                        int Fish_MablagKosorMahaneHogugRadif10, 
-                        int Fish_MablagKosorMahaneHogugRadif11, 
-                        int Fish_MablagKosorMahaneHogugRadif12, 
-                        int Fish_MablagKosorMahaneHogugRadif13, 
-                        int Fish_MablagKosorMahaneHogugRadif14, 
-                        int Fish_MablagKosorMahaneHogugRadif15, 
-                        int Fish_MablagKosorMahaneHogugRadif16, 
-                        int Fish_MablagKosorMahaneHogugRadif17, 
-                        int Fish_MablagKosorMahaneHogugRadif18, 
-                        int Fish_MablagKosorMahaneHogugRadif19, 
-                        int Fish_MablagKosorMahaneHogugRadif20, 
-                        int Fish_MablagKosorModavem1HogugRadif1, 
-                        int Fish_MablagKosorModavem1HogugRadif2, 
-                        int Fish_MablagKosorModavem1HogugRadif3, 
-                        int Fish_MablagKosorModavem1HogugRadif4, 
-                        int Fish_MablagKosorModavem1HogugRadif5, 
-                        int Fish_MablagKosorModavem1HogugRadif6, 
-                        int Fish_MablagKosorModavem1HogugRadif7, 
-                        int Fish_MablagKosorModavem1HogugRadif8, 
-                        int Fish_MablagKosorModavem1HogugRadif9, 
-                        int Fish_MablagKosorModavem1HogugRadif10, 
-                        int Fish_MablagKosorModavem1HogugRadif11, 
-                        int Fish_MablagKosorModavem1HogugRadif12, 
-                        int Fish_MablagKosorModavem1HogugRadif13, 
-                        int Fish_MablagKosorModavem1HogugRadif14, 
-                        int Fish_MablagKosorModavem1HogugRadif15, 
-                        int Fish_MablagKosorModavem1HogugRadif16, 
-                        int Fish_MablagKosorModavem1HogugRadif17, 
-                        int Fish_MablagKosorModavem1HogugRadif18, 
-                        int Fish_MablagKosorModavem1HogugRadif19, 
-                        int Fish_MablagKosorModavem1HogugRadif20, 
-                        int Fish_MablagKosorModavem2HogugRadif1, 
-                        int Fish_MablagKosorModavem2HogugRadif2, 
-                        int Fish_MablagKosorModavem2HogugRadif3, 
-                        int Fish_MablagKosorModavem2HogugRadif4, 
-                        int Fish_MablagKosorModavem2HogugRadif5, 
-                        int Fish_MablagKosorModavem2HogugRadif6, 
-                        int Fish_MablagKosorModavem2HogugRadif7, 
-                        int Fish_MablagKosorModavem2HogugRadif8, 
-                        int Fish_MablagKosorModavem2HogugRadif9, 
-                        int Fish_MablagKosorModavem2HogugRadif10, 
-                        int Fish_MablagKasrKarRuzane, 
-                        int Fish_MablagGibatRuzane, 
-                        int Fish_MablagTagilSaati, 
-                        int Fish_MablagTakhirSaati, 
-                        int Fish_RoundMahGari, 
-                        int Fish_JamKosuratFish, 
+                        long Fish_MablagKosorMahaneHogugRadif1, 
+                        long Fish_MablagKosorMahaneHogugRadif2, 
+                        long Fish_MablagKosorMahaneHogugRadif3, 
+                        long Fish_MablagKosorMahaneHogugRadif4, 
+                        long Fish_MablagKosorMahaneHogugRadif5, 
+                        long Fish_MablagKosorMahaneHogugRadif6, 
+                        long Fish_MablagKosorMahaneHogugRadif7, 
+                        long Fish_MablagKosorMahaneHogugRadif8, 
+                        long Fish_MablagKosorMahaneHogugRadif9, 
+                        long Fish_MablagKosorMahaneHogugRadif10, 
+                        long Fish_MablagKosorMahaneHogugRadif11, 
+                        long Fish_MablagKosorMahaneHogugRadif12, 
+                        long Fish_MablagKosorMahaneHogugRadif13, 
+                        long Fish_MablagKosorMahaneHogugRadif14, 
+                        long Fish_MablagKosorMahaneHogugRadif15, 
+                        long Fish_MablagKosorMahaneHogugRadif16, 
+                        long Fish_MablagKosorMahaneHogugRadif17, 
+                        long Fish_MablagKosorMahaneHogugRadif18, 
+                        long Fish_MablagKosorMahaneHogugRadif19, 
+                        long Fish_MablagKosorMahaneHogugRadif20, 
+                        long Fish_MablagKosorModavem1HogugRadif1, 
+                        long Fish_MablagKosorModavem1HogugRadif2, 
+                        long Fish_MablagKosorModavem1HogugRadif3, 
+                        long Fish_MablagKosorModavem1HogugRadif4, 
+                        long Fish_MablagKosorModavem1HogugRadif5, 
+                        long Fish_MablagKosorModavem1HogugRadif6, 
+                        long Fish_MablagKosorModavem1HogugRadif7, 
+                        long Fish_MablagKosorModavem1HogugRadif8, 
+                        long Fish_MablagKosorModavem1HogugRadif9, 
+                        long Fish_MablagKosorModavem1HogugRadif10, 
+                        long Fish_MablagKosorModavem1HogugRadif11, 
+                        long Fish_MablagKosorModavem1HogugRadif12, 
+                        long Fish_MablagKosorModavem1HogugRadif13, 
+                        long Fish_MablagKosorModavem1HogugRadif14, 
+                        long Fish_MablagKosorModavem1HogugRadif15, 
+                        long Fish_MablagKosorModavem1HogugRadif16, 
+                        long Fish_MablagKosorModavem1HogugRadif17, 
+                        long Fish_MablagKosorModavem1HogugRadif18, 
+                        long Fish_MablagKosorModavem1HogugRadif19, 
+                        long Fish_MablagKosorModavem1HogugRadif20, 
+                        long Fish_MablagKosorModavem2HogugRadif1, 
+                        long Fish_MablagKosorModavem2HogugRadif2, 
+                        long Fish_MablagKosorModavem2HogugRadif3, 
+                        long Fish_MablagKosorModavem2HogugRadif4, 
+                        long Fish_MablagKosorModavem2HogugRadif5, 
+                        long Fish_MablagKosorModavem2HogugRadif6, 
+                        long Fish_MablagKosorModavem2HogugRadif7, 
+                        long Fish_MablagKosorModavem2HogugRadif8, 
+                        long Fish_MablagKosorModavem2HogugRadif9, 
+                        long Fish_MablagKosorModavem2HogugRadif10, 
+                        long Fish_MablagKasrKarRuzane, 
+                        long Fish_MablagGibatRuzane, 
+                        long Fish_MablagTagilSaati, 
+                        long Fish_MablagTakhirSaati, 
+                        long Fish_RoundMahGari, 
+                        long Fish_JamKosuratFish, 
                         long Fish_JamGhabelPardakhtFish, 
-                        int Fish_DaramadMashmolMaliatFish, 
-                        string Fish_MoafiatMaliatMade131Fish, 
+                        long Fish_DaramadMashmolMaliatFish, 
+                        long Fish_MoafiatMaliatMade131Fish, 
                         long Bazkharid_MablagBazKharidEidiInMahMashmolMaliat, 
                         long Bazkharid_MablagBazKharidEidiInMahMaliat, 
-                        int Fish_DaramadMashmolBimeFish, 
-                        int Fish_BimeSahmeKarfarma, 
-                        int Fish_BimeSahmeBikari, 
+                        long Fish_DaramadMashmolBimeFish, 
+                        long Fish_BimeSahmeKarfarma, 
+                        long Fish_BimeSahmeBikari, 
                         string Fish_DateAsarStr, 
                         string Omumi_CodeMeli, 
                         string Omumi_NamePedar, 
@@ -7712,22 +7712,22 @@ namespace cynevo.DataSet {
                         long Bazkharid_MablagParametrBazkharid1, 
                         System.DateTime Personel_DateStart, 
                         System.DateTime Personel_DateEnd, 
-                        string Fish_MaliatListField11, 
-                        string Fish_MaliatListField12, 
-                        string Fish_MaliatListField17, 
+                        long Fish_MaliatListField11, 
+                        long Fish_MaliatListField12, 
+                        long Fish_MaliatListField17, 
                         long Fish_KasrKosuratModavemAzDaramadMashmolMaliatFish, 
-                        string Fish_KasrKosuratAzDaramadMashmolMaliatFish, 
-                        string Fish_MaliatListField22, 
-                        string Fish_MaliatListField23, 
-                        string Fish_MaliatListField24, 
-                        string Fish_MaliatListField25, 
-                        string Fish_MaliatListField26, 
-                        string Fish_MaliatListField27, 
-                        string Fish_MaliatListField28, 
-                        string Fish_MaliatListField29, 
-                        string Fish_MaliatListField30, 
-                        string Fish_MoafiatMaliatMantaghe, 
-                        string Fish_MoafiatManateqMahrom, 
+                        long Fish_KasrKosuratAzDaramadMashmolMaliatFish, 
+                        long Fish_MaliatListField22, 
+                        long Fish_MaliatListField23, 
+                        long Fish_MaliatListField24, 
+                        long Fish_MaliatListField25, 
+                        long Fish_MaliatListField26, 
+                        long Fish_MaliatListField27, 
+                        long Fish_MaliatListField28, 
+                        long Fish_MaliatListField29, 
+                        long Fish_MaliatListField30, 
+                        long Fish_MoafiatMaliatMantaghe, 
+                        long Fish_MoafiatManateqMahrom, 
                         string Personel_DateStartStr, 
                         string Personel_DateEndStr, 
                         string Omumi_CodeFaragir, 
@@ -8255,339 +8255,339 @@ namespace cynevo.DataSet {
                 this.Columns.Add(this.columnPersonel_NameFilter2);
                 this.columnPersonel_NameFilter3 = new System.Data.DataColumn("Personel_NameFilter3", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnPersonel_NameFilter3);
-                this.columnKarKard_KarkardMahRuzane = new System.Data.DataColumn("KarKard_KarkardMahRuzane", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_KarkardMahRuzane = new System.Data.DataColumn("KarKard_KarkardMahRuzane", typeof(float), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_KarkardMahRuzane);
-                this.columnKarKard_KarkardMahSaati = new System.Data.DataColumn("KarKard_KarkardMahSaati", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_KarkardMahSaati = new System.Data.DataColumn("KarKard_KarkardMahSaati", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_KarkardMahSaati);
-                this.columnKarKard_EzafeKariSaati1 = new System.Data.DataColumn("KarKard_EzafeKariSaati1", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_EzafeKariSaati1 = new System.Data.DataColumn("KarKard_EzafeKariSaati1", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_EzafeKariSaati1);
-                this.columnKarKard_EzafeKariSaati2 = new System.Data.DataColumn("KarKard_EzafeKariSaati2", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_EzafeKariSaati2 = new System.Data.DataColumn("KarKard_EzafeKariSaati2", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_EzafeKariSaati2);
-                this.columnKarKard_EzafeKariSaati3 = new System.Data.DataColumn("KarKard_EzafeKariSaati3", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_EzafeKariSaati3 = new System.Data.DataColumn("KarKard_EzafeKariSaati3", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_EzafeKariSaati3);
-                this.columnKarKard_EzafeKariSaati4 = new System.Data.DataColumn("KarKard_EzafeKariSaati4", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_EzafeKariSaati4 = new System.Data.DataColumn("KarKard_EzafeKariSaati4", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_EzafeKariSaati4);
-                this.columnKarKard_EzafeKariSaati5 = new System.Data.DataColumn("KarKard_EzafeKariSaati5", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_EzafeKariSaati5 = new System.Data.DataColumn("KarKard_EzafeKariSaati5", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_EzafeKariSaati5);
-                this.columnKarKard_TatilKariSaati = new System.Data.DataColumn("KarKard_TatilKariSaati", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_TatilKariSaati = new System.Data.DataColumn("KarKard_TatilKariSaati", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_TatilKariSaati);
-                this.columnKarKard_GomeKariSaati = new System.Data.DataColumn("KarKard_GomeKariSaati", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_GomeKariSaati = new System.Data.DataColumn("KarKard_GomeKariSaati", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_GomeKariSaati);
-                this.columnKarKard_ShabKariSaati = new System.Data.DataColumn("KarKard_ShabKariSaati", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_ShabKariSaati = new System.Data.DataColumn("KarKard_ShabKariSaati", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_ShabKariSaati);
-                this.columnKarKard_GibatRuzane = new System.Data.DataColumn("KarKard_GibatRuzane", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_GibatRuzane = new System.Data.DataColumn("KarKard_GibatRuzane", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_GibatRuzane);
-                this.columnKarKard_KasrKarRuzane = new System.Data.DataColumn("KarKard_KasrKarRuzane", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_KasrKarRuzane = new System.Data.DataColumn("KarKard_KasrKarRuzane", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_KasrKarRuzane);
-                this.columnKarKard_MamoriatRuzane1 = new System.Data.DataColumn("KarKard_MamoriatRuzane1", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_MamoriatRuzane1 = new System.Data.DataColumn("KarKard_MamoriatRuzane1", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_MamoriatRuzane1);
-                this.columnKarKard_MamoriatRuzane2 = new System.Data.DataColumn("KarKard_MamoriatRuzane2", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_MamoriatRuzane2 = new System.Data.DataColumn("KarKard_MamoriatRuzane2", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_MamoriatRuzane2);
-                this.columnKarKard_MamoriatRuzane3 = new System.Data.DataColumn("KarKard_MamoriatRuzane3", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_MamoriatRuzane3 = new System.Data.DataColumn("KarKard_MamoriatRuzane3", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_MamoriatRuzane3);
-                this.columnKarKard_MamoriatRuzane4 = new System.Data.DataColumn("KarKard_MamoriatRuzane4", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_MamoriatRuzane4 = new System.Data.DataColumn("KarKard_MamoriatRuzane4", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_MamoriatRuzane4);
-                this.columnKarKard_MamoriatRuzane5 = new System.Data.DataColumn("KarKard_MamoriatRuzane5", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_MamoriatRuzane5 = new System.Data.DataColumn("KarKard_MamoriatRuzane5", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_MamoriatRuzane5);
-                this.columnKarKard_MorkhasiBedonHogugRuzane = new System.Data.DataColumn("KarKard_MorkhasiBedonHogugRuzane", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_MorkhasiBedonHogugRuzane = new System.Data.DataColumn("KarKard_MorkhasiBedonHogugRuzane", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_MorkhasiBedonHogugRuzane);
-                this.columnKarKard_MorkhasiEstehghaghiRuzane = new System.Data.DataColumn("KarKard_MorkhasiEstehghaghiRuzane", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_MorkhasiEstehghaghiRuzane = new System.Data.DataColumn("KarKard_MorkhasiEstehghaghiRuzane", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_MorkhasiEstehghaghiRuzane);
-                this.columnKarKard_MorkhasiEstehghaghiSaati = new System.Data.DataColumn("KarKard_MorkhasiEstehghaghiSaati", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_MorkhasiEstehghaghiSaati = new System.Data.DataColumn("KarKard_MorkhasiEstehghaghiSaati", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_MorkhasiEstehghaghiSaati);
-                this.columnKarKard_MorkhasiEstehlagiRuzane = new System.Data.DataColumn("KarKard_MorkhasiEstehlagiRuzane", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_MorkhasiEstehlagiRuzane = new System.Data.DataColumn("KarKard_MorkhasiEstehlagiRuzane", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_MorkhasiEstehlagiRuzane);
-                this.columnKarKard_MorkhasiSayerRuzane = new System.Data.DataColumn("KarKard_MorkhasiSayerRuzane", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_MorkhasiSayerRuzane = new System.Data.DataColumn("KarKard_MorkhasiSayerRuzane", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_MorkhasiSayerRuzane);
-                this.columnKarKard_MorkhasiTashvighiRuzane = new System.Data.DataColumn("KarKard_MorkhasiTashvighiRuzane", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_MorkhasiTashvighiRuzane = new System.Data.DataColumn("KarKard_MorkhasiTashvighiRuzane", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_MorkhasiTashvighiRuzane);
-                this.columnKarKard_TagilSaati = new System.Data.DataColumn("KarKard_TagilSaati", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_TagilSaati = new System.Data.DataColumn("KarKard_TagilSaati", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_TagilSaati);
-                this.columnKarKard_TakhirSaati = new System.Data.DataColumn("KarKard_TakhirSaati", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_TakhirSaati = new System.Data.DataColumn("KarKard_TakhirSaati", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_TakhirSaati);
-                this.columnKarKard_NobatKariRuzane1 = new System.Data.DataColumn("KarKard_NobatKariRuzane1", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_NobatKariRuzane1 = new System.Data.DataColumn("KarKard_NobatKariRuzane1", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_NobatKariRuzane1);
-                this.columnKarKard_NobatKariRuzane2 = new System.Data.DataColumn("KarKard_NobatKariRuzane2", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_NobatKariRuzane2 = new System.Data.DataColumn("KarKard_NobatKariRuzane2", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_NobatKariRuzane2);
-                this.columnKarKard_NobatKariRuzane3 = new System.Data.DataColumn("KarKard_NobatKariRuzane3", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_NobatKariRuzane3 = new System.Data.DataColumn("KarKard_NobatKariRuzane3", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_NobatKariRuzane3);
-                this.columnKarKard_ParametrRuzane1 = new System.Data.DataColumn("KarKard_ParametrRuzane1", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_ParametrRuzane1 = new System.Data.DataColumn("KarKard_ParametrRuzane1", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_ParametrRuzane1);
-                this.columnKarKard_ParametrRuzane2 = new System.Data.DataColumn("KarKard_ParametrRuzane2", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_ParametrRuzane2 = new System.Data.DataColumn("KarKard_ParametrRuzane2", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_ParametrRuzane2);
-                this.columnKarKard_ParametrRuzane3 = new System.Data.DataColumn("KarKard_ParametrRuzane3", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_ParametrRuzane3 = new System.Data.DataColumn("KarKard_ParametrRuzane3", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_ParametrRuzane3);
-                this.columnKarKard_ParametrRuzane4 = new System.Data.DataColumn("KarKard_ParametrRuzane4", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_ParametrRuzane4 = new System.Data.DataColumn("KarKard_ParametrRuzane4", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_ParametrRuzane4);
-                this.columnKarKard_ParametrRuzane5 = new System.Data.DataColumn("KarKard_ParametrRuzane5", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_ParametrRuzane5 = new System.Data.DataColumn("KarKard_ParametrRuzane5", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_ParametrRuzane5);
-                this.columnKarKard_ParametrSaati1 = new System.Data.DataColumn("KarKard_ParametrSaati1", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_ParametrSaati1 = new System.Data.DataColumn("KarKard_ParametrSaati1", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_ParametrSaati1);
-                this.columnKarKard_ParametrSaati2 = new System.Data.DataColumn("KarKard_ParametrSaati2", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_ParametrSaati2 = new System.Data.DataColumn("KarKard_ParametrSaati2", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_ParametrSaati2);
-                this.columnKarKard_ParametrSaati3 = new System.Data.DataColumn("KarKard_ParametrSaati3", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_ParametrSaati3 = new System.Data.DataColumn("KarKard_ParametrSaati3", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_ParametrSaati3);
-                this.columnKarKard_ParametrSaati4 = new System.Data.DataColumn("KarKard_ParametrSaati4", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_ParametrSaati4 = new System.Data.DataColumn("KarKard_ParametrSaati4", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_ParametrSaati4);
-                this.columnKarKard_ParametrSaati5 = new System.Data.DataColumn("KarKard_ParametrSaati5", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_ParametrSaati5 = new System.Data.DataColumn("KarKard_ParametrSaati5", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_ParametrSaati5);
-                this.columnFish_MablagHokmHogugRadif1 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif1", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagHokmHogugRadif1 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif1", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagHokmHogugRadif1);
-                this.columnFish_MablagHokmHogugRadif2 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif2", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagHokmHogugRadif2 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif2", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagHokmHogugRadif2);
-                this.columnFish_MablagHokmHogugRadif3 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif3", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagHokmHogugRadif3 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif3", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagHokmHogugRadif3);
-                this.columnFish_MablagHokmHogugRadif4 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif4", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagHokmHogugRadif4 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif4", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagHokmHogugRadif4);
-                this.columnFish_MablagHokmHogugRadif5 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif5", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagHokmHogugRadif5 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif5", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagHokmHogugRadif5);
-                this.columnFish_MablagHokmHogugRadif6 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif6", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagHokmHogugRadif6 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif6", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagHokmHogugRadif6);
-                this.columnFish_MablagHokmHogugRadif7 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif7", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagHokmHogugRadif7 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif7", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagHokmHogugRadif7);
-                this.columnFish_MablagHokmHogugRadif8 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif8", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagHokmHogugRadif8 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif8", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagHokmHogugRadif8);
-                this.columnFish_MablagHokmHogugRadif9 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif9", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagHokmHogugRadif9 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif9", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagHokmHogugRadif9);
-                this.columnFish_MablagHokmHogugRadif10 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif10", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagHokmHogugRadif10 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif10", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagHokmHogugRadif10);
-                this.columnFish_MablagHokmHogugRadif11 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif11", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagHokmHogugRadif11 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif11", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagHokmHogugRadif11);
-                this.columnFish_MablagHokmHogugRadif12 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif12", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagHokmHogugRadif12 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif12", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagHokmHogugRadif12);
-                this.columnFish_MablagHokmHogugRadif13 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif13", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagHokmHogugRadif13 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif13", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagHokmHogugRadif13);
-                this.columnFish_MablagHokmHogugRadif14 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif14", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagHokmHogugRadif14 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif14", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagHokmHogugRadif14);
-                this.columnFish_MablagHokmHogugRadif15 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif15", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagHokmHogugRadif15 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif15", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagHokmHogugRadif15);
-                this.columnFish_MablagHokmHogugRadif16 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif16", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagHokmHogugRadif16 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif16", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagHokmHogugRadif16);
-                this.columnFish_MablagHokmHogugRadif17 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif17", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagHokmHogugRadif17 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif17", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagHokmHogugRadif17);
-                this.columnFish_MablagHokmHogugRadif18 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif18", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagHokmHogugRadif18 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif18", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagHokmHogugRadif18);
-                this.columnFish_MablagHokmHogugRadif19 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif19", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagHokmHogugRadif19 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif19", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagHokmHogugRadif19);
-                this.columnFish_MablagHokmHogugRadif20 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif20", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagHokmHogugRadif20 = new System.Data.DataColumn("Fish_MablagHokmHogugRadif20", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagHokmHogugRadif20);
-                this.columnFish_MablagTalmenexHogugRadif1 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif1", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagTalmenexHogugRadif1 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif1", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagTalmenexHogugRadif1);
-                this.columnFish_MablagTalmenexHogugRadif2 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif2", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagTalmenexHogugRadif2 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif2", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagTalmenexHogugRadif2);
-                this.columnFish_MablagTalmenexHogugRadif3 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif3", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagTalmenexHogugRadif3 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif3", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagTalmenexHogugRadif3);
-                this.columnFish_MablagTalmenexHogugRadif4 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif4", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagTalmenexHogugRadif4 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif4", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagTalmenexHogugRadif4);
-                this.columnFish_MablagTalmenexHogugRadif5 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif5", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagTalmenexHogugRadif5 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif5", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagTalmenexHogugRadif5);
-                this.columnFish_MablagTalmenexHogugRadif6 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif6", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagTalmenexHogugRadif6 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif6", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagTalmenexHogugRadif6);
-                this.columnFish_MablagTalmenexHogugRadif7 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif7", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagTalmenexHogugRadif7 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif7", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagTalmenexHogugRadif7);
-                this.columnFish_MablagTalmenexHogugRadif8 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif8", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagTalmenexHogugRadif8 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif8", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagTalmenexHogugRadif8);
-                this.columnFish_MablagTalmenexHogugRadif9 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif9", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagTalmenexHogugRadif9 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif9", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagTalmenexHogugRadif9);
-                this.columnFish_MablagTalmenexHogugRadif10 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif10", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagTalmenexHogugRadif10 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif10", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagTalmenexHogugRadif10);
-                this.columnFish_MablagTalmenexHogugRadif11 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif11", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagTalmenexHogugRadif11 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif11", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagTalmenexHogugRadif11);
-                this.columnFish_MablagTalmenexHogugRadif12 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif12", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagTalmenexHogugRadif12 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif12", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagTalmenexHogugRadif12);
-                this.columnFish_MablagTalmenexHogugRadif13 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif13", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagTalmenexHogugRadif13 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif13", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagTalmenexHogugRadif13);
-                this.columnFish_MablagTalmenexHogugRadif14 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif14", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagTalmenexHogugRadif14 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif14", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagTalmenexHogugRadif14);
-                this.columnFish_MablagTalmenexHogugRadif15 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif15", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagTalmenexHogugRadif15 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif15", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagTalmenexHogugRadif15);
-                this.columnFish_MablagTalmenexHogugRadif16 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif16", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagTalmenexHogugRadif16 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif16", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagTalmenexHogugRadif16);
-                this.columnFish_MablagTalmenexHogugRadif17 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif17", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagTalmenexHogugRadif17 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif17", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagTalmenexHogugRadif17);
-                this.columnFish_MablagTalmenexHogugRadif18 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif18", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagTalmenexHogugRadif18 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif18", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagTalmenexHogugRadif18);
-                this.columnFish_MablagTalmenexHogugRadif19 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif19", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagTalmenexHogugRadif19 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif19", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagTalmenexHogugRadif19);
-                this.columnFish_MablagTalmenexHogugRadif20 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif20", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagTalmenexHogugRadif20 = new System.Data.DataColumn("Fish_MablagTalmenexHogugRadif20", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagTalmenexHogugRadif20);
-                this.columnFish_MablagEzafeKariSaati1 = new System.Data.DataColumn("Fish_MablagEzafeKariSaati1", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagEzafeKariSaati1 = new System.Data.DataColumn("Fish_MablagEzafeKariSaati1", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagEzafeKariSaati1);
-                this.columnFish_MablagEzafeKariSaati2 = new System.Data.DataColumn("Fish_MablagEzafeKariSaati2", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagEzafeKariSaati2 = new System.Data.DataColumn("Fish_MablagEzafeKariSaati2", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagEzafeKariSaati2);
-                this.columnFish_MablagEzafeKariSaati3 = new System.Data.DataColumn("Fish_MablagEzafeKariSaati3", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagEzafeKariSaati3 = new System.Data.DataColumn("Fish_MablagEzafeKariSaati3", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagEzafeKariSaati3);
-                this.columnFish_MablagEzafeKariSaati4 = new System.Data.DataColumn("Fish_MablagEzafeKariSaati4", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagEzafeKariSaati4 = new System.Data.DataColumn("Fish_MablagEzafeKariSaati4", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagEzafeKariSaati4);
-                this.columnFish_MablagEzafeKariSaati5 = new System.Data.DataColumn("Fish_MablagEzafeKariSaati5", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagEzafeKariSaati5 = new System.Data.DataColumn("Fish_MablagEzafeKariSaati5", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagEzafeKariSaati5);
-                this.columnFish_MablagGomeKariSaati = new System.Data.DataColumn("Fish_MablagGomeKariSaati", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagGomeKariSaati = new System.Data.DataColumn("Fish_MablagGomeKariSaati", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagGomeKariSaati);
-                this.columnFish_MablagShabKariSaati = new System.Data.DataColumn("Fish_MablagShabKariSaati", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagShabKariSaati = new System.Data.DataColumn("Fish_MablagShabKariSaati", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagShabKariSaati);
-                this.columnFish_MablagTatilKariSaati = new System.Data.DataColumn("Fish_MablagTatilKariSaati", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagTatilKariSaati = new System.Data.DataColumn("Fish_MablagTatilKariSaati", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagTatilKariSaati);
-                this.columnFish_MablagMamoriatRuzane1 = new System.Data.DataColumn("Fish_MablagMamoriatRuzane1", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagMamoriatRuzane1 = new System.Data.DataColumn("Fish_MablagMamoriatRuzane1", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagMamoriatRuzane1);
-                this.columnFish_MablagMamoriatRuzane2 = new System.Data.DataColumn("Fish_MablagMamoriatRuzane2", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagMamoriatRuzane2 = new System.Data.DataColumn("Fish_MablagMamoriatRuzane2", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagMamoriatRuzane2);
-                this.columnFish_MablagMamoriatRuzane3 = new System.Data.DataColumn("Fish_MablagMamoriatRuzane3", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagMamoriatRuzane3 = new System.Data.DataColumn("Fish_MablagMamoriatRuzane3", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagMamoriatRuzane3);
-                this.columnFish_MablagMamoriatRuzane4 = new System.Data.DataColumn("Fish_MablagMamoriatRuzane4", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagMamoriatRuzane4 = new System.Data.DataColumn("Fish_MablagMamoriatRuzane4", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagMamoriatRuzane4);
-                this.columnFish_MablagMamoriatRuzane5 = new System.Data.DataColumn("Fish_MablagMamoriatRuzane5", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagMamoriatRuzane5 = new System.Data.DataColumn("Fish_MablagMamoriatRuzane5", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagMamoriatRuzane5);
-                this.columnFish_MablagNobatKariRuzane1 = new System.Data.DataColumn("Fish_MablagNobatKariRuzane1", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagNobatKariRuzane1 = new System.Data.DataColumn("Fish_MablagNobatKariRuzane1", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagNobatKariRuzane1);
-                this.columnFish_MablagNobatKariRuzane2 = new System.Data.DataColumn("Fish_MablagNobatKariRuzane2", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagNobatKariRuzane2 = new System.Data.DataColumn("Fish_MablagNobatKariRuzane2", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagNobatKariRuzane2);
-                this.columnFish_MablagNobatKariRuzane3 = new System.Data.DataColumn("Fish_MablagNobatKariRuzane3", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagNobatKariRuzane3 = new System.Data.DataColumn("Fish_MablagNobatKariRuzane3", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagNobatKariRuzane3);
-                this.columnFish_MablagBazkharidMorkhasi = new System.Data.DataColumn("Fish_MablagBazkharidMorkhasi", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagBazkharidMorkhasi = new System.Data.DataColumn("Fish_MablagBazkharidMorkhasi", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagBazkharidMorkhasi);
-                this.columnFish_MablagBazkharidEidi = new System.Data.DataColumn("Fish_MablagBazkharidEidi", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagBazkharidEidi = new System.Data.DataColumn("Fish_MablagBazkharidEidi", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagBazkharidEidi);
-                this.columnFish_MablagBazkharidSanavat = new System.Data.DataColumn("Fish_MablagBazkharidSanavat", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagBazkharidSanavat = new System.Data.DataColumn("Fish_MablagBazkharidSanavat", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagBazkharidSanavat);
-                this.columnFish_MablagBazkharidBon = new System.Data.DataColumn("Fish_MablagBazkharidBon", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagBazkharidBon = new System.Data.DataColumn("Fish_MablagBazkharidBon", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagBazkharidBon);
-                this.columnFish_MablagBazpardakhtFish = new System.Data.DataColumn("Fish_MablagBazpardakhtFish", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagBazpardakhtFish = new System.Data.DataColumn("Fish_MablagBazpardakhtFish", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagBazpardakhtFish);
-                this.columnFish_RoundMahGhabl = new System.Data.DataColumn("Fish_RoundMahGhabl", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_RoundMahGhabl = new System.Data.DataColumn("Fish_RoundMahGhabl", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_RoundMahGhabl);
-                this.columnFish_JamEzafatFish = new System.Data.DataColumn("Fish_JamEzafatFish", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_JamEzafatFish = new System.Data.DataColumn("Fish_JamEzafatFish", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_JamEzafatFish);
                 this.columnFish_BimeSahmeKargar = new System.Data.DataColumn("Fish_BimeSahmeKargar", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_BimeSahmeKargar);
                 this.columnFish_MaliatFish = new System.Data.DataColumn("Fish_MaliatFish", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MaliatFish);
-                this.columnFish_MablagKosorMahaneHogugRadif1 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif1", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorMahaneHogugRadif1 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif1", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorMahaneHogugRadif1);
-                this.columnFish_MablagKosorMahaneHogugRadif2 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif2", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorMahaneHogugRadif2 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif2", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorMahaneHogugRadif2);
-                this.columnFish_MablagKosorMahaneHogugRadif3 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif3", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorMahaneHogugRadif3 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif3", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorMahaneHogugRadif3);
-                this.columnFish_MablagKosorMahaneHogugRadif4 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif4", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorMahaneHogugRadif4 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif4", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorMahaneHogugRadif4);
-                this.columnFish_MablagKosorMahaneHogugRadif5 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif5", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorMahaneHogugRadif5 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif5", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorMahaneHogugRadif5);
-                this.columnFish_MablagKosorMahaneHogugRadif6 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif6", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorMahaneHogugRadif6 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif6", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorMahaneHogugRadif6);
-                this.columnFish_MablagKosorMahaneHogugRadif7 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif7", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorMahaneHogugRadif7 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif7", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorMahaneHogugRadif7);
-                this.columnFish_MablagKosorMahaneHogugRadif8 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif8", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorMahaneHogugRadif8 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif8", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorMahaneHogugRadif8);
-                this.columnFish_MablagKosorMahaneHogugRadif9 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif9", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorMahaneHogugRadif9 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif9", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorMahaneHogugRadif9);
-                this.columnFish_MablagKosorMahaneHogugRadif10 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif10", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorMahaneHogugRadif10 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif10", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorMahaneHogugRadif10);
-                this.columnFish_MablagKosorMahaneHogugRadif11 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif11", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorMahaneHogugRadif11 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif11", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorMahaneHogugRadif11);
-                this.columnFish_MablagKosorMahaneHogugRadif12 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif12", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorMahaneHogugRadif12 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif12", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorMahaneHogugRadif12);
-                this.columnFish_MablagKosorMahaneHogugRadif13 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif13", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorMahaneHogugRadif13 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif13", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorMahaneHogugRadif13);
-                this.columnFish_MablagKosorMahaneHogugRadif14 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif14", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorMahaneHogugRadif14 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif14", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorMahaneHogugRadif14);
-                this.columnFish_MablagKosorMahaneHogugRadif15 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif15", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorMahaneHogugRadif15 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif15", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorMahaneHogugRadif15);
-                this.columnFish_MablagKosorMahaneHogugRadif16 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif16", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorMahaneHogugRadif16 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif16", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorMahaneHogugRadif16);
-                this.columnFish_MablagKosorMahaneHogugRadif17 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif17", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorMahaneHogugRadif17 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif17", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorMahaneHogugRadif17);
-                this.columnFish_MablagKosorMahaneHogugRadif18 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif18", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorMahaneHogugRadif18 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif18", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorMahaneHogugRadif18);
-                this.columnFish_MablagKosorMahaneHogugRadif19 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif19", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorMahaneHogugRadif19 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif19", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorMahaneHogugRadif19);
-                this.columnFish_MablagKosorMahaneHogugRadif20 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif20", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorMahaneHogugRadif20 = new System.Data.DataColumn("Fish_MablagKosorMahaneHogugRadif20", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorMahaneHogugRadif20);
-                this.columnFish_MablagKosorModavem1HogugRadif1 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif1", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem1HogugRadif1 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif1", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem1HogugRadif1);
-                this.columnFish_MablagKosorModavem1HogugRadif2 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif2", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem1HogugRadif2 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif2", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem1HogugRadif2);
-                this.columnFish_MablagKosorModavem1HogugRadif3 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif3", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem1HogugRadif3 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif3", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem1HogugRadif3);
-                this.columnFish_MablagKosorModavem1HogugRadif4 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif4", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem1HogugRadif4 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif4", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem1HogugRadif4);
-                this.columnFish_MablagKosorModavem1HogugRadif5 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif5", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem1HogugRadif5 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif5", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem1HogugRadif5);
-                this.columnFish_MablagKosorModavem1HogugRadif6 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif6", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem1HogugRadif6 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif6", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem1HogugRadif6);
-                this.columnFish_MablagKosorModavem1HogugRadif7 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif7", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem1HogugRadif7 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif7", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem1HogugRadif7);
-                this.columnFish_MablagKosorModavem1HogugRadif8 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif8", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem1HogugRadif8 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif8", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem1HogugRadif8);
-                this.columnFish_MablagKosorModavem1HogugRadif9 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif9", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem1HogugRadif9 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif9", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem1HogugRadif9);
-                this.columnFish_MablagKosorModavem1HogugRadif10 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif10", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem1HogugRadif10 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif10", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem1HogugRadif10);
-                this.columnFish_MablagKosorModavem1HogugRadif11 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif11", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem1HogugRadif11 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif11", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem1HogugRadif11);
-                this.columnFish_MablagKosorModavem1HogugRadif12 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif12", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem1HogugRadif12 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif12", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem1HogugRadif12);
-                this.columnFish_MablagKosorModavem1HogugRadif13 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif13", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem1HogugRadif13 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif13", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem1HogugRadif13);
-                this.columnFish_MablagKosorModavem1HogugRadif14 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif14", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem1HogugRadif14 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif14", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem1HogugRadif14);
-                this.columnFish_MablagKosorModavem1HogugRadif15 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif15", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem1HogugRadif15 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif15", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem1HogugRadif15);
-                this.columnFish_MablagKosorModavem1HogugRadif16 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif16", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem1HogugRadif16 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif16", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem1HogugRadif16);
-                this.columnFish_MablagKosorModavem1HogugRadif17 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif17", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem1HogugRadif17 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif17", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem1HogugRadif17);
-                this.columnFish_MablagKosorModavem1HogugRadif18 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif18", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem1HogugRadif18 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif18", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem1HogugRadif18);
-                this.columnFish_MablagKosorModavem1HogugRadif19 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif19", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem1HogugRadif19 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif19", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem1HogugRadif19);
-                this.columnFish_MablagKosorModavem1HogugRadif20 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif20", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem1HogugRadif20 = new System.Data.DataColumn("Fish_MablagKosorModavem1HogugRadif20", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem1HogugRadif20);
-                this.columnFish_MablagKosorModavem2HogugRadif1 = new System.Data.DataColumn("Fish_MablagKosorModavem2HogugRadif1", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem2HogugRadif1 = new System.Data.DataColumn("Fish_MablagKosorModavem2HogugRadif1", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem2HogugRadif1);
-                this.columnFish_MablagKosorModavem2HogugRadif2 = new System.Data.DataColumn("Fish_MablagKosorModavem2HogugRadif2", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem2HogugRadif2 = new System.Data.DataColumn("Fish_MablagKosorModavem2HogugRadif2", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem2HogugRadif2);
-                this.columnFish_MablagKosorModavem2HogugRadif3 = new System.Data.DataColumn("Fish_MablagKosorModavem2HogugRadif3", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem2HogugRadif3 = new System.Data.DataColumn("Fish_MablagKosorModavem2HogugRadif3", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem2HogugRadif3);
-                this.columnFish_MablagKosorModavem2HogugRadif4 = new System.Data.DataColumn("Fish_MablagKosorModavem2HogugRadif4", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem2HogugRadif4 = new System.Data.DataColumn("Fish_MablagKosorModavem2HogugRadif4", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem2HogugRadif4);
-                this.columnFish_MablagKosorModavem2HogugRadif5 = new System.Data.DataColumn("Fish_MablagKosorModavem2HogugRadif5", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem2HogugRadif5 = new System.Data.DataColumn("Fish_MablagKosorModavem2HogugRadif5", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem2HogugRadif5);
-                this.columnFish_MablagKosorModavem2HogugRadif6 = new System.Data.DataColumn("Fish_MablagKosorModavem2HogugRadif6", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem2HogugRadif6 = new System.Data.DataColumn("Fish_MablagKosorModavem2HogugRadif6", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem2HogugRadif6);
-                this.columnFish_MablagKosorModavem2HogugRadif7 = new System.Data.DataColumn("Fish_MablagKosorModavem2HogugRadif7", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem2HogugRadif7 = new System.Data.DataColumn("Fish_MablagKosorModavem2HogugRadif7", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem2HogugRadif7);
-                this.columnFish_MablagKosorModavem2HogugRadif8 = new System.Data.DataColumn("Fish_MablagKosorModavem2HogugRadif8", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem2HogugRadif8 = new System.Data.DataColumn("Fish_MablagKosorModavem2HogugRadif8", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem2HogugRadif8);
-                this.columnFish_MablagKosorModavem2HogugRadif9 = new System.Data.DataColumn("Fish_MablagKosorModavem2HogugRadif9", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem2HogugRadif9 = new System.Data.DataColumn("Fish_MablagKosorModavem2HogugRadif9", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem2HogugRadif9);
-                this.columnFish_MablagKosorModavem2HogugRadif10 = new System.Data.DataColumn("Fish_MablagKosorModavem2HogugRadif10", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKosorModavem2HogugRadif10 = new System.Data.DataColumn("Fish_MablagKosorModavem2HogugRadif10", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKosorModavem2HogugRadif10);
-                this.columnFish_MablagKasrKarRuzane = new System.Data.DataColumn("Fish_MablagKasrKarRuzane", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagKasrKarRuzane = new System.Data.DataColumn("Fish_MablagKasrKarRuzane", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagKasrKarRuzane);
-                this.columnFish_MablagGibatRuzane = new System.Data.DataColumn("Fish_MablagGibatRuzane", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagGibatRuzane = new System.Data.DataColumn("Fish_MablagGibatRuzane", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagGibatRuzane);
-                this.columnFish_MablagTagilSaati = new System.Data.DataColumn("Fish_MablagTagilSaati", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagTagilSaati = new System.Data.DataColumn("Fish_MablagTagilSaati", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagTagilSaati);
-                this.columnFish_MablagTakhirSaati = new System.Data.DataColumn("Fish_MablagTakhirSaati", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_MablagTakhirSaati = new System.Data.DataColumn("Fish_MablagTakhirSaati", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MablagTakhirSaati);
-                this.columnFish_RoundMahGari = new System.Data.DataColumn("Fish_RoundMahGari", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_RoundMahGari = new System.Data.DataColumn("Fish_RoundMahGari", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_RoundMahGari);
-                this.columnFish_JamKosuratFish = new System.Data.DataColumn("Fish_JamKosuratFish", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_JamKosuratFish = new System.Data.DataColumn("Fish_JamKosuratFish", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_JamKosuratFish);
                 this.columnFish_JamGhabelPardakhtFish = new System.Data.DataColumn("Fish_JamGhabelPardakhtFish", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_JamGhabelPardakhtFish);
-                this.columnFish_DaramadMashmolMaliatFish = new System.Data.DataColumn("Fish_DaramadMashmolMaliatFish", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_DaramadMashmolMaliatFish = new System.Data.DataColumn("Fish_DaramadMashmolMaliatFish", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_DaramadMashmolMaliatFish);
-                this.columnFish_MoafiatMaliatMade131Fish = new System.Data.DataColumn("Fish_MoafiatMaliatMade131Fish", typeof(string), null, System.Data.MappingType.Element);
+                this.columnFish_MoafiatMaliatMade131Fish = new System.Data.DataColumn("Fish_MoafiatMaliatMade131Fish", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MoafiatMaliatMade131Fish);
                 this.columnBazkharid_MablagBazKharidEidiInMahMashmolMaliat = new System.Data.DataColumn("Bazkharid_MablagBazKharidEidiInMahMashmolMaliat", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnBazkharid_MablagBazKharidEidiInMahMashmolMaliat);
                 this.columnBazkharid_MablagBazKharidEidiInMahMaliat = new System.Data.DataColumn("Bazkharid_MablagBazKharidEidiInMahMaliat", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnBazkharid_MablagBazKharidEidiInMahMaliat);
-                this.columnFish_DaramadMashmolBimeFish = new System.Data.DataColumn("Fish_DaramadMashmolBimeFish", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_DaramadMashmolBimeFish = new System.Data.DataColumn("Fish_DaramadMashmolBimeFish", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_DaramadMashmolBimeFish);
-                this.columnFish_BimeSahmeKarfarma = new System.Data.DataColumn("Fish_BimeSahmeKarfarma", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_BimeSahmeKarfarma = new System.Data.DataColumn("Fish_BimeSahmeKarfarma", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_BimeSahmeKarfarma);
-                this.columnFish_BimeSahmeBikari = new System.Data.DataColumn("Fish_BimeSahmeBikari", typeof(int), null, System.Data.MappingType.Element);
+                this.columnFish_BimeSahmeBikari = new System.Data.DataColumn("Fish_BimeSahmeBikari", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_BimeSahmeBikari);
                 this.columnFish_DateAsarStr = new System.Data.DataColumn("Fish_DateAsarStr", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_DateAsarStr);
@@ -8631,37 +8631,37 @@ namespace cynevo.DataSet {
                 this.Columns.Add(this.columnPersonel_DateStart);
                 this.columnPersonel_DateEnd = new System.Data.DataColumn("Personel_DateEnd", typeof(System.DateTime), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnPersonel_DateEnd);
-                this.columnFish_MaliatListField11 = new System.Data.DataColumn("Fish_MaliatListField11", typeof(string), null, System.Data.MappingType.Element);
+                this.columnFish_MaliatListField11 = new System.Data.DataColumn("Fish_MaliatListField11", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MaliatListField11);
-                this.columnFish_MaliatListField12 = new System.Data.DataColumn("Fish_MaliatListField12", typeof(string), null, System.Data.MappingType.Element);
+                this.columnFish_MaliatListField12 = new System.Data.DataColumn("Fish_MaliatListField12", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MaliatListField12);
-                this.columnFish_MaliatListField17 = new System.Data.DataColumn("Fish_MaliatListField17", typeof(string), null, System.Data.MappingType.Element);
+                this.columnFish_MaliatListField17 = new System.Data.DataColumn("Fish_MaliatListField17", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MaliatListField17);
                 this.columnFish_KasrKosuratModavemAzDaramadMashmolMaliatFish = new System.Data.DataColumn("Fish_KasrKosuratModavemAzDaramadMashmolMaliatFish", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_KasrKosuratModavemAzDaramadMashmolMaliatFish);
-                this.columnFish_KasrKosuratAzDaramadMashmolMaliatFish = new System.Data.DataColumn("Fish_KasrKosuratAzDaramadMashmolMaliatFish", typeof(string), null, System.Data.MappingType.Element);
+                this.columnFish_KasrKosuratAzDaramadMashmolMaliatFish = new System.Data.DataColumn("Fish_KasrKosuratAzDaramadMashmolMaliatFish", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_KasrKosuratAzDaramadMashmolMaliatFish);
-                this.columnFish_MaliatListField22 = new System.Data.DataColumn("Fish_MaliatListField22", typeof(string), null, System.Data.MappingType.Element);
+                this.columnFish_MaliatListField22 = new System.Data.DataColumn("Fish_MaliatListField22", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MaliatListField22);
-                this.columnFish_MaliatListField23 = new System.Data.DataColumn("Fish_MaliatListField23", typeof(string), null, System.Data.MappingType.Element);
+                this.columnFish_MaliatListField23 = new System.Data.DataColumn("Fish_MaliatListField23", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MaliatListField23);
-                this.columnFish_MaliatListField24 = new System.Data.DataColumn("Fish_MaliatListField24", typeof(string), null, System.Data.MappingType.Element);
+                this.columnFish_MaliatListField24 = new System.Data.DataColumn("Fish_MaliatListField24", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MaliatListField24);
-                this.columnFish_MaliatListField25 = new System.Data.DataColumn("Fish_MaliatListField25", typeof(string), null, System.Data.MappingType.Element);
+                this.columnFish_MaliatListField25 = new System.Data.DataColumn("Fish_MaliatListField25", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MaliatListField25);
-                this.columnFish_MaliatListField26 = new System.Data.DataColumn("Fish_MaliatListField26", typeof(string), null, System.Data.MappingType.Element);
+                this.columnFish_MaliatListField26 = new System.Data.DataColumn("Fish_MaliatListField26", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MaliatListField26);
-                this.columnFish_MaliatListField27 = new System.Data.DataColumn("Fish_MaliatListField27", typeof(string), null, System.Data.MappingType.Element);
+                this.columnFish_MaliatListField27 = new System.Data.DataColumn("Fish_MaliatListField27", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MaliatListField27);
-                this.columnFish_MaliatListField28 = new System.Data.DataColumn("Fish_MaliatListField28", typeof(string), null, System.Data.MappingType.Element);
+                this.columnFish_MaliatListField28 = new System.Data.DataColumn("Fish_MaliatListField28", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MaliatListField28);
-                this.columnFish_MaliatListField29 = new System.Data.DataColumn("Fish_MaliatListField29", typeof(string), null, System.Data.MappingType.Element);
+                this.columnFish_MaliatListField29 = new System.Data.DataColumn("Fish_MaliatListField29", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MaliatListField29);
-                this.columnFish_MaliatListField30 = new System.Data.DataColumn("Fish_MaliatListField30", typeof(string), null, System.Data.MappingType.Element);
+                this.columnFish_MaliatListField30 = new System.Data.DataColumn("Fish_MaliatListField30", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MaliatListField30);
-                this.columnFish_MoafiatMaliatMantaghe = new System.Data.DataColumn("Fish_MoafiatMaliatMantaghe", typeof(string), null, System.Data.MappingType.Element);
+                this.columnFish_MoafiatMaliatMantaghe = new System.Data.DataColumn("Fish_MoafiatMaliatMantaghe", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MoafiatMaliatMantaghe);
-                this.columnFish_MoafiatManateqMahrom = new System.Data.DataColumn("Fish_MoafiatManateqMahrom", typeof(string), null, System.Data.MappingType.Element);
+                this.columnFish_MoafiatManateqMahrom = new System.Data.DataColumn("Fish_MoafiatManateqMahrom", typeof(long), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnFish_MoafiatManateqMahrom);
                 this.columnPersonel_DateStartStr = new System.Data.DataColumn("Personel_DateStartStr", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnPersonel_DateStartStr);
@@ -8894,10 +8894,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_KarkardMahRuzane {
+            public float KarKard_KarkardMahRuzane {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_KarkardMahRuzaneColumn]));
+                        return ((float)(this[this.tabletbl_pyFishHogug.KarKard_KarkardMahRuzaneColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -8908,10 +8908,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_KarkardMahSaati {
+            public double KarKard_KarkardMahSaati {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_KarkardMahSaatiColumn]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_KarkardMahSaatiColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -8922,10 +8922,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_EzafeKariSaati1 {
+            public double KarKard_EzafeKariSaati1 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_EzafeKariSaati1Column]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_EzafeKariSaati1Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -8936,10 +8936,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_EzafeKariSaati2 {
+            public double KarKard_EzafeKariSaati2 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_EzafeKariSaati2Column]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_EzafeKariSaati2Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -8950,10 +8950,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_EzafeKariSaati3 {
+            public double KarKard_EzafeKariSaati3 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_EzafeKariSaati3Column]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_EzafeKariSaati3Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -8964,10 +8964,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_EzafeKariSaati4 {
+            public double KarKard_EzafeKariSaati4 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_EzafeKariSaati4Column]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_EzafeKariSaati4Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -8978,10 +8978,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_EzafeKariSaati5 {
+            public double KarKard_EzafeKariSaati5 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_EzafeKariSaati5Column]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_EzafeKariSaati5Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -8992,10 +8992,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_TatilKariSaati {
+            public double KarKard_TatilKariSaati {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_TatilKariSaatiColumn]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_TatilKariSaatiColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9006,10 +9006,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_GomeKariSaati {
+            public double KarKard_GomeKariSaati {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_GomeKariSaatiColumn]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_GomeKariSaatiColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9020,10 +9020,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_ShabKariSaati {
+            public double KarKard_ShabKariSaati {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_ShabKariSaatiColumn]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_ShabKariSaatiColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9034,10 +9034,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_GibatRuzane {
+            public double KarKard_GibatRuzane {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_GibatRuzaneColumn]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_GibatRuzaneColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9048,10 +9048,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_KasrKarRuzane {
+            public double KarKard_KasrKarRuzane {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_KasrKarRuzaneColumn]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_KasrKarRuzaneColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9062,10 +9062,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_MamoriatRuzane1 {
+            public double KarKard_MamoriatRuzane1 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_MamoriatRuzane1Column]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_MamoriatRuzane1Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9076,10 +9076,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_MamoriatRuzane2 {
+            public double KarKard_MamoriatRuzane2 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_MamoriatRuzane2Column]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_MamoriatRuzane2Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9090,10 +9090,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_MamoriatRuzane3 {
+            public double KarKard_MamoriatRuzane3 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_MamoriatRuzane3Column]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_MamoriatRuzane3Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9104,10 +9104,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_MamoriatRuzane4 {
+            public double KarKard_MamoriatRuzane4 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_MamoriatRuzane4Column]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_MamoriatRuzane4Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9118,10 +9118,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_MamoriatRuzane5 {
+            public double KarKard_MamoriatRuzane5 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_MamoriatRuzane5Column]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_MamoriatRuzane5Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9132,10 +9132,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_MorkhasiBedonHogugRuzane {
+            public double KarKard_MorkhasiBedonHogugRuzane {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_MorkhasiBedonHogugRuzaneColumn]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_MorkhasiBedonHogugRuzaneColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9146,10 +9146,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_MorkhasiEstehghaghiRuzane {
+            public double KarKard_MorkhasiEstehghaghiRuzane {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_MorkhasiEstehghaghiRuzaneColumn]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_MorkhasiEstehghaghiRuzaneColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9160,10 +9160,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_MorkhasiEstehghaghiSaati {
+            public double KarKard_MorkhasiEstehghaghiSaati {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_MorkhasiEstehghaghiSaatiColumn]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_MorkhasiEstehghaghiSaatiColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9174,10 +9174,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_MorkhasiEstehlagiRuzane {
+            public double KarKard_MorkhasiEstehlagiRuzane {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_MorkhasiEstehlagiRuzaneColumn]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_MorkhasiEstehlagiRuzaneColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9188,10 +9188,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_MorkhasiSayerRuzane {
+            public double KarKard_MorkhasiSayerRuzane {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_MorkhasiSayerRuzaneColumn]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_MorkhasiSayerRuzaneColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9202,10 +9202,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_MorkhasiTashvighiRuzane {
+            public double KarKard_MorkhasiTashvighiRuzane {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_MorkhasiTashvighiRuzaneColumn]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_MorkhasiTashvighiRuzaneColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9216,10 +9216,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_TagilSaati {
+            public double KarKard_TagilSaati {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_TagilSaatiColumn]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_TagilSaatiColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9230,10 +9230,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_TakhirSaati {
+            public double KarKard_TakhirSaati {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_TakhirSaatiColumn]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_TakhirSaatiColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9244,10 +9244,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_NobatKariRuzane1 {
+            public double KarKard_NobatKariRuzane1 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_NobatKariRuzane1Column]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_NobatKariRuzane1Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9258,10 +9258,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_NobatKariRuzane2 {
+            public double KarKard_NobatKariRuzane2 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_NobatKariRuzane2Column]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_NobatKariRuzane2Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9272,10 +9272,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_NobatKariRuzane3 {
+            public double KarKard_NobatKariRuzane3 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_NobatKariRuzane3Column]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_NobatKariRuzane3Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9286,10 +9286,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_ParametrRuzane1 {
+            public double KarKard_ParametrRuzane1 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_ParametrRuzane1Column]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_ParametrRuzane1Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9300,10 +9300,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_ParametrRuzane2 {
+            public double KarKard_ParametrRuzane2 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_ParametrRuzane2Column]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_ParametrRuzane2Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9314,10 +9314,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_ParametrRuzane3 {
+            public double KarKard_ParametrRuzane3 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_ParametrRuzane3Column]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_ParametrRuzane3Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9328,10 +9328,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_ParametrRuzane4 {
+            public double KarKard_ParametrRuzane4 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_ParametrRuzane4Column]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_ParametrRuzane4Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9342,10 +9342,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_ParametrRuzane5 {
+            public double KarKard_ParametrRuzane5 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_ParametrRuzane5Column]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_ParametrRuzane5Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9356,10 +9356,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_ParametrSaati1 {
+            public double KarKard_ParametrSaati1 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_ParametrSaati1Column]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_ParametrSaati1Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9370,10 +9370,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_ParametrSaati2 {
+            public double KarKard_ParametrSaati2 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_ParametrSaati2Column]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_ParametrSaati2Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9384,10 +9384,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_ParametrSaati3 {
+            public double KarKard_ParametrSaati3 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_ParametrSaati3Column]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_ParametrSaati3Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9398,10 +9398,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_ParametrSaati4 {
+            public double KarKard_ParametrSaati4 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_ParametrSaati4Column]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_ParametrSaati4Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9412,10 +9412,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_ParametrSaati5 {
+            public double KarKard_ParametrSaati5 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.KarKard_ParametrSaati5Column]));
+                        return ((double)(this[this.tabletbl_pyFishHogug.KarKard_ParametrSaati5Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9426,10 +9426,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagHokmHogugRadif1 {
+            public long Fish_MablagHokmHogugRadif1 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif1Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif1Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9440,10 +9440,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagHokmHogugRadif2 {
+            public long Fish_MablagHokmHogugRadif2 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif2Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif2Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9454,10 +9454,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagHokmHogugRadif3 {
+            public long Fish_MablagHokmHogugRadif3 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif3Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif3Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9468,10 +9468,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagHokmHogugRadif4 {
+            public long Fish_MablagHokmHogugRadif4 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif4Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif4Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9482,10 +9482,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagHokmHogugRadif5 {
+            public long Fish_MablagHokmHogugRadif5 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif5Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif5Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9496,10 +9496,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagHokmHogugRadif6 {
+            public long Fish_MablagHokmHogugRadif6 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif6Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif6Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9510,10 +9510,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagHokmHogugRadif7 {
+            public long Fish_MablagHokmHogugRadif7 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif7Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif7Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9524,10 +9524,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagHokmHogugRadif8 {
+            public long Fish_MablagHokmHogugRadif8 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif8Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif8Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9538,10 +9538,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagHokmHogugRadif9 {
+            public long Fish_MablagHokmHogugRadif9 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif9Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif9Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9552,10 +9552,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagHokmHogugRadif10 {
+            public long Fish_MablagHokmHogugRadif10 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif10Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif10Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9566,10 +9566,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagHokmHogugRadif11 {
+            public long Fish_MablagHokmHogugRadif11 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif11Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif11Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9580,10 +9580,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagHokmHogugRadif12 {
+            public long Fish_MablagHokmHogugRadif12 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif12Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif12Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9594,10 +9594,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagHokmHogugRadif13 {
+            public long Fish_MablagHokmHogugRadif13 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif13Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif13Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9608,10 +9608,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagHokmHogugRadif14 {
+            public long Fish_MablagHokmHogugRadif14 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif14Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif14Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9622,10 +9622,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagHokmHogugRadif15 {
+            public long Fish_MablagHokmHogugRadif15 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif15Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif15Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9636,10 +9636,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagHokmHogugRadif16 {
+            public long Fish_MablagHokmHogugRadif16 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif16Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif16Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9650,10 +9650,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagHokmHogugRadif17 {
+            public long Fish_MablagHokmHogugRadif17 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif17Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif17Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9664,10 +9664,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagHokmHogugRadif18 {
+            public long Fish_MablagHokmHogugRadif18 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif18Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif18Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9678,10 +9678,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagHokmHogugRadif19 {
+            public long Fish_MablagHokmHogugRadif19 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif19Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif19Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9692,10 +9692,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagHokmHogugRadif20 {
+            public long Fish_MablagHokmHogugRadif20 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif20Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagHokmHogugRadif20Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9706,10 +9706,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagTalmenexHogugRadif1 {
+            public long Fish_MablagTalmenexHogugRadif1 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif1Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif1Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9720,10 +9720,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagTalmenexHogugRadif2 {
+            public long Fish_MablagTalmenexHogugRadif2 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif2Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif2Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9734,10 +9734,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagTalmenexHogugRadif3 {
+            public long Fish_MablagTalmenexHogugRadif3 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif3Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif3Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9748,10 +9748,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagTalmenexHogugRadif4 {
+            public long Fish_MablagTalmenexHogugRadif4 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif4Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif4Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9762,10 +9762,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagTalmenexHogugRadif5 {
+            public long Fish_MablagTalmenexHogugRadif5 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif5Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif5Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9776,10 +9776,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagTalmenexHogugRadif6 {
+            public long Fish_MablagTalmenexHogugRadif6 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif6Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif6Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9790,10 +9790,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagTalmenexHogugRadif7 {
+            public long Fish_MablagTalmenexHogugRadif7 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif7Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif7Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9804,10 +9804,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagTalmenexHogugRadif8 {
+            public long Fish_MablagTalmenexHogugRadif8 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif8Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif8Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9818,10 +9818,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagTalmenexHogugRadif9 {
+            public long Fish_MablagTalmenexHogugRadif9 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif9Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif9Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9832,10 +9832,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagTalmenexHogugRadif10 {
+            public long Fish_MablagTalmenexHogugRadif10 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif10Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif10Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9846,10 +9846,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagTalmenexHogugRadif11 {
+            public long Fish_MablagTalmenexHogugRadif11 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif11Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif11Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9860,10 +9860,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagTalmenexHogugRadif12 {
+            public long Fish_MablagTalmenexHogugRadif12 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif12Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif12Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9874,10 +9874,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagTalmenexHogugRadif13 {
+            public long Fish_MablagTalmenexHogugRadif13 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif13Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif13Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9888,10 +9888,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagTalmenexHogugRadif14 {
+            public long Fish_MablagTalmenexHogugRadif14 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif14Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif14Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9902,10 +9902,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagTalmenexHogugRadif15 {
+            public long Fish_MablagTalmenexHogugRadif15 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif15Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif15Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9916,10 +9916,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagTalmenexHogugRadif16 {
+            public long Fish_MablagTalmenexHogugRadif16 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif16Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif16Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9930,10 +9930,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagTalmenexHogugRadif17 {
+            public long Fish_MablagTalmenexHogugRadif17 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif17Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif17Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9944,10 +9944,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagTalmenexHogugRadif18 {
+            public long Fish_MablagTalmenexHogugRadif18 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif18Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif18Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9958,10 +9958,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagTalmenexHogugRadif19 {
+            public long Fish_MablagTalmenexHogugRadif19 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif19Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif19Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9972,10 +9972,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagTalmenexHogugRadif20 {
+            public long Fish_MablagTalmenexHogugRadif20 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif20Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagTalmenexHogugRadif20Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -9986,10 +9986,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagEzafeKariSaati1 {
+            public long Fish_MablagEzafeKariSaati1 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagEzafeKariSaati1Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagEzafeKariSaati1Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10000,10 +10000,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagEzafeKariSaati2 {
+            public long Fish_MablagEzafeKariSaati2 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagEzafeKariSaati2Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagEzafeKariSaati2Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10014,10 +10014,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagEzafeKariSaati3 {
+            public long Fish_MablagEzafeKariSaati3 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagEzafeKariSaati3Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagEzafeKariSaati3Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10028,10 +10028,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagEzafeKariSaati4 {
+            public long Fish_MablagEzafeKariSaati4 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagEzafeKariSaati4Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagEzafeKariSaati4Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10042,10 +10042,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagEzafeKariSaati5 {
+            public long Fish_MablagEzafeKariSaati5 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagEzafeKariSaati5Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagEzafeKariSaati5Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10056,10 +10056,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagGomeKariSaati {
+            public long Fish_MablagGomeKariSaati {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagGomeKariSaatiColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagGomeKariSaatiColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10070,10 +10070,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagShabKariSaati {
+            public long Fish_MablagShabKariSaati {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagShabKariSaatiColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagShabKariSaatiColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10084,10 +10084,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagTatilKariSaati {
+            public long Fish_MablagTatilKariSaati {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagTatilKariSaatiColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagTatilKariSaatiColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10098,10 +10098,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagMamoriatRuzane1 {
+            public long Fish_MablagMamoriatRuzane1 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagMamoriatRuzane1Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagMamoriatRuzane1Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10112,10 +10112,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagMamoriatRuzane2 {
+            public long Fish_MablagMamoriatRuzane2 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagMamoriatRuzane2Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagMamoriatRuzane2Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10126,10 +10126,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagMamoriatRuzane3 {
+            public long Fish_MablagMamoriatRuzane3 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagMamoriatRuzane3Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagMamoriatRuzane3Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10140,10 +10140,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagMamoriatRuzane4 {
+            public long Fish_MablagMamoriatRuzane4 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagMamoriatRuzane4Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagMamoriatRuzane4Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10154,10 +10154,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagMamoriatRuzane5 {
+            public long Fish_MablagMamoriatRuzane5 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagMamoriatRuzane5Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagMamoriatRuzane5Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10168,10 +10168,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagNobatKariRuzane1 {
+            public long Fish_MablagNobatKariRuzane1 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagNobatKariRuzane1Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagNobatKariRuzane1Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10182,10 +10182,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagNobatKariRuzane2 {
+            public long Fish_MablagNobatKariRuzane2 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagNobatKariRuzane2Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagNobatKariRuzane2Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10196,10 +10196,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagNobatKariRuzane3 {
+            public long Fish_MablagNobatKariRuzane3 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagNobatKariRuzane3Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagNobatKariRuzane3Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10210,10 +10210,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagBazkharidMorkhasi {
+            public long Fish_MablagBazkharidMorkhasi {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagBazkharidMorkhasiColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagBazkharidMorkhasiColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10224,10 +10224,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagBazkharidEidi {
+            public long Fish_MablagBazkharidEidi {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagBazkharidEidiColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagBazkharidEidiColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10238,10 +10238,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagBazkharidSanavat {
+            public long Fish_MablagBazkharidSanavat {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagBazkharidSanavatColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagBazkharidSanavatColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10252,10 +10252,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagBazkharidBon {
+            public long Fish_MablagBazkharidBon {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagBazkharidBonColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagBazkharidBonColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10266,10 +10266,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagBazpardakhtFish {
+            public long Fish_MablagBazpardakhtFish {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagBazpardakhtFishColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagBazpardakhtFishColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10280,10 +10280,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_RoundMahGhabl {
+            public long Fish_RoundMahGhabl {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_RoundMahGhablColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_RoundMahGhablColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10294,10 +10294,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_JamEzafatFish {
+            public long Fish_JamEzafatFish {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_JamEzafatFishColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_JamEzafatFishColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10336,10 +10336,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorMahaneHogugRadif1 {
+            public long Fish_MablagKosorMahaneHogugRadif1 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif1Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif1Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10350,10 +10350,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorMahaneHogugRadif2 {
+            public long Fish_MablagKosorMahaneHogugRadif2 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif2Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif2Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10364,10 +10364,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorMahaneHogugRadif3 {
+            public long Fish_MablagKosorMahaneHogugRadif3 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif3Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif3Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10378,10 +10378,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorMahaneHogugRadif4 {
+            public long Fish_MablagKosorMahaneHogugRadif4 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif4Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif4Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10392,10 +10392,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorMahaneHogugRadif5 {
+            public long Fish_MablagKosorMahaneHogugRadif5 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif5Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif5Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10406,10 +10406,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorMahaneHogugRadif6 {
+            public long Fish_MablagKosorMahaneHogugRadif6 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif6Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif6Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10420,10 +10420,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorMahaneHogugRadif7 {
+            public long Fish_MablagKosorMahaneHogugRadif7 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif7Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif7Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10434,10 +10434,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorMahaneHogugRadif8 {
+            public long Fish_MablagKosorMahaneHogugRadif8 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif8Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif8Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10448,10 +10448,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorMahaneHogugRadif9 {
+            public long Fish_MablagKosorMahaneHogugRadif9 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif9Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif9Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10462,10 +10462,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorMahaneHogugRadif10 {
+            public long Fish_MablagKosorMahaneHogugRadif10 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif10Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif10Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10476,10 +10476,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorMahaneHogugRadif11 {
+            public long Fish_MablagKosorMahaneHogugRadif11 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif11Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif11Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10490,10 +10490,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorMahaneHogugRadif12 {
+            public long Fish_MablagKosorMahaneHogugRadif12 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif12Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif12Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10504,10 +10504,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorMahaneHogugRadif13 {
+            public long Fish_MablagKosorMahaneHogugRadif13 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif13Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif13Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10518,10 +10518,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorMahaneHogugRadif14 {
+            public long Fish_MablagKosorMahaneHogugRadif14 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif14Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif14Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10532,10 +10532,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorMahaneHogugRadif15 {
+            public long Fish_MablagKosorMahaneHogugRadif15 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif15Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif15Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10546,10 +10546,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorMahaneHogugRadif16 {
+            public long Fish_MablagKosorMahaneHogugRadif16 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif16Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif16Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10560,10 +10560,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorMahaneHogugRadif17 {
+            public long Fish_MablagKosorMahaneHogugRadif17 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif17Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif17Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10574,10 +10574,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorMahaneHogugRadif18 {
+            public long Fish_MablagKosorMahaneHogugRadif18 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif18Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif18Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10588,10 +10588,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorMahaneHogugRadif19 {
+            public long Fish_MablagKosorMahaneHogugRadif19 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif19Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif19Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10602,10 +10602,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorMahaneHogugRadif20 {
+            public long Fish_MablagKosorMahaneHogugRadif20 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif20Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorMahaneHogugRadif20Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10616,10 +10616,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem1HogugRadif1 {
+            public long Fish_MablagKosorModavem1HogugRadif1 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif1Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif1Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10630,10 +10630,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem1HogugRadif2 {
+            public long Fish_MablagKosorModavem1HogugRadif2 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif2Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif2Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10644,10 +10644,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem1HogugRadif3 {
+            public long Fish_MablagKosorModavem1HogugRadif3 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif3Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif3Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10658,10 +10658,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem1HogugRadif4 {
+            public long Fish_MablagKosorModavem1HogugRadif4 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif4Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif4Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10672,10 +10672,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem1HogugRadif5 {
+            public long Fish_MablagKosorModavem1HogugRadif5 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif5Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif5Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10686,10 +10686,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem1HogugRadif6 {
+            public long Fish_MablagKosorModavem1HogugRadif6 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif6Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif6Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10700,10 +10700,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem1HogugRadif7 {
+            public long Fish_MablagKosorModavem1HogugRadif7 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif7Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif7Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10714,10 +10714,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem1HogugRadif8 {
+            public long Fish_MablagKosorModavem1HogugRadif8 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif8Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif8Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10728,10 +10728,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem1HogugRadif9 {
+            public long Fish_MablagKosorModavem1HogugRadif9 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif9Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif9Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10742,10 +10742,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem1HogugRadif10 {
+            public long Fish_MablagKosorModavem1HogugRadif10 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif10Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif10Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10756,10 +10756,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem1HogugRadif11 {
+            public long Fish_MablagKosorModavem1HogugRadif11 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif11Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif11Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10770,10 +10770,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem1HogugRadif12 {
+            public long Fish_MablagKosorModavem1HogugRadif12 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif12Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif12Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10784,10 +10784,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem1HogugRadif13 {
+            public long Fish_MablagKosorModavem1HogugRadif13 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif13Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif13Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10798,10 +10798,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem1HogugRadif14 {
+            public long Fish_MablagKosorModavem1HogugRadif14 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif14Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif14Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10812,10 +10812,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem1HogugRadif15 {
+            public long Fish_MablagKosorModavem1HogugRadif15 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif15Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif15Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10826,10 +10826,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem1HogugRadif16 {
+            public long Fish_MablagKosorModavem1HogugRadif16 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif16Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif16Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10840,10 +10840,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem1HogugRadif17 {
+            public long Fish_MablagKosorModavem1HogugRadif17 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif17Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif17Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10854,10 +10854,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem1HogugRadif18 {
+            public long Fish_MablagKosorModavem1HogugRadif18 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif18Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif18Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10868,10 +10868,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem1HogugRadif19 {
+            public long Fish_MablagKosorModavem1HogugRadif19 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif19Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif19Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10882,10 +10882,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem1HogugRadif20 {
+            public long Fish_MablagKosorModavem1HogugRadif20 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif20Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem1HogugRadif20Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10896,10 +10896,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem2HogugRadif1 {
+            public long Fish_MablagKosorModavem2HogugRadif1 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem2HogugRadif1Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem2HogugRadif1Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10910,10 +10910,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem2HogugRadif2 {
+            public long Fish_MablagKosorModavem2HogugRadif2 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem2HogugRadif2Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem2HogugRadif2Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10924,10 +10924,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem2HogugRadif3 {
+            public long Fish_MablagKosorModavem2HogugRadif3 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem2HogugRadif3Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem2HogugRadif3Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10938,10 +10938,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem2HogugRadif4 {
+            public long Fish_MablagKosorModavem2HogugRadif4 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem2HogugRadif4Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem2HogugRadif4Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10952,10 +10952,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem2HogugRadif5 {
+            public long Fish_MablagKosorModavem2HogugRadif5 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem2HogugRadif5Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem2HogugRadif5Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10966,10 +10966,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem2HogugRadif6 {
+            public long Fish_MablagKosorModavem2HogugRadif6 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem2HogugRadif6Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem2HogugRadif6Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10980,10 +10980,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem2HogugRadif7 {
+            public long Fish_MablagKosorModavem2HogugRadif7 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem2HogugRadif7Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem2HogugRadif7Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -10994,10 +10994,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem2HogugRadif8 {
+            public long Fish_MablagKosorModavem2HogugRadif8 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem2HogugRadif8Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem2HogugRadif8Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11008,10 +11008,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem2HogugRadif9 {
+            public long Fish_MablagKosorModavem2HogugRadif9 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem2HogugRadif9Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem2HogugRadif9Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11022,10 +11022,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKosorModavem2HogugRadif10 {
+            public long Fish_MablagKosorModavem2HogugRadif10 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem2HogugRadif10Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKosorModavem2HogugRadif10Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11036,10 +11036,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagKasrKarRuzane {
+            public long Fish_MablagKasrKarRuzane {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagKasrKarRuzaneColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagKasrKarRuzaneColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11050,10 +11050,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagGibatRuzane {
+            public long Fish_MablagGibatRuzane {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagGibatRuzaneColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagGibatRuzaneColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11064,10 +11064,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagTagilSaati {
+            public long Fish_MablagTagilSaati {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagTagilSaatiColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagTagilSaatiColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11078,10 +11078,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_MablagTakhirSaati {
+            public long Fish_MablagTakhirSaati {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_MablagTakhirSaatiColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MablagTakhirSaatiColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11092,10 +11092,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_RoundMahGari {
+            public long Fish_RoundMahGari {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_RoundMahGariColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_RoundMahGariColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11106,10 +11106,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_JamKosuratFish {
+            public long Fish_JamKosuratFish {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_JamKosuratFishColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_JamKosuratFishColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11134,10 +11134,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_DaramadMashmolMaliatFish {
+            public long Fish_DaramadMashmolMaliatFish {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_DaramadMashmolMaliatFishColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_DaramadMashmolMaliatFishColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11148,10 +11148,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public string Fish_MoafiatMaliatMade131Fish {
+            public long Fish_MoafiatMaliatMade131Fish {
                 get {
                     try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Fish_MoafiatMaliatMade131FishColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MoafiatMaliatMade131FishColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11190,10 +11190,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_DaramadMashmolBimeFish {
+            public long Fish_DaramadMashmolBimeFish {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_DaramadMashmolBimeFishColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_DaramadMashmolBimeFishColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11204,10 +11204,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_BimeSahmeKarfarma {
+            public long Fish_BimeSahmeKarfarma {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_BimeSahmeKarfarmaColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_BimeSahmeKarfarmaColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11218,10 +11218,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int Fish_BimeSahmeBikari {
+            public long Fish_BimeSahmeBikari {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyFishHogug.Fish_BimeSahmeBikariColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_BimeSahmeBikariColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11526,10 +11526,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public string Fish_MaliatListField11 {
+            public long Fish_MaliatListField11 {
                 get {
                     try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField11Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField11Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11540,10 +11540,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public string Fish_MaliatListField12 {
+            public long Fish_MaliatListField12 {
                 get {
                     try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField12Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField12Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11554,10 +11554,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public string Fish_MaliatListField17 {
+            public long Fish_MaliatListField17 {
                 get {
                     try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField17Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField17Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11582,10 +11582,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public string Fish_KasrKosuratAzDaramadMashmolMaliatFish {
+            public long Fish_KasrKosuratAzDaramadMashmolMaliatFish {
                 get {
                     try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Fish_KasrKosuratAzDaramadMashmolMaliatFishColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_KasrKosuratAzDaramadMashmolMaliatFishColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11596,10 +11596,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public string Fish_MaliatListField22 {
+            public long Fish_MaliatListField22 {
                 get {
                     try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField22Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField22Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11610,10 +11610,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public string Fish_MaliatListField23 {
+            public long Fish_MaliatListField23 {
                 get {
                     try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField23Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField23Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11624,10 +11624,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public string Fish_MaliatListField24 {
+            public long Fish_MaliatListField24 {
                 get {
                     try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField24Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField24Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11638,10 +11638,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public string Fish_MaliatListField25 {
+            public long Fish_MaliatListField25 {
                 get {
                     try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField25Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField25Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11652,10 +11652,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public string Fish_MaliatListField26 {
+            public long Fish_MaliatListField26 {
                 get {
                     try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField26Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField26Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11666,10 +11666,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public string Fish_MaliatListField27 {
+            public long Fish_MaliatListField27 {
                 get {
                     try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField27Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField27Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11680,10 +11680,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public string Fish_MaliatListField28 {
+            public long Fish_MaliatListField28 {
                 get {
                     try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField28Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField28Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11694,10 +11694,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public string Fish_MaliatListField29 {
+            public long Fish_MaliatListField29 {
                 get {
                     try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField29Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField29Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11708,10 +11708,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public string Fish_MaliatListField30 {
+            public long Fish_MaliatListField30 {
                 get {
                     try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField30Column]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MaliatListField30Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11722,10 +11722,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public string Fish_MoafiatMaliatMantaghe {
+            public long Fish_MoafiatMaliatMantaghe {
                 get {
                     try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Fish_MoafiatMaliatMantagheColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MoafiatMaliatMantagheColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -11736,10 +11736,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public string Fish_MoafiatManateqMahrom {
+            public long Fish_MoafiatManateqMahrom {
                 get {
                     try {
-                        return ((string)(this[this.tabletbl_pyFishHogug.Fish_MoafiatManateqMahromColumn]));
+                        return ((long)(this[this.tabletbl_pyFishHogug.Fish_MoafiatManateqMahromColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -14328,7 +14328,7 @@ namespace cynevo.DataSet {
                         string Personel_NameFilter1, 
                         string Personel_NameFilter2, 
                         string Personel_NameFilter3, 
-                        int KarKard_KarkardMahRuzane, 
+                        float KarKard_KarkardMahRuzane, 
                         double KarKard_KarkardMahSaati, 
                         double KarKard_EzafeKariSaati1, 
                         double KarKard_EzafeKariSaati2, 
@@ -14340,32 +14340,32 @@ namespace cynevo.DataSet {
                         double KarKard_ShabKariSaati, 
                         double KarKard_TakhirSaati, 
                         double KarKard_TagilSaati, 
-                        int KarKard_MamoriatRuzane1, 
-                        int KarKard_MamoriatRuzane2, 
-                        int KarKard_MamoriatRuzane3, 
-                        int KarKard_MamoriatRuzane4, 
-                        int KarKard_MamoriatRuzane5, 
-                        int KarKard_NobatKariRuzane1, 
-                        int KarKard_NobatKariRuzane2, 
-                        int KarKard_NobatKariRuzane3, 
-                        int KarKard_GibatRuzane, 
-                        int KarKard_KasrKarRuzane, 
+                        double KarKard_MamoriatRuzane1, 
+                        double KarKard_MamoriatRuzane2, 
+                        double KarKard_MamoriatRuzane3, 
+                        double KarKard_MamoriatRuzane4, 
+                        double KarKard_MamoriatRuzane5, 
+                        double KarKard_NobatKariRuzane1, 
+                        double KarKard_NobatKariRuzane2, 
+                        double KarKard_NobatKariRuzane3, 
+                        double KarKard_GibatRuzane, 
+                        double KarKard_KasrKarRuzane, 
                         double KarKard_MorkhasiEstehghaghiSaati, 
-                        int KarKard_MorkhasiEstehghaghiRuzane, 
-                        int KarKard_MorkhasiEstehlagiRuzane, 
-                        int KarKard_MorkhasiTashvighiRuzane, 
-                        int KarKard_MorkhasiBedonHogugRuzane, 
-                        int KarKard_MorkhasiSayerRuzane, 
+                        double KarKard_MorkhasiEstehghaghiRuzane, 
+                        double KarKard_MorkhasiEstehlagiRuzane, 
+                        double KarKard_MorkhasiTashvighiRuzane, 
+                        double KarKard_MorkhasiBedonHogugRuzane, 
+                        double KarKard_MorkhasiSayerRuzane, 
                         double KarKard_ParametrSaati1, 
                         double KarKard_ParametrSaati2, 
                         double KarKard_ParametrSaati3, 
                         double KarKard_ParametrSaati4, 
                         double KarKard_ParametrSaati5, 
-                        int KarKard_ParametrRuzane1, 
-                        int KarKard_ParametrRuzane2, 
-                        int KarKard_ParametrRuzane3, 
-                        int KarKard_ParametrRuzane4, 
-                        int KarKard_ParametrRuzane5, 
+                        double KarKard_ParametrRuzane1, 
+                        double KarKard_ParametrRuzane2, 
+                        double KarKard_ParametrRuzane3, 
+                        double KarKard_ParametrRuzane4, 
+                        double KarKard_ParametrRuzane5, 
                         System.DateTime KarKard_DateAsar, 
                         string KarKard_DateAsarStr) {
                 tbl_pyKarKardMahaneRow rowtbl_pyKarKardMahaneRow = ((tbl_pyKarKardMahaneRow)(this.NewRow()));
@@ -14516,7 +14516,7 @@ namespace cynevo.DataSet {
                 this.Columns.Add(this.columnPersonel_NameFilter2);
                 this.columnPersonel_NameFilter3 = new System.Data.DataColumn("Personel_NameFilter3", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnPersonel_NameFilter3);
-                this.columnKarKard_KarkardMahRuzane = new System.Data.DataColumn("KarKard_KarkardMahRuzane", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_KarkardMahRuzane = new System.Data.DataColumn("KarKard_KarkardMahRuzane", typeof(float), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_KarkardMahRuzane);
                 this.columnKarKard_KarkardMahSaati = new System.Data.DataColumn("KarKard_KarkardMahSaati", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_KarkardMahSaati);
@@ -14540,37 +14540,37 @@ namespace cynevo.DataSet {
                 this.Columns.Add(this.columnKarKard_TakhirSaati);
                 this.columnKarKard_TagilSaati = new System.Data.DataColumn("KarKard_TagilSaati", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_TagilSaati);
-                this.columnKarKard_MamoriatRuzane1 = new System.Data.DataColumn("KarKard_MamoriatRuzane1", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_MamoriatRuzane1 = new System.Data.DataColumn("KarKard_MamoriatRuzane1", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_MamoriatRuzane1);
-                this.columnKarKard_MamoriatRuzane2 = new System.Data.DataColumn("KarKard_MamoriatRuzane2", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_MamoriatRuzane2 = new System.Data.DataColumn("KarKard_MamoriatRuzane2", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_MamoriatRuzane2);
-                this.columnKarKard_MamoriatRuzane3 = new System.Data.DataColumn("KarKard_MamoriatRuzane3", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_MamoriatRuzane3 = new System.Data.DataColumn("KarKard_MamoriatRuzane3", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_MamoriatRuzane3);
-                this.columnKarKard_MamoriatRuzane4 = new System.Data.DataColumn("KarKard_MamoriatRuzane4", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_MamoriatRuzane4 = new System.Data.DataColumn("KarKard_MamoriatRuzane4", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_MamoriatRuzane4);
-                this.columnKarKard_MamoriatRuzane5 = new System.Data.DataColumn("KarKard_MamoriatRuzane5", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_MamoriatRuzane5 = new System.Data.DataColumn("KarKard_MamoriatRuzane5", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_MamoriatRuzane5);
-                this.columnKarKard_NobatKariRuzane1 = new System.Data.DataColumn("KarKard_NobatKariRuzane1", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_NobatKariRuzane1 = new System.Data.DataColumn("KarKard_NobatKariRuzane1", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_NobatKariRuzane1);
-                this.columnKarKard_NobatKariRuzane2 = new System.Data.DataColumn("KarKard_NobatKariRuzane2", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_NobatKariRuzane2 = new System.Data.DataColumn("KarKard_NobatKariRuzane2", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_NobatKariRuzane2);
-                this.columnKarKard_NobatKariRuzane3 = new System.Data.DataColumn("KarKard_NobatKariRuzane3", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_NobatKariRuzane3 = new System.Data.DataColumn("KarKard_NobatKariRuzane3", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_NobatKariRuzane3);
-                this.columnKarKard_GibatRuzane = new System.Data.DataColumn("KarKard_GibatRuzane", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_GibatRuzane = new System.Data.DataColumn("KarKard_GibatRuzane", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_GibatRuzane);
-                this.columnKarKard_KasrKarRuzane = new System.Data.DataColumn("KarKard_KasrKarRuzane", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_KasrKarRuzane = new System.Data.DataColumn("KarKard_KasrKarRuzane", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_KasrKarRuzane);
                 this.columnKarKard_MorkhasiEstehghaghiSaati = new System.Data.DataColumn("KarKard_MorkhasiEstehghaghiSaati", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_MorkhasiEstehghaghiSaati);
-                this.columnKarKard_MorkhasiEstehghaghiRuzane = new System.Data.DataColumn("KarKard_MorkhasiEstehghaghiRuzane", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_MorkhasiEstehghaghiRuzane = new System.Data.DataColumn("KarKard_MorkhasiEstehghaghiRuzane", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_MorkhasiEstehghaghiRuzane);
-                this.columnKarKard_MorkhasiEstehlagiRuzane = new System.Data.DataColumn("KarKard_MorkhasiEstehlagiRuzane", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_MorkhasiEstehlagiRuzane = new System.Data.DataColumn("KarKard_MorkhasiEstehlagiRuzane", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_MorkhasiEstehlagiRuzane);
-                this.columnKarKard_MorkhasiTashvighiRuzane = new System.Data.DataColumn("KarKard_MorkhasiTashvighiRuzane", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_MorkhasiTashvighiRuzane = new System.Data.DataColumn("KarKard_MorkhasiTashvighiRuzane", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_MorkhasiTashvighiRuzane);
-                this.columnKarKard_MorkhasiBedonHogugRuzane = new System.Data.DataColumn("KarKard_MorkhasiBedonHogugRuzane", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_MorkhasiBedonHogugRuzane = new System.Data.DataColumn("KarKard_MorkhasiBedonHogugRuzane", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_MorkhasiBedonHogugRuzane);
-                this.columnKarKard_MorkhasiSayerRuzane = new System.Data.DataColumn("KarKard_MorkhasiSayerRuzane", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_MorkhasiSayerRuzane = new System.Data.DataColumn("KarKard_MorkhasiSayerRuzane", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_MorkhasiSayerRuzane);
                 this.columnKarKard_ParametrSaati1 = new System.Data.DataColumn("KarKard_ParametrSaati1", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_ParametrSaati1);
@@ -14582,15 +14582,15 @@ namespace cynevo.DataSet {
                 this.Columns.Add(this.columnKarKard_ParametrSaati4);
                 this.columnKarKard_ParametrSaati5 = new System.Data.DataColumn("KarKard_ParametrSaati5", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_ParametrSaati5);
-                this.columnKarKard_ParametrRuzane1 = new System.Data.DataColumn("KarKard_ParametrRuzane1", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_ParametrRuzane1 = new System.Data.DataColumn("KarKard_ParametrRuzane1", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_ParametrRuzane1);
-                this.columnKarKard_ParametrRuzane2 = new System.Data.DataColumn("KarKard_ParametrRuzane2", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_ParametrRuzane2 = new System.Data.DataColumn("KarKard_ParametrRuzane2", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_ParametrRuzane2);
-                this.columnKarKard_ParametrRuzane3 = new System.Data.DataColumn("KarKard_ParametrRuzane3", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_ParametrRuzane3 = new System.Data.DataColumn("KarKard_ParametrRuzane3", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_ParametrRuzane3);
-                this.columnKarKard_ParametrRuzane4 = new System.Data.DataColumn("KarKard_ParametrRuzane4", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_ParametrRuzane4 = new System.Data.DataColumn("KarKard_ParametrRuzane4", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_ParametrRuzane4);
-                this.columnKarKard_ParametrRuzane5 = new System.Data.DataColumn("KarKard_ParametrRuzane5", typeof(int), null, System.Data.MappingType.Element);
+                this.columnKarKard_ParametrRuzane5 = new System.Data.DataColumn("KarKard_ParametrRuzane5", typeof(double), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_ParametrRuzane5);
                 this.columnKarKard_DateAsar = new System.Data.DataColumn("KarKard_DateAsar", typeof(System.DateTime), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnKarKard_DateAsar);
@@ -14793,10 +14793,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_KarkardMahRuzane {
+            public float KarKard_KarkardMahRuzane {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyKarKardMahane.KarKard_KarkardMahRuzaneColumn]));
+                        return ((float)(this[this.tabletbl_pyKarKardMahane.KarKard_KarkardMahRuzaneColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -14961,10 +14961,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_MamoriatRuzane1 {
+            public double KarKard_MamoriatRuzane1 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyKarKardMahane.KarKard_MamoriatRuzane1Column]));
+                        return ((double)(this[this.tabletbl_pyKarKardMahane.KarKard_MamoriatRuzane1Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -14975,10 +14975,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_MamoriatRuzane2 {
+            public double KarKard_MamoriatRuzane2 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyKarKardMahane.KarKard_MamoriatRuzane2Column]));
+                        return ((double)(this[this.tabletbl_pyKarKardMahane.KarKard_MamoriatRuzane2Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -14989,10 +14989,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_MamoriatRuzane3 {
+            public double KarKard_MamoriatRuzane3 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyKarKardMahane.KarKard_MamoriatRuzane3Column]));
+                        return ((double)(this[this.tabletbl_pyKarKardMahane.KarKard_MamoriatRuzane3Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -15003,10 +15003,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_MamoriatRuzane4 {
+            public double KarKard_MamoriatRuzane4 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyKarKardMahane.KarKard_MamoriatRuzane4Column]));
+                        return ((double)(this[this.tabletbl_pyKarKardMahane.KarKard_MamoriatRuzane4Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -15017,10 +15017,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_MamoriatRuzane5 {
+            public double KarKard_MamoriatRuzane5 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyKarKardMahane.KarKard_MamoriatRuzane5Column]));
+                        return ((double)(this[this.tabletbl_pyKarKardMahane.KarKard_MamoriatRuzane5Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -15031,10 +15031,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_NobatKariRuzane1 {
+            public double KarKard_NobatKariRuzane1 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyKarKardMahane.KarKard_NobatKariRuzane1Column]));
+                        return ((double)(this[this.tabletbl_pyKarKardMahane.KarKard_NobatKariRuzane1Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -15045,10 +15045,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_NobatKariRuzane2 {
+            public double KarKard_NobatKariRuzane2 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyKarKardMahane.KarKard_NobatKariRuzane2Column]));
+                        return ((double)(this[this.tabletbl_pyKarKardMahane.KarKard_NobatKariRuzane2Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -15059,10 +15059,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_NobatKariRuzane3 {
+            public double KarKard_NobatKariRuzane3 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyKarKardMahane.KarKard_NobatKariRuzane3Column]));
+                        return ((double)(this[this.tabletbl_pyKarKardMahane.KarKard_NobatKariRuzane3Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -15073,10 +15073,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_GibatRuzane {
+            public double KarKard_GibatRuzane {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyKarKardMahane.KarKard_GibatRuzaneColumn]));
+                        return ((double)(this[this.tabletbl_pyKarKardMahane.KarKard_GibatRuzaneColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -15087,10 +15087,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_KasrKarRuzane {
+            public double KarKard_KasrKarRuzane {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyKarKardMahane.KarKard_KasrKarRuzaneColumn]));
+                        return ((double)(this[this.tabletbl_pyKarKardMahane.KarKard_KasrKarRuzaneColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -15115,10 +15115,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_MorkhasiEstehghaghiRuzane {
+            public double KarKard_MorkhasiEstehghaghiRuzane {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyKarKardMahane.KarKard_MorkhasiEstehghaghiRuzaneColumn]));
+                        return ((double)(this[this.tabletbl_pyKarKardMahane.KarKard_MorkhasiEstehghaghiRuzaneColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -15129,10 +15129,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_MorkhasiEstehlagiRuzane {
+            public double KarKard_MorkhasiEstehlagiRuzane {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyKarKardMahane.KarKard_MorkhasiEstehlagiRuzaneColumn]));
+                        return ((double)(this[this.tabletbl_pyKarKardMahane.KarKard_MorkhasiEstehlagiRuzaneColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -15143,10 +15143,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_MorkhasiTashvighiRuzane {
+            public double KarKard_MorkhasiTashvighiRuzane {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyKarKardMahane.KarKard_MorkhasiTashvighiRuzaneColumn]));
+                        return ((double)(this[this.tabletbl_pyKarKardMahane.KarKard_MorkhasiTashvighiRuzaneColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -15157,10 +15157,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_MorkhasiBedonHogugRuzane {
+            public double KarKard_MorkhasiBedonHogugRuzane {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyKarKardMahane.KarKard_MorkhasiBedonHogugRuzaneColumn]));
+                        return ((double)(this[this.tabletbl_pyKarKardMahane.KarKard_MorkhasiBedonHogugRuzaneColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -15171,10 +15171,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_MorkhasiSayerRuzane {
+            public double KarKard_MorkhasiSayerRuzane {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyKarKardMahane.KarKard_MorkhasiSayerRuzaneColumn]));
+                        return ((double)(this[this.tabletbl_pyKarKardMahane.KarKard_MorkhasiSayerRuzaneColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -15255,10 +15255,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_ParametrRuzane1 {
+            public double KarKard_ParametrRuzane1 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyKarKardMahane.KarKard_ParametrRuzane1Column]));
+                        return ((double)(this[this.tabletbl_pyKarKardMahane.KarKard_ParametrRuzane1Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -15269,10 +15269,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_ParametrRuzane2 {
+            public double KarKard_ParametrRuzane2 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyKarKardMahane.KarKard_ParametrRuzane2Column]));
+                        return ((double)(this[this.tabletbl_pyKarKardMahane.KarKard_ParametrRuzane2Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -15283,10 +15283,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_ParametrRuzane3 {
+            public double KarKard_ParametrRuzane3 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyKarKardMahane.KarKard_ParametrRuzane3Column]));
+                        return ((double)(this[this.tabletbl_pyKarKardMahane.KarKard_ParametrRuzane3Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -15297,10 +15297,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_ParametrRuzane4 {
+            public double KarKard_ParametrRuzane4 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyKarKardMahane.KarKard_ParametrRuzane4Column]));
+                        return ((double)(this[this.tabletbl_pyKarKardMahane.KarKard_ParametrRuzane4Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
@@ -15311,10 +15311,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public int KarKard_ParametrRuzane5 {
+            public double KarKard_ParametrRuzane5 {
                 get {
                     try {
-                        return ((int)(this[this.tabletbl_pyKarKardMahane.KarKard_ParametrRuzane5Column]));
+                        return ((double)(this[this.tabletbl_pyKarKardMahane.KarKard_ParametrRuzane5Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
