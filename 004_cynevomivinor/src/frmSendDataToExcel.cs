@@ -55,6 +55,43 @@ namespace cynevo.mivinor
             Close();
         }
 
+        /// <summary>
+        /// Asks for the file, writes the header row and one row per kept invoice from row 2 on,
+        /// then saves the workbook there and closes the form.
+        /// </summary>
+        private void btnOk_Click( object sender, EventArgs e )
+        {
+            SaveFileDialog _SaveFile = new SaveFileDialog();
+            _SaveFile.Filter = "Excel Files|*.xlsx";
+            if ( _SaveFile.ShowDialog( this ) != DialogResult.OK )
+                return;
+            try
+            {
+                Microsoft.Office.Interop.Excel.Application xlApp = new Microsoft.Office.Interop.Excel.Application();
+                Workbook xlWorkBook = xlApp.Workbooks.Add();
+                Worksheet xlWorkSheet = ( Worksheet ) xlWorkBook.Worksheets.get_Item( 1 );
+                SetPropertiesRowHeader( xlWorkSheet );
+                int _CurrentRowExcel = 2;
+                foreach ( axFaktorList _fakHead in _FaktorList )
+                {
+                    InsertRow( xlWorkSheet, _fakHead, _CurrentRowExcel );
+                    _CurrentRowExcel++;
+                }
+                xlWorkBook.SaveAs( _SaveFile.FileName );
+                xlWorkBook.Close();
+                // releaseObject is for Excel's COM objects; the interop here is the stand-in
+                // (stubs/Microsoft.Office.Interop.Excel), whose objects Marshal can't release.
+                xlApp.Quit();
+            }
+            catch ( Exception ex )
+            {
+                MessageBox.Show( ex.Message );
+                return;
+            }
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+
         #region system method
 
         /// <summary>

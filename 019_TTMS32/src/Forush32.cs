@@ -2,7 +2,6 @@ using System;
 using System.Data.OleDb;
 using System.Data;
 using cynevo.Setup.Utility;
-using cynevo.CacheApp;
 
 namespace TTMS32
 {
@@ -44,14 +43,14 @@ namespace TTMS32
                     }
                     catch (Exception e)
                     {
-                        Logger.Log(Logger.LogLayer.BusinessAccess, e, "TTMS32:forush32:public GeneralDAL.OperationStatus InsertForoush_Detail(string strFileName)");
+                        Logger.Log(Logger.LogLayer.BLL, e, "TTMS32:forush32:public GeneralDAL.OperationStatus InsertForoush_Detail(string strFileName)");
                         return false;
                     }
                 }
             }
             catch (Exception e)
             {
-                Logger.Log(Logger.LogLayer.BusinessAccess, e, "TTMS32:forush32:public GeneralDAL.OperationStatus InsertForoush_Detail(string strFileName)");
+                Logger.Log(Logger.LogLayer.BLL, e, "TTMS32:forush32:public GeneralDAL.OperationStatus InsertForoush_Detail(string strFileName)");
                 return false;
             }
         }

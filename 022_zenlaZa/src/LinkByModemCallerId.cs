@@ -40,7 +40,7 @@ namespace zenlaZa
         /// </summary>
         public CL.General.zenlaZaConnectType ConnectToFaxModem()
         {
-            CL.General.zenlaZaConnectType ReturnCom = CL.General.zenlaZaConnectType.Ok;
+            CL.General.zenlaZaConnectType ReturnCom = CL.General.zenlaZaConnectType.Connected;
             #region Get Management Link
             CL.EntityClasses.Official.OfficialManageLinkByModemCallerId ManageLink = GeneralFRM.GeneralACT.ReturnManageOfficialManageLinkByModemCallerId;
             if (ManageLink.LinkByFaxModemForShowCallerId)
@@ -80,7 +80,7 @@ namespace zenlaZa
                             serialPortForLink.WriteLine(ManageLink.Command2 + "\r\n");
                         }
                         #endregion
-                        ReturnCom = CL.General.zenlaZaConnectType.Ok;
+                        ReturnCom = CL.General.zenlaZaConnectType.Connected;
                     }
                     catch (Exception ex)
                     {
@@ -92,12 +92,12 @@ namespace zenlaZa
                 }
                 else
                 {
-                    ReturnCom = CL.General.zenlaZaConnectType.NotActive;
+                    ReturnCom = CL.General.zenlaZaConnectType.NotConfig;
                 }
             }
             else
             {
-                ReturnCom = CL.General.zenlaZaConnectType.NotActive;
+                ReturnCom = CL.General.zenlaZaConnectType.NotConfig;
             }
             #endregion
             return (ReturnCom);

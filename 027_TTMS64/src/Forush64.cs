@@ -50,7 +50,7 @@ namespace TTMS64
                     {
                         // The outer catch only sees failures from building the command or
                         // connection; open, execute and commit errors are handled here.
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "TTMS64:forush64:public GeneralDAL.OperationStatus InsertForoush_Detail(string strFileName)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "TTMS64:forush64:public GeneralDAL.OperationStatus InsertForoush_Detail(string strFileName)");
                         return false;
                     }
                 }
@@ -58,7 +58,7 @@ namespace TTMS64
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "TTMS64:forush64:public GeneralDAL.OperationStatus InsertForoush_Detail(string strFileName)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "TTMS64:forush64:public GeneralDAL.OperationStatus InsertForoush_Detail(string strFileName)");
                 return false;
             }
 

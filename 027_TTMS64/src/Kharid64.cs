@@ -47,7 +47,7 @@ namespace TTMS64
                     {
                         // The logged context string is shared in form with the sales writer, so
                         // search logs by method name rather than by file name.
-                        Logger.Log(Logger.LogLayer.DataAccess, ex, "TTMS64:forush64:public GeneralDAL.OperationStatus InsertKharid_Detail(string strFileName)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "TTMS64:forush64:public GeneralDAL.OperationStatus InsertKharid_Detail(string strFileName)");
                         return false;
                     }
                 }
@@ -55,7 +55,7 @@ namespace TTMS64
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DataAccess, ex, "TTMS64:forush64:public GeneralDAL.OperationStatus InsertKharid_Detail(string strFileName)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "TTMS64:forush64:public GeneralDAL.OperationStatus InsertKharid_Detail(string strFileName)");
                 return false;
             }
 

@@ -1,9 +1,10 @@
 // Stand-in for Microsoft.Office.Interop.Excel, the automation interface of Excel (a host program, not on
 // these machines; no registry serves the interop). Only the types and members the program's callers use
-// (004 frmSendDataToExcel writing cells and formatting columns of a worksheet). The callers save no
-// workbook, so nothing is written out: a worksheet keeps the values given to its cells, and a range keeps
-// the formatting given to it.
+// (004 frmSendDataToExcel writing cells and formatting columns of a worksheet, then saving the workbook).
+// A worksheet keeps the values given to its cells, and a range keeps the formatting given to it; saving
+// hands them to ClosedXML, so the .xlsx file written is real.
 using System.Collections.Generic;
+using ClosedXML.Excel;
 
 namespace Microsoft.Office.Interop.Excel
 {
@@ -108,6 +109,69 @@ namespace Microsoft.Office.Interop.Excel
         }
     }
 
+    /// <summary>Excel itself: here only the workbooks it holds.</summary>
+    public class Application
+    {
+        public Application()
+        {
+            Workbooks = new Workbooks();
+        }
+
+        public Workbooks Workbooks { get; private set; }
+
+        public void Quit()
+        {
+        }
+    }
+
+    public class Workbooks
+    {
+        /// <summary>A new workbook with one empty worksheet.</summary>
+        public Workbook Add(object Template = null)
+        {
+            return new Workbook();
+        }
+    }
+
+    public class Workbook
+    {
+        public Workbook()
+        {
+            Worksheets = new Sheets();
+        }
+
+        public Sheets Worksheets { get; private set; }
+
+        /// <summary>Writes the worksheets as an .xlsx file through ClosedXML: cell values, and the column
+        /// widths, number formats and bold fonts given to ranges.</summary>
+        public void SaveAs(object Filename)
+        {
+            using (XLWorkbook book = new XLWorkbook())
+            {
+                for (int i = 0; i < Worksheets.Count; i++)
+                    Worksheets.Items[i].WriteTo(book.Worksheets.Add("Sheet" + (i + 1)));
+                book.SaveAs((string)Filename);
+            }
+        }
+
+        public void Close(object SaveChanges = null)
+        {
+        }
+    }
+
+    public class Sheets
+    {
+        internal readonly List<Worksheet> Items = new List<Worksheet>() { new Worksheet() };
+
+        public int Count { get { return Items.Count; } }
+
+        /// <summary>The worksheet at an index from 1.</summary>
+        public object get_Item(object Index)
+        {
+            return Items[(int)Index - 1];
+        }
+    }
+
     public class Worksheet
     {
         readonly Dictionary<string, object> _Values = new Dictionary<string, object>();
@@ -146,6 +210,23 @@ namespace Microsoft.Office.Interop.Excel
         internal void SetValue(string address, object value)
         {
             _Values[address] = value;
+        }
+
+        internal void WriteTo(IXLWorksheet sheet)
+        {
+            foreach (KeyValuePair<string, Range> pair in _Ranges)
+            {
+                IXLRange target = sheet.Range(pair.Key);
+                if (pair.Value.NumberFormat != null)
+                    target.Style.NumberFormat.Format = (string)pair.Value.NumberFormat;
+                if (pair.Value.Font.Bold is bool && (bool)pair.Value.Font.Bold)
+                    target.Style.Font.Bold = true;
+                if (pair.Value.ColumnWidth != null && !System.Linq.Enumerable.Any(pair.Key, char.IsDigit))
+                    foreach (IXLColumn column in sheet.Columns(pair.Key))
+                        column.Width = System.Convert.ToDouble(pair.Value.ColumnWidth);
+            }
+            foreach (KeyValuePair<string, object> pair in _Values)
+                sheet.Cell(pair.Key).Value = XLCellValue.FromObject(pair.Value);
         }
     }
 }

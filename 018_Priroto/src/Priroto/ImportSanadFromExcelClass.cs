@@ -1,11 +1,4 @@
-using cynevo.Controls.PublicControls;
-using cynevo.Controls.PublicControls.DataGridHelper;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Entities.Filter;
-using cynevo.Setup.Entities.Method;
-using cynevo.Setup.Public;
-using cynevo.SystemTools.MemberShip.MemberChecking.GuiChecking;
-using BLL.PubFun;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

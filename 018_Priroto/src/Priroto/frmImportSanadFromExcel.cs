@@ -1,7 +1,7 @@
 namespace Priroto
 {
     using cynevo.controls;
-    using cynevo.Setup.Utility.cynevoUtility;
+    using static cynevo.Setup.Utility.cynevoUtility;
     using CL.EntityClasses;
     using GeneralFRM.FennotroControl;
     using System;

@@ -213,7 +213,7 @@ namespace cynevo.renvivex.Control
 
                 switch (_linkbyModem.ConnectToFaxModem())
                 {
-                    case zenlaZaConnectType.ConnectToModemComPortSuccessful:
+                    case zenlaZaConnectType.Connected:
                         notifyIconCallerId.Visible = true;
                         // Call events are hooked only after a successful connection, so balloons
                         // and the tray icon appear only in that case.
@@ -223,12 +223,12 @@ namespace cynevo.renvivex.Control
                         toolStripStatusLinkByModem.Visible = true;
                         break;
                     // On failure the red label stays clickable so the modem log can be opened.
-                    case zenlaZaConnectType.ConnectToModemComPortFail:
+                    case zenlaZaConnectType.Error:
                         toolStripStatusLinkByModem.Image = ResourceAll.Alarm_Red;
                         toolStripStatusLinkByModem.Enabled = true;
                         toolStripStatusLinkByModem.Visible = true;
                         break;
-                    case zenlaZaConnectType.ServiceNoExsisitForUser:
+                    case zenlaZaConnectType.NotConfig:
                         toolStripStatusLinkByModem.Enabled = false;
                         toolStripStatusLinkByModem.Visible = false;
                         break;
