@@ -80,10 +80,10 @@ namespace Acc.Tests
         }
 
         /// <summary>
-        /// Plays the scale on the loopback: reads the 5-byte command, checks it is ReadWeight (35)
-        /// with a valid CRC, answers with the given frames, then hangs up.
+        /// Plays the scale on the loopback: reads the command (ReadWeight, 35, 5 bytes unless told
+        /// otherwise), answers a valid one with the given frames, then hangs up.
         /// </summary>
-        static SolriVel.SolriVel ScaleOverTcp(Func<SolriVel.SolriVel, byte[]> reply, out Thread scale)
+        static SolriVel.SolriVel ScaleOverTcp(Func<SolriVel.SolriVel, byte[]> reply, out Thread scale, byte number = 35, int length = 5)
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -94,11 +94,11 @@ namespace Acc.Tests
                 using (TcpClient client = listener.AcceptTcpClient())
                 {
                     NetworkStream stream = client.GetStream();
-                    byte[] command = new byte[5];
+                    byte[] command = new byte[length];
                     int read = 0;
-                    while (read < 5)
-                        read += stream.Read(command, read, 5 - read);
-                    if (command[2] == 35 && command[4] == ms.CRC(command[0], command[1], command[2], command[3]))
+                    while (read < length)
+                        read += stream.Read(command, read, length - read);
+                    if (command[2] == number && command[4] == ms.CRC(command[0], command[1], command[2], command[3]))
                     {
                         byte[] answer = reply(ms);
                         stream.Write(answer, 0, answer.Length);
@@ -131,6 +131,23 @@ namespace Acc.Tests
             Assert.True(ms.ReadWeight());
             Assert.Equal(1000u, ms.Answer.Single());
             Assert.False(ms.WaitingAck || ms.OCXBusy);
+            scale.Join();
+        }
+
+        [Fact]
+        public void ScaleActivationReceivesTheSaleMemory()
+        {
+            // One 10-byte sale record in three frames: memory 5, 13:30, 1400/7/15, weighed,
+            // invoice 42, unit price 12000, weight 750.
+            Thread scale;
+            SolriVel.SolriVel ms = ScaleOverTcp(s => Frames(s, 0, 0xAA, 0x14, 10,
+                0x05, 0x78, 0x7E, 0x6F, 0x81, 0x2A, 0x2E, 0xE0, 0x02, 0xEE, 0, 0), out scale, 19, 10);
+            Assert.True(ms.ActiveSerialPort());
+            Assert.True(ms.ActivateScale(false));
+            Assert.True(ms.isSale);
+            Assert.Equal(1, ms.SaleNumber);
+            Assert.Equal(new object[] { (byte)1, (ushort)5, "13:30", "1400/7/15", (ushort)42, 12000u, 750u }, ms.SalesArray.ToArray());
+            Assert.False(ms.ActivationBusy);
             scale.Join();
         }
 
