@@ -225,7 +225,6 @@ namespace SolriVel
         private void SetCommand(byte number, byte commandLen, byte ackNo, byte ackPackLen)
         {
             commands[number].commandLen = commandLen;
-            commands[number].packLen = (byte)(5 + ((commandLen + 3) / 4) * 5);
             commands[number].ackNo = ackNo;
             commands[number].ackPackLen = ackPackLen;
         }
