@@ -176,6 +176,11 @@ namespace Acc.Tests
             ms = new SolriVel.SolriVel(true, "", "127.0.0.1", new TcpClient()) { addressIPport = port.ToString() };
             Assert.False(ms.ActiveSerialPort());
             Assert.Contains("پورت باز نشد", ms.ErrComment);
+
+            // and on a serial port with no scale, as NewListShow.ScaleMahak opens it
+            ms = new SolriVel.SolriVel(false, "/dev/ttyNoScale", "", new TcpClient());
+            Assert.False(ms.ActiveSerialPort());
+            Assert.Contains("پورت باز نشد", ms.ErrComment);
         }
     }
 }
