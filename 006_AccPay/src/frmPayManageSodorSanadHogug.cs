@@ -11,7 +11,7 @@ using static GeneralFRM.GeneralACT;
 using static CL.General;
 using CL.EntityClasses.Pay;
 using cynevo.code;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using System.Xml;
 using GeneralFRM.FennotroControl;
 using TypeCode = CL.General.TypeCode;
@@ -58,7 +58,7 @@ namespace Acc.Pay
             {
                 // A missing or malformed file is only logged, and the form opens with the rows
                 // added before the failure.
-                Logger.Log(Logger.LogLayer.Presentation, ex, "public frmPaySodorSanadHogug()");
+                Logger.Log(Logger.LogLayer.PRL, ex, "public frmPaySodorSanadHogug()");
             }
         }
 

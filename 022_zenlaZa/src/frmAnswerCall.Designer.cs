@@ -32,7 +32,7 @@ namespace zenlaZa
 			this.buttonAmin1.CheckRoleClick = true;
 			this.buttonAmin1.ForeColor = System.Drawing.Color.Green;
 			this.buttonAmin1.Image = ((System.Drawing.Image)(resources.GetObject("buttonAmin1.Image")));
-			this.buttonAmin1.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Accept;
+			this.buttonAmin1.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
 			this.buttonAmin1.KeyDownUp2Tab = false;
 			this.buttonAmin1.KeyLeftRight2DownUp = true;
 			this.buttonAmin1.Location = new System.Drawing.Point(247, 121);
@@ -49,7 +49,7 @@ namespace zenlaZa
 			this.buttonAmin2.CheckRoleClick = true;
 			this.buttonAmin2.ForeColor = System.Drawing.Color.Red;
 			this.buttonAmin2.Image = ((System.Drawing.Image)(resources.GetObject("buttonAmin2.Image")));
-			this.buttonAmin2.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+			this.buttonAmin2.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
 			this.buttonAmin2.KeyDownUp2Tab = false;
 			this.buttonAmin2.KeyLeftRight2DownUp = true;
 			this.buttonAmin2.Location = new System.Drawing.Point(8, 121);
@@ -78,7 +78,7 @@ namespace zenlaZa
 			// 
 			this.txtContactNumber.AllowDrop = true;
 			this.txtContactNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtContactNumber.DataType = default(GeneralFRM.AminControl.TextType);
+			this.txtContactNumber.DataType = default(GeneralFRM.FennotroControl.TextType);
 			this.txtContactNumber.HistoryString = null;
 			this.txtContactNumber.HistoryType = default(CL.General.HistoyType);
 			this.txtContactNumber.InsertVirgol = false;
@@ -102,7 +102,7 @@ namespace zenlaZa
 			// 
 			this.txtNameCompanies.AllowDrop = true;
 			this.txtNameCompanies.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtNameCompanies.DataType = default(GeneralFRM.AminControl.TextType);
+			this.txtNameCompanies.DataType = default(GeneralFRM.FennotroControl.TextType);
 			this.txtNameCompanies.HistoryString = null;
 			this.txtNameCompanies.HistoryType = default(CL.General.HistoyType);
 			this.txtNameCompanies.InsertVirgol = false;
@@ -139,7 +139,7 @@ namespace zenlaZa
 			// 
 			this.txtCodeCompanies.AllowDrop = true;
 			this.txtCodeCompanies.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.txtCodeCompanies.DataType = default(GeneralFRM.AminControl.TextType);
+			this.txtCodeCompanies.DataType = default(GeneralFRM.FennotroControl.TextType);
 			this.txtCodeCompanies.HistoryString = null;
 			this.txtCodeCompanies.HistoryType = default(CL.General.HistoyType);
 			this.txtCodeCompanies.InsertVirgol = false;

@@ -77,7 +77,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             // lblName
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Small;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.ForeColor = System.Drawing.Color.Navy;
             this.lblName.Location = new System.Drawing.Point(376, 0);
             this.lblName.Name = "lblName";
@@ -94,9 +94,9 @@ namespace cynevo.oc.PotentialCustomerAddress
             this.txtValue.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtValue.BackColor = System.Drawing.SystemColors.Window;
-            this.txtValue.DataType = GeneralFRM.FennotroControl.TextType.StringValue;
+            this.txtValue.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtValue.HistoryString = null;
-            this.txtValue.HistoryType = CL.General.HistoyType.Last;
+            this.txtValue.HistoryType = CL.General.HistoyType.None;
             this.txtValue.InsertVirgol = false;
             this.txtValue.Location = new System.Drawing.Point(60, 1);
             this.txtValue.MaxLength = 2000;

@@ -60,7 +60,7 @@ namespace Acc.Pay.Control
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.esc;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(15, 19);
@@ -78,7 +78,7 @@ namespace Acc.Pay.Control
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(331, 19);
@@ -159,9 +159,9 @@ namespace Acc.Pay.Control
             // 
             this.txtTozihat.AllowDrop = true;
             this.txtTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTozihat.DataType = GeneralFRM.AminControl.TextType.All;
+            this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat.HistoryString = null;
-            this.txtTozihat.HistoryType = CL.General.HistoyType.Non;
+            this.txtTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat.InsertVirgol = false;
             this.txtTozihat.Location = new System.Drawing.Point(6, 155);
             this.txtTozihat.MaxNumber = new decimal(new int[] {
@@ -182,7 +182,7 @@ namespace Acc.Pay.Control
             // 
             this.lblTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTozihat.AutoSize = true;
-            this.lblTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.lblTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTozihat.Location = new System.Drawing.Point(387, 158);
             this.lblTozihat.Name = "lblTozihat";
             this.lblTozihat.NameField = "";
@@ -195,9 +195,9 @@ namespace Acc.Pay.Control
             // 
             this.txtShobeCode.AllowDrop = true;
             this.txtShobeCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtShobeCode.DataType = GeneralFRM.AminControl.TextType.Digit;
+            this.txtShobeCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtShobeCode.HistoryString = null;
-            this.txtShobeCode.HistoryType = CL.General.HistoyType.Non;
+            this.txtShobeCode.HistoryType = CL.General.HistoyType.None;
             this.txtShobeCode.InsertVirgol = false;
             this.txtShobeCode.Location = new System.Drawing.Point(310, 114);
             this.txtShobeCode.MaxNumber = new decimal(new int[] {
@@ -218,7 +218,7 @@ namespace Acc.Pay.Control
             // 
             this.labelAmin2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin2.AutoSize = true;
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.Location = new System.Drawing.Point(387, 117);
             this.labelAmin2.Name = "labelAmin2";
             this.labelAmin2.NameField = "";
@@ -231,9 +231,9 @@ namespace Acc.Pay.Control
             // 
             this.txtShobeName.AllowDrop = true;
             this.txtShobeName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtShobeName.DataType = GeneralFRM.AminControl.TextType.All;
+            this.txtShobeName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtShobeName.HistoryString = null;
-            this.txtShobeName.HistoryType = CL.General.HistoyType.Non;
+            this.txtShobeName.HistoryType = CL.General.HistoyType.None;
             this.txtShobeName.InsertVirgol = false;
             this.txtShobeName.Location = new System.Drawing.Point(150, 88);
             this.txtShobeName.MaxNumber = new decimal(new int[] {
@@ -254,7 +254,7 @@ namespace Acc.Pay.Control
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(387, 91);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";
@@ -288,9 +288,9 @@ namespace Acc.Pay.Control
             // 
             this.txtShomareHesabBankPersonel.AllowDrop = true;
             this.txtShomareHesabBankPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtShomareHesabBankPersonel.DataType = GeneralFRM.AminControl.TextType.All;
+            this.txtShomareHesabBankPersonel.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtShomareHesabBankPersonel.HistoryString = null;
-            this.txtShomareHesabBankPersonel.HistoryType = CL.General.HistoyType.Non;
+            this.txtShomareHesabBankPersonel.HistoryType = CL.General.HistoyType.None;
             this.txtShomareHesabBankPersonel.InsertVirgol = false;
             this.txtShomareHesabBankPersonel.Location = new System.Drawing.Point(249, 19);
             this.txtShomareHesabBankPersonel.MaxNumber = new decimal(new int[] {
@@ -314,7 +314,7 @@ namespace Acc.Pay.Control
             // 
             this.lblShomareHesabBankPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblShomareHesabBankPersonel.AutoSize = true;
-            this.lblShomareHesabBankPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.lblShomareHesabBankPersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblShomareHesabBankPersonel.Location = new System.Drawing.Point(387, 22);
             this.lblShomareHesabBankPersonel.Name = "lblShomareHesabBankPersonel";
             this.lblShomareHesabBankPersonel.NameField = "";
@@ -338,9 +338,9 @@ namespace Acc.Pay.Control
             // 
             this.txtFamily.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFamily.ButtonShowHide = null;
-            this.txtFamily.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.txtFamily.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtFamily.HistoryString = "PayFamily";
-            this.txtFamily.HistoryType = CL.General.HistoyType.Pay;
+            this.txtFamily.HistoryType = CL.General.HistoyType.None;
             this.txtFamily.InsertVirgol = false;
             this.txtFamily.LabelText = "نام خانوادگی :";
             this.txtFamily.Location = new System.Drawing.Point(169, 74);
@@ -367,9 +367,9 @@ namespace Acc.Pay.Control
             // 
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName.ButtonShowHide = null;
-            this.txtName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.txtName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtName.HistoryString = "PayName";
-            this.txtName.HistoryType = CL.General.HistoyType.Pay;
+            this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.LabelText = "نام :";
             this.txtName.Location = new System.Drawing.Point(219, 45);
@@ -396,9 +396,9 @@ namespace Acc.Pay.Control
             // 
             this.txtCodePersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodePersonel.ButtonShowHide = null;
-            this.txtCodePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.txtCodePersonel.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodePersonel.HistoryString = "CodePersonely";
-            this.txtCodePersonel.HistoryType = CL.General.HistoyType.Pay;
+            this.txtCodePersonel.HistoryType = CL.General.HistoyType.None;
             this.txtCodePersonel.InsertVirgol = false;
             this.txtCodePersonel.LabelText = "کد پرسنلی :";
             this.txtCodePersonel.Location = new System.Drawing.Point(294, 16);

@@ -141,7 +141,7 @@ namespace Acc.Pay.Hogugi
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -191,7 +191,7 @@ namespace Acc.Pay.Hogugi
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Yes;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -261,7 +261,7 @@ namespace Acc.Pay.Hogugi
             // labelAmin5
             // 
             this.labelAmin5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.labelAmin5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin5.ForeColor = System.Drawing.Color.Blue;
             this.labelAmin5.Location = new System.Drawing.Point(277, 11);
             this.labelAmin5.Name = "labelAmin5";
@@ -276,10 +276,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagPardakhtShode1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode1.ButtonShowHide = null;
-            this.txtMablagPardakhtShode1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagPardakhtShode1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode1.Enabled = false;
             this.txtMablagPardakhtShode1.HistoryString = "";
-            this.txtMablagPardakhtShode1.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagPardakhtShode1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode1.InsertVirgol = true;
             this.txtMablagPardakhtShode1.LabelText = "";
             this.txtMablagPardakhtShode1.Location = new System.Drawing.Point(282, 37);
@@ -306,10 +306,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagPardakhtShode2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode2.ButtonShowHide = null;
-            this.txtMablagPardakhtShode2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagPardakhtShode2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode2.Enabled = false;
             this.txtMablagPardakhtShode2.HistoryString = "";
-            this.txtMablagPardakhtShode2.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagPardakhtShode2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode2.InsertVirgol = true;
             this.txtMablagPardakhtShode2.LabelText = "";
             this.txtMablagPardakhtShode2.Location = new System.Drawing.Point(282, 66);
@@ -336,10 +336,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagPardakhtShode3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode3.ButtonShowHide = null;
-            this.txtMablagPardakhtShode3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagPardakhtShode3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode3.Enabled = false;
             this.txtMablagPardakhtShode3.HistoryString = "";
-            this.txtMablagPardakhtShode3.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagPardakhtShode3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode3.InsertVirgol = true;
             this.txtMablagPardakhtShode3.LabelText = "";
             this.txtMablagPardakhtShode3.Location = new System.Drawing.Point(282, 95);
@@ -366,10 +366,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagPardakhtShode4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode4.ButtonShowHide = null;
-            this.txtMablagPardakhtShode4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagPardakhtShode4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode4.Enabled = false;
             this.txtMablagPardakhtShode4.HistoryString = "";
-            this.txtMablagPardakhtShode4.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagPardakhtShode4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode4.InsertVirgol = true;
             this.txtMablagPardakhtShode4.LabelText = "";
             this.txtMablagPardakhtShode4.Location = new System.Drawing.Point(282, 124);
@@ -396,10 +396,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagPardakhtShode5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode5.ButtonShowHide = null;
-            this.txtMablagPardakhtShode5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagPardakhtShode5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode5.Enabled = false;
             this.txtMablagPardakhtShode5.HistoryString = "";
-            this.txtMablagPardakhtShode5.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagPardakhtShode5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode5.InsertVirgol = true;
             this.txtMablagPardakhtShode5.LabelText = "";
             this.txtMablagPardakhtShode5.Location = new System.Drawing.Point(282, 153);
@@ -426,10 +426,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagPardakhtShode6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode6.ButtonShowHide = null;
-            this.txtMablagPardakhtShode6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagPardakhtShode6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode6.Enabled = false;
             this.txtMablagPardakhtShode6.HistoryString = "";
-            this.txtMablagPardakhtShode6.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagPardakhtShode6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode6.InsertVirgol = true;
             this.txtMablagPardakhtShode6.LabelText = "";
             this.txtMablagPardakhtShode6.Location = new System.Drawing.Point(282, 182);
@@ -456,10 +456,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagPardakhtShode7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode7.ButtonShowHide = null;
-            this.txtMablagPardakhtShode7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagPardakhtShode7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode7.Enabled = false;
             this.txtMablagPardakhtShode7.HistoryString = "";
-            this.txtMablagPardakhtShode7.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagPardakhtShode7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode7.InsertVirgol = true;
             this.txtMablagPardakhtShode7.LabelText = "";
             this.txtMablagPardakhtShode7.Location = new System.Drawing.Point(282, 211);
@@ -486,10 +486,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagPardakhtShode8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode8.ButtonShowHide = null;
-            this.txtMablagPardakhtShode8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagPardakhtShode8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode8.Enabled = false;
             this.txtMablagPardakhtShode8.HistoryString = "";
-            this.txtMablagPardakhtShode8.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagPardakhtShode8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode8.InsertVirgol = true;
             this.txtMablagPardakhtShode8.LabelText = "";
             this.txtMablagPardakhtShode8.Location = new System.Drawing.Point(282, 240);
@@ -516,10 +516,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagPardakhtShode9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode9.ButtonShowHide = null;
-            this.txtMablagPardakhtShode9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagPardakhtShode9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode9.Enabled = false;
             this.txtMablagPardakhtShode9.HistoryString = "";
-            this.txtMablagPardakhtShode9.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagPardakhtShode9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode9.InsertVirgol = true;
             this.txtMablagPardakhtShode9.LabelText = "";
             this.txtMablagPardakhtShode9.Location = new System.Drawing.Point(282, 269);
@@ -546,10 +546,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagPardakhtShode10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagPardakhtShode10.ButtonShowHide = null;
-            this.txtMablagPardakhtShode10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagPardakhtShode10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagPardakhtShode10.Enabled = false;
             this.txtMablagPardakhtShode10.HistoryString = "";
-            this.txtMablagPardakhtShode10.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagPardakhtShode10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagPardakhtShode10.InsertVirgol = true;
             this.txtMablagPardakhtShode10.LabelText = "";
             this.txtMablagPardakhtShode10.Location = new System.Drawing.Point(282, 298);
@@ -575,7 +575,7 @@ namespace Acc.Pay.Hogugi
             // labelAmin4
             // 
             this.labelAmin4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.labelAmin4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin4.ForeColor = System.Drawing.Color.Blue;
             this.labelAmin4.Location = new System.Drawing.Point(461, 11);
             this.labelAmin4.Name = "labelAmin4";
@@ -590,10 +590,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumGest1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGest1.ButtonShowHide = null;
-            this.txtNumGest1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtNumGest1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest1.Enabled = false;
             this.txtNumGest1.HistoryString = "";
-            this.txtNumGest1.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtNumGest1.HistoryType = CL.General.HistoyType.None;
             this.txtNumGest1.InsertVirgol = true;
             this.txtNumGest1.LabelText = "";
             this.txtNumGest1.Location = new System.Drawing.Point(466, 37);
@@ -620,10 +620,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumGest2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGest2.ButtonShowHide = null;
-            this.txtNumGest2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtNumGest2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest2.Enabled = false;
             this.txtNumGest2.HistoryString = "";
-            this.txtNumGest2.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtNumGest2.HistoryType = CL.General.HistoyType.None;
             this.txtNumGest2.InsertVirgol = true;
             this.txtNumGest2.LabelText = "";
             this.txtNumGest2.Location = new System.Drawing.Point(466, 66);
@@ -650,10 +650,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumGest3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGest3.ButtonShowHide = null;
-            this.txtNumGest3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtNumGest3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest3.Enabled = false;
             this.txtNumGest3.HistoryString = "";
-            this.txtNumGest3.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtNumGest3.HistoryType = CL.General.HistoyType.None;
             this.txtNumGest3.InsertVirgol = true;
             this.txtNumGest3.LabelText = "";
             this.txtNumGest3.Location = new System.Drawing.Point(466, 95);
@@ -680,10 +680,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumGest4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGest4.ButtonShowHide = null;
-            this.txtNumGest4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtNumGest4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest4.Enabled = false;
             this.txtNumGest4.HistoryString = "";
-            this.txtNumGest4.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtNumGest4.HistoryType = CL.General.HistoyType.None;
             this.txtNumGest4.InsertVirgol = true;
             this.txtNumGest4.LabelText = "";
             this.txtNumGest4.Location = new System.Drawing.Point(466, 124);
@@ -710,10 +710,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumGest5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGest5.ButtonShowHide = null;
-            this.txtNumGest5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtNumGest5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest5.Enabled = false;
             this.txtNumGest5.HistoryString = "";
-            this.txtNumGest5.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtNumGest5.HistoryType = CL.General.HistoyType.None;
             this.txtNumGest5.InsertVirgol = true;
             this.txtNumGest5.LabelText = "";
             this.txtNumGest5.Location = new System.Drawing.Point(466, 153);
@@ -740,10 +740,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumGest6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGest6.ButtonShowHide = null;
-            this.txtNumGest6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtNumGest6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest6.Enabled = false;
             this.txtNumGest6.HistoryString = "";
-            this.txtNumGest6.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtNumGest6.HistoryType = CL.General.HistoyType.None;
             this.txtNumGest6.InsertVirgol = true;
             this.txtNumGest6.LabelText = "";
             this.txtNumGest6.Location = new System.Drawing.Point(466, 182);
@@ -770,10 +770,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumGest7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGest7.ButtonShowHide = null;
-            this.txtNumGest7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtNumGest7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest7.Enabled = false;
             this.txtNumGest7.HistoryString = "";
-            this.txtNumGest7.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtNumGest7.HistoryType = CL.General.HistoyType.None;
             this.txtNumGest7.InsertVirgol = true;
             this.txtNumGest7.LabelText = "";
             this.txtNumGest7.Location = new System.Drawing.Point(466, 211);
@@ -800,10 +800,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumGest8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGest8.ButtonShowHide = null;
-            this.txtNumGest8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtNumGest8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest8.Enabled = false;
             this.txtNumGest8.HistoryString = "";
-            this.txtNumGest8.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtNumGest8.HistoryType = CL.General.HistoyType.None;
             this.txtNumGest8.InsertVirgol = true;
             this.txtNumGest8.LabelText = "";
             this.txtNumGest8.Location = new System.Drawing.Point(466, 240);
@@ -830,10 +830,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumGest9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGest9.ButtonShowHide = null;
-            this.txtNumGest9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtNumGest9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest9.Enabled = false;
             this.txtNumGest9.HistoryString = "";
-            this.txtNumGest9.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtNumGest9.HistoryType = CL.General.HistoyType.None;
             this.txtNumGest9.InsertVirgol = true;
             this.txtNumGest9.LabelText = "";
             this.txtNumGest9.Location = new System.Drawing.Point(466, 269);
@@ -860,10 +860,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtNumGest10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumGest10.ButtonShowHide = null;
-            this.txtNumGest10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtNumGest10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumGest10.Enabled = false;
             this.txtNumGest10.HistoryString = "";
-            this.txtNumGest10.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtNumGest10.HistoryType = CL.General.HistoyType.None;
             this.txtNumGest10.InsertVirgol = true;
             this.txtNumGest10.LabelText = "";
             this.txtNumGest10.Location = new System.Drawing.Point(466, 298);
@@ -889,7 +889,7 @@ namespace Acc.Pay.Hogugi
             // labelAmin2
             // 
             this.labelAmin2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.ForeColor = System.Drawing.Color.Blue;
             this.labelAmin2.Location = new System.Drawing.Point(370, 11);
             this.labelAmin2.Name = "labelAmin2";
@@ -903,7 +903,7 @@ namespace Acc.Pay.Hogugi
             // labelAmin1
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.ForeColor = System.Drawing.Color.Blue;
             this.labelAmin1.Location = new System.Drawing.Point(501, 11);
             this.labelAmin1.Name = "labelAmin1";
@@ -918,10 +918,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGestMahane1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane1.ButtonShowHide = null;
-            this.txtMablagGestMahane1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagGestMahane1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane1.Enabled = false;
             this.txtMablagGestMahane1.HistoryString = "";
-            this.txtMablagGestMahane1.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagGestMahane1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane1.InsertVirgol = true;
             this.txtMablagGestMahane1.LabelText = "";
             this.txtMablagGestMahane1.Location = new System.Drawing.Point(375, 37);
@@ -948,10 +948,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGestMahane2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane2.ButtonShowHide = null;
-            this.txtMablagGestMahane2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagGestMahane2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane2.Enabled = false;
             this.txtMablagGestMahane2.HistoryString = "";
-            this.txtMablagGestMahane2.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagGestMahane2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane2.InsertVirgol = true;
             this.txtMablagGestMahane2.LabelText = "";
             this.txtMablagGestMahane2.Location = new System.Drawing.Point(375, 66);
@@ -978,10 +978,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGestMahane3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane3.ButtonShowHide = null;
-            this.txtMablagGestMahane3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagGestMahane3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane3.Enabled = false;
             this.txtMablagGestMahane3.HistoryString = "";
-            this.txtMablagGestMahane3.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagGestMahane3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane3.InsertVirgol = true;
             this.txtMablagGestMahane3.LabelText = "";
             this.txtMablagGestMahane3.Location = new System.Drawing.Point(375, 95);
@@ -1008,10 +1008,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGestMahane4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane4.ButtonShowHide = null;
-            this.txtMablagGestMahane4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagGestMahane4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane4.Enabled = false;
             this.txtMablagGestMahane4.HistoryString = "";
-            this.txtMablagGestMahane4.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagGestMahane4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane4.InsertVirgol = true;
             this.txtMablagGestMahane4.LabelText = "";
             this.txtMablagGestMahane4.Location = new System.Drawing.Point(375, 124);
@@ -1038,10 +1038,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGestMahane5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane5.ButtonShowHide = null;
-            this.txtMablagGestMahane5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagGestMahane5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane5.Enabled = false;
             this.txtMablagGestMahane5.HistoryString = "";
-            this.txtMablagGestMahane5.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagGestMahane5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane5.InsertVirgol = true;
             this.txtMablagGestMahane5.LabelText = "";
             this.txtMablagGestMahane5.Location = new System.Drawing.Point(375, 153);
@@ -1068,10 +1068,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGestMahane6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane6.ButtonShowHide = null;
-            this.txtMablagGestMahane6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagGestMahane6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane6.Enabled = false;
             this.txtMablagGestMahane6.HistoryString = "";
-            this.txtMablagGestMahane6.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagGestMahane6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane6.InsertVirgol = true;
             this.txtMablagGestMahane6.LabelText = "";
             this.txtMablagGestMahane6.Location = new System.Drawing.Point(375, 182);
@@ -1098,10 +1098,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGestMahane7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane7.ButtonShowHide = null;
-            this.txtMablagGestMahane7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagGestMahane7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane7.Enabled = false;
             this.txtMablagGestMahane7.HistoryString = "";
-            this.txtMablagGestMahane7.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagGestMahane7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane7.InsertVirgol = true;
             this.txtMablagGestMahane7.LabelText = "";
             this.txtMablagGestMahane7.Location = new System.Drawing.Point(375, 211);
@@ -1128,10 +1128,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGestMahane8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane8.ButtonShowHide = null;
-            this.txtMablagGestMahane8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagGestMahane8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane8.Enabled = false;
             this.txtMablagGestMahane8.HistoryString = "";
-            this.txtMablagGestMahane8.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagGestMahane8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane8.InsertVirgol = true;
             this.txtMablagGestMahane8.LabelText = "";
             this.txtMablagGestMahane8.Location = new System.Drawing.Point(375, 240);
@@ -1158,10 +1158,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGestMahane9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane9.ButtonShowHide = null;
-            this.txtMablagGestMahane9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagGestMahane9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane9.Enabled = false;
             this.txtMablagGestMahane9.HistoryString = "";
-            this.txtMablagGestMahane9.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagGestMahane9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane9.InsertVirgol = true;
             this.txtMablagGestMahane9.LabelText = "";
             this.txtMablagGestMahane9.Location = new System.Drawing.Point(375, 269);
@@ -1188,10 +1188,10 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagGestMahane10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagGestMahane10.ButtonShowHide = null;
-            this.txtMablagGestMahane10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagGestMahane10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagGestMahane10.Enabled = false;
             this.txtMablagGestMahane10.HistoryString = "";
-            this.txtMablagGestMahane10.HistoryType = CL.General.HistoyType.PreValueAtuo;
+            this.txtMablagGestMahane10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGestMahane10.InsertVirgol = true;
             this.txtMablagGestMahane10.LabelText = "";
             this.txtMablagGestMahane10.Location = new System.Drawing.Point(375, 298);
@@ -1218,9 +1218,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagInMah1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah1.ButtonShowHide = null;
-            this.txtMablagInMah1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagInMah1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah1.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah1.HistoryType = CL.General.HistoyType.AfterShowMessage;
+            this.txtMablagInMah1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah1.InsertVirgol = true;
             this.txtMablagInMah1.LabelText = "کسور مداوم 1 :";
             this.txtMablagInMah1.Location = new System.Drawing.Point(506, 37);
@@ -1247,9 +1247,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagInMah2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah2.ButtonShowHide = null;
-            this.txtMablagInMah2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagInMah2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah2.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah2.HistoryType = CL.General.HistoyType.AfterShowMessage;
+            this.txtMablagInMah2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah2.InsertVirgol = true;
             this.txtMablagInMah2.LabelText = "کسور مداوم 2 :";
             this.txtMablagInMah2.Location = new System.Drawing.Point(506, 66);
@@ -1276,9 +1276,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagInMah3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah3.ButtonShowHide = null;
-            this.txtMablagInMah3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagInMah3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah3.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah3.HistoryType = CL.General.HistoyType.AfterShowMessage;
+            this.txtMablagInMah3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah3.InsertVirgol = true;
             this.txtMablagInMah3.LabelText = "کسور مداوم 3 :";
             this.txtMablagInMah3.Location = new System.Drawing.Point(506, 95);
@@ -1305,9 +1305,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagInMah4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah4.ButtonShowHide = null;
-            this.txtMablagInMah4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagInMah4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah4.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah4.HistoryType = CL.General.HistoyType.AfterShowMessage;
+            this.txtMablagInMah4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah4.InsertVirgol = true;
             this.txtMablagInMah4.LabelText = "کسور مداوم 4 :";
             this.txtMablagInMah4.Location = new System.Drawing.Point(506, 124);
@@ -1334,9 +1334,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagInMah5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah5.ButtonShowHide = null;
-            this.txtMablagInMah5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagInMah5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah5.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah5.HistoryType = CL.General.HistoyType.AfterShowMessage;
+            this.txtMablagInMah5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah5.InsertVirgol = true;
             this.txtMablagInMah5.LabelText = "کسور مداوم 5  :";
             this.txtMablagInMah5.Location = new System.Drawing.Point(506, 153);
@@ -1363,9 +1363,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagInMah6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah6.ButtonShowHide = null;
-            this.txtMablagInMah6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagInMah6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah6.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah6.HistoryType = CL.General.HistoyType.AfterShowMessage;
+            this.txtMablagInMah6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah6.InsertVirgol = true;
             this.txtMablagInMah6.LabelText = "کسور مداوم 6 :";
             this.txtMablagInMah6.Location = new System.Drawing.Point(506, 182);
@@ -1392,9 +1392,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagInMah7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah7.ButtonShowHide = null;
-            this.txtMablagInMah7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagInMah7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah7.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah7.HistoryType = CL.General.HistoyType.AfterShowMessage;
+            this.txtMablagInMah7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah7.InsertVirgol = true;
             this.txtMablagInMah7.LabelText = "کسور مداوم 7 :";
             this.txtMablagInMah7.Location = new System.Drawing.Point(506, 211);
@@ -1421,9 +1421,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagInMah8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah8.ButtonShowHide = null;
-            this.txtMablagInMah8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagInMah8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah8.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah8.HistoryType = CL.General.HistoyType.AfterShowMessage;
+            this.txtMablagInMah8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah8.InsertVirgol = true;
             this.txtMablagInMah8.LabelText = "کسور مداوم 8 :";
             this.txtMablagInMah8.Location = new System.Drawing.Point(506, 240);
@@ -1450,9 +1450,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagInMah9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah9.ButtonShowHide = null;
-            this.txtMablagInMah9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagInMah9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah9.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah9.HistoryType = CL.General.HistoyType.AfterShowMessage;
+            this.txtMablagInMah9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah9.InsertVirgol = true;
             this.txtMablagInMah9.LabelText = "کسور مداوم  9 :";
             this.txtMablagInMah9.Location = new System.Drawing.Point(506, 269);
@@ -1479,9 +1479,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagInMah10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagInMah10.ButtonShowHide = null;
-            this.txtMablagInMah10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Chagane_Forme_Label;
+            this.txtMablagInMah10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagInMah10.HistoryString = "MablagHokmHogugi";
-            this.txtMablagInMah10.HistoryType = CL.General.HistoyType.AfterShowMessage;
+            this.txtMablagInMah10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagInMah10.InsertVirgol = true;
             this.txtMablagInMah10.LabelText = "کسور مداوم 10 :";
             this.txtMablagInMah10.Location = new System.Drawing.Point(506, 298);
@@ -1520,7 +1520,7 @@ namespace Acc.Pay.Hogugi
             this.btnNewVam.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnNewVam.CheckRoleClick = true;
             this.btnNewVam.Image = ((System.Drawing.Image)(resources.GetObject("btnNewVam.Image")));
-            this.btnNewVam.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
+            this.btnNewVam.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnNewVam.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnNewVam.KeyDownUp2Tab = false;
             this.btnNewVam.KeyLeftRight2DownUp = true;

@@ -163,7 +163,7 @@ namespace Acc.Pay.Hogugi
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -182,7 +182,7 @@ namespace Acc.Pay.Hogugi
             this.btnOk.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -346,8 +346,8 @@ namespace Acc.Pay.Hogugi
             // 
             this.cmbFilter3Ta.ButtonShowHide = null;
             this.cmbFilter3Ta.Control1ShowHide = null;
-            this.cmbFilter3Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.PersonelPey_Az;
-            this.cmbFilter3Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.PersonelPey_Az;
+            this.cmbFilter3Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter3Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter3Ta.HistoryString = null;
             this.cmbFilter3Ta.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter3Ta.LabelText = "فیلتر سوم :";
@@ -368,8 +368,8 @@ namespace Acc.Pay.Hogugi
             // 
             this.cmbFilter2Ta.ButtonShowHide = null;
             this.cmbFilter2Ta.Control1ShowHide = null;
-            this.cmbFilter2Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.PersonelPey_Az;
-            this.cmbFilter2Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.PersonelPey_Az;
+            this.cmbFilter2Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter2Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter2Ta.HistoryString = null;
             this.cmbFilter2Ta.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter2Ta.LabelText = "فیلتر دوم :";
@@ -390,8 +390,8 @@ namespace Acc.Pay.Hogugi
             // 
             this.cmbFilter1Ta.ButtonShowHide = null;
             this.cmbFilter1Ta.Control1ShowHide = null;
-            this.cmbFilter1Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.PersonelPey_Az;
-            this.cmbFilter1Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.PersonelPey_Az;
+            this.cmbFilter1Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter1Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter1Ta.HistoryString = null;
             this.cmbFilter1Ta.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter1Ta.LabelText = "فیلتر اول :";
@@ -412,8 +412,8 @@ namespace Acc.Pay.Hogugi
             // 
             this.cmbFilter3Az.ButtonShowHide = null;
             this.cmbFilter3Az.Control1ShowHide = null;
-            this.cmbFilter3Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.PersonelPey_Az;
-            this.cmbFilter3Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.PersonelPey_Az;
+            this.cmbFilter3Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter3Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter3Az.HistoryString = null;
             this.cmbFilter3Az.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter3Az.LabelText = "فیلتر سوم :";
@@ -476,8 +476,8 @@ namespace Acc.Pay.Hogugi
             // 
             this.cmbFilter2Az.ButtonShowHide = null;
             this.cmbFilter2Az.Control1ShowHide = null;
-            this.cmbFilter2Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.PersonelPey_Az;
-            this.cmbFilter2Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.PersonelPey_Az;
+            this.cmbFilter2Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter2Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter2Az.HistoryString = null;
             this.cmbFilter2Az.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter2Az.LabelText = "فیلتر دوم :";
@@ -540,8 +540,8 @@ namespace Acc.Pay.Hogugi
             // 
             this.cmbFilter1Az.ButtonShowHide = null;
             this.cmbFilter1Az.Control1ShowHide = null;
-            this.cmbFilter1Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.PersonelPey_Az;
-            this.cmbFilter1Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.PersonelPey_Az;
+            this.cmbFilter1Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter1Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter1Az.HistoryString = null;
             this.cmbFilter1Az.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter1Az.LabelText = "فیلتر اول :";
@@ -1165,7 +1165,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.textBoxFennotro2.AllowDrop = true;
             this.textBoxFennotro2.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-            this.textBoxFennotro2.DataType = GeneralFRM.FennotroControl.TextType.Float;
+            this.textBoxFennotro2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.textBoxFennotro2.Enabled = false;
             this.textBoxFennotro2.HistoryString = null;
             this.textBoxFennotro2.Location = new System.Drawing.Point(28, 100);
@@ -1184,7 +1184,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.textBoxFennotro3.AllowDrop = true;
             this.textBoxFennotro3.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-            this.textBoxFennotro3.DataType = GeneralFRM.FennotroControl.TextType.Float;
+            this.textBoxFennotro3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.textBoxFennotro3.Enabled = false;
             this.textBoxFennotro3.HistoryString = null;
             this.textBoxFennotro3.Location = new System.Drawing.Point(28, 74);
@@ -1225,7 +1225,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.textBoxFennotro1.AllowDrop = true;
             this.textBoxFennotro1.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-            this.textBoxFennotro1.DataType = GeneralFRM.FennotroControl.TextType.Float;
+            this.textBoxFennotro1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.textBoxFennotro1.Enabled = false;
             this.textBoxFennotro1.HistoryString = null;
             this.textBoxFennotro1.Location = new System.Drawing.Point(28, 22);
@@ -1255,7 +1255,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtBazkharidEidiEzafe.AllowDrop = true;
             this.txtBazkharidEidiEzafe.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-            this.txtBazkharidEidiEzafe.DataType = GeneralFRM.FennotroControl.TextType.Float;
+            this.txtBazkharidEidiEzafe.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBazkharidEidiEzafe.HistoryString = null;
             this.txtBazkharidEidiEzafe.Location = new System.Drawing.Point(28, 48);
             this.txtBazkharidEidiEzafe.MaxNumber = new decimal(new int[] {
@@ -1321,7 +1321,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtBazkharidBonKharid.AllowDrop = true;
             this.txtBazkharidBonKharid.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-            this.txtBazkharidBonKharid.DataType = GeneralFRM.FennotroControl.TextType.Float;
+            this.txtBazkharidBonKharid.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBazkharidBonKharid.HistoryString = null;
             this.txtBazkharidBonKharid.Location = new System.Drawing.Point(150, 22);
             this.txtBazkharidBonKharid.MaxNumber = new decimal(new int[] {
@@ -1382,7 +1382,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtBazkharidEidiKharid.AllowDrop = true;
             this.txtBazkharidEidiKharid.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-            this.txtBazkharidEidiKharid.DataType = GeneralFRM.FennotroControl.TextType.Float;
+            this.txtBazkharidEidiKharid.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBazkharidEidiKharid.HistoryString = null;
             this.txtBazkharidEidiKharid.Location = new System.Drawing.Point(150, 48);
             this.txtBazkharidEidiKharid.MaxNumber = new decimal(new int[] {
@@ -1427,7 +1427,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtBazkharidSanavatKharid.AllowDrop = true;
             this.txtBazkharidSanavatKharid.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-            this.txtBazkharidSanavatKharid.DataType = GeneralFRM.FennotroControl.TextType.Float;
+            this.txtBazkharidSanavatKharid.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBazkharidSanavatKharid.HistoryString = null;
             this.txtBazkharidSanavatKharid.Location = new System.Drawing.Point(150, 100);
             this.txtBazkharidSanavatKharid.MaxNumber = new decimal(new int[] {
@@ -1445,7 +1445,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtBazkharidMorkhasiKharid.AllowDrop = true;
             this.txtBazkharidMorkhasiKharid.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-            this.txtBazkharidMorkhasiKharid.DataType = GeneralFRM.FennotroControl.TextType.Float;
+            this.txtBazkharidMorkhasiKharid.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBazkharidMorkhasiKharid.HistoryString = null;
             this.txtBazkharidMorkhasiKharid.Location = new System.Drawing.Point(150, 74);
             this.txtBazkharidMorkhasiKharid.MaxNumber = new decimal(new int[] {
@@ -1650,7 +1650,7 @@ namespace Acc.Pay.Hogugi
             this.txtFileName.AllowDrop = true;
             this.txtFileName.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.txtFileName.HistoryString = "DaryaftTextFileKarkardPersonel";
-            this.txtFileName.HistoryType = CL.General.HistoyType.General;
+            this.txtFileName.HistoryType = CL.General.HistoyType.None;
             this.txtFileName.Location = new System.Drawing.Point(52, 41);
             this.txtFileName.MaxLength = 6;
             this.txtFileName.MaxNumber = new decimal(new int[] {
@@ -1787,7 +1787,7 @@ namespace Acc.Pay.Hogugi
             this.txtExportToXmlFileMasir.AllowDrop = true;
             this.txtExportToXmlFileMasir.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.txtExportToXmlFileMasir.HistoryString = "DaryaftTextFileKarkardPersonel";
-            this.txtExportToXmlFileMasir.HistoryType = CL.General.HistoyType.General;
+            this.txtExportToXmlFileMasir.HistoryType = CL.General.HistoyType.None;
             this.txtExportToXmlFileMasir.Location = new System.Drawing.Point(55, 9);
             this.txtExportToXmlFileMasir.MaxLength = 6;
             this.txtExportToXmlFileMasir.MaxNumber = new decimal(new int[] {

@@ -138,9 +138,9 @@ namespace Acc.Pay.Personeli
             // 
             this.txtCodeFaragir.ButtonShowHide = null;
             this.txtCodeFaragir.Control1ShowHide = null;
-            this.txtCodeFaragir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeFaragir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeFaragir.HistoryString = "Omumi_CodeMeli";
-            this.txtCodeFaragir.HistoryType = CL.General.HistoyType.Field;
+            this.txtCodeFaragir.HistoryType = CL.General.HistoyType.None;
             this.txtCodeFaragir.InsertVirgol = false;
             this.txtCodeFaragir.LabelText = "کد فراگیراتباع خارجه:";
             this.txtCodeFaragir.Location = new System.Drawing.Point(550, 35);
@@ -165,8 +165,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelMeliat.ButtonShowHide = null;
             this.cmbFK_tbl_pyGadavelMeliat.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelMeliat.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelMeliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelMeliat.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelMeliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelMeliat.HistoryString = null;
             this.cmbFK_tbl_pyGadavelMeliat.HistoryType = CL.General.HistoyType.None;
             this.cmbFK_tbl_pyGadavelMeliat.LabelText = "ملیت :";
@@ -190,9 +190,9 @@ namespace Acc.Pay.Personeli
             this.txtDateEndSarbazi.CheckDateOnEnterKey = false;
             this.txtDateEndSarbazi.CheckDoreMali = false;
             this.txtDateEndSarbazi.Control1ShowHide = null;
-            this.txtDateEndSarbazi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateEndSarbazi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateEndSarbazi.HistoryString = "Omumi_DateEndSarbazi";
-            this.txtDateEndSarbazi.HistoryType = CL.General.HistoyType.Field;
+            this.txtDateEndSarbazi.HistoryType = CL.General.HistoyType.None;
             this.txtDateEndSarbazi.LabelText = "تاریخ پایان سربازی :";
             this.txtDateEndSarbazi.Location = new System.Drawing.Point(6, 143);
             this.txtDateEndSarbazi.Name = "txtDateEndSarbazi";
@@ -215,9 +215,9 @@ namespace Acc.Pay.Personeli
             this.txtDateStartSarbazi.CheckDateOnEnterKey = false;
             this.txtDateStartSarbazi.CheckDoreMali = false;
             this.txtDateStartSarbazi.Control1ShowHide = null;
-            this.txtDateStartSarbazi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateStartSarbazi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStartSarbazi.HistoryString = "Omumi_DateStartSarbazi";
-            this.txtDateStartSarbazi.HistoryType = CL.General.HistoyType.Field;
+            this.txtDateStartSarbazi.HistoryType = CL.General.HistoyType.None;
             this.txtDateStartSarbazi.LabelText = "تاریخ شروع سربازی :";
             this.txtDateStartSarbazi.Location = new System.Drawing.Point(6, 116);
             this.txtDateStartSarbazi.Name = "txtDateStartSarbazi";
@@ -237,8 +237,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelVaziatSabazi.ButtonShowHide = null;
             this.cmbFK_tbl_pyGadavelVaziatSabazi.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelVaziatSabazi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelVaziatSabazi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelVaziatSabazi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelVaziatSabazi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelVaziatSabazi.HistoryString = null;
             this.cmbFK_tbl_pyGadavelVaziatSabazi.HistoryType = CL.General.HistoyType.None;
             this.cmbFK_tbl_pyGadavelVaziatSabazi.LabelText = "وضعیت سربازی :";
@@ -262,9 +262,9 @@ namespace Acc.Pay.Personeli
             this.txtDateAkhzeMadrak.CheckDateOnEnterKey = false;
             this.txtDateAkhzeMadrak.CheckDoreMali = false;
             this.txtDateAkhzeMadrak.Control1ShowHide = null;
-            this.txtDateAkhzeMadrak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateAkhzeMadrak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateAkhzeMadrak.HistoryString = "Omumi_AkhzeMadrak";
-            this.txtDateAkhzeMadrak.HistoryType = CL.General.HistoyType.Field;
+            this.txtDateAkhzeMadrak.HistoryType = CL.General.HistoyType.None;
             this.txtDateAkhzeMadrak.LabelText = "تاریخ اخذ مدرک :";
             this.txtDateAkhzeMadrak.Location = new System.Drawing.Point(278, 116);
             this.txtDateAkhzeMadrak.Name = "txtDateAkhzeMadrak";
@@ -284,9 +284,9 @@ namespace Acc.Pay.Personeli
             // 
             this.txtFamilyMadar.ButtonShowHide = null;
             this.txtFamilyMadar.Control1ShowHide = null;
-            this.txtFamilyMadar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtFamilyMadar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtFamilyMadar.HistoryString = "Omumi_FamilyMadar";
-            this.txtFamilyMadar.HistoryType = CL.General.HistoyType.Field;
+            this.txtFamilyMadar.HistoryType = CL.General.HistoyType.None;
             this.txtFamilyMadar.InsertVirgol = false;
             this.txtFamilyMadar.LabelText = "نام خانوادگی مادر :";
             this.txtFamilyMadar.Location = new System.Drawing.Point(278, 251);
@@ -310,9 +310,9 @@ namespace Acc.Pay.Personeli
             // 
             this.txtFamilyPedar.ButtonShowHide = null;
             this.txtFamilyPedar.Control1ShowHide = null;
-            this.txtFamilyPedar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtFamilyPedar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtFamilyPedar.HistoryString = "Omumi_FamilyPedar";
-            this.txtFamilyPedar.HistoryType = CL.General.HistoyType.Field;
+            this.txtFamilyPedar.HistoryType = CL.General.HistoyType.None;
             this.txtFamilyPedar.InsertVirgol = false;
             this.txtFamilyPedar.LabelText = "نام خانوادگی پدر :";
             this.txtFamilyPedar.Location = new System.Drawing.Point(278, 225);
@@ -336,8 +336,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelMazhab.ButtonShowHide = null;
             this.cmbFK_tbl_pyGadavelMazhab.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelMazhab.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelMazhab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelMazhab.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelMazhab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelMazhab.HistoryString = null;
             this.cmbFK_tbl_pyGadavelMazhab.HistoryType = CL.General.HistoyType.None;
             this.cmbFK_tbl_pyGadavelMazhab.LabelText = "مذهب :";
@@ -358,8 +358,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelAhliat.ButtonShowHide = null;
             this.cmbFK_tbl_pyGadavelAhliat.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelAhliat.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelAhliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelAhliat.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelAhliat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelAhliat.HistoryString = null;
             this.cmbFK_tbl_pyGadavelAhliat.HistoryType = CL.General.HistoyType.None;
             this.cmbFK_tbl_pyGadavelAhliat.LabelText = "اهلیت :";
@@ -380,9 +380,9 @@ namespace Acc.Pay.Personeli
             // 
             this.txtShomareBime.ButtonShowHide = null;
             this.txtShomareBime.Control1ShowHide = null;
-            this.txtShomareBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtShomareBime.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShomareBime.HistoryString = "Omumi_ShomareBime";
-            this.txtShomareBime.HistoryType = CL.General.HistoyType.Field;
+            this.txtShomareBime.HistoryType = CL.General.HistoyType.None;
             this.txtShomareBime.InsertVirgol = false;
             this.txtShomareBime.LabelText = "شماره بیمه :";
             this.txtShomareBime.Location = new System.Drawing.Point(278, 6);
@@ -406,9 +406,9 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNameMadar.ButtonShowHide = null;
             this.txtNameMadar.Control1ShowHide = null;
-            this.txtNameMadar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNameMadar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameMadar.HistoryString = "Omumi_NameMadar";
-            this.txtNameMadar.HistoryType = CL.General.HistoyType.Field;
+            this.txtNameMadar.HistoryType = CL.General.HistoyType.None;
             this.txtNameMadar.InsertVirgol = false;
             this.txtNameMadar.LabelText = "نام مادر :";
             this.txtNameMadar.Location = new System.Drawing.Point(550, 280);
@@ -432,9 +432,9 @@ namespace Acc.Pay.Personeli
             // 
             this.txtMosalsalShenasname.ButtonShowHide = null;
             this.txtMosalsalShenasname.Control1ShowHide = null;
-            this.txtMosalsalShenasname.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMosalsalShenasname.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMosalsalShenasname.HistoryString = "Omumi_MosalsalShenasname";
-            this.txtMosalsalShenasname.HistoryType = CL.General.HistoyType.Field;
+            this.txtMosalsalShenasname.HistoryType = CL.General.HistoyType.None;
             this.txtMosalsalShenasname.InsertVirgol = false;
             this.txtMosalsalShenasname.LabelText = "مسلسل شناسنامه :";
             this.txtMosalsalShenasname.Location = new System.Drawing.Point(550, 91);
@@ -458,9 +458,9 @@ namespace Acc.Pay.Personeli
             // 
             this.txtShomareShenasname.ButtonShowHide = null;
             this.txtShomareShenasname.Control1ShowHide = null;
-            this.txtShomareShenasname.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtShomareShenasname.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShomareShenasname.HistoryString = "Omumi_ShomareShenasname";
-            this.txtShomareShenasname.HistoryType = CL.General.HistoyType.Field;
+            this.txtShomareShenasname.HistoryType = CL.General.HistoyType.None;
             this.txtShomareShenasname.InsertVirgol = false;
             this.txtShomareShenasname.LabelText = "شماره شناسنامه :";
             this.txtShomareShenasname.Location = new System.Drawing.Point(550, 64);
@@ -484,9 +484,9 @@ namespace Acc.Pay.Personeli
             // 
             this.txtShomareGavahiname.ButtonShowHide = null;
             this.txtShomareGavahiname.Control1ShowHide = null;
-            this.txtShomareGavahiname.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtShomareGavahiname.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShomareGavahiname.HistoryString = "Omumi_ShomareGavahiname";
-            this.txtShomareGavahiname.HistoryType = CL.General.HistoyType.Field;
+            this.txtShomareGavahiname.HistoryType = CL.General.HistoyType.None;
             this.txtShomareGavahiname.InsertVirgol = false;
             this.txtShomareGavahiname.LabelText = "شماره گواهینامه :";
             this.txtShomareGavahiname.Location = new System.Drawing.Point(6, 62);
@@ -513,9 +513,9 @@ namespace Acc.Pay.Personeli
             this.txtDateTavalod.CheckDateOnEnterKey = false;
             this.txtDateTavalod.CheckDoreMali = false;
             this.txtDateTavalod.Control1ShowHide = null;
-            this.txtDateTavalod.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateTavalod.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateTavalod.HistoryString = "Omumi_DateTavalod";
-            this.txtDateTavalod.HistoryType = CL.General.HistoyType.Field;
+            this.txtDateTavalod.HistoryType = CL.General.HistoyType.None;
             this.txtDateTavalod.LabelText = "تاریخ تولد :";
             this.txtDateTavalod.Location = new System.Drawing.Point(550, 118);
             this.txtDateTavalod.Name = "txtDateTavalod";
@@ -535,8 +535,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelVaziatGavahiname.ButtonShowHide = null;
             this.cmbFK_tbl_pyGadavelVaziatGavahiname.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelVaziatGavahiname.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelVaziatGavahiname.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelVaziatGavahiname.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelVaziatGavahiname.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelVaziatGavahiname.HistoryString = null;
             this.cmbFK_tbl_pyGadavelVaziatGavahiname.HistoryType = CL.General.HistoyType.None;
             this.cmbFK_tbl_pyGadavelVaziatGavahiname.LabelText = "وضعیت گواهینامه :";
@@ -557,9 +557,9 @@ namespace Acc.Pay.Personeli
             // 
             this.txtMahalTavalod.ButtonShowHide = null;
             this.txtMahalTavalod.Control1ShowHide = null;
-            this.txtMahalTavalod.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMahalTavalod.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMahalTavalod.HistoryString = "Omumi_MahalTavalod";
-            this.txtMahalTavalod.HistoryType = CL.General.HistoyType.Field;
+            this.txtMahalTavalod.HistoryType = CL.General.HistoyType.None;
             this.txtMahalTavalod.InsertVirgol = false;
             this.txtMahalTavalod.LabelText = "محل تولد :";
             this.txtMahalTavalod.Location = new System.Drawing.Point(550, 145);
@@ -583,8 +583,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelGrohKhon.ButtonShowHide = null;
             this.cmbFK_tbl_pyGadavelGrohKhon.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelGrohKhon.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelGrohKhon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelGrohKhon.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelGrohKhon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelGrohKhon.HistoryString = null;
             this.cmbFK_tbl_pyGadavelGrohKhon.HistoryType = CL.General.HistoyType.None;
             this.cmbFK_tbl_pyGadavelGrohKhon.LabelText = "گروه خون :";
@@ -608,9 +608,9 @@ namespace Acc.Pay.Personeli
             this.txtDateSodor.CheckDateOnEnterKey = false;
             this.txtDateSodor.CheckDoreMali = false;
             this.txtDateSodor.Control1ShowHide = null;
-            this.txtDateSodor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateSodor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateSodor.HistoryString = "Omumi_DateSodor";
-            this.txtDateSodor.HistoryType = CL.General.HistoyType.Field;
+            this.txtDateSodor.HistoryType = CL.General.HistoyType.None;
             this.txtDateSodor.LabelText = "تاریخ صدور :";
             this.txtDateSodor.Location = new System.Drawing.Point(550, 172);
             this.txtDateSodor.Name = "txtDateSodor";
@@ -630,9 +630,9 @@ namespace Acc.Pay.Personeli
             // 
             this.txtReshteTahsili.ButtonShowHide = null;
             this.txtReshteTahsili.Control1ShowHide = null;
-            this.txtReshteTahsili.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtReshteTahsili.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtReshteTahsili.HistoryString = "Omumi_ReshteTahsili";
-            this.txtReshteTahsili.HistoryType = CL.General.HistoyType.Field;
+            this.txtReshteTahsili.HistoryType = CL.General.HistoyType.None;
             this.txtReshteTahsili.InsertVirgol = false;
             this.txtReshteTahsili.LabelText = "رشته تحصیلی :";
             this.txtReshteTahsili.Location = new System.Drawing.Point(278, 89);
@@ -656,9 +656,9 @@ namespace Acc.Pay.Personeli
             // 
             this.txtMahalSodor.ButtonShowHide = null;
             this.txtMahalSodor.Control1ShowHide = null;
-            this.txtMahalSodor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMahalSodor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMahalSodor.HistoryString = "Omumi_MahalSodor";
-            this.txtMahalSodor.HistoryType = CL.General.HistoyType.Field;
+            this.txtMahalSodor.HistoryType = CL.General.HistoyType.None;
             this.txtMahalSodor.InsertVirgol = false;
             this.txtMahalSodor.LabelText = "محل صدور :";
             this.txtMahalSodor.Location = new System.Drawing.Point(550, 199);
@@ -682,8 +682,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelMadrakTahsili.ButtonShowHide = null;
             this.cmbFK_tbl_pyGadavelMadrakTahsili.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelMadrakTahsili.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelMadrakTahsili.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelMadrakTahsili.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelMadrakTahsili.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelMadrakTahsili.HistoryString = null;
             this.cmbFK_tbl_pyGadavelMadrakTahsili.HistoryType = CL.General.HistoyType.None;
             this.cmbFK_tbl_pyGadavelMadrakTahsili.LabelText = "مدرک تحصیلی :";
@@ -704,9 +704,9 @@ namespace Acc.Pay.Personeli
             // 
             this.txtCodeMeli.ButtonShowHide = null;
             this.txtCodeMeli.Control1ShowHide = null;
-            this.txtCodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodeMeli.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeMeli.HistoryString = "Omumi_CodeMeli";
-            this.txtCodeMeli.HistoryType = CL.General.HistoyType.Field;
+            this.txtCodeMeli.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMeli.InsertVirgol = false;
             this.txtCodeMeli.LabelText = "کد ملی :";
             this.txtCodeMeli.Location = new System.Drawing.Point(550, 6);
@@ -731,9 +731,9 @@ namespace Acc.Pay.Personeli
             // 
             this.txtNamePedar.ButtonShowHide = null;
             this.txtNamePedar.Control1ShowHide = null;
-            this.txtNamePedar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNamePedar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNamePedar.HistoryString = "Omumi_NamePedar";
-            this.txtNamePedar.HistoryType = CL.General.HistoyType.Field;
+            this.txtNamePedar.HistoryType = CL.General.HistoyType.None;
             this.txtNamePedar.InsertVirgol = false;
             this.txtNamePedar.LabelText = "نام پدر :";
             this.txtNamePedar.Location = new System.Drawing.Point(550, 254);
@@ -757,9 +757,9 @@ namespace Acc.Pay.Personeli
             // 
             this.txtShomareBimeTakmili.ButtonShowHide = null;
             this.txtShomareBimeTakmili.Control1ShowHide = null;
-            this.txtShomareBimeTakmili.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtShomareBimeTakmili.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShomareBimeTakmili.HistoryString = "Omumi_ShomareBimeTakmili";
-            this.txtShomareBimeTakmili.HistoryType = CL.General.HistoyType.Field;
+            this.txtShomareBimeTakmili.HistoryType = CL.General.HistoyType.None;
             this.txtShomareBimeTakmili.InsertVirgol = false;
             this.txtShomareBimeTakmili.LabelText = "شماره بیمه تکمیلی :";
             this.txtShomareBimeTakmili.Location = new System.Drawing.Point(278, 35);
@@ -783,8 +783,8 @@ namespace Acc.Pay.Personeli
             // 
             this.cmbFK_tbl_pyGadavelSex.ButtonShowHide = null;
             this.cmbFK_tbl_pyGadavelSex.Control1ShowHide = null;
-            this.cmbFK_tbl_pyGadavelSex.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFK_tbl_pyGadavelSex.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFK_tbl_pyGadavelSex.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFK_tbl_pyGadavelSex.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFK_tbl_pyGadavelSex.HistoryString = null;
             this.cmbFK_tbl_pyGadavelSex.HistoryType = CL.General.HistoyType.None;
             this.cmbFK_tbl_pyGadavelSex.LabelText = "جنسیت :";
@@ -827,7 +827,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtTel3.ButtonShowHide = null;
             this.txtTel3.Control1ShowHide = null;
-            this.txtTel3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTel3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel3.HistoryString = null;
             this.txtTel3.HistoryType = CL.General.HistoyType.None;
             this.txtTel3.InsertVirgol = false;
@@ -853,7 +853,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtOstan.ButtonShowHide = null;
             this.txtOstan.Control1ShowHide = null;
-            this.txtOstan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtOstan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtOstan.HistoryString = null;
             this.txtOstan.HistoryType = CL.General.HistoyType.None;
             this.txtOstan.InsertVirgol = false;
@@ -879,7 +879,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtCodePosti.ButtonShowHide = null;
             this.txtCodePosti.Control1ShowHide = null;
-            this.txtCodePosti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtCodePosti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodePosti.HistoryString = null;
             this.txtCodePosti.HistoryType = CL.General.HistoyType.None;
             this.txtCodePosti.InsertVirgol = false;
@@ -905,7 +905,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtShahrestan.ButtonShowHide = null;
             this.txtShahrestan.Control1ShowHide = null;
-            this.txtShahrestan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtShahrestan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShahrestan.HistoryString = null;
             this.txtShahrestan.HistoryType = CL.General.HistoyType.None;
             this.txtShahrestan.InsertVirgol = false;
@@ -931,7 +931,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtMobile1.ButtonShowHide = null;
             this.txtMobile1.Control1ShowHide = null;
-            this.txtMobile1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMobile1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMobile1.HistoryString = null;
             this.txtMobile1.HistoryType = CL.General.HistoyType.None;
             this.txtMobile1.InsertVirgol = false;
@@ -957,7 +957,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtShahr.ButtonShowHide = null;
             this.txtShahr.Control1ShowHide = null;
-            this.txtShahr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtShahr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtShahr.HistoryString = null;
             this.txtShahr.HistoryType = CL.General.HistoyType.None;
             this.txtShahr.InsertVirgol = false;
@@ -983,7 +983,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtTel2.ButtonShowHide = null;
             this.txtTel2.Control1ShowHide = null;
-            this.txtTel2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTel2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel2.HistoryString = null;
             this.txtTel2.HistoryType = CL.General.HistoyType.None;
             this.txtTel2.InsertVirgol = false;
@@ -1009,7 +1009,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtAdrress1.ButtonShowHide = null;
             this.txtAdrress1.Control1ShowHide = null;
-            this.txtAdrress1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtAdrress1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdrress1.HistoryString = null;
             this.txtAdrress1.HistoryType = CL.General.HistoyType.None;
             this.txtAdrress1.InsertVirgol = false;
@@ -1035,7 +1035,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtTel1.ButtonShowHide = null;
             this.txtTel1.Control1ShowHide = null;
-            this.txtTel1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTel1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTel1.HistoryString = null;
             this.txtTel1.HistoryType = CL.General.HistoyType.None;
             this.txtTel1.InsertVirgol = false;
@@ -1061,7 +1061,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtAdrress2.ButtonShowHide = null;
             this.txtAdrress2.Control1ShowHide = null;
-            this.txtAdrress2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtAdrress2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdrress2.HistoryString = null;
             this.txtAdrress2.HistoryType = CL.General.HistoyType.None;
             this.txtAdrress2.InsertVirgol = false;
@@ -1087,7 +1087,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtEmail.ButtonShowHide = null;
             this.txtEmail.Control1ShowHide = null;
-            this.txtEmail.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtEmail.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtEmail.HistoryString = null;
             this.txtEmail.HistoryType = CL.General.HistoyType.None;
             this.txtEmail.InsertVirgol = false;
@@ -1113,7 +1113,7 @@ namespace Acc.Pay.Personeli
             // 
             this.txtAdrress3.ButtonShowHide = null;
             this.txtAdrress3.Control1ShowHide = null;
-            this.txtAdrress3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtAdrress3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtAdrress3.HistoryString = null;
             this.txtAdrress3.HistoryType = CL.General.HistoyType.None;
             this.txtAdrress3.InsertVirgol = false;
@@ -1178,7 +1178,7 @@ namespace Acc.Pay.Personeli
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -1216,7 +1216,7 @@ namespace Acc.Pay.Personeli
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

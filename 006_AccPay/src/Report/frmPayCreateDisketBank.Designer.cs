@@ -35,7 +35,7 @@ namespace Acc.Pay.Report
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -54,7 +54,7 @@ namespace Acc.Pay.Report
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -98,7 +98,7 @@ namespace Acc.Pay.Report
             // 
             this.lblFileListKarkard.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileListKarkard.AutoSize = true;
-            this.lblFileListKarkard.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileListKarkard.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileListKarkard.Location = new System.Drawing.Point(618, 21);
             this.lblFileListKarkard.Name = "lblFileListKarkard";
             this.lblFileListKarkard.NameField = "";
@@ -113,7 +113,7 @@ namespace Acc.Pay.Report
             this.txtFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFile.HistoryString = "PayBimeCrateDisketBank";
-            this.txtFile.HistoryType = CL.General.HistoyType.Path;
+            this.txtFile.HistoryType = CL.General.HistoyType.None;
             this.txtFile.InsertVirgol = false;
             this.txtFile.Location = new System.Drawing.Point(38, 18);
             this.txtFile.MaxLength = 6;
@@ -138,7 +138,7 @@ namespace Acc.Pay.Report
             // 
             this.labelFennotro1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro1.AutoSize = true;
-            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.Location = new System.Drawing.Point(635, 16);
             this.labelFennotro1.Name = "labelFennotro1";
             this.labelFennotro1.NameField = "";

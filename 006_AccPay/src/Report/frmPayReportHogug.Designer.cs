@@ -118,7 +118,7 @@ namespace Acc.Pay.Report
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -137,7 +137,7 @@ namespace Acc.Pay.Report
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -623,8 +623,8 @@ namespace Acc.Pay.Report
             // 
             this.cmbFilter3Ta.ButtonShowHide = null;
             this.cmbFilter3Ta.Control1ShowHide = null;
-            this.cmbFilter3Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFilter3Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFilter3Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter3Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter3Ta.HistoryString = null;
             this.cmbFilter3Ta.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter3Ta.LabelText = "فیلتر سوم :";
@@ -645,8 +645,8 @@ namespace Acc.Pay.Report
             // 
             this.cmbFilter2Ta.ButtonShowHide = null;
             this.cmbFilter2Ta.Control1ShowHide = null;
-            this.cmbFilter2Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFilter2Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFilter2Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter2Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter2Ta.HistoryString = null;
             this.cmbFilter2Ta.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter2Ta.LabelText = "فیلتر دوم :";
@@ -667,8 +667,8 @@ namespace Acc.Pay.Report
             // 
             this.cmbFilter1Ta.ButtonShowHide = null;
             this.cmbFilter1Ta.Control1ShowHide = null;
-            this.cmbFilter1Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFilter1Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFilter1Ta.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter1Ta.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter1Ta.HistoryString = null;
             this.cmbFilter1Ta.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter1Ta.LabelText = "فیلتر اول :";
@@ -689,8 +689,8 @@ namespace Acc.Pay.Report
             // 
             this.cmbFilter3Az.ButtonShowHide = null;
             this.cmbFilter3Az.Control1ShowHide = null;
-            this.cmbFilter3Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFilter3Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFilter3Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter3Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter3Az.HistoryString = null;
             this.cmbFilter3Az.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter3Az.LabelText = "فیلتر سوم :";
@@ -753,8 +753,8 @@ namespace Acc.Pay.Report
             // 
             this.cmbFilter2Az.ButtonShowHide = null;
             this.cmbFilter2Az.Control1ShowHide = null;
-            this.cmbFilter2Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFilter2Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFilter2Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter2Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter2Az.HistoryString = null;
             this.cmbFilter2Az.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter2Az.LabelText = "فیلتر دوم :";
@@ -817,8 +817,8 @@ namespace Acc.Pay.Report
             // 
             this.cmbFilter1Az.ButtonShowHide = null;
             this.cmbFilter1Az.Control1ShowHide = null;
-            this.cmbFilter1Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbFilter1Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbFilter1Az.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter1Az.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter1Az.HistoryString = null;
             this.cmbFilter1Az.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter1Az.LabelText = "فیلتر اول :";

@@ -9,7 +9,7 @@ using cynevo.controls;
 using cynevo.DataSet.amis_axDataSetTableAdapters;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using BLL;
 using CL.EntityClasses;
 using DALC;
@@ -283,7 +283,7 @@ namespace Acc
 			{
 				// The exception is logged and swallowed, so the caller goes on with whatever Kala
 				// was set.
-				Logger.Log(Logger.LogLayer.Business, ex, "private void FetchCodeKalaToArticleSystemEniak(axFaktorArticle axFakArt, string[] strSpl)");
+				Logger.Log(Logger.LogLayer.BLL, ex, "private void FetchCodeKalaToArticleSystemEniak(axFaktorArticle axFakArt, string[] strSpl)");
 			}
 		}
 

@@ -74,7 +74,7 @@ namespace Acc
             this.txtDarsadFroush6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadFroush6.Enabled = false;
             this.txtDarsadFroush6.HistoryString = "KalaDarsadForush1";
-            this.txtDarsadFroush6.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadFroush6.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadFroush6.Location = new System.Drawing.Point(191, 87);
             this.txtDarsadFroush6.MaxLength = 20;
             this.txtDarsadFroush6.MaxNumber = new decimal(new int[] {
@@ -113,7 +113,7 @@ namespace Acc
             this.txtDarsadFroush7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadFroush7.Enabled = false;
             this.txtDarsadFroush7.HistoryString = "KalaDarsadForush2";
-            this.txtDarsadFroush7.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadFroush7.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadFroush7.Location = new System.Drawing.Point(191, 113);
             this.txtDarsadFroush7.MaxLength = 20;
             this.txtDarsadFroush7.MaxNumber = new decimal(new int[] {
@@ -152,7 +152,7 @@ namespace Acc
             this.txtDarsadFroush8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadFroush8.Enabled = false;
             this.txtDarsadFroush8.HistoryString = "KalaDarsadForush3";
-            this.txtDarsadFroush8.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadFroush8.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadFroush8.Location = new System.Drawing.Point(191, 139);
             this.txtDarsadFroush8.MaxLength = 20;
             this.txtDarsadFroush8.MaxNumber = new decimal(new int[] {
@@ -191,7 +191,7 @@ namespace Acc
             this.txtDarsadFroush9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadFroush9.Enabled = false;
             this.txtDarsadFroush9.HistoryString = "KalaDarsadForush4";
-            this.txtDarsadFroush9.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadFroush9.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadFroush9.Location = new System.Drawing.Point(191, 165);
             this.txtDarsadFroush9.MaxLength = 20;
             this.txtDarsadFroush9.MaxNumber = new decimal(new int[] {
@@ -230,7 +230,7 @@ namespace Acc
             this.txtDarsadFroush10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadFroush10.Enabled = false;
             this.txtDarsadFroush10.HistoryString = "KalaDarsadForush5";
-            this.txtDarsadFroush10.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadFroush10.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadFroush10.Location = new System.Drawing.Point(191, 191);
             this.txtDarsadFroush10.MaxLength = 20;
             this.txtDarsadFroush10.MaxNumber = new decimal(new int[] {
@@ -249,7 +249,7 @@ namespace Acc
             this.txtMablagFroush10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagFroush10.ButtonShowHide = null;
             this.txtMablagFroush10.Control1ShowHide = null;
-            this.txtMablagFroush10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagFroush10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagFroush10.HistoryString = null;
             this.txtMablagFroush10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagFroush10.InsertVirgol = true;
@@ -279,7 +279,7 @@ namespace Acc
             this.txtMablagFroush9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagFroush9.ButtonShowHide = null;
             this.txtMablagFroush9.Control1ShowHide = null;
-            this.txtMablagFroush9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagFroush9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagFroush9.HistoryString = null;
             this.txtMablagFroush9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagFroush9.InsertVirgol = true;
@@ -309,7 +309,7 @@ namespace Acc
             this.txtMablagFroush8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagFroush8.ButtonShowHide = null;
             this.txtMablagFroush8.Control1ShowHide = null;
-            this.txtMablagFroush8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagFroush8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagFroush8.HistoryString = null;
             this.txtMablagFroush8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagFroush8.InsertVirgol = true;
@@ -339,7 +339,7 @@ namespace Acc
             this.txtMablagFroush6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagFroush6.ButtonShowHide = null;
             this.txtMablagFroush6.Control1ShowHide = null;
-            this.txtMablagFroush6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagFroush6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagFroush6.HistoryString = null;
             this.txtMablagFroush6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagFroush6.InsertVirgol = false;
@@ -369,7 +369,7 @@ namespace Acc
             this.txtMablagFroush7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagFroush7.ButtonShowHide = null;
             this.txtMablagFroush7.Control1ShowHide = null;
-            this.txtMablagFroush7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagFroush7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagFroush7.HistoryString = null;
             this.txtMablagFroush7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagFroush7.InsertVirgol = true;
@@ -399,7 +399,7 @@ namespace Acc
             this.txtMablagKharid1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagKharid1.ButtonShowHide = null;
             this.txtMablagKharid1.Control1ShowHide = null;
-            this.txtMablagKharid1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagKharid1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKharid1.HistoryString = null;
             this.txtMablagKharid1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKharid1.InsertVirgol = true;
@@ -463,7 +463,7 @@ namespace Acc
             this.txtDarsadTakhfif3.AllowDrop = true;
             this.txtDarsadTakhfif3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadTakhfif3.HistoryString = "KalaDarsadTakhfif3";
-            this.txtDarsadTakhfif3.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadTakhfif3.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadTakhfif3.Location = new System.Drawing.Point(87, 53);
             this.txtDarsadTakhfif3.MaxLength = 20;
             this.txtDarsadTakhfif3.MaxNumber = new decimal(new int[] {
@@ -483,7 +483,7 @@ namespace Acc
             this.txtDarsadFroush1.AllowDrop = true;
             this.txtDarsadFroush1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadFroush1.HistoryString = "KalaDarsadForush1";
-            this.txtDarsadFroush1.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadFroush1.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadFroush1.Location = new System.Drawing.Point(588, 86);
             this.txtDarsadFroush1.MaxLength = 20;
             this.txtDarsadFroush1.MaxNumber = new decimal(new int[] {
@@ -504,7 +504,7 @@ namespace Acc
             this.txtDarsadTakhfif2.AllowDrop = true;
             this.txtDarsadTakhfif2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadTakhfif2.HistoryString = "KalaDarsadTakhfif2";
-            this.txtDarsadTakhfif2.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadTakhfif2.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadTakhfif2.Location = new System.Drawing.Point(87, 29);
             this.txtDarsadTakhfif2.MaxLength = 20;
             this.txtDarsadTakhfif2.MaxNumber = new decimal(new int[] {
@@ -543,7 +543,7 @@ namespace Acc
             this.txtDarsadTakhfif1.AllowDrop = true;
             this.txtDarsadTakhfif1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadTakhfif1.HistoryString = "KalaDarsadTakhfif1";
-            this.txtDarsadTakhfif1.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadTakhfif1.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadTakhfif1.Location = new System.Drawing.Point(87, 5);
             this.txtDarsadTakhfif1.MaxLength = 20;
             this.txtDarsadTakhfif1.MaxNumber = new decimal(new int[] {
@@ -563,7 +563,7 @@ namespace Acc
             this.txtDarsadFroush2.AllowDrop = true;
             this.txtDarsadFroush2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadFroush2.HistoryString = "KalaDarsadForush2";
-            this.txtDarsadFroush2.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadFroush2.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadFroush2.Location = new System.Drawing.Point(588, 112);
             this.txtDarsadFroush2.MaxLength = 20;
             this.txtDarsadFroush2.MaxNumber = new decimal(new int[] {
@@ -584,7 +584,7 @@ namespace Acc
             this.txtDarsadAvarez.AllowDrop = true;
             this.txtDarsadAvarez.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadAvarez.HistoryString = "KalaDarsadAvarez";
-            this.txtDarsadAvarez.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadAvarez.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadAvarez.Location = new System.Drawing.Point(311, 29);
             this.txtDarsadAvarez.MaxLength = 20;
             this.txtDarsadAvarez.MaxNumber = new decimal(new int[] {
@@ -623,7 +623,7 @@ namespace Acc
             this.txtDarSadSod.AllowDrop = true;
             this.txtDarSadSod.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarSadSod.HistoryString = "KalaDarsadSod";
-            this.txtDarSadSod.HistoryType = CL.General.HistoyType.String;
+            this.txtDarSadSod.HistoryType = CL.General.HistoyType.None;
             this.txtDarSadSod.Location = new System.Drawing.Point(311, 5);
             this.txtDarSadSod.MaxLength = 20;
             this.txtDarSadSod.MaxNumber = new decimal(new int[] {
@@ -655,7 +655,7 @@ namespace Acc
             this.txtDarsadFroush3.AllowDrop = true;
             this.txtDarsadFroush3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadFroush3.HistoryString = "KalaDarsadForush3";
-            this.txtDarsadFroush3.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadFroush3.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadFroush3.Location = new System.Drawing.Point(588, 138);
             this.txtDarsadFroush3.MaxLength = 20;
             this.txtDarsadFroush3.MaxNumber = new decimal(new int[] {
@@ -719,7 +719,7 @@ namespace Acc
             this.txtDarsadFroush4.AllowDrop = true;
             this.txtDarsadFroush4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadFroush4.HistoryString = "KalaDarsadForush4";
-            this.txtDarsadFroush4.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadFroush4.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadFroush4.Location = new System.Drawing.Point(588, 164);
             this.txtDarsadFroush4.MaxLength = 20;
             this.txtDarsadFroush4.MaxNumber = new decimal(new int[] {
@@ -783,7 +783,7 @@ namespace Acc
             this.txtDarsadFroush5.AllowDrop = true;
             this.txtDarsadFroush5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarsadFroush5.HistoryString = "KalaDarsadForush5";
-            this.txtDarsadFroush5.HistoryType = CL.General.HistoyType.String;
+            this.txtDarsadFroush5.HistoryType = CL.General.HistoyType.None;
             this.txtDarsadFroush5.Location = new System.Drawing.Point(588, 190);
             this.txtDarsadFroush5.MaxLength = 20;
             this.txtDarsadFroush5.MaxNumber = new decimal(new int[] {

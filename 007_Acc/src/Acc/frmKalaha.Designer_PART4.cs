@@ -21,7 +21,7 @@ namespace Acc
             this.txtMablagFroush5.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.txtMablagFroush5.ButtonShowHide = null;
             this.txtMablagFroush5.Control1ShowHide = null;
-            this.txtMablagFroush5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.txtMablagFroush5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagFroush5.HistoryString = null;
             this.txtMablagFroush5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagFroush5.InsertVirgol = true;
@@ -51,7 +51,7 @@ namespace Acc
             this.txtMablagKharid2.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.txtMablagKharid2.ButtonShowHide = null;
             this.txtMablagKharid2.Control1ShowHide = null;
-            this.txtMablagKharid2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.txtMablagKharid2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKharid2.HistoryString = null;
             this.txtMablagKharid2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKharid2.InsertVirgol = true;
@@ -81,7 +81,7 @@ namespace Acc
             this.txtMablagFroush4.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.txtMablagFroush4.ButtonShowHide = null;
             this.txtMablagFroush4.Control1ShowHide = null;
-            this.txtMablagFroush4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.txtMablagFroush4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagFroush4.HistoryString = null;
             this.txtMablagFroush4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagFroush4.InsertVirgol = true;
@@ -111,7 +111,7 @@ namespace Acc
             this.txtMablagKharid3.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.txtMablagKharid3.ButtonShowHide = null;
             this.txtMablagKharid3.Control1ShowHide = null;
-            this.txtMablagKharid3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.txtMablagKharid3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagKharid3.HistoryString = null;
             this.txtMablagKharid3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKharid3.InsertVirgol = true;
@@ -141,7 +141,7 @@ namespace Acc
             this.txtMablagFroush3.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.txtMablagFroush3.ButtonShowHide = null;
             this.txtMablagFroush3.Control1ShowHide = null;
-            this.txtMablagFroush3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.txtMablagFroush3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagFroush3.HistoryString = null;
             this.txtMablagFroush3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagFroush3.InsertVirgol = true;
@@ -171,7 +171,7 @@ namespace Acc
             this.txtMablagFroush1.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.txtMablagFroush1.ButtonShowHide = null;
             this.txtMablagFroush1.Control1ShowHide = null;
-            this.txtMablagFroush1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.txtMablagFroush1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagFroush1.HistoryString = null;
             this.txtMablagFroush1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagFroush1.InsertVirgol = true;
@@ -201,7 +201,7 @@ namespace Acc
             this.txtMablagFroush2.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
             this.txtMablagFroush2.ButtonShowHide = null;
             this.txtMablagFroush2.Control1ShowHide = null;
-            this.txtMablagFroush2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.txtMablagFroush2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagFroush2.HistoryString = null;
             this.txtMablagFroush2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagFroush2.InsertVirgol = true;
@@ -522,7 +522,7 @@ namespace Acc
             this.btnNewBarCode.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right))));
             this.btnNewBarCode.CheckRoleClick = false;
             this.btnNewBarCode.Image = ((System.Drawing.Image)(resources.GetObject("btnNewBarCode.Image")));
-            this.btnNewBarCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
+            this.btnNewBarCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnNewBarCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnNewBarCode.KeyDownUp2Tab = false;
             this.btnNewBarCode.KeyLeftRight2DownUp = true;
@@ -541,9 +541,9 @@ namespace Acc
             // 
             this.txtBarCodeVahed2.AllowDrop = true;
             this.txtBarCodeVahed2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBarCodeVahed2.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtBarCodeVahed2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBarCodeVahed2.HistoryString = "KalaBarcodeKala";
-            this.txtBarCodeVahed2.HistoryType = CL.General.HistoyType.User;
+            this.txtBarCodeVahed2.HistoryType = CL.General.HistoyType.None;
             this.txtBarCodeVahed2.Location = new System.Drawing.Point(591, 33);
             this.txtBarCodeVahed2.MaxLength = 20;
             this.txtBarCodeVahed2.MaxNumber = new decimal(new int[] {
@@ -561,9 +561,9 @@ namespace Acc
             // 
             this.txtBarCode.AllowDrop = true;
             this.txtBarCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBarCode.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtBarCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBarCode.HistoryString = "KalaBarcodeKala";
-            this.txtBarCode.HistoryType = CL.General.HistoyType.User;
+            this.txtBarCode.HistoryType = CL.General.HistoyType.None;
             this.txtBarCode.Location = new System.Drawing.Point(591, 3);
             this.txtBarCode.MaxLength = 20;
             this.txtBarCode.MaxNumber = new decimal(new int[] {
@@ -582,7 +582,7 @@ namespace Acc
             this.btnOtherBarcode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOtherBarcode.CheckRoleClick = false;
             this.btnOtherBarcode.Image = ((System.Drawing.Image)(resources.GetObject("btnOtherBarcode.Image")));
-            this.btnOtherBarcode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Other;
+            this.btnOtherBarcode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.None;
             this.btnOtherBarcode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOtherBarcode.KeyDownUp2Tab = false;
             this.btnOtherBarcode.KeyLeftRight2DownUp = true;
@@ -601,9 +601,9 @@ namespace Acc
             // 
             this.txtGaranti.AllowDrop = true;
             this.txtGaranti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtGaranti.DataType = GeneralFRM.FennotroControl.TextType.Num;
+            this.txtGaranti.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtGaranti.HistoryString = "KalaCodeGaranti";
-            this.txtGaranti.HistoryType = CL.General.HistoyType.User;
+            this.txtGaranti.HistoryType = CL.General.HistoyType.None;
             this.txtGaranti.Location = new System.Drawing.Point(591, 63);
             this.txtGaranti.MaxLength = 20;
             this.txtGaranti.MaxNumber = new decimal(new int[] {
@@ -634,9 +634,9 @@ namespace Acc
             this.txtCodeTozinBascol.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeTozinBascol.ButtonShowHide = null;
             this.txtCodeTozinBascol.Control1ShowHide = null;
-            this.txtCodeTozinBascol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.txtCodeTozinBascol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeTozinBascol.HistoryString = "CodeTozinBaskolKalaha";
-            this.txtCodeTozinBascol.HistoryType = CL.General.HistoyType.User;
+            this.txtCodeTozinBascol.HistoryType = CL.General.HistoyType.None;
             this.txtCodeTozinBascol.InsertVirgol = false;
             this.txtCodeTozinBascol.LabelText = "کد باسکول توزین :";
             this.txtCodeTozinBascol.Location = new System.Drawing.Point(-7830, 163);
@@ -663,9 +663,9 @@ namespace Acc
             // 
             this.txtModatZaman.AllowDrop = true;
             this.txtModatZaman.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtModatZaman.DataType = GeneralFRM.FennotroControl.TextType.Int;
+            this.txtModatZaman.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtModatZaman.HistoryString = "KalaModat";
-            this.txtModatZaman.HistoryType = CL.General.HistoyType.User;
+            this.txtModatZaman.HistoryType = CL.General.HistoyType.None;
             this.txtModatZaman.Location = new System.Drawing.Point(-7776, 111);
             this.txtModatZaman.MaxNumber = new decimal(new int[] {
             1,
@@ -694,9 +694,9 @@ namespace Acc
             // 
             this.txtLenSerialKala.AllowDrop = true;
             this.txtLenSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLenSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Int;
+            this.txtLenSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLenSerialKala.HistoryString = "KalaTolSerial";
-            this.txtLenSerialKala.HistoryType = CL.General.HistoyType.User;
+            this.txtLenSerialKala.HistoryType = CL.General.HistoyType.None;
             this.txtLenSerialKala.Location = new System.Drawing.Point(-7776, 137);
             this.txtLenSerialKala.MaxNumber = new decimal(new int[] {
             1,
@@ -790,11 +790,11 @@ namespace Acc
             // 
             this.txtSharhParametr1Kalaha.ButtonShowHide = null;
             this.txtSharhParametr1Kalaha.Control1ShowHide = null;
-            this.txtSharhParametr1Kalaha.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.txtSharhParametr1Kalaha.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhParametr1Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhParametr1Kalaha.ForeColor = System.Drawing.Color.DarkBlue;
             this.txtSharhParametr1Kalaha.HistoryString = "SharhParametr1Kalaha";
-            this.txtSharhParametr1Kalaha.HistoryType = CL.General.HistoyType.User;
+            this.txtSharhParametr1Kalaha.HistoryType = CL.General.HistoyType.None;
             this.txtSharhParametr1Kalaha.InsertVirgol = false;
             this.txtSharhParametr1Kalaha.LabelText = "شرح پارامتر 1 :";
             this.txtSharhParametr1Kalaha.Location = new System.Drawing.Point(538, 3);
@@ -821,11 +821,11 @@ namespace Acc
             // 
             this.txtContentParametr5Kalaha.ButtonShowHide = null;
             this.txtContentParametr5Kalaha.Control1ShowHide = null;
-            this.txtContentParametr5Kalaha.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.txtContentParametr5Kalaha.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtContentParametr5Kalaha.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtContentParametr5Kalaha.ForeColor = System.Drawing.Color.Brown;
             this.txtContentParametr5Kalaha.HistoryString = "ContentParametr5Kalaha";
-            this.txtContentParametr5Kalaha.HistoryType = CL.General.HistoyType.User;
+            this.txtContentParametr5Kalaha.HistoryType = CL.General.HistoyType.None;
             this.txtContentParametr5Kalaha.InsertVirgol = true;
             this.txtContentParametr5Kalaha.LabelText = "ضریب پارامتر 5 :";
             this.txtContentParametr5Kalaha.Location = new System.Drawing.Point(3, 291);

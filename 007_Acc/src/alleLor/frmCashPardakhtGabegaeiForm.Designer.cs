@@ -131,9 +131,9 @@ namespace alleLor
             this.txtCountPos.AllowDrop = true;
             this.txtCountPos.BackColor = System.Drawing.SystemColors.Window;
             this.txtCountPos.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtCountPos.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtCountPos.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCountPos.HistoryString = null;
-            this.txtCountPos.HistoryType = CL.General.HistoyType.int_0;
+            this.txtCountPos.HistoryType = CL.General.HistoyType.None;
             this.txtCountPos.InsertVirgol = true;
             this.txtCountPos.Location = new System.Drawing.Point(294, 11);
             this.txtCountPos.MaxNumber = new decimal(new int[] {
@@ -156,7 +156,7 @@ namespace alleLor
             // lblCountPos
             // 
             this.lblCountPos.AutoSize = true;
-            this.lblCountPos.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblCountPos.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountPos.ForeColor = System.Drawing.Color.Indigo;
             this.lblCountPos.Location = new System.Drawing.Point(342, 11);
             this.lblCountPos.Name = "lblCountPos";
@@ -171,9 +171,9 @@ namespace alleLor
             this.txtSumPos.AllowDrop = true;
             this.txtSumPos.BackColor = System.Drawing.SystemColors.Window;
             this.txtSumPos.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtSumPos.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtSumPos.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSumPos.HistoryString = null;
-            this.txtSumPos.HistoryType = CL.General.HistoyType.int_0;
+            this.txtSumPos.HistoryType = CL.General.HistoyType.None;
             this.txtSumPos.InsertVirgol = true;
             this.txtSumPos.Location = new System.Drawing.Point(12, 10);
             this.txtSumPos.MaxNumber = new decimal(new int[] {
@@ -196,7 +196,7 @@ namespace alleLor
             // lblSumPos
             // 
             this.lblSumPos.AutoSize = true;
-            this.lblSumPos.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblSumPos.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSumPos.ForeColor = System.Drawing.Color.Indigo;
             this.lblSumPos.Location = new System.Drawing.Point(118, 10);
             this.lblSumPos.Name = "lblSumPos";
@@ -209,7 +209,7 @@ namespace alleLor
             // lblSumPosIcon
             // 
             this.lblSumPosIcon.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.lblSumPosIcon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblSumPosIcon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSumPosIcon.Cursor = System.Windows.Forms.Cursors.SizeAll;
             this.lblSumPosIcon.ForeColor = System.Drawing.Color.Indigo;
             this.lblSumPosIcon.Image = global::cynevo.renvivex.Properties.Resources.pos24;
@@ -250,9 +250,9 @@ namespace alleLor
             this.txtDateRasCheq.AllowDrop = true;
             this.txtDateRasCheq.BackColor = System.Drawing.SystemColors.Window;
             this.txtDateRasCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtDateRasCheq.DataType = GeneralFRM.AminControl.TextType.Date;
+            this.txtDateRasCheq.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDateRasCheq.HistoryString = null;
-            this.txtDateRasCheq.HistoryType = CL.General.HistoyType.int_0;
+            this.txtDateRasCheq.HistoryType = CL.General.HistoyType.None;
             this.txtDateRasCheq.InsertVirgol = false;
             this.txtDateRasCheq.Location = new System.Drawing.Point(553, 9);
             this.txtDateRasCheq.MaxNumber = new decimal(new int[] {
@@ -274,7 +274,7 @@ namespace alleLor
             // lblDateRasCheq
             // 
             this.lblDateRasCheq.AutoSize = true;
-            this.lblDateRasCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblDateRasCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateRasCheq.ForeColor = System.Drawing.Color.Blue;
             this.lblDateRasCheq.Location = new System.Drawing.Point(636, 9);
             this.lblDateRasCheq.Name = "lblDateRasCheq";
@@ -289,9 +289,9 @@ namespace alleLor
             this.txtTedadRuzCheq.AllowDrop = true;
             this.txtTedadRuzCheq.BackColor = System.Drawing.SystemColors.Window;
             this.txtTedadRuzCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtTedadRuzCheq.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtTedadRuzCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedadRuzCheq.HistoryString = null;
-            this.txtTedadRuzCheq.HistoryType = CL.General.HistoyType.int_0;
+            this.txtTedadRuzCheq.HistoryType = CL.General.HistoyType.None;
             this.txtTedadRuzCheq.InsertVirgol = true;
             this.txtTedadRuzCheq.Location = new System.Drawing.Point(444, 9);
             this.txtTedadRuzCheq.MaxNumber = new decimal(new int[] {
@@ -314,7 +314,7 @@ namespace alleLor
             // lblTedadRuzCheq
             // 
             this.lblTedadRuzCheq.AutoSize = true;
-            this.lblTedadRuzCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblTedadRuzCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadRuzCheq.ForeColor = System.Drawing.Color.Blue;
             this.lblTedadRuzCheq.Location = new System.Drawing.Point(492, 9);
             this.lblTedadRuzCheq.Name = "lblTedadRuzCheq";
@@ -329,9 +329,9 @@ namespace alleLor
             this.txtCountCheq.AllowDrop = true;
             this.txtCountCheq.BackColor = System.Drawing.SystemColors.Window;
             this.txtCountCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtCountCheq.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtCountCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCountCheq.HistoryString = null;
-            this.txtCountCheq.HistoryType = CL.General.HistoyType.int_0;
+            this.txtCountCheq.HistoryType = CL.General.HistoyType.None;
             this.txtCountCheq.InsertVirgol = true;
             this.txtCountCheq.Location = new System.Drawing.Point(290, 9);
             this.txtCountCheq.MaxNumber = new decimal(new int[] {
@@ -354,7 +354,7 @@ namespace alleLor
             // lblCountCheq
             // 
             this.lblCountCheq.AutoSize = true;
-            this.lblCountCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblCountCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountCheq.ForeColor = System.Drawing.Color.Blue;
             this.lblCountCheq.Location = new System.Drawing.Point(338, 9);
             this.lblCountCheq.Name = "lblCountCheq";
@@ -369,9 +369,9 @@ namespace alleLor
             this.txtSumCheq.AllowDrop = true;
             this.txtSumCheq.BackColor = System.Drawing.SystemColors.Window;
             this.txtSumCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtSumCheq.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtSumCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSumCheq.HistoryString = null;
-            this.txtSumCheq.HistoryType = CL.General.HistoyType.int_0;
+            this.txtSumCheq.HistoryType = CL.General.HistoyType.None;
             this.txtSumCheq.InsertVirgol = true;
             this.txtSumCheq.Location = new System.Drawing.Point(12, 9);
             this.txtSumCheq.MaxNumber = new decimal(new int[] {
@@ -394,7 +394,7 @@ namespace alleLor
             // lblSumCheq
             // 
             this.lblSumCheq.AutoSize = true;
-            this.lblSumCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblSumCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSumCheq.ForeColor = System.Drawing.Color.Blue;
             this.lblSumCheq.Location = new System.Drawing.Point(114, 9);
             this.lblSumCheq.Name = "lblSumCheq";
@@ -407,7 +407,7 @@ namespace alleLor
             // lblSumCheqIcon
             // 
             this.lblSumCheqIcon.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.lblSumCheqIcon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblSumCheqIcon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSumCheqIcon.Cursor = System.Windows.Forms.Cursors.SizeAll;
             this.lblSumCheqIcon.ForeColor = System.Drawing.Color.Blue;
             this.lblSumCheqIcon.Image = global::cynevo.renvivex.Properties.Resources.cheque;
@@ -447,9 +447,9 @@ namespace alleLor
             // 
             this.txtDateRas.AllowDrop = true;
             this.txtDateRas.BackColor = System.Drawing.SystemColors.Window;
-            this.txtDateRas.DataType = GeneralFRM.AminControl.TextType.Date;
+            this.txtDateRas.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDateRas.HistoryString = null;
-            this.txtDateRas.HistoryType = CL.General.HistoyType.int_0;
+            this.txtDateRas.HistoryType = CL.General.HistoyType.None;
             this.txtDateRas.InsertVirgol = false;
             this.txtDateRas.Location = new System.Drawing.Point(426, 6);
             this.txtDateRas.MaxNumber = new decimal(new int[] {
@@ -471,7 +471,7 @@ namespace alleLor
             // lblDateRas
             // 
             this.lblDateRas.AutoSize = true;
-            this.lblDateRas.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblDateRas.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateRas.ForeColor = System.Drawing.Color.Navy;
             this.lblDateRas.Location = new System.Drawing.Point(506, 10);
             this.lblDateRas.Name = "lblDateRas";
@@ -485,9 +485,9 @@ namespace alleLor
             // 
             this.txtTedadRuz.AllowDrop = true;
             this.txtTedadRuz.BackColor = System.Drawing.SystemColors.Window;
-            this.txtTedadRuz.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtTedadRuz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedadRuz.HistoryString = null;
-            this.txtTedadRuz.HistoryType = CL.General.HistoyType.int_0;
+            this.txtTedadRuz.HistoryType = CL.General.HistoyType.None;
             this.txtTedadRuz.InsertVirgol = true;
             this.txtTedadRuz.Location = new System.Drawing.Point(289, 6);
             this.txtTedadRuz.MaxNumber = new decimal(new int[] {
@@ -510,7 +510,7 @@ namespace alleLor
             // lblTedadRuz
             // 
             this.lblTedadRuz.AutoSize = true;
-            this.lblTedadRuz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblTedadRuz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadRuz.ForeColor = System.Drawing.Color.Navy;
             this.lblTedadRuz.Location = new System.Drawing.Point(334, 10);
             this.lblTedadRuz.Name = "lblTedadRuz";
@@ -524,9 +524,9 @@ namespace alleLor
             // 
             this.txtTedadArticle.AllowDrop = true;
             this.txtTedadArticle.BackColor = System.Drawing.SystemColors.Window;
-            this.txtTedadArticle.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtTedadArticle.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedadArticle.HistoryString = null;
-            this.txtTedadArticle.HistoryType = CL.General.HistoyType.int_0;
+            this.txtTedadArticle.HistoryType = CL.General.HistoyType.None;
             this.txtTedadArticle.InsertVirgol = true;
             this.txtTedadArticle.Location = new System.Drawing.Point(173, 6);
             this.txtTedadArticle.MaxNumber = new decimal(new int[] {
@@ -549,7 +549,7 @@ namespace alleLor
             // lblTedadArticle
             // 
             this.lblTedadArticle.AutoSize = true;
-            this.lblTedadArticle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblTedadArticle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadArticle.ForeColor = System.Drawing.Color.Navy;
             this.lblTedadArticle.Location = new System.Drawing.Point(218, 10);
             this.lblTedadArticle.Name = "lblTedadArticle";
@@ -562,7 +562,7 @@ namespace alleLor
             // lblMablagForm
             // 
             this.lblMablagForm.AutoSize = true;
-            this.lblMablagForm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Mablagh;
+            this.lblMablagForm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagForm.ForeColor = System.Drawing.Color.Navy;
             this.lblMablagForm.Location = new System.Drawing.Point(118, 10);
             this.lblMablagForm.Name = "lblMablagForm";
@@ -576,9 +576,9 @@ namespace alleLor
             // 
             this.txtMablagForm.AllowDrop = true;
             this.txtMablagForm.BackColor = System.Drawing.SystemColors.Window;
-            this.txtMablagForm.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtMablagForm.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagForm.HistoryString = null;
-            this.txtMablagForm.HistoryType = CL.General.HistoyType.int_0;
+            this.txtMablagForm.HistoryType = CL.General.HistoyType.None;
             this.txtMablagForm.InsertVirgol = true;
             this.txtMablagForm.Location = new System.Drawing.Point(12, 6);
             this.txtMablagForm.MaxNumber = new decimal(new int[] {
@@ -604,7 +604,7 @@ namespace alleLor
             this.btnPrintForm.CheckRoleClick = true;
             this.btnPrintForm.Image = ((System.Drawing.Image)(resources.GetObject("btnPrintForm.Image")));
 
-            this.btnPrintForm.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print24;
+            this.btnPrintForm.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Print;
             this.btnPrintForm.KeyDownUp2Tab = false;
             this.btnPrintForm.KeyLeftRight2DownUp = true;
             this.btnPrintForm.Location = new System.Drawing.Point(805, 3);
@@ -624,7 +624,7 @@ namespace alleLor
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
 
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(682, 3);
@@ -643,7 +643,7 @@ namespace alleLor
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
 
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok24;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(928, 3);

@@ -143,7 +143,7 @@ namespace taldeLio
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(682, 3);
@@ -161,7 +161,7 @@ namespace taldeLio
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(928, 3);
@@ -198,7 +198,7 @@ namespace taldeLio
             this.txtCountPos.AllowDrop = true;
             this.txtCountPos.BackColor = System.Drawing.SystemColors.Window;
             this.txtCountPos.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtCountPos.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCountPos.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCountPos.HistoryString = null;
             this.txtCountPos.HistoryType = default(CL.General.HistoyType);
             this.txtCountPos.InsertVirgol = true;
@@ -238,7 +238,7 @@ namespace taldeLio
             this.txtSumPos.AllowDrop = true;
             this.txtSumPos.BackColor = System.Drawing.SystemColors.Window;
             this.txtSumPos.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtSumPos.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtSumPos.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSumPos.HistoryString = null;
             this.txtSumPos.HistoryType = default(CL.General.HistoyType);
             this.txtSumPos.InsertVirgol = true;
@@ -277,7 +277,7 @@ namespace taldeLio
             // 
             this.txtTedadArticle.AllowDrop = true;
             this.txtTedadArticle.BackColor = System.Drawing.SystemColors.Window;
-            this.txtTedadArticle.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTedadArticle.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedadArticle.HistoryString = null;
             this.txtTedadArticle.HistoryType = default(CL.General.HistoyType);
             this.txtTedadArticle.InsertVirgol = true;
@@ -329,7 +329,7 @@ namespace taldeLio
             // 
             this.txtMablagForm.AllowDrop = true;
             this.txtMablagForm.BackColor = System.Drawing.SystemColors.Window;
-            this.txtMablagForm.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagForm.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagForm.HistoryString = null;
             this.txtMablagForm.HistoryType = default(CL.General.HistoyType);
             this.txtMablagForm.InsertVirgol = true;

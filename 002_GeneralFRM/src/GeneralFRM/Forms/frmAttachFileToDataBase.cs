@@ -667,7 +667,7 @@ namespace GeneralFRM.Forms
             this.clmnTozihat.FormatColumnCynevo = "";
             this.clmnTozihat.HeaderText = "توضیحات";
             this.clmnTozihat.HistoryString = null;
-            this.clmnTozihat.HistoryType = CL.General.HistoyType.NameForm;
+            this.clmnTozihat.HistoryType = CL.General.HistoyType.None;
             this.clmnTozihat.IsRadifColumn = false;
             this.clmnTozihat.IsSizeColumnByUser = false;
             this.clmnTozihat.IsZeroSetValue = false;
@@ -689,7 +689,7 @@ namespace GeneralFRM.Forms
             this.clmnNameFile.FormatColumnCynevo = "";
             this.clmnNameFile.HeaderText = "نام فایل";
             this.clmnNameFile.HistoryString = null;
-            this.clmnNameFile.HistoryType = CL.General.HistoyType.NameForm;
+            this.clmnNameFile.HistoryType = CL.General.HistoyType.None;
             this.clmnNameFile.IsRadifColumn = false;
             this.clmnNameFile.IsSizeColumnByUser = false;
             this.clmnNameFile.IsZeroSetValue = false;
@@ -719,7 +719,7 @@ namespace GeneralFRM.Forms
             // 
             this.labelFennotro1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro1.AutoSize = true;
-            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.Location = new System.Drawing.Point(633, 49);
             this.labelFennotro1.Name = "labelFennotro1";
             this.labelFennotro1.NameField = "";
@@ -734,7 +734,7 @@ namespace GeneralFRM.Forms
             this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat.Enabled = false;
             this.txtTozihat.HistoryString = null;
-            this.txtTozihat.HistoryType = CL.General.HistoyType.NameForm;
+            this.txtTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat.InsertVirgol = false;
             this.txtTozihat.Location = new System.Drawing.Point(132, 46);
             this.txtTozihat.MaxNumber = new decimal(new int[] {
@@ -791,7 +791,7 @@ namespace GeneralFRM.Forms
             this.txtFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFileName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileName.HistoryString = null;
-            this.txtFileName.HistoryType = CL.General.HistoyType.NameForm;
+            this.txtFileName.HistoryType = CL.General.HistoyType.None;
             this.txtFileName.InsertVirgol = false;
             this.txtFileName.Location = new System.Drawing.Point(37, 14);
             this.txtFileName.MaxLength = 6;
@@ -817,7 +817,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileName.AutoSize = true;
-            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileName.Location = new System.Drawing.Point(633, 17);
             this.lblFileName.Name = "lblFileName";
             this.lblFileName.NameField = "";

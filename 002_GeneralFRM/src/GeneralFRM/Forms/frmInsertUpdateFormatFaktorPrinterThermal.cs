@@ -345,7 +345,7 @@ namespace GeneralFRM.Forms
             // txtOnvan4
             // 
             this.txtOnvan4.AllowDrop = true;
-            this.txtOnvan4.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtOnvan4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtOnvan4.HistoryString = null;
             this.txtOnvan4.HistoryType = CL.General.HistoyType.None;
             this.txtOnvan4.InsertVirgol = false;
@@ -367,7 +367,7 @@ namespace GeneralFRM.Forms
             // lblOnvan4
             // 
             this.lblOnvan4.AutoSize = true;
-            this.lblOnvan4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblOnvan4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblOnvan4.Location = new System.Drawing.Point(233, 45);
             this.lblOnvan4.Name = "lblOnvan4";
             this.lblOnvan4.NameField = "";
@@ -379,7 +379,7 @@ namespace GeneralFRM.Forms
             // txtOnvan3
             // 
             this.txtOnvan3.AllowDrop = true;
-            this.txtOnvan3.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtOnvan3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtOnvan3.HistoryString = null;
             this.txtOnvan3.HistoryType = CL.General.HistoyType.None;
             this.txtOnvan3.InsertVirgol = false;
@@ -401,7 +401,7 @@ namespace GeneralFRM.Forms
             // lblOnvan3
             // 
             this.lblOnvan3.AutoSize = true;
-            this.lblOnvan3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblOnvan3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblOnvan3.Location = new System.Drawing.Point(538, 45);
             this.lblOnvan3.Name = "lblOnvan3";
             this.lblOnvan3.NameField = "";
@@ -413,7 +413,7 @@ namespace GeneralFRM.Forms
             // txtOnvan2
             // 
             this.txtOnvan2.AllowDrop = true;
-            this.txtOnvan2.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtOnvan2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtOnvan2.HistoryString = null;
             this.txtOnvan2.HistoryType = CL.General.HistoyType.None;
             this.txtOnvan2.InsertVirgol = false;
@@ -435,7 +435,7 @@ namespace GeneralFRM.Forms
             // lblOnvan2
             // 
             this.lblOnvan2.AutoSize = true;
-            this.lblOnvan2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblOnvan2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblOnvan2.Location = new System.Drawing.Point(233, 19);
             this.lblOnvan2.Name = "lblOnvan2";
             this.lblOnvan2.NameField = "";
@@ -447,7 +447,7 @@ namespace GeneralFRM.Forms
             // txtOnvan1
             // 
             this.txtOnvan1.AllowDrop = true;
-            this.txtOnvan1.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtOnvan1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtOnvan1.HistoryString = null;
             this.txtOnvan1.HistoryType = CL.General.HistoyType.None;
             this.txtOnvan1.InsertVirgol = false;
@@ -469,7 +469,7 @@ namespace GeneralFRM.Forms
             // lblOnvan1
             // 
             this.lblOnvan1.AutoSize = true;
-            this.lblOnvan1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblOnvan1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblOnvan1.Location = new System.Drawing.Point(538, 19);
             this.lblOnvan1.Name = "lblOnvan1";
             this.lblOnvan1.NameField = "";
@@ -528,7 +528,7 @@ namespace GeneralFRM.Forms
             // lblFormatTypeFormPrintFaktor
             // 
             this.lblFormatTypeFormPrintFaktor.AutoSize = true;
-            this.lblFormatTypeFormPrintFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFormatTypeFormPrintFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFormatTypeFormPrintFaktor.Location = new System.Drawing.Point(161, 16);
             this.lblFormatTypeFormPrintFaktor.Name = "lblFormatTypeFormPrintFaktor";
             this.lblFormatTypeFormPrintFaktor.NameField = "";
@@ -571,7 +571,7 @@ namespace GeneralFRM.Forms
             // lblPrinterName
             // 
             this.lblPrinterName.AutoSize = true;
-            this.lblPrinterName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPrinterName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPrinterName.Location = new System.Drawing.Point(527, 16);
             this.lblPrinterName.Name = "lblPrinterName";
             this.lblPrinterName.NameField = "";
@@ -583,7 +583,7 @@ namespace GeneralFRM.Forms
             // txtNumReport
             // 
             this.txtNumReport.AllowDrop = true;
-            this.txtNumReport.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtNumReport.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtNumReport.HistoryString = null;
             this.txtNumReport.HistoryType = CL.General.HistoyType.None;
             this.txtNumReport.InsertVirgol = false;
@@ -606,7 +606,7 @@ namespace GeneralFRM.Forms
             // lblNumReport
             // 
             this.lblNumReport.AutoSize = true;
-            this.lblNumReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumReport.Location = new System.Drawing.Point(516, 16);
             this.lblNumReport.Name = "lblNumReport";
             this.lblNumReport.NameField = "";
@@ -618,7 +618,7 @@ namespace GeneralFRM.Forms
             // txtNameReport
             // 
             this.txtNameReport.AllowDrop = true;
-            this.txtNameReport.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameReport.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameReport.HistoryString = null;
             this.txtNameReport.HistoryType = CL.General.HistoyType.None;
             this.txtNameReport.InsertVirgol = false;
@@ -640,7 +640,7 @@ namespace GeneralFRM.Forms
             // lblNameReport
             // 
             this.lblNameReport.AutoSize = true;
-            this.lblNameReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameReport.Location = new System.Drawing.Point(366, 16);
             this.lblNameReport.Name = "lblNameReport";
             this.lblNameReport.NameField = "";

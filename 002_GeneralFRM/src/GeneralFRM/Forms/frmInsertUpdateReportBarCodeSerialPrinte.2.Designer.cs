@@ -6,7 +6,6 @@ namespace GeneralFRM.Forms
 {
     public partial class frmInsertUpdateReportBarCodeSerialPrinte : FormAmin
     {
-        private System.ComponentModel.IContainer components = null;
         private void SetPic(System.Windows.Forms.PictureBox picture, string strImage)
         {
             try
@@ -20,7 +19,7 @@ namespace GeneralFRM.Forms
             }
             catch (Exception ex)
             {
-                bool result21 = cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.UI, ex, "private void SetPic(PictureBox picture, string strImage)");
+                bool result21 = cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, ex, "private void SetPic(PictureBox picture, string strImage)");
             }
         }
         private void btnCancel_Click(object sender, EventArgs e)
@@ -236,16 +235,6 @@ namespace GeneralFRM.Forms
         {
             SetFontToForm(this.txtHeadTozihatFontName, this.txtHeadTozihatFontSize, this.ckHeadTozihatFontBold);
         }
-        #region Dispose
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-        #endregion
         private void btnGimat3KalaFontName_Click(object sender, EventArgs e)
         {
             SetFontToForm(this.txtGimat3KalaFontName, this.txtGimat3KalaFontSize, this.ckGimat3KalaFontBold);

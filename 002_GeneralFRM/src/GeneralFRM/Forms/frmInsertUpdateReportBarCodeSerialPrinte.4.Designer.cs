@@ -5,7 +5,7 @@ namespace GeneralFRM.Forms
         private void InitializeComponentPart3()
         {
             this.txtColumn2X.HistoryString = null;
-            this.txtColumn2X.HistoryType = CL.General.HistoyType.Menu;
+            this.txtColumn2X.HistoryType = CL.General.HistoyType.None;
             this.txtColumn2X.InsertVirgol = false;
             this.txtColumn2X.Location = new System.Drawing.Point(18, 13);
             this.txtColumn2X.MaxNumber = new decimal(new int[] {
@@ -79,7 +79,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblPrinterName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPrinterName.AutoSize = true;
-            this.lblPrinterName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblPrinterName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPrinterName.Location = new System.Drawing.Point(351, 16);
             this.lblPrinterName.Name = "lblPrinterName";
             this.lblPrinterName.NameField = "";
@@ -92,7 +92,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblPageSizeY.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPageSizeY.AutoSize = true;
-            this.lblPageSizeY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblPageSizeY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPageSizeY.Location = new System.Drawing.Point(8, 15);
             this.lblPageSizeY.Name = "lblPageSizeY";
             this.lblPageSizeY.NameField = "";
@@ -109,7 +109,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPageSizeW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtPageSizeW.HistoryString = null;
-            this.txtPageSizeW.HistoryType = CL.General.HistoyType.Menu;
+            this.txtPageSizeW.HistoryType = CL.General.HistoyType.None;
             this.txtPageSizeW.InsertVirgol = false;
             this.txtPageSizeW.Location = new System.Drawing.Point(31, 12);
             this.txtPageSizeW.MaxNumber = new decimal(new int[] {
@@ -134,7 +134,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPageSizeH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtPageSizeH.HistoryString = null;
-            this.txtPageSizeH.HistoryType = CL.General.HistoyType.Menu;
+            this.txtPageSizeH.HistoryType = CL.General.HistoyType.None;
             this.txtPageSizeH.InsertVirgol = false;
             this.txtPageSizeH.Location = new System.Drawing.Point(31, 39);
             this.txtPageSizeH.MaxNumber = new decimal(new int[] {
@@ -156,7 +156,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblPageSizeX.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPageSizeX.AutoSize = true;
-            this.lblPageSizeX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblPageSizeX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPageSizeX.Location = new System.Drawing.Point(8, 42);
             this.lblPageSizeX.Name = "lblPageSizeX";
             this.lblPageSizeX.NameField = "";
@@ -221,7 +221,7 @@ namespace GeneralFRM.Forms
             this.lblGimat5KalaH.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat5KalaH.AutoSize = true;
-            this.lblGimat5KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat5KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat5KalaH.Location = new System.Drawing.Point(71, 48);
             this.lblGimat5KalaH.Name = "lblGimat5KalaH";
             this.lblGimat5KalaH.NameField = "";
@@ -238,7 +238,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat5KalaH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGimat5KalaH.HistoryString = null;
-            this.txtGimat5KalaH.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat5KalaH.HistoryType = CL.General.HistoyType.None;
             this.txtGimat5KalaH.InsertVirgol = false;
             this.txtGimat5KalaH.Location = new System.Drawing.Point(91, 45);
             this.txtGimat5KalaH.MaxNumber = new decimal(new int[] {
@@ -263,7 +263,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat5KalaW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGimat5KalaW.HistoryString = null;
-            this.txtGimat5KalaW.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat5KalaW.HistoryType = CL.General.HistoyType.None;
             this.txtGimat5KalaW.InsertVirgol = false;
             this.txtGimat5KalaW.Location = new System.Drawing.Point(91, 19);
             this.txtGimat5KalaW.MaxNumber = new decimal(new int[] {
@@ -286,7 +286,7 @@ namespace GeneralFRM.Forms
             this.lblGimat5KalaW.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat5KalaW.AutoSize = true;
-            this.lblGimat5KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat5KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat5KalaW.Location = new System.Drawing.Point(68, 22);
             this.lblGimat5KalaW.Name = "lblGimat5KalaW";
             this.lblGimat5KalaW.NameField = "";
@@ -301,7 +301,7 @@ namespace GeneralFRM.Forms
             this.lblGimat5KalaY.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat5KalaY.AutoSize = true;
-            this.lblGimat5KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat5KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat5KalaY.Location = new System.Drawing.Point(6, 48);
             this.lblGimat5KalaY.Name = "lblGimat5KalaY";
             this.lblGimat5KalaY.NameField = "";
@@ -318,7 +318,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat5KalaY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat5KalaY.HistoryString = null;
-            this.txtGimat5KalaY.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat5KalaY.HistoryType = CL.General.HistoyType.None;
             this.txtGimat5KalaY.InsertVirgol = false;
             this.txtGimat5KalaY.Location = new System.Drawing.Point(29, 45);
             this.txtGimat5KalaY.MaxNumber = new decimal(new int[] {
@@ -343,7 +343,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat5KalaX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat5KalaX.HistoryString = null;
-            this.txtGimat5KalaX.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat5KalaX.HistoryType = CL.General.HistoyType.None;
             this.txtGimat5KalaX.InsertVirgol = false;
             this.txtGimat5KalaX.Location = new System.Drawing.Point(29, 19);
             this.txtGimat5KalaX.MaxNumber = new decimal(new int[] {
@@ -366,7 +366,7 @@ namespace GeneralFRM.Forms
             this.lblGimat5KalaX.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat5KalaX.AutoSize = true;
-            this.lblGimat5KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat5KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat5KalaX.Location = new System.Drawing.Point(6, 22);
             this.lblGimat5KalaX.Name = "lblGimat5KalaX";
             this.lblGimat5KalaX.NameField = "";
@@ -397,7 +397,7 @@ namespace GeneralFRM.Forms
             this.lblGimat5KalaFontSize.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat5KalaFontSize.AutoSize = true;
-            this.lblGimat5KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat5KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat5KalaFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblGimat5KalaFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblGimat5KalaFontSize.Name = "lblGimat5KalaFontSize";
@@ -414,7 +414,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat5KalaFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat5KalaFontSize.HistoryString = null;
-            this.txtGimat5KalaFontSize.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat5KalaFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtGimat5KalaFontSize.InsertVirgol = false;
             this.txtGimat5KalaFontSize.Location = new System.Drawing.Point(195, 45);
             this.txtGimat5KalaFontSize.MaxLength = 6;
@@ -440,7 +440,7 @@ namespace GeneralFRM.Forms
             this.lblGimat5KalaFontName.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat5KalaFontName.AutoSize = true;
-            this.lblGimat5KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat5KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat5KalaFontName.ForeColor = System.Drawing.Color.Black;
             this.lblGimat5KalaFontName.Location = new System.Drawing.Point(237, 22);
             this.lblGimat5KalaFontName.Name = "lblGimat5KalaFontName";
@@ -457,7 +457,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat5KalaFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat5KalaFontName.HistoryString = null;
-            this.txtGimat5KalaFontName.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat5KalaFontName.HistoryType = CL.General.HistoyType.None;
             this.txtGimat5KalaFontName.InsertVirgol = false;
             this.txtGimat5KalaFontName.Location = new System.Drawing.Point(161, 19);
             this.txtGimat5KalaFontName.MaxLength = 6;
@@ -524,7 +524,7 @@ namespace GeneralFRM.Forms
             this.lblGimat4KalaH.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat4KalaH.AutoSize = true;
-            this.lblGimat4KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat4KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat4KalaH.Location = new System.Drawing.Point(71, 48);
             this.lblGimat4KalaH.Name = "lblGimat4KalaH";
             this.lblGimat4KalaH.NameField = "";
@@ -541,7 +541,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat4KalaH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGimat4KalaH.HistoryString = null;
-            this.txtGimat4KalaH.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat4KalaH.HistoryType = CL.General.HistoyType.None;
             this.txtGimat4KalaH.InsertVirgol = false;
             this.txtGimat4KalaH.Location = new System.Drawing.Point(91, 45);
             this.txtGimat4KalaH.MaxNumber = new decimal(new int[] {
@@ -566,7 +566,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat4KalaW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGimat4KalaW.HistoryString = null;
-            this.txtGimat4KalaW.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat4KalaW.HistoryType = CL.General.HistoyType.None;
             this.txtGimat4KalaW.InsertVirgol = false;
             this.txtGimat4KalaW.Location = new System.Drawing.Point(91, 19);
             this.txtGimat4KalaW.MaxNumber = new decimal(new int[] {
@@ -589,7 +589,7 @@ namespace GeneralFRM.Forms
             this.lblGimat4KalaW.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat4KalaW.AutoSize = true;
-            this.lblGimat4KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat4KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat4KalaW.Location = new System.Drawing.Point(68, 22);
             this.lblGimat4KalaW.Name = "lblGimat4KalaW";
             this.lblGimat4KalaW.NameField = "";
@@ -604,7 +604,7 @@ namespace GeneralFRM.Forms
             this.lblGimat4KalaY.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat4KalaY.AutoSize = true;
-            this.lblGimat4KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat4KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat4KalaY.Location = new System.Drawing.Point(6, 48);
             this.lblGimat4KalaY.Name = "lblGimat4KalaY";
             this.lblGimat4KalaY.NameField = "";
@@ -621,7 +621,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat4KalaY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat4KalaY.HistoryString = null;
-            this.txtGimat4KalaY.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat4KalaY.HistoryType = CL.General.HistoyType.None;
             this.txtGimat4KalaY.InsertVirgol = false;
             this.txtGimat4KalaY.Location = new System.Drawing.Point(29, 45);
             this.txtGimat4KalaY.MaxNumber = new decimal(new int[] {
@@ -646,7 +646,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat4KalaX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat4KalaX.HistoryString = null;
-            this.txtGimat4KalaX.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat4KalaX.HistoryType = CL.General.HistoyType.None;
             this.txtGimat4KalaX.InsertVirgol = false;
             this.txtGimat4KalaX.Location = new System.Drawing.Point(29, 19);
             this.txtGimat4KalaX.MaxNumber = new decimal(new int[] {
@@ -669,7 +669,7 @@ namespace GeneralFRM.Forms
             this.lblGimat4KalaX.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat4KalaX.AutoSize = true;
-            this.lblGimat4KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat4KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat4KalaX.Location = new System.Drawing.Point(6, 22);
             this.lblGimat4KalaX.Name = "lblGimat4KalaX";
             this.lblGimat4KalaX.NameField = "";
@@ -700,7 +700,7 @@ namespace GeneralFRM.Forms
             this.lblGimat4KalaFontSize.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat4KalaFontSize.AutoSize = true;
-            this.lblGimat4KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat4KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat4KalaFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblGimat4KalaFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblGimat4KalaFontSize.Name = "lblGimat4KalaFontSize";
@@ -717,7 +717,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat4KalaFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat4KalaFontSize.HistoryString = null;
-            this.txtGimat4KalaFontSize.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat4KalaFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtGimat4KalaFontSize.InsertVirgol = false;
             this.txtGimat4KalaFontSize.Location = new System.Drawing.Point(195, 45);
             this.txtGimat4KalaFontSize.MaxLength = 6;
@@ -743,7 +743,7 @@ namespace GeneralFRM.Forms
             this.lblGimat4KalaFontName.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat4KalaFontName.AutoSize = true;
-            this.lblGimat4KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat4KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat4KalaFontName.ForeColor = System.Drawing.Color.Black;
             this.lblGimat4KalaFontName.Location = new System.Drawing.Point(237, 22);
             this.lblGimat4KalaFontName.Name = "lblGimat4KalaFontName";
@@ -760,7 +760,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat4KalaFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat4KalaFontName.HistoryString = null;
-            this.txtGimat4KalaFontName.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat4KalaFontName.HistoryType = CL.General.HistoyType.None;
             this.txtGimat4KalaFontName.InsertVirgol = false;
             this.txtGimat4KalaFontName.Location = new System.Drawing.Point(161, 19);
             this.txtGimat4KalaFontName.MaxLength = 6;
@@ -827,7 +827,7 @@ namespace GeneralFRM.Forms
             this.lblGimat3KalaH.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat3KalaH.AutoSize = true;
-            this.lblGimat3KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat3KalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat3KalaH.Location = new System.Drawing.Point(71, 48);
             this.lblGimat3KalaH.Name = "lblGimat3KalaH";
             this.lblGimat3KalaH.NameField = "";
@@ -844,7 +844,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat3KalaH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGimat3KalaH.HistoryString = null;
-            this.txtGimat3KalaH.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat3KalaH.HistoryType = CL.General.HistoyType.None;
             this.txtGimat3KalaH.InsertVirgol = false;
             this.txtGimat3KalaH.Location = new System.Drawing.Point(91, 45);
             this.txtGimat3KalaH.MaxNumber = new decimal(new int[] {
@@ -869,7 +869,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat3KalaW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGimat3KalaW.HistoryString = null;
-            this.txtGimat3KalaW.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat3KalaW.HistoryType = CL.General.HistoyType.None;
             this.txtGimat3KalaW.InsertVirgol = false;
             this.txtGimat3KalaW.Location = new System.Drawing.Point(91, 19);
             this.txtGimat3KalaW.MaxNumber = new decimal(new int[] {
@@ -892,7 +892,7 @@ namespace GeneralFRM.Forms
             this.lblGimat3KalaW.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat3KalaW.AutoSize = true;
-            this.lblGimat3KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat3KalaW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat3KalaW.Location = new System.Drawing.Point(68, 22);
             this.lblGimat3KalaW.Name = "lblGimat3KalaW";
             this.lblGimat3KalaW.NameField = "";
@@ -907,7 +907,7 @@ namespace GeneralFRM.Forms
             this.lblGimat3KalaY.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat3KalaY.AutoSize = true;
-            this.lblGimat3KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat3KalaY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat3KalaY.Location = new System.Drawing.Point(6, 48);
             this.lblGimat3KalaY.Name = "lblGimat3KalaY";
             this.lblGimat3KalaY.NameField = "";
@@ -924,7 +924,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat3KalaY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat3KalaY.HistoryString = null;
-            this.txtGimat3KalaY.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat3KalaY.HistoryType = CL.General.HistoyType.None;
             this.txtGimat3KalaY.InsertVirgol = false;
             this.txtGimat3KalaY.Location = new System.Drawing.Point(29, 45);
             this.txtGimat3KalaY.MaxNumber = new decimal(new int[] {
@@ -949,7 +949,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat3KalaX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat3KalaX.HistoryString = null;
-            this.txtGimat3KalaX.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat3KalaX.HistoryType = CL.General.HistoyType.None;
             this.txtGimat3KalaX.InsertVirgol = false;
             this.txtGimat3KalaX.Location = new System.Drawing.Point(29, 19);
             this.txtGimat3KalaX.MaxNumber = new decimal(new int[] {
@@ -972,7 +972,7 @@ namespace GeneralFRM.Forms
             this.lblGimat3KalaX.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat3KalaX.AutoSize = true;
-            this.lblGimat3KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat3KalaX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat3KalaX.Location = new System.Drawing.Point(6, 22);
             this.lblGimat3KalaX.Name = "lblGimat3KalaX";
             this.lblGimat3KalaX.NameField = "";
@@ -1003,7 +1003,7 @@ namespace GeneralFRM.Forms
             this.lblGimat3KalaFontSize.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat3KalaFontSize.AutoSize = true;
-            this.lblGimat3KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat3KalaFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat3KalaFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblGimat3KalaFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblGimat3KalaFontSize.Name = "lblGimat3KalaFontSize";
@@ -1020,7 +1020,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat3KalaFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat3KalaFontSize.HistoryString = null;
-            this.txtGimat3KalaFontSize.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat3KalaFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtGimat3KalaFontSize.InsertVirgol = false;
             this.txtGimat3KalaFontSize.Location = new System.Drawing.Point(195, 45);
             this.txtGimat3KalaFontSize.MaxLength = 6;
@@ -1046,7 +1046,7 @@ namespace GeneralFRM.Forms
             this.lblGimat3KalaFontName.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimat3KalaFontName.AutoSize = true;
-            this.lblGimat3KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimat3KalaFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimat3KalaFontName.ForeColor = System.Drawing.Color.Black;
             this.lblGimat3KalaFontName.Location = new System.Drawing.Point(237, 22);
             this.lblGimat3KalaFontName.Name = "lblGimat3KalaFontName";
@@ -1063,7 +1063,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimat3KalaFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtGimat3KalaFontName.HistoryString = null;
-            this.txtGimat3KalaFontName.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimat3KalaFontName.HistoryType = CL.General.HistoyType.None;
             this.txtGimat3KalaFontName.InsertVirgol = false;
             this.txtGimat3KalaFontName.Location = new System.Drawing.Point(161, 19);
             this.txtGimat3KalaFontName.MaxLength = 6;
@@ -1130,7 +1130,7 @@ namespace GeneralFRM.Forms
             this.lblGimatListKalaH.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimatListKalaH.AutoSize = true;
-            this.lblGimatListKalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Table;
+            this.lblGimatListKalaH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatListKalaH.Location = new System.Drawing.Point(71, 48);
             this.lblGimatListKalaH.Name = "lblGimatListKalaH";
             this.lblGimatListKalaH.NameField = "";
@@ -1147,7 +1147,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimatListKalaH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGimatListKalaH.HistoryString = null;
-            this.txtGimatListKalaH.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimatListKalaH.HistoryType = CL.General.HistoyType.None;
             this.txtGimatListKalaH.InsertVirgol = false;
             this.txtGimatListKalaH.Location = new System.Drawing.Point(91, 45);
             this.txtGimatListKalaH.MaxNumber = new decimal(new int[] {
@@ -1172,7 +1172,7 @@ namespace GeneralFRM.Forms
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGimatListKalaW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtGimatListKalaW.HistoryString = null;
-            this.txtGimatListKalaW.HistoryType = CL.General.HistoyType.Menu;
+            this.txtGimatListKalaW.HistoryType = CL.General.HistoyType.None;
             this.txtGimatListKalaW.InsertVirgol = false;
             this.txtGimatListKalaW.Location = new System.Drawing.Point(91, 19);
             this.txtGimatListKalaW.MaxNumber = new decimal(new int[] {

@@ -233,7 +233,7 @@ namespace GeneralFRM.Forms {
             // txtNumReport
             // 
             this.txtNumReport.AllowDrop = true;
-            this.txtNumReport.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtNumReport.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtNumReport.HistoryString = null;
             this.txtNumReport.HistoryType = CL.General.HistoyType.None;
             this.txtNumReport.InsertVirgol = false;
@@ -256,7 +256,7 @@ namespace GeneralFRM.Forms {
             // lblNumReport
             // 
             this.lblNumReport.AutoSize = true;
-            this.lblNumReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumReport.Location = new System.Drawing.Point(516, 16);
             this.lblNumReport.Name = "lblNumReport";
             this.lblNumReport.NameField = "";
@@ -268,7 +268,7 @@ namespace GeneralFRM.Forms {
             // txtNameReport
             // 
             this.txtNameReport.AllowDrop = true;
-            this.txtNameReport.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameReport.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameReport.HistoryString = null;
             this.txtNameReport.HistoryType = CL.General.HistoyType.None;
             this.txtNameReport.InsertVirgol = false;
@@ -290,7 +290,7 @@ namespace GeneralFRM.Forms {
             // lblNameReport
             // 
             this.lblNameReport.AutoSize = true;
-            this.lblNameReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameReport.Location = new System.Drawing.Point(366, 16);
             this.lblNameReport.Name = "lblNameReport";
             this.lblNameReport.NameField = "";
@@ -346,7 +346,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNameCartH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNameCartH.AutoSize = true;
-            this.lblNameCartH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameCartH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameCartH.Location = new System.Drawing.Point(71, 48);
             this.lblNameCartH.Name = "lblNameCartH";
             this.lblNameCartH.NameField = "";
@@ -360,7 +360,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNameCartH.AllowDrop = true;
             this.txtNameCartH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNameCartH.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtNameCartH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtNameCartH.HistoryString = null;
             this.txtNameCartH.HistoryType = CL.General.HistoyType.None;
             this.txtNameCartH.InsertVirgol = false;
@@ -384,7 +384,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNameCartW.AllowDrop = true;
             this.txtNameCartW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNameCartW.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtNameCartW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtNameCartW.HistoryString = null;
             this.txtNameCartW.HistoryType = CL.General.HistoyType.None;
             this.txtNameCartW.InsertVirgol = false;
@@ -408,7 +408,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNameCartW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNameCartW.AutoSize = true;
-            this.lblNameCartW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameCartW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameCartW.Location = new System.Drawing.Point(68, 22);
             this.lblNameCartW.Name = "lblNameCartW";
             this.lblNameCartW.NameField = "";
@@ -422,7 +422,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNameCartY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNameCartY.AutoSize = true;
-            this.lblNameCartY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameCartY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameCartY.Location = new System.Drawing.Point(6, 48);
             this.lblNameCartY.Name = "lblNameCartY";
             this.lblNameCartY.NameField = "";
@@ -436,7 +436,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNameCartY.AllowDrop = true;
             this.txtNameCartY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNameCartY.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameCartY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameCartY.HistoryString = null;
             this.txtNameCartY.HistoryType = CL.General.HistoyType.None;
             this.txtNameCartY.InsertVirgol = false;
@@ -460,7 +460,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNameCartX.AllowDrop = true;
             this.txtNameCartX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNameCartX.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameCartX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameCartX.HistoryString = null;
             this.txtNameCartX.HistoryType = CL.General.HistoyType.None;
             this.txtNameCartX.InsertVirgol = false;
@@ -484,7 +484,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNameCartX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNameCartX.AutoSize = true;
-            this.lblNameCartX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameCartX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameCartX.Location = new System.Drawing.Point(6, 22);
             this.lblNameCartX.Name = "lblNameCartX";
             this.lblNameCartX.NameField = "";
@@ -513,7 +513,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNameCartFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNameCartFontSize.AutoSize = true;
-            this.lblNameCartFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameCartFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameCartFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblNameCartFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblNameCartFontSize.Name = "lblNameCartFontSize";
@@ -527,7 +527,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNameCartFontSize.AllowDrop = true;
             this.txtNameCartFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNameCartFontSize.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameCartFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameCartFontSize.HistoryString = null;
             this.txtNameCartFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtNameCartFontSize.InsertVirgol = false;
@@ -554,7 +554,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNameCartFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNameCartFontName.AutoSize = true;
-            this.lblNameCartFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameCartFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameCartFontName.ForeColor = System.Drawing.Color.Black;
             this.lblNameCartFontName.Location = new System.Drawing.Point(237, 22);
             this.lblNameCartFontName.Name = "lblNameCartFontName";
@@ -568,7 +568,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNameCartFontName.AllowDrop = true;
             this.txtNameCartFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNameCartFontName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameCartFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameCartFontName.HistoryString = null;
             this.txtNameCartFontName.HistoryType = CL.General.HistoyType.None;
             this.txtNameCartFontName.InsertVirgol = false;
@@ -634,7 +634,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblCodeCartH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCodeCartH.AutoSize = true;
-            this.lblCodeCartH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeCartH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeCartH.Location = new System.Drawing.Point(71, 48);
             this.lblCodeCartH.Name = "lblCodeCartH";
             this.lblCodeCartH.NameField = "";
@@ -648,7 +648,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtCodeCartH.AllowDrop = true;
             this.txtCodeCartH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCodeCartH.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtCodeCartH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtCodeCartH.HistoryString = null;
             this.txtCodeCartH.HistoryType = CL.General.HistoyType.None;
             this.txtCodeCartH.InsertVirgol = false;
@@ -672,7 +672,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtCodeCartW.AllowDrop = true;
             this.txtCodeCartW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCodeCartW.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtCodeCartW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtCodeCartW.HistoryString = null;
             this.txtCodeCartW.HistoryType = CL.General.HistoyType.None;
             this.txtCodeCartW.InsertVirgol = false;
@@ -696,7 +696,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblCodeCartW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCodeCartW.AutoSize = true;
-            this.lblCodeCartW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeCartW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeCartW.Location = new System.Drawing.Point(68, 22);
             this.lblCodeCartW.Name = "lblCodeCartW";
             this.lblCodeCartW.NameField = "";
@@ -710,7 +710,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblCodeCartY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCodeCartY.AutoSize = true;
-            this.lblCodeCartY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeCartY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeCartY.Location = new System.Drawing.Point(6, 48);
             this.lblCodeCartY.Name = "lblCodeCartY";
             this.lblCodeCartY.NameField = "";
@@ -724,7 +724,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtCodeCartY.AllowDrop = true;
             this.txtCodeCartY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCodeCartY.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCodeCartY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeCartY.HistoryString = null;
             this.txtCodeCartY.HistoryType = CL.General.HistoyType.None;
             this.txtCodeCartY.InsertVirgol = false;
@@ -748,7 +748,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtCodeCartX.AllowDrop = true;
             this.txtCodeCartX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCodeCartX.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCodeCartX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeCartX.HistoryString = null;
             this.txtCodeCartX.HistoryType = CL.General.HistoyType.None;
             this.txtCodeCartX.InsertVirgol = false;
@@ -772,7 +772,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblCodeCartX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCodeCartX.AutoSize = true;
-            this.lblCodeCartX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeCartX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeCartX.Location = new System.Drawing.Point(6, 22);
             this.lblCodeCartX.Name = "lblCodeCartX";
             this.lblCodeCartX.NameField = "";
@@ -801,7 +801,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblCodeCartFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCodeCartFontSize.AutoSize = true;
-            this.lblCodeCartFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeCartFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeCartFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblCodeCartFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblCodeCartFontSize.Name = "lblCodeCartFontSize";
@@ -815,7 +815,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtCodeCartFontSize.AllowDrop = true;
             this.txtCodeCartFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCodeCartFontSize.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCodeCartFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeCartFontSize.HistoryString = null;
             this.txtCodeCartFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtCodeCartFontSize.InsertVirgol = false;
@@ -842,7 +842,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblCodeCartFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCodeCartFontName.AutoSize = true;
-            this.lblCodeCartFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeCartFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeCartFontName.ForeColor = System.Drawing.Color.Black;
             this.lblCodeCartFontName.Location = new System.Drawing.Point(237, 22);
             this.lblCodeCartFontName.Name = "lblCodeCartFontName";
@@ -856,7 +856,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtCodeCartFontName.AllowDrop = true;
             this.txtCodeCartFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCodeCartFontName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCodeCartFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeCartFontName.HistoryString = null;
             this.txtCodeCartFontName.HistoryType = CL.General.HistoyType.None;
             this.txtCodeCartFontName.InsertVirgol = false;
@@ -922,7 +922,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNumPelakH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumPelakH.AutoSize = true;
-            this.lblNumPelakH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelakH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelakH.Location = new System.Drawing.Point(71, 48);
             this.lblNumPelakH.Name = "lblNumPelakH";
             this.lblNumPelakH.NameField = "";
@@ -936,7 +936,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNumPelakH.AllowDrop = true;
             this.txtNumPelakH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNumPelakH.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtNumPelakH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtNumPelakH.HistoryString = null;
             this.txtNumPelakH.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelakH.InsertVirgol = false;
@@ -960,7 +960,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNumPelakW.AllowDrop = true;
             this.txtNumPelakW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNumPelakW.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtNumPelakW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtNumPelakW.HistoryString = null;
             this.txtNumPelakW.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelakW.InsertVirgol = false;
@@ -984,7 +984,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNumPelakW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumPelakW.AutoSize = true;
-            this.lblNumPelakW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelakW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelakW.Location = new System.Drawing.Point(68, 22);
             this.lblNumPelakW.Name = "lblNumPelakW";
             this.lblNumPelakW.NameField = "";
@@ -998,7 +998,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNumPelakY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumPelakY.AutoSize = true;
-            this.lblNumPelakY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelakY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelakY.Location = new System.Drawing.Point(6, 48);
             this.lblNumPelakY.Name = "lblNumPelakY";
             this.lblNumPelakY.NameField = "";
@@ -1012,7 +1012,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNumPelakY.AllowDrop = true;
             this.txtNumPelakY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNumPelakY.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNumPelakY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumPelakY.HistoryString = null;
             this.txtNumPelakY.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelakY.InsertVirgol = false;
@@ -1036,7 +1036,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNumPelakX.AllowDrop = true;
             this.txtNumPelakX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNumPelakX.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNumPelakX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumPelakX.HistoryString = null;
             this.txtNumPelakX.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelakX.InsertVirgol = false;
@@ -1060,7 +1060,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNumPelakX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumPelakX.AutoSize = true;
-            this.lblNumPelakX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelakX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelakX.Location = new System.Drawing.Point(6, 22);
             this.lblNumPelakX.Name = "lblNumPelakX";
             this.lblNumPelakX.NameField = "";
@@ -1089,7 +1089,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNumPelakFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumPelakFontSize.AutoSize = true;
-            this.lblNumPelakFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelakFontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelakFontSize.ForeColor = System.Drawing.Color.Black;
             this.lblNumPelakFontSize.Location = new System.Drawing.Point(237, 48);
             this.lblNumPelakFontSize.Name = "lblNumPelakFontSize";
@@ -1103,7 +1103,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNumPelakFontSize.AllowDrop = true;
             this.txtNumPelakFontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNumPelakFontSize.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNumPelakFontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumPelakFontSize.HistoryString = null;
             this.txtNumPelakFontSize.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelakFontSize.InsertVirgol = false;
@@ -1130,7 +1130,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNumPelakFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumPelakFontName.AutoSize = true;
-            this.lblNumPelakFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelakFontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelakFontName.ForeColor = System.Drawing.Color.Black;
             this.lblNumPelakFontName.Location = new System.Drawing.Point(237, 22);
             this.lblNumPelakFontName.Name = "lblNumPelakFontName";
@@ -1144,7 +1144,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNumPelakFontName.AllowDrop = true;
             this.txtNumPelakFontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNumPelakFontName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNumPelakFontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumPelakFontName.HistoryString = null;
             this.txtNumPelakFontName.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelakFontName.InsertVirgol = false;
@@ -1204,7 +1204,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNumPelakPicH.AllowDrop = true;
             this.txtNumPelakPicH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNumPelakPicH.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtNumPelakPicH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtNumPelakPicH.HistoryString = null;
             this.txtNumPelakPicH.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelakPicH.InsertVirgol = false;
@@ -1228,7 +1228,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNumPelakPicH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumPelakPicH.AutoSize = true;
-            this.lblNumPelakPicH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelakPicH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelakPicH.Location = new System.Drawing.Point(119, 43);
             this.lblNumPelakPicH.Name = "lblNumPelakPicH";
             this.lblNumPelakPicH.NameField = "";
@@ -1242,7 +1242,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNumPelakPicW.AllowDrop = true;
             this.txtNumPelakPicW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNumPelakPicW.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtNumPelakPicW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtNumPelakPicW.HistoryString = null;
             this.txtNumPelakPicW.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelakPicW.InsertVirgol = false;
@@ -1266,7 +1266,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNumPelakPicW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumPelakPicW.AutoSize = true;
-            this.lblNumPelakPicW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelakPicW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelakPicW.Location = new System.Drawing.Point(119, 17);
             this.lblNumPelakPicW.Name = "lblNumPelakPicW";
             this.lblNumPelakPicW.NameField = "";
@@ -1280,7 +1280,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNumPelakPicY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumPelakPicY.AutoSize = true;
-            this.lblNumPelakPicY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelakPicY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelakPicY.Location = new System.Drawing.Point(7, 43);
             this.lblNumPelakPicY.Name = "lblNumPelakPicY";
             this.lblNumPelakPicY.NameField = "";
@@ -1294,7 +1294,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNumPelakPicY.AllowDrop = true;
             this.txtNumPelakPicY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNumPelakPicY.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNumPelakPicY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumPelakPicY.HistoryString = null;
             this.txtNumPelakPicY.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelakPicY.InsertVirgol = false;
@@ -1318,7 +1318,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtNumPelakPicX.AllowDrop = true;
             this.txtNumPelakPicX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNumPelakPicX.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNumPelakPicX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumPelakPicX.HistoryString = null;
             this.txtNumPelakPicX.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelakPicX.InsertVirgol = false;
@@ -1342,7 +1342,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblNumPelakPicX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumPelakPicX.AutoSize = true;
-            this.lblNumPelakPicX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelakPicX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelakPicX.Location = new System.Drawing.Point(7, 17);
             this.lblNumPelakPicX.Name = "lblNumPelakPicX";
             this.lblNumPelakPicX.NameField = "";
@@ -1374,7 +1374,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtCodeCartPicH.AllowDrop = true;
             this.txtCodeCartPicH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCodeCartPicH.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtCodeCartPicH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtCodeCartPicH.HistoryString = null;
             this.txtCodeCartPicH.HistoryType = CL.General.HistoyType.None;
             this.txtCodeCartPicH.InsertVirgol = false;
@@ -1398,7 +1398,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblCodeCartPicH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCodeCartPicH.AutoSize = true;
-            this.lblCodeCartPicH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeCartPicH.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeCartPicH.Location = new System.Drawing.Point(119, 43);
             this.lblCodeCartPicH.Name = "lblCodeCartPicH";
             this.lblCodeCartPicH.NameField = "";
@@ -1412,7 +1412,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtCodeCartPicW.AllowDrop = true;
             this.txtCodeCartPicW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCodeCartPicW.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtCodeCartPicW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtCodeCartPicW.HistoryString = null;
             this.txtCodeCartPicW.HistoryType = CL.General.HistoyType.None;
             this.txtCodeCartPicW.InsertVirgol = false;
@@ -1436,7 +1436,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblCodeCartPicW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCodeCartPicW.AutoSize = true;
-            this.lblCodeCartPicW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeCartPicW.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeCartPicW.Location = new System.Drawing.Point(119, 17);
             this.lblCodeCartPicW.Name = "lblCodeCartPicW";
             this.lblCodeCartPicW.NameField = "";
@@ -1450,7 +1450,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblCodeCartPicY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCodeCartPicY.AutoSize = true;
-            this.lblCodeCartPicY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeCartPicY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeCartPicY.Location = new System.Drawing.Point(7, 43);
             this.lblCodeCartPicY.Name = "lblCodeCartPicY";
             this.lblCodeCartPicY.NameField = "";
@@ -1464,7 +1464,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtCodeCartPicY.AllowDrop = true;
             this.txtCodeCartPicY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCodeCartPicY.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCodeCartPicY.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeCartPicY.HistoryString = null;
             this.txtCodeCartPicY.HistoryType = CL.General.HistoyType.None;
             this.txtCodeCartPicY.InsertVirgol = false;
@@ -1488,7 +1488,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtCodeCartPicX.AllowDrop = true;
             this.txtCodeCartPicX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtCodeCartPicX.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCodeCartPicX.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeCartPicX.HistoryString = null;
             this.txtCodeCartPicX.HistoryType = CL.General.HistoyType.None;
             this.txtCodeCartPicX.InsertVirgol = false;
@@ -1512,7 +1512,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblCodeCartPicX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCodeCartPicX.AutoSize = true;
-            this.lblCodeCartPicX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeCartPicX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeCartPicX.Location = new System.Drawing.Point(7, 17);
             this.lblCodeCartPicX.Name = "lblCodeCartPicX";
             this.lblCodeCartPicX.NameField = "";
@@ -1592,7 +1592,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblPrinterName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblPrinterName.AutoSize = true;
-            this.lblPrinterName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPrinterName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPrinterName.Location = new System.Drawing.Point(525, 16);
             this.lblPrinterName.Name = "lblPrinterName";
             this.lblPrinterName.NameField = "";
@@ -1605,7 +1605,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblPageSizeY.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblPageSizeY.AutoSize = true;
-            this.lblPageSizeY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPageSizeY.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPageSizeY.Location = new System.Drawing.Point(182, 15);
             this.lblPageSizeY.Name = "lblPageSizeY";
             this.lblPageSizeY.NameField = "";
@@ -1619,7 +1619,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtPageSizeW.AllowDrop = true;
             this.txtPageSizeW.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtPageSizeW.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtPageSizeW.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtPageSizeW.HistoryString = null;
             this.txtPageSizeW.HistoryType = CL.General.HistoyType.None;
             this.txtPageSizeW.InsertVirgol = false;
@@ -1643,7 +1643,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtPageSizeH.AllowDrop = true;
             this.txtPageSizeH.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtPageSizeH.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtPageSizeH.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtPageSizeH.HistoryString = null;
             this.txtPageSizeH.HistoryType = CL.General.HistoyType.None;
             this.txtPageSizeH.InsertVirgol = false;
@@ -1667,7 +1667,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblPageSizeX.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblPageSizeX.AutoSize = true;
-            this.lblPageSizeX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPageSizeX.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPageSizeX.Location = new System.Drawing.Point(182, 42);
             this.lblPageSizeX.Name = "lblPageSizeX";
             this.lblPageSizeX.NameField = "";
@@ -1702,7 +1702,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText1Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText1Y.AutoSize = true;
-            this.lblText1Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText1Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText1Y.Location = new System.Drawing.Point(18, 74);
             this.lblText1Y.Name = "lblText1Y";
             this.lblText1Y.NameField = "";
@@ -1716,7 +1716,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText1Y.AllowDrop = true;
             this.txtText1Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText1Y.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText1Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText1Y.HistoryString = null;
             this.txtText1Y.HistoryType = CL.General.HistoyType.None;
             this.txtText1Y.InsertVirgol = false;
@@ -1740,7 +1740,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText1X.AllowDrop = true;
             this.txtText1X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText1X.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText1X.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText1X.HistoryString = null;
             this.txtText1X.HistoryType = CL.General.HistoyType.None;
             this.txtText1X.InsertVirgol = false;
@@ -1764,7 +1764,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText1X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText1X.AutoSize = true;
-            this.lblText1X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText1X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText1X.Location = new System.Drawing.Point(18, 48);
             this.lblText1X.Name = "lblText1X";
             this.lblText1X.NameField = "";
@@ -1793,7 +1793,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText1FontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText1FontSize.AutoSize = true;
-            this.lblText1FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText1FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText1FontSize.ForeColor = System.Drawing.Color.Black;
             this.lblText1FontSize.Location = new System.Drawing.Point(237, 74);
             this.lblText1FontSize.Name = "lblText1FontSize";
@@ -1807,7 +1807,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText1FontSize.AllowDrop = true;
             this.txtText1FontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText1FontSize.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText1FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText1FontSize.HistoryString = null;
             this.txtText1FontSize.HistoryType = CL.General.HistoyType.None;
             this.txtText1FontSize.InsertVirgol = false;
@@ -1834,7 +1834,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText1FontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText1FontName.AutoSize = true;
-            this.lblText1FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText1FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText1FontName.ForeColor = System.Drawing.Color.Black;
             this.lblText1FontName.Location = new System.Drawing.Point(237, 48);
             this.lblText1FontName.Name = "lblText1FontName";
@@ -1848,7 +1848,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText1FontName.AllowDrop = true;
             this.txtText1FontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText1FontName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText1FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText1FontName.HistoryString = null;
             this.txtText1FontName.HistoryType = CL.General.HistoyType.None;
             this.txtText1FontName.InsertVirgol = false;
@@ -1890,7 +1890,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText1.AllowDrop = true;
             this.txtText1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText1.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText1.HistoryString = null;
             this.txtText1.HistoryType = CL.General.HistoyType.None;
             this.txtText1.InsertVirgol = false;
@@ -1944,7 +1944,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtPic2H.AllowDrop = true;
             this.txtPic2H.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtPic2H.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtPic2H.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtPic2H.HistoryString = null;
             this.txtPic2H.HistoryType = CL.General.HistoyType.None;
             this.txtPic2H.InsertVirgol = false;
@@ -1968,7 +1968,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblPic2H.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblPic2H.AutoSize = true;
-            this.lblPic2H.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPic2H.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic2H.Location = new System.Drawing.Point(18, 100);
             this.lblPic2H.Name = "lblPic2H";
             this.lblPic2H.NameField = "";
@@ -1982,7 +1982,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtPic2W.AllowDrop = true;
             this.txtPic2W.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtPic2W.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtPic2W.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtPic2W.HistoryString = null;
             this.txtPic2W.HistoryType = CL.General.HistoyType.None;
             this.txtPic2W.InsertVirgol = false;
@@ -2006,7 +2006,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblPic2W.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblPic2W.AutoSize = true;
-            this.lblPic2W.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPic2W.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic2W.Location = new System.Drawing.Point(18, 74);
             this.lblPic2W.Name = "lblPic2W";
             this.lblPic2W.NameField = "";
@@ -2020,7 +2020,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblPic2Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblPic2Y.AutoSize = true;
-            this.lblPic2Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPic2Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic2Y.Location = new System.Drawing.Point(18, 48);
             this.lblPic2Y.Name = "lblPic2Y";
             this.lblPic2Y.NameField = "";
@@ -2034,7 +2034,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtPic2Y.AllowDrop = true;
             this.txtPic2Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtPic2Y.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtPic2Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPic2Y.HistoryString = null;
             this.txtPic2Y.HistoryType = CL.General.HistoyType.None;
             this.txtPic2Y.InsertVirgol = false;
@@ -2058,7 +2058,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtPic2X.AllowDrop = true;
             this.txtPic2X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtPic2X.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtPic2X.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPic2X.HistoryString = null;
             this.txtPic2X.HistoryType = CL.General.HistoyType.None;
             this.txtPic2X.InsertVirgol = false;
@@ -2082,7 +2082,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblPic2X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblPic2X.AutoSize = true;
-            this.lblPic2X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPic2X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic2X.Location = new System.Drawing.Point(18, 22);
             this.lblPic2X.Name = "lblPic2X";
             this.lblPic2X.NameField = "";
@@ -2117,7 +2117,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText2Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText2Y.AutoSize = true;
-            this.lblText2Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText2Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText2Y.Location = new System.Drawing.Point(18, 74);
             this.lblText2Y.Name = "lblText2Y";
             this.lblText2Y.NameField = "";
@@ -2131,7 +2131,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText2Y.AllowDrop = true;
             this.txtText2Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText2Y.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText2Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText2Y.HistoryString = null;
             this.txtText2Y.HistoryType = CL.General.HistoyType.None;
             this.txtText2Y.InsertVirgol = false;
@@ -2155,7 +2155,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText2X.AllowDrop = true;
             this.txtText2X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText2X.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText2X.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText2X.HistoryString = null;
             this.txtText2X.HistoryType = CL.General.HistoyType.None;
             this.txtText2X.InsertVirgol = false;
@@ -2179,7 +2179,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText2X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText2X.AutoSize = true;
-            this.lblText2X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText2X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText2X.Location = new System.Drawing.Point(18, 48);
             this.lblText2X.Name = "lblText2X";
             this.lblText2X.NameField = "";
@@ -2208,7 +2208,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText2FontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText2FontSize.AutoSize = true;
-            this.lblText2FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText2FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText2FontSize.ForeColor = System.Drawing.Color.Black;
             this.lblText2FontSize.Location = new System.Drawing.Point(237, 74);
             this.lblText2FontSize.Name = "lblText2FontSize";
@@ -2222,7 +2222,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText2FontSize.AllowDrop = true;
             this.txtText2FontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText2FontSize.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText2FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText2FontSize.HistoryString = null;
             this.txtText2FontSize.HistoryType = CL.General.HistoyType.None;
             this.txtText2FontSize.InsertVirgol = false;
@@ -2249,7 +2249,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText2FontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText2FontName.AutoSize = true;
-            this.lblText2FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText2FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText2FontName.ForeColor = System.Drawing.Color.Black;
             this.lblText2FontName.Location = new System.Drawing.Point(237, 48);
             this.lblText2FontName.Name = "lblText2FontName";
@@ -2263,7 +2263,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText2FontName.AllowDrop = true;
             this.txtText2FontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText2FontName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText2FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText2FontName.HistoryString = null;
             this.txtText2FontName.HistoryType = CL.General.HistoyType.None;
             this.txtText2FontName.InsertVirgol = false;
@@ -2305,7 +2305,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText2.AllowDrop = true;
             this.txtText2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText2.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText2.HistoryString = null;
             this.txtText2.HistoryType = CL.General.HistoyType.None;
             this.txtText2.InsertVirgol = false;
@@ -2349,7 +2349,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText3Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText3Y.AutoSize = true;
-            this.lblText3Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText3Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText3Y.Location = new System.Drawing.Point(18, 74);
             this.lblText3Y.Name = "lblText3Y";
             this.lblText3Y.NameField = "";
@@ -2363,7 +2363,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText3Y.AllowDrop = true;
             this.txtText3Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText3Y.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText3Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText3Y.HistoryString = null;
             this.txtText3Y.HistoryType = CL.General.HistoyType.None;
             this.txtText3Y.InsertVirgol = false;
@@ -2387,7 +2387,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText3X.AllowDrop = true;
             this.txtText3X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText3X.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText3X.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText3X.HistoryString = null;
             this.txtText3X.HistoryType = CL.General.HistoyType.None;
             this.txtText3X.InsertVirgol = false;
@@ -2411,7 +2411,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText3X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText3X.AutoSize = true;
-            this.lblText3X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText3X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText3X.Location = new System.Drawing.Point(18, 48);
             this.lblText3X.Name = "lblText3X";
             this.lblText3X.NameField = "";
@@ -2440,7 +2440,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText3FontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText3FontSize.AutoSize = true;
-            this.lblText3FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText3FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText3FontSize.ForeColor = System.Drawing.Color.Black;
             this.lblText3FontSize.Location = new System.Drawing.Point(237, 74);
             this.lblText3FontSize.Name = "lblText3FontSize";
@@ -2454,7 +2454,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText3FontSize.AllowDrop = true;
             this.txtText3FontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText3FontSize.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText3FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText3FontSize.HistoryString = null;
             this.txtText3FontSize.HistoryType = CL.General.HistoyType.None;
             this.txtText3FontSize.InsertVirgol = false;
@@ -2481,7 +2481,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText3FontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText3FontName.AutoSize = true;
-            this.lblText3FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText3FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText3FontName.ForeColor = System.Drawing.Color.Black;
             this.lblText3FontName.Location = new System.Drawing.Point(237, 48);
             this.lblText3FontName.Name = "lblText3FontName";
@@ -2495,7 +2495,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText3FontName.AllowDrop = true;
             this.txtText3FontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText3FontName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText3FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText3FontName.HistoryString = null;
             this.txtText3FontName.HistoryType = CL.General.HistoyType.None;
             this.txtText3FontName.InsertVirgol = false;
@@ -2537,7 +2537,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText3.AllowDrop = true;
             this.txtText3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText3.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText3.HistoryString = null;
             this.txtText3.HistoryType = CL.General.HistoyType.None;
             this.txtText3.InsertVirgol = false;
@@ -2591,7 +2591,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtPic1H.AllowDrop = true;
             this.txtPic1H.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtPic1H.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtPic1H.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtPic1H.HistoryString = null;
             this.txtPic1H.HistoryType = CL.General.HistoyType.None;
             this.txtPic1H.InsertVirgol = false;
@@ -2615,7 +2615,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblPic1H.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblPic1H.AutoSize = true;
-            this.lblPic1H.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPic1H.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic1H.Location = new System.Drawing.Point(18, 100);
             this.lblPic1H.Name = "lblPic1H";
             this.lblPic1H.NameField = "";
@@ -2629,7 +2629,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtPic1W.AllowDrop = true;
             this.txtPic1W.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtPic1W.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtPic1W.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtPic1W.HistoryString = null;
             this.txtPic1W.HistoryType = CL.General.HistoyType.None;
             this.txtPic1W.InsertVirgol = false;
@@ -2653,7 +2653,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblPic1W.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblPic1W.AutoSize = true;
-            this.lblPic1W.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPic1W.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic1W.Location = new System.Drawing.Point(18, 74);
             this.lblPic1W.Name = "lblPic1W";
             this.lblPic1W.NameField = "";
@@ -2667,7 +2667,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblPic1Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblPic1Y.AutoSize = true;
-            this.lblPic1Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPic1Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic1Y.Location = new System.Drawing.Point(18, 48);
             this.lblPic1Y.Name = "lblPic1Y";
             this.lblPic1Y.NameField = "";
@@ -2681,7 +2681,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtPic1Y.AllowDrop = true;
             this.txtPic1Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtPic1Y.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtPic1Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPic1Y.HistoryString = null;
             this.txtPic1Y.HistoryType = CL.General.HistoyType.None;
             this.txtPic1Y.InsertVirgol = false;
@@ -2705,7 +2705,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtPic1X.AllowDrop = true;
             this.txtPic1X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtPic1X.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtPic1X.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPic1X.HistoryString = null;
             this.txtPic1X.HistoryType = CL.General.HistoyType.None;
             this.txtPic1X.InsertVirgol = false;
@@ -2729,7 +2729,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblPic1X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblPic1X.AutoSize = true;
-            this.lblPic1X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPic1X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPic1X.Location = new System.Drawing.Point(18, 22);
             this.lblPic1X.Name = "lblPic1X";
             this.lblPic1X.NameField = "";
@@ -2764,7 +2764,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText4Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText4Y.AutoSize = true;
-            this.lblText4Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText4Y.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText4Y.Location = new System.Drawing.Point(18, 74);
             this.lblText4Y.Name = "lblText4Y";
             this.lblText4Y.NameField = "";
@@ -2778,7 +2778,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText4Y.AllowDrop = true;
             this.txtText4Y.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText4Y.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText4Y.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText4Y.HistoryString = null;
             this.txtText4Y.HistoryType = CL.General.HistoyType.None;
             this.txtText4Y.InsertVirgol = false;
@@ -2802,7 +2802,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText4X.AllowDrop = true;
             this.txtText4X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText4X.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText4X.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText4X.HistoryString = null;
             this.txtText4X.HistoryType = CL.General.HistoyType.None;
             this.txtText4X.InsertVirgol = false;
@@ -2826,7 +2826,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText4X.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText4X.AutoSize = true;
-            this.lblText4X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText4X.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText4X.Location = new System.Drawing.Point(18, 48);
             this.lblText4X.Name = "lblText4X";
             this.lblText4X.NameField = "";
@@ -2855,7 +2855,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText4FontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText4FontSize.AutoSize = true;
-            this.lblText4FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText4FontSize.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText4FontSize.ForeColor = System.Drawing.Color.Black;
             this.lblText4FontSize.Location = new System.Drawing.Point(237, 74);
             this.lblText4FontSize.Name = "lblText4FontSize";
@@ -2869,7 +2869,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText4FontSize.AllowDrop = true;
             this.txtText4FontSize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText4FontSize.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText4FontSize.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText4FontSize.HistoryString = null;
             this.txtText4FontSize.HistoryType = CL.General.HistoyType.None;
             this.txtText4FontSize.InsertVirgol = false;
@@ -2896,7 +2896,7 @@ namespace GeneralFRM.Forms {
             // 
             this.lblText4FontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblText4FontName.AutoSize = true;
-            this.lblText4FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblText4FontName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblText4FontName.ForeColor = System.Drawing.Color.Black;
             this.lblText4FontName.Location = new System.Drawing.Point(237, 48);
             this.lblText4FontName.Name = "lblText4FontName";
@@ -2910,7 +2910,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText4FontName.AllowDrop = true;
             this.txtText4FontName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText4FontName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText4FontName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText4FontName.HistoryString = null;
             this.txtText4FontName.HistoryType = CL.General.HistoyType.None;
             this.txtText4FontName.InsertVirgol = false;
@@ -2952,7 +2952,7 @@ namespace GeneralFRM.Forms {
             // 
             this.txtText4.AllowDrop = true;
             this.txtText4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtText4.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtText4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtText4.HistoryString = null;
             this.txtText4.HistoryType = CL.General.HistoyType.None;
             this.txtText4.InsertVirgol = false;

@@ -7,7 +7,7 @@ using cynevo.Setup.Entities;
 using System.IO;
 using CustomControl.Buttons;
 using cynevo.amResources.Images;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using static CL.General;
 using System.Xml;
 using CL.EntityClasses.DateBaseItems;
@@ -380,7 +380,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "private void LoadXmlFileToForm(axInsertUpdateReportBarCodeSerialPrinte axRep)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "private void LoadXmlFileToForm(axInsertUpdateReportBarCodeSerialPrinte axRep)");
                 }
             }
 
@@ -459,7 +459,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "private void LoadXmlFileToForm(axInsertUpdateReportBarCodeSerialPrinte axRep)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "private void LoadXmlFileToForm(axInsertUpdateReportBarCodeSerialPrinte axRep)");
                 }
             }
 
@@ -518,7 +518,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static string ConvertListByteToFile(byte[] _ContentFile, string _NameFile)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static string ConvertListByteToFile(byte[] _ContentFile, string _NameFile)");
                     return "";
                 }
             }
@@ -750,7 +750,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static SummaryInfo ReturnReportPropery(string strMasir)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static SummaryInfo ReturnReportPropery(string strMasir)");
                     return null;
                 }
 
@@ -784,7 +784,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static void EditReportByCrystal(string strMasir)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static void EditReportByCrystal(string strMasir)");
                 }
             }
             public static void EditReportByCrystal(ReportItem reportItem)
@@ -798,7 +798,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static void EditReportByCrystal(ReportItem reportItem)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static void EditReportByCrystal(ReportItem reportItem)");
                 }
             }
             /// <summary>
@@ -815,7 +815,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static void EditReportByCrystal(object ob)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static void EditReportByCrystal(object ob)");
                 }
             }
          

@@ -41,7 +41,7 @@ namespace Acc.Anbar
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -73,7 +73,7 @@ namespace Acc.Anbar
             this.btnInsertSanadEzafeAnbar.CheckRoleClick = true;
             this.btnInsertSanadEzafeAnbar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnInsertSanadEzafeAnbar.Image = ((System.Drawing.Image)(resources.GetObject("btnInsertSanadEzafeAnbar.Image")));
-            this.btnInsertSanadEzafeAnbar.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
+            this.btnInsertSanadEzafeAnbar.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsertSanadEzafeAnbar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsertSanadEzafeAnbar.KeyDownUp2Tab = false;
             this.btnInsertSanadEzafeAnbar.KeyLeftRight2DownUp = true;
@@ -114,7 +114,7 @@ namespace Acc.Anbar
             this.btnInsertSanadKasrAnbar.CheckRoleClick = true;
             this.btnInsertSanadKasrAnbar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnInsertSanadKasrAnbar.Image = ((System.Drawing.Image)(resources.GetObject("btnInsertSanadKasrAnbar.Image")));
-            this.btnInsertSanadKasrAnbar.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
+            this.btnInsertSanadKasrAnbar.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsertSanadKasrAnbar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsertSanadKasrAnbar.KeyDownUp2Tab = false;
             this.btnInsertSanadKasrAnbar.KeyLeftRight2DownUp = true;
@@ -165,7 +165,7 @@ namespace Acc.Anbar
             // 
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh.ButtonShowHide = null;
-            this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh.HistoryString = null;
             this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;
@@ -197,7 +197,7 @@ namespace Acc.Anbar
             this.txtDate.CheckDateOnEmptyNoEror = false;
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = true;
-            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.HistoryString = null;
             this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "تاریخ :";
@@ -232,7 +232,7 @@ namespace Acc.Anbar
             // 
             this.txtNum.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNum.ButtonShowHide = null;
-            this.txtNum.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNum.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNum.HistoryString = null;
             this.txtNum.HistoryType = CL.General.HistoyType.None;
             this.txtNum.InsertVirgol = true;

@@ -12,7 +12,7 @@ using BLL;
 using static Acc.Cash.GeneralFAK;
 using cynevo.Setup.Utility;
 using static GeneralFRM.GeneralACT;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
 using System.Windows.Forms;
 
@@ -1688,7 +1688,7 @@ namespace Acc.Anbar
             catch (Exception ex)
             {
                 // An exception is logged and the result is reported as no change.
-                Logger.Log(Logger.LogLayer.View, ex, "private bool CheckChangeArticle(frmAnbarArticle frm)");
+                Logger.Log(Logger.LogLayer.PRL, ex, "private bool CheckChangeArticle(frmAnbarArticle frm)");
 
             }
             return false;

@@ -148,9 +148,9 @@ namespace Acc.Cash
             // 
             this.txtNum2Form.ButtonShowHide = null;
             this.txtNum2Form.Control1ShowHide = null;
-            this.txtNum2Form.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNum2Form.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNum2Form.HistoryString = "Num2FormCash";
-            this.txtNum2Form.HistoryType = CL.General.HistoyType.User;
+            this.txtNum2Form.HistoryType = CL.General.HistoyType.None;
             this.txtNum2Form.InsertVirgol = true;
             this.txtNum2Form.LabelText = "شماره 2 :";
             this.txtNum2Form.Location = new System.Drawing.Point(147, -1);
@@ -322,10 +322,10 @@ namespace Acc.Cash
             // 
             this.txtSharhForm.ButtonShowHide = null;
             this.txtSharhForm.Control1ShowHide = null;
-            this.txtSharhForm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtSharhForm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharhForm.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharhForm.HistoryString = "SharhFormCash";
-            this.txtSharhForm.HistoryType = CL.General.HistoyType.User;
+            this.txtSharhForm.HistoryType = CL.General.HistoyType.None;
             this.txtSharhForm.InsertVirgol = false;
             this.txtSharhForm.LabelText = "شرح فرم :";
             this.txtSharhForm.Location = new System.Drawing.Point(345, 3);
@@ -354,10 +354,10 @@ namespace Acc.Cash
             // 
             this.txtNum1Form.ButtonShowHide = null;
             this.txtNum1Form.Control1ShowHide = null;
-            this.txtNum1Form.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtNum1Form.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNum1Form.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtNum1Form.HistoryString = "BabatCash";
-            this.txtNum1Form.HistoryType = CL.General.HistoyType.User;
+            this.txtNum1Form.HistoryType = CL.General.HistoyType.None;
             this.txtNum1Form.InsertVirgol = false;
             this.txtNum1Form.LabelText = "شماره فرم :";
             this.txtNum1Form.Location = new System.Drawing.Point(904, 3);
@@ -389,7 +389,7 @@ namespace Acc.Cash
             this.txtDateForm.CheckDoreMali = true;
             this.txtDateForm.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDateForm.HistoryString = "DateFormCash";
-            this.txtDateForm.HistoryType = CL.General.HistoyType.User;
+            this.txtDateForm.HistoryType = CL.General.HistoyType.None;
             this.txtDateForm.LabelText = "تاریخ فرم :";
             this.txtDateForm.Location = new System.Drawing.Point(742, 3);
             this.txtDateForm.Name = "txtDateForm";
@@ -427,7 +427,7 @@ namespace Acc.Cash
             // txtMablagGhabelTasvieh
             // 
             this.txtMablagGhabelTasvieh.AllowDrop = true;
-            this.txtMablagGhabelTasvieh.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagGhabelTasvieh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagGhabelTasvieh.HistoryString = null;
             this.txtMablagGhabelTasvieh.InsertVirgol = true;
             this.txtMablagGhabelTasvieh.Location = new System.Drawing.Point(237, 2);
@@ -458,7 +458,7 @@ namespace Acc.Cash
             // txtMablagForm
             // 
             this.txtMablagForm.AllowDrop = true;
-            this.txtMablagForm.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagForm.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagForm.HistoryString = null;
             this.txtMablagForm.InsertVirgol = true;
             this.txtMablagForm.Location = new System.Drawing.Point(4, 2);
@@ -492,7 +492,7 @@ namespace Acc.Cash
             this.txtNerkhForm.AllowDrop = true;
             this.txtNerkhForm.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNerkhForm.HistoryString = "NerkhCash";
-            this.txtNerkhForm.HistoryType = CL.General.HistoyType.User;
+            this.txtNerkhForm.HistoryType = CL.General.HistoyType.None;
             this.txtNerkhForm.Location = new System.Drawing.Point(714, 2);
             this.txtNerkhForm.MaxLength = 20;
             this.txtNerkhForm.MaxNumber = new decimal(new int[] {
@@ -558,7 +558,7 @@ namespace Acc.Cash
             // 
             this.txtMablagBahre.AllowDrop = true;
             this.txtMablagBahre.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagBahre.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagBahre.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagBahre.HistoryString = null;
             this.txtMablagBahre.InsertVirgol = true;
             this.txtMablagBahre.Location = new System.Drawing.Point(535, 2);
@@ -674,7 +674,7 @@ namespace Acc.Cash
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -693,7 +693,7 @@ namespace Acc.Cash
             this.btnFormOk.CheckRoleClick = true;
             this.btnFormOk.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnFormOk.Image = ((System.Drawing.Image)(resources.GetObject("btnFormOk.Image")));
-            this.btnFormOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnFormOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnFormOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnFormOk.KeyDownUp2Tab = false;
             this.btnFormOk.KeyLeftRight2DownUp = true;
@@ -712,7 +712,7 @@ namespace Acc.Cash
             this.btnRowOk.CheckRoleClick = true;
             this.btnRowOk.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnRowOk.Image = ((System.Drawing.Image)(resources.GetObject("btnRowOk.Image")));
-            this.btnRowOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnRowOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnRowOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnRowOk.KeyDownUp2Tab = false;
             this.btnRowOk.KeyLeftRight2DownUp = true;

@@ -347,9 +347,9 @@ namespace Acc.Cash
             clmnDateChek.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
             clmnDateVagozari.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
             clmnDateVosol.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Date;
-            clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnNumChek.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
-            clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.All;
+            clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnNumChek.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
+            clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             // N0 shows amounts with group separators and no decimals.
             clmnMablag.DefaultCellStyle.Format = "N0";
 
@@ -1592,7 +1592,7 @@ namespace Acc.Cash
                     }
                     catch (Exception ex)
                     {
-                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.User, ex, "CashArticlEditeNew::private void btnRowDelete_Click(object sender, EventArgs e)");
+                        cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.PRL, ex, "CashArticlEditeNew::private void btnRowDelete_Click(object sender, EventArgs e)");
                     }
                 }
             }

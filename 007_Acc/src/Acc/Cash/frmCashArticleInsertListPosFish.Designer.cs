@@ -55,7 +55,7 @@ namespace Acc.Cash
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.برگشت;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Back;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -74,7 +74,7 @@ namespace Acc.Cash
             this.btnOk.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.تائيد;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -130,7 +130,7 @@ namespace Acc.Cash
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.چپ;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle5.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -168,7 +168,7 @@ namespace Acc.Cash
             // 
             // clmnNum
             // 
-            this.clmnNum.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.رشته;
+            this.clmnNum.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnNum.DefaultCellStyle = dataGridViewCellStyle7;
             this.clmnNum.Filtering = true;
@@ -178,7 +178,7 @@ namespace Acc.Cash
             this.clmnNum.FormatColumnCynevo = "";
             this.clmnNum.HeaderText = "شماره";
             this.clmnNum.HistoryString = null;
-            this.clmnNum.HistoryType = CL.General.HistoyType.غير_فعال;
+            this.clmnNum.HistoryType = CL.General.HistoyType.None;
             this.clmnNum.IsRadifColumn = false;
             this.clmnNum.IsSizeColumnByUser = false;
             this.clmnNum.IsZeroSetValue = false;
@@ -186,13 +186,13 @@ namespace Acc.Cash
             this.clmnNum.NameField = "";
             this.clmnNum.NameFieldInSetupBool = null;
             this.clmnNum.NameFieldInSetupString = "";
-            this.clmnNum.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.برابر;
+            this.clmnNum.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             this.clmnNum.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
             // clmnDate
             // 
-            this.clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.رشته;
+            this.clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDate.Filtering = true;
             this.clmnDate.FilterNumberAz = 0D;
             this.clmnDate.FilterNumberTa = 0D;
@@ -200,7 +200,7 @@ namespace Acc.Cash
             this.clmnDate.FormatColumnCynevo = "";
             this.clmnDate.HeaderText = "تاریخ";
             this.clmnDate.HistoryString = null;
-            this.clmnDate.HistoryType = CL.General.HistoyType.غير_فعال;
+            this.clmnDate.HistoryType = CL.General.HistoyType.None;
             this.clmnDate.IsRadifColumn = false;
             this.clmnDate.IsSizeColumnByUser = false;
             this.clmnDate.IsZeroSetValue = false;
@@ -208,13 +208,13 @@ namespace Acc.Cash
             this.clmnDate.NameField = "";
             this.clmnDate.NameFieldInSetupBool = null;
             this.clmnDate.NameFieldInSetupString = "";
-            this.clmnDate.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.برابر;
+            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             this.clmnDate.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
             // clmnMablag
             // 
-            this.clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.رشته;
+            this.clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablag.Filtering = true;
             this.clmnMablag.FilterNumberAz = 0D;
             this.clmnMablag.FilterNumberTa = 0D;
@@ -222,7 +222,7 @@ namespace Acc.Cash
             this.clmnMablag.FormatColumnCynevo = "";
             this.clmnMablag.HeaderText = "مبلغ";
             this.clmnMablag.HistoryString = null;
-            this.clmnMablag.HistoryType = CL.General.HistoyType.غير_فعال;
+            this.clmnMablag.HistoryType = CL.General.HistoyType.None;
             this.clmnMablag.IsRadifColumn = false;
             this.clmnMablag.IsSizeColumnByUser = false;
             this.clmnMablag.IsZeroSetValue = false;
@@ -230,7 +230,7 @@ namespace Acc.Cash
             this.clmnMablag.NameField = "";
             this.clmnMablag.NameFieldInSetupBool = null;
             this.clmnMablag.NameFieldInSetupString = "";
-            this.clmnMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.برابر;
+            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             this.clmnMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablag.Width = 120;
@@ -238,7 +238,7 @@ namespace Acc.Cash
             // clmnTozihat
             // 
             this.clmnTozihat.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.رشته;
+            this.clmnTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTozihat.Filtering = true;
             this.clmnTozihat.FilterNumberAz = 0D;
             this.clmnTozihat.FilterNumberTa = 0D;
@@ -246,7 +246,7 @@ namespace Acc.Cash
             this.clmnTozihat.FormatColumnCynevo = "";
             this.clmnTozihat.HeaderText = "توضیحات";
             this.clmnTozihat.HistoryString = null;
-            this.clmnTozihat.HistoryType = CL.General.HistoyType.غير_فعال;
+            this.clmnTozihat.HistoryType = CL.General.HistoyType.None;
             this.clmnTozihat.IsRadifColumn = false;
             this.clmnTozihat.IsSizeColumnByUser = false;
             this.clmnTozihat.IsZeroSetValue = false;
@@ -256,7 +256,7 @@ namespace Acc.Cash
             this.clmnTozihat.NameFieldInSetupBool = null;
             this.clmnTozihat.NameFieldInSetupString = "";
             this.clmnTozihat.ReadOnly = true;
-            this.clmnTozihat.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.برابر;
+            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.EqualText;
             this.clmnTozihat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTozihat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
@@ -265,7 +265,7 @@ namespace Acc.Cash
             this.btnDelete.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.حذف;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;

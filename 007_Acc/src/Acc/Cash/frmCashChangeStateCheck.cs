@@ -5,7 +5,7 @@ namespace Acc.Cash
     using cynevo.pulse;
     using cynevo.pulse.ICynevoDALC;
     using cynevo.Setup.Entities;
-    using cynevo.Setup.Utility.cynevoUtility;
+    using static cynevo.Setup.Utility.cynevoUtility;
     using BLL;
     using CL.EntityClasses;
     using static CL.General;
@@ -921,7 +921,7 @@ namespace Acc.Cash
             base.SuspendLayout();
             this.txtNumSanad.AllowDrop = true;
             this.txtNumSanad.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtNumSanad.DataType = TextType.String;
+            this.txtNumSanad.DataType = TextType.Text;
             this.txtNumSanad.HistoryString = null;
             this.txtNumSanad.HistoryType = HistoyType.None;
             this.txtNumSanad.InsertVirgol = false;
@@ -941,7 +941,7 @@ namespace Acc.Cash
             this.txtNumSanad.TypeCode = TypeCode.Empty;
             this.lblNumSanad.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblNumSanad.AutoSize = true;
-            this.lblNumSanad.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblNumSanad.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblNumSanad.ImeMode = ImeMode.NoControl;
             this.lblNumSanad.Location = new Point(0x221, 0x13);
             this.lblNumSanad.Name = "lblNumSanad";
@@ -969,7 +969,7 @@ namespace Acc.Cash
             this.txtDateSanad.TextAlign = HorizontalAlignment.Right;
             this.lblDateSanad.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblDateSanad.AutoSize = true;
-            this.lblDateSanad.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblDateSanad.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblDateSanad.ImeMode = ImeMode.NoControl;
             this.lblDateSanad.Location = new Point(380, 0x13);
             this.lblDateSanad.Name = "lblDateSanad";
@@ -980,7 +980,7 @@ namespace Acc.Cash
             this.lblDateSanad.Text = "تاریخ چک/فیش :";
             this.txtMablagSanad.AllowDrop = true;
             this.txtMablagSanad.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtMablagSanad.DataType = TextType.String;
+            this.txtMablagSanad.DataType = TextType.Text;
             this.txtMablagSanad.HistoryString = null;
             this.txtMablagSanad.HistoryType = HistoyType.None;
             this.txtMablagSanad.InsertVirgol = true;
@@ -1000,7 +1000,7 @@ namespace Acc.Cash
             this.txtMablagSanad.TypeCode = TypeCode.Empty;
             this.lblMablagSanad.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblMablagSanad.AutoSize = true;
-            this.lblMablagSanad.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblMablagSanad.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblMablagSanad.ImeMode = ImeMode.NoControl;
             this.lblMablagSanad.Location = new Point(0xd9, 0x12);
             this.lblMablagSanad.Name = "lblMablagSanad";
@@ -1024,7 +1024,7 @@ namespace Acc.Cash
             this.txtDateAmaliat.AllowDrop = true;
             this.txtDateAmaliat.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtDateAmaliat.HistoryString = "DateCheq";
-            this.txtDateAmaliat.HistoryType = HistoyType.MaskedTextBoxParent;
+            this.txtDateAmaliat.HistoryType = HistoyType.None;
             this.txtDateAmaliat.InsertKeyMode = InsertKeyMode.Overwrite;
             this.txtDateAmaliat.Location = new Point(0x1df, 0x11);
             this.txtDateAmaliat.Mask = "1000/00/00";
@@ -1040,7 +1040,7 @@ namespace Acc.Cash
             this.txtDateAmaliat.KeyDown += new KeyEventHandler(this.txtDateAmaliat_KeyDown);
             this.lblDateAmaliat.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblDateAmaliat.AutoSize = true;
-            this.lblDateAmaliat.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblDateAmaliat.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblDateAmaliat.ImeMode = ImeMode.NoControl;
             this.lblDateAmaliat.Location = new Point(550, 20);
             this.lblDateAmaliat.Name = "lblDateAmaliat";
@@ -1052,7 +1052,7 @@ namespace Acc.Cash
             this.btn_Ok.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.btn_Ok.CheckRoleClick = true;
             this.btn_Ok.Image = (Image)manager.GetObject("btn_Ok.Image");
-            this.btn_Ok.ImageTypeButtonCynevo = IconTypeButtonFennotro.Ok;
+            this.btn_Ok.ImageTypeButtonCynevo = IconTypeButtonFennotro.OK;
             this.btn_Ok.ImeMode = ImeMode.NoControl;
             this.btn_Ok.KeyDownUp2Tab = false;
             this.btn_Ok.KeyLeftRight2DownUp = true;
@@ -1069,7 +1069,7 @@ namespace Acc.Cash
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Image = (Image)manager.GetObject("btnCancel.Image");
-            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonFennotro.No;
+            this.btnCancel.ImageTypeButtonCynevo = IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -1100,7 +1100,7 @@ namespace Acc.Cash
             this.grpInForm.TabStop = false;
             this.txtShobe.AllowDrop = true;
             this.txtShobe.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtShobe.DataType = TextType.String;
+            this.txtShobe.DataType = TextType.Text;
             this.txtShobe.HistoryString = null;
             this.txtShobe.HistoryType = HistoyType.None;
             this.txtShobe.InsertVirgol = false;
@@ -1118,7 +1118,7 @@ namespace Acc.Cash
             this.txtShobe.TypeCode = TypeCode.Empty;
             this.lblShobe.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblShobe.AutoSize = true;
-            this.lblShobe.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblShobe.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblShobe.ImeMode = ImeMode.NoControl;
             this.lblShobe.Location = new Point(0xd8, 0x2c);
             this.lblShobe.Name = "lblShobe";
@@ -1180,7 +1180,7 @@ namespace Acc.Cash
             this.tpgForm.Text = "اطلاعات فرم";
             this.txtNum3Head.AllowDrop = true;
             this.txtNum3Head.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtNum3Head.DataType = TextType.String;
+            this.txtNum3Head.DataType = TextType.Text;
             this.txtNum3Head.HistoryString = null;
             this.txtNum3Head.HistoryType = HistoyType.None;
             this.txtNum3Head.InsertVirgol = false;
@@ -1200,7 +1200,7 @@ namespace Acc.Cash
             this.txtNum3Head.TypeCode = TypeCode.Empty;
             this.lblNum3Head.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblNum3Head.AutoSize = true;
-            this.lblNum3Head.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblNum3Head.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblNum3Head.ImeMode = ImeMode.NoControl;
             this.lblNum3Head.Location = new Point(0x232, 0x5d);
             this.lblNum3Head.Name = "lblNum3Head";
@@ -1211,7 +1211,7 @@ namespace Acc.Cash
             this.lblNum3Head.Text = "شماره 3 :";
             this.txtNum2Head.AllowDrop = true;
             this.txtNum2Head.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtNum2Head.DataType = TextType.String;
+            this.txtNum2Head.DataType = TextType.Text;
             this.txtNum2Head.HistoryString = null;
             this.txtNum2Head.HistoryType = HistoyType.None;
             this.txtNum2Head.InsertVirgol = false;
@@ -1231,7 +1231,7 @@ namespace Acc.Cash
             this.txtNum2Head.TypeCode = TypeCode.Empty;
             this.lblNum2Head.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblNum2Head.AutoSize = true;
-            this.lblNum2Head.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblNum2Head.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblNum2Head.ImeMode = ImeMode.NoControl;
             this.lblNum2Head.Location = new Point(0x232, 0x43);
             this.lblNum2Head.Name = "lblNum2Head";
@@ -1242,7 +1242,7 @@ namespace Acc.Cash
             this.lblNum2Head.Text = "شماره 2 :";
             this.txtTozihatHead.AllowDrop = true;
             this.txtTozihatHead.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtTozihatHead.DataType = TextType.String;
+            this.txtTozihatHead.DataType = TextType.Text;
             this.txtTozihatHead.HistoryString = null;
             this.txtTozihatHead.HistoryType = HistoyType.None;
             this.txtTozihatHead.InsertVirgol = false;
@@ -1259,7 +1259,7 @@ namespace Acc.Cash
             this.txtTozihatHead.TypeCode = TypeCode.Empty;
             this.label4.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.label4.AutoSize = true;
-            this.label4.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.label4.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.label4.ImeMode = ImeMode.NoControl;
             this.label4.Location = new Point(0xc5, 15);
             this.label4.Name = "label4";
@@ -1270,7 +1270,7 @@ namespace Acc.Cash
             this.label4.Text = "توضیحات :";
             this.txtSharhHead.AllowDrop = true;
             this.txtSharhHead.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtSharhHead.DataType = TextType.String;
+            this.txtSharhHead.DataType = TextType.Text;
             this.txtSharhHead.HistoryString = null;
             this.txtSharhHead.HistoryType = HistoyType.None;
             this.txtSharhHead.InsertVirgol = false;
@@ -1287,7 +1287,7 @@ namespace Acc.Cash
             this.txtSharhHead.TypeCode = TypeCode.Empty;
             this.lblSharh.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblSharh.AutoSize = true;
-            this.lblSharh.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblSharh.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblSharh.ImeMode = ImeMode.NoControl;
             this.lblSharh.Location = new Point(0x1c0, 15);
             this.lblSharh.Name = "lblSharh";
@@ -1343,7 +1343,7 @@ namespace Acc.Cash
             this.CodeHaGroh2Head.TabIndex = 0x10;
             this.txtNum1Head.AllowDrop = true;
             this.txtNum1Head.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtNum1Head.DataType = TextType.String;
+            this.txtNum1Head.DataType = TextType.Text;
             this.txtNum1Head.HistoryString = null;
             this.txtNum1Head.HistoryType = HistoyType.None;
             this.txtNum1Head.InsertVirgol = false;
@@ -1363,7 +1363,7 @@ namespace Acc.Cash
             this.txtNum1Head.TypeCode = TypeCode.Empty;
             this.lblNum1Head.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblNum1Head.AutoSize = true;
-            this.lblNum1Head.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblNum1Head.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblNum1Head.ImeMode = ImeMode.NoControl;
             this.lblNum1Head.Location = new Point(0x232, 0x29);
             this.lblNum1Head.Name = "lblNum1Head";
@@ -1374,7 +1374,7 @@ namespace Acc.Cash
             this.lblNum1Head.Text = "شماره 1 :";
             this.lblDate.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblDate.AutoSize = true;
-            this.lblDate.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblDate.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblDate.ImeMode = ImeMode.NoControl;
             this.lblDate.Location = new Point(564, 15);
             this.lblDate.Name = "lblDate";
@@ -1500,7 +1500,7 @@ namespace Acc.Cash
             this.tpgM2.Text = "اسناد/صندوق";
             this.lblDatePishBini.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblDatePishBini.AutoSize = true;
-            this.lblDatePishBini.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblDatePishBini.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblDatePishBini.ImeMode = ImeMode.NoControl;
             this.lblDatePishBini.Location = new Point(540, 15);
             this.lblDatePishBini.Name = "lblDatePishBini";
@@ -1615,7 +1615,7 @@ namespace Acc.Cash
             this.ckIsSanad2.UseVisualStyleBackColor = true;
             this.lblDateVagozari.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblDateVagozari.AutoSize = true;
-            this.lblDateVagozari.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblDateVagozari.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblDateVagozari.ImeMode = ImeMode.NoControl;
             this.lblDateVagozari.Location = new Point(0x21b, 15);
             this.lblDateVagozari.Name = "lblDateVagozari";
@@ -1746,7 +1746,7 @@ namespace Acc.Cash
             this.ckIsSanadBargasht.UseVisualStyleBackColor = true;
             this.lblDateVosol.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblDateVosol.AutoSize = true;
-            this.lblDateVosol.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblDateVosol.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblDateVosol.ImeMode = ImeMode.NoControl;
             this.lblDateVosol.Location = new Point(0x21b, 15);
             this.lblDateVosol.Name = "lblDateVosol";
@@ -1757,7 +1757,7 @@ namespace Acc.Cash
             this.lblDateVosol.Text = "تاریخ وصول :";
             this.lblDateBargasht.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblDateBargasht.AutoSize = true;
-            this.lblDateBargasht.CurrentNamingControlDataBase = NamingControlDataBase.None;
+            this.lblDateBargasht.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             this.lblDateBargasht.ImeMode = ImeMode.NoControl;
             this.lblDateBargasht.Location = new Point(0x21b, 0x2f);
             this.lblDateBargasht.Name = "lblDateBargasht";

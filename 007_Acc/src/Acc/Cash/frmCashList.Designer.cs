@@ -128,7 +128,7 @@ namespace Acc.Cash
             this.GridViewListCash.LoadedDataAndStartToSaveSelectedChange = false;
             this.GridViewListCash.Location = new System.Drawing.Point(3, 16);
             this.GridViewListCash.Name = "GridViewListCash";
-            this.GridViewListCash.NameTableProperty = GeneralFRM.AminControl.DataGridViewColumnEntityNameInDataBase.Cash;
+            this.GridViewListCash.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.Cash;
             this.GridViewListCash.RowHeadersVisible = false;
             this.GridViewListCash.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             dataGridViewCellStyle3.NullValue = null;
@@ -416,7 +416,7 @@ namespace Acc.Cash
             this.btnExitFaktorList.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExitFaktorList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExitFaktorList.Image = ((System.Drawing.Image)(resources.GetObject("btnExitFaktorList.Image")));
-            this.btnExitFaktorList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnExitFaktorList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExitFaktorList.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExitFaktorList.KeyDownUp2Tab = false;
             this.btnExitFaktorList.KeyLeftRight2DownUp = true;

@@ -72,7 +72,7 @@ namespace Acc.Cash
             this.dgvDaryaftani.ReadOnly = true;
             this.dgvDaryaftani.ReturnColumnFirst = null;
             this.dgvDaryaftani.ColumnRadif = "";
-            this.dgvDaryaftani.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvDaryaftani.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvDaryaftani.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvDaryaftani.Size = new System.Drawing.Size(978, 379);
             this.dgvDaryaftani.StandardTab = true;
@@ -86,7 +86,7 @@ namespace Acc.Cash
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(203, 418);
@@ -103,7 +103,7 @@ namespace Acc.Cash
             // 
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = null;
             this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
@@ -127,7 +127,7 @@ namespace Acc.Cash
             // 
             this.lblSearch.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSearch.AutoSize = true;
-            this.lblSearch.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSearch.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSearch.Location = new System.Drawing.Point(918, 10);
             this.lblSearch.Name = "lblSearch";
             this.lblSearch.NameField = "";
@@ -141,7 +141,7 @@ namespace Acc.Cash
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(600, 418);
@@ -183,7 +183,7 @@ namespace Acc.Cash
             this.txtTaDateCheq.CheckDateOnEnterKey = true;
             this.txtTaDateCheq.CheckDoreMali = false;
             this.txtTaDateCheq.HistoryString = "DateCheq";
-            this.txtTaDateCheq.HistoryType = CL.General.HistoyType.Date;
+            this.txtTaDateCheq.HistoryType = CL.General.HistoyType.None;
             this.txtTaDateCheq.LabelText = "تاریخ چک تا:";
             this.txtTaDateCheq.Location = new System.Drawing.Point(468, 3);
             this.txtTaDateCheq.Name = "txtTaDateCheq";
@@ -202,7 +202,7 @@ namespace Acc.Cash
             this.txtAzDateCheq.CheckDateOnEnterKey = true;
             this.txtAzDateCheq.CheckDoreMali = false;
             this.txtAzDateCheq.HistoryString = "DateCheq";
-            this.txtAzDateCheq.HistoryType = CL.General.HistoyType.Date;
+            this.txtAzDateCheq.HistoryType = CL.General.HistoyType.None;
             this.txtAzDateCheq.LabelText = "تاریخ چک از:";
             this.txtAzDateCheq.Location = new System.Drawing.Point(645, 3);
             this.txtAzDateCheq.Name = "txtAzDateCheq";

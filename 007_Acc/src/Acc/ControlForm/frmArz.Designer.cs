@@ -39,7 +39,7 @@ namespace Acc.ControlForm
             resources.ApplyResources(this.btnClose, "btnClose");
             this.btnClose.CheckRoleClick = true;
             this.btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnClose.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
+            this.btnClose.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnClose.KeyDownUp2Tab = false;
             this.btnClose.KeyLeftRight2DownUp = true;
             this.btnClose.Name = "btnClose";
@@ -50,7 +50,7 @@ namespace Acc.ControlForm
             // 
             resources.ApplyResources(this.btnOk, "btnOk");
             this.btnOk.CheckRoleClick = true;
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Name = "btnOk";
@@ -61,7 +61,7 @@ namespace Acc.ControlForm
             // 
             this.txtCodeArz.AllowDrop = true;
             resources.ApplyResources(this.txtCodeArz, "txtCodeArz");
-            this.txtCodeArz.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCodeArz.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeArz.HistoryString = null;
             this.txtCodeArz.HistoryType = CL.General.HistoyType.None;
             this.txtCodeArz.InsertVirgol = false;
@@ -94,9 +94,9 @@ namespace Acc.ControlForm
             // 
             this.txtNameArz.AllowDrop = true;
             resources.ApplyResources(this.txtNameArz, "txtNameArz");
-            this.txtNameArz.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameArz.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameArz.HistoryString = "NameArz";
-            this.txtNameArz.HistoryType = CL.General.HistoyType.Field;
+            this.txtNameArz.HistoryType = CL.General.HistoyType.None;
             this.txtNameArz.InsertVirgol = false;
             this.txtNameArz.MaxNumber = new decimal(new int[] {
             1,
@@ -113,7 +113,7 @@ namespace Acc.ControlForm
             // lblNameArz
             // 
             resources.ApplyResources(this.lblNameArz, "lblNameArz");
-            this.lblNameArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.lblNameArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameArz.Name = "lblNameArz";
             this.lblNameArz.NameField = "";
             this.lblNameArz.Tag = "نام ارز :";
@@ -121,7 +121,7 @@ namespace Acc.ControlForm
             // lblCodeArz
             // 
             resources.ApplyResources(this.lblCodeArz, "lblCodeArz");
-            this.lblCodeArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.lblCodeArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeArz.Name = "lblCodeArz";
             this.lblCodeArz.NameField = "";
             this.lblCodeArz.Tag = "کد ارز :";
@@ -129,7 +129,7 @@ namespace Acc.ControlForm
             // lblArzeshArz
             // 
             resources.ApplyResources(this.lblArzeshArz, "lblArzeshArz");
-            this.lblArzeshArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.lblArzeshArz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblArzeshArz.Name = "lblArzeshArz";
             this.lblArzeshArz.NameField = "";
             this.lblArzeshArz.Tag = "ارزش :";
@@ -138,9 +138,9 @@ namespace Acc.ControlForm
             // 
             this.txtArzesh.AllowDrop = true;
             resources.ApplyResources(this.txtArzesh, "txtArzesh");
-            this.txtArzesh.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtArzesh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArzesh.HistoryString = "ArzeshArz";
-            this.txtArzesh.HistoryType = CL.General.HistoyType.Field;
+            this.txtArzesh.HistoryType = CL.General.HistoyType.None;
             this.txtArzesh.InsertVirgol = false;
             this.txtArzesh.MaxNumber = new decimal(new int[] {
             1,

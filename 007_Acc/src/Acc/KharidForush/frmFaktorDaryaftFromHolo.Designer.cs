@@ -42,7 +42,7 @@ namespace Acc.KharidForush
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -61,7 +61,7 @@ namespace Acc.KharidForush
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -92,9 +92,9 @@ namespace Acc.KharidForush
             // 
             this.txtFileName.AllowDrop = true;
             this.txtFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFileName.DataType = default(GeneralFRM.AminControl.TextType);
+            this.txtFileName.DataType = default(GeneralFRM.FennotroControl.TextType);
             this.txtFileName.HistoryString = "DaryaftFromHoloFaktorMasir";
-            this.txtFileName.HistoryType = CL.General.HistoyType.FilePath;
+            this.txtFileName.HistoryType = CL.General.HistoyType.None;
             this.txtFileName.InsertVirgol = false;
             this.txtFileName.Location = new System.Drawing.Point(36, 15);
             this.txtFileName.MaxLength = 6;

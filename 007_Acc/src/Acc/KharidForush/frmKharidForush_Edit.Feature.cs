@@ -220,7 +220,7 @@ namespace Acc.KharidForush
             this.txtAzSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzSerialKala.HistoryString = "SerialKalaAz";
-            this.txtAzSerialKala.HistoryType = CL.General.HistoyType.Local;
+            this.txtAzSerialKala.HistoryType = CL.General.HistoyType.None;
             this.txtAzSerialKala.InsertVirgol = false;
             this.txtAzSerialKala.Location = new System.Drawing.Point(188, 12);
             this.txtAzSerialKala.MaxNumber = new decimal(new int[] {
@@ -243,7 +243,7 @@ namespace Acc.KharidForush
             // 
             this.lblCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKala.AutoSize = true;
-            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKala.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCodeKala.Location = new System.Drawing.Point(307, 15);
             this.lblCodeKala.Name = "lblCodeKala";
@@ -259,7 +259,7 @@ namespace Acc.KharidForush
             this.txtTaSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaSerialKala.HistoryString = "SerialKalaTa";
-            this.txtTaSerialKala.HistoryType = CL.General.HistoyType.Local;
+            this.txtTaSerialKala.HistoryType = CL.General.HistoyType.None;
             this.txtTaSerialKala.InsertVirgol = false;
             this.txtTaSerialKala.Location = new System.Drawing.Point(10, 12);
             this.txtTaSerialKala.MaxNumber = new decimal(new int[] {
@@ -282,7 +282,7 @@ namespace Acc.KharidForush
             // 
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
-            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.label1.Location = new System.Drawing.Point(129, 15);
             this.label1.Name = "label1";
@@ -298,7 +298,7 @@ namespace Acc.KharidForush
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -316,7 +316,7 @@ namespace Acc.KharidForush
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

@@ -15,7 +15,7 @@ using cynevo.GeneralState;
 using ManageApp = cynevo.Setup.Entities.ManageApp;
 using ManageCTL = cynevo.Setup.Entities.ManageCTL;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.UtilityAcc.ManageKarbaran;
 using cynevo.Warehouse;
 using Cynevo.Warehouse.Warehousing.ManageFormTafsilatAnbar;
@@ -78,7 +78,7 @@ namespace Acc.KharidForush
                 {
                     // Failures are only logged, so the user sees no message and the grid is left
                     // as far as the insert got.
-                    Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataLayer, ex, "private void InsertNewRow()");
+                    Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "private void InsertNewRow()");
                 }
             }
         }

@@ -104,7 +104,7 @@ namespace Acc.Offical
             // lblTypeNewNumberLetter
             // 
             this.lblTypeNewNumberLetter.AutoSize = true;
-            this.lblTypeNewNumberLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.OrginalName;
+            this.lblTypeNewNumberLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTypeNewNumberLetter.Location = new System.Drawing.Point(272, 30);
             this.lblTypeNewNumberLetter.Name = "lblTypeNewNumberLetter";
             this.lblTypeNewNumberLetter.NameField = "";
@@ -136,9 +136,9 @@ namespace Acc.Offical
             // txtExampleFormatNumberLetter
             // 
             this.txtExampleFormatNumberLetter.AllowDrop = true;
-            this.txtExampleFormatNumberLetter.DataType = GeneralFRM.AminControl.TextType.OnlyDigits;
+            this.txtExampleFormatNumberLetter.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtExampleFormatNumberLetter.HistoryString = null;
-            this.txtExampleFormatNumberLetter.HistoryType = CL.General.HistoyType.Non;
+            this.txtExampleFormatNumberLetter.HistoryType = CL.General.HistoyType.None;
             this.txtExampleFormatNumberLetter.InsertVirgol = false;
             this.txtExampleFormatNumberLetter.Location = new System.Drawing.Point(46, 59);
             this.txtExampleFormatNumberLetter.MaxNumber = new decimal(new int[] {
@@ -162,7 +162,7 @@ namespace Acc.Offical
             // 
             this.lblExampleFormatNumberLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblExampleFormatNumberLetter.AutoSize = true;
-            this.lblExampleFormatNumberLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.OrginalName;
+            this.lblExampleFormatNumberLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblExampleFormatNumberLetter.ForeColor = System.Drawing.SystemColors.HotTrack;
             this.lblExampleFormatNumberLetter.Location = new System.Drawing.Point(127, 62);
             this.lblExampleFormatNumberLetter.Name = "lblExampleFormatNumberLetter";
@@ -175,7 +175,7 @@ namespace Acc.Offical
             // lblFormatNumberLetter
             // 
             this.lblFormatNumberLetter.AutoSize = true;
-            this.lblFormatNumberLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.OrginalName;
+            this.lblFormatNumberLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFormatNumberLetter.Location = new System.Drawing.Point(272, 62);
             this.lblFormatNumberLetter.Name = "lblFormatNumberLetter";
             this.lblFormatNumberLetter.NameField = "";
@@ -187,9 +187,9 @@ namespace Acc.Offical
             // txtFormatNumberLetter
             // 
             this.txtFormatNumberLetter.AllowDrop = true;
-            this.txtFormatNumberLetter.DataType = GeneralFRM.AminControl.TextType.OnlyDigits;
+            this.txtFormatNumberLetter.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormatNumberLetter.HistoryString = null;
-            this.txtFormatNumberLetter.HistoryType = CL.General.HistoyType.Non;
+            this.txtFormatNumberLetter.HistoryType = CL.General.HistoyType.None;
             this.txtFormatNumberLetter.InsertVirgol = false;
             this.txtFormatNumberLetter.Location = new System.Drawing.Point(166, 59);
             this.txtFormatNumberLetter.MaxNumber = new decimal(new int[] {
@@ -209,7 +209,7 @@ namespace Acc.Offical
             // lblStartNumberLetterFrom
             // 
             this.lblStartNumberLetterFrom.AutoSize = true;
-            this.lblStartNumberLetterFrom.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.OrginalName;
+            this.lblStartNumberLetterFrom.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblStartNumberLetterFrom.Location = new System.Drawing.Point(272, 88);
             this.lblStartNumberLetterFrom.Name = "lblStartNumberLetterFrom";
             this.lblStartNumberLetterFrom.NameField = "";
@@ -221,9 +221,9 @@ namespace Acc.Offical
             // txtStartNumberLetterFrom
             // 
             this.txtStartNumberLetterFrom.AllowDrop = true;
-            this.txtStartNumberLetterFrom.DataType = GeneralFRM.AminControl.TextType.OnlyNumber;
+            this.txtStartNumberLetterFrom.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtStartNumberLetterFrom.HistoryString = null;
-            this.txtStartNumberLetterFrom.HistoryType = CL.General.HistoyType.Non;
+            this.txtStartNumberLetterFrom.HistoryType = CL.General.HistoyType.None;
             this.txtStartNumberLetterFrom.InsertVirgol = false;
             this.txtStartNumberLetterFrom.Location = new System.Drawing.Point(166, 85);
             this.txtStartNumberLetterFrom.MaxNumber = new decimal(new int[] {
@@ -252,9 +252,9 @@ namespace Acc.Offical
             // 
             this.txtCodeIndicators.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeIndicators.ButtonShowHide = null;
-            this.txtCodeIndicators.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.OrginalName;
+            this.txtCodeIndicators.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeIndicators.HistoryString = null;
-            this.txtCodeIndicators.HistoryType = CL.General.HistoyType.Non;
+            this.txtCodeIndicators.HistoryType = CL.General.HistoyType.None;
             this.txtCodeIndicators.InsertVirgol = false;
             this.txtCodeIndicators.LabelText = "کد اندیکاتور :";
             this.txtCodeIndicators.Location = new System.Drawing.Point(256, 16);
@@ -284,9 +284,9 @@ namespace Acc.Offical
             // 
             this.txtNameIndicators.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameIndicators.ButtonShowHide = null;
-            this.txtNameIndicators.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.OrginalName;
+            this.txtNameIndicators.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameIndicators.HistoryString = "PayNameKargah";
-            this.txtNameIndicators.HistoryType = CL.General.HistoyType.Personal;
+            this.txtNameIndicators.HistoryType = CL.General.HistoyType.None;
             this.txtNameIndicators.InsertVirgol = false;
             this.txtNameIndicators.LabelText = "نام اندیکاتور :";
             this.txtNameIndicators.Location = new System.Drawing.Point(6, 48);
@@ -330,7 +330,7 @@ namespace Acc.Offical
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(12, 317);
@@ -348,7 +348,7 @@ namespace Acc.Offical
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(241, 284);
@@ -384,7 +384,7 @@ namespace Acc.Offical
             this.btnInsert.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
             this.btnInsert.Location = new System.Drawing.Point(12, 284);

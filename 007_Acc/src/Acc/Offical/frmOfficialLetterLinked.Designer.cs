@@ -100,7 +100,7 @@ namespace Acc.Offical
             this.dgvListLetters.ReadOnly = true;
             this.dgvListLetters.ReturnColumnFirst = null;
             this.dgvListLetters.ColumnRadif = "";
-            this.dgvListLetters.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvListLetters.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -120,7 +120,7 @@ namespace Acc.Offical
             // 
             // clmnPeivast
             // 
-            this.clmnPeivast.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnPeivast.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnPeivast.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPeivast.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPeivast.Filtering = true;
@@ -140,12 +140,12 @@ namespace Acc.Offical
             this.clmnPeivast.NameFieldInSetupString = "";
             this.clmnPeivast.ReadOnly = true;
             this.clmnPeivast.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnPeivast.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnPeivast.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnPeivast.Width = 30;
             // 
             // clmnSender
             // 
-            this.clmnSender.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnSender.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSender.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSender.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSender.Filtering = true;
@@ -164,11 +164,11 @@ namespace Acc.Offical
             this.clmnSender.NameFieldInSetupBool = null;
             this.clmnSender.NameFieldInSetupString = "";
             this.clmnSender.ReadOnly = true;
-            this.clmnSender.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnSender.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDateAdd
             // 
-            this.clmnDateAdd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnDateAdd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateAdd.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateAdd.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateAdd.Filtering = true;
@@ -187,11 +187,11 @@ namespace Acc.Offical
             this.clmnDateAdd.NameFieldInSetupBool = null;
             this.clmnDateAdd.NameFieldInSetupString = "";
             this.clmnDateAdd.ReadOnly = true;
-            this.clmnDateAdd.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnDateAdd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNum
             // 
-            this.clmnNum.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnNum.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNum.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum.Filtering = true;
@@ -210,11 +210,11 @@ namespace Acc.Offical
             this.clmnNum.NameFieldInSetupBool = null;
             this.clmnNum.NameFieldInSetupString = "";
             this.clmnNum.ReadOnly = true;
-            this.clmnNum.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnNum.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSubject
             // 
-            this.clmnSubject.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnSubject.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSubject.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSubject.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSubject.Filtering = true;
@@ -233,12 +233,12 @@ namespace Acc.Offical
             this.clmnSubject.NameFieldInSetupBool = null;
             this.clmnSubject.NameFieldInSetupString = "";
             this.clmnSubject.ReadOnly = true;
-            this.clmnSubject.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnSubject.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDescription
             // 
             this.clmnDescription.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnDescription.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnDescription.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDescription.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDescription.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDescription.Filtering = true;
@@ -257,7 +257,7 @@ namespace Acc.Offical
             this.clmnDescription.NameFieldInSetupBool = null;
             this.clmnDescription.NameFieldInSetupString = "";
             this.clmnDescription.ReadOnly = true;
-            this.clmnDescription.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnDescription.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tableLayoutPanel1
             // 
@@ -303,7 +303,7 @@ namespace Acc.Offical
             this.btnViewLetter.CheckRoleClick = true;
             this.btnViewLetter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnViewLetter.Image = ((System.Drawing.Image)(resources.GetObject("btnViewLetter.Image")));
-            this.btnViewLetter.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Repast;
+            this.btnViewLetter.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.None;
             this.btnViewLetter.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnViewLetter.KeyDownUp2Tab = false;
             this.btnViewLetter.KeyLeftRight2DownUp = true;

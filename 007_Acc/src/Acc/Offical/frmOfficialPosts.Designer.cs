@@ -68,7 +68,7 @@ namespace Acc.Offical
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = default(GeneralFRM.AminControl.SearchTypeColumn);
+            this.dgvList.ReturnSearchTypeColumn = default(GeneralFRM.FennotroControl.SearchTypeColumn);
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(392, 255);
             this.dgvList.StandardTab = true;
@@ -102,7 +102,7 @@ namespace Acc.Offical
             this.clmnCode.NameFieldInSetupBool = null;
             this.clmnCode.NameFieldInSetupString = "";
             this.clmnCode.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnCode.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnCode.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnCode.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.clmnCode.Width = 50;
             // 
@@ -127,7 +127,7 @@ namespace Acc.Offical
             this.clmnName.NameField = "";
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
-            this.clmnName.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnName.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // txtCodePosts
             // 
@@ -167,7 +167,7 @@ namespace Acc.Offical
             this.txtNamePosts.ButtonShowHide = null;
             this.txtNamePosts.CurrentNamingControlDataBase = default(CL.General.NamingControlDataBase);
             this.txtNamePosts.HistoryString = "PayNameKargah";
-            this.txtNamePosts.HistoryType = CL.General.HistoyType.TextBox;
+            this.txtNamePosts.HistoryType = CL.General.HistoyType.None;
             this.txtNamePosts.InsertVirgol = false;
             this.txtNamePosts.LabelText = "نام سمت:";
             this.txtNamePosts.Location = new System.Drawing.Point(89, 48);
@@ -229,7 +229,7 @@ namespace Acc.Offical
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(241, 345);
@@ -265,7 +265,7 @@ namespace Acc.Offical
             this.btnInsert.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
             this.btnInsert.Location = new System.Drawing.Point(12, 345);

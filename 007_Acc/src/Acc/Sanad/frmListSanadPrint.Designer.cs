@@ -54,7 +54,7 @@ namespace Acc.Sanad
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro._9;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.None;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -74,7 +74,7 @@ namespace Acc.Sanad
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro._1;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.None;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -119,9 +119,9 @@ namespace Acc.Sanad
             // 
             this.txtCountSanad.AllowDrop = true;
             this.txtCountSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCountSanad.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtCountSanad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCountSanad.HistoryString = null;
-            this.txtCountSanad.HistoryType = CL.General.HistoyType.Non;
+            this.txtCountSanad.HistoryType = CL.General.HistoyType.None;
             this.txtCountSanad.InsertVirgol = false;
             this.txtCountSanad.Location = new System.Drawing.Point(182, 42);
             this.txtCountSanad.MaxNumber = new decimal(new int[] {
@@ -143,7 +143,7 @@ namespace Acc.Sanad
             // 
             this.lblCountSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCountSanad.AutoSize = true;
-            this.lblCountSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.non;
+            this.lblCountSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountSanad.ForeColor = System.Drawing.Color.Red;
             this.lblCountSanad.Location = new System.Drawing.Point(240, 45);
             this.lblCountSanad.Name = "lblCountSanad";
@@ -157,7 +157,7 @@ namespace Acc.Sanad
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.non;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.ForeColor = System.Drawing.Color.Blue;
             this.labelAmin1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.labelAmin1.Location = new System.Drawing.Point(289, 22);
@@ -242,7 +242,7 @@ namespace Acc.Sanad
             // 
             this.lblNoePrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNoePrint.AutoSize = true;
-            this.lblNoePrint.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.non;
+            this.lblNoePrint.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNoePrint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNoePrint.Location = new System.Drawing.Point(257, 163);
             this.lblNoePrint.Name = "lblNoePrint";

@@ -89,29 +89,29 @@ namespace Acc.Sanad
             #endregion
 
             #region ValidCells
-            clmnHesab.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMarkaz1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMarkaz2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnMarkaz3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnNumCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
+            clmnHesab.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnKala.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMarkaz1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMarkaz2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMarkaz3.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnNumCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
-            clmnDateCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Decimal;
-            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            clmnMablagArz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            clmnArzeshArz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            clmnMablagBedehkar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
-            clmnMablagBestankar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Money;
+            clmnDateCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTedad1.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnTedad2.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagArz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnArzeshArz.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagBedehkar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
+            clmnMablagBestankar.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Nums;
 
             // This overrides the Decimal type set above, so the cheque date column ends up as
             // PersianDate.
-            clmnDateCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.PersianDate;
+            clmnDateCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Date;
             // This overrides the Decimal type set above, so the cheque number column takes text
             // without special characters.
-            clmnNumCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.StringWithoutSpecialCharacters;
+            clmnNumCheq.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
 
-            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.StringWithoutSpecialCharacters;
+            clmnRadif.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Text;
             #endregion
 
             #region Setup Columns
@@ -134,29 +134,29 @@ namespace Acc.Sanad
             #region HistorySetup
             clmnArz.HistoryType = HistoyType.Arz;
             clmnDateCheq.HistoryString = "CheqDate";
-            clmnDateCheq.HistoryType = HistoyType.String;
-            clmnHesab.HistoryType = HistoyType.Code;
+            clmnDateCheq.HistoryType = HistoyType.None;
+            clmnHesab.HistoryType = HistoyType.None;
             clmnKala.HistoryType = HistoyType.Kala;
             clmnMablagArz.HistoryString = "MablagArz";
-            clmnMablagArz.HistoryType = HistoyType.String;
+            clmnMablagArz.HistoryType = HistoyType.None;
             clmnArzeshArz.HistoryString = "ArzeshArz";
-            clmnArzeshArz.HistoryType = HistoyType.String;
+            clmnArzeshArz.HistoryType = HistoyType.None;
             // Debit and credit also share the "Mablag" history source.
             clmnMablagBedehkar.HistoryString = "Mablag";
-            clmnMablagBedehkar.HistoryType = HistoyType.String;
+            clmnMablagBedehkar.HistoryType = HistoyType.None;
             clmnMablagBestankar.HistoryString = "Mablag";
-            clmnMablagBestankar.HistoryType = HistoyType.String;
+            clmnMablagBestankar.HistoryType = HistoyType.None;
             clmnMarkaz1.HistoryType = HistoyType.Markaz1;
             clmnMarkaz2.HistoryType = HistoyType.Markaz2;
             clmnMarkaz3.HistoryType = HistoyType.Markaz3;
             clmnNumCheq.HistoryString = "NumCheq";
-            clmnNumCheq.HistoryType = HistoyType.String;
+            clmnNumCheq.HistoryType = HistoyType.None;
             clmnSharh.HistoryString = "SharhArticleSanad";
-            clmnSharh.HistoryType = HistoyType.String;
+            clmnSharh.HistoryType = HistoyType.None;
             clmnTedad1.HistoryString = "Tedad1";
-            clmnTedad1.HistoryType = HistoyType.String;
+            clmnTedad1.HistoryType = HistoyType.None;
             clmnTedad2.HistoryString = "Tedad2";
-            clmnTedad2.HistoryType = HistoyType.String;
+            clmnTedad2.HistoryType = HistoyType.None;
             #endregion
 
             #region Set Widths

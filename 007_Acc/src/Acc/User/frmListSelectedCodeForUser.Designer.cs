@@ -45,7 +45,7 @@ namespace Acc.User
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.btnIcon_DeleteRed;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -62,7 +62,7 @@ namespace Acc.User
             // 
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.btnIcon_OK;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -93,7 +93,7 @@ namespace Acc.User
             // 
             this.txtNameKarbar.AllowDrop = true;
             this.txtNameKarbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameKarbar.DataType = GeneralFRM.AminControl.TextType.StringType;
+            this.txtNameKarbar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameKarbar.HistoryString = null;
             this.txtNameKarbar.HistoryType = CL.General.HistoyType.None;
             this.txtNameKarbar.InsertVirgol = false;
@@ -119,7 +119,7 @@ namespace Acc.User
             // 
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
-            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label1.Location = new System.Drawing.Point(252, 16);
             this.label1.Name = "label1";
             this.label1.NameField = "";
@@ -132,7 +132,7 @@ namespace Acc.User
             // 
             this.lblCodeKarbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKarbar.AutoSize = true;
-            this.lblCodeKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.lblCodeKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKarbar.Location = new System.Drawing.Point(393, 16);
             this.lblCodeKarbar.Name = "lblCodeKarbar";
             this.lblCodeKarbar.NameField = "";
@@ -145,7 +145,7 @@ namespace Acc.User
             // 
             this.txtCodeKarbar.AllowDrop = true;
             this.txtCodeKarbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeKarbar.DataType = GeneralFRM.AminControl.TextType.IntType;
+            this.txtCodeKarbar.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKarbar.HistoryString = null;
             this.txtCodeKarbar.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKarbar.InsertVirgol = false;

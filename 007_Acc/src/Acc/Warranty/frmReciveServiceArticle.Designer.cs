@@ -193,9 +193,9 @@ namespace Acc.Warranty
             // 
             this.txtNum1.AllowDrop = true;
             this.txtNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNum1.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtNum1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNum1.HistoryString = "Num1Form";
-            this.txtNum1.HistoryType = CL.General.HistoyType.String;
+            this.txtNum1.HistoryType = CL.General.HistoyType.None;
             this.txtNum1.InsertVirgol = false;
             this.txtNum1.Location = new System.Drawing.Point(712, 4);
             this.txtNum1.MaxNumber = new decimal(new int[] {
@@ -220,7 +220,7 @@ namespace Acc.Warranty
             // 
             this.lblNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNum1.AutoSize = true;
-            this.lblNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.lblNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNum1.Location = new System.Drawing.Point(764, 8);
             this.lblNum1.Name = "lblNum1";
             this.lblNum1.NameField = "";
@@ -232,7 +232,7 @@ namespace Acc.Warranty
             // lblWarrantyType
             // 
             this.lblWarrantyType.AutoSize = true;
-            this.lblWarrantyType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.lblWarrantyType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblWarrantyType.Enabled = false;
             this.lblWarrantyType.ForeColor = System.Drawing.Color.Blue;
             this.lblWarrantyType.Location = new System.Drawing.Point(55, 8);
@@ -261,9 +261,9 @@ namespace Acc.Warranty
             // txtWarrantyType
             // 
             this.txtWarrantyType.AllowDrop = true;
-            this.txtWarrantyType.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtWarrantyType.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtWarrantyType.HistoryString = null;
-            this.txtWarrantyType.HistoryType = CL.General.HistoyType.Int;
+            this.txtWarrantyType.HistoryType = CL.General.HistoyType.None;
             this.txtWarrantyType.InsertVirgol = false;
             this.txtWarrantyType.Location = new System.Drawing.Point(3, 4);
             this.txtWarrantyType.MaxNumber = new decimal(new int[] {
@@ -288,7 +288,7 @@ namespace Acc.Warranty
             // 
             this.lblDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDate.AutoSize = true;
-            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDate.Location = new System.Drawing.Point(663, 8);
             this.lblDate.Name = "lblDate";
             this.lblDate.NameField = "";
@@ -303,7 +303,7 @@ namespace Acc.Warranty
             this.txtDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDate.Culture = new System.Globalization.CultureInfo("");
             this.txtDate.HistoryString = "DateForm";
-            this.txtDate.HistoryType = CL.General.HistoyType.String;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtDate.Location = new System.Drawing.Point(585, 4);
             this.txtDate.Mask = "1000/00/00";
@@ -323,9 +323,9 @@ namespace Acc.Warranty
             // 
             this.txtNum3.AllowDrop = true;
             this.txtNum3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNum3.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtNum3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNum3.HistoryString = "Num3Form";
-            this.txtNum3.HistoryType = CL.General.HistoyType.String;
+            this.txtNum3.HistoryType = CL.General.HistoyType.None;
             this.txtNum3.InsertVirgol = false;
             this.txtNum3.Location = new System.Drawing.Point(330, 4);
             this.txtNum3.MaxNumber = new decimal(new int[] {
@@ -348,7 +348,7 @@ namespace Acc.Warranty
             // 
             this.label3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label3.AutoSize = true;
-            this.label3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.label3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label3.Location = new System.Drawing.Point(491, 8);
             this.label3.Name = "label3";
             this.label3.NameField = "";
@@ -361,7 +361,7 @@ namespace Acc.Warranty
             // 
             this.label32.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label32.AutoSize = true;
-            this.label32.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.label32.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label32.Location = new System.Drawing.Point(382, 8);
             this.label32.Name = "label32";
             this.label32.NameField = "";
@@ -374,9 +374,9 @@ namespace Acc.Warranty
             // 
             this.txtNum2.AllowDrop = true;
             this.txtNum2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNum2.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtNum2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNum2.HistoryString = "Num2Form";
-            this.txtNum2.HistoryType = CL.General.HistoyType.String;
+            this.txtNum2.HistoryType = CL.General.HistoyType.None;
             this.txtNum2.InsertVirgol = false;
             this.txtNum2.Location = new System.Drawing.Point(439, 4);
             this.txtNum2.MaxNumber = new decimal(new int[] {
@@ -417,7 +417,7 @@ namespace Acc.Warranty
             // lblEndGaranti
             // 
             this.lblEndGaranti.AutoSize = true;
-            this.lblEndGaranti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.lblEndGaranti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEndGaranti.ForeColor = System.Drawing.Color.Red;
             this.lblEndGaranti.Location = new System.Drawing.Point(79, 9);
             this.lblEndGaranti.Name = "lblEndGaranti";
@@ -432,7 +432,7 @@ namespace Acc.Warranty
             this.txtEndGaranti.AllowDrop = true;
             this.txtEndGaranti.Culture = new System.Globalization.CultureInfo("");
             this.txtEndGaranti.HistoryString = null;
-            this.txtEndGaranti.HistoryType = CL.General.HistoyType.Int;
+            this.txtEndGaranti.HistoryType = CL.General.HistoyType.None;
             this.txtEndGaranti.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtEndGaranti.Location = new System.Drawing.Point(3, 5);
             this.txtEndGaranti.Mask = "1000/00/00";
@@ -452,7 +452,7 @@ namespace Acc.Warranty
             // 
             this.lblSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSerialKala.AutoSize = true;
-            this.lblSerialKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.lblSerialKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSerialKala.Location = new System.Drawing.Point(795, 9);
             this.lblSerialKala.Name = "lblSerialKala";
             this.lblSerialKala.NameField = "";
@@ -465,7 +465,7 @@ namespace Acc.Warranty
             // 
             this.label30.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label30.AutoSize = true;
-            this.label30.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.label30.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label30.ForeColor = System.Drawing.Color.SeaGreen;
             this.label30.Location = new System.Drawing.Point(243, 9);
             this.label30.Name = "label30";
@@ -479,9 +479,9 @@ namespace Acc.Warranty
             // 
             this.txtNumFaktor.AllowDrop = true;
             this.txtNumFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumFaktor.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtNumFaktor.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumFaktor.HistoryString = null;
-            this.txtNumFaktor.HistoryType = CL.General.HistoyType.Int;
+            this.txtNumFaktor.HistoryType = CL.General.HistoyType.None;
             this.txtNumFaktor.InsertVirgol = false;
             this.txtNumFaktor.Location = new System.Drawing.Point(191, 5);
             this.txtNumFaktor.MaxNumber = new decimal(new int[] {
@@ -520,7 +520,7 @@ namespace Acc.Warranty
             // 
             this.lblNumGaranty.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNumGaranty.AutoSize = true;
-            this.lblNumGaranty.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.lblNumGaranty.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumGaranty.ForeColor = System.Drawing.Color.SteelBlue;
             this.lblNumGaranty.Location = new System.Drawing.Point(573, 9);
             this.lblNumGaranty.Name = "lblNumGaranty";
@@ -535,9 +535,9 @@ namespace Acc.Warranty
             // 
             this.txtSerialKala.AllowDrop = true;
             this.txtSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSerialKala.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSerialKala.HistoryString = "SerialKala";
-            this.txtSerialKala.HistoryType = CL.General.HistoyType.String;
+            this.txtSerialKala.HistoryType = CL.General.HistoyType.None;
             this.txtSerialKala.InsertVirgol = false;
             this.txtSerialKala.Location = new System.Drawing.Point(676, 5);
             this.txtSerialKala.MaxNumber = new decimal(new int[] {
@@ -561,9 +561,9 @@ namespace Acc.Warranty
             // 
             this.txtNumGaranty.AllowDrop = true;
             this.txtNumGaranty.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumGaranty.DataType = GeneralFRM.AminControl.TextType.PersianString;
+            this.txtNumGaranty.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumGaranty.HistoryString = "NumGaranty";
-            this.txtNumGaranty.HistoryType = CL.General.HistoyType.String;
+            this.txtNumGaranty.HistoryType = CL.General.HistoyType.None;
             this.txtNumGaranty.InsertVirgol = false;
             this.txtNumGaranty.Location = new System.Drawing.Point(479, 5);
             this.txtNumGaranty.MaxNumber = new decimal(new int[] {
@@ -586,7 +586,7 @@ namespace Acc.Warranty
             // 
             this.label31.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label31.AutoSize = true;
-            this.label31.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.label31.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label31.ForeColor = System.Drawing.Color.SeaGreen;
             this.label31.Location = new System.Drawing.Point(400, 9);
             this.label31.Name = "label31";
@@ -602,7 +602,7 @@ namespace Acc.Warranty
             this.txtDateFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateFaktor.Culture = new System.Globalization.CultureInfo("");
             this.txtDateFaktor.HistoryString = null;
-            this.txtDateFaktor.HistoryType = CL.General.HistoyType.Int;
+            this.txtDateFaktor.HistoryType = CL.General.HistoyType.None;
             this.txtDateFaktor.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtDateFaktor.Location = new System.Drawing.Point(326, 5);
             this.txtDateFaktor.Mask = "1000/00/00";
@@ -621,7 +621,7 @@ namespace Acc.Warranty
             // 
             // lblVaziatGaranty
             // 
-            this.lblVaziatGaranty.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.lblVaziatGaranty.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblVaziatGaranty.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblVaziatGaranty.ForeColor = System.Drawing.Color.Red;
             this.lblVaziatGaranty.Location = new System.Drawing.Point(3, 34);
@@ -634,7 +634,7 @@ namespace Acc.Warranty
             // 
             // lblNameWarrantyType
             // 
-            this.lblNameWarrantyType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.lblNameWarrantyType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameWarrantyType.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblNameWarrantyType.ForeColor = System.Drawing.Color.Blue;
             this.lblNameWarrantyType.Location = new System.Drawing.Point(3, 0);
@@ -697,10 +697,10 @@ namespace Acc.Warranty
             // txtSharh4New
             // 
             this.txtSharh4New.ButtonShowHide = null;
-            this.txtSharh4New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtSharh4New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh4New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharh4New.HistoryString = "Sharh4Waranty";
-            this.txtSharh4New.HistoryType = CL.General.HistoyType.String;
+            this.txtSharh4New.HistoryType = CL.General.HistoyType.None;
             this.txtSharh4New.InsertVirgol = false;
             this.txtSharh4New.LabelText = "شرح 4 :";
             this.txtSharh4New.Location = new System.Drawing.Point(3, 93);
@@ -728,10 +728,10 @@ namespace Acc.Warranty
             // 
             this.txtTozihatNew.ButtonShowHide = null;
             this.tableLayoutPanel2.SetColumnSpan(this.txtTozihatNew, 2);
-            this.txtTozihatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtTozihatNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihatNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTozihatNew.HistoryString = "TozihatWaranty";
-            this.txtTozihatNew.HistoryType = CL.General.HistoyType.String;
+            this.txtTozihatNew.HistoryType = CL.General.HistoyType.None;
             this.txtTozihatNew.InsertVirgol = false;
             this.txtTozihatNew.LabelText = "توضیحات :";
             this.txtTozihatNew.Location = new System.Drawing.Point(3, 33);
@@ -758,10 +758,10 @@ namespace Acc.Warranty
             // txtSharh2New
             // 
             this.txtSharh2New.ButtonShowHide = null;
-            this.txtSharh2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtSharh2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharh2New.HistoryString = "Sharh2Waranty";
-            this.txtSharh2New.HistoryType = CL.General.HistoyType.String;
+            this.txtSharh2New.HistoryType = CL.General.HistoyType.None;
             this.txtSharh2New.InsertVirgol = false;
             this.txtSharh2New.LabelText = "شرح 2 :";
             this.txtSharh2New.Location = new System.Drawing.Point(3, 63);
@@ -788,10 +788,10 @@ namespace Acc.Warranty
             // txtSharh3New
             // 
             this.txtSharh3New.ButtonShowHide = null;
-            this.txtSharh3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtSharh3New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh3New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharh3New.HistoryString = "Sharh3Waranty";
-            this.txtSharh3New.HistoryType = CL.General.HistoyType.String;
+            this.txtSharh3New.HistoryType = CL.General.HistoyType.None;
             this.txtSharh3New.InsertVirgol = false;
             this.txtSharh3New.LabelText = "شرح 3 :";
             this.txtSharh3New.Location = new System.Drawing.Point(576, 93);
@@ -818,10 +818,10 @@ namespace Acc.Warranty
             // txtStateSharhNew
             // 
             this.txtStateSharhNew.ButtonShowHide = null;
-            this.txtStateSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtStateSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtStateSharhNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtStateSharhNew.HistoryString = "StateSharhWaranty";
-            this.txtStateSharhNew.HistoryType = CL.General.HistoyType.String;
+            this.txtStateSharhNew.HistoryType = CL.General.HistoyType.None;
             this.txtStateSharhNew.InsertVirgol = false;
             this.txtStateSharhNew.LabelText = "وضعیت دستگاه:";
             this.txtStateSharhNew.Location = new System.Drawing.Point(3, 3);
@@ -848,10 +848,10 @@ namespace Acc.Warranty
             // txtErorSharhNew
             // 
             this.txtErorSharhNew.ButtonShowHide = null;
-            this.txtErorSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtErorSharhNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtErorSharhNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtErorSharhNew.HistoryString = "ErrorSharhWaranty";
-            this.txtErorSharhNew.HistoryType = CL.General.HistoyType.String;
+            this.txtErorSharhNew.HistoryType = CL.General.HistoyType.None;
             this.txtErorSharhNew.InsertVirgol = false;
             this.txtErorSharhNew.LabelText = "مشکل دستگاه :";
             this.txtErorSharhNew.Location = new System.Drawing.Point(576, 3);
@@ -878,10 +878,10 @@ namespace Acc.Warranty
             // txtSharh1New
             // 
             this.txtSharh1New.ButtonShowHide = null;
-            this.txtSharh1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtSharh1New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh1New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtSharh1New.HistoryString = "Sharh1Waranty";
-            this.txtSharh1New.HistoryType = CL.General.HistoyType.String;
+            this.txtSharh1New.HistoryType = CL.General.HistoyType.None;
             this.txtSharh1New.InsertVirgol = false;
             this.txtSharh1New.LabelText = "شرح 1 :";
             this.txtSharh1New.Location = new System.Drawing.Point(576, 63);
@@ -950,7 +950,7 @@ namespace Acc.Warranty
             this.GridViewGanebiKala.OnCellFormatingClearZeroNumber = false;
             this.GridViewGanebiKala.ReturnColumnFirst = null;
             this.GridViewGanebiKala.ColumnRadif = "";
-            this.GridViewGanebiKala.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Normal;
+            this.GridViewGanebiKala.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -974,7 +974,7 @@ namespace Acc.Warranty
             // 
             // clmnGanebyCode
             // 
-            this.clmnGanebyCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnGanebyCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnGanebyCode.DefaultCellStyle = dataGridViewCellStyle4;
             this.clmnGanebyCode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -986,7 +986,7 @@ namespace Acc.Warranty
             this.clmnGanebyCode.FormatColumnCynevo = "";
             this.clmnGanebyCode.HeaderText = "کد کالا";
             this.clmnGanebyCode.HistoryString = null;
-            this.clmnGanebyCode.HistoryType = CL.General.HistoyType.Int;
+            this.clmnGanebyCode.HistoryType = CL.General.HistoyType.None;
             this.clmnGanebyCode.IsRadifColumn = false;
             this.clmnGanebyCode.IsSizeColumnByUser = false;
             this.clmnGanebyCode.IsZeroSetValue = false;
@@ -995,12 +995,12 @@ namespace Acc.Warranty
             this.clmnGanebyCode.NameFieldInSetupBool = null;
             this.clmnGanebyCode.NameFieldInSetupString = "";
             this.clmnGanebyCode.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnGanebyCode.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Normal;
+            this.clmnGanebyCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGanebySharh
             // 
             this.clmnGanebySharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnGanebySharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnGanebySharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGanebySharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGanebySharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGanebySharh.Filtering = true;
@@ -1010,7 +1010,7 @@ namespace Acc.Warranty
             this.clmnGanebySharh.FormatColumnCynevo = "";
             this.clmnGanebySharh.HeaderText = "شرح";
             this.clmnGanebySharh.HistoryString = null;
-            this.clmnGanebySharh.HistoryType = CL.General.HistoyType.Int;
+            this.clmnGanebySharh.HistoryType = CL.General.HistoyType.None;
             this.clmnGanebySharh.IsRadifColumn = false;
             this.clmnGanebySharh.IsSizeColumnByUser = false;
             this.clmnGanebySharh.IsZeroSetValue = false;
@@ -1020,11 +1020,11 @@ namespace Acc.Warranty
             this.clmnGanebySharh.NameFieldInSetupBool = null;
             this.clmnGanebySharh.NameFieldInSetupString = "";
             this.clmnGanebySharh.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnGanebySharh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Normal;
+            this.clmnGanebySharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGanebyTedad1
             // 
-            this.clmnGanebyTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnGanebyTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGanebyTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGanebyTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGanebyTedad1.Filtering = true;
@@ -1034,7 +1034,7 @@ namespace Acc.Warranty
             this.clmnGanebyTedad1.FormatColumnCynevo = "";
             this.clmnGanebyTedad1.HeaderText = "تعداد 1";
             this.clmnGanebyTedad1.HistoryString = null;
-            this.clmnGanebyTedad1.HistoryType = CL.General.HistoyType.Int;
+            this.clmnGanebyTedad1.HistoryType = CL.General.HistoyType.None;
             this.clmnGanebyTedad1.IsRadifColumn = false;
             this.clmnGanebyTedad1.IsSizeColumnByUser = false;
             this.clmnGanebyTedad1.IsZeroSetValue = false;
@@ -1043,7 +1043,7 @@ namespace Acc.Warranty
             this.clmnGanebyTedad1.NameFieldInSetupBool = null;
             this.clmnGanebyTedad1.NameFieldInSetupString = "";
             this.clmnGanebyTedad1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnGanebyTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Normal;
+            this.clmnGanebyTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnGanebyTedad1.Width = 80;
             // 
             // tpgMoshtri
@@ -1074,7 +1074,7 @@ namespace Acc.Warranty
             this.GridViewTamas.OnCellFormatingClearZeroNumber = false;
             this.GridViewTamas.ReturnColumnFirst = null;
             this.GridViewTamas.ColumnRadif = "";
-            this.GridViewTamas.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Normal;
+            this.GridViewTamas.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridViewTamas.RowTemplate.Height = 20;
             this.GridViewTamas.Size = new System.Drawing.Size(1146, 121);
             this.GridViewTamas.TabIndex = 0;
@@ -1086,7 +1086,7 @@ namespace Acc.Warranty
             // 
             // clmnTamasDate
             // 
-            this.clmnTamasDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBox;
+            this.clmnTamasDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnTamasDate.DefaultCellStyle = dataGridViewCellStyle5;
             this.clmnTamasDate.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1098,7 +1098,7 @@ namespace Acc.Warranty
             this.clmnTamasDate.FormatColumnCynevo = "";
             this.clmnTamasDate.HeaderText = "تاریخ تماس";
             this.clmnTamasDate.HistoryString = null;
-            this.clmnTamasDate.HistoryType = CL.General.HistoyType.Int;
+            this.clmnTamasDate.HistoryType = CL.General.HistoyType.None;
             this.clmnTamasDate.IsRadifColumn = false;
             this.clmnTamasDate.IsSizeColumnByUser = false;
             this.clmnTamasDate.IsZeroSetValue = false;
@@ -1106,7 +1106,7 @@ namespace Acc.Warranty
             this.clmnTamasDate.NameField = "";
             this.clmnTamasDate.NameFieldInSetupBool = null;
             this.clmnTamasDate.NameFieldInSetupString = "";
-            this.clmnTamasDate.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Normal;
+            this.clmnTamasDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTamasDate.Width = 90;
             // 
             // clmnTamasSubject
@@ -1146,9 +1146,9 @@ namespace Acc.Warranty
             // txtMablagParametr11
             // 
             this.txtMablagParametr11.ButtonShowHide = null;
-            this.txtMablagParametr11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr11.HistoryString = null;
-            this.txtMablagParametr11.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr11.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr11.InsertVirgol = true;
             this.txtMablagParametr11.LabelText = "مبلغ پارامتر 11 :";
             this.txtMablagParametr11.Location = new System.Drawing.Point(330, 60);
@@ -1175,9 +1175,9 @@ namespace Acc.Warranty
             // txtMablagParametr12
             // 
             this.txtMablagParametr12.ButtonShowHide = null;
-            this.txtMablagParametr12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr12.HistoryString = null;
-            this.txtMablagParametr12.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr12.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr12.InsertVirgol = true;
             this.txtMablagParametr12.LabelText = "مبلغ پارامتر 12 :";
             this.txtMablagParametr12.Location = new System.Drawing.Point(330, 87);
@@ -1204,9 +1204,9 @@ namespace Acc.Warranty
             // txtMablagParametr10
             // 
             this.txtMablagParametr10.ButtonShowHide = null;
-            this.txtMablagParametr10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr10.HistoryString = null;
-            this.txtMablagParametr10.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr10.InsertVirgol = true;
             this.txtMablagParametr10.LabelText = "مبلغ پارامتر 10 :";
             this.txtMablagParametr10.Location = new System.Drawing.Point(330, 33);
@@ -1233,9 +1233,9 @@ namespace Acc.Warranty
             // txtMablagParametr8
             // 
             this.txtMablagParametr8.ButtonShowHide = null;
-            this.txtMablagParametr8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr8.HistoryString = null;
-            this.txtMablagParametr8.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr8.InsertVirgol = true;
             this.txtMablagParametr8.LabelText = "مبلغ پارامتر 8 :";
             this.txtMablagParametr8.Location = new System.Drawing.Point(602, 87);
@@ -1262,9 +1262,9 @@ namespace Acc.Warranty
             // txtMablagParametr5
             // 
             this.txtMablagParametr5.ButtonShowHide = null;
-            this.txtMablagParametr5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr5.HistoryString = null;
-            this.txtMablagParametr5.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr5.InsertVirgol = true;
             this.txtMablagParametr5.LabelText = "مبلغ پارامتر 5 :";
             this.txtMablagParametr5.Location = new System.Drawing.Point(602, 6);
@@ -1291,9 +1291,9 @@ namespace Acc.Warranty
             // txtMablagParametr9
             // 
             this.txtMablagParametr9.ButtonShowHide = null;
-            this.txtMablagParametr9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr9.HistoryString = null;
-            this.txtMablagParametr9.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr9.InsertVirgol = true;
             this.txtMablagParametr9.LabelText = "مبلغ پارامتر 9 :";
             this.txtMablagParametr9.Location = new System.Drawing.Point(330, 6);
@@ -1320,9 +1320,9 @@ namespace Acc.Warranty
             // txtMablagParametr6
             // 
             this.txtMablagParametr6.ButtonShowHide = null;
-            this.txtMablagParametr6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr6.HistoryString = null;
-            this.txtMablagParametr6.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr6.InsertVirgol = true;
             this.txtMablagParametr6.LabelText = "مبلغ پارامتر 6 :";
             this.txtMablagParametr6.Location = new System.Drawing.Point(602, 33);
@@ -1349,9 +1349,9 @@ namespace Acc.Warranty
             // txtMablagParametr7
             // 
             this.txtMablagParametr7.ButtonShowHide = null;
-            this.txtMablagParametr7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr7.HistoryString = null;
-            this.txtMablagParametr7.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr7.InsertVirgol = true;
             this.txtMablagParametr7.LabelText = "مبلغ پارامتر 7 :";
             this.txtMablagParametr7.Location = new System.Drawing.Point(602, 60);
@@ -1378,9 +1378,9 @@ namespace Acc.Warranty
             // txtMablagParametr4
             // 
             this.txtMablagParametr4.ButtonShowHide = null;
-            this.txtMablagParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr4.HistoryString = null;
-            this.txtMablagParametr4.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr4.InsertVirgol = true;
             this.txtMablagParametr4.LabelText = "مبلغ پارامتر 4 :";
             this.txtMablagParametr4.Location = new System.Drawing.Point(875, 87);
@@ -1407,9 +1407,9 @@ namespace Acc.Warranty
             // txtMablagParametr3
             // 
             this.txtMablagParametr3.ButtonShowHide = null;
-            this.txtMablagParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr3.HistoryString = null;
-            this.txtMablagParametr3.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr3.InsertVirgol = true;
             this.txtMablagParametr3.LabelText = "مبلغ پارامتر 3 :";
             this.txtMablagParametr3.Location = new System.Drawing.Point(875, 60);
@@ -1436,9 +1436,9 @@ namespace Acc.Warranty
             // txtMablagParametr2
             // 
             this.txtMablagParametr2.ButtonShowHide = null;
-            this.txtMablagParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr2.HistoryString = null;
-            this.txtMablagParametr2.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr2.InsertVirgol = true;
             this.txtMablagParametr2.LabelText = "مبلغ پارامتر 2 :";
             this.txtMablagParametr2.Location = new System.Drawing.Point(875, 33);
@@ -1465,9 +1465,9 @@ namespace Acc.Warranty
             // txtMablagParametr1
             // 
             this.txtMablagParametr1.ButtonShowHide = null;
-            this.txtMablagParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtMablagParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1.HistoryString = null;
-            this.txtMablagParametr1.HistoryType = CL.General.HistoyType.Int;
+            this.txtMablagParametr1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1.InsertVirgol = true;
             this.txtMablagParametr1.LabelText = "مبلغ پارامتر 1 :";
             this.txtMablagParametr1.Location = new System.Drawing.Point(875, 6);
@@ -1556,9 +1556,9 @@ namespace Acc.Warranty
             this.txtDate1.CheckDateOnEmptyNoEror = false;
             this.txtDate1.CheckDateOnEnterKey = true;
             this.txtDate1.CheckDoreMali = false;
-            this.txtDate1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtDate1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate1.HistoryString = null;
-            this.txtDate1.HistoryType = CL.General.HistoyType.Int;
+            this.txtDate1.HistoryType = CL.General.HistoyType.None;
             this.txtDate1.LabelText = "تاریخ 1 :";
             this.txtDate1.Location = new System.Drawing.Point(2, 6);
             this.txtDate1.Name = "txtDate1";
@@ -1581,9 +1581,9 @@ namespace Acc.Warranty
             this.txtDate8.CheckDateOnEmptyNoEror = false;
             this.txtDate8.CheckDateOnEnterKey = true;
             this.txtDate8.CheckDoreMali = false;
-            this.txtDate8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtDate8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate8.HistoryString = null;
-            this.txtDate8.HistoryType = CL.General.HistoyType.Int;
+            this.txtDate8.HistoryType = CL.General.HistoyType.None;
             this.txtDate8.LabelText = "تاریخ 8 :";
             this.txtDate8.Location = new System.Drawing.Point(2, 209);
             this.txtDate8.Name = "txtDate8";
@@ -1606,9 +1606,9 @@ namespace Acc.Warranty
             this.txtDate7.CheckDateOnEmptyNoEror = false;
             this.txtDate7.CheckDateOnEnterKey = true;
             this.txtDate7.CheckDoreMali = false;
-            this.txtDate7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtDate7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate7.HistoryString = null;
-            this.txtDate7.HistoryType = CL.General.HistoyType.Int;
+            this.txtDate7.HistoryType = CL.General.HistoyType.None;
             this.txtDate7.LabelText = "تاریخ 7 :";
             this.txtDate7.Location = new System.Drawing.Point(2, 180);
             this.txtDate7.Name = "txtDate7";
@@ -1631,9 +1631,9 @@ namespace Acc.Warranty
             this.txtDate6.CheckDateOnEmptyNoEror = false;
             this.txtDate6.CheckDateOnEnterKey = true;
             this.txtDate6.CheckDoreMali = false;
-            this.txtDate6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtDate6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate6.HistoryString = null;
-            this.txtDate6.HistoryType = CL.General.HistoyType.Int;
+            this.txtDate6.HistoryType = CL.General.HistoyType.None;
             this.txtDate6.LabelText = "تاریخ 6 :";
             this.txtDate6.Location = new System.Drawing.Point(2, 151);
             this.txtDate6.Name = "txtDate6";
@@ -1656,9 +1656,9 @@ namespace Acc.Warranty
             this.txtDate5.CheckDateOnEmptyNoEror = false;
             this.txtDate5.CheckDateOnEnterKey = true;
             this.txtDate5.CheckDoreMali = false;
-            this.txtDate5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtDate5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate5.HistoryString = null;
-            this.txtDate5.HistoryType = CL.General.HistoyType.Int;
+            this.txtDate5.HistoryType = CL.General.HistoyType.None;
             this.txtDate5.LabelText = "تاریخ 5 :";
             this.txtDate5.Location = new System.Drawing.Point(2, 122);
             this.txtDate5.Name = "txtDate5";
@@ -1681,9 +1681,9 @@ namespace Acc.Warranty
             this.txtDate4.CheckDateOnEmptyNoEror = false;
             this.txtDate4.CheckDateOnEnterKey = true;
             this.txtDate4.CheckDoreMali = false;
-            this.txtDate4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtDate4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate4.HistoryString = null;
-            this.txtDate4.HistoryType = CL.General.HistoyType.Int;
+            this.txtDate4.HistoryType = CL.General.HistoyType.None;
             this.txtDate4.LabelText = "تاریخ 4 :";
             this.txtDate4.Location = new System.Drawing.Point(2, 93);
             this.txtDate4.Name = "txtDate4";
@@ -1706,9 +1706,9 @@ namespace Acc.Warranty
             this.txtDate3.CheckDateOnEmptyNoEror = false;
             this.txtDate3.CheckDateOnEnterKey = true;
             this.txtDate3.CheckDoreMali = false;
-            this.txtDate3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtDate3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate3.HistoryString = null;
-            this.txtDate3.HistoryType = CL.General.HistoyType.Int;
+            this.txtDate3.HistoryType = CL.General.HistoyType.None;
             this.txtDate3.LabelText = "تاریخ 3 :";
             this.txtDate3.Location = new System.Drawing.Point(2, 64);
             this.txtDate3.Name = "txtDate3";
@@ -1731,9 +1731,9 @@ namespace Acc.Warranty
             this.txtDate2.CheckDateOnEmptyNoEror = false;
             this.txtDate2.CheckDateOnEnterKey = true;
             this.txtDate2.CheckDoreMali = false;
-            this.txtDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtDate2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2.HistoryString = null;
-            this.txtDate2.HistoryType = CL.General.HistoyType.Int;
+            this.txtDate2.HistoryType = CL.General.HistoyType.None;
             this.txtDate2.LabelText = "تاریخ 2 :";
             this.txtDate2.Location = new System.Drawing.Point(2, 35);
             this.txtDate2.Name = "txtDate2";
@@ -1962,8 +1962,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter10.Control1ShowHide = null;
-            this.cmbFilter10.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.WarrantyDataBase;
-            this.cmbFilter10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.cmbFilter10.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter10.LabelText = "فیلتر 10 :";
             this.cmbFilter10.Location = new System.Drawing.Point(27, 331);
             this.cmbFilter10.Name = "cmbFilter10";
@@ -1979,8 +1979,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter9.Control1ShowHide = null;
-            this.cmbFilter9.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.WarrantyDataBase;
-            this.cmbFilter9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.cmbFilter9.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter9.LabelText = "فیلتر 9 :";
             this.cmbFilter9.Location = new System.Drawing.Point(27, 300);
             this.cmbFilter9.Name = "cmbFilter9";
@@ -1996,8 +1996,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter8.Control1ShowHide = null;
-            this.cmbFilter8.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.WarrantyDataBase;
-            this.cmbFilter8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.cmbFilter8.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter8.LabelText = "فیلتر 8 :";
             this.cmbFilter8.Location = new System.Drawing.Point(27, 269);
             this.cmbFilter8.Name = "cmbFilter8";
@@ -2013,8 +2013,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter7.Control1ShowHide = null;
-            this.cmbFilter7.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.WarrantyDataBase;
-            this.cmbFilter7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.cmbFilter7.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter7.LabelText = "فیلتر 7 :";
             this.cmbFilter7.Location = new System.Drawing.Point(27, 238);
             this.cmbFilter7.Name = "cmbFilter7";
@@ -2030,8 +2030,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter6.Control1ShowHide = null;
-            this.cmbFilter6.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.WarrantyDataBase;
-            this.cmbFilter6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.cmbFilter6.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter6.LabelText = "فیلتر 6 :";
             this.cmbFilter6.Location = new System.Drawing.Point(27, 207);
             this.cmbFilter6.Name = "cmbFilter6";
@@ -2047,8 +2047,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter1.Control1ShowHide = null;
-            this.cmbFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.WarrantyDataBase;
-            this.cmbFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.cmbFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter1.LabelText = "فیلتر 1 :";
             this.cmbFilter1.Location = new System.Drawing.Point(27, 8);
             this.cmbFilter1.Name = "cmbFilter1";
@@ -2065,8 +2065,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter2.Control1ShowHide = null;
-            this.cmbFilter2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.WarrantyDataBase;
-            this.cmbFilter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.cmbFilter2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter2.LabelText = "فیلتر 2 :";
             this.cmbFilter2.Location = new System.Drawing.Point(27, 36);
             this.cmbFilter2.Name = "cmbFilter2";
@@ -2083,8 +2083,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter3.Control1ShowHide = null;
-            this.cmbFilter3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.WarrantyDataBase;
-            this.cmbFilter3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.cmbFilter3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter3.LabelText = "فیلتر 3 :";
             this.cmbFilter3.Location = new System.Drawing.Point(27, 64);
             this.cmbFilter3.Name = "cmbFilter3";
@@ -2101,8 +2101,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter4.Control1ShowHide = null;
-            this.cmbFilter4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.WarrantyDataBase;
-            this.cmbFilter4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.cmbFilter4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter4.LabelText = "فیلتر 4 :";
             this.cmbFilter4.Location = new System.Drawing.Point(27, 92);
             this.cmbFilter4.Name = "cmbFilter4";
@@ -2119,8 +2119,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter5.Control1ShowHide = null;
-            this.cmbFilter5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.WarrantyDataBase;
-            this.cmbFilter5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.cmbFilter5.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter5.LabelText = "فیلتر 5 :";
             this.cmbFilter5.Location = new System.Drawing.Point(27, 120);
             this.cmbFilter5.Name = "cmbFilter5";
@@ -2137,8 +2137,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter1Appointment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter1Appointment.Control1ShowHide = null;
-            this.cmbFilter1Appointment.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Appointment;
-            this.cmbFilter1Appointment.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Appointment;
+            this.cmbFilter1Appointment.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter1Appointment.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter1Appointment.LabelText = "قرارکاری فیلتر1:";
             this.cmbFilter1Appointment.Location = new System.Drawing.Point(27, 148);
             this.cmbFilter1Appointment.Name = "cmbFilter1Appointment";
@@ -2155,8 +2155,8 @@ namespace Acc.Warranty
             // 
             this.cmbFilter2Appointment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbFilter2Appointment.Control1ShowHide = null;
-            this.cmbFilter2Appointment.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Appointment;
-            this.cmbFilter2Appointment.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Appointment;
+            this.cmbFilter2Appointment.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter2Appointment.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter2Appointment.LabelText = "قرارکاری فیلتر2:";
             this.cmbFilter2Appointment.Location = new System.Drawing.Point(27, 176);
             this.cmbFilter2Appointment.Name = "cmbFilter2Appointment";
@@ -2189,9 +2189,9 @@ namespace Acc.Warranty
             // 
             // txtTime1
             // 
-            this.txtTime1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtTime1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime1.HistoryString = null;
-            this.txtTime1.HistoryType = CL.General.HistoyType.Int;
+            this.txtTime1.HistoryType = CL.General.HistoyType.None;
             this.txtTime1.LabelText = "زمان 1 :";
             this.txtTime1.Location = new System.Drawing.Point(13, 6);
             this.txtTime1.Name = "txtTime1";
@@ -2207,9 +2207,9 @@ namespace Acc.Warranty
             // 
             // txtTime8
             // 
-            this.txtTime8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtTime8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime8.HistoryString = null;
-            this.txtTime8.HistoryType = CL.General.HistoyType.Int;
+            this.txtTime8.HistoryType = CL.General.HistoyType.None;
             this.txtTime8.LabelText = "زمان 8 :";
             this.txtTime8.Location = new System.Drawing.Point(13, 216);
             this.txtTime8.Name = "txtTime8";
@@ -2225,9 +2225,9 @@ namespace Acc.Warranty
             // 
             // txtTime7
             // 
-            this.txtTime7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtTime7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime7.HistoryString = null;
-            this.txtTime7.HistoryType = CL.General.HistoyType.Int;
+            this.txtTime7.HistoryType = CL.General.HistoyType.None;
             this.txtTime7.LabelText = "زمان 7 :";
             this.txtTime7.Location = new System.Drawing.Point(13, 186);
             this.txtTime7.Name = "txtTime7";
@@ -2243,9 +2243,9 @@ namespace Acc.Warranty
             // 
             // txtTime6
             // 
-            this.txtTime6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtTime6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime6.HistoryString = null;
-            this.txtTime6.HistoryType = CL.General.HistoyType.Int;
+            this.txtTime6.HistoryType = CL.General.HistoyType.None;
             this.txtTime6.LabelText = "زمان 6 :";
             this.txtTime6.Location = new System.Drawing.Point(13, 156);
             this.txtTime6.Name = "txtTime6";
@@ -2261,9 +2261,9 @@ namespace Acc.Warranty
             // 
             // txtTime5
             // 
-            this.txtTime5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtTime5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime5.HistoryString = null;
-            this.txtTime5.HistoryType = CL.General.HistoyType.Int;
+            this.txtTime5.HistoryType = CL.General.HistoyType.None;
             this.txtTime5.LabelText = "زمان 5 :";
             this.txtTime5.Location = new System.Drawing.Point(13, 126);
             this.txtTime5.Name = "txtTime5";
@@ -2279,9 +2279,9 @@ namespace Acc.Warranty
             // 
             // txtTime4
             // 
-            this.txtTime4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtTime4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime4.HistoryString = null;
-            this.txtTime4.HistoryType = CL.General.HistoyType.Int;
+            this.txtTime4.HistoryType = CL.General.HistoyType.None;
             this.txtTime4.LabelText = "زمان 4 :";
             this.txtTime4.Location = new System.Drawing.Point(13, 96);
             this.txtTime4.Name = "txtTime4";
@@ -2297,9 +2297,9 @@ namespace Acc.Warranty
             // 
             // txtTime3
             // 
-            this.txtTime3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtTime3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime3.HistoryString = null;
-            this.txtTime3.HistoryType = CL.General.HistoyType.Int;
+            this.txtTime3.HistoryType = CL.General.HistoyType.None;
             this.txtTime3.LabelText = "زمان 3 :";
             this.txtTime3.Location = new System.Drawing.Point(13, 66);
             this.txtTime3.Name = "txtTime3";
@@ -2315,9 +2315,9 @@ namespace Acc.Warranty
             // 
             // txtTime2
             // 
-            this.txtTime2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.WarrantyDataBase;
+            this.txtTime2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTime2.HistoryString = null;
-            this.txtTime2.HistoryType = CL.General.HistoyType.Int;
+            this.txtTime2.HistoryType = CL.General.HistoyType.None;
             this.txtTime2.LabelText = "زمان 2 :";
             this.txtTime2.Location = new System.Drawing.Point(13, 36);
             this.txtTime2.Name = "txtTime2";
@@ -2376,7 +2376,7 @@ namespace Acc.Warranty
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Abort2;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -2396,7 +2396,7 @@ namespace Acc.Warranty
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

@@ -396,7 +396,7 @@ namespace Acc.Warranty
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -413,7 +413,7 @@ namespace Acc.Warranty
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.CheckSimple;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -510,9 +510,9 @@ namespace Acc.Warranty
             // txtLstPotentialCustomerName
             this.txtLstPotentialCustomerName.AllowDrop = true;
             this.txtLstPotentialCustomerName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstPotentialCustomerName.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstPotentialCustomerName.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstPotentialCustomerName.HistoryString = "ColumnsWith";
-            this.txtLstPotentialCustomerName.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstPotentialCustomerName.HistoryType = CL.General.HistoyType.None;
             this.txtLstPotentialCustomerName.Location = new System.Drawing.Point(571, 311);
             this.txtLstPotentialCustomerName.MaxLength = 3;
             this.txtLstPotentialCustomerName.MaxNumber = new decimal(new int[] {
@@ -537,9 +537,9 @@ namespace Acc.Warranty
             // txtLstFilter5Name
             this.txtLstFilter5Name.AllowDrop = true;
             this.txtLstFilter5Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstFilter5Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstFilter5Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstFilter5Name.HistoryString = "ColumnsWith";
-            this.txtLstFilter5Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstFilter5Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstFilter5Name.Location = new System.Drawing.Point(571, 285);
             this.txtLstFilter5Name.MaxLength = 3;
             this.txtLstFilter5Name.MaxNumber = new decimal(new int[] {
@@ -564,9 +564,9 @@ namespace Acc.Warranty
             // txtLstFilter4Name
             this.txtLstFilter4Name.AllowDrop = true;
             this.txtLstFilter4Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstFilter4Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstFilter4Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstFilter4Name.HistoryString = "ColumnsWith";
-            this.txtLstFilter4Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstFilter4Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstFilter4Name.Location = new System.Drawing.Point(571, 259);
             this.txtLstFilter4Name.MaxLength = 3;
             this.txtLstFilter4Name.MaxNumber = new decimal(new int[] {
@@ -591,9 +591,9 @@ namespace Acc.Warranty
             // txtLstFilter3Name
             this.txtLstFilter3Name.AllowDrop = true;
             this.txtLstFilter3Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstFilter3Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstFilter3Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstFilter3Name.HistoryString = "ColumnsWith";
-            this.txtLstFilter3Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstFilter3Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstFilter3Name.Location = new System.Drawing.Point(571, 233);
             this.txtLstFilter3Name.MaxLength = 3;
             this.txtLstFilter3Name.MaxNumber = new decimal(new int[] {
@@ -618,9 +618,9 @@ namespace Acc.Warranty
             // txtLstFilter2Name
             this.txtLstFilter2Name.AllowDrop = true;
             this.txtLstFilter2Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstFilter2Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstFilter2Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstFilter2Name.HistoryString = "ColumnsWith";
-            this.txtLstFilter2Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstFilter2Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstFilter2Name.Location = new System.Drawing.Point(571, 207);
             this.txtLstFilter2Name.MaxLength = 3;
             this.txtLstFilter2Name.MaxNumber = new decimal(new int[] {
@@ -645,9 +645,9 @@ namespace Acc.Warranty
             // txtLstFilter1Name
             this.txtLstFilter1Name.AllowDrop = true;
             this.txtLstFilter1Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstFilter1Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstFilter1Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstFilter1Name.HistoryString = "ColumnsWith";
-            this.txtLstFilter1Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstFilter1Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstFilter1Name.Location = new System.Drawing.Point(571, 181);
             this.txtLstFilter1Name.MaxLength = 3;
             this.txtLstFilter1Name.MaxNumber = new decimal(new int[] {
@@ -672,9 +672,9 @@ namespace Acc.Warranty
             // txtLstGroh8Name
             this.txtLstGroh8Name.AllowDrop = true;
             this.txtLstGroh8Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstGroh8Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstGroh8Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh8Name.HistoryString = "ColumnsWith";
-            this.txtLstGroh8Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstGroh8Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstGroh8Name.Location = new System.Drawing.Point(688, 311);
             this.txtLstGroh8Name.MaxLength = 3;
             this.txtLstGroh8Name.MaxNumber = new decimal(new int[] {
@@ -699,9 +699,9 @@ namespace Acc.Warranty
             // txtLstGroh7Name
             this.txtLstGroh7Name.AllowDrop = true;
             this.txtLstGroh7Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstGroh7Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstGroh7Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh7Name.HistoryString = "ColumnsWith";
-            this.txtLstGroh7Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstGroh7Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstGroh7Name.Location = new System.Drawing.Point(688, 285);
             this.txtLstGroh7Name.MaxLength = 3;
             this.txtLstGroh7Name.MaxNumber = new decimal(new int[] {
@@ -726,9 +726,9 @@ namespace Acc.Warranty
             // txtLstGroh6Name
             this.txtLstGroh6Name.AllowDrop = true;
             this.txtLstGroh6Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstGroh6Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstGroh6Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh6Name.HistoryString = "ColumnsWith";
-            this.txtLstGroh6Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstGroh6Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstGroh6Name.Location = new System.Drawing.Point(688, 259);
             this.txtLstGroh6Name.MaxLength = 3;
             this.txtLstGroh6Name.MaxNumber = new decimal(new int[] {
@@ -753,9 +753,9 @@ namespace Acc.Warranty
             // txtLstGroh5Name
             this.txtLstGroh5Name.AllowDrop = true;
             this.txtLstGroh5Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstGroh5Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstGroh5Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh5Name.HistoryString = "ColumnsWith";
-            this.txtLstGroh5Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstGroh5Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstGroh5Name.Location = new System.Drawing.Point(688, 233);
             this.txtLstGroh5Name.MaxLength = 3;
             this.txtLstGroh5Name.MaxNumber = new decimal(new int[] {
@@ -780,9 +780,9 @@ namespace Acc.Warranty
             // txtLstSharh4
             this.txtLstSharh4.AllowDrop = true;
             this.txtLstSharh4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstSharh4.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstSharh4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstSharh4.HistoryString = "ColumnsWith";
-            this.txtLstSharh4.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstSharh4.HistoryType = CL.General.HistoyType.None;
             this.txtLstSharh4.Location = new System.Drawing.Point(329, 259);
             this.txtLstSharh4.MaxLength = 3;
             this.txtLstSharh4.MaxNumber = new decimal(new int[] {
@@ -807,9 +807,9 @@ namespace Acc.Warranty
             // txtLstSharh3
             this.txtLstSharh3.AllowDrop = true;
             this.txtLstSharh3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstSharh3.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstSharh3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstSharh3.HistoryString = "ColumnsWith";
-            this.txtLstSharh3.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstSharh3.HistoryType = CL.General.HistoyType.None;
             this.txtLstSharh3.Location = new System.Drawing.Point(329, 233);
             this.txtLstSharh3.MaxLength = 3;
             this.txtLstSharh3.MaxNumber = new decimal(new int[] {
@@ -834,9 +834,9 @@ namespace Acc.Warranty
             // txtLstSharh2
             this.txtLstSharh2.AllowDrop = true;
             this.txtLstSharh2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstSharh2.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstSharh2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstSharh2.HistoryString = "ColumnsWith";
-            this.txtLstSharh2.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstSharh2.HistoryType = CL.General.HistoyType.None;
             this.txtLstSharh2.Location = new System.Drawing.Point(329, 207);
             this.txtLstSharh2.MaxLength = 3;
             this.txtLstSharh2.MaxNumber = new decimal(new int[] {
@@ -861,9 +861,9 @@ namespace Acc.Warranty
             // txtLstSharh1
             this.txtLstSharh1.AllowDrop = true;
             this.txtLstSharh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstSharh1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstSharh1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstSharh1.HistoryString = "ColumnsWith";
-            this.txtLstSharh1.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstSharh1.HistoryType = CL.General.HistoyType.None;
             this.txtLstSharh1.Location = new System.Drawing.Point(329, 181);
             this.txtLstSharh1.MaxLength = 3;
             this.txtLstSharh1.MaxNumber = new decimal(new int[] {
@@ -992,9 +992,9 @@ namespace Acc.Warranty
             // txtLstStateSharh
             this.txtLstStateSharh.AllowDrop = true;
             this.txtLstStateSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstStateSharh.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstStateSharh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstStateSharh.HistoryString = "ColumnsWith";
-            this.txtLstStateSharh.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstStateSharh.HistoryType = CL.General.HistoyType.None;
             this.txtLstStateSharh.Location = new System.Drawing.Point(427, 311);
             this.txtLstStateSharh.MaxLength = 3;
             this.txtLstStateSharh.MaxNumber = new decimal(new int[] {
@@ -1019,9 +1019,9 @@ namespace Acc.Warranty
             // txtLstErorSharh
             this.txtLstErorSharh.AllowDrop = true;
             this.txtLstErorSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstErorSharh.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstErorSharh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstErorSharh.HistoryString = "ColumnsWith";
-            this.txtLstErorSharh.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstErorSharh.HistoryType = CL.General.HistoyType.None;
             this.txtLstErorSharh.Location = new System.Drawing.Point(427, 285);
             this.txtLstErorSharh.MaxLength = 3;
             this.txtLstErorSharh.MaxNumber = new decimal(new int[] {
@@ -1072,9 +1072,9 @@ namespace Acc.Warranty
             // txtLstNameKala
             this.txtLstNameKala.AllowDrop = true;
             this.txtLstNameKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstNameKala.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstNameKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstNameKala.HistoryString = "ColumnsWith";
-            this.txtLstNameKala.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstNameKala.HistoryType = CL.General.HistoyType.None;
             this.txtLstNameKala.Location = new System.Drawing.Point(688, 155);
             this.txtLstNameKala.MaxLength = 3;
             this.txtLstNameKala.MaxNumber = new decimal(new int[] {
@@ -1114,9 +1114,9 @@ namespace Acc.Warranty
             // txtLstGroh4Name
             this.txtLstGroh4Name.AllowDrop = true;
             this.txtLstGroh4Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstGroh4Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstGroh4Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh4Name.HistoryString = "ColumnsWith";
-            this.txtLstGroh4Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstGroh4Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstGroh4Name.Location = new System.Drawing.Point(203, 259);
             this.txtLstGroh4Name.MaxLength = 3;
             this.txtLstGroh4Name.MaxNumber = new decimal(new int[] {
@@ -1141,9 +1141,9 @@ namespace Acc.Warranty
             // txtLstGroh3Name
             this.txtLstGroh3Name.AllowDrop = true;
             this.txtLstGroh3Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstGroh3Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstGroh3Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh3Name.HistoryString = "ColumnsWith";
-            this.txtLstGroh3Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstGroh3Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstGroh3Name.Location = new System.Drawing.Point(203, 233);
             this.txtLstGroh3Name.MaxLength = 3;
             this.txtLstGroh3Name.MaxNumber = new decimal(new int[] {
@@ -1168,9 +1168,9 @@ namespace Acc.Warranty
             // txtLstGroh2Name
             this.txtLstGroh2Name.AllowDrop = true;
             this.txtLstGroh2Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstGroh2Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstGroh2Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh2Name.HistoryString = "ColumnsWith";
-            this.txtLstGroh2Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstGroh2Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstGroh2Name.Location = new System.Drawing.Point(203, 207);
             this.txtLstGroh2Name.MaxLength = 3;
             this.txtLstGroh2Name.MaxNumber = new decimal(new int[] {
@@ -1195,9 +1195,9 @@ namespace Acc.Warranty
             // txtLstGroh1Name
             this.txtLstGroh1Name.AllowDrop = true;
             this.txtLstGroh1Name.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstGroh1Name.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstGroh1Name.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstGroh1Name.HistoryString = "ColumnsWith";
-            this.txtLstGroh1Name.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstGroh1Name.HistoryType = CL.General.HistoyType.None;
             this.txtLstGroh1Name.Location = new System.Drawing.Point(203, 181);
             this.txtLstGroh1Name.MaxLength = 3;
             this.txtLstGroh1Name.MaxNumber = new decimal(new int[] {
@@ -1222,9 +1222,9 @@ namespace Acc.Warranty
             // txtLstKarbar
             this.txtLstKarbar.AllowDrop = true;
             this.txtLstKarbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstKarbar.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstKarbar.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstKarbar.HistoryString = "ColumnsWith";
-            this.txtLstKarbar.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstKarbar.HistoryType = CL.General.HistoyType.None;
             this.txtLstKarbar.Location = new System.Drawing.Point(688, 207);
             this.txtLstKarbar.MaxLength = 3;
             this.txtLstKarbar.MaxNumber = new decimal(new int[] {
@@ -1249,9 +1249,9 @@ namespace Acc.Warranty
             // txtLstFormType
             this.txtLstFormType.AllowDrop = true;
             this.txtLstFormType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstFormType.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstFormType.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstFormType.HistoryString = "ColumnsWith";
-            this.txtLstFormType.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstFormType.HistoryType = CL.General.HistoyType.None;
             this.txtLstFormType.Location = new System.Drawing.Point(688, 181);
             this.txtLstFormType.MaxLength = 3;
             this.txtLstFormType.MaxNumber = new decimal(new int[] {
@@ -1276,9 +1276,9 @@ namespace Acc.Warranty
             // txtLstMablagMande
             this.txtLstMablagMande.AllowDrop = true;
             this.txtLstMablagMande.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstMablagMande.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstMablagMande.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstMablagMande.HistoryString = "ColumnsWith";
-            this.txtLstMablagMande.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstMablagMande.HistoryType = CL.General.HistoyType.None;
             this.txtLstMablagMande.Location = new System.Drawing.Point(427, 259);
             this.txtLstMablagMande.MaxLength = 3;
             this.txtLstMablagMande.MaxNumber = new decimal(new int[] {
@@ -1303,9 +1303,9 @@ namespace Acc.Warranty
             // txtLstMablagAghlam
             this.txtLstMablagAghlam.AllowDrop = true;
             this.txtLstMablagAghlam.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstMablagAghlam.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstMablagAghlam.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstMablagAghlam.HistoryString = "ColumnsWith";
-            this.txtLstMablagAghlam.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstMablagAghlam.HistoryType = CL.General.HistoyType.None;
             this.txtLstMablagAghlam.Location = new System.Drawing.Point(427, 233);
             this.txtLstMablagAghlam.MaxLength = 3;
             this.txtLstMablagAghlam.MaxNumber = new decimal(new int[] {
@@ -1330,9 +1330,9 @@ namespace Acc.Warranty
             // txtLstTedad2
             this.txtLstTedad2.AllowDrop = true;
             this.txtLstTedad2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstTedad2.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstTedad2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstTedad2.HistoryString = "ColumnsWith";
-            this.txtLstTedad2.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstTedad2.HistoryType = CL.General.HistoyType.None;
             this.txtLstTedad2.Location = new System.Drawing.Point(427, 207);
             this.txtLstTedad2.MaxLength = 3;
             this.txtLstTedad2.MaxNumber = new decimal(new int[] {
@@ -1357,9 +1357,9 @@ namespace Acc.Warranty
             // txtLstTedad1
             this.txtLstTedad1.AllowDrop = true;
             this.txtLstTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLstTedad1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtLstTedad1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtLstTedad1.HistoryString = "ColumnsWith";
-            this.txtLstTedad1.HistoryType = CL.General.HistoyType.RTL;
+            this.txtLstTedad1.HistoryType = CL.General.HistoyType.None;
             this.txtLstTedad1.Location = new System.Drawing.Point(427, 181);
             this.txtLstTedad1.MaxLength = 3;
             this.txtLstTedad1.MaxNumber = new decimal(new int[] {

@@ -58,9 +58,9 @@ namespace GeneralFRM.Forms
             // 
             this.txtAzSerialKala.AllowDrop = true;
             this.txtAzSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzSerialKala.DataType = GeneralFRM.AminControl.TextType.Decimal;
+            this.txtAzSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzSerialKala.HistoryString = "SerialKalaAz";
-            this.txtAzSerialKala.HistoryType = CL.General.HistoyType.lstItems;
+            this.txtAzSerialKala.HistoryType = CL.General.HistoyType.None;
             this.txtAzSerialKala.InsertVirgol = false;
             this.txtAzSerialKala.Location = new System.Drawing.Point(142, 12);
             this.txtAzSerialKala.MaxNumber = new decimal(new int[] {
@@ -84,7 +84,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKala.AutoSize = true;
-            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DbName;
+            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKala.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCodeKala.Location = new System.Drawing.Point(318, 15);
             this.lblCodeKala.Name = "lblCodeKala";
@@ -98,10 +98,10 @@ namespace GeneralFRM.Forms
             // 
             this.txtTaSerialKala.AllowDrop = true;
             this.txtTaSerialKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaSerialKala.DataType = GeneralFRM.AminControl.TextType.Decimal;
+            this.txtTaSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaSerialKala.Enabled = false;
             this.txtTaSerialKala.HistoryString = "SerialKalaTa";
-            this.txtTaSerialKala.HistoryType = CL.General.HistoyType.lstItems;
+            this.txtTaSerialKala.HistoryType = CL.General.HistoyType.None;
             this.txtTaSerialKala.InsertVirgol = false;
             this.txtTaSerialKala.Location = new System.Drawing.Point(142, 38);
             this.txtTaSerialKala.MaxNumber = new decimal(new int[] {
@@ -124,7 +124,7 @@ namespace GeneralFRM.Forms
             // 
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
-            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DbName;
+            this.label1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.label1.Location = new System.Drawing.Point(318, 41);
             this.label1.Name = "label1";
@@ -140,7 +140,7 @@ namespace GeneralFRM.Forms
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -159,7 +159,7 @@ namespace GeneralFRM.Forms
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -193,7 +193,7 @@ namespace GeneralFRM.Forms
             this.dgvSerial.OnCellFormatingClearZeroNumber = false;
             this.dgvSerial.ReturnColumnFirst = null;
             this.dgvSerial.ColumnRadif = "clmnRadif";
-            this.dgvSerial.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Normal;
+            this.dgvSerial.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvSerial.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvSerial.Size = new System.Drawing.Size(350, 307);
             this.dgvSerial.StandardTab = true;
@@ -204,7 +204,7 @@ namespace GeneralFRM.Forms
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxTextColumn;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -214,7 +214,7 @@ namespace GeneralFRM.Forms
             this.clmnRadif.FormatColumnCynevo = "";
             this.clmnRadif.HeaderText = "ردیف";
             this.clmnRadif.HistoryString = null;
-            this.clmnRadif.HistoryType = CL.General.HistoyType.General;
+            this.clmnRadif.HistoryType = CL.General.HistoyType.None;
             this.clmnRadif.IsRadifColumn = false;
             this.clmnRadif.IsSizeColumnByUser = false;
             this.clmnRadif.IsZeroSetValue = false;
@@ -223,13 +223,13 @@ namespace GeneralFRM.Forms
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NotSet;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 60;
             // 
             // clmnSerial
             // 
             this.clmnSerial.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSerial.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxTextColumn;
+            this.clmnSerial.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSerial.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSerial.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSerial.Filtering = true;
@@ -239,7 +239,7 @@ namespace GeneralFRM.Forms
             this.clmnSerial.FormatColumnCynevo = "";
             this.clmnSerial.HeaderText = "سریال";
             this.clmnSerial.HistoryString = null;
-            this.clmnSerial.HistoryType = CL.General.HistoyType.General;
+            this.clmnSerial.HistoryType = CL.General.HistoyType.None;
             this.clmnSerial.IsRadifColumn = false;
             this.clmnSerial.IsSizeColumnByUser = false;
             this.clmnSerial.IsZeroSetValue = false;
@@ -248,11 +248,11 @@ namespace GeneralFRM.Forms
             this.clmnSerial.NameFieldInSetupBool = null;
             this.clmnSerial.NameFieldInSetupString = "";
             this.clmnSerial.ReadOnly = true;
-            this.clmnSerial.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NotSet;
+            this.clmnSerial.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1
             // 
-            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextBoxTextColumn;
+            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1.Filtering = true;
@@ -262,7 +262,7 @@ namespace GeneralFRM.Forms
             this.clmnTedad1.FormatColumnCynevo = "";
             this.clmnTedad1.HeaderText = "تعداد 1";
             this.clmnTedad1.HistoryString = null;
-            this.clmnTedad1.HistoryType = CL.General.HistoyType.General;
+            this.clmnTedad1.HistoryType = CL.General.HistoyType.None;
             this.clmnTedad1.IsRadifColumn = false;
             this.clmnTedad1.IsSizeColumnByUser = false;
             this.clmnTedad1.IsZeroSetValue = false;
@@ -271,7 +271,7 @@ namespace GeneralFRM.Forms
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
             this.clmnTedad1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NotSet;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // btnInsert
             // 
@@ -292,9 +292,9 @@ namespace GeneralFRM.Forms
             // 
             this.txtTedad.AllowDrop = true;
             this.txtTedad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedad.DataType = GeneralFRM.AminControl.TextType.Decimal;
+            this.txtTedad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedad.HistoryString = "SerialKalaTa";
-            this.txtTedad.HistoryType = CL.General.HistoyType.lstItems;
+            this.txtTedad.HistoryType = CL.General.HistoyType.None;
             this.txtTedad.InsertVirgol = false;
             this.txtTedad.Location = new System.Drawing.Point(10, 12);
             this.txtTedad.MaxNumber = new decimal(new int[] {
@@ -317,7 +317,7 @@ namespace GeneralFRM.Forms
             // 
             this.lblTedad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedad.AutoSize = true;
-            this.lblTedad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DbName;
+            this.lblTedad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTedad.Location = new System.Drawing.Point(84, 15);
             this.lblTedad.Name = "lblTedad";

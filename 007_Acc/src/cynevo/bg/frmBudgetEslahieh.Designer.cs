@@ -113,7 +113,7 @@ namespace cynevo.bg
             this.GridView.OnCellFormatingClearZeroNumber = false;
             this.GridView.ReturnColumnFirst = null;
             this.GridView.ColumnRadif = "clmnRadif";
-            this.GridView.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.GridView.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridView.RowHeadersWidth = 50;
             this.GridView.RowTemplate.Height = 28;
             this.GridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -137,7 +137,7 @@ namespace cynevo.bg
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -156,12 +156,12 @@ namespace cynevo.bg
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnCodeHesab
             // 
-            this.clmnCodeHesab.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnCodeHesab.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnCodeHesab.DefaultCellStyle = dataGridViewCellStyle4;
             this.clmnCodeHesab.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -182,12 +182,12 @@ namespace cynevo.bg
             this.clmnCodeHesab.NameFieldInSetupBool = null;
             this.clmnCodeHesab.NameFieldInSetupString = "";
             this.clmnCodeHesab.ReadOnly = true;
-            this.clmnCodeHesab.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnCodeHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnName
             // 
             this.clmnName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.Filtering = true;
@@ -206,11 +206,11 @@ namespace cynevo.bg
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
             this.clmnName.ReadOnly = true;
-            this.clmnName.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAmountProposal
             // 
-            this.clmnAmountProposal.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnAmountProposal.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnAmountProposal.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAmountProposal.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAmountProposal.Filtering = true;
@@ -229,11 +229,11 @@ namespace cynevo.bg
             this.clmnAmountProposal.NameFieldInSetupBool = null;
             this.clmnAmountProposal.NameFieldInSetupString = "";
             this.clmnAmountProposal.ReadOnly = true;
-            this.clmnAmountProposal.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnAmountProposal.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAmountApproved
             // 
-            this.clmnAmountApproved.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnAmountApproved.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnAmountApproved.DividerWidth = 5;
             this.clmnAmountApproved.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAmountApproved.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -253,11 +253,11 @@ namespace cynevo.bg
             this.clmnAmountApproved.NameFieldInSetupBool = null;
             this.clmnAmountApproved.NameFieldInSetupString = "";
             this.clmnAmountApproved.ReadOnly = true;
-            this.clmnAmountApproved.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnAmountApproved.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAmountProposalEslahieh
             // 
-            this.clmnAmountProposalEslahieh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnAmountProposalEslahieh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnAmountProposalEslahieh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAmountProposalEslahieh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAmountProposalEslahieh.Filtering = true;
@@ -275,11 +275,11 @@ namespace cynevo.bg
             this.clmnAmountProposalEslahieh.NameField = "";
             this.clmnAmountProposalEslahieh.NameFieldInSetupBool = null;
             this.clmnAmountProposalEslahieh.NameFieldInSetupString = "";
-            this.clmnAmountProposalEslahieh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnAmountProposalEslahieh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAmountApprovedEslahieh
             // 
-            this.clmnAmountApprovedEslahieh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnAmountApprovedEslahieh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnAmountApprovedEslahieh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAmountApprovedEslahieh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAmountApprovedEslahieh.Filtering = true;
@@ -297,7 +297,7 @@ namespace cynevo.bg
             this.clmnAmountApprovedEslahieh.NameField = "";
             this.clmnAmountApprovedEslahieh.NameFieldInSetupBool = null;
             this.clmnAmountApprovedEslahieh.NameFieldInSetupString = "";
-            this.clmnAmountApprovedEslahieh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnAmountApprovedEslahieh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tblpListAsnad
             // 
@@ -342,7 +342,7 @@ namespace cynevo.bg
             this.btnSave.CheckRoleClick = true;
             this.btnSave.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
-            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
+            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnSave.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSave.KeyDownUp2Tab = false;
             this.btnSave.KeyLeftRight2DownUp = true;
@@ -364,7 +364,7 @@ namespace cynevo.bg
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses;
 namespace syviRo.Control
 {
@@ -196,7 +196,7 @@ namespace syviRo.Control
             // 
             this.lblMablag.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablag.AutoSize = true;
-            this.lblMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingUnion;
+            this.lblMablag.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablag.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblMablag.Location = new System.Drawing.Point(344, 159);
             this.lblMablag.Name = "lblMablag";
@@ -209,7 +209,7 @@ namespace syviRo.Control
             // txtMablag
             // 
             this.txtMablag.AllowDrop = true;
-            this.txtMablag.DataType = GeneralFRM.AminControl.TextType.Long;
+            this.txtMablag.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablag.HistoryString = null;
             this.txtMablag.HistoryType = CL.General.HistoyType.None;
             this.txtMablag.InsertVirgol = true;
@@ -233,7 +233,7 @@ namespace syviRo.Control
             // 
             this.lblQimat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblQimat.AutoSize = true;
-            this.lblQimat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingUnion;
+            this.lblQimat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblQimat.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblQimat.Location = new System.Drawing.Point(344, 133);
             this.lblQimat.Name = "lblQimat";
@@ -246,7 +246,7 @@ namespace syviRo.Control
             // txtQimat
             // 
             this.txtQimat.AllowDrop = true;
-            this.txtQimat.DataType = GeneralFRM.AminControl.TextType.Double;
+            this.txtQimat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtQimat.HistoryString = null;
             this.txtQimat.HistoryType = CL.General.HistoyType.None;
             this.txtQimat.InsertVirgol = false;
@@ -270,7 +270,7 @@ namespace syviRo.Control
             // 
             this.lblTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedad1.AutoSize = true;
-            this.lblTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingUnion;
+            this.lblTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad1.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblTedad1.Location = new System.Drawing.Point(344, 87);
             this.lblTedad1.Name = "lblTedad1";
@@ -283,7 +283,7 @@ namespace syviRo.Control
             // txtTedad1
             // 
             this.txtTedad1.AllowDrop = true;
-            this.txtTedad1.DataType = GeneralFRM.AminControl.TextType.Double;
+            this.txtTedad1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedad1.HistoryString = null;
             this.txtTedad1.HistoryType = CL.General.HistoyType.None;
             this.txtTedad1.InsertVirgol = false;
@@ -306,7 +306,7 @@ namespace syviRo.Control
             // txtNameKala
             // 
             this.txtNameKala.AllowDrop = true;
-            this.txtNameKala.DataType = GeneralFRM.AminControl.TextType.Double;
+            this.txtNameKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNameKala.HistoryString = null;
             this.txtNameKala.HistoryType = CL.General.HistoyType.None;
             this.txtNameKala.InsertVirgol = false;
@@ -330,7 +330,7 @@ namespace syviRo.Control
             // 
             this.lblNameKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNameKala.AutoSize = true;
-            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingUnion;
+            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKala.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblNameKala.Location = new System.Drawing.Point(344, 42);
             this.lblNameKala.Name = "lblNameKala";
@@ -343,7 +343,7 @@ namespace syviRo.Control
             // txtCodeKala
             // 
             this.txtCodeKala.AllowDrop = true;
-            this.txtCodeKala.DataType = GeneralFRM.AminControl.TextType.Double;
+            this.txtCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKala.HistoryString = null;
             this.txtCodeKala.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKala.InsertVirgol = false;
@@ -368,7 +368,7 @@ namespace syviRo.Control
             // 
             this.lblCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKala.AutoSize = true;
-            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NamingUnion;
+            this.lblCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKala.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblCodeKala.Location = new System.Drawing.Point(344, 16);
             this.lblCodeKala.Name = "lblCodeKala";

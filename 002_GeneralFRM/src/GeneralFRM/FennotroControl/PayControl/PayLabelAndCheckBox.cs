@@ -12,14 +12,14 @@ namespace GeneralFRM.FennotroControl.PayControl
             get { return _CurrentNamingControlDataBase; }
             set { _CurrentNamingControlDataBase = value; }
         }
-        [System.ComponentModel.DefaultValue(CL.General.NamingControlDataBase.Naming)]
-        private CL.General.NamingControlDataBase _CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Naming;
+        [System.ComponentModel.DefaultValue(CL.General.NamingControlDataBase.DataBaseSalMali)]
+        private CL.General.NamingControlDataBase _CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
         private bool _RightText = false;
         private float _SizeLabel = 100;
         private string _LabelText = "";
         private CL.EntityClasses.Pay.pyNaming _ReturnNaming = new CL.EntityClasses.Pay.pyNaming();
         private string _HistoryString = null;
-        private CL.General.HistoyType _HistoryType = CL.General.HistoyType.HistoryType_00;
+        private CL.General.HistoyType _HistoryType = CL.General.HistoyType.None;
 
         private bool _SaveOption = false;
         private bool _IsLoadNaming = true;

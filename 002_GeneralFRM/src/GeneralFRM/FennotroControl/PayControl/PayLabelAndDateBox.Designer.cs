@@ -10,7 +10,7 @@ using static CL.General;
 using cynevo.controls.FennotroTools;
 using cynevo.pulse;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using BLL.Pay;
 using CL.EntityClasses.Lading;
 using cynevo.controls.PayControl;
@@ -101,7 +101,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             //
             this.txtValue.AllowDrop = true;
             this.txtValue.HistoryString = null;
-            this.txtValue.HistoryType = HistoyType.HistoryNone;
+            this.txtValue.HistoryType = HistoyType.None;
             this.txtValue.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtValue.Location = new System.Drawing.Point(37, 3);
             this.txtValue.Anchor = ( AnchorStyles.Right);
@@ -197,7 +197,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             //
             this.txtValue.AllowDrop = true;
             this.txtValue.HistoryString = null;
-            this.txtValue.HistoryType = HistoyType.HistoryNone;
+            this.txtValue.HistoryType = HistoyType.None;
             this.txtValue.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtValue.Location = new System.Drawing.Point(37, 3);
             this.txtValue.Anchor = ( AnchorStyles.Top  | AnchorStyles.Right);

@@ -22,7 +22,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             get { return _CurrentGadavelControlDataBase; }
             set { _CurrentGadavelControlDataBase = value; }
         }
-        private GadavelControlDataBase _CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseLocal;
+        private GadavelControlDataBase _CurrentGadavelControlDataBase = GadavelControlDataBase.DataBaseSalMali;
 		#endregion
 		private LabelAmin lblCode;
 		public TextBoxFennotro txtCode;
@@ -56,7 +56,7 @@ namespace GeneralFRM.FennotroControl.PayControl
 			_GadvalType	= _gdvType;
             // In this mode the account and cost-centre boxes are hidden, so saves send the empty
             // strings they hold from the designer.
-            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.FormByGadavelControl)
+            if (_CurrentGadavelControlDataBase == GadavelControlDataBase.DataBaseSalMali)
             {
                 this.txtGadavelCodeHesab.Enabled = false;
                 this.txtGadavelCodeHesab.Visible = false;
@@ -252,7 +252,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode.AutoSize = true;
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseLocal;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.Location = new System.Drawing.Point(411, 22);
             this.lblCode.Name = "lblCode";
             this.lblCode.NameField = "";
@@ -267,7 +267,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCode.DataType = cynevo.controls.TextType.Text;
             this.txtCode.HistoryString = null;
-            this.txtCode.HistoryType = CL.General.HistoyType.DataBaseLocal;
+            this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
             this.txtCode.Location = new System.Drawing.Point(343, 19);
             this.txtCode.MaxNumber = new decimal(new int[] {
@@ -308,7 +308,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh.DataType = cynevo.controls.TextType.Text;
             this.txtSharh.HistoryString = null;
-            this.txtSharh.HistoryType = CL.General.HistoyType.DataBaseLocal;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;
             this.txtSharh.Location = new System.Drawing.Point(6, 45);
             this.txtSharh.MaxLength = 30;
@@ -330,7 +330,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             // 
             this.lblSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh.AutoSize = true;
-            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseLocal;
+            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh.Location = new System.Drawing.Point(411, 48);
             this.lblSharh.Name = "lblSharh";
             this.lblSharh.NameField = "";
@@ -439,9 +439,9 @@ namespace GeneralFRM.FennotroControl.PayControl
             // 
             this.txtGadavelCodeMarkaz3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGadavelCodeMarkaz3.ButtonShowHide = null;
-            this.txtGadavelCodeMarkaz3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseLocal;
+            this.txtGadavelCodeMarkaz3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtGadavelCodeMarkaz3.HistoryString = null;
-            this.txtGadavelCodeMarkaz3.HistoryType = CL.General.HistoyType.OnlyThisFormAndRunningTime;
+            this.txtGadavelCodeMarkaz3.HistoryType = CL.General.HistoyType.None;
             this.txtGadavelCodeMarkaz3.InsertVirgol = false;
             this.txtGadavelCodeMarkaz3.LabelText = "کد مرکز هزینه 3 :";
             this.txtGadavelCodeMarkaz3.Location = new System.Drawing.Point(200, 155);
@@ -468,9 +468,9 @@ namespace GeneralFRM.FennotroControl.PayControl
             // 
             this.txtGadavelCodeMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGadavelCodeMarkaz2.ButtonShowHide = null;
-            this.txtGadavelCodeMarkaz2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseLocal;
+            this.txtGadavelCodeMarkaz2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtGadavelCodeMarkaz2.HistoryString = null;
-            this.txtGadavelCodeMarkaz2.HistoryType = CL.General.HistoyType.OnlyThisForm;
+            this.txtGadavelCodeMarkaz2.HistoryType = CL.General.HistoyType.None;
             this.txtGadavelCodeMarkaz2.InsertVirgol = false;
             this.txtGadavelCodeMarkaz2.LabelText = "کد مرکز هزینه 2 :";
             this.txtGadavelCodeMarkaz2.Location = new System.Drawing.Point(200, 125);
@@ -497,9 +497,9 @@ namespace GeneralFRM.FennotroControl.PayControl
             // 
             this.txtGadavelCodeMarkaz1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGadavelCodeMarkaz1.ButtonShowHide = null;
-            this.txtGadavelCodeMarkaz1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseLocal;
+            this.txtGadavelCodeMarkaz1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtGadavelCodeMarkaz1.HistoryString = null;
-            this.txtGadavelCodeMarkaz1.HistoryType = CL.General.HistoyType.AllFormsAndRunningTime;
+            this.txtGadavelCodeMarkaz1.HistoryType = CL.General.HistoyType.None;
             this.txtGadavelCodeMarkaz1.InsertVirgol = false;
             this.txtGadavelCodeMarkaz1.LabelText = "کد مرکز هزینه 1 :";
             this.txtGadavelCodeMarkaz1.Location = new System.Drawing.Point(200, 97);
@@ -526,9 +526,9 @@ namespace GeneralFRM.FennotroControl.PayControl
             // 
             this.txtGadavelCodeHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGadavelCodeHesab.ButtonShowHide = null;
-            this.txtGadavelCodeHesab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseLocal;
+            this.txtGadavelCodeHesab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtGadavelCodeHesab.HistoryString = null;
-            this.txtGadavelCodeHesab.HistoryType = CL.General.HistoyType.AllForms;
+            this.txtGadavelCodeHesab.HistoryType = CL.General.HistoyType.None;
             this.txtGadavelCodeHesab.InsertVirgol = false;
             this.txtGadavelCodeHesab.LabelText = "کد حساب :";
             this.txtGadavelCodeHesab.Location = new System.Drawing.Point(200, 69);

@@ -80,7 +80,7 @@ namespace Acc.Anbar.BOM
             this.dgvBOM.ReadOnly = true;
             this.dgvBOM.ReturnColumnFirst = null;
             this.dgvBOM.ColumnRadif = "";
-            this.dgvBOM.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvBOM.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -120,7 +120,7 @@ namespace Acc.Anbar.BOM
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
             this.clmnCodeKala.ReadOnly = true;
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameKala
             // 
@@ -145,7 +145,7 @@ namespace Acc.Anbar.BOM
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
             this.clmnNameKala.ReadOnly = true;
-            this.clmnNameKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad
             // 
@@ -168,14 +168,14 @@ namespace Acc.Anbar.BOM
             this.clmnTedad.NameFieldInSetupBool = null;
             this.clmnTedad.NameFieldInSetupString = "";
             this.clmnTedad.ReadOnly = true;
-            this.clmnTedad.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnTedad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // btnExit
             // 
             this.btnExit.CheckRoleClick = true;
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -207,7 +207,7 @@ namespace Acc.Anbar.BOM
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Enabled = false;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -241,7 +241,7 @@ namespace Acc.Anbar.BOM
             // 
             this.txtCodeBOM.AllowDrop = true;
             this.txtCodeBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeBOM.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCodeBOM.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeBOM.Enabled = false;
             this.txtCodeBOM.HistoryString = null;
             this.txtCodeBOM.HistoryType = CL.General.HistoyType.None;
@@ -268,7 +268,7 @@ namespace Acc.Anbar.BOM
             // 
             this.lblCodeBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeBOM.AutoSize = true;
-            this.lblCodeBOM.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeBOM.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeBOM.ForeColor = System.Drawing.Color.Navy;
             this.lblCodeBOM.Location = new System.Drawing.Point(762, 79);
             this.lblCodeBOM.Name = "lblCodeBOM";
@@ -282,7 +282,7 @@ namespace Acc.Anbar.BOM
             // 
             this.txtSharhBOM.AllowDrop = true;
             this.txtSharhBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharhBOM.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtSharhBOM.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharhBOM.HistoryString = null;
             this.txtSharhBOM.HistoryType = CL.General.HistoyType.None;
             this.txtSharhBOM.InsertVirgol = false;
@@ -307,7 +307,7 @@ namespace Acc.Anbar.BOM
             // 
             this.lblTedadSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedadSefaresh.AutoSize = true;
-            this.lblTedadSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTedadSefaresh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadSefaresh.ForeColor = System.Drawing.Color.Red;
             this.lblTedadSefaresh.Location = new System.Drawing.Point(762, 108);
             this.lblTedadSefaresh.Name = "lblTedadSefaresh";
@@ -321,7 +321,7 @@ namespace Acc.Anbar.BOM
             // 
             this.txtTedadSefaresh.AllowDrop = true;
             this.txtTedadSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedadSefaresh.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTedadSefaresh.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedadSefaresh.Enabled = false;
             this.txtTedadSefaresh.HistoryString = null;
             this.txtTedadSefaresh.HistoryType = CL.General.HistoyType.None;

@@ -217,7 +217,7 @@ namespace Acc.Anbar.ControlAnbar
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.CancelX;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -236,7 +236,7 @@ namespace Acc.Anbar.ControlAnbar
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OkTick;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -252,7 +252,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             // labelAmin1
             // 
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FarsiName;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.labelAmin1.Location = new System.Drawing.Point(0, 0);
             this.labelAmin1.Name = "labelAmin1";
@@ -264,7 +264,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             // labelAmin2
             // 
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FarsiName;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.labelAmin2.Location = new System.Drawing.Point(0, 0);
             this.labelAmin2.Name = "labelAmin2";
@@ -297,9 +297,9 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.txtVaznKhales.AllowDrop = true;
             this.txtVaznKhales.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtVaznKhales.DataType = GeneralFRM.AminControl.TextType.Numeric;
+            this.txtVaznKhales.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtVaznKhales.HistoryString = null;
-            this.txtVaznKhales.HistoryType = CL.General.HistoyType.Numeric;
+            this.txtVaznKhales.HistoryType = CL.General.HistoyType.None;
             this.txtVaznKhales.InsertVirgol = true;
             this.txtVaznKhales.Location = new System.Drawing.Point(315, 75);
             this.txtVaznKhales.MaxNumber = new decimal(new int[] {
@@ -321,7 +321,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.lblVaznKhales.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblVaznKhales.AutoSize = true;
-            this.lblVaznKhales.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FarsiName;
+            this.lblVaznKhales.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblVaznKhales.Location = new System.Drawing.Point(421, 78);
             this.lblVaznKhales.Name = "lblVaznKhales";
             this.lblVaznKhales.NameField = "";
@@ -334,9 +334,9 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.txtVaznMashinPor.AllowDrop = true;
             this.txtVaznMashinPor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtVaznMashinPor.DataType = GeneralFRM.AminControl.TextType.Numeric;
+            this.txtVaznMashinPor.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtVaznMashinPor.HistoryString = null;
-            this.txtVaznMashinPor.HistoryType = CL.General.HistoyType.Numeric;
+            this.txtVaznMashinPor.HistoryType = CL.General.HistoyType.None;
             this.txtVaznMashinPor.InsertVirgol = true;
             this.txtVaznMashinPor.Location = new System.Drawing.Point(315, 49);
             this.txtVaznMashinPor.MaxNumber = new decimal(new int[] {
@@ -359,7 +359,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.lblVaznMashinPor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblVaznMashinPor.AutoSize = true;
-            this.lblVaznMashinPor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FarsiName;
+            this.lblVaznMashinPor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblVaznMashinPor.Location = new System.Drawing.Point(421, 52);
             this.lblVaznMashinPor.Name = "lblVaznMashinPor";
             this.lblVaznMashinPor.NameField = "";
@@ -372,9 +372,9 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.txtMashinFree.AllowDrop = true;
             this.txtMashinFree.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMashinFree.DataType = GeneralFRM.AminControl.TextType.Numeric;
+            this.txtMashinFree.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMashinFree.HistoryString = null;
-            this.txtMashinFree.HistoryType = CL.General.HistoyType.Numeric;
+            this.txtMashinFree.HistoryType = CL.General.HistoyType.None;
             this.txtMashinFree.InsertVirgol = true;
             this.txtMashinFree.Location = new System.Drawing.Point(315, 23);
             this.txtMashinFree.MaxNumber = new decimal(new int[] {
@@ -397,7 +397,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.lblMashinFree.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMashinFree.AutoSize = true;
-            this.lblMashinFree.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.FarsiName;
+            this.lblMashinFree.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMashinFree.Location = new System.Drawing.Point(421, 26);
             this.lblMashinFree.Name = "lblMashinFree";
             this.lblMashinFree.NameField = "";

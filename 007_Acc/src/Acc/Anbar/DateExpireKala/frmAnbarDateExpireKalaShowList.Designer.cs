@@ -41,7 +41,7 @@ namespace Acc.Anbar.DateExpireKala {
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -60,7 +60,7 @@ namespace Acc.Anbar.DateExpireKala {
             this.btnOk.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -115,7 +115,7 @@ namespace Acc.Anbar.DateExpireKala {
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(763, 384);
             this.dgvList.StandardTab = true;
@@ -152,7 +152,7 @@ namespace Acc.Anbar.DateExpireKala {
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.labelAmin1.Location = new System.Drawing.Point(667, 16);
             this.labelAmin1.Name = "labelAmin1";
@@ -195,7 +195,7 @@ namespace Acc.Anbar.DateExpireKala {
             this.clmnDateExpireKala.NameFieldInSetupBool = null;
             this.clmnDateExpireKala.NameFieldInSetupString = "";
             this.clmnDateExpireKala.ReadOnly = true;
-            this.clmnDateExpireKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnDateExpireKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTozihat
             // 
@@ -220,7 +220,7 @@ namespace Acc.Anbar.DateExpireKala {
             this.clmnTozihat.NameFieldInSetupBool = null;
             this.clmnTozihat.NameFieldInSetupString = "";
             this.clmnTozihat.ReadOnly = true;
-            this.clmnTozihat.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMogodiKala
             // 
@@ -243,7 +243,7 @@ namespace Acc.Anbar.DateExpireKala {
             this.clmnMogodiKala.NameFieldInSetupBool = null;
             this.clmnMogodiKala.NameFieldInSetupString = "";
             this.clmnMogodiKala.ReadOnly = true;
-            this.clmnMogodiKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnMogodiKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1
             // 
@@ -267,7 +267,7 @@ namespace Acc.Anbar.DateExpireKala {
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
             this.clmnTedad1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // frmAnbarDateExpireKalaShowList
             // 

@@ -91,7 +91,7 @@ namespace Acc.Anbar.FormControl
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = default(GeneralFRM.AminControl.SearchTypeColumn);
+            this.dgvList.ReturnSearchTypeColumn = default(GeneralFRM.FennotroControl.SearchTypeColumn);
             this.dgvList.RowHeadersWidth = 40;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(910, 256);
@@ -123,7 +123,7 @@ namespace Acc.Anbar.FormControl
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
             this.clmnCodeKala.ReadOnly = true;
-            this.clmnCodeKala.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnCodeKala.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnNameKala
             // 
@@ -147,7 +147,7 @@ namespace Acc.Anbar.FormControl
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
             this.clmnNameKala.ReadOnly = true;
-            this.clmnNameKala.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnNameKala.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             // 
             // clmnGimatOld
             // 
@@ -172,7 +172,7 @@ namespace Acc.Anbar.FormControl
             this.clmnGimatOld.NameFieldInSetupBool = null;
             this.clmnGimatOld.NameFieldInSetupString = "";
             this.clmnGimatOld.ReadOnly = true;
-            this.clmnGimatOld.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnGimatOld.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnGimatOld.Width = 120;
             // 
             // clmnGimatKala
@@ -197,7 +197,7 @@ namespace Acc.Anbar.FormControl
             this.clmnGimatKala.NameField = "";
             this.clmnGimatKala.NameFieldInSetupBool = null;
             this.clmnGimatKala.NameFieldInSetupString = "";
-            this.clmnGimatKala.SearchColumnType = default(GeneralFRM.AminControl.FilterTypeColumn);
+            this.clmnGimatKala.SearchColumnType = default(GeneralFRM.FennotroControl.FilterTypeColumn);
             this.clmnGimatKala.Width = 120;
             // 
             // labelAmin1
@@ -346,7 +346,7 @@ namespace Acc.Anbar.FormControl
             this.btnSave.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSave.ForeColor = System.Drawing.Color.Red;
             this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
-            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
+            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnSave.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSave.KeyDownUp2Tab = false;
             this.btnSave.KeyLeftRight2DownUp = true;
@@ -367,7 +367,7 @@ namespace Acc.Anbar.FormControl
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -387,7 +387,7 @@ namespace Acc.Anbar.FormControl
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;
             this.btnPrint.Location = new System.Drawing.Point(707, 38);

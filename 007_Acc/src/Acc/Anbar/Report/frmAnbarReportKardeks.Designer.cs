@@ -464,7 +464,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblTartibType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTartibType.AutoSize = true;
-            this.lblTartibType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTartibType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTartibType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTartibType.Location = new System.Drawing.Point(180, 112);
             this.lblTartibType.Name = "lblTartibType";
@@ -498,7 +498,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblTartibReport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTartibReport.AutoSize = true;
-            this.lblTartibReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTartibReport.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTartibReport.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTartibReport.Location = new System.Drawing.Point(180, 60);
             this.lblTartibReport.Name = "lblTartibReport";
@@ -545,7 +545,7 @@ namespace Acc.Anbar.Report
             // 
             this.lblFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileName.AutoSize = true;
-            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblFileName.Location = new System.Drawing.Point(177, 14);
             this.lblFileName.Name = "lblFileName";
@@ -1295,7 +1295,7 @@ namespace Acc.Anbar.Report
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -1315,7 +1315,7 @@ namespace Acc.Anbar.Report
             this.btnOk.CheckRoleClick = true;
             this.btnOk.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

@@ -68,7 +68,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.dgvSerial.OnCellFormatingClearZeroNumber = false;
             this.dgvSerial.ReturnColumnFirst = null;
             this.dgvSerial.ColumnRadif = "clmnRadif";
-            this.dgvSerial.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.OtherOperation;
+            this.dgvSerial.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvSerial.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvSerial.Size = new System.Drawing.Size(536, 341);
             this.dgvSerial.StandardTab = true;
@@ -76,7 +76,7 @@ namespace Acc.KharidForush.DataSaleGorup
             // 
             // clmnDate
             // 
-            this.clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Name;
+            this.clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDate.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.Filtering = true;
@@ -86,7 +86,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.clmnDate.FormatColumnCynevo = "";
             this.clmnDate.HeaderText = "تاریخ";
             this.clmnDate.HistoryString = null;
-            this.clmnDate.HistoryType = CL.General.HistoyType.OnlyUsere;
+            this.clmnDate.HistoryType = CL.General.HistoyType.None;
             this.clmnDate.IsRadifColumn = false;
             this.clmnDate.IsSizeColumnByUser = false;
             this.clmnDate.IsZeroSetValue = false;
@@ -94,11 +94,11 @@ namespace Acc.KharidForush.DataSaleGorup
             this.clmnDate.NameField = "";
             this.clmnDate.NameFieldInSetupBool = null;
             this.clmnDate.NameFieldInSetupString = "";
-            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OtherOperation;
+            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCodeKala
             // 
-            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Name;
+            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeKala.Filtering = true;
@@ -108,7 +108,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.clmnCodeKala.FormatColumnCynevo = "";
             this.clmnCodeKala.HeaderText = "کد کالا";
             this.clmnCodeKala.HistoryString = null;
-            this.clmnCodeKala.HistoryType = CL.General.HistoyType.OnlyUsere;
+            this.clmnCodeKala.HistoryType = CL.General.HistoyType.None;
             this.clmnCodeKala.IsRadifColumn = false;
             this.clmnCodeKala.IsSizeColumnByUser = false;
             this.clmnCodeKala.IsZeroSetValue = false;
@@ -116,12 +116,12 @@ namespace Acc.KharidForush.DataSaleGorup
             this.clmnCodeKala.NameField = "";
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OtherOperation;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameKala
             // 
             this.clmnNameKala.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Name;
+            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.Filtering = true;
@@ -131,7 +131,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.clmnNameKala.FormatColumnCynevo = "";
             this.clmnNameKala.HeaderText = "نام کالا";
             this.clmnNameKala.HistoryString = null;
-            this.clmnNameKala.HistoryType = CL.General.HistoyType.OnlyUsere;
+            this.clmnNameKala.HistoryType = CL.General.HistoyType.None;
             this.clmnNameKala.IsRadifColumn = false;
             this.clmnNameKala.IsSizeColumnByUser = false;
             this.clmnNameKala.IsZeroSetValue = false;
@@ -139,11 +139,11 @@ namespace Acc.KharidForush.DataSaleGorup
             this.clmnNameKala.NameField = "";
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
-            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OtherOperation;
+            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMogodi
             // 
-            this.clmnMogodi.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Name;
+            this.clmnMogodi.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMogodi.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodi.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodi.Filtering = true;
@@ -153,7 +153,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.clmnMogodi.FormatColumnCynevo = "";
             this.clmnMogodi.HeaderText = "موجودی";
             this.clmnMogodi.HistoryString = null;
-            this.clmnMogodi.HistoryType = CL.General.HistoyType.OnlyUsere;
+            this.clmnMogodi.HistoryType = CL.General.HistoyType.None;
             this.clmnMogodi.IsRadifColumn = false;
             this.clmnMogodi.IsSizeColumnByUser = false;
             this.clmnMogodi.IsZeroSetValue = false;
@@ -161,7 +161,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.clmnMogodi.NameField = "";
             this.clmnMogodi.NameFieldInSetupBool = null;
             this.clmnMogodi.NameFieldInSetupString = "";
-            this.clmnMogodi.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.OtherOperation;
+            this.clmnMogodi.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // txtDate
             // 
@@ -170,9 +170,9 @@ namespace Acc.KharidForush.DataSaleGorup
             this.txtDate.CheckDateOnEmptyNoEror = false;
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = true;
-            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.HistoryString = null;
-            this.txtDate.HistoryType = CL.General.HistoyType.OnlyUsere;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "تاریخ :";
             this.txtDate.Location = new System.Drawing.Point(351, 4);
             this.txtDate.Name = "txtDate";
@@ -192,9 +192,9 @@ namespace Acc.KharidForush.DataSaleGorup
             // 
             this.txtTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTedad1.ButtonShowHide = null;
-            this.txtTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTedad1.HistoryString = null;
-            this.txtTedad1.HistoryType = CL.General.HistoyType.OnlyUsere;
+            this.txtTedad1.HistoryType = CL.General.HistoyType.None;
             this.txtTedad1.InsertVirgol = true;
             this.txtTedad1.LabelText = "تعداد :";
             this.txtTedad1.Location = new System.Drawing.Point(396, 64);
@@ -218,7 +218,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.btnInsert.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
             this.btnInsert.Location = new System.Drawing.Point(289, 63);
@@ -311,8 +311,8 @@ namespace Acc.KharidForush.DataSaleGorup
             // 
             this.cmbParametr1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbParametr1.Control1ShowHide = null;
-            this.cmbParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbParametr1.LabelText = "پارامتر 1 :";
             this.cmbParametr1.Location = new System.Drawing.Point(80, 4);
             this.cmbParametr1.Name = "cmbParametr1";

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using cynevo.Setup.Entities.Enums;
 using cynevo.Setup.Entities.Tools;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.code;
 using CL.EntityClasses;
@@ -328,7 +328,7 @@ namespace Acc.KharidForush.Report
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus InsertKharid_Detail(string strFileName)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertKharid_Detail(string strFileName)");
                         return false;
                     }
                 }
@@ -337,7 +337,7 @@ namespace Acc.KharidForush.Report
             {
                 // This catches failures while the command and its parameters are being built,
                 // before any connection exists.
-                Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus InsertKharid_Detail(string strFileName)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertKharid_Detail(string strFileName)");
                 return false;
             }
         }
@@ -390,14 +390,14 @@ namespace Acc.KharidForush.Report
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus InsertForoush_Detail(string strFileName)");
+                        Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertForoush_Detail(string strFileName)");
                         return false;
                     }
                 }
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogLayer.DALCLayer, ex, "public GeneralDAL.OperationStatus InsertForoush_Detail(string strFileName)");
+                Logger.Log(Logger.LogLayer.DAL, ex, "public GeneralDAL.OperationStatus InsertForoush_Detail(string strFileName)");
                 return false;
             }
         }

@@ -63,7 +63,7 @@ namespace Acc.Offical.CRM
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(369, 337);
@@ -146,7 +146,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtDateTimeSMS.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateTimeSMS.ButtonShowHide = null;
-            this.txtDateTimeSMS.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateTimeSMS.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateTimeSMS.HistoryString = "";
             this.txtDateTimeSMS.HistoryType = CL.General.HistoyType.None;
             this.txtDateTimeSMS.InsertVirgol = false;
@@ -171,7 +171,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtCountSms.AllowDrop = true;
             this.txtCountSms.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCountSms.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtCountSms.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCountSms.HistoryString = null;
             this.txtCountSms.HistoryType = CL.General.HistoyType.None;
             this.txtCountSms.InsertVirgol = false;
@@ -192,7 +192,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblCountSms.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCountSms.AutoSize = true;
-            this.lblCountSms.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCountSms.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountSms.ForeColor = System.Drawing.Color.Red;
             this.lblCountSms.Location = new System.Drawing.Point(288, 165);
             this.lblCountSms.Name = "lblCountSms";
@@ -206,7 +206,7 @@ namespace Acc.Offical.CRM
             // 
             this.txtLenSMS.AllowDrop = true;
             this.txtLenSMS.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtLenSMS.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtLenSMS.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtLenSMS.HistoryString = null;
             this.txtLenSMS.HistoryType = CL.General.HistoyType.None;
             this.txtLenSMS.InsertVirgol = false;
@@ -227,7 +227,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblLenSMS.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblLenSMS.AutoSize = true;
-            this.lblLenSMS.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblLenSMS.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblLenSMS.ForeColor = System.Drawing.Color.Red;
             this.lblLenSMS.Location = new System.Drawing.Point(485, 165);
             this.lblLenSMS.Name = "lblLenSMS";
@@ -241,9 +241,9 @@ namespace Acc.Offical.CRM
             // 
             this.txtMessageSMS.AllowDrop = true;
             this.txtMessageSMS.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMessageSMS.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMessageSMS.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMessageSMS.HistoryString = "MessageSMS";
-            this.txtMessageSMS.HistoryType = CL.General.HistoyType.Official;
+            this.txtMessageSMS.HistoryType = CL.General.HistoyType.None;
             this.txtMessageSMS.InsertVirgol = false;
             this.txtMessageSMS.Location = new System.Drawing.Point(6, 58);
             this.txtMessageSMS.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -263,7 +263,7 @@ namespace Acc.Offical.CRM
             // 
             this.lblSmsText.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSmsText.AutoSize = true;
-            this.lblSmsText.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSmsText.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSmsText.ForeColor = System.Drawing.Color.Blue;
             this.lblSmsText.Location = new System.Drawing.Point(549, 61);
             this.lblSmsText.Name = "lblSmsText";

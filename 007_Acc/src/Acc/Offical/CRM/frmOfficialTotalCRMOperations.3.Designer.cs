@@ -80,7 +80,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnInternalLetterNumber
             // 
-            this.clmnInternalLetterNumber.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnInternalLetterNumber.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnInternalLetterNumber.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalLetterNumber.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalLetterNumber.Filtering = true;
@@ -100,12 +100,12 @@ namespace Acc.Offical.CRM
             this.clmnInternalLetterNumber.NameFieldInSetupBool = null;
             this.clmnInternalLetterNumber.NameFieldInSetupString = "";
             this.clmnInternalLetterNumber.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnInternalLetterNumber.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnInternalLetterNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnInternalLetterNumber.Width = 80;
             // 
             // clmnInternalDateCreated
             // 
-            this.clmnInternalDateCreated.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnInternalDateCreated.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnInternalDateCreated.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalDateCreated.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalDateCreated.Filtering = true;
@@ -125,12 +125,12 @@ namespace Acc.Offical.CRM
             this.clmnInternalDateCreated.NameFieldInSetupBool = null;
             this.clmnInternalDateCreated.NameFieldInSetupString = "";
             this.clmnInternalDateCreated.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnInternalDateCreated.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnInternalDateCreated.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnInternalDateCreated.Width = 80;
             // 
             // clmnInternalName
             // 
-            this.clmnInternalName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnInternalName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnInternalName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalName.Filtering = true;
@@ -150,13 +150,13 @@ namespace Acc.Offical.CRM
             this.clmnInternalName.NameFieldInSetupBool = null;
             this.clmnInternalName.NameFieldInSetupString = "";
             this.clmnInternalName.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnInternalName.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnInternalName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnInternalName.Width = 80;
             // 
             // clmnInternalSubjectLetter
             // 
             this.clmnInternalSubjectLetter.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnInternalSubjectLetter.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnInternalSubjectLetter.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnInternalSubjectLetter.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalSubjectLetter.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalSubjectLetter.Filtering = true;
@@ -176,11 +176,11 @@ namespace Acc.Offical.CRM
             this.clmnInternalSubjectLetter.NameFieldInSetupBool = null;
             this.clmnInternalSubjectLetter.NameFieldInSetupString = "";
             this.clmnInternalSubjectLetter.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnInternalSubjectLetter.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnInternalSubjectLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnInternalTitleLetter
             // 
-            this.clmnInternalTitleLetter.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnInternalTitleLetter.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnInternalTitleLetter.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalTitleLetter.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalTitleLetter.Filtering = true;
@@ -199,12 +199,12 @@ namespace Acc.Offical.CRM
             this.clmnInternalTitleLetter.NameField = "";
             this.clmnInternalTitleLetter.NameFieldInSetupBool = null;
             this.clmnInternalTitleLetter.NameFieldInSetupString = "";
-            this.clmnInternalTitleLetter.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnInternalTitleLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnInternalTitleLetter.Width = 300;
             // 
             // clmnInternalDateExpire
             // 
-            this.clmnInternalDateExpire.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnInternalDateExpire.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnInternalDateExpire.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalDateExpire.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalDateExpire.Filtering = true;
@@ -224,11 +224,11 @@ namespace Acc.Offical.CRM
             this.clmnInternalDateExpire.NameFieldInSetupBool = null;
             this.clmnInternalDateExpire.NameFieldInSetupString = "";
             this.clmnInternalDateExpire.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnInternalDateExpire.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnInternalDateExpire.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnInternalTypeLetter
             // 
-            this.clmnInternalTypeLetter.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnInternalTypeLetter.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnInternalTypeLetter.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalTypeLetter.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnInternalTypeLetter.Filtering = true;
@@ -248,7 +248,7 @@ namespace Acc.Offical.CRM
             this.clmnInternalTypeLetter.NameFieldInSetupBool = null;
             this.clmnInternalTypeLetter.NameFieldInSetupString = "";
             this.clmnInternalTypeLetter.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnInternalTypeLetter.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnInternalTypeLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnInternalTypeLetter.Width = 85;
             // 
             // tpgExternalLetters
@@ -322,7 +322,7 @@ namespace Acc.Offical.CRM
             this.dgvListExternalLetters.OnCellFormatingClearZeroNumber = true;
             this.dgvListExternalLetters.ReturnColumnFirst = null;
             this.dgvListExternalLetters.ColumnRadif = "";
-            this.dgvListExternalLetters.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvListExternalLetters.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle26.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle26.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle26.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -344,7 +344,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnExternalAttacheCount
             // 
-            this.clmnExternalAttacheCount.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnExternalAttacheCount.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnExternalAttacheCount.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalAttacheCount.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalAttacheCount.Filtering = true;
@@ -362,12 +362,12 @@ namespace Acc.Offical.CRM
             this.clmnExternalAttacheCount.NameField = "";
             this.clmnExternalAttacheCount.NameFieldInSetupBool = null;
             this.clmnExternalAttacheCount.NameFieldInSetupString = "";
-            this.clmnExternalAttacheCount.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnExternalAttacheCount.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnExternalAttacheCount.Width = 20;
             // 
             // clmnExternalLetterNumberIn
             // 
-            this.clmnExternalLetterNumberIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnExternalLetterNumberIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnExternalLetterNumberIn.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalLetterNumberIn.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalLetterNumberIn.Filtering = true;
@@ -387,12 +387,12 @@ namespace Acc.Offical.CRM
             this.clmnExternalLetterNumberIn.NameFieldInSetupBool = null;
             this.clmnExternalLetterNumberIn.NameFieldInSetupString = "";
             this.clmnExternalLetterNumberIn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnExternalLetterNumberIn.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnExternalLetterNumberIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnExternalLetterNumberIn.Width = 80;
             // 
             // clmnExternalDateLetterIn
             // 
-            this.clmnExternalDateLetterIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnExternalDateLetterIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnExternalDateLetterIn.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalDateLetterIn.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalDateLetterIn.Filtering = true;
@@ -412,12 +412,12 @@ namespace Acc.Offical.CRM
             this.clmnExternalDateLetterIn.NameFieldInSetupBool = null;
             this.clmnExternalDateLetterIn.NameFieldInSetupString = "";
             this.clmnExternalDateLetterIn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnExternalDateLetterIn.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnExternalDateLetterIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnExternalDateLetterIn.Width = 80;
             // 
             // clmnExternalNameIn
             // 
-            this.clmnExternalNameIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnExternalNameIn.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnExternalNameIn.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalNameIn.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalNameIn.Filtering = true;
@@ -437,12 +437,12 @@ namespace Acc.Offical.CRM
             this.clmnExternalNameIn.NameFieldInSetupBool = null;
             this.clmnExternalNameIn.NameFieldInSetupString = "";
             this.clmnExternalNameIn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnExternalNameIn.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnExternalNameIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnExternalNameIn.Width = 80;
             // 
             // clmnExternalSecretriatsName
             // 
-            this.clmnExternalSecretriatsName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnExternalSecretriatsName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnExternalSecretriatsName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalSecretriatsName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalSecretriatsName.Filtering = true;
@@ -462,11 +462,11 @@ namespace Acc.Offical.CRM
             this.clmnExternalSecretriatsName.NameFieldInSetupBool = null;
             this.clmnExternalSecretriatsName.NameFieldInSetupString = "";
             this.clmnExternalSecretriatsName.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnExternalSecretriatsName.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnExternalSecretriatsName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnExternalIndicator
             // 
-            this.clmnExternalIndicator.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnExternalIndicator.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnExternalIndicator.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalIndicator.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalIndicator.Filtering = true;
@@ -485,12 +485,12 @@ namespace Acc.Offical.CRM
             this.clmnExternalIndicator.NameField = "";
             this.clmnExternalIndicator.NameFieldInSetupBool = null;
             this.clmnExternalIndicator.NameFieldInSetupString = "";
-            this.clmnExternalIndicator.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnExternalIndicator.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnExternalTitleLetter
             // 
             this.clmnExternalTitleLetter.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnExternalTitleLetter.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnExternalTitleLetter.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnExternalTitleLetter.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalTitleLetter.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalTitleLetter.Filtering = true;
@@ -508,11 +508,11 @@ namespace Acc.Offical.CRM
             this.clmnExternalTitleLetter.NameField = "";
             this.clmnExternalTitleLetter.NameFieldInSetupBool = null;
             this.clmnExternalTitleLetter.NameFieldInSetupString = "";
-            this.clmnExternalTitleLetter.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnExternalTitleLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnExternalPrivateType
             // 
-            this.clmnExternalPrivateType.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnExternalPrivateType.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnExternalPrivateType.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalPrivateType.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalPrivateType.Filtering = true;
@@ -532,11 +532,11 @@ namespace Acc.Offical.CRM
             this.clmnExternalPrivateType.NameFieldInSetupBool = null;
             this.clmnExternalPrivateType.NameFieldInSetupString = "";
             this.clmnExternalPrivateType.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnExternalPrivateType.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnExternalPrivateType.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnExternalDateCreated
             // 
-            this.clmnExternalDateCreated.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnExternalDateCreated.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnExternalDateCreated.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalDateCreated.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnExternalDateCreated.Filtering = true;
@@ -554,7 +554,7 @@ namespace Acc.Offical.CRM
             this.clmnExternalDateCreated.NameField = "";
             this.clmnExternalDateCreated.NameFieldInSetupBool = null;
             this.clmnExternalDateCreated.NameFieldInSetupString = "";
-            this.clmnExternalDateCreated.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnExternalDateCreated.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnExternalDateCreated.Width = 120;
             // 
             // tableLayoutPanel13
@@ -679,11 +679,11 @@ namespace Acc.Offical.CRM
             this.dgvSefareshForush.IsNotFilterRows = false;
             this.dgvSefareshForush.Location = new System.Drawing.Point(3, 3);
             this.dgvSefareshForush.Name = "dgvSefareshForush";
-            this.dgvSefareshForush.NameTableProperty = GeneralFRM.AminControl.DataGridViewColumnEntityNameInDataBase.NameSefareshForush;
+            this.dgvSefareshForush.NameTableProperty = GeneralFRM.FennotroControl.DataGridViewColumnEntityNameInDataBase.NameSefareshForush;
             this.dgvSefareshForush.OnCellFormatingClearZeroNumber = true;
             this.dgvSefareshForush.ReturnColumnFirst = null;
             this.dgvSefareshForush.ColumnRadif = "";
-            this.dgvSefareshForush.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvSefareshForush.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle29.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle29.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle29.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -703,7 +703,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnSefareshForushNum1
             // 
-            this.clmnSefareshForushNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnSefareshForushNum1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSefareshForushNum1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSefareshForushNum1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSefareshForushNum1.Filtering = true;
@@ -723,12 +723,12 @@ namespace Acc.Offical.CRM
             this.clmnSefareshForushNum1.NameFieldInSetupBool = null;
             this.clmnSefareshForushNum1.NameFieldInSetupString = "";
             this.clmnSefareshForushNum1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSefareshForushNum1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnSefareshForushNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnSefareshForushNum1.Width = 60;
             // 
             // clmnSefareshForushDate1
             // 
-            this.clmnSefareshForushDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnSefareshForushDate1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSefareshForushDate1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSefareshForushDate1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSefareshForushDate1.Filtering = true;
@@ -748,13 +748,13 @@ namespace Acc.Offical.CRM
             this.clmnSefareshForushDate1.NameFieldInSetupBool = null;
             this.clmnSefareshForushDate1.NameFieldInSetupString = "";
             this.clmnSefareshForushDate1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSefareshForushDate1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnSefareshForushDate1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnSefareshForushDate1.Width = 70;
             // 
             // clmnSefareshForushNameForm
             // 
             this.clmnSefareshForushNameForm.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSefareshForushNameForm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnSefareshForushNameForm.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSefareshForushNameForm.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSefareshForushNameForm.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSefareshForushNameForm.Filtering = true;
@@ -774,12 +774,12 @@ namespace Acc.Offical.CRM
             this.clmnSefareshForushNameForm.NameField = "";
             this.clmnSefareshForushNameForm.NameFieldInSetupBool = null;
             this.clmnSefareshForushNameForm.NameFieldInSetupString = "";
-            this.clmnSefareshForushNameForm.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnSefareshForushNameForm.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSefareshForushSharh
             // 
             this.clmnSefareshForushSharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSefareshForushSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnSefareshForushSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSefareshForushSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSefareshForushSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSefareshForushSharh.Filtering = true;
@@ -800,11 +800,11 @@ namespace Acc.Offical.CRM
             this.clmnSefareshForushSharh.NameFieldInSetupBool = null;
             this.clmnSefareshForushSharh.NameFieldInSetupString = "";
             this.clmnSefareshForushSharh.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSefareshForushSharh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnSefareshForushSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSefareshForushTedad1
             // 
-            this.clmnSefareshForushTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnSefareshForushTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle30.Format = "N0";
             dataGridViewCellStyle30.NullValue = null;
             this.clmnSefareshForushTedad1.DefaultCellStyle = dataGridViewCellStyle30;
@@ -826,12 +826,12 @@ namespace Acc.Offical.CRM
             this.clmnSefareshForushTedad1.NameField = "";
             this.clmnSefareshForushTedad1.NameFieldInSetupBool = null;
             this.clmnSefareshForushTedad1.NameFieldInSetupString = "";
-            this.clmnSefareshForushTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnSefareshForushTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnSefareshForushTedad1.Width = 60;
             // 
             // clmnSefareshForushMablagAghlam
             // 
-            this.clmnSefareshForushMablagAghlam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Word;
+            this.clmnSefareshForushMablagAghlam.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle31.Format = "N0";
             this.clmnSefareshForushMablagAghlam.DefaultCellStyle = dataGridViewCellStyle31;
             this.clmnSefareshForushMablagAghlam.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));

@@ -8,7 +8,7 @@ namespace Acc.Offical.CRM
             // 
             // clmnPardakhtNumChek
             // 
-            this.clmnPardakhtNumChek.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.UsuallyText;
+            this.clmnPardakhtNumChek.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnPardakhtNumChek.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtNumChek.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtNumChek.Filtering = true;
@@ -18,7 +18,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtNumChek.FormatColumnCynevo = "";
             this.clmnPardakhtNumChek.HeaderText = "شماره چک";
             this.clmnPardakhtNumChek.HistoryString = null;
-            this.clmnPardakhtNumChek.HistoryType = CL.General.HistoyType.Insert;
+            this.clmnPardakhtNumChek.HistoryType = CL.General.HistoyType.None;
             this.clmnPardakhtNumChek.IsRadifColumn = false;
             this.clmnPardakhtNumChek.IsSizeColumnByUser = false;
             this.clmnPardakhtNumChek.IsZeroSetValue = false;
@@ -27,11 +27,11 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtNumChek.NameFieldInSetupBool = null;
             this.clmnPardakhtNumChek.NameFieldInSetupString = "";
             this.clmnPardakhtNumChek.ReadOnly = true;
-            this.clmnPardakhtNumChek.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnPardakhtNumChek.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPardakhtDateChek
             // 
-            this.clmnPardakhtDateChek.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.UsuallyText;
+            this.clmnPardakhtDateChek.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnPardakhtDateChek.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtDateChek.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtDateChek.Filtering = true;
@@ -41,7 +41,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtDateChek.FormatColumnCynevo = "";
             this.clmnPardakhtDateChek.HeaderText = "تاریخ چک";
             this.clmnPardakhtDateChek.HistoryString = null;
-            this.clmnPardakhtDateChek.HistoryType = CL.General.HistoyType.Insert;
+            this.clmnPardakhtDateChek.HistoryType = CL.General.HistoyType.None;
             this.clmnPardakhtDateChek.IsRadifColumn = false;
             this.clmnPardakhtDateChek.IsSizeColumnByUser = false;
             this.clmnPardakhtDateChek.IsZeroSetValue = false;
@@ -51,11 +51,11 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtDateChek.NameFieldInSetupString = "";
             this.clmnPardakhtDateChek.ReadOnly = true;
             this.clmnPardakhtDateChek.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnPardakhtDateChek.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnPardakhtDateChek.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPardakhtMablag
             // 
-            this.clmnPardakhtMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.UsuallyText;
+            this.clmnPardakhtMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnPardakhtMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtMablag.Filtering = true;
@@ -65,7 +65,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtMablag.FormatColumnCynevo = "";
             this.clmnPardakhtMablag.HeaderText = "مبلغ";
             this.clmnPardakhtMablag.HistoryString = null;
-            this.clmnPardakhtMablag.HistoryType = CL.General.HistoyType.Insert;
+            this.clmnPardakhtMablag.HistoryType = CL.General.HistoyType.None;
             this.clmnPardakhtMablag.IsRadifColumn = false;
             this.clmnPardakhtMablag.IsSizeColumnByUser = false;
             this.clmnPardakhtMablag.IsZeroSetValue = false;
@@ -75,12 +75,12 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtMablag.NameFieldInSetupBool = null;
             this.clmnPardakhtMablag.NameFieldInSetupString = "";
             this.clmnPardakhtMablag.ReadOnly = true;
-            this.clmnPardakhtMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnPardakhtMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnPardakhtMablag.Width = 120;
             // 
             // clmnPardakhtDateVosol
             // 
-            this.clmnPardakhtDateVosol.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.UsuallyText;
+            this.clmnPardakhtDateVosol.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnPardakhtDateVosol.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtDateVosol.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtDateVosol.Filtering = true;
@@ -90,7 +90,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtDateVosol.FormatColumnCynevo = "";
             this.clmnPardakhtDateVosol.HeaderText = "تاریخ وصول";
             this.clmnPardakhtDateVosol.HistoryString = null;
-            this.clmnPardakhtDateVosol.HistoryType = CL.General.HistoyType.Insert;
+            this.clmnPardakhtDateVosol.HistoryType = CL.General.HistoyType.None;
             this.clmnPardakhtDateVosol.IsRadifColumn = false;
             this.clmnPardakhtDateVosol.IsSizeColumnByUser = false;
             this.clmnPardakhtDateVosol.IsZeroSetValue = false;
@@ -100,11 +100,11 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtDateVosol.NameFieldInSetupString = "";
             this.clmnPardakhtDateVosol.ReadOnly = true;
             this.clmnPardakhtDateVosol.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnPardakhtDateVosol.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnPardakhtDateVosol.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPardakhtDateBargashti
             // 
-            this.clmnPardakhtDateBargashti.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.UsuallyText;
+            this.clmnPardakhtDateBargashti.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnPardakhtDateBargashti.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtDateBargashti.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtDateBargashti.Filtering = true;
@@ -114,7 +114,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtDateBargashti.FormatColumnCynevo = "";
             this.clmnPardakhtDateBargashti.HeaderText = "تاریخ برگشت";
             this.clmnPardakhtDateBargashti.HistoryString = null;
-            this.clmnPardakhtDateBargashti.HistoryType = CL.General.HistoyType.Insert;
+            this.clmnPardakhtDateBargashti.HistoryType = CL.General.HistoyType.None;
             this.clmnPardakhtDateBargashti.IsRadifColumn = false;
             this.clmnPardakhtDateBargashti.IsSizeColumnByUser = false;
             this.clmnPardakhtDateBargashti.IsZeroSetValue = false;
@@ -124,12 +124,12 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtDateBargashti.NameFieldInSetupString = "";
             this.clmnPardakhtDateBargashti.ReadOnly = true;
             this.clmnPardakhtDateBargashti.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnPardakhtDateBargashti.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnPardakhtDateBargashti.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPardakhtSharh
             // 
             this.clmnPardakhtSharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnPardakhtSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.UsuallyText;
+            this.clmnPardakhtSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnPardakhtSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtSharh.Filtering = true;
@@ -139,7 +139,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtSharh.FormatColumnCynevo = "";
             this.clmnPardakhtSharh.HeaderText = "شرح";
             this.clmnPardakhtSharh.HistoryString = null;
-            this.clmnPardakhtSharh.HistoryType = CL.General.HistoyType.Insert;
+            this.clmnPardakhtSharh.HistoryType = CL.General.HistoyType.None;
             this.clmnPardakhtSharh.IsRadifColumn = false;
             this.clmnPardakhtSharh.IsSizeColumnByUser = false;
             this.clmnPardakhtSharh.IsZeroSetValue = false;
@@ -150,12 +150,12 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtSharh.NameFieldInSetupString = "";
             this.clmnPardakhtSharh.ReadOnly = true;
             this.clmnPardakhtSharh.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnPardakhtSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnPardakhtSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPardakhtBabat
             // 
             this.clmnPardakhtBabat.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnPardakhtBabat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.UsuallyText;
+            this.clmnPardakhtBabat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnPardakhtBabat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtBabat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtBabat.Filtering = true;
@@ -165,7 +165,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtBabat.FormatColumnCynevo = "";
             this.clmnPardakhtBabat.HeaderText = "بابت";
             this.clmnPardakhtBabat.HistoryString = null;
-            this.clmnPardakhtBabat.HistoryType = CL.General.HistoyType.Insert;
+            this.clmnPardakhtBabat.HistoryType = CL.General.HistoyType.None;
             this.clmnPardakhtBabat.IsRadifColumn = false;
             this.clmnPardakhtBabat.IsSizeColumnByUser = false;
             this.clmnPardakhtBabat.IsZeroSetValue = false;
@@ -175,12 +175,12 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtBabat.NameFieldInSetupBool = null;
             this.clmnPardakhtBabat.NameFieldInSetupString = "";
             this.clmnPardakhtBabat.ReadOnly = true;
-            this.clmnPardakhtBabat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnPardakhtBabat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPardakhtFormTypeName
             // 
             this.clmnPardakhtFormTypeName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnPardakhtFormTypeName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.UsuallyText;
+            this.clmnPardakhtFormTypeName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnPardakhtFormTypeName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtFormTypeName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPardakhtFormTypeName.Filtering = true;
@@ -190,7 +190,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtFormTypeName.FormatColumnCynevo = "";
             this.clmnPardakhtFormTypeName.HeaderText = "نوع پرداخت";
             this.clmnPardakhtFormTypeName.HistoryString = null;
-            this.clmnPardakhtFormTypeName.HistoryType = CL.General.HistoyType.Insert;
+            this.clmnPardakhtFormTypeName.HistoryType = CL.General.HistoyType.None;
             this.clmnPardakhtFormTypeName.IsRadifColumn = false;
             this.clmnPardakhtFormTypeName.IsSizeColumnByUser = false;
             this.clmnPardakhtFormTypeName.IsZeroSetValue = false;
@@ -200,7 +200,7 @@ namespace Acc.Offical.CRM
             this.clmnPardakhtFormTypeName.NameFieldInSetupBool = null;
             this.clmnPardakhtFormTypeName.NameFieldInSetupString = "";
             this.clmnPardakhtFormTypeName.ReadOnly = true;
-            this.clmnPardakhtFormTypeName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnPardakhtFormTypeName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tableLayoutPanel9
             // 
@@ -248,7 +248,7 @@ namespace Acc.Offical.CRM
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close1;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(3, 3);
@@ -288,7 +288,7 @@ namespace Acc.Offical.CRM
             // lblSalMali
             // 
             this.lblSalMali.AutoSize = true;
-            this.lblSalMali.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.No;
+            this.lblSalMali.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSalMali.ForeColor = System.Drawing.Color.Blue;
             this.lblSalMali.Location = new System.Drawing.Point(83, 11);
             this.lblSalMali.Name = "lblSalMali";

@@ -80,7 +80,7 @@ namespace cynevo.oc.PotentialCustomer
             // txtFK_tbl_OfficialPersonelCreator
             // 
             this.txtFK_tbl_OfficialPersonelCreator.AllowDrop = true;
-            this.txtFK_tbl_OfficialPersonelCreator.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtFK_tbl_OfficialPersonelCreator.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFK_tbl_OfficialPersonelCreator.HistoryString = null;
             this.txtFK_tbl_OfficialPersonelCreator.HistoryType = CL.General.HistoyType.None;
             this.txtFK_tbl_OfficialPersonelCreator.InsertVirgol = false;
@@ -104,7 +104,7 @@ namespace cynevo.oc.PotentialCustomer
             // lblFK_tbl_OfficialPersonelCreator
             // 
             this.lblFK_tbl_OfficialPersonelCreator.AutoSize = true;
-            this.lblFK_tbl_OfficialPersonelCreator.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFK_tbl_OfficialPersonelCreator.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFK_tbl_OfficialPersonelCreator.ForeColor = System.Drawing.Color.Blue;
             this.lblFK_tbl_OfficialPersonelCreator.Location = new System.Drawing.Point(187, 19);
             this.lblFK_tbl_OfficialPersonelCreator.Name = "lblFK_tbl_OfficialPersonelCreator";
@@ -117,7 +117,7 @@ namespace cynevo.oc.PotentialCustomer
             // txtTimeCreatePotentialCustomer
             // 
             this.txtTimeCreatePotentialCustomer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtTimeCreatePotentialCustomer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtTimeCreatePotentialCustomer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTimeCreatePotentialCustomer.ForeColor = System.Drawing.Color.Blue;
             this.txtTimeCreatePotentialCustomer.Location = new System.Drawing.Point(6, 41);
             this.txtTimeCreatePotentialCustomer.Name = "txtTimeCreatePotentialCustomer";
@@ -130,7 +130,7 @@ namespace cynevo.oc.PotentialCustomer
             // lblTimeCreatePotentialCustomer
             // 
             this.lblTimeCreatePotentialCustomer.AutoSize = true;
-            this.lblTimeCreatePotentialCustomer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTimeCreatePotentialCustomer.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTimeCreatePotentialCustomer.ForeColor = System.Drawing.Color.Blue;
             this.lblTimeCreatePotentialCustomer.Location = new System.Drawing.Point(187, 45);
             this.lblTimeCreatePotentialCustomer.Name = "lblTimeCreatePotentialCustomer";
@@ -159,7 +159,7 @@ namespace cynevo.oc.PotentialCustomer
             // 
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = null;
             this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
@@ -182,7 +182,7 @@ namespace cynevo.oc.PotentialCustomer
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.Location = new System.Drawing.Point(966, 45);
             this.lblName.Name = "lblName";
             this.lblName.NameField = "";
@@ -195,7 +195,7 @@ namespace cynevo.oc.PotentialCustomer
             // 
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCode.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
@@ -222,7 +222,7 @@ namespace cynevo.oc.PotentialCustomer
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(966, 19);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";
@@ -258,7 +258,7 @@ namespace cynevo.oc.PotentialCustomer
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(221, 430);
@@ -277,7 +277,7 @@ namespace cynevo.oc.PotentialCustomer
             this.btnOk.CheckRoleClick = true;
             this.btnOk.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(869, 430);

@@ -128,7 +128,7 @@ namespace cynevo.renvivex.Amounts
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel32;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -152,7 +152,7 @@ namespace cynevo.renvivex.Amounts
             // lblInfo
             // 
             this.lblInfo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInfo.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DisplayFromOption;
+            this.lblInfo.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInfo.ForeColor = System.Drawing.Color.Red;
             this.lblInfo.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblInfo.Location = new System.Drawing.Point(16, 9);

@@ -1,5 +1,5 @@
 using static cynevo.Setup.Entities.ManageApp;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.KharidForush;
 using GeneralFRM.GridAmin;
 using System;
@@ -184,7 +184,7 @@ namespace cynevo.renvivex.CashPos
             // txtPos
             // 
             this.txtPos.AllowDrop = true;
-            this.txtPos.DataType = GeneralFRM.AminControl.TextType.Long;
+            this.txtPos.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtPos.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtPos.HistoryString = null;
             this.txtPos.HistoryType = CL.General.HistoyType.None;

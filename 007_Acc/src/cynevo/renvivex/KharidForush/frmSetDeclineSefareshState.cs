@@ -148,7 +148,7 @@ namespace cynevo.renvivex.KharidForush
             // 
             this.btnAccept.CheckRoleClick = true;
             this.btnAccept.Image = ((System.Drawing.Image)(resources.GetObject("btnAccept.Image")));
-            this.btnAccept.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Confirm32;
+            this.btnAccept.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnAccept.KeyDownUp2Tab = false;
             this.btnAccept.KeyLeftRight2DownUp = true;
             this.btnAccept.Location = new System.Drawing.Point(202, 15);
@@ -176,7 +176,7 @@ namespace cynevo.renvivex.KharidForush
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel32;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(11, 15);
@@ -193,7 +193,7 @@ namespace cynevo.renvivex.KharidForush
             // 
             this.txtNameMoshtari.ButtonShowHide = null;
             this.txtNameMoshtari.Control1ShowHide = null;
-            this.txtNameMoshtari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DisplayFromOption;
+            this.txtNameMoshtari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameMoshtari.HistoryString = null;
             this.txtNameMoshtari.HistoryType = CL.General.HistoyType.None;
             this.txtNameMoshtari.InsertVirgol = false;
@@ -222,7 +222,7 @@ namespace cynevo.renvivex.KharidForush
             // 
             this.txtNum1.ButtonShowHide = null;
             this.txtNum1.Control1ShowHide = null;
-            this.txtNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DisplayFromOption;
+            this.txtNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNum1.HistoryString = null;
             this.txtNum1.HistoryType = CL.General.HistoyType.None;
             this.txtNum1.InsertVirgol = true;
@@ -254,7 +254,7 @@ namespace cynevo.renvivex.KharidForush
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = false;
             this.txtDate.Control1ShowHide = null;
-            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DisplayFromOption;
+            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.HistoryString = null;
             this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "تاریخ سفارش :";

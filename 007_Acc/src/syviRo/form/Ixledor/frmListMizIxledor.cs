@@ -290,7 +290,7 @@ namespace syviRo.form.Ixledor
             this.dgvList.OnCellFormatingClearZeroNumber = true;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Es;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvList.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.dgvList.RowTemplate.Height = 30;
             this.dgvList.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -305,7 +305,7 @@ namespace syviRo.form.Ixledor
             // 
             // clmnCode
             // 
-            this.clmnCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCode.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCode.Filtering = true;
@@ -315,7 +315,7 @@ namespace syviRo.form.Ixledor
             this.clmnCode.FormatColumnCynevo = "";
             this.clmnCode.HeaderText = "کد";
             this.clmnCode.HistoryString = null;
-            this.clmnCode.HistoryType = CL.General.HistoyType.NotUse;
+            this.clmnCode.HistoryType = CL.General.HistoyType.None;
             this.clmnCode.IsRadifColumn = false;
             this.clmnCode.IsSizeColumnByUser = false;
             this.clmnCode.IsZeroSetValue = false;
@@ -324,13 +324,13 @@ namespace syviRo.form.Ixledor
             this.clmnCode.NameFieldInSetupBool = null;
             this.clmnCode.NameFieldInSetupString = "";
             this.clmnCode.ReadOnly = true;
-            this.clmnCode.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCode.Width = 44;
             // 
             // clmnName
             // 
             this.clmnName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.Filtering = true;
@@ -340,7 +340,7 @@ namespace syviRo.form.Ixledor
             this.clmnName.FormatColumnCynevo = "";
             this.clmnName.HeaderText = "نام";
             this.clmnName.HistoryString = null;
-            this.clmnName.HistoryType = CL.General.HistoyType.NotUse;
+            this.clmnName.HistoryType = CL.General.HistoyType.None;
             this.clmnName.IsRadifColumn = false;
             this.clmnName.IsSizeColumnByUser = false;
             this.clmnName.IsZeroSetValue = false;
@@ -350,11 +350,11 @@ namespace syviRo.form.Ixledor
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
             this.clmnName.ReadOnly = true;
-            this.clmnName.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnState
             // 
-            this.clmnState.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnState.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnState.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnState.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnState.Filtering = true;
@@ -364,7 +364,7 @@ namespace syviRo.form.Ixledor
             this.clmnState.FormatColumnCynevo = "";
             this.clmnState.HeaderText = "وضعیت";
             this.clmnState.HistoryString = null;
-            this.clmnState.HistoryType = CL.General.HistoyType.NotUse;
+            this.clmnState.HistoryType = CL.General.HistoyType.None;
             this.clmnState.IsRadifColumn = false;
             this.clmnState.IsSizeColumnByUser = false;
             this.clmnState.IsZeroSetValue = false;
@@ -372,11 +372,11 @@ namespace syviRo.form.Ixledor
             this.clmnState.NameField = "";
             this.clmnState.NameFieldInSetupBool = null;
             this.clmnState.NameFieldInSetupString = "";
-            this.clmnState.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnState.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMahalEsteghrar
             // 
-            this.clmnMahalEsteghrar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMahalEsteghrar.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMahalEsteghrar.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMahalEsteghrar.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMahalEsteghrar.Filtering = true;
@@ -386,7 +386,7 @@ namespace syviRo.form.Ixledor
             this.clmnMahalEsteghrar.FormatColumnCynevo = "";
             this.clmnMahalEsteghrar.HeaderText = "محل استقرار";
             this.clmnMahalEsteghrar.HistoryString = null;
-            this.clmnMahalEsteghrar.HistoryType = CL.General.HistoyType.NotUse;
+            this.clmnMahalEsteghrar.HistoryType = CL.General.HistoyType.None;
             this.clmnMahalEsteghrar.IsRadifColumn = false;
             this.clmnMahalEsteghrar.IsSizeColumnByUser = false;
             this.clmnMahalEsteghrar.IsZeroSetValue = false;
@@ -394,12 +394,12 @@ namespace syviRo.form.Ixledor
             this.clmnMahalEsteghrar.NameField = "";
             this.clmnMahalEsteghrar.NameFieldInSetupBool = null;
             this.clmnMahalEsteghrar.NameFieldInSetupString = "";
-            this.clmnMahalEsteghrar.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnMahalEsteghrar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMahalEsteghrar.Width = 150;
             // 
             // clmnNumFish
             // 
-            this.clmnNumFish.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnNumFish.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNumFish.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumFish.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumFish.Filtering = true;
@@ -409,7 +409,7 @@ namespace syviRo.form.Ixledor
             this.clmnNumFish.FormatColumnCynevo = "";
             this.clmnNumFish.HeaderText = "شماره فیش";
             this.clmnNumFish.HistoryString = null;
-            this.clmnNumFish.HistoryType = CL.General.HistoyType.NotUse;
+            this.clmnNumFish.HistoryType = CL.General.HistoyType.None;
             this.clmnNumFish.IsRadifColumn = false;
             this.clmnNumFish.IsSizeColumnByUser = false;
             this.clmnNumFish.IsZeroSetValue = false;
@@ -417,11 +417,11 @@ namespace syviRo.form.Ixledor
             this.clmnNumFish.NameField = "";
             this.clmnNumFish.NameFieldInSetupBool = null;
             this.clmnNumFish.NameFieldInSetupString = "";
-            this.clmnNumFish.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnNumFish.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGhabelPardakht
             // 
-            this.clmnGhabelPardakht.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnGhabelPardakht.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnGhabelPardakht.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGhabelPardakht.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGhabelPardakht.Filtering = true;
@@ -431,7 +431,7 @@ namespace syviRo.form.Ixledor
             this.clmnGhabelPardakht.FormatColumnCynevo = "";
             this.clmnGhabelPardakht.HeaderText = "مبلغ فیش";
             this.clmnGhabelPardakht.HistoryString = null;
-            this.clmnGhabelPardakht.HistoryType = CL.General.HistoyType.NotUse;
+            this.clmnGhabelPardakht.HistoryType = CL.General.HistoyType.None;
             this.clmnGhabelPardakht.IsRadifColumn = false;
             this.clmnGhabelPardakht.IsSizeColumnByUser = false;
             this.clmnGhabelPardakht.IsZeroSetValue = false;
@@ -439,11 +439,11 @@ namespace syviRo.form.Ixledor
             this.clmnGhabelPardakht.NameField = "";
             this.clmnGhabelPardakht.NameFieldInSetupBool = null;
             this.clmnGhabelPardakht.NameFieldInSetupString = "";
-            this.clmnGhabelPardakht.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnGhabelPardakht.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTimeStart
             // 
-            this.clmnTimeStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnTimeStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTimeStart.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeStart.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeStart.Filtering = true;
@@ -453,7 +453,7 @@ namespace syviRo.form.Ixledor
             this.clmnTimeStart.FormatColumnCynevo = "";
             this.clmnTimeStart.HeaderText = "زمان شروع";
             this.clmnTimeStart.HistoryString = null;
-            this.clmnTimeStart.HistoryType = CL.General.HistoyType.NotUse;
+            this.clmnTimeStart.HistoryType = CL.General.HistoyType.None;
             this.clmnTimeStart.IsRadifColumn = false;
             this.clmnTimeStart.IsSizeColumnByUser = false;
             this.clmnTimeStart.IsZeroSetValue = false;
@@ -461,15 +461,15 @@ namespace syviRo.form.Ixledor
             this.clmnTimeStart.NameField = "";
             this.clmnTimeStart.NameFieldInSetupBool = null;
             this.clmnTimeStart.NameFieldInSetupString = "";
-            this.clmnTimeStart.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Text;
+            this.clmnTimeStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // txtAll
             // 
             this.txtAll.AllowDrop = true;
             this.txtAll.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAll.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtAll.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAll.HistoryString = null;
-            this.txtAll.HistoryType = CL.General.HistoyType.NotUse;
+            this.txtAll.HistoryType = CL.General.HistoyType.None;
             this.txtAll.InsertVirgol = false;
             this.txtAll.Location = new System.Drawing.Point(572, 10);
             this.txtAll.MaxNumber = new decimal(new int[] {
@@ -490,7 +490,7 @@ namespace syviRo.form.Ixledor
             // 
             this.lblAll.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAll.AutoSize = true;
-            this.lblAll.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Warehouse;
+            this.lblAll.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAll.Location = new System.Drawing.Point(789, 14);
             this.lblAll.Name = "lblAll";
             this.lblAll.NameField = "";
@@ -582,7 +582,7 @@ namespace syviRo.form.Ixledor
             // 
             this.lblMizState.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMizState.AutoSize = true;
-            this.lblMizState.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Warehouse;
+            this.lblMizState.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMizState.Location = new System.Drawing.Point(190, 14);
             this.lblMizState.Name = "lblMizState";
             this.lblMizState.NameField = "";
@@ -596,10 +596,10 @@ namespace syviRo.form.Ixledor
             this.cmbCodeParametr4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbCodeParametr4.ButtonShowHide = null;
             this.cmbCodeParametr4.Control1ShowHide = null;
-            this.cmbCodeParametr4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Warehouse;
-            this.cmbCodeParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Warehouse;
+            this.cmbCodeParametr4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr4.HistoryString = null;
-            this.cmbCodeParametr4.HistoryType = CL.General.HistoyType.NotUse;
+            this.cmbCodeParametr4.HistoryType = CL.General.HistoyType.None;
             this.cmbCodeParametr4.LabelText = "محل استقرار :";
             this.cmbCodeParametr4.Location = new System.Drawing.Point(283, 7);
             this.cmbCodeParametr4.Name = "cmbCodeParametr4";

@@ -102,7 +102,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             this.lblFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileName.AutoSize = true;
-            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblFileName.Location = new System.Drawing.Point(177, 14);
             this.lblFileName.Name = "lblFileName";
@@ -137,7 +137,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -157,7 +157,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.btnOk.CheckRoleClick = true;
             this.btnOk.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -205,7 +205,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.labelAmin1.Location = new System.Drawing.Point(405, 33);
             this.labelAmin1.Name = "labelAmin1";

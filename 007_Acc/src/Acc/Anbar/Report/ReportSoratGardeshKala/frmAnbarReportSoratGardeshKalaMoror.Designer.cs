@@ -160,7 +160,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.GridViewList.ReadOnly = true;
             this.GridViewList.ReturnColumnFirst = null;
             this.GridViewList.ColumnRadif = "";
-            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.LikeString;
+            this.GridViewList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -185,7 +185,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnRadif
             // 
-            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnRadif.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Filtering = true;
@@ -204,12 +204,12 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnDate
             // 
-            this.clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnDate.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDate.Filtering = true;
@@ -228,12 +228,12 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnDate.NameFieldInSetupBool = null;
             this.clmnDate.NameFieldInSetupString = "";
             this.clmnDate.ReadOnly = true;
-            this.clmnDate.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDate.Visible = false;
             // 
             // clmnNumSanad
             // 
-            this.clmnNumSanad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnNumSanad.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnNumSanad.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumSanad.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumSanad.Filtering = true;
@@ -252,12 +252,12 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnNumSanad.NameFieldInSetupBool = null;
             this.clmnNumSanad.NameFieldInSetupString = "";
             this.clmnNumSanad.ReadOnly = true;
-            this.clmnNumSanad.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnNumSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNumSanad.Visible = false;
             // 
             // clmnCodeKala
             // 
-            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnCodeKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnCodeKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeKala.Filtering = true;
@@ -276,12 +276,12 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
             this.clmnCodeKala.ReadOnly = true;
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameKala
             // 
             this.clmnNameKala.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnNameKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.Filtering = true;
@@ -301,11 +301,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
             this.clmnNameKala.ReadOnly = true;
-            this.clmnNameKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalDoreTedad1
             // 
-            this.clmnAvalDoreTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnAvalDoreTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnAvalDoreTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalDoreTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalDoreTedad1.Filtering = true;
@@ -324,11 +324,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnAvalDoreTedad1.NameFieldInSetupBool = null;
             this.clmnAvalDoreTedad1.NameFieldInSetupString = "";
             this.clmnAvalDoreTedad1.ReadOnly = true;
-            this.clmnAvalDoreTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnAvalDoreTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalDoreTedad2
             // 
-            this.clmnAvalDoreTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnAvalDoreTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnAvalDoreTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalDoreTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalDoreTedad2.Filtering = true;
@@ -347,11 +347,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnAvalDoreTedad2.NameFieldInSetupBool = null;
             this.clmnAvalDoreTedad2.NameFieldInSetupString = "";
             this.clmnAvalDoreTedad2.ReadOnly = true;
-            this.clmnAvalDoreTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnAvalDoreTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnAvalDoreMablag
             // 
-            this.clmnAvalDoreMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnAvalDoreMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnAvalDoreMablag.DividerWidth = 5;
             this.clmnAvalDoreMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnAvalDoreMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -371,11 +371,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnAvalDoreMablag.NameFieldInSetupBool = null;
             this.clmnAvalDoreMablag.NameFieldInSetupString = "";
             this.clmnAvalDoreMablag.ReadOnly = true;
-            this.clmnAvalDoreMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnAvalDoreMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidTedad1
             // 
-            this.clmnKharidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnKharidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidTedad1.Filtering = true;
@@ -394,11 +394,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidTedad1.NameFieldInSetupBool = null;
             this.clmnKharidTedad1.NameFieldInSetupString = "";
             this.clmnKharidTedad1.ReadOnly = true;
-            this.clmnKharidTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnKharidTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidTedad2
             // 
-            this.clmnKharidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnKharidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidTedad2.Filtering = true;
@@ -417,11 +417,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidTedad2.NameFieldInSetupBool = null;
             this.clmnKharidTedad2.NameFieldInSetupString = "";
             this.clmnKharidTedad2.ReadOnly = true;
-            this.clmnKharidTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnKharidTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidMablag
             // 
-            this.clmnKharidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnKharidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidMablag.DividerWidth = 5;
             this.clmnKharidMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -441,11 +441,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidMablag.NameFieldInSetupBool = null;
             this.clmnKharidMablag.NameFieldInSetupString = "";
             this.clmnKharidMablag.ReadOnly = true;
-            this.clmnKharidMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnKharidMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidBargashtTedad1
             // 
-            this.clmnKharidBargashtTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnKharidBargashtTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidBargashtTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidBargashtTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidBargashtTedad1.Filtering = true;
@@ -464,11 +464,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidBargashtTedad1.NameFieldInSetupBool = null;
             this.clmnKharidBargashtTedad1.NameFieldInSetupString = "";
             this.clmnKharidBargashtTedad1.ReadOnly = true;
-            this.clmnKharidBargashtTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnKharidBargashtTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidBargashtTedad2
             // 
-            this.clmnKharidBargashtTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnKharidBargashtTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidBargashtTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidBargashtTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidBargashtTedad2.Filtering = true;
@@ -487,11 +487,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidBargashtTedad2.NameFieldInSetupBool = null;
             this.clmnKharidBargashtTedad2.NameFieldInSetupString = "";
             this.clmnKharidBargashtTedad2.ReadOnly = true;
-            this.clmnKharidBargashtTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnKharidBargashtTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnKharidBargashtMablag
             // 
-            this.clmnKharidBargashtMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnKharidBargashtMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnKharidBargashtMablag.DividerWidth = 5;
             this.clmnKharidBargashtMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnKharidBargashtMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -511,11 +511,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnKharidBargashtMablag.NameFieldInSetupBool = null;
             this.clmnKharidBargashtMablag.NameFieldInSetupString = "";
             this.clmnKharidBargashtMablag.ReadOnly = true;
-            this.clmnKharidBargashtMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnKharidBargashtMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnResidTolidTedad1
             // 
-            this.clmnResidTolidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnResidTolidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnResidTolidTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnResidTolidTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnResidTolidTedad1.Filtering = true;
@@ -534,11 +534,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnResidTolidTedad1.NameFieldInSetupBool = null;
             this.clmnResidTolidTedad1.NameFieldInSetupString = "";
             this.clmnResidTolidTedad1.ReadOnly = true;
-            this.clmnResidTolidTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnResidTolidTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnResidTolidTedad2
             // 
-            this.clmnResidTolidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnResidTolidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnResidTolidTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnResidTolidTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnResidTolidTedad2.Filtering = true;
@@ -557,11 +557,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnResidTolidTedad2.NameFieldInSetupBool = null;
             this.clmnResidTolidTedad2.NameFieldInSetupString = "";
             this.clmnResidTolidTedad2.ReadOnly = true;
-            this.clmnResidTolidTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnResidTolidTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnResidTolidMablag
             // 
-            this.clmnResidTolidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnResidTolidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnResidTolidMablag.DividerWidth = 5;
             this.clmnResidTolidMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnResidTolidMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -581,11 +581,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnResidTolidMablag.NameFieldInSetupBool = null;
             this.clmnResidTolidMablag.NameFieldInSetupString = "";
             this.clmnResidTolidMablag.ReadOnly = true;
-            this.clmnResidTolidMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnResidTolidMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerInTedad1
             // 
-            this.clmnSayerInTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnSayerInTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerInTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerInTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerInTedad1.Filtering = true;
@@ -604,11 +604,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerInTedad1.NameFieldInSetupBool = null;
             this.clmnSayerInTedad1.NameFieldInSetupString = "";
             this.clmnSayerInTedad1.ReadOnly = true;
-            this.clmnSayerInTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnSayerInTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerInTedad2
             // 
-            this.clmnSayerInTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnSayerInTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerInTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerInTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerInTedad2.Filtering = true;
@@ -627,11 +627,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerInTedad2.NameFieldInSetupBool = null;
             this.clmnSayerInTedad2.NameFieldInSetupString = "";
             this.clmnSayerInTedad2.ReadOnly = true;
-            this.clmnSayerInTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnSayerInTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerInMablag
             // 
-            this.clmnSayerInMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnSayerInMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerInMablag.DividerWidth = 10;
             this.clmnSayerInMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerInMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -651,11 +651,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerInMablag.NameFieldInSetupBool = null;
             this.clmnSayerInMablag.NameFieldInSetupString = "";
             this.clmnSayerInMablag.ReadOnly = true;
-            this.clmnSayerInMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnSayerInMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleTolidTedad1
             // 
-            this.clmnHavaleTolidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnHavaleTolidTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleTolidTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleTolidTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleTolidTedad1.Filtering = true;
@@ -674,11 +674,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleTolidTedad1.NameFieldInSetupBool = null;
             this.clmnHavaleTolidTedad1.NameFieldInSetupString = "";
             this.clmnHavaleTolidTedad1.ReadOnly = true;
-            this.clmnHavaleTolidTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnHavaleTolidTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleTolidTedad2
             // 
-            this.clmnHavaleTolidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnHavaleTolidTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleTolidTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleTolidTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleTolidTedad2.Filtering = true;
@@ -697,11 +697,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleTolidTedad2.NameFieldInSetupBool = null;
             this.clmnHavaleTolidTedad2.NameFieldInSetupString = "";
             this.clmnHavaleTolidTedad2.ReadOnly = true;
-            this.clmnHavaleTolidTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnHavaleTolidTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleTolidMablag
             // 
-            this.clmnHavaleTolidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnHavaleTolidMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleTolidMablag.DividerWidth = 5;
             this.clmnHavaleTolidMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleTolidMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -721,11 +721,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleTolidMablag.NameFieldInSetupBool = null;
             this.clmnHavaleTolidMablag.NameFieldInSetupString = "";
             this.clmnHavaleTolidMablag.ReadOnly = true;
-            this.clmnHavaleTolidMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnHavaleTolidMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleZaieatTedad1
             // 
-            this.clmnHavaleZaieatTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnHavaleZaieatTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleZaieatTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleZaieatTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleZaieatTedad1.Filtering = true;
@@ -744,11 +744,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleZaieatTedad1.NameFieldInSetupBool = null;
             this.clmnHavaleZaieatTedad1.NameFieldInSetupString = "";
             this.clmnHavaleZaieatTedad1.ReadOnly = true;
-            this.clmnHavaleZaieatTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnHavaleZaieatTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleZaieatTedad2
             // 
-            this.clmnHavaleZaieatTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnHavaleZaieatTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleZaieatTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleZaieatTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleZaieatTedad2.Filtering = true;
@@ -767,11 +767,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleZaieatTedad2.NameFieldInSetupBool = null;
             this.clmnHavaleZaieatTedad2.NameFieldInSetupString = "";
             this.clmnHavaleZaieatTedad2.ReadOnly = true;
-            this.clmnHavaleZaieatTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnHavaleZaieatTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnHavaleZaieatMablag
             // 
-            this.clmnHavaleZaieatMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnHavaleZaieatMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnHavaleZaieatMablag.DividerWidth = 5;
             this.clmnHavaleZaieatMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnHavaleZaieatMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -791,11 +791,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnHavaleZaieatMablag.NameFieldInSetupBool = null;
             this.clmnHavaleZaieatMablag.NameFieldInSetupString = "";
             this.clmnHavaleZaieatMablag.ReadOnly = true;
-            this.clmnHavaleZaieatMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnHavaleZaieatMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerOutTedad1
             // 
-            this.clmnSayerOutTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnSayerOutTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerOutTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerOutTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerOutTedad1.Filtering = true;
@@ -814,11 +814,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerOutTedad1.NameFieldInSetupBool = null;
             this.clmnSayerOutTedad1.NameFieldInSetupString = "";
             this.clmnSayerOutTedad1.ReadOnly = true;
-            this.clmnSayerOutTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnSayerOutTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerOutTedad2
             // 
-            this.clmnSayerOutTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnSayerOutTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerOutTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerOutTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerOutTedad2.Filtering = true;
@@ -837,11 +837,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerOutTedad2.NameFieldInSetupBool = null;
             this.clmnSayerOutTedad2.NameFieldInSetupString = "";
             this.clmnSayerOutTedad2.ReadOnly = true;
-            this.clmnSayerOutTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnSayerOutTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSayerOutMablag
             // 
-            this.clmnSayerOutMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnSayerOutMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSayerOutMablag.DividerWidth = 5;
             this.clmnSayerOutMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSayerOutMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -861,11 +861,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSayerOutMablag.NameFieldInSetupBool = null;
             this.clmnSayerOutMablag.NameFieldInSetupString = "";
             this.clmnSayerOutMablag.ReadOnly = true;
-            this.clmnSayerOutMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnSayerOutMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushTedad1
             // 
-            this.clmnForushTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnForushTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushTedad1.Filtering = true;
@@ -884,11 +884,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushTedad1.NameFieldInSetupBool = null;
             this.clmnForushTedad1.NameFieldInSetupString = "";
             this.clmnForushTedad1.ReadOnly = true;
-            this.clmnForushTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnForushTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushTedad2
             // 
-            this.clmnForushTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnForushTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushTedad2.Filtering = true;
@@ -907,11 +907,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushTedad2.NameFieldInSetupBool = null;
             this.clmnForushTedad2.NameFieldInSetupString = "";
             this.clmnForushTedad2.ReadOnly = true;
-            this.clmnForushTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnForushTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushMablag
             // 
-            this.clmnForushMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnForushMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushMablag.DividerWidth = 5;
             this.clmnForushMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -931,11 +931,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushMablag.NameFieldInSetupBool = null;
             this.clmnForushMablag.NameFieldInSetupString = "";
             this.clmnForushMablag.ReadOnly = true;
-            this.clmnForushMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnForushMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushBargashtTedad1
             // 
-            this.clmnForushBargashtTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnForushBargashtTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushBargashtTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushBargashtTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushBargashtTedad1.Filtering = true;
@@ -954,11 +954,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushBargashtTedad1.NameFieldInSetupBool = null;
             this.clmnForushBargashtTedad1.NameFieldInSetupString = "";
             this.clmnForushBargashtTedad1.ReadOnly = true;
-            this.clmnForushBargashtTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnForushBargashtTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushBargashtTedad2
             // 
-            this.clmnForushBargashtTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnForushBargashtTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushBargashtTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushBargashtTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushBargashtTedad2.Filtering = true;
@@ -977,11 +977,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushBargashtTedad2.NameFieldInSetupBool = null;
             this.clmnForushBargashtTedad2.NameFieldInSetupString = "";
             this.clmnForushBargashtTedad2.ReadOnly = true;
-            this.clmnForushBargashtTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnForushBargashtTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushBargashtMablag
             // 
-            this.clmnForushBargashtMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnForushBargashtMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushBargashtMablag.DividerWidth = 5;
             this.clmnForushBargashtMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushBargashtMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1001,11 +1001,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushBargashtMablag.NameFieldInSetupBool = null;
             this.clmnForushBargashtMablag.NameFieldInSetupString = "";
             this.clmnForushBargashtMablag.ReadOnly = true;
-            this.clmnForushBargashtMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnForushBargashtMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTakhfifatForushMablag
             // 
-            this.clmnTakhfifatForushMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnTakhfifatForushMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnTakhfifatForushMablag.DividerWidth = 5;
             this.clmnTakhfifatForushMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTakhfifatForushMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1025,11 +1025,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnTakhfifatForushMablag.NameFieldInSetupBool = null;
             this.clmnTakhfifatForushMablag.NameFieldInSetupString = "";
             this.clmnTakhfifatForushMablag.ReadOnly = true;
-            this.clmnTakhfifatForushMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnTakhfifatForushMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushKhalesTedad1
             // 
-            this.clmnForushKhalesTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnForushKhalesTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushKhalesTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushKhalesTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushKhalesTedad1.Filtering = true;
@@ -1048,11 +1048,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushKhalesTedad1.NameFieldInSetupBool = null;
             this.clmnForushKhalesTedad1.NameFieldInSetupString = "";
             this.clmnForushKhalesTedad1.ReadOnly = true;
-            this.clmnForushKhalesTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnForushKhalesTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushKhalesTedad2
             // 
-            this.clmnForushKhalesTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnForushKhalesTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushKhalesTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushKhalesTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushKhalesTedad2.Filtering = true;
@@ -1071,11 +1071,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushKhalesTedad2.NameFieldInSetupBool = null;
             this.clmnForushKhalesTedad2.NameFieldInSetupString = "";
             this.clmnForushKhalesTedad2.ReadOnly = true;
-            this.clmnForushKhalesTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnForushKhalesTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnForushKhalesMablag
             // 
-            this.clmnForushKhalesMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnForushKhalesMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnForushKhalesMablag.DividerWidth = 10;
             this.clmnForushKhalesMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnForushKhalesMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1095,11 +1095,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnForushKhalesMablag.NameFieldInSetupBool = null;
             this.clmnForushKhalesMablag.NameFieldInSetupString = "";
             this.clmnForushKhalesMablag.ReadOnly = true;
-            this.clmnForushKhalesMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnForushKhalesMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMogodiPayanDoreTedad1
             // 
-            this.clmnMogodiPayanDoreTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnMogodiPayanDoreTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnMogodiPayanDoreTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiPayanDoreTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiPayanDoreTedad1.Filtering = true;
@@ -1118,11 +1118,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnMogodiPayanDoreTedad1.NameFieldInSetupBool = null;
             this.clmnMogodiPayanDoreTedad1.NameFieldInSetupString = "";
             this.clmnMogodiPayanDoreTedad1.ReadOnly = true;
-            this.clmnMogodiPayanDoreTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnMogodiPayanDoreTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMogodiPayanDoreTedad2
             // 
-            this.clmnMogodiPayanDoreTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnMogodiPayanDoreTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnMogodiPayanDoreTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiPayanDoreTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiPayanDoreTedad2.Filtering = true;
@@ -1141,11 +1141,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnMogodiPayanDoreTedad2.NameFieldInSetupBool = null;
             this.clmnMogodiPayanDoreTedad2.NameFieldInSetupString = "";
             this.clmnMogodiPayanDoreTedad2.ReadOnly = true;
-            this.clmnMogodiPayanDoreTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnMogodiPayanDoreTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnQimatMiangin
             // 
-            this.clmnQimatMiangin.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnQimatMiangin.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnQimatMiangin.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnQimatMiangin.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnQimatMiangin.Filtering = true;
@@ -1164,11 +1164,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnQimatMiangin.NameFieldInSetupBool = null;
             this.clmnQimatMiangin.NameFieldInSetupString = "";
             this.clmnQimatMiangin.ReadOnly = true;
-            this.clmnQimatMiangin.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnQimatMiangin.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMogodiPayanDoreMablag
             // 
-            this.clmnMogodiPayanDoreMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnMogodiPayanDoreMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnMogodiPayanDoreMablag.DividerWidth = 5;
             this.clmnMogodiPayanDoreMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiPayanDoreMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1188,11 +1188,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnMogodiPayanDoreMablag.NameFieldInSetupBool = null;
             this.clmnMogodiPayanDoreMablag.NameFieldInSetupString = "";
             this.clmnMogodiPayanDoreMablag.ReadOnly = true;
-            this.clmnMogodiPayanDoreMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnMogodiPayanDoreMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGimatTamamShodeTedad1
             // 
-            this.clmnGimatTamamShodeTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnGimatTamamShodeTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnGimatTamamShodeTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimatTamamShodeTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimatTamamShodeTedad1.Filtering = true;
@@ -1211,11 +1211,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnGimatTamamShodeTedad1.NameFieldInSetupBool = null;
             this.clmnGimatTamamShodeTedad1.NameFieldInSetupString = "";
             this.clmnGimatTamamShodeTedad1.ReadOnly = true;
-            this.clmnGimatTamamShodeTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnGimatTamamShodeTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGimatTamamShodeTedad2
             // 
-            this.clmnGimatTamamShodeTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnGimatTamamShodeTedad2.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnGimatTamamShodeTedad2.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimatTamamShodeTedad2.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimatTamamShodeTedad2.Filtering = true;
@@ -1234,11 +1234,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnGimatTamamShodeTedad2.NameFieldInSetupBool = null;
             this.clmnGimatTamamShodeTedad2.NameFieldInSetupString = "";
             this.clmnGimatTamamShodeTedad2.ReadOnly = true;
-            this.clmnGimatTamamShodeTedad2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnGimatTamamShodeTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGimatTamamShodeMablag
             // 
-            this.clmnGimatTamamShodeMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnGimatTamamShodeMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnGimatTamamShodeMablag.DividerWidth = 5;
             this.clmnGimatTamamShodeMablag.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnGimatTamamShodeMablag.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -1258,11 +1258,11 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnGimatTamamShodeMablag.NameFieldInSetupBool = null;
             this.clmnGimatTamamShodeMablag.NameFieldInSetupString = "";
             this.clmnGimatTamamShodeMablag.ReadOnly = true;
-            this.clmnGimatTamamShodeMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnGimatTamamShodeMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSodeNaVizhe
             // 
-            this.clmnSodeNaVizhe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Amount;
+            this.clmnSodeNaVizhe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Nums;
             this.clmnSodeNaVizhe.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSodeNaVizhe.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSodeNaVizhe.Filtering = true;
@@ -1281,7 +1281,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnSodeNaVizhe.NameFieldInSetupBool = null;
             this.clmnSodeNaVizhe.NameFieldInSetupString = "";
             this.clmnSodeNaVizhe.ReadOnly = true;
-            this.clmnSodeNaVizhe.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Non;
+            this.clmnSodeNaVizhe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // btnCancel
             // 
@@ -1289,7 +1289,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -1308,7 +1308,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.btnOk.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Confirm;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -1327,7 +1327,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.btnPrint.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.btnPrint.CheckRoleClick = true;
             this.btnPrint.Image = ((System.Drawing.Image)(resources.GetObject("btnPrint.Image")));
-            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.ExportExcel;
+            this.btnPrint.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Excel;
             this.btnPrint.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnPrint.KeyDownUp2Tab = false;
             this.btnPrint.KeyLeftRight2DownUp = true;

@@ -238,7 +238,7 @@ namespace Acc.Offical.CRM.Event
             this.dgvListEvent.OnCellFormatingClearZeroNumber = true;
             this.dgvListEvent.ReturnColumnFirst = null;
             this.dgvListEvent.ColumnRadif = "";
-            this.dgvListEvent.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.DataGridView;
+            this.dgvListEvent.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -329,7 +329,7 @@ namespace Acc.Offical.CRM.Event
             // lblDate
             // 
             this.lblDate.AutoSize = true;
-            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDate.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDate.Location = new System.Drawing.Point(98, 6);
             this.lblDate.Name = "lblDate";
@@ -362,7 +362,7 @@ namespace Acc.Offical.CRM.Event
             // object_79f470ed_89f3_44ae_95c5_19f1065dfe36
             // 
             this.object_79f470ed_89f3_44ae_95c5_19f1065dfe36.AutoSize = true;
-            this.object_79f470ed_89f3_44ae_95c5_19f1065dfe36.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.object_79f470ed_89f3_44ae_95c5_19f1065dfe36.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.object_79f470ed_89f3_44ae_95c5_19f1065dfe36.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.object_79f470ed_89f3_44ae_95c5_19f1065dfe36.Location = new System.Drawing.Point(98, 6);
             this.object_79f470ed_89f3_44ae_95c5_19f1065dfe36.Name = "object_79f470ed_89f3_44ae_95c5_19f1065dfe36";
@@ -404,7 +404,7 @@ namespace Acc.Offical.CRM.Event
             // 
             this.labelFennotro1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro1.AutoSize = true;
-            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.Location = new System.Drawing.Point(237, 125);
             this.labelFennotro1.Name = "labelFennotro1";
             this.labelFennotro1.NameField = "";
@@ -430,7 +430,7 @@ namespace Acc.Offical.CRM.Event
             // 
             this.lblStateEvent.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblStateEvent.AutoSize = true;
-            this.lblStateEvent.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblStateEvent.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblStateEvent.Location = new System.Drawing.Point(237, 99);
             this.lblStateEvent.Name = "lblStateEvent";
             this.lblStateEvent.NameField = "";
@@ -513,7 +513,7 @@ namespace Acc.Offical.CRM.Event
             // lblFollowPersonelType
             // 
             this.lblFollowPersonelType.AutoSize = true;
-            this.lblFollowPersonelType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFollowPersonelType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFollowPersonelType.Location = new System.Drawing.Point(180, 6);
             this.lblFollowPersonelType.Name = "lblFollowPersonelType";
             this.lblFollowPersonelType.NameField = "";
@@ -562,7 +562,7 @@ namespace Acc.Offical.CRM.Event
             // 
             // txtDateStr
             // 
-            this.txtDateStr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateStr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStr.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.txtDateStr.ForeColor = System.Drawing.Color.Blue;
             this.txtDateStr.Location = new System.Drawing.Point(3, 102);
@@ -575,8 +575,8 @@ namespace Acc.Offical.CRM.Event
             // 
             // ckListFilter1
             // 
-            this.ckListFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Meghdar;
-            this.ckListFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Field;
+            this.ckListFilter1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.ckListFilter1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckListFilter1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ckListFilter1.Location = new System.Drawing.Point(221, 0);
             this.ckListFilter1.Margin = new System.Windows.Forms.Padding(3, 0, 3, 0);
@@ -589,8 +589,8 @@ namespace Acc.Offical.CRM.Event
             // 
             // ckListFilter2
             // 
-            this.ckListFilter2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Meghdar;
-            this.ckListFilter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Field;
+            this.ckListFilter2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.ckListFilter2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.ckListFilter2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ckListFilter2.Location = new System.Drawing.Point(21, 0);
             this.ckListFilter2.Margin = new System.Windows.Forms.Padding(3, 0, 3, 0);
@@ -673,7 +673,7 @@ namespace Acc.Offical.CRM.Event
             this.btnEdit.CheckRoleClick = true;
             this.btnEdit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEdit.Image = ((System.Drawing.Image)(resources.GetObject("btnEdit.Image")));
-            this.btnEdit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.View;
+            this.btnEdit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Filter;
             this.btnEdit.KeyDownUp2Tab = false;
             this.btnEdit.KeyLeftRight2DownUp = true;
             this.btnEdit.Location = new System.Drawing.Point(776, 3);
@@ -692,7 +692,7 @@ namespace Acc.Offical.CRM.Event
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(48, 3);
@@ -902,7 +902,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnTimeStart.NameField = "";
             this.clmnTimeStart.NameFieldInSetupBool = null;
             this.clmnTimeStart.NameFieldInSetupString = "";
-            this.clmnTimeStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnTimeStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTitleAppointment
             // 
@@ -926,7 +926,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnTitleAppointment.NameField = "";
             this.clmnTitleAppointment.NameFieldInSetupBool = null;
             this.clmnTitleAppointment.NameFieldInSetupString = "";
-            this.clmnTitleAppointment.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnTitleAppointment.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNameCompanies
             // 
@@ -949,7 +949,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnNameCompanies.NameField = "";
             this.clmnNameCompanies.NameFieldInSetupBool = null;
             this.clmnNameCompanies.NameFieldInSetupString = "";
-            this.clmnNameCompanies.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnNameCompanies.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNameCompanies.Width = 200;
             // 
             // clmnFilter1Event
@@ -972,7 +972,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnFilter1Event.NameField = "";
             this.clmnFilter1Event.NameFieldInSetupBool = null;
             this.clmnFilter1Event.NameFieldInSetupString = "";
-            this.clmnFilter1Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnFilter1Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnFilter2Event
             // 
@@ -994,7 +994,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnFilter2Event.NameField = "";
             this.clmnFilter2Event.NameFieldInSetupBool = null;
             this.clmnFilter2Event.NameFieldInSetupString = "";
-            this.clmnFilter2Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnFilter2Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnRepeatDate
             // 
@@ -1016,7 +1016,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnRepeatDate.NameField = "";
             this.clmnRepeatDate.NameFieldInSetupBool = null;
             this.clmnRepeatDate.NameFieldInSetupString = "";
-            this.clmnRepeatDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnRepeatDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMizanTakhir
             // 
@@ -1040,7 +1040,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnMizanTakhir.NameField = "";
             this.clmnMizanTakhir.NameFieldInSetupBool = null;
             this.clmnMizanTakhir.NameFieldInSetupString = "";
-            this.clmnMizanTakhir.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnMizanTakhir.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTieLastFollowing
             // 
@@ -1064,7 +1064,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnTieLastFollowing.NameField = "";
             this.clmnTieLastFollowing.NameFieldInSetupBool = null;
             this.clmnTieLastFollowing.NameFieldInSetupString = "";
-            this.clmnTieLastFollowing.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnTieLastFollowing.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnStart
             // 
@@ -1086,7 +1086,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnStart.NameField = "";
             this.clmnStart.NameFieldInSetupBool = null;
             this.clmnStart.NameFieldInSetupString = "";
-            this.clmnStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDateEnd
             // 
@@ -1108,7 +1108,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnDateEnd.NameField = "";
             this.clmnDateEnd.NameFieldInSetupBool = null;
             this.clmnDateEnd.NameFieldInSetupString = "";
-            this.clmnDateEnd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnDateEnd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnCreator
             // 
@@ -1130,7 +1130,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnCreator.NameField = "";
             this.clmnCreator.NameFieldInSetupBool = null;
             this.clmnCreator.NameFieldInSetupString = "";
-            this.clmnCreator.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnCreator.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPersonel
             // 
@@ -1152,7 +1152,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnPersonel.NameField = "";
             this.clmnPersonel.NameFieldInSetupBool = null;
             this.clmnPersonel.NameFieldInSetupString = "";
-            this.clmnPersonel.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Text;
+            this.clmnPersonel.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // frmOfficialEventList
             // 

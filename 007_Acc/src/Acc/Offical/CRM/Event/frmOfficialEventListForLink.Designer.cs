@@ -126,7 +126,7 @@ namespace Acc.Offical.CRM.Event
             this.dgvListEvent.OnCellFormatingClearZeroNumber = true;
             this.dgvListEvent.ReturnColumnFirst = null;
             this.dgvListEvent.ColumnRadif = "";
-            this.dgvListEvent.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Contains;
+            this.dgvListEvent.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle67.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle67.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle67.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -146,7 +146,7 @@ namespace Acc.Offical.CRM.Event
             // 
             // clmnTimeStart
             // 
-            this.clmnTimeStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
+            this.clmnTimeStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTimeStart.Filtering = true;
             this.clmnTimeStart.FilterNumberAz = 0D;
             this.clmnTimeStart.FilterNumberTa = 0D;
@@ -162,14 +162,14 @@ namespace Acc.Offical.CRM.Event
             this.clmnTimeStart.NameField = "";
             this.clmnTimeStart.NameFieldInSetupBool = null;
             this.clmnTimeStart.NameFieldInSetupString = "";
-            this.clmnTimeStart.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.AllPeriod;
+            this.clmnTimeStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTimeStart.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTimeStart.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
             // clmnTitleAppointment
             // 
             this.clmnTitleAppointment.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnTitleAppointment.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
+            this.clmnTitleAppointment.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTitleAppointment.Filtering = true;
             this.clmnTitleAppointment.FilterNumberAz = 0D;
             this.clmnTitleAppointment.FilterNumberTa = 0D;
@@ -186,13 +186,13 @@ namespace Acc.Offical.CRM.Event
             this.clmnTitleAppointment.NameField = "";
             this.clmnTitleAppointment.NameFieldInSetupBool = null;
             this.clmnTitleAppointment.NameFieldInSetupString = "";
-            this.clmnTitleAppointment.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.AllPeriod;
+            this.clmnTitleAppointment.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTitleAppointment.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTitleAppointment.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
             // clmnNameCompanies
             // 
-            this.clmnNameCompanies.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
+            this.clmnNameCompanies.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameCompanies.Filtering = true;
             this.clmnNameCompanies.FilterNumberAz = 0D;
             this.clmnNameCompanies.FilterNumberTa = 0D;
@@ -209,14 +209,14 @@ namespace Acc.Offical.CRM.Event
             this.clmnNameCompanies.NameField = "";
             this.clmnNameCompanies.NameFieldInSetupBool = null;
             this.clmnNameCompanies.NameFieldInSetupString = "";
-            this.clmnNameCompanies.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.AllPeriod;
+            this.clmnNameCompanies.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNameCompanies.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameCompanies.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameCompanies.Width = 200;
             // 
             // clmnFilter1Event
             // 
-            this.clmnFilter1Event.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
+            this.clmnFilter1Event.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnFilter1Event.Filtering = true;
             this.clmnFilter1Event.FilterNumberAz = 0D;
             this.clmnFilter1Event.FilterNumberTa = 0D;
@@ -232,13 +232,13 @@ namespace Acc.Offical.CRM.Event
             this.clmnFilter1Event.NameField = "";
             this.clmnFilter1Event.NameFieldInSetupBool = null;
             this.clmnFilter1Event.NameFieldInSetupString = "";
-            this.clmnFilter1Event.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.AllPeriod;
+            this.clmnFilter1Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnFilter1Event.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter1Event.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
             // clmnFilter2Event
             // 
-            this.clmnFilter2Event.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
+            this.clmnFilter2Event.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnFilter2Event.Filtering = true;
             this.clmnFilter2Event.FilterNumberAz = 0D;
             this.clmnFilter2Event.FilterNumberTa = 0D;
@@ -254,13 +254,13 @@ namespace Acc.Offical.CRM.Event
             this.clmnFilter2Event.NameField = "";
             this.clmnFilter2Event.NameFieldInSetupBool = null;
             this.clmnFilter2Event.NameFieldInSetupString = "";
-            this.clmnFilter2Event.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.AllPeriod;
+            this.clmnFilter2Event.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnFilter2Event.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnFilter2Event.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
             // clmnRepeatDate
             // 
-            this.clmnRepeatDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
+            this.clmnRepeatDate.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRepeatDate.Filtering = true;
             this.clmnRepeatDate.FilterNumberAz = 0D;
             this.clmnRepeatDate.FilterNumberTa = 0D;
@@ -276,13 +276,13 @@ namespace Acc.Offical.CRM.Event
             this.clmnRepeatDate.NameField = "";
             this.clmnRepeatDate.NameFieldInSetupBool = null;
             this.clmnRepeatDate.NameFieldInSetupString = "";
-            this.clmnRepeatDate.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.AllPeriod;
+            this.clmnRepeatDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRepeatDate.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRepeatDate.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
             // clmnMizanTakhir
             // 
-            this.clmnMizanTakhir.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
+            this.clmnMizanTakhir.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMizanTakhir.Filtering = true;
             this.clmnMizanTakhir.FilterNumberAz = 0D;
             this.clmnMizanTakhir.FilterNumberTa = 0D;
@@ -298,13 +298,13 @@ namespace Acc.Offical.CRM.Event
             this.clmnMizanTakhir.NameField = "";
             this.clmnMizanTakhir.NameFieldInSetupBool = null;
             this.clmnMizanTakhir.NameFieldInSetupString = "";
-            this.clmnMizanTakhir.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.AllPeriod;
+            this.clmnMizanTakhir.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMizanTakhir.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMizanTakhir.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
             // clmnTieLastFollowing
             // 
-            this.clmnTieLastFollowing.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
+            this.clmnTieLastFollowing.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTieLastFollowing.Filtering = true;
             this.clmnTieLastFollowing.FilterNumberAz = 0D;
             this.clmnTieLastFollowing.FilterNumberTa = 0D;
@@ -320,13 +320,13 @@ namespace Acc.Offical.CRM.Event
             this.clmnTieLastFollowing.NameField = "";
             this.clmnTieLastFollowing.NameFieldInSetupBool = null;
             this.clmnTieLastFollowing.NameFieldInSetupString = "";
-            this.clmnTieLastFollowing.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.AllPeriod;
+            this.clmnTieLastFollowing.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTieLastFollowing.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTieLastFollowing.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
             // clmnCreator
             // 
-            this.clmnCreator.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
+            this.clmnCreator.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCreator.Filtering = true;
             this.clmnCreator.FilterNumberAz = 0D;
             this.clmnCreator.FilterNumberTa = 0D;
@@ -342,13 +342,13 @@ namespace Acc.Offical.CRM.Event
             this.clmnCreator.NameField = "";
             this.clmnCreator.NameFieldInSetupBool = null;
             this.clmnCreator.NameFieldInSetupString = "";
-            this.clmnCreator.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.AllPeriod;
+            this.clmnCreator.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCreator.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCreator.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
             // clmnStart
             // 
-            this.clmnStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
+            this.clmnStart.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnStart.Filtering = true;
             this.clmnStart.FilterNumberAz = 0D;
             this.clmnStart.FilterNumberTa = 0D;
@@ -364,13 +364,13 @@ namespace Acc.Offical.CRM.Event
             this.clmnStart.NameField = "";
             this.clmnStart.NameFieldInSetupBool = null;
             this.clmnStart.NameFieldInSetupString = "";
-            this.clmnStart.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.AllPeriod;
+            this.clmnStart.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnStart.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnStart.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
             // clmnDateEnd
             // 
-            this.clmnDateEnd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.TextColumn;
+            this.clmnDateEnd.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateEnd.Filtering = true;
             this.clmnDateEnd.FilterNumberAz = 0D;
             this.clmnDateEnd.FilterNumberTa = 0D;
@@ -386,7 +386,7 @@ namespace Acc.Offical.CRM.Event
             this.clmnDateEnd.NameField = "";
             this.clmnDateEnd.NameFieldInSetupBool = null;
             this.clmnDateEnd.NameFieldInSetupString = "";
-            this.clmnDateEnd.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.AllPeriod;
+            this.clmnDateEnd.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDateEnd.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateEnd.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
@@ -438,7 +438,7 @@ namespace Acc.Offical.CRM.Event
             // lblFollowPersonelType
             // 
             this.lblFollowPersonelType.AutoSize = true;
-            this.lblFollowPersonelType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFollowPersonelType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFollowPersonelType.Location = new System.Drawing.Point(180, 6);
             this.lblFollowPersonelType.Name = "lblFollowPersonelType";
             this.lblFollowPersonelType.NameField = "";
@@ -513,7 +513,7 @@ namespace Acc.Offical.CRM.Event
             this.btnOk.Anchor = System.Windows.Forms.AnchorStyles.Top;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Confirm;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(647, 1);

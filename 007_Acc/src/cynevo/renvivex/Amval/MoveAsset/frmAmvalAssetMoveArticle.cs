@@ -413,7 +413,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtDateBahreBardari.CheckDoreMali = false;
             this.txtDateBahreBardari.Controls.Add(this.lblDate);
             this.txtDateBahreBardari.HistoryString = null;
-            this.txtDateBahreBardari.HistoryType = CL.General.HistoyType.Combo;
+            this.txtDateBahreBardari.HistoryType = CL.General.HistoyType.None;
             this.txtDateBahreBardari.LabelText = "بهره برداری :";
             this.txtDateBahreBardari.Location = new System.Drawing.Point(8, 80);
             this.txtDateBahreBardari.Name = "txtDateBahreBardari";
@@ -452,7 +452,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtMablagGimatTamamShodeEbtedaieDore.AllowDrop = true;
             this.txtMablagGimatTamamShodeEbtedaieDore.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagGimatTamamShodeEbtedaieDore.DataType = GeneralFRM.AminControl.TextType.Decimal;
+            this.txtMablagGimatTamamShodeEbtedaieDore.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagGimatTamamShodeEbtedaieDore.HistoryString = null;
             this.txtMablagGimatTamamShodeEbtedaieDore.InsertVirgol = true;
             this.txtMablagGimatTamamShodeEbtedaieDore.Location = new System.Drawing.Point(14, 107);
@@ -483,7 +483,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtMablagKharid.AllowDrop = true;
             this.txtMablagKharid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKharid.DataType = GeneralFRM.AminControl.TextType.Decimal;
+            this.txtMablagKharid.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagKharid.HistoryString = null;
             this.txtMablagKharid.InsertVirgol = true;
             this.txtMablagKharid.Location = new System.Drawing.Point(585, 107);
@@ -640,7 +640,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtDateKharid.CheckDoreMali = false;
             this.txtDateKharid.Controls.Add(this.object_62e3f690_9930_4412_8af7_67173ec448d0);
             this.txtDateKharid.HistoryString = null;
-            this.txtDateKharid.HistoryType = CL.General.HistoyType.Combo;
+            this.txtDateKharid.HistoryType = CL.General.HistoyType.None;
             this.txtDateKharid.LabelText = "تاریخ خرید :";
             this.txtDateKharid.Location = new System.Drawing.Point(168, 80);
             this.txtDateKharid.Name = "txtDateKharid";
@@ -803,9 +803,9 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastID.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastID.ButtonShowHide = null;
             this.txtLastID.Control1ShowHide = null;
-            this.txtLastID.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtLastID.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLastID.HistoryString = null;
-            this.txtLastID.HistoryType = CL.General.HistoyType.Combo;
+            this.txtLastID.HistoryType = CL.General.HistoyType.None;
             this.txtLastID.InsertVirgol = true;
             this.txtLastID.LabelText = "سریال :";
             this.txtLastID.Location = new System.Drawing.Point(13, 20);
@@ -834,9 +834,9 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastNum1.ButtonShowHide = null;
             this.txtLastNum1.Control1ShowHide = null;
-            this.txtLastNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtLastNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLastNum1.HistoryString = null;
-            this.txtLastNum1.HistoryType = CL.General.HistoyType.Combo;
+            this.txtLastNum1.HistoryType = CL.General.HistoyType.None;
             this.txtLastNum1.InsertVirgol = true;
             this.txtLastNum1.LabelText = "شماره :";
             this.txtLastNum1.Location = new System.Drawing.Point(205, 20);
@@ -865,9 +865,9 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastTozihat.ButtonShowHide = null;
             this.txtLastTozihat.Control1ShowHide = null;
-            this.txtLastTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtLastTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLastTozihat.HistoryString = null;
-            this.txtLastTozihat.HistoryType = CL.General.HistoyType.Combo;
+            this.txtLastTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtLastTozihat.InsertVirgol = false;
             this.txtLastTozihat.LabelText = "توضیحات :";
             this.txtLastTozihat.Location = new System.Drawing.Point(6, 51);
@@ -896,9 +896,9 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastSharh.ButtonShowHide = null;
             this.txtLastSharh.Control1ShowHide = null;
-            this.txtLastSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtLastSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLastSharh.HistoryString = null;
-            this.txtLastSharh.HistoryType = CL.General.HistoyType.Combo;
+            this.txtLastSharh.HistoryType = CL.General.HistoyType.None;
             this.txtLastSharh.InsertVirgol = false;
             this.txtLastSharh.LabelText = "شرح :";
             this.txtLastSharh.Location = new System.Drawing.Point(422, 51);
@@ -948,9 +948,9 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastNumDarkhast.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastNumDarkhast.ButtonShowHide = null;
             this.txtLastNumDarkhast.Control1ShowHide = null;
-            this.txtLastNumDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtLastNumDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLastNumDarkhast.HistoryString = null;
-            this.txtLastNumDarkhast.HistoryType = CL.General.HistoyType.Combo;
+            this.txtLastNumDarkhast.HistoryType = CL.General.HistoyType.None;
             this.txtLastNumDarkhast.InsertVirgol = true;
             this.txtLastNumDarkhast.LabelText = "شماره درخواست :";
             this.txtLastNumDarkhast.Location = new System.Drawing.Point(397, 20);
@@ -1003,9 +1003,9 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastDate.CheckDateOnEnterKey = true;
             this.txtLastDate.CheckDoreMali = false;
             this.txtLastDate.Control1ShowHide = null;
-            this.txtLastDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtLastDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLastDate.HistoryString = null;
-            this.txtLastDate.HistoryType = CL.General.HistoyType.Combo;
+            this.txtLastDate.HistoryType = CL.General.HistoyType.None;
             this.txtLastDate.LabelText = "تاریخ :";
             this.txtLastDate.Location = new System.Drawing.Point(622, 20);
             this.txtLastDate.Name = "txtLastDate";
@@ -1132,9 +1132,9 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtID.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtID.ButtonShowHide = null;
             this.txtID.Control1ShowHide = null;
-            this.txtID.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtID.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtID.HistoryString = null;
-            this.txtID.HistoryType = CL.General.HistoyType.Combo;
+            this.txtID.HistoryType = CL.General.HistoyType.None;
             this.txtID.InsertVirgol = true;
             this.txtID.LabelText = "سریال :";
             this.txtID.Location = new System.Drawing.Point(13, 19);
@@ -1163,9 +1163,9 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNum1.ButtonShowHide = null;
             this.txtNum1.Control1ShowHide = null;
-            this.txtNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNum1.HistoryString = null;
-            this.txtNum1.HistoryType = CL.General.HistoyType.Combo;
+            this.txtNum1.HistoryType = CL.General.HistoyType.None;
             this.txtNum1.InsertVirgol = true;
             this.txtNum1.LabelText = "شماره :";
             this.txtNum1.Location = new System.Drawing.Point(205, 19);
@@ -1278,9 +1278,9 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTozihat.ButtonShowHide = null;
             this.txtTozihat.Control1ShowHide = null;
-            this.txtTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtTozihat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihat.HistoryString = "AssetMoveArticleTozihat";
-            this.txtTozihat.HistoryType = CL.General.HistoyType.Save;
+            this.txtTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat.InsertVirgol = false;
             this.txtTozihat.LabelText = "توضیحات :";
             this.txtTozihat.Location = new System.Drawing.Point(6, 53);
@@ -1309,9 +1309,9 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh.ButtonShowHide = null;
             this.txtSharh.Control1ShowHide = null;
-            this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh.HistoryString = "AssetMoveArticleSharh";
-            this.txtSharh.HistoryType = CL.General.HistoyType.Save;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;
             this.txtSharh.LabelText = "شرح :";
             this.txtSharh.Location = new System.Drawing.Point(422, 53);
@@ -1340,9 +1340,9 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtNumDarkhast.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNumDarkhast.ButtonShowHide = null;
             this.txtNumDarkhast.Control1ShowHide = null;
-            this.txtNumDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtNumDarkhast.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNumDarkhast.HistoryString = "AssetMoveArticleNumDarkhast";
-            this.txtNumDarkhast.HistoryType = CL.General.HistoyType.Save;
+            this.txtNumDarkhast.HistoryType = CL.General.HistoyType.None;
             this.txtNumDarkhast.InsertVirgol = false;
             this.txtNumDarkhast.LabelText = "شماره درخواست :";
             this.txtNumDarkhast.Location = new System.Drawing.Point(397, 19);
@@ -1374,9 +1374,9 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = false;
             this.txtDate.Control1ShowHide = null;
-            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CharAndNumber;
+            this.txtDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate.HistoryString = "AssetMoveArticleDate";
-            this.txtDate.HistoryType = CL.General.HistoyType.Save;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "تاریخ  :";
             this.txtDate.Location = new System.Drawing.Point(622, 19);
             this.txtDate.Name = "txtDate";
@@ -1398,7 +1398,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(573, 6);
@@ -1416,7 +1416,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(706, 6);

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using cynevo.controls;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.code;
 using cynevo.resources;
 using cynevo.renvivex.Properties;
@@ -74,26 +74,26 @@ namespace cynevo.renvivex.CashPos.Cash
             // 1,500,000.
             this.clmnMablagCheq.FormatColumnCynevo = "N0";
 
-            this.clmnAccountNumber.HistoryType = CL.General.HistoyType.Cynevo;
+            this.clmnAccountNumber.HistoryType = CL.General.HistoyType.None;
             this.clmnAccountNumber.HistoryString = "AccountNumberCash";
 
-            this.clmnDateCheq.HistoryType = CL.General.HistoyType.Cynevo;
+            this.clmnDateCheq.HistoryType = CL.General.HistoyType.None;
             this.clmnDateCheq.HistoryString = "DateCheq";
 
 
-            this.clmnMablagCheq.HistoryType = CL.General.HistoyType.Cynevo;
+            this.clmnMablagCheq.HistoryType = CL.General.HistoyType.None;
             this.clmnMablagCheq.HistoryString = "MalagCheqCash";
 
 
-            this.clmnNumCheq.HistoryType = CL.General.HistoyType.Cynevo;
+            this.clmnNumCheq.HistoryType = CL.General.HistoyType.None;
             this.clmnNumCheq.HistoryString = "NumCheq";
 
 
-            this.clmnShobe.HistoryType = CL.General.HistoyType.Cynevo;
+            this.clmnShobe.HistoryType = CL.General.HistoyType.None;
             this.clmnShobe.HistoryString = "ShobeBank";
 
 
-            this.clmnTozihat.HistoryType = CL.General.HistoyType.Cynevo;
+            this.clmnTozihat.HistoryType = CL.General.HistoyType.None;
             this.clmnTozihat.HistoryString = "BabatCash";
 
             cynevo.controls.cynevoControl.GridListManage.FetchColor(dgvList);
@@ -855,7 +855,7 @@ namespace cynevo.renvivex.CashPos.Cash
             catch (Exception exc)
             {
 
-                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.UI, exc, "internal bool LoadArticle(axCashArticle item)");
+                cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.PRL, exc, "internal bool LoadArticle(axCashArticle item)");
             }
             return false;
         }
@@ -942,7 +942,7 @@ namespace cynevo.renvivex.CashPos.Cash
             // number. Cancel stops the value from being committed, and having this handler
             // attached keeps the grid's default error dialog from appearing.
             this.dgvList[e.ColumnIndex, e.RowIndex].Value = null;
-            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.UI, e.Exception, "clmn:" + this.dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex + 1));
+            cynevo.Setup.Utility.Logger.Log(Logger.LogLayer.PRL, e.Exception, "clmn:" + this.dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex + 1));
 
             e.Cancel = true;
 

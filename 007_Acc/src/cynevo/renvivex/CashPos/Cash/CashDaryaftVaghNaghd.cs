@@ -67,11 +67,11 @@ namespace cynevo.renvivex.CashPos.Cash
             // N0 shows whole numbers with group separators, e.g. 1234567 as 1,234,567, with the
             // separator following the current culture.
             clmnMablagCheq.FormatColumnCynevo = "N0";
-            clmnMablagCheq.HistoryType = HistoyType.NameField;
+            clmnMablagCheq.HistoryType = HistoyType.None;
             clmnMablagCheq.HistoryString = "MalagCheqCash";
 
              
-            clmnTozihat.HistoryType = HistoyType.NameField;
+            clmnTozihat.HistoryType = HistoyType.None;
             clmnTozihat.HistoryString = "BabatCash";
 
             cynevoControl.GridListManage.FetchColor(dgvList);
@@ -404,7 +404,7 @@ namespace cynevo.renvivex.CashPos.Cash
             // The bad value is replaced with null and logged with a 1-based row, e.g. index 0 as
             // "row: 1". Subscribers are notified last.
             dgvList[e.ColumnIndex, e.RowIndex].Value = null;
-            Logger.Log(Logger.LogLayer.UI, e.Exception, "clmn:" + dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex + 1).ToString());
+            Logger.Log(Logger.LogLayer.PRL, e.Exception, "clmn:" + dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex + 1).ToString());
             e.Cancel = true;
             if (OnCellDataError != null) OnCellDataError(e);
         }
@@ -657,7 +657,7 @@ namespace cynevo.renvivex.CashPos.Cash
             {
                 // An exception while adding is logged and reported as false, the same result as a
                 // rejected item.
-                Logger.Log(Logger.LogLayer.UI, ex, "internal bool LoadArticle(axCashArticle item)");
+                Logger.Log(Logger.LogLayer.PRL, ex, "internal bool LoadArticle(axCashArticle item)");
             }
             return false;
         }
@@ -813,7 +813,7 @@ namespace cynevo.renvivex.CashPos.Cash
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "clmnRadif";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Index;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvList.RowHeadersWidth = 50;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(854, 178);
@@ -861,7 +861,7 @@ namespace cynevo.renvivex.CashPos.Cash
             this.clmnRadif.FormatColumnCynevo = "";
             this.clmnRadif.HeaderText = "ردیف";
             this.clmnRadif.HistoryString = null;
-            this.clmnRadif.HistoryType = CL.General.HistoyType.NotHistory;
+            this.clmnRadif.HistoryType = CL.General.HistoyType.None;
             this.clmnRadif.IsRadifColumn = false;
             this.clmnRadif.IsSizeColumnByUser = false;
             this.clmnRadif.IsZeroSetValue = false;
@@ -870,7 +870,7 @@ namespace cynevo.renvivex.CashPos.Cash
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.IndexFilter;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRadif.Width = 50;
@@ -892,7 +892,7 @@ namespace cynevo.renvivex.CashPos.Cash
             this.clmnMablagCheq.FormatColumnCynevo = "";
             this.clmnMablagCheq.HeaderText = "مبلغ";
             this.clmnMablagCheq.HistoryString = null;
-            this.clmnMablagCheq.HistoryType = CL.General.HistoyType.NotHistory;
+            this.clmnMablagCheq.HistoryType = CL.General.HistoyType.None;
             this.clmnMablagCheq.IsRadifColumn = false;
             this.clmnMablagCheq.IsSizeColumnByUser = false;
             this.clmnMablagCheq.IsZeroSetValue = false;
@@ -900,7 +900,7 @@ namespace cynevo.renvivex.CashPos.Cash
             this.clmnMablagCheq.NameField = "";
             this.clmnMablagCheq.NameFieldInSetupBool = null;
             this.clmnMablagCheq.NameFieldInSetupString = "";
-            this.clmnMablagCheq.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.IndexFilter;
+            this.clmnMablagCheq.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablagCheq.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagCheq.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
@@ -915,7 +915,7 @@ namespace cynevo.renvivex.CashPos.Cash
             this.clmnTozihat.FormatColumnCynevo = "";
             this.clmnTozihat.HeaderText = "توضیحات";
             this.clmnTozihat.HistoryString = null;
-            this.clmnTozihat.HistoryType = CL.General.HistoyType.NotHistory;
+            this.clmnTozihat.HistoryType = CL.General.HistoyType.None;
             this.clmnTozihat.IsRadifColumn = false;
             this.clmnTozihat.IsSizeColumnByUser = false;
             this.clmnTozihat.IsZeroSetValue = false;
@@ -923,7 +923,7 @@ namespace cynevo.renvivex.CashPos.Cash
             this.clmnTozihat.NameField = "";
             this.clmnTozihat.NameFieldInSetupBool = null;
             this.clmnTozihat.NameFieldInSetupString = "";
-            this.clmnTozihat.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.IndexFilter;
+            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTozihat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTozihat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 

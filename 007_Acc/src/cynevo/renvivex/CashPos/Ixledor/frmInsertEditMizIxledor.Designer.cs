@@ -82,10 +82,10 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.cmbCodeParametr4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbCodeParametr4.ButtonShowHide = null;
             this.cmbCodeParametr4.Control1ShowHide = null;
-            this.cmbCodeParametr4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbCodeParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbCodeParametr4.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr4.HistoryString = null;
-            this.cmbCodeParametr4.HistoryType = CL.General.HistoyType.NoneHistory;
+            this.cmbCodeParametr4.HistoryType = CL.General.HistoyType.None;
             this.cmbCodeParametr4.LabelText = "محل استقرار :";
             this.cmbCodeParametr4.Location = new System.Drawing.Point(411, 71);
             this.cmbCodeParametr4.Name = "cmbCodeParametr4";
@@ -122,9 +122,9 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName.BackColor = System.Drawing.Color.LightYellow;
-            this.txtName.DataType = GeneralFRM.AminControl.TextType.StringType;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = null;
-            this.txtName.HistoryType = CL.General.HistoyType.SaveOption;
+            this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(285, 45);
             this.txtName.MaxNumber = new decimal(new int[] {
@@ -146,9 +146,9 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCode.BackColor = System.Drawing.Color.LightYellow;
-            this.txtCode.DataType = GeneralFRM.AminControl.TextType.DecimalType;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
-            this.txtCode.HistoryType = CL.General.HistoyType.NoneHistory;
+            this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
             this.txtCode.Location = new System.Drawing.Point(480, 16);
             this.txtCode.MaxNumber = new decimal(new int[] {
@@ -188,7 +188,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblName.Location = new System.Drawing.Point(598, 48);
             this.lblName.Name = "lblName";
@@ -202,7 +202,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblCodeMarkaz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeMarkaz.AutoSize = true;
-            this.lblCodeMarkaz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeMarkaz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeMarkaz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCodeMarkaz.Location = new System.Drawing.Point(598, 20);
             this.lblCodeMarkaz.Name = "lblCodeMarkaz";
@@ -215,7 +215,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // lblCode
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.Location = new System.Drawing.Point(89, 2);
             this.lblCode.Name = "lblCode";
             this.lblCode.NameField = "";
@@ -228,7 +228,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // labelAmin1
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(89, 2);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";

@@ -279,7 +279,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblMablagHazine.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagHazine.AutoSize = true;
-            this.lblMablagHazine.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.lblMablagHazine.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagHazine.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMablagHazine.Location = new System.Drawing.Point(107, 48);
             this.lblMablagHazine.Name = "lblMablagHazine";
@@ -293,9 +293,9 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtSharh.AllowDrop = true;
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharh.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtSharh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh.HistoryString = "";
-            this.txtSharh.HistoryType = CL.General.HistoyType.EntityTozihatSaderMansouri;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;
             this.txtSharh.Location = new System.Drawing.Point(157, 44);
             this.txtSharh.MaxLength = 100;
@@ -317,7 +317,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh.AutoSize = true;
-            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh.Location = new System.Drawing.Point(345, 48);
             this.lblSharh.Name = "lblSharh";
             this.lblSharh.NameField = "";
@@ -330,9 +330,9 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtName.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = "";
-            this.txtName.HistoryType = CL.General.HistoyType.EntityTozihatSaderMansouri;
+            this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(8, 15);
             this.txtName.MaxLength = 50;
@@ -354,7 +354,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblName.Location = new System.Drawing.Point(289, 19);
             this.lblName.Name = "lblName";
@@ -368,9 +368,9 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCode.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
-            this.txtCode.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
             this.txtCode.Location = new System.Drawing.Point(367, 15);
             this.txtCode.MaxLength = 20;
@@ -412,7 +412,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode.AutoSize = true;
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Nothing;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCode.Location = new System.Drawing.Point(414, 19);
             this.lblCode.Name = "lblCode";
@@ -514,9 +514,9 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // txtMablagHazine
             // 
             this.txtMablagHazine.AllowDrop = true;
-            this.txtMablagHazine.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagHazine.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagHazine.HistoryString = null;
-            this.txtMablagHazine.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtMablagHazine.HistoryType = CL.General.HistoyType.None;
             this.txtMablagHazine.InsertVirgol = false;
             this.txtMablagHazine.Location = new System.Drawing.Point(17, 45);
             this.txtMablagHazine.MaxNumber = new decimal(new int[] {

@@ -233,9 +233,9 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName.BackColor = System.Drawing.Color.White;
-            this.txtName.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = "";
-            this.txtName.HistoryType = CL.General.HistoyType.Combo;
+            this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(14, 44);
             this.txtName.MaxLength = 20;
@@ -257,7 +257,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblName.Location = new System.Drawing.Point(233, 48);
             this.lblName.Name = "lblName";
@@ -272,7 +272,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCode.BackColor = System.Drawing.Color.White;
-            this.txtCode.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
@@ -316,7 +316,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode.AutoSize = true;
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCode.Location = new System.Drawing.Point(231, 19);
             this.lblCode.Name = "lblCode";
@@ -417,7 +417,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtScoreSector.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtScoreSector.BackColor = System.Drawing.Color.White;
             this.txtScoreSector.CheckTextValueString = "IxledorSectorInsertEdit_ScoreSector";
-            this.txtScoreSector.DataType = GeneralFRM.AminControl.TextType.Double;
+            this.txtScoreSector.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtScoreSector.HistoryString = null;
             this.txtScoreSector.HistoryType = CL.General.HistoyType.None;
             this.txtScoreSector.InsertVirgol = false;
@@ -442,7 +442,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblScoreSector.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblScoreSector.AutoSize = true;
-            this.lblScoreSector.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblScoreSector.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblScoreSector.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblScoreSector.Location = new System.Drawing.Point(203, 75);
             this.lblScoreSector.Name = "lblScoreSector";
@@ -458,7 +458,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtRentDeliveryMan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtRentDeliveryMan.BackColor = System.Drawing.Color.White;
             this.txtRentDeliveryMan.CheckTextValueString = "IxledorSectorInsertEdit_RentDeliveryMan";
-            this.txtRentDeliveryMan.DataType = GeneralFRM.AminControl.TextType.Double;
+            this.txtRentDeliveryMan.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtRentDeliveryMan.HistoryString = null;
             this.txtRentDeliveryMan.HistoryType = CL.General.HistoyType.None;
             this.txtRentDeliveryMan.InsertVirgol = true;
@@ -483,7 +483,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblRentDeliveryMan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblRentDeliveryMan.AutoSize = true;
-            this.lblRentDeliveryMan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblRentDeliveryMan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblRentDeliveryMan.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblRentDeliveryMan.Location = new System.Drawing.Point(203, 49);
             this.lblRentDeliveryMan.Name = "lblRentDeliveryMan";
@@ -499,7 +499,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtRentSector.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtRentSector.BackColor = System.Drawing.Color.White;
             this.txtRentSector.CheckTextValueString = "IxledorSectorInsertEdit_RentSector";
-            this.txtRentSector.DataType = GeneralFRM.AminControl.TextType.Double;
+            this.txtRentSector.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtRentSector.HistoryString = null;
             this.txtRentSector.HistoryType = CL.General.HistoyType.None;
             this.txtRentSector.InsertVirgol = true;
@@ -524,7 +524,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblRentSector.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblRentSector.AutoSize = true;
-            this.lblRentSector.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblRentSector.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblRentSector.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblRentSector.Location = new System.Drawing.Point(203, 23);
             this.lblRentSector.Name = "lblRentSector";
