@@ -1,4 +1,5 @@
 using static DALC.LIB.GeneralDAL;
+using DALC.LIB;
 using System.Data;
 
 namespace BLL
@@ -30,16 +31,16 @@ namespace BLL
             // renamed or added member on either side is not caught here.
             switch (axDB.DeleteAllDataForOldReport(axFil))
             {
-                case OperationStatus.OperationSuccessful:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case OperationStatus.UnhandledError:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.ErrorInConnectionString:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case OperationStatus.InvalidArgument:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -58,16 +59,16 @@ namespace BLL
 
             switch (axDB.InsertToTableReport_Naghd_CheqNaghd_AvalDore(axFil))
             {
-                case OperationStatus.OperationSuccessful:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case OperationStatus.UnhandledError:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.ErrorInConnectionString:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case OperationStatus.InvalidArgument:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -85,16 +86,16 @@ namespace BLL
 
             switch (axDB.InsertToTableReport_VosolCheqModatDar(axFil))
             {
-                case OperationStatus.OperationSuccessful:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case OperationStatus.UnhandledError:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.ErrorInConnectionString:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case OperationStatus.InvalidArgument:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -113,16 +114,16 @@ namespace BLL
 
             switch (axDB.InsertToTableReport_GestBank(axFil))
             {
-                case OperationStatus.OperationSuccessful:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case OperationStatus.UnhandledError:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.ErrorInConnectionString:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case OperationStatus.InvalidArgument:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -136,16 +137,16 @@ namespace BLL
 
             switch (axDB.InsertToTableReport_GesteVosolNashode(axFil))
             {
-                case OperationStatus.OperationSuccessful:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case OperationStatus.UnhandledError:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.ErrorInConnectionString:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case OperationStatus.InvalidArgument:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -164,16 +165,16 @@ namespace BLL
 
             switch (axDB.InsertToTableReport_GabegaieBankPardakhtKonande(axFil))
             {
-                case OperationStatus.OperationSuccessful:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case OperationStatus.UnhandledError:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.ErrorInConnectionString:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case OperationStatus.InvalidArgument:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -191,16 +192,16 @@ namespace BLL
 
             switch (axDB.InsertToTableReport_GabegaieBankByCheqPardakhtKonande(axFil))
             {
-                case OperationStatus.OperationSuccessful:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case OperationStatus.UnhandledError:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.ErrorInConnectionString:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case OperationStatus.InvalidArgument:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -214,16 +215,16 @@ namespace BLL
 
             switch (axDB.InsertToTableReport_GabegaieBankDaryaftKonande(axFil))
             {
-                case OperationStatus.OperationSuccessful:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case OperationStatus.UnhandledError:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.ErrorInConnectionString:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case OperationStatus.InvalidArgument:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -241,16 +242,16 @@ namespace BLL
 
             switch (axDB.InsertToTableReport_GabegaieBankByCheqDaryaftKonande(axFil))
             {
-                case OperationStatus.OperationSuccessful:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case OperationStatus.UnhandledError:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.ErrorInConnectionString:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case OperationStatus.InvalidArgument:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -264,16 +265,16 @@ namespace BLL
 
             switch (axDB.InsertToTableReport_CheqVagozariShodeVosolNaShode(axFil))
             {
-                case OperationStatus.OperationSuccessful:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case OperationStatus.UnhandledError:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.ErrorInConnectionString:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case OperationStatus.InvalidArgument:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -291,16 +292,16 @@ namespace BLL
 
             switch (axDB.InsertToTableReport_CheqVagozariShodeFromGabegaeiCheqVosolNaShode(axFil))
             {
-                case OperationStatus.OperationSuccessful:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case OperationStatus.UnhandledError:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.ErrorInConnectionString:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case OperationStatus.InvalidArgument:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -314,16 +315,16 @@ namespace BLL
 
             switch (axDB.InsertToTableReport_CheqPardakhtShodeVosolNashode(axFil))
             {
-                case OperationStatus.OperationSuccessful:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case OperationStatus.UnhandledError:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.ErrorInConnectionString:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case OperationStatus.InvalidArgument:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -341,16 +342,16 @@ namespace BLL
 
             switch (axDB.InsertToTableReport_CheqPardakhtShodeFromGabegaeiCheqVosolNashode(axFil))
             {
-                case OperationStatus.OperationSuccessful:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case OperationStatus.UnhandledError:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.ErrorInConnectionString:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case OperationStatus.InvalidArgument:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -369,16 +370,16 @@ namespace BLL
 
             switch (axDB.LoadReportBaravordNaghdinegi(axDt,axFil))
             {
-                case OperationStatus.OperationSuccessful:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case OperationStatus.UnhandledError:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.ErrorInConnectionString:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case OperationStatus.InvalidArgument:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -408,16 +409,16 @@ namespace BLL
 
             switch (axDB.LoadReportRizCheqHaieNazdeSandogh(axDt, axFil))
             {
-                case OperationStatus.OperationSuccessful:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case OperationStatus.UnhandledError:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.ErrorInConnectionString:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case OperationStatus.InvalidArgument:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -436,16 +437,16 @@ namespace BLL
 
             switch (axDB.LoadReportBaravordNaghdinegiRizGardesh(axDt, axFil))
             {
-                case OperationStatus.OperationSuccessful:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case OperationStatus.UnhandledError:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.ErrorInConnectionString:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case OperationStatus.InvalidArgument:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     axStatus = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }

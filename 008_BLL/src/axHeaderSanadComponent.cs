@@ -3,6 +3,7 @@ using System.Data.SqlClient;
 using DALC;
 using CL.EntityClasses;
 using static DALC.LIB.GeneralDAL;
+using DALC.LIB;
 
 namespace BLL
 {

@@ -46,7 +46,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -77,7 +77,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -107,7 +107,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -148,7 +148,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -178,7 +178,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -209,7 +209,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -240,7 +240,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -287,7 +287,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -316,7 +316,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -345,7 +345,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -374,7 +374,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -404,7 +404,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -433,7 +433,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -464,7 +464,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -493,7 +493,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -524,7 +524,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -553,7 +553,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -583,7 +583,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -614,7 +614,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -644,7 +644,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -673,7 +673,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -702,7 +702,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -732,7 +732,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -780,7 +780,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -809,7 +809,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -838,7 +838,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -867,7 +867,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -896,7 +896,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -928,7 +928,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -960,7 +960,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -1002,7 +1002,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -1032,7 +1032,7 @@ namespace BLL
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 

@@ -4,6 +4,7 @@ using static BLL.LIB.GeneralBLL;
 
 namespace BLL.Amval
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// لایه بیزنس کامپوننت از عملیاتهای کارت گارانتی و عملیاتهای که با این کارت در ارتباط میباشد
     /// </summary>

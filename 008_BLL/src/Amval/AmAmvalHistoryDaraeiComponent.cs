@@ -8,6 +8,7 @@ using static DALC.LIB.GeneralDAL;
 
 namespace BLL.Amval
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
    /// <summary>
    /// Business-layer wrapper over the depreciation-history data component; each call builds a fresh
    /// data object and translates its OperationStatus into the matching ComponentStatus.

@@ -6,6 +6,7 @@ using static DALC.LIB.GeneralDAL;
 
 namespace BLL.Amval
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Static pass-through to the asset-transfer data component; apart from Save, every result
     /// comes back from the data layer unchanged.

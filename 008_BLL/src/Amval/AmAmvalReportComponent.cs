@@ -6,6 +6,7 @@ using CL.EntityClasses;
 
 namespace BLL.Amval
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Report wrapper that fills a DataSet supplied by the caller; the status reports only success
     /// or failure.

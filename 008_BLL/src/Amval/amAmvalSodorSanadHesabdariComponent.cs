@@ -7,6 +7,7 @@ using static DALC.LIB.GeneralDAL;
 
 namespace BLL.Amval
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Links asset and disposal rows to accounting vouchers; the load methods fill lists supplied
     /// by the caller rather than returning them.

@@ -5,6 +5,7 @@ using static BLL.LIB.GeneralBLL;
 
 namespace BLL.Amval
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Wrapper over the voucher-issuing management data, mapping data-layer statuses to
     /// ComponentStatus.

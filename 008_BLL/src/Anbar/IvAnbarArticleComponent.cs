@@ -23,7 +23,7 @@ namespace BLL.Anbar
             // sibling method, or it will read as success.
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().InsertIvAnbarArticle(ivHead))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -48,7 +48,7 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().InsertIvAnbarArticle(ivArt, ivHead))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -72,7 +72,7 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().InsertIvAnbarArticleGimatSystem(ivArt, ivList))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -96,7 +96,7 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().InsertIvAnbarArticleGimatSystem(dt))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -130,7 +130,7 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().InsertMablagRadifHavaleBargashtTolid(art))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -153,7 +153,7 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().InsertMablagRadifResidTolid(art))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -177,7 +177,7 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().InsertSanadBargashtTolidMoghabel(artMoghSave))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -201,7 +201,7 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().InsertSanadGabegaeiMoghabel(artMoghSave))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -225,7 +225,7 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().InsertSanadTolidMoghabel(artMoghSave))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -249,7 +249,7 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().LoadIvAnbarArticle(_ReturnAnbarListInsUpd))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -272,7 +272,7 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().LoadIvAnbarArticle(ivArt))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -296,7 +296,7 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (DALC.Anbar.IvAnbarArticleComponentDB.LoadIvAnbarArticleForCheckAsnad(ivLst))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -320,7 +320,7 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().LoadIvAnbarArticleForGimatSourceLink(_ReturnAnbarListInsUpd, _CodeKala))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -343,7 +343,7 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().LoadIvAnbarArticleForSodorCartAmval(_ReturnAnbarListInsUpd))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -366,7 +366,7 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().LoadAllSanadBargashtTolidRadif(ivArt))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -386,7 +386,7 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().LoadAllSanadBargashtTolidRadif(ivArt))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -409,7 +409,7 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().LoadAllSanadTolidRadif(ivArt))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -433,7 +433,7 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().FetchMablagArzRadifFromTedadAndGimatArz())
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -457,7 +457,7 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().RemoveAllSanadGabegaeiRadif(ivLst))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -480,7 +480,7 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().RemoveAllSanadBargashtTolidRadif(ivArt))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -504,7 +504,7 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().RemoveAllSanadTolidRadif(ivArt))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -527,7 +527,7 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().RemoveFK_tbl_IvAnbarArticleMoghabelAfterChangeGabegaeiToTabdilResid(ivLst))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -551,7 +551,7 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().UpdateAllRadifAfterThisRadifMogodiKalaAndGimatFirstTime(iID))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -574,7 +574,7 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().UpdateIvAnbarArticleGimatSource(ivArt))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:

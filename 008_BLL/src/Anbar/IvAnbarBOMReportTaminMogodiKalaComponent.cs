@@ -5,6 +5,7 @@ using CL.EntityClasses;
 
 namespace BLL.Anbar
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Stock coverage report component. Both methods work on caller-supplied lists and return only
     /// a business status.

@@ -6,6 +6,7 @@ using System.Data;
 
 namespace BLL.Anbar
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Per-warehouse item statistics. The overloads choose the data-layer query by parameter type,
     /// so the compile-time type of the argument decides which one runs.

@@ -4,6 +4,7 @@ using CL.EntityClasses.Anbar;
 
 namespace BLL.Anbar
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     public class IvAnbarDateExpireKalaComponent
     {
         /// <summary>

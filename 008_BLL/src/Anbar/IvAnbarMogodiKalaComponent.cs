@@ -27,7 +27,7 @@ namespace BLL.Anbar
             // argument object is left for the caller to read from that object.
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -52,7 +52,7 @@ namespace BLL.Anbar
             var result = componentDB.FetchMogodiTedadGimatKalaKharidForush(IvMogodi);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -79,7 +79,7 @@ namespace BLL.Anbar
             var result = componentDB.FetchMogodiTedadGimatKalaAnbar(IvMogodi, user);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -106,7 +106,7 @@ namespace BLL.Anbar
             var result = componentDB.FetchMogodiTedadGimatKalaAnbarNEW(IvMogodi, user,_dt);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -133,7 +133,7 @@ namespace BLL.Anbar
             var result = componentDB.LoadBargeAnbarMogodiKala(dtSet, _ivList);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -160,7 +160,7 @@ namespace BLL.Anbar
             var result = componentDB.FetchMogodiTedad1KalaAnbar(IvMogodi);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -183,7 +183,7 @@ namespace BLL.Anbar
             var result = componentDB.FetchMogodiTedad1KalaKharidForush(IvMogodi);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -210,7 +210,7 @@ namespace BLL.Anbar
             var result = componentDB.ReturnGimatKalaOnTime(art);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -236,7 +236,7 @@ namespace BLL.Anbar
             var result = componentDB.ReturnGimatKalaOnTimeForResidAnbar(art, ivAnbarList);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -263,7 +263,7 @@ namespace BLL.Anbar
             var result = componentDB.ReturnLastGimatInKalaOnTime(art, ivAnbarList);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -289,7 +289,7 @@ namespace BLL.Anbar
             var result = componentDB.FetchMogodiPayanDoreAnbar(list, _FilterType, _SerialAttache, _IsByDateExpire);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -315,7 +315,7 @@ namespace BLL.Anbar
             var result = componentDB.FetchMogodiPayanDoreAnbarBySerialKala(ivAnbarList, ivListArt);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
@@ -341,7 +341,7 @@ namespace BLL.Anbar
             var result = componentDB.FetchMogodiKalaToAllAnbar(ivListMogodi,_ReturnCodeKala,_ReturnDateMande);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:

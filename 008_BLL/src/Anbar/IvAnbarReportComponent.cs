@@ -32,7 +32,7 @@ namespace BLL.Anbar
 
                 // The names differ between layers. The DAL's UnhandledException becomes
                 // UnhandledError here, while the other three keep the same name.
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
@@ -57,7 +57,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
@@ -82,7 +82,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
@@ -107,7 +107,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
@@ -128,7 +128,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
@@ -155,7 +155,7 @@ namespace BLL.Anbar
                     status = ComponentStatus.OperationSuccessful;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     status = ComponentStatus.UnhandledError;
                     break;
 
@@ -183,7 +183,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
@@ -207,7 +207,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
@@ -232,7 +232,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
@@ -257,7 +257,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
@@ -282,7 +282,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
@@ -307,7 +307,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
@@ -332,7 +332,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
@@ -356,7 +356,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
@@ -381,7 +381,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:

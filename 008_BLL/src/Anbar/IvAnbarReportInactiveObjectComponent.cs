@@ -5,6 +5,7 @@ using static DALC.LIB.GeneralDAL;
 
 namespace BLL.Anbar
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Each inactive-object report loads into the caller's DataSet and returns only a business
     /// status.

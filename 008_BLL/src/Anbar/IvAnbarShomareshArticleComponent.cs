@@ -24,7 +24,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
@@ -49,7 +49,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
@@ -75,7 +75,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
@@ -96,7 +96,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
@@ -121,7 +121,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
@@ -145,7 +145,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
@@ -170,7 +170,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:

@@ -7,6 +7,7 @@ using System.Data;
 
 namespace BLL.Anbar
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer front for count lists. It keeps no state: every method builds its own
     /// data-layer object, makes one call, and turns the data layer's OperationStatus into the

@@ -7,6 +7,7 @@ using System.Data;
 
 namespace BLL.Anbar
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer front for count reports and for the item lists that fill a count form. Like
     /// the list component, it builds a fresh data-layer object per call. It hands the caller's

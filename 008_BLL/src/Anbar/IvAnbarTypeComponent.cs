@@ -7,6 +7,7 @@ using CL.EntityClasses;
 
 namespace BLL.Anbar
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer facade over DALC.Anbar.IvAnbarTypeComponentDB for warehouse document types.
     /// Each method creates its own data-layer object, so this class holds no state between calls.

@@ -1,10 +1,10 @@
 using System.Collections.Generic;
 using CL.EntityClasses.Anbar;
-using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
 using ComponentStatus = BLL.LIB.GeneralBLL.ComponentStatus;
 
 namespace BLL.Anbar
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer facade over IvAnbarUpdateDataMogodiAndMablagComponentDB. Every method builds
     /// a fresh data-access object per call, so no connection or state is shared between calls and

@@ -7,6 +7,7 @@ using static BLL.LIB.GeneralBLL;
 
 namespace BLL.KharidForush
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Wraps the caller-ID line data component. Each call makes a new data component and turns its
     /// OperationStatus into the matching ComponentStatus.

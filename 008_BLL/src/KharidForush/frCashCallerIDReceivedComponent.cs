@@ -6,6 +6,7 @@ using static BLL.LIB.GeneralBLL;
 
 namespace BLL.KharidForush
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Static wrapper for received calls, keyed by line number. Unlike the other wrappers, no
     /// instance is needed.

@@ -6,6 +6,7 @@ using static BLL.LIB.GeneralBLL;
 
 namespace BLL.KharidForush
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Wraps the register data component. Every method maps data-layer statuses the same way, and
     /// unknown values fall to UnhandledError.

@@ -7,6 +7,7 @@ using static DALC.LIB.GeneralDAL;
 using static BLL.LIB.GeneralBLL;
 namespace BLL.KharidForush
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Wraps the register printer data component, covering printers and their item links. All
     /// methods share one status mapping, and unmapped values become UnhandledError.

@@ -7,6 +7,7 @@ using cynevo.Setup.Utility;
 
 namespace BLL.KharidForush
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer wrapper for the cash note records and their item links. Every method creates
     /// its own data-layer component and converts the data-layer status into a ComponentStatus, so

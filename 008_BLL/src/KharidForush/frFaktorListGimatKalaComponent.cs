@@ -5,6 +5,7 @@ using static BLL.LIB.GeneralBLL;
 
 namespace BLL.KharidForush
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer wrapper for price-list records. Every method returns directly from its
     /// switch, and any unmapped data-layer result becomes UnhandledError.

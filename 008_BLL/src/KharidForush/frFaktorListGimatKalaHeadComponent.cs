@@ -7,6 +7,7 @@ using static DALC.LIB.GeneralDAL;
 
 namespace BLL.KharidForush
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer wrapper over frFaktorListGimatKalaHeadComponentDB for price-list heads. It
     /// holds no state. Each method creates a new data-layer object and translates its

@@ -7,6 +7,7 @@ using CL.User;
 
 namespace BLL.KharidForush
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer wrapper that selects purchase or sale invoices for a bargashty. Each call
     /// creates a new data-layer object, and the DataBaseWork argument is forwarded unchanged to it.

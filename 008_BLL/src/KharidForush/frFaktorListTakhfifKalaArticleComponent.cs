@@ -6,6 +6,7 @@ using static DALC.LIB.GeneralDAL;
 
 namespace BLL.KharidForush
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer wrapper for discount-list line items. It keeps no state and creates a new
     /// data-layer object on every call.

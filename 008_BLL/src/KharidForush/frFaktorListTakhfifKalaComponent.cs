@@ -7,6 +7,7 @@ using static DALC.LIB.GeneralDAL;
 
 namespace BLL.KharidForush
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer wrapper for discount lists. Unlike the other components, each method returns
     /// directly from the switch. Any OperationStatus outside the four named ones is reported as

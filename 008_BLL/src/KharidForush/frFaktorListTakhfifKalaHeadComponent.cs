@@ -6,6 +6,7 @@ using System.Data;
 
 namespace BLL.KharidForush
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer wrapper over frFaktorListTakhfifKalaHeadComponentDB. Every method builds a
     /// new data-layer object per call, so the class keeps no state between calls, and each maps the

@@ -7,6 +7,7 @@ using CL.EntityClasses;
 
 namespace BLL.KharidForush
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business wrapper over frKalaCashGoruhComponentDB: every method forwards its arguments
     /// unchanged and maps the data-layer OperationStatus to the ComponentStatus of the same name.

@@ -9,6 +9,7 @@ using System.Data;
 
 namespace BLL.KharidForush
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business wrapper over frLinkFaktorByPeikComponentDB for linking invoices to couriers; each
     /// call maps OperationStatus to the same-named ComponentStatus.

@@ -8,6 +8,7 @@ using CL.EntityClasses;
 
 namespace BLL.KharidForush
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business wrapper over frListMoshtariIxledorComponentDB for customer lists and phone lookup.
     /// </summary>

@@ -7,6 +7,7 @@ using DALC.KharidForush;
 
 namespace BLL.KharidForush
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business wrapper over frMizComponentDB for loading and reserving tables.
     /// </summary>

@@ -6,6 +6,7 @@ using static DALC.LIB.GeneralDAL;
 
 namespace BLL.KharidForush
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business wrapper for inactive-item and inactive-customer reports; both fill the caller's
     /// DataSet.

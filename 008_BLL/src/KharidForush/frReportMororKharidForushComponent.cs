@@ -7,6 +7,7 @@ using CL.EntityClasses.KharidForush;
 
 namespace BLL.KharidForush
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer wrapper for the purchase and sales turnover reports. Each call builds a new
     /// data-layer object, so no state is kept between calls.

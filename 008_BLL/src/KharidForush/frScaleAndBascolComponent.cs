@@ -6,6 +6,7 @@ using CL.EntityClasses.KharidForush;
 
 namespace BLL.KharidForush
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer wrapper for frScaleAndBascol records. Every method maps the data-layer
     /// OperationStatus to the ComponentStatus of the same name.

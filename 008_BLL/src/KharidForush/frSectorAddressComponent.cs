@@ -6,6 +6,7 @@ using CL.EntityClasses.KharidForush;
 
 namespace BLL.KharidForush
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer wrapper for frSectorAddress records. It uses the same status mapping as the
     /// other components, with UnhandledError as the fallback.

@@ -6,6 +6,7 @@ using CL.EntityClasses.KharidForush;
 
 namespace BLL.KharidForush
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer wrapper for order status reports per item. All methods start from
     /// OperationSuccessful and have no default case.

@@ -7,6 +7,7 @@ using CL.EntityClasses.KharidForush;
 
 namespace BLL.KharidForush
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer wrapper for sent and received invoice headers exchanged between branches.
     /// Only InsertLog and InsertRecived are static.

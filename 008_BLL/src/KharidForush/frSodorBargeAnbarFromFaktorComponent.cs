@@ -10,6 +10,7 @@ using BLL.LIB;
 
 namespace BLL.KharidForush
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Wraps the warehouse-dispatch data calls that start from invoice articles. Each call makes
     /// its own data object, so the component keeps no state between calls.

@@ -11,6 +11,7 @@ using System.Windows.Forms;
 
 namespace BLL.KharidForush
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     //#################################################################################################################
     //############## frSodorBargeAnbarOrFaktorHoshmandComponentDB
     //#################################################################################################################

@@ -6,6 +6,7 @@ using static BLL.LIB.GeneralBLL;
 
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Maps each data-layer OperationStatus to the ComponentStatus of the same name, so callers
     /// never see data-layer types.

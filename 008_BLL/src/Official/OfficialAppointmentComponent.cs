@@ -6,6 +6,7 @@ using static BLL.LIB.GeneralBLL;
 
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Appointment operations. Each method makes its own data-layer object and translates its
     /// OperationStatus into the ComponentStatus of the same name.

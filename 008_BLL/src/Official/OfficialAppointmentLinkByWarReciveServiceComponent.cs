@@ -5,6 +5,7 @@ using static BLL.LIB.GeneralBLL;
 
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Links appointments to received warranty services. Every data-layer OperationStatus is
     /// translated into the ComponentStatus of the same name.

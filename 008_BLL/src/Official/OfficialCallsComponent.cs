@@ -7,6 +7,7 @@ using static DALC.LIB.GeneralDAL;
 
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer wrapper over OfficialCallsComponentDB for the office call log. Every method
     /// makes a fresh data-layer object, runs one call and maps its OperationStatus onto the

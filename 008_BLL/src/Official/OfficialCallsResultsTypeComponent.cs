@@ -6,6 +6,7 @@ using CL.EntityClasses;
 using static DALC.LIB.GeneralDAL;
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer wrapper for call result types; it follows the same rule as
     /// OfficialCallsComponent of mapping each data-layer status onto the business status of the

@@ -6,6 +6,7 @@ using CL.EntityClasses.Official;
 
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Each method builds a fresh data-layer object per call and holds no state between calls, so
     /// one instance of this class can serve many callers in turn.

@@ -7,6 +7,7 @@ using CL.EntityClasses.Official;
 
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Wraps the modem number data-layer calls and turns each OperationStatus into a
     /// ComponentStatus with the same four-way mapping as the other components.

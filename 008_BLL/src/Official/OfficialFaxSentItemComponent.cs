@@ -6,6 +6,7 @@ using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses.Official;
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Wraps the sent-fax data-layer calls; each method returns a ComponentStatus mapped from the
     /// data layer's OperationStatus.

@@ -9,6 +9,7 @@ using BLL;
 
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer wrapper over OfficialIndicatorsComponentDB. Each method makes its own
     /// data-layer object, so no state is kept between calls and one instance can be reused or

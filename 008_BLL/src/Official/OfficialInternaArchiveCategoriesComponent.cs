@@ -8,6 +8,7 @@ using DALC.Official;
 using BLL;
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer wrapper over OfficialInternaArchiveCategoriesComponentDB. The class name is
     /// kept exactly as spelled because callers reference it by that name.

@@ -9,6 +9,7 @@ using BLL;
 
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer wrapper over OfficialInternalLetterComponentDB. Static and instance methods
     /// behave alike: each call builds its own data-layer object and translates its status.

@@ -6,6 +6,7 @@ using static BLL.LIB.GeneralBLL;
 
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer wrapper over OfficialManageNewLetterFromReportPersonelLinkedComponentDB. Each
     /// method makes a fresh data-layer object, makes one call and turns its OperationStatus into a

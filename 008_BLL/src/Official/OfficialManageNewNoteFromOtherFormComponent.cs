@@ -5,6 +5,7 @@ using CL.EntityClasses.Official;
 
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
    /// <summary>
    /// Instance wrapper over OfficialManageNewNoteFromOtherFormComponentDB. Unlike the letter
    /// component, its methods are not static, so callers need an instance even though no fields are

@@ -6,6 +6,7 @@ using DALC.Official;
 
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Wraps OfficialMoveCustomerCodeToOtherCodeComponentDB. MoveToNewCode is an instance method
     /// while LoadInformationData is static, so the two are called in different ways.

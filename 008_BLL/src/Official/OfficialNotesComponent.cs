@@ -6,6 +6,7 @@ using CL.EntityClasses.Official;
 
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
    /// <summary>
    /// Wraps OfficialNotesComponentDB. It has two Load overloads and a static count method, all
    /// mapped through the same four-way status switch.

@@ -6,6 +6,7 @@ using CL.EntityClasses.Official;
 
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
    /// <summary>
    /// Wraps OfficialPartsComponentDB for parts and their links to posts. Every method makes its own
    /// data-layer object, so two calls such as LinkByPostsDeleteAll then LinkByPosts do not share a

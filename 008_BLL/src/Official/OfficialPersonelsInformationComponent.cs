@@ -5,6 +5,7 @@ using CL.EntityClasses.Official;
 
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
    /// <summary>
    /// Wraps OfficialPersonelsInformationComponentDB for staff records, with Insert, Load and Delete
    /// only and no list overload.

@@ -7,6 +7,7 @@ using static DALC.LIB.GeneralDAL;
 
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Passes staff-to-internal-line link operations to the data layer and turns each
     /// OperationStatus it returns into a ComponentStatus; no checks are made before the call.

@@ -7,6 +7,7 @@ using static BLL.LIB.GeneralBLL;
 using CL.EntityClasses.Official;
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
   /// <summary>
   /// Business-layer wrapper over OfficialPotentialCustomerComponentDB. Every method creates its own
   /// data-layer object, makes one call, and turns the returned OperationStatus into the

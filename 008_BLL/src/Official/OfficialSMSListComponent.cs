@@ -8,6 +8,7 @@ using CL.EntityClasses.Official;
 
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business wrapper over OfficialSMSListComponentDB. Each method creates a fresh storage
     /// object, calls one storage method and maps its OperationStatus to the ComponentStatus of the

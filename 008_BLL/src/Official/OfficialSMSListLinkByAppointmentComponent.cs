@@ -7,6 +7,7 @@ using CL.EntityClasses.Official;
 
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Wraps OfficialSMSListLinkByAppointmentComponentDB, which stores links between message lists
     /// and appointments. Each storage result is mapped to the ComponentStatus of the same name, and

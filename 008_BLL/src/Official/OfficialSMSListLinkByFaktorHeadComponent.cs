@@ -7,6 +7,7 @@ using CL.EntityClasses.Official;
 
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Wraps OfficialSMSListLinkByFaktorHeadComponentDB, which stores links between message lists
     /// and invoice headers. The status mapping is the same as in the other components, and unmapped

@@ -8,6 +8,7 @@ using CL.EntityClasses.Official;
 
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Wraps OfficialSMSSourceManageComponentDB for sender numbers, including New for preparing a
     /// fresh entry. Storage results map by name, and unmapped ones are reported as success.

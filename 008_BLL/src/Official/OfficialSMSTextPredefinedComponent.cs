@@ -8,6 +8,7 @@ using CL.EntityClasses.Official;
 
 namespace BLL.Official
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Wraps OfficialSMSTextPredefinedComponentDB for ready-made message texts. Storage results map
     /// by name, and unmapped ones are reported as success.

@@ -8,6 +8,7 @@ using CL.EntityClasses;
 
 namespace BLL.Pay
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
 	/// <summary>
 	/// This is the general component class with which the presentation layer
 	/// shall communicate with.

@@ -9,6 +9,7 @@ using cynevo.Setup.Entities;
 
 namespace BLL.Pay
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer wrapper over pyGadavelComponentDB: each call picks the data-layer method for
     /// the chosen database and turns its OperationStatus into a ComponentStatus for the screens.
@@ -32,9 +33,9 @@ namespace BLL.Pay
                  switch (opStatus)
                  {
                      case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-                     case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+                     case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
                      case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-                     case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+                     case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                  }
              }
              else
@@ -43,9 +44,9 @@ namespace BLL.Pay
                  switch (opStatus)
                  {
                      case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-                     case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+                     case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
                      case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-                     case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+                     case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                  }
              }
             // Reached when the data layer returns an OperationStatus that none of the four cases
@@ -68,9 +69,9 @@ namespace BLL.Pay
                 switch (opStatus)
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-                    case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+                    case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
                     case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-                    case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+                    case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 }
             }
             else
@@ -79,9 +80,9 @@ namespace BLL.Pay
                 switch (opStatus)
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-                    case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+                    case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
                     case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-                    case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+                    case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 }
             }
             return ComponentStatus.UnhandledError;
@@ -100,9 +101,9 @@ namespace BLL.Pay
                 switch (opStatus)
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-                    case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+                    case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
                     case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-                    case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+                    case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 }
             }
             else
@@ -111,9 +112,9 @@ namespace BLL.Pay
                 switch (opStatus)
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-                    case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+                    case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
                     case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-                    case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+                    case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 }
             }
             return ComponentStatus.UnhandledError;
@@ -134,9 +135,9 @@ namespace BLL.Pay
                 switch (opStatus)
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-                    case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+                    case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
                     case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-                    case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+                    case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 }
             }
             else
@@ -145,9 +146,9 @@ namespace BLL.Pay
                 switch (opStatus)
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-                    case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+                    case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
                     case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-                    case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+                    case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 }
             }
             return ComponentStatus.UnhandledError;
@@ -167,9 +168,9 @@ namespace BLL.Pay
                 switch (opStatus)
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-                    case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+                    case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
                     case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-                    case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+                    case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 }
             }
             else
@@ -178,9 +179,9 @@ namespace BLL.Pay
                 switch (opStatus)
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-                    case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+                    case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
                     case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-                    case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+                    case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 }
             }
             return ComponentStatus.UnhandledError;
@@ -200,9 +201,9 @@ namespace BLL.Pay
                 switch (opStatus)
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-                    case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+                    case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
                     case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-                    case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+                    case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 }
             }
             else
@@ -211,9 +212,9 @@ namespace BLL.Pay
                 switch (opStatus)
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-                    case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+                    case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
                     case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-                    case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+                    case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 }
             }
             return ComponentStatus.UnhandledError;
@@ -232,9 +233,9 @@ namespace BLL.Pay
             switch (opStatus)
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-                case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+                case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
                 case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-                case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+                case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
             }
             return ComponentStatus.UnhandledError;
         }
@@ -250,9 +251,9 @@ namespace BLL.Pay
             switch (opStatus)
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-                case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+                case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
                 case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-                case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+                case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
             }
             return ComponentStatus.UnhandledError;
         }
@@ -269,9 +270,9 @@ namespace BLL.Pay
             switch (opStatus)
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-                case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+                case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
                 case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-                case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+                case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
             }
             return ComponentStatus.UnhandledError;
         }
@@ -289,9 +290,9 @@ namespace BLL.Pay
             switch (opStatus)
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-                case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+                case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
                 case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-                case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+                case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
             }
             return ComponentStatus.UnhandledError;
         }

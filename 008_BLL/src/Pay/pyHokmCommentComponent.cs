@@ -4,6 +4,7 @@ using static BLL.LIB.GeneralBLL;
 
 namespace BLL.Pay
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
   /// <summary>
   /// Business-layer wrapper for decree notes; each result from pyHokmCommentComponentDB is
   /// translated into a ComponentStatus.
@@ -21,9 +22,9 @@ namespace BLL.Pay
           switch (pyCmDB.InsertHokmComment(pyHokmCommentIns))
           {
               case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-              case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+              case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
               case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-              case OperationStatus.InvalidArguments : return ComponentStatus.InvalidArgument;
+              case OperationStatus.InvalidArgument : return ComponentStatus.InvalidArgument;
               // Unlike pyGadavelComponent, an unmapped data-layer result is reported as
               // InvalidArgument rather than UnhandledError.
               default: return ComponentStatus.InvalidArgument;
@@ -41,9 +42,9 @@ namespace BLL.Pay
           switch (pyCmDB.LoadHokmComment(pyHokmCommentLoad))
           {
               case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-              case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+              case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
               case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-              case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+              case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
               default: return ComponentStatus.InvalidArgument;
           }
       }
@@ -56,9 +57,9 @@ namespace BLL.Pay
           switch (pyCmDB.DeleteHokmComment(pyDel))
           {
               case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-              case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+              case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
               case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-              case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+              case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
               default: return ComponentStatus.InvalidArgument;
           }
       }

@@ -6,6 +6,7 @@ using static BLL.LIB.GeneralBLL;
 
 namespace BLL.Pay
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer wrapper over pyHokmComponentDB; every method maps the data-layer result to a
     /// ComponentStatus and sends any unmapped value to InvalidArgument.
@@ -23,9 +24,9 @@ namespace BLL.Pay
             switch (pyHDB.InsertHokm(pyHokmIns))
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-                case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+                case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
                 case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-                case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+                case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 // An unrecognised OperationStatus becomes InvalidArgument, so screens may show an
                 // input problem for what was a data-layer failure.
                 default: return ComponentStatus.InvalidArgument;
@@ -45,9 +46,9 @@ namespace BLL.Pay
             switch (pyHDB.LoadHokm(pyHokmLoad))
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-                case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+                case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
                 case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-                case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+                case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 default: return ComponentStatus.InvalidArgument;
             }
         }
@@ -61,9 +62,9 @@ namespace BLL.Pay
             switch (pyHDB.LoadListHokm(pyHokmLoadList,pyFilter))
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-                case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+                case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
                 case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-                case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+                case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 default: return ComponentStatus.InvalidArgument;
             }
         }
@@ -82,9 +83,9 @@ namespace BLL.Pay
             switch (pyHDB.DeleteHokm(pyHokmDel))
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-                case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+                case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
                 case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-                case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+                case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 default: return ComponentStatus.InvalidArgument;
             }
         }
@@ -100,9 +101,9 @@ namespace BLL.Pay
             switch (pyHDB.DeleteAllHokm(_dt))
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-                case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+                case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
                 case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-                case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+                case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 default: return ComponentStatus.InvalidArgument;
             }
         }
@@ -120,9 +121,9 @@ namespace BLL.Pay
             switch (pyHDB.LoadHokmSaghfKasrBedehiPersonel(pyHo))
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
-                case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
+                case OperationStatus.UnhandledError: return ComponentStatus.UnhandledError;
                 case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
-                case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
+                case OperationStatus.InvalidArgument: return ComponentStatus.InvalidArgument;
                 default: return ComponentStatus.InvalidArgument;
             }
         }

@@ -4,6 +4,7 @@ using static DALC.LIB.GeneralDAL;
 using static BLL.LIB.GeneralBLL;
 namespace BLL.Pay
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer wrapper over pyInsertEditFormDisketBankComponentDB. Every method builds a
     /// fresh data-layer object per call, so no state is kept between calls.

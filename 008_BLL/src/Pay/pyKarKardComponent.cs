@@ -4,6 +4,7 @@ using static DALC.LIB.GeneralDAL;
 using static BLL.LIB.GeneralBLL;
 namespace BLL.Pay
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Thin wrapper over pyKarKardComponentDB. Each call makes its own data-layer object and holds
     /// no state.

@@ -4,6 +4,7 @@ using static DALC.LIB.GeneralDAL;
 using static BLL.LIB.GeneralBLL;
 namespace BLL.Pay
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Wrapper over pyKosurMahaneCommentComponentDB. Its method names match those in
     /// pyKosurMahaneComponent, but it takes pyKosurMahaneComment entities and calls a different

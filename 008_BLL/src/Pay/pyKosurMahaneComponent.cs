@@ -4,6 +4,7 @@ using static DALC.LIB.GeneralDAL;
 using static BLL.LIB.GeneralBLL;
 namespace BLL.Pay
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Wrapper over pyKosurMahaneComponentDB, taking pyKosurMahane entities.
     /// pyKosurMahaneCommentComponent has the same method names but works on pyKosurMahaneComment.

@@ -4,6 +4,7 @@ using static DALC.LIB.GeneralDAL;
 using static BLL.LIB.GeneralBLL;
 namespace BLL.Pay
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Wrapper over pyKosurModavem1ComponentDB. Each method makes one data-layer call and then
     /// applies the same status mapping.

@@ -5,6 +5,7 @@ using static BLL.LIB.GeneralBLL;
 using System;
 namespace BLL.Pay
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Wrapper over pyKosurModavem1InsertEditComponentDB. Every method makes one data-layer call
     /// and turns its OperationStatus into the ComponentStatus of the same name.

@@ -5,6 +5,7 @@ using CL.EntityClasses.Pay;
 
 namespace BLL.Pay
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business wrapper over pyManageSodorSanadBazkharidPersonelComponentDB for the voucher-issuing
     /// settings of staff buybacks. Each call creates a fresh data-layer object and holds no state

@@ -8,10 +8,10 @@ using DALC.Pay;
 using cynevo.Setup;
 using cynevo.Setup.Entities;
 using ComponentStatus = BLL.LIB.GeneralBLL.ComponentStatus;
-using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
 
 namespace BLL.Pay
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-side access to field naming entries, kept in two cached lists: one for the active
     /// database and one for the CTL settings. Lookups read the caches only; insert and delete write
@@ -138,7 +138,7 @@ namespace BLL.Pay
             {
                 switch (oPyNamingDB.InsertNamingCTL(pyNam))
                 {
-                    case OperationStatus.Successful:
+                    case OperationStatus.OperationSuccessful:
                         // The CTL list is reloaded in place, so entries already in it are not
                         // cleared first.
                         LoadAllNamingCTL(); 
@@ -155,7 +155,7 @@ namespace BLL.Pay
             {
                 switch (oPyNamingDB.InsertNaming(pyNam))
                 {
-                    case OperationStatus.Successful:
+                    case OperationStatus.OperationSuccessful:
                         LoadAllNamingDataBase();
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
@@ -180,7 +180,7 @@ namespace BLL.Pay
             {
                 switch (oPyNamingDB.DeleteNamingCTL(pyNam))
                 {
-                    case OperationStatus.Successful:
+                    case OperationStatus.OperationSuccessful:
                         LoadAllNamingCTL();
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
@@ -195,7 +195,7 @@ namespace BLL.Pay
             {
                 switch (oPyNamingDB.DeleteNaming(pyNam))
                 {
-                    case OperationStatus.Successful:
+                    case OperationStatus.OperationSuccessful:
                         LoadAllNamingDataBase();
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
@@ -221,7 +221,7 @@ namespace BLL.Pay
             {
                 switch (oPyNamingDB.DeleteAllNamingCTL())
                 {
-                    case OperationStatus.Successful:
+                    case OperationStatus.OperationSuccessful:
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
@@ -234,7 +234,7 @@ namespace BLL.Pay
             else
             { switch (oPyNamingDB.DeleteAllNaming())
                 {
-                    case OperationStatus.Successful:
+                    case OperationStatus.OperationSuccessful:
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
@@ -259,7 +259,7 @@ namespace BLL.Pay
             {
                 switch (pyNamingComponentDB.LoadNamingCTL(pyNam))
                 {
-                    case OperationStatus.Successful:
+                    case OperationStatus.OperationSuccessful:
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
@@ -273,7 +273,7 @@ namespace BLL.Pay
             {
                 switch (pyNamingComponentDB.LoadNaming(pyNam))
                 {
-                    case OperationStatus.Successful:
+                    case OperationStatus.OperationSuccessful:
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
@@ -291,7 +291,7 @@ namespace BLL.Pay
         {
                 switch (pyNamingComponentDB.LoadNaming(pyNam))
                 {
-                    case OperationStatus.Successful:
+                    case OperationStatus.OperationSuccessful:
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
@@ -313,7 +313,7 @@ namespace BLL.Pay
             {
                 switch (pyNamingComponentDB.LoadNamingCTL(pyNam))
                 {
-                    case OperationStatus.Successful:
+                    case OperationStatus.OperationSuccessful:
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
@@ -327,7 +327,7 @@ namespace BLL.Pay
             {
                 switch (pyNamingComponentDB.LoadNaming(pyNam))
                 {
-                    case OperationStatus.Successful:
+                    case OperationStatus.OperationSuccessful:
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;

@@ -4,10 +4,10 @@ using CL.EntityClasses.Pay;
 using DALC.LIB;
 using DALC.Pay;
 using ComponentStatus = BLL.LIB.GeneralBLL.ComponentStatus;
-using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
 
 namespace BLL.Pay
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Maps storage statuses for tbl_pyOmumi operations to component statuses. Nothing is cached
     /// here, so no refresh follows a change.
@@ -24,7 +24,7 @@ namespace BLL.Pay
 
             switch (oPyomumiDB.InsertOmumi(pyOmumiIns))
             {
-                case OperationStatus.Successful:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
@@ -49,7 +49,7 @@ namespace BLL.Pay
 
             switch (oPyomumiDB.LoadOmumi(pyOmumiLoad))
             {
-                case OperationStatus.Successful:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
@@ -72,7 +72,7 @@ namespace BLL.Pay
 
             switch (oPyomumiDB.DeleteOmumi(pyDel))
             {
-                case OperationStatus.Successful:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
@@ -94,7 +94,7 @@ namespace BLL.Pay
 
             switch (oPyomumiDB.DeleteAllOmumi(_dt))
             {
-                case OperationStatus.Successful:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;

@@ -3,10 +3,10 @@ using CL.EntityClasses.Pay;
 using DALC.LIB;
 using DALC.Pay;
 using ComponentStatus = BLL.LIB.GeneralBLL.ComponentStatus;
-using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
 
 namespace BLL.Pay
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Maps storage statuses for tbl_pyParametrs1 operations, including the accounting-link
     /// entries, to component statuses. An unmapped status becomes InvalidArgument.
@@ -23,7 +23,7 @@ namespace BLL.Pay
 
             switch (oPyParametrs1DB.InsertParametrs1(pyParametrs1Ins))
             {
-                case OperationStatus.Successful:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
@@ -46,7 +46,7 @@ namespace BLL.Pay
 
             switch (oPyParametrs1DB.LoadParametrs1(pyParametrs1Load))
             {
-                case OperationStatus.Successful:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
@@ -69,7 +69,7 @@ namespace BLL.Pay
 
             switch (oPyParametrs1DB.DeleteParametrs1(pyDel))
             {
-                case OperationStatus.Successful:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
@@ -91,7 +91,7 @@ namespace BLL.Pay
 
             switch (oPyParametrs1DB.InsertLinkSanadHesabdariParametrs1(pyParametrs1Ins))
             {
-                case OperationStatus.Successful:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
@@ -113,7 +113,7 @@ namespace BLL.Pay
 
             switch (oPyParametrs1DB.LoadParametrsSodorSanadSanadState(pyParametrs1Load))
             {
-                case OperationStatus.Successful:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;

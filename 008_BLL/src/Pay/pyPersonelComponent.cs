@@ -8,6 +8,7 @@ using CL.EntityClasses;
 
 namespace BLL.Pay
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Each public method here creates its own pyPersonelComponentDB, passes its arguments through
     /// unchanged and turns the returned OperationStatus into a ComponentStatus. No method checks
@@ -34,7 +35,7 @@ namespace BLL.Pay
             // name the member of its own enum.
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -43,7 +44,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 // Any OperationStatus without its own case is reported as InvalidArgument, and so
@@ -60,7 +61,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.DeletePerson(pyPer);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -69,7 +70,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:
@@ -85,7 +86,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.DeleteAllPerson(_dt);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -94,7 +95,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:
@@ -111,7 +112,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.LoadPerson(pyPer);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -120,7 +121,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:
@@ -133,7 +134,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.LoadNamePerson(pyPer);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -142,7 +143,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:
@@ -159,7 +160,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.CheckCodePersenol(pyPer);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -168,7 +169,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:
@@ -184,7 +185,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.LoadCodePersonFromShomareCart(pyPer);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -193,7 +194,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:
@@ -206,7 +207,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.LoadPersonForHeadPerson(pyPer);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -215,7 +216,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:
@@ -233,7 +234,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.LoadAllPersonForShowList(perList, pyFilter);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -242,7 +243,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:
@@ -258,7 +259,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.LoadAllPersonForEnteghal(perList, _dt);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -267,7 +268,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:
@@ -284,7 +285,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.LoadPersonForMohasebeHogug(pyLstPers, axFil);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -293,7 +294,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:
@@ -310,7 +311,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.LoadPersonForMohasebeBazkharid(pyLstPers, axFil);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -319,7 +320,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:
@@ -332,7 +333,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.LoadPersonForKarkardGoruhi(pyLstPers, axFil);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -341,7 +342,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:
@@ -354,7 +355,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.LoadPersonForTalmenexMahaneGoruhi(pyLstPers, axFil);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -363,7 +364,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:
@@ -381,7 +382,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.LoadPersonForKosoratMahaneGoruhi(pyLstPers, axFil);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -390,7 +391,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:
@@ -407,7 +408,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.LoadPersonForSodorSanadHesabdari(pyLstPers, axFil);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -416,7 +417,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:
@@ -429,7 +430,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.LoadPersonForSodorSanadParametr(pyLstPers, axFil);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -438,7 +439,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:
@@ -451,7 +452,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.LoadPersonForSodorSanadBazKharid(pyLstPers, axFil);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -460,7 +461,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:
@@ -473,7 +474,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.LoadPersonForSodorSanadZakhire(pyLstPers, axFil);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -482,7 +483,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:
@@ -498,7 +499,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.LoadPersonForSodorBargePardakhtCash(pyLstPers, axFil);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -507,7 +508,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:
@@ -524,7 +525,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.LoadNextPerson(pyPer);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -533,7 +534,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:
@@ -546,7 +547,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.LoadBackPerson(pyPer);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -555,7 +556,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:
@@ -572,7 +573,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.LoadFirstPerson(pyPer);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -581,7 +582,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:
@@ -594,7 +595,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.LoadLastPerson(pyPer);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -603,7 +604,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:
@@ -620,7 +621,7 @@ namespace BLL.Pay
             OperationStatus status = pyPerDB.LoadNewPerson(pyPer);
             switch (status)
             {
-                case OperationStatus.OperationSuccessfull:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case OperationStatus.UnhandledError:
@@ -629,7 +630,7 @@ namespace BLL.Pay
                 case OperationStatus.ErrorInConnectionString:
                     return ComponentStatus.ErrorInConnectionString;
 
-                case OperationStatus.InvalidArguments:
+                case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
 
                 default:

@@ -37,7 +37,7 @@ namespace BLL.Pay
 
                 // The data-layer name IncorrectAruments maps to the business-layer name
                 // InvalidArgument; keep this pairing when adding new status values.
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                 default:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -70,7 +70,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                 default:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -97,7 +97,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                 default:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -126,7 +126,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                 default:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;

@@ -38,7 +38,7 @@ namespace BLL.Pay
 
                 // IncorrectAruments and any unlisted status both give InvalidArgument here, unlike
                 // the temporary voucher component, where unlisted statuses give UnhandledError.
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                 default:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -69,7 +69,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                 default:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -100,7 +100,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                 default:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -131,7 +131,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                 default:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -161,7 +161,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                 default:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;

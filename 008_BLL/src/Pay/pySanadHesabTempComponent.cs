@@ -37,7 +37,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     
                 // Unknown statuses are reported as UnhandledError throughout this class.
@@ -68,7 +68,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
 
                 default:
@@ -101,7 +101,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
 
                 default:
@@ -133,7 +133,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
 
                 default:

@@ -34,7 +34,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
                     ps = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     ps = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -64,7 +64,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
                     ps = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     ps = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }

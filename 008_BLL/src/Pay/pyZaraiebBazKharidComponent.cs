@@ -7,6 +7,7 @@ using CL.EntityClasses.Pay;
 
 namespace BLL.Pay
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business wrapper for buyback coefficients. Every method forwards to a new
     /// pyZaraiebBazKharidComponentDB and maps its OperationStatus onto the matching ComponentStatus

@@ -7,6 +7,7 @@ using CL.EntityClasses.Pay;
 
 namespace BLL.Pay
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business wrapper for insurance coefficients, with the same one-to-one status mapping as the
     /// other coefficient components. A new data-layer object is built on each call.

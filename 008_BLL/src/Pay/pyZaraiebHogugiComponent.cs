@@ -8,6 +8,7 @@ using static CL.General;
 
 namespace BLL.Pay
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business wrapper for salary coefficients. Unlike the other coefficient components, it also
     /// offers a filtered list load, a name lookup and a finance-code lookup.

@@ -8,6 +8,7 @@ using static CL.General;
 
 namespace BLL.Pay
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business wrapper for tax coefficients. Each method maps the data-layer status by name and
     /// sends anything unrecognised to InvalidArgument.

@@ -8,6 +8,7 @@ using System.Data;
 
 namespace BLL.User
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Every method follows one pattern. It builds a fresh axUserLogComponentDB, calls the
     /// data-layer method of the same name with the arguments unchanged and in the same order, and

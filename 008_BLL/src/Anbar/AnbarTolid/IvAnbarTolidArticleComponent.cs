@@ -7,6 +7,7 @@ using System.Data;
 
 namespace BLL.Anbar.AnbarTolid
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-side wrapper for production material articles. Each method creates a fresh
     /// data-layer component and translates its status one-to-one.

@@ -6,6 +6,7 @@ using static DALC.LIB.GeneralDAL;
 using static BLL.LIB.GeneralBLL;
 namespace BLL.Anbar.AnbarTolid
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-layer wrapper over IvAnbarTolidListComponentDB. Every method creates a fresh
     /// data-layer object per call and keeps no state, so one instance can serve several callers.

@@ -8,6 +8,7 @@ using CL.EntityClasses.Anbar.BOMMavadFromMogodi;
 
 namespace BLL.Anbar.BOMMavadFromMogodi
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-side wrapper for bill-of-materials reports built from current stock.
     /// </summary>

@@ -7,6 +7,7 @@ using System.Data;
 
 namespace BLL.Anbar.ReportSoratGardeshKala
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-side wrapper for goods-turnover reports. Each call creates a fresh data-layer
     /// component, so no state is kept between calls.

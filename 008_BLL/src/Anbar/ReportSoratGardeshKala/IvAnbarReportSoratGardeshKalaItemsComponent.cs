@@ -5,6 +5,7 @@ using CL.EntityClasses;
 
 namespace BLL.Anbar.ReportSoratGardeshKala
 {
+    using OperationStatus = DALC.LIB.GeneralDAL.OperationStatus;
     /// <summary>
     /// Business-side wrapper for the column items of a goods-turnover report. Statuses from the
     /// data layer are translated one-to-one into ComponentStatus.

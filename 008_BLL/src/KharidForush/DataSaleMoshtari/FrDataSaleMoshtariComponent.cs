@@ -76,16 +76,16 @@ namespace BLL.KharidForush.DataSaleMoshtari
         FrDataSaleMoshtariResultType CheckParametrs(frDataSaleMoshtari head)
         {
             if (!CynevoCheckCodeS.MoshtariSystem.CheckMoshtari(head.CodeMoshtari))
-                return FrDataSaleMoshtariResultType.InCorrectCodeMohtari;
+                return FrDataSaleMoshtariResultType.CodeMoshtariNotValid;
             if (!CynevoCheckCodeS.CheckGadavelID(head.FK_tbl_pyGadavelParametr1))
-                return FrDataSaleMoshtariResultType.InCorrectCodeGadavelAsli;
+                return FrDataSaleMoshtariResultType.Filter1NotValid;
             // Any existing form for this date blocks a new one, giving AlreadyNewFormWasCreated.
             if (!CheckCountNoBargeExcistsForThisDateAndTime(head))
-                return FrDataSaleMoshtariResultType.AlreadyNewFormWasCreated;
+                return FrDataSaleMoshtariResultType.ThereIsSomeBargeForThisDateAndMoshtari;
             // Passes only when the OK-state count for this date is zero; a nonzero count maps to
             // ThereIsNoKalaForThisMoshtari.
             if (!CheckCountNoBargeCountIsOkForThisDateAndTime(head))
-                return FrDataSaleMoshtariResultType.ThereIsNoKalaForThisMoshtari;
+                return FrDataSaleMoshtariResultType.ThereIsSomeBargeOnThisDateThatCountIsOk;
 
             return FrDataSaleMoshtariResultType.Successfull;
         }

@@ -17,7 +17,7 @@ namespace DALC.Anbar.SendCargo
         /// dropped. The form's rows are excluded from the saved total by id so they are not counted
         /// twice.
         /// </summary>
-        public List<SelectCodeRow> GetListOfCode(string filter , int idOfAnbarHead , Head head)
+        public List<SelectCodeRow> GetListOfCode(string filter , int idOfAnbarHead , CL.EntityClasses.Anbar.SendCargo.Head head)
         {
             try
             {
@@ -86,7 +86,7 @@ namespace DALC.Anbar.SendCargo
         /// matches, and it adds nothing to any sum. Only articles of the same document are
         /// included.
         /// </summary>
-        private String ReturnCurrentFormDataQuery(Head head , int idOfAnbarHead , DynamicParameters parameters )
+        private String ReturnCurrentFormDataQuery(CL.EntityClasses.Anbar.SendCargo.Head head , int idOfAnbarHead , DynamicParameters parameters )
         {
             String query = " select 0 as tedad1, 0 as idOfAnbarArticle \n";
             int index = 0;

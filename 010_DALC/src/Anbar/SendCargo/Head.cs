@@ -59,7 +59,7 @@ namespace DALC.Anbar.SendCargo
           head.date1Str = articeCounterModel.date1Str;
           head.num1 = articeCounterModel.num1;
           head.sharh = articeCounterModel.sharh;
-          head.articles = connection.Query<Article>(sqlRows, head).ToList();
+          head.articles = connection.Query<CL.EntityClasses.Anbar.SendCargo.Article>(sqlRows, head).ToList();
           // Results are appended to the caller's list, so entries that are already in it stay
           // there.
           listForShows.AddRange(connection.Query<IvAnbarListForShow>(sqlIvListForShow, head).ToList());
@@ -69,7 +69,7 @@ namespace DALC.Anbar.SendCargo
       }
     }
 
-    public bool save(CL.EntityClasses.Anbar.SendCargo.Head data, List<Article> deletedArticles) {
+    public bool save(CL.EntityClasses.Anbar.SendCargo.Head data, List<CL.EntityClasses.Anbar.SendCargo.Article> deletedArticles) {
       try {
         string query = @"
  Declare @Num1Out int 
@@ -155,7 +155,7 @@ namespace DALC.Anbar.SendCargo
           data.num1 = saveResult.Num1Out;
           // Each line item is saved after the head, because it needs the head id, and the returned
           // id is written back so that the next save updates the row.
-          data.articles.ForEach(delegate (Article article) {
+          data.articles.ForEach(delegate (CL.EntityClasses.Anbar.SendCargo.Article article) {
               article.idOfHead = data.id;
               article.id = connection.QuerySingle<int>(queryArt, article);
               });
