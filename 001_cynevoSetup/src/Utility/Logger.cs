@@ -26,7 +26,12 @@ namespace cynevo.Setup.Utility
 
             SRD,
 
-            BOM
+            BOM,
+
+            // The names the licence code (CynevoPulse) gives the presentation and data layers.
+            UI = PRL,
+
+            DataLayer = DAL
 
         }
 
