@@ -26,12 +26,7 @@ namespace cynevo.Setup.Utility
 
             SRD,
 
-            BOM,
-
-            // The names the licence code (CynevoPulse) gives the presentation and data layers.
-            UI = PRL,
-
-            DataLayer = DAL
+            BOM
 
         }
 

@@ -580,14 +580,14 @@ namespace cynevo.pulse
                             }
                             catch (Exception ex)
                             {
-                                Logger.Log(Logger.LogLayer.DataLayer, ex, "Load Data");
+                                Logger.Log(Logger.LogLayer.DAL, ex, "Load Data");
                             }
                         }
                     }
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.DataLayer, ex, "GiveDataLock From Server");
+                    Logger.Log(Logger.LogLayer.DAL, ex, "GiveDataLock From Server");
                 }
                 return -2;              // Err in Start
             }
@@ -613,7 +613,7 @@ namespace cynevo.pulse
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static bool GetNameMoshtari(string code, out string name, bool inAdd)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static bool GetNameMoshtari(string code, out string name, bool inAdd)");
                 }
                 return false;
             }
@@ -636,7 +636,7 @@ namespace cynevo.pulse
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static bool GetNewNumberLock(out int ID, bool inAdd)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static bool GetNewNumberLock(out int ID, bool inAdd)");
                 }
                 return false;
             }
@@ -682,7 +682,7 @@ namespace cynevo.pulse
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static bool CreateNewSerial(clLockSoftwareData cl, bool inAdd)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static bool CreateNewSerial(clLockSoftwareData cl, bool inAdd)");
                 }
                 return false;
             }
