@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using cynevo.Setup;
+using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
 using Xunit;
 using static CL.General;
@@ -73,14 +74,14 @@ namespace Acc.Tests
         }
 
         [Fact]
-        public void DateChecksFollowTheFiscalPeriod()
+        public void DateChecksFollowTheFiscalPeriodOfTheLedgerSettings()
         {
             var print = CynevoSettingItem.ReturnSetupPrint;
+            var system = ManageApp.System;
             DateTime start = print.Date_Start_Daftar, end = print.Date_End_Daftar;
             try
             {
-                print.Date_Start_Daftar = new DateTime(2023, 3, 21);
-                print.Date_End_Daftar = new DateTime(2024, 3, 19, 23, 0, 0);
+                new SettingBasicSystem().LoadData("{\"DateStartDaftar\":\"2023-03-21T00:00:00\",\"DateEndDaftar\":\"2024-03-19T23:00:00\"}");
                 Assert.Equal(DateRangState.Null, " ".ValidateDateStr());
                 Assert.Equal(DateRangState.DateToRang, "1402/02/31".ValidateDateStr());
                 Assert.Equal(DateRangState.DateToRang, "1402/12/29".ValidateDateStr());
@@ -91,6 +92,7 @@ namespace Acc.Tests
             }
             finally
             {
+                ManageApp.System = system;
                 print.Date_Start_Daftar = start;
                 print.Date_End_Daftar = end;
             }
