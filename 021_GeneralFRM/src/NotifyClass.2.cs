@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using cynevo.Resources.MyStringResources;
 using static CL.General;
 using CL.EntityClasses;
 using CL.EntityClasses.Accounting.StateShowAlarm;

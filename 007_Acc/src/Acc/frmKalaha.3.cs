@@ -12,7 +12,6 @@ using GeneralFRM.AminControl;
 using static GeneralFRM.GeneralACT;
 using static CL.General;
 using CodeRangeCheck = CL.General.CodeRangeCheck;
-using cynevo.DataSet.Dataset_SharedTableAdapters;
 using cynevo.resources;
 
 namespace Acc

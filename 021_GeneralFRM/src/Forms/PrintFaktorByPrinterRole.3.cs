@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Drawing.Printing;
-using cynevo.Resources;
 using BarcodeLib;
 using System.Drawing.Imaging;
 using static cynevo.Setup.Utility.cynevoUtility;

@@ -7,7 +7,7 @@ using BLL;
 using GeneralFRM.AminControl;
 using cynevo.code;
 using static cynevo.code.NewListShow;
-using cynevo.DataSet.AccDataSet;
+using static cynevo.DataSet.AccDataSet;
 using cynevo.Setup.Entities;
 using static cynevo.Setup.GeneralSetup;
 using static cynevo.Setup.Utility.cynevoUtility;
