@@ -1,4 +1,7 @@
+using System;
 using CL.EntityClasses;
+using cynevo.pulse;
+using cynevo.Setup.Entities;
 using CL.Security;
 using Xunit;
 using static CL.General;
@@ -7,7 +10,8 @@ namespace Acc.Tests
 {
     /// <summary>
     /// The licence check stays in force: with no Sentinel key every entry of CheckHardLock refuses
-    /// and leaves no licence data behind.
+    /// and leaves no licence data behind, and the program's start check (CynevoPulse.FetchListAll)
+    /// refuses on both its paths: the key (Lock set) and the software lock (Lock 0).
     /// </summary>
     public class LicenceTests
     {
@@ -25,6 +29,26 @@ namespace Acc.Tests
             Assert.Equal(KeyStatus.KeyNotExistInSystem, CheckHardLock.ReturnDateKey(new LockStatus()));
             Assert.Equal(KeyStatus.KeyNotExistInSystem, CheckHardLock.ReturnIntKey(new LockStatus()));
             Assert.NotEqual(KeyStatus.TheKeyIsOK, lck.KeyStatus);
+        }
+
+        [Fact]
+        public void TheStartLicenceCheckRefusesWithTheKeyAndWithTheSoftwareLock()
+        {
+            uint lockSetting = CTLDataBaseProperties.Lock;
+            try
+            {
+                CTLDataBaseProperties.Lock = 32;
+                ManageObject.MessageSystem = null;
+                Assert.False(CynevoPulse.FetchListAll());
+                Assert.Equal(KeyStatus.KeyNotExistInSystem.ToString(), ManageObject.MessageSystem);
+
+                CTLDataBaseProperties.Lock = 0;
+                Assert.Throws<UnauthorizedAccessException>(() => CynevoPulse.FetchListAll());
+            }
+            finally
+            {
+                CTLDataBaseProperties.Lock = lockSetting;
+            }
         }
     }
 }

@@ -1947,7 +1947,9 @@ namespace DALC.LIB
             OperationSuccessful = 0,
             UnhandledError = 1,
             CanNotAccessDB = 2,
-            InvalidArgument = 3
+            InvalidArgument = 3,
+            // The business layer's name for CanNotAccessDB (its ComponentStatus.ErrorInConnectionString is 2 too).
+            ErrorInConnectionString = CanNotAccessDB
         }
     }
 }
