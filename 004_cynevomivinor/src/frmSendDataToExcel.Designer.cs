@@ -33,7 +33,7 @@ namespace cynevo.mivinor
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ( ( System.Drawing.Image ) ( resources.GetObject( "btnCancel.Image" ) ) );
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -52,7 +52,7 @@ namespace cynevo.mivinor
             this.btnOk.Anchor = ( ( System.Windows.Forms.AnchorStyles ) ( ( System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right ) ) );
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ( ( System.Drawing.Image ) ( resources.GetObject( "btnOk.Image" ) ) );
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -81,7 +81,7 @@ namespace cynevo.mivinor
             // labelAmin2
             // 
             this.labelAmin2.Anchor = ( ( System.Windows.Forms.AnchorStyles ) ( ( System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right ) ) );
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.ForeColor = System.Drawing.Color.Red;
             this.labelAmin2.Location = new System.Drawing.Point( 61, 18 );
             this.labelAmin2.Name = "labelAmin2";
@@ -95,7 +95,7 @@ namespace cynevo.mivinor
             // lblTedadSanadSelected
             // 
             this.lblTedadSanadSelected.Anchor = ( ( System.Windows.Forms.AnchorStyles ) ( ( System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right ) ) );
-            this.lblTedadSanadSelected.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTedadSanadSelected.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadSanadSelected.ForeColor = System.Drawing.Color.Blue;
             this.lblTedadSanadSelected.Location = new System.Drawing.Point( 211, 18 );
             this.lblTedadSanadSelected.Name = "lblTedadSanadSelected";
@@ -110,7 +110,7 @@ namespace cynevo.mivinor
             // 
             this.txtTedadFaktorSelected.AllowDrop = true;
             this.txtTedadFaktorSelected.Anchor = ( ( System.Windows.Forms.AnchorStyles ) ( ( System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right ) ) );
-            this.txtTedadFaktorSelected.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTedadFaktorSelected.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedadFaktorSelected.HistoryString = null;
             this.txtTedadFaktorSelected.HistoryType = CL.General.HistoyType.None;
             this.txtTedadFaktorSelected.InsertVirgol = false;

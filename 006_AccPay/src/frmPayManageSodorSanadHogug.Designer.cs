@@ -62,7 +62,7 @@ namespace Acc.Pay
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Log_Out;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(238, 444);
@@ -80,7 +80,7 @@ namespace Acc.Pay
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(475, 444);
@@ -136,7 +136,7 @@ namespace Acc.Pay
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.StartWith;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvList.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle7.BackColor = System.Drawing.SystemColors.Control;
@@ -166,7 +166,7 @@ namespace Acc.Pay
             this.clmnFormName.FormatColumnCynevo = "";
             this.clmnFormName.HeaderText = "نام فرم";
             this.clmnFormName.HistoryString = null;
-            this.clmnFormName.HistoryType = CL.General.HistoyType.Name;
+            this.clmnFormName.HistoryType = CL.General.HistoyType.None;
             this.clmnFormName.IsRadifColumn = false;
             this.clmnFormName.IsSizeColumnByUser = false;
             this.clmnFormName.IsZeroSetValue = false;
@@ -175,7 +175,7 @@ namespace Acc.Pay
             this.clmnFormName.NameFieldInSetupBool = null;
             this.clmnFormName.NameFieldInSetupString = "";
             this.clmnFormName.ReadOnly = true;
-            this.clmnFormName.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NullFilter;
+            this.clmnFormName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnName
             // 
@@ -190,7 +190,7 @@ namespace Acc.Pay
             this.clmnName.FormatColumnCynevo = "";
             this.clmnName.HeaderText = "نام";
             this.clmnName.HistoryString = null;
-            this.clmnName.HistoryType = CL.General.HistoyType.Name;
+            this.clmnName.HistoryType = CL.General.HistoyType.None;
             this.clmnName.IsRadifColumn = false;
             this.clmnName.IsSizeColumnByUser = false;
             this.clmnName.IsZeroSetValue = false;
@@ -200,7 +200,7 @@ namespace Acc.Pay
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
             this.clmnName.ReadOnly = true;
-            this.clmnName.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NullFilter;
+            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSharhSanad
             // 
@@ -214,7 +214,7 @@ namespace Acc.Pay
             this.clmnSharhSanad.FormatColumnCynevo = "";
             this.clmnSharhSanad.HeaderText = "شرح ردیف سند";
             this.clmnSharhSanad.HistoryString = null;
-            this.clmnSharhSanad.HistoryType = CL.General.HistoyType.Name;
+            this.clmnSharhSanad.HistoryType = CL.General.HistoyType.None;
             this.clmnSharhSanad.IsRadifColumn = false;
             this.clmnSharhSanad.IsSizeColumnByUser = false;
             this.clmnSharhSanad.IsZeroSetValue = false;
@@ -223,7 +223,7 @@ namespace Acc.Pay
             this.clmnSharhSanad.NameField = "";
             this.clmnSharhSanad.NameFieldInSetupBool = null;
             this.clmnSharhSanad.NameFieldInSetupString = "";
-            this.clmnSharhSanad.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NullFilter;
+            this.clmnSharhSanad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnSharhSanad.Width = 250;
             // 
             // clmnHesab
@@ -240,7 +240,7 @@ namespace Acc.Pay
             this.clmnHesab.FormatColumnCynevo = "";
             this.clmnHesab.HeaderText = "حساب";
             this.clmnHesab.HistoryString = null;
-            this.clmnHesab.HistoryType = CL.General.HistoyType.Name;
+            this.clmnHesab.HistoryType = CL.General.HistoyType.None;
             this.clmnHesab.IsRadifColumn = false;
             this.clmnHesab.IsSizeColumnByUser = false;
             this.clmnHesab.IsZeroSetValue = false;
@@ -249,7 +249,7 @@ namespace Acc.Pay
             this.clmnHesab.NameField = "";
             this.clmnHesab.NameFieldInSetupBool = null;
             this.clmnHesab.NameFieldInSetupString = "";
-            this.clmnHesab.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NullFilter;
+            this.clmnHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnHesab.Width = 150;
             // 
             // clmnMarkaz1
@@ -266,7 +266,7 @@ namespace Acc.Pay
             this.clmnMarkaz1.FormatColumnCynevo = "";
             this.clmnMarkaz1.HeaderText = "مرکز 1";
             this.clmnMarkaz1.HistoryString = null;
-            this.clmnMarkaz1.HistoryType = CL.General.HistoyType.Name;
+            this.clmnMarkaz1.HistoryType = CL.General.HistoyType.None;
             this.clmnMarkaz1.IsRadifColumn = false;
             this.clmnMarkaz1.IsSizeColumnByUser = false;
             this.clmnMarkaz1.IsZeroSetValue = false;
@@ -275,7 +275,7 @@ namespace Acc.Pay
             this.clmnMarkaz1.NameField = "";
             this.clmnMarkaz1.NameFieldInSetupBool = null;
             this.clmnMarkaz1.NameFieldInSetupString = "";
-            this.clmnMarkaz1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NullFilter;
+            this.clmnMarkaz1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMarkaz1.Width = 150;
             // 
             // clmnMarkaz2
@@ -292,7 +292,7 @@ namespace Acc.Pay
             this.clmnMarkaz2.FormatColumnCynevo = "";
             this.clmnMarkaz2.HeaderText = "مرکز 2";
             this.clmnMarkaz2.HistoryString = null;
-            this.clmnMarkaz2.HistoryType = CL.General.HistoyType.Name;
+            this.clmnMarkaz2.HistoryType = CL.General.HistoyType.None;
             this.clmnMarkaz2.IsRadifColumn = false;
             this.clmnMarkaz2.IsSizeColumnByUser = false;
             this.clmnMarkaz2.IsZeroSetValue = false;
@@ -301,7 +301,7 @@ namespace Acc.Pay
             this.clmnMarkaz2.NameField = "";
             this.clmnMarkaz2.NameFieldInSetupBool = null;
             this.clmnMarkaz2.NameFieldInSetupString = "";
-            this.clmnMarkaz2.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NullFilter;
+            this.clmnMarkaz2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMarkaz2.Width = 150;
             // 
             // clmnMarkaz3
@@ -318,7 +318,7 @@ namespace Acc.Pay
             this.clmnMarkaz3.FormatColumnCynevo = "";
             this.clmnMarkaz3.HeaderText = "مرکز 3";
             this.clmnMarkaz3.HistoryString = null;
-            this.clmnMarkaz3.HistoryType = CL.General.HistoyType.Name;
+            this.clmnMarkaz3.HistoryType = CL.General.HistoyType.None;
             this.clmnMarkaz3.IsRadifColumn = false;
             this.clmnMarkaz3.IsSizeColumnByUser = false;
             this.clmnMarkaz3.IsZeroSetValue = false;
@@ -327,7 +327,7 @@ namespace Acc.Pay
             this.clmnMarkaz3.NameField = "";
             this.clmnMarkaz3.NameFieldInSetupBool = null;
             this.clmnMarkaz3.NameFieldInSetupString = "";
-            this.clmnMarkaz3.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.NullFilter;
+            this.clmnMarkaz3.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMarkaz3.Width = 150;
             // 
             // frmPayManageSodorSanadHogug

@@ -205,9 +205,9 @@ namespace cynevo.oc.PotentialCustomerAddress
             // 
             this.txtCodePosti.AllowDrop = true;
             this.txtCodePosti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodePosti.DataType = GeneralFRM.AminControl.TextType.None;
+            this.txtCodePosti.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodePosti.HistoryString = "OfficialPotentialCustomerListCodePosti";
-            this.txtCodePosti.HistoryType = CL.General.HistoyType.AlwaysHistory;
+            this.txtCodePosti.HistoryType = CL.General.HistoyType.None;
             this.txtCodePosti.InsertVirgol = false;
             this.txtCodePosti.Location = new System.Drawing.Point(142, 265);
             this.txtCodePosti.MaxLength = 20;
@@ -229,7 +229,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             // 
             this.lblCodePosti.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodePosti.AutoSize = true;
-            this.lblCodePosti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.lblCodePosti.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodePosti.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCodePosti.Location = new System.Drawing.Point(311, 269);
             this.lblCodePosti.Name = "lblCodePosti";
@@ -650,9 +650,9 @@ namespace cynevo.oc.PotentialCustomerAddress
             // 
             this.txtShahr.AllowDrop = true;
             this.txtShahr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtShahr.DataType = GeneralFRM.AminControl.TextType.None;
+            this.txtShahr.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtShahr.HistoryString = "OfficialPotentialCustomerListShahr";
-            this.txtShahr.HistoryType = CL.General.HistoyType.AlwaysHistory;
+            this.txtShahr.HistoryType = CL.General.HistoyType.None;
             this.txtShahr.InsertVirgol = false;
             this.txtShahr.Location = new System.Drawing.Point(142, 145);
             this.txtShahr.MaxNumber = new decimal(new int[] {
@@ -673,7 +673,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             // 
             this.lblShahr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblShahr.AutoSize = true;
-            this.lblShahr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.lblShahr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblShahr.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblShahr.Location = new System.Drawing.Point(311, 149);
             this.lblShahr.Name = "lblShahr";
@@ -687,7 +687,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             // 
             this.lblShahrestan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblShahrestan.AutoSize = true;
-            this.lblShahrestan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.lblShahrestan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblShahrestan.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblShahrestan.Location = new System.Drawing.Point(312, 122);
             this.lblShahrestan.Name = "lblShahrestan";
@@ -701,7 +701,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             // 
             this.lblOstan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblOstan.AutoSize = true;
-            this.lblOstan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.lblOstan.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblOstan.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblOstan.Location = new System.Drawing.Point(311, 95);
             this.lblOstan.Name = "lblOstan";
@@ -715,9 +715,9 @@ namespace cynevo.oc.PotentialCustomerAddress
             // 
             this.txtAddress.AllowDrop = true;
             this.txtAddress.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAddress.DataType = GeneralFRM.AminControl.TextType.None;
+            this.txtAddress.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress.HistoryString = "OfficialPotentialCustomerListAdres";
-            this.txtAddress.HistoryType = CL.General.HistoyType.AlwaysHistory;
+            this.txtAddress.HistoryType = CL.General.HistoyType.None;
             this.txtAddress.InsertVirgol = false;
             this.txtAddress.Location = new System.Drawing.Point(6, 171);
             this.txtAddress.MaxLength = 200;
@@ -741,7 +741,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             // 
             this.lblAddress.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAddress.AutoSize = true;
-            this.lblAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.lblAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddress.Location = new System.Drawing.Point(312, 174);
             this.lblAddress.Name = "lblAddress";
             this.lblAddress.NameField = "";
@@ -754,7 +754,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Persian;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(312, 23);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";
@@ -789,7 +789,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(12, 365);
@@ -806,7 +806,7 @@ namespace cynevo.oc.PotentialCustomerAddress
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.oK;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(241, 365);

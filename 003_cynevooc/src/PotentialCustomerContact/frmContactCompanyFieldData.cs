@@ -189,10 +189,10 @@ namespace cynevo.oc.PotentialCustomerContact
 			this.txtSemat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top|System.Windows.Forms.AnchorStyles.Right)));
 			this.txtSemat.ButtonShowHide = null;
 			this.txtSemat.CurrentNamingControlDataBase =
-				CL.General.NamingControlDataBase.InMenuControlAndInForm;
+				CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtSemat.ForeColor = System.Drawing.Color.Blue;
 			this.txtSemat.HistoryString = "PersonelExtraInfoAttribute";
-			this.txtSemat.HistoryType = CL.General.HistoyType.Form;
+			this.txtSemat.HistoryType = CL.General.HistoyType.None;
 			this.txtSemat.InsertVirgol = false;
 			this.txtSemat.LabelText = "سمت :";
 			this.txtSemat.Location = new System.Drawing.Point(149, 115);
@@ -221,9 +221,9 @@ namespace cynevo.oc.PotentialCustomerContact
 			this.txtFamily.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtFamily.ButtonShowHide = null;
 			this.txtFamily.CurrentNamingControlDataBase =
-				CL.General.NamingControlDataBase.InMenuControlAndInForm;
+				CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtFamily.HistoryString = "PersonelExtraInfoFamily";
-			this.txtFamily.HistoryType = CL.General.HistoyType.Form;
+			this.txtFamily.HistoryType = CL.General.HistoyType.None;
 			this.txtFamily.InsertVirgol = false;
 			this.txtFamily.LabelText = "نام خانوادگی :";
 			this.txtFamily.Location = new System.Drawing.Point(149, 83);
@@ -252,9 +252,9 @@ namespace cynevo.oc.PotentialCustomerContact
 			this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtName.ButtonShowHide = null;
 			this.txtName.CurrentNamingControlDataBase =
-				CL.General.NamingControlDataBase.InMenuControlAndInForm;
+				CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtName.HistoryString = "PersonelExtraInfoName";
-			this.txtName.HistoryType = CL.General.HistoyType.Form;
+			this.txtName.HistoryType = CL.General.HistoyType.None;
 			this.txtName.InsertVirgol = false;
 			this.txtName.LabelText = "نام :";
 			this.txtName.Location = new System.Drawing.Point(149, 51);
@@ -283,10 +283,10 @@ namespace cynevo.oc.PotentialCustomerContact
 			this.txtAttribute.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtAttribute.ButtonShowHide = null;
 			this.txtAttribute.CurrentNamingControlDataBase =
-				CL.General.NamingControlDataBase.InMenuControlAndInForm;
+				CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.txtAttribute.ForeColor = System.Drawing.Color.Blue;
 			this.txtAttribute.HistoryString = "PersonelExtraInfoAttribute";
-			this.txtAttribute.HistoryType = CL.General.HistoyType.Form;
+			this.txtAttribute.HistoryType = CL.General.HistoyType.None;
 			this.txtAttribute.InsertVirgol = false;
 			this.txtAttribute.LabelText = "پیشوند نام :";
 			this.txtAttribute.Location = new System.Drawing.Point(149, 19);
@@ -316,7 +316,7 @@ namespace cynevo.oc.PotentialCustomerContact
 			this.btnEsc.CheckRoleClick = true;
 			this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-			this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.NoneDo;
+			this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.None;
 			this.btnEsc.KeyDownUp2Tab = false;
 			this.btnEsc.KeyLeftRight2DownUp = true;
 			this.btnEsc.Location = new System.Drawing.Point(12, 264);
@@ -334,7 +334,7 @@ namespace cynevo.oc.PotentialCustomerContact
 			this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnOk.CheckRoleClick = true;
 			this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-			this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.AcceptDo;
+			this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
 			this.btnOk.KeyDownUp2Tab = false;
 			this.btnOk.KeyLeftRight2DownUp = true;
 			this.btnOk.Location = new System.Drawing.Point(241, 264);
@@ -361,9 +361,9 @@ namespace cynevo.oc.PotentialCustomerContact
 			// txtMobileNumber
 			// 
 			this.txtMobileNumber.AllowDrop = true;
-			this.txtMobileNumber.DataType = GeneralFRM.AminControl.TextType.All;
+			this.txtMobileNumber.DataType = GeneralFRM.FennotroControl.TextType.Text;
 			this.txtMobileNumber.HistoryString = null;
-			this.txtMobileNumber.HistoryType = CL.General.HistoyType.Control;
+			this.txtMobileNumber.HistoryType = CL.General.HistoyType.None;
 			this.txtMobileNumber.InsertVirgol = false;
 			this.txtMobileNumber.Location = new System.Drawing.Point(235, 18);
 			this.txtMobileNumber.MaxNumber = new decimal(new int[] {
@@ -385,7 +385,7 @@ namespace cynevo.oc.PotentialCustomerContact
 			// 
 			this.lblMobileNumber.AutoSize = true;
 			this.lblMobileNumber.CurrentNamingControlDataBase =
-				CL.General.NamingControlDataBase.InMenuControlAndInForm;
+				CL.General.NamingControlDataBase.DataBaseSalMali;
 			this.lblMobileNumber.ForeColor = System.Drawing.Color.Blue;
 			this.lblMobileNumber.Location = new System.Drawing.Point(332, 21);
 			this.lblMobileNumber.Name = "lblMobileNumber";

@@ -218,7 +218,7 @@ namespace Acc.Pay.Control
             this.GridList.OnCellFormatingClearZeroNumber = true;
             this.GridList.ReturnColumnFirst = null;
             this.GridList.ColumnRadif = "";
-            this.GridList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Nothing;
+            this.GridList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridList.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.GridList.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.GridList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -231,7 +231,7 @@ namespace Acc.Pay.Control
             // 
             // clmnShomareHesab
             // 
-            this.clmnShomareHesab.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnShomareHesab.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnShomareHesab.DefaultCellStyle = dataGridViewCellStyle2;
             this.clmnShomareHesab.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -251,13 +251,13 @@ namespace Acc.Pay.Control
             this.clmnShomareHesab.NameField = "";
             this.clmnShomareHesab.NameFieldInSetupBool = null;
             this.clmnShomareHesab.NameFieldInSetupString = "";
-            this.clmnShomareHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.AzTa;
+            this.clmnShomareHesab.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnShomareHesab.Width = 150;
             // 
             // clmnNameBank
             // 
             this.clmnNameBank.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameBank.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnNameBank.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameBank.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameBank.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameBank.Filtering = true;
@@ -275,11 +275,11 @@ namespace Acc.Pay.Control
             this.clmnNameBank.NameField = "";
             this.clmnNameBank.NameFieldInSetupBool = null;
             this.clmnNameBank.NameFieldInSetupString = "";
-            this.clmnNameBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.AzTa;
+            this.clmnNameBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnShobe
             // 
-            this.clmnShobe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnShobe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnShobe.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnShobe.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnShobe.Filtering = true;
@@ -297,12 +297,12 @@ namespace Acc.Pay.Control
             this.clmnShobe.NameField = "";
             this.clmnShobe.NameFieldInSetupBool = null;
             this.clmnShobe.NameFieldInSetupString = "";
-            this.clmnShobe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.AzTa;
+            this.clmnShobe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnShobe.Width = 200;
             // 
             // clmnCodeShobe
             // 
-            this.clmnCodeShobe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnCodeShobe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnCodeShobe.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeShobe.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCodeShobe.Filtering = true;
@@ -320,7 +320,7 @@ namespace Acc.Pay.Control
             this.clmnCodeShobe.NameField = "";
             this.clmnCodeShobe.NameFieldInSetupBool = null;
             this.clmnCodeShobe.NameFieldInSetupString = "";
-            this.clmnCodeShobe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.AzTa;
+            this.clmnCodeShobe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // btnCancel
             // 
@@ -328,7 +328,7 @@ namespace Acc.Pay.Control
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(226, 320);

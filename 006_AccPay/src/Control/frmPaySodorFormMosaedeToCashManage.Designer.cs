@@ -102,7 +102,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3Magsad
             // 
             this.lblMarkaz3Magsad.AutoSize = true;
-            this.lblMarkaz3Magsad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz3Magsad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3Magsad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3Magsad.Location = new System.Drawing.Point(119, 100);
             this.lblMarkaz3Magsad.Name = "lblMarkaz3Magsad";
@@ -115,7 +115,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2Magsad
             // 
             this.lblMarkaz2Magsad.AutoSize = true;
-            this.lblMarkaz2Magsad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz2Magsad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2Magsad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2Magsad.Location = new System.Drawing.Point(119, 74);
             this.lblMarkaz2Magsad.Name = "lblMarkaz2Magsad";
@@ -128,7 +128,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1Magsad
             // 
             this.lblMarkaz1Magsad.AutoSize = true;
-            this.lblMarkaz1Magsad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz1Magsad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1Magsad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1Magsad.Location = new System.Drawing.Point(119, 48);
             this.lblMarkaz1Magsad.Name = "lblMarkaz1Magsad";
@@ -141,7 +141,7 @@ namespace Acc.Pay.Control
             // lblHesabMagsad
             // 
             this.lblHesabMagsad.AutoSize = true;
-            this.lblHesabMagsad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHesabMagsad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabMagsad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabMagsad.Location = new System.Drawing.Point(119, 22);
             this.lblHesabMagsad.Name = "lblHesabMagsad";
@@ -155,7 +155,7 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabMagsad.AllowDrop = true;
             this.txtHesabMagsad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabMagsad.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtHesabMagsad.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHesabMagsad.HistoryString = null;
             this.txtHesabMagsad.HistoryType = CL.General.HistoyType.None;
             this.txtHesabMagsad.InsertVirgol = false;
@@ -179,7 +179,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1Magsad.AllowDrop = true;
             this.txtMarkaz1Magsad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1Magsad.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz1Magsad.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz1Magsad.HistoryString = null;
             this.txtMarkaz1Magsad.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1Magsad.InsertVirgol = false;
@@ -203,7 +203,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2Magsad.AllowDrop = true;
             this.txtMarkaz2Magsad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2Magsad.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz2Magsad.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz2Magsad.HistoryString = null;
             this.txtMarkaz2Magsad.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2Magsad.InsertVirgol = false;
@@ -227,7 +227,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3Magsad.AllowDrop = true;
             this.txtMarkaz3Magsad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3Magsad.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz3Magsad.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz3Magsad.HistoryString = null;
             this.txtMarkaz3Magsad.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3Magsad.InsertVirgol = false;
@@ -268,7 +268,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3Vaset2
             // 
             this.lblMarkaz3Vaset2.AutoSize = true;
-            this.lblMarkaz3Vaset2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz3Vaset2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3Vaset2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3Vaset2.Location = new System.Drawing.Point(122, 100);
             this.lblMarkaz3Vaset2.Name = "lblMarkaz3Vaset2";
@@ -282,7 +282,7 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabVaset2.AllowDrop = true;
             this.txtHesabVaset2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabVaset2.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtHesabVaset2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHesabVaset2.HistoryString = null;
             this.txtHesabVaset2.HistoryType = CL.General.HistoyType.None;
             this.txtHesabVaset2.InsertVirgol = false;
@@ -305,7 +305,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2Vaset2
             // 
             this.lblMarkaz2Vaset2.AutoSize = true;
-            this.lblMarkaz2Vaset2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz2Vaset2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2Vaset2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2Vaset2.Location = new System.Drawing.Point(122, 74);
             this.lblMarkaz2Vaset2.Name = "lblMarkaz2Vaset2";
@@ -319,7 +319,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1Vaset2.AllowDrop = true;
             this.txtMarkaz1Vaset2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1Vaset2.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz1Vaset2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz1Vaset2.HistoryString = null;
             this.txtMarkaz1Vaset2.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1Vaset2.InsertVirgol = false;
@@ -342,7 +342,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1Vaset2
             // 
             this.lblMarkaz1Vaset2.AutoSize = true;
-            this.lblMarkaz1Vaset2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz1Vaset2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1Vaset2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1Vaset2.Location = new System.Drawing.Point(122, 48);
             this.lblMarkaz1Vaset2.Name = "lblMarkaz1Vaset2";
@@ -356,7 +356,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2Vaset2.AllowDrop = true;
             this.txtMarkaz2Vaset2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2Vaset2.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz2Vaset2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz2Vaset2.HistoryString = null;
             this.txtMarkaz2Vaset2.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2Vaset2.InsertVirgol = false;
@@ -379,7 +379,7 @@ namespace Acc.Pay.Control
             // lblHesabVaset2
             // 
             this.lblHesabVaset2.AutoSize = true;
-            this.lblHesabVaset2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHesabVaset2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabVaset2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabVaset2.Location = new System.Drawing.Point(122, 22);
             this.lblHesabVaset2.Name = "lblHesabVaset2";
@@ -393,7 +393,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3Vaset2.AllowDrop = true;
             this.txtMarkaz3Vaset2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3Vaset2.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz3Vaset2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz3Vaset2.HistoryString = null;
             this.txtMarkaz3Vaset2.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3Vaset2.InsertVirgol = false;
@@ -434,7 +434,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3Vaset1
             // 
             this.lblMarkaz3Vaset1.AutoSize = true;
-            this.lblMarkaz3Vaset1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz3Vaset1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3Vaset1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3Vaset1.Location = new System.Drawing.Point(119, 100);
             this.lblMarkaz3Vaset1.Name = "lblMarkaz3Vaset1";
@@ -447,7 +447,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2Vaset1
             // 
             this.lblMarkaz2Vaset1.AutoSize = true;
-            this.lblMarkaz2Vaset1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz2Vaset1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2Vaset1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2Vaset1.Location = new System.Drawing.Point(119, 74);
             this.lblMarkaz2Vaset1.Name = "lblMarkaz2Vaset1";
@@ -460,7 +460,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1Vaset1
             // 
             this.lblMarkaz1Vaset1.AutoSize = true;
-            this.lblMarkaz1Vaset1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz1Vaset1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1Vaset1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1Vaset1.Location = new System.Drawing.Point(119, 48);
             this.lblMarkaz1Vaset1.Name = "lblMarkaz1Vaset1";
@@ -473,7 +473,7 @@ namespace Acc.Pay.Control
             // lblHesabVaset1
             // 
             this.lblHesabVaset1.AutoSize = true;
-            this.lblHesabVaset1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHesabVaset1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabVaset1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabVaset1.Location = new System.Drawing.Point(119, 22);
             this.lblHesabVaset1.Name = "lblHesabVaset1";
@@ -487,7 +487,7 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabVaset1.AllowDrop = true;
             this.txtHesabVaset1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabVaset1.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtHesabVaset1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHesabVaset1.HistoryString = null;
             this.txtHesabVaset1.HistoryType = CL.General.HistoyType.None;
             this.txtHesabVaset1.InsertVirgol = false;
@@ -511,7 +511,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1Vaset1.AllowDrop = true;
             this.txtMarkaz1Vaset1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1Vaset1.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz1Vaset1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz1Vaset1.HistoryString = null;
             this.txtMarkaz1Vaset1.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1Vaset1.InsertVirgol = false;
@@ -535,7 +535,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2Vaset1.AllowDrop = true;
             this.txtMarkaz2Vaset1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2Vaset1.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz2Vaset1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz2Vaset1.HistoryString = null;
             this.txtMarkaz2Vaset1.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2Vaset1.InsertVirgol = false;
@@ -559,7 +559,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3Vaset1.AllowDrop = true;
             this.txtMarkaz3Vaset1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3Vaset1.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz3Vaset1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz3Vaset1.HistoryString = null;
             this.txtMarkaz3Vaset1.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3Vaset1.InsertVirgol = false;
@@ -600,7 +600,7 @@ namespace Acc.Pay.Control
             // lblMarkaz3Mabda
             // 
             this.lblMarkaz3Mabda.AutoSize = true;
-            this.lblMarkaz3Mabda.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz3Mabda.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz3Mabda.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz3Mabda.Location = new System.Drawing.Point(120, 100);
             this.lblMarkaz3Mabda.Name = "lblMarkaz3Mabda";
@@ -613,7 +613,7 @@ namespace Acc.Pay.Control
             // lblMarkaz2Mabda
             // 
             this.lblMarkaz2Mabda.AutoSize = true;
-            this.lblMarkaz2Mabda.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz2Mabda.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz2Mabda.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz2Mabda.Location = new System.Drawing.Point(120, 74);
             this.lblMarkaz2Mabda.Name = "lblMarkaz2Mabda";
@@ -626,7 +626,7 @@ namespace Acc.Pay.Control
             // lblMarkaz1Mabda
             // 
             this.lblMarkaz1Mabda.AutoSize = true;
-            this.lblMarkaz1Mabda.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMarkaz1Mabda.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMarkaz1Mabda.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMarkaz1Mabda.Location = new System.Drawing.Point(120, 48);
             this.lblMarkaz1Mabda.Name = "lblMarkaz1Mabda";
@@ -639,7 +639,7 @@ namespace Acc.Pay.Control
             // lblHesabMabda
             // 
             this.lblHesabMabda.AutoSize = true;
-            this.lblHesabMabda.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblHesabMabda.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblHesabMabda.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblHesabMabda.Location = new System.Drawing.Point(120, 22);
             this.lblHesabMabda.Name = "lblHesabMabda";
@@ -653,7 +653,7 @@ namespace Acc.Pay.Control
             // 
             this.txtHesabMabda.AllowDrop = true;
             this.txtHesabMabda.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHesabMabda.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtHesabMabda.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHesabMabda.HistoryString = null;
             this.txtHesabMabda.HistoryType = CL.General.HistoyType.None;
             this.txtHesabMabda.InsertVirgol = false;
@@ -677,7 +677,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz1Mabda.AllowDrop = true;
             this.txtMarkaz1Mabda.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz1Mabda.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz1Mabda.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz1Mabda.HistoryString = null;
             this.txtMarkaz1Mabda.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz1Mabda.InsertVirgol = false;
@@ -701,7 +701,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz2Mabda.AllowDrop = true;
             this.txtMarkaz2Mabda.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz2Mabda.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz2Mabda.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz2Mabda.HistoryString = null;
             this.txtMarkaz2Mabda.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz2Mabda.InsertVirgol = false;
@@ -725,7 +725,7 @@ namespace Acc.Pay.Control
             // 
             this.txtMarkaz3Mabda.AllowDrop = true;
             this.txtMarkaz3Mabda.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMarkaz3Mabda.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtMarkaz3Mabda.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMarkaz3Mabda.HistoryString = null;
             this.txtMarkaz3Mabda.HistoryType = CL.General.HistoyType.None;
             this.txtMarkaz3Mabda.InsertVirgol = false;
@@ -760,7 +760,7 @@ namespace Acc.Pay.Control
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -780,7 +780,7 @@ namespace Acc.Pay.Control
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;

@@ -52,7 +52,7 @@ namespace Acc.Pay.Hogugi
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -103,7 +103,7 @@ namespace Acc.Pay.Hogugi
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -150,9 +150,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif1.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif1.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif1.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif1.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif1.LabelText = "پارامتر 1 حقوق ردیف 1 :";
             this.txtMablagParametr1HogugRadif1.Location = new System.Drawing.Point(595, 16);
@@ -175,9 +175,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif2.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif2.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif2.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif2.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif2.LabelText = "پارامتر 1 حقوق ردیف 2 :";
             this.txtMablagParametr1HogugRadif2.Location = new System.Drawing.Point(595, 45);
@@ -200,9 +200,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif3.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif3.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif3.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif3.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif3.LabelText = "پارامتر 1 حقوق ردیف 3 :";
             this.txtMablagParametr1HogugRadif3.Location = new System.Drawing.Point(595, 74);
@@ -225,9 +225,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif4.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif4.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif4.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif4.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif4.LabelText = "پارامتر 1 حقوق ردیف 4 :";
             this.txtMablagParametr1HogugRadif4.Location = new System.Drawing.Point(595, 103);
@@ -250,9 +250,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif5.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif5.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif5.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif5.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif5.LabelText = "پارامتر 1 حقوق ردیف 5 :";
             this.txtMablagParametr1HogugRadif5.Location = new System.Drawing.Point(595, 132);
@@ -275,9 +275,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif6.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif6.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif6.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif6.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif6.LabelText = "پارامتر 1 حقوق ردیف 6 :";
             this.txtMablagParametr1HogugRadif6.Location = new System.Drawing.Point(595, 161);
@@ -300,9 +300,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif20.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif20.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif20.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif20.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif20.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif20.LabelText = "پارامتر 1 حقوق ردیف 20 :";
             this.txtMablagParametr1HogugRadif20.Location = new System.Drawing.Point(196, 277);
@@ -325,9 +325,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif7.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif7.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif7.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif7.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif7.LabelText = "پارامتر 1 حقوق ردیف 7 :";
             this.txtMablagParametr1HogugRadif7.Location = new System.Drawing.Point(595, 190);
@@ -350,9 +350,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif19.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif19.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif19.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif19.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif19.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif19.LabelText = "پارامتر 1 حقوق ردیف 19 :";
             this.txtMablagParametr1HogugRadif19.Location = new System.Drawing.Point(196, 248);
@@ -375,9 +375,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif8.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif8.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif8.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif8.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif8.LabelText = "پارامتر 1 حقوق ردیف 8 :";
             this.txtMablagParametr1HogugRadif8.Location = new System.Drawing.Point(595, 219);
@@ -400,9 +400,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif18.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif18.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif18.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif18.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif18.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif18.LabelText = "پارامتر 1 حقوق ردیف 18 :";
             this.txtMablagParametr1HogugRadif18.Location = new System.Drawing.Point(196, 219);
@@ -425,9 +425,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif9.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif9.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif9.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif9.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif9.LabelText = "پارامتر 1 حقوق ردیف 9 :";
             this.txtMablagParametr1HogugRadif9.Location = new System.Drawing.Point(595, 248);
@@ -450,9 +450,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif17.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif17.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif17.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif17.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif17.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif17.LabelText = "پارامتر 1 حقوق ردیف 17 :";
             this.txtMablagParametr1HogugRadif17.Location = new System.Drawing.Point(196, 190);
@@ -475,9 +475,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif10.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif10.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif10.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif10.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif10.LabelText = "پارامتر 1 حقوق ردیف 10 :";
             this.txtMablagParametr1HogugRadif10.Location = new System.Drawing.Point(595, 277);
@@ -500,9 +500,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif16.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif16.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif16.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif16.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif16.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif16.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif16.LabelText = "پارامتر 1 حقوق ردیف 16 :";
             this.txtMablagParametr1HogugRadif16.Location = new System.Drawing.Point(196, 161);
@@ -525,9 +525,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif11.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif11.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif11.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif11.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif11.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif11.LabelText = "پارامتر 1 حقوق ردیف 11 :";
             this.txtMablagParametr1HogugRadif11.Location = new System.Drawing.Point(196, 16);
@@ -550,9 +550,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif15.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif15.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif15.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif15.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif15.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif15.LabelText = "پارامتر 1 حقوق ردیف 15 :";
             this.txtMablagParametr1HogugRadif15.Location = new System.Drawing.Point(196, 132);
@@ -575,9 +575,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif12.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif12.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif12.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif12.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif12.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif12.LabelText = "پارامتر 1 حقوق ردیف 12 :";
             this.txtMablagParametr1HogugRadif12.Location = new System.Drawing.Point(196, 45);
@@ -600,9 +600,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif14.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif14.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif14.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif14.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif14.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif14.LabelText = "پارامتر 1 حقوق ردیف 14 :";
             this.txtMablagParametr1HogugRadif14.Location = new System.Drawing.Point(196, 103);
@@ -625,9 +625,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagParametr1HogugRadif13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagParametr1HogugRadif13.ButtonShowHide = null;
-            this.txtMablagParametr1HogugRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagParametr1HogugRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagParametr1HogugRadif13.HistoryString = "MablagHokmHogugi";
-            this.txtMablagParametr1HogugRadif13.HistoryType = CL.General.HistoyType.Mablag;
+            this.txtMablagParametr1HogugRadif13.HistoryType = CL.General.HistoyType.None;
             this.txtMablagParametr1HogugRadif13.InsertVirgol = true;
             this.txtMablagParametr1HogugRadif13.LabelText = "پارامتر 1 حقوق ردیف 13 :";
             this.txtMablagParametr1HogugRadif13.Location = new System.Drawing.Point(196, 74);

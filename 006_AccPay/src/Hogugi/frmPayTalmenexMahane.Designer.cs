@@ -73,7 +73,7 @@ namespace Acc.Pay.Hogugi
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -124,7 +124,7 @@ namespace Acc.Pay.Hogugi
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -191,7 +191,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif20Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif20Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif20Comment.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif20Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif20Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif20Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif20Comment.InsertVirgol = false;
@@ -211,7 +211,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif19Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif19Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif19Comment.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif19Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif19Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif19Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif19Comment.InsertVirgol = false;
@@ -231,7 +231,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif18Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif18Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif18Comment.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif18Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif18Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif18Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif18Comment.InsertVirgol = false;
@@ -251,7 +251,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif17Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif17Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif17Comment.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif17Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif17Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif17Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif17Comment.InsertVirgol = false;
@@ -271,7 +271,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif16Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif16Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif16Comment.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif16Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif16Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif16Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif16Comment.InsertVirgol = false;
@@ -291,7 +291,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif15Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif15Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif15Comment.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif15Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif15Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif15Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif15Comment.InsertVirgol = false;
@@ -311,7 +311,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif14Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif14Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif14Comment.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif14Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif14Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif14Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif14Comment.InsertVirgol = false;
@@ -331,7 +331,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif13Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif13Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif13Comment.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif13Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif13Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif13Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif13Comment.InsertVirgol = false;
@@ -351,7 +351,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif12Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif12Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif12Comment.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif12Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif12Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif12Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif12Comment.InsertVirgol = false;
@@ -371,7 +371,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif11Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif11Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif11Comment.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif11Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif11Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif11Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif11Comment.InsertVirgol = false;
@@ -391,7 +391,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif10Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif10Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif10Comment.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif10Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif10Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif10Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif10Comment.InsertVirgol = false;
@@ -411,7 +411,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif9Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif9Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif9Comment.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif9Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif9Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif9Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif9Comment.InsertVirgol = false;
@@ -431,7 +431,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif8Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif8Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif8Comment.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif8Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif8Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif8Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif8Comment.InsertVirgol = false;
@@ -451,7 +451,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif7Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif7Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif7Comment.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif7Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif7Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif7Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif7Comment.InsertVirgol = false;
@@ -471,7 +471,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif6Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif6Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif6Comment.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif6Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif6Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif6Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif6Comment.InsertVirgol = false;
@@ -491,7 +491,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif5Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif5Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif5Comment.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif5Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif5Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif5Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif5Comment.InsertVirgol = false;
@@ -511,7 +511,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif4Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif4Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif4Comment.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif4Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif4Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif4Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif4Comment.InsertVirgol = false;
@@ -531,7 +531,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif3Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif3Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif3Comment.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif3Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif3Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif3Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif3Comment.InsertVirgol = false;
@@ -551,7 +551,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif2Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif2Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif2Comment.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif2Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif2Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif2Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif2Comment.InsertVirgol = false;
@@ -571,7 +571,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif1Comment.AllowDrop = true;
             this.txtMablagTalmenexHogugRadif1Comment.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTalmenexHogugRadif1Comment.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagTalmenexHogugRadif1Comment.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagTalmenexHogugRadif1Comment.HistoryString = null;
             this.txtMablagTalmenexHogugRadif1Comment.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif1Comment.InsertVirgol = false;
@@ -591,9 +591,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif1.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif1.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif1.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif1.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif1.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif1.LabelText = "مزایای حقوق ردیف 1 :";
             this.txtMablagTalmenexHogugRadif1.Location = new System.Drawing.Point(616, 16);
@@ -616,9 +616,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif2.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif2.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif2.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif2.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif2.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif2.LabelText = "مزایای حقوق ردیف 2 :";
             this.txtMablagTalmenexHogugRadif2.Location = new System.Drawing.Point(616, 45);
@@ -641,9 +641,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif3.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif3.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif3.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif3.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif3.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif3.LabelText = "مزایای حقوق ردیف 3 :";
             this.txtMablagTalmenexHogugRadif3.Location = new System.Drawing.Point(616, 74);
@@ -666,9 +666,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif4.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif4.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif4.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif4.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif4.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif4.LabelText = "مزایای حقوق ردیف 4 :";
             this.txtMablagTalmenexHogugRadif4.Location = new System.Drawing.Point(616, 103);
@@ -691,9 +691,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif5.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif5.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif5.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif5.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif5.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif5.LabelText = "مزایای حقوق ردیف 5 :";
             this.txtMablagTalmenexHogugRadif5.Location = new System.Drawing.Point(616, 132);
@@ -716,9 +716,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif6.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif6.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif6.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif6.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif6.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif6.LabelText = "مزایای حقوق ردیف 6 :";
             this.txtMablagTalmenexHogugRadif6.Location = new System.Drawing.Point(616, 161);
@@ -741,9 +741,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif20.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif20.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif20.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif20.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif20.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif20.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif20.LabelText = "مزایای حقوق ردیف 20 :";
             this.txtMablagTalmenexHogugRadif20.Location = new System.Drawing.Point(196, 277);
@@ -766,9 +766,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif7.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif7.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif7.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif7.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif7.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif7.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif7.LabelText = "مزایای حقوق ردیف 7 :";
             this.txtMablagTalmenexHogugRadif7.Location = new System.Drawing.Point(616, 190);
@@ -791,9 +791,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif19.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif19.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif19.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif19.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif19.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif19.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif19.LabelText = "مزایای حقوق ردیف 19 :";
             this.txtMablagTalmenexHogugRadif19.Location = new System.Drawing.Point(196, 248);
@@ -816,9 +816,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif8.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif8.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif8.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif8.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif8.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif8.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif8.LabelText = "مزایای حقوق ردیف 8 :";
             this.txtMablagTalmenexHogugRadif8.Location = new System.Drawing.Point(616, 219);
@@ -841,9 +841,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif18.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif18.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif18.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif18.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif18.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif18.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif18.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif18.LabelText = "مزایای حقوق ردیف 18 :";
             this.txtMablagTalmenexHogugRadif18.Location = new System.Drawing.Point(196, 219);
@@ -866,9 +866,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif9.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif9.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif9.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif9.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif9.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif9.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif9.LabelText = "مزایای حقوق ردیف 9 :";
             this.txtMablagTalmenexHogugRadif9.Location = new System.Drawing.Point(616, 248);
@@ -891,9 +891,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif17.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif17.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif17.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif17.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif17.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif17.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif17.LabelText = "مزایای حقوق ردیف 17 :";
             this.txtMablagTalmenexHogugRadif17.Location = new System.Drawing.Point(196, 190);
@@ -916,9 +916,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif10.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif10.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif10.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif10.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif10.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif10.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif10.LabelText = "مزایای حقوق ردیف 10 :";
             this.txtMablagTalmenexHogugRadif10.Location = new System.Drawing.Point(616, 277);
@@ -941,9 +941,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif16.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif16.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif16.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif16.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif16.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif16.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif16.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif16.LabelText = "مزایای حقوق ردیف 16 :";
             this.txtMablagTalmenexHogugRadif16.Location = new System.Drawing.Point(196, 161);
@@ -966,9 +966,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif11.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif11.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif11.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif11.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif11.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif11.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif11.LabelText = "مزایای حقوق ردیف 11 :";
             this.txtMablagTalmenexHogugRadif11.Location = new System.Drawing.Point(196, 16);
@@ -991,9 +991,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif15.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif15.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif15.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif15.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif15.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif15.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif15.LabelText = "مزایای حقوق ردیف 15 :";
             this.txtMablagTalmenexHogugRadif15.Location = new System.Drawing.Point(196, 132);
@@ -1016,9 +1016,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif12.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif12.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif12.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif12.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif12.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif12.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif12.LabelText = "مزایای حقوق ردیف 12 :";
             this.txtMablagTalmenexHogugRadif12.Location = new System.Drawing.Point(196, 45);
@@ -1041,9 +1041,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif14.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif14.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif14.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif14.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif14.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif14.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif14.LabelText = "مزایای حقوق ردیف 14 :";
             this.txtMablagTalmenexHogugRadif14.Location = new System.Drawing.Point(196, 103);
@@ -1066,9 +1066,9 @@ namespace Acc.Pay.Hogugi
             // 
             this.txtMablagTalmenexHogugRadif13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMablagTalmenexHogugRadif13.ButtonShowHide = null;
-            this.txtMablagTalmenexHogugRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtMablagTalmenexHogugRadif13.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagTalmenexHogugRadif13.HistoryString = "MablagHokmHogugi";
-            this.txtMablagTalmenexHogugRadif13.HistoryType = CL.General.HistoyType.HistoryString;
+            this.txtMablagTalmenexHogugRadif13.HistoryType = CL.General.HistoyType.None;
             this.txtMablagTalmenexHogugRadif13.InsertVirgol = true;
             this.txtMablagTalmenexHogugRadif13.LabelText = "مزایای حقوق ردیف 13 :";
             this.txtMablagTalmenexHogugRadif13.Location = new System.Drawing.Point(196, 74);

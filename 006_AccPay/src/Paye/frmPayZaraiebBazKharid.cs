@@ -451,7 +451,7 @@ namespace Acc.Pay.Paye
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.escape;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -470,7 +470,7 @@ namespace Acc.Pay.Paye
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.cross;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -489,7 +489,7 @@ namespace Acc.Pay.Paye
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.saveBlue;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -523,9 +523,9 @@ namespace Acc.Pay.Paye
             this.txtNameGharadadType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameGharadadType.ButtonShowHide = null;
             this.txtNameGharadadType.Control1ShowHide = null;
-            this.txtNameGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotDateBastan;
+            this.txtNameGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameGharadadType.HistoryString = null;
-            this.txtNameGharadadType.HistoryType = CL.General.HistoyType.All;
+            this.txtNameGharadadType.HistoryType = CL.General.HistoyType.None;
             this.txtNameGharadadType.InsertVirgol = false;
             this.txtNameGharadadType.LabelText = "نام قرارداد :";
             this.txtNameGharadadType.Location = new System.Drawing.Point(388, 12);
@@ -554,9 +554,9 @@ namespace Acc.Pay.Paye
             this.txtCodeGharadadType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeGharadadType.ButtonShowHide = null;
             this.txtCodeGharadadType.Control1ShowHide = null;
-            this.txtCodeGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotDateBastan;
+            this.txtCodeGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeGharadadType.HistoryString = null;
-            this.txtCodeGharadadType.HistoryType = CL.General.HistoyType.All;
+            this.txtCodeGharadadType.HistoryType = CL.General.HistoyType.None;
             this.txtCodeGharadadType.InsertVirgol = false;
             this.txtCodeGharadadType.LabelText = "کد قرارداد :";
             this.txtCodeGharadadType.Location = new System.Drawing.Point(826, 12);
@@ -637,10 +637,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTasirBonInFishHogug.ButtonShowHide = null;
             this.cmbTasirBonInFishHogug.Control1ShowHide = null;
-            this.cmbTasirBonInFishHogug.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Notdatabase;
-            this.cmbTasirBonInFishHogug.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotDateBastan;
+            this.cmbTasirBonInFishHogug.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTasirBonInFishHogug.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTasirBonInFishHogug.HistoryString = null;
-            this.cmbTasirBonInFishHogug.HistoryType = CL.General.HistoyType.All;
+            this.cmbTasirBonInFishHogug.HistoryType = CL.General.HistoyType.None;
             this.cmbTasirBonInFishHogug.LabelText = "تاثیر بن در فیش حقوق :";
             this.cmbTasirBonInFishHogug.Location = new System.Drawing.Point(148, 322);
             this.cmbTasirBonInFishHogug.Name = "cmbTasirBonInFishHogug";
@@ -661,10 +661,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTasirSanavatInFishHogugi.ButtonShowHide = null;
             this.cmbTasirSanavatInFishHogugi.Control1ShowHide = null;
-            this.cmbTasirSanavatInFishHogugi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Notdatabase;
-            this.cmbTasirSanavatInFishHogugi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotDateBastan;
+            this.cmbTasirSanavatInFishHogugi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTasirSanavatInFishHogugi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTasirSanavatInFishHogugi.HistoryString = null;
-            this.cmbTasirSanavatInFishHogugi.HistoryType = CL.General.HistoyType.All;
+            this.cmbTasirSanavatInFishHogugi.HistoryType = CL.General.HistoyType.None;
             this.cmbTasirSanavatInFishHogugi.LabelText = "تاثیر سنوات در فیش حقوق :";
             this.cmbTasirSanavatInFishHogugi.Location = new System.Drawing.Point(148, 290);
             this.cmbTasirSanavatInFishHogugi.Name = "cmbTasirSanavatInFishHogugi";
@@ -685,10 +685,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTasirEidiInFishHogugi.ButtonShowHide = null;
             this.cmbTasirEidiInFishHogugi.Control1ShowHide = null;
-            this.cmbTasirEidiInFishHogugi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Notdatabase;
-            this.cmbTasirEidiInFishHogugi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotDateBastan;
+            this.cmbTasirEidiInFishHogugi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTasirEidiInFishHogugi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTasirEidiInFishHogugi.HistoryString = null;
-            this.cmbTasirEidiInFishHogugi.HistoryType = CL.General.HistoyType.All;
+            this.cmbTasirEidiInFishHogugi.HistoryType = CL.General.HistoyType.None;
             this.cmbTasirEidiInFishHogugi.LabelText = "تاثیر عیدی در فیش حقوق :";
             this.cmbTasirEidiInFishHogugi.Location = new System.Drawing.Point(148, 258);
             this.cmbTasirEidiInFishHogugi.Name = "cmbTasirEidiInFishHogugi";
@@ -709,10 +709,10 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTasirMorkhasiInFishHogugi.ButtonShowHide = null;
             this.cmbTasirMorkhasiInFishHogugi.Control1ShowHide = null;
-            this.cmbTasirMorkhasiInFishHogugi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Notdatabase;
-            this.cmbTasirMorkhasiInFishHogugi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotDateBastan;
+            this.cmbTasirMorkhasiInFishHogugi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTasirMorkhasiInFishHogugi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTasirMorkhasiInFishHogugi.HistoryString = null;
-            this.cmbTasirMorkhasiInFishHogugi.HistoryType = CL.General.HistoyType.All;
+            this.cmbTasirMorkhasiInFishHogugi.HistoryType = CL.General.HistoyType.None;
             this.cmbTasirMorkhasiInFishHogugi.LabelText = "تاثیر مرخصی در فیش حقوق :";
             this.cmbTasirMorkhasiInFishHogugi.Location = new System.Drawing.Point(148, 226);
             this.cmbTasirMorkhasiInFishHogugi.Name = "cmbTasirMorkhasiInFishHogugi";
@@ -733,11 +733,11 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTypeOfMohasebeBimeBazKharidEidi.ButtonShowHide = null;
             this.cmbTypeOfMohasebeBimeBazKharidEidi.Control1ShowHide = null;
-            this.cmbTypeOfMohasebeBimeBazKharidEidi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Notdatabase;
-            this.cmbTypeOfMohasebeBimeBazKharidEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotDateBastan;
+            this.cmbTypeOfMohasebeBimeBazKharidEidi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTypeOfMohasebeBimeBazKharidEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTypeOfMohasebeBimeBazKharidEidi.ForeColor = System.Drawing.Color.Chocolate;
             this.cmbTypeOfMohasebeBimeBazKharidEidi.HistoryString = null;
-            this.cmbTypeOfMohasebeBimeBazKharidEidi.HistoryType = CL.General.HistoyType.All;
+            this.cmbTypeOfMohasebeBimeBazKharidEidi.HistoryType = CL.General.HistoyType.None;
             this.cmbTypeOfMohasebeBimeBazKharidEidi.LabelText = "محاسبه بیمه برای عیدی :";
             this.cmbTypeOfMohasebeBimeBazKharidEidi.Location = new System.Drawing.Point(740, 302);
             this.cmbTypeOfMohasebeBimeBazKharidEidi.Name = "cmbTypeOfMohasebeBimeBazKharidEidi";
@@ -759,11 +759,11 @@ namespace Acc.Pay.Paye
             // 
             this.cmbTypeOfMohasebeMaliatBazKharidEidi.ButtonShowHide = null;
             this.cmbTypeOfMohasebeMaliatBazKharidEidi.Control1ShowHide = null;
-            this.cmbTypeOfMohasebeMaliatBazKharidEidi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Notdatabase;
-            this.cmbTypeOfMohasebeMaliatBazKharidEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotDateBastan;
+            this.cmbTypeOfMohasebeMaliatBazKharidEidi.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbTypeOfMohasebeMaliatBazKharidEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbTypeOfMohasebeMaliatBazKharidEidi.ForeColor = System.Drawing.Color.OrangeRed;
             this.cmbTypeOfMohasebeMaliatBazKharidEidi.HistoryString = null;
-            this.cmbTypeOfMohasebeMaliatBazKharidEidi.HistoryType = CL.General.HistoyType.All;
+            this.cmbTypeOfMohasebeMaliatBazKharidEidi.HistoryType = CL.General.HistoyType.None;
             this.cmbTypeOfMohasebeMaliatBazKharidEidi.LabelText = "محاسبه مالیات برای عیدی :";
             this.cmbTypeOfMohasebeMaliatBazKharidEidi.Location = new System.Drawing.Point(740, 270);
             this.cmbTypeOfMohasebeMaliatBazKharidEidi.Name = "cmbTypeOfMohasebeMaliatBazKharidEidi";
@@ -792,10 +792,10 @@ namespace Acc.Pay.Paye
             // 
             this.txtRoundMablagEidi.ButtonShowHide = null;
             this.txtRoundMablagEidi.Control1ShowHide = null;
-            this.txtRoundMablagEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotDateBastan;
+            this.txtRoundMablagEidi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtRoundMablagEidi.ForeColor = System.Drawing.Color.DarkGreen;
             this.txtRoundMablagEidi.HistoryString = null;
-            this.txtRoundMablagEidi.HistoryType = CL.General.HistoyType.All;
+            this.txtRoundMablagEidi.HistoryType = CL.General.HistoyType.None;
             this.txtRoundMablagEidi.InsertVirgol = true;
             this.txtRoundMablagEidi.LabelText = "تعداد رقم روند خالص پرداختی عیدی :";
             this.txtRoundMablagEidi.Location = new System.Drawing.Point(740, 335);
@@ -835,7 +835,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtHadeaksarMorkhasiGhabelBazKharid.AllowDrop = true;
             this.txtHadeaksarMorkhasiGhabelBazKharid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHadeaksarMorkhasiGhabelBazKharid.DataType = GeneralFRM.AminControl.TextType.Type_Decimal;
+            this.txtHadeaksarMorkhasiGhabelBazKharid.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHadeaksarMorkhasiGhabelBazKharid.HistoryString = null;
             this.txtHadeaksarMorkhasiGhabelBazKharid.InsertVirgol = true;
             this.txtHadeaksarMorkhasiGhabelBazKharid.Location = new System.Drawing.Point(773, 76);
@@ -909,9 +909,9 @@ namespace Acc.Pay.Paye
             this.txtSaat1RuzMorkhasiiEstehghaghi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSaat1RuzMorkhasiiEstehghaghi.ButtonShowHide = null;
             this.txtSaat1RuzMorkhasiiEstehghaghi.Control1ShowHide = null;
-            this.txtSaat1RuzMorkhasiiEstehghaghi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotDateBastan;
+            this.txtSaat1RuzMorkhasiiEstehghaghi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSaat1RuzMorkhasiiEstehghaghi.HistoryString = null;
-            this.txtSaat1RuzMorkhasiiEstehghaghi.HistoryType = CL.General.HistoyType.All;
+            this.txtSaat1RuzMorkhasiiEstehghaghi.HistoryType = CL.General.HistoyType.None;
             this.txtSaat1RuzMorkhasiiEstehghaghi.LabelText = "معادل یک روز مرخصی  :";
             this.txtSaat1RuzMorkhasiiEstehghaghi.Location = new System.Drawing.Point(745, 44);
             this.txtSaat1RuzMorkhasiiEstehghaghi.Name = "txtSaat1RuzMorkhasiiEstehghaghi";
@@ -930,7 +930,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtHadeaghalEidi.AllowDrop = true;
             this.txtHadeaghalEidi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHadeaghalEidi.DataType = GeneralFRM.AminControl.TextType.Type_Decimal;
+            this.txtHadeaghalEidi.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHadeaghalEidi.HistoryString = null;
             this.txtHadeaghalEidi.InsertVirgol = true;
             this.txtHadeaghalEidi.Location = new System.Drawing.Point(707, 213);
@@ -1024,7 +1024,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMablagBonMogarad.AllowDrop = true;
             this.txtMablagBonMogarad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagBonMogarad.DataType = GeneralFRM.AminControl.TextType.Type_Decimal;
+            this.txtMablagBonMogarad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagBonMogarad.HistoryString = null;
             this.txtMablagBonMogarad.InsertVirgol = true;
             this.txtMablagBonMogarad.Location = new System.Drawing.Point(425, 160);
@@ -1054,7 +1054,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMablagBonMotahel.AllowDrop = true;
             this.txtMablagBonMotahel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagBonMotahel.DataType = GeneralFRM.AminControl.TextType.Type_Decimal;
+            this.txtMablagBonMotahel.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagBonMotahel.HistoryString = null;
             this.txtMablagBonMotahel.InsertVirgol = true;
             this.txtMablagBonMotahel.Location = new System.Drawing.Point(425, 134);
@@ -1084,7 +1084,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtHadeaksarEidi.AllowDrop = true;
             this.txtHadeaksarEidi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHadeaksarEidi.DataType = GeneralFRM.AminControl.TextType.Type_Decimal;
+            this.txtHadeaksarEidi.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtHadeaksarEidi.HistoryString = null;
             this.txtHadeaksarEidi.InsertVirgol = true;
             this.txtHadeaksarEidi.Location = new System.Drawing.Point(707, 239);
@@ -1125,7 +1125,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribMorkhasi.AllowDrop = true;
             this.txtZaribMorkhasi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtZaribMorkhasi.DataType = GeneralFRM.AminControl.TextType.Type_Decimal;
+            this.txtZaribMorkhasi.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtZaribMorkhasi.HistoryString = null;
             this.txtZaribMorkhasi.Location = new System.Drawing.Point(773, 187);
             this.txtZaribMorkhasi.MaxLength = 12;
@@ -1166,7 +1166,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribBon.AllowDrop = true;
             this.txtZaribBon.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtZaribBon.DataType = GeneralFRM.AminControl.TextType.Type_Decimal;
+            this.txtZaribBon.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtZaribBon.HistoryString = null;
             this.txtZaribBon.Location = new System.Drawing.Point(773, 161);
             this.txtZaribBon.MaxLength = 12;
@@ -1207,7 +1207,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribSanavat.AllowDrop = true;
             this.txtZaribSanavat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtZaribSanavat.DataType = GeneralFRM.AminControl.TextType.Type_Decimal;
+            this.txtZaribSanavat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtZaribSanavat.HistoryString = null;
             this.txtZaribSanavat.Location = new System.Drawing.Point(773, 135);
             this.txtZaribSanavat.MaxLength = 12;
@@ -1248,7 +1248,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtZaribEidi.AllowDrop = true;
             this.txtZaribEidi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtZaribEidi.DataType = GeneralFRM.AminControl.TextType.Type_Decimal;
+            this.txtZaribEidi.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtZaribEidi.HistoryString = null;
             this.txtZaribEidi.Location = new System.Drawing.Point(773, 109);
             this.txtZaribEidi.MaxLength = 12;
@@ -1289,7 +1289,7 @@ namespace Acc.Pay.Paye
             // 
             this.txtMorkhasiSalane.AllowDrop = true;
             this.txtMorkhasiSalane.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMorkhasiSalane.DataType = GeneralFRM.AminControl.TextType.Type_Decimal;
+            this.txtMorkhasiSalane.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMorkhasiSalane.HistoryString = null;
             this.txtMorkhasiSalane.InsertVirgol = true;
             this.txtMorkhasiSalane.Location = new System.Drawing.Point(773, 18);

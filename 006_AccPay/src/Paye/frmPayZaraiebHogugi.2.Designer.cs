@@ -354,7 +354,7 @@ namespace Acc.Pay.Paye
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -391,7 +391,7 @@ namespace Acc.Pay.Paye
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -410,9 +410,9 @@ namespace Acc.Pay.Paye
             this.txtCodeGharadadType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeGharadadType.ButtonShowHide = null;
             this.txtCodeGharadadType.Control1ShowHide = null;
-            this.txtCodeGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Numric;
+            this.txtCodeGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtCodeGharadadType.HistoryString = null;
-            this.txtCodeGharadadType.HistoryType = CL.General.HistoyType.StaticData;
+            this.txtCodeGharadadType.HistoryType = CL.General.HistoyType.None;
             this.txtCodeGharadadType.InsertVirgol = false;
             this.txtCodeGharadadType.LabelText = "کد قرارداد :";
             this.txtCodeGharadadType.Location = new System.Drawing.Point(669, 12);
@@ -444,9 +444,9 @@ namespace Acc.Pay.Paye
             this.txtNameGharadadType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameGharadadType.ButtonShowHide = null;
             this.txtNameGharadadType.Control1ShowHide = null;
-            this.txtNameGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Numric;
+            this.txtNameGharadadType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNameGharadadType.HistoryString = null;
-            this.txtNameGharadadType.HistoryType = CL.General.HistoyType.StaticData;
+            this.txtNameGharadadType.HistoryType = CL.General.HistoyType.None;
             this.txtNameGharadadType.InsertVirgol = false;
             this.txtNameGharadadType.LabelText = "نام قرارداد :";
             this.txtNameGharadadType.Location = new System.Drawing.Point(231, 12);
@@ -550,11 +550,11 @@ namespace Acc.Pay.Paye
             // 
             this.cmbRuzaneDarMahKasrKari.ButtonShowHide = null;
             this.cmbRuzaneDarMahKasrKari.Control1ShowHide = null;
-            this.cmbRuzaneDarMahKasrKari.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Numric;
-            this.cmbRuzaneDarMahKasrKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Numric;
+            this.cmbRuzaneDarMahKasrKari.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbRuzaneDarMahKasrKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbRuzaneDarMahKasrKari.ForeColor = System.Drawing.Color.Blue;
             this.cmbRuzaneDarMahKasrKari.HistoryString = null;
-            this.cmbRuzaneDarMahKasrKari.HistoryType = CL.General.HistoyType.StaticData;
+            this.cmbRuzaneDarMahKasrKari.HistoryType = CL.General.HistoyType.None;
             this.cmbRuzaneDarMahKasrKari.LabelText = "روز در ماه کسر کاری :";
             this.cmbRuzaneDarMahKasrKari.Location = new System.Drawing.Point(10, 50);
             this.cmbRuzaneDarMahKasrKari.Name = "cmbRuzaneDarMahKasrKari";
@@ -575,11 +575,11 @@ namespace Acc.Pay.Paye
             // 
             this.cmbRuzaneDarMahEzafeKari.ButtonShowHide = null;
             this.cmbRuzaneDarMahEzafeKari.Control1ShowHide = null;
-            this.cmbRuzaneDarMahEzafeKari.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Numric;
-            this.cmbRuzaneDarMahEzafeKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Numric;
+            this.cmbRuzaneDarMahEzafeKari.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbRuzaneDarMahEzafeKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbRuzaneDarMahEzafeKari.ForeColor = System.Drawing.Color.Red;
             this.cmbRuzaneDarMahEzafeKari.HistoryString = null;
-            this.cmbRuzaneDarMahEzafeKari.HistoryType = CL.General.HistoyType.StaticData;
+            this.cmbRuzaneDarMahEzafeKari.HistoryType = CL.General.HistoyType.None;
             this.cmbRuzaneDarMahEzafeKari.LabelText = "روز در ماه اضافه کاری :";
             this.cmbRuzaneDarMahEzafeKari.Location = new System.Drawing.Point(10, 13);
             this.cmbRuzaneDarMahEzafeKari.Name = "cmbRuzaneDarMahEzafeKari";
@@ -601,10 +601,10 @@ namespace Acc.Pay.Paye
             this.txtSaatDarMahEzafeKari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSaatDarMahEzafeKari.ButtonShowHide = null;
             this.txtSaatDarMahEzafeKari.Control1ShowHide = null;
-            this.txtSaatDarMahEzafeKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Numric;
+            this.txtSaatDarMahEzafeKari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSaatDarMahEzafeKari.ForeColor = System.Drawing.Color.Red;
             this.txtSaatDarMahEzafeKari.HistoryString = null;
-            this.txtSaatDarMahEzafeKari.HistoryType = CL.General.HistoyType.StaticData;
+            this.txtSaatDarMahEzafeKari.HistoryType = CL.General.HistoyType.None;
             this.txtSaatDarMahEzafeKari.InsertVirgol = true;
             this.txtSaatDarMahEzafeKari.LabelText = "ساعت در ماه اضافه کاری :";
             this.txtSaatDarMahEzafeKari.Location = new System.Drawing.Point(341, 13);

@@ -128,7 +128,7 @@ namespace Acc
             // 
             this.lblDriveBackup.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDriveBackup.AutoSize = true;
-            this.lblDriveBackup.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+            this.lblDriveBackup.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDriveBackup.Location = new System.Drawing.Point(143, 122);
             this.lblDriveBackup.Name = "lblDriveBackup";
             this.lblDriveBackup.NameField = "";
@@ -160,7 +160,7 @@ namespace Acc
             // 
             this.lblBackupType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblBackupType.AutoSize = true;
-            this.lblBackupType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+            this.lblBackupType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBackupType.Location = new System.Drawing.Point(113, 68);
             this.lblBackupType.Name = "lblBackupType";
             this.lblBackupType.NameField = "";
@@ -173,7 +173,7 @@ namespace Acc
             // 
             this.lblBackupMode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblBackupMode.AutoSize = true;
-            this.lblBackupMode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+            this.lblBackupMode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBackupMode.Location = new System.Drawing.Point(115, 19);
             this.lblBackupMode.Name = "lblBackupMode";
             this.lblBackupMode.NameField = "";
@@ -236,7 +236,7 @@ namespace Acc
             this.txtFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFileName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileName.HistoryString = null;
-            this.txtFileName.HistoryType = CL.General.HistoyType.General;
+            this.txtFileName.HistoryType = CL.General.HistoyType.None;
             this.txtFileName.InsertVirgol = false;
             this.txtFileName.Location = new System.Drawing.Point(224, 61);
             this.txtFileName.MaxLength = 6;
@@ -261,7 +261,7 @@ namespace Acc
             // 
             this.lblFileNmae.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileNmae.AutoSize = true;
-            this.lblFileNmae.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+            this.lblFileNmae.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileNmae.Location = new System.Drawing.Point(611, 64);
             this.lblFileNmae.Name = "lblFileNmae";
             this.lblFileNmae.NameField = "";
@@ -290,7 +290,7 @@ namespace Acc
             this.txtMasir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMasir.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMasir.HistoryString = null;
-            this.txtMasir.HistoryType = CL.General.HistoyType.General;
+            this.txtMasir.HistoryType = CL.General.HistoyType.None;
             this.txtMasir.InsertVirgol = false;
             this.txtMasir.Location = new System.Drawing.Point(224, 21);
             this.txtMasir.MaxLength = 225;
@@ -317,7 +317,7 @@ namespace Acc
             // 
             this.lblMasir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMasir.AutoSize = true;
-            this.lblMasir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Null;
+            this.lblMasir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMasir.Location = new System.Drawing.Point(611, 24);
             this.lblMasir.Name = "lblMasir";
             this.lblMasir.NameField = "";
@@ -348,7 +348,7 @@ namespace Acc
             this.txtNameType.AllowDrop = true;
             this.txtNameType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameType.HistoryString = null;
-            this.txtNameType.HistoryType = CL.General.HistoyType.General;
+            this.txtNameType.HistoryType = CL.General.HistoyType.None;
             this.txtNameType.InsertVirgol = false;
             this.txtNameType.Location = new System.Drawing.Point(10, 43);
             this.txtNameType.MaxNumber = new decimal(new int[] {
@@ -500,7 +500,7 @@ namespace Acc
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(181, 201);
@@ -518,7 +518,7 @@ namespace Acc
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(397, 201);

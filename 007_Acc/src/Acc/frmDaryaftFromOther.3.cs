@@ -8,7 +8,7 @@ using cynevo.code;
 using cynevo.controls;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using BLL;
 using CL.EntityClasses;
 using DALC;
@@ -282,7 +282,7 @@ namespace Acc
 			{
 				// The exception is logged and swallowed, so the caller goes on with whatever Kala
 				// was set.
-				Logger.Log(Logger.LogLayer.Business, ex, "private void FetchCodeKalaToArticleSystemEniak(axFaktorArticle axFakArt, string[] strSpl)");
+				Logger.Log(Logger.LogLayer.BLL, ex, "private void FetchCodeKalaToArticleSystemEniak(axFaktorArticle axFakArt, string[] strSpl)");
 			}
 		}
 

@@ -102,7 +102,7 @@ namespace Acc
             this.txtFani.AllowDrop = true;
             this.txtFani.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtFani.HistoryString = "KalaFani";
-            this.txtFani.HistoryType = CL.General.HistoyType.BackSpase_F3;
+            this.txtFani.HistoryType = CL.General.HistoyType.None;
             this.txtFani.IsOnEnterKeyGotoNewLin = true;
             this.txtFani.Location = new System.Drawing.Point(3, 16);
             this.txtFani.MaxNumber = new decimal(new int[] {
@@ -582,7 +582,7 @@ namespace Acc
             this.txtSize.AllowDrop = true;
             this.txtSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSize.HistoryString = "KalaAbad";
-            this.txtSize.HistoryType = CL.General.HistoyType.BackSpase_F3;
+            this.txtSize.HistoryType = CL.General.HistoyType.None;
             this.txtSize.Location = new System.Drawing.Point(3, 5);
             this.txtSize.MaxLength = 30;
             this.txtSize.MaxNumber = new decimal(new int[] {
@@ -681,7 +681,7 @@ namespace Acc
             this.txtTagdidSefaresh.AllowDrop = true;
             this.txtTagdidSefaresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTagdidSefaresh.HistoryString = "KalaSagfTagdid";
-            this.txtTagdidSefaresh.HistoryType = CL.General.HistoyType.BackSpase_F3;
+            this.txtTagdidSefaresh.HistoryType = CL.General.HistoyType.None;
             this.txtTagdidSefaresh.Location = new System.Drawing.Point(63, 3);
             this.txtTagdidSefaresh.MaxLength = 20;
             this.txtTagdidSefaresh.MaxNumber = new decimal(new int[] {
@@ -701,7 +701,7 @@ namespace Acc
             this.txtBalayMogodi.AllowDrop = true;
             this.txtBalayMogodi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtBalayMogodi.HistoryString = "KalaSaghfBala";
-            this.txtBalayMogodi.HistoryType = CL.General.HistoyType.BackSpase_F3;
+            this.txtBalayMogodi.HistoryType = CL.General.HistoyType.None;
             this.txtBalayMogodi.Location = new System.Drawing.Point(63, 29);
             this.txtBalayMogodi.MaxLength = 20;
             this.txtBalayMogodi.MaxNumber = new decimal(new int[] {
@@ -739,7 +739,7 @@ namespace Acc
             //             
             this.txtTechnicalInfo1.ButtonShowHide = null;
             this.txtTechnicalInfo1.Control1ShowHide = null;
-            this.txtTechnicalInfo1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Kala;
+            this.txtTechnicalInfo1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTechnicalInfo1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTechnicalInfo1.HistoryString = null;
             this.txtTechnicalInfo1.HistoryType = CL.General.HistoyType.None;
@@ -769,7 +769,7 @@ namespace Acc
             //             
             this.txtTechnicalInfo2.ButtonShowHide = null;
             this.txtTechnicalInfo2.Control1ShowHide = null;
-            this.txtTechnicalInfo2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Kala;
+            this.txtTechnicalInfo2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTechnicalInfo2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTechnicalInfo2.HistoryString = null;
             this.txtTechnicalInfo2.HistoryType = CL.General.HistoyType.None;
@@ -799,7 +799,7 @@ namespace Acc
             //             
             this.txtTechnicalInfo3.ButtonShowHide = null;
             this.txtTechnicalInfo3.Control1ShowHide = null;
-            this.txtTechnicalInfo3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Kala;
+            this.txtTechnicalInfo3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTechnicalInfo3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTechnicalInfo3.HistoryString = null;
             this.txtTechnicalInfo3.HistoryType = CL.General.HistoyType.None;

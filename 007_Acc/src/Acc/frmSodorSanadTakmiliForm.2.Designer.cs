@@ -263,7 +263,7 @@ namespace Acc
             // 
             this.lblGimatType.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblGimatType.AutoSize = true;
-            this.lblGimatType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblGimatType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatType.Location = new System.Drawing.Point(560, 12);
             this.lblGimatType.Name = "lblGimatType";
             this.lblGimatType.NameField = "";
@@ -300,7 +300,7 @@ namespace Acc
             // 
             this.lblSharhMogodiKala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblSharhMogodiKala.AutoSize = true;
-            this.lblSharhMogodiKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSharhMogodiKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharhMogodiKala.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSharhMogodiKala.Location = new System.Drawing.Point(560, 135);
             this.lblSharhMogodiKala.Name = "lblSharhMogodiKala";
@@ -316,7 +316,7 @@ namespace Acc
             this.txtSharhMogodiKala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSharhMogodiKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharhMogodiKala.HistoryString = "SharhSodorSanadGimatTamamShode";
-            this.txtSharhMogodiKala.HistoryType = CL.General.HistoyType.ServerSide;
+            this.txtSharhMogodiKala.HistoryType = CL.General.HistoyType.None;
             this.txtSharhMogodiKala.InsertVirgol = false;
             this.txtSharhMogodiKala.Location = new System.Drawing.Point(27, 132);
             this.txtSharhMogodiKala.MaxLength = 120;
@@ -338,7 +338,7 @@ namespace Acc
             // 
             this.lblSharhGimatTamamShode.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblSharhGimatTamamShode.AutoSize = true;
-            this.lblSharhGimatTamamShode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSharhGimatTamamShode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharhGimatTamamShode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSharhGimatTamamShode.Location = new System.Drawing.Point(560, 63);
             this.lblSharhGimatTamamShode.Name = "lblSharhGimatTamamShode";
@@ -354,7 +354,7 @@ namespace Acc
             this.txtSharhGimatTamamShode.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSharhGimatTamamShode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharhGimatTamamShode.HistoryString = "SharhSodorSanadGimatTamamShode";
-            this.txtSharhGimatTamamShode.HistoryType = CL.General.HistoyType.ServerSide;
+            this.txtSharhGimatTamamShode.HistoryType = CL.General.HistoyType.None;
             this.txtSharhGimatTamamShode.InsertVirgol = false;
             this.txtSharhGimatTamamShode.Location = new System.Drawing.Point(27, 60);
             this.txtSharhGimatTamamShode.MaxLength = 120;
@@ -392,7 +392,7 @@ namespace Acc
             this.txtCodeMarkaz3MogodiKala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeMarkaz3MogodiKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeMarkaz3MogodiKala.HistoryString = null;
-            this.txtCodeMarkaz3MogodiKala.HistoryType = CL.General.HistoyType.Local;
+            this.txtCodeMarkaz3MogodiKala.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz3MogodiKala.InsertVirgol = false;
             this.txtCodeMarkaz3MogodiKala.Location = new System.Drawing.Point(54, 106);
             this.txtCodeMarkaz3MogodiKala.MaxLength = 20;
@@ -431,7 +431,7 @@ namespace Acc
             this.txtCodeMarkaz2MogodiKala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeMarkaz2MogodiKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeMarkaz2MogodiKala.HistoryString = null;
-            this.txtCodeMarkaz2MogodiKala.HistoryType = CL.General.HistoyType.NotUsed;
+            this.txtCodeMarkaz2MogodiKala.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz2MogodiKala.InsertVirgol = false;
             this.txtCodeMarkaz2MogodiKala.Location = new System.Drawing.Point(180, 106);
             this.txtCodeMarkaz2MogodiKala.MaxLength = 20;
@@ -470,7 +470,7 @@ namespace Acc
             this.txtCodeMarkaz1MogodiKala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeMarkaz1MogodiKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeMarkaz1MogodiKala.HistoryString = null;
-            this.txtCodeMarkaz1MogodiKala.HistoryType = CL.General.HistoyType.Shenasei;
+            this.txtCodeMarkaz1MogodiKala.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz1MogodiKala.InsertVirgol = false;
             this.txtCodeMarkaz1MogodiKala.Location = new System.Drawing.Point(309, 106);
             this.txtCodeMarkaz1MogodiKala.MaxLength = 20;
@@ -509,7 +509,7 @@ namespace Acc
             this.txtCodeHesabMogodiKala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeHesabMogodiKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeHesabMogodiKala.HistoryString = null;
-            this.txtCodeHesabMogodiKala.HistoryType = CL.General.HistoyType.Code;
+            this.txtCodeHesabMogodiKala.HistoryType = CL.General.HistoyType.None;
             this.txtCodeHesabMogodiKala.InsertVirgol = false;
             this.txtCodeHesabMogodiKala.Location = new System.Drawing.Point(438, 106);
             this.txtCodeHesabMogodiKala.MaxLength = 20;
@@ -532,7 +532,7 @@ namespace Acc
             // 
             this.lblSodorSanadBestankar.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblSodorSanadBestankar.AutoSize = true;
-            this.lblSodorSanadBestankar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSodorSanadBestankar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSodorSanadBestankar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSodorSanadBestankar.Location = new System.Drawing.Point(560, 109);
             this.lblSodorSanadBestankar.Name = "lblSodorSanadBestankar";
@@ -562,7 +562,7 @@ namespace Acc
             this.txtCodeMarkaz3GimatTamamShode.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeMarkaz3GimatTamamShode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeMarkaz3GimatTamamShode.HistoryString = null;
-            this.txtCodeMarkaz3GimatTamamShode.HistoryType = CL.General.HistoyType.Local;
+            this.txtCodeMarkaz3GimatTamamShode.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz3GimatTamamShode.InsertVirgol = false;
             this.txtCodeMarkaz3GimatTamamShode.Location = new System.Drawing.Point(54, 34);
             this.txtCodeMarkaz3GimatTamamShode.MaxLength = 20;
@@ -601,7 +601,7 @@ namespace Acc
             this.txtCodeMarkaz2GimatTamamShode.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeMarkaz2GimatTamamShode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeMarkaz2GimatTamamShode.HistoryString = null;
-            this.txtCodeMarkaz2GimatTamamShode.HistoryType = CL.General.HistoyType.NotUsed;
+            this.txtCodeMarkaz2GimatTamamShode.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz2GimatTamamShode.InsertVirgol = false;
             this.txtCodeMarkaz2GimatTamamShode.Location = new System.Drawing.Point(180, 34);
             this.txtCodeMarkaz2GimatTamamShode.MaxLength = 20;
@@ -640,7 +640,7 @@ namespace Acc
             this.txtCodeMarkaz1GimatTamamShode.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeMarkaz1GimatTamamShode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeMarkaz1GimatTamamShode.HistoryString = null;
-            this.txtCodeMarkaz1GimatTamamShode.HistoryType = CL.General.HistoyType.Shenasei;
+            this.txtCodeMarkaz1GimatTamamShode.HistoryType = CL.General.HistoyType.None;
             this.txtCodeMarkaz1GimatTamamShode.InsertVirgol = false;
             this.txtCodeMarkaz1GimatTamamShode.Location = new System.Drawing.Point(309, 34);
             this.txtCodeMarkaz1GimatTamamShode.MaxLength = 20;
@@ -679,7 +679,7 @@ namespace Acc
             this.txtCodeHesabGimatTamamShode.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeHesabGimatTamamShode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCodeHesabGimatTamamShode.HistoryString = null;
-            this.txtCodeHesabGimatTamamShode.HistoryType = CL.General.HistoyType.Code;
+            this.txtCodeHesabGimatTamamShode.HistoryType = CL.General.HistoyType.None;
             this.txtCodeHesabGimatTamamShode.InsertVirgol = false;
             this.txtCodeHesabGimatTamamShode.Location = new System.Drawing.Point(438, 34);
             this.txtCodeHesabGimatTamamShode.MaxLength = 20;
@@ -702,7 +702,7 @@ namespace Acc
             // 
             this.lblSodorSanadBedehkar.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblSodorSanadBedehkar.AutoSize = true;
-            this.lblSodorSanadBedehkar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSodorSanadBedehkar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSodorSanadBedehkar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSodorSanadBedehkar.Location = new System.Drawing.Point(560, 37);
             this.lblSodorSanadBedehkar.Name = "lblSodorSanadBedehkar";
@@ -728,7 +728,7 @@ namespace Acc
             // lblInform
             // 
             this.lblInform.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblInform.Location = new System.Drawing.Point(53, -2);
@@ -745,7 +745,7 @@ namespace Acc
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -764,7 +764,7 @@ namespace Acc
             this.btnDelete.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -783,7 +783,7 @@ namespace Acc
             this.btnOk.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

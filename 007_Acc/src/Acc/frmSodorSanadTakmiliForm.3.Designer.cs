@@ -17,9 +17,9 @@ namespace Acc
                 this.txtParametr1SharhBestankar.AllowDrop = true;
                 this.txtParametr1SharhBestankar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr1SharhBestankar.DataType = GeneralFRM.AminControl.TextType.String;
+                this.txtParametr1SharhBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1SharhBestankar.HistoryString = "SharhParametrSodorSanadTakmili";
-                this.txtParametr1SharhBestankar.HistoryType = CL.General.HistoyType.History;
+                this.txtParametr1SharhBestankar.HistoryType = CL.General.HistoyType.None;
                 this.txtParametr1SharhBestankar.InsertVirgol = false;
                 this.txtParametr1SharhBestankar.Location = new System.Drawing.Point(214, 84);
                 this.txtParametr1SharhBestankar.MaxLength = 120;
@@ -44,7 +44,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 (this.lblParametr1SharhBedehkar).AutoSize = true;
                 lblParametr1SharhBedehkar.CurrentNamingControlDataBase =
-                    CL.General.NamingControlDataBase.History;
+                    CL.General.NamingControlDataBase.DataBaseSalMali;
                 (this.lblParametr1SharhBedehkar).ImeMode = System.Windows.Forms.ImeMode.NoControl;
                 (this.lblParametr1SharhBedehkar).Location = new System.Drawing.Point(588, 35);
                 (this.lblParametr1SharhBedehkar).Name = "lblParametr1SharhBedehkar";
@@ -58,9 +58,9 @@ namespace Acc
                 this.txtParametr1SharhBedehkar.AllowDrop = true;
                 this.txtParametr1SharhBedehkar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr1SharhBedehkar.DataType = GeneralFRM.AminControl.TextType.String;
+                this.txtParametr1SharhBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1SharhBedehkar.HistoryString = "SharhParametrSodorSanadTakmili";
-                this.txtParametr1SharhBedehkar.HistoryType = CL.General.HistoyType.History;
+                this.txtParametr1SharhBedehkar.HistoryType = CL.General.HistoyType.None;
                 this.txtParametr1SharhBedehkar.InsertVirgol = false;
                 this.txtParametr1SharhBedehkar.Location = new System.Drawing.Point(214, 32);
                 this.txtParametr1SharhBedehkar.MaxLength = 120;
@@ -84,9 +84,9 @@ namespace Acc
                 this.txtParametr1CodeMarkaz3Bestankar.AllowDrop = true;
                 this.txtParametr1CodeMarkaz3Bestankar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr1CodeMarkaz3Bestankar.DataType = GeneralFRM.AminControl.TextType.String;
+                this.txtParametr1CodeMarkaz3Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeMarkaz3Bestankar.HistoryString = null;
-                this.txtParametr1CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.MoeinCode;
+                this.txtParametr1CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.Hesab;
                 this.txtParametr1CodeMarkaz3Bestankar.InsertVirgol = false;
                 this.txtParametr1CodeMarkaz3Bestankar.Location = new System.Drawing.Point(87, 58);
                 this.txtParametr1CodeMarkaz3Bestankar.MaxLength = 20;
@@ -111,9 +111,9 @@ namespace Acc
                 this.txtParametr1CodeMarkaz2Bestankar.AllowDrop = true;
                 this.txtParametr1CodeMarkaz2Bestankar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr1CodeMarkaz2Bestankar.DataType = GeneralFRM.AminControl.TextType.String;
+                this.txtParametr1CodeMarkaz2Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeMarkaz2Bestankar.HistoryString = null;
-                this.txtParametr1CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.MarkazHazinehCode2;
+                this.txtParametr1CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.Markaz2;
                 this.txtParametr1CodeMarkaz2Bestankar.InsertVirgol = false;
                 this.txtParametr1CodeMarkaz2Bestankar.Location = new System.Drawing.Point(212, 58);
                 this.txtParametr1CodeMarkaz2Bestankar.MaxLength = 20;
@@ -138,9 +138,9 @@ namespace Acc
                 this.txtParametr1CodeMarkaz1Bestankar.AllowDrop = true;
                 this.txtParametr1CodeMarkaz1Bestankar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr1CodeMarkaz1Bestankar.DataType = GeneralFRM.AminControl.TextType.String;
+                this.txtParametr1CodeMarkaz1Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeMarkaz1Bestankar.HistoryString = null;
-                this.txtParametr1CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.MarkazHazinehCode1;
+                this.txtParametr1CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.Markaz1;
                 this.txtParametr1CodeMarkaz1Bestankar.InsertVirgol = false;
                 this.txtParametr1CodeMarkaz1Bestankar.Location = new System.Drawing.Point(339, 58);
                 this.txtParametr1CodeMarkaz1Bestankar.MaxLength = 20;
@@ -165,9 +165,9 @@ namespace Acc
                 this.txtParametr1CodeHesabBestankar.AllowDrop = true;
                 this.txtParametr1CodeHesabBestankar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr1CodeHesabBestankar.DataType = GeneralFRM.AminControl.TextType.String;
+                this.txtParametr1CodeHesabBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeHesabBestankar.HistoryString = null;
-                this.txtParametr1CodeHesabBestankar.HistoryType = CL.General.HistoyType.HesabTafzili;
+                this.txtParametr1CodeHesabBestankar.HistoryType = CL.General.HistoyType.Hesab;
                 this.txtParametr1CodeHesabBestankar.InsertVirgol = false;
                 this.txtParametr1CodeHesabBestankar.Location = new System.Drawing.Point(466, 58);
                 this.txtParametr1CodeHesabBestankar.MaxLength = 20;
@@ -193,7 +193,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.lblParametr1TarafBestankar.AutoSize = true;
                 lblParametr1TarafBestankar.CurrentNamingControlDataBase =
-                    CL.General.NamingControlDataBase.History;
+                    CL.General.NamingControlDataBase.DataBaseSalMali;
                 this.lblParametr1TarafBestankar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
                 this.lblParametr1TarafBestankar.Location = new System.Drawing.Point(588, 61);
                 this.lblParametr1TarafBestankar.Name = "lblParametr1TarafBestankar";
@@ -207,9 +207,9 @@ namespace Acc
                 this.txtParametr1CodeMarkaz3Bedehkar.AllowDrop = true;
                 this.txtParametr1CodeMarkaz3Bedehkar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr1CodeMarkaz3Bedehkar.DataType = GeneralFRM.AminControl.TextType.String;
+                this.txtParametr1CodeMarkaz3Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeMarkaz3Bedehkar.HistoryString = null;
-                this.txtParametr1CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.MoeinCode;
+                this.txtParametr1CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.Hesab;
                 this.txtParametr1CodeMarkaz3Bedehkar.InsertVirgol = false;
                 this.txtParametr1CodeMarkaz3Bedehkar.Location = new System.Drawing.Point(87, 6);
                 this.txtParametr1CodeMarkaz3Bedehkar.MaxLength = 20;
@@ -234,9 +234,9 @@ namespace Acc
                 this.txtParametr1CodeMarkaz2Bedehkar.AllowDrop = true;
                 this.txtParametr1CodeMarkaz2Bedehkar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr1CodeMarkaz2Bedehkar.DataType = GeneralFRM.AminControl.TextType.String;
+                this.txtParametr1CodeMarkaz2Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeMarkaz2Bedehkar.HistoryString = null;
-                this.txtParametr1CodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.MarkazHazinehCode2;
+                this.txtParametr1CodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.Markaz2;
                 this.txtParametr1CodeMarkaz2Bedehkar.InsertVirgol = false;
                 this.txtParametr1CodeMarkaz2Bedehkar.Location = new System.Drawing.Point(212, 6);
                 this.txtParametr1CodeMarkaz2Bedehkar.MaxLength = 20;
@@ -261,9 +261,9 @@ namespace Acc
                 this.txtParametr1CodeMarkaz1Bedehkar.AllowDrop = true;
                 this.txtParametr1CodeMarkaz1Bedehkar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr1CodeMarkaz1Bedehkar.DataType = GeneralFRM.AminControl.TextType.String;
+                this.txtParametr1CodeMarkaz1Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeMarkaz1Bedehkar.HistoryString = null;
-                this.txtParametr1CodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.MarkazHazinehCode1;
+                this.txtParametr1CodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.Markaz1;
                 this.txtParametr1CodeMarkaz1Bedehkar.InsertVirgol = false;
                 this.txtParametr1CodeMarkaz1Bedehkar.Location = new System.Drawing.Point(339, 6);
                 this.txtParametr1CodeMarkaz1Bedehkar.MaxLength = 20;
@@ -288,9 +288,9 @@ namespace Acc
                 this.txtParametr1CodeHesabBedehkar.AllowDrop = true;
                 this.txtParametr1CodeHesabBedehkar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr1CodeHesabBedehkar.DataType = GeneralFRM.AminControl.TextType.String;
+                this.txtParametr1CodeHesabBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr1CodeHesabBedehkar.HistoryString = null;
-                this.txtParametr1CodeHesabBedehkar.HistoryType = CL.General.HistoyType.HesabTafzili;
+                this.txtParametr1CodeHesabBedehkar.HistoryType = CL.General.HistoyType.Hesab;
                 this.txtParametr1CodeHesabBedehkar.InsertVirgol = false;
                 this.txtParametr1CodeHesabBedehkar.Location = new System.Drawing.Point(466, 6);
                 this.txtParametr1CodeHesabBedehkar.MaxLength = 20;
@@ -316,7 +316,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.lblParametr1TarafBedehkar.AutoSize = true;
                 lblParametr1TarafBedehkar.CurrentNamingControlDataBase =
-                    CL.General.NamingControlDataBase.History;
+                    CL.General.NamingControlDataBase.DataBaseSalMali;
                 this.lblParametr1TarafBedehkar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
                 this.lblParametr1TarafBedehkar.Location = new System.Drawing.Point(588, 9);
                 this.lblParametr1TarafBedehkar.Name = "lblParametr1TarafBedehkar";
@@ -474,7 +474,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.lblParametr2SharhBestankar.AutoSize = true;
                 lblParametr2SharhBestankar.CurrentNamingControlDataBase =
-                    CL.General.NamingControlDataBase.History;
+                    CL.General.NamingControlDataBase.DataBaseSalMali;
                 this.lblParametr2SharhBestankar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
                 this.lblParametr2SharhBestankar.Location = new System.Drawing.Point(588, 87);
                 this.lblParametr2SharhBestankar.Name = "lblParametr2SharhBestankar";
@@ -488,9 +488,9 @@ namespace Acc
                 this.txtParametr2SharhBestankar.AllowDrop = true;
                 this.txtParametr2SharhBestankar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr2SharhBestankar.DataType = GeneralFRM.AminControl.TextType.String;
+                this.txtParametr2SharhBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2SharhBestankar.HistoryString = "SharhParametrSodorSanadTakmili";
-                this.txtParametr2SharhBestankar.HistoryType = CL.General.HistoyType.History;
+                this.txtParametr2SharhBestankar.HistoryType = CL.General.HistoyType.None;
                 this.txtParametr2SharhBestankar.InsertVirgol = false;
                 this.txtParametr2SharhBestankar.Location = new System.Drawing.Point(214, 84);
                 this.txtParametr2SharhBestankar.MaxLength = 120;
@@ -515,7 +515,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.lblParametr2SharhBedehkar.AutoSize = true;
                 lblParametr2SharhBedehkar.CurrentNamingControlDataBase =
-                    CL.General.NamingControlDataBase.History;
+                    CL.General.NamingControlDataBase.DataBaseSalMali;
                 this.lblParametr2SharhBedehkar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
                 this.lblParametr2SharhBedehkar.Location = new System.Drawing.Point(588, 35);
                 this.lblParametr2SharhBedehkar.Name = "lblParametr2SharhBedehkar";
@@ -529,9 +529,9 @@ namespace Acc
                 this.txtParametr2SharhBedehkar.AllowDrop = true;
                 this.txtParametr2SharhBedehkar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr2SharhBedehkar.DataType = GeneralFRM.AminControl.TextType.String;
+                this.txtParametr2SharhBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2SharhBedehkar.HistoryString = "SharhParametrSodorSanadTakmili";
-                this.txtParametr2SharhBedehkar.HistoryType = CL.General.HistoyType.History;
+                this.txtParametr2SharhBedehkar.HistoryType = CL.General.HistoyType.None;
                 this.txtParametr2SharhBedehkar.InsertVirgol = false;
                 this.txtParametr2SharhBedehkar.Location = new System.Drawing.Point(214, 32);
                 this.txtParametr2SharhBedehkar.MaxLength = 120;
@@ -555,9 +555,9 @@ namespace Acc
                 this.txtParametr2CodeMarkaz3Bestankar.AllowDrop = true;
                 this.txtParametr2CodeMarkaz3Bestankar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr2CodeMarkaz3Bestankar.DataType = GeneralFRM.AminControl.TextType.String;
+                this.txtParametr2CodeMarkaz3Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeMarkaz3Bestankar.HistoryString = null;
-                this.txtParametr2CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.MoeinCode;
+                this.txtParametr2CodeMarkaz3Bestankar.HistoryType = CL.General.HistoyType.Hesab;
                 this.txtParametr2CodeMarkaz3Bestankar.InsertVirgol = false;
                 this.txtParametr2CodeMarkaz3Bestankar.Location = new System.Drawing.Point(87, 58);
                 this.txtParametr2CodeMarkaz3Bestankar.MaxLength = 20;
@@ -582,9 +582,9 @@ namespace Acc
                 this.txtParametr2CodeMarkaz2Bestankar.AllowDrop = true;
                 this.txtParametr2CodeMarkaz2Bestankar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr2CodeMarkaz2Bestankar.DataType = GeneralFRM.AminControl.TextType.String;
+                this.txtParametr2CodeMarkaz2Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeMarkaz2Bestankar.HistoryString = null;
-                this.txtParametr2CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.MarkazHazinehCode2;
+                this.txtParametr2CodeMarkaz2Bestankar.HistoryType = CL.General.HistoyType.Markaz2;
                 this.txtParametr2CodeMarkaz2Bestankar.InsertVirgol = false;
                 this.txtParametr2CodeMarkaz2Bestankar.Location = new System.Drawing.Point(212, 58);
                 this.txtParametr2CodeMarkaz2Bestankar.MaxLength = 20;
@@ -609,9 +609,9 @@ namespace Acc
                 this.txtParametr2CodeMarkaz1Bestankar.AllowDrop = true;
                 this.txtParametr2CodeMarkaz1Bestankar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr2CodeMarkaz1Bestankar.DataType = GeneralFRM.AminControl.TextType.String;
+                this.txtParametr2CodeMarkaz1Bestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeMarkaz1Bestankar.HistoryString = null;
-                this.txtParametr2CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.MarkazHazinehCode1;
+                this.txtParametr2CodeMarkaz1Bestankar.HistoryType = CL.General.HistoyType.Markaz1;
                 this.txtParametr2CodeMarkaz1Bestankar.InsertVirgol = false;
                 this.txtParametr2CodeMarkaz1Bestankar.Location = new System.Drawing.Point(339, 58);
                 this.txtParametr2CodeMarkaz1Bestankar.MaxLength = 20;
@@ -636,9 +636,9 @@ namespace Acc
                 this.txtParametr2CodeHesabBestankar.AllowDrop = true;
                 this.txtParametr2CodeHesabBestankar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr2CodeHesabBestankar.DataType = GeneralFRM.AminControl.TextType.String;
+                this.txtParametr2CodeHesabBestankar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeHesabBestankar.HistoryString = null;
-                this.txtParametr2CodeHesabBestankar.HistoryType = CL.General.HistoyType.HesabTafzili;
+                this.txtParametr2CodeHesabBestankar.HistoryType = CL.General.HistoyType.Hesab;
                 this.txtParametr2CodeHesabBestankar.InsertVirgol = false;
                 this.txtParametr2CodeHesabBestankar.Location = new System.Drawing.Point(466, 58);
                 this.txtParametr2CodeHesabBestankar.MaxLength = 20;
@@ -664,7 +664,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.lblParametr2TarafBestankar.AutoSize = true;
                 lblParametr2TarafBestankar.CurrentNamingControlDataBase =
-                    CL.General.NamingControlDataBase.History;
+                    CL.General.NamingControlDataBase.DataBaseSalMali;
                 this.lblParametr2TarafBestankar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
                 this.lblParametr2TarafBestankar.Location = new System.Drawing.Point(588, 61);
                 this.lblParametr2TarafBestankar.Name = "lblParametr2TarafBestankar";
@@ -678,9 +678,9 @@ namespace Acc
                 this.txtParametr2CodeMarkaz3Bedehkar.AllowDrop = true;
                 this.txtParametr2CodeMarkaz3Bedehkar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr2CodeMarkaz3Bedehkar.DataType = GeneralFRM.AminControl.TextType.String;
+                this.txtParametr2CodeMarkaz3Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeMarkaz3Bedehkar.HistoryString = null;
-                this.txtParametr2CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.MoeinCode;
+                this.txtParametr2CodeMarkaz3Bedehkar.HistoryType = CL.General.HistoyType.Hesab;
                 this.txtParametr2CodeMarkaz3Bedehkar.InsertVirgol = false;
                 this.txtParametr2CodeMarkaz3Bedehkar.Location = new System.Drawing.Point(87, 6);
                 this.txtParametr2CodeMarkaz3Bedehkar.MaxLength = 20;
@@ -705,9 +705,9 @@ namespace Acc
                 this.txtParametr2CodeMarkaz2Bedehkar.AllowDrop = true;
                 this.txtParametr2CodeMarkaz2Bedehkar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr2CodeMarkaz2Bedehkar.DataType = GeneralFRM.AminControl.TextType.String;
+                this.txtParametr2CodeMarkaz2Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeMarkaz2Bedehkar.HistoryString = null;
-                this.txtParametr2CodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.MarkazHazinehCode2;
+                this.txtParametr2CodeMarkaz2Bedehkar.HistoryType = CL.General.HistoyType.Markaz2;
                 this.txtParametr2CodeMarkaz2Bedehkar.InsertVirgol = false;
                 this.txtParametr2CodeMarkaz2Bedehkar.Location = new System.Drawing.Point(212, 6);
                 this.txtParametr2CodeMarkaz2Bedehkar.MaxLength = 20;
@@ -732,9 +732,9 @@ namespace Acc
                 this.txtParametr2CodeMarkaz1Bedehkar.AllowDrop = true;
                 this.txtParametr2CodeMarkaz1Bedehkar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr2CodeMarkaz1Bedehkar.DataType = GeneralFRM.AminControl.TextType.String;
+                this.txtParametr2CodeMarkaz1Bedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeMarkaz1Bedehkar.HistoryString = null;
-                this.txtParametr2CodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.MarkazHazinehCode1;
+                this.txtParametr2CodeMarkaz1Bedehkar.HistoryType = CL.General.HistoyType.Markaz1;
                 this.txtParametr2CodeMarkaz1Bedehkar.InsertVirgol = false;
                 this.txtParametr2CodeMarkaz1Bedehkar.Location = new System.Drawing.Point(339, 6);
                 this.txtParametr2CodeMarkaz1Bedehkar.MaxLength = 20;
@@ -759,9 +759,9 @@ namespace Acc
                 this.txtParametr2CodeHesabBedehkar.AllowDrop = true;
                 this.txtParametr2CodeHesabBedehkar.Anchor =
                     (AnchorStyles.Top | AnchorStyles.Right);
-                this.txtParametr2CodeHesabBedehkar.DataType = GeneralFRM.AminControl.TextType.String;
+                this.txtParametr2CodeHesabBedehkar.DataType = GeneralFRM.FennotroControl.TextType.Text;
                 this.txtParametr2CodeHesabBedehkar.HistoryString = null;
-                this.txtParametr2CodeHesabBedehkar.HistoryType = CL.General.HistoyType.HesabTafzili;
+                this.txtParametr2CodeHesabBedehkar.HistoryType = CL.General.HistoyType.Hesab;
                 this.txtParametr2CodeHesabBedehkar.InsertVirgol = false;
                 this.txtParametr2CodeHesabBedehkar.Location = new System.Drawing.Point(466, 6);
                 this.txtParametr2CodeHesabBedehkar.MaxLength = 20;
@@ -787,7 +787,7 @@ namespace Acc
                     (AnchorStyles.Top | AnchorStyles.Right);
                 this.lblParametr2TarafBedehkar.AutoSize = true;
                 lblParametr2TarafBedehkar.CurrentNamingControlDataBase =
-                    CL.General.NamingControlDataBase.History;
+                    CL.General.NamingControlDataBase.DataBaseSalMali;
                 this.lblParametr2TarafBedehkar.ImeMode = System.Windows.Forms.ImeMode.NoControl;
                 this.lblParametr2TarafBedehkar.Location = new System.Drawing.Point(588, 9);
                 this.lblParametr2TarafBedehkar.Name = "lblParametr2TarafBedehkar";

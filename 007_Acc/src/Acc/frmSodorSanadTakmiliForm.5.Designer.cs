@@ -26,9 +26,9 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr4CodeMarkaz2Bedehkar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr4CodeMarkaz2Bedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr4CodeMarkaz2Bedehkar.DataType = TextType.Integer;
+            this.txtParametr4CodeMarkaz2Bedehkar.DataType = TextType.Number;
             this.txtParametr4CodeMarkaz2Bedehkar.HistoryString = null;
-            this.txtParametr4CodeMarkaz2Bedehkar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazHazine;
+            this.txtParametr4CodeMarkaz2Bedehkar.HistoryType = HistoyType.None;
             this.txtParametr4CodeMarkaz2Bedehkar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr4CodeMarkaz2Bedehkar).Location = new System.Drawing.Point(212, 6);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr4CodeMarkaz2Bedehkar).MaxLength = 20;
@@ -51,9 +51,9 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr4CodeMarkaz1Bedehkar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr4CodeMarkaz1Bedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr4CodeMarkaz1Bedehkar.DataType = TextType.Integer;
+            this.txtParametr4CodeMarkaz1Bedehkar.DataType = TextType.Number;
             this.txtParametr4CodeMarkaz1Bedehkar.HistoryString = null;
-            this.txtParametr4CodeMarkaz1Bedehkar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazPersonal;
+            this.txtParametr4CodeMarkaz1Bedehkar.HistoryType = HistoyType.None;
             this.txtParametr4CodeMarkaz1Bedehkar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr4CodeMarkaz1Bedehkar).Location = new System.Drawing.Point(339, 6);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr4CodeMarkaz1Bedehkar).MaxLength = 20;
@@ -76,9 +76,9 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr4CodeHesabBedehkar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr4CodeHesabBedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr4CodeHesabBedehkar.DataType = TextType.Integer;
+            this.txtParametr4CodeHesabBedehkar.DataType = TextType.Number;
             this.txtParametr4CodeHesabBedehkar.HistoryString = null;
-            this.txtParametr4CodeHesabBedehkar.HistoryType = HistoyType.KhadamatParametr4CodeHesab;
+            this.txtParametr4CodeHesabBedehkar.HistoryType = HistoyType.Hesab;
             this.txtParametr4CodeHesabBedehkar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr4CodeHesabBedehkar).Location = new System.Drawing.Point(466, 6);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr4CodeHesabBedehkar).MaxLength = 20;
@@ -101,7 +101,7 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.lblParametr4TarafBedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             ((System.Windows.Forms.Control)this.lblParametr4TarafBedehkar).AutoSize = true;
-            this.lblParametr4TarafBedehkar.CurrentNamingControlDataBase = NamingControlDataBase.One;
+            this.lblParametr4TarafBedehkar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Label)this.lblParametr4TarafBedehkar).ImeMode = System.Windows.Forms.ImeMode.NoControl;
             ((System.Windows.Forms.Control)this.lblParametr4TarafBedehkar).Location = new System.Drawing.Point(588, 9);
             ((System.Windows.Forms.Control)this.lblParametr4TarafBedehkar).Name = "lblParametr4TarafBedehkar";
@@ -259,7 +259,7 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.lblParametr5SharhBestankar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             ((System.Windows.Forms.Control)this.lblParametr5SharhBestankar).AutoSize = true;
-            this.lblParametr5SharhBestankar.CurrentNamingControlDataBase = NamingControlDataBase.One;
+            this.lblParametr5SharhBestankar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Label)this.lblParametr5SharhBestankar).ImeMode = System.Windows.Forms.ImeMode.NoControl;
             ((System.Windows.Forms.Control)this.lblParametr5SharhBestankar).Location = new System.Drawing.Point(588, 87);
             ((System.Windows.Forms.Control)this.lblParametr5SharhBestankar).Name = "lblParametr5SharhBestankar";
@@ -273,9 +273,9 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr5SharhBestankar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr5SharhBestankar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr5SharhBestankar.DataType = TextType.Integer;
+            this.txtParametr5SharhBestankar.DataType = TextType.Number;
             this.txtParametr5SharhBestankar.HistoryString = "SharhParametrSodorSanadTakmili";
-            this.txtParametr5SharhBestankar.HistoryType = HistoyType.SharhParametrSodorSanadTakmili;
+            this.txtParametr5SharhBestankar.HistoryType = HistoyType.None;
             this.txtParametr5SharhBestankar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr5SharhBestankar).Location = new System.Drawing.Point(214, 84);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr5SharhBestankar).MaxLength = 120;
@@ -297,7 +297,7 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.lblParametr5SharhBedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             ((System.Windows.Forms.Control)this.lblParametr5SharhBedehkar).AutoSize = true;
-            this.lblParametr5SharhBedehkar.CurrentNamingControlDataBase = NamingControlDataBase.One;
+            this.lblParametr5SharhBedehkar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Label)this.lblParametr5SharhBedehkar).ImeMode = System.Windows.Forms.ImeMode.NoControl;
             ((System.Windows.Forms.Control)this.lblParametr5SharhBedehkar).Location = new System.Drawing.Point(588, 35);
             ((System.Windows.Forms.Control)this.lblParametr5SharhBedehkar).Name = "lblParametr5SharhBedehkar";
@@ -311,9 +311,9 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr5SharhBedehkar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr5SharhBedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr5SharhBedehkar.DataType = TextType.Integer;
+            this.txtParametr5SharhBedehkar.DataType = TextType.Number;
             this.txtParametr5SharhBedehkar.HistoryString = "SharhParametrSodorSanadTakmili";
-            this.txtParametr5SharhBedehkar.HistoryType = HistoyType.SharhParametrSodorSanadTakmili;
+            this.txtParametr5SharhBedehkar.HistoryType = HistoyType.None;
             this.txtParametr5SharhBedehkar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr5SharhBedehkar).Location = new System.Drawing.Point(214, 32);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr5SharhBedehkar).MaxLength = 120;
@@ -335,9 +335,9 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz3Bestankar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz3Bestankar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr5CodeMarkaz3Bestankar.DataType = TextType.Integer;
+            this.txtParametr5CodeMarkaz3Bestankar.DataType = TextType.Number;
             this.txtParametr5CodeMarkaz3Bestankar.HistoryString = null;
-            this.txtParametr5CodeMarkaz3Bestankar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazProje;
+            this.txtParametr5CodeMarkaz3Bestankar.HistoryType = HistoyType.None;
             this.txtParametr5CodeMarkaz3Bestankar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz3Bestankar).Location = new System.Drawing.Point(87, 58);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr5CodeMarkaz3Bestankar).MaxLength = 20;
@@ -360,9 +360,9 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz2Bestankar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz2Bestankar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr5CodeMarkaz2Bestankar.DataType = TextType.Integer;
+            this.txtParametr5CodeMarkaz2Bestankar.DataType = TextType.Number;
             this.txtParametr5CodeMarkaz2Bestankar.HistoryString = null;
-            this.txtParametr5CodeMarkaz2Bestankar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazHazine;
+            this.txtParametr5CodeMarkaz2Bestankar.HistoryType = HistoyType.None;
             this.txtParametr5CodeMarkaz2Bestankar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz2Bestankar).Location = new System.Drawing.Point(212, 58);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr5CodeMarkaz2Bestankar).MaxLength = 20;
@@ -385,9 +385,9 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz1Bestankar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz1Bestankar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr5CodeMarkaz1Bestankar.DataType = TextType.Integer;
+            this.txtParametr5CodeMarkaz1Bestankar.DataType = TextType.Number;
             this.txtParametr5CodeMarkaz1Bestankar.HistoryString = null;
-            this.txtParametr5CodeMarkaz1Bestankar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazPersonal;
+            this.txtParametr5CodeMarkaz1Bestankar.HistoryType = HistoyType.None;
             this.txtParametr5CodeMarkaz1Bestankar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz1Bestankar).Location = new System.Drawing.Point(339, 58);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr5CodeMarkaz1Bestankar).MaxLength = 20;
@@ -410,9 +410,9 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr5CodeHesabBestankar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr5CodeHesabBestankar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr5CodeHesabBestankar.DataType = TextType.Integer;
+            this.txtParametr5CodeHesabBestankar.DataType = TextType.Number;
             this.txtParametr5CodeHesabBestankar.HistoryString = null;
-            this.txtParametr5CodeHesabBestankar.HistoryType = HistoyType.KhadamatParametr4CodeHesab;
+            this.txtParametr5CodeHesabBestankar.HistoryType = HistoyType.Hesab;
             this.txtParametr5CodeHesabBestankar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr5CodeHesabBestankar).Location = new System.Drawing.Point(466, 58);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr5CodeHesabBestankar).MaxLength = 20;
@@ -435,7 +435,7 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.lblParametr5TarafBestankar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             ((System.Windows.Forms.Control)this.lblParametr5TarafBestankar).AutoSize = true;
-            this.lblParametr5TarafBestankar.CurrentNamingControlDataBase = NamingControlDataBase.One;
+            this.lblParametr5TarafBestankar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Label)this.lblParametr5TarafBestankar).ImeMode = System.Windows.Forms.ImeMode.NoControl;
             ((System.Windows.Forms.Control)this.lblParametr5TarafBestankar).Location = new System.Drawing.Point(588, 61);
             ((System.Windows.Forms.Control)this.lblParametr5TarafBestankar).Name = "lblParametr5TarafBestankar";
@@ -449,9 +449,9 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz3Bedehkar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz3Bedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr5CodeMarkaz3Bedehkar.DataType = TextType.Integer;
+            this.txtParametr5CodeMarkaz3Bedehkar.DataType = TextType.Number;
             this.txtParametr5CodeMarkaz3Bedehkar.HistoryString = null;
-            this.txtParametr5CodeMarkaz3Bedehkar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazProje;
+            this.txtParametr5CodeMarkaz3Bedehkar.HistoryType = HistoyType.None;
             this.txtParametr5CodeMarkaz3Bedehkar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz3Bedehkar).Location = new System.Drawing.Point(87, 6);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr5CodeMarkaz3Bedehkar).MaxLength = 20;
@@ -474,9 +474,9 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz2Bedehkar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz2Bedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr5CodeMarkaz2Bedehkar.DataType = TextType.Integer;
+            this.txtParametr5CodeMarkaz2Bedehkar.DataType = TextType.Number;
             this.txtParametr5CodeMarkaz2Bedehkar.HistoryString = null;
-            this.txtParametr5CodeMarkaz2Bedehkar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazHazine;
+            this.txtParametr5CodeMarkaz2Bedehkar.HistoryType = HistoyType.None;
             this.txtParametr5CodeMarkaz2Bedehkar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz2Bedehkar).Location = new System.Drawing.Point(212, 6);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr5CodeMarkaz2Bedehkar).MaxLength = 20;
@@ -499,9 +499,9 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz1Bedehkar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz1Bedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr5CodeMarkaz1Bedehkar.DataType = TextType.Integer;
+            this.txtParametr5CodeMarkaz1Bedehkar.DataType = TextType.Number;
             this.txtParametr5CodeMarkaz1Bedehkar.HistoryString = null;
-            this.txtParametr5CodeMarkaz1Bedehkar.HistoryType = HistoyType.KhadamatParametr4CodeMarkazPersonal;
+            this.txtParametr5CodeMarkaz1Bedehkar.HistoryType = HistoyType.None;
             this.txtParametr5CodeMarkaz1Bedehkar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr5CodeMarkaz1Bedehkar).Location = new System.Drawing.Point(339, 6);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr5CodeMarkaz1Bedehkar).MaxLength = 20;
@@ -524,9 +524,9 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.txtParametr5CodeHesabBedehkar).AllowDrop = true;
             ((System.Windows.Forms.Control)this.txtParametr5CodeHesabBedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtParametr5CodeHesabBedehkar.DataType = TextType.Integer;
+            this.txtParametr5CodeHesabBedehkar.DataType = TextType.Number;
             this.txtParametr5CodeHesabBedehkar.HistoryString = null;
-            this.txtParametr5CodeHesabBedehkar.HistoryType = HistoyType.KhadamatParametr4CodeHesab;
+            this.txtParametr5CodeHesabBedehkar.HistoryType = HistoyType.Hesab;
             this.txtParametr5CodeHesabBedehkar.InsertVirgol = false;
             ((System.Windows.Forms.Control)this.txtParametr5CodeHesabBedehkar).Location = new System.Drawing.Point(466, 6);
             ((System.Windows.Forms.TextBoxBase)this.txtParametr5CodeHesabBedehkar).MaxLength = 20;
@@ -549,7 +549,7 @@ namespace Acc
             // 
             ((System.Windows.Forms.Control)this.lblParametr5TarafBedehkar).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             ((System.Windows.Forms.Control)this.lblParametr5TarafBedehkar).AutoSize = true;
-            this.lblParametr5TarafBedehkar.CurrentNamingControlDataBase = NamingControlDataBase.One;
+            this.lblParametr5TarafBedehkar.CurrentNamingControlDataBase = NamingControlDataBase.DataBaseSalMali;
             ((System.Windows.Forms.Label)this.lblParametr5TarafBedehkar).ImeMode = System.Windows.Forms.ImeMode.NoControl;
             ((System.Windows.Forms.Control)this.lblParametr5TarafBedehkar).Location = new System.Drawing.Point(588, 9);
             ((System.Windows.Forms.Control)this.lblParametr5TarafBedehkar).Name = "lblParametr5TarafBedehkar";

@@ -878,7 +878,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             // 
             this.lblTypeMarkaz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTypeMarkaz.AutoSize = true;
-            this.lblTypeMarkaz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.lblTypeMarkaz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTypeMarkaz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTypeMarkaz.Location = new System.Drawing.Point(162, 43);
             this.lblTypeMarkaz.Name = "lblTypeMarkaz";
@@ -951,7 +951,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close_21;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -968,7 +968,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             // lblInform1
             // 
             this.lblInform1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.lblInform1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform1.ForeColor = System.Drawing.Color.Red;
             this.lblInform1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblInform1.Location = new System.Drawing.Point(50, -2);
@@ -984,7 +984,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete_16;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -1003,7 +1003,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Acceptable;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

@@ -14,7 +14,7 @@ using cynevo.resources;
 using cynevo.controls;
 using cynevo.renvivex.Cash;
 using cynevo.renvivex.Cash.New;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.classCA;
 using static CL.General;
 using CL.documents;
@@ -54,11 +54,11 @@ namespace alleLor
             this.clmnDeleteRowCheq.DefaultCellStyle.NullValue = null;
             this.clmnEditRowCheq.DefaultCellStyle.NullValue = null;
             this.clmnMablagCheq.FormatColumnCynevo = "N0";
-            this.clmnMablagCheq.HistoryType = HistoyType.Kalameh;
+            this.clmnMablagCheq.HistoryType = HistoyType.None;
             this.clmnMablagCheq.HistoryString = "MalagCheqCash";
-            this.clmnNumCheq.HistoryType = HistoyType.Kalameh;
+            this.clmnNumCheq.HistoryType = HistoyType.None;
             this.clmnNumCheq.HistoryString = "NumCheq";
-            this.clmnTozihat.HistoryType = HistoyType.Kalameh;
+            this.clmnTozihat.HistoryType = HistoyType.None;
             this.clmnTozihat.HistoryString = "BabatCash";
             cynevoControl.GridListManage.FetchColor(dgvList);
             dgvList.ReturnColumnFirst = clmnMablagCheq;
@@ -686,7 +686,7 @@ namespace alleLor
                     return true;
                 }
             }
-            catch (Exception x) { Logger.Log(Logger.LogLayer.UI, x, "internal bool LoadArticle(axCashArticle item)"); }
+            catch (Exception x) { Logger.Log(Logger.LogLayer.PRL, x, "internal bool LoadArticle(axCashArticle item)"); }
             // This returns false both when CheckItemTypeForAdd rejects the item and when adding
             // throws, which is only logged.
             return false;
@@ -767,7 +767,7 @@ namespace alleLor
         private void dgvList_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             dgvList[e.ColumnIndex, e.RowIndex].Value = null;
-            Logger.Log(Logger.LogLayer.UI, e.Exception, "clmn:" + dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex+1).ToString());
+            Logger.Log(Logger.LogLayer.PRL, e.Exception, "clmn:" + dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex+1).ToString());
             e.Cancel = true;
             if (OnCellDataError != null)
                 OnCellDataError(e);
@@ -864,7 +864,7 @@ namespace alleLor
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "clmnRadif";
-            this.dgvList.ReturnSearchTypeColumn = SearchTypeColumn.None;
+            this.dgvList.ReturnSearchTypeColumn = SearchTypeColumn.And;
             this.dgvList.RowHeadersWidth = 50;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(1023, 190);
@@ -923,7 +923,7 @@ namespace alleLor
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnCashType
@@ -953,7 +953,7 @@ namespace alleLor
             this.clmnMablagCheq.NameField = "";
             this.clmnMablagCheq.NameFieldInSetupBool = null;
             this.clmnMablagCheq.NameFieldInSetupString = "";
-            this.clmnMablagCheq.SearchColumnType = FilterTypeColumn.None;
+            this.clmnMablagCheq.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnNumCheq
             // 
@@ -975,7 +975,7 @@ namespace alleLor
             this.clmnNumCheq.NameField = "";
             this.clmnNumCheq.NameFieldInSetupBool = null;
             this.clmnNumCheq.NameFieldInSetupString = "";
-            this.clmnNumCheq.SearchColumnType = FilterTypeColumn.None;
+            this.clmnNumCheq.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnGariMabda
             // 
@@ -1012,7 +1012,7 @@ namespace alleLor
             this.clmnTozihat.NameField = "";
             this.clmnTozihat.NameFieldInSetupBool = null;
             this.clmnTozihat.NameFieldInSetupString = "";
-            this.clmnTozihat.SearchColumnType = FilterTypeColumn.None;
+            this.clmnTozihat.SearchColumnType = FilterTypeColumn.InText;
             // 
             // clmnEditRowCheq
             // 

@@ -73,9 +73,9 @@ namespace alleLor
             this.txtSumPos.AllowDrop = true;
             this.txtSumPos.BackColor = System.Drawing.SystemColors.Window;
             this.txtSumPos.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtSumPos.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtSumPos.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSumPos.HistoryString = null;
-            this.txtSumPos.HistoryType = CL.General.HistoyType.Both;
+            this.txtSumPos.HistoryType = CL.General.HistoyType.None;
             this.txtSumPos.InsertVirgol = true;
             this.txtSumPos.Location = new System.Drawing.Point(13, 11);
             this.txtSumPos.MaxNumber = new decimal(new int[] {
@@ -98,7 +98,7 @@ namespace alleLor
             // lblSumPos
             // 
             this.lblSumPos.AutoSize = true;
-            this.lblSumPos.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Label;
+            this.lblSumPos.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSumPos.ForeColor = System.Drawing.Color.Crimson;
             this.lblSumPos.Location = new System.Drawing.Point(119, 11);
             this.lblSumPos.Name = "lblSumPos";
@@ -111,7 +111,7 @@ namespace alleLor
             // lblSumPosIcon
             // 
             this.lblSumPosIcon.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblSumPosIcon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Label;
+            this.lblSumPosIcon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSumPosIcon.Cursor = System.Windows.Forms.Cursors.SizeAll;
             this.lblSumPosIcon.ForeColor = System.Drawing.Color.Crimson;
             this.lblSumPosIcon.Image = global::cynevo.renvivex.Properties.Resources.cashier_of_vintage_design_in_side_view_1_;
@@ -146,9 +146,9 @@ namespace alleLor
             this.txtSumCheq.AllowDrop = true;
             this.txtSumCheq.BackColor = System.Drawing.SystemColors.Window;
             this.txtSumCheq.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtSumCheq.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtSumCheq.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSumCheq.HistoryString = null;
-            this.txtSumCheq.HistoryType = CL.General.HistoyType.Both;
+            this.txtSumCheq.HistoryType = CL.General.HistoyType.None;
             this.txtSumCheq.InsertVirgol = true;
             this.txtSumCheq.Location = new System.Drawing.Point(17, 9);
             this.txtSumCheq.MaxNumber = new decimal(new int[] {
@@ -171,7 +171,7 @@ namespace alleLor
             // lblSumCheq
             // 
             this.lblSumCheq.AutoSize = true;
-            this.lblSumCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Label;
+            this.lblSumCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSumCheq.ForeColor = System.Drawing.Color.Blue;
             this.lblSumCheq.Location = new System.Drawing.Point(119, 9);
             this.lblSumCheq.Name = "lblSumCheq";
@@ -184,7 +184,7 @@ namespace alleLor
             // lblSumCheqIcon
             // 
             this.lblSumCheqIcon.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblSumCheqIcon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Label;
+            this.lblSumCheqIcon.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSumCheqIcon.Cursor = System.Windows.Forms.Cursors.SizeAll;
             this.lblSumCheqIcon.ForeColor = System.Drawing.Color.Blue;
             this.lblSumCheqIcon.Image = global::cynevo.renvivex.Properties.Resources.cheque;
@@ -217,7 +217,7 @@ namespace alleLor
             // lblMablagForm
             // 
             this.lblMablagForm.AutoSize = true;
-            this.lblMablagForm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Label;
+            this.lblMablagForm.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagForm.ForeColor = System.Drawing.Color.Navy;
             this.lblMablagForm.Location = new System.Drawing.Point(119, 9);
             this.lblMablagForm.Name = "lblMablagForm";
@@ -231,9 +231,9 @@ namespace alleLor
             // 
             this.txtMablagForm.AllowDrop = true;
             this.txtMablagForm.BackColor = System.Drawing.SystemColors.Window;
-            this.txtMablagForm.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagForm.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagForm.HistoryString = null;
-            this.txtMablagForm.HistoryType = CL.General.HistoyType.Both;
+            this.txtMablagForm.HistoryType = CL.General.HistoyType.None;
             this.txtMablagForm.InsertVirgol = true;
             this.txtMablagForm.Location = new System.Drawing.Point(13, 6);
             this.txtMablagForm.MaxNumber = new decimal(new int[] {
@@ -258,7 +258,7 @@ namespace alleLor
             this.btnPrintForm.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnPrintForm.CheckRoleClick = true;
             this.btnPrintForm.Image = ((System.Drawing.Image)(resources.GetObject("btnPrintForm.Image")));
-            this.btnPrintForm.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.UndoPrint;
+            this.btnPrintForm.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Back;
             this.btnPrintForm.KeyDownUp2Tab = false;
             this.btnPrintForm.KeyLeftRight2DownUp = true;
             this.btnPrintForm.Location = new System.Drawing.Point(805, 3);
@@ -277,7 +277,7 @@ namespace alleLor
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(682, 3);
@@ -295,7 +295,7 @@ namespace alleLor
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(928, 3);

@@ -166,7 +166,7 @@ namespace syviRo
             this.dgvFaktor.ReadOnly = true;
             this.dgvFaktor.ReturnColumnFirst = null;
             this.dgvFaktor.ColumnRadif = "";
-            this.dgvFaktor.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvFaktor.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -191,7 +191,7 @@ namespace syviRo
             // clmnNameKala
             // 
             this.clmnNameKala.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.General;
+            this.clmnNameKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnNameKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameKala.Filtering = true;
@@ -209,11 +209,11 @@ namespace syviRo
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
             this.clmnNameKala.ReadOnly = true;
-            this.clmnNameKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1
             // 
-            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.General;
+            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnTedad1.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTedad1.Filtering = true;
@@ -231,12 +231,12 @@ namespace syviRo
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
             this.clmnTedad1.ReadOnly = true;
-            this.clmnTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTedad1.Width = 60;
             // 
             // clmnMablag
             // 
-            this.clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.General;
+            this.clmnMablag.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             dataGridViewCellStyle4.Format = "N0";
             dataGridViewCellStyle4.NullValue = null;
             this.clmnMablag.DefaultCellStyle = dataGridViewCellStyle4;
@@ -257,7 +257,7 @@ namespace syviRo
             this.clmnMablag.NameFieldInSetupBool = null;
             this.clmnMablag.NameFieldInSetupString = "";
             this.clmnMablag.ReadOnly = true;
-            this.clmnMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablag.Width = 80;
             // 
             // tableLayoutPanel3
@@ -328,7 +328,7 @@ namespace syviRo
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.ForeColor = System.Drawing.SystemColors.HotTrack;
             this.labelAmin1.Location = new System.Drawing.Point(245, 9);
             this.labelAmin1.Name = "labelAmin1";
@@ -342,7 +342,7 @@ namespace syviRo
             // 
             this.txtTedadArticle.AllowDrop = true;
             this.txtTedadArticle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedadArticle.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTedadArticle.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedadArticle.HistoryString = null;
             this.txtTedadArticle.HistoryType = CL.General.HistoyType.None;
             this.txtTedadArticle.InsertVirgol = false;
@@ -368,7 +368,7 @@ namespace syviRo
             // 
             this.txtJamTedad1.AllowDrop = true;
             this.txtJamTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtJamTedad1.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtJamTedad1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtJamTedad1.HistoryString = null;
             this.txtJamTedad1.HistoryType = CL.General.HistoyType.None;
             this.txtJamTedad1.InsertVirgol = false;
@@ -394,7 +394,7 @@ namespace syviRo
             // 
             this.lblJamGhabelPardakht.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblJamGhabelPardakht.AutoSize = true;
-            this.lblJamGhabelPardakht.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblJamGhabelPardakht.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblJamGhabelPardakht.ForeColor = System.Drawing.SystemColors.HotTrack;
             this.lblJamGhabelPardakht.Location = new System.Drawing.Point(90, 9);
             this.lblJamGhabelPardakht.Name = "lblJamGhabelPardakht";
@@ -408,7 +408,7 @@ namespace syviRo
             // 
             this.txtJamGhabelPardakht.AllowDrop = true;
             this.txtJamGhabelPardakht.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtJamGhabelPardakht.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtJamGhabelPardakht.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtJamGhabelPardakht.HistoryString = null;
             this.txtJamGhabelPardakht.HistoryType = CL.General.HistoyType.None;
             this.txtJamGhabelPardakht.InsertVirgol = false;
@@ -465,7 +465,7 @@ namespace syviRo
             // 
             this.lblDateFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDateFaktor.AutoSize = true;
-            this.lblDateFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateFaktor.ForeColor = System.Drawing.SystemColors.HotTrack;
             this.lblDateFaktor.Location = new System.Drawing.Point(84, 9);
             this.lblDateFaktor.Name = "lblDateFaktor";
@@ -479,7 +479,7 @@ namespace syviRo
             // 
             this.lblNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNum1.AutoSize = true;
-            this.lblNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNum1.ForeColor = System.Drawing.SystemColors.HotTrack;
             this.lblNum1.Location = new System.Drawing.Point(242, 10);
             this.lblNum1.Name = "lblNum1";
@@ -493,7 +493,7 @@ namespace syviRo
             // 
             this.txtNum1.AllowDrop = true;
             this.txtNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNum1.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNum1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNum1.HistoryString = null;
             this.txtNum1.HistoryType = CL.General.HistoyType.None;
             this.txtNum1.InsertVirgol = false;
@@ -567,7 +567,7 @@ namespace syviRo
             // 
             this.labelAmin3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin3.AutoSize = true;
-            this.labelAmin3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin3.ForeColor = System.Drawing.SystemColors.HotTrack;
             this.labelAmin3.Location = new System.Drawing.Point(219, 48);
             this.labelAmin3.Name = "labelAmin3";
@@ -581,7 +581,7 @@ namespace syviRo
             // 
             this.txtJamGhabelPardakhtMain.AllowDrop = true;
             this.txtJamGhabelPardakhtMain.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtJamGhabelPardakhtMain.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtJamGhabelPardakhtMain.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtJamGhabelPardakhtMain.HistoryString = null;
             this.txtJamGhabelPardakhtMain.HistoryType = CL.General.HistoyType.None;
             this.txtJamGhabelPardakhtMain.InsertVirgol = true;
@@ -606,9 +606,9 @@ namespace syviRo
             // 
             this.txtAvarezKol3.AllowDrop = true;
             this.txtAvarezKol3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAvarezKol3.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtAvarezKol3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAvarezKol3.HistoryString = "MablagAvarezFaktor";
-            this.txtAvarezKol3.HistoryType = CL.General.HistoyType.History;
+            this.txtAvarezKol3.HistoryType = CL.General.HistoyType.None;
             this.txtAvarezKol3.InsertVirgol = true;
             this.txtAvarezKol3.Location = new System.Drawing.Point(108, 18);
             this.txtAvarezKol3.MaxLength = 20;
@@ -631,7 +631,7 @@ namespace syviRo
             // lblAvarez3
             // 
             this.lblAvarez3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblAvarez3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAvarez3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAvarez3.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblAvarez3.ForeColor = System.Drawing.Color.DarkCyan;
             this.lblAvarez3.ImeMode = System.Windows.Forms.ImeMode.NoControl;
@@ -648,7 +648,7 @@ namespace syviRo
             // 
             this.txtAvarezKol2.AllowDrop = true;
             this.txtAvarezKol2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAvarezKol2.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtAvarezKol2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAvarezKol2.HistoryString = null;
             this.txtAvarezKol2.HistoryType = CL.General.HistoyType.None;
             this.txtAvarezKol2.InsertVirgol = true;
@@ -674,7 +674,7 @@ namespace syviRo
             // label6
             // 
             this.label6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.label6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.label6.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.label6.ForeColor = System.Drawing.Color.DarkCyan;
             this.label6.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.label6.Location = new System.Drawing.Point(446, 41);
@@ -690,9 +690,9 @@ namespace syviRo
             // 
             this.txtDarSadAvarez.AllowDrop = true;
             this.txtDarSadAvarez.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDarSadAvarez.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtDarSadAvarez.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDarSadAvarez.HistoryString = "DarsadAvarezFaktor";
-            this.txtDarSadAvarez.HistoryType = CL.General.HistoyType.History;
+            this.txtDarSadAvarez.HistoryType = CL.General.HistoyType.None;
             this.txtDarSadAvarez.InsertVirgol = true;
             this.txtDarSadAvarez.Location = new System.Drawing.Point(414, 19);
             this.txtDarSadAvarez.MaxNumber = new decimal(new int[] {
@@ -714,7 +714,7 @@ namespace syviRo
             // lblDarSadAvarez
             // 
             this.lblDarSadAvarez.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblDarSadAvarez.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDarSadAvarez.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDarSadAvarez.ForeColor = System.Drawing.Color.DarkCyan;
             this.lblDarSadAvarez.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDarSadAvarez.Location = new System.Drawing.Point(446, 14);
@@ -748,7 +748,7 @@ namespace syviRo
             // 
             this.lblJamMablagPasAzTakhfif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblJamMablagPasAzTakhfif.AutoSize = true;
-            this.lblJamMablagPasAzTakhfif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblJamMablagPasAzTakhfif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblJamMablagPasAzTakhfif.ForeColor = System.Drawing.Color.Navy;
             this.lblJamMablagPasAzTakhfif.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblJamMablagPasAzTakhfif.Location = new System.Drawing.Point(219, 47);
@@ -764,7 +764,7 @@ namespace syviRo
             // 
             this.txtJamMablagPasAzTakhfif.AllowDrop = true;
             this.txtJamMablagPasAzTakhfif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtJamMablagPasAzTakhfif.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtJamMablagPasAzTakhfif.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtJamMablagPasAzTakhfif.HistoryString = null;
             this.txtJamMablagPasAzTakhfif.HistoryType = CL.General.HistoyType.None;
             this.txtJamMablagPasAzTakhfif.InsertVirgol = true;
@@ -790,7 +790,7 @@ namespace syviRo
             // lblTakhfif3
             // 
             this.lblTakhfif3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblTakhfif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTakhfif3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTakhfif3.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblTakhfif3.ForeColor = System.Drawing.Color.Red;
             this.lblTakhfif3.ImeMode = System.Windows.Forms.ImeMode.NoControl;
@@ -807,9 +807,9 @@ namespace syviRo
             // 
             this.txtTakhfifKol3.AllowDrop = true;
             this.txtTakhfifKol3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTakhfifKol3.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTakhfifKol3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTakhfifKol3.HistoryString = "MablagTakhfifFaktor";
-            this.txtTakhfifKol3.HistoryType = CL.General.HistoyType.History;
+            this.txtTakhfifKol3.HistoryType = CL.General.HistoyType.None;
             this.txtTakhfifKol3.InsertVirgol = true;
             this.txtTakhfifKol3.Location = new System.Drawing.Point(109, 18);
             this.txtTakhfifKol3.MaxLength = 20;
@@ -833,7 +833,7 @@ namespace syviRo
             // 
             this.txtTakhfifKol2.AllowDrop = true;
             this.txtTakhfifKol2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTakhfifKol2.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTakhfifKol2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTakhfifKol2.HistoryString = null;
             this.txtTakhfifKol2.HistoryType = CL.General.HistoyType.None;
             this.txtTakhfifKol2.InsertVirgol = true;
@@ -859,7 +859,7 @@ namespace syviRo
             // lblTakhfifKol2
             // 
             this.lblTakhfifKol2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblTakhfifKol2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTakhfifKol2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTakhfifKol2.ForeColor = System.Drawing.Color.Red;
             this.lblTakhfifKol2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTakhfifKol2.Location = new System.Drawing.Point(447, 41);
@@ -875,9 +875,9 @@ namespace syviRo
             // 
             this.txtDarSadTakhfif.AllowDrop = true;
             this.txtDarSadTakhfif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDarSadTakhfif.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtDarSadTakhfif.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDarSadTakhfif.HistoryString = "DarsadTakhfifFaktor";
-            this.txtDarSadTakhfif.HistoryType = CL.General.HistoyType.History;
+            this.txtDarSadTakhfif.HistoryType = CL.General.HistoyType.None;
             this.txtDarSadTakhfif.InsertVirgol = true;
             this.txtDarSadTakhfif.Location = new System.Drawing.Point(415, 19);
             this.txtDarSadTakhfif.MaxNumber = new decimal(new int[] {
@@ -899,7 +899,7 @@ namespace syviRo
             // lblDarSadTakhfif
             // 
             this.lblDarSadTakhfif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblDarSadTakhfif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDarSadTakhfif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDarSadTakhfif.ForeColor = System.Drawing.Color.Red;
             this.lblDarSadTakhfif.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDarSadTakhfif.Location = new System.Drawing.Point(447, 14);
@@ -941,7 +941,7 @@ namespace syviRo
             // lblNameKala
             // 
             this.lblNameKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKala.ForeColor = System.Drawing.Color.Red;
             this.lblNameKala.Location = new System.Drawing.Point(213, 82);
             this.lblNameKala.Name = "lblNameKala";
@@ -1021,7 +1021,7 @@ namespace syviRo
             // 
             this.lblCodeKalaCash.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeKalaCash.AutoSize = true;
-            this.lblCodeKalaCash.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeKalaCash.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKalaCash.ForeColor = System.Drawing.Color.Navy;
             this.lblCodeKalaCash.Location = new System.Drawing.Point(410, 53);
             this.lblCodeKalaCash.Name = "lblCodeKalaCash";
@@ -1035,9 +1035,9 @@ namespace syviRo
             // 
             this.txtCodeKalaCash.AllowDrop = true;
             this.txtCodeKalaCash.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeKalaCash.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtCodeKalaCash.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtCodeKalaCash.HistoryString = "BarCodeKalaInsert";
-            this.txtCodeKalaCash.HistoryType = CL.General.HistoyType.History;
+            this.txtCodeKalaCash.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKalaCash.InsertVirgol = false;
             this.txtCodeKalaCash.Location = new System.Drawing.Point(292, 43);
             this.txtCodeKalaCash.MaxNumber = new decimal(new int[] {
@@ -1144,7 +1144,7 @@ namespace syviRo
             // 
             this.lblBarCodeKalaCash.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblBarCodeKalaCash.AutoSize = true;
-            this.lblBarCodeKalaCash.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblBarCodeKalaCash.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBarCodeKalaCash.ForeColor = System.Drawing.Color.Navy;
             this.lblBarCodeKalaCash.Location = new System.Drawing.Point(397, 53);
             this.lblBarCodeKalaCash.Name = "lblBarCodeKalaCash";
@@ -1158,9 +1158,9 @@ namespace syviRo
             // 
             this.txtBarCodeKalaCash.AllowDrop = true;
             this.txtBarCodeKalaCash.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBarCodeKalaCash.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtBarCodeKalaCash.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtBarCodeKalaCash.HistoryString = "BarCodeKalaInsert";
-            this.txtBarCodeKalaCash.HistoryType = CL.General.HistoyType.History;
+            this.txtBarCodeKalaCash.HistoryType = CL.General.HistoyType.None;
             this.txtBarCodeKalaCash.InsertVirgol = false;
             this.txtBarCodeKalaCash.Location = new System.Drawing.Point(292, 43);
             this.txtBarCodeKalaCash.MaxNumber = new decimal(new int[] {

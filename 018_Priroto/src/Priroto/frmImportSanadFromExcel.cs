@@ -1,7 +1,7 @@
 namespace Priroto
 {
     using cynevo.controls;
-    using cynevo.Setup.Utility.cynevoUtility;
+    using static cynevo.Setup.Utility.cynevoUtility;
     using CL.EntityClasses;
     using GeneralFRM.FennotroControl;
     using System;
@@ -681,9 +681,9 @@ namespace Priroto
             this.txtMasirExcelFile.AllowDrop = true;
             this.txtMasirExcelFile.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMasirExcelFile.DataType = GeneralFRM.FennotroControl.TextType.Digit;
+            this.txtMasirExcelFile.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMasirExcelFile.HistoryString = "DaryaftTextBOMMasir";
-            this.txtMasirExcelFile.HistoryType = CL.General.HistoyType.Text;
+            this.txtMasirExcelFile.HistoryType = CL.General.HistoyType.None;
             this.txtMasirExcelFile.InsertVirgol = false;
             this.txtMasirExcelFile.Location = new System.Drawing.Point(39, 22);
             this.txtMasirExcelFile.MaxLength = 6;
@@ -741,7 +741,7 @@ namespace Priroto
             // txtDateFormatTextFile
             // 
             this.txtDateFormatTextFile.AllowDrop = true;
-            this.txtDateFormatTextFile.DataType = GeneralFRM.FennotroControl.TextType.Digit;
+            this.txtDateFormatTextFile.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtDateFormatTextFile.HistoryString = null;
             this.txtDateFormatTextFile.HistoryType = CL.General.HistoyType.None;
             this.txtDateFormatTextFile.InsertVirgol = false;
@@ -802,10 +802,10 @@ namespace Priroto
             this.txtMasirReNeweCode.AllowDrop = true;
             this.txtMasirReNeweCode.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMasirReNeweCode.DataType = GeneralFRM.FennotroControl.TextType.Digit;
+            this.txtMasirReNeweCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMasirReNeweCode.Enabled = false;
             this.txtMasirReNeweCode.HistoryString = "DaryaftTextBOMMasir";
-            this.txtMasirReNeweCode.HistoryType = CL.General.HistoyType.Text;
+            this.txtMasirReNeweCode.HistoryType = CL.General.HistoyType.None;
             this.txtMasirReNeweCode.InsertVirgol = false;
             this.txtMasirReNeweCode.Location = new System.Drawing.Point(39, 79);
             this.txtMasirReNeweCode.MaxLength = 6;

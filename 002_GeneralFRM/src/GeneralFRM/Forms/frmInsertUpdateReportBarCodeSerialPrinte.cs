@@ -28,7 +28,6 @@ namespace GeneralFRM.Forms
                 this._strFileNameReport = value;
             }
         }
-        private System.ComponentModel.IContainer components = null;
         /// <summary>
         /// The argument becomes the file-name pattern that ReturnFileName fills in with the report
         /// number when saving.
@@ -528,7 +527,7 @@ namespace GeneralFRM.Forms
             {
                 // A failure is logged and an empty string is returned. Saving then continues with
                 // an empty picture element instead of aborting the whole report.
-                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DataAccess, ex, "private string ReturnPic(PictureBox picture)");
+                cynevo.Setup.Utility.Logger.Log(cynevo.Setup.Utility.Logger.LogLayer.DAL, ex, "private string ReturnPic(PictureBox picture)");
             }
             return  str;
         }

@@ -6,7 +6,7 @@ using CL.EntityClasses.SystemTables;
 using cynevo.Setup.Entities;
 using System.IO;
 using CustomControl.Buttons;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using static CL.General;
 using System.Xml;
 using CL.EntityClasses.DateBaseItems;
@@ -376,7 +376,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "private void LoadXmlFileToForm(axInsertUpdateReportBarCodeSerialPrinte axRep)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "private void LoadXmlFileToForm(axInsertUpdateReportBarCodeSerialPrinte axRep)");
                 }
             }
 
@@ -455,7 +455,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "private void LoadXmlFileToForm(axInsertUpdateReportBarCodeSerialPrinte axRep)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "private void LoadXmlFileToForm(axInsertUpdateReportBarCodeSerialPrinte axRep)");
                 }
             }
 
@@ -514,7 +514,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static string ConvertListByteToFile(byte[] _ContentFile, string _NameFile)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static string ConvertListByteToFile(byte[] _ContentFile, string _NameFile)");
                     return "";
                 }
             }
@@ -746,7 +746,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static SummaryInfo ReturnReportPropery(string strMasir)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static SummaryInfo ReturnReportPropery(string strMasir)");
                     return null;
                 }
 
@@ -780,7 +780,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static void EditReportByCrystal(string strMasir)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static void EditReportByCrystal(string strMasir)");
                 }
             }
             public static void EditReportByCrystal(ReportItem reportItem)
@@ -794,7 +794,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static void EditReportByCrystal(ReportItem reportItem)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static void EditReportByCrystal(ReportItem reportItem)");
                 }
             }
             /// <summary>
@@ -811,7 +811,7 @@ namespace cynevo.report
                 }
                 catch (Exception ex)
                 {
-                    Logger.Log(Logger.LogLayer.UI, ex, "public static void EditReportByCrystal(object ob)");
+                    Logger.Log(Logger.LogLayer.PRL, ex, "public static void EditReportByCrystal(object ob)");
                 }
             }
          

@@ -83,7 +83,7 @@ namespace Acc.Amval
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(154, 455);
@@ -152,7 +152,7 @@ namespace Acc.Amval
             this.dgvAmvalList.ReadOnly = true;
             this.dgvAmvalList.ReturnColumnFirst = null;
             this.dgvAmvalList.ColumnRadif = "";
-            this.dgvAmvalList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvAmvalList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvAmvalList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvAmvalList.Size = new System.Drawing.Size(937, 261);
             this.dgvAmvalList.TabIndex = 1;
@@ -160,7 +160,7 @@ namespace Acc.Amval
             // 
             // clmnDateStateChange
             // 
-            this.clmnDateStateChange.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnDateStateChange.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateStateChange.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateStateChange.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateStateChange.Filtering = true;
@@ -170,7 +170,7 @@ namespace Acc.Amval
             this.clmnDateStateChange.FormatColumnCynevo = "";
             this.clmnDateStateChange.HeaderText = "تاریخ";
             this.clmnDateStateChange.HistoryString = null;
-            this.clmnDateStateChange.HistoryType = CL.General.HistoyType.Save;
+            this.clmnDateStateChange.HistoryType = CL.General.HistoyType.None;
             this.clmnDateStateChange.IsRadifColumn = false;
             this.clmnDateStateChange.IsSizeColumnByUser = false;
             this.clmnDateStateChange.IsZeroSetValue = false;
@@ -179,11 +179,11 @@ namespace Acc.Amval
             this.clmnDateStateChange.NameFieldInSetupBool = null;
             this.clmnDateStateChange.NameFieldInSetupString = "";
             this.clmnDateStateChange.ReadOnly = true;
-            this.clmnDateStateChange.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnDateStateChange.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSharh
             // 
-            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSharh.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharh.Filtering = true;
@@ -193,7 +193,7 @@ namespace Acc.Amval
             this.clmnSharh.FormatColumnCynevo = "";
             this.clmnSharh.HeaderText = "شرح عملیات";
             this.clmnSharh.HistoryString = null;
-            this.clmnSharh.HistoryType = CL.General.HistoyType.Save;
+            this.clmnSharh.HistoryType = CL.General.HistoyType.None;
             this.clmnSharh.IsRadifColumn = false;
             this.clmnSharh.IsSizeColumnByUser = false;
             this.clmnSharh.IsZeroSetValue = false;
@@ -202,12 +202,12 @@ namespace Acc.Amval
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.ReadOnly = true;
-            this.clmnSharh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnSharh.Width = 150;
             // 
             // clmnMablagStateChange
             // 
-            this.clmnMablagStateChange.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMablagStateChange.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle2.Format = "N0";
             this.clmnMablagStateChange.DefaultCellStyle = dataGridViewCellStyle2;
             this.clmnMablagStateChange.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -219,7 +219,7 @@ namespace Acc.Amval
             this.clmnMablagStateChange.FormatColumnCynevo = "";
             this.clmnMablagStateChange.HeaderText = "مبلغ";
             this.clmnMablagStateChange.HistoryString = null;
-            this.clmnMablagStateChange.HistoryType = CL.General.HistoyType.Save;
+            this.clmnMablagStateChange.HistoryType = CL.General.HistoyType.None;
             this.clmnMablagStateChange.IsRadifColumn = false;
             this.clmnMablagStateChange.IsSizeColumnByUser = false;
             this.clmnMablagStateChange.IsZeroSetValue = false;
@@ -228,12 +228,12 @@ namespace Acc.Amval
             this.clmnMablagStateChange.NameFieldInSetupBool = null;
             this.clmnMablagStateChange.NameFieldInSetupString = "";
             this.clmnMablagStateChange.ReadOnly = true;
-            this.clmnMablagStateChange.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnMablagStateChange.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablagStateChange.Width = 120;
             // 
             // clmnGimatTamamShode
             // 
-            this.clmnGimatTamamShode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnGimatTamamShode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle3.Format = "N0";
             this.clmnGimatTamamShode.DefaultCellStyle = dataGridViewCellStyle3;
             this.clmnGimatTamamShode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -245,7 +245,7 @@ namespace Acc.Amval
             this.clmnGimatTamamShode.FormatColumnCynevo = "";
             this.clmnGimatTamamShode.HeaderText = "قیمت تمام شده";
             this.clmnGimatTamamShode.HistoryString = null;
-            this.clmnGimatTamamShode.HistoryType = CL.General.HistoyType.Save;
+            this.clmnGimatTamamShode.HistoryType = CL.General.HistoyType.None;
             this.clmnGimatTamamShode.IsRadifColumn = false;
             this.clmnGimatTamamShode.IsSizeColumnByUser = false;
             this.clmnGimatTamamShode.IsZeroSetValue = false;
@@ -254,11 +254,11 @@ namespace Acc.Amval
             this.clmnGimatTamamShode.NameFieldInSetupBool = null;
             this.clmnGimatTamamShode.NameFieldInSetupString = "";
             this.clmnGimatTamamShode.ReadOnly = true;
-            this.clmnGimatTamamShode.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnGimatTamamShode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnRaveshMohasebe
             // 
-            this.clmnRaveshMohasebe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnRaveshMohasebe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnRaveshMohasebe.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRaveshMohasebe.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRaveshMohasebe.Filtering = true;
@@ -268,7 +268,7 @@ namespace Acc.Amval
             this.clmnRaveshMohasebe.FormatColumnCynevo = "";
             this.clmnRaveshMohasebe.HeaderText = "روش محاسبه";
             this.clmnRaveshMohasebe.HistoryString = null;
-            this.clmnRaveshMohasebe.HistoryType = CL.General.HistoyType.Save;
+            this.clmnRaveshMohasebe.HistoryType = CL.General.HistoyType.None;
             this.clmnRaveshMohasebe.IsRadifColumn = false;
             this.clmnRaveshMohasebe.IsSizeColumnByUser = false;
             this.clmnRaveshMohasebe.IsZeroSetValue = false;
@@ -277,12 +277,12 @@ namespace Acc.Amval
             this.clmnRaveshMohasebe.NameFieldInSetupBool = null;
             this.clmnRaveshMohasebe.NameFieldInSetupString = "";
             this.clmnRaveshMohasebe.ReadOnly = true;
-            this.clmnRaveshMohasebe.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnRaveshMohasebe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRaveshMohasebe.Width = 80;
             // 
             // clmnNerkhMohasebe
             // 
-            this.clmnNerkhMohasebe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnNerkhMohasebe.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNerkhMohasebe.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNerkhMohasebe.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNerkhMohasebe.Filtering = true;
@@ -292,7 +292,7 @@ namespace Acc.Amval
             this.clmnNerkhMohasebe.FormatColumnCynevo = "";
             this.clmnNerkhMohasebe.HeaderText = "نرخ محاسبه";
             this.clmnNerkhMohasebe.HistoryString = null;
-            this.clmnNerkhMohasebe.HistoryType = CL.General.HistoyType.Save;
+            this.clmnNerkhMohasebe.HistoryType = CL.General.HistoyType.None;
             this.clmnNerkhMohasebe.IsRadifColumn = false;
             this.clmnNerkhMohasebe.IsSizeColumnByUser = false;
             this.clmnNerkhMohasebe.IsZeroSetValue = false;
@@ -301,12 +301,12 @@ namespace Acc.Amval
             this.clmnNerkhMohasebe.NameFieldInSetupBool = null;
             this.clmnNerkhMohasebe.NameFieldInSetupString = "";
             this.clmnNerkhMohasebe.ReadOnly = true;
-            this.clmnNerkhMohasebe.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnNerkhMohasebe.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNerkhMohasebe.Width = 60;
             // 
             // clmnMablagEstehlakAnbashte
             // 
-            this.clmnMablagEstehlakAnbashte.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMablagEstehlakAnbashte.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle4.Format = "N0";
             this.clmnMablagEstehlakAnbashte.DefaultCellStyle = dataGridViewCellStyle4;
             this.clmnMablagEstehlakAnbashte.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -318,7 +318,7 @@ namespace Acc.Amval
             this.clmnMablagEstehlakAnbashte.FormatColumnCynevo = "";
             this.clmnMablagEstehlakAnbashte.HeaderText = "استهلاک انباشته";
             this.clmnMablagEstehlakAnbashte.HistoryString = null;
-            this.clmnMablagEstehlakAnbashte.HistoryType = CL.General.HistoyType.Save;
+            this.clmnMablagEstehlakAnbashte.HistoryType = CL.General.HistoyType.None;
             this.clmnMablagEstehlakAnbashte.IsRadifColumn = false;
             this.clmnMablagEstehlakAnbashte.IsSizeColumnByUser = false;
             this.clmnMablagEstehlakAnbashte.IsZeroSetValue = false;
@@ -328,12 +328,12 @@ namespace Acc.Amval
             this.clmnMablagEstehlakAnbashte.NameFieldInSetupString = "";
             this.clmnMablagEstehlakAnbashte.ReadOnly = true;
             this.clmnMablagEstehlakAnbashte.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnMablagEstehlakAnbashte.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnMablagEstehlakAnbashte.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablagEstehlakAnbashte.Width = 120;
             // 
             // clmnMablagEstehlakTeiDore
             // 
-            this.clmnMablagEstehlakTeiDore.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMablagEstehlakTeiDore.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle7.Format = "N0";
             this.clmnMablagEstehlakTeiDore.DefaultCellStyle = dataGridViewCellStyle7;
             this.clmnMablagEstehlakTeiDore.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -345,7 +345,7 @@ namespace Acc.Amval
             this.clmnMablagEstehlakTeiDore.FormatColumnCynevo = "";
             this.clmnMablagEstehlakTeiDore.HeaderText = "استهلاک طی دوره";
             this.clmnMablagEstehlakTeiDore.HistoryString = null;
-            this.clmnMablagEstehlakTeiDore.HistoryType = CL.General.HistoyType.Save;
+            this.clmnMablagEstehlakTeiDore.HistoryType = CL.General.HistoyType.None;
             this.clmnMablagEstehlakTeiDore.IsRadifColumn = false;
             this.clmnMablagEstehlakTeiDore.IsSizeColumnByUser = false;
             this.clmnMablagEstehlakTeiDore.IsZeroSetValue = false;
@@ -354,11 +354,11 @@ namespace Acc.Amval
             this.clmnMablagEstehlakTeiDore.NameFieldInSetupBool = null;
             this.clmnMablagEstehlakTeiDore.NameFieldInSetupString = "";
             this.clmnMablagEstehlakTeiDore.ReadOnly = true;
-            this.clmnMablagEstehlakTeiDore.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnMablagEstehlakTeiDore.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagArzeshDaftari
             // 
-            this.clmnMablagArzeshDaftari.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnMablagArzeshDaftari.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle8.Format = "N0";
             this.clmnMablagArzeshDaftari.DefaultCellStyle = dataGridViewCellStyle8;
             this.clmnMablagArzeshDaftari.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -370,7 +370,7 @@ namespace Acc.Amval
             this.clmnMablagArzeshDaftari.FormatColumnCynevo = "";
             this.clmnMablagArzeshDaftari.HeaderText = "ارزش دفتری";
             this.clmnMablagArzeshDaftari.HistoryString = null;
-            this.clmnMablagArzeshDaftari.HistoryType = CL.General.HistoyType.Save;
+            this.clmnMablagArzeshDaftari.HistoryType = CL.General.HistoyType.None;
             this.clmnMablagArzeshDaftari.IsRadifColumn = false;
             this.clmnMablagArzeshDaftari.IsSizeColumnByUser = false;
             this.clmnMablagArzeshDaftari.IsZeroSetValue = false;
@@ -379,13 +379,13 @@ namespace Acc.Amval
             this.clmnMablagArzeshDaftari.NameFieldInSetupBool = null;
             this.clmnMablagArzeshDaftari.NameFieldInSetupString = "";
             this.clmnMablagArzeshDaftari.ReadOnly = true;
-            this.clmnMablagArzeshDaftari.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnMablagArzeshDaftari.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablagArzeshDaftari.Width = 120;
             // 
             // clmnTozihat
             // 
             this.clmnTozihat.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.String;
+            this.clmnTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTozihat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTozihat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnTozihat.Filtering = true;
@@ -395,7 +395,7 @@ namespace Acc.Amval
             this.clmnTozihat.FormatColumnCynevo = "";
             this.clmnTozihat.HeaderText = "توضیحات";
             this.clmnTozihat.HistoryString = null;
-            this.clmnTozihat.HistoryType = CL.General.HistoyType.Save;
+            this.clmnTozihat.HistoryType = CL.General.HistoyType.None;
             this.clmnTozihat.IsRadifColumn = false;
             this.clmnTozihat.IsSizeColumnByUser = false;
             this.clmnTozihat.IsZeroSetValue = false;
@@ -404,7 +404,7 @@ namespace Acc.Amval
             this.clmnTozihat.NameFieldInSetupBool = null;
             this.clmnTozihat.NameFieldInSetupString = "";
             this.clmnTozihat.ReadOnly = true;
-            this.clmnTozihat.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // grpData
             // 
@@ -444,7 +444,7 @@ namespace Acc.Amval
             this.txtDateKharid.CheckDateOnEnterKey = true;
             this.txtDateKharid.CheckDoreMali = false;
             this.txtDateKharid.HistoryString = null;
-            this.txtDateKharid.HistoryType = CL.General.HistoyType.Save;
+            this.txtDateKharid.HistoryType = CL.General.HistoyType.None;
             this.txtDateKharid.LabelText = "تاریخ خرید :";
             this.txtDateKharid.Location = new System.Drawing.Point(327, 73);
             this.txtDateKharid.Name = "txtDateKharid";
@@ -460,7 +460,7 @@ namespace Acc.Amval
             // 
             this.lblMablagGimatTamamShodeEbtedaieDore.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblMablagGimatTamamShodeEbtedaieDore.AutoSize = true;
-            this.lblMablagGimatTamamShodeEbtedaieDore.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagGimatTamamShodeEbtedaieDore.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagGimatTamamShodeEbtedaieDore.Location = new System.Drawing.Point(302, 106);
             this.lblMablagGimatTamamShodeEbtedaieDore.Name = "lblMablagGimatTamamShodeEbtedaieDore";
             this.lblMablagGimatTamamShodeEbtedaieDore.NameField = "";
@@ -474,9 +474,9 @@ namespace Acc.Amval
             // 
             this.txtMablagGimatTamamShodeEbtedaieDore.AllowDrop = true;
             this.txtMablagGimatTamamShodeEbtedaieDore.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtMablagGimatTamamShodeEbtedaieDore.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagGimatTamamShodeEbtedaieDore.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagGimatTamamShodeEbtedaieDore.HistoryString = null;
-            this.txtMablagGimatTamamShodeEbtedaieDore.HistoryType = CL.General.HistoyType.Save;
+            this.txtMablagGimatTamamShodeEbtedaieDore.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGimatTamamShodeEbtedaieDore.InsertVirgol = true;
             this.txtMablagGimatTamamShodeEbtedaieDore.Location = new System.Drawing.Point(173, 103);
             this.txtMablagGimatTamamShodeEbtedaieDore.MaxNumber = new decimal(new int[] {
@@ -498,7 +498,7 @@ namespace Acc.Amval
             // 
             this.lblMablagKharid.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblMablagKharid.AutoSize = true;
-            this.lblMablagKharid.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagKharid.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagKharid.Location = new System.Drawing.Point(869, 107);
             this.lblMablagKharid.Name = "lblMablagKharid";
             this.lblMablagKharid.NameField = "";
@@ -512,9 +512,9 @@ namespace Acc.Amval
             // 
             this.txtMablagKharid.AllowDrop = true;
             this.txtMablagKharid.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtMablagKharid.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagKharid.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagKharid.HistoryString = null;
-            this.txtMablagKharid.HistoryType = CL.General.HistoyType.Save;
+            this.txtMablagKharid.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKharid.InsertVirgol = true;
             this.txtMablagKharid.Location = new System.Drawing.Point(744, 103);
             this.txtMablagKharid.MaxNumber = new decimal(new int[] {
@@ -536,7 +536,7 @@ namespace Acc.Amval
             // 
             this.lblMablagEstehlakGhabl.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblMablagEstehlakGhabl.AutoSize = true;
-            this.lblMablagEstehlakGhabl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagEstehlakGhabl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagEstehlakGhabl.Location = new System.Drawing.Point(599, 107);
             this.lblMablagEstehlakGhabl.Name = "lblMablagEstehlakGhabl";
             this.lblMablagEstehlakGhabl.NameField = "";
@@ -550,9 +550,9 @@ namespace Acc.Amval
             // 
             this.txtMablagEstehlakGhabl.AllowDrop = true;
             this.txtMablagEstehlakGhabl.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtMablagEstehlakGhabl.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtMablagEstehlakGhabl.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMablagEstehlakGhabl.HistoryString = null;
-            this.txtMablagEstehlakGhabl.HistoryType = CL.General.HistoyType.Save;
+            this.txtMablagEstehlakGhabl.HistoryType = CL.General.HistoyType.None;
             this.txtMablagEstehlakGhabl.InsertVirgol = true;
             this.txtMablagEstehlakGhabl.Location = new System.Drawing.Point(486, 103);
             this.txtMablagEstehlakGhabl.MaxNumber = new decimal(new int[] {
@@ -578,7 +578,7 @@ namespace Acc.Amval
             this.txtDateBahreBardari.CheckDateOnEnterKey = true;
             this.txtDateBahreBardari.CheckDoreMali = false;
             this.txtDateBahreBardari.HistoryString = null;
-            this.txtDateBahreBardari.HistoryType = CL.General.HistoyType.Save;
+            this.txtDateBahreBardari.HistoryType = CL.General.HistoyType.None;
             this.txtDateBahreBardari.LabelText = "بهره برداری :";
             this.txtDateBahreBardari.Location = new System.Drawing.Point(146, 73);
             this.txtDateBahreBardari.Name = "txtDateBahreBardari";
@@ -670,7 +670,7 @@ namespace Acc.Amval
             // 
             this.lblNumPelak.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblNumPelak.AutoSize = true;
-            this.lblNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelak.Location = new System.Drawing.Point(868, 85);
             this.lblNumPelak.Name = "lblNumPelak";
             this.lblNumPelak.NameField = "";
@@ -684,9 +684,9 @@ namespace Acc.Amval
             // 
             this.txtNumPelak.AllowDrop = true;
             this.txtNumPelak.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNumPelak.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtNumPelak.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNumPelak.HistoryString = null;
-            this.txtNumPelak.HistoryType = CL.General.HistoyType.Save;
+            this.txtNumPelak.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelak.InsertVirgol = false;
             this.txtNumPelak.Location = new System.Drawing.Point(749, 76);
             this.txtNumPelak.MaxNumber = new decimal(new int[] {
@@ -709,9 +709,9 @@ namespace Acc.Amval
             // 
             this.txtNerkhMohasebe.AllowDrop = true;
             this.txtNerkhMohasebe.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtNerkhMohasebe.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtNerkhMohasebe.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNerkhMohasebe.HistoryString = null;
-            this.txtNerkhMohasebe.HistoryType = CL.General.HistoyType.Save;
+            this.txtNerkhMohasebe.HistoryType = CL.General.HistoyType.None;
             this.txtNerkhMohasebe.InsertVirgol = false;
             this.txtNerkhMohasebe.Location = new System.Drawing.Point(512, 76);
             this.txtNerkhMohasebe.MaxNumber = new decimal(new int[] {
@@ -757,7 +757,7 @@ namespace Acc.Amval
             // 
             this.lblTypeMohasebe.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblTypeMohasebe.AutoSize = true;
-            this.lblTypeMohasebe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTypeMohasebe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTypeMohasebe.Location = new System.Drawing.Point(673, 80);
             this.lblTypeMohasebe.Name = "lblTypeMohasebe";
             this.lblTypeMohasebe.NameField = "";

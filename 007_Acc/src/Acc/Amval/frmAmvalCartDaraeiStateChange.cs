@@ -541,7 +541,7 @@ namespace Acc.Amval
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.DeleteImage;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(92, 313);
@@ -559,7 +559,7 @@ namespace Acc.Amval
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.DeleteImageF8;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
             this.btnDelete.Location = new System.Drawing.Point(330, 313);
@@ -577,7 +577,7 @@ namespace Acc.Amval
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OkImageF2;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(568, 313);
@@ -643,7 +643,7 @@ namespace Acc.Amval
             // 
             this.lblMablagGimatTamamShodeEbtedaieDore.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagGimatTamamShodeEbtedaieDore.AutoSize = true;
-            this.lblMablagGimatTamamShodeEbtedaieDore.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.AnbarHaveling;
+            this.lblMablagGimatTamamShodeEbtedaieDore.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagGimatTamamShodeEbtedaieDore.Location = new System.Drawing.Point(140, 110);
             this.lblMablagGimatTamamShodeEbtedaieDore.Name = "lblMablagGimatTamamShodeEbtedaieDore";
             this.lblMablagGimatTamamShodeEbtedaieDore.NameField = "";
@@ -657,7 +657,7 @@ namespace Acc.Amval
             // 
             this.txtMablagGimatTamamShodeEbtedaieDore.AllowDrop = true;
             this.txtMablagGimatTamamShodeEbtedaieDore.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagGimatTamamShodeEbtedaieDore.DataType = GeneralFRM.AminControl.TextType.IntengerVirgol;
+            this.txtMablagGimatTamamShodeEbtedaieDore.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagGimatTamamShodeEbtedaieDore.HistoryString = null;
             this.txtMablagGimatTamamShodeEbtedaieDore.HistoryType = CL.General.HistoyType.None;
             this.txtMablagGimatTamamShodeEbtedaieDore.InsertVirgol = true;
@@ -681,7 +681,7 @@ namespace Acc.Amval
             // 
             this.lblMablagKharid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagKharid.AutoSize = true;
-            this.lblMablagKharid.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.AnbarHaveling;
+            this.lblMablagKharid.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagKharid.Location = new System.Drawing.Point(707, 111);
             this.lblMablagKharid.Name = "lblMablagKharid";
             this.lblMablagKharid.NameField = "";
@@ -695,7 +695,7 @@ namespace Acc.Amval
             // 
             this.txtMablagKharid.AllowDrop = true;
             this.txtMablagKharid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagKharid.DataType = GeneralFRM.AminControl.TextType.IntengerVirgol;
+            this.txtMablagKharid.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagKharid.HistoryString = null;
             this.txtMablagKharid.HistoryType = CL.General.HistoyType.None;
             this.txtMablagKharid.InsertVirgol = true;
@@ -719,7 +719,7 @@ namespace Acc.Amval
             // 
             this.lblMablagEstehlakGhabl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagEstehlakGhabl.AutoSize = true;
-            this.lblMablagEstehlakGhabl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.AnbarHaveling;
+            this.lblMablagEstehlakGhabl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagEstehlakGhabl.Location = new System.Drawing.Point(437, 111);
             this.lblMablagEstehlakGhabl.Name = "lblMablagEstehlakGhabl";
             this.lblMablagEstehlakGhabl.NameField = "";
@@ -733,7 +733,7 @@ namespace Acc.Amval
             // 
             this.txtMablagEstehlakGhabl.AllowDrop = true;
             this.txtMablagEstehlakGhabl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagEstehlakGhabl.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtMablagEstehlakGhabl.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagEstehlakGhabl.HistoryString = null;
             this.txtMablagEstehlakGhabl.HistoryType = CL.General.HistoyType.None;
             this.txtMablagEstehlakGhabl.InsertVirgol = true;
@@ -834,7 +834,7 @@ namespace Acc.Amval
             // 
             this.lblNumPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNumPelak.AutoSize = true;
-            this.lblNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.AnbarHaveling;
+            this.lblNumPelak.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNumPelak.Location = new System.Drawing.Point(706, 85);
             this.lblNumPelak.Name = "lblNumPelak";
             this.lblNumPelak.NameField = "";
@@ -848,7 +848,7 @@ namespace Acc.Amval
             // 
             this.txtNumPelak.AllowDrop = true;
             this.txtNumPelak.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumPelak.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtNumPelak.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumPelak.HistoryString = null;
             this.txtNumPelak.HistoryType = CL.General.HistoyType.None;
             this.txtNumPelak.InsertVirgol = false;
@@ -873,7 +873,7 @@ namespace Acc.Amval
             // 
             this.txtNerkhMohasebe.AllowDrop = true;
             this.txtNerkhMohasebe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNerkhMohasebe.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtNerkhMohasebe.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNerkhMohasebe.HistoryString = null;
             this.txtNerkhMohasebe.HistoryType = CL.General.HistoyType.None;
             this.txtNerkhMohasebe.InsertVirgol = false;
@@ -921,7 +921,7 @@ namespace Acc.Amval
             // 
             this.lblTypeMohasebe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTypeMohasebe.AutoSize = true;
-            this.lblTypeMohasebe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.AnbarHaveling;
+            this.lblTypeMohasebe.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTypeMohasebe.Location = new System.Drawing.Point(511, 85);
             this.lblTypeMohasebe.Name = "lblTypeMohasebe";
             this.lblTypeMohasebe.NameField = "";
@@ -1013,7 +1013,7 @@ namespace Acc.Amval
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.AnbarHaveling;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(215, 296);
             this.lblInform.Name = "lblInform";
@@ -1063,7 +1063,7 @@ namespace Acc.Amval
             this.txtDate2Change.CheckDateOnEnterKey = true;
             this.txtDate2Change.CheckDoreMali = false;
             this.txtDate2Change.HistoryString = "Date2AmvalCartDaraeiState";
-            this.txtDate2Change.HistoryType = CL.General.HistoyType.CheckNumber;
+            this.txtDate2Change.HistoryType = CL.General.HistoyType.Bank;
             this.txtDate2Change.LabelText = "تاریخ :";
             this.txtDate2Change.Location = new System.Drawing.Point(89, 19);
             this.txtDate2Change.Name = "txtDate2Change";
@@ -1079,9 +1079,9 @@ namespace Acc.Amval
             // 
             this.txtTozihat.AllowDrop = true;
             this.txtTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTozihat.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtTozihat.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTozihat.HistoryString = "TozihatAmvalCartDaraeiState";
-            this.txtTozihat.HistoryType = CL.General.HistoyType.CheckNumber;
+            this.txtTozihat.HistoryType = CL.General.HistoyType.Bank;
             this.txtTozihat.InsertVirgol = false;
             this.txtTozihat.Location = new System.Drawing.Point(7, 54);
             this.txtTozihat.MaxNumber = new decimal(new int[] {
@@ -1102,7 +1102,7 @@ namespace Acc.Amval
             // 
             this.lblEstegrar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblEstegrar.AutoSize = true;
-            this.lblEstegrar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.AnbarHaveling;
+            this.lblEstegrar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEstegrar.Location = new System.Drawing.Point(706, 58);
             this.lblEstegrar.Name = "lblEstegrar";
             this.lblEstegrar.NameField = "";
@@ -1115,7 +1115,7 @@ namespace Acc.Amval
             // 
             this.lblMablagChange.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagChange.AutoSize = true;
-            this.lblMablagChange.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.AnbarHaveling;
+            this.lblMablagChange.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagChange.Location = new System.Drawing.Point(416, 25);
             this.lblMablagChange.Name = "lblMablagChange";
             this.lblMablagChange.NameField = "";
@@ -1129,9 +1129,9 @@ namespace Acc.Amval
             // 
             this.txtMablagChange.AllowDrop = true;
             this.txtMablagChange.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagChange.DataType = GeneralFRM.AminControl.TextType.IntengerVirgol;
+            this.txtMablagChange.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagChange.HistoryString = "MablagAmvalCartDaraeiState";
-            this.txtMablagChange.HistoryType = CL.General.HistoyType.CheckNumber;
+            this.txtMablagChange.HistoryType = CL.General.HistoyType.Bank;
             this.txtMablagChange.InsertVirgol = true;
             this.txtMablagChange.Location = new System.Drawing.Point(307, 22);
             this.txtMablagChange.MaxNumber = new decimal(new int[] {
@@ -1155,7 +1155,7 @@ namespace Acc.Amval
             this.txtDateChange.CheckDateOnEnterKey = true;
             this.txtDateChange.CheckDoreMali = false;
             this.txtDateChange.HistoryString = "DateAmvalCartDaraeiState";
-            this.txtDateChange.HistoryType = CL.General.HistoyType.CheckNumber;
+            this.txtDateChange.HistoryType = CL.General.HistoyType.Bank;
             this.txtDateChange.LabelText = "تاریخ :";
             this.txtDateChange.Location = new System.Drawing.Point(554, 19);
             this.txtDateChange.Name = "txtDateChange";

@@ -6,7 +6,7 @@ using System.IO;
 using System.Text;
 
 using cynevo.controls;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.Amval;
 using BLL.Amval;
 using static CL.General;
@@ -1196,7 +1196,7 @@ namespace Acc.Amval
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(10, 360);
             this.lblInform.Name = "lblInform";
@@ -1220,7 +1220,7 @@ namespace Acc.Amval
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -1238,7 +1238,7 @@ namespace Acc.Amval
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -1271,7 +1271,7 @@ namespace Acc.Amval
             this.txtFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFileName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileName.HistoryString = "DaryaftTextCashMasir";
-            this.txtFileName.HistoryType = CL.General.HistoyType.Text;
+            this.txtFileName.HistoryType = CL.General.HistoyType.None;
             this.txtFileName.InsertVirgol = false;
             this.txtFileName.Location = new System.Drawing.Point(37, 8);
             this.txtFileName.MaxLength = 6;
@@ -1295,7 +1295,7 @@ namespace Acc.Amval
             // 
             this.lblFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileName.AutoSize = true;
-            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileName.Location = new System.Drawing.Point(444, 11);
             this.lblFileName.Name = "lblFileName";
             this.lblFileName.NameField = "";
@@ -1415,7 +1415,7 @@ namespace Acc.Amval
             this.GridViewTextFile.OnCellFormatingClearZeroNumber = false;
             this.GridViewTextFile.ReturnColumnFirst = null;
             this.GridViewTextFile.ColumnRadif = "";
-            this.GridViewTextFile.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.GridViewTextFile.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridViewTextFile.Size = new System.Drawing.Size(295, 301);
             this.GridViewTextFile.TabIndex = 51;
             this.GridViewTextFile.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.GridViewTextFile_RowsAdded);
@@ -1475,7 +1475,7 @@ namespace Acc.Amval
             // 
             this.lblSplitCountTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSplitCountTextFile.AutoSize = true;
-            this.lblSplitCountTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSplitCountTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSplitCountTextFile.Location = new System.Drawing.Point(415, 71);
             this.lblSplitCountTextFile.Name = "lblSplitCountTextFile";
             this.lblSplitCountTextFile.NameField = "";
@@ -1515,7 +1515,7 @@ namespace Acc.Amval
             // 
             this.lblSplitTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSplitTextFile.AutoSize = true;
-            this.lblSplitTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSplitTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSplitTextFile.Location = new System.Drawing.Point(415, 45);
             this.lblSplitTextFile.Name = "lblSplitTextFile";
             this.lblSplitTextFile.NameField = "";
@@ -1555,7 +1555,7 @@ namespace Acc.Amval
             // 
             this.lblTedadTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedadTextFile.AutoSize = true;
-            this.lblTedadTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTedadTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadTextFile.Location = new System.Drawing.Point(415, 19);
             this.lblTedadTextFile.Name = "lblTedadTextFile";
             this.lblTedadTextFile.NameField = "";

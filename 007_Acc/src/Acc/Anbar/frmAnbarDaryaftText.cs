@@ -1461,7 +1461,7 @@ namespace Acc.Anbar
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(10, 360);
             this.lblInform.Name = "lblInform";
@@ -1483,7 +1483,7 @@ namespace Acc.Anbar
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Remove;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -1502,7 +1502,7 @@ namespace Acc.Anbar
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Acc;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.None;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -1533,9 +1533,9 @@ namespace Acc.Anbar
             // 
             this.txtFileName.AllowDrop = true;
             this.txtFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFileName.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtFileName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileName.HistoryString = "DaryaftTextBOMMasir";
-            this.txtFileName.HistoryType = CL.General.HistoyType.OtherItem;
+            this.txtFileName.HistoryType = CL.General.HistoyType.None;
             this.txtFileName.InsertVirgol = false;
             this.txtFileName.Location = new System.Drawing.Point(37, 8);
             this.txtFileName.MaxLength = 6;
@@ -1559,7 +1559,7 @@ namespace Acc.Anbar
             // 
             this.lblFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileName.AutoSize = true;
-            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileName.Location = new System.Drawing.Point(444, 11);
             this.lblFileName.Name = "lblFileName";
             this.lblFileName.NameField = "";
@@ -1589,7 +1589,7 @@ namespace Acc.Anbar
             // 
             this.txtDateFormatTextFile.AllowDrop = true;
             this.txtDateFormatTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDateFormatTextFile.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtDateFormatTextFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDateFormatTextFile.HistoryString = null;
             this.txtDateFormatTextFile.HistoryType = CL.General.HistoyType.None;
             this.txtDateFormatTextFile.InsertVirgol = false;
@@ -1657,7 +1657,7 @@ namespace Acc.Anbar
             this.GridViewTextFile.OnCellFormatingClearZeroNumber = false;
             this.GridViewTextFile.ReturnColumnFirst = null;
             this.GridViewTextFile.ColumnRadif = "";
-            this.GridViewTextFile.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.InColumn;
+            this.GridViewTextFile.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridViewTextFile.Size = new System.Drawing.Size(295, 301);
             this.GridViewTextFile.TabIndex = 51;
             this.GridViewTextFile.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.GridViewTextFile_RowsAdded);            // 
@@ -1740,7 +1740,7 @@ namespace Acc.Anbar
             // 
             this.lblSplitCountTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSplitCountTextFile.AutoSize = true;
-            this.lblSplitCountTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.lblSplitCountTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSplitCountTextFile.Location = new System.Drawing.Point(415, 71);
             this.lblSplitCountTextFile.Name = "lblSplitCountTextFile";
             this.lblSplitCountTextFile.NameField = "";
@@ -1753,7 +1753,7 @@ namespace Acc.Anbar
             // 
             this.txtSplitCountTextFile.AllowDrop = true;
             this.txtSplitCountTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSplitCountTextFile.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtSplitCountTextFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSplitCountTextFile.HistoryString = null;
             this.txtSplitCountTextFile.HistoryType = CL.General.HistoyType.None;
             this.txtSplitCountTextFile.InsertVirgol = false;
@@ -1780,7 +1780,7 @@ namespace Acc.Anbar
             // 
             this.lblSplitTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSplitTextFile.AutoSize = true;
-            this.lblSplitTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.lblSplitTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSplitTextFile.Location = new System.Drawing.Point(415, 45);
             this.lblSplitTextFile.Name = "lblSplitTextFile";
             this.lblSplitTextFile.NameField = "";
@@ -1793,7 +1793,7 @@ namespace Acc.Anbar
             // 
             this.txtSplitTextFile.AllowDrop = true;
             this.txtSplitTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSplitTextFile.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtSplitTextFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSplitTextFile.HistoryString = null;
             this.txtSplitTextFile.HistoryType = CL.General.HistoyType.None;
             this.txtSplitTextFile.InsertVirgol = false;
@@ -1820,7 +1820,7 @@ namespace Acc.Anbar
             // 
             this.lblTedadTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTedadTextFile.AutoSize = true;
-            this.lblTedadTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Farsi;
+            this.lblTedadTextFile.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedadTextFile.Location = new System.Drawing.Point(415, 19);
             this.lblTedadTextFile.Name = "lblTedadTextFile";
             this.lblTedadTextFile.NameField = "";
@@ -1833,7 +1833,7 @@ namespace Acc.Anbar
             // 
             this.txtTedadTextFile.AllowDrop = true;
             this.txtTedadTextFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedadTextFile.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtTedadTextFile.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTedadTextFile.HistoryString = null;
             this.txtTedadTextFile.HistoryType = CL.General.HistoyType.None;
             this.txtTedadTextFile.InsertVirgol = false;

@@ -51,7 +51,7 @@ namespace Acc.Anbar
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(14, 347);
             this.lblInform.Name = "lblInform";
@@ -75,7 +75,7 @@ namespace Acc.Anbar
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(137, 404);
@@ -93,7 +93,7 @@ namespace Acc.Anbar
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(373, 404);
@@ -172,7 +172,7 @@ namespace Acc.Anbar
             // 
             this.lblMasir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMasir.AutoSize = true;
-            this.lblMasir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMasir.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMasir.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMasir.Location = new System.Drawing.Point(560, 313);
             this.lblMasir.Name = "lblMasir";
@@ -201,7 +201,7 @@ namespace Acc.Anbar
             this.txtMasir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMasir.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMasir.HistoryString = "MasirErsalAnadAnbar";
-            this.txtMasir.HistoryType = CL.General.HistoyType.String;
+            this.txtMasir.HistoryType = CL.General.HistoyType.None;
             this.txtMasir.InsertVirgol = false;
             this.txtMasir.Location = new System.Drawing.Point(34, 310);
             this.txtMasir.MaxLength = 225;
@@ -404,7 +404,7 @@ namespace Acc.Anbar
             // 
             this.lblErsalMogadad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblErsalMogadad.AutoSize = true;
-            this.lblErsalMogadad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblErsalMogadad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblErsalMogadad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblErsalMogadad.Location = new System.Drawing.Point(487, 219);
             this.lblErsalMogadad.Name = "lblErsalMogadad";

@@ -68,7 +68,7 @@ namespace Acc.Anbar
             // 
             this.lblStartNum.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblStartNum.AutoSize = true;
-            this.lblStartNum.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.lblStartNum.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblStartNum.ForeColor = System.Drawing.Color.Blue;
             this.lblStartNum.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblStartNum.Location = new System.Drawing.Point(235, 214);
@@ -83,9 +83,9 @@ namespace Acc.Anbar
             // 
             this.txtStartNum.AllowDrop = true;
             this.txtStartNum.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtStartNum.DataType = GeneralFRM.AminControl.TextType.ALL;
+            this.txtStartNum.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtStartNum.HistoryString = null;
-            this.txtStartNum.HistoryType = CL.General.HistoyType.NoSave;
+            this.txtStartNum.HistoryType = CL.General.HistoyType.None;
             this.txtStartNum.InsertVirgol = false;
             this.txtStartNum.Location = new System.Drawing.Point(184, 211);
             this.txtStartNum.MaxLength = 7;
@@ -159,7 +159,7 @@ namespace Acc.Anbar
             // 
             this.lblGimatGozari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimatGozari.AutoSize = true;
-            this.lblGimatGozari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.lblGimatGozari.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatGozari.Location = new System.Drawing.Point(257, 129);
             this.lblGimatGozari.Name = "lblGimatGozari";
             this.lblGimatGozari.NameField = "";
@@ -214,7 +214,7 @@ namespace Acc.Anbar
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.mnuOk;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(222, 16);
@@ -242,7 +242,7 @@ namespace Acc.Anbar
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NameField;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(6, -2);
             this.lblInform.Name = "lblInform";
@@ -258,7 +258,7 @@ namespace Acc.Anbar
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.mnuClose;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(34, 16);

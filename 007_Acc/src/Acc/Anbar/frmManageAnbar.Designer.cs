@@ -247,9 +247,9 @@ namespace Acc.Anbar
             // 
             this.txtHeadFilter1NameWidth.AllowDrop = true;
             this.txtHeadFilter1NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadFilter1NameWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtHeadFilter1NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadFilter1NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeadFilter1NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadFilter1NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadFilter1NameWidth.Location = new System.Drawing.Point(143, 120);
             this.txtHeadFilter1NameWidth.MaxLength = 3;
             this.txtHeadFilter1NameWidth.MaxNumber = new decimal(new int[] {
@@ -358,9 +358,9 @@ namespace Acc.Anbar
             // 
             this.txtAnbarHeadParametr5NameWidth.AllowDrop = true;
             this.txtAnbarHeadParametr5NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAnbarHeadParametr5NameWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtAnbarHeadParametr5NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAnbarHeadParametr5NameWidth.HistoryString = "ColumnsWith";
-            this.txtAnbarHeadParametr5NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtAnbarHeadParametr5NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtAnbarHeadParametr5NameWidth.Location = new System.Drawing.Point(6, 120);
             this.txtAnbarHeadParametr5NameWidth.MaxLength = 3;
             this.txtAnbarHeadParametr5NameWidth.MaxNumber = new decimal(new int[] {
@@ -390,9 +390,9 @@ namespace Acc.Anbar
             // 
             this.txtAnbarHeadParametr4NameWidth.AllowDrop = true;
             this.txtAnbarHeadParametr4NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAnbarHeadParametr4NameWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtAnbarHeadParametr4NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAnbarHeadParametr4NameWidth.HistoryString = "ColumnsWith";
-            this.txtAnbarHeadParametr4NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtAnbarHeadParametr4NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtAnbarHeadParametr4NameWidth.Location = new System.Drawing.Point(6, 96);
             this.txtAnbarHeadParametr4NameWidth.MaxLength = 3;
             this.txtAnbarHeadParametr4NameWidth.MaxNumber = new decimal(new int[] {
@@ -422,9 +422,9 @@ namespace Acc.Anbar
             // 
             this.txtAnbarHeadParametr3NameWidth.AllowDrop = true;
             this.txtAnbarHeadParametr3NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAnbarHeadParametr3NameWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtAnbarHeadParametr3NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAnbarHeadParametr3NameWidth.HistoryString = "ColumnsWith";
-            this.txtAnbarHeadParametr3NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtAnbarHeadParametr3NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtAnbarHeadParametr3NameWidth.Location = new System.Drawing.Point(6, 72);
             this.txtAnbarHeadParametr3NameWidth.MaxLength = 3;
             this.txtAnbarHeadParametr3NameWidth.MaxNumber = new decimal(new int[] {
@@ -454,9 +454,9 @@ namespace Acc.Anbar
             // 
             this.txtAnbarHeadParametr2NameWidth.AllowDrop = true;
             this.txtAnbarHeadParametr2NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAnbarHeadParametr2NameWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtAnbarHeadParametr2NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAnbarHeadParametr2NameWidth.HistoryString = "ColumnsWith";
-            this.txtAnbarHeadParametr2NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtAnbarHeadParametr2NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtAnbarHeadParametr2NameWidth.Location = new System.Drawing.Point(6, 49);
             this.txtAnbarHeadParametr2NameWidth.MaxLength = 3;
             this.txtAnbarHeadParametr2NameWidth.MaxNumber = new decimal(new int[] {
@@ -486,9 +486,9 @@ namespace Acc.Anbar
             // 
             this.txtAnbarHeadParametr1NameWidth.AllowDrop = true;
             this.txtAnbarHeadParametr1NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAnbarHeadParametr1NameWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtAnbarHeadParametr1NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAnbarHeadParametr1NameWidth.HistoryString = "ColumnsWith";
-            this.txtAnbarHeadParametr1NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtAnbarHeadParametr1NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtAnbarHeadParametr1NameWidth.Location = new System.Drawing.Point(6, 24);
             this.txtAnbarHeadParametr1NameWidth.MaxLength = 3;
             this.txtAnbarHeadParametr1NameWidth.MaxNumber = new decimal(new int[] {
@@ -552,9 +552,9 @@ namespace Acc.Anbar
             // 
             this.txtHeadAnbarNameWidth.AllowDrop = true;
             this.txtHeadAnbarNameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadAnbarNameWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtHeadAnbarNameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadAnbarNameWidth.HistoryString = "ColumnsWith";
-            this.txtHeadAnbarNameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadAnbarNameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadAnbarNameWidth.Location = new System.Drawing.Point(394, 72);
             this.txtHeadAnbarNameWidth.MaxLength = 3;
             this.txtHeadAnbarNameWidth.MaxNumber = new decimal(new int[] {
@@ -583,9 +583,9 @@ namespace Acc.Anbar
             // 
             this.txtHeadAnbarMoghabelNameWidth.AllowDrop = true;
             this.txtHeadAnbarMoghabelNameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadAnbarMoghabelNameWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtHeadAnbarMoghabelNameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadAnbarMoghabelNameWidth.HistoryString = "ColumnsWith";
-            this.txtHeadAnbarMoghabelNameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadAnbarMoghabelNameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadAnbarMoghabelNameWidth.Location = new System.Drawing.Point(394, 96);
             this.txtHeadAnbarMoghabelNameWidth.MaxLength = 3;
             this.txtHeadAnbarMoghabelNameWidth.MaxNumber = new decimal(new int[] {
@@ -614,9 +614,9 @@ namespace Acc.Anbar
             // 
             this.txtHeadTedad3Width.AllowDrop = true;
             this.txtHeadTedad3Width.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadTedad3Width.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtHeadTedad3Width.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadTedad3Width.HistoryString = "ColumnsWith";
-            this.txtHeadTedad3Width.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadTedad3Width.HistoryType = CL.General.HistoyType.None;
             this.txtHeadTedad3Width.Location = new System.Drawing.Point(505, 62);
             this.txtHeadTedad3Width.MaxLength = 3;
             this.txtHeadTedad3Width.MaxNumber = new decimal(new int[] {
@@ -675,9 +675,9 @@ namespace Acc.Anbar
             // 
             this.txtHeadGroh8NameWidth.AllowDrop = true;
             this.txtHeadGroh8NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadGroh8NameWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtHeadGroh8NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh8NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeadGroh8NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadGroh8NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadGroh8NameWidth.Location = new System.Drawing.Point(143, 96);
             this.txtHeadGroh8NameWidth.MaxLength = 3;
             this.txtHeadGroh8NameWidth.MaxNumber = new decimal(new int[] {
@@ -706,9 +706,9 @@ namespace Acc.Anbar
             // 
             this.txtHeadGroh7NameWidth.AllowDrop = true;
             this.txtHeadGroh7NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadGroh7NameWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtHeadGroh7NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh7NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeadGroh7NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadGroh7NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadGroh7NameWidth.Location = new System.Drawing.Point(143, 72);
             this.txtHeadGroh7NameWidth.MaxLength = 3;
             this.txtHeadGroh7NameWidth.MaxNumber = new decimal(new int[] {
@@ -737,9 +737,9 @@ namespace Acc.Anbar
             // 
             this.txtHeadGroh6NameWidth.AllowDrop = true;
             this.txtHeadGroh6NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadGroh6NameWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtHeadGroh6NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh6NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeadGroh6NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadGroh6NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadGroh6NameWidth.Location = new System.Drawing.Point(143, 49);
             this.txtHeadGroh6NameWidth.MaxLength = 3;
             this.txtHeadGroh6NameWidth.MaxNumber = new decimal(new int[] {
@@ -768,9 +768,9 @@ namespace Acc.Anbar
             // 
             this.txtHeadGroh5NameWidth.AllowDrop = true;
             this.txtHeadGroh5NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadGroh5NameWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtHeadGroh5NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh5NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeadGroh5NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadGroh5NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadGroh5NameWidth.Location = new System.Drawing.Point(143, 28);
             this.txtHeadGroh5NameWidth.MaxLength = 3;
             this.txtHeadGroh5NameWidth.MaxNumber = new decimal(new int[] {
@@ -799,9 +799,9 @@ namespace Acc.Anbar
             // 
             this.txtHeadGroh4NameWidth.AllowDrop = true;
             this.txtHeadGroh4NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadGroh4NameWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtHeadGroh4NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh4NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeadGroh4NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadGroh4NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadGroh4NameWidth.Location = new System.Drawing.Point(269, 96);
             this.txtHeadGroh4NameWidth.MaxLength = 3;
             this.txtHeadGroh4NameWidth.MaxNumber = new decimal(new int[] {
@@ -830,9 +830,9 @@ namespace Acc.Anbar
             // 
             this.txtHeadGroh3NameWidth.AllowDrop = true;
             this.txtHeadGroh3NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadGroh3NameWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtHeadGroh3NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh3NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeadGroh3NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadGroh3NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadGroh3NameWidth.Location = new System.Drawing.Point(269, 72);
             this.txtHeadGroh3NameWidth.MaxLength = 3;
             this.txtHeadGroh3NameWidth.MaxNumber = new decimal(new int[] {
@@ -861,9 +861,9 @@ namespace Acc.Anbar
             // 
             this.txtHeadGroh2NameWidth.AllowDrop = true;
             this.txtHeadGroh2NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadGroh2NameWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtHeadGroh2NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh2NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeadGroh2NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadGroh2NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadGroh2NameWidth.Location = new System.Drawing.Point(269, 49);
             this.txtHeadGroh2NameWidth.MaxLength = 3;
             this.txtHeadGroh2NameWidth.MaxNumber = new decimal(new int[] {
@@ -892,9 +892,9 @@ namespace Acc.Anbar
             // 
             this.txtHeadGroh1NameWidth.AllowDrop = true;
             this.txtHeadGroh1NameWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadGroh1NameWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtHeadGroh1NameWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadGroh1NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeadGroh1NameWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadGroh1NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadGroh1NameWidth.Location = new System.Drawing.Point(269, 28);
             this.txtHeadGroh1NameWidth.MaxLength = 3;
             this.txtHeadGroh1NameWidth.MaxNumber = new decimal(new int[] {
@@ -923,9 +923,9 @@ namespace Acc.Anbar
             // 
             this.txtHeadKarbarWidth.AllowDrop = true;
             this.txtHeadKarbarWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadKarbarWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtHeadKarbarWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadKarbarWidth.HistoryString = "ColumnsWith";
-            this.txtHeadKarbarWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadKarbarWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadKarbarWidth.Location = new System.Drawing.Point(394, 49);
             this.txtHeadKarbarWidth.MaxLength = 3;
             this.txtHeadKarbarWidth.MaxNumber = new decimal(new int[] {
@@ -954,9 +954,9 @@ namespace Acc.Anbar
             // 
             this.txtHeadFormTypeWidth.AllowDrop = true;
             this.txtHeadFormTypeWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadFormTypeWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtHeadFormTypeWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadFormTypeWidth.HistoryString = "ColumnsWith";
-            this.txtHeadFormTypeWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadFormTypeWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadFormTypeWidth.Location = new System.Drawing.Point(394, 28);
             this.txtHeadFormTypeWidth.MaxLength = 3;
             this.txtHeadFormTypeWidth.MaxNumber = new decimal(new int[] {
@@ -985,9 +985,9 @@ namespace Acc.Anbar
             // 
             this.txtHeadMablagMandeWidth.AllowDrop = true;
             this.txtHeadMablagMandeWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadMablagMandeWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtHeadMablagMandeWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadMablagMandeWidth.HistoryString = "ColumnsWith";
-            this.txtHeadMablagMandeWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadMablagMandeWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadMablagMandeWidth.Location = new System.Drawing.Point(505, 108);
             this.txtHeadMablagMandeWidth.MaxLength = 3;
             this.txtHeadMablagMandeWidth.MaxNumber = new decimal(new int[] {
@@ -1016,9 +1016,9 @@ namespace Acc.Anbar
             // 
             this.txtHeadMablagAghlamWidth.AllowDrop = true;
             this.txtHeadMablagAghlamWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadMablagAghlamWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtHeadMablagAghlamWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadMablagAghlamWidth.HistoryString = "ColumnsWith";
-            this.txtHeadMablagAghlamWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadMablagAghlamWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeadMablagAghlamWidth.Location = new System.Drawing.Point(505, 85);
             this.txtHeadMablagAghlamWidth.MaxLength = 3;
             this.txtHeadMablagAghlamWidth.MaxNumber = new decimal(new int[] {
@@ -1047,9 +1047,9 @@ namespace Acc.Anbar
             // 
             this.txtHeadTedad2Width.AllowDrop = true;
             this.txtHeadTedad2Width.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadTedad2Width.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtHeadTedad2Width.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadTedad2Width.HistoryString = "ColumnsWith";
-            this.txtHeadTedad2Width.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadTedad2Width.HistoryType = CL.General.HistoyType.None;
             this.txtHeadTedad2Width.Location = new System.Drawing.Point(505, 39);
             this.txtHeadTedad2Width.MaxLength = 3;
             this.txtHeadTedad2Width.MaxNumber = new decimal(new int[] {
@@ -1078,9 +1078,9 @@ namespace Acc.Anbar
             // 
             this.txtHeadTedad1Width.AllowDrop = true;
             this.txtHeadTedad1Width.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtHeadTedad1Width.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtHeadTedad1Width.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtHeadTedad1Width.HistoryString = "ColumnsWith";
-            this.txtHeadTedad1Width.HistoryType = CL.General.HistoyType.Int;
+            this.txtHeadTedad1Width.HistoryType = CL.General.HistoyType.None;
             this.txtHeadTedad1Width.Location = new System.Drawing.Point(505, 16);
             this.txtHeadTedad1Width.MaxLength = 3;
             this.txtHeadTedad1Width.MaxNumber = new decimal(new int[] {
@@ -1285,7 +1285,7 @@ namespace Acc.Anbar
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -1305,7 +1305,7 @@ namespace Acc.Anbar
             this.btnOk.CheckRoleClick = true;
             this.btnOk.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Accept;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -1361,9 +1361,9 @@ namespace Acc.Anbar
             // 
             this.txtArtMablagAvarezWidth.AllowDrop = true;
             this.txtArtMablagAvarezWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtMablagAvarezWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtArtMablagAvarezWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMablagAvarezWidth.HistoryString = "ColumnsWith";
-            this.txtArtMablagAvarezWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtMablagAvarezWidth.HistoryType = CL.General.HistoyType.None;
             this.txtArtMablagAvarezWidth.Location = new System.Drawing.Point(46, 128);
             this.txtArtMablagAvarezWidth.MaxLength = 3;
             this.txtArtMablagAvarezWidth.MaxNumber = new decimal(new int[] {
@@ -1392,9 +1392,9 @@ namespace Acc.Anbar
             // 
             this.txtArtMablagTakhfifWidth.AllowDrop = true;
             this.txtArtMablagTakhfifWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtMablagTakhfifWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtArtMablagTakhfifWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMablagTakhfifWidth.HistoryString = "ColumnsWith";
-            this.txtArtMablagTakhfifWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtMablagTakhfifWidth.HistoryType = CL.General.HistoyType.None;
             this.txtArtMablagTakhfifWidth.Location = new System.Drawing.Point(46, 82);
             this.txtArtMablagTakhfifWidth.MaxLength = 3;
             this.txtArtMablagTakhfifWidth.MaxNumber = new decimal(new int[] {
@@ -1423,9 +1423,9 @@ namespace Acc.Anbar
             // 
             this.txtArtMablagMandeWidth.AllowDrop = true;
             this.txtArtMablagMandeWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtMablagMandeWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtArtMablagMandeWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMablagMandeWidth.HistoryString = "ColumnsWith";
-            this.txtArtMablagMandeWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtMablagMandeWidth.HistoryType = CL.General.HistoyType.None;
             this.txtArtMablagMandeWidth.Location = new System.Drawing.Point(46, 151);
             this.txtArtMablagMandeWidth.MaxLength = 3;
             this.txtArtMablagMandeWidth.MaxNumber = new decimal(new int[] {
@@ -1454,9 +1454,9 @@ namespace Acc.Anbar
             // 
             this.txtArtDarsadAvarezWidth.AllowDrop = true;
             this.txtArtDarsadAvarezWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtDarsadAvarezWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtArtDarsadAvarezWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtDarsadAvarezWidth.HistoryString = "ColumnsWith";
-            this.txtArtDarsadAvarezWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtDarsadAvarezWidth.HistoryType = CL.General.HistoyType.None;
             this.txtArtDarsadAvarezWidth.Location = new System.Drawing.Point(46, 105);
             this.txtArtDarsadAvarezWidth.MaxLength = 3;
             this.txtArtDarsadAvarezWidth.MaxNumber = new decimal(new int[] {
@@ -1485,9 +1485,9 @@ namespace Acc.Anbar
             // 
             this.txtArtDarsadTakhfifWidth.AllowDrop = true;
             this.txtArtDarsadTakhfifWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtDarsadTakhfifWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtArtDarsadTakhfifWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtDarsadTakhfifWidth.HistoryString = "ColumnsWith";
-            this.txtArtDarsadTakhfifWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtDarsadTakhfifWidth.HistoryType = CL.General.HistoyType.None;
             this.txtArtDarsadTakhfifWidth.Location = new System.Drawing.Point(46, 60);
             this.txtArtDarsadTakhfifWidth.MaxLength = 3;
             this.txtArtDarsadTakhfifWidth.MaxNumber = new decimal(new int[] {
@@ -1516,9 +1516,9 @@ namespace Acc.Anbar
             // 
             this.txtArtTedad3Width.AllowDrop = true;
             this.txtArtTedad3Width.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtTedad3Width.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtArtTedad3Width.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtTedad3Width.HistoryString = "ColumnsWith";
-            this.txtArtTedad3Width.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtTedad3Width.HistoryType = CL.General.HistoyType.None;
             this.txtArtTedad3Width.Location = new System.Drawing.Point(183, 155);
             this.txtArtTedad3Width.MaxLength = 3;
             this.txtArtTedad3Width.MaxNumber = new decimal(new int[] {
@@ -1547,9 +1547,9 @@ namespace Acc.Anbar
             // 
             this.txtArtSizeKalaWidth.AllowDrop = true;
             this.txtArtSizeKalaWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtSizeKalaWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtArtSizeKalaWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtSizeKalaWidth.HistoryString = "ColumnsWith";
-            this.txtArtSizeKalaWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtSizeKalaWidth.HistoryType = CL.General.HistoyType.None;
             this.txtArtSizeKalaWidth.Location = new System.Drawing.Point(183, 86);
             this.txtArtSizeKalaWidth.MaxLength = 3;
             this.txtArtSizeKalaWidth.MaxNumber = new decimal(new int[] {
@@ -1578,9 +1578,9 @@ namespace Acc.Anbar
             // 
             this.txtArtNumCabinetKalaWidth.AllowDrop = true;
             this.txtArtNumCabinetKalaWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtNumCabinetKalaWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtArtNumCabinetKalaWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtNumCabinetKalaWidth.HistoryString = "ColumnsWith";
-            this.txtArtNumCabinetKalaWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtNumCabinetKalaWidth.HistoryType = CL.General.HistoyType.None;
             this.txtArtNumCabinetKalaWidth.Location = new System.Drawing.Point(183, 64);
             this.txtArtNumCabinetKalaWidth.MaxLength = 3;
             this.txtArtNumCabinetKalaWidth.MaxNumber = new decimal(new int[] {
@@ -1609,9 +1609,9 @@ namespace Acc.Anbar
             // 
             this.txtArtNumKalaWidth.AllowDrop = true;
             this.txtArtNumKalaWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtNumKalaWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtArtNumKalaWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtNumKalaWidth.HistoryString = "ColumnsWith";
-            this.txtArtNumKalaWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtNumKalaWidth.HistoryType = CL.General.HistoyType.None;
             this.txtArtNumKalaWidth.Location = new System.Drawing.Point(183, 41);
             this.txtArtNumKalaWidth.MaxLength = 3;
             this.txtArtNumKalaWidth.MaxNumber = new decimal(new int[] {
@@ -1640,9 +1640,9 @@ namespace Acc.Anbar
             // 
             this.txtArtMablagWidth.AllowDrop = true;
             this.txtArtMablagWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtMablagWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtArtMablagWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtMablagWidth.HistoryString = "ColumnsWith";
-            this.txtArtMablagWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtMablagWidth.HistoryType = CL.General.HistoyType.None;
             this.txtArtMablagWidth.Location = new System.Drawing.Point(46, 38);
             this.txtArtMablagWidth.MaxLength = 3;
             this.txtArtMablagWidth.MaxNumber = new decimal(new int[] {
@@ -1671,9 +1671,9 @@ namespace Acc.Anbar
             // 
             this.txtArtGimatWidth.AllowDrop = true;
             this.txtArtGimatWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtGimatWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtArtGimatWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtGimatWidth.HistoryString = "ColumnsWith";
-            this.txtArtGimatWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtGimatWidth.HistoryType = CL.General.HistoyType.None;
             this.txtArtGimatWidth.Location = new System.Drawing.Point(46, 15);
             this.txtArtGimatWidth.MaxLength = 3;
             this.txtArtGimatWidth.MaxNumber = new decimal(new int[] {
@@ -1702,9 +1702,9 @@ namespace Acc.Anbar
             // 
             this.txtArtTedad2Width.AllowDrop = true;
             this.txtArtTedad2Width.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtTedad2Width.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtArtTedad2Width.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtTedad2Width.HistoryString = "ColumnsWith";
-            this.txtArtTedad2Width.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtTedad2Width.HistoryType = CL.General.HistoyType.None;
             this.txtArtTedad2Width.Location = new System.Drawing.Point(183, 132);
             this.txtArtTedad2Width.MaxLength = 3;
             this.txtArtTedad2Width.MaxNumber = new decimal(new int[] {
@@ -1733,9 +1733,9 @@ namespace Acc.Anbar
             // 
             this.txtArtTedad1Width.AllowDrop = true;
             this.txtArtTedad1Width.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtTedad1Width.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtArtTedad1Width.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtTedad1Width.HistoryString = "ColumnsWith";
-            this.txtArtTedad1Width.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtTedad1Width.HistoryType = CL.General.HistoyType.None;
             this.txtArtTedad1Width.Location = new System.Drawing.Point(183, 109);
             this.txtArtTedad1Width.MaxLength = 3;
             this.txtArtTedad1Width.MaxNumber = new decimal(new int[] {
@@ -1764,9 +1764,9 @@ namespace Acc.Anbar
             // 
             this.txtArtRadifWidth.AllowDrop = true;
             this.txtArtRadifWidth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtArtRadifWidth.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtArtRadifWidth.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtArtRadifWidth.HistoryString = "ColumnsWith";
-            this.txtArtRadifWidth.HistoryType = CL.General.HistoyType.Int;
+            this.txtArtRadifWidth.HistoryType = CL.General.HistoyType.None;
             this.txtArtRadifWidth.Location = new System.Drawing.Point(183, 19);
             this.txtArtRadifWidth.MaxLength = 3;
             this.txtArtRadifWidth.MaxNumber = new decimal(new int[] {
@@ -1837,9 +1837,9 @@ namespace Acc.Anbar
             // 
             this.txtCountAsharVahed3.AllowDrop = true;
             this.txtCountAsharVahed3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCountAsharVahed3.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtCountAsharVahed3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCountAsharVahed3.HistoryString = "ColumnsWith";
-            this.txtCountAsharVahed3.HistoryType = CL.General.HistoyType.Int;
+            this.txtCountAsharVahed3.HistoryType = CL.General.HistoyType.None;
             this.txtCountAsharVahed3.Location = new System.Drawing.Point(107, 145);
             this.txtCountAsharVahed3.MaxLength = 1;
             this.txtCountAsharVahed3.MaxNumber = new decimal(new int[] {
@@ -1868,9 +1868,9 @@ namespace Acc.Anbar
             // 
             this.txtCountAsharVahed2.AllowDrop = true;
             this.txtCountAsharVahed2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCountAsharVahed2.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtCountAsharVahed2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCountAsharVahed2.HistoryString = "ColumnsWith";
-            this.txtCountAsharVahed2.HistoryType = CL.General.HistoyType.Int;
+            this.txtCountAsharVahed2.HistoryType = CL.General.HistoyType.None;
             this.txtCountAsharVahed2.Location = new System.Drawing.Point(107, 119);
             this.txtCountAsharVahed2.MaxLength = 1;
             this.txtCountAsharVahed2.MaxNumber = new decimal(new int[] {
@@ -1899,9 +1899,9 @@ namespace Acc.Anbar
             // 
             this.txtCountAsharVahed1.AllowDrop = true;
             this.txtCountAsharVahed1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCountAsharVahed1.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtCountAsharVahed1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCountAsharVahed1.HistoryString = "ColumnsWith";
-            this.txtCountAsharVahed1.HistoryType = CL.General.HistoyType.Int;
+            this.txtCountAsharVahed1.HistoryType = CL.General.HistoyType.None;
             this.txtCountAsharVahed1.Location = new System.Drawing.Point(107, 93);
             this.txtCountAsharVahed1.MaxLength = 1;
             this.txtCountAsharVahed1.MaxNumber = new decimal(new int[] {
@@ -1930,9 +1930,9 @@ namespace Acc.Anbar
             // 
             this.txtCountAsharGimat.AllowDrop = true;
             this.txtCountAsharGimat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCountAsharGimat.DataType = GeneralFRM.AminControl.TextType.General;
+            this.txtCountAsharGimat.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCountAsharGimat.HistoryString = "ColumnsWith";
-            this.txtCountAsharGimat.HistoryType = CL.General.HistoyType.Int;
+            this.txtCountAsharGimat.HistoryType = CL.General.HistoyType.None;
             this.txtCountAsharGimat.Location = new System.Drawing.Point(107, 67);
             this.txtCountAsharGimat.MaxLength = 1;
             this.txtCountAsharGimat.MaxNumber = new decimal(new int[] {
@@ -2170,9 +2170,9 @@ namespace Acc.Anbar
             this.txtNamingSizeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNamingSizeKala.ButtonShowHide = null;
             this.txtNamingSizeKala.Control1ShowHide = null;
-            this.txtNamingSizeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.tbl_Kala;
+            this.txtNamingSizeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNamingSizeKala.HistoryString = null;
-            this.txtNamingSizeKala.HistoryType = CL.General.HistoyType.String;
+            this.txtNamingSizeKala.HistoryType = CL.General.HistoyType.None;
             this.txtNamingSizeKala.InsertVirgol = false;
             this.txtNamingSizeKala.LabelText = "ابعاد";
             this.txtNamingSizeKala.Location = new System.Drawing.Point(585, 70);
@@ -2201,9 +2201,9 @@ namespace Acc.Anbar
             this.txtNamingNumCabinet.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNamingNumCabinet.ButtonShowHide = null;
             this.txtNamingNumCabinet.Control1ShowHide = null;
-            this.txtNamingNumCabinet.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.tbl_Kala;
+            this.txtNamingNumCabinet.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNamingNumCabinet.HistoryString = null;
-            this.txtNamingNumCabinet.HistoryType = CL.General.HistoyType.String;
+            this.txtNamingNumCabinet.HistoryType = CL.General.HistoyType.None;
             this.txtNamingNumCabinet.InsertVirgol = false;
             this.txtNamingNumCabinet.LabelText = "شماره قفسه";
             this.txtNamingNumCabinet.Location = new System.Drawing.Point(585, 38);
@@ -2232,9 +2232,9 @@ namespace Acc.Anbar
             this.txtNamingNumKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNamingNumKala.ButtonShowHide = null;
             this.txtNamingNumKala.Control1ShowHide = null;
-            this.txtNamingNumKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.tbl_Kala;
+            this.txtNamingNumKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNamingNumKala.HistoryString = null;
-            this.txtNamingNumKala.HistoryType = CL.General.HistoyType.String;
+            this.txtNamingNumKala.HistoryType = CL.General.HistoyType.None;
             this.txtNamingNumKala.InsertVirgol = false;
             this.txtNamingNumKala.LabelText = "شماره کالا";
             this.txtNamingNumKala.Location = new System.Drawing.Point(585, 6);

@@ -17,7 +17,7 @@ using cynevo.report.CrystalReportCynevo;
 using CrystalDecisions.CrystalReports.Engine;
 using BLL.OperationStatus;
 using BLL;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using Acc.ControlForm.Faktor;
 
 namespace Acc.Cash

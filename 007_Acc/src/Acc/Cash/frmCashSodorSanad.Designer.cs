@@ -49,7 +49,7 @@ namespace Acc.Cash
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.exit_door;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -68,7 +68,7 @@ namespace Acc.Cash
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.save_disk;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -102,7 +102,7 @@ namespace Acc.Cash
             this.txtAzDate.AllowDrop = true;
             this.txtAzDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzDate.HistoryString = "DateCheq";
-            this.txtAzDate.HistoryType = CL.General.HistoyType.Last;
+            this.txtAzDate.HistoryType = CL.General.HistoyType.None;
             this.txtAzDate.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtAzDate.Location = new System.Drawing.Point(351, 25);
             this.txtAzDate.Mask = "1000/00/00";
@@ -122,7 +122,7 @@ namespace Acc.Cash
             // 
             this.lblAzDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzDate.AutoSize = true;
-            this.lblAzDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.lblAzDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzDate.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzDate.Location = new System.Drawing.Point(424, 29);
             this.lblAzDate.Name = "lblAzDate";
@@ -152,7 +152,7 @@ namespace Acc.Cash
             this.txtTaDate.AllowDrop = true;
             this.txtTaDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaDate.HistoryString = "DateCheq";
-            this.txtTaDate.HistoryType = CL.General.HistoyType.Last;
+            this.txtTaDate.HistoryType = CL.General.HistoyType.None;
             this.txtTaDate.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtTaDate.Location = new System.Drawing.Point(101, 22);
             this.txtTaDate.Mask = "1000/00/00";
@@ -171,7 +171,7 @@ namespace Acc.Cash
             // 
             this.lblTaDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTaDate.AutoSize = true;
-            this.lblTaDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.lblTaDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaDate.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaDate.Location = new System.Drawing.Point(174, 26);
             this.lblTaDate.Name = "lblTaDate";
@@ -185,9 +185,9 @@ namespace Acc.Cash
             // 
             this.txtAzNum1.AllowDrop = true;
             this.txtAzNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzNum1.DataType = GeneralFRM.AminControl.TextType.Numeric;
+            this.txtAzNum1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAzNum1.HistoryString = "Num1Form";
-            this.txtAzNum1.HistoryType = CL.General.HistoyType.Last;
+            this.txtAzNum1.HistoryType = CL.General.HistoyType.None;
             this.txtAzNum1.InsertVirgol = false;
             this.txtAzNum1.Location = new System.Drawing.Point(376, 54);
             this.txtAzNum1.MaxLength = 20;
@@ -212,7 +212,7 @@ namespace Acc.Cash
             // 
             this.lblAzNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzNum1.AutoSize = true;
-            this.lblAzNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.lblAzNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzNum1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzNum1.Location = new System.Drawing.Point(424, 57);
             this.lblAzNum1.Name = "lblAzNum1";
@@ -226,9 +226,9 @@ namespace Acc.Cash
             // 
             this.txtTaNum1.AllowDrop = true;
             this.txtTaNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTaNum1.DataType = GeneralFRM.AminControl.TextType.Numeric;
+            this.txtTaNum1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTaNum1.HistoryString = "Num1Form";
-            this.txtTaNum1.HistoryType = CL.General.HistoyType.Last;
+            this.txtTaNum1.HistoryType = CL.General.HistoyType.None;
             this.txtTaNum1.InsertVirgol = false;
             this.txtTaNum1.Location = new System.Drawing.Point(126, 54);
             this.txtTaNum1.MaxLength = 20;
@@ -252,7 +252,7 @@ namespace Acc.Cash
             // 
             this.lblTaNum1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTaNum1.AutoSize = true;
-            this.lblTaNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.lblTaNum1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaNum1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaNum1.Location = new System.Drawing.Point(174, 57);
             this.lblTaNum1.Name = "lblTaNum1";
@@ -383,7 +383,7 @@ namespace Acc.Cash
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.ForeColor = System.Drawing.Color.Blue;
             this.labelAmin1.Location = new System.Drawing.Point(368, 25);
             this.labelAmin1.Name = "labelAmin1";
@@ -417,8 +417,8 @@ namespace Acc.Cash
             // 
             this.cmbFilter1CashArticle.ButtonShowHide = null;
             this.cmbFilter1CashArticle.Control1ShowHide = null;
-            this.cmbFilter1CashArticle.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Default;
-            this.cmbFilter1CashArticle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.cmbFilter1CashArticle.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter1CashArticle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter1CashArticle.HistoryString = null;
             this.cmbFilter1CashArticle.HistoryType = CL.General.HistoyType.None;
             this.cmbFilter1CashArticle.LabelText = "فیلتر 1:";

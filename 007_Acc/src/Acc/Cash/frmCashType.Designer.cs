@@ -11,7 +11,7 @@ namespace Acc.Cash
             this.lblTypeCash = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.txtName2Type = new GeneralFRM.FennotroControl.TextBoxFennotro();
             this.lblName2Type = new GeneralFRM.AminControl.LabelAmin(this.components);
-            this.txtNameType = new GeneralFRM.AminControl.TextBoxAminMultiLanguage();
+            this.txtNameType = new GeneralFRM.FennotroControl.TextBoxFennotroMultiLanguage();
             this.lblNameType = new GeneralFRM.AminControl.LabelAmin(this.components);
             this.ckIsNaghd = new GeneralFRM.FennotroControl.CheckBoxFennotro();
             this.ckSodorSanad = new GeneralFRM.FennotroControl.CheckBoxFennotro();
@@ -336,7 +336,7 @@ namespace Acc.Cash
             this.txtName2Type.AllowDrop = true;
             this.txtName2Type.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName2Type.HistoryString = "NameCashType";
-            this.txtName2Type.HistoryType = CL.General.HistoyType.JustWithKeyUp;
+            this.txtName2Type.HistoryType = CL.General.HistoyType.None;
             this.txtName2Type.Location = new System.Drawing.Point(13, 9);
             this.txtName2Type.MaxNumber = new decimal(new int[] {
             1,
@@ -367,10 +367,10 @@ namespace Acc.Cash
             this.txtNameType.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
             this.txtNameType.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
             this.txtNameType.CaptionText = "";
-            this.txtNameType.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtNameType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameType.ForColor = System.Drawing.SystemColors.WindowText;
             this.txtNameType.HistoryString = "NameCashType";
-            this.txtNameType.HistoryType = CL.General.HistoyType.JustWithKeyUp;
+            this.txtNameType.HistoryType = CL.General.HistoyType.None;
             this.txtNameType.InsertVirgol = false;
             this.txtNameType.Location = new System.Drawing.Point(244, 9);
             this.txtNameType.Margin = new System.Windows.Forms.Padding(0);
@@ -439,7 +439,7 @@ namespace Acc.Cash
             this.btnNewCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnNewCode.CheckRoleClick = true;
             this.btnNewCode.Image = ((System.Drawing.Image)(resources.GetObject("btnNewCode.Image")));
-            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
+            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnNewCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnNewCode.KeyDownUp2Tab = false;
             this.btnNewCode.KeyLeftRight2DownUp = true;
@@ -460,7 +460,7 @@ namespace Acc.Cash
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.No;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -480,7 +480,7 @@ namespace Acc.Cash
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDelete.CheckRoleClick = true;
             this.btnDelete.Image = ((System.Drawing.Image)(resources.GetObject("btnDelete.Image")));
-            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Remove;
+            this.btnDelete.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnDelete.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnDelete.KeyDownUp2Tab = false;
             this.btnDelete.KeyLeftRight2DownUp = true;
@@ -500,7 +500,7 @@ namespace Acc.Cash
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Yes;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -576,7 +576,7 @@ namespace Acc.Cash
             // 
             this.txtInsertHesabMagsad.AllowDrop = true;
             this.txtInsertHesabMagsad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInsertHesabMagsad.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtInsertHesabMagsad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtInsertHesabMagsad.HistoryString = null;
             this.txtInsertHesabMagsad.Location = new System.Drawing.Point(6, 16);
             this.txtInsertHesabMagsad.MaxNumber = new decimal(new int[] {
@@ -594,7 +594,7 @@ namespace Acc.Cash
             // 
             this.txtInsertMarkaz1Magsad.AllowDrop = true;
             this.txtInsertMarkaz1Magsad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInsertMarkaz1Magsad.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtInsertMarkaz1Magsad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtInsertMarkaz1Magsad.HistoryString = null;
             this.txtInsertMarkaz1Magsad.Location = new System.Drawing.Point(6, 69);
             this.txtInsertMarkaz1Magsad.MaxNumber = new decimal(new int[] {
@@ -612,7 +612,7 @@ namespace Acc.Cash
             // 
             this.txtInsertMarkaz2Magsad.AllowDrop = true;
             this.txtInsertMarkaz2Magsad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInsertMarkaz2Magsad.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtInsertMarkaz2Magsad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtInsertMarkaz2Magsad.HistoryString = null;
             this.txtInsertMarkaz2Magsad.Location = new System.Drawing.Point(6, 90);
             this.txtInsertMarkaz2Magsad.MaxNumber = new decimal(new int[] {
@@ -630,7 +630,7 @@ namespace Acc.Cash
             // 
             this.txtInsertMarkaz3Magsad.AllowDrop = true;
             this.txtInsertMarkaz3Magsad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInsertMarkaz3Magsad.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtInsertMarkaz3Magsad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtInsertMarkaz3Magsad.HistoryString = null;
             this.txtInsertMarkaz3Magsad.Location = new System.Drawing.Point(6, 111);
             this.txtInsertMarkaz3Magsad.MaxNumber = new decimal(new int[] {

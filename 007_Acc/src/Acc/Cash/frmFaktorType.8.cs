@@ -182,7 +182,7 @@ namespace Acc.Cash
             this.btnNewCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnNewCode.CheckRoleClick = true;
             this.btnNewCode.Image = ((System.Drawing.Image)(resources.GetObject("btnNewCode.Image")));
-            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
+            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnNewCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnNewCode.KeyDownUp2Tab = false;
             this.btnNewCode.KeyLeftRight2DownUp = true;
@@ -203,7 +203,7 @@ namespace Acc.Cash
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cansel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -243,7 +243,7 @@ namespace Acc.Cash
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -300,7 +300,7 @@ namespace Acc.Cash
             this.txtName2Type.AllowDrop = true;
             this.txtName2Type.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName2Type.HistoryString = null;
-            this.txtName2Type.HistoryType = CL.General.HistoyType.Form;
+            this.txtName2Type.HistoryType = CL.General.HistoyType.None;
             this.txtName2Type.Location = new System.Drawing.Point(108, 18);
             this.txtName2Type.MaxNumber = new decimal(new int[] {
             1,
@@ -331,10 +331,10 @@ namespace Acc.Cash
             this.txtNameType.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.None;
             this.txtNameType.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
             this.txtNameType.CaptionText = "";
-            this.txtNameType.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtNameType.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameType.ForColor = System.Drawing.SystemColors.WindowText;
             this.txtNameType.HistoryString = null;
-            this.txtNameType.HistoryType = CL.General.HistoyType.Form;
+            this.txtNameType.HistoryType = CL.General.HistoyType.None;
             this.txtNameType.InsertVirgol = false;
             this.txtNameType.Location = new System.Drawing.Point(337, 17);
             this.txtNameType.Margin = new System.Windows.Forms.Padding(0);
@@ -430,7 +430,7 @@ namespace Acc.Cash
             this.txtCodeArz.AllowDrop = true;
             this.txtCodeArz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeArz.HistoryString = null;
-            this.txtCodeArz.HistoryType = CL.General.HistoyType.LookUp;
+            this.txtCodeArz.HistoryType = CL.General.HistoyType.None;
             this.txtCodeArz.Location = new System.Drawing.Point(162, 47);
             this.txtCodeArz.MaxLength = 2;
             this.txtCodeArz.MaxNumber = new decimal(new int[] {

@@ -132,7 +132,7 @@ namespace Acc.Cash
             this.dgvFaktorListNotBalanced.OnCellFormatingClearZeroNumber = false;
             this.dgvFaktorListNotBalanced.ReturnColumnFirst = null;
             this.dgvFaktorListNotBalanced.ColumnRadif = "";
-            this.dgvFaktorListNotBalanced.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvFaktorListNotBalanced.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -153,7 +153,7 @@ namespace Acc.Cash
             // 
             // clmnNum1NotBalanced
             // 
-            this.clmnNum1NotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnNum1NotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNum1NotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1NotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1NotBalanced.Filtering = true;
@@ -173,12 +173,12 @@ namespace Acc.Cash
             this.clmnNum1NotBalanced.NameFieldInSetupBool = null;
             this.clmnNum1NotBalanced.NameFieldInSetupString = "";
             this.clmnNum1NotBalanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum1NotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNum1NotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNum1NotBalanced.Width = 60;
             // 
             // clmnDateNotBalanced
             // 
-            this.clmnDateNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnDateNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateNotBalanced.Filtering = true;
@@ -198,12 +198,12 @@ namespace Acc.Cash
             this.clmnDateNotBalanced.NameFieldInSetupBool = null;
             this.clmnDateNotBalanced.NameFieldInSetupString = "";
             this.clmnDateNotBalanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDateNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDateNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDateNotBalanced.Width = 70;
             // 
             // clmnMablagCheqNotBalanced
             // 
-            this.clmnMablagCheqNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnMablagCheqNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagCheqNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagCheqNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagCheqNotBalanced.Filtering = true;
@@ -222,11 +222,11 @@ namespace Acc.Cash
             this.clmnMablagCheqNotBalanced.NameField = "";
             this.clmnMablagCheqNotBalanced.NameFieldInSetupBool = null;
             this.clmnMablagCheqNotBalanced.NameFieldInSetupString = "";
-            this.clmnMablagCheqNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagCheqNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagTasvieShodeByBalanceNotBalance
             // 
-            this.clmnMablagTasvieShodeByBalanceNotBalance.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnMablagTasvieShodeByBalanceNotBalance.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagTasvieShodeByBalanceNotBalance.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagTasvieShodeByBalanceNotBalance.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagTasvieShodeByBalanceNotBalance.Filtering = true;
@@ -244,11 +244,11 @@ namespace Acc.Cash
             this.clmnMablagTasvieShodeByBalanceNotBalance.NameField = "";
             this.clmnMablagTasvieShodeByBalanceNotBalance.NameFieldInSetupBool = null;
             this.clmnMablagTasvieShodeByBalanceNotBalance.NameFieldInSetupString = "";
-            this.clmnMablagTasvieShodeByBalanceNotBalance.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagTasvieShodeByBalanceNotBalance.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagMandeNotBalanced
             // 
-            this.clmnMablagMandeNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnMablagMandeNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagMandeNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMandeNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMandeNotBalanced.Filtering = true;
@@ -267,11 +267,11 @@ namespace Acc.Cash
             this.clmnMablagMandeNotBalanced.NameField = "";
             this.clmnMablagMandeNotBalanced.NameFieldInSetupBool = null;
             this.clmnMablagMandeNotBalanced.NameFieldInSetupString = "";
-            this.clmnMablagMandeNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagMandeNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNumCheqNotBalanced
             // 
-            this.clmnNumCheqNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnNumCheqNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNumCheqNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumCheqNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumCheqNotBalanced.Filtering = true;
@@ -290,11 +290,11 @@ namespace Acc.Cash
             this.clmnNumCheqNotBalanced.NameField = "";
             this.clmnNumCheqNotBalanced.NameFieldInSetupBool = null;
             this.clmnNumCheqNotBalanced.NameFieldInSetupString = "";
-            this.clmnNumCheqNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNumCheqNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDateCheqNotBalanced
             // 
-            this.clmnDateCheqNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnDateCheqNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateCheqNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateCheqNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateCheqNotBalanced.Filtering = true;
@@ -313,12 +313,12 @@ namespace Acc.Cash
             this.clmnDateCheqNotBalanced.NameField = "";
             this.clmnDateCheqNotBalanced.NameFieldInSetupBool = null;
             this.clmnDateCheqNotBalanced.NameFieldInSetupString = "";
-            this.clmnDateCheqNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDateCheqNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSharhNotBalanced
             // 
             this.clmnSharhNotBalanced.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSharhNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnSharhNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSharhNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharhNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharhNotBalanced.Filtering = true;
@@ -339,11 +339,11 @@ namespace Acc.Cash
             this.clmnSharhNotBalanced.NameFieldInSetupBool = null;
             this.clmnSharhNotBalanced.NameFieldInSetupString = "";
             this.clmnSharhNotBalanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSharhNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSharhNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnBabatNotBalanced
             // 
-            this.clmnBabatNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnBabatNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnBabatNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnBabatNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnBabatNotBalanced.Filtering = true;
@@ -362,12 +362,12 @@ namespace Acc.Cash
             this.clmnBabatNotBalanced.NameField = "";
             this.clmnBabatNotBalanced.NameFieldInSetupBool = null;
             this.clmnBabatNotBalanced.NameFieldInSetupString = "";
-            this.clmnBabatNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnBabatNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnBabatNotBalanced.Width = 60;
             // 
             // clmnNameMoshtariNotBalanced
             // 
-            this.clmnNameMoshtariNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnNameMoshtariNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameMoshtariNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameMoshtariNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameMoshtariNotBalanced.Filtering = true;
@@ -385,11 +385,11 @@ namespace Acc.Cash
             this.clmnNameMoshtariNotBalanced.NameField = "";
             this.clmnNameMoshtariNotBalanced.NameFieldInSetupBool = null;
             this.clmnNameMoshtariNotBalanced.NameFieldInSetupString = "";
-            this.clmnNameMoshtariNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNameMoshtariNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNoeFormNotBalanced
             // 
-            this.clmnNoeFormNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnNoeFormNotBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNoeFormNotBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNoeFormNotBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNoeFormNotBalanced.Filtering = true;
@@ -408,13 +408,13 @@ namespace Acc.Cash
             this.clmnNoeFormNotBalanced.NameField = "";
             this.clmnNoeFormNotBalanced.NameFieldInSetupBool = null;
             this.clmnNoeFormNotBalanced.NameFieldInSetupString = "";
-            this.clmnNoeFormNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNoeFormNotBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // lblMablagMandeFaktor
             // 
             this.lblMablagMandeFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagMandeFaktor.AutoSize = true;
-            this.lblMablagMandeFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagMandeFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagMandeFaktor.Location = new System.Drawing.Point(842, 7);
             this.lblMablagMandeFaktor.Name = "lblMablagMandeFaktor";
             this.lblMablagMandeFaktor.NameField = "";
@@ -493,7 +493,7 @@ namespace Acc.Cash
             this.dgvFaktorListBalanced.OnCellFormatingClearZeroNumber = false;
             this.dgvFaktorListBalanced.ReturnColumnFirst = null;
             this.dgvFaktorListBalanced.ColumnRadif = "";
-            this.dgvFaktorListBalanced.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvFaktorListBalanced.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle6.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -513,7 +513,7 @@ namespace Acc.Cash
             // 
             // clmnNum1Balanced
             // 
-            this.clmnNum1Balanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnNum1Balanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNum1Balanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1Balanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNum1Balanced.Filtering = true;
@@ -533,12 +533,12 @@ namespace Acc.Cash
             this.clmnNum1Balanced.NameFieldInSetupBool = null;
             this.clmnNum1Balanced.NameFieldInSetupString = "";
             this.clmnNum1Balanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNum1Balanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNum1Balanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNum1Balanced.Width = 60;
             // 
             // clmnDateBalanced
             // 
-            this.clmnDateBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnDateBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateBalanced.Filtering = true;
@@ -558,12 +558,12 @@ namespace Acc.Cash
             this.clmnDateBalanced.NameFieldInSetupBool = null;
             this.clmnDateBalanced.NameFieldInSetupString = "";
             this.clmnDateBalanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDateBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDateBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDateBalanced.Width = 70;
             // 
             // clmnMablagCheqBalanced
             // 
-            this.clmnMablagCheqBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnMablagCheqBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagCheqBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagCheqBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagCheqBalanced.Filtering = true;
@@ -582,11 +582,11 @@ namespace Acc.Cash
             this.clmnMablagCheqBalanced.NameField = "";
             this.clmnMablagCheqBalanced.NameFieldInSetupBool = null;
             this.clmnMablagCheqBalanced.NameFieldInSetupString = "";
-            this.clmnMablagCheqBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagCheqBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagTasvieShodeByBalanceBalance
             // 
-            this.clmnMablagTasvieShodeByBalanceBalance.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnMablagTasvieShodeByBalanceBalance.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagTasvieShodeByBalanceBalance.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagTasvieShodeByBalanceBalance.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagTasvieShodeByBalanceBalance.Filtering = true;
@@ -605,11 +605,11 @@ namespace Acc.Cash
             this.clmnMablagTasvieShodeByBalanceBalance.NameFieldInSetupBool = null;
             this.clmnMablagTasvieShodeByBalanceBalance.NameFieldInSetupString = "";
             this.clmnMablagTasvieShodeByBalanceBalance.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnMablagTasvieShodeByBalanceBalance.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagTasvieShodeByBalanceBalance.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagMandeBalanced
             // 
-            this.clmnMablagMandeBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnMablagMandeBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMablagMandeBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMandeBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMablagMandeBalanced.Filtering = true;
@@ -628,11 +628,11 @@ namespace Acc.Cash
             this.clmnMablagMandeBalanced.NameField = "";
             this.clmnMablagMandeBalanced.NameFieldInSetupBool = null;
             this.clmnMablagMandeBalanced.NameFieldInSetupString = "";
-            this.clmnMablagMandeBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablagMandeBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNumCheqBalanced
             // 
-            this.clmnNumCheqBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnNumCheqBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNumCheqBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumCheqBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumCheqBalanced.Filtering = true;
@@ -651,11 +651,11 @@ namespace Acc.Cash
             this.clmnNumCheqBalanced.NameField = "";
             this.clmnNumCheqBalanced.NameFieldInSetupBool = null;
             this.clmnNumCheqBalanced.NameFieldInSetupString = "";
-            this.clmnNumCheqBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNumCheqBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnDateCheqBalanced
             // 
-            this.clmnDateCheqBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnDateCheqBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnDateCheqBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateCheqBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnDateCheqBalanced.Filtering = true;
@@ -674,12 +674,12 @@ namespace Acc.Cash
             this.clmnDateCheqBalanced.NameField = "";
             this.clmnDateCheqBalanced.NameFieldInSetupBool = null;
             this.clmnDateCheqBalanced.NameFieldInSetupString = "";
-            this.clmnDateCheqBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnDateCheqBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSharhBalanced
             // 
             this.clmnSharhBalanced.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSharhBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnSharhBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnSharhBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharhBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnSharhBalanced.Filtering = true;
@@ -700,11 +700,11 @@ namespace Acc.Cash
             this.clmnSharhBalanced.NameFieldInSetupBool = null;
             this.clmnSharhBalanced.NameFieldInSetupString = "";
             this.clmnSharhBalanced.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSharhBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSharhBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnBabatBalanced
             // 
-            this.clmnBabatBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnBabatBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnBabatBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnBabatBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnBabatBalanced.Filtering = true;
@@ -723,12 +723,12 @@ namespace Acc.Cash
             this.clmnBabatBalanced.NameField = "";
             this.clmnBabatBalanced.NameFieldInSetupBool = null;
             this.clmnBabatBalanced.NameFieldInSetupString = "";
-            this.clmnBabatBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnBabatBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnBabatBalanced.Width = 60;
             // 
             // clmnNameMoshtariBalanced
             // 
-            this.clmnNameMoshtariBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnNameMoshtariBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNameMoshtariBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameMoshtariBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameMoshtariBalanced.Filtering = true;
@@ -746,11 +746,11 @@ namespace Acc.Cash
             this.clmnNameMoshtariBalanced.NameField = "";
             this.clmnNameMoshtariBalanced.NameFieldInSetupBool = null;
             this.clmnNameMoshtariBalanced.NameFieldInSetupString = "";
-            this.clmnNameMoshtariBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNameMoshtariBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNoeFormBalanced
             // 
-            this.clmnNoeFormBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType._0_String;
+            this.clmnNoeFormBalanced.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnNoeFormBalanced.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNoeFormBalanced.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNoeFormBalanced.Filtering = true;
@@ -769,7 +769,7 @@ namespace Acc.Cash
             this.clmnNoeFormBalanced.NameField = "";
             this.clmnNoeFormBalanced.NameFieldInSetupBool = null;
             this.clmnNoeFormBalanced.NameFieldInSetupString = "";
-            this.clmnNoeFormBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNoeFormBalanced.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // txtMablagTasviehShodeByThisCheq
             // 
@@ -800,7 +800,7 @@ namespace Acc.Cash
             // 
             this.lblMablagTasviehShode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagTasviehShode.AutoSize = true;
-            this.lblMablagTasviehShode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagTasviehShode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagTasviehShode.ForeColor = System.Drawing.Color.Blue;
             this.lblMablagTasviehShode.Location = new System.Drawing.Point(543, 7);
             this.lblMablagTasviehShode.Name = "lblMablagTasviehShode";
@@ -839,7 +839,7 @@ namespace Acc.Cash
             // 
             this.lblMablagCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagCheq.AutoSize = true;
-            this.lblMablagCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagCheq.ForeColor = System.Drawing.Color.Blue;
             this.lblMablagCheq.Location = new System.Drawing.Point(842, 33);
             this.lblMablagCheq.Name = "lblMablagCheq";
@@ -877,7 +877,7 @@ namespace Acc.Cash
             // 
             this.lblMablagTasvieh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagTasvieh.AutoSize = true;
-            this.lblMablagTasvieh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagTasvieh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagTasvieh.ForeColor = System.Drawing.Color.Blue;
             this.lblMablagTasvieh.Location = new System.Drawing.Point(326, 33);
             this.lblMablagTasvieh.Name = "lblMablagTasvieh";
@@ -968,7 +968,7 @@ namespace Acc.Cash
             this.btnExitCashListArticle.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExitCashListArticle.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExitCashListArticle.Image = ((System.Drawing.Image)(resources.GetObject("btnExitCashListArticle.Image")));
-            this.btnExitCashListArticle.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnExitCashListArticle.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExitCashListArticle.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExitCashListArticle.KeyDownUp2Tab = false;
             this.btnExitCashListArticle.KeyLeftRight2DownUp = true;
@@ -1032,7 +1032,7 @@ namespace Acc.Cash
             // 
             this.lblMablagGhabelTasvieBythisCheq.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagGhabelTasvieBythisCheq.AutoSize = true;
-            this.lblMablagGhabelTasvieBythisCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagGhabelTasvieBythisCheq.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagGhabelTasvieBythisCheq.ForeColor = System.Drawing.Color.Red;
             this.lblMablagGhabelTasvieBythisCheq.Location = new System.Drawing.Point(543, 33);
             this.lblMablagGhabelTasvieBythisCheq.Name = "lblMablagGhabelTasvieBythisCheq";
@@ -1088,7 +1088,7 @@ namespace Acc.Cash
             // 
             this.lblMablagGhabelTasvie.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblMablagGhabelTasvie.AutoSize = true;
-            this.lblMablagGhabelTasvie.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagGhabelTasvie.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagGhabelTasvie.ForeColor = System.Drawing.Color.DarkCyan;
             this.lblMablagGhabelTasvie.Location = new System.Drawing.Point(326, 7);
             this.lblMablagGhabelTasvie.Name = "lblMablagGhabelTasvie";
@@ -1125,7 +1125,7 @@ namespace Acc.Cash
             // lblGhabelPardakhtFaktor
             // 
             this.lblGhabelPardakhtFaktor.AutoSize = true;
-            this.lblGhabelPardakhtFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblGhabelPardakhtFaktor.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGhabelPardakhtFaktor.Location = new System.Drawing.Point(252, 13);
             this.lblGhabelPardakhtFaktor.Name = "lblGhabelPardakhtFaktor";
             this.lblGhabelPardakhtFaktor.NameField = "";
@@ -1137,7 +1137,7 @@ namespace Acc.Cash
             // lblSh1
             // 
             this.lblSh1.AutoSize = true;
-            this.lblSh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSh1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSh1.Location = new System.Drawing.Point(591, 13);
             this.lblSh1.Name = "lblSh1";
@@ -1152,7 +1152,7 @@ namespace Acc.Cash
             this.txtNum1Faktor.AllowDrop = true;
             this.txtNum1Faktor.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNum1Faktor.HistoryString = "Num1Form";
-            this.txtNum1Faktor.HistoryType = CL.General.HistoyType.Form;
+            this.txtNum1Faktor.HistoryType = CL.General.HistoyType.None;
             this.txtNum1Faktor.InsertVirgol = false;
             this.txtNum1Faktor.Location = new System.Drawing.Point(542, 9);
             this.txtNum1Faktor.MaxLength = 20;
@@ -1254,7 +1254,7 @@ namespace Acc.Cash
             this.txtDateFaktor.CheckDateOnEnterKey = true;
             this.txtDateFaktor.CheckDoreMali = true;
             this.txtDateFaktor.HistoryString = "Date1Form";
-            this.txtDateFaktor.HistoryType = CL.General.HistoyType.Form;
+            this.txtDateFaktor.HistoryType = CL.General.HistoyType.None;
             this.txtDateFaktor.LabelText = "تاریخ فاکتور :";
             this.txtDateFaktor.Location = new System.Drawing.Point(352, 6);
             this.txtDateFaktor.Name = "txtDateFaktor";

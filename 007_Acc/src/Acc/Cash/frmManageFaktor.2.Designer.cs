@@ -26,9 +26,9 @@ namespace Acc.Cash
             // 
             this.txtHeaderMablagGhabelPardakhtWidth.AllowDrop = true;
             this.txtHeaderMablagGhabelPardakhtWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHeaderMablagGhabelPardakhtWidth.DataType = global::GeneralFRM.AminControl.TextType.Integer;
+            this.txtHeaderMablagGhabelPardakhtWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderMablagGhabelPardakhtWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderMablagGhabelPardakhtWidth.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtHeaderMablagGhabelPardakhtWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderMablagGhabelPardakhtWidth.Location = new System.Drawing.Point(442, 80);
             this.txtHeaderMablagGhabelPardakhtWidth.MaxLength = 4;
             this.txtHeaderMablagGhabelPardakhtWidth.MaxNumber = new decimal(new int[] {
@@ -228,9 +228,9 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderMablagParametr5Width.AllowDrop = true;
             this.txtFormHeaderMablagParametr5Width.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtFormHeaderMablagParametr5Width.DataType = global::GeneralFRM.AminControl.TextType.Integer;
+            this.txtFormHeaderMablagParametr5Width.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr5Width.HistoryString = "ColumnsWith";
-            this.txtFormHeaderMablagParametr5Width.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtFormHeaderMablagParametr5Width.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderMablagParametr5Width.Location = new System.Drawing.Point(6, 38);
             this.txtFormHeaderMablagParametr5Width.MaxLength = 4;
             this.txtFormHeaderMablagParametr5Width.MaxNumber = new decimal(new int[] {
@@ -259,9 +259,9 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderMablagParametr4Width.AllowDrop = true;
             this.txtFormHeaderMablagParametr4Width.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtFormHeaderMablagParametr4Width.DataType = global::GeneralFRM.AminControl.TextType.Integer;
+            this.txtFormHeaderMablagParametr4Width.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr4Width.HistoryString = "ColumnsWith";
-            this.txtFormHeaderMablagParametr4Width.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtFormHeaderMablagParametr4Width.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderMablagParametr4Width.Location = new System.Drawing.Point(6, 13);
             this.txtFormHeaderMablagParametr4Width.MaxLength = 4;
             this.txtFormHeaderMablagParametr4Width.MaxNumber = new decimal(new int[] {
@@ -290,9 +290,9 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderMablagParametr3Width.AllowDrop = true;
             this.txtFormHeaderMablagParametr3Width.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtFormHeaderMablagParametr3Width.DataType = global::GeneralFRM.AminControl.TextType.Integer;
+            this.txtFormHeaderMablagParametr3Width.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr3Width.HistoryString = "ColumnsWith";
-            this.txtFormHeaderMablagParametr3Width.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtFormHeaderMablagParametr3Width.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderMablagParametr3Width.Location = new System.Drawing.Point(110, 63);
             this.txtFormHeaderMablagParametr3Width.MaxLength = 4;
             this.txtFormHeaderMablagParametr3Width.MaxNumber = new decimal(new int[] {
@@ -321,9 +321,9 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderMablagParametr2Width.AllowDrop = true;
             this.txtFormHeaderMablagParametr2Width.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtFormHeaderMablagParametr2Width.DataType = global::GeneralFRM.AminControl.TextType.Integer;
+            this.txtFormHeaderMablagParametr2Width.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr2Width.HistoryString = "ColumnsWith";
-            this.txtFormHeaderMablagParametr2Width.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtFormHeaderMablagParametr2Width.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderMablagParametr2Width.Location = new System.Drawing.Point(110, 37);
             this.txtFormHeaderMablagParametr2Width.MaxLength = 4;
             this.txtFormHeaderMablagParametr2Width.MaxNumber = new decimal(new int[] {
@@ -352,9 +352,9 @@ namespace Acc.Cash
             // 
             this.txtFormHeaderMablagParametr1Width.AllowDrop = true;
             this.txtFormHeaderMablagParametr1Width.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtFormHeaderMablagParametr1Width.DataType = global::GeneralFRM.AminControl.TextType.Integer;
+            this.txtFormHeaderMablagParametr1Width.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtFormHeaderMablagParametr1Width.HistoryString = "ColumnsWith";
-            this.txtFormHeaderMablagParametr1Width.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtFormHeaderMablagParametr1Width.HistoryType = CL.General.HistoyType.None;
             this.txtFormHeaderMablagParametr1Width.Location = new System.Drawing.Point(110, 14);
             this.txtFormHeaderMablagParametr1Width.MaxLength = 4;
             this.txtFormHeaderMablagParametr1Width.MaxNumber = new decimal(new int[] {
@@ -398,9 +398,9 @@ namespace Acc.Cash
             // 
             this.txtHeaderFormTozihatWidth.AllowDrop = true;
             this.txtHeaderFormTozihatWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHeaderFormTozihatWidth.DataType = global::GeneralFRM.AminControl.TextType.Integer;
+            this.txtHeaderFormTozihatWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderFormTozihatWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderFormTozihatWidth.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtHeaderFormTozihatWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderFormTozihatWidth.Location = new System.Drawing.Point(311, 110);
             this.txtHeaderFormTozihatWidth.MaxLength = 4;
             this.txtHeaderFormTozihatWidth.MaxNumber = new decimal(new int[] {
@@ -560,9 +560,9 @@ namespace Acc.Cash
             // 
             this.txtHeaderGroh4NameWidth.AllowDrop = true;
             this.txtHeaderGroh4NameWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHeaderGroh4NameWidth.DataType = global::GeneralFRM.AminControl.TextType.Integer;
+            this.txtHeaderGroh4NameWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderGroh4NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderGroh4NameWidth.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtHeaderGroh4NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderGroh4NameWidth.Location = new System.Drawing.Point(211, 107);
             this.txtHeaderGroh4NameWidth.MaxLength = 4;
             this.txtHeaderGroh4NameWidth.MaxNumber = new decimal(new int[] {
@@ -591,9 +591,9 @@ namespace Acc.Cash
             // 
             this.txtHeaderGroh3NameWidth.AllowDrop = true;
             this.txtHeaderGroh3NameWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHeaderGroh3NameWidth.DataType = global::GeneralFRM.AminControl.TextType.Integer;
+            this.txtHeaderGroh3NameWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderGroh3NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderGroh3NameWidth.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtHeaderGroh3NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderGroh3NameWidth.Location = new System.Drawing.Point(211, 85);
             this.txtHeaderGroh3NameWidth.MaxLength = 4;
             this.txtHeaderGroh3NameWidth.MaxNumber = new decimal(new int[] {
@@ -622,9 +622,9 @@ namespace Acc.Cash
             // 
             this.txtHeaderGroh2NameWidth.AllowDrop = true;
             this.txtHeaderGroh2NameWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHeaderGroh2NameWidth.DataType = global::GeneralFRM.AminControl.TextType.Integer;
+            this.txtHeaderGroh2NameWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderGroh2NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderGroh2NameWidth.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtHeaderGroh2NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderGroh2NameWidth.Location = new System.Drawing.Point(211, 62);
             this.txtHeaderGroh2NameWidth.MaxLength = 4;
             this.txtHeaderGroh2NameWidth.MaxNumber = new decimal(new int[] {
@@ -653,9 +653,9 @@ namespace Acc.Cash
             // 
             this.txtHeaderGroh1NameWidth.AllowDrop = true;
             this.txtHeaderGroh1NameWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHeaderGroh1NameWidth.DataType = global::GeneralFRM.AminControl.TextType.Integer;
+            this.txtHeaderGroh1NameWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderGroh1NameWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderGroh1NameWidth.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtHeaderGroh1NameWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderGroh1NameWidth.Location = new System.Drawing.Point(211, 39);
             this.txtHeaderGroh1NameWidth.MaxLength = 4;
             this.txtHeaderGroh1NameWidth.MaxNumber = new decimal(new int[] {
@@ -684,9 +684,9 @@ namespace Acc.Cash
             // 
             this.txtHeaderKarbarWidth.AllowDrop = true;
             this.txtHeaderKarbarWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHeaderKarbarWidth.DataType = global::GeneralFRM.AminControl.TextType.Integer;
+            this.txtHeaderKarbarWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderKarbarWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderKarbarWidth.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtHeaderKarbarWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderKarbarWidth.Location = new System.Drawing.Point(110, 89);
             this.txtHeaderKarbarWidth.MaxLength = 4;
             this.txtHeaderKarbarWidth.MaxNumber = new decimal(new int[] {
@@ -715,9 +715,9 @@ namespace Acc.Cash
             // 
             this.txtHeaderFormTypeWidth.AllowDrop = true;
             this.txtHeaderFormTypeWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHeaderFormTypeWidth.DataType = global::GeneralFRM.AminControl.TextType.Integer;
+            this.txtHeaderFormTypeWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderFormTypeWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderFormTypeWidth.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtHeaderFormTypeWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderFormTypeWidth.Location = new System.Drawing.Point(211, 17);
             this.txtHeaderFormTypeWidth.MaxLength = 4;
             this.txtHeaderFormTypeWidth.MaxNumber = new decimal(new int[] {
@@ -746,9 +746,9 @@ namespace Acc.Cash
             // 
             this.txtHeaderMablagMandeWidth.AllowDrop = true;
             this.txtHeaderMablagMandeWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHeaderMablagMandeWidth.DataType = global::GeneralFRM.AminControl.TextType.Integer;
+            this.txtHeaderMablagMandeWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderMablagMandeWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderMablagMandeWidth.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtHeaderMablagMandeWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderMablagMandeWidth.Location = new System.Drawing.Point(311, 14);
             this.txtHeaderMablagMandeWidth.MaxLength = 4;
             this.txtHeaderMablagMandeWidth.MaxNumber = new decimal(new int[] {
@@ -777,9 +777,9 @@ namespace Acc.Cash
             // 
             this.txtHeaderMablagAghlamWidth.AllowDrop = true;
             this.txtHeaderMablagAghlamWidth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHeaderMablagAghlamWidth.DataType = global::GeneralFRM.AminControl.TextType.Integer;
+            this.txtHeaderMablagAghlamWidth.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderMablagAghlamWidth.HistoryString = "ColumnsWith";
-            this.txtHeaderMablagAghlamWidth.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtHeaderMablagAghlamWidth.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderMablagAghlamWidth.Location = new System.Drawing.Point(442, 58);
             this.txtHeaderMablagAghlamWidth.MaxLength = 4;
             this.txtHeaderMablagAghlamWidth.MaxNumber = new decimal(new int[] {
@@ -808,9 +808,9 @@ namespace Acc.Cash
             // 
             this.txtHeaderTedad2Width.AllowDrop = true;
             this.txtHeaderTedad2Width.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtHeaderTedad2Width.DataType = global::GeneralFRM.AminControl.TextType.Integer;
+            this.txtHeaderTedad2Width.DataType = global::GeneralFRM.FennotroControl.TextType.Number;
             this.txtHeaderTedad2Width.HistoryString = "ColumnsWith";
-            this.txtHeaderTedad2Width.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtHeaderTedad2Width.HistoryType = CL.General.HistoyType.None;
             this.txtHeaderTedad2Width.Location = new System.Drawing.Point(442, 36);
             this.txtHeaderTedad2Width.MaxLength = 4;
             this.txtHeaderTedad2Width.MaxNumber = new decimal(new int[] {

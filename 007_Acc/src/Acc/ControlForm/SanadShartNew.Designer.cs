@@ -90,9 +90,9 @@ namespace Acc.ControlForm
             // txtTaShAtf
             // 
             this.txtTaShAtf.AllowDrop = true;
-            this.txtTaShAtf.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTaShAtf.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTaShAtf.HistoryString = "NumAtfSAnad";
-            this.txtTaShAtf.HistoryType = CL.General.HistoyType.Save;
+            this.txtTaShAtf.HistoryType = CL.General.HistoyType.None;
             this.txtTaShAtf.InsertVirgol = false;
             this.txtTaShAtf.Location = new System.Drawing.Point(57, 70);
             this.txtTaShAtf.MaxLength = 20;
@@ -119,7 +119,7 @@ namespace Acc.ControlForm
             // lblTaShAtf
             // 
             this.lblTaShAtf.AutoSize = true;
-            this.lblTaShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaShAtf.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaShAtf.Location = new System.Drawing.Point(138, 73);
             this.lblTaShAtf.Name = "lblTaShAtf";
@@ -133,9 +133,9 @@ namespace Acc.ControlForm
             // 
             this.txtAzShAtf.AllowDrop = true;
             this.txtAzShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzShAtf.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtAzShAtf.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAzShAtf.HistoryString = "NumAtfSAnad";
-            this.txtAzShAtf.HistoryType = CL.General.HistoyType.Save;
+            this.txtAzShAtf.HistoryType = CL.General.HistoyType.None;
             this.txtAzShAtf.InsertVirgol = false;
             this.txtAzShAtf.Location = new System.Drawing.Point(276, 70);
             this.txtAzShAtf.MaxLength = 20;
@@ -163,7 +163,7 @@ namespace Acc.ControlForm
             // 
             this.lblAzShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzShAtf.AutoSize = true;
-            this.lblAzShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzShAtf.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzShAtf.Location = new System.Drawing.Point(357, 73);
             this.lblAzShAtf.Name = "lblAzShAtf";
@@ -205,9 +205,9 @@ namespace Acc.ControlForm
             // txtTaShSanad
             // 
             this.txtTaShSanad.AllowDrop = true;
-            this.txtTaShSanad.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTaShSanad.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTaShSanad.HistoryString = "NumSanad";
-            this.txtTaShSanad.HistoryType = CL.General.HistoyType.Save;
+            this.txtTaShSanad.HistoryType = CL.General.HistoyType.None;
             this.txtTaShSanad.InsertVirgol = false;
             this.txtTaShSanad.Location = new System.Drawing.Point(57, 42);
             this.txtTaShSanad.MaxLength = 20;
@@ -234,7 +234,7 @@ namespace Acc.ControlForm
             // lblTaShSanad
             // 
             this.lblTaShSanad.AutoSize = true;
-            this.lblTaShSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaShSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaShSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaShSanad.Location = new System.Drawing.Point(138, 45);
             this.lblTaShSanad.Name = "lblTaShSanad";
@@ -248,7 +248,7 @@ namespace Acc.ControlForm
             // 
             this.txtTaDateSanad.AllowDrop = true;
             this.txtTaDateSanad.HistoryString = "DateSanad";
-            this.txtTaDateSanad.HistoryType = CL.General.HistoyType.Save;
+            this.txtTaDateSanad.HistoryType = CL.General.HistoyType.None;
             this.txtTaDateSanad.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtTaDateSanad.Location = new System.Drawing.Point(67, 15);
             this.txtTaDateSanad.Mask = "1000/00/00";
@@ -268,7 +268,7 @@ namespace Acc.ControlForm
             // lblTaDateSanad
             // 
             this.lblTaDateSanad.AutoSize = true;
-            this.lblTaDateSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaDateSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaDateSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaDateSanad.Location = new System.Drawing.Point(138, 18);
             this.lblTaDateSanad.Name = "lblTaDateSanad";
@@ -283,7 +283,7 @@ namespace Acc.ControlForm
             this.txtAzDateSanad.AllowDrop = true;
             this.txtAzDateSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzDateSanad.HistoryString = "DateSanad";
-            this.txtAzDateSanad.HistoryType = CL.General.HistoyType.Save;
+            this.txtAzDateSanad.HistoryType = CL.General.HistoyType.None;
             this.txtAzDateSanad.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtAzDateSanad.Location = new System.Drawing.Point(286, 15);
             this.txtAzDateSanad.Mask = "1000/00/00";
@@ -304,7 +304,7 @@ namespace Acc.ControlForm
             // 
             this.lblAzDateSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzDateSanad.AutoSize = true;
-            this.lblAzDateSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzDateSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzDateSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzDateSanad.Location = new System.Drawing.Point(357, 18);
             this.lblAzDateSanad.Name = "lblAzDateSanad";
@@ -318,9 +318,9 @@ namespace Acc.ControlForm
             // 
             this.txtAzShSanad.AllowDrop = true;
             this.txtAzShSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAzShSanad.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtAzShSanad.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAzShSanad.HistoryString = "NumSanad";
-            this.txtAzShSanad.HistoryType = CL.General.HistoyType.Save;
+            this.txtAzShSanad.HistoryType = CL.General.HistoyType.None;
             this.txtAzShSanad.InsertVirgol = false;
             this.txtAzShSanad.Location = new System.Drawing.Point(276, 42);
             this.txtAzShSanad.MaxLength = 20;
@@ -348,7 +348,7 @@ namespace Acc.ControlForm
             // 
             this.lblAzShSanad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzShSanad.AutoSize = true;
-            this.lblAzShSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzShSanad.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzShSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzShSanad.Location = new System.Drawing.Point(357, 45);
             this.lblAzShSanad.Name = "lblAzShSanad";
@@ -477,7 +477,7 @@ namespace Acc.ControlForm
             // lblDateAzMultiDataBase
             // 
             this.lblDateAzMultiDataBase.AutoSize = true;
-            this.lblDateAzMultiDataBase.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateAzMultiDataBase.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateAzMultiDataBase.ForeColor = System.Drawing.Color.Blue;
             this.lblDateAzMultiDataBase.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDateAzMultiDataBase.Location = new System.Drawing.Point(100, 12);
@@ -492,7 +492,7 @@ namespace Acc.ControlForm
             // 
             this.txtDateAzMultiDataBase.AllowDrop = true;
             this.txtDateAzMultiDataBase.HistoryString = "DateSanad";
-            this.txtDateAzMultiDataBase.HistoryType = CL.General.HistoyType.Save;
+            this.txtDateAzMultiDataBase.HistoryType = CL.General.HistoyType.None;
             this.txtDateAzMultiDataBase.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtDateAzMultiDataBase.Location = new System.Drawing.Point(32, 8);
             this.txtDateAzMultiDataBase.Mask = "1000/00/00";
@@ -510,7 +510,7 @@ namespace Acc.ControlForm
             // lblDateTaMultiDataBase
             // 
             this.lblDateTaMultiDataBase.AutoSize = true;
-            this.lblDateTaMultiDataBase.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateTaMultiDataBase.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateTaMultiDataBase.ForeColor = System.Drawing.Color.Blue;
             this.lblDateTaMultiDataBase.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDateTaMultiDataBase.Location = new System.Drawing.Point(100, 43);
@@ -525,7 +525,7 @@ namespace Acc.ControlForm
             // 
             this.txtDateTaMultiDataBase.AllowDrop = true;
             this.txtDateTaMultiDataBase.HistoryString = "DateSanad";
-            this.txtDateTaMultiDataBase.HistoryType = CL.General.HistoyType.Save;
+            this.txtDateTaMultiDataBase.HistoryType = CL.General.HistoyType.None;
             this.txtDateTaMultiDataBase.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtDateTaMultiDataBase.Location = new System.Drawing.Point(32, 39);
             this.txtDateTaMultiDataBase.Mask = "1000/00/00";
@@ -585,7 +585,7 @@ namespace Acc.ControlForm
             this.dgvData.OnCellFormatingClearZeroNumber = false;
             this.dgvData.ReturnColumnFirst = null;
             this.dgvData.ColumnRadif = "";
-            this.dgvData.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvData.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvData.RowHeadersVisible = false;
             this.dgvData.RowHeadersWidth = 30;
             this.dgvData.RowTemplate.Height = 18;
@@ -624,7 +624,7 @@ namespace Acc.ControlForm
             this.clmnSalMali.NameField = "";
             this.clmnSalMali.NameFieldInSetupBool = null;
             this.clmnSalMali.NameFieldInSetupString = "";
-            this.clmnSalMali.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnSalMali.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnSalMali.Width = 70;
             // 
             // clmnName
@@ -647,7 +647,7 @@ namespace Acc.ControlForm
             this.clmnName.NameField = "";
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
-            this.clmnName.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // SanadShartNew
             // 

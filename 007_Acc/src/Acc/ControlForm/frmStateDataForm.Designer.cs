@@ -87,7 +87,7 @@ namespace Acc.ControlForm
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(307, 202);
@@ -106,7 +106,7 @@ namespace Acc.ControlForm
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(178, 202);
@@ -122,7 +122,7 @@ namespace Acc.ControlForm
             // 
             this.txtActiveKarbar.AllowDrop = true;
             this.txtActiveKarbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtActiveKarbar.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtActiveKarbar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtActiveKarbar.HistoryString = null;
             this.txtActiveKarbar.HistoryType = CL.General.HistoyType.None;
             this.txtActiveKarbar.InsertVirgol = false;
@@ -179,7 +179,7 @@ namespace Acc.ControlForm
             // 
             this.lblDateAction1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDateAction1.AutoSize = true;
-            this.lblDateAction1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateAction1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateAction1.Location = new System.Drawing.Point(237, 105);
             this.lblDateAction1.Name = "lblDateAction1";
             this.lblDateAction1.NameField = "";
@@ -192,7 +192,7 @@ namespace Acc.ControlForm
             // 
             this.txtDateAction1.AllowDrop = true;
             this.txtDateAction1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDateAction1.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtDateAction1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDateAction1.HistoryString = null;
             this.txtDateAction1.HistoryType = CL.General.HistoyType.None;
             this.txtDateAction1.InsertVirgol = false;
@@ -213,7 +213,7 @@ namespace Acc.ControlForm
             // 
             this.txtCodeKarbar1.AllowDrop = true;
             this.txtCodeKarbar1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeKarbar1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCodeKarbar1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKarbar1.HistoryString = null;
             this.txtCodeKarbar1.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKarbar1.InsertVirgol = false;
@@ -252,9 +252,9 @@ namespace Acc.ControlForm
             // 
             this.txtTozihat1.AllowDrop = true;
             this.txtTozihat1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTozihat1.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTozihat1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat1.HistoryString = "StateFormTozihat1";
-            this.txtTozihat1.HistoryType = CL.General.HistoyType.Global;
+            this.txtTozihat1.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat1.InsertVirgol = false;
             this.txtTozihat1.Location = new System.Drawing.Point(13, 70);
             this.txtTozihat1.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -271,7 +271,7 @@ namespace Acc.ControlForm
             // 
             this.lblTozihat1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTozihat1.AutoSize = true;
-            this.lblTozihat1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTozihat1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTozihat1.Location = new System.Drawing.Point(348, 73);
             this.lblTozihat1.Name = "lblTozihat1";
             this.lblTozihat1.NameField = "";
@@ -284,7 +284,7 @@ namespace Acc.ControlForm
             // 
             this.txtNameKarbar1.AllowDrop = true;
             this.txtNameKarbar1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameKarbar1.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameKarbar1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameKarbar1.HistoryString = null;
             this.txtNameKarbar1.HistoryType = CL.General.HistoyType.None;
             this.txtNameKarbar1.InsertVirgol = false;
@@ -305,7 +305,7 @@ namespace Acc.ControlForm
             // 
             this.lblKarbar1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKarbar1.AutoSize = true;
-            this.lblKarbar1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKarbar1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKarbar1.Location = new System.Drawing.Point(348, 142);
             this.lblKarbar1.Name = "lblKarbar1";
             this.lblKarbar1.NameField = "";
@@ -318,9 +318,9 @@ namespace Acc.ControlForm
             // 
             this.txtSharh1.AllowDrop = true;
             this.txtSharh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharh1.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtSharh1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh1.HistoryString = "StateFormTozihat1";
-            this.txtSharh1.HistoryType = CL.General.HistoyType.Global;
+            this.txtSharh1.HistoryType = CL.General.HistoyType.None;
             this.txtSharh1.InsertVirgol = false;
             this.txtSharh1.Location = new System.Drawing.Point(13, 44);
             this.txtSharh1.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -337,7 +337,7 @@ namespace Acc.ControlForm
             // 
             this.lblSharh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh1.AutoSize = true;
-            this.lblSharh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSharh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh1.Location = new System.Drawing.Point(348, 47);
             this.lblSharh1.Name = "lblSharh1";
             this.lblSharh1.NameField = "";
@@ -371,7 +371,7 @@ namespace Acc.ControlForm
             // 
             this.lblState1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblState1.AutoSize = true;
-            this.lblState1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblState1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblState1.Location = new System.Drawing.Point(348, 21);
             this.lblState1.Name = "lblState1";
             this.lblState1.NameField = "";
@@ -406,7 +406,7 @@ namespace Acc.ControlForm
             // 
             this.lblDateAction2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDateAction2.AutoSize = true;
-            this.lblDateAction2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateAction2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateAction2.Location = new System.Drawing.Point(237, 105);
             this.lblDateAction2.Name = "lblDateAction2";
             this.lblDateAction2.NameField = "";
@@ -419,7 +419,7 @@ namespace Acc.ControlForm
             // 
             this.txtDateAction2.AllowDrop = true;
             this.txtDateAction2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDateAction2.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtDateAction2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDateAction2.HistoryString = null;
             this.txtDateAction2.HistoryType = CL.General.HistoyType.None;
             this.txtDateAction2.InsertVirgol = false;
@@ -440,7 +440,7 @@ namespace Acc.ControlForm
             // 
             this.txtCodeKarbar2.AllowDrop = true;
             this.txtCodeKarbar2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeKarbar2.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCodeKarbar2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKarbar2.HistoryString = null;
             this.txtCodeKarbar2.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKarbar2.InsertVirgol = false;
@@ -479,9 +479,9 @@ namespace Acc.ControlForm
             // 
             this.txtTozihat2.AllowDrop = true;
             this.txtTozihat2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTozihat2.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTozihat2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat2.HistoryString = "StateFormTozihat1";
-            this.txtTozihat2.HistoryType = CL.General.HistoyType.Global;
+            this.txtTozihat2.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat2.InsertVirgol = false;
             this.txtTozihat2.Location = new System.Drawing.Point(13, 70);
             this.txtTozihat2.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -498,7 +498,7 @@ namespace Acc.ControlForm
             // 
             this.lblTozihat2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTozihat2.AutoSize = true;
-            this.lblTozihat2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTozihat2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTozihat2.Location = new System.Drawing.Point(348, 73);
             this.lblTozihat2.Name = "lblTozihat2";
             this.lblTozihat2.NameField = "";
@@ -511,7 +511,7 @@ namespace Acc.ControlForm
             // 
             this.txtNameKarbar2.AllowDrop = true;
             this.txtNameKarbar2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameKarbar2.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameKarbar2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameKarbar2.HistoryString = null;
             this.txtNameKarbar2.HistoryType = CL.General.HistoyType.None;
             this.txtNameKarbar2.InsertVirgol = false;
@@ -532,7 +532,7 @@ namespace Acc.ControlForm
             // 
             this.lblKarbar2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKarbar2.AutoSize = true;
-            this.lblKarbar2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKarbar2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKarbar2.Location = new System.Drawing.Point(348, 142);
             this.lblKarbar2.Name = "lblKarbar2";
             this.lblKarbar2.NameField = "";
@@ -545,9 +545,9 @@ namespace Acc.ControlForm
             // 
             this.txtSharh2.AllowDrop = true;
             this.txtSharh2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharh2.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtSharh2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh2.HistoryString = "StateFormTozihat1";
-            this.txtSharh2.HistoryType = CL.General.HistoyType.Global;
+            this.txtSharh2.HistoryType = CL.General.HistoyType.None;
             this.txtSharh2.InsertVirgol = false;
             this.txtSharh2.Location = new System.Drawing.Point(13, 44);
             this.txtSharh2.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -564,7 +564,7 @@ namespace Acc.ControlForm
             // 
             this.lblSharh2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh2.AutoSize = true;
-            this.lblSharh2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSharh2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh2.Location = new System.Drawing.Point(348, 47);
             this.lblSharh2.Name = "lblSharh2";
             this.lblSharh2.NameField = "";
@@ -598,7 +598,7 @@ namespace Acc.ControlForm
             // 
             this.lblState2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblState2.AutoSize = true;
-            this.lblState2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblState2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblState2.Location = new System.Drawing.Point(348, 21);
             this.lblState2.Name = "lblState2";
             this.lblState2.NameField = "";
@@ -633,7 +633,7 @@ namespace Acc.ControlForm
             // 
             this.lblDateAction3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDateAction3.AutoSize = true;
-            this.lblDateAction3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateAction3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateAction3.Location = new System.Drawing.Point(237, 105);
             this.lblDateAction3.Name = "lblDateAction3";
             this.lblDateAction3.NameField = "";
@@ -646,7 +646,7 @@ namespace Acc.ControlForm
             // 
             this.txtDateAction3.AllowDrop = true;
             this.txtDateAction3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDateAction3.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtDateAction3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDateAction3.HistoryString = null;
             this.txtDateAction3.HistoryType = CL.General.HistoyType.None;
             this.txtDateAction3.InsertVirgol = false;
@@ -667,7 +667,7 @@ namespace Acc.ControlForm
             // 
             this.txtCodeKarbar3.AllowDrop = true;
             this.txtCodeKarbar3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeKarbar3.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCodeKarbar3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKarbar3.HistoryString = null;
             this.txtCodeKarbar3.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKarbar3.InsertVirgol = false;
@@ -706,9 +706,9 @@ namespace Acc.ControlForm
             // 
             this.txtTozihat3.AllowDrop = true;
             this.txtTozihat3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTozihat3.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTozihat3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat3.HistoryString = "StateFormTozihat1";
-            this.txtTozihat3.HistoryType = CL.General.HistoyType.Global;
+            this.txtTozihat3.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat3.InsertVirgol = false;
             this.txtTozihat3.Location = new System.Drawing.Point(13, 70);
             this.txtTozihat3.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -725,7 +725,7 @@ namespace Acc.ControlForm
             // 
             this.lblTozihat3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTozihat3.AutoSize = true;
-            this.lblTozihat3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTozihat3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTozihat3.Location = new System.Drawing.Point(348, 73);
             this.lblTozihat3.Name = "lblTozihat3";
             this.lblTozihat3.NameField = "";
@@ -738,7 +738,7 @@ namespace Acc.ControlForm
             // 
             this.txtNameKarbar3.AllowDrop = true;
             this.txtNameKarbar3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameKarbar3.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameKarbar3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameKarbar3.HistoryString = null;
             this.txtNameKarbar3.HistoryType = CL.General.HistoyType.None;
             this.txtNameKarbar3.InsertVirgol = false;
@@ -759,7 +759,7 @@ namespace Acc.ControlForm
             // 
             this.lblKarbar3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKarbar3.AutoSize = true;
-            this.lblKarbar3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKarbar3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKarbar3.Location = new System.Drawing.Point(348, 142);
             this.lblKarbar3.Name = "lblKarbar3";
             this.lblKarbar3.NameField = "";
@@ -772,9 +772,9 @@ namespace Acc.ControlForm
             // 
             this.txtSharh3.AllowDrop = true;
             this.txtSharh3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharh3.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtSharh3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh3.HistoryString = "StateFormTozihat1";
-            this.txtSharh3.HistoryType = CL.General.HistoyType.Global;
+            this.txtSharh3.HistoryType = CL.General.HistoyType.None;
             this.txtSharh3.InsertVirgol = false;
             this.txtSharh3.Location = new System.Drawing.Point(13, 44);
             this.txtSharh3.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -791,7 +791,7 @@ namespace Acc.ControlForm
             // 
             this.lblSharh3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh3.AutoSize = true;
-            this.lblSharh3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSharh3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh3.Location = new System.Drawing.Point(348, 47);
             this.lblSharh3.Name = "lblSharh3";
             this.lblSharh3.NameField = "";
@@ -825,7 +825,7 @@ namespace Acc.ControlForm
             // 
             this.lblState3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblState3.AutoSize = true;
-            this.lblState3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblState3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblState3.Location = new System.Drawing.Point(348, 21);
             this.lblState3.Name = "lblState3";
             this.lblState3.NameField = "";
@@ -860,7 +860,7 @@ namespace Acc.ControlForm
             // 
             this.lblDateAction4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDateAction4.AutoSize = true;
-            this.lblDateAction4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateAction4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateAction4.Location = new System.Drawing.Point(237, 105);
             this.lblDateAction4.Name = "lblDateAction4";
             this.lblDateAction4.NameField = "";
@@ -873,7 +873,7 @@ namespace Acc.ControlForm
             // 
             this.txtDateAction4.AllowDrop = true;
             this.txtDateAction4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDateAction4.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtDateAction4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDateAction4.HistoryString = null;
             this.txtDateAction4.HistoryType = CL.General.HistoyType.None;
             this.txtDateAction4.InsertVirgol = false;
@@ -894,7 +894,7 @@ namespace Acc.ControlForm
             // 
             this.txtCodeKarbar4.AllowDrop = true;
             this.txtCodeKarbar4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCodeKarbar4.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCodeKarbar4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKarbar4.HistoryString = null;
             this.txtCodeKarbar4.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKarbar4.InsertVirgol = false;
@@ -933,9 +933,9 @@ namespace Acc.ControlForm
             // 
             this.txtTozihat4.AllowDrop = true;
             this.txtTozihat4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTozihat4.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtTozihat4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTozihat4.HistoryString = "StateFormTozihat1";
-            this.txtTozihat4.HistoryType = CL.General.HistoyType.Global;
+            this.txtTozihat4.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat4.InsertVirgol = false;
             this.txtTozihat4.Location = new System.Drawing.Point(13, 70);
             this.txtTozihat4.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -952,7 +952,7 @@ namespace Acc.ControlForm
             // 
             this.lblTozihat4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTozihat4.AutoSize = true;
-            this.lblTozihat4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTozihat4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTozihat4.Location = new System.Drawing.Point(348, 73);
             this.lblTozihat4.Name = "lblTozihat4";
             this.lblTozihat4.NameField = "";
@@ -965,7 +965,7 @@ namespace Acc.ControlForm
             // 
             this.txtNameKarbar4.AllowDrop = true;
             this.txtNameKarbar4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameKarbar4.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtNameKarbar4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameKarbar4.HistoryString = null;
             this.txtNameKarbar4.HistoryType = CL.General.HistoyType.None;
             this.txtNameKarbar4.InsertVirgol = false;
@@ -986,7 +986,7 @@ namespace Acc.ControlForm
             // 
             this.lblKarbar4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKarbar4.AutoSize = true;
-            this.lblKarbar4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblKarbar4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKarbar4.Location = new System.Drawing.Point(348, 142);
             this.lblKarbar4.Name = "lblKarbar4";
             this.lblKarbar4.NameField = "";
@@ -999,9 +999,9 @@ namespace Acc.ControlForm
             // 
             this.txtSharh4.AllowDrop = true;
             this.txtSharh4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharh4.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtSharh4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh4.HistoryString = "StateFormTozihat1";
-            this.txtSharh4.HistoryType = CL.General.HistoyType.Global;
+            this.txtSharh4.HistoryType = CL.General.HistoyType.None;
             this.txtSharh4.InsertVirgol = false;
             this.txtSharh4.Location = new System.Drawing.Point(13, 44);
             this.txtSharh4.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -1018,7 +1018,7 @@ namespace Acc.ControlForm
             // 
             this.lblSharh4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh4.AutoSize = true;
-            this.lblSharh4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSharh4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh4.Location = new System.Drawing.Point(348, 47);
             this.lblSharh4.Name = "lblSharh4";
             this.lblSharh4.NameField = "";
@@ -1052,7 +1052,7 @@ namespace Acc.ControlForm
             // 
             this.lblState4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblState4.AutoSize = true;
-            this.lblState4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblState4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblState4.Location = new System.Drawing.Point(348, 21);
             this.lblState4.Name = "lblState4";
             this.lblState4.NameField = "";

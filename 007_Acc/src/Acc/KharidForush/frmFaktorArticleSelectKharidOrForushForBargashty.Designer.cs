@@ -102,7 +102,7 @@ namespace Acc.KharidForush
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(781, 3);
@@ -162,7 +162,7 @@ namespace Acc.KharidForush
             this.dgvList.OnCellFormatingClearZeroNumber = true;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -203,7 +203,7 @@ namespace Acc.KharidForush
             this.clmnRadif.NameField = "";
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
-            this.clmnRadif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 40;
             // 
             // clmnSelect
@@ -236,7 +236,7 @@ namespace Acc.KharidForush
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
             this.clmnCodeKala.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSharh
             // 
@@ -262,7 +262,7 @@ namespace Acc.KharidForush
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSharh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1
             // 
@@ -285,7 +285,7 @@ namespace Acc.KharidForush
             this.clmnTedad1.NameField = "";
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
-            this.clmnTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTedad1.Width = 80;
             // 
             // clmnGimat
@@ -309,7 +309,7 @@ namespace Acc.KharidForush
             this.clmnGimat.NameField = "";
             this.clmnGimat.NameFieldInSetupBool = null;
             this.clmnGimat.NameFieldInSetupString = "";
-            this.clmnGimat.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnGimat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablag
             // 
@@ -332,7 +332,7 @@ namespace Acc.KharidForush
             this.clmnMablag.NameField = "";
             this.clmnMablag.NameFieldInSetupBool = null;
             this.clmnMablag.NameFieldInSetupString = "";
-            this.clmnMablag.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablag.Width = 120;
             // 
             // clmnMablagTakhfif1
@@ -357,7 +357,7 @@ namespace Acc.KharidForush
             this.clmnMablagTakhfif1.NameFieldInSetupBool = null;
             this.clmnMablagTakhfif1.NameFieldInSetupString = "";
             this.clmnMablagTakhfif1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnMablagTakhfif1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnMablagTakhfif1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagAvarez1
             // 
@@ -381,7 +381,7 @@ namespace Acc.KharidForush
             this.clmnMablagAvarez1.NameFieldInSetupBool = null;
             this.clmnMablagAvarez1.NameFieldInSetupString = "";
             this.clmnMablagAvarez1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnMablagAvarez1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnMablagAvarez1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnJamKol
             // 
@@ -404,7 +404,7 @@ namespace Acc.KharidForush
             this.clmnJamKol.NameField = "";
             this.clmnJamKol.NameFieldInSetupBool = null;
             this.clmnJamKol.NameFieldInSetupString = "";
-            this.clmnJamKol.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnJamKol.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // prnCodeAllView
             // 
@@ -420,7 +420,7 @@ namespace Acc.KharidForush
             // 
             this.lblSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSh1.AutoSize = true;
-            this.lblSh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSh1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSh1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSh1.Location = new System.Drawing.Point(980, 16);
             this.lblSh1.Name = "lblSh1";
@@ -434,9 +434,9 @@ namespace Acc.KharidForush
             // 
             this.txtSh1.AllowDrop = true;
             this.txtSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSh1.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtSh1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSh1.HistoryString = "Num1Form";
-            this.txtSh1.HistoryType = CL.General.HistoyType.Form;
+            this.txtSh1.HistoryType = CL.General.HistoyType.None;
             this.txtSh1.InsertVirgol = false;
             this.txtSh1.Location = new System.Drawing.Point(931, 12);
             this.txtSh1.MaxLength = 20;
@@ -464,7 +464,7 @@ namespace Acc.KharidForush
             this.txtDateNew.CheckDateOnEnterKey = true;
             this.txtDateNew.CheckDoreMali = true;
             this.txtDateNew.HistoryString = "Date1Form";
-            this.txtDateNew.HistoryType = CL.General.HistoyType.Form;
+            this.txtDateNew.HistoryType = CL.General.HistoyType.None;
             this.txtDateNew.LabelText = "تاریخ فاکتور :";
             this.txtDateNew.Location = new System.Drawing.Point(880, 38);
             this.txtDateNew.Name = "txtDateNew";

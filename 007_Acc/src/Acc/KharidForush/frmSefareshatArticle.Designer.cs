@@ -261,7 +261,7 @@ namespace Acc.KharidForush
             this.txtSharh.AllowDrop = true;
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSharh.HistoryString = "SharhSefareshat";
-            this.txtSharh.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.Location = new System.Drawing.Point(520, 3);
             this.txtSharh.MaxNumber = new decimal(new int[] {
             1,
@@ -279,7 +279,7 @@ namespace Acc.KharidForush
             this.txtTozihat.AllowDrop = true;
             this.txtTozihat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTozihat.HistoryString = "TozihatSefareshat";
-            this.txtTozihat.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtTozihat.HistoryType = CL.General.HistoyType.None;
             this.txtTozihat.Location = new System.Drawing.Point(3, 3);
             this.txtTozihat.MaxNumber = new decimal(new int[] {
             1,
@@ -470,10 +470,10 @@ namespace Acc.KharidForush
             this.txtDateNew.CheckDateOnEnterKey = true;
             this.txtDateNew.CheckDoreMali = false;
             this.txtDateNew.Control1ShowHide = null;
-            this.txtDateNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtDateNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDateNew.HistoryString = null;
-            this.txtDateNew.HistoryType = CL.General.HistoyType.Not;
+            this.txtDateNew.HistoryType = CL.General.HistoyType.None;
             this.txtDateNew.LabelText = "تاریخ ؛";
             this.txtDateNew.Location = new System.Drawing.Point(898, 35);
             this.txtDateNew.Name = "txtDateNew";
@@ -494,7 +494,7 @@ namespace Acc.KharidForush
             this.txtDarSadAvarez.AllowDrop = true;
             this.txtDarSadAvarez.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarSadAvarez.HistoryString = "DarsavAvarezSefareshat";
-            this.txtDarSadAvarez.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtDarSadAvarez.HistoryType = CL.General.HistoyType.None;
             this.txtDarSadAvarez.Location = new System.Drawing.Point(3, 6);
             this.txtDarSadAvarez.MaxNumber = new decimal(new int[] {
             99,
@@ -515,11 +515,11 @@ namespace Acc.KharidForush
             this.cmbPardakhTypeNew.ButtonShowHide = null;
             this.cmbPardakhTypeNew.CheckFreeShowListByEnterKey = true;
             this.cmbPardakhTypeNew.Control1ShowHide = null;
-            this.cmbPardakhTypeNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.NotUsed;
-            this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.cmbPardakhTypeNew.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbPardakhTypeNew.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbPardakhTypeNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cmbPardakhTypeNew.HistoryString = null;
-            this.cmbPardakhTypeNew.HistoryType = CL.General.HistoyType.Not;
+            this.cmbPardakhTypeNew.HistoryType = CL.General.HistoyType.None;
             this.cmbPardakhTypeNew.LabelText = "نحوه پرداخت :";
             this.cmbPardakhTypeNew.Location = new System.Drawing.Point(270, 3);
             this.cmbPardakhTypeNew.Name = "cmbPardakhTypeNew";
@@ -539,7 +539,7 @@ namespace Acc.KharidForush
             this.txtDarSadTakhfif.AllowDrop = true;
             this.txtDarSadTakhfif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDarSadTakhfif.HistoryString = "DarsadTakhfifSefareshat";
-            this.txtDarSadTakhfif.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtDarSadTakhfif.HistoryType = CL.General.HistoyType.None;
             this.txtDarSadTakhfif.Location = new System.Drawing.Point(3, 38);
             this.txtDarSadTakhfif.MaxNumber = new decimal(new int[] {
             1,
@@ -583,9 +583,9 @@ namespace Acc.KharidForush
             // 
             this.txtSh2.AllowDrop = true;
             this.txtSh2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSh2.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtSh2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSh2.HistoryString = "Num2Form";
-            this.txtSh2.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtSh2.HistoryType = CL.General.HistoyType.None;
             this.txtSh2.Location = new System.Drawing.Point(139, 6);
             this.txtSh2.MaxLength = 20;
             this.txtSh2.MaxNumber = new decimal(new int[] {
@@ -604,9 +604,9 @@ namespace Acc.KharidForush
             // 
             this.txtSh3.AllowDrop = true;
             this.txtSh3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSh3.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtSh3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSh3.HistoryString = "Num3Form";
-            this.txtSh3.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtSh3.HistoryType = CL.General.HistoyType.None;
             this.txtSh3.Location = new System.Drawing.Point(139, 38);
             this.txtSh3.MaxLength = 20;
             this.txtSh3.MaxNumber = new decimal(new int[] {
@@ -714,9 +714,9 @@ namespace Acc.KharidForush
             // 
             this.txtSh1.AllowDrop = true;
             this.txtSh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSh1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtSh1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtSh1.HistoryString = "Num1Form";
-            this.txtSh1.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtSh1.HistoryType = CL.General.HistoyType.None;
             this.txtSh1.Location = new System.Drawing.Point(62, 4);
             this.txtSh1.MaxLength = 20;
             this.txtSh1.MaxNumber = new decimal(new int[] {
@@ -739,10 +739,10 @@ namespace Acc.KharidForush
             this.txtDate2New.CheckDateOnEnterKey = true;
             this.txtDate2New.CheckDoreMali = false;
             this.txtDate2New.Control1ShowHide = null;
-            this.txtDate2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtDate2New.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtDate2New.HistoryString = null;
-            this.txtDate2New.HistoryType = CL.General.HistoyType.Not;
+            this.txtDate2New.HistoryType = CL.General.HistoyType.None;
             this.txtDate2New.LabelText = "تاریخ 2 :";
             this.txtDate2New.Location = new System.Drawing.Point(270, 35);
             this.txtDate2New.Name = "txtDate2New";
@@ -1175,7 +1175,7 @@ namespace Acc.KharidForush
             this.btnExitArticleFaktor.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExitArticleFaktor.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExitArticleFaktor.Image = ((System.Drawing.Image)(resources.GetObject("btnExitArticleFaktor.Image")));
-            this.btnExitArticleFaktor.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnExitArticleFaktor.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExitArticleFaktor.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExitArticleFaktor.KeyDownUp2Tab = false;
             this.btnExitArticleFaktor.KeyLeftRight2DownUp = true;
@@ -1214,7 +1214,7 @@ namespace Acc.KharidForush
             this.btnSaveArticleSanad.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnSaveArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSaveArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnSaveArticleSanad.Image")));
-            this.btnSaveArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
+            this.btnSaveArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnSaveArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSaveArticleSanad.KeyDownUp2Tab = false;
             this.btnSaveArticleSanad.KeyLeftRight2DownUp = true;
@@ -1233,7 +1233,7 @@ namespace Acc.KharidForush
             this.btnInsertArticleSanad.CheckRoleClick = true;
             this.btnInsertArticleSanad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnInsertArticleSanad.Image = ((System.Drawing.Image)(resources.GetObject("btnInsertArticleSanad.Image")));
-            this.btnInsertArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
+            this.btnInsertArticleSanad.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsertArticleSanad.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnInsertArticleSanad.KeyDownUp2Tab = false;
             this.btnInsertArticleSanad.KeyLeftRight2DownUp = true;
@@ -1411,7 +1411,7 @@ namespace Acc.KharidForush
             // txtTakhfifKol1
             // 
             this.txtTakhfifKol1.AllowDrop = true;
-            this.txtTakhfifKol1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTakhfifKol1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTakhfifKol1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTakhfifKol1.HistoryString = null;
             this.txtTakhfifKol1.InsertVirgol = true;
@@ -1432,7 +1432,7 @@ namespace Acc.KharidForush
             // txtTakhfifKol2
             // 
             this.txtTakhfifKol2.AllowDrop = true;
-            this.txtTakhfifKol2.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTakhfifKol2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTakhfifKol2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTakhfifKol2.HistoryString = null;
             this.txtTakhfifKol2.InsertVirgol = true;
@@ -1454,10 +1454,10 @@ namespace Acc.KharidForush
             // txtTakhfifKol3
             // 
             this.txtTakhfifKol3.AllowDrop = true;
-            this.txtTakhfifKol3.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTakhfifKol3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTakhfifKol3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTakhfifKol3.HistoryString = "MablagTakhfifSefareshat";
-            this.txtTakhfifKol3.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtTakhfifKol3.HistoryType = CL.General.HistoyType.None;
             this.txtTakhfifKol3.InsertVirgol = true;
             this.txtTakhfifKol3.Location = new System.Drawing.Point(3, 78);
             this.txtTakhfifKol3.MaxLength = 20;
@@ -1475,7 +1475,7 @@ namespace Acc.KharidForush
             // txtTakhfifKolHame
             // 
             this.txtTakhfifKolHame.AllowDrop = true;
-            this.txtTakhfifKolHame.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTakhfifKolHame.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTakhfifKolHame.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTakhfifKolHame.HistoryString = null;
             this.txtTakhfifKolHame.InsertVirgol = true;
@@ -1546,7 +1546,7 @@ namespace Acc.KharidForush
             // txtTakhfifKol4
             // 
             this.txtTakhfifKol4.AllowDrop = true;
-            this.txtTakhfifKol4.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTakhfifKol4.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTakhfifKol4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtTakhfifKol4.HistoryString = null;
             this.txtTakhfifKol4.InsertVirgol = true;
@@ -1602,7 +1602,7 @@ namespace Acc.KharidForush
             // txtAvarezKol1
             // 
             this.txtAvarezKol1.AllowDrop = true;
-            this.txtAvarezKol1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAvarezKol1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAvarezKol1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtAvarezKol1.HistoryString = null;
             this.txtAvarezKol1.InsertVirgol = true;
@@ -1623,7 +1623,7 @@ namespace Acc.KharidForush
             // txtAvarezKol2
             // 
             this.txtAvarezKol2.AllowDrop = true;
-            this.txtAvarezKol2.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAvarezKol2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAvarezKol2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtAvarezKol2.HistoryString = null;
             this.txtAvarezKol2.InsertVirgol = true;
@@ -1645,10 +1645,10 @@ namespace Acc.KharidForush
             // txtAvarezKol3
             // 
             this.txtAvarezKol3.AllowDrop = true;
-            this.txtAvarezKol3.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAvarezKol3.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAvarezKol3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtAvarezKol3.HistoryString = "MablagAvarezSefareshat";
-            this.txtAvarezKol3.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtAvarezKol3.HistoryType = CL.General.HistoyType.None;
             this.txtAvarezKol3.InsertVirgol = true;
             this.txtAvarezKol3.Location = new System.Drawing.Point(3, 67);
             this.txtAvarezKol3.MaxLength = 20;
@@ -1666,7 +1666,7 @@ namespace Acc.KharidForush
             // txtAvarezKolHame
             // 
             this.txtAvarezKolHame.AllowDrop = true;
-            this.txtAvarezKolHame.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtAvarezKolHame.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtAvarezKolHame.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtAvarezKolHame.HistoryString = null;
             this.txtAvarezKolHame.InsertVirgol = true;
@@ -1761,7 +1761,7 @@ namespace Acc.KharidForush
             // txtJamMablagPasAzTakhfif
             // 
             this.txtJamMablagPasAzTakhfif.AllowDrop = true;
-            this.txtJamMablagPasAzTakhfif.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtJamMablagPasAzTakhfif.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtJamMablagPasAzTakhfif.HistoryString = null;
             this.txtJamMablagPasAzTakhfif.InsertVirgol = true;
             this.txtJamMablagPasAzTakhfif.Location = new System.Drawing.Point(3, 3);
@@ -1781,7 +1781,7 @@ namespace Acc.KharidForush
             // txtJamMande
             // 
             this.txtJamMande.AllowDrop = true;
-            this.txtJamMande.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtJamMande.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtJamMande.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtJamMande.HistoryString = null;
             this.txtJamMande.InsertVirgol = true;
@@ -1802,7 +1802,7 @@ namespace Acc.KharidForush
             // txtMablagPardakhtShode
             // 
             this.txtMablagPardakhtShode.AllowDrop = true;
-            this.txtMablagPardakhtShode.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMablagPardakhtShode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagPardakhtShode.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMablagPardakhtShode.HistoryString = null;
             this.txtMablagPardakhtShode.InsertVirgol = true;
@@ -1823,7 +1823,7 @@ namespace Acc.KharidForush
             // txtMabGhabelPardakht
             // 
             this.txtMabGhabelPardakht.AllowDrop = true;
-            this.txtMabGhabelPardakht.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtMabGhabelPardakht.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMabGhabelPardakht.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMabGhabelPardakht.HistoryString = null;
             this.txtMabGhabelPardakht.InsertVirgol = true;
@@ -1907,7 +1907,7 @@ namespace Acc.KharidForush
             // txtJamMablag
             // 
             this.txtJamMablag.AllowDrop = true;
-            this.txtJamMablag.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtJamMablag.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtJamMablag.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtJamMablag.HistoryString = null;
             this.txtJamMablag.InsertVirgol = true;
@@ -1942,7 +1942,7 @@ namespace Acc.KharidForush
             // txtJamTedad1
             // 
             this.txtJamTedad1.AllowDrop = true;
-            this.txtJamTedad1.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtJamTedad1.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtJamTedad1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtJamTedad1.HistoryString = null;
             this.txtJamTedad1.InsertVirgol = true;
@@ -1976,7 +1976,7 @@ namespace Acc.KharidForush
             // txtJamTedad2
             // 
             this.txtJamTedad2.AllowDrop = true;
-            this.txtJamTedad2.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtJamTedad2.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtJamTedad2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtJamTedad2.HistoryString = null;
             this.txtJamTedad2.InsertVirgol = true;
@@ -2023,7 +2023,7 @@ namespace Acc.KharidForush
             // txtJamMabAghlam
             // 
             this.txtJamMabAghlam.AllowDrop = true;
-            this.txtJamMabAghlam.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtJamMabAghlam.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtJamMabAghlam.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtJamMabAghlam.HistoryString = null;
             this.txtJamMabAghlam.InsertVirgol = true;
@@ -2130,9 +2130,9 @@ namespace Acc.KharidForush
             this.txtParametrsString5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsString5.ButtonShowHide = null;
             this.txtParametrsString5.Control1ShowHide = null;
-            this.txtParametrsString5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsString5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsString5.HistoryString = "StringParametrSefaresh";
-            this.txtParametrsString5.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsString5.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsString5.InsertVirgol = false;
             this.txtParametrsString5.LabelText = "مبلغ پارامتر 5 :";
             this.txtParametrsString5.Location = new System.Drawing.Point(268, 106);
@@ -2161,9 +2161,9 @@ namespace Acc.KharidForush
             this.txtParametrsString4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsString4.ButtonShowHide = null;
             this.txtParametrsString4.Control1ShowHide = null;
-            this.txtParametrsString4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsString4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsString4.HistoryString = "StringParametrSefaresh";
-            this.txtParametrsString4.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsString4.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsString4.InsertVirgol = false;
             this.txtParametrsString4.LabelText = "مبلغ پارامتر 4 :";
             this.txtParametrsString4.Location = new System.Drawing.Point(268, 81);
@@ -2192,9 +2192,9 @@ namespace Acc.KharidForush
             this.txtParametrsString3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsString3.ButtonShowHide = null;
             this.txtParametrsString3.Control1ShowHide = null;
-            this.txtParametrsString3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsString3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsString3.HistoryString = "StringParametrSefaresh";
-            this.txtParametrsString3.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsString3.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsString3.InsertVirgol = false;
             this.txtParametrsString3.LabelText = "مبلغ پارامتر 3 :";
             this.txtParametrsString3.Location = new System.Drawing.Point(268, 56);
@@ -2223,9 +2223,9 @@ namespace Acc.KharidForush
             this.txtParametrsString2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsString2.ButtonShowHide = null;
             this.txtParametrsString2.Control1ShowHide = null;
-            this.txtParametrsString2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsString2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsString2.HistoryString = "StringParametrSefaresh";
-            this.txtParametrsString2.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsString2.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsString2.InsertVirgol = false;
             this.txtParametrsString2.LabelText = "مبلغ پارامتر 2 :";
             this.txtParametrsString2.Location = new System.Drawing.Point(268, 31);
@@ -2254,9 +2254,9 @@ namespace Acc.KharidForush
             this.txtParametrsString1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsString1.ButtonShowHide = null;
             this.txtParametrsString1.Control1ShowHide = null;
-            this.txtParametrsString1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsString1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsString1.HistoryString = "StringParametrSefaresh";
-            this.txtParametrsString1.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsString1.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsString1.InsertVirgol = false;
             this.txtParametrsString1.LabelText = "متن پارامتر ۱ :";
             this.txtParametrsString1.Location = new System.Drawing.Point(268, 6);
@@ -2288,9 +2288,9 @@ namespace Acc.KharidForush
             this.txtParametrsDateSefareshat5.CheckDateOnEnterKey = true;
             this.txtParametrsDateSefareshat5.CheckDoreMali = false;
             this.txtParametrsDateSefareshat5.Control1ShowHide = null;
-            this.txtParametrsDateSefareshat5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsDateSefareshat5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDateSefareshat5.HistoryString = "SefareshatDateParametr5";
-            this.txtParametrsDateSefareshat5.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsDateSefareshat5.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDateSefareshat5.LabelText = "تاریخ پارامتر 5 :";
             this.txtParametrsDateSefareshat5.Location = new System.Drawing.Point(578, 106);
             this.txtParametrsDateSefareshat5.Name = "txtParametrsDateSefareshat5";
@@ -2314,9 +2314,9 @@ namespace Acc.KharidForush
             this.txtParametrsDateSefareshat4.CheckDateOnEnterKey = true;
             this.txtParametrsDateSefareshat4.CheckDoreMali = false;
             this.txtParametrsDateSefareshat4.Control1ShowHide = null;
-            this.txtParametrsDateSefareshat4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsDateSefareshat4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDateSefareshat4.HistoryString = "SefareshatDateParametr4";
-            this.txtParametrsDateSefareshat4.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsDateSefareshat4.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDateSefareshat4.LabelText = "تاریخ پارامتر 4 :";
             this.txtParametrsDateSefareshat4.Location = new System.Drawing.Point(578, 81);
             this.txtParametrsDateSefareshat4.Name = "txtParametrsDateSefareshat4";
@@ -2340,9 +2340,9 @@ namespace Acc.KharidForush
             this.txtParametrsDateSefareshat3.CheckDateOnEnterKey = true;
             this.txtParametrsDateSefareshat3.CheckDoreMali = false;
             this.txtParametrsDateSefareshat3.Control1ShowHide = null;
-            this.txtParametrsDateSefareshat3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsDateSefareshat3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDateSefareshat3.HistoryString = "SefareshatDateParametr3";
-            this.txtParametrsDateSefareshat3.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsDateSefareshat3.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDateSefareshat3.LabelText = "تاریخ پارامتر 3 :";
             this.txtParametrsDateSefareshat3.Location = new System.Drawing.Point(578, 56);
             this.txtParametrsDateSefareshat3.Name = "txtParametrsDateSefareshat3";
@@ -2366,9 +2366,9 @@ namespace Acc.KharidForush
             this.txtParametrsDateSefareshat2.CheckDateOnEnterKey = true;
             this.txtParametrsDateSefareshat2.CheckDoreMali = false;
             this.txtParametrsDateSefareshat2.Control1ShowHide = null;
-            this.txtParametrsDateSefareshat2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsDateSefareshat2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDateSefareshat2.HistoryString = "SefareshatDateParametr2";
-            this.txtParametrsDateSefareshat2.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsDateSefareshat2.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDateSefareshat2.LabelText = "تاریخ پارامتر 2 :";
             this.txtParametrsDateSefareshat2.Location = new System.Drawing.Point(578, 31);
             this.txtParametrsDateSefareshat2.Name = "txtParametrsDateSefareshat2";
@@ -2392,9 +2392,9 @@ namespace Acc.KharidForush
             this.txtParametrsDateSefareshat1.CheckDateOnEnterKey = true;
             this.txtParametrsDateSefareshat1.CheckDoreMali = false;
             this.txtParametrsDateSefareshat1.Control1ShowHide = null;
-            this.txtParametrsDateSefareshat1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsDateSefareshat1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsDateSefareshat1.HistoryString = "SefareshatDateParametr1";
-            this.txtParametrsDateSefareshat1.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsDateSefareshat1.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsDateSefareshat1.LabelText = "تاریخ پارامتر 1 :";
             this.txtParametrsDateSefareshat1.Location = new System.Drawing.Point(578, 6);
             this.txtParametrsDateSefareshat1.Name = "txtParametrsDateSefareshat1";
@@ -2415,9 +2415,9 @@ namespace Acc.KharidForush
             this.txtParametrsMablag5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag5.ButtonShowHide = null;
             this.txtParametrsMablag5.Control1ShowHide = null;
-            this.txtParametrsMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsMablag5.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag5.HistoryString = "MablagParametrSefaresh";
-            this.txtParametrsMablag5.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsMablag5.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag5.InsertVirgol = true;
             this.txtParametrsMablag5.LabelText = "مبلغ پارامتر 5 :";
             this.txtParametrsMablag5.Location = new System.Drawing.Point(796, 106);
@@ -2446,9 +2446,9 @@ namespace Acc.KharidForush
             this.txtParametrsMablag4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag4.ButtonShowHide = null;
             this.txtParametrsMablag4.Control1ShowHide = null;
-            this.txtParametrsMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsMablag4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag4.HistoryString = "MablagParametrSefaresh";
-            this.txtParametrsMablag4.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsMablag4.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag4.InsertVirgol = true;
             this.txtParametrsMablag4.LabelText = "مبلغ پارامتر 4 :";
             this.txtParametrsMablag4.Location = new System.Drawing.Point(796, 81);
@@ -2477,9 +2477,9 @@ namespace Acc.KharidForush
             this.txtParametrsMablag3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag3.ButtonShowHide = null;
             this.txtParametrsMablag3.Control1ShowHide = null;
-            this.txtParametrsMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsMablag3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag3.HistoryString = "MablagParametrSefaresh";
-            this.txtParametrsMablag3.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsMablag3.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag3.InsertVirgol = true;
             this.txtParametrsMablag3.LabelText = "مبلغ پارامتر 3 :";
             this.txtParametrsMablag3.Location = new System.Drawing.Point(796, 56);
@@ -2508,9 +2508,9 @@ namespace Acc.KharidForush
             this.txtParametrsMablag2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag2.ButtonShowHide = null;
             this.txtParametrsMablag2.Control1ShowHide = null;
-            this.txtParametrsMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsMablag2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag2.HistoryString = "MablagParametrSefaresh";
-            this.txtParametrsMablag2.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsMablag2.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag2.InsertVirgol = true;
             this.txtParametrsMablag2.LabelText = "مبلغ پارامتر 2 :";
             this.txtParametrsMablag2.Location = new System.Drawing.Point(796, 31);
@@ -2539,9 +2539,9 @@ namespace Acc.KharidForush
             this.txtParametrsMablag1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtParametrsMablag1.ButtonShowHide = null;
             this.txtParametrsMablag1.Control1ShowHide = null;
-            this.txtParametrsMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.NotUsed;
+            this.txtParametrsMablag1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtParametrsMablag1.HistoryString = "MablagParametrSefaresh";
-            this.txtParametrsMablag1.HistoryType = CL.General.HistoyType.Farmani;
+            this.txtParametrsMablag1.HistoryType = CL.General.HistoyType.None;
             this.txtParametrsMablag1.InsertVirgol = true;
             this.txtParametrsMablag1.LabelText = "مبلغ پارامتر 1 :";
             this.txtParametrsMablag1.Location = new System.Drawing.Point(796, 6);

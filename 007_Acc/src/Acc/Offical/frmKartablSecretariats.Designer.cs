@@ -172,7 +172,7 @@ namespace Acc.Offical
             this.btnViewLetter.CheckRoleClick = true;
             this.btnViewLetter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnViewLetter.Image = ((System.Drawing.Image)(resources.GetObject("btnViewLetter.Image")));
-            this.btnViewLetter.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.View;
+            this.btnViewLetter.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Filter;
             this.btnViewLetter.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnViewLetter.KeyDownUp2Tab = false;
             this.btnViewLetter.KeyLeftRight2DownUp = true;
@@ -211,7 +211,7 @@ namespace Acc.Offical
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
@@ -303,7 +303,7 @@ namespace Acc.Offical
             this.dgvListLetters.OnCellFormatingClearZeroNumber = true;
             this.dgvListLetters.ReturnColumnFirst = null;
             this.dgvListLetters.ColumnRadif = "";
-            this.dgvListLetters.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvListLetters.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -343,7 +343,7 @@ namespace Acc.Offical
             this.clmnAttacheCount.NameField = "";
             this.clmnAttacheCount.NameFieldInSetupBool = null;
             this.clmnAttacheCount.NameFieldInSetupString = "";
-            this.clmnAttacheCount.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnAttacheCount.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnAttacheCount.Width = 20;
             // 
             // clmnLetterNumberIn
@@ -368,7 +368,7 @@ namespace Acc.Offical
             this.clmnLetterNumberIn.NameFieldInSetupBool = null;
             this.clmnLetterNumberIn.NameFieldInSetupString = "";
             this.clmnLetterNumberIn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnLetterNumberIn.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnLetterNumberIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnLetterNumberIn.Width = 80;
             // 
             // clmnDateLetterIn
@@ -393,7 +393,7 @@ namespace Acc.Offical
             this.clmnDateLetterIn.NameFieldInSetupBool = null;
             this.clmnDateLetterIn.NameFieldInSetupString = "";
             this.clmnDateLetterIn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnDateLetterIn.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnDateLetterIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnDateLetterIn.Width = 80;
             // 
             // clmnNameIn
@@ -418,7 +418,7 @@ namespace Acc.Offical
             this.clmnNameIn.NameFieldInSetupBool = null;
             this.clmnNameIn.NameFieldInSetupString = "";
             this.clmnNameIn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnNameIn.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnNameIn.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNameIn.Width = 80;
             // 
             // clmnSecretriatsName
@@ -443,7 +443,7 @@ namespace Acc.Offical
             this.clmnSecretriatsName.NameFieldInSetupBool = null;
             this.clmnSecretriatsName.NameFieldInSetupString = "";
             this.clmnSecretriatsName.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnSecretriatsName.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnSecretriatsName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnindicator
             // 
@@ -466,7 +466,7 @@ namespace Acc.Offical
             this.clmnindicator.NameField = "";
             this.clmnindicator.NameFieldInSetupBool = null;
             this.clmnindicator.NameFieldInSetupString = "";
-            this.clmnindicator.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnindicator.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTitleLetter
             // 
@@ -489,7 +489,7 @@ namespace Acc.Offical
             this.clmnTitleLetter.NameField = "";
             this.clmnTitleLetter.NameFieldInSetupBool = null;
             this.clmnTitleLetter.NameFieldInSetupString = "";
-            this.clmnTitleLetter.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnTitleLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPrivateType
             // 
@@ -513,7 +513,7 @@ namespace Acc.Offical
             this.clmnPrivateType.NameFieldInSetupBool = null;
             this.clmnPrivateType.NameFieldInSetupString = "";
             this.clmnPrivateType.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnPrivateType.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnPrivateType.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tableLayoutPanel1
             // 
@@ -689,7 +689,7 @@ namespace Acc.Offical
             // 
             this.txtDateMiladi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateMiladi.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtDateMiladi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateMiladi.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateMiladi.ForeColor = System.Drawing.Color.Blue;
             this.txtDateMiladi.Location = new System.Drawing.Point(352, 12);
             this.txtDateMiladi.Name = "txtDateMiladi";
@@ -703,7 +703,7 @@ namespace Acc.Offical
             // 
             this.txtDateStr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtDateStr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtDateStr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateStr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateStr.ForeColor = System.Drawing.Color.Blue;
             this.txtDateStr.Location = new System.Drawing.Point(577, 12);
             this.txtDateStr.Name = "txtDateStr";
@@ -717,7 +717,7 @@ namespace Acc.Offical
             // 
             this.lblDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDate.AutoSize = true;
-            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDate.Location = new System.Drawing.Point(515, 15);
             this.lblDate.Name = "lblDate";
             this.lblDate.NameField = "";
@@ -730,7 +730,7 @@ namespace Acc.Offical
             // 
             this.lblDateStr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDateStr.AutoSize = true;
-            this.lblDateStr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateStr.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateStr.Location = new System.Drawing.Point(737, 15);
             this.lblDateStr.Name = "lblDateStr";
             this.lblDateStr.NameField = "";
@@ -869,7 +869,7 @@ namespace Acc.Offical
             // 
             this.lblAttachedFileCount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAttachedFileCount.AutoSize = true;
-            this.lblAttachedFileCount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAttachedFileCount.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAttachedFileCount.Location = new System.Drawing.Point(153, 40);
             this.lblAttachedFileCount.Name = "lblAttachedFileCount";
             this.lblAttachedFileCount.NameField = "";
@@ -903,9 +903,9 @@ namespace Acc.Offical
             // 
             this.txtLetterNumber.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLetterNumber.ButtonShowHide = null;
-            this.txtLetterNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtLetterNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLetterNumber.HistoryString = "PayShomareCart";
-            this.txtLetterNumber.HistoryType = CL.General.HistoyType.Text;
+            this.txtLetterNumber.HistoryType = CL.General.HistoyType.None;
             this.txtLetterNumber.InsertVirgol = false;
             this.txtLetterNumber.LabelText = "شماره نامه :";
             this.txtLetterNumber.Location = new System.Drawing.Point(236, 6);
@@ -936,7 +936,7 @@ namespace Acc.Offical
             this.txtDateCreatAz.CheckDateOnEmptyNoEror = false;
             this.txtDateCreatAz.CheckDateOnEnterKey = true;
             this.txtDateCreatAz.CheckDoreMali = false;
-            this.txtDateCreatAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateCreatAz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateCreatAz.Enabled = false;
             this.txtDateCreatAz.ForeColor = System.Drawing.Color.Navy;
             this.txtDateCreatAz.HistoryString = null;
@@ -984,7 +984,7 @@ namespace Acc.Offical
             // 
             this.lblPrivateType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPrivateType.AutoSize = true;
-            this.lblPrivateType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblPrivateType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPrivateType.Location = new System.Drawing.Point(153, 13);
             this.lblPrivateType.Name = "lblPrivateType";
             this.lblPrivateType.NameField = "";
@@ -997,7 +997,7 @@ namespace Acc.Offical
             // 
             this.lblDescriptionAndSubjectLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDescriptionAndSubjectLetter.AutoSize = true;
-            this.lblDescriptionAndSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDescriptionAndSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDescriptionAndSubjectLetter.Location = new System.Drawing.Point(668, 91);
             this.lblDescriptionAndSubjectLetter.Name = "lblDescriptionAndSubjectLetter";
             this.lblDescriptionAndSubjectLetter.NameField = "";
@@ -1010,7 +1010,7 @@ namespace Acc.Offical
             // 
             this.txtDescriptionAndSubjectLetter.AllowDrop = true;
             this.txtDescriptionAndSubjectLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDescriptionAndSubjectLetter.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtDescriptionAndSubjectLetter.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDescriptionAndSubjectLetter.HistoryString = null;
             this.txtDescriptionAndSubjectLetter.HistoryType = CL.General.HistoyType.None;
             this.txtDescriptionAndSubjectLetter.InsertVirgol = false;
@@ -1034,7 +1034,7 @@ namespace Acc.Offical
             // 
             this.txtDescriptionLetter.AllowDrop = true;
             this.txtDescriptionLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtDescriptionLetter.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtDescriptionLetter.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDescriptionLetter.HistoryString = null;
             this.txtDescriptionLetter.HistoryType = CL.General.HistoyType.None;
             this.txtDescriptionLetter.InsertVirgol = false;
@@ -1058,7 +1058,7 @@ namespace Acc.Offical
             // 
             this.lblDescriptionLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblDescriptionLetter.AutoSize = true;
-            this.lblDescriptionLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDescriptionLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDescriptionLetter.Location = new System.Drawing.Point(668, 66);
             this.lblDescriptionLetter.Name = "lblDescriptionLetter";
             this.lblDescriptionLetter.NameField = "";
@@ -1071,7 +1071,7 @@ namespace Acc.Offical
             // 
             this.txtSubjectLetter.AllowDrop = true;
             this.txtSubjectLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSubjectLetter.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtSubjectLetter.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSubjectLetter.HistoryString = null;
             this.txtSubjectLetter.HistoryType = CL.General.HistoyType.None;
             this.txtSubjectLetter.InsertVirgol = false;
@@ -1095,7 +1095,7 @@ namespace Acc.Offical
             // 
             this.lblSubjectLetter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSubjectLetter.AutoSize = true;
-            this.lblSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSubjectLetter.Location = new System.Drawing.Point(668, 40);
             this.lblSubjectLetter.Name = "lblSubjectLetter";
             this.lblSubjectLetter.NameField = "";
@@ -1111,7 +1111,7 @@ namespace Acc.Offical
             this.txtDateCreatTa.CheckDateOnEmptyNoEror = false;
             this.txtDateCreatTa.CheckDateOnEnterKey = true;
             this.txtDateCreatTa.CheckDoreMali = false;
-            this.txtDateCreatTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtDateCreatTa.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateCreatTa.Enabled = false;
             this.txtDateCreatTa.ForeColor = System.Drawing.Color.Navy;
             this.txtDateCreatTa.HistoryString = null;

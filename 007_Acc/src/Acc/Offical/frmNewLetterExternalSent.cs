@@ -1023,9 +1023,9 @@ namespace Acc.Offical
             // txtDateAdd
             // 
             this.txtDateAdd.ButtonShowHide = null;
-            this.txtDateAdd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.txtDateAdd.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateAdd.HistoryString = "PayNameKargah";
-            this.txtDateAdd.HistoryType = CL.General.HistoyType.Definition;
+            this.txtDateAdd.HistoryType = CL.General.HistoyType.None;
             this.txtDateAdd.InsertVirgol = false;
             this.txtDateAdd.LabelText = "زمان ایجاد :";
             this.txtDateAdd.Location = new System.Drawing.Point(4, 15);
@@ -1052,9 +1052,9 @@ namespace Acc.Offical
             // txtLetterNumber
             // 
             this.txtLetterNumber.ButtonShowHide = null;
-            this.txtLetterNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.txtLetterNumber.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtLetterNumber.HistoryString = "PayShomareCart";
-            this.txtLetterNumber.HistoryType = CL.General.HistoyType.Definition;
+            this.txtLetterNumber.HistoryType = CL.General.HistoyType.None;
             this.txtLetterNumber.InsertVirgol = false;
             this.txtLetterNumber.LabelText = "شماره نامه :";
             this.txtLetterNumber.Location = new System.Drawing.Point(227, 15);
@@ -1083,9 +1083,9 @@ namespace Acc.Offical
             this.txtSubjectLetter.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSubjectLetter.ButtonShowHide = null;
-            this.txtSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.txtSubjectLetter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSubjectLetter.HistoryString = "OfficalSubjectLetter";
-            this.txtSubjectLetter.HistoryType = CL.General.HistoyType.Definition;
+            this.txtSubjectLetter.HistoryType = CL.General.HistoyType.None;
             this.txtSubjectLetter.InsertVirgol = false;
             this.txtSubjectLetter.LabelText = "موضوع نامه :";
             this.txtSubjectLetter.Location = new System.Drawing.Point(378, 15);
@@ -1183,7 +1183,7 @@ namespace Acc.Offical
             // 
             this.lblPriority.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPriority.AutoSize = true;
-            this.lblPriority.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.lblPriority.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPriority.Location = new System.Drawing.Point(149, 50);
             this.lblPriority.Name = "lblPriority";
             this.lblPriority.NameField = "";
@@ -1241,7 +1241,7 @@ namespace Acc.Offical
             // 
             this.labelAmin3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin3.AutoSize = true;
-            this.labelAmin3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Default;
+            this.labelAmin3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin3.Location = new System.Drawing.Point(149, 23);
             this.labelAmin3.Name = "labelAmin3";
             this.labelAmin3.NameField = "";
@@ -1391,7 +1391,7 @@ namespace Acc.Offical
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.ReturnValue;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -1445,7 +1445,7 @@ namespace Acc.Offical
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;

@@ -294,7 +294,7 @@ namespace Acc.Offical
             // txtCodeKarbar
             // 
             this.txtCodeKarbar.AllowDrop = true;
-            this.txtCodeKarbar.DataType = GeneralFRM.AminControl.TextType.Short;
+            this.txtCodeKarbar.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCodeKarbar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeKarbar.HistoryString = null;
             this.txtCodeKarbar.HistoryType = CL.General.HistoyType.None;
@@ -321,7 +321,7 @@ namespace Acc.Offical
             // lblCodeKarbar
             // 
             this.lblCodeKarbar.AutoSize = true;
-            this.lblCodeKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeKarbar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblCodeKarbar.Location = new System.Drawing.Point(280, 0);
             this.lblCodeKarbar.Name = "lblCodeKarbar";
@@ -365,7 +365,7 @@ namespace Acc.Offical
             // 
             // lblNameKarbar
             // 
-            this.lblNameKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNameKarbar.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNameKarbar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblNameKarbar.Location = new System.Drawing.Point(280, 0);
             this.lblNameKarbar.Name = "lblNameKarbar";
@@ -380,7 +380,7 @@ namespace Acc.Offical
             // 
             this.txtNameKarbar.AllowDrop = true;
             this.txtNameKarbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameKarbar.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtNameKarbar.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameKarbar.HistoryString = null;
             this.txtNameKarbar.HistoryType = CL.General.HistoyType.None;
             this.txtNameKarbar.InsertVirgol = false;
@@ -406,7 +406,7 @@ namespace Acc.Offical
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(20, 64);
             this.lblInform.Name = "lblInform";
@@ -434,7 +434,7 @@ namespace Acc.Offical
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.FileSave;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(199, 337);
@@ -453,7 +453,7 @@ namespace Acc.Offical
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.LeftArrow;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Back;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(17, 337);
@@ -525,9 +525,9 @@ namespace Acc.Offical
             // 
             this.txtPersonelFamily.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPersonelFamily.ButtonShowHide = null;
-            this.txtPersonelFamily.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtPersonelFamily.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtPersonelFamily.HistoryString = "PersonelExtraInfoFamily";
-            this.txtPersonelFamily.HistoryType = CL.General.HistoyType.Text;
+            this.txtPersonelFamily.HistoryType = CL.General.HistoyType.None;
             this.txtPersonelFamily.InsertVirgol = false;
             this.txtPersonelFamily.LabelText = "نام خانوادگی :";
             this.txtPersonelFamily.Location = new System.Drawing.Point(93, 83);
@@ -554,9 +554,9 @@ namespace Acc.Offical
             // 
             this.txtPersonelName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPersonelName.ButtonShowHide = null;
-            this.txtPersonelName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtPersonelName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtPersonelName.HistoryString = "PersonelExtraInfoName";
-            this.txtPersonelName.HistoryType = CL.General.HistoyType.Text;
+            this.txtPersonelName.HistoryType = CL.General.HistoyType.None;
             this.txtPersonelName.InsertVirgol = false;
             this.txtPersonelName.LabelText = "نام :";
             this.txtPersonelName.Location = new System.Drawing.Point(93, 51);
@@ -583,10 +583,10 @@ namespace Acc.Offical
             // 
             this.txtPersonelAttribute.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPersonelAttribute.ButtonShowHide = null;
-            this.txtPersonelAttribute.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.txtPersonelAttribute.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtPersonelAttribute.ForeColor = System.Drawing.Color.Blue;
             this.txtPersonelAttribute.HistoryString = "PersonelExtraInfoAttribute";
-            this.txtPersonelAttribute.HistoryType = CL.General.HistoyType.Text;
+            this.txtPersonelAttribute.HistoryType = CL.General.HistoyType.None;
             this.txtPersonelAttribute.InsertVirgol = false;
             this.txtPersonelAttribute.LabelText = "پیشوند نام :";
             this.txtPersonelAttribute.Location = new System.Drawing.Point(93, 19);

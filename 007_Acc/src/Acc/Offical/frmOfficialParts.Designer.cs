@@ -77,7 +77,7 @@ namespace Acc.Offical
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Less;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(392, 255);
             this.dgvList.StandardTab = true;
@@ -102,7 +102,7 @@ namespace Acc.Offical
             this.clmnCode.FormatColumnCynevo = "";
             this.clmnCode.HeaderText = "کد سمت";
             this.clmnCode.HistoryString = null;
-            this.clmnCode.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnCode.HistoryType = CL.General.HistoyType.None;
             this.clmnCode.IsRadifColumn = false;
             this.clmnCode.IsSizeColumnByUser = false;
             this.clmnCode.IsZeroSetValue = false;
@@ -111,7 +111,7 @@ namespace Acc.Offical
             this.clmnCode.NameFieldInSetupBool = null;
             this.clmnCode.NameFieldInSetupString = "";
             this.clmnCode.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnCode.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCode.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.clmnCode.Width = 50;
             // 
@@ -128,7 +128,7 @@ namespace Acc.Offical
             this.clmnName.FormatColumnCynevo = "";
             this.clmnName.HeaderText = "نام سمت";
             this.clmnName.HistoryString = null;
-            this.clmnName.HistoryType = CL.General.HistoyType.Nothing;
+            this.clmnName.HistoryType = CL.General.HistoyType.None;
             this.clmnName.IsRadifColumn = false;
             this.clmnName.IsSizeColumnByUser = false;
             this.clmnName.IsZeroSetValue = false;
@@ -136,15 +136,15 @@ namespace Acc.Offical
             this.clmnName.NameField = "";
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
-            this.clmnName.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // txtCodeParts
             // 
             this.txtCodeParts.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeParts.ButtonShowHide = null;
-            this.txtCodeParts.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MasterName;
+            this.txtCodeParts.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtCodeParts.HistoryString = null;
-            this.txtCodeParts.HistoryType = CL.General.HistoyType.Nothing;
+            this.txtCodeParts.HistoryType = CL.General.HistoyType.None;
             this.txtCodeParts.InsertVirgol = false;
             this.txtCodeParts.LabelText = "کد قسمت :";
             this.txtCodeParts.Location = new System.Drawing.Point(256, 16);
@@ -174,9 +174,9 @@ namespace Acc.Offical
             // 
             this.txtNameParts.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtNameParts.ButtonShowHide = null;
-            this.txtNameParts.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.MasterName;
+            this.txtNameParts.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseCtl;
             this.txtNameParts.HistoryString = "PayNameKargah";
-            this.txtNameParts.HistoryType = CL.General.HistoyType.Users;
+            this.txtNameParts.HistoryType = CL.General.HistoyType.None;
             this.txtNameParts.InsertVirgol = false;
             this.txtNameParts.LabelText = "نام قسمت :";
             this.txtNameParts.Location = new System.Drawing.Point(89, 48);
@@ -220,7 +220,7 @@ namespace Acc.Offical
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(12, 378);
@@ -238,7 +238,7 @@ namespace Acc.Offical
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(241, 347);
@@ -274,7 +274,7 @@ namespace Acc.Offical
             this.btnInsert.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cut;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Delete;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
             this.btnInsert.Location = new System.Drawing.Point(12, 347);

@@ -46,9 +46,9 @@ namespace Acc.Sanad
             this.txtInform.AllowDrop = true;
             this.txtInform.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtInform.DataType = GeneralFRM.AminControl.TextType.StringText;
+            this.txtInform.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtInform.HistoryString = null;
-            this.txtInform.HistoryType = CL.General.HistoyType.NoHistory;
+            this.txtInform.HistoryType = CL.General.HistoyType.None;
             this.txtInform.InsertVirgol = false;
             this.txtInform.Location = new System.Drawing.Point(7, 7);
             this.txtInform.MaxNumber = new decimal(new int[] {
@@ -83,7 +83,7 @@ namespace Acc.Sanad
             this.btnOk.CheckRoleClick = true;
             this.btnOk.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.WithOutImage;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.None;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(123, 221);

@@ -555,8 +555,8 @@ namespace syviRo.Control
             // txtCodeKala
             // 
             this.txtCodeKala.AllowDrop = true;
-            this.txtCodeKala.DataType = GeneralFRM.AminControl.TextType.POSITIVEINTEGER;
-            this.txtCodeKala.HistoryType = CL.General.HistoyType.MoshtariS;
+            this.txtCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
+            this.txtCodeKala.HistoryType = CL.General.HistoyType.None;
             this.txtCodeKala.Location = new System.Drawing.Point(36, 4);
             this.txtCodeKala.MaxNumber = new decimal(new int[] {
             1,
@@ -601,7 +601,7 @@ namespace syviRo.Control
             // txtBarCodeKala
             // 
             this.txtBarCodeKala.AllowDrop = true;
-            this.txtBarCodeKala.DataType = GeneralFRM.AminControl.TextType.POSITIVEINTEGER;
+            this.txtBarCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtBarCodeKala.Location = new System.Drawing.Point(211, 4);
             this.txtBarCodeKala.MaxNumber = new decimal(new int[] {
             1,

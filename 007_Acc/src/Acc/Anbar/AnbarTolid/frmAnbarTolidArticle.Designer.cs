@@ -112,7 +112,7 @@ namespace Acc.Anbar.AnbarTolid
             // 
             this.lblGimatKol.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblGimatKol.AutoSize = true;
-            this.lblGimatKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblGimatKol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblGimatKol.Location = new System.Drawing.Point(692, 93);
             this.lblGimatKol.Name = "lblGimatKol";
             this.lblGimatKol.NameField = "";
@@ -147,7 +147,7 @@ namespace Acc.Anbar.AnbarTolid
             // 
             this.labelFennotro1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelFennotro1.AutoSize = true;
-            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.Location = new System.Drawing.Point(520, 93);
             this.labelFennotro1.Name = "labelFennotro1";
             this.labelFennotro1.NameField = "";
@@ -180,7 +180,7 @@ namespace Acc.Anbar.AnbarTolid
             // 
             this.lblCodeBOM.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeBOM.AutoSize = true;
-            this.lblCodeBOM.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeBOM.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeBOM.Location = new System.Drawing.Point(831, 93);
             this.lblCodeBOM.Name = "lblCodeBOM";
             this.lblCodeBOM.NameField = "";
@@ -193,7 +193,7 @@ namespace Acc.Anbar.AnbarTolid
             // 
             this.lblSharh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSharh.AutoSize = true;
-            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSharh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSharh.Location = new System.Drawing.Point(698, 19);
             this.lblSharh.Name = "lblSharh";
@@ -207,9 +207,9 @@ namespace Acc.Anbar.AnbarTolid
             // 
             this.txtSharh.AllowDrop = true;
             this.txtSharh.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtSharh.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtSharh.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSharh.HistoryString = "SharhSanadAnbar";
-            this.txtSharh.HistoryType = CL.General.HistoyType.Save;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;
             this.txtSharh.Location = new System.Drawing.Point(302, 15);
             this.txtSharh.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -272,7 +272,7 @@ namespace Acc.Anbar.AnbarTolid
             this.txtDate.CheckDateOnEnterKey = true;
             this.txtDate.CheckDoreMali = true;
             this.txtDate.HistoryString = "DateForm";
-            this.txtDate.HistoryType = CL.General.HistoyType.Save;
+            this.txtDate.HistoryType = CL.General.HistoyType.None;
             this.txtDate.LabelText = "";
             this.txtDate.Location = new System.Drawing.Point(748, 13);
             this.txtDate.Name = "txtDate";
@@ -348,7 +348,7 @@ namespace Acc.Anbar.AnbarTolid
             this.GridView.OnCellFormatingClearZeroNumber = false;
             this.GridView.ReturnColumnFirst = null;
             this.GridView.ColumnRadif = "clmnRadif";
-            this.GridView.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.GridView.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridView.RowTemplate.Height = 28;
             this.GridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.GridView.Size = new System.Drawing.Size(891, 266);
@@ -390,7 +390,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnKala
@@ -415,7 +415,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnKala.NameField = "";
             this.clmnKala.NameFieldInSetupBool = null;
             this.clmnKala.NameFieldInSetupString = "";
-            this.clmnKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnKala.Width = 120;
             // 
             // clmnSharh
@@ -440,7 +440,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.ReadOnly = true;
-            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnZarib
             // 
@@ -462,7 +462,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnZarib.NameField = "";
             this.clmnZarib.NameFieldInSetupBool = null;
             this.clmnZarib.NameFieldInSetupString = "";
-            this.clmnZarib.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnZarib.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad1
             // 
@@ -486,7 +486,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnTedad1.NameField = "";
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
-            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTedad1.Width = 80;
             // 
             // clmnTedad2
@@ -509,7 +509,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnTedad2.NameField = "";
             this.clmnTedad2.NameFieldInSetupBool = null;
             this.clmnTedad2.NameFieldInSetupString = "";
-            this.clmnTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnTedad2.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnGimat
             // 
@@ -531,7 +531,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnGimat.NameField = "";
             this.clmnGimat.NameFieldInSetupBool = null;
             this.clmnGimat.NameFieldInSetupString = "";
-            this.clmnGimat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnGimat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablag
             // 
@@ -554,7 +554,7 @@ namespace Acc.Anbar.AnbarTolid
             this.clmnMablag.NameFieldInSetupBool = null;
             this.clmnMablag.NameFieldInSetupString = "";
             this.clmnMablag.ReadOnly = true;
-            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnMablag.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // tblpListAsnad
             // 
@@ -627,7 +627,7 @@ namespace Acc.Anbar.AnbarTolid
             this.btnSave.CheckRoleClick = true;
             this.btnSave.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
-            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
+            this.btnSave.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnSave.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnSave.KeyDownUp2Tab = false;
             this.btnSave.KeyLeftRight2DownUp = true;
@@ -696,7 +696,7 @@ namespace Acc.Anbar.AnbarTolid
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -750,7 +750,7 @@ namespace Acc.Anbar.AnbarTolid
             // lblTedad2KolRadif
             // 
             this.lblTedad2KolRadif.AutoSize = true;
-            this.lblTedad2KolRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTedad2KolRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad2KolRadif.Location = new System.Drawing.Point(300, 6);
             this.lblTedad2KolRadif.Name = "lblTedad2KolRadif";
             this.lblTedad2KolRadif.NameField = "";
@@ -781,7 +781,7 @@ namespace Acc.Anbar.AnbarTolid
             // lblZaribKolRadif
             // 
             this.lblZaribKolRadif.AutoSize = true;
-            this.lblZaribKolRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblZaribKolRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblZaribKolRadif.Location = new System.Drawing.Point(606, 6);
             this.lblZaribKolRadif.Name = "lblZaribKolRadif";
             this.lblZaribKolRadif.NameField = "";
@@ -812,7 +812,7 @@ namespace Acc.Anbar.AnbarTolid
             // lblTedad1KolRadif
             // 
             this.lblTedad1KolRadif.AutoSize = true;
-            this.lblTedad1KolRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTedad1KolRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTedad1KolRadif.Location = new System.Drawing.Point(453, 6);
             this.lblTedad1KolRadif.Name = "lblTedad1KolRadif";
             this.lblTedad1KolRadif.NameField = "";
@@ -844,7 +844,7 @@ namespace Acc.Anbar.AnbarTolid
             // lblMablagKolRadif
             // 
             this.lblMablagKolRadif.AutoSize = true;
-            this.lblMablagKolRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMablagKolRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMablagKolRadif.Location = new System.Drawing.Point(151, 6);
             this.lblMablagKolRadif.Name = "lblMablagKolRadif";
             this.lblMablagKolRadif.NameField = "";

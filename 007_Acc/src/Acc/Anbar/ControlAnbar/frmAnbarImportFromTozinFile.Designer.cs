@@ -51,7 +51,7 @@ namespace Acc.Anbar.ControlAnbar
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -70,7 +70,7 @@ namespace Acc.Anbar.ControlAnbar
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -193,7 +193,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.txtCountOut.AllowDrop = true;
             this.txtCountOut.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCountOut.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCountOut.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCountOut.HistoryString = null;
             this.txtCountOut.HistoryType = CL.General.HistoyType.None;
             this.txtCountOut.InsertVirgol = false;
@@ -218,7 +218,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.lblCountOut.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCountOut.AutoSize = true;
-            this.lblCountOut.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCountOut.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountOut.Location = new System.Drawing.Point(67, 52);
             this.lblCountOut.Name = "lblCountOut";
             this.lblCountOut.NameField = "";
@@ -231,7 +231,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.txtCountIn.AllowDrop = true;
             this.txtCountIn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCountIn.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCountIn.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCountIn.HistoryString = null;
             this.txtCountIn.HistoryType = CL.General.HistoyType.None;
             this.txtCountIn.InsertVirgol = false;
@@ -256,7 +256,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.lblCountIn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCountIn.AutoSize = true;
-            this.lblCountIn.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCountIn.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountIn.Location = new System.Drawing.Point(243, 52);
             this.lblCountIn.Name = "lblCountIn";
             this.lblCountIn.NameField = "";
@@ -269,7 +269,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.txtCountRadif.AllowDrop = true;
             this.txtCountRadif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCountRadif.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtCountRadif.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCountRadif.HistoryString = null;
             this.txtCountRadif.HistoryType = CL.General.HistoyType.None;
             this.txtCountRadif.InsertVirgol = false;
@@ -294,7 +294,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.lblCountRadif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCountRadif.AutoSize = true;
-            this.lblCountRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCountRadif.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCountRadif.Location = new System.Drawing.Point(427, 52);
             this.lblCountRadif.Name = "lblCountRadif";
             this.lblCountRadif.NameField = "";
@@ -356,9 +356,9 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.txtFileName.AllowDrop = true;
             this.txtFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtFileName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtFileName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtFileName.HistoryString = "DaryaftTextPayMasir";
-            this.txtFileName.HistoryType = CL.General.HistoyType.Text;
+            this.txtFileName.HistoryType = CL.General.HistoyType.None;
             this.txtFileName.InsertVirgol = false;
             this.txtFileName.Location = new System.Drawing.Point(51, 19);
             this.txtFileName.MaxLength = 6;
@@ -383,7 +383,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.lblFileName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblFileName.AutoSize = true;
-            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblFileName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblFileName.Location = new System.Drawing.Point(497, 22);
             this.lblFileName.Name = "lblFileName";
             this.lblFileName.NameField = "";
@@ -394,7 +394,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             // labelAmin1
             // 
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.labelAmin1.Location = new System.Drawing.Point(0, 0);
             this.labelAmin1.Name = "labelAmin1";
@@ -406,7 +406,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             // labelAmin2
             // 
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.labelAmin2.Location = new System.Drawing.Point(0, 0);
             this.labelAmin2.Name = "labelAmin2";
@@ -419,7 +419,7 @@ namespace Acc.Anbar.ControlAnbar
             // lblInform
             // 
             this.lblInform.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInform.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInform.ForeColor = System.Drawing.Color.Red;
             this.lblInform.Location = new System.Drawing.Point(32, 252);
             this.lblInform.Name = "lblInform";

@@ -47,9 +47,9 @@ namespace Acc.Anbar.Shomaresh
             // 
             this.txtBarCodeKala.AllowDrop = true;
             this.txtBarCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtBarCodeKala.DataType = GeneralFRM.AminControl.TextType.Code;
+            this.txtBarCodeKala.DataType = GeneralFRM.FennotroControl.TextType.Code;
             this.txtBarCodeKala.HistoryString = "BarCodeKalaInsert";
-            this.txtBarCodeKala.HistoryType = CL.General.HistoyType.SaveHistory;
+            this.txtBarCodeKala.HistoryType = CL.General.HistoyType.None;
             this.txtBarCodeKala.InsertVirgol = false;
             this.txtBarCodeKala.Location = new System.Drawing.Point(513, 12);
             this.txtBarCodeKala.MaxNumber = new decimal(new int[] {
@@ -73,7 +73,7 @@ namespace Acc.Anbar.Shomaresh
             // 
             this.lblBarCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblBarCodeKala.AutoSize = true;
-            this.lblBarCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblBarCodeKala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBarCodeKala.Location = new System.Drawing.Point(649, 15);
             this.lblBarCodeKala.Name = "lblBarCodeKala";
             this.lblBarCodeKala.NameField = "";
@@ -86,7 +86,7 @@ namespace Acc.Anbar.Shomaresh
             // 
             this.labelAmin2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin2.AutoSize = true;
-            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin2.Location = new System.Drawing.Point(436, 15);
             this.labelAmin2.Name = "labelAmin2";
             this.labelAmin2.NameField = "";
@@ -99,7 +99,7 @@ namespace Acc.Anbar.Shomaresh
             // 
             this.txtTedad.AllowDrop = true;
             this.txtTedad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTedad.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtTedad.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtTedad.HistoryString = null;
             this.txtTedad.HistoryType = CL.General.HistoyType.None;
             this.txtTedad.InsertVirgol = false;
@@ -125,7 +125,7 @@ namespace Acc.Anbar.Shomaresh
             this.btnInsertKalaToGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsertKalaToGrid.CheckRoleClick = true;
             this.btnInsertKalaToGrid.Image = ((System.Drawing.Image)(resources.GetObject("btnInsertKalaToGrid.Image")));
-            this.btnInsertKalaToGrid.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Add;
+            this.btnInsertKalaToGrid.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsertKalaToGrid.KeyDownUp2Tab = false;
             this.btnInsertKalaToGrid.KeyLeftRight2DownUp = true;
             this.btnInsertKalaToGrid.Location = new System.Drawing.Point(229, 10);
@@ -145,7 +145,7 @@ namespace Acc.Anbar.Shomaresh
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(5, 10);
@@ -197,7 +197,7 @@ namespace Acc.Anbar.Shomaresh
             // 
             this.lblTadad1Kala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTadad1Kala.AutoSize = true;
-            this.lblTadad1Kala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTadad1Kala.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTadad1Kala.ForeColor = System.Drawing.Color.Blue;
             this.lblTadad1Kala.Location = new System.Drawing.Point(436, 44);
             this.lblTadad1Kala.Name = "lblTadad1Kala";
@@ -210,7 +210,7 @@ namespace Acc.Anbar.Shomaresh
             // lblSumTedad1
             // 
             this.lblSumTedad1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblSumTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSumTedad1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSumTedad1.ForeColor = System.Drawing.Color.Red;
             this.lblSumTedad1.Location = new System.Drawing.Point(356, 44);
             this.lblSumTedad1.Name = "lblSumTedad1";
@@ -261,7 +261,7 @@ namespace Acc.Anbar.Shomaresh
             this.dgvList.ReadOnly = true;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "clmnRadif";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(691, 22);
             this.dgvList.TabIndex = 0;
@@ -288,7 +288,7 @@ namespace Acc.Anbar.Shomaresh
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
             this.clmnRadif.ReadOnly = true;
-            this.clmnRadif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnBarCode
             // 
@@ -311,7 +311,7 @@ namespace Acc.Anbar.Shomaresh
             this.clmnBarCode.NameFieldInSetupBool = null;
             this.clmnBarCode.NameFieldInSetupString = "";
             this.clmnBarCode.ReadOnly = true;
-            this.clmnBarCode.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnBarCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnBarCode.Width = 200;
             // 
             // clmnMessage
@@ -336,7 +336,7 @@ namespace Acc.Anbar.Shomaresh
             this.clmnMessage.NameFieldInSetupBool = null;
             this.clmnMessage.NameFieldInSetupString = "";
             this.clmnMessage.ReadOnly = true;
-            this.clmnMessage.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnMessage.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTedad
             // 
@@ -359,13 +359,13 @@ namespace Acc.Anbar.Shomaresh
             this.clmnTedad.NameFieldInSetupBool = null;
             this.clmnTedad.NameFieldInSetupString = "";
             this.clmnTedad.ReadOnly = true;
-            this.clmnTedad.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnTedad.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // lblColumnName
             // 
             this.lblColumnName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblColumnName.AutoSize = true;
-            this.lblColumnName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblColumnName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblColumnName.ForeColor = System.Drawing.Color.Red;
             this.lblColumnName.Location = new System.Drawing.Point(139, 44);
             this.lblColumnName.Name = "lblColumnName";

@@ -46,7 +46,7 @@ namespace Acc.Cash.BlockMogodiBank
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.CloseDialog;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -65,7 +65,7 @@ namespace Acc.Cash.BlockMogodiBank
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Save;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -115,9 +115,9 @@ namespace Acc.Cash.BlockMogodiBank
             // txtMablagBlockMogodiBank
             // 
             this.txtMablagBlockMogodiBank.ButtonShowHide = null;
-            this.txtMablagBlockMogodiBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.axCashBlockMogodiBank;
+            this.txtMablagBlockMogodiBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtMablagBlockMogodiBank.HistoryString = null;
-            this.txtMablagBlockMogodiBank.HistoryType = CL.General.HistoyType.OnlyEnter;
+            this.txtMablagBlockMogodiBank.HistoryType = CL.General.HistoyType.None;
             this.txtMablagBlockMogodiBank.InsertVirgol = true;
             this.txtMablagBlockMogodiBank.LabelText = "مبلغ مسدود شده :";
             this.txtMablagBlockMogodiBank.Location = new System.Drawing.Point(227, 173);
@@ -143,9 +143,9 @@ namespace Acc.Cash.BlockMogodiBank
             // txtTozihatBlockMogodiBank
             // 
             this.txtTozihatBlockMogodiBank.ButtonShowHide = null;
-            this.txtTozihatBlockMogodiBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.axCashBlockMogodiBank;
+            this.txtTozihatBlockMogodiBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtTozihatBlockMogodiBank.HistoryString = null;
-            this.txtTozihatBlockMogodiBank.HistoryType = CL.General.HistoyType.OnlyEnter;
+            this.txtTozihatBlockMogodiBank.HistoryType = CL.General.HistoyType.None;
             this.txtTozihatBlockMogodiBank.InsertVirgol = false;
             this.txtTozihatBlockMogodiBank.LabelText = "توضیحات :";
             this.txtTozihatBlockMogodiBank.Location = new System.Drawing.Point(6, 141);
@@ -171,9 +171,9 @@ namespace Acc.Cash.BlockMogodiBank
             // txtNum1BlockMogodiBank
             // 
             this.txtNum1BlockMogodiBank.ButtonShowHide = null;
-            this.txtNum1BlockMogodiBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.axCashBlockMogodiBank;
+            this.txtNum1BlockMogodiBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtNum1BlockMogodiBank.HistoryString = null;
-            this.txtNum1BlockMogodiBank.HistoryType = CL.General.HistoyType.OnlyEnter;
+            this.txtNum1BlockMogodiBank.HistoryType = CL.General.HistoyType.None;
             this.txtNum1BlockMogodiBank.InsertVirgol = true;
             this.txtNum1BlockMogodiBank.LabelText = "شماره :";
             this.txtNum1BlockMogodiBank.Location = new System.Drawing.Point(324, 13);
@@ -203,9 +203,9 @@ namespace Acc.Cash.BlockMogodiBank
             this.txtDate1BlockMogodiBank.CheckDateOnEmptyNoEror = false;
             this.txtDate1BlockMogodiBank.CheckDateOnEnterKey = true;
             this.txtDate1BlockMogodiBank.CheckDoreMali = true;
-            this.txtDate1BlockMogodiBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.axCashBlockMogodiBank;
+            this.txtDate1BlockMogodiBank.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDate1BlockMogodiBank.HistoryString = null;
-            this.txtDate1BlockMogodiBank.HistoryType = CL.General.HistoyType.OnlyEnter;
+            this.txtDate1BlockMogodiBank.HistoryType = CL.General.HistoyType.None;
             this.txtDate1BlockMogodiBank.LabelText = "تاریخ :";
             this.txtDate1BlockMogodiBank.Location = new System.Drawing.Point(256, 45);
             this.txtDate1BlockMogodiBank.Name = "txtDate1BlockMogodiBank";

@@ -92,7 +92,7 @@ namespace Acc.Cash.Report
             // lblTaDate
             // 
             this.lblTaDate.AutoSize = true;
-            this.lblTaDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaDate.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaDate.Location = new System.Drawing.Point(154, 10);
             this.lblTaDate.Name = "lblTaDate";
@@ -105,7 +105,7 @@ namespace Acc.Cash.Report
             // lblAzDate
             // 
             this.lblAzDate.AutoSize = true;
-            this.lblAzDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzDate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzDate.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzDate.Location = new System.Drawing.Point(366, 10);
             this.lblAzDate.Name = "lblAzDate";
@@ -118,7 +118,7 @@ namespace Acc.Cash.Report
             // lblDateName
             // 
             this.lblDateName.AutoSize = true;
-            this.lblDateName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblDateName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDateName.ForeColor = System.Drawing.Color.Navy;
             this.lblDateName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblDateName.Location = new System.Drawing.Point(385, 10);
@@ -134,7 +134,7 @@ namespace Acc.Cash.Report
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(354, 1);
@@ -214,7 +214,7 @@ namespace Acc.Cash.Report
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(9, 7);
@@ -261,7 +261,7 @@ namespace Acc.Cash.Report
             this.dgvForm.OnCellFormatingClearZeroNumber = true;
             this.dgvForm.ReturnColumnFirst = null;
             this.dgvForm.ColumnRadif = "clmnRadif";
-            this.dgvForm.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.None;
+            this.dgvForm.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvForm.RowHeadersWidth = 30;
             this.dgvForm.RowTemplate.Height = 25;
             this.dgvForm.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -291,7 +291,7 @@ namespace Acc.Cash.Report
             this.clmnRadif.NameField = "";
             this.clmnRadif.NameFieldInSetupBool = null;
             this.clmnRadif.NameFieldInSetupString = "";
-            this.clmnRadif.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnRadif.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRadif.Width = 50;
             // 
             // clmnCodeBank
@@ -314,7 +314,7 @@ namespace Acc.Cash.Report
             this.clmnCodeBank.NameField = "";
             this.clmnCodeBank.NameFieldInSetupBool = null;
             this.clmnCodeBank.NameFieldInSetupString = "";
-            this.clmnCodeBank.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnCodeBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCodeBank.Width = 120;
             // 
             // clmnNameBank
@@ -339,7 +339,7 @@ namespace Acc.Cash.Report
             this.clmnNameBank.NameField = "";
             this.clmnNameBank.NameFieldInSetupBool = null;
             this.clmnNameBank.NameFieldInSetupString = "";
-            this.clmnNameBank.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnNameBank.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagMandeAvalDore
             // 
@@ -362,7 +362,7 @@ namespace Acc.Cash.Report
             this.clmnMablagMandeAvalDore.NameField = "";
             this.clmnMablagMandeAvalDore.NameFieldInSetupBool = null;
             this.clmnMablagMandeAvalDore.NameFieldInSetupString = "";
-            this.clmnMablagMandeAvalDore.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnMablagMandeAvalDore.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMablagBedehkar
             // 
@@ -384,7 +384,7 @@ namespace Acc.Cash.Report
             this.clmnMablagBedehkar.NameField = "";
             this.clmnMablagBedehkar.NameFieldInSetupBool = null;
             this.clmnMablagBedehkar.NameFieldInSetupString = "";
-            this.clmnMablagBedehkar.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnMablagBedehkar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablagBedehkar.Width = 120;
             // 
             // clmnMablagBestankar
@@ -408,7 +408,7 @@ namespace Acc.Cash.Report
             this.clmnMablagBestankar.NameField = "";
             this.clmnMablagBestankar.NameFieldInSetupBool = null;
             this.clmnMablagBestankar.NameFieldInSetupString = "";
-            this.clmnMablagBestankar.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnMablagBestankar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablagBestankar.Width = 120;
             // 
             // clmnMablagMande
@@ -431,7 +431,7 @@ namespace Acc.Cash.Report
             this.clmnMablagMande.NameField = "";
             this.clmnMablagMande.NameFieldInSetupBool = null;
             this.clmnMablagMande.NameFieldInSetupString = "";
-            this.clmnMablagMande.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.None;
+            this.clmnMablagMande.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnMablagMande.Width = 120;
             // 
             // frmCashReportBaravordSandogh

@@ -60,7 +60,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.dgvList.ReadOnly = true;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.ListIndex;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvList.RowHeadersVisible = false;
             this.dgvList.RowTemplate.Height = 16;
             this.dgvList.Size = new System.Drawing.Size(430, 78);
@@ -69,7 +69,7 @@ namespace Acc.KharidForush.DataSaleGorup
             // clmnSharh
             // 
             this.clmnSharh.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.StringType;
+            this.clmnSharh.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnSharh.DefaultCellStyle = dataGridViewCellStyle1;
             this.clmnSharh.Filtering = true;
@@ -84,11 +84,11 @@ namespace Acc.KharidForush.DataSaleGorup
             this.clmnSharh.NameFieldInSetupBool = null;
             this.clmnSharh.NameFieldInSetupString = "";
             this.clmnSharh.ReadOnly = true;
-            this.clmnSharh.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.BaginWith;
+            this.clmnSharh.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // clmnTedad1
             // 
-            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.StringType;
+            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1.Filtering = true;
             this.clmnTedad1.FilterText = "";
             this.clmnTedad1.HeaderText = "تعداد سفارش";
@@ -101,11 +101,11 @@ namespace Acc.KharidForush.DataSaleGorup
             this.clmnTedad1.NameFieldInSetupBool = null;
             this.clmnTedad1.NameFieldInSetupString = "";
             this.clmnTedad1.ReadOnly = true;
-            this.clmnTedad1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.BaginWith;
+            this.clmnTedad1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // clmnTedad1Ok
             // 
-            this.clmnTedad1Ok.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.StringType;
+            this.clmnTedad1Ok.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnTedad1Ok.Filtering = true;
             this.clmnTedad1Ok.FilterText = "";
             this.clmnTedad1Ok.HeaderText = "تعداد تائید شده";
@@ -118,7 +118,7 @@ namespace Acc.KharidForush.DataSaleGorup
             this.clmnTedad1Ok.NameFieldInSetupBool = null;
             this.clmnTedad1Ok.NameFieldInSetupString = "";
             this.clmnTedad1Ok.ReadOnly = true;
-            this.clmnTedad1Ok.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.BaginWith;
+            this.clmnTedad1Ok.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // ShowDataSaleGroupKala
             // 

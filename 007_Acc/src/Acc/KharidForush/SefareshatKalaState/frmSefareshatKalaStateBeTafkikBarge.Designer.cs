@@ -75,7 +75,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.btnExit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnExit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject("btnExit.Image")));
-            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnExit.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnExit.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnExit.KeyDownUp2Tab = false;
             this.btnExit.KeyLeftRight2DownUp = true;
@@ -154,7 +154,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.GridViewFaktor.OnCellFormatingClearZeroNumber = true;
             this.GridViewFaktor.ReturnColumnFirst = null;
             this.GridViewFaktor.ColumnRadif = "";
-            this.GridViewFaktor.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.First;
+            this.GridViewFaktor.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -182,7 +182,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnID.FormatColumnCynevo = "";
             this.clmnID.HeaderText = "سریال";
             this.clmnID.HistoryString = null;
-            this.clmnID.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnID.HistoryType = CL.General.HistoyType.None;
             this.clmnID.IsRadifColumn = false;
             this.clmnID.IsSizeColumnByUser = false;
             this.clmnID.IsZeroSetValue = false;
@@ -190,7 +190,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnID.NameField = "";
             this.clmnID.NameFieldInSetupBool = null;
             this.clmnID.NameFieldInSetupString = "";
-            this.clmnID.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Begin;
+            this.clmnID.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             this.clmnID.Width = 50;
             // 
             // clmnNum1
@@ -205,7 +205,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnNum1.FormatColumnCynevo = "";
             this.clmnNum1.HeaderText = "شماره 1";
             this.clmnNum1.HistoryString = null;
-            this.clmnNum1.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnNum1.HistoryType = CL.General.HistoyType.None;
             this.clmnNum1.IsRadifColumn = false;
             this.clmnNum1.IsSizeColumnByUser = false;
             this.clmnNum1.IsZeroSetValue = false;
@@ -213,7 +213,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnNum1.NameField = "";
             this.clmnNum1.NameFieldInSetupBool = null;
             this.clmnNum1.NameFieldInSetupString = "";
-            this.clmnNum1.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Begin;
+            this.clmnNum1.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             this.clmnNum1.Width = 50;
             // 
             // clmnDate
@@ -228,7 +228,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnDate.FormatColumnCynevo = "";
             this.clmnDate.HeaderText = "تاریخ سفارش";
             this.clmnDate.HistoryString = null;
-            this.clmnDate.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnDate.HistoryType = CL.General.HistoyType.None;
             this.clmnDate.IsRadifColumn = false;
             this.clmnDate.IsSizeColumnByUser = false;
             this.clmnDate.IsZeroSetValue = false;
@@ -236,7 +236,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnDate.NameField = "";
             this.clmnDate.NameFieldInSetupBool = null;
             this.clmnDate.NameFieldInSetupString = "";
-            this.clmnDate.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Begin;
+            this.clmnDate.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             this.clmnDate.Width = 90;
             // 
             // clmnCodeMoshtari
@@ -251,7 +251,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnCodeMoshtari.FormatColumnCynevo = "";
             this.clmnCodeMoshtari.HeaderText = "کد طرف حساب";
             this.clmnCodeMoshtari.HistoryString = null;
-            this.clmnCodeMoshtari.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnCodeMoshtari.HistoryType = CL.General.HistoyType.None;
             this.clmnCodeMoshtari.IsRadifColumn = false;
             this.clmnCodeMoshtari.IsSizeColumnByUser = false;
             this.clmnCodeMoshtari.IsZeroSetValue = false;
@@ -259,7 +259,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnCodeMoshtari.NameField = "";
             this.clmnCodeMoshtari.NameFieldInSetupBool = null;
             this.clmnCodeMoshtari.NameFieldInSetupString = "";
-            this.clmnCodeMoshtari.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Begin;
+            this.clmnCodeMoshtari.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // clmnNameMoshtari
             // 
@@ -274,7 +274,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnNameMoshtari.FormatColumnCynevo = "";
             this.clmnNameMoshtari.HeaderText = "نام طرف حساب";
             this.clmnNameMoshtari.HistoryString = null;
-            this.clmnNameMoshtari.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnNameMoshtari.HistoryType = CL.General.HistoyType.None;
             this.clmnNameMoshtari.IsRadifColumn = false;
             this.clmnNameMoshtari.IsSizeColumnByUser = false;
             this.clmnNameMoshtari.IsZeroSetValue = false;
@@ -283,7 +283,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnNameMoshtari.NameField = "";
             this.clmnNameMoshtari.NameFieldInSetupBool = null;
             this.clmnNameMoshtari.NameFieldInSetupString = "";
-            this.clmnNameMoshtari.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Begin;
+            this.clmnNameMoshtari.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // clmnCodeKala
             // 
@@ -299,7 +299,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnCodeKala.FormatColumnCynevo = "";
             this.clmnCodeKala.HeaderText = "کد کالا";
             this.clmnCodeKala.HistoryString = null;
-            this.clmnCodeKala.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnCodeKala.HistoryType = CL.General.HistoyType.None;
             this.clmnCodeKala.IsRadifColumn = false;
             this.clmnCodeKala.IsSizeColumnByUser = false;
             this.clmnCodeKala.IsZeroSetValue = false;
@@ -308,7 +308,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnCodeKala.NameField = "";
             this.clmnCodeKala.NameFieldInSetupBool = null;
             this.clmnCodeKala.NameFieldInSetupString = "";
-            this.clmnCodeKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Begin;
+            this.clmnCodeKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // clmnNameKala
             // 
@@ -323,7 +323,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnNameKala.FormatColumnCynevo = "";
             this.clmnNameKala.HeaderText = "نام کالا";
             this.clmnNameKala.HistoryString = null;
-            this.clmnNameKala.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnNameKala.HistoryType = CL.General.HistoyType.None;
             this.clmnNameKala.IsRadifColumn = false;
             this.clmnNameKala.IsSizeColumnByUser = false;
             this.clmnNameKala.IsZeroSetValue = false;
@@ -333,7 +333,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnNameKala.NameField = "";
             this.clmnNameKala.NameFieldInSetupBool = null;
             this.clmnNameKala.NameFieldInSetupString = "";
-            this.clmnNameKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Begin;
+            this.clmnNameKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // clmnTedad1SefareshKharid
             // 
@@ -347,7 +347,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1SefareshKharid.FormatColumnCynevo = "";
             this.clmnTedad1SefareshKharid.HeaderText = "تعداد 1 سفارش خرید";
             this.clmnTedad1SefareshKharid.HistoryString = null;
-            this.clmnTedad1SefareshKharid.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnTedad1SefareshKharid.HistoryType = CL.General.HistoyType.None;
             this.clmnTedad1SefareshKharid.IsRadifColumn = false;
             this.clmnTedad1SefareshKharid.IsSizeColumnByUser = false;
             this.clmnTedad1SefareshKharid.IsZeroSetValue = false;
@@ -356,7 +356,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1SefareshKharid.NameField = "";
             this.clmnTedad1SefareshKharid.NameFieldInSetupBool = null;
             this.clmnTedad1SefareshKharid.NameFieldInSetupString = "";
-            this.clmnTedad1SefareshKharid.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Begin;
+            this.clmnTedad1SefareshKharid.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             this.clmnTedad1SefareshKharid.Width = 80;
             // 
             // clmnTedad1SefareshForush
@@ -371,7 +371,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1SefareshForush.FormatColumnCynevo = "";
             this.clmnTedad1SefareshForush.HeaderText = "تعداد 1 سفارش فروش";
             this.clmnTedad1SefareshForush.HistoryString = null;
-            this.clmnTedad1SefareshForush.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnTedad1SefareshForush.HistoryType = CL.General.HistoyType.None;
             this.clmnTedad1SefareshForush.IsRadifColumn = false;
             this.clmnTedad1SefareshForush.IsSizeColumnByUser = false;
             this.clmnTedad1SefareshForush.IsZeroSetValue = false;
@@ -379,7 +379,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1SefareshForush.NameField = "";
             this.clmnTedad1SefareshForush.NameFieldInSetupBool = null;
             this.clmnTedad1SefareshForush.NameFieldInSetupString = "";
-            this.clmnTedad1SefareshForush.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Begin;
+            this.clmnTedad1SefareshForush.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // clmnTedad1ResidAnbar
             // 
@@ -393,7 +393,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1ResidAnbar.FormatColumnCynevo = "";
             this.clmnTedad1ResidAnbar.HeaderText = "تعداد 1 رسید انبار";
             this.clmnTedad1ResidAnbar.HistoryString = null;
-            this.clmnTedad1ResidAnbar.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnTedad1ResidAnbar.HistoryType = CL.General.HistoyType.None;
             this.clmnTedad1ResidAnbar.IsRadifColumn = false;
             this.clmnTedad1ResidAnbar.IsSizeColumnByUser = false;
             this.clmnTedad1ResidAnbar.IsZeroSetValue = false;
@@ -401,7 +401,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1ResidAnbar.NameField = "";
             this.clmnTedad1ResidAnbar.NameFieldInSetupBool = null;
             this.clmnTedad1ResidAnbar.NameFieldInSetupString = "";
-            this.clmnTedad1ResidAnbar.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Begin;
+            this.clmnTedad1ResidAnbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // clmnTedad1HavaleAnbar
             // 
@@ -415,7 +415,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1HavaleAnbar.FormatColumnCynevo = "";
             this.clmnTedad1HavaleAnbar.HeaderText = "تعداد 1 حواله انبار";
             this.clmnTedad1HavaleAnbar.HistoryString = null;
-            this.clmnTedad1HavaleAnbar.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnTedad1HavaleAnbar.HistoryType = CL.General.HistoyType.None;
             this.clmnTedad1HavaleAnbar.IsRadifColumn = false;
             this.clmnTedad1HavaleAnbar.IsSizeColumnByUser = false;
             this.clmnTedad1HavaleAnbar.IsZeroSetValue = false;
@@ -423,7 +423,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1HavaleAnbar.NameField = "";
             this.clmnTedad1HavaleAnbar.NameFieldInSetupBool = null;
             this.clmnTedad1HavaleAnbar.NameFieldInSetupString = "";
-            this.clmnTedad1HavaleAnbar.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Begin;
+            this.clmnTedad1HavaleAnbar.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // clmnTedad1FaktorKharid
             // 
@@ -437,7 +437,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1FaktorKharid.FormatColumnCynevo = "";
             this.clmnTedad1FaktorKharid.HeaderText = "تعداد 1 فاکتور خرید";
             this.clmnTedad1FaktorKharid.HistoryString = null;
-            this.clmnTedad1FaktorKharid.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnTedad1FaktorKharid.HistoryType = CL.General.HistoyType.None;
             this.clmnTedad1FaktorKharid.IsRadifColumn = false;
             this.clmnTedad1FaktorKharid.IsSizeColumnByUser = false;
             this.clmnTedad1FaktorKharid.IsZeroSetValue = false;
@@ -445,7 +445,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1FaktorKharid.NameField = "";
             this.clmnTedad1FaktorKharid.NameFieldInSetupBool = null;
             this.clmnTedad1FaktorKharid.NameFieldInSetupString = "";
-            this.clmnTedad1FaktorKharid.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Begin;
+            this.clmnTedad1FaktorKharid.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // clmnTedad1FaktorForush
             // 
@@ -459,7 +459,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1FaktorForush.FormatColumnCynevo = "";
             this.clmnTedad1FaktorForush.HeaderText = "تعداد 1 فاکتور فروش";
             this.clmnTedad1FaktorForush.HistoryString = null;
-            this.clmnTedad1FaktorForush.HistoryType = CL.General.HistoyType.NoAccess;
+            this.clmnTedad1FaktorForush.HistoryType = CL.General.HistoyType.None;
             this.clmnTedad1FaktorForush.IsRadifColumn = false;
             this.clmnTedad1FaktorForush.IsSizeColumnByUser = false;
             this.clmnTedad1FaktorForush.IsZeroSetValue = false;
@@ -467,7 +467,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.clmnTedad1FaktorForush.NameField = "";
             this.clmnTedad1FaktorForush.NameFieldInSetupBool = null;
             this.clmnTedad1FaktorForush.NameFieldInSetupString = "";
-            this.clmnTedad1FaktorForush.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Begin;
+            this.clmnTedad1FaktorForush.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.FirstText;
             // 
             // tblpButoonArticle
             // 
@@ -514,7 +514,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             this.btnStart.CheckRoleClick = true;
             this.btnStart.Dock = System.Windows.Forms.DockStyle.Fill;
             this.btnStart.Image = ((System.Drawing.Image)(resources.GetObject("btnStart.Image")));
-            this.btnStart.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Regester;
+            this.btnStart.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnStart.KeyDownUp2Tab = false;
             this.btnStart.KeyLeftRight2DownUp = true;
             this.btnStart.Location = new System.Drawing.Point(855, 3);
@@ -557,7 +557,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             // 
             // lblSefareshatKalaStateByResidFilter
             // 
-            this.lblSefareshatKalaStateByResidFilter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSefareshatKalaStateByResidFilter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSefareshatKalaStateByResidFilter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblSefareshatKalaStateByResidFilter.Location = new System.Drawing.Point(962, 0);
             this.lblSefareshatKalaStateByResidFilter.Name = "lblSefareshatKalaStateByResidFilter";
@@ -570,7 +570,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             // 
             // lblSefareshatKalaStateByHavaleFilter
             // 
-            this.lblSefareshatKalaStateByHavaleFilter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSefareshatKalaStateByHavaleFilter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSefareshatKalaStateByHavaleFilter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblSefareshatKalaStateByHavaleFilter.Location = new System.Drawing.Point(962, 28);
             this.lblSefareshatKalaStateByHavaleFilter.Name = "lblSefareshatKalaStateByHavaleFilter";
@@ -652,7 +652,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             // 
             // lblSefareshatKalaStateByKharidFilter
             // 
-            this.lblSefareshatKalaStateByKharidFilter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSefareshatKalaStateByKharidFilter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSefareshatKalaStateByKharidFilter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblSefareshatKalaStateByKharidFilter.Location = new System.Drawing.Point(470, 0);
             this.lblSefareshatKalaStateByKharidFilter.Name = "lblSefareshatKalaStateByKharidFilter";
@@ -713,7 +713,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             // 
             // lblSefareshatKalaStateByForushFilter
             // 
-            this.lblSefareshatKalaStateByForushFilter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSefareshatKalaStateByForushFilter.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSefareshatKalaStateByForushFilter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblSefareshatKalaStateByForushFilter.Location = new System.Drawing.Point(470, 28);
             this.lblSefareshatKalaStateByForushFilter.Name = "lblSefareshatKalaStateByForushFilter";
@@ -726,7 +726,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             // 
             // lblInfo
             // 
-            this.lblInfo.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblInfo.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblInfo.ForeColor = System.Drawing.Color.Red;
             this.lblInfo.Location = new System.Drawing.Point(3, 0);

@@ -335,9 +335,9 @@ namespace Acc.Offical.Control
             this.txtNameCompanies.AllowDrop = true;
             this.txtNameCompanies.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNameCompanies.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtNameCompanies.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtNameCompanies.HistoryString = "OfficialCompanies";
-            this.txtNameCompanies.HistoryType = CL.General.HistoyType.sharh;
+            this.txtNameCompanies.HistoryType = CL.General.HistoyType.None;
             this.txtNameCompanies.InsertVirgol = false;
             this.txtNameCompanies.Location = new System.Drawing.Point(54, 4);
             this.txtNameCompanies.MaxNumber = new decimal(new int[] {

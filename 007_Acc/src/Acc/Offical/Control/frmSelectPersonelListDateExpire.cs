@@ -542,7 +542,7 @@ namespace Acc.Offical.Control
             // 
             this.lblPriority.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblPriority.AutoSize = true;
-            this.lblPriority.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CL;
+            this.lblPriority.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPriority.ForeColor = System.Drawing.Color.Navy;
             this.lblPriority.Location = new System.Drawing.Point(746, 50);
             this.lblPriority.Name = "lblPriority";
@@ -594,9 +594,9 @@ namespace Acc.Offical.Control
             this.txtTittle.AllowDrop = true;
             this.txtTittle.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtTittle.DataType = GeneralFRM.AminControl.TextType.Standard;
+            this.txtTittle.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTittle.HistoryString = null;
-            this.txtTittle.HistoryType = CL.General.HistoyType.Non;
+            this.txtTittle.HistoryType = CL.General.HistoyType.None;
             this.txtTittle.InsertVirgol = false;
             this.txtTittle.Location = new System.Drawing.Point(329, 17);
             this.txtTittle.MaxLength = 500;
@@ -621,10 +621,10 @@ namespace Acc.Offical.Control
             this.txtDateExpire.CheckDateOnEmptyNoEror = false;
             this.txtDateExpire.CheckDateOnEnterKey = true;
             this.txtDateExpire.CheckDoreMali = false;
-            this.txtDateExpire.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CL;
+            this.txtDateExpire.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtDateExpire.ForeColor = System.Drawing.Color.Navy;
             this.txtDateExpire.HistoryString = null;
-            this.txtDateExpire.HistoryType = CL.General.HistoyType.Non;
+            this.txtDateExpire.HistoryType = CL.General.HistoyType.None;
             this.txtDateExpire.LabelText = "تاریخ :";
             this.txtDateExpire.Location = new System.Drawing.Point(815, 43);
             this.txtDateExpire.Name = "txtDateExpire";
@@ -643,7 +643,7 @@ namespace Acc.Offical.Control
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.CL;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.ForeColor = System.Drawing.Color.Navy;
             this.labelAmin1.Location = new System.Drawing.Point(934, 20);
             this.labelAmin1.Name = "labelAmin1";
@@ -689,7 +689,7 @@ namespace Acc.Offical.Control
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.DataGridView;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(1030, 342);
             this.dgvList.TabIndex = 1;
@@ -713,7 +713,7 @@ namespace Acc.Offical.Control
             this.clmnCode.FormatColumnCynevo = "";
             this.clmnCode.HeaderText = "کد";
             this.clmnCode.HistoryString = null;
-            this.clmnCode.HistoryType = CL.General.HistoyType.Non;
+            this.clmnCode.HistoryType = CL.General.HistoyType.None;
             this.clmnCode.IsRadifColumn = false;
             this.clmnCode.IsSizeColumnByUser = false;
             this.clmnCode.IsZeroSetValue = false;
@@ -723,7 +723,7 @@ namespace Acc.Offical.Control
             this.clmnCode.NameFieldInSetupString = "";
             this.clmnCode.ReadOnly = true;
             this.clmnCode.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnCode.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Default;
+            this.clmnCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCode.Width = 50;
             // 
             // clmnName
@@ -739,7 +739,7 @@ namespace Acc.Offical.Control
             this.clmnName.FormatColumnCynevo = "";
             this.clmnName.HeaderText = "نام";
             this.clmnName.HistoryString = null;
-            this.clmnName.HistoryType = CL.General.HistoyType.Non;
+            this.clmnName.HistoryType = CL.General.HistoyType.None;
             this.clmnName.IsRadifColumn = false;
             this.clmnName.IsSizeColumnByUser = false;
             this.clmnName.IsZeroSetValue = false;
@@ -750,7 +750,7 @@ namespace Acc.Offical.Control
             this.clmnName.NameFieldInSetupString = "";
             this.clmnName.ReadOnly = true;
             this.clmnName.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.clmnName.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Default;
+            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTitleLetter
             // 
@@ -764,7 +764,7 @@ namespace Acc.Offical.Control
             this.clmnTitleLetter.FormatColumnCynevo = "";
             this.clmnTitleLetter.HeaderText = "توضیحات";
             this.clmnTitleLetter.HistoryString = null;
-            this.clmnTitleLetter.HistoryType = CL.General.HistoyType.Non;
+            this.clmnTitleLetter.HistoryType = CL.General.HistoyType.None;
             this.clmnTitleLetter.IsRadifColumn = false;
             this.clmnTitleLetter.IsSizeColumnByUser = false;
             this.clmnTitleLetter.IsZeroSetValue = false;
@@ -775,7 +775,7 @@ namespace Acc.Offical.Control
             this.clmnTitleLetter.NameFieldInSetupBool = null;
             this.clmnTitleLetter.NameFieldInSetupString = "";
             this.clmnTitleLetter.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnTitleLetter.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Default;
+            this.clmnTitleLetter.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnTitleLetter.Width = 400;
             // 
             // clmnDateExpire
@@ -793,7 +793,7 @@ namespace Acc.Offical.Control
             this.clmnDateExpire.FormatColumnCynevo = "";
             this.clmnDateExpire.HeaderText = "مهلت پاسخگویی";
             this.clmnDateExpire.HistoryString = null;
-            this.clmnDateExpire.HistoryType = CL.General.HistoyType.Non;
+            this.clmnDateExpire.HistoryType = CL.General.HistoyType.None;
             this.clmnDateExpire.IsRadifColumn = false;
             this.clmnDateExpire.IsSizeColumnByUser = false;
             this.clmnDateExpire.IsZeroSetValue = false;
@@ -803,7 +803,7 @@ namespace Acc.Offical.Control
             this.clmnDateExpire.NameFieldInSetupBool = null;
             this.clmnDateExpire.NameFieldInSetupString = "";
             this.clmnDateExpire.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmnDateExpire.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Default;
+            this.clmnDateExpire.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnPriorityType
             // 
@@ -822,7 +822,7 @@ namespace Acc.Offical.Control
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.UnConfirm;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
             this.btnCancel.Location = new System.Drawing.Point(21, 450);
@@ -840,7 +840,7 @@ namespace Acc.Offical.Control
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Confirm;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(242, 450);

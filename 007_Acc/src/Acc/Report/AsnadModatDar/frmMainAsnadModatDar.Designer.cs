@@ -100,7 +100,7 @@ namespace Acc.Report.AsnadModatDar
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -119,7 +119,7 @@ namespace Acc.Report.AsnadModatDar
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -183,7 +183,7 @@ namespace Acc.Report.AsnadModatDar
             this.txtTaShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaShAtf.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTaShAtf.HistoryString = "NumCheq";
-            this.txtTaShAtf.HistoryType = CL.General.HistoyType.Custom;
+            this.txtTaShAtf.HistoryType = CL.General.HistoyType.None;
             this.txtTaShAtf.InsertVirgol = false;
             this.txtTaShAtf.Location = new System.Drawing.Point(79, 39);
             this.txtTaShAtf.MaxLength = 20;
@@ -207,7 +207,7 @@ namespace Acc.Report.AsnadModatDar
             // 
             this.lblTaShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTaShAtf.AutoSize = true;
-            this.lblTaShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaShAtf.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaShAtf.Location = new System.Drawing.Point(160, 42);
             this.lblTaShAtf.Name = "lblTaShAtf";
@@ -222,7 +222,7 @@ namespace Acc.Report.AsnadModatDar
             this.txtTaDateAtf.AllowDrop = true;
             this.txtTaDateAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaDateAtf.HistoryString = "DateCheq";
-            this.txtTaDateAtf.HistoryType = CL.General.HistoyType.Custom;
+            this.txtTaDateAtf.HistoryType = CL.General.HistoyType.None;
             this.txtTaDateAtf.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtTaDateAtf.Location = new System.Drawing.Point(89, 13);
             this.txtTaDateAtf.Mask = "1000/00/00";
@@ -240,7 +240,7 @@ namespace Acc.Report.AsnadModatDar
             // 
             this.lblTaDateAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTaDateAtf.AutoSize = true;
-            this.lblTaDateAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTaDateAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTaDateAtf.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTaDateAtf.Location = new System.Drawing.Point(160, 16);
             this.lblTaDateAtf.Name = "lblTaDateAtf";
@@ -255,7 +255,7 @@ namespace Acc.Report.AsnadModatDar
             this.txtAzDateAtf.AllowDrop = true;
             this.txtAzDateAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzDateAtf.HistoryString = "DateCheq";
-            this.txtAzDateAtf.HistoryType = CL.General.HistoyType.Custom;
+            this.txtAzDateAtf.HistoryType = CL.General.HistoyType.None;
             this.txtAzDateAtf.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.txtAzDateAtf.Location = new System.Drawing.Point(319, 13);
             this.txtAzDateAtf.Mask = "1000/00/00";
@@ -273,7 +273,7 @@ namespace Acc.Report.AsnadModatDar
             // 
             this.lblAzDateAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzDateAtf.AutoSize = true;
-            this.lblAzDateAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzDateAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzDateAtf.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzDateAtf.Location = new System.Drawing.Point(390, 16);
             this.lblAzDateAtf.Name = "lblAzDateAtf";
@@ -289,7 +289,7 @@ namespace Acc.Report.AsnadModatDar
             this.txtAzShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzShAtf.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAzShAtf.HistoryString = "NumCheq";
-            this.txtAzShAtf.HistoryType = CL.General.HistoyType.Custom;
+            this.txtAzShAtf.HistoryType = CL.General.HistoyType.None;
             this.txtAzShAtf.InsertVirgol = false;
             this.txtAzShAtf.Location = new System.Drawing.Point(309, 39);
             this.txtAzShAtf.MaxLength = 20;
@@ -313,7 +313,7 @@ namespace Acc.Report.AsnadModatDar
             // 
             this.lblAzShAtf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzShAtf.AutoSize = true;
-            this.lblAzShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzShAtf.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzShAtf.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzShAtf.Location = new System.Drawing.Point(390, 42);
             this.lblAzShAtf.Name = "lblAzShAtf";
@@ -421,7 +421,7 @@ namespace Acc.Report.AsnadModatDar
             // 
             this.lblAzCodeHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAzCodeHesab.AutoSize = true;
-            this.lblAzCodeHesab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAzCodeHesab.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAzCodeHesab.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAzCodeHesab.Location = new System.Drawing.Point(403, 19);
             this.lblAzCodeHesab.Name = "lblAzCodeHesab";
@@ -610,7 +610,7 @@ namespace Acc.Report.AsnadModatDar
             // 
             this.lblNoeControl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNoeControl.AutoSize = true;
-            this.lblNoeControl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNoeControl.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNoeControl.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNoeControl.Location = new System.Drawing.Point(421, 47);
             this.lblNoeControl.Name = "lblNoeControl";
@@ -685,7 +685,7 @@ namespace Acc.Report.AsnadModatDar
             // 
             this.lblNoeVosol.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblNoeVosol.AutoSize = true;
-            this.lblNoeVosol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblNoeVosol.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblNoeVosol.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblNoeVosol.Location = new System.Drawing.Point(420, 17);
             this.lblNoeVosol.Name = "lblNoeVosol";
@@ -718,7 +718,7 @@ namespace Acc.Report.AsnadModatDar
             // 
             this.lblTafkikType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTafkikType.AutoSize = true;
-            this.lblTafkikType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTafkikType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTafkikType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTafkikType.Location = new System.Drawing.Point(157, 14);
             this.lblTafkikType.Name = "lblTafkikType";
@@ -787,7 +787,7 @@ namespace Acc.Report.AsnadModatDar
             // 
             this.lblReportType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblReportType.AutoSize = true;
-            this.lblReportType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblReportType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblReportType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblReportType.Location = new System.Drawing.Point(155, 17);
             this.lblReportType.Name = "lblReportType";

@@ -116,7 +116,7 @@ namespace Acc.Report.Taraz
             // 
             this.lblArzType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblArzType.AutoSize = true;
-            this.lblArzType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblArzType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblArzType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblArzType.Location = new System.Drawing.Point(396, 391);
             this.lblArzType.Name = "lblArzType";
@@ -238,7 +238,7 @@ namespace Acc.Report.Taraz
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -257,7 +257,7 @@ namespace Acc.Report.Taraz
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -336,7 +336,7 @@ namespace Acc.Report.Taraz
             // 
             this.lblSathTaraz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSathTaraz.AutoSize = true;
-            this.lblSathTaraz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblSathTaraz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblSathTaraz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblSathTaraz.Location = new System.Drawing.Point(160, 61);
             this.lblSathTaraz.Name = "lblSathTaraz";
@@ -375,7 +375,7 @@ namespace Acc.Report.Taraz
             // 
             this.lblTypeTaraz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTypeTaraz.AutoSize = true;
-            this.lblTypeTaraz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTypeTaraz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTypeTaraz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTypeTaraz.Location = new System.Drawing.Point(160, 25);
             this.lblTypeTaraz.Name = "lblTypeTaraz";
@@ -468,7 +468,7 @@ namespace Acc.Report.Taraz
             // 
             this.lblJamType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblJamType.AutoSize = true;
-            this.lblJamType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblJamType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblJamType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblJamType.Location = new System.Drawing.Point(145, 269);
             this.lblJamType.Name = "lblJamType";
@@ -554,7 +554,7 @@ namespace Acc.Report.Taraz
             // 
             this.lblTarazClmn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTarazClmn.AutoSize = true;
-            this.lblTarazClmn.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTarazClmn.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTarazClmn.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTarazClmn.Location = new System.Drawing.Point(180, 16);
             this.lblTarazClmn.Name = "lblTarazClmn";

@@ -84,7 +84,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.dgvReciver.OnCellFormatingClearZeroNumber = false;
             this.dgvReciver.ReturnColumnFirst = null;
             this.dgvReciver.ColumnRadif = "";
-            this.dgvReciver.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.None;
+            this.dgvReciver.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvReciver.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.dgvReciver.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvReciver.Size = new System.Drawing.Size(784, 292);
@@ -95,7 +95,7 @@ namespace GeneralFRM.FennotroControl.Offical
             // 
             // clmnRowNumber
             // 
-            this.clmnRowNumber.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Integer;
+            this.clmnRowNumber.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
             this.clmnRowNumber.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRowNumber.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnRowNumber.Filtering = true;
@@ -114,13 +114,13 @@ namespace GeneralFRM.FennotroControl.Offical
             this.clmnRowNumber.NameFieldInSetupBool = null;
             this.clmnRowNumber.NameFieldInSetupString = "";
             this.clmnRowNumber.ReadOnly = true;
-            this.clmnRowNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnRowNumber.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnRowNumber.Width = 30;
             // 
             // clmnNameCompanies
             // 
             this.clmnNameCompanies.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameCompanies.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Integer;
+            this.clmnNameCompanies.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
             this.clmnNameCompanies.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameCompanies.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameCompanies.Filtering = true;
@@ -139,11 +139,11 @@ namespace GeneralFRM.FennotroControl.Offical
             this.clmnNameCompanies.NameFieldInSetupBool = null;
             this.clmnNameCompanies.NameFieldInSetupString = "";
             this.clmnNameCompanies.ReadOnly = true;
-            this.clmnNameCompanies.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnNameCompanies.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnNumberFax
             // 
-            this.clmnNumberFax.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Integer;
+            this.clmnNumberFax.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
             this.clmnNumberFax.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumberFax.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNumberFax.Filtering = true;
@@ -161,12 +161,12 @@ namespace GeneralFRM.FennotroControl.Offical
             this.clmnNumberFax.NameField = "";
             this.clmnNumberFax.NameFieldInSetupBool = null;
             this.clmnNumberFax.NameFieldInSetupString = "";
-            this.clmnNumberFax.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnNumberFax.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnNumberFax.Width = 130;
             // 
             // clmnPishShomareFax
             // 
-            this.clmnPishShomareFax.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Integer;
+            this.clmnPishShomareFax.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
             this.clmnPishShomareFax.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPishShomareFax.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnPishShomareFax.Filtering = true;
@@ -185,7 +185,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.clmnPishShomareFax.NameFieldInSetupBool = null;
             this.clmnPishShomareFax.NameFieldInSetupString = "";
             this.clmnPishShomareFax.ReadOnly = true;
-            this.clmnPishShomareFax.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.Contains;
+            this.clmnPishShomareFax.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnSatateFax
             // 
@@ -198,7 +198,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Verify;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(331, 394);
@@ -217,7 +217,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(97, 394);

@@ -171,7 +171,7 @@ namespace cynevo.renvivex.ControlAcc
             this.clmnSerial.Width = cynevo.Setup.Entities.ManageUser.ListColumns.SerialKalaWidth;
             this.clmnTedad1.HeaderText = cynevo.Setup.Entities.ManageApp.Titles.NameTedad1Used;
 
-            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Int;
+            this.clmnTedad1.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
             this.clmnSerial.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             this.clmnKala.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             this.dgvSerial.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
@@ -736,7 +736,7 @@ namespace cynevo.renvivex.ControlAcc
                             }
                             catch (Exception ex)
                             {
-                                Logger.Log(Logger.LogLayer.DALC, ex, "private void DeleteBargeHavaleBargashtAzTolidForSplit(SerialKalaForSelect item)");
+                                Logger.Log(Logger.LogLayer.DAL, ex, "private void DeleteBargeHavaleBargashtAzTolidForSplit(SerialKalaForSelect item)");
                             }
 
 
@@ -1043,7 +1043,7 @@ namespace cynevo.renvivex.ControlAcc
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -1073,7 +1073,7 @@ namespace cynevo.renvivex.ControlAcc
             this.lblSerialKala.Tag = "سریال کالا :";
             this.lblSerialKala.Text = "سریال کالا :";
             this.txtSerialKala.AllowDrop = true;
-            this.txtSerialKala.DataType = GeneralFRM.AminControl.TextType.String;
+            this.txtSerialKala.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtSerialKala.Location = new System.Drawing.Point(419, 8);
             this.txtSerialKala.MaxNumber = new decimal(new int[] {
             1,

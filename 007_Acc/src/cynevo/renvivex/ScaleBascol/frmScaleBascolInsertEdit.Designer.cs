@@ -87,7 +87,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.lblUnitType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblUnitType.AutoSize = true;
-            this.lblUnitType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Dot;
+            this.lblUnitType.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblUnitType.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblUnitType.Location = new System.Drawing.Point(184, 100);
             this.lblUnitType.Name = "lblUnitType";
@@ -127,7 +127,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelAmin1.AutoSize = true;
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Dot;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.labelAmin1.Location = new System.Drawing.Point(184, 73);
             this.labelAmin1.Name = "labelAmin1";
@@ -162,9 +162,9 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = "";
-            this.txtName.HistoryType = CL.General.HistoyType.Object;
+            this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(14, 44);
             this.txtName.MaxLength = 20;
@@ -186,7 +186,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Dot;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblName.Location = new System.Drawing.Point(233, 48);
             this.lblName.Name = "lblName";
@@ -200,9 +200,9 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtCode.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
-            this.txtCode.HistoryType = CL.General.HistoyType.Code;
+            this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
             this.txtCode.Location = new System.Drawing.Point(184, 15);
             this.txtCode.MaxLength = 20;
@@ -244,7 +244,7 @@ namespace cynevo.renvivex.ScaleBascol
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode.AutoSize = true;
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Dot;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCode.Location = new System.Drawing.Point(231, 19);
             this.lblCode.Name = "lblCode";
@@ -259,7 +259,7 @@ namespace cynevo.renvivex.ScaleBascol
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Confirm;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(177, 12);
@@ -290,7 +290,7 @@ namespace cynevo.renvivex.ScaleBascol
             this.btnInsert.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsert.CheckRoleClick = true;
             this.btnInsert.Image = ((System.Drawing.Image)(resources.GetObject("btnInsert.Image")));
-            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Insert;
+            this.btnInsert.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.New;
             this.btnInsert.KeyDownUp2Tab = false;
             this.btnInsert.KeyLeftRight2DownUp = true;
             this.btnInsert.Location = new System.Drawing.Point(14, 12);
@@ -309,7 +309,7 @@ namespace cynevo.renvivex.ScaleBascol
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Exit;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(14, 44);
@@ -367,9 +367,9 @@ namespace cynevo.renvivex.ScaleBascol
             // txtIpAddress
             // 
             this.txtIpAddress.AllowDrop = true;
-            this.txtIpAddress.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtIpAddress.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtIpAddress.HistoryString = null;
-            this.txtIpAddress.HistoryType = CL.General.HistoyType.Code;
+            this.txtIpAddress.HistoryType = CL.General.HistoyType.None;
             this.txtIpAddress.InsertVirgol = false;
             this.txtIpAddress.Location = new System.Drawing.Point(86, 19);
             this.txtIpAddress.MaxNumber = new decimal(new int[] {
@@ -390,7 +390,7 @@ namespace cynevo.renvivex.ScaleBascol
             // lblIpAddress
             // 
             this.lblIpAddress.AutoSize = true;
-            this.lblIpAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Dot;
+            this.lblIpAddress.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblIpAddress.Location = new System.Drawing.Point(20, 22);
             this.lblIpAddress.Name = "lblIpAddress";
             this.lblIpAddress.NameField = "";
@@ -403,9 +403,9 @@ namespace cynevo.renvivex.ScaleBascol
             // txtBaudRate
             // 
             this.txtBaudRate.AllowDrop = true;
-            this.txtBaudRate.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtBaudRate.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtBaudRate.HistoryString = null;
-            this.txtBaudRate.HistoryType = CL.General.HistoyType.Code;
+            this.txtBaudRate.HistoryType = CL.General.HistoyType.None;
             this.txtBaudRate.InsertVirgol = false;
             this.txtBaudRate.Location = new System.Drawing.Point(86, 60);
             this.txtBaudRate.MaxNumber = new decimal(new int[] {
@@ -479,7 +479,7 @@ namespace cynevo.renvivex.ScaleBascol
             // lblBaudRate
             // 
             this.lblBaudRate.AutoSize = true;
-            this.lblBaudRate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Dot;
+            this.lblBaudRate.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblBaudRate.Location = new System.Drawing.Point(19, 63);
             this.lblBaudRate.Name = "lblBaudRate";
             this.lblBaudRate.NameField = "";
@@ -492,7 +492,7 @@ namespace cynevo.renvivex.ScaleBascol
             // lblDataBits
             // 
             this.lblDataBits.AutoSize = true;
-            this.lblDataBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Dot;
+            this.lblDataBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblDataBits.Location = new System.Drawing.Point(27, 89);
             this.lblDataBits.Name = "lblDataBits";
             this.lblDataBits.NameField = "";
@@ -528,7 +528,7 @@ namespace cynevo.renvivex.ScaleBascol
             // lblStopBits
             // 
             this.lblStopBits.AutoSize = true;
-            this.lblStopBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Dot;
+            this.lblStopBits.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblStopBits.Location = new System.Drawing.Point(28, 167);
             this.lblStopBits.Name = "lblStopBits";
             this.lblStopBits.NameField = "";
@@ -541,7 +541,7 @@ namespace cynevo.renvivex.ScaleBascol
             // lblParity
             // 
             this.lblParity.AutoSize = true;
-            this.lblParity.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Dot;
+            this.lblParity.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblParity.Location = new System.Drawing.Point(41, 115);
             this.lblParity.Name = "lblParity";
             this.lblParity.NameField = "";
@@ -554,9 +554,9 @@ namespace cynevo.renvivex.ScaleBascol
             // txtPortName
             // 
             this.txtPortName.AllowDrop = true;
-            this.txtPortName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtPortName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtPortName.HistoryString = null;
-            this.txtPortName.HistoryType = CL.General.HistoyType.Code;
+            this.txtPortName.HistoryType = CL.General.HistoyType.None;
             this.txtPortName.InsertVirgol = false;
             this.txtPortName.Location = new System.Drawing.Point(86, 138);
             this.txtPortName.MaxNumber = new decimal(new int[] {
@@ -578,7 +578,7 @@ namespace cynevo.renvivex.ScaleBascol
             // lblPortName
             // 
             this.lblPortName.AutoSize = true;
-            this.lblPortName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Dot;
+            this.lblPortName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblPortName.Location = new System.Drawing.Point(20, 141);
             this.lblPortName.Name = "lblPortName";
             this.lblPortName.NameField = "";
@@ -591,9 +591,9 @@ namespace cynevo.renvivex.ScaleBascol
             // txtDataBits
             // 
             this.txtDataBits.AllowDrop = true;
-            this.txtDataBits.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtDataBits.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtDataBits.HistoryString = null;
-            this.txtDataBits.HistoryType = CL.General.HistoyType.Code;
+            this.txtDataBits.HistoryType = CL.General.HistoyType.None;
             this.txtDataBits.InsertVirgol = false;
             this.txtDataBits.Location = new System.Drawing.Point(86, 86);
             this.txtDataBits.MaxNumber = new decimal(new int[] {

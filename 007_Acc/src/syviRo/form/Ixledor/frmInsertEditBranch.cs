@@ -262,7 +262,7 @@ namespace syviRo.form.Ixledor
             // 
             this.lblKalasLinked.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblKalasLinked.AutoSize = true;
-            this.lblKalasLinked.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.No;
+            this.lblKalasLinked.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblKalasLinked.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblKalasLinked.Location = new System.Drawing.Point(598, 105);
             this.lblKalasLinked.Name = "lblKalasLinked";
@@ -295,7 +295,7 @@ namespace syviRo.form.Ixledor
             // 
             this.lblState.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblState.AutoSize = true;
-            this.lblState.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.No;
+            this.lblState.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblState.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblState.Location = new System.Drawing.Point(598, 74);
             this.lblState.Name = "lblState";
@@ -310,9 +310,9 @@ namespace syviRo.form.Ixledor
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName.BackColor = System.Drawing.Color.LightYellow;
-            this.txtName.DataType = GeneralFRM.AminControl.TextType.Integer;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtName.HistoryString = null;
-            this.txtName.HistoryType = CL.General.HistoyType.DataBase;
+            this.txtName.HistoryType = CL.General.HistoyType.OtherDataBase;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(285, 45);
             this.txtName.MaxNumber = new decimal(new int[] {
@@ -334,9 +334,9 @@ namespace syviRo.form.Ixledor
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCode.BackColor = System.Drawing.Color.LightYellow;
-            this.txtCode.DataType = GeneralFRM.AminControl.TextType.AllType;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCode.HistoryString = null;
-            this.txtCode.HistoryType = CL.General.HistoyType.No;
+            this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
             this.txtCode.Location = new System.Drawing.Point(529, 16);
             this.txtCode.MaxNumber = new decimal(new int[] {
@@ -376,7 +376,7 @@ namespace syviRo.form.Ixledor
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.No;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblName.Location = new System.Drawing.Point(598, 48);
             this.lblName.Name = "lblName";
@@ -390,7 +390,7 @@ namespace syviRo.form.Ixledor
             // 
             this.lblCodeMarkaz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCodeMarkaz.AutoSize = true;
-            this.lblCodeMarkaz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.No;
+            this.lblCodeMarkaz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeMarkaz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCodeMarkaz.Location = new System.Drawing.Point(598, 20);
             this.lblCodeMarkaz.Name = "lblCodeMarkaz";
@@ -403,7 +403,7 @@ namespace syviRo.form.Ixledor
             // lblCode
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.No;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.Location = new System.Drawing.Point(89, 2);
             this.lblCode.Name = "lblCode";
             this.lblCode.NameField = "";
@@ -416,7 +416,7 @@ namespace syviRo.form.Ixledor
             // labelAmin1
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.No;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(89, 2);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";
@@ -432,7 +432,7 @@ namespace syviRo.form.Ixledor
             this.btnEsc.CheckRoleClick = true;
             this.btnEsc.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEsc.Image = ((System.Drawing.Image)(resources.GetObject("btnEsc.Image")));
-            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.ESC;
+            this.btnEsc.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnEsc.KeyDownUp2Tab = false;
             this.btnEsc.KeyLeftRight2DownUp = true;
             this.btnEsc.Location = new System.Drawing.Point(109, 145);
@@ -501,7 +501,7 @@ namespace syviRo.form.Ixledor
             this.btnNewCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnNewCode.CheckRoleClick = true;
             this.btnNewCode.Image = ((System.Drawing.Image)(resources.GetObject("btnNewCode.Image")));
-            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Find;
+            this.btnNewCode.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Filter;
             this.btnNewCode.KeyDownUp2Tab = false;
             this.btnNewCode.KeyLeftRight2DownUp = true;
             this.btnNewCode.Location = new System.Drawing.Point(471, 12);

@@ -73,7 +73,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.dgvSetting.OnCellFormatingClearZeroNumber = false;
             this.dgvSetting.ReturnColumnFirst = null;
             this.dgvSetting.ColumnRadif = "";
-            this.dgvSetting.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.All;
+            this.dgvSetting.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.dgvSetting.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvSetting.Size = new System.Drawing.Size(445, 193);
             this.dgvSetting.TabIndex = 0;
@@ -94,7 +94,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             // 
             // clmnCodeBarge
             // 
-            this.clmnCodeBarge.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Int;
+            this.clmnCodeBarge.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.clmnCodeBarge.DefaultCellStyle = dataGridViewCellStyle2;
             this.clmnCodeBarge.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -116,13 +116,13 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnCodeBarge.NameFieldInSetupBool = null;
             this.clmnCodeBarge.NameFieldInSetupString = "";
             this.clmnCodeBarge.ReadOnly = true;
-            this.clmnCodeBarge.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnCodeBarge.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCodeBarge.Width = 50;
             // 
             // clmnNameBarge
             // 
             this.clmnNameBarge.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnNameBarge.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Int;
+            this.clmnNameBarge.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Number;
             this.clmnNameBarge.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameBarge.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnNameBarge.Filtering = true;
@@ -141,7 +141,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
             this.clmnNameBarge.NameFieldInSetupBool = null;
             this.clmnNameBarge.NameFieldInSetupString = "";
             this.clmnNameBarge.ReadOnly = true;
-            this.clmnNameBarge.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.None;
+            this.clmnNameBarge.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnTakhfif1
             // 

@@ -7,7 +7,7 @@ using cynevo.CacheApp;
 using cynevo.controls;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using BLL;
 using BLL.Amval;
 using CL.EntityClasses.Amval;
@@ -73,7 +73,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             // showing the grid's default missing-image icon.
             clmnEror.DefaultCellStyle.NullValue = null;
             clmnCodeDaraei.Width = ManageUser.ListColumns.NumsWidth + 30;
-            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.NumericWidthSeparator;
+            clmnMablag.ColumnValueType = GridViewTextBoxColumnFennotroColumnType.Number;
             clmnCodeDaraei.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             dgvList.ColumnRadif = clmnRowNumber.Name;
             dgvList.OnCellFormatingClearZeroNumber = true;

@@ -75,9 +75,9 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtAddress4.AllowDrop = true;
             this.txtAddress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAddress4.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtAddress4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress4.HistoryString = null;
-            this.txtAddress4.HistoryType = CL.General.HistoyType.Text;
+            this.txtAddress4.HistoryType = CL.General.HistoyType.None;
             this.txtAddress4.InsertVirgol = false;
             this.txtAddress4.Location = new System.Drawing.Point(6, 71);
             this.txtAddress4.MaxNumber = new decimal(new int[] {
@@ -98,7 +98,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.lblAddress4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblAddress4.AutoSize = true;
-            this.lblAddress4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAddress4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddress4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAddress4.Location = new System.Drawing.Point(598, 74);
             this.lblAddress4.Name = "lblAddress4";
@@ -113,9 +113,9 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtName.BackColor = System.Drawing.Color.LightYellow;
-            this.txtName.DataType = GeneralFRM.AminControl.TextType.Text;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = null;
-            this.txtName.HistoryType = CL.General.HistoyType.Text;
+            this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(285, 45);
             this.txtName.MaxNumber = new decimal(new int[] {
@@ -137,7 +137,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCode.BackColor = System.Drawing.Color.LightYellow;
-            this.txtCode.DataType = GeneralFRM.AminControl.TextType.Number;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
@@ -165,7 +165,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.btnList.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnList.CheckRoleClick = true;
             this.btnList.Image = ((System.Drawing.Image)(resources.GetObject("btnList.Image")));
-            this.btnList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.List;
+            this.btnList.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Filter;
             this.btnList.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnList.KeyDownUp2Tab = false;
             this.btnList.KeyLeftRight2DownUp = true;
@@ -182,7 +182,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblName.Location = new System.Drawing.Point(598, 48);
             this.lblName.Name = "lblName";
@@ -196,7 +196,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.lblCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCode.AutoSize = true;
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCode.Location = new System.Drawing.Point(598, 20);
             this.lblCode.Name = "lblCode";
@@ -209,7 +209,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // labelAmin1
             // 
             this.labelAmin1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelAmin1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelAmin1.Location = new System.Drawing.Point(89, 2);
             this.labelAmin1.Name = "labelAmin1";
             this.labelAmin1.NameField = "";
@@ -260,7 +260,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
             this.btnOk.Location = new System.Drawing.Point(497, 113);

@@ -44,7 +44,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Cancel;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -63,7 +63,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             this.btnOk.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Ok;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -116,7 +116,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             this.dgvList.OnCellFormatingClearZeroNumber = false;
             this.dgvList.ReturnColumnFirst = null;
             this.dgvList.ColumnRadif = "";
-            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.AminControl.SearchTypeColumn.Or;
+            this.dgvList.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.Or;
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(627, 411);
             this.dgvList.StandardTab = true;
@@ -124,7 +124,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             // 
             // clmnDateExpireKala
             // 
-            this.clmnDateExpireKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Persian;
+            this.clmnDateExpireKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.clmnDateExpireKala.DefaultCellStyle = dataGridViewCellStyle6;
             this.clmnDateExpireKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -136,7 +136,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             this.clmnDateExpireKala.FormatColumnCynevo = "";
             this.clmnDateExpireKala.HeaderText = "تاریخ انقضا";
             this.clmnDateExpireKala.HistoryString = null;
-            this.clmnDateExpireKala.HistoryType = CL.General.HistoyType.String;
+            this.clmnDateExpireKala.HistoryType = CL.General.HistoyType.None;
             this.clmnDateExpireKala.IsRadifColumn = false;
             this.clmnDateExpireKala.IsSizeColumnByUser = false;
             this.clmnDateExpireKala.IsZeroSetValue = false;
@@ -146,12 +146,12 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             this.clmnDateExpireKala.NameFieldInSetupBool = null;
             this.clmnDateExpireKala.NameFieldInSetupString = "";
             this.clmnDateExpireKala.ReadOnly = true;
-            this.clmnDateExpireKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Normal;
+            this.clmnDateExpireKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnOldTozihat
             // 
             this.clmnOldTozihat.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnOldTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Persian;
+            this.clmnOldTozihat.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnOldTozihat.FillWeight = 50F;
             this.clmnOldTozihat.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnOldTozihat.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
@@ -162,7 +162,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             this.clmnOldTozihat.FormatColumnCynevo = "";
             this.clmnOldTozihat.HeaderText = "توضیحات";
             this.clmnOldTozihat.HistoryString = null;
-            this.clmnOldTozihat.HistoryType = CL.General.HistoyType.String;
+            this.clmnOldTozihat.HistoryType = CL.General.HistoyType.None;
             this.clmnOldTozihat.IsRadifColumn = false;
             this.clmnOldTozihat.IsSizeColumnByUser = false;
             this.clmnOldTozihat.IsZeroSetValue = false;
@@ -170,11 +170,11 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             this.clmnOldTozihat.NameField = "";
             this.clmnOldTozihat.NameFieldInSetupBool = null;
             this.clmnOldTozihat.NameFieldInSetupString = "";
-            this.clmnOldTozihat.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Normal;
+            this.clmnOldTozihat.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // clmnMogodiKala
             // 
-            this.clmnMogodiKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Persian;
+            this.clmnMogodiKala.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.Text;
             this.clmnMogodiKala.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiKala.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnMogodiKala.Filtering = true;
@@ -184,7 +184,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             this.clmnMogodiKala.FormatColumnCynevo = "";
             this.clmnMogodiKala.HeaderText = "موجودی انبار";
             this.clmnMogodiKala.HistoryString = null;
-            this.clmnMogodiKala.HistoryType = CL.General.HistoyType.String;
+            this.clmnMogodiKala.HistoryType = CL.General.HistoyType.None;
             this.clmnMogodiKala.IsRadifColumn = false;
             this.clmnMogodiKala.IsSizeColumnByUser = false;
             this.clmnMogodiKala.IsZeroSetValue = false;
@@ -193,7 +193,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
             this.clmnMogodiKala.NameFieldInSetupBool = null;
             this.clmnMogodiKala.NameFieldInSetupString = "";
             this.clmnMogodiKala.ReadOnly = true;
-            this.clmnMogodiKala.SearchColumnType = GeneralFRM.AminControl.FilterTypeColumn.Normal;
+            this.clmnMogodiKala.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             // 
             // frmAnbarDateExpireKalaSelectFromList
             // 

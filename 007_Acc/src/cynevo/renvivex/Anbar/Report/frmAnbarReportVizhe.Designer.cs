@@ -181,7 +181,7 @@ namespace cynevo.renvivex.Anbar.Report
             this.txtLastDateSanadAnbar.CheckDateOnEnterKey = true;
             this.txtLastDateSanadAnbar.CheckDoreMali = true;
             this.txtLastDateSanadAnbar.HistoryString = "";
-            this.txtLastDateSanadAnbar.HistoryType = CL.General.HistoyType.Tarikhche;
+            this.txtLastDateSanadAnbar.HistoryType = CL.General.HistoyType.None;
             this.txtLastDateSanadAnbar.LabelText = "تاریخ آخرین سند انبار :";
             this.txtLastDateSanadAnbar.Location = new System.Drawing.Point(61, 71);
             this.txtLastDateSanadAnbar.Name = "txtLastDateSanadAnbar";
@@ -437,7 +437,7 @@ namespace cynevo.renvivex.Anbar.Report
             // 
             this.txtNumKalaTa.AllowDrop = true;
             this.txtNumKalaTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumKalaTa.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNumKalaTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumKalaTa.Enabled = false;
             this.txtNumKalaTa.Location = new System.Drawing.Point(196, 221);
             this.txtNumKalaTa.MaxNumber = new decimal(new int[] {
@@ -498,7 +498,7 @@ namespace cynevo.renvivex.Anbar.Report
             // 
             this.txtNumKalaAz.AllowDrop = true;
             this.txtNumKalaAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtNumKalaAz.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtNumKalaAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtNumKalaAz.Enabled = false;
             this.txtNumKalaAz.Location = new System.Drawing.Point(366, 221);
             this.txtNumKalaAz.MaxNumber = new decimal(new int[] {
@@ -532,7 +532,7 @@ namespace cynevo.renvivex.Anbar.Report
             // 
             this.txtMablagTa.AllowDrop = true;
             this.txtMablagTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagTa.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtMablagTa.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagTa.Enabled = false;
             this.txtMablagTa.InsertVirgol = true;
             this.txtMablagTa.Location = new System.Drawing.Point(196, 195);
@@ -551,7 +551,7 @@ namespace cynevo.renvivex.Anbar.Report
             // 
             this.txtMablagAz.AllowDrop = true;
             this.txtMablagAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtMablagAz.DataType = GeneralFRM.FennotroControl.TextType.Integer;
+            this.txtMablagAz.DataType = GeneralFRM.FennotroControl.TextType.Number;
             this.txtMablagAz.Enabled = false;
             this.txtMablagAz.InsertVirgol = true;
             this.txtMablagAz.Location = new System.Drawing.Point(366, 195);
@@ -1291,7 +1291,7 @@ namespace cynevo.renvivex.Anbar.Report
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Close;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -1310,7 +1310,7 @@ namespace cynevo.renvivex.Anbar.Report
             this.btnOk.CheckRoleClick = true;
             this.btnOk.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Confirmation;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;

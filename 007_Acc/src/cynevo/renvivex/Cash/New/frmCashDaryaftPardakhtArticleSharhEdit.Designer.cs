@@ -67,9 +67,9 @@ namespace cynevo.renvivex.Cash.New
             // txtSharh
             // 
             this.txtSharh.ButtonShowHide = null;
-            this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Meghdar;
+            this.txtSharh.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh.HistoryString = "SharhBabatCash";
-            this.txtSharh.HistoryType = CL.General.HistoyType.SelectMaxCount;
+            this.txtSharh.HistoryType = CL.General.HistoyType.None;
             this.txtSharh.InsertVirgol = false;
             this.txtSharh.LabelText = "شرح :";
             this.txtSharh.Location = new System.Drawing.Point(3, 3);
@@ -98,9 +98,9 @@ namespace cynevo.renvivex.Cash.New
             // txtBabat
             // 
             this.txtBabat.ButtonShowHide = null;
-            this.txtBabat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Meghdar;
+            this.txtBabat.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtBabat.HistoryString = "BabatCash";
-            this.txtBabat.HistoryType = CL.General.HistoyType.SelectMaxCount;
+            this.txtBabat.HistoryType = CL.General.HistoyType.None;
             this.txtBabat.InsertVirgol = false;
             this.txtBabat.LabelText = "بابت :";
             this.txtBabat.Location = new System.Drawing.Point(572, 3);
@@ -129,9 +129,9 @@ namespace cynevo.renvivex.Cash.New
             // txtSharh4
             // 
             this.txtSharh4.ButtonShowHide = null;
-            this.txtSharh4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Meghdar;
+            this.txtSharh4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh4.HistoryString = "CashArticleEditSharh4";
-            this.txtSharh4.HistoryType = CL.General.HistoyType.SelectMaxCount;
+            this.txtSharh4.HistoryType = CL.General.HistoyType.None;
             this.txtSharh4.InsertVirgol = false;
             this.txtSharh4.LabelText = "شرح 4 :";
             this.txtSharh4.Location = new System.Drawing.Point(3, 33);
@@ -160,9 +160,9 @@ namespace cynevo.renvivex.Cash.New
             // txtSharh3
             // 
             this.txtSharh3.ButtonShowHide = null;
-            this.txtSharh3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Meghdar;
+            this.txtSharh3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.txtSharh3.HistoryString = "CashArticleEditSharh3";
-            this.txtSharh3.HistoryType = CL.General.HistoyType.SelectMaxCount;
+            this.txtSharh3.HistoryType = CL.General.HistoyType.None;
             this.txtSharh3.InsertVirgol = false;
             this.txtSharh3.LabelText = "شرح 3 :";
             this.txtSharh3.Location = new System.Drawing.Point(572, 33);
@@ -192,8 +192,8 @@ namespace cynevo.renvivex.Cash.New
             // 
             this.cmbFilter1CashArticle.CheckFreeShowListByEnterKey = true;
             this.cmbFilter1CashArticle.Control1ShowHide = null;
-            this.cmbFilter1CashArticle.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.Distinct;
-            this.cmbFilter1CashArticle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.Meghdar;
+            this.cmbFilter1CashArticle.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbFilter1CashArticle.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbFilter1CashArticle.LabelText = "فیلتر 1:";
             this.cmbFilter1CashArticle.Location = new System.Drawing.Point(881, 63);
             this.cmbFilter1CashArticle.Name = "cmbFilter1CashArticle";

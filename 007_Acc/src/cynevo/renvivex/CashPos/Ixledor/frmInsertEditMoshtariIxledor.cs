@@ -787,8 +787,8 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.cmbCodeParametr3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.cmbCodeParametr3.ButtonShowHide = null;
             this.cmbCodeParametr3.Control1ShowHide = null;
-            this.cmbCodeParametr3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbCodeParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbCodeParametr3.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr3.HistoryString = null;
             this.cmbCodeParametr3.HistoryType = CL.General.HistoyType.None;
             this.cmbCodeParametr3.LabelText = "نحوه آشنایی :";
@@ -809,8 +809,8 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.cmbCodeParametr2.ButtonShowHide = null;
             this.cmbCodeParametr2.Control1ShowHide = null;
-            this.cmbCodeParametr2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbCodeParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbCodeParametr2.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr2.HistoryString = null;
             this.cmbCodeParametr2.HistoryType = CL.General.HistoyType.None;
             this.cmbCodeParametr2.LabelText = "گروه مشترک :";
@@ -831,8 +831,8 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.cmbCodeParametr1.ButtonShowHide = null;
             this.cmbCodeParametr1.Control1ShowHide = null;
-            this.cmbCodeParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.None;
-            this.cmbCodeParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.cmbCodeParametr1.CurrentGadavelControlDataBase = CL.General.GadavelControlDataBase.DataBaseSalMali;
+            this.cmbCodeParametr1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.cmbCodeParametr1.HistoryString = null;
             this.cmbCodeParametr1.HistoryType = CL.General.HistoyType.None;
             this.cmbCodeParametr1.LabelText = "عنوان :";
@@ -853,7 +853,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtEmail.AllowDrop = true;
             this.txtEmail.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtEmail.DataType = GeneralFRM.FennotroControl.TextType.English;
+            this.txtEmail.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtEmail.HistoryString = null;
             this.txtEmail.HistoryType = CL.General.HistoyType.None;
             this.txtEmail.InsertVirgol = false;
@@ -873,7 +873,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblEmail.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblEmail.AutoSize = true;
-            this.lblEmail.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblEmail.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEmail.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblEmail.Location = new System.Drawing.Point(307, 272);
             this.lblEmail.Name = "lblEmail";
@@ -887,9 +887,9 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtAddress4.AllowDrop = true;
             this.txtAddress4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtAddress4.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtAddress4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress4.HistoryString = null;
-            this.txtAddress4.HistoryType = CL.General.HistoyType.SaveHistory;
+            this.txtAddress4.HistoryType = CL.General.HistoyType.None;
             this.txtAddress4.InsertVirgol = false;
             this.txtAddress4.Location = new System.Drawing.Point(6, 306);
             this.txtAddress4.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -906,7 +906,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblAddress4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblAddress4.AutoSize = true;
-            this.lblAddress4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAddress4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddress4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAddress4.Location = new System.Drawing.Point(598, 309);
             this.lblAddress4.Name = "lblAddress4";
@@ -941,7 +941,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblEtebarMoshtari2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblEtebarMoshtari2.AutoSize = true;
-            this.lblEtebarMoshtari2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblEtebarMoshtari2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEtebarMoshtari2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblEtebarMoshtari2.Location = new System.Drawing.Point(307, 168);
             this.lblEtebarMoshtari2.Name = "lblEtebarMoshtari2";
@@ -955,7 +955,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtMobile2.AllowDrop = true;
             this.txtMobile2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtMobile2.DataType = GeneralFRM.FennotroControl.TextType.English;
+            this.txtMobile2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMobile2.HistoryString = null;
             this.txtMobile2.HistoryType = CL.General.HistoyType.None;
             this.txtMobile2.InsertVirgol = false;
@@ -974,7 +974,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblMobile2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblMobile2.AutoSize = true;
-            this.lblMobile2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMobile2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMobile2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMobile2.Location = new System.Drawing.Point(307, 246);
             this.lblMobile2.Name = "lblMobile2";
@@ -988,7 +988,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtMobile1.AllowDrop = true;
             this.txtMobile1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtMobile1.DataType = GeneralFRM.FennotroControl.TextType.English;
+            this.txtMobile1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtMobile1.HistoryString = null;
             this.txtMobile1.HistoryType = CL.General.HistoyType.None;
             this.txtMobile1.InsertVirgol = false;
@@ -1007,7 +1007,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblMobile1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblMobile1.AutoSize = true;
-            this.lblMobile1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblMobile1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblMobile1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblMobile1.Location = new System.Drawing.Point(598, 246);
             this.lblMobile1.Name = "lblMobile1";
@@ -1021,7 +1021,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtTel4.AllowDrop = true;
             this.txtTel4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtTel4.DataType = GeneralFRM.FennotroControl.TextType.English;
+            this.txtTel4.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTel4.HistoryString = null;
             this.txtTel4.HistoryType = CL.General.HistoyType.None;
             this.txtTel4.InsertVirgol = false;
@@ -1040,7 +1040,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblTel4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblTel4.AutoSize = true;
-            this.lblTel4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTel4.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTel4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTel4.Location = new System.Drawing.Point(307, 220);
             this.lblTel4.Name = "lblTel4";
@@ -1054,7 +1054,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtTel3.AllowDrop = true;
             this.txtTel3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtTel3.DataType = GeneralFRM.FennotroControl.TextType.English;
+            this.txtTel3.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTel3.HistoryString = null;
             this.txtTel3.HistoryType = CL.General.HistoyType.None;
             this.txtTel3.InsertVirgol = false;
@@ -1073,7 +1073,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblTel3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblTel3.AutoSize = true;
-            this.lblTel3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTel3.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTel3.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTel3.Location = new System.Drawing.Point(598, 220);
             this.lblTel3.Name = "lblTel3";
@@ -1087,7 +1087,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.txtTel2.AllowDrop = true;
             this.txtTel2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.txtTel2.DataType = GeneralFRM.FennotroControl.TextType.English;
+            this.txtTel2.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTel2.HistoryString = null;
             this.txtTel2.HistoryType = CL.General.HistoyType.None;
             this.txtTel2.InsertVirgol = false;
@@ -1106,7 +1106,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblTel2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblTel2.AutoSize = true;
-            this.lblTel2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTel2.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTel2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTel2.Location = new System.Drawing.Point(307, 194);
             this.lblTel2.Name = "lblTel2";
@@ -1121,7 +1121,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtTel1.AllowDrop = true;
             this.txtTel1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtTel1.BackColor = System.Drawing.Color.LightYellow;
-            this.txtTel1.DataType = GeneralFRM.FennotroControl.TextType.English;
+            this.txtTel1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtTel1.HistoryString = null;
             this.txtTel1.HistoryType = CL.General.HistoyType.None;
             this.txtTel1.InsertVirgol = false;
@@ -1140,7 +1140,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblTel1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblTel1.AutoSize = true;
-            this.lblTel1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblTel1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblTel1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblTel1.Location = new System.Drawing.Point(598, 194);
             this.lblTel1.Name = "lblTel1";
@@ -1176,7 +1176,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblEtebarMoshtari1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblEtebarMoshtari1.AutoSize = true;
-            this.lblEtebarMoshtari1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblEtebarMoshtari1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblEtebarMoshtari1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblEtebarMoshtari1.Location = new System.Drawing.Point(598, 168);
             this.lblEtebarMoshtari1.Name = "lblEtebarMoshtari1";
@@ -1191,9 +1191,9 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtAddress1.AllowDrop = true;
             this.txtAddress1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtAddress1.BackColor = System.Drawing.Color.LightYellow;
-            this.txtAddress1.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtAddress1.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtAddress1.HistoryString = null;
-            this.txtAddress1.HistoryType = CL.General.HistoyType.SaveHistory;
+            this.txtAddress1.HistoryType = CL.General.HistoyType.None;
             this.txtAddress1.InsertVirgol = false;
             this.txtAddress1.Location = new System.Drawing.Point(6, 136);
             this.txtAddress1.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -1210,7 +1210,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblAddress1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblAddress1.AutoSize = true;
-            this.lblAddress1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblAddress1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblAddress1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblAddress1.Location = new System.Drawing.Point(598, 139);
             this.lblAddress1.Name = "lblAddress1";
@@ -1248,9 +1248,9 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtName.AllowDrop = true;
             this.txtName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtName.BackColor = System.Drawing.Color.LightYellow;
-            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.String;
+            this.txtName.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtName.HistoryString = null;
-            this.txtName.HistoryType = CL.General.HistoyType.SaveHistory;
+            this.txtName.HistoryType = CL.General.HistoyType.None;
             this.txtName.InsertVirgol = false;
             this.txtName.Location = new System.Drawing.Point(285, 45);
             this.txtName.MaxNumber = new decimal(new int[] { 1, 0, 0, -2147483648 });
@@ -1268,7 +1268,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtCode.AllowDrop = true;
             this.txtCode.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCode.BackColor = System.Drawing.Color.LightYellow;
-            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.English;
+            this.txtCode.DataType = GeneralFRM.FennotroControl.TextType.Text;
             this.txtCode.HistoryString = null;
             this.txtCode.HistoryType = CL.General.HistoyType.None;
             this.txtCode.InsertVirgol = false;
@@ -1306,7 +1306,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblName.AutoSize = true;
-            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblName.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblName.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblName.Location = new System.Drawing.Point(598, 48);
             this.lblName.Name = "lblName";
@@ -1320,7 +1320,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // 
             this.lblCodeMarkaz.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.lblCodeMarkaz.AutoSize = true;
-            this.lblCodeMarkaz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCodeMarkaz.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCodeMarkaz.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.lblCodeMarkaz.Location = new System.Drawing.Point(598, 20);
             this.lblCodeMarkaz.Name = "lblCodeMarkaz";
@@ -1333,7 +1333,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // lblCode
             // 
             this.lblCode.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.lblCode.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.lblCode.Location = new System.Drawing.Point(89, 2);
             this.lblCode.Name = "lblCode";
             this.lblCode.NameField = "";
@@ -1346,7 +1346,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             // labelFennotro1
             // 
             this.labelFennotro1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.None;
+            this.labelFennotro1.CurrentNamingControlDataBase = CL.General.NamingControlDataBase.DataBaseSalMali;
             this.labelFennotro1.Location = new System.Drawing.Point(89, 2);
             this.labelFennotro1.Name = "labelFennotro1";
             this.labelFennotro1.NameField = "";

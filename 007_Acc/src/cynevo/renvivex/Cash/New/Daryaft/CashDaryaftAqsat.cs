@@ -1,4 +1,4 @@
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses;
 using cynevo.Setup.Utility;
 using cynevo.code;
@@ -69,16 +69,16 @@ namespace cynevo.renvivex.Cash.New.Daryaft
             clmnMablagAsl.FormatColumnCynevo = "N0";
             clmnMablagBahre.FormatColumnCynevo = "N0";
 
-            clmnMablagCheq.HistoryType = HistoyType.LastOrder;
+            clmnMablagCheq.HistoryType = HistoyType.None;
             clmnMablagCheq.HistoryString = "MalagCheqCash";
 
-            clmnNum.HistoryType = HistoyType.LastOrder;
+            clmnNum.HistoryType = HistoyType.None;
             clmnNum.HistoryString = "NumCheq";
 
-            clmnDate.HistoryType = HistoyType.LastOrder;
+            clmnDate.HistoryType = HistoyType.None;
             clmnDate.HistoryString = "DateQest";
 
-            clmnTozihat.HistoryType = HistoyType.LastOrder;
+            clmnTozihat.HistoryType = HistoyType.None;
             clmnTozihat.HistoryString = "BabatCash";
 
 
@@ -720,7 +720,7 @@ namespace cynevo.renvivex.Cash.New.Daryaft
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogLayer.UILayer, err, "internal bool LoadArticle(axCashArticle item)");
+                Logger.Log(Logger.LogLayer.PRL, err, "internal bool LoadArticle(axCashArticle item)");
             }
             return false;
         }
@@ -803,7 +803,7 @@ namespace cynevo.renvivex.Cash.New.Daryaft
         private void dgvList_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             dgvList[e.ColumnIndex, e.RowIndex].Value = null;
-            Logger.Log(Logger.LogLayer.UILayer, e.Exception, "clmn:" + dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex + 1));
+            Logger.Log(Logger.LogLayer.PRL, e.Exception, "clmn:" + dgvList.Columns[e.ColumnIndex].Name + " row: " + (e.RowIndex + 1));
             e.Cancel = true;
             if (OnCellDataError != null)
                 OnCellDataError(this, e);
