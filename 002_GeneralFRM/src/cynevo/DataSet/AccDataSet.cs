@@ -19603,7 +19603,7 @@ namespace cynevo.DataSet {
                 this.Rows.Add(row);
             }
             
-            public RasCheqFormReportRow AddRasCheqFormReportRow(long DateMabda, string DateMabdaStr, System.DateTime DateRas, string DateRasStr, int TedadRuz, long MablagRas, long MablagBahre, string CodeHesab, string Hesab_Name, string Date_Cheq, string Date_CheqStr, long Mablag_Bedehkar, long Mablag_Bestankar, string Num_Cheq, string Sharh) {
+            public RasCheqFormReportRow AddRasCheqFormReportRow(long DateMabda, string DateMabdaStr, System.DateTime DateRas, string DateRasStr, int TedadRuz, long MablagRas, long MablagBahre, string CodeHesab, string Hesab_Name, System.DateTime Date_Cheq, string Date_CheqStr, long Mablag_Bedehkar, long Mablag_Bestankar, string Num_Cheq, string Sharh) {
                 RasCheqFormReportRow rowRasCheqFormReportRow = ((RasCheqFormReportRow)(this.NewRow()));
                 rowRasCheqFormReportRow.ItemArray = new object[] {
                         DateMabda,
@@ -19680,7 +19680,7 @@ namespace cynevo.DataSet {
                 this.Columns.Add(this.columnCodeHesab);
                 this.columnHesab_Name = new System.Data.DataColumn("Hesab_Name", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnHesab_Name);
-                this.columnDate_Cheq = new System.Data.DataColumn("Date_Cheq", typeof(string), null, System.Data.MappingType.Element);
+                this.columnDate_Cheq = new System.Data.DataColumn("Date_Cheq", typeof(System.DateTime), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnDate_Cheq);
                 this.columnDate_CheqStr = new System.Data.DataColumn("Date_CheqStr", typeof(string), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.columnDate_CheqStr);
@@ -19875,10 +19875,10 @@ namespace cynevo.DataSet {
                 }
             }
             
-            public string Date_Cheq {
+            public System.DateTime Date_Cheq {
                 get {
                     try {
-                        return ((string)(this[this.tableRasCheqFormReport.Date_CheqColumn]));
+                        return ((System.DateTime)(this[this.tableRasCheqFormReport.Date_CheqColumn]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
