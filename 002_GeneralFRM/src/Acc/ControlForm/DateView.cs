@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using cynevo.controls;
 using static cynevo.controls.cynevoControl;
 using cynevo.Setup.Utility;
-using cynevo.UserSaveForm;
-using cynevo.UserSaveForm.Entities;
 using static CL.General;
 using GeneralFRM.FennotroControl.PayControl;
 

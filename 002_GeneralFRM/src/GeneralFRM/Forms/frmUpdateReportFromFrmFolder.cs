@@ -6,7 +6,7 @@ using GeneralFRM.AminControl;
 using static CL.General;
 using BLL;
 using static cynevo.report.cynevoReport;
-using cynevo.controls.cynevoControl.ObjectSet;
+using static cynevo.controls.cynevoControl.ObjectSet;
 
 namespace GeneralFRM.Forms
 {

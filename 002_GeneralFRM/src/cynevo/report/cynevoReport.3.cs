@@ -2,17 +2,13 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using cynevo.Setup.Utility;
-using CL.EntityClasses.SystemTables;
 using cynevo.Setup.Entities;
 using System.IO;
-using CustomControl.Buttons;
 using static cynevo.Setup.Utility.cynevoUtility;
 using static CL.General;
 using System.Xml;
-using CL.EntityClasses.DateBaseItems;
 using System.Net.Mail;
 using CrystalDecisions.CrystalReports.Engine;
-using CL.EntityClasses.Export.Excel;
 using CrystalDecisions.Windows.Forms;
 using DALC.ClasseshaView.Pay;
 using System.Diagnostics;
@@ -20,17 +16,12 @@ using System.Drawing;
 using CL.EntityClasses.Pay;
 using CL.EntityClasses;
 using CL.EntityClasses.Amval;
-using CL.EntityClasses.DetailReport;
-using CL.EntityClasses.Help;
-using cynevo.Setup.Entities.Managers;
-using ProgressCtr;
 using CrystalDecisions.Shared;
 using System.Diagnostics;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Xml;
 using System.IO;
-using CL.EntityClasses.Export.Word;
 
 namespace cynevo.report
 {

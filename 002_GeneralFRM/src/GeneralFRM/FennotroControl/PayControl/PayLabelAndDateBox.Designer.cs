@@ -4,15 +4,12 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using cynevo.controls;
-using FennotroControl;
 using CL.EntityClasses.Pay;
 using static CL.General;
-using cynevo.controls.FennotroTools;
 using cynevo.pulse;
 using cynevo.Setup.Entities;
 using static cynevo.Setup.Utility.cynevoUtility;
 using BLL.Pay;
-using CL.EntityClasses.Lading;
 using cynevo.controls.PayControl;
 using cynevo.Setup.Utility;
 using GeneralFRM.AminControl;
@@ -28,7 +25,7 @@ namespace GeneralFRM.FennotroControl.PayControl
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
         public cynevo.controls.ButtonFennotro btnCalender;
-        private cynevo.controls.DateTextBox txtValue;
+        private GeneralFRM.AminControl.DateTextBox txtValue;
 
         [DefaultValue(false)]
         public bool CheckDateLockAndUnlock { get; set; } = false;
@@ -57,7 +54,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             //InitializeControl
             tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             this.btnCalender = new cynevo.controls.ButtonFennotro();
-            this.txtValue = new cynevo.controls.DateTextBox();
+            this.txtValue = new GeneralFRM.AminControl.DateTextBox();
 
             SetControlValue(tableLayoutPanel2);
             this.tableLayoutPanel1.Controls.Add(this.tableLayoutPanel2, 2, 0);
@@ -151,7 +148,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             //InitializeControl
             tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             this.btnCalender = new cynevo.controls.ButtonFennotro();
-            this.txtValue = new cynevo.controls.DateTextBox();
+            this.txtValue = new GeneralFRM.AminControl.DateTextBox();
 
             if (ManageLaguageChange.Instance.IsForeignLanguage && !ManageLaguageChange.Instance.CurrentLanguage.IsRightToLeft)
             { CurrentDateBoxType = DateBoxType.Miladi; }
