@@ -1948,7 +1948,7 @@ namespace DALC.LIB
             UnhandledError = 1,
             CanNotAccessDB = 2,
             InvalidArgument = 3,
-            // The business layer reads CanNotAccessDB under this name.
+            // The business layer's name for CanNotAccessDB (its ComponentStatus.ErrorInConnectionString is 2 too).
             ErrorInConnectionString = CanNotAccessDB
         }
     }
