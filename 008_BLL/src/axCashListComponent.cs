@@ -540,7 +540,7 @@ namespace BLL
         public static void FetchCount(CashListFilter cashListFilter)
         {
             axCashListComponentDB _axCashListDb = new axCashListComponentDB();
-             _axCashListDb.FetchCount(cashListFilter);
+             DALC.Cash.CashList.CashListDB.FetchCount(cashListFilter);
         }
     }
 }
