@@ -41,7 +41,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         result = axArticleSanadComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         result = axArticleSanadComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -78,7 +78,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         result = axArticleSanadComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         result = axArticleSanadComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -117,7 +117,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         result = axArticleSanadComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         result = axArticleSanadComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -149,7 +149,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     result = axArticleSanadComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     result = axArticleSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -176,7 +176,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     result = axArticleSanadComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     result = axArticleSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -203,7 +203,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     result = axArticleSanadComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     result = axArticleSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -235,7 +235,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         result = axArticleSanadComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         result = axArticleSanadComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -269,7 +269,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         result = axArticleSanadComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         result = axArticleSanadComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -303,7 +303,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         result = axArticleSanadComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         result = axArticleSanadComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -343,7 +343,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         result = axArticleSanadComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         result = axArticleSanadComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -378,7 +378,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     result = axArticleSanadComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     result = axArticleSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -404,7 +404,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     result = axArticleSanadComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     result = axArticleSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -432,7 +432,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     result = axArticleSanadComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     result = axArticleSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -462,7 +462,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     result = axArticleSanadComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     result = axArticleSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -492,7 +492,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     result = axArticleSanadComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     result = axArticleSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

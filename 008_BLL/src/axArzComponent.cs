@@ -40,7 +40,7 @@ namespace BLL
                     case GeneralDAL.OperationStatus.UnhandledError:
                         _axArzComponentStatus = axArzComponentStatus.UnhandledError;
                         break;
-                    case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case GeneralDAL.OperationStatus.CanNotAccessDB:
                         _axArzComponentStatus = axArzComponentStatus.ErrorInConnectionString;
                         break;
                     case GeneralDAL.OperationStatus.InvalidArgument:
@@ -75,7 +75,7 @@ namespace BLL
                     case GeneralDAL.OperationStatus.UnhandledError:
                         _axArzComponentStatus = axArzComponentStatus.UnhandledError;
                         break;
-                    case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case GeneralDAL.OperationStatus.CanNotAccessDB:
                         _axArzComponentStatus = axArzComponentStatus.ErrorInConnectionString;
                         break;
                     case GeneralDAL.OperationStatus.InvalidArgument:
@@ -110,7 +110,7 @@ namespace BLL
                     case GeneralDAL.OperationStatus.UnhandledError:
                         _axArzComponentStatus = axArzComponentStatus.UnhandledError;
                         break;
-                    case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case GeneralDAL.OperationStatus.CanNotAccessDB:
                         _axArzComponentStatus = axArzComponentStatus.ErrorInConnectionString;
                         break;
                     case GeneralDAL.OperationStatus.InvalidArgument:
@@ -138,7 +138,7 @@ namespace BLL
                     case GeneralDAL.OperationStatus.UnhandledError:
                         _axArzComponentStatus = axArzComponentStatus.UnhandledError;
                         break;
-                    case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case GeneralDAL.OperationStatus.CanNotAccessDB:
                         _axArzComponentStatus = axArzComponentStatus.ErrorInConnectionString;
                         break;
                     case GeneralDAL.OperationStatus.InvalidArgument:
@@ -166,7 +166,7 @@ namespace BLL
                     case GeneralDAL.OperationStatus.UnhandledError:
                         _axArzComponentStatus = axArzComponentStatus.UnhandledError;
                         break;
-                    case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case GeneralDAL.OperationStatus.CanNotAccessDB:
                         _axArzComponentStatus = axArzComponentStatus.ErrorInConnectionString;
                         break;
                     case GeneralDAL.OperationStatus.InvalidArgument:
@@ -195,7 +195,7 @@ namespace BLL
                     case GeneralDAL.OperationStatus.UnhandledError:
                         _axArzComponentStatus = axArzComponentStatus.UnhandledError;
                         break;
-                    case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case GeneralDAL.OperationStatus.CanNotAccessDB:
                         _axArzComponentStatus = axArzComponentStatus.ErrorInConnectionString;
                         break;
                     case GeneralDAL.OperationStatus.InvalidArgument:
@@ -230,7 +230,7 @@ namespace BLL
                     case GeneralDAL.OperationStatus.UnhandledError:
                         _axArzComponentStatus = axArzComponentStatus.UnhandledError;
                         break;
-                    case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case GeneralDAL.OperationStatus.CanNotAccessDB:
                         _axArzComponentStatus = axArzComponentStatus.ErrorInConnectionString;
                         break;
                     case GeneralDAL.OperationStatus.InvalidArgument:
@@ -264,7 +264,7 @@ namespace BLL
                     case GeneralDAL.OperationStatus.UnhandledError:
                         _axArzComponentStatus = axArzComponentStatus.UnhandledError;
                         break;
-                    case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case GeneralDAL.OperationStatus.CanNotAccessDB:
                         _axArzComponentStatus = axArzComponentStatus.ErrorInConnectionString;
                         break;
                     case GeneralDAL.OperationStatus.InvalidArgument:
@@ -299,7 +299,7 @@ namespace BLL
                     case GeneralDAL.OperationStatus.UnhandledError:
                         _axArzComponentStatus = axArzComponentStatus.UnhandledError;
                         break;
-                    case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case GeneralDAL.OperationStatus.CanNotAccessDB:
                         _axArzComponentStatus = axArzComponentStatus.ErrorInConnectionString;
                         break;
                     case GeneralDAL.OperationStatus.InvalidArgument:
@@ -331,7 +331,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     _axArzComponentStatus = axArzComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     _axArzComponentStatus = axArzComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:

@@ -45,7 +45,7 @@ namespace BLL
                     case GeneralDAL.OperationStatus.UnhandledError:
                         _axAsnadModatDarComponentStatus = axAsnadModatDarComponentStatus.UnhandledError;
                         break;
-                    case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case GeneralDAL.OperationStatus.CanNotAccessDB:
                         _axAsnadModatDarComponentStatus = axAsnadModatDarComponentStatus.ErrorInConnectionString;
                         break;
                     case GeneralDAL.OperationStatus.InvalidArgument:
@@ -72,7 +72,7 @@ namespace BLL
                     case GeneralDAL.OperationStatus.UnhandledError:
                         _axAsnadModatDarComponentStatus = axAsnadModatDarComponentStatus.UnhandledError;
                         break;
-                    case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case GeneralDAL.OperationStatus.CanNotAccessDB:
                         _axAsnadModatDarComponentStatus = axAsnadModatDarComponentStatus.ErrorInConnectionString;
                         break;
                     case GeneralDAL.OperationStatus.InvalidArgument:
@@ -99,7 +99,7 @@ namespace BLL
                     case GeneralDAL.OperationStatus.UnhandledError:
                         _axAsnadModatDarComponentStatus = axAsnadModatDarComponentStatus.UnhandledError;
                         break;
-                    case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case GeneralDAL.OperationStatus.CanNotAccessDB:
                         _axAsnadModatDarComponentStatus = axAsnadModatDarComponentStatus.ErrorInConnectionString;
                         break;
                     case GeneralDAL.OperationStatus.InvalidArgument:
@@ -131,7 +131,7 @@ namespace BLL
                     case GeneralDAL.OperationStatus.UnhandledError:
                         _axAsnadModatDarComponentStatus = axAsnadModatDarComponentStatus.UnhandledError;
                         break;
-                    case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case GeneralDAL.OperationStatus.CanNotAccessDB:
                         _axAsnadModatDarComponentStatus = axAsnadModatDarComponentStatus.ErrorInConnectionString;
                         break;
                     case GeneralDAL.OperationStatus.InvalidArgument:

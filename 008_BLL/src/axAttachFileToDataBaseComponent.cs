@@ -29,7 +29,7 @@ namespace BLL
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: result = ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: result = ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: result = ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: result = ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: result = ComponentStatus.InvalidArgument; break;
             }
             return result;
@@ -49,7 +49,7 @@ namespace BLL
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: result = ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: result = ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: result = ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: result = ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: result = ComponentStatus.InvalidArgument; break;
             }
             return result;
@@ -70,7 +70,7 @@ namespace BLL
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: result = ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: result = ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: result = ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: result = ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: result = ComponentStatus.InvalidArgument; break;
             }
             return result;
@@ -90,7 +90,7 @@ namespace BLL
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: result = ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: result = ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: result = ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: result = ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: result = ComponentStatus.InvalidArgument; break;
             }
             return result;
@@ -117,7 +117,7 @@ namespace BLL
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: result = ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: result = ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: result = ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: result = ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: result = ComponentStatus.InvalidArgument; break;
             }
             return result;
@@ -135,7 +135,7 @@ namespace BLL
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: result = ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: result = ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: result = ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: result = ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: result = ComponentStatus.InvalidArgument; break;
             }
             return result;
@@ -163,7 +163,7 @@ namespace BLL
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: result = ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: result = ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: result = ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: result = ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: result = ComponentStatus.InvalidArgument; break;
             }
             return result;
@@ -181,7 +181,7 @@ namespace BLL
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: result = ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: result = ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: result = ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: result = ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: result = ComponentStatus.InvalidArgument; break;
             }
             return result;
@@ -208,7 +208,7 @@ namespace BLL
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: result = ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: result = ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: result = ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: result = ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: result = ComponentStatus.InvalidArgument; break;
             }
             return result;
@@ -226,7 +226,7 @@ namespace BLL
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: result = ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: result = ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: result = ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: result = ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: result = ComponentStatus.InvalidArgument; break;
             }
             return result;
@@ -253,7 +253,7 @@ namespace BLL
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: result = ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: result = ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: result = ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: result = ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: result = ComponentStatus.InvalidArgument; break;
             }
             return result;
@@ -271,7 +271,7 @@ namespace BLL
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: result = ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: result = ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: result = ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: result = ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: result = ComponentStatus.InvalidArgument; break;
             }
             return result;

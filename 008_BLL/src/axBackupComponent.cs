@@ -25,7 +25,7 @@ namespace BLL
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: result = axBackupComponentStatus.OperationSuccessful; break;
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: result = axBackupComponentStatus.UnhandledError; break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: result = axBackupComponentStatus.ErrorInConnectionString; break;
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: result = axBackupComponentStatus.ErrorInConnectionString; break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: result = axBackupComponentStatus.InvalidArgument; break;
                 }
             }
@@ -48,7 +48,7 @@ namespace BLL
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: result = axBackupComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: result = axBackupComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: result = axBackupComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: result = axBackupComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: result = axBackupComponentStatus.InvalidArgument; break;
             }
             return result;
@@ -66,7 +66,7 @@ namespace BLL
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: result = axBackupComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: result = axBackupComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: result = axBackupComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: result = axBackupComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: result = axBackupComponentStatus.InvalidArgument; break;
             }
             return result;
@@ -85,7 +85,7 @@ namespace BLL
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: result = axBackupComponentStatus.OperationSuccessful; break;
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: result = axBackupComponentStatus.UnhandledError; break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: result = axBackupComponentStatus.ErrorInConnectionString; break;
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: result = axBackupComponentStatus.ErrorInConnectionString; break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: result = axBackupComponentStatus.InvalidArgument; break;
                 }
             }
@@ -108,7 +108,7 @@ namespace BLL
                 {
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: result = axBackupComponentStatus.OperationSuccessful; break;
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: result = axBackupComponentStatus.UnhandledError; break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: result = axBackupComponentStatus.ErrorInConnectionString; break;
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: result = axBackupComponentStatus.ErrorInConnectionString; break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: result = axBackupComponentStatus.InvalidArgument; break;
                 }
             }
@@ -133,7 +133,7 @@ namespace BLL
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: result = axBackupComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: result = axBackupComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: result = axBackupComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: result = axBackupComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: result = axBackupComponentStatus.InvalidArgument; break;
             }
             return result;

@@ -32,7 +32,7 @@ namespace BLL
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -53,7 +53,7 @@ namespace BLL
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -73,7 +73,7 @@ namespace BLL
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -93,7 +93,7 @@ namespace BLL
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -114,7 +114,7 @@ namespace BLL
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -134,7 +134,7 @@ namespace BLL
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -155,7 +155,7 @@ namespace BLL
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -174,7 +174,7 @@ namespace BLL
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -194,7 +194,7 @@ namespace BLL
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -213,7 +213,7 @@ namespace BLL
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -234,7 +234,7 @@ namespace BLL
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -254,7 +254,7 @@ namespace BLL
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;

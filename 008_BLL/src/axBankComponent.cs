@@ -36,7 +36,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         iStatus = BLL.OperationStatus.axBankComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         iStatus = BLL.OperationStatus.axBankComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -72,7 +72,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         iStatus = BLL.OperationStatus.axBankComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         iStatus = BLL.OperationStatus.axBankComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -105,7 +105,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         iStatus = BLL.OperationStatus.axBankComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         iStatus = BLL.OperationStatus.axBankComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -139,7 +139,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         iStatus = BLL.OperationStatus.axBankComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         iStatus = BLL.OperationStatus.axBankComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -170,7 +170,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         iStatus = BLL.OperationStatus.axBankComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         iStatus = BLL.OperationStatus.axBankComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -204,7 +204,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         iStatus = BLL.OperationStatus.axBankComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         iStatus = BLL.OperationStatus.axBankComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -235,7 +235,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         iStatus = BLL.OperationStatus.axBankComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         iStatus = BLL.OperationStatus.axBankComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -267,7 +267,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         iStatus = BLL.OperationStatus.axBankComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         iStatus = BLL.OperationStatus.axBankComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -299,7 +299,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         iStatus = BLL.OperationStatus.axBankComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         iStatus = BLL.OperationStatus.axBankComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -331,7 +331,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         iStatus = BLL.OperationStatus.axBankComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         iStatus = BLL.OperationStatus.axBankComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -366,7 +366,7 @@ namespace BLL
 				case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
 					iStatus = BLL.OperationStatus.axBankComponentStatus.UnhandledError;
 					break;
-				case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+				case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 					iStatus = BLL.OperationStatus.axBankComponentStatus.ErrorInConnectionString;
 					break;
 				case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -396,7 +396,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         iStatus = BLL.OperationStatus.axBankComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         iStatus = BLL.OperationStatus.axBankComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -430,7 +430,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     iStatus = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     iStatus = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

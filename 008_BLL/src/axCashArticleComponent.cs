@@ -55,7 +55,7 @@ namespace BLL
                         axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                         break;
 
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -108,7 +108,7 @@ namespace BLL
                         axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                         break;
 
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -144,7 +144,7 @@ namespace BLL
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -177,7 +177,7 @@ namespace BLL
                         axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                         break;
 
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -213,7 +213,7 @@ namespace BLL
                         axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                         break;
 
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -250,7 +250,7 @@ namespace BLL
                         axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                         break;
 
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -287,7 +287,7 @@ namespace BLL
                         axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                         break;
 
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -321,7 +321,7 @@ namespace BLL
                         axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                         break;
 
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -353,7 +353,7 @@ namespace BLL
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -381,7 +381,7 @@ namespace BLL
                         axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                         break;
 
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -411,7 +411,7 @@ namespace BLL
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -440,7 +440,7 @@ namespace BLL
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -468,7 +468,7 @@ namespace BLL
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -514,7 +514,7 @@ namespace BLL
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -541,7 +541,7 @@ namespace BLL
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -569,7 +569,7 @@ namespace BLL
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -596,7 +596,7 @@ namespace BLL
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -622,7 +622,7 @@ namespace BLL
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -648,7 +648,7 @@ namespace BLL
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -675,7 +675,7 @@ namespace BLL
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -702,7 +702,7 @@ namespace BLL
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -729,7 +729,7 @@ namespace BLL
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -757,7 +757,7 @@ namespace BLL
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -783,7 +783,7 @@ namespace BLL
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -809,7 +809,7 @@ namespace BLL
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -837,7 +837,7 @@ namespace BLL
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -865,7 +865,7 @@ namespace BLL
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -892,7 +892,7 @@ namespace BLL
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -919,7 +919,7 @@ namespace BLL
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -947,7 +947,7 @@ namespace BLL
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -974,7 +974,7 @@ namespace BLL
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axCcstatus = OperationStatus.axCashArticleComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

@@ -30,7 +30,7 @@ namespace BLL
                  case GeneralDAL.OperationStatus.UnhandledError:
                      ComponentState = GeneralBLL.ComponentStatus.UnhandledError;
                      break;
-                 case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                 case GeneralDAL.OperationStatus.CanNotAccessDB:
                      ComponentState = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                      break;
                  case GeneralDAL.OperationStatus.InvalidArgument:
@@ -59,7 +59,7 @@ namespace BLL
                  case GeneralDAL.OperationStatus.UnhandledError:
                      ComponentState = GeneralBLL.ComponentStatus.UnhandledError;
                      break;
-                 case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                 case GeneralDAL.OperationStatus.CanNotAccessDB:
                      ComponentState = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                      break;
                  case GeneralDAL.OperationStatus.InvalidArgument:
@@ -89,7 +89,7 @@ namespace BLL
                  case GeneralDAL.OperationStatus.UnhandledError:
                      ComponentState = GeneralBLL.ComponentStatus.UnhandledError;
                      break;
-                 case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                 case GeneralDAL.OperationStatus.CanNotAccessDB:
                      ComponentState = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                      break;
                  case GeneralDAL.OperationStatus.InvalidArgument:
@@ -118,7 +118,7 @@ namespace BLL
                  case GeneralDAL.OperationStatus.UnhandledError:
                      ComponentState = GeneralBLL.ComponentStatus.UnhandledError;
                      break;
-                 case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                 case GeneralDAL.OperationStatus.CanNotAccessDB:
                      ComponentState = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                      break;
                  case GeneralDAL.OperationStatus.InvalidArgument:

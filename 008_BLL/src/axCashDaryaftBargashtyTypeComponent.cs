@@ -26,7 +26,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return GeneralBLL.ComponentStatus.InvalidArgument;
@@ -48,7 +48,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return GeneralBLL.ComponentStatus.InvalidArgument;
@@ -73,7 +73,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return GeneralBLL.ComponentStatus.InvalidArgument;
@@ -94,7 +94,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return GeneralBLL.ComponentStatus.InvalidArgument;
@@ -115,7 +115,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return GeneralBLL.ComponentStatus.InvalidArgument;
@@ -152,7 +152,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return GeneralBLL.ComponentStatus.InvalidArgument;

@@ -29,7 +29,7 @@ namespace BLL
                     return GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return GeneralBLL.ComponentStatus.InvalidArgument;
@@ -52,7 +52,7 @@ namespace BLL
                     return GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return GeneralBLL.ComponentStatus.InvalidArgument;
@@ -77,7 +77,7 @@ namespace BLL
                     return GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return GeneralBLL.ComponentStatus.InvalidArgument;
@@ -116,7 +116,7 @@ namespace BLL
                     return GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return GeneralBLL.ComponentStatus.InvalidArgument;
@@ -145,7 +145,7 @@ namespace BLL
                     return GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return GeneralBLL.ComponentStatus.InvalidArgument;
@@ -171,7 +171,7 @@ namespace BLL
                     return GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return GeneralBLL.ComponentStatus.InvalidArgument;
@@ -197,7 +197,7 @@ namespace BLL
                     return GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return GeneralBLL.ComponentStatus.InvalidArgument;
@@ -223,7 +223,7 @@ namespace BLL
                     return GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return GeneralBLL.ComponentStatus.InvalidArgument;
@@ -247,7 +247,7 @@ namespace BLL
                     return GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return GeneralBLL.ComponentStatus.InvalidArgument;
@@ -273,7 +273,7 @@ namespace BLL
                     return GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return GeneralBLL.ComponentStatus.InvalidArgument;
@@ -300,7 +300,7 @@ namespace BLL
                     return GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return GeneralBLL.ComponentStatus.InvalidArgument;
@@ -326,7 +326,7 @@ namespace BLL
                     return GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return GeneralBLL.ComponentStatus.InvalidArgument;
@@ -350,7 +350,7 @@ namespace BLL
                     return GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return GeneralBLL.ComponentStatus.InvalidArgument;

@@ -43,7 +43,7 @@ namespace BLL
                     case DalOperationStatus.UnhandledError:
                         OpStat=OperationStatus.axCashListComponentStatus.UnhandledError;
                         break;
-                    case DalOperationStatus.ErrorInConnectionString:
+                    case DalOperationStatus.CanNotAccessDB:
                         OpStat = OperationStatus.axCashListComponentStatus.ErrorInConnectionString;
                         break;
                     case DalOperationStatus.InvalidArgument:
@@ -77,7 +77,7 @@ namespace BLL
                 case DalOperationStatus.UnhandledError:
                     OpStat=OperationStatus.axCashListComponentStatus.UnhandledError;
                     break;
-                case DalOperationStatus.ErrorInConnectionString:
+                case DalOperationStatus.CanNotAccessDB:
                     OpStat = OperationStatus.axCashListComponentStatus.ErrorInConnectionString;
                     break;
                 case DalOperationStatus.InvalidArgument:
@@ -102,7 +102,7 @@ namespace BLL
                     break;
                 case DalOperationStatus.UnhandledError:
                     break;
-                case DalOperationStatus.ErrorInConnectionString:
+                case DalOperationStatus.CanNotAccessDB:
                     break;
                 case DalOperationStatus.InvalidArgument:
                     break;
@@ -132,7 +132,7 @@ namespace BLL
                     case DalOperationStatus.UnhandledError:
                         OpStat=OperationStatus.axCashListComponentStatus.UnhandledError;
                         break;
-                    case DalOperationStatus.ErrorInConnectionString:
+                    case DalOperationStatus.CanNotAccessDB:
                         OpStat = OperationStatus.axCashListComponentStatus.ErrorInConnectionString;
                         break;
                     case DalOperationStatus.InvalidArgument:
@@ -170,7 +170,7 @@ namespace BLL
                     case DalOperationStatus.UnhandledError:
                         OpStat=OperationStatus.axCashListComponentStatus.UnhandledError;
                         break;
-                    case DalOperationStatus.ErrorInConnectionString:
+                    case DalOperationStatus.CanNotAccessDB:
                         OpStat = OperationStatus.axCashListComponentStatus.ErrorInConnectionString;
                         break;
                     case DalOperationStatus.InvalidArgument:
@@ -234,7 +234,7 @@ namespace BLL
                     case DalOperationStatus.UnhandledError:
                         OpStat = OperationStatus.axCashListComponentStatus.UnhandledError;
                         break;
-                    case DalOperationStatus.ErrorInConnectionString:
+                    case DalOperationStatus.CanNotAccessDB:
                         OpStat = OperationStatus.axCashListComponentStatus.ErrorInConnectionString;
                         break;
                     case DalOperationStatus.InvalidArgument:
@@ -266,7 +266,7 @@ namespace BLL
                 case DalOperationStatus.UnhandledError:
                     OpStat=OperationStatus.axCashListComponentStatus.UnhandledError;
                     break;
-                case DalOperationStatus.ErrorInConnectionString:
+                case DalOperationStatus.CanNotAccessDB:
                     OpStat = OperationStatus.axCashListComponentStatus.ErrorInConnectionString;
                     break;
                 case DalOperationStatus.InvalidArgument:
@@ -294,7 +294,7 @@ namespace BLL
                 case DalOperationStatus.UnhandledError:
                     OpStat = OperationStatus.axCashListComponentStatus.UnhandledError;
                     break;
-                case DalOperationStatus.ErrorInConnectionString:
+                case DalOperationStatus.CanNotAccessDB:
                     OpStat = OperationStatus.axCashListComponentStatus.ErrorInConnectionString;
                     break;
                 case DalOperationStatus.InvalidArgument:
@@ -322,7 +322,7 @@ namespace BLL
                 case DalOperationStatus.UnhandledError:
                     OpStat = OperationStatus.axCashListComponentStatus.UnhandledError;
                     break;
-                case DalOperationStatus.ErrorInConnectionString:
+                case DalOperationStatus.CanNotAccessDB:
                     OpStat = OperationStatus.axCashListComponentStatus.ErrorInConnectionString;
                     break;
                 case DalOperationStatus.InvalidArgument:
@@ -351,7 +351,7 @@ namespace BLL
                 case DalOperationStatus.UnhandledError:
                     OpStat = OperationStatus.axCashListComponentStatus.UnhandledError;
                     break;
-                case DalOperationStatus.ErrorInConnectionString:
+                case DalOperationStatus.CanNotAccessDB:
                     OpStat = OperationStatus.axCashListComponentStatus.ErrorInConnectionString;
                     break;
                 case DalOperationStatus.InvalidArgument:
@@ -378,7 +378,7 @@ namespace BLL
                 case DalOperationStatus.UnhandledError:
                     OpStat = OperationStatus.axCashListComponentStatus.UnhandledError;
                     break;
-                case DalOperationStatus.ErrorInConnectionString:
+                case DalOperationStatus.CanNotAccessDB:
                     OpStat = OperationStatus.axCashListComponentStatus.ErrorInConnectionString;
                     break;
                 case DalOperationStatus.InvalidArgument:
@@ -405,7 +405,7 @@ namespace BLL
                 case DalOperationStatus.UnhandledError:
                     OpStat = OperationStatus.axCashListComponentStatus.UnhandledError;
                     break;
-                case DalOperationStatus.ErrorInConnectionString:
+                case DalOperationStatus.CanNotAccessDB:
                     OpStat = OperationStatus.axCashListComponentStatus.ErrorInConnectionString;
                     break;
                 case DalOperationStatus.InvalidArgument:
@@ -434,7 +434,7 @@ namespace BLL
                 case DalOperationStatus.UnhandledError:
                     OpStat=OperationStatus.axCashListComponentStatus.UnhandledError;
                     break;
-                case DalOperationStatus.ErrorInConnectionString:
+                case DalOperationStatus.CanNotAccessDB:
                     OpStat = OperationStatus.axCashListComponentStatus.ErrorInConnectionString;
                     break;
                 case DalOperationStatus.InvalidArgument:
@@ -461,7 +461,7 @@ namespace BLL
                 case DalOperationStatus.UnhandledError:
                     OpStat = OperationStatus.axCashListComponentStatus.UnhandledError;
                     break;
-                case DalOperationStatus.ErrorInConnectionString:
+                case DalOperationStatus.CanNotAccessDB:
                     OpStat = OperationStatus.axCashListComponentStatus.ErrorInConnectionString;
                     break;
                 case DalOperationStatus.InvalidArgument:
@@ -490,7 +490,7 @@ namespace BLL
                 case DalOperationStatus.UnhandledError:
                     OpStat = OperationStatus.axCashListComponentStatus.UnhandledError;
                     break;
-                case DalOperationStatus.ErrorInConnectionString:
+                case DalOperationStatus.CanNotAccessDB:
                     OpStat = OperationStatus.axCashListComponentStatus.ErrorInConnectionString;
                     break;
                 case DalOperationStatus.InvalidArgument:

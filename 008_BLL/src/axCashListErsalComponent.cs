@@ -32,7 +32,7 @@ namespace BLL
                 case DalOperationStatus.UnhandledError:
                     OpStat = ComponentStatus.UnhandledError;
                     break;
-                case DalOperationStatus.ErrorInConnectionString:
+                case DalOperationStatus.CanNotAccessDB:
                     OpStat = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DalOperationStatus.InvalidArgument:
@@ -61,7 +61,7 @@ namespace BLL
                 case DalOperationStatus.UnhandledError:
                     OpStat = ComponentStatus.UnhandledError;
                     break;
-                case DalOperationStatus.ErrorInConnectionString:
+                case DalOperationStatus.CanNotAccessDB:
                     OpStat = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DalOperationStatus.InvalidArgument:

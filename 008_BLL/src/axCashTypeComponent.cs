@@ -37,7 +37,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -72,7 +72,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -98,7 +98,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -123,7 +123,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -149,7 +149,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -175,7 +175,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -201,7 +201,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -228,7 +228,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -254,7 +254,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -280,7 +280,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -306,7 +306,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -331,7 +331,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -356,7 +356,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -381,7 +381,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -407,7 +407,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -433,7 +433,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -466,7 +466,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -503,7 +503,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -539,7 +539,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -573,7 +573,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -619,7 +619,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -655,7 +655,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -689,7 +689,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -723,7 +723,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -757,7 +757,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -792,7 +792,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -828,7 +828,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -860,7 +860,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -892,7 +892,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -921,7 +921,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     axStatus = OperationStatus.axCashTypeComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axStatus = OperationStatus.axCashTypeComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

@@ -32,7 +32,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     Status = axCheckNumDateComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     Status = axCheckNumDateComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -63,7 +63,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     Status = axCheckNumDateComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     Status = axCheckNumDateComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:

@@ -40,7 +40,7 @@ namespace BLL
                         componentStatus = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         componentStatus = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                         break;
@@ -80,7 +80,7 @@ namespace BLL
                         componentStatus = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         componentStatus = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                         break;
@@ -117,7 +117,7 @@ namespace BLL
                         componentStatus = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         componentStatus = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                         break;

@@ -37,7 +37,7 @@ namespace BLL
                         componentStatus = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         componentStatus = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                         break;
@@ -75,7 +75,7 @@ namespace BLL
                         componentStatus = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         componentStatus = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                         break;
@@ -110,7 +110,7 @@ namespace BLL
                         componentStatus = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         componentStatus = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                         break;

@@ -38,7 +38,7 @@ namespace BLL
                         componentStatus = axDaftarKolComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         componentStatus = axDaftarKolComponentStatus.ErrorInConnectionString;
                         break;

@@ -41,7 +41,7 @@ namespace BLL
                             componentStatus = axDaftarRoznameComponentStatus.UnhandledError;
                             break;
                         }
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         {
                             componentStatus = axDaftarRoznameComponentStatus.ErrorInConnectionString;
                             break;

@@ -40,7 +40,7 @@ namespace BLL
                         componentStatus = axEnteghalComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         componentStatus = axEnteghalComponentStatus.ErrorInConnectionString;
                         break;
@@ -75,7 +75,7 @@ namespace BLL
                         componentStatus = axEnteghalComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         componentStatus = axEnteghalComponentStatus.ErrorInConnectionString;
                         break;
@@ -110,7 +110,7 @@ namespace BLL
                         componentStatus = axEnteghalComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         componentStatus = axEnteghalComponentStatus.ErrorInConnectionString;
                         break;
@@ -146,7 +146,7 @@ namespace BLL
                         componentStatus = axEnteghalComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         componentStatus = axEnteghalComponentStatus.ErrorInConnectionString;
                         break;
@@ -181,7 +181,7 @@ namespace BLL
                         componentStatus = axEnteghalComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         componentStatus = axEnteghalComponentStatus.ErrorInConnectionString;
                         break;
@@ -216,7 +216,7 @@ namespace BLL
                         componentStatus = axEnteghalComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         componentStatus = axEnteghalComponentStatus.ErrorInConnectionString;
                         break;
@@ -250,7 +250,7 @@ namespace BLL
                         componentStatus = axEnteghalComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         componentStatus = axEnteghalComponentStatus.ErrorInConnectionString;
                         break;
@@ -285,7 +285,7 @@ namespace BLL
                         componentStatus = axEnteghalComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         componentStatus = axEnteghalComponentStatus.ErrorInConnectionString;
                         break;
@@ -321,7 +321,7 @@ namespace BLL
                         componentStatus = axEnteghalComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         componentStatus = axEnteghalComponentStatus.ErrorInConnectionString;
                         break;
@@ -356,7 +356,7 @@ namespace BLL
                         componentStatus = axEnteghalComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         componentStatus = axEnteghalComponentStatus.ErrorInConnectionString;
                         break;

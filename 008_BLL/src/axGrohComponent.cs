@@ -46,7 +46,7 @@ namespace BLL
 
                 // ErrorInConnectionString is kept apart from UnhandledError, so a caller can tell
                 // a connection-string problem from other failures.
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -81,7 +81,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -111,7 +111,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -140,7 +140,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -169,7 +169,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -199,7 +199,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -228,7 +228,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -258,7 +258,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -286,7 +286,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -315,7 +315,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -344,7 +344,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -373,7 +373,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -402,7 +402,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -431,7 +431,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -460,7 +460,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -489,7 +489,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -518,7 +518,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -547,7 +547,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -576,7 +576,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -605,7 +605,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -634,7 +634,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -663,7 +663,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -692,7 +692,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -721,7 +721,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -749,7 +749,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -777,7 +777,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -805,7 +805,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -835,7 +835,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -868,7 +868,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -897,7 +897,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -926,7 +926,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -954,7 +954,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -983,7 +983,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1011,7 +1011,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1040,7 +1040,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1068,7 +1068,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1097,7 +1097,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1125,7 +1125,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1154,7 +1154,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1182,7 +1182,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1211,7 +1211,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1239,7 +1239,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1268,7 +1268,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1296,7 +1296,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1327,7 +1327,7 @@ namespace BLL
                     status = BLL.OperationStatus.axGrohComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.OperationStatus.axGrohComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1360,7 +1360,7 @@ namespace BLL
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1391,7 +1391,7 @@ namespace BLL
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1420,7 +1420,7 @@ namespace BLL
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1448,7 +1448,7 @@ namespace BLL
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1477,7 +1477,7 @@ namespace BLL
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1506,7 +1506,7 @@ namespace BLL
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1535,7 +1535,7 @@ namespace BLL
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1563,7 +1563,7 @@ namespace BLL
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1591,7 +1591,7 @@ namespace BLL
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1620,7 +1620,7 @@ namespace BLL
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1649,7 +1649,7 @@ namespace BLL
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1678,7 +1678,7 @@ namespace BLL
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1707,7 +1707,7 @@ namespace BLL
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1736,7 +1736,7 @@ namespace BLL
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     return status;
 
@@ -1765,7 +1765,7 @@ namespace BLL
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     return status;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     return status;
 

@@ -42,7 +42,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -71,7 +71,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -99,7 +99,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -131,7 +131,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -160,7 +160,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -189,7 +189,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -218,7 +218,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -248,7 +248,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -276,7 +276,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -307,7 +307,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -337,7 +337,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -368,7 +368,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -397,7 +397,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -426,7 +426,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -455,7 +455,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -486,7 +486,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -515,7 +515,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -544,7 +544,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -572,7 +572,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -601,7 +601,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -642,7 +642,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -670,7 +670,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -698,7 +698,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -727,7 +727,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -754,7 +754,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -783,7 +783,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -811,7 +811,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -840,7 +840,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -868,7 +868,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -897,7 +897,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -926,7 +926,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -956,7 +956,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -986,7 +986,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1016,7 +1016,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1045,7 +1045,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1072,7 +1072,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1102,7 +1102,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1132,7 +1132,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1161,7 +1161,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1190,7 +1190,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1218,7 +1218,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1247,7 +1247,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1276,7 +1276,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1305,7 +1305,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1335,7 +1335,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1364,7 +1364,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1392,7 +1392,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1419,7 +1419,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1451,7 +1451,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     operationStatus = OperationStatus.axHeaderSanadComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:

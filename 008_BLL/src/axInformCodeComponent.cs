@@ -40,7 +40,7 @@ namespace BLL
                     }
                 // Connection-string problems are kept separate from UnhandledError so callers can
                 // tell a configuration problem from a failed insert.
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         status = OperationStatus.axInformCodeComponentStatus.ErrorInConnectionString;
                         break;
@@ -86,7 +86,7 @@ namespace BLL
                         status = OperationStatus.axInformCodeComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         status = OperationStatus.axInformCodeComponentStatus.ErrorInConnectionString;
                         break;
@@ -130,7 +130,7 @@ namespace BLL
                         status = OperationStatus.axInformCodeComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         status = OperationStatus.axInformCodeComponentStatus.ErrorInConnectionString;
                         break;

@@ -41,7 +41,7 @@ namespace BLL
                         status = OperationStatus.axJariComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         status = OperationStatus.axJariComponentStatus.ErrorInConnectionString;
                         break;
@@ -87,7 +87,7 @@ namespace BLL
                         status = OperationStatus.axJariComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         status = OperationStatus.axJariComponentStatus.ErrorInConnectionString;
                         break;
@@ -129,7 +129,7 @@ namespace BLL
                         status = OperationStatus.axJariComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         status = OperationStatus.axJariComponentStatus.ErrorInConnectionString;
                         break;
@@ -173,7 +173,7 @@ namespace BLL
                         status = OperationStatus.axJariComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         status = OperationStatus.axJariComponentStatus.ErrorInConnectionString;
                         break;
@@ -217,7 +217,7 @@ namespace BLL
                         status = OperationStatus.axJariComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         status = OperationStatus.axJariComponentStatus.ErrorInConnectionString;
                         break;
@@ -257,7 +257,7 @@ namespace BLL
                         status = OperationStatus.axJariComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         status = OperationStatus.axJariComponentStatus.ErrorInConnectionString;
                         break;
@@ -297,7 +297,7 @@ namespace BLL
                         status = OperationStatus.axJariComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         status = OperationStatus.axJariComponentStatus.ErrorInConnectionString;
                         break;
@@ -336,7 +336,7 @@ namespace BLL
                         status = OperationStatus.axJariComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         status = OperationStatus.axJariComponentStatus.ErrorInConnectionString;
                         break;
@@ -376,7 +376,7 @@ namespace BLL
                         status = OperationStatus.axJariComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         status = OperationStatus.axJariComponentStatus.ErrorInConnectionString;
                         break;
@@ -418,7 +418,7 @@ namespace BLL
                         status = OperationStatus.axJariComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         status = OperationStatus.axJariComponentStatus.ErrorInConnectionString;
                         break;

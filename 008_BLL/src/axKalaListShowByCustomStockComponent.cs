@@ -34,7 +34,7 @@ namespace BLL
                     cs1 = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs1 = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -64,7 +64,7 @@ namespace BLL
                     cs1 = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs1 = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -95,7 +95,7 @@ namespace BLL
                     cs1 = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs1 = ComponentStatus.ErrorInConnectionString;
                     break;
 

@@ -34,7 +34,7 @@ namespace BLL
                     cs = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -65,7 +65,7 @@ namespace BLL
                     cs = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -98,7 +98,7 @@ namespace BLL
                     cs = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -129,7 +129,7 @@ namespace BLL
                     cs = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
 

@@ -30,7 +30,7 @@ namespace BLL
                     cs = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -61,7 +61,7 @@ namespace BLL
                     cs = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -118,7 +118,7 @@ namespace BLL
                     cs = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -149,7 +149,7 @@ namespace BLL
                     cs = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -182,7 +182,7 @@ namespace BLL
                     cs = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
 

@@ -27,20 +27,20 @@ namespace BLL
             // is what the caller sees after this returns.
             switch (lfaList.InsertLinkFaktorByAnbarList(axLink))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.SuccessfulOperation:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     CStatus = ComponentStatus.OperationSuccessful;
                     break;
                 // An exception caught in the data layer reaches the caller only as UnhandledError.
                 // The exception itself does not pass this boundary.
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     CStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     CStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 // InvalidInputValue becomes InvalidArgument, so callers can tell bad input apart
                 // from connection and unexpected failures.
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidInputValue:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     CStatus = ComponentStatus.InvalidArgument;
                     break;
             }
@@ -61,16 +61,16 @@ namespace BLL
             DALC.axLinkFaktorByAnbarListComponentDB lfaList = new DALC.axLinkFaktorByAnbarListComponentDB();
             switch (lfaList.DeleteLinkFaktorByAnbarList(axLink))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.SuccessfulOperation:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     CStatus = ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     CStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     CStatus = ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidInputValue:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     CStatus = ComponentStatus.InvalidArgument;
                     break;
             }
@@ -92,16 +92,16 @@ namespace BLL
             DALC.axLinkFaktorByAnbarListComponentDB lfaList = new DALC.axLinkFaktorByAnbarListComponentDB();
             switch (lfaList.DeleteAllLinkByAnbarList(axLink))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.SuccessfulOperation:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     CStatus = ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     CStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     CStatus = ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidInputValue:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     CStatus = ComponentStatus.InvalidArgument;
                     break;
             }
@@ -118,16 +118,16 @@ namespace BLL
             DALC.axLinkFaktorByAnbarListComponentDB lfaList = new DALC.axLinkFaktorByAnbarListComponentDB();
             switch (lfaList.DeleteAllLinkByFaktor(axLink))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.SuccessfulOperation:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     CStatus = ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     CStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     CStatus = ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidInputValue:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     CStatus = ComponentStatus.InvalidArgument;
                     break;
             }
@@ -149,16 +149,16 @@ namespace BLL
             DALC.axLinkFaktorByAnbarListComponentDB lfaList = new DALC.axLinkFaktorByAnbarListComponentDB();
             switch (lfaList.LoadLinkAnbarFromFaktorID(axLink))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.SuccessfulOperation:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     CStatus = ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     CStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     CStatus = ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidInputValue:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     CStatus = ComponentStatus.InvalidArgument;
                     break;
             }
@@ -175,16 +175,16 @@ namespace BLL
             DALC.axLinkFaktorByAnbarListComponentDB lfaList = new DALC.axLinkFaktorByAnbarListComponentDB();
             switch (lfaList.LoadLinkFaktorFromAnbarID(axLink))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.SuccessfulOperation:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     CStatus = ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     CStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     CStatus = ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidInputValue:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     CStatus = ComponentStatus.InvalidArgument;
                     break;
             }
@@ -205,16 +205,16 @@ namespace BLL
             DALC.axLinkFaktorByAnbarListComponentDB dl = new DALC.axLinkFaktorByAnbarListComponentDB();
             switch (dl.IsLinkFaktorAndAnbar(axLink))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.SuccessfulOperation:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     CStatus = ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     CStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     CStatus = ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidInputValue:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     CStatus = ComponentStatus.InvalidArgument;
                     break;
             }
@@ -234,16 +234,16 @@ namespace BLL
             DALC.axLinkFaktorByAnbarListComponentDB dl = new DALC.axLinkFaktorByAnbarListComponentDB();
             switch (dl.LoadCountFormAnbarLinkedByFaktor(axLink))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.SuccessfulOperation:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     CStatus = ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     CStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     CStatus = ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidInputValue:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     CStatus = ComponentStatus.InvalidArgument;
                     break;
             }
@@ -260,16 +260,16 @@ namespace BLL
             DALC.axLinkFaktorByAnbarListComponentDB dl = new DALC.axLinkFaktorByAnbarListComponentDB();
             switch (dl.LoadCountFormFaktorLinkedByAnbar(axLink))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.SuccessfulOperation:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     CStatus = ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     CStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     CStatus = ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidInputValue:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     CStatus = ComponentStatus.InvalidArgument;
                     break;
             }
@@ -291,16 +291,16 @@ namespace BLL
             DALC.axLinkFaktorByAnbarListComponentDB dl = new DALC.axLinkFaktorByAnbarListComponentDB();
             switch (dl.LoadLinkedByAnbarListFaktors(_dt, _ivLst))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.SuccessfulOperation:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     CStatus = ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     CStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     CStatus = ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidInputValue:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     CStatus = ComponentStatus.InvalidArgument;
                     break;
             }
@@ -317,16 +317,16 @@ namespace BLL
             DALC.axLinkFaktorByAnbarListComponentDB dl = new DALC.axLinkFaktorByAnbarListComponentDB();
             switch (dl.LoadLinkedFaktorByListAnbars(_dt, _axLst))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.SuccessfulOperation:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     CStatus = ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     CStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     CStatus = ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidInputValue:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     CStatus = ComponentStatus.InvalidArgument;
                     break;
             }
@@ -349,16 +349,16 @@ namespace BLL
             // caller unchanged.
             switch (dl.ReturnDataAnbarFromFaktorID(_ID, _fieldName,_Tashkis, out _val))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.SuccessfulOperation:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     CStatus = ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     CStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     CStatus = ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidInputValue:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     CStatus = ComponentStatus.InvalidArgument;
                     break;
             }
@@ -378,16 +378,16 @@ namespace BLL
             DALC.axLinkFaktorByAnbarListComponentDB dl = new DALC.axLinkFaktorByAnbarListComponentDB();
             switch (dl.ReturnDataFaktorFromAnbarID(_ID, _fieldName, _Tashkis, out _val))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.SuccessfulOperation:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     CStatus = ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     CStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     CStatus = ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidInputValue:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     CStatus = ComponentStatus.InvalidArgument;
                     break;
             }

@@ -18,16 +18,16 @@ namespace BLL
             DALC.axLinkFishHogugByHeaderSanadComponentDB lhs = new DALC.axLinkFishHogugByHeaderSanadComponentDB();
             switch (lhs.InsertLinkFishHogugByHeaderSanad(axLink))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.SuccessfulOperation:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     CStatus = ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     CStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     CStatus = ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidInputValue:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     CStatus = ComponentStatus.InvalidArgument;
                     break;
             }
@@ -49,16 +49,16 @@ namespace BLL
             DALC.axLinkFishHogugByHeaderSanadComponentDB lhs = new DALC.axLinkFishHogugByHeaderSanadComponentDB();
             switch (lhs.LoadCountLinkFishHogugByHeaderSanad(axLink))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.SuccessfulOperation:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     CStatus = ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     CStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     CStatus = ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidInputValue:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     CStatus = ComponentStatus.InvalidArgument;
                     break;
             }

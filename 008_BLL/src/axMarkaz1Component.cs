@@ -35,7 +35,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -64,7 +64,7 @@ namespace BLL
                     axOut = OperationStatus.axMarkaz1ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = OperationStatus.axMarkaz1ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -93,7 +93,7 @@ namespace BLL
                     axOut = OperationStatus.axMarkaz1ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = OperationStatus.axMarkaz1ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -121,7 +121,7 @@ namespace BLL
                     axOut = OperationStatus.axMarkaz1ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = OperationStatus.axMarkaz1ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -150,7 +150,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -175,7 +175,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -205,7 +205,7 @@ namespace BLL
                         axOut = OperationStatus.axMarkaz1ComponentStatus.UnhandledError;
                         break;
 
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axOut = OperationStatus.axMarkaz1ComponentStatus.ErrorInConnectionString;
                         break;
 
@@ -234,7 +234,7 @@ namespace BLL
                     axOut = OperationStatus.axMarkaz1ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = OperationStatus.axMarkaz1ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -263,7 +263,7 @@ namespace BLL
                     axOut = OperationStatus.axMarkaz1ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = OperationStatus.axMarkaz1ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -292,7 +292,7 @@ namespace BLL
                     axOut = OperationStatus.axMarkaz1ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = OperationStatus.axMarkaz1ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -321,7 +321,7 @@ namespace BLL
                     axOut = OperationStatus.axMarkaz1ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = OperationStatus.axMarkaz1ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -349,7 +349,7 @@ namespace BLL
                     axOut = OperationStatus.axMarkaz1ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = OperationStatus.axMarkaz1ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -379,7 +379,7 @@ namespace BLL
                         axOut = OperationStatus.axMarkaz1ComponentStatus.UnhandledError;
                         break;
 
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axOut = OperationStatus.axMarkaz1ComponentStatus.ErrorInConnectionString;
                         break;
 
@@ -409,7 +409,7 @@ namespace BLL
                     axOut = OperationStatus.axMarkaz1ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = OperationStatus.axMarkaz1ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -436,7 +436,7 @@ namespace BLL
                     axOut = OperationStatus.axMarkaz1ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = OperationStatus.axMarkaz1ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -465,7 +465,7 @@ namespace BLL
                     axOut = OperationStatus.axMarkaz1ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = OperationStatus.axMarkaz1ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -490,7 +490,7 @@ namespace BLL
                     axOut = OperationStatus.axMarkaz1ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = OperationStatus.axMarkaz1ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -515,7 +515,7 @@ namespace BLL
                     axOut = OperationStatus.axMarkaz1ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = OperationStatus.axMarkaz1ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -544,7 +544,7 @@ namespace BLL
                         axOut = OperationStatus.axMarkaz1ComponentStatus.UnhandledError;
                         break;
 
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axOut = OperationStatus.axMarkaz1ComponentStatus.ErrorInConnectionString;
                         break;
 
@@ -577,7 +577,7 @@ namespace BLL
                     axOut = OperationStatus.axMarkaz1ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = OperationStatus.axMarkaz1ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -608,7 +608,7 @@ namespace BLL
 
                     // Unlike the other methods in this class, a connection-string failure is
                     // reported to the caller as UnhandledError, not ErrorInConnectionString.
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         axOut = OperationStatus.axMarkaz1ComponentStatus.UnhandledError;
                         break;
 
@@ -644,7 +644,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -669,7 +669,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -694,7 +694,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -719,7 +719,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -744,7 +744,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -769,7 +769,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -794,7 +794,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -819,7 +819,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -844,7 +844,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -869,7 +869,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -894,7 +894,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -919,7 +919,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -944,7 +944,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -970,7 +970,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -998,7 +998,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1027,7 +1027,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1052,7 +1052,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1077,7 +1077,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1105,7 +1105,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1134,7 +1134,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1158,7 +1158,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1182,7 +1182,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1207,7 +1207,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1236,7 +1236,7 @@ namespace BLL
                     axOut = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     axOut = ComponentStatus.ErrorInConnectionString;
                     break;
 

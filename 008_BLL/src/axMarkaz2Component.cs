@@ -32,13 +32,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = OperationStatus.axMarkaz2ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = OperationStatus.axMarkaz2ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = OperationStatus.axMarkaz2ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = OperationStatus.axMarkaz2ComponentStatus.InvalidArgument;
                     break;
 
@@ -65,13 +65,13 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                         Result = OperationStatus.axMarkaz2ComponentStatus.OperationSuccessful;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         Result = OperationStatus.axMarkaz2ComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         Result = OperationStatus.axMarkaz2ComponentStatus.ErrorInConnectionString;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                         Result = OperationStatus.axMarkaz2ComponentStatus.InvalidArgument;
                         break;
 
@@ -96,13 +96,13 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                         Result = OperationStatus.axMarkaz2ComponentStatus.OperationSuccessful;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         Result = OperationStatus.axMarkaz2ComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         Result = OperationStatus.axMarkaz2ComponentStatus.ErrorInConnectionString;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                         Result = OperationStatus.axMarkaz2ComponentStatus.InvalidArgument;
                         break;
                 }
@@ -124,13 +124,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = OperationStatus.axMarkaz2ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = OperationStatus.axMarkaz2ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = OperationStatus.axMarkaz2ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = OperationStatus.axMarkaz2ComponentStatus.InvalidArgument;
                     break;
             }
@@ -154,13 +154,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = OperationStatus.axMarkaz2ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = OperationStatus.axMarkaz2ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = OperationStatus.axMarkaz2ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = OperationStatus.axMarkaz2ComponentStatus.InvalidArgument;
                     break;
             }
@@ -181,13 +181,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = OperationStatus.axMarkaz2ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = OperationStatus.axMarkaz2ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = OperationStatus.axMarkaz2ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = OperationStatus.axMarkaz2ComponentStatus.InvalidArgument;
                     break;
             }
@@ -209,13 +209,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = OperationStatus.axMarkaz2ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = OperationStatus.axMarkaz2ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = OperationStatus.axMarkaz2ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = OperationStatus.axMarkaz2ComponentStatus.InvalidArgument;
                     break;
             }
@@ -239,9 +239,9 @@ namespace BLL
                     // Unlike every other method in this class, update maps all three data-layer
                     // failure kinds to UnhandledError. Callers therefore cannot tell a
                     // connection-string or argument error apart from any other failure.
-                    case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
-                    case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
-                    case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
+                    case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                         Result = OperationStatus.axMarkaz2ComponentStatus.UnhandledError;
                         break;
                 }
@@ -269,13 +269,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = OperationStatus.axMarkaz2ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = OperationStatus.axMarkaz2ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = OperationStatus.axMarkaz2ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = OperationStatus.axMarkaz2ComponentStatus.InvalidArgument;
                     break;
             }
@@ -295,13 +295,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = OperationStatus.axMarkaz2ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = OperationStatus.axMarkaz2ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = OperationStatus.axMarkaz2ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = OperationStatus.axMarkaz2ComponentStatus.InvalidArgument;
                     break;
 
@@ -323,13 +323,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = OperationStatus.axMarkaz2ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = OperationStatus.axMarkaz2ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = OperationStatus.axMarkaz2ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = OperationStatus.axMarkaz2ComponentStatus.InvalidArgument;
                     break;
 
@@ -351,13 +351,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = OperationStatus.axMarkaz2ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = OperationStatus.axMarkaz2ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = OperationStatus.axMarkaz2ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = OperationStatus.axMarkaz2ComponentStatus.InvalidArgument;
                     break;
             }
@@ -376,13 +376,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = OperationStatus.axMarkaz2ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = OperationStatus.axMarkaz2ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = OperationStatus.axMarkaz2ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = OperationStatus.axMarkaz2ComponentStatus.InvalidArgument;
                     break;
             }
@@ -401,13 +401,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = OperationStatus.axMarkaz2ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = OperationStatus.axMarkaz2ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = OperationStatus.axMarkaz2ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = OperationStatus.axMarkaz2ComponentStatus.InvalidArgument;
                     break;
             }
@@ -426,13 +426,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = OperationStatus.axMarkaz2ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = OperationStatus.axMarkaz2ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = OperationStatus.axMarkaz2ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = OperationStatus.axMarkaz2ComponentStatus.InvalidArgument;
                     break;
             }
@@ -451,13 +451,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = OperationStatus.axMarkaz2ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = OperationStatus.axMarkaz2ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = OperationStatus.axMarkaz2ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = OperationStatus.axMarkaz2ComponentStatus.InvalidArgument;
                     break;
             }
@@ -480,13 +480,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = OperationStatus.axMarkaz2ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = OperationStatus.axMarkaz2ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = OperationStatus.axMarkaz2ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = OperationStatus.axMarkaz2ComponentStatus.InvalidArgument;
                     break;
 
@@ -507,13 +507,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -533,13 +533,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -558,13 +558,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -583,13 +583,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -608,13 +608,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -633,13 +633,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -658,13 +658,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -685,13 +685,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -710,13 +710,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -735,13 +735,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -760,13 +760,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -787,13 +787,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -814,13 +814,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -842,13 +842,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -870,13 +870,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -894,13 +894,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -922,13 +922,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -950,13 +950,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -977,13 +977,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -1004,13 +1004,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -1031,13 +1031,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -1059,13 +1059,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -1087,13 +1087,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -1111,13 +1111,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -1135,13 +1135,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -1162,13 +1162,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -1189,13 +1189,13 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     Result = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnexpectedError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     Result = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConntectionStringError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     Result = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.InputParameterError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     Result = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }

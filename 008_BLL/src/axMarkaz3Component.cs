@@ -52,7 +52,7 @@ namespace BLL
                         case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                             returnValue = OperationStatus.axMarkaz3ComponentStatus.UnhandledError;
                             break;
-                        case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                        case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                             returnValue = OperationStatus.axMarkaz3ComponentStatus.ErrorInConnectionString;
                             break;
                         case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -93,7 +93,7 @@ namespace BLL
                         case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                             returnValue = OperationStatus.axMarkaz3ComponentStatus.UnhandledError;
                             break;
-                        case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                        case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                             returnValue = OperationStatus.axMarkaz3ComponentStatus.ErrorInConnectionString;
                             break;
                         case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -126,7 +126,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         returnValue = OperationStatus.axMarkaz3ComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         returnValue = OperationStatus.axMarkaz3ComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -155,7 +155,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     returnValue = OperationStatus.axMarkaz3ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     returnValue = OperationStatus.axMarkaz3ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -184,7 +184,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     returnValue = OperationStatus.axMarkaz3ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     returnValue = OperationStatus.axMarkaz3ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -212,7 +212,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     returnValue = OperationStatus.axMarkaz3ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     returnValue = OperationStatus.axMarkaz3ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -251,7 +251,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         returnValue = OperationStatus.axMarkaz3ComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         // Unlike every other method in this class, a connection-string error here
                         // is reported as UnhandledError. Callers of Markaz3Update cannot tell it
                         // apart from other failures.
@@ -295,7 +295,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         returnValue = OperationStatus.axMarkaz3ComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         returnValue = OperationStatus.axMarkaz3ComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -329,7 +329,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     returnValue = OperationStatus.axMarkaz3ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     returnValue = OperationStatus.axMarkaz3ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -360,7 +360,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     returnValue = OperationStatus.axMarkaz3ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     returnValue = OperationStatus.axMarkaz3ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -395,7 +395,7 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         returnValue = OperationStatus.axMarkaz3ComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         returnValue = OperationStatus.axMarkaz3ComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -429,7 +429,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     returnValue = OperationStatus.axMarkaz3ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     returnValue = OperationStatus.axMarkaz3ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -461,7 +461,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     returnValue = OperationStatus.axMarkaz3ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     returnValue = OperationStatus.axMarkaz3ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -493,7 +493,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     returnValue = OperationStatus.axMarkaz3ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     returnValue = OperationStatus.axMarkaz3ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -525,7 +525,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     returnValue = OperationStatus.axMarkaz3ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     returnValue = OperationStatus.axMarkaz3ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -558,7 +558,7 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     returnValue = OperationStatus.axMarkaz3ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     returnValue = OperationStatus.axMarkaz3ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -597,7 +597,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -637,7 +637,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -667,7 +667,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -698,7 +698,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -729,7 +729,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -760,7 +760,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -792,7 +792,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -822,7 +822,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -851,7 +851,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -888,7 +888,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -923,7 +923,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -957,7 +957,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -992,7 +992,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1027,7 +1027,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1062,7 +1062,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1097,7 +1097,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1132,7 +1132,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1163,7 +1163,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1191,7 +1191,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1222,7 +1222,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1251,7 +1251,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1282,7 +1282,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1310,7 +1310,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1338,7 +1338,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1366,7 +1366,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1396,7 +1396,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -1425,7 +1425,7 @@ namespace BLL
                     retVal = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 

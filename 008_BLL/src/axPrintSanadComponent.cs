@@ -29,7 +29,7 @@ namespace BLL
           case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
             axRet = OperationStatus.axPrintSanadComponentStatus.UnhandledError;
             break;
-          case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+          case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
             axRet = OperationStatus.axPrintSanadComponentStatus.ErrorInConnectionString;
             break;
           case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -52,7 +52,7 @@ namespace BLL
           case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
             axRet = OperationStatus.axPrintSanadComponentStatus.UnhandledError;
             break;
-          case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+          case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
             axRet = OperationStatus.axPrintSanadComponentStatus.ErrorInConnectionString;
             break;
           case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

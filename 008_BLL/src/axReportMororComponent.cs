@@ -32,7 +32,7 @@ namespace BLL
           case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
             axRet = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
             break;
-          case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+          case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
             axRet = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
             break;
           case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -55,7 +55,7 @@ namespace BLL
             case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
               axRet = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
               break;
-            case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+            case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
               axRet = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
               break;
             case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -79,7 +79,7 @@ namespace BLL
           case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
             axRet = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
             break;
-          case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+          case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
             axRet = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
             break;
           case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -102,7 +102,7 @@ namespace BLL
             case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
               axRet = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
               break;
-            case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+            case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
               axRet = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
               break;
             case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -125,7 +125,7 @@ namespace BLL
             case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
               axRet = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
               break;
-            case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+            case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
               axRet = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
               break;
             case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -148,7 +148,7 @@ namespace BLL
             case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
               axRet = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
               break;
-            case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+            case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
               axRet = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
               break;
             case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

@@ -30,7 +30,7 @@ namespace BLL
               return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
             case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
               return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-            case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+            case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
               return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
             case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
               return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;     
@@ -54,7 +54,7 @@ namespace BLL
               return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
             case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
               return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-            case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+            case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
               return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
             case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
               return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;     
@@ -86,7 +86,7 @@ namespace BLL
               return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
             case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
               return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-            case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+            case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
               return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
             case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
               return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -107,7 +107,7 @@ namespace BLL
               return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
             case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
               return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-            case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+            case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
               return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
             case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
               return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -128,7 +128,7 @@ namespace BLL
             return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
           case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
             return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-          case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+          case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
             return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
           case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
             return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;

@@ -28,7 +28,7 @@ namespace BLL
           case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
             axRet = OperationStatus.axSanadPrintComponentStatus.UnhandledError;
             break;
-          case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+          case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
             axRet = OperationStatus.axSanadPrintComponentStatus.ErrorInConnectionString;
             break;
           case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -51,7 +51,7 @@ namespace BLL
           case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
             axRet = OperationStatus.axSanadPrintComponentStatus.UnhandledError;
             break;
-          case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+          case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
             axRet = OperationStatus.axSanadPrintComponentStatus.ErrorInConnectionString;
             break;
           case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -75,7 +75,7 @@ namespace BLL
           case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
             axRet = OperationStatus.axSanadPrintComponentStatus.UnhandledError;
             break;
-          case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+          case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
             axRet = OperationStatus.axSanadPrintComponentStatus.ErrorInConnectionString;
             break;
           case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

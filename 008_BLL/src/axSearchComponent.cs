@@ -25,7 +25,7 @@ namespace BLL
               case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                   axRet = OperationStatus.axSearchComponentStatus.UnhandledError;
                   break;
-              case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+              case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                   axRet = OperationStatus.axSearchComponentStatus.ErrorInConnectionString;
                   break;
               case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

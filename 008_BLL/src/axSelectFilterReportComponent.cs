@@ -28,7 +28,7 @@ namespace BLL
           case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
             axRet = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
             break;
-          case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+          case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
             axRet = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
             break;
           case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -52,7 +52,7 @@ namespace BLL
           case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
             axRet = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
             break;
-          case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+          case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
             axRet = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
             break;
           case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -77,7 +77,7 @@ namespace BLL
           case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
             axRet = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
             break;
-          case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+          case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
             axRet = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
             break;
           case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

@@ -65,7 +65,7 @@ namespace BLL
                     componentStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     componentStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -97,7 +97,7 @@ namespace BLL
                     componentStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     componentStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -129,7 +129,7 @@ namespace BLL
                     componentStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     componentStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -208,7 +208,7 @@ namespace BLL
                     componentStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     componentStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -258,7 +258,7 @@ namespace BLL
                     componentStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     componentStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -290,7 +290,7 @@ namespace BLL
                     componentStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     componentStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -322,7 +322,7 @@ namespace BLL
                     componentStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     componentStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -354,7 +354,7 @@ namespace BLL
                     componentStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     componentStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -386,7 +386,7 @@ namespace BLL
                     componentStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     componentStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -417,7 +417,7 @@ namespace BLL
                     componentStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     componentStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 

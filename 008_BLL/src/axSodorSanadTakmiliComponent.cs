@@ -35,7 +35,7 @@ namespace BLL
                     componentStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     componentStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -67,7 +67,7 @@ namespace BLL
                     componentStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     componentStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -99,7 +99,7 @@ namespace BLL
                     componentStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     componentStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 

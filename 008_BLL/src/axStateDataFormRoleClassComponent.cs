@@ -27,7 +27,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -51,7 +51,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -73,7 +73,7 @@ namespace BLL
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
 
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
                 case GeneralDAL.OperationStatus.InvalidArgument:

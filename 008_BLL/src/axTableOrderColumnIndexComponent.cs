@@ -36,13 +36,13 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                         retStat = LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.OperationError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         // OperationError maps to UnhandledError. Screens that test for
                         // UnhandledError therefore see every data-layer failure that is not a
                         // connection or argument problem.
                         retStat = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ConnectionError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         retStat = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -72,10 +72,10 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                         retStat = LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.OperationError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         retStat = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ConnectionError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         retStat = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -101,10 +101,10 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                         retStat = LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.OperationError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         retStat = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ConnectionError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         retStat = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

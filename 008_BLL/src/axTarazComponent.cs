@@ -30,12 +30,12 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                         retStat = OperationStatus.axTarazComponentStatus.OperationSuccessful;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.OperationError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         // Data-layer OperationError is reported as UnhandledError in every method
                         // of this class.
                         retStat = OperationStatus.axTarazComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ConnectionError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         retStat = OperationStatus.axTarazComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -64,10 +64,10 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStat = OperationStatus.axTarazComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.OperationError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStat = OperationStatus.axTarazComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStat = OperationStatus.axTarazComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -93,10 +93,10 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStat = OperationStatus.axTarazComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.OperationError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStat = OperationStatus.axTarazComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStat = OperationStatus.axTarazComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -122,10 +122,10 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStat = OperationStatus.axTarazComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.OperationError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStat = OperationStatus.axTarazComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStat = OperationStatus.axTarazComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -151,10 +151,10 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStat = OperationStatus.axTarazComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.OperationError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStat = OperationStatus.axTarazComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStat = OperationStatus.axTarazComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -181,10 +181,10 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStat = OperationStatus.axTarazComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.OperationError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStat = OperationStatus.axTarazComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStat = OperationStatus.axTarazComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -210,10 +210,10 @@ namespace BLL
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStat = OperationStatus.axTarazComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.OperationError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStat = OperationStatus.axTarazComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStat = OperationStatus.axTarazComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

@@ -21,9 +21,9 @@ namespace BLL
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
-                case DALC.LIB.GeneralDAL.OperationStatus.OperationError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionError:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return LIB.GeneralBLL.ComponentStatus.InvalidArgument;

@@ -25,10 +25,10 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                         retStat = OperationStatus.axVahedComponentStatus.OperationSuccessful;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.OperationError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         retStat = OperationStatus.axVahedComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ConnectionError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         retStat = OperationStatus.axVahedComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -61,10 +61,10 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                         retStat = OperationStatus.axVahedComponentStatus.OperationSuccessful;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.OperationError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         retStat = OperationStatus.axVahedComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ConnectionError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         retStat = OperationStatus.axVahedComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -95,10 +95,10 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                         retStat = OperationStatus.axVahedComponentStatus.OperationSuccessful;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.OperationError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         retStat = OperationStatus.axVahedComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ConnectionError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         retStat = OperationStatus.axVahedComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -131,10 +131,10 @@ namespace BLL
                         case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                             retStat = OperationStatus.axVahedComponentStatus.OperationSuccessful;
                             break;
-                        case DALC.LIB.GeneralDAL.OperationStatus.OperationError:
+                        case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                             retStat = OperationStatus.axVahedComponentStatus.UnhandledError;
                             break;
-                        case DALC.LIB.GeneralDAL.OperationStatus.ConnectionError:
+                        case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                             retStat = OperationStatus.axVahedComponentStatus.ErrorInConnectionString;
                             break;
                         case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -167,10 +167,10 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                         retStat = OperationStatus.axVahedComponentStatus.OperationSuccessful;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.OperationError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         retStat = OperationStatus.axVahedComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ConnectionError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         retStat = OperationStatus.axVahedComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -201,10 +201,10 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                         retStat = OperationStatus.axVahedComponentStatus.OperationSuccessful;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.OperationError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         retStat = OperationStatus.axVahedComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ConnectionError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         retStat = OperationStatus.axVahedComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -237,10 +237,10 @@ namespace BLL
                    case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                         retStat = OperationStatus.axVahedComponentStatus.OperationSuccessful;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.OperationError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         retStat = OperationStatus.axVahedComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ConnectionError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         retStat = OperationStatus.axVahedComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

@@ -27,10 +27,10 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                         retStat = LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.OperationError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         retStat = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ConnectionError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         retStat = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -58,10 +58,10 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                         retStat = LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.OperationError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         retStat = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ConnectionError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         retStat = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -89,10 +89,10 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                         retStat = LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.OperationError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         retStat = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ConnectionError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         retStat = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -121,10 +121,10 @@ namespace BLL
                     case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                         retStat = LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.OperationError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                         retStat = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                         break;
-                    case DALC.LIB.GeneralDAL.OperationStatus.ConnectionError:
+                    case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                         retStat = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                         break;
                     case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

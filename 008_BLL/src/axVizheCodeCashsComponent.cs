@@ -30,19 +30,19 @@ namespace BLL
 
         switch (componentDB.Insert(axList))
         {
-            case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+            case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                 status = GeneralBLL.ComponentStatus.OperationSuccessful;
                 break;
-            case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+            case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                 status = GeneralBLL.ComponentStatus.UnhandledError;
                 break;
 
-            case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+            case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                 status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 break;
             // A SQL failure is reported as InvalidArgument, so the caller cannot tell a rejected
             // argument from a failing statement.
-            case DALC.LIB.GeneralDAL.OperationStatus.SqlFailure:
+            case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
 
                 status = GeneralBLL.ComponentStatus.InvalidArgument;
                 break;
@@ -60,17 +60,17 @@ namespace BLL
             axVizheCodeCashsComponentDB componentDB = new axVizheCodeCashsComponentDB();
             switch (componentDB.Load(axList))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     status = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     status = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.SqlFailure:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
 
                     status = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
@@ -88,17 +88,17 @@ namespace BLL
             axVizheCodeCashsComponentDB componentDB = new axVizheCodeCashsComponentDB();
             switch (componentDB.LoadList(axList))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     status = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     status = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.SqlFailure:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
 
                     status = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
@@ -116,17 +116,17 @@ namespace BLL
             axVizheCodeCashsComponentDB componentDB = new axVizheCodeCashsComponentDB();
             switch (componentDB.DeleteAll())
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     status = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     status = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.SqlFailure:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
 
                     status = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;

@@ -29,18 +29,18 @@ namespace BLL
 
         switch (componentDB.Insert(axList))
         {
-            case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+            case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                 status = GeneralBLL.ComponentStatus.OperationSuccessful;
                 break;
-            case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+            case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                 status = GeneralBLL.ComponentStatus.UnhandledError;
                 break;
 
-            case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+            case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                 status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 break;
             // SqlFailure becomes InvalidArgument, as in every other method of this layer.
-            case DALC.LIB.GeneralDAL.OperationStatus.SqlFailure:
+            case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
 
                 status = GeneralBLL.ComponentStatus.InvalidArgument;
                 break;
@@ -57,17 +57,17 @@ namespace BLL
             axVizheCodeGrohDaraeiComponentDB componentDB = new axVizheCodeGrohDaraeiComponentDB();
             switch (componentDB.Load(axList))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     status = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     status = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.SqlFailure:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
 
                     status = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
@@ -85,17 +85,17 @@ namespace BLL
             axVizheCodeGrohDaraeiComponentDB componentDB = new axVizheCodeGrohDaraeiComponentDB();
             switch (componentDB.LoadList(axList))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     status = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     status = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.SqlFailure:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
 
                     status = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
@@ -113,17 +113,17 @@ namespace BLL
             axVizheCodeGrohDaraeiComponentDB componentDB = new axVizheCodeGrohDaraeiComponentDB();
             switch (componentDB.DeleteAll())
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     status = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     status = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.SqlFailure:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
 
                     status = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;

@@ -27,18 +27,18 @@ namespace BLL
 
             switch (componentDB.InsertNewYear(axYr,axBack))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     status =OperationStatus.axYearComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     status = BLL.OperationStatus.axYearComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status =OperationStatus.axYearComponentStatus.ErrorInConnectionString;
                     break;
                 // SqlFailure maps to InvalidArgument here and in every method below.
-                case DALC.LIB.GeneralDAL.OperationStatus.SqlFailure:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
 
                     status = OperationStatus.axYearComponentStatus.InvalidArgument;
                     break;
@@ -57,17 +57,17 @@ namespace BLL
                       
             switch (componentDB.CreatDataBase(axdtBase))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     status = OperationStatus.axYearComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     status = BLL.OperationStatus.axYearComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = OperationStatus.axYearComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.SqlFailure:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     status = OperationStatus.axYearComponentStatus.InvalidArgument;
                     break;
             }
@@ -84,17 +84,17 @@ namespace BLL
 
             switch (componentDB.FetchTableDataBase(axdtBase))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     status = OperationStatus.axYearComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     status = BLL.OperationStatus.axYearComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = OperationStatus.axYearComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.SqlFailure:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
 
                     status = OperationStatus.axYearComponentStatus.InvalidArgument;
                     break;
@@ -120,17 +120,17 @@ namespace BLL
         }
             switch (componentDB.SetVersionDataBase(axdtBase))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     status = OperationStatus.axYearComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     status = OperationStatus.axYearComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = OperationStatus.axYearComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.SqlFailure:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
 
                     status = OperationStatus.axYearComponentStatus.InvalidArgument;
                     break;
@@ -187,17 +187,17 @@ namespace BLL
 
             switch (componentDB.LoadYear(axYr))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     status = OperationStatus.axYearComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     status = BLL.OperationStatus.axYearComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = OperationStatus.axYearComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.SqlFailure:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
 
                     status = OperationStatus.axYearComponentStatus.InvalidArgument;
                     break;
@@ -215,17 +215,17 @@ namespace BLL
 
             switch (componentDB.RemoveFontName())
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     status = OperationStatus.axYearComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     status = BLL.OperationStatus.axYearComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = OperationStatus.axYearComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.SqlFailure:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
 
                     status = OperationStatus.axYearComponentStatus.InvalidArgument;
                     break;
@@ -243,17 +243,17 @@ namespace BLL
 
             switch (componentDB.InsertNewYear(dtBase))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     status = OperationStatus.axYearComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     status = BLL.OperationStatus.axYearComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = OperationStatus.axYearComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.SqlFailure:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
 
                     status = OperationStatus.axYearComponentStatus.InvalidArgument;
                     break;
@@ -273,17 +273,17 @@ namespace BLL
 
             switch (componentDB.ReturnCountSalExist(dtBase))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     status = OperationStatus.axYearComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     status = BLL.OperationStatus.axYearComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = OperationStatus.axYearComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.SqlFailure:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
 
                     status = OperationStatus.axYearComponentStatus.InvalidArgument;
                     break;
@@ -304,17 +304,17 @@ namespace BLL
 
             switch (componentDB.RemoveAllSTOREDPROCEDURE(axDt))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     status = OperationStatus.axYearComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     status = BLL.OperationStatus.axYearComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = OperationStatus.axYearComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.SqlFailure:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
 
                     status = OperationStatus.axYearComponentStatus.InvalidArgument;
                     break;
@@ -334,17 +334,17 @@ namespace BLL
 
             switch (componentDB.InsertFieldToTable(axDt))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     status = OperationStatus.axYearComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     status = BLL.OperationStatus.axYearComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = OperationStatus.axYearComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.SqlFailure:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
 
                     status = OperationStatus.axYearComponentStatus.InvalidArgument;
                     break;
@@ -364,17 +364,17 @@ namespace BLL
 
             switch (componentDB.LoadFieldTable(_dt, axDt))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     status = OperationStatus.axYearComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     status = BLL.OperationStatus.axYearComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = OperationStatus.axYearComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.SqlFailure:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
 
                     status = OperationStatus.axYearComponentStatus.InvalidArgument;
                     break;
@@ -394,17 +394,17 @@ namespace BLL
 
             switch (componentDB.ExcludeDataBaseFromCTL(dtW))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     status = OperationStatus.axYearComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     status = BLL.OperationStatus.axYearComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = OperationStatus.axYearComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.SqlFailure:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
 
                     status = OperationStatus.axYearComponentStatus.InvalidArgument;
                     break;
@@ -426,17 +426,17 @@ namespace BLL
 
             switch (componentDB.EditNewYear(dtBase))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     status = OperationStatus.axYearComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     status = BLL.OperationStatus.axYearComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = OperationStatus.axYearComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.SqlFailure:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
 
                     status = OperationStatus.axYearComponentStatus.InvalidArgument;
                     break;
@@ -460,17 +460,17 @@ namespace BLL
 
             switch (componentDB.FixNameKarbarArshad())
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     status = OperationStatus.axYearComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     status = BLL.OperationStatus.axYearComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = OperationStatus.axYearComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.SqlFailure:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
 
                     status = OperationStatus.axYearComponentStatus.InvalidArgument;
                     break;

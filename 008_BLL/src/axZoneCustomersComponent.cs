@@ -24,13 +24,13 @@ namespace BLL
 
             switch (status)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return GeneralBLL.ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
                 
@@ -54,13 +54,13 @@ namespace BLL
 
             switch (status)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return GeneralBLL.ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
 
@@ -80,13 +80,13 @@ namespace BLL
 
             switch (status)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return GeneralBLL.ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
 
@@ -107,13 +107,13 @@ namespace BLL
 
             switch (status)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successfull:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return GeneralBLL.ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.Exception:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ConnectionFailed:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
 

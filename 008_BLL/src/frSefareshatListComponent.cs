@@ -42,11 +42,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -73,11 +73,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -103,11 +103,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -144,11 +144,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -174,11 +174,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -205,11 +205,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -236,11 +236,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -283,11 +283,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -312,11 +312,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -341,11 +341,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -370,11 +370,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -400,11 +400,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -429,11 +429,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -460,11 +460,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -489,11 +489,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -520,11 +520,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -549,11 +549,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -579,11 +579,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -610,11 +610,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -640,11 +640,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -669,11 +669,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -698,11 +698,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -728,11 +728,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -776,11 +776,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -805,11 +805,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -834,11 +834,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -863,11 +863,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -892,11 +892,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -924,11 +924,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -956,11 +956,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -998,11 +998,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 
@@ -1028,11 +1028,11 @@ namespace BLL
                     act = frSefareshatListComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     act = frSefareshatListComponentStatus.ErrorInConnectionString;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArg:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     act = frSefareshatListComponentStatus.InvalidArgument;
                     break;
 

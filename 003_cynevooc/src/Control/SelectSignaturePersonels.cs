@@ -56,7 +56,7 @@ namespace cynevo.oc.Control
             // stay. Nothing is selected after a successful load.
             UsersComponentDB objLoadGroup = new UsersComponentDB();
             List<OfficialInternalLetter> ArrayListAll = new List<OfficialInternalLetter>();
-            if (objLoadGroup.LoadUserHaveSignature(ArrayListAll) == OperationStatus.Succes)
+            if (objLoadGroup.LoadUserHaveSignature(ArrayListAll) == OperationStatus.OperationSuccessful)
             {
                 cmbSignaturePersonels.Items.Clear();
                 cmbSignaturePersonels.DisplayMember = "NameKarbar";
@@ -80,7 +80,7 @@ namespace cynevo.oc.Control
             // duplicate codes the last match ends up selected, and with no match nothing is
             // selected. Each selection made here raises OnComboBoxValue_SelectedIndexChanged
             // during loading.
-            if (objLoadGroup.LoadAllUser(ArrayListAll) == OperationStatus.Succes)
+            if (objLoadGroup.LoadAllUser(ArrayListAll) == OperationStatus.OperationSuccessful)
             {
                 cmbSignaturePersonels.Items.Clear();
                 cmbSignaturePersonels.DisplayMember = "NameKarbar";

@@ -858,7 +858,7 @@ namespace Acc {
             objCand.CodeTafziliTop = VizheCode.CodeMoeinAshkhasTop;
             objCand.CodeTafziliLast = VizheCode.CodeMoeinAshkhasLast;
             // As in LoadAllCodeHesab, the tree is rebuilt only on Completed.
-            if (objCoding.TafziliShenavarCodeAsliLoad(listCodeHesab,objCand) == DALC.LIB.GeneralDAL.OperationStatus.Completed) {
+            if (objCoding.TafziliShenavarCodeAsliLoad(listCodeHesab,objCand) == DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful) {
                 treDerakht.Nodes.Clear();
 
                 CheckCoding objCheck = new CheckCoding();
@@ -1235,7 +1235,7 @@ namespace Acc {
             axCoding objCand = new axCoding();
             // The tree is cleared and rebuilt only when the load returns Completed. On any other
             // status the existing nodes stay as they are, which after an edit means the old tree.
-            if (objCoding.CodeHesabLoadForList(listCodeHesab, objCand) == DALC.LIB.GeneralDAL.OperationStatus.Completed) {
+            if (objCoding.CodeHesabLoadForList(listCodeHesab, objCand) == DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful) {
                 treDerakht.Nodes.Clear();
 
                 // CodeCheck runs once before the loop, so every entry is measured against the same

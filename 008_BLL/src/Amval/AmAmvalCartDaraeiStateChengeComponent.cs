@@ -29,7 +29,7 @@ namespace BLL.Amval
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retVal = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -59,7 +59,7 @@ namespace BLL.Amval
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retVal = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -91,7 +91,7 @@ namespace BLL.Amval
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retVal = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -122,7 +122,7 @@ namespace BLL.Amval
                  case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                      retVal = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                      break;
-                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                 case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                      retVal = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                      break;
                  case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -153,7 +153,7 @@ namespace BLL.Amval
                  case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                      retVal = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                      break;
-                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                 case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                      retVal = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                      break;
                  case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -188,7 +188,7 @@ namespace BLL.Amval
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retval = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retval = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -220,7 +220,7 @@ namespace BLL.Amval
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retval = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retval = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -251,7 +251,7 @@ namespace BLL.Amval
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retval = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retval = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -335,7 +335,7 @@ namespace BLL.Amval
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retVal = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retVal = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

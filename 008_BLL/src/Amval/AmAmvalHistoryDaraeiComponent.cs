@@ -36,7 +36,7 @@ namespace BLL.Amval
                    cs = ComponentStatus.UnhandledError;
                    break;
 
-               case OperationStatus.ErrorInConnectionString:
+               case OperationStatus.CanNotAccessDB:
                    cs = ComponentStatus.ErrorInConnectionString;
                    break;
 
@@ -66,7 +66,7 @@ namespace BLL.Amval
                    cs = ComponentStatus.UnhandledError;
                    break;
 
-               case OperationStatus.ErrorInConnectionString:
+               case OperationStatus.CanNotAccessDB:
                    cs = ComponentStatus.ErrorInConnectionString;
                    break;
 
@@ -105,7 +105,7 @@ namespace BLL.Amval
                    cs = ComponentStatus.UnhandledError;
                    break;
 
-               case OperationStatus.ErrorInConnectionString:
+               case OperationStatus.CanNotAccessDB:
                    cs = ComponentStatus.ErrorInConnectionString;
                    break;
 
@@ -135,7 +135,7 @@ namespace BLL.Amval
                    cs = ComponentStatus.UnhandledError;
                    break;
 
-               case OperationStatus.ErrorInConnectionString:
+               case OperationStatus.CanNotAccessDB:
                    cs = ComponentStatus.ErrorInConnectionString;
                    break;
 
@@ -165,7 +165,7 @@ namespace BLL.Amval
                    cs = ComponentStatus.UnhandledError;
                    break;
 
-               case OperationStatus.ErrorInConnectionString:
+               case OperationStatus.CanNotAccessDB:
                    cs = ComponentStatus.ErrorInConnectionString;
                    break;
 
@@ -195,7 +195,7 @@ namespace BLL.Amval
                    cs = ComponentStatus.UnhandledError;
                    break;
 
-               case OperationStatus.ErrorInConnectionString:
+               case OperationStatus.CanNotAccessDB:
                    cs = ComponentStatus.ErrorInConnectionString;
                    break;
 
@@ -225,7 +225,7 @@ namespace BLL.Amval
                    cs = ComponentStatus.UnhandledError;
                    break;
 
-               case OperationStatus.ErrorInConnectionString:
+               case OperationStatus.CanNotAccessDB:
                    cs = ComponentStatus.ErrorInConnectionString;
                    break;
 

@@ -30,7 +30,7 @@ namespace BLL.Amval
                 case OperationStatus.UnhandledError:
                     status = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     status = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:

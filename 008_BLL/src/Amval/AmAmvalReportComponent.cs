@@ -33,7 +33,7 @@ namespace BLL.Amval
                     cs = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -64,7 +64,7 @@ namespace BLL.Amval
                     cs = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
 

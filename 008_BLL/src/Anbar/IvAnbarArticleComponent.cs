@@ -23,13 +23,13 @@ namespace BLL.Anbar
             // sibling method, or it will read as success.
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().InsertIvAnbarArticle(ivHead))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -48,13 +48,13 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().InsertIvAnbarArticle(ivArt, ivHead))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -72,13 +72,13 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().InsertIvAnbarArticleGimatSystem(ivArt, ivList))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -96,13 +96,13 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().InsertIvAnbarArticleGimatSystem(dt))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -130,13 +130,13 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().InsertMablagRadifHavaleBargashtTolid(art))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -153,13 +153,13 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().InsertMablagRadifResidTolid(art))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -177,13 +177,13 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().InsertSanadBargashtTolidMoghabel(artMoghSave))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -201,13 +201,13 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().InsertSanadGabegaeiMoghabel(artMoghSave))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -225,13 +225,13 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().InsertSanadTolidMoghabel(artMoghSave))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -249,13 +249,13 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().LoadIvAnbarArticle(_ReturnAnbarListInsUpd))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -272,13 +272,13 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().LoadIvAnbarArticle(ivArt))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -296,13 +296,13 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (DALC.Anbar.IvAnbarArticleComponentDB.LoadIvAnbarArticleForCheckAsnad(ivLst))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -320,13 +320,13 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().LoadIvAnbarArticleForGimatSourceLink(_ReturnAnbarListInsUpd, _CodeKala))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -343,13 +343,13 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().LoadIvAnbarArticleForSodorCartAmval(_ReturnAnbarListInsUpd))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -366,13 +366,13 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().LoadAllSanadBargashtTolidRadif(ivArt))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -386,13 +386,13 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().LoadAllSanadBargashtTolidRadif(ivArt))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -409,13 +409,13 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().LoadAllSanadTolidRadif(ivArt))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -433,13 +433,13 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().FetchMablagArzRadifFromTedadAndGimatArz())
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -457,13 +457,13 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().RemoveAllSanadGabegaeiRadif(ivLst))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -480,13 +480,13 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().RemoveAllSanadBargashtTolidRadif(ivArt))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -504,13 +504,13 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().RemoveAllSanadTolidRadif(ivArt))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -527,13 +527,13 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().RemoveFK_tbl_IvAnbarArticleMoghabelAfterChangeGabegaeiToTabdilResid(ivLst))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -551,13 +551,13 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().UpdateAllRadifAfterThisRadifMogodiKalaAndGimatFirstTime(iID))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -574,13 +574,13 @@ namespace BLL.Anbar
             ComponentStatus operationSuccessful = ComponentStatus.OperationSuccessful;
             switch (new DALC.Anbar.IvAnbarArticleComponentDB().UpdateIvAnbarArticleGimatSource(ivArt))
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

@@ -28,7 +28,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -55,7 +55,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -82,7 +82,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -108,7 +108,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -135,7 +135,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

@@ -29,7 +29,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -55,7 +55,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -81,7 +81,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -108,7 +108,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -135,7 +135,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -162,7 +162,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -189,7 +189,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -218,7 +218,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -246,7 +246,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -273,7 +273,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -299,7 +299,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -326,7 +326,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -353,7 +353,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -382,7 +382,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -408,7 +408,7 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

@@ -30,7 +30,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -58,7 +58,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -86,7 +86,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -113,7 +113,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -140,7 +140,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -167,7 +167,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -193,7 +193,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:

@@ -42,7 +42,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -69,7 +69,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -96,7 +96,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -125,7 +125,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -162,7 +162,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -188,7 +188,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -214,7 +214,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -241,7 +241,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -268,7 +268,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -295,7 +295,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -322,7 +322,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -349,7 +349,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -400,7 +400,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -427,7 +427,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -454,7 +454,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -481,7 +481,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -508,7 +508,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -535,7 +535,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -562,7 +562,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -589,7 +589,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -616,7 +616,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -643,7 +643,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -670,7 +670,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -697,7 +697,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -723,7 +723,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -750,7 +750,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -777,7 +777,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -804,7 +804,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -831,7 +831,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -858,7 +858,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -885,7 +885,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -930,7 +930,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -956,7 +956,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -982,7 +982,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1009,7 +1009,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1035,7 +1035,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1062,7 +1062,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1088,7 +1088,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1115,7 +1115,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1141,7 +1141,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1167,7 +1167,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1194,7 +1194,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:
@@ -1221,7 +1221,7 @@ namespace BLL.Anbar
                 case GeneralDAL.OperationStatus.UnhandledError:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     op = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case GeneralDAL.OperationStatus.InvalidArgument:

@@ -27,13 +27,13 @@ namespace BLL.Anbar
             // argument object is left for the caller to read from that object.
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -52,13 +52,13 @@ namespace BLL.Anbar
             var result = componentDB.FetchMogodiTedadGimatKalaKharidForush(IvMogodi);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -79,13 +79,13 @@ namespace BLL.Anbar
             var result = componentDB.FetchMogodiTedadGimatKalaAnbar(IvMogodi, user);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -106,13 +106,13 @@ namespace BLL.Anbar
             var result = componentDB.FetchMogodiTedadGimatKalaAnbarNEW(IvMogodi, user,_dt);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -133,13 +133,13 @@ namespace BLL.Anbar
             var result = componentDB.LoadBargeAnbarMogodiKala(dtSet, _ivList);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -160,13 +160,13 @@ namespace BLL.Anbar
             var result = componentDB.FetchMogodiTedad1KalaAnbar(IvMogodi);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -183,13 +183,13 @@ namespace BLL.Anbar
             var result = componentDB.FetchMogodiTedad1KalaKharidForush(IvMogodi);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -210,13 +210,13 @@ namespace BLL.Anbar
             var result = componentDB.ReturnGimatKalaOnTime(art);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -236,13 +236,13 @@ namespace BLL.Anbar
             var result = componentDB.ReturnGimatKalaOnTimeForResidAnbar(art, ivAnbarList);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -263,13 +263,13 @@ namespace BLL.Anbar
             var result = componentDB.ReturnLastGimatInKalaOnTime(art, ivAnbarList);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -289,13 +289,13 @@ namespace BLL.Anbar
             var result = componentDB.FetchMogodiPayanDoreAnbar(list, _FilterType, _SerialAttache, _IsByDateExpire);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -315,13 +315,13 @@ namespace BLL.Anbar
             var result = componentDB.FetchMogodiPayanDoreAnbarBySerialKala(ivAnbarList, ivListArt);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -341,13 +341,13 @@ namespace BLL.Anbar
             var result = componentDB.FetchMogodiKalaToAllAnbar(ivListMogodi,_ReturnCodeKala,_ReturnDateMande);
             switch (result)
             {
-                case DALC.LIB.GeneralDAL.OperationStatus.Successful:
+                case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ComponentResult = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

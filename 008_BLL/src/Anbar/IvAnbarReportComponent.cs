@@ -32,10 +32,10 @@ namespace BLL.Anbar
 
                 // The names differ between layers. The DAL's UnhandledException becomes
                 // UnhandledError here, while the other three keep the same name.
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -57,10 +57,10 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -82,10 +82,10 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -107,10 +107,10 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -128,10 +128,10 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -155,11 +155,11 @@ namespace BLL.Anbar
                     status = ComponentStatus.OperationSuccessful;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     status = ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -183,10 +183,10 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -207,10 +207,10 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -232,10 +232,10 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -257,10 +257,10 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -282,10 +282,10 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -307,10 +307,10 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -332,10 +332,10 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -356,10 +356,10 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -381,10 +381,10 @@ namespace BLL.Anbar
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledException:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

@@ -34,7 +34,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -60,7 +60,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -87,7 +87,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -115,7 +115,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -142,7 +142,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -169,7 +169,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -196,7 +196,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     res = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:

@@ -39,7 +39,7 @@ namespace BLL.Anbar
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -70,7 +70,7 @@ namespace BLL.Anbar
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -101,7 +101,7 @@ namespace BLL.Anbar
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -134,7 +134,7 @@ namespace BLL.Anbar
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -165,7 +165,7 @@ namespace BLL.Anbar
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -195,7 +195,7 @@ namespace BLL.Anbar
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -227,7 +227,7 @@ namespace BLL.Anbar
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -258,7 +258,7 @@ namespace BLL.Anbar
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
 

@@ -35,7 +35,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     cs = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -72,7 +72,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     cs = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -98,7 +98,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     cs = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -120,7 +120,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     cs = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -146,7 +146,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     cs = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -171,7 +171,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     cs = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -196,7 +196,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     cs = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -218,7 +218,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     cs = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -244,7 +244,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     cs = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -266,7 +266,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     cs = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -292,7 +292,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     cs = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -317,7 +317,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     cs = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -344,7 +344,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     cs = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -441,7 +441,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     cs = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -463,7 +463,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     cs = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -491,7 +491,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     cs = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -516,7 +516,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     cs = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -543,7 +543,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     cs = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -579,7 +579,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     cs = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -604,7 +604,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     cs = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -630,7 +630,7 @@ namespace BLL.Anbar
                 case OperationStatus.UnhandledError:
                     cs = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     cs = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:

@@ -35,7 +35,7 @@ namespace BLL.Anbar
 				case (DALC.LIB.GeneralDAL.OperationStatus.UnhandledError):
 					status = GeneralBLL.ComponentStatus.UnhandledError;
 					break;
-				case (DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString):
+				case (DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB):
 					status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
 					break;
 				case (DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument):
@@ -65,7 +65,7 @@ namespace BLL.Anbar
 				case (DALC.LIB.GeneralDAL.OperationStatus.UnhandledError):
 					status = GeneralBLL.ComponentStatus.UnhandledError;
 					break;
-				case (DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString):
+				case (DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB):
 					status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
 					break;
 				case (DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument):
@@ -95,7 +95,7 @@ namespace BLL.Anbar
 				case (DALC.LIB.GeneralDAL.OperationStatus.UnhandledError):
 					status = GeneralBLL.ComponentStatus.UnhandledError;
 					break;
-				case (DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString):
+				case (DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB):
 					status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
 					break;
 				case (DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument):
@@ -125,7 +125,7 @@ namespace BLL.Anbar
 				case (DALC.LIB.GeneralDAL.OperationStatus.UnhandledError):
 					status = GeneralBLL.ComponentStatus.UnhandledError;
 					break;
-				case (DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString):
+				case (DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB):
 					status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
 					break;
 				case (DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument):
@@ -155,7 +155,7 @@ namespace BLL.Anbar
                 case (DALC.LIB.GeneralDAL.OperationStatus.UnhandledError):
                     status = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case (DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString):
+                case (DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB):
                     status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case (DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument):
@@ -185,7 +185,7 @@ namespace BLL.Anbar
 				case (DALC.LIB.GeneralDAL.OperationStatus.UnhandledError):
 					status = GeneralBLL.ComponentStatus.UnhandledError;
 					break;
-				case (DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString):
+				case (DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB):
 					status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
 					break;
 				case (DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument):
@@ -215,7 +215,7 @@ namespace BLL.Anbar
                 case (DALC.LIB.GeneralDAL.OperationStatus.UnhandledError):
                     status = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case (DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString):
+                case (DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB):
                     status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case (DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument):
@@ -246,7 +246,7 @@ namespace BLL.Anbar
 				case (DALC.LIB.GeneralDAL.OperationStatus.UnhandledError):
 					status = GeneralBLL.ComponentStatus.UnhandledError;
 					break;
-				case (DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString):
+				case (DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB):
 					status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
 					break;
 				case (DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument):
@@ -276,7 +276,7 @@ namespace BLL.Anbar
                 case (DALC.LIB.GeneralDAL.OperationStatus.UnhandledError):
                     status = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case (DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString):
+                case (DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB):
                     status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case (DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument):
@@ -305,7 +305,7 @@ namespace BLL.Anbar
                 case (DALC.LIB.GeneralDAL.OperationStatus.UnhandledError):
                     status = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case (DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString):
+                case (DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB):
                     status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case (DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument):
@@ -335,7 +335,7 @@ namespace BLL.Anbar
                 case (DALC.LIB.GeneralDAL.OperationStatus.UnhandledError):
                     status = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case (DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString):
+                case (DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB):
                     status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case (DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument):
@@ -363,7 +363,7 @@ namespace BLL.Anbar
                 case (DALC.LIB.GeneralDAL.OperationStatus.UnhandledError):
                     status = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case (DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString):
+                case (DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB):
                     status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case (DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument):
@@ -391,7 +391,7 @@ namespace BLL.Anbar
                 case (DALC.LIB.GeneralDAL.OperationStatus.UnhandledError):
                     status = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case (DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString):
+                case (DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB):
                     status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case (DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument):

@@ -33,7 +33,7 @@ namespace BLL.Anbar
 				case (DALC.LIB.GeneralDAL.OperationStatus.UnhandledError):
 					status = GeneralBLL.ComponentStatus.UnhandledError;
 					break;
-				case (DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString):
+				case (DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB):
 					status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
 					break;
 				case (DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument):
@@ -73,7 +73,7 @@ namespace BLL.Anbar
                 case (DALC.LIB.GeneralDAL.OperationStatus.UnhandledError):
                     status = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case (DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString):
+                case (DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB):
                     status = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case (DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument):

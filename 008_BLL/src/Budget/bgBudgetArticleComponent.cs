@@ -25,7 +25,7 @@ namespace BLL.Budget
                     return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -47,7 +47,7 @@ namespace BLL.Budget
                     return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -69,7 +69,7 @@ namespace BLL.Budget
                     return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -91,7 +91,7 @@ namespace BLL.Budget
                      return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                  case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                      return LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                 case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                 case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                      return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                  case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                      return LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -112,7 +112,7 @@ namespace BLL.Budget
                     return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -133,7 +133,7 @@ namespace BLL.Budget
                     return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -154,7 +154,7 @@ namespace BLL.Budget
                     return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return LIB.GeneralBLL.ComponentStatus.InvalidArgument;

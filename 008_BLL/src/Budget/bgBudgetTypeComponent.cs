@@ -24,7 +24,7 @@ namespace BLL.Budget
                     return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -45,7 +45,7 @@ namespace BLL.Budget
                     return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -66,7 +66,7 @@ namespace BLL.Budget
                     return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -87,7 +87,7 @@ namespace BLL.Budget
                     return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -109,7 +109,7 @@ namespace BLL.Budget
                     return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -130,7 +130,7 @@ namespace BLL.Budget
                     return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return LIB.GeneralBLL.ComponentStatus.InvalidArgument;

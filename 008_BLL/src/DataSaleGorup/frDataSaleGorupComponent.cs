@@ -34,7 +34,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     compRetStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     compRetStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -64,7 +64,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     compRetStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     compRetStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -91,7 +91,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     compRetStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     compRetStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -118,7 +118,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     compRetStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     compRetStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -145,7 +145,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     compRetStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     compRetStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -172,7 +172,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     compRetStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     compRetStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -200,7 +200,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     compRetStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     compRetStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -227,7 +227,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     compRetStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     compRetStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -255,7 +255,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     compRetStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     compRetStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -283,7 +283,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     compRetStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     compRetStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -309,7 +309,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     compRetStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     compRetStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -336,7 +336,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     compRetStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     compRetStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -364,7 +364,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     compRetStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     compRetStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -392,7 +392,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     compRetStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     compRetStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -421,7 +421,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     compRetStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     compRetStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -448,7 +448,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     compRetStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     compRetStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -476,7 +476,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     compRetStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     compRetStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -503,7 +503,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     compRetStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     compRetStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -530,7 +530,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     compRetStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     compRetStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -557,7 +557,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     compRetStatus = ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     compRetStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

@@ -29,7 +29,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ret = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ret = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -54,7 +54,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ret = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ret = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -79,7 +79,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ret = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ret = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -104,7 +104,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ret = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ret = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -129,7 +129,7 @@ namespace BLL.DataSaleGorup
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     ret = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     ret = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

@@ -28,7 +28,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -52,7 +52,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -76,7 +76,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:

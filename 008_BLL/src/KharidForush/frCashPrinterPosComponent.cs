@@ -26,7 +26,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -51,7 +51,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -76,7 +76,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -101,7 +101,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -125,7 +125,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -150,7 +150,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -174,7 +174,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -198,7 +198,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -223,7 +223,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:
@@ -250,7 +250,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
 
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
 
                 case OperationStatus.InvalidArgument:

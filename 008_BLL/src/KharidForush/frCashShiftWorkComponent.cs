@@ -31,7 +31,7 @@ namespace BLL.KharidForush
 				case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 					break;
-				case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+				case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 					break;
 				case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -64,7 +64,7 @@ namespace BLL.KharidForush
 				case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 					break;
-				case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+				case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 					break;
 				case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -93,7 +93,7 @@ namespace BLL.KharidForush
 				case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 					break;
-				case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+				case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 					break;
 				case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -122,7 +122,7 @@ namespace BLL.KharidForush
 				case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 					break;
-				case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+				case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 					break;
 				case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -151,7 +151,7 @@ namespace BLL.KharidForush
 				case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 					break;
-				case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+				case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 					break;
 				case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -180,7 +180,7 @@ namespace BLL.KharidForush
 				case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 					break;
-				case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+				case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 					break;
 				case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -208,7 +208,7 @@ namespace BLL.KharidForush
 				case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 					break;
-				case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+				case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 					break;
 				case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -237,7 +237,7 @@ namespace BLL.KharidForush
 				case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 					break;
-				case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+				case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 					break;
 				case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -265,7 +265,7 @@ namespace BLL.KharidForush
 				case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 					break;
-				case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+				case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 					break;
 				case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -294,7 +294,7 @@ namespace BLL.KharidForush
 				case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 					break;
-				case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+				case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 					break;
 				case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -323,7 +323,7 @@ namespace BLL.KharidForush
 				case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 					break;
-				case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+				case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 					break;
 				case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -362,7 +362,7 @@ namespace BLL.KharidForush
 				case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 					break;
-				case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+				case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 					break;
 				case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -388,7 +388,7 @@ namespace BLL.KharidForush
 				case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 					break;
-				case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+				case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 					break;
 				case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -414,7 +414,7 @@ namespace BLL.KharidForush
 				case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 					break;
-				case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+				case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 					break;
 				case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -441,7 +441,7 @@ namespace BLL.KharidForush
 				case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 					break;
-				case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+				case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 					break;
 				case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -470,7 +470,7 @@ namespace BLL.KharidForush
 				case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 					break;
-				case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+				case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 					_ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 					break;
 				case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -501,7 +501,7 @@ namespace BLL.KharidForush
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -531,7 +531,7 @@ namespace BLL.KharidForush
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -560,7 +560,7 @@ namespace BLL.KharidForush
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -592,7 +592,7 @@ namespace BLL.KharidForush
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -621,7 +621,7 @@ namespace BLL.KharidForush
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     _ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

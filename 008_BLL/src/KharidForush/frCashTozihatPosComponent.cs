@@ -33,7 +33,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -62,7 +62,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -90,7 +90,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -116,7 +116,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -142,7 +142,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -166,7 +166,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -191,7 +191,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -216,7 +216,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -240,7 +240,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;

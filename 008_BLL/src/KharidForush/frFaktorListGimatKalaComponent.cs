@@ -29,7 +29,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -56,7 +56,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -83,7 +83,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -108,7 +108,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -133,7 +133,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -160,7 +160,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -182,7 +182,7 @@ namespace BLL.KharidForush
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;

@@ -38,7 +38,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -72,7 +72,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -103,7 +103,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -134,7 +134,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -167,7 +167,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -200,7 +200,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -234,7 +234,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -266,7 +266,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:

@@ -35,7 +35,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -66,7 +66,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -97,7 +97,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -131,7 +131,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     retStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     retStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:

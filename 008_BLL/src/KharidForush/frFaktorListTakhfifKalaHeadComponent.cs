@@ -31,7 +31,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     componentStatus = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -61,7 +61,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     componentStatus = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -89,7 +89,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     componentStatus = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -121,7 +121,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     componentStatus = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -149,7 +149,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     componentStatus = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -178,7 +178,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     componentStatus = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -207,7 +207,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     componentStatus = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -238,7 +238,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     componentStatus = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:

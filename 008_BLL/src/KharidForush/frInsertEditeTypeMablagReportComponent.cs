@@ -26,7 +26,7 @@ namespace BLL.KharidForush
                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                    return LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-               case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+               case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                    return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -54,7 +54,7 @@ namespace BLL.KharidForush
                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                    return LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-               case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+               case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                    return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -80,7 +80,7 @@ namespace BLL.KharidForush
                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                    return LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-               case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+               case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                    return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -105,7 +105,7 @@ namespace BLL.KharidForush
                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                    return LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-               case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+               case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                    return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -131,7 +131,7 @@ namespace BLL.KharidForush
                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                    return LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-               case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+               case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                    return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

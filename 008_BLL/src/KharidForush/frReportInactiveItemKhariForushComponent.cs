@@ -25,7 +25,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     CS = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     CS = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -51,7 +51,7 @@ namespace BLL.KharidForush
                 case OperationStatus.UnhandledError:
                     CS = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     CS = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:

@@ -36,7 +36,7 @@ namespace BLL.KharidForush
                         eRetVal = ComponentStatus.UnhandledError;
                         break;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         eRetVal = ComponentStatus.ErrorInConnectionString;
                         break;

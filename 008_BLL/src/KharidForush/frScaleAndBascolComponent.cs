@@ -30,7 +30,7 @@ namespace BLL.KharidForush
                     {
                         return ComponentStatus.UnhandledError;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         return ComponentStatus.ErrorInConnectionString;
                     }
@@ -61,7 +61,7 @@ namespace BLL.KharidForush
                     {
                         return ComponentStatus.UnhandledError;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         return ComponentStatus.ErrorInConnectionString;
                     }
@@ -92,7 +92,7 @@ namespace BLL.KharidForush
                     {
                         return ComponentStatus.UnhandledError;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         return ComponentStatus.ErrorInConnectionString;
                     }
@@ -121,7 +121,7 @@ namespace BLL.KharidForush
                     {
                         return ComponentStatus.UnhandledError;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         return ComponentStatus.ErrorInConnectionString;
                     }
@@ -155,7 +155,7 @@ namespace BLL.KharidForush
                     {
                         return ComponentStatus.UnhandledError;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         return ComponentStatus.ErrorInConnectionString;
                     }

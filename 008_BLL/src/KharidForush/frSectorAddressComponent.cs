@@ -30,7 +30,7 @@ namespace BLL.KharidForush
                     {
                         return ComponentStatus.UnhandledError;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         return ComponentStatus.ErrorInConnectionString;
                     }
@@ -61,7 +61,7 @@ namespace BLL.KharidForush
                     {
                         return ComponentStatus.UnhandledError;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         return ComponentStatus.ErrorInConnectionString;
                     }
@@ -90,7 +90,7 @@ namespace BLL.KharidForush
                     {
                         return ComponentStatus.UnhandledError;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         return ComponentStatus.ErrorInConnectionString;
                     }
@@ -119,7 +119,7 @@ namespace BLL.KharidForush
                     {
                         return ComponentStatus.UnhandledError;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         return ComponentStatus.ErrorInConnectionString;
                     }
@@ -153,7 +153,7 @@ namespace BLL.KharidForush
                     {
                         return ComponentStatus.UnhandledError;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         return ComponentStatus.ErrorInConnectionString;
                     }
@@ -185,7 +185,7 @@ namespace BLL.KharidForush
                     {
                         return ComponentStatus.UnhandledError;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         return ComponentStatus.ErrorInConnectionString;
                     }

@@ -35,7 +35,7 @@ namespace BLL.KharidForush
                         eRetVal = ComponentStatus.UnhandledError;
                         break;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         eRetVal = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -71,7 +71,7 @@ namespace BLL.KharidForush
                         eRetVal = ComponentStatus.UnhandledError;
                         break;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         eRetVal = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -106,7 +106,7 @@ namespace BLL.KharidForush
                         eRetVal = ComponentStatus.UnhandledError;
                         break;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         eRetVal = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -141,7 +141,7 @@ namespace BLL.KharidForush
                         eRetVal = ComponentStatus.UnhandledError;
                         break;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         eRetVal = ComponentStatus.ErrorInConnectionString;
                         break;

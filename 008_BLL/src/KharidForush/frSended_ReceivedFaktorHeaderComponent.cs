@@ -36,7 +36,7 @@ namespace BLL.KharidForush
                         eRetVal = ComponentStatus.UnhandledError;
                         break;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         eRetVal = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -72,7 +72,7 @@ namespace BLL.KharidForush
                         eRetVal = ComponentStatus.UnhandledError;
                         break;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         eRetVal = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -108,7 +108,7 @@ namespace BLL.KharidForush
                         eRetVal = ComponentStatus.UnhandledError;
                         break;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         eRetVal = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -142,7 +142,7 @@ namespace BLL.KharidForush
                         eRetVal = ComponentStatus.UnhandledError;
                         break;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         eRetVal = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -177,7 +177,7 @@ namespace BLL.KharidForush
                         eRetVal = ComponentStatus.UnhandledError;
                         break;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         eRetVal = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -213,7 +213,7 @@ namespace BLL.KharidForush
                         eRetVal = ComponentStatus.UnhandledError;
                         break;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         eRetVal = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -249,7 +249,7 @@ namespace BLL.KharidForush
                         eRetVal = ComponentStatus.UnhandledError;
                         break;
                     }
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     {
                         eRetVal = ComponentStatus.ErrorInConnectionString;
                         break;

@@ -36,7 +36,7 @@ namespace BLL.Official
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
@@ -60,7 +60,7 @@ namespace BLL.Official
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
@@ -81,7 +81,7 @@ namespace BLL.Official
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
@@ -104,7 +104,7 @@ namespace BLL.Official
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
@@ -125,7 +125,7 @@ namespace BLL.Official
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
@@ -146,7 +146,7 @@ namespace BLL.Official
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
@@ -166,7 +166,7 @@ namespace BLL.Official
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
@@ -186,7 +186,7 @@ namespace BLL.Official
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
@@ -206,7 +206,7 @@ namespace BLL.Official
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
@@ -227,7 +227,7 @@ namespace BLL.Official
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
@@ -247,7 +247,7 @@ namespace BLL.Official
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
@@ -267,7 +267,7 @@ namespace BLL.Official
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
@@ -288,7 +288,7 @@ namespace BLL.Official
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
@@ -308,7 +308,7 @@ namespace BLL.Official
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
@@ -329,7 +329,7 @@ namespace BLL.Official
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;

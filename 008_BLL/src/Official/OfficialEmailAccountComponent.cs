@@ -30,7 +30,7 @@ namespace BLL.Official
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
@@ -56,7 +56,7 @@ namespace BLL.Official
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
@@ -83,7 +83,7 @@ namespace BLL.Official
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
@@ -107,7 +107,7 @@ namespace BLL.Official
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
@@ -131,7 +131,7 @@ namespace BLL.Official
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: ReturnValue = BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                     break;

@@ -38,7 +38,7 @@ namespace BLL.Official
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
@@ -81,7 +81,7 @@ namespace BLL.Official
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
@@ -122,7 +122,7 @@ namespace BLL.Official
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
@@ -163,7 +163,7 @@ namespace BLL.Official
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
@@ -204,7 +204,7 @@ namespace BLL.Official
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
@@ -244,7 +244,7 @@ namespace BLL.Official
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
@@ -281,7 +281,7 @@ namespace BLL.Official
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
@@ -318,7 +318,7 @@ namespace BLL.Official
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
@@ -353,7 +353,7 @@ namespace BLL.Official
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
@@ -389,7 +389,7 @@ namespace BLL.Official
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
@@ -426,7 +426,7 @@ namespace BLL.Official
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
@@ -464,7 +464,7 @@ namespace BLL.Official
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
@@ -502,7 +502,7 @@ namespace BLL.Official
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
@@ -540,7 +540,7 @@ namespace BLL.Official
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
@@ -577,7 +577,7 @@ namespace BLL.Official
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
@@ -614,7 +614,7 @@ namespace BLL.Official
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
@@ -651,7 +651,7 @@ namespace BLL.Official
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
@@ -688,7 +688,7 @@ namespace BLL.Official
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
@@ -726,7 +726,7 @@ namespace BLL.Official
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
@@ -766,7 +766,7 @@ namespace BLL.Official
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
@@ -803,7 +803,7 @@ namespace BLL.Official
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
@@ -841,7 +841,7 @@ namespace BLL.Official
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
 
                     Status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;

@@ -47,13 +47,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -87,13 +87,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -125,13 +125,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -165,13 +165,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -200,13 +200,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -240,13 +240,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -279,13 +279,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -313,13 +313,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -350,13 +350,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -388,13 +388,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -421,13 +421,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -458,13 +458,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -496,13 +496,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -529,13 +529,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -566,13 +566,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -606,13 +606,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -639,13 +639,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -676,13 +676,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -714,13 +714,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -747,13 +747,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -784,13 +784,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -824,13 +824,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -858,13 +858,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -897,13 +897,13 @@ using BLL.LIB;
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful:
                     retStatus = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.UnhandeledError:
+                case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     retStatus = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnection:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     retStatus = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ArgumentError:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     retStatus = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }

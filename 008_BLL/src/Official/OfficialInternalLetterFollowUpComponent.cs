@@ -27,7 +27,7 @@ namespace BLL.Official
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -59,7 +59,7 @@ namespace BLL.Official
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -91,7 +91,7 @@ namespace BLL.Official
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 

@@ -28,7 +28,7 @@ namespace BLL.Official
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -62,7 +62,7 @@ namespace BLL.Official
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -94,7 +94,7 @@ namespace BLL.Official
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -128,7 +128,7 @@ namespace BLL.Official
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 

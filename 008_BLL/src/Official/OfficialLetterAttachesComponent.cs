@@ -30,7 +30,7 @@ namespace BLL.Official
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -62,7 +62,7 @@ namespace BLL.Official
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -97,7 +97,7 @@ namespace BLL.Official
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -129,7 +129,7 @@ namespace BLL.Official
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -161,7 +161,7 @@ namespace BLL.Official
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 

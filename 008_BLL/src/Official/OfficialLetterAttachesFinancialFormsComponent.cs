@@ -31,7 +31,7 @@ namespace BLL.Official
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -63,7 +63,7 @@ namespace BLL.Official
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -96,7 +96,7 @@ namespace BLL.Official
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -128,7 +128,7 @@ namespace BLL.Official
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -160,7 +160,7 @@ namespace BLL.Official
                     status = BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     status = BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 

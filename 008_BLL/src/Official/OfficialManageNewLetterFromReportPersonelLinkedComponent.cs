@@ -23,7 +23,7 @@ namespace BLL.Official
             {
                 case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                 case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                 case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
             }
             return ACS; 
@@ -41,7 +41,7 @@ namespace BLL.Official
             {
                 case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                 case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                 case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
             }
             return ACS; 
@@ -60,7 +60,7 @@ namespace BLL.Official
            {
                 case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                 case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                 case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
            }
             return ACS;

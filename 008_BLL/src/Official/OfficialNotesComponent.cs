@@ -22,7 +22,7 @@ namespace BLL.Official
                 {
                     case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                     case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                    case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                    case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                     case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
                 }
                     return ACS; 
@@ -35,7 +35,7 @@ namespace BLL.Official
                 {
                     case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                     case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                    case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                    case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                     case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
                 }
                     return ACS; 
@@ -52,7 +52,7 @@ namespace BLL.Official
                 {
                     case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                     case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                    case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                    case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                     case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
                 }
                     return ACS; 
@@ -70,7 +70,7 @@ namespace BLL.Official
             {
                 case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                 case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                 case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
             }
             return ACS;
@@ -89,7 +89,7 @@ namespace BLL.Official
            {
                 case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                 case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                 case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
            }
             return ACS;

@@ -23,7 +23,7 @@ namespace BLL.Official
                 {
                     case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                     case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                    case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                    case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                     case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
                 }
                     return ACS; 
@@ -36,7 +36,7 @@ namespace BLL.Official
                 {
                     case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                     case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                    case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                    case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                     case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
                 }
                     return ACS; 
@@ -52,7 +52,7 @@ namespace BLL.Official
                 {
                     case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                     case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                    case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                    case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                     case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
                 }
                     return ACS; 
@@ -69,7 +69,7 @@ namespace BLL.Official
             {
                 case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                 case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                 case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
             }
             return ACS;
@@ -82,7 +82,7 @@ namespace BLL.Official
            {
                 case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                 case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                 case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
            }
             return ACS;
@@ -100,7 +100,7 @@ namespace BLL.Official
             {
                 case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                 case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                 case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
             }
             return ACS;
@@ -117,7 +117,7 @@ namespace BLL.Official
             {
                 case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                 case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                 case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
             }
             return ACS;
@@ -134,7 +134,7 @@ namespace BLL.Official
             {
                 case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                 case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                 case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
             }
             return ACS;

@@ -21,7 +21,7 @@ namespace BLL.Official
                 {
                     case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                     case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                    case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                    case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                     case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
                 }
                     return ACS; 
@@ -38,7 +38,7 @@ namespace BLL.Official
                 {
                     case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                     case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                    case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                    case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                     case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
                 }
                     return ACS; 
@@ -56,7 +56,7 @@ namespace BLL.Official
            {
                 case OperationStatus.OperationSuccessful: ACS = ComponentStatus.OperationSuccessful; break;
                 case OperationStatus.UnhandledError: ACS = ComponentStatus.UnhandledError; break;
-                case OperationStatus.ErrorInConnectionString: ACS = ComponentStatus.ErrorInConnectionString; break;
+                case OperationStatus.CanNotAccessDB: ACS = ComponentStatus.ErrorInConnectionString; break;
                 case OperationStatus.InvalidArgument: ACS = ComponentStatus.InvalidArgument; break;
            }
             return ACS;

@@ -34,7 +34,7 @@ namespace BLL.Official
                 case OperationStatus.UnhandledError:
                     RetCode = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     RetCode = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -60,7 +60,7 @@ namespace BLL.Official
                 case OperationStatus.UnhandledError:
                     RetCode = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     RetCode = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -86,7 +86,7 @@ namespace BLL.Official
                 case OperationStatus.UnhandledError:
                     RetCode = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     RetCode = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -112,7 +112,7 @@ namespace BLL.Official
                 case OperationStatus.UnhandledError:
                     RetCode = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     RetCode = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -138,7 +138,7 @@ namespace BLL.Official
                 case OperationStatus.UnhandledError:
                     RetCode = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     RetCode = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -164,7 +164,7 @@ namespace BLL.Official
                 case OperationStatus.UnhandledError:
                     RetCode = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     RetCode = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -190,7 +190,7 @@ namespace BLL.Official
                 case OperationStatus.UnhandledError:
                     RetCode = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     RetCode = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -218,7 +218,7 @@ namespace BLL.Official
                 case OperationStatus.UnhandledError:
                     RetCode = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     RetCode = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -244,7 +244,7 @@ namespace BLL.Official
                 case OperationStatus.UnhandledError:
                     RetCode = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     RetCode = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -270,7 +270,7 @@ namespace BLL.Official
                 case OperationStatus.UnhandledError:
                     RetCode = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     RetCode = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -296,7 +296,7 @@ namespace BLL.Official
                 case OperationStatus.UnhandledError:
                     RetCode = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     RetCode = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -325,7 +325,7 @@ namespace BLL.Official
                 case OperationStatus.UnhandledError:
                     RetCode = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     RetCode = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -352,7 +352,7 @@ namespace BLL.Official
                 case OperationStatus.UnhandledError:
                     RetCode = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     RetCode = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -378,7 +378,7 @@ namespace BLL.Official
                 case OperationStatus.UnhandledError:
                     RetCode = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     RetCode = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -403,7 +403,7 @@ namespace BLL.Official
                 case OperationStatus.UnhandledError:
                     RetCode = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     RetCode = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -428,7 +428,7 @@ namespace BLL.Official
                 case OperationStatus.UnhandledError:
                     RetCode = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     RetCode = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -454,7 +454,7 @@ namespace BLL.Official
                 case OperationStatus.UnhandledError:
                     RetCode = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     RetCode = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:

@@ -43,7 +43,7 @@ namespace BLL.Official
                     _return = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _return = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -76,7 +76,7 @@ namespace BLL.Official
                     _return = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _return = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -107,7 +107,7 @@ namespace BLL.Official
                     _return = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _return = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -139,7 +139,7 @@ namespace BLL.Official
                     _return = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _return = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -169,7 +169,7 @@ namespace BLL.Official
                     _return = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _return = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -198,7 +198,7 @@ namespace BLL.Official
                     _return = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _return = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -230,7 +230,7 @@ namespace BLL.Official
                     _return = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _return = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -259,7 +259,7 @@ namespace BLL.Official
                     _return = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _return = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -288,7 +288,7 @@ namespace BLL.Official
                     _return = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _return = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -320,7 +320,7 @@ namespace BLL.Official
                     _return = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _return = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -349,7 +349,7 @@ namespace BLL.Official
                     _return = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _return = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -378,7 +378,7 @@ namespace BLL.Official
                     _return = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _return = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -410,7 +410,7 @@ namespace BLL.Official
                     _return = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _return = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -439,7 +439,7 @@ namespace BLL.Official
                     _return = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _return = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -468,7 +468,7 @@ namespace BLL.Official
                     _return = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _return = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -500,7 +500,7 @@ namespace BLL.Official
                     _return = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _return = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -529,7 +529,7 @@ namespace BLL.Official
                     _return = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _return = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 
@@ -558,7 +558,7 @@ namespace BLL.Official
                     _return = LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     break;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     _return = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
 

@@ -26,7 +26,7 @@ namespace BLL.Official
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: status = LIB.GeneralBLL.ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: status = LIB.GeneralBLL.ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: status = LIB.GeneralBLL.ComponentStatus.InvalidArgument; break;
                 default: break;
             }
@@ -44,7 +44,7 @@ namespace BLL.Official
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: status = LIB.GeneralBLL.ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: status = LIB.GeneralBLL.ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: status = LIB.GeneralBLL.ComponentStatus.InvalidArgument; break;
                 default: break;
             }
@@ -62,7 +62,7 @@ namespace BLL.Official
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: status = LIB.GeneralBLL.ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: status = LIB.GeneralBLL.ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: status = LIB.GeneralBLL.ComponentStatus.InvalidArgument; break;
                 default: break;
             }
@@ -80,7 +80,7 @@ namespace BLL.Official
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: status = LIB.GeneralBLL.ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: status = LIB.GeneralBLL.ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: status = LIB.GeneralBLL.ComponentStatus.InvalidArgument; break;
                 default: break;
             }
@@ -98,7 +98,7 @@ namespace BLL.Official
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: status = LIB.GeneralBLL.ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: status = LIB.GeneralBLL.ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: status = LIB.GeneralBLL.ComponentStatus.InvalidArgument; break;
                 default: break;
             }
@@ -117,7 +117,7 @@ namespace BLL.Official
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: status = LIB.GeneralBLL.ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: status = LIB.GeneralBLL.ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: status = LIB.GeneralBLL.ComponentStatus.InvalidArgument; break;
                 default: break;
             }
@@ -138,7 +138,7 @@ namespace BLL.Official
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: status = LIB.GeneralBLL.ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: status = LIB.GeneralBLL.ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: status = LIB.GeneralBLL.ComponentStatus.InvalidArgument; break;
                 default: break;
             }
@@ -157,7 +157,7 @@ namespace BLL.Official
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: status = LIB.GeneralBLL.ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: status = LIB.GeneralBLL.ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: status = LIB.GeneralBLL.ComponentStatus.InvalidArgument; break;
                 default: break;
             }
@@ -173,7 +173,7 @@ namespace BLL.Official
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: status = LIB.GeneralBLL.ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: status = LIB.GeneralBLL.ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: status = LIB.GeneralBLL.ComponentStatus.InvalidArgument; break;
                 default: break;
             }
@@ -190,7 +190,7 @@ namespace BLL.Official
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: status = LIB.GeneralBLL.ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: status = LIB.GeneralBLL.ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: status = LIB.GeneralBLL.ComponentStatus.InvalidArgument; break;
                 default: break;
             }
@@ -207,7 +207,7 @@ namespace BLL.Official
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: status = LIB.GeneralBLL.ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: status = LIB.GeneralBLL.ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: status = LIB.GeneralBLL.ComponentStatus.InvalidArgument; break;
                 default: break;
             }

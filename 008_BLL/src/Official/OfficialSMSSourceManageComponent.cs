@@ -32,7 +32,7 @@ namespace BLL.Official
                 case OperationStatus.UnhandledError:
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -61,7 +61,7 @@ namespace BLL.Official
                 case OperationStatus.UnhandledError:
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -91,7 +91,7 @@ namespace BLL.Official
                 case OperationStatus.UnhandledError:
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -120,7 +120,7 @@ namespace BLL.Official
                 case OperationStatus.UnhandledError:
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -149,7 +149,7 @@ namespace BLL.Official
                 case OperationStatus.UnhandledError:
                     componentStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     componentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:

@@ -30,7 +30,7 @@ namespace BLL.Official
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: status = LIB.GeneralBLL.ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: status = LIB.GeneralBLL.ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: status = LIB.GeneralBLL.ComponentStatus.InvalidArgument; break;
                 default: break;
             }
@@ -48,7 +48,7 @@ namespace BLL.Official
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: status = LIB.GeneralBLL.ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: status = LIB.GeneralBLL.ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: status = LIB.GeneralBLL.ComponentStatus.InvalidArgument; break;
                 default: break;
             }
@@ -66,7 +66,7 @@ namespace BLL.Official
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: status = LIB.GeneralBLL.ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: status = LIB.GeneralBLL.ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: status = LIB.GeneralBLL.ComponentStatus.InvalidArgument; break;
                 default: break;
             }
@@ -84,7 +84,7 @@ namespace BLL.Official
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: status = LIB.GeneralBLL.ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: status = LIB.GeneralBLL.ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: status = LIB.GeneralBLL.ComponentStatus.InvalidArgument; break;
                 default: break;
             }
@@ -102,7 +102,7 @@ namespace BLL.Official
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: status = LIB.GeneralBLL.ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: status = LIB.GeneralBLL.ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: status = LIB.GeneralBLL.ComponentStatus.InvalidArgument; break;
                 default: break;
             }
@@ -120,7 +120,7 @@ namespace BLL.Official
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: status = LIB.GeneralBLL.ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: status = LIB.GeneralBLL.ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: status = LIB.GeneralBLL.ComponentStatus.InvalidArgument; break;
                 default: break;
             }
@@ -137,7 +137,7 @@ namespace BLL.Official
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: status = LIB.GeneralBLL.ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: status = LIB.GeneralBLL.ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: status = LIB.GeneralBLL.ComponentStatus.InvalidArgument; break;
                 default: break;
             }
@@ -155,7 +155,7 @@ namespace BLL.Official
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: status = LIB.GeneralBLL.ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: status = LIB.GeneralBLL.ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: status = LIB.GeneralBLL.ComponentStatus.InvalidArgument; break;
                 default: break;
             }
@@ -173,7 +173,7 @@ namespace BLL.Official
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: status = LIB.GeneralBLL.ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: status = LIB.GeneralBLL.ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: status = LIB.GeneralBLL.ComponentStatus.InvalidArgument; break;
                 default: break;
             }
@@ -192,7 +192,7 @@ namespace BLL.Official
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: status = LIB.GeneralBLL.ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: status = LIB.GeneralBLL.ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: status = LIB.GeneralBLL.ComponentStatus.InvalidArgument; break;
                 default: break;
             }
@@ -210,7 +210,7 @@ namespace BLL.Official
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: status = LIB.GeneralBLL.ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: status = LIB.GeneralBLL.ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: status = LIB.GeneralBLL.ComponentStatus.InvalidArgument; break;
                 default: break;
             }
@@ -228,7 +228,7 @@ namespace BLL.Official
             {
                 case DALC.LIB.GeneralDAL.OperationStatus.OperationSuccessful: status = LIB.GeneralBLL.ComponentStatus.OperationSuccessful; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError: status = LIB.GeneralBLL.ComponentStatus.UnhandledError; break;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB: status = LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString; break;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument: status = LIB.GeneralBLL.ComponentStatus.InvalidArgument; break;
                 default: break;
             }

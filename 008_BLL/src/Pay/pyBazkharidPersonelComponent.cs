@@ -24,7 +24,7 @@ namespace BLL.Pay
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -52,7 +52,7 @@ namespace BLL.Pay
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -79,7 +79,7 @@ namespace BLL.Pay
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -105,7 +105,7 @@ namespace BLL.Pay
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -129,7 +129,7 @@ namespace BLL.Pay
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -153,7 +153,7 @@ namespace BLL.Pay
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -177,7 +177,7 @@ namespace BLL.Pay
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -201,7 +201,7 @@ namespace BLL.Pay
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -225,7 +225,7 @@ namespace BLL.Pay
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -249,7 +249,7 @@ namespace BLL.Pay
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;

@@ -37,7 +37,7 @@ namespace BLL.Pay
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -60,7 +60,7 @@ namespace BLL.Pay
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -83,7 +83,7 @@ namespace BLL.Pay
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -107,7 +107,7 @@ namespace BLL.Pay
                     return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;

@@ -51,7 +51,7 @@ namespace BLL.Pay
                         retStatus = ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         retStatus = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -102,7 +102,7 @@ namespace BLL.Pay
                         retStatus = ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         retStatus = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -148,7 +148,7 @@ namespace BLL.Pay
                         retStatus = ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         retStatus = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -191,7 +191,7 @@ namespace BLL.Pay
                         retStatus = ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         retStatus = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -245,7 +245,7 @@ namespace BLL.Pay
                         retStatus = ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         retStatus = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -289,7 +289,7 @@ namespace BLL.Pay
                         retStatus = ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         retStatus = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -332,7 +332,7 @@ namespace BLL.Pay
                         retStatus = ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         retStatus = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -379,7 +379,7 @@ namespace BLL.Pay
                         retStatus = ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         retStatus = ComponentStatus.ErrorInConnectionString;
                         break;

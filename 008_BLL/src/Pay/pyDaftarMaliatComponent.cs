@@ -51,7 +51,7 @@ namespace BLL.Pay
                         retStatus = ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         retStatus = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -101,7 +101,7 @@ namespace BLL.Pay
                         retStatus = ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         retStatus = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -147,7 +147,7 @@ namespace BLL.Pay
                         retStatus = ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         retStatus = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -190,7 +190,7 @@ namespace BLL.Pay
                         retStatus = ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         retStatus = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -243,7 +243,7 @@ namespace BLL.Pay
                         retStatus = ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         retStatus = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -286,7 +286,7 @@ namespace BLL.Pay
                         retStatus = ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         retStatus = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -327,7 +327,7 @@ namespace BLL.Pay
                         retStatus = ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         retStatus = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -374,7 +374,7 @@ namespace BLL.Pay
                         retStatus = ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         retStatus = ComponentStatus.ErrorInConnectionString;
                         break;

@@ -48,7 +48,7 @@ namespace BLL.Pay
                         retStatus = ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         retStatus = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -98,7 +98,7 @@ namespace BLL.Pay
                         retStatus = ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         retStatus = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -151,7 +151,7 @@ namespace BLL.Pay
                         retStatus = ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         retStatus = ComponentStatus.ErrorInConnectionString;
                         break;
@@ -203,7 +203,7 @@ namespace BLL.Pay
                         retStatus = ComponentStatus.UnhandledError;
                         break;
                     }
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     {
                         retStatus = ComponentStatus.ErrorInConnectionString;
                         break;

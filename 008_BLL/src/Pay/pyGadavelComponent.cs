@@ -33,7 +33,7 @@ namespace BLL.Pay
                  {
                      case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                      case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-                     case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                     case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                      case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
                  }
              }
@@ -44,7 +44,7 @@ namespace BLL.Pay
                  {
                      case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                      case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-                     case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                     case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                      case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
                  }
              }
@@ -69,7 +69,7 @@ namespace BLL.Pay
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                    case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
                 }
             }
@@ -80,7 +80,7 @@ namespace BLL.Pay
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                    case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
                 }
             }
@@ -101,7 +101,7 @@ namespace BLL.Pay
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                    case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
                 }
             }
@@ -112,7 +112,7 @@ namespace BLL.Pay
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                    case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
                 }
             }
@@ -135,7 +135,7 @@ namespace BLL.Pay
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                    case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
                 }
             }
@@ -146,7 +146,7 @@ namespace BLL.Pay
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                    case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
                 }
             }
@@ -168,7 +168,7 @@ namespace BLL.Pay
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                    case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
                 }
             }
@@ -179,7 +179,7 @@ namespace BLL.Pay
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                    case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
                 }
             }
@@ -201,7 +201,7 @@ namespace BLL.Pay
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                    case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
                 }
             }
@@ -212,7 +212,7 @@ namespace BLL.Pay
                 {
                     case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                    case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
                 }
             }
@@ -233,7 +233,7 @@ namespace BLL.Pay
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
             }
             return ComponentStatus.UnhandledError;
@@ -251,7 +251,7 @@ namespace BLL.Pay
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
             }
             return ComponentStatus.UnhandledError;
@@ -270,7 +270,7 @@ namespace BLL.Pay
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
             }
             return ComponentStatus.UnhandledError;
@@ -290,7 +290,7 @@ namespace BLL.Pay
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
             }
             return ComponentStatus.UnhandledError;

@@ -22,7 +22,7 @@ namespace BLL.Pay
           {
               case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
               case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-              case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+              case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
               case OperationStatus.InvalidArguments : return ComponentStatus.InvalidArgument;
               // Unlike pyGadavelComponent, an unmapped data-layer result is reported as
               // InvalidArgument rather than UnhandledError.
@@ -42,7 +42,7 @@ namespace BLL.Pay
           {
               case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
               case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-              case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+              case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
               case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
               default: return ComponentStatus.InvalidArgument;
           }
@@ -57,7 +57,7 @@ namespace BLL.Pay
           {
               case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
               case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-              case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+              case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
               case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
               default: return ComponentStatus.InvalidArgument;
           }

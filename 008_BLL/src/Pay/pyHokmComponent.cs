@@ -24,7 +24,7 @@ namespace BLL.Pay
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
                 // An unrecognised OperationStatus becomes InvalidArgument, so screens may show an
                 // input problem for what was a data-layer failure.
@@ -46,7 +46,7 @@ namespace BLL.Pay
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
                 default: return ComponentStatus.InvalidArgument;
             }
@@ -62,7 +62,7 @@ namespace BLL.Pay
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
                 default: return ComponentStatus.InvalidArgument;
             }
@@ -83,7 +83,7 @@ namespace BLL.Pay
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
                 default: return ComponentStatus.InvalidArgument;
             }
@@ -101,7 +101,7 @@ namespace BLL.Pay
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
                 default: return ComponentStatus.InvalidArgument;
             }
@@ -121,7 +121,7 @@ namespace BLL.Pay
             {
                 case OperationStatus.OperationSuccessful: return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandleError: return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString: return ComponentStatus.ErrorInConnectionString;
+                case OperationStatus.CanNotAccessDB: return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArguments: return ComponentStatus.InvalidArgument;
                 default: return ComponentStatus.InvalidArgument;
             }

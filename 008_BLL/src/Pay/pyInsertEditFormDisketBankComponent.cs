@@ -23,7 +23,7 @@ namespace BLL.Pay
                     return (ComponentStatus.OperationSuccessful);
                 case OperationStatus.UnhandledError:
                     return (ComponentStatus.UnhandledError);
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return (ComponentStatus.ErrorInConnectionString);
                 case OperationStatus.InvalidArgument:
                     return (ComponentStatus.InvalidArgument);
@@ -48,7 +48,7 @@ namespace BLL.Pay
                     return (ComponentStatus.OperationSuccessful);
                 case OperationStatus.UnhandledError:
                     return (ComponentStatus.UnhandledError);
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return (ComponentStatus.ErrorInConnectionString);
                 case OperationStatus.InvalidArgument:
                     return (ComponentStatus.InvalidArgument);
@@ -65,7 +65,7 @@ namespace BLL.Pay
                     return (ComponentStatus.OperationSuccessful);
                 case OperationStatus.UnhandledError:
                     return (ComponentStatus.UnhandledError);
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return (ComponentStatus.ErrorInConnectionString);
                 case OperationStatus.InvalidArgument:
                     return (ComponentStatus.InvalidArgument);
@@ -82,7 +82,7 @@ namespace BLL.Pay
                     return (ComponentStatus.OperationSuccessful);
                 case OperationStatus.UnhandledError:
                     return (ComponentStatus.UnhandledError);
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return (ComponentStatus.ErrorInConnectionString);
                 case OperationStatus.InvalidArgument:
                     return (ComponentStatus.InvalidArgument);
@@ -103,7 +103,7 @@ namespace BLL.Pay
                     return (ComponentStatus.OperationSuccessful);
                 case OperationStatus.UnhandledError:
                     return (ComponentStatus.UnhandledError);
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return (ComponentStatus.ErrorInConnectionString);
                 case OperationStatus.InvalidArgument:
                     return (ComponentStatus.InvalidArgument);

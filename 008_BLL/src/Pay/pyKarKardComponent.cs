@@ -22,7 +22,7 @@ namespace BLL.Pay
                     return (ComponentStatus.OperationSuccessful);
                 case OperationStatus.UnhandledError:
                     return (ComponentStatus.UnhandledError);
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return (ComponentStatus.ErrorInConnectionString);
                 case OperationStatus.InvalidArgument:
                     return (ComponentStatus.InvalidArgument);
@@ -41,7 +41,7 @@ namespace BLL.Pay
                     return (ComponentStatus.OperationSuccessful);
                 case OperationStatus.UnhandledError:
                     return (ComponentStatus.UnhandledError);
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return (ComponentStatus.ErrorInConnectionString);
                 case OperationStatus.InvalidArgument:
                     return (ComponentStatus.InvalidArgument);
@@ -61,7 +61,7 @@ namespace BLL.Pay
                     return (ComponentStatus.OperationSuccessful);
                 case OperationStatus.UnhandledError:
                     return (ComponentStatus.UnhandledError);
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return (ComponentStatus.ErrorInConnectionString);
                 case OperationStatus.InvalidArgument:
                     return (ComponentStatus.InvalidArgument);

@@ -20,7 +20,7 @@ namespace BLL.Pay
                     return (ComponentStatus.OperationSuccessful);
                 case OperationStatus.UnhandledError:
                     return (ComponentStatus.UnhandledError);
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return (ComponentStatus.ErrorInConnectionString);
                 case OperationStatus.InvalidArgument:
                     return (ComponentStatus.InvalidArgument);
@@ -39,7 +39,7 @@ namespace BLL.Pay
                     return (ComponentStatus.OperationSuccessful);
                 case OperationStatus.UnhandledError:
                     return (ComponentStatus.UnhandledError);
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return (ComponentStatus.ErrorInConnectionString);
                 case OperationStatus.InvalidArgument:
                     return (ComponentStatus.InvalidArgument);
@@ -59,7 +59,7 @@ namespace BLL.Pay
                     return (ComponentStatus.OperationSuccessful);
                 case OperationStatus.UnhandledError:
                     return (ComponentStatus.UnhandledError);
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return (ComponentStatus.ErrorInConnectionString);
                 case OperationStatus.InvalidArgument:
                     return (ComponentStatus.InvalidArgument);
@@ -80,7 +80,7 @@ namespace BLL.Pay
                     return (ComponentStatus.OperationSuccessful);
                 case OperationStatus.UnhandledError:
                     return (ComponentStatus.UnhandledError);
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return (ComponentStatus.ErrorInConnectionString);
                 case OperationStatus.InvalidArgument:
                     return (ComponentStatus.InvalidArgument);

@@ -28,7 +28,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
                     
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -57,7 +57,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -85,7 +85,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -113,7 +113,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -141,7 +141,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -168,7 +168,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
@@ -194,7 +194,7 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:

@@ -23,7 +23,7 @@ namespace BLL.Pay
                     return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -45,7 +45,7 @@ namespace BLL.Pay
                     return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -66,7 +66,7 @@ namespace BLL.Pay
                     return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -87,7 +87,7 @@ namespace BLL.Pay
                     return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -108,7 +108,7 @@ namespace BLL.Pay
                     return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -130,7 +130,7 @@ namespace BLL.Pay
                     return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -153,7 +153,7 @@ namespace BLL.Pay
                     return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -174,7 +174,7 @@ namespace BLL.Pay
                     return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -195,7 +195,7 @@ namespace BLL.Pay
                     return LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return LIB.GeneralBLL.ComponentStatus.UnhandledError;
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
                 case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return LIB.GeneralBLL.ComponentStatus.InvalidArgument;

@@ -138,14 +138,14 @@ namespace BLL.Pay
             {
                 switch (oPyNamingDB.InsertNamingCTL(pyNam))
                 {
-                    case OperationStatus.Successful:
+                    case OperationStatus.OperationSuccessful:
                         // The CTL list is reloaded in place, so entries already in it are not
                         // cleared first.
                         LoadAllNamingCTL(); 
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString:
+                    case OperationStatus.CanNotAccessDB:
                         return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument:
                         return ComponentStatus.InvalidArgument;
@@ -155,12 +155,12 @@ namespace BLL.Pay
             {
                 switch (oPyNamingDB.InsertNaming(pyNam))
                 {
-                    case OperationStatus.Successful:
+                    case OperationStatus.OperationSuccessful:
                         LoadAllNamingDataBase();
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString:
+                    case OperationStatus.CanNotAccessDB:
                         return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument:
                         return ComponentStatus.InvalidArgument;
@@ -180,12 +180,12 @@ namespace BLL.Pay
             {
                 switch (oPyNamingDB.DeleteNamingCTL(pyNam))
                 {
-                    case OperationStatus.Successful:
+                    case OperationStatus.OperationSuccessful:
                         LoadAllNamingCTL();
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString:
+                    case OperationStatus.CanNotAccessDB:
                         return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument:
                         return ComponentStatus.InvalidArgument;
@@ -195,12 +195,12 @@ namespace BLL.Pay
             {
                 switch (oPyNamingDB.DeleteNaming(pyNam))
                 {
-                    case OperationStatus.Successful:
+                    case OperationStatus.OperationSuccessful:
                         LoadAllNamingDataBase();
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString:
+                    case OperationStatus.CanNotAccessDB:
                         return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument:
                         return ComponentStatus.InvalidArgument;
@@ -221,11 +221,11 @@ namespace BLL.Pay
             {
                 switch (oPyNamingDB.DeleteAllNamingCTL())
                 {
-                    case OperationStatus.Successful:
+                    case OperationStatus.OperationSuccessful:
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString:
+                    case OperationStatus.CanNotAccessDB:
                         return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument:
                         return ComponentStatus.InvalidArgument;
@@ -234,11 +234,11 @@ namespace BLL.Pay
             else
             { switch (oPyNamingDB.DeleteAllNaming())
                 {
-                    case OperationStatus.Successful:
+                    case OperationStatus.OperationSuccessful:
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString:
+                    case OperationStatus.CanNotAccessDB:
                         return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument:
                         return ComponentStatus.InvalidArgument;
@@ -259,11 +259,11 @@ namespace BLL.Pay
             {
                 switch (pyNamingComponentDB.LoadNamingCTL(pyNam))
                 {
-                    case OperationStatus.Successful:
+                    case OperationStatus.OperationSuccessful:
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString:
+                    case OperationStatus.CanNotAccessDB:
                         return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument:
                         return ComponentStatus.InvalidArgument;
@@ -273,11 +273,11 @@ namespace BLL.Pay
             {
                 switch (pyNamingComponentDB.LoadNaming(pyNam))
                 {
-                    case OperationStatus.Successful:
+                    case OperationStatus.OperationSuccessful:
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString:
+                    case OperationStatus.CanNotAccessDB:
                         return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument:
                         return ComponentStatus.InvalidArgument;
@@ -291,11 +291,11 @@ namespace BLL.Pay
         {
                 switch (pyNamingComponentDB.LoadNaming(pyNam))
                 {
-                    case OperationStatus.Successful:
+                    case OperationStatus.OperationSuccessful:
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString:
+                    case OperationStatus.CanNotAccessDB:
                         return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument:
                         return ComponentStatus.InvalidArgument;
@@ -313,11 +313,11 @@ namespace BLL.Pay
             {
                 switch (pyNamingComponentDB.LoadNamingCTL(pyNam))
                 {
-                    case OperationStatus.Successful:
+                    case OperationStatus.OperationSuccessful:
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString:
+                    case OperationStatus.CanNotAccessDB:
                         return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument:
                         return ComponentStatus.InvalidArgument;
@@ -327,11 +327,11 @@ namespace BLL.Pay
             {
                 switch (pyNamingComponentDB.LoadNaming(pyNam))
                 {
-                    case OperationStatus.Successful:
+                    case OperationStatus.OperationSuccessful:
                         return ComponentStatus.OperationSuccessful;
                     case OperationStatus.UnhandledError:
                         return ComponentStatus.UnhandledError;
-                    case OperationStatus.ErrorInConnectionString:
+                    case OperationStatus.CanNotAccessDB:
                         return ComponentStatus.ErrorInConnectionString;
                     case OperationStatus.InvalidArgument:
                         return ComponentStatus.InvalidArgument;

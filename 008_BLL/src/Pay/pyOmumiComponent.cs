@@ -24,11 +24,11 @@ namespace BLL.Pay
 
             switch (oPyomumiDB.InsertOmumi(pyOmumiIns))
             {
-                case OperationStatus.Successful:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -49,11 +49,11 @@ namespace BLL.Pay
 
             switch (oPyomumiDB.LoadOmumi(pyOmumiLoad))
             {
-                case OperationStatus.Successful:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -72,11 +72,11 @@ namespace BLL.Pay
 
             switch (oPyomumiDB.DeleteOmumi(pyDel))
             {
-                case OperationStatus.Successful:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -94,11 +94,11 @@ namespace BLL.Pay
 
             switch (oPyomumiDB.DeleteAllOmumi(_dt))
             {
-                case OperationStatus.Successful:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;

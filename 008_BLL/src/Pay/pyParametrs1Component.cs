@@ -23,11 +23,11 @@ namespace BLL.Pay
 
             switch (oPyParametrs1DB.InsertParametrs1(pyParametrs1Ins))
             {
-                case OperationStatus.Successful:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -46,11 +46,11 @@ namespace BLL.Pay
 
             switch (oPyParametrs1DB.LoadParametrs1(pyParametrs1Load))
             {
-                case OperationStatus.Successful:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -69,11 +69,11 @@ namespace BLL.Pay
 
             switch (oPyParametrs1DB.DeleteParametrs1(pyDel))
             {
-                case OperationStatus.Successful:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -91,11 +91,11 @@ namespace BLL.Pay
 
             switch (oPyParametrs1DB.InsertLinkSanadHesabdariParametrs1(pyParametrs1Ins))
             {
-                case OperationStatus.Successful:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;
@@ -113,11 +113,11 @@ namespace BLL.Pay
 
             switch (oPyParametrs1DB.LoadParametrsSodorSanadSanadState(pyParametrs1Load))
             {
-                case OperationStatus.Successful:
+                case OperationStatus.OperationSuccessful:
                     return ComponentStatus.OperationSuccessful;
                 case OperationStatus.UnhandledError:
                     return ComponentStatus.UnhandledError;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     return ComponentStatus.ErrorInConnectionString;
                 case OperationStatus.InvalidArgument:
                     return ComponentStatus.InvalidArgument;

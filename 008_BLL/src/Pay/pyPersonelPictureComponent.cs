@@ -32,12 +32,12 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
                 // The data-layer name IncorrectAruments maps to the business-layer name
                 // InvalidArgument; keep this pairing when adding new status values.
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                 default:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -67,10 +67,10 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                 default:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -94,10 +94,10 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                 default:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -123,10 +123,10 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                 default:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;

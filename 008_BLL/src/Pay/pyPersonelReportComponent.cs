@@ -33,12 +33,12 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
                 // IncorrectAruments and any unlisted status both give InvalidArgument here, unlike
                 // the temporary voucher component, where unlisted statuses give UnhandledError.
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                 default:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -66,10 +66,10 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                 default:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -97,10 +97,10 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                 default:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -128,10 +128,10 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                 default:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -158,10 +158,10 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                 default:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;

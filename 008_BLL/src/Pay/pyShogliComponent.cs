@@ -29,10 +29,10 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                 default:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -58,10 +58,10 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                 default:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -88,10 +88,10 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                 default:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
@@ -113,10 +113,10 @@ namespace BLL.Pay
                 case DALC.LIB.GeneralDAL.OperationStatus.UnhandledError:
                     return BLL.LIB.GeneralBLL.ComponentStatus.UnhandledError;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.ErrorInConnectionString:
+                case DALC.LIB.GeneralDAL.OperationStatus.CanNotAccessDB:
                     return BLL.LIB.GeneralBLL.ComponentStatus.ErrorInConnectionString;
 
-                case DALC.LIB.GeneralDAL.OperationStatus.IncorrectAruments:
+                case DALC.LIB.GeneralDAL.OperationStatus.InvalidArgument:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;
                 default:
                     return BLL.LIB.GeneralBLL.ComponentStatus.InvalidArgument;

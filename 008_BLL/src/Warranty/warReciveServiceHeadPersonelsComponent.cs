@@ -32,16 +32,16 @@ namespace BLL.Warranty
             // needs a matching case here and in every sibling method, or it reads as success.
             switch (_dlt.Insert(_Lst))
             {
-                case GeneralDAL.OperationStatus.OPERATION_SUCCESSFUL:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     cs = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case GeneralDAL.OperationStatus.UNHANDLED_ERROR:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     cs = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ERROR_IN_CONNECTIONSTRING:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case GeneralDAL.OperationStatus.INVALID_ARGUMENT:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     cs = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -60,16 +60,16 @@ namespace BLL.Warranty
 
             switch (_dlt.Insert(_Ins))
             {
-                case GeneralDAL.OperationStatus.OPERATION_SUCCESSFUL:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     cs = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case GeneralDAL.OperationStatus.UNHANDLED_ERROR:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     cs = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ERROR_IN_CONNECTIONSTRING:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case GeneralDAL.OperationStatus.INVALID_ARGUMENT:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     cs = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -91,16 +91,16 @@ namespace BLL.Warranty
 
             switch (_dlt.Load(_Lst, _Fil))
             {
-                case GeneralDAL.OperationStatus.OPERATION_SUCCESSFUL:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     cs = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case GeneralDAL.OperationStatus.UNHANDLED_ERROR:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     cs = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ERROR_IN_CONNECTIONSTRING:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case GeneralDAL.OperationStatus.INVALID_ARGUMENT:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     cs = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -119,16 +119,16 @@ namespace BLL.Warranty
 
             switch (_dlt.Load(_lod))
             {
-                case GeneralDAL.OperationStatus.OPERATION_SUCCESSFUL:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     cs = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case GeneralDAL.OperationStatus.UNHANDLED_ERROR:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     cs = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ERROR_IN_CONNECTIONSTRING:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case GeneralDAL.OperationStatus.INVALID_ARGUMENT:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     cs = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -148,16 +148,16 @@ namespace BLL.Warranty
 
             switch (_dlt.Delete(_del))
             {
-                case GeneralDAL.OperationStatus.OPERATION_SUCCESSFUL:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     cs = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case GeneralDAL.OperationStatus.UNHANDLED_ERROR:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     cs = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ERROR_IN_CONNECTIONSTRING:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case GeneralDAL.OperationStatus.INVALID_ARGUMENT:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     cs = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -179,16 +179,16 @@ namespace BLL.Warranty
             // initial success value.
             switch (_dlt.Load(axDt,warHead))
             {
-                case GeneralDAL.OperationStatus.OPERATION_SUCCESSFUL:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     cs = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case GeneralDAL.OperationStatus.UNHANDLED_ERROR:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     cs = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ERROR_IN_CONNECTIONSTRING:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case GeneralDAL.OperationStatus.INVALID_ARGUMENT:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     cs = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }

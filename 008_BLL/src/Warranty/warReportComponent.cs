@@ -24,16 +24,16 @@ namespace BLL.Warranty
 
             switch (_dlt.ReportReciveServiceReport(warDt, axFil))
             {
-                case GeneralDAL.OperationStatus.OPERATION_SUCCESSFUL:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     cs = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case GeneralDAL.OperationStatus.UNHANDLED_ERROR:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     cs = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ERROR_IN_CONNECTIONSTRING:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case GeneralDAL.OperationStatus.INVALID_ARGUMENT:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     cs = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }
@@ -53,16 +53,16 @@ namespace BLL.Warranty
             // is reported as success.
             switch (_dlt.ReportReciveServiceHead(warDt, axFil))
             {
-                case GeneralDAL.OperationStatus.OPERATION_SUCCESSFUL:
+                case GeneralDAL.OperationStatus.OperationSuccessful:
                     cs = GeneralBLL.ComponentStatus.OperationSuccessful;
                     break;
-                case GeneralDAL.OperationStatus.UNHANDLED_ERROR:
+                case GeneralDAL.OperationStatus.UnhandledError:
                     cs = GeneralBLL.ComponentStatus.UnhandledError;
                     break;
-                case GeneralDAL.OperationStatus.ERROR_IN_CONNECTIONSTRING:
+                case GeneralDAL.OperationStatus.CanNotAccessDB:
                     cs = GeneralBLL.ComponentStatus.ErrorInConnectionString;
                     break;
-                case GeneralDAL.OperationStatus.INVALID_ARGUMENT:
+                case GeneralDAL.OperationStatus.InvalidArgument:
                     cs = GeneralBLL.ComponentStatus.InvalidArgument;
                     break;
             }

@@ -32,7 +32,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     bllRet = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     bllRet = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -60,7 +60,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     bllRet = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     bllRet = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -88,7 +88,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     bllRet = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     bllRet = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -115,7 +115,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     bllRet = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     bllRet = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -144,7 +144,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     bllRet = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     bllRet = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:

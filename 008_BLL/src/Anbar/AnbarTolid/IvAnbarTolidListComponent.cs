@@ -35,7 +35,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -61,7 +61,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -90,7 +90,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -116,7 +116,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -141,7 +141,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -167,7 +167,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -193,7 +193,7 @@ namespace BLL.Anbar.AnbarTolid
                 case OperationStatus.UnhandledError:
                     _ComponentStatus = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     _ComponentStatus = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:

@@ -34,7 +34,7 @@ namespace BLL.Anbar.BOMMavadFromMogodi
                 case OperationStatus.UnhandledError:
                     bllRet = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     bllRet = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:

@@ -28,7 +28,7 @@ namespace BLL.Anbar.ReportSoratGardeshKala
                 case OperationStatus.UnhandledError:
                     bllRet = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     bllRet = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -57,7 +57,7 @@ namespace BLL.Anbar.ReportSoratGardeshKala
                 case OperationStatus.UnhandledError:
                     bllRet = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     bllRet = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -85,7 +85,7 @@ namespace BLL.Anbar.ReportSoratGardeshKala
                 case OperationStatus.UnhandledError:
                     bllRet = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     bllRet = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -112,7 +112,7 @@ namespace BLL.Anbar.ReportSoratGardeshKala
                 case OperationStatus.UnhandledError:
                     bllRet = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     bllRet = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
@@ -141,7 +141,7 @@ namespace BLL.Anbar.ReportSoratGardeshKala
                 case OperationStatus.UnhandledError:
                     bllRet = ComponentStatus.UnhandledError;
                     break;
-                case OperationStatus.ErrorInConnectionString:
+                case OperationStatus.CanNotAccessDB:
                     bllRet = ComponentStatus.ErrorInConnectionString;
                     break;
                 case OperationStatus.InvalidArgument:
