@@ -30,7 +30,7 @@ namespace cynevo.mivinor
             axBranchSended_ReceivedLogComponent axBranchSended_ReceivedLogComponent = new axBranchSended_ReceivedLogComponent();
             // When LoadListLog returns anything other than Access, the grid stays empty after the
             // clear above.
-            if (axBranchSended_ReceivedLogComponent.LoadListLog(items) == GeneralBLL.ComponentStatus.Access)
+            if (axBranchSended_ReceivedLogComponent.LoadListLog(items) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (axBranchSended_ReceivedLog item in items)
                 {

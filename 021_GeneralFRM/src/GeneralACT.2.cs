@@ -562,7 +562,7 @@ namespace GeneralFRM
                 axLinkSef.FK_tbl_frSefareshatList = iSefaresh;
 
                 axLinkSefareshatByReciveServiceHeadComponent axLinkSefBySefComp = new axLinkSefareshatByReciveServiceHeadComponent();
-                if (axLinkSefBySefComp.InsertLinkSefareshatByReciveServiceHead(axLinkSef) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                if (axLinkSefBySefComp.InsertLinkSefareshatByReciveServiceHead(axLinkSef) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return true;
                 }
@@ -583,7 +583,7 @@ namespace GeneralFRM
                 // undone if the insert fails.
                 frSefareshatListComponent.SefareshatInsertNumFaktor(iSefaresh);
 
-                if (axLinkSefByFakComp.InsertLinkSefareshatByFaktorList(axLinkSef, _AmaliatTypeLogUser) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                if (axLinkSefByFakComp.InsertLinkSefareshatByFaktorList(axLinkSef, _AmaliatTypeLogUser) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return true;
                 }
@@ -600,7 +600,7 @@ namespace GeneralFRM
                 axLinkSef.FK_tbl_frSefareshatList = iSefaresh;
 
                 axLinkSefareshatByAnbarListComponent axLinkSefByAnbComp = new axLinkSefareshatByAnbarListComponent();
-                if (axLinkSefByAnbComp.InsertLinkSefareshatByAnbarList(axLinkSef, _AmaliatTypeLogUser) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                if (axLinkSefByAnbComp.InsertLinkSefareshatByAnbarList(axLinkSef, _AmaliatTypeLogUser) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return true;
                 }
@@ -617,7 +617,7 @@ namespace GeneralFRM
                 axLinkFakAnb.FK_tbl_axFaktorList = iFaktor;
 
                 axLinkFaktorByAnbarListComponent axLinkFaktorByAnbarComp = new axLinkFaktorByAnbarListComponent();
-                if (axLinkFaktorByAnbarComp.InsertLinkFaktorByAnbarList(axLinkFakAnb) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                if (axLinkFaktorByAnbarComp.InsertLinkFaktorByAnbarList(axLinkFakAnb) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return true;
                 }

@@ -810,7 +810,7 @@ namespace GeneralFRM
                     // The display string is derived from the same DateAction1 value, so the stored
                     // time and the display time always match.
                     stateDataFormClass.DateAction1Str = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDateAndTime(stateDataFormClass.DateAction1);
-                    if (componentStateDataFormClass.InsertStateDataForm(stateDataFormClass) == BLL.LIB.GeneralBLL.ComponentStatus.SuccessfulOperation)
+                    if (componentStateDataFormClass.InsertStateDataForm(stateDataFormClass) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         return true;
                     }
@@ -844,7 +844,7 @@ namespace GeneralFRM
                         stateDataFormClass.DateAction2 = System.DateTime.Now;
                         stateDataFormClass.DateAction2Str = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDateAndTime(stateDataFormClass.DateAction2);
 
-                        if (componentStateDataFormClass.InsertStateDataForm(stateDataFormClass) == BLL.LIB.GeneralBLL.ComponentStatus.SuccessfulOperation)
+                        if (componentStateDataFormClass.InsertStateDataForm(stateDataFormClass) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             return true;
                         }
@@ -881,7 +881,7 @@ namespace GeneralFRM
                         stateDataFormClass.DateAction3 = System.DateTime.Now;
                         stateDataFormClass.DateAction3Str = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDateAndTime(stateDataFormClass.DateAction3);
 
-                        if (componentStateDataFormClass.InsertStateDataForm(stateDataFormClass) == BLL.LIB.GeneralBLL.ComponentStatus.SuccessfulOperation)
+                        if (componentStateDataFormClass.InsertStateDataForm(stateDataFormClass) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             return true;
                         }
@@ -918,7 +918,7 @@ namespace GeneralFRM
                         stateDataFormClass.DateAction4 = System.DateTime.Now;
                         stateDataFormClass.DateAction4Str = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDateAndTime(stateDataFormClass.DateAction4);
 
-                        if (componentStateDataFormClass.InsertStateDataForm(stateDataFormClass) == BLL.LIB.GeneralBLL.ComponentStatus.SuccessfulOperation)
+                        if (componentStateDataFormClass.InsertStateDataForm(stateDataFormClass) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             return true;
                         }
@@ -1107,7 +1107,7 @@ namespace GeneralFRM
                 CL.EntityClasses.Anbar.IvAnbarList iv = new CL.EntityClasses.Anbar.IvAnbarList();
                 iv.FK_tbl_IvAnbar.CodeAnbar = iCodeAnbar;
                 BLL.Anbar.IvAnbarListComponent componentivlist = new BLL.Anbar.IvAnbarListComponent();
-                if (componentivlist.ReturnLastDateGhatei(iv) == BLL.LIB.GeneralBLL.ComponentStatus.SuccessfulOperation)
+                if (componentivlist.ReturnLastDateGhatei(iv) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return iv.Date1;
                 }
@@ -1123,7 +1123,7 @@ namespace GeneralFRM
                 CL.EntityClasses.Anbar.IvAnbarList iv = new CL.EntityClasses.Anbar.IvAnbarList();
                 iv.FK_tbl_IvAnbar.CodeAnbar = iCodeAnbar;
                 BLL.Anbar.IvAnbarListComponent componentivlist = new BLL.Anbar.IvAnbarListComponent();
-                if (componentivlist.ReturnLastDateLock(iv) == BLL.LIB.GeneralBLL.ComponentStatus.SuccessfulOperation)
+                if (componentivlist.ReturnLastDateLock(iv) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return iv.Date1;
                 }

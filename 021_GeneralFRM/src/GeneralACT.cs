@@ -193,7 +193,7 @@ namespace GeneralFRM
                 public static void SendSMS(CL.EntityClasses.Official.OfficialSMSList _ReturnOfficialSMSList)
                 {
                     var OfficialSMSSourceManageComponent = new BLL.Official.OfficialSMSSourceManageComponent();
-                    if (OfficialSMSSourceManageComponent.Load(_ReturnOfficialSMSList.FK_tbl_OfficialSMSSourceManage) == BLL.LIB.GeneralBLL.ComponentStatus.SuccessComplete)
+                    if (OfficialSMSSourceManageComponent.Load(_ReturnOfficialSMSList.FK_tbl_OfficialSMSSourceManage) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         if (_ReturnOfficialSMSList.FK_tbl_OfficialSMSSourceManage.CompanyServiceSourceType == 1)
                         {
@@ -209,7 +209,7 @@ namespace GeneralFRM
                 public static void RefreshResponceSMS(CL.EntityClasses.Official.OfficialSMSList _ReturnOfficialSMSList)
                 {
                     var OfficialSMSSourceManageComponent = new BLL.Official.OfficialSMSSourceManageComponent();
-                    if (OfficialSMSSourceManageComponent.Load(_ReturnOfficialSMSList.FK_tbl_OfficialSMSSourceManage) == BLL.LIB.GeneralBLL.ComponentStatus.SuccessComplete)
+                    if (OfficialSMSSourceManageComponent.Load(_ReturnOfficialSMSList.FK_tbl_OfficialSMSSourceManage) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         if (_ReturnOfficialSMSList.FK_tbl_OfficialSMSSourceManage.CompanyServiceSourceType == 2)
                         {
@@ -227,7 +227,7 @@ namespace GeneralFRM
                 public static void RefreshResponceSMS(CL.EntityClasses.Official.OfficialSMSArticle _ReturnOfficialSMSArticle)
                 {
                     var OfficialSMSSourceManageComponent = new BLL.Official.OfficialSMSSourceManageComponent();
-                    if (OfficialSMSSourceManageComponent.Load(_ReturnOfficialSMSArticle.FK_tbl_OfficialSMSList.FK_tbl_OfficialSMSSourceManage) == BLL.LIB.GeneralBLL.ComponentStatus.SuccessComplete)
+                    if (OfficialSMSSourceManageComponent.Load(_ReturnOfficialSMSArticle.FK_tbl_OfficialSMSList.FK_tbl_OfficialSMSSourceManage) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         if (_ReturnOfficialSMSArticle.FK_tbl_OfficialSMSList.FK_tbl_OfficialSMSSourceManage.CompanyServiceSourceType == 1)
                         {

@@ -39,7 +39,7 @@ namespace GeneralFRM
                 axStateDataFormRoleClass rl = new axStateDataFormRoleClass();
                 rl.StateDataFormRole = strRole;
                 var com = new axStateDataFormRoleClassComponent();
-                if (com.LoadRoleState(rl) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+                if (com.LoadRoleState(rl) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return rl.NumberMarhale;
                 }

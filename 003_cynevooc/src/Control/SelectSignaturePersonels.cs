@@ -234,7 +234,7 @@ namespace cynevo.oc.Control
 
                 // This is set before the item is added so the entry shows NameKarbar.
                 cmbSignaturePersonels.DisplayMember = "NameKarbar";
-                if (clLoadaList.Load(offSenderLetter) == BLL.LIB.GeneralBLL.ComponentStatus.Succes)
+                if (clLoadaList.Load(offSenderLetter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // The list is replaced only when Load succeeds. It then holds a single entry
                     // selected at index 0, and selecting it raises
@@ -306,7 +306,7 @@ namespace cynevo.oc.Control
                 offSenderLetter.SN_tbl_OfficialInternalLetter = iCode;
 
                 OfficialInternalLetterComponent clLoadaList = new OfficialInternalLetterComponent();
-                if (clLoadaList.IsSignatureThisLetter(offSenderLetter) == BLL.LIB.GeneralBLL.ComponentStatus.Succes)
+                if (clLoadaList.IsSignatureThisLetter(offSenderLetter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // اگر امکان پاسخ برای آن بود
                     if (offSenderLetter.TypeWaitForSignature == (int)default(CLEnum.LetterInternalCCTypeWaitForSignature))

@@ -364,7 +364,7 @@ namespace cynevo.oc.Hashtag
             {
                 List<OfficialHashtagLink> _Listofficial = new List<OfficialHashtagLink>();
                 OfficialHashtagLinkComponent component=new OfficialHashtagLinkComponent();
-                if(component.Load(_Listofficial,_ReturnOfficialAppointment)== GeneralBLL.ComponentStatus.Success)
+                if(component.Load(_Listofficial,_ReturnOfficialAppointment)== GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     foreach (OfficialHashtagLink item in _Listofficial)
                     {
@@ -393,7 +393,7 @@ namespace cynevo.oc.Hashtag
             {
                 List<OfficialHashtagLink> _Listofficial = new List<OfficialHashtagLink>();
                 OfficialHashtagLinkComponent component = new OfficialHashtagLinkComponent();
-                if (component.Load(_Listofficial, _ReturnOfficialCalls) == GeneralBLL.ComponentStatus.Success)
+                if (component.Load(_Listofficial, _ReturnOfficialCalls) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     foreach (OfficialHashtagLink item in _Listofficial)
                     {
@@ -420,7 +420,7 @@ namespace cynevo.oc.Hashtag
             {
                 List<OfficialHashtagLink> _Listofficial = new List<OfficialHashtagLink>();
                 OfficialHashtagLinkComponent component = new OfficialHashtagLinkComponent();
-                if (component.Load(_Listofficial, _ReturnOfficialEvent) == GeneralBLL.ComponentStatus.Success)
+                if (component.Load(_Listofficial, _ReturnOfficialEvent) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     foreach (OfficialHashtagLink item in _Listofficial)
                     {
@@ -447,7 +447,7 @@ namespace cynevo.oc.Hashtag
             {
                 List<OfficialHashtagLink> _Listofficial = new List<OfficialHashtagLink>();
                 OfficialHashtagLinkComponent component = new OfficialHashtagLinkComponent();
-                if (component.Load(_Listofficial, _ReturnOfficialLetter) == GeneralBLL.ComponentStatus.Success)
+                if (component.Load(_Listofficial, _ReturnOfficialLetter) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     foreach (OfficialHashtagLink item in _Listofficial)
                     {
@@ -473,7 +473,7 @@ namespace cynevo.oc.Hashtag
             {
                 List<OfficialHashtagLink> _Listofficial = new List<OfficialHashtagLink>();
                 OfficialHashtagLinkComponent component = new OfficialHashtagLinkComponent();
-                if (component.Load(_Listofficial, _ReturnOfficialSMSList) == GeneralBLL.ComponentStatus.Success)
+                if (component.Load(_Listofficial, _ReturnOfficialSMSList) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     foreach (OfficialHashtagLink item in _Listofficial)
                     {
@@ -500,7 +500,7 @@ namespace cynevo.oc.Hashtag
             {
                 List<OfficialHashtagLink> _Listofficial = new List<OfficialHashtagLink>();
                 OfficialHashtagLinkComponent component = new OfficialHashtagLinkComponent();
-                if (component.Load(_Listofficial, _ReturnOfficialNotes) == GeneralBLL.ComponentStatus.Success)
+                if (component.Load(_Listofficial, _ReturnOfficialNotes) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     foreach (OfficialHashtagLink item in _Listofficial)
                     {
@@ -529,7 +529,7 @@ namespace cynevo.oc.Hashtag
             {
                 List<OfficialHashtagLink> _Listofficial = new List<OfficialHashtagLink>();
                 OfficialHashtagLinkComponent component = new OfficialHashtagLinkComponent();
-                if (component.Load(_Listofficial, _ReturnOfficialPotentialCustomer) == GeneralBLL.ComponentStatus.Success)
+                if (component.Load(_Listofficial, _ReturnOfficialPotentialCustomer) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     foreach (OfficialHashtagLink item in _Listofficial)
                     {

@@ -208,7 +208,7 @@ namespace cynevo.oc.PotentialCustomerContact
                 _ReturnOfficialCompaniesInformationContactNumber.TypeCompanies = _CurrentContactCompanyFieldPanel.ReturnTypeCompanies;
                 _ReturnOfficialCompaniesInformationContactNumber.FK_tbl_OfficialCodeCompanies = _CurrentContactCompanyFieldPanel.ReturnFK_tbl_OfficialCodeCompanies;
                 OfficialCompaniesInformationContactNumberComponent InformationContactNumberComponent = new OfficialCompaniesInformationContactNumberComponent();
-                if (InformationContactNumberComponent.Insert(_ReturnOfficialCompaniesInformationContactNumber) == BLL.LIB.GeneralBLL.ComponentStatus.Saved)
+                if (InformationContactNumberComponent.Insert(_ReturnOfficialCompaniesInformationContactNumber) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // The property is set rather than the field, so SetEditMode runs and the box
                     // becomes read-only.
@@ -302,7 +302,7 @@ namespace cynevo.oc.PotentialCustomerContact
                                 BLL.Official.OfficialCompaniesInformationContactNumberComponent ViewComponent = new BLL.Official.OfficialCompaniesInformationContactNumberComponent();
                                 // The field leaves the panel only when the delete reports Saved;
                                 // on any other status it stays visible.
-                                if (ViewComponent.Delete(_ReturnOfficialCompaniesInformationContactNumber) == BLL.LIB.GeneralBLL.ComponentStatus.Saved)
+                                if (ViewComponent.Delete(_ReturnOfficialCompaniesInformationContactNumber) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     CurrentContactCompanyFieldPanel.DeleteContactField(this);
                                     CurrentContactCompanyFieldPanel.btnAdd.Visible = true;

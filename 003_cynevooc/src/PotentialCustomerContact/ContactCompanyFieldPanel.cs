@@ -268,7 +268,7 @@ namespace cynevo.oc.PotentialCustomerContact
 
             // Rows are added only when Load reports Succeed. Otherwise the panel stays empty after
             // the clear.
-            if (_BLL_CC.Load(_lst, _ofcci) == BLL.LIB.GeneralBLL.ComponentStatus.Succeed)
+            if (_BLL_CC.Load(_lst, _ofcci) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
 
                 FetchToScreenLoadedField(_lst);

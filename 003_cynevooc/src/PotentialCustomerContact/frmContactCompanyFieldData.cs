@@ -102,7 +102,7 @@ namespace cynevo.oc.PotentialCustomerContact
 			// The dialog closes only when Insert reports Succesfull. On any other status it stays
 			// open with the user's entries, so they can retry or cancel.
 			if (Component.Insert(_ReturnOfficialCompaniesInformationContactNumberData) ==
-			    BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+			    BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
 			{
 				Close();
 			}

@@ -146,7 +146,7 @@ namespace Acc.Pay.Control
             BLL.Pay.pyPersonelComponent Personel = new BLL.Pay.pyPersonelComponent();
             // If the load fails, the labels stay blank, the colours keep their last values and
             // OnCodePersonelyChange is not raised.
-            if (Personel.LoadPersonForHeadPerson(_CurrentPersonel) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+            if (Personel.LoadPersonForHeadPerson(_CurrentPersonel) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 lblName.Text = _CurrentPersonel.NamePersonel + " " + _CurrentPersonel.FamilyPersonel;
                 lblFilter1.Text = _CurrentPersonel.FK_tbl_pyGadavelFilter1.SharhGadavel;
@@ -168,7 +168,7 @@ namespace Acc.Pay.Control
                 CL.EntityClasses.Pay.pyPersonelPicture am_pyPersonelPic = new CL.EntityClasses.Pay.pyPersonelPicture();
                 am_pyPersonelPic.FK_tbl_Personel.CodePersonel = _CurrentPersonel.CodePersonel;
                 BLL.Pay.pyPersonelPictureComponent am_pyPersonelPicCom = new BLL.Pay.pyPersonelPictureComponent();
-                if (am_pyPersonelPicCom.LoadPicurePersonel(am_pyPersonelPic) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                if (am_pyPersonelPicCom.LoadPicurePersonel(am_pyPersonelPic) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // The stream is left open because Image.FromStream needs it for as long as the
                     // image is in use. If the picture does not load, the default image set by

@@ -64,7 +64,7 @@ namespace Acc.Pay.Control
             BLL.Pay.pyShomareHesabBankPersonelComponent _pyShomareHesabBankPersonelComponent = new BLL.Pay.pyShomareHesabBankPersonelComponent();
             // If loading fails, the old rows stay in the grid, because Rows.Clear runs only on
             // success.
-            if (_pyShomareHesabBankPersonelComponent.LoadList(shlist, this._ReturnPersonelData.CodePersonel) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+            if (_pyShomareHesabBankPersonelComponent.LoadList(shlist, this._ReturnPersonelData.CodePersonel) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 this.GridList.Rows.Clear();
                 foreach (var sh in shlist)

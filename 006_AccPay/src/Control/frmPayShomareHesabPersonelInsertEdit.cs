@@ -51,7 +51,7 @@ namespace Acc.Pay.Control
             stH.ShobeCode = txtShobeCode.TextInt;
             stH.Tozihat = txtTozihat.Text;
             pyShomareHesabBankPersonelComponent Com = new pyShomareHesabBankPersonelComponent();
-            if (Com.Insert(stH) == GeneralBLL.ComponentStatus.OK)
+            if (Com.Insert(stH) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                 txtShomareHesabBankPersonel.Focus();
@@ -71,7 +71,7 @@ namespace Acc.Pay.Control
             // The other fields are not set.
             stH.ShomareHesabBankPersonel = txtShomareHesabBankPersonel.Text;
             pyShomareHesabBankPersonelComponent Com = new pyShomareHesabBankPersonelComponent();
-            if (Com.Delete(stH) == GeneralBLL.ComponentStatus.OK)
+            if (Com.Delete(stH) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                 txtShomareHesabBankPersonel.Focus();
@@ -94,7 +94,7 @@ namespace Acc.Pay.Control
             stH.FK_tbl_pyPersonel = _ReturnPersonelData;
             stH.ShomareHesabBankPersonel = txtShomareHesabBankPersonel.Text;
             pyShomareHesabBankPersonelComponent Com = new pyShomareHesabBankPersonelComponent();
-            if (Com.Load(stH) == GeneralBLL.ComponentStatus.OK)
+            if (Com.Load(stH) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtFK_tbl_axBank.txtCode.SetTextInt(stH.FK_tbl_axBank.CodeBank);
                 txtShobeName.Text = stH.ShobeName;

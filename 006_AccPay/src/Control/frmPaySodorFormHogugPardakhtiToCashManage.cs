@@ -164,7 +164,7 @@ namespace Acc.Pay.Control
 
             // The form closes only when the component reports Successful. On any other status it
             // stays open with the user's edits intact, and no log entry is written.
-            if (Comp.InsertSodorFormMosaedeToCashManage(Entity) == GeneralBLL.ComponentStatus.Successful)
+            if (Comp.InsertSodorFormMosaedeToCashManage(Entity) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // The log entry uses the same form type that the F12 handler displays, so the two
                 // must stay in step.

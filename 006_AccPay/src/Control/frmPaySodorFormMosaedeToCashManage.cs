@@ -86,7 +86,7 @@ namespace Acc.Pay.Control
 
             pySodorFormMosaedeToCashManageComponent insert = new pySodorFormMosaedeToCashManageComponent();
 
-            if (insert.InsertSodorFormMosaedeToCashManage(sodorFormCash) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+            if (insert.InsertSodorFormMosaedeToCashManage(sodorFormCash) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // The user log entry is written only after a successful save.
                 BLL.User.axUserLogComponent.InsertUserLogOnManages(GeneralFRM.Forms.UserLogShowAmaliatListFormType.frmPaySodorFormMosaedeToCashManage);
@@ -117,7 +117,7 @@ namespace Acc.Pay.Control
                     // Only the key is set, so the entry is found by payment type alone.
                     sodorFormCash.FK_tbl_axCashType = txtCodeCashType.txtCode.TextInt;
 
-                    if (delete.DeleteFormMosaedeToCashManage(sodorFormCash) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+                    if (delete.DeleteFormMosaedeToCashManage(sodorFormCash) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         // The payment type code stays, so the user can save new values for it
                         // right away.

@@ -359,10 +359,10 @@ namespace Acc.Pay.Control
             }
             #endregion
 
-         // Only ComponentStatus.Success counts as a save. Every other status goes to the error
+         // Only ComponentStatus.OperationSuccessful counts as a save. Every other status goes to the error
          // branch.
          if( component.InsertManageSodorSanadBazkharidPersonel(entity)
-               == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+               == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
          {
 
 

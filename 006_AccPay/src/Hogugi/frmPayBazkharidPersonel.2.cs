@@ -204,7 +204,7 @@ namespace Acc.Pay.Hogugi
                     pyBaz.DateAsarStr = paySalMahActive1.ReturnDateStr7();
                     pyBazkharidPersonelComponent pyBazcomponent = new pyBazkharidPersonelComponent();
                     // If the first insert fails, no recalculation or second save happens.
-                    if (pyBazcomponent.InsertBazkharidPersonelFromForm(pyBaz) == BLL.LIB.GeneralBLL.ComponentStatus.Normal)
+                    if (pyBazcomponent.InsertBazkharidPersonelFromForm(pyBaz) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         payPersonelHeader1.Focus();
 

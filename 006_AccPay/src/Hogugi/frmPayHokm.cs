@@ -194,7 +194,7 @@ namespace Acc.Pay.Hogugi
                 pyHo.DateAsarStr = txtDateAsar.ReturnDateAsarStr;
 
                 pyHokmComponent lodHok = new pyHokmComponent();
-                if (lodHok.InsertHokm(pyHo) == GeneralBLL.ComponentStatus.Succesfull)
+                if (lodHok.InsertHokm(pyHo) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     SaveComments(pyHo);
                 }
@@ -226,7 +226,7 @@ namespace Acc.Pay.Hogugi
             pyHoCom.DateAsar = pyHo.DateAsar;
             pyHoCom.DateAsarStr = pyHo.DateAsarStr;
             pyHokmCommentComponent lodHokComment = new pyHokmCommentComponent();
-            if (lodHokComment.InsertHokmComment(pyHoCom) == GeneralBLL.ComponentStatus.Succesfull)
+            if (lodHokComment.InsertHokmComment(pyHoCom) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 payPersonelHeader1.Focus();
                 cynevoControl.ErorInSystem(TypeOfMessage.Information, "عملیات با موفقیت انجام شد");

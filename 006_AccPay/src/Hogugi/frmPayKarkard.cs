@@ -108,7 +108,7 @@ namespace Acc.Pay.Hogugi
 
                 BLL.Pay.pyKarKardComponent componentsave = new BLL.Pay.pyKarKardComponent();
 
-                if (componentsave.InsertKarKard(save) == BLL.LIB.GeneralBLL.ComponentStatus.InstertSuccess)
+                if (componentsave.InsertKarKard(save) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     payPersonelHeader1.Focus();
                     cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");

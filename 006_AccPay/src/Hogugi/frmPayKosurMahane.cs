@@ -293,7 +293,7 @@ namespace Acc.Pay.Hogugi
                 pyKosorat.DateAsarStr = paySalMahActive1.ReturnDateStr7();
                 var pyBLLKosorat = new pyKosurMahaneComponent();
                 var ret = pyBLLKosorat.InsertKosurMahane(pyKosorat);
-                if (ret == GeneralBLL.ComponentStatus.Successful)
+                if (ret == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     SaveComment();
                 }
@@ -335,7 +335,7 @@ namespace Acc.Pay.Hogugi
             kosurmahanecomment.DateAsar = paySalMahActive1.ReturnDate();
             kosurmahanecomment.DateAsarStr = paySalMahActive1.ReturnDateStr7();
             var BllpyKosorMahaneComment = new pyKosurMahaneCommentComponent();
-            if (BllpyKosorMahaneComment.InsertKosurMahane(kosurmahanecomment) == GeneralBLL.ComponentStatus.Successful)
+            if (BllpyKosorMahaneComment.InsertKosurMahane(kosurmahanecomment) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Focus returns to the header so the next employee can be entered straight away.
                 payPersonelHeader1.Focus();

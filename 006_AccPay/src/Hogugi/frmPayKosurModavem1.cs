@@ -542,10 +542,10 @@ namespace Acc.Pay.Hogugi
                 // over.
                 pyKosurModavem1Component kosurModavem1Com = new pyKosurModavem1Component();
 
-                // Only ComponentStatus.FINE counts as success. Any other status gets the same
+                // Only ComponentStatus.OperationSuccessful counts as success. Any other status gets the same
                 // general error message, and the form keeps whatever the user typed, so the save
                 // can be retried.
-                if (kosurModavem1Com.InsertKosurModavem1(kosurModavem1) == GeneralBLL.ComponentStatus.FINE)
+                if (kosurModavem1Com.InsertKosurModavem1(kosurModavem1) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // Focus moves back to the personnel header before the success message is
                     // shown, so the user can go straight on to the next employee.

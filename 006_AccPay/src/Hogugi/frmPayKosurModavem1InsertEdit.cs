@@ -368,7 +368,7 @@ namespace Acc.Pay.Hogugi
 
                 var CurrentpyCompanycomponent = new pyKosurModavem1InsertEditComponent();
                 if (CurrentpyCompanycomponent.InsertKosurModavem1InsertEdit(pyKosurModavem1InsertEdit) == 
-                    GeneralBLL.ComponentStatus.Ok)
+                    GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                     // After a save the fields are kept, and focus goes back to the request number
@@ -517,7 +517,7 @@ namespace Acc.Pay.Hogugi
             pyKosurModavem1InsertEdit.NumDarkhast = txtNumDarkhast.TextInt;
             var CurrentpyKosurModavem1InsertEditcomponent = new pyKosurModavem1InsertEditComponent();
             if (CurrentpyKosurModavem1InsertEditcomponent.LoadKosurModavem1InsertEdit(pyKosurModavem1InsertEdit) == 
-                GeneralBLL.ComponentStatus.Ok)
+                GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cmbDarkhastType.cmbValue.SelectedIndex = pyKosurModavem1InsertEdit.Tashkis;
                 // This reverses the +1 applied on save. A stored VamNum of 0 gives index -1, which
@@ -616,7 +616,7 @@ namespace Acc.Pay.Hogugi
 
                 var CurrentpyCompanycomponent = new pyKosurModavem1InsertEditComponent();
                 if (CurrentpyCompanycomponent.DeleteKosurModavem1InsertEdit(pyKosurModavem1InsertEdit) == 
-                    GeneralBLL.ComponentStatus.Ok)
+                    GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // Only the detail fields are cleared. The request number stays so the user can
                     // type another one over it.

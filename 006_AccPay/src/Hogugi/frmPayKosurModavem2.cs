@@ -147,7 +147,7 @@ namespace Acc.Pay.Hogugi
                 // All ten rows go to InsertKosurModavem2 in one entity, including rows the user
                 // left unchanged. Any status other than Succeed shows the generic error, and the
                 // screen is not reloaded either way.
-                if (ComKosurModavem2.InsertKosurModavem2(EntKosurModavem2) == BLL.LIB.GeneralBLL.ComponentStatus.Succeed)
+                if (ComKosurModavem2.InsertKosurModavem2(EntKosurModavem2) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     payPersonelHeader1.Focus();
                     cynevo.controls.cynevoControl.ErorInSystem(CL.ErorType.Message, "عملیات با موفقیت انجام شد");

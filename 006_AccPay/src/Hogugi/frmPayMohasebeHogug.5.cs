@@ -215,7 +215,7 @@ namespace Acc.Pay.Hogugi
 
             // If loading fails, no slips are calculated and lblInform is left unchanged, but the
             // controls are still re-enabled below.
-            if (pyConPers.LoadPersonForMohasebeHogug(pyLstPers, axFil) == ComponentStatus.Successful)
+            if (pyConPers.LoadPersonForMohasebeHogug(pyLstPers, axFil) == ComponentStatus.OperationSuccessful)
             {
                 if (pyLstPers.Count > 0)
                 {
@@ -245,7 +245,7 @@ namespace Acc.Pay.Hogugi
             pyPersonelComponent pyConPers = new pyPersonelComponent();
 
 
-            if (pyConPers.LoadPersonForMohasebeHogug(pyLstPers, axFil) == ComponentStatus.Successful)
+            if (pyConPers.LoadPersonForMohasebeHogug(pyLstPers, axFil) == ComponentStatus.OperationSuccessful)
             {
                 if (pyLstPers.Count > 0)
                 {

@@ -58,7 +58,7 @@ namespace Acc.Pay.Hogugi
                 payParametrs1.DateAsarStr = paySalMahActive1.ReturnDateStr7();
 
                 BLL.Pay.pyParametrs1Component cmp = new BLL.Pay.pyParametrs1Component();
-                if (cmp.InsertParametrs1(payParametrs1) == GeneralBLL.ComponentStatus.Insert)
+                if (cmp.InsertParametrs1(payParametrs1) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // Focus returns to the employee header, ready for the next entry.
                     payPersonelHeader1.Focus();

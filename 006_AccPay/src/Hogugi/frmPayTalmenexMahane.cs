@@ -191,7 +191,7 @@ namespace Acc.Pay.Hogugi
                 BLL.Pay.pyTalmenexMahaneComponent p = new BLL.Pay.pyTalmenexMahaneComponent();
                 // Amounts are saved first, and comments only after the amounts succeed. A failed
                 // comment save leaves the amounts already stored, and it reports its own message.
-                if (p.InsertTalmenexMahane(pyMaz) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+                if (p.InsertTalmenexMahane(pyMaz) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     SaveComments();
                 }
@@ -263,7 +263,7 @@ namespace Acc.Pay.Hogugi
             comnt.DateAsar = paySalMahActive1.ReturnDate();
             comnt.DateAsarStr = paySalMahActive1.ReturnDateStr7();
             BLL.Pay.pyTalmenexMahaneCommentComponent c = new BLL.Pay.pyTalmenexMahaneCommentComponent();
-            if (c.InsertTalmenexMahane(comnt) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+            if (c.InsertTalmenexMahane(comnt) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // The success message appears only here, after both the amounts and the comments
                 // were stored. Focus returns to the personnel header for the next entry.

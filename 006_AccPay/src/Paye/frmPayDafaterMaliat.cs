@@ -90,7 +90,7 @@ namespace Acc.Pay.Paye
                 pyDaftarMaliatComponent dBimeCom = new pyDaftarMaliatComponent();
                 // Any status other than Ok gets the same general error message; the form keeps its
                 // values either way.
-                if (dBimeCom.InsertDaftarMaliat(dBime) == GeneralBLL.ComponentStatus.Ok)
+                if (dBimeCom.InsertDaftarMaliat(dBime) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                  cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
 

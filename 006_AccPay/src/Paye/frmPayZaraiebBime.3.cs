@@ -174,7 +174,7 @@ namespace Acc.Pay.Paye
                 BLL.Pay.pyZaraiebBimeComponent payObject = new pyZaraiebBimeComponent();
                 // Only No_Error counts as success. Any other status gets the same general failure
                 // message, and the entered values stay on screen so the user can try again.
-                if (payObject.InsertZaraiebBime(p) == BLL.LIB.GeneralBLL.ComponentStatus.No_Error)
+                if (payObject.InsertZaraiebBime(p) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                    
                     cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");

@@ -94,7 +94,7 @@ namespace Acc.Pay.Paye
 
                 // Any status other than OperationCompleted is reported as a failure, so the user
                 // sees one generic error message whatever the cause.
-                if (status == ComponentStatus.OperationCompleted)
+                if (status == ComponentStatus.OperationSuccessful)
                 {
 
                     
@@ -104,7 +104,7 @@ namespace Acc.Pay.Paye
                     txtCodeGharadadType.txtValue.SelectAll();
                     lblInfo.Text = "عملیات با موفقیت انجام شد";
                 }
-                else if (status != ComponentStatus.OperationCompleted)
+                else if (status != ComponentStatus.OperationSuccessful)
                 {
 
                     lblInfo.Text = "اشکال در انجام عملیات";

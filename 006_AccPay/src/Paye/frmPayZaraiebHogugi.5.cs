@@ -40,7 +40,7 @@ namespace Acc.Pay.Paye
 
             // Fields are filled only when the load reports Succeeded. On any other status the
             // screen stays as ClearScreen left it, so no half-loaded set is shown.
-            if (BP.LoadZarayeb(ItemT) == GeneralBLL.ComponentStatus.Succeeded)
+            if (BP.LoadZarayeb(ItemT) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // The contract type name comes back from the load rather than from the input, so
                 // it shows only after a successful lookup.

@@ -272,9 +272,9 @@ namespace Acc.Pay.Paye
                 p.DateAsarStr = txtDateAsar.ReturnDateAsarStr;
                 
                 pyZaraiebMaliatComponent c = new pyZaraiebMaliatComponent();
-                // Only ComponentStatus.OK counts as success. Any other status shows the generic
+                // Only ComponentStatus.OperationSuccessful counts as success. Any other status shows the generic
                 // error and keeps the form contents, so the user can correct them and retry.
-                if (c.InsertZaraiebMaliat(p) == GeneralBLL.ComponentStatus.OK)
+                if (c.InsertZaraiebMaliat(p) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     cynevoControl.ErorInSystem(cynevoControl.CynevoErrors.Nothing, "عملیات با موفقیت انجام شد");
                     // After a successful save, focus returns to the contract-type code with its

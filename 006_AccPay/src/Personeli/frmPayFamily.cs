@@ -171,9 +171,9 @@ namespace Acc.Pay.Personeli
                 PyEntity.DateAsarStr = this.txtDateAsar.ReturnDateAsarStr;
 
                 pyFamilyComponent pyFamilyComp = new pyFamilyComponent();
-                // Only ComponentStatus.Ok counts as success. Any other status shows the generic
+                // Only ComponentStatus.OperationSuccessful counts as success. Any other status shows the generic
                 // error and leaves the entered values on screen for another try.
-                if (pyFamilyComp.InsertFamily(PyEntity) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                if (pyFamilyComp.InsertFamily(PyEntity) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // On success the screen is not reloaded. Focus goes back to the employee
                     // header, and the saved values stay visible.

@@ -118,7 +118,7 @@ namespace Acc.Pay.Personeli
 
                 BLL.Pay.pyOmumiComponent pyOmumiCom = new pyOmumiComponent();
                 // Nothing is reloaded on success, so the fields keep exactly what was just saved.
-                if (pyOmumiCom.InsertOmumi(p) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfuly)
+                if (pyOmumiCom.InsertOmumi(p) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     payPersonelHeader1.Focus();
                     cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");

@@ -38,7 +38,7 @@ namespace Acc.Pay.Personeli
             var pyPersonelComponent = new pyPersonelComponent();
             // The fields are filled only when the load succeeds. On any other status the screen
             // stays as ClearScreen left it.
-            if (pyPersonelComponent.LoadPerson(pyPersonel)==BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+            if (pyPersonelComponent.LoadPerson(pyPersonel)==BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtName.txtValue.Text = pyPersonel.NamePersonel;
                 txtFamily.txtValue.Text = pyPersonel.FamilyPersonel;
@@ -96,7 +96,7 @@ namespace Acc.Pay.Personeli
                 var picturePerson = new pyPersonelPicture();
                 picturePerson.FK_tbl_Personel.CodePersonel = pyPersonel.CodePersonel;
                 var pyPersonelPictureComponent = new pyPersonelPictureComponent();
-                if (pyPersonelPictureComponent.LoadPicurePersonel(picturePerson) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                if (pyPersonelPictureComponent.LoadPicurePersonel(picturePerson) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // The stream is not disposed, because Image.FromStream needs its stream to
                     // stay open for the image's lifetime.
@@ -645,7 +645,7 @@ namespace Acc.Pay.Personeli
                         var pyPersonelPictureComponent = new pyPersonelPictureComponent();
                         // The picture and its state are reset only when the delete succeeds. If it
                         // fails, the box keeps showing the old picture as Open.
-                        if (pyPersonelPictureComponent.DeletePicurePersonel(picturePerson) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                        if (pyPersonelPictureComponent.DeletePicurePersonel(picturePerson) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             pictureBox.Image = Resources.tag_green;
                             pictureBox.Tag = ImagePicturBoxState.Null;

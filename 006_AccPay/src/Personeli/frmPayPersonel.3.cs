@@ -86,7 +86,7 @@ namespace Acc.Pay.Personeli
             pyPersonelComponent PersonnelController = new pyPersonelComponent();
             // The code is advanced and shown only when LoadNewPerson returns LoadSuccess.
             // Otherwise the code box and focus are left as they were.
-            if (PersonnelController.LoadNewPerson(Person) == BLL.LIB.GeneralBLL.ComponentStatus.LoadSuccess)
+            if (PersonnelController.LoadNewPerson(Person) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
 
                 // Builds the next code by adding one to the numeric value and left-padding with
@@ -348,7 +348,7 @@ namespace Acc.Pay.Personeli
                             p.DateEndStr = "";
                             p.DateAsar = txtDateAsar.ReturnDateAsar;
                             p.DateAsarStr = txtDateAsar.ReturnDateAsarStr;
-                            if (controller.InsertPerson(p) == BLL.LIB.GeneralBLL.ComponentStatus.LoadSuccess)
+                            if (controller.InsertPerson(p) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 // The end-date field is cleared only when the save reports
                                 // success. Otherwise a general error is shown and the field keeps

@@ -574,7 +574,7 @@ namespace Acc.Pay.Personeli
             // The photo is saved only after the employee insert reports AllOk, because the picture
             // record refers to the employee by CodePersonel. If the insert fails, the photo is not
             // attempted and the tag keeps its state.
-            if (PersonelComponent.InsertPerson(PyPersonel) == GeneralBLL.ComponentStatus.AllOk)
+            if (PersonelComponent.InsertPerson(PyPersonel) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Returns focus to the code field with its text selected, ready for the next
                 // entry.
@@ -614,7 +614,7 @@ namespace Acc.Pay.Personeli
                     if (personelPictur.ImagePersonel.Length > 10)
                     {
                         pyPersonelPictureComponent PersonelPictureComponent = new pyPersonelPictureComponent();
-                        if (PersonelPictureComponent.InsertPicurePersonel(personelPictur) == GeneralBLL.ComponentStatus.AllOk)
+                        if (PersonelPictureComponent.InsertPicurePersonel(personelPictur) == GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             // DoNothing stops the same image from being inserted again on the next
                             // save.

@@ -69,7 +69,7 @@ namespace Acc.Pay.Personeli
 
                 // Any status other than Operationsuccess gets the same generic message. In both
                 // cases the screen values are kept as entered.
-                if (sho.InsertShogli(p) == GeneralBLL.ComponentStatus.Operationsuccess)
+                if (sho.InsertShogli(p) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     payPersonelHeader1.Focus();
                     cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");

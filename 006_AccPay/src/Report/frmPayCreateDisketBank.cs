@@ -52,7 +52,7 @@ namespace Acc.Pay.Report
             pyInsertEditFormDisketBankComponent p = new pyInsertEditFormDisketBankComponent();
             cmbSelectDisketType.DisplayMember = pyInsertEditFormDisketBank.Field.NameDisket;
 
-            if (p.LoadInsertEditFormDisketBank(aa, new pyInsertEditFormDisketBank()) == GeneralBLL.ComponentStatus.معـــمولی)
+            if (p.LoadInsertEditFormDisketBank(aa, new pyInsertEditFormDisketBank()) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
 
                 // Each mode shows only formats with its NameTable value: Fish 0, Parameter 1,
@@ -284,7 +284,7 @@ namespace Acc.Pay.Report
             pyInsertEditFormDisketBank pyBank = ReturnSelectedItemClass();
 
             pyFishHogugComponent _pyFish = new pyFishHogugComponent();
-            if (_pyFish.LoadListFishHogugForDisketBank(pyDt, _axFil, pyBank) == GeneralBLL.ComponentStatus.معـــمولی)
+            if (_pyFish.LoadListFishHogugForDisketBank(pyDt, _axFil, pyBank) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // When the filter matches no slips, no file is created and the user sees the
                 // zero-count message.

@@ -103,7 +103,7 @@ namespace Acc.Pay.Report
 
 
                 BLL.Pay.pyInsertEditFormDisketBankComponent c = new BLL.Pay.pyInsertEditFormDisketBankComponent();
-                if (c.InsertInsertEditFormDisketBank(en) == BLL.LIB.GeneralBLL.ComponentStatus.Succsecced)
+                if (c.InsertInsertEditFormDisketBank(en) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
 
@@ -162,7 +162,7 @@ namespace Acc.Pay.Report
                 en.CodeDisket = txtCodeDisket.TextInt;
 
                 BLL.Pay.pyInsertEditFormDisketBankComponent c = new BLL.Pay.pyInsertEditFormDisketBankComponent();
-                if (c.LoadInsertEditFormDisketBank(en) == BLL.LIB.GeneralBLL.ComponentStatus.Succsecced)
+                if (c.LoadInsertEditFormDisketBank(en) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     txtNameDisket.Text = en.NameDisket;
                     // Setting this fires cmbTypeDisket_SelectedIndexChanged, which rebinds

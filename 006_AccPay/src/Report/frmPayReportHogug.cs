@@ -456,7 +456,7 @@ namespace Acc.Pay.Report
             pyFishHogugComponent _BC = new pyFishHogugComponent();
             if (!ckMororReport.Checked)
             {
-                if (_BC.LoadListFishHogug(_pyDt, _axFil) == GeneralBLL.ComponentStatus.ExecuteDataSuccessful)
+                if (_BC.LoadListFishHogug(_pyDt, _axFil) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     if (_pyDt.tbl_pyFishHogug.Count > 0)
                         return true;
@@ -481,7 +481,7 @@ namespace Acc.Pay.Report
                     // OrderTypeReport must be set before LoadListHogug, because it carries the
                     // chosen grouping into the load.
                     _axFil.OrderTypeReport = ((pyNaming)cmbGroupReportType.SelectedItem).NameSystem;
-                    if (_BC.LoadListHogug(_pyDt, _axFil) == GeneralBLL.ComponentStatus.ExecuteDataSuccessful)
+                    if (_BC.LoadListHogug(_pyDt, _axFil) == GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         if (_pyDt.tbl_pyFishHogug.Count > 0)
                             return true;
@@ -518,7 +518,7 @@ namespace Acc.Pay.Report
 
             pyPersonelReportComponent _BC = new pyPersonelReportComponent();
 
-            if (_BC.LoadListReportParametrs(_pyDt, _axFil) == GeneralBLL.ComponentStatus.ExecuteDataSuccessful)
+            if (_BC.LoadListReportParametrs(_pyDt, _axFil) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 if (_pyDt.tbl_pyParametrsMahane.Count > 0)
                     return true;
@@ -537,7 +537,7 @@ namespace Acc.Pay.Report
         private bool LoadDataFromDataBaseForKosurModavem1(PayDataSet _pyDt, axReportFilterNew _axFil)
         {
             pyFishHogugComponent _BC = new pyFishHogugComponent();
-            if (_BC.LoadListFishHogug(_pyDt, _axFil) == GeneralBLL.ComponentStatus.ExecuteDataSuccessful)
+            if (_BC.LoadListFishHogug(_pyDt, _axFil) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 if (_pyDt.tbl_pyFishHogug.Count > 0)
                     return true;
@@ -556,7 +556,7 @@ namespace Acc.Pay.Report
         private bool LoadDataFromDataBaseForKosurModavem2(PayDataSet _pyDt, axReportFilterNew _axFil)
         {
             pyFishHogugComponent _BC = new pyFishHogugComponent();
-            if (_BC.LoadListFishHogug(_pyDt, _axFil) == GeneralBLL.ComponentStatus.ExecuteDataSuccessful)
+            if (_BC.LoadListFishHogug(_pyDt, _axFil) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 if (_pyDt.tbl_pyFishHogug.Count > 0)
                     return true;
@@ -577,7 +577,7 @@ namespace Acc.Pay.Report
 
             pyPersonelReportComponent _BC = new pyPersonelReportComponent();
 
-            if (_BC.LoadListReportKarkard(_pyDt, _axFil) == GeneralBLL.ComponentStatus.ExecuteDataSuccessful)
+            if (_BC.LoadListReportKarkard(_pyDt, _axFil) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 if (_pyDt.tbl_pyKarKardMahane.Count > 0)
                     return true;
@@ -598,7 +598,7 @@ namespace Acc.Pay.Report
 
             pyPersonelReportComponent _BC = new pyPersonelReportComponent();
 
-            if (_BC.LoadListReportBazkharid(_pyDt, _axFil) == GeneralBLL.ComponentStatus.ExecuteDataSuccessful)
+            if (_BC.LoadListReportBazkharid(_pyDt, _axFil) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 if (_pyDt.tbl_pyBazkharidPersonel.Count > 0)
                     return true;
@@ -617,7 +617,7 @@ namespace Acc.Pay.Report
         private bool LoadDataFromDataBaseForPersoneli(PayDataSet _pyDt, axReportFilterNew _axFil)
         {
             pyPersonelReportComponent _BC = new pyPersonelReportComponent();
-            if (_BC.LoadListReportPersonel(_pyDt, _axFil) == GeneralBLL.ComponentStatus.ExecuteDataSuccessful)
+            if (_BC.LoadListReportPersonel(_pyDt, _axFil) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 if (_pyDt.tbl_pyPersonel.Count > 0)
                     return true;
@@ -636,7 +636,7 @@ namespace Acc.Pay.Report
         private bool LoadDataFromDataBaseForFishHogugi(PayDataSet _pyDt, axReportFilterNew _axFil)
         {
             pyFishHogugComponent _BC = new pyFishHogugComponent();
-            if (_BC.LoadListFishHogug(_pyDt, _axFil) == GeneralBLL.ComponentStatus.ExecuteDataSuccessful)
+            if (_BC.LoadListFishHogug(_pyDt, _axFil) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 if (_pyDt.tbl_pyFishHogug.Count > 0)
                     return true;

@@ -642,7 +642,7 @@ namespace Acc.Pay.Report
                   BLL.Pay.pyZaraiebHogugiComponent pyGharardadBLL = new BLL.Pay.pyZaraiebHogugiComponent();
 
 
-                  if (pyGharardadBLL.LoadMaliCodeZaraiebHogugi(pyGharardad, _typeCode, iLevel) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+                  if (pyGharardadBLL.LoadMaliCodeZaraiebHogugi(pyGharardad, _typeCode, iLevel) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                   {
                       // The loaded value is read from NameGharadad. ReturnCode then keeps only its
                       // digits.

@@ -10,7 +10,7 @@ namespace Acc.Pay.Report
                 pyDay.CodeDaftarBime = pyPer.FK_tbl_pyDaftarBime;
                 pyDay.DateAsar = this.axFil.AzPersonel.DateAsar;
                 BLL.Pay.pyDaftarBimeComponent pyCom = new BLL.Pay.pyDaftarBimeComponent();
-                if (pyCom.LoadMaliCodeDaftarBime(pyDay, _typeCode, iLevel) == BLL.LIB.GeneralBLL.ComponentStatus.KHASTANY)
+                if (pyCom.LoadMaliCodeDaftarBime(pyDay, _typeCode, iLevel) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return pyDay.NameDaftarBime;
                 }
@@ -25,7 +25,7 @@ namespace Acc.Pay.Report
                 pyDay.CodeDaftarMaliat = pyPer.FK_tbl_pyDaftarMaliat;
                 pyDay.DateAsar = this.axFil.AzPersonel.DateAsar;
                 BLL.Pay.pyDaftarMaliatComponent pyCom = new BLL.Pay.pyDaftarMaliatComponent();
-                if (pyCom.LoadMaliCodeDaftarMaliat(pyDay, _typeCode, iLevel) == BLL.LIB.GeneralBLL.ComponentStatus.KHASTANY)
+                if (pyCom.LoadMaliCodeDaftarMaliat(pyDay, _typeCode, iLevel) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return pyDay.NameDaftarMaliat;
                 }

@@ -221,19 +221,19 @@ namespace Acc.Pay.Report
                 case PaySodorSanadHesabType.SodorSanadHesab:
                     // A builder runs only when the load reports Success. Any other status skips
                     // voucher creation silently and still re-enables the form below.
-                    if (pyPerComp.LoadPersonForSodorSanadHesabdari( lstPer,axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (pyPerComp.LoadPersonForSodorSanadHesabdari( lstPer,axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         StartSodorSanadHesabdariHoguge(lstPer);
                     }
                     break;
                 case PaySodorSanadHesabType.SodorCashBarge:
-                    if (pyPerComp.LoadPersonForSodorBargePardakhtCash( lstPer,axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (pyPerComp.LoadPersonForSodorBargePardakhtCash( lstPer,axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         StartSodorBargePardakhtCash(lstPer);
                     }
                     break;
                 case PaySodorSanadHesabType.SodorSanadParametrs:
-                    if (pyPerComp.LoadPersonForSodorSanadParametr( lstPer,axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (pyPerComp.LoadPersonForSodorSanadParametr( lstPer,axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         StartSodorSanadHesabdariParametrs(lstPer);
                     }
@@ -250,7 +250,7 @@ namespace Acc.Pay.Report
                     {
                         break;
                     }
-                    if (pyPerComp.LoadPersonForSodorSanadBazKharid(lstPer,axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (pyPerComp.LoadPersonForSodorSanadBazKharid(lstPer,axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         StartSodorSanadHesabdariBazKharidAndZakhire(lstPer, pyManageSodorSanadBazkharidPersonel);
                     }
@@ -267,7 +267,7 @@ namespace Acc.Pay.Report
                     {
                         break;
                     }
-                    if (pyPerComp.LoadPersonForSodorSanadZakhire(lstPer,axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (pyPerComp.LoadPersonForSodorSanadZakhire(lstPer,axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         StartSodorSanadHesabdariBazKharidAndZakhire(lstPer, pyManageSodorSanadBazkharidPersonel);
                     }

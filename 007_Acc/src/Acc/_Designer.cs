@@ -211,7 +211,7 @@ namespace Acc
                         break;
                 }
 
-                if (oComponent.DeleteSodorSanadTakmili(lod) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                if (oComponent.DeleteSodorSanadTakmili(lod) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     code.txtCode.Focus();
                     ClearScreen();

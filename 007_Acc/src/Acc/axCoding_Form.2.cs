@@ -247,7 +247,7 @@ namespace Acc
             List<CL.EntityClasses.axLinkMarkaz> amList = new List<CL.EntityClasses.axLinkMarkaz>();
             BLL.axLinkMarkazComponent amComponent = new BLL.axLinkMarkazComponent();
             amLinkMarkaz.CodeHesab = txtCodeHesab.Text;
-            if (amComponent.LoadLinkHesabBeMarakez1(amList, amLinkMarkaz) == BLL.LIB.GeneralBLL.ComponentStatus.OperationIsSuccess)
+            if (amComponent.LoadLinkHesabBeMarakez1(amList, amLinkMarkaz) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.axLinkMarkaz amItem in amList)
                 {
@@ -270,7 +270,7 @@ namespace Acc
             List<CL.EntityClasses.axLinkMarkaz> amList = new List<CL.EntityClasses.axLinkMarkaz>();
             BLL.axLinkMarkazComponent amComponent = new BLL.axLinkMarkazComponent();
             amLinkMarkaz.CodeHesab = txtCodeHesab.Text;
-            if (amComponent.LoadLinkHesabBeMarakez2(amList, amLinkMarkaz) == BLL.LIB.GeneralBLL.ComponentStatus.OperationIsSuccess)
+            if (amComponent.LoadLinkHesabBeMarakez2(amList, amLinkMarkaz) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.axLinkMarkaz amItem in amList)
                 {
@@ -292,7 +292,7 @@ namespace Acc
             List<CL.EntityClasses.axLinkMarkaz> amList = new List<CL.EntityClasses.axLinkMarkaz>();
             BLL.axLinkMarkazComponent amComponent = new BLL.axLinkMarkazComponent();
             amLinkMarkaz.CodeHesab = txtCodeHesab.Text;
-            if (amComponent.LoadLinkHesabBeMarakez3(amList, amLinkMarkaz) == BLL.LIB.GeneralBLL.ComponentStatus.OperationIsSuccess)
+            if (amComponent.LoadLinkHesabBeMarakez3(amList, amLinkMarkaz) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.axLinkMarkaz amItem in amList)
                 {

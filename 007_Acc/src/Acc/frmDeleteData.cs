@@ -81,7 +81,7 @@ namespace Acc
             if (ckAsnadAnbar.Checked)
             {
                 BLL.Anbar.IvAnbarListComponent anbarListComponent = new BLL.Anbar.IvAnbarListComponent();
-                if (anbarListComponent.DeleteAllSanad() == BLL.LIB.GeneralBLL.ComponentStatus.Done)
+                if (anbarListComponent.DeleteAllSanad() == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     ckAsnadAnbar.Checked = false;
             }
         }

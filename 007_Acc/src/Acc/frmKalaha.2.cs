@@ -482,7 +482,7 @@ namespace Acc
             //چون خاصه کد کالا رو داریم به صورت زیر آن را لود می نماییم
             axPar.FK_tbl_axKalaha = txtCodeKala.Text;
             // Parameters are shown only when LoadParametrsKala returns OK.
-            if (axKalBll.LoadParametrsKala(axPar) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+            if (axKalBll.LoadParametrsKala(axPar) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 //اگر کالا پارمترس نداشته باشد از تابع خارج می شود
                 if (axPar.SN_tbl_axKalahaParametrs == 0)
@@ -540,7 +540,7 @@ namespace Acc
             axPat.FK_tbl_Kalaha.Code_Kala = txtCodeKala.Text;
             // The picture box changes only on an OK result, so an item without a picture leaves it
             // as it was. The DataBase tag records that the image came from the stored item.
-            if (axKalBll.LoadPicureKala(axPat) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+            if (axKalBll.LoadPicureKala(axPat) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 pictureBox.Image = Image.FromStream(new MemoryStream(axPat.ImageKala));
                 pictureBox.Tag = ImagePicturBoxState.DataBase;

@@ -449,7 +449,7 @@ namespace Acc
                     if (palaPictureClass.ImageKala.Length > 10)
                     {
                         axKalahaComponent palaPictureComponent = new axKalahaComponent();
-                        if (palaPictureComponent.InsertPicureKala(palaPictureClass) == BLL.LIB.GeneralBLL.ComponentStatus.InsertOK)
+                        if (palaPictureComponent.InsertPicureKala(palaPictureClass) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             // Marking ExistPicture stops the next save of this form from inserting
                             // the picture again.

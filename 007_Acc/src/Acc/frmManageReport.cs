@@ -244,7 +244,7 @@ namespace Acc
 
             // User settings are saved first. If the application settings then fail to save, the
             // user part stays saved, the error is shown and the dialog stays open.
-            if(SettingUserComponent.Save()==BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+            if(SettingUserComponent.Save()==BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 if(SettingApplicationComponent.Save())
                 {

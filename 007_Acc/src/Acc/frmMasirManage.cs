@@ -195,8 +195,8 @@ namespace Acc
             ManageCTL.Paths.MasirBackupServer = this.txtMasirBackupServer.Text.Trim();
             ManageCTL.Paths.BackupSystemMethod = this.cmbBackupSystem.SelectedIndex;
             ManageCTL.Paths.BackupOnExitMasir = this.txtBackupOnExit.Text.Trim();
-            if ((BLL.Setting.SettingCTLComponent.Save() == GeneralBLL.ComponentStatus.OK) &&
-               (BLL.Setting.SettingUserComponent.Save() == GeneralBLL.ComponentStatus.OK))
+            if ((BLL.Setting.SettingCTLComponent.Save() == GeneralBLL.ComponentStatus.OperationSuccessful) &&
+               (BLL.Setting.SettingUserComponent.Save() == GeneralBLL.ComponentStatus.OperationSuccessful))
             {
                 BLL.User.axUserLogComponent.InsertUserLogOnManages(BLL.User.axUserLogComponent.UserLogManageConstants.ManagePaths);
                 Close();

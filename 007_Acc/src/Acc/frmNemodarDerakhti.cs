@@ -402,7 +402,7 @@ namespace Acc
             filter.CodeGroh4 = "";
             filter.Id = 0;
 
-            if (_component.LoadAll(_axKala, _ReturnListStockManage, filter) == BLL.LIB.GeneralBLL.ComponentStatus.Done)
+            if (_component.LoadAll(_axKala, _ReturnListStockManage, filter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (axKalahaListShowByCustomStockManage item in _ReturnListStockManage)
                 {

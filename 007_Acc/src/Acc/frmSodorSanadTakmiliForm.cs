@@ -271,7 +271,7 @@ namespace Acc
                 FetchScreenToaxSodorSanad(save);
                 // On any status other than Succeed nothing is shown here and the screen keeps its
                 // values. Focus moves back to the code box only after a successful save.
-                if (obj.AddSodorSanadTakmili(save) == BLL.LIB.GeneralBLL.ComponentStatus.Succeed)
+                if (obj.AddSodorSanadTakmili(save) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     code.txtCode.Focus();
                     lblInform.Text = "عملیات با موفقیت انجام شد";
@@ -461,7 +461,7 @@ namespace Acc
             }
             // The screen is filled from save itself, so the load is expected to write into the
             // object it is given. On any other status the cleared screen stays as it is.
-            if (obj.LoadSodorSanadTakmili(save) == BLL.LIB.GeneralBLL.ComponentStatus.Succeed)
+            if (obj.LoadSodorSanadTakmili(save) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 FetchaxSodorSanadToScreen(save);
         }
     }

@@ -257,7 +257,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             // and D.
             axLnkCmp.DeleteLinkHesabBeMarkaz1(axLnk);
 
-            if (axLnkCmp.InsertLinkMarkaz1(axLnkLst) == BLL.LIB.GeneralBLL.ComponentStatus.Suceed)
+            if (axLnkCmp.InsertLinkMarkaz1(axLnkLst) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Focus goes back to the account code, ready for the next account.
                 this.txtCodeLink.txtCode.Focus();
@@ -281,7 +281,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             // an account code.
             axLnkCmp.DeleteLinkMarkaz1BeHesab(axLnk);
 
-            if (axLnkCmp.InsertLinkMarkaz1(axLnkLst) == BLL.LIB.GeneralBLL.ComponentStatus.Suceed)
+            if (axLnkCmp.InsertLinkMarkaz1(axLnkLst) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 this.txtCodeLink.txtCode.Focus();
                 this.lblInform1.Text = "عملیات با موفقیت انجام شد";
@@ -304,7 +304,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             // before the ticked centres are inserted.
             axLnkCmp.DeleteLinkHesabBeMarkaz2(axLnk);
 
-            if (axLnkCmp.InsertLinkMarkaz2(axLnkLst) == BLL.LIB.GeneralBLL.ComponentStatus.Suceed)
+            if (axLnkCmp.InsertLinkMarkaz2(axLnkLst) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 this.txtCodeLink.txtCode.Focus();
                 this.lblInform1.Text = "عملیات با موفقیت انجام شد";
@@ -326,7 +326,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             // Here the delete is keyed by the code in the text box taken as a level 2 centre code.
             axLnkCmp.DeleteLinkMarkaz2BeHesab(axLnk);
 
-            if (axLnkCmp.InsertLinkMarkaz2(axLnkLst) == BLL.LIB.GeneralBLL.ComponentStatus.Suceed)
+            if (axLnkCmp.InsertLinkMarkaz2(axLnkLst) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 this.txtCodeLink.txtCode.Focus();
                 this.lblInform1.Text = "عملیات با موفقیت انجام شد";
@@ -349,7 +349,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             // before the ticked centres are inserted.
             axLnkCmp.DeleteLinkHesabBeMarkaz3(axLnk);
 
-            if (axLnkCmp.InsertLinkMarkaz3(axLnkLst) == BLL.LIB.GeneralBLL.ComponentStatus.Suceed)
+            if (axLnkCmp.InsertLinkMarkaz3(axLnkLst) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 this.txtCodeLink.txtCode.Focus();
                 this.lblInform1.Text = "عملیات با موفقیت انجام شد";
@@ -371,7 +371,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             // Here the delete is keyed by the code in the text box taken as a level 3 centre code.
             axLnkCmp.DeleteLinkMarkaz3BeHesab(axLnk);
 
-            if (axLnkCmp.InsertLinkMarkaz3(axLnkLst) == BLL.LIB.GeneralBLL.ComponentStatus.Suceed)
+            if (axLnkCmp.InsertLinkMarkaz3(axLnkLst) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 this.txtCodeLink.txtCode.Focus();
                 this.lblInform1.Text = "عملیات با موفقیت انجام شد";
@@ -601,7 +601,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
 
             if (this.cmbTypeMarkaz.SelectedIndex == 0)
             {
-                if (axLnkCmp.DeleteLinkHesabBeMarkaz1(axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.Suceed)
+                if (axLnkCmp.DeleteLinkHesabBeMarkaz1(axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return true;
                 }
@@ -612,7 +612,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             }
             else if (this.cmbTypeMarkaz.SelectedIndex == 1)
             {
-                if (axLnkCmp.DeleteLinkHesabBeMarkaz2(axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.Suceed)
+                if (axLnkCmp.DeleteLinkHesabBeMarkaz2(axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return true;
                 }
@@ -623,7 +623,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             }
             else if (this.cmbTypeMarkaz.SelectedIndex == 2)
             {
-                if (axLnkCmp.DeleteLinkHesabBeMarkaz3(axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.Suceed)
+                if (axLnkCmp.DeleteLinkHesabBeMarkaz3(axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return true;
                 }
@@ -676,7 +676,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             axLnk.CodeHesab = this.txtCodeLink.txtCode.Text;
 
             // On failure no centre is marked and the error message is left in the label.
-            if (axLnkCmp.LoadLinkHesabBeMarakez1(axLnkLst, axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.Suceed)
+            if (axLnkCmp.LoadLinkHesabBeMarakez1(axLnkLst, axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.axLinkMarkaz axL1 in axLnkLst)
                 {
@@ -700,7 +700,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
 
             axLnk.CodeHesab = this.txtCodeLink.txtCode.Text;
 
-            if (axLnkCmp.LoadLinkHesabBeMarakez2(axLnkLst, axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.Suceed)
+            if (axLnkCmp.LoadLinkHesabBeMarakez2(axLnkLst, axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.axLinkMarkaz axL1 in axLnkLst)
                 {
@@ -724,7 +724,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
 
             axLnk.CodeHesab = this.txtCodeLink.txtCode.Text;
 
-            if (axLnkCmp.LoadLinkHesabBeMarakez3(axLnkLst, axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.Suceed)
+            if (axLnkCmp.LoadLinkHesabBeMarakez3(axLnkLst, axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.axLinkMarkaz axL1 in axLnkLst)
                 {

@@ -175,7 +175,7 @@ namespace Acc
             // the insert's Ok status produces the success message.
             axHesab.DeleteLinkHesabBeMarkaz1(axLink);
 
-            if (axHesab.InsertLinkMarkaz1(axList) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+            if (axHesab.InsertLinkMarkaz1(axList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtCodeLink.txtCode.Focus();
 
@@ -193,7 +193,7 @@ namespace Acc
             axLinkMarkazComponent axHesab = new axLinkMarkazComponent();
             axHesab.DeleteLinkMarkaz1BeHesab(axLink);
 
-            if (axHesab.InsertLinkMarkaz1(axList) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+            if (axHesab.InsertLinkMarkaz1(axList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtCodeLink.txtCode.Focus();
 
@@ -211,7 +211,7 @@ namespace Acc
             axLinkMarkazComponent axHesab = new axLinkMarkazComponent();
             axHesab.DeleteLinkHesabBeMarkaz2(axLink);
 
-            if (axHesab.InsertLinkMarkaz2(axList) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+            if (axHesab.InsertLinkMarkaz2(axList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtCodeLink.txtCode.Focus();
 
@@ -229,7 +229,7 @@ namespace Acc
             axLinkMarkazComponent axHesab = new axLinkMarkazComponent();
             axHesab.DeleteLinkMarkaz2BeHesab(axLink);
 
-            if (axHesab.InsertLinkMarkaz2(axList) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+            if (axHesab.InsertLinkMarkaz2(axList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtCodeLink.txtCode.Focus();
 
@@ -248,7 +248,7 @@ namespace Acc
             axLinkMarkazComponent axHesab = new axLinkMarkazComponent();
             axHesab.DeleteLinkHesabBeMarkaz3(axLink);
 
-            if (axHesab.InsertLinkMarkaz3(axList) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+            if (axHesab.InsertLinkMarkaz3(axList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtCodeLink.txtCode.Focus();
 
@@ -266,7 +266,7 @@ namespace Acc
             axLinkMarkazComponent axHesab = new axLinkMarkazComponent();
             axHesab.DeleteLinkMarkaz3BeHesab(axLink);
 
-            if (axHesab.InsertLinkMarkaz3(axList) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+            if (axHesab.InsertLinkMarkaz3(axList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtCodeLink.txtCode.Focus();
 
@@ -612,7 +612,7 @@ namespace Acc
                 #region Hesab Be Markaz
                 if (cmbTypeMarkaz.SelectedIndex == 0)
                 {
-                    if (axHesab.DeleteLinkHesabBeMarkaz1(axLink) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                    if (axHesab.DeleteLinkHesabBeMarkaz1(axLink) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         return true;
                     else
                         return false;
@@ -621,7 +621,7 @@ namespace Acc
                 #region Hesab Be Markaz2
                 else if (cmbTypeMarkaz.SelectedIndex == 1)
                 {
-                    if (axHesab.DeleteLinkHesabBeMarkaz2(axLink) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                    if (axHesab.DeleteLinkHesabBeMarkaz2(axLink) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         return true;
                     else
                         return false;
@@ -630,7 +630,7 @@ namespace Acc
                 #region Hesab Be Markaz3
                 else if (cmbTypeMarkaz.SelectedIndex == 2)
                 {
-                    if (axHesab.DeleteLinkHesabBeMarkaz3(axLink) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                    if (axHesab.DeleteLinkHesabBeMarkaz3(axLink) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         return true;
                     else
                         return false;
@@ -644,7 +644,7 @@ namespace Acc
                 #region Markaz1 Be Hesab ها
                 if (cmbTypeMarkaz.SelectedIndex == 0)
                 {
-                    if (axHesab.DeleteLinkMarkaz1BeHesab(axLink) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                    if (axHesab.DeleteLinkMarkaz1BeHesab(axLink) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         return true;
                     else
                         return false;
@@ -653,7 +653,7 @@ namespace Acc
                 #region Markaz2 Be Hesab ها
                 else if (cmbTypeMarkaz.SelectedIndex == 1)
                 {
-                    if (axHesab.DeleteLinkMarkaz2BeHesab(axLink) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                    if (axHesab.DeleteLinkMarkaz2BeHesab(axLink) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         return true;
                     else
                         return false;
@@ -662,7 +662,7 @@ namespace Acc
                 #region Markaz3 Be Hesab ها
                 else if (cmbTypeMarkaz.SelectedIndex == 2)
                 {
-                    if (axHesab.DeleteLinkMarkaz3BeHesab(axLink) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                    if (axHesab.DeleteLinkMarkaz3BeHesab(axLink) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         return true;
                     else
                         return false;
@@ -698,7 +698,7 @@ namespace Acc
             {
                 axLnk.CodeHesab = txtCodeLink.txtCode.Text;
 
-                if (axLnkCom.LoadLinkHesabBeMarakez1(axLnkList, axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                if (axLnkCom.LoadLinkHesabBeMarakez1(axLnkList, axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     foreach (axLinkMarkaz axLn in axLnkList)
                     {
@@ -716,7 +716,7 @@ namespace Acc
             {
                 axLnk.CodeMarkaz = txtCodeLink.txtCode.Text;
 
-                if (axLnkCom.LoadLinkMarkaz1BeHesabha(axLnkList, axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                if (axLnkCom.LoadLinkMarkaz1BeHesabha(axLnkList, axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     foreach (axLinkMarkaz axLn in axLnkList)
                     {
@@ -739,7 +739,7 @@ namespace Acc
             {
                 axLnk.CodeHesab = txtCodeLink.txtCode.Text;
 
-                if (axLnkCom.LoadLinkHesabBeMarakez2(axLnkList, axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                if (axLnkCom.LoadLinkHesabBeMarakez2(axLnkList, axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     foreach (axLinkMarkaz axLn in axLnkList)
                     {
@@ -755,7 +755,7 @@ namespace Acc
             {
                 axLnk.CodeMarkaz = txtCodeLink.txtCode.Text;
 
-                if (axLnkCom.LoadLinkMarkaz2BeHesabha(axLnkList, axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                if (axLnkCom.LoadLinkMarkaz2BeHesabha(axLnkList, axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     foreach (axLinkMarkaz axLn in axLnkList)
                     {
@@ -778,7 +778,7 @@ namespace Acc
             {
                 axLnk.CodeHesab = txtCodeLink.txtCode.Text;
 
-                if (axLnkCom.LoadLinkHesabBeMarakez3(axLnkList, axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                if (axLnkCom.LoadLinkHesabBeMarakez3(axLnkList, axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     foreach (axLinkMarkaz axLn in axLnkList)
                     {
@@ -793,7 +793,7 @@ namespace Acc
             else
             {
                 axLnk.CodeMarkaz = txtCodeLink.txtCode.Text;
-                if (axLnkCom.LoadLinkMarkaz3BeHesabha(axLnkList, axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                if (axLnkCom.LoadLinkMarkaz3BeHesabha(axLnkList, axLnk) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     foreach (axLinkMarkaz axLn in axLnkList)
                     {

@@ -46,7 +46,7 @@ namespace GarbeZo
                 {
                     if (dgvListLetters.CurrentRow != null && dgvListLetters.CurrentRow.Tag != null && dgvListLetters.CurrentRow.Tag is OfficialLetterForShowList)
                     {
-                        if (OfficialInternalLetterComponent.SetDateReadOrUnRead(dgvListLetters.CurrentRow.Tag as OfficialLetterForShowList) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                        if (OfficialInternalLetterComponent.SetDateReadOrUnRead(dgvListLetters.CurrentRow.Tag as OfficialLetterForShowList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             // Clears the cached Tag on the replied cell before the counts and read
                             // state of this row are reloaded.
@@ -198,7 +198,7 @@ namespace GarbeZo
                 OldArchive.NamelInternaArchiveCategories = e.Label;
                 
                 OfficialInternaArchiveCategoriesComponent Component = new OfficialInternaArchiveCategoriesComponent();
-                if (Component.Insert(OldArchive) != BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                if (Component.Insert(OldArchive) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     cynevoControl.ErorInSystem("اشکال در انجام عملیات");
                     treeView1.Nodes[KartablInternalLetterType.LetterArchive.ToString()].Nodes.Remove(e.Node);
@@ -229,7 +229,7 @@ namespace GarbeZo
                     // The node is removed only after a successful delete.
                     if (CheckNodeArchiveHasLetter(OldArchive))
                     {
-                        if (Component.Delete(OldArchive) != BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                        if (Component.Delete(OldArchive) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             cynevoControl.ErorInSystem("اشکال در انجام عملیات");
                         }
@@ -565,7 +565,7 @@ namespace GarbeZo
                     // The Id of the row is used as the internal letter key for the delete.
                     OffInternalLetter.SN_tbl_OfficialInternalLetter = (dgvListLetters.CurrentRow.Tag as OfficialLetterForShowList).Id;
                     OfficialInternalLetterComponent OffInternalLetterComponent = new OfficialInternalLetterComponent();
-                    if (OffInternalLetterComponent.Delete(OffInternalLetter) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                    if (OffInternalLetterComponent.Delete(OffInternalLetter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         // Both the page and the folder counts are reloaded, because deleting
                         // changes what each folder holds.

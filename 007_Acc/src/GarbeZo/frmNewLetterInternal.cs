@@ -383,7 +383,7 @@ namespace GarbeZo
             OfficialLetterComponent _OfficialLetterComponent = new OfficialLetterComponent();
             // If the insert does not succeed, nothing else is saved, no message is shown here and
             // the form stays open.
-            if (_OfficialLetterComponent.InsertOfficialLetter(_ReturnOfficialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.Succeed)
+            if (_OfficialLetterComponent.InsertOfficialLetter(_ReturnOfficialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 officialSelectedProject1.SaveProjectItems(_ReturnOfficialLetter);
                 officialSelectHashtag1.SaveHashtagItems(_ReturnOfficialLetter);
@@ -523,7 +523,7 @@ namespace GarbeZo
             ReturnFiltersReportFormCynevo.AzOfficialLetterForShowList = _ReturnOfficialLetterForShowList;
             // Routing rows are loaded into the same data set only after the letter itself loads. A
             // failure shows a generic error.
-            if (_OfficialLetterGardeshComponent.LoadLetter(_DataSet, ReturnFiltersReportFormCynevo) == BLL.LIB.GeneralBLL.ComponentStatus.Succeed)
+            if (_OfficialLetterGardeshComponent.LoadLetter(_DataSet, ReturnFiltersReportFormCynevo) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 _OfficialLetterGardeshComponent.LoadLetterGardesh(_DataSet, ReturnFiltersReportFormCynevo);
 

@@ -57,7 +57,7 @@ namespace syviRo
             List<frKalaCashGoruh> axList = new List<frKalaCashGoruh>();
             frKalaCashGoruhComponent _ImageKalaComponent = new frKalaCashGoruhComponent();
             // Each group becomes a tab in load order. A group with no goods gets an empty tab.
-            if (_ImageKalaComponent.Load(axList, new frKalaCashGoruh()) == ComponentStatus.OK)
+            if (_ImageKalaComponent.Load(axList, new frKalaCashGoruh()) == ComponentStatus.OperationSuccessful)
             {
                 foreach (var item in axList)
                 {
@@ -236,7 +236,7 @@ namespace syviRo
             axKalahaPicture _PictureOne = new axKalahaPicture();
             _PictureOne.FK_tbl_Kalaha.Code_Kala = axKal.Code_Kala;
             axKalahaComponent _ImageKalaComponent = new axKalahaComponent();
-            if (_ImageKalaComponent.LoadPicureKala(_PictureOne) == ComponentStatus.OK)
+            if (_ImageKalaComponent.LoadPicureKala(_PictureOne) == ComponentStatus.OperationSuccessful)
             {
                 // Picture data of 100 bytes or fewer is not used, and the button shows text only.
                 if (_PictureOne.ImageKala.Length > 100)

@@ -352,7 +352,7 @@ namespace velmeRia
                 _axCashArticleLinkDaryaftAndPardakht.FK_tbl_axCashArticlePardakht = currentCash.ID;
                 // The receipt article is reloaded and updated only when the link insert returns
                 // OK.
-                if (axCashArticleLinkDaryaftAndPardakhtComponent.InsertLinkDaryaftAndPardakht(_axCashArticleLinkDaryaftAndPardakht) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+                if (axCashArticleLinkDaryaftAndPardakhtComponent.InsertLinkDaryaftAndPardakht(_axCashArticleLinkDaryaftAndPardakht) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
 
                     // بروز رسانی سند دریافت کسری و هزینه حمل و کرایه با اطلاات سند پرداخت

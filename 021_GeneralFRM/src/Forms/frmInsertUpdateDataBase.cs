@@ -589,7 +589,7 @@ namespace GeneralFRM.Forms
                         var roleChecked = new List<axUserLogRoleChecked>();
                         // The list of applied update roles is loaded first. It is echoed to the
                         // log only after the settings migration succeeds.
-                        if (axUserLogRoleCheckedComponent.FetchThisRole(roleChecked, axdtBase) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                        if (axUserLogRoleCheckedComponent.FetchThisRole(roleChecked, axdtBase) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             if (!IsFetchThisRoleDataBase(axdtBase))
                             {

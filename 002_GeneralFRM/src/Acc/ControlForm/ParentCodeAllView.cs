@@ -317,7 +317,7 @@ namespace Acc.ControlForm
                 kalahaPicture.FK_tbl_Kalaha.Code_Kala = ReturnCodeKala;
 
                 axKalahaComponent component = new axKalahaComponent();
-                if (component.LoadPicureKala(kalahaPicture) == ComponentStatus.OK)
+                if (component.LoadPicureKala(kalahaPicture) == ComponentStatus.OperationSuccessful)
                 {
                     // Image.FromStream needs its stream for the life of the image, so this stream
                     // must not be disposed while the image is shown.

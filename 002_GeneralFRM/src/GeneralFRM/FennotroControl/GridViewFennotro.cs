@@ -260,7 +260,7 @@ namespace GeneralFRM.FennotroControl
                     // delete succeeds.
                     if (e.Column.Index == e.Column.DisplayIndex)
                     {
-                        if (BLL.axTableOrderColumnIndexComponent.Delete(_NameFilter) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+                        if (BLL.axTableOrderColumnIndexComponent.Delete(_NameFilter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             var it = CynevoSettingItem.ReturnTableOrderColumnIndex.FirstOrDefault(i => i.NameFilter == _NameFilter);
                             if (it != null)
@@ -278,7 +278,7 @@ namespace GeneralFRM.FennotroControl
                             // The display index is stored as a byte, so the saved position covers
                             // 0 to 255 only.
                             it.NewIndex = (byte)e.Column.DisplayIndex;
-                            if (BLL.axTableOrderColumnIndexComponent.Insert(it) != BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+                            if (BLL.axTableOrderColumnIndexComponent.Insert(it) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem();
                             }
@@ -290,7 +290,7 @@ namespace GeneralFRM.FennotroControl
                             it.NewIndex = (byte)e.Column.DisplayIndex;
                             // A new entry joins the cached list only after the database insert
                             // succeeds, which keeps the cache and the table in step.
-                            if (BLL.axTableOrderColumnIndexComponent.Insert(it) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+                            if (BLL.axTableOrderColumnIndexComponent.Insert(it) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 CynevoSettingItem.ReturnTableOrderColumnIndex.Add(it);
                             }

@@ -84,7 +84,7 @@ namespace GeneralFRM.FennotroControl
                 if (Entity.NameForm == "@")
                 {
                     // The dialog stays open unless the component reports NoError.
-                    if (ComponentClass.DeleteNaming(Entity,this._CurrentNamingControlDataBase) == BLL.LIB.GeneralBLL.ComponentStatus.NoError)
+                    if (ComponentClass.DeleteNaming(Entity,this._CurrentNamingControlDataBase) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         this.Close();
                         this.DialogResult = DialogResult.OK;
@@ -98,7 +98,7 @@ namespace GeneralFRM.FennotroControl
                     {
                         Entity.NameForm = Entity.NameForm + " :";
                     }
-                    if (ComponentClass.InsertNaming(Entity, this._CurrentNamingControlDataBase) == BLL.LIB.GeneralBLL.ComponentStatus.NoError)
+                    if (ComponentClass.InsertNaming(Entity, this._CurrentNamingControlDataBase) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         this.Close();
                         this.DialogResult = DialogResult.OK;

@@ -142,7 +142,7 @@ namespace GeneralFRM.Forms
                     _axKalaListShowByCustomStockFilter.Id = _Id;                
                     axKalaListShowByCustomStockComponent _axKalaListShowByCustomStockComponent = new axKalaListShowByCustomStockComponent();
                     axKalaListShowByCustomStock _axKalaListShowByCustomStock = new axKalaListShowByCustomStock();
-                    if (_axKalaListShowByCustomStockComponent.LoadAll(_axKalaListShowByCustomStock, _ReturnListStockManage, _axKalaListShowByCustomStockFilter) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (_axKalaListShowByCustomStockComponent.LoadAll(_axKalaListShowByCustomStock, _ReturnListStockManage, _axKalaListShowByCustomStockFilter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         dgv.ClearRows(true);
                         // Rows.Add returns the new row's index, which is used to style that row.
@@ -424,7 +424,7 @@ namespace GeneralFRM.Forms
                     IvAnbarMogodiKalaComponent _IvAnbarMogodiKalaComponent = new IvAnbarMogodiKalaComponent();
 
                     // Figures are read from the active database.
-                    if (_IvAnbarMogodiKalaComponent.FetchMogodiTedadGimatKalaAnbarNEW(_IvAnbarMogodiKala, user, cynevo.Setup.Entities.ActiveDataBaseInformation.GetDataBase()) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (_IvAnbarMogodiKalaComponent.FetchMogodiTedadGimatKalaAnbarNEW(_IvAnbarMogodiKala, user, cynevo.Setup.Entities.ActiveDataBaseInformation.GetDataBase()) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         dgv.ClearRows(true);
                         dgv.Rows.Add("موجودی :", _IvAnbarMogodiKala.Tedad1Mogodi);
@@ -537,7 +537,7 @@ namespace GeneralFRM.Forms
                     _IvAnbarMogodiKala.FK_tbl_IvAnbarArticle.FK_tbl_axMarkaz2.CodeMarakez = axArt.CodeMarkaz2_Article_Sanad;
                     _IvAnbarMogodiKala.FK_tbl_IvAnbarArticle.FK_tbl_axMarkaz3.CodeMarakez = axArt.CodeMarkaz3_Article_Sanad;
                     IvAnbarMogodiKalaComponent _IvAnbarMogodiKalaComponent = new IvAnbarMogodiKalaComponent();
-                    if (_IvAnbarMogodiKalaComponent.FetchMogodiTedadGimatKalaHesabDari(_IvAnbarMogodiKala) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (_IvAnbarMogodiKalaComponent.FetchMogodiTedadGimatKalaHesabDari(_IvAnbarMogodiKala) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         dgv.ClearRows(true);
                         dgv.Rows.Add("موجودی :", _IvAnbarMogodiKala.Tedad1Mogodi);

@@ -97,7 +97,7 @@ namespace GeneralFRM.Forms
                 axAtt.FK_tbl_Code = _ReturnCode;
                 axAtt.Tozihat = txtTozihat.Text ;
                 BLL.axAttachFileToDataBaseComponent Rep = new BLL.axAttachFileToDataBaseComponent();
-                if (Rep.InsertAttachFileToDataBase(axAtt) == BLL.LIB.GeneralBLL.ComponentStatus.Susccessfuly)
+                if (Rep.InsertAttachFileToDataBase(axAtt) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     if (InsertLinkAttachedByForm(axAtt))
                     {
@@ -126,15 +126,15 @@ namespace GeneralFRM.Forms
             switch (_CurrentAttachFileToDataBaseFormType)
             {
                 case AttachFileToDataBaseFormType.frmHeaderSanad:
-                    return Rep.InsertLinkAttachFileByHeaderSanad(axAtt) == BLL.LIB.GeneralBLL.ComponentStatus.Susccessfuly;                                   
+                    return Rep.InsertLinkAttachFileByHeaderSanad(axAtt) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;                                   
                 case AttachFileToDataBaseFormType.frmFaktorHeadSabt:
-                    return   Rep.InsertLinkAttachFileByFaktorHead(axAtt) == BLL.LIB.GeneralBLL.ComponentStatus.Susccessfuly;
+                    return   Rep.InsertLinkAttachFileByFaktorHead(axAtt) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case AttachFileToDataBaseFormType.frmSefareshatList:
-                    return   Rep.InsertLinkAttachFileBySefareshatList(axAtt) == BLL.LIB.GeneralBLL.ComponentStatus.Susccessfuly;                                  
+                    return   Rep.InsertLinkAttachFileBySefareshatList(axAtt) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;                                  
                 case AttachFileToDataBaseFormType.frmAnbarList:
-                    return   Rep.InsertLinkAttachFileByAnbarList(axAtt) == BLL.LIB.GeneralBLL.ComponentStatus.Susccessfuly;
+                    return   Rep.InsertLinkAttachFileByAnbarList(axAtt) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 case AttachFileToDataBaseFormType.frmKalaSetup  :
-                    return   Rep.InsertLinkAttachFileByKalaha(axAtt) == BLL.LIB.GeneralBLL.ComponentStatus.Susccessfuly;
+                    return   Rep.InsertLinkAttachFileByKalaha(axAtt) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
                 default:
                      return false ;
             }
@@ -375,7 +375,7 @@ namespace GeneralFRM.Forms
                 }
                 CL.EntityClasses.axAttachFileToDataBase axAtt = dgvAttach.CurrentRow.Tag as CL.EntityClasses.axAttachFileToDataBase;
                 BLL.axAttachFileToDataBaseComponent Rep = new BLL.axAttachFileToDataBaseComponent();
-                if( Rep.DeleteAttachFileToDataBase (axAtt)== BLL.LIB.GeneralBLL.ComponentStatus.Susccessfuly)
+                if( Rep.DeleteAttachFileToDataBase (axAtt)== BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     LoadAttachedFile();
                     cynevo.controls.cynevoControl.ErorInSystem(cynevo.controls.cynevoControl.ERORS.Information, "عملیات با موفقیت انجام شد");

@@ -102,7 +102,7 @@ namespace GeneralFRM.Forms
                 // entry during loading.
                 _CurrentKarbarShortcutKeys.TextMenu = txtTextMenu.Text;
                 BLL.axKarbarShortcutKeysComponent _ShortcutKeysComponent = new BLL.axKarbarShortcutKeysComponent();
-                if (_ShortcutKeysComponent.Insert(_CurrentKarbarShortcutKeys) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                if (_ShortcutKeysComponent.Insert(_CurrentKarbarShortcutKeys) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     LoadAllShortCuts();
                 }
@@ -252,7 +252,7 @@ namespace GeneralFRM.Forms
                         axKarbarShortcutKeys _CurrentDelete = dgvList.CurrentRow.Tag as axKarbarShortcutKeys;
                         BLL.axKarbarShortcutKeysComponent _ShortcutKeysComponent = new BLL.axKarbarShortcutKeysComponent();
 
-                        if (_ShortcutKeysComponent.Delete(_CurrentDelete) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                        if (_ShortcutKeysComponent.Delete(_CurrentDelete) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             LoadAllShortCuts();
                         }

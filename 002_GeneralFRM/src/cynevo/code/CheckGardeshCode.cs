@@ -57,7 +57,7 @@ namespace cynevo.code
                 // UndefinedError is compared as the success outcome here, as in the other checks
                 // below. Any other status returns dontCheckGardeshStatus, so the caller gets no
                 // verdict.
-                if (axBLL.BOMHasGardesh(AnbarBOM) == GeneralBLL.ComponentStatus.UndefinedError)
+                if (axBLL.BOMHasGardesh(AnbarBOM) == GeneralBLL.ComponentStatus.UnhandledError)
                 {
                     // Only BOMs marked IsErsalBom count as having movement. Other BOMs report none
                     // even when the lookup succeeds.

@@ -19,7 +19,7 @@ namespace cynevo.code
                 {
 
                     BLL.axHesabAnbarReportComponent _axHesabAnber = new BLL.axHesabAnbarReportComponent();
-                    if (_axHesabAnber.LoadAnbarGardeshKala(axFil, dtSet) == BLL.LIB.GeneralBLL.ComponentStatus.EXECUTE_SUCCEFULLY)
+                    if (_axHesabAnber.LoadAnbarGardeshKala(axFil, dtSet) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
 
                     {
                         AccDataSet.SodoZianGimatTamamShodeRow row = dtSet.SodoZianGimatTamamShode.NewSodoZianGimatTamamShodeRow();

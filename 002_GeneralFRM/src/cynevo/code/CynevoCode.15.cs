@@ -49,9 +49,9 @@ namespace cynevo.code
                                 pyKosMah.DateAsar = dt;
 
                                 BLL.Pay.pyKosurMahaneComponent pyKosMahBLL = new BLL.Pay.pyKosurMahaneComponent();
-                                // Only ComponentStatus.Nothing counts as success. Any other status
+                                // Only ComponentStatus.OperationSuccessful counts as success. Any other status
                                 // shows the generic error and returns Error.
-                                if (pyKosMahBLL.DeleteKosurMahane(pyKosMah) == BLL.LIB.GeneralBLL.ComponentStatus.Nothing)
+                                if (pyKosMahBLL.DeleteKosurMahane(pyKosMah) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
                                     return CL.General.DeleteStatus.Ok;
@@ -99,7 +99,7 @@ namespace cynevo.code
                                 pyKosMah.DateAsar = dt;
 
                                 BLL.Pay.pyKosurModavem1Component pyKosMahBLL = new BLL.Pay.pyKosurModavem1Component();
-                                if (pyKosMahBLL.DeleteKosurModavem1(pyKosMah) == BLL.LIB.GeneralBLL.ComponentStatus.Nothing)
+                                if (pyKosMahBLL.DeleteKosurModavem1(pyKosMah) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
                                     return CL.General.DeleteStatus.Ok;
@@ -146,7 +146,7 @@ namespace cynevo.code
                                 pyKosMah.DateAsar = dt;
 
                                 BLL.Pay.pyKosurModavem2Component pyKosMahBLL = new BLL.Pay.pyKosurModavem2Component();
-                                if (pyKosMahBLL.DeleteKosurModavem2(pyKosMah) == BLL.LIB.GeneralBLL.ComponentStatus.Nothing)
+                                if (pyKosMahBLL.DeleteKosurModavem2(pyKosMah) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
                                     return CL.General.DeleteStatus.Ok;
@@ -204,7 +204,7 @@ namespace cynevo.code
                                 pyDftBim.DateAsar = dt;
 
                                 BLL.Pay.pyDaftarBimeComponent pyDftBimBLL = new BLL.Pay.pyDaftarBimeComponent();
-                                if (pyDftBimBLL.DeleteDaftarBime(pyDftBim) == BLL.LIB.GeneralBLL.ComponentStatus.Nothing)
+                                if (pyDftBimBLL.DeleteDaftarBime(pyDftBim) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
                                     return CL.General.DeleteStatus.Ok;
@@ -258,7 +258,7 @@ namespace cynevo.code
                                 pyDftMal.DateAsar = dt;
 
                                 BLL.Pay.pyDaftarMaliatComponent pyDftMalBLL = new BLL.Pay.pyDaftarMaliatComponent();
-                                if (pyDftMalBLL.DeleteDaftarMaliat(pyDftMal) == BLL.LIB.GeneralBLL.ComponentStatus.Nothing)
+                                if (pyDftMalBLL.DeleteDaftarMaliat(pyDftMal) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
                                     return CL.General.DeleteStatus.Ok;
@@ -314,7 +314,7 @@ namespace cynevo.code
                                 pyMliLstPrd.DateAsar = dt;
 
                                 BLL.Pay.pyMaliatListPardakhtyComponent pyMliLstPrdBLL = new BLL.Pay.pyMaliatListPardakhtyComponent();
-                                if (pyMliLstPrdBLL.InsertMaliatListPardakhty(pyMliLstPrd) == BLL.LIB.GeneralBLL.ComponentStatus.Nothing)
+                                if (pyMliLstPrdBLL.InsertMaliatListPardakhty(pyMliLstPrd) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
                                     return CL.General.DeleteStatus.Ok;
@@ -368,7 +368,7 @@ namespace cynevo.code
                                 pyZarBazKh.DateAsar = dt;
 
                                 BLL.Pay.pyZaraiebBazKharidComponent pyZarBazKhBLL = new BLL.Pay.pyZaraiebBazKharidComponent();
-                                if (pyZarBazKhBLL.DeleteZaraiebBazKharid(pyZarBazKh) == BLL.LIB.GeneralBLL.ComponentStatus.Nothing)
+                                if (pyZarBazKhBLL.DeleteZaraiebBazKharid(pyZarBazKh) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
                                     return CL.General.DeleteStatus.Ok;
@@ -413,7 +413,7 @@ namespace cynevo.code
                             pyInDskBnk.CodeDisket = iCode;
 
                             BLL.Pay.pyInsertEditFormDisketBankComponent pyInDskBnkBLL = new BLL.Pay.pyInsertEditFormDisketBankComponent();
-                            if (pyInDskBnkBLL.DeleteInsertEditFormDisketBank(pyInDskBnk) == BLL.LIB.GeneralBLL.ComponentStatus.Nothing)
+                            if (pyInDskBnkBLL.DeleteInsertEditFormDisketBank(pyInDskBnk) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
                                 return CL.General.DeleteStatus.Ok;
@@ -983,7 +983,7 @@ namespace cynevo.code
                 BLL.Anbar.IvAnbarMogodiKalaComponent bllIvAnbMg = new BLL.Anbar.IvAnbarMogodiKalaComponent();
                 // A new, default security user object is passed, not the current user. Any status
                 // other than Nothing gives 0.0.
-                if (bllIvAnbMg.FetchMogodiTedadGimatKalaAnbar(ivAnbMg, new CL.Security.KarbarClass()) == BLL.LIB.GeneralBLL.ComponentStatus.Nothing)
+                if (bllIvAnbMg.FetchMogodiTedadGimatKalaAnbar(ivAnbMg, new CL.Security.KarbarClass()) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return ivAnbMg.GimatMiangin;
                 }

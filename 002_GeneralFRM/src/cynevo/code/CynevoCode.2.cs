@@ -33,7 +33,7 @@ namespace cynevo.code
                     CodesEntity.CodeHesab = Code;
                     if (Code != "")
                     {
-                        if (CodeComponent.CodeHesabCheckShomarePazir(CodesEntity) == GeneralBLL.ComponentStatus.Success)
+                        if (CodeComponent.CodeHesabCheckShomarePazir(CodesEntity) == GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             if (CodesEntity.Check_Shomare == true)
                             {
@@ -73,7 +73,7 @@ namespace cynevo.code
                     CodesEntity.CodeHesab = Code;
                     if (Code != "")
                     {
-                        if (CodeComponent.CodeHesabCheckDatePazir(CodesEntity) == GeneralBLL.ComponentStatus.Success)
+                        if (CodeComponent.CodeHesabCheckDatePazir(CodesEntity) == GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             if (CodesEntity.Check_Date == true)
                             {
@@ -112,7 +112,7 @@ namespace cynevo.code
                     CodesEntity.CodeHesab = Code;
                     if (Code != "")
                     {
-                        if (CodeComponent.CodeHesabCheckTedad1Pazir(CodesEntity) == GeneralBLL.ComponentStatus.Success)
+                        if (CodeComponent.CodeHesabCheckTedad1Pazir(CodesEntity) == GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             if (CodesEntity.Tedad1 == true)
                             {
@@ -150,7 +150,7 @@ namespace cynevo.code
                     CodesEntity.CodeHesab = Code;
                     if (Code != "")
                     {
-                        if (CodeComponent.CodeHesabCheckTedad2Pazir(CodesEntity) == GeneralBLL.ComponentStatus.Success)
+                        if (CodeComponent.CodeHesabCheckTedad2Pazir(CodesEntity) == GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             if (CodesEntity.Tedad2 == true)
                             {
@@ -188,7 +188,7 @@ namespace cynevo.code
                     CodesEntity.CodeHesab = Code;
                     if (Code != "")
                     {
-                        if (CodeComponent.CodeHesabCheckArzPazir(CodesEntity) == GeneralBLL.ComponentStatus.Success)
+                        if (CodeComponent.CodeHesabCheckArzPazir(CodesEntity) == GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             if (CodesEntity.Check_Information == true)
                             {

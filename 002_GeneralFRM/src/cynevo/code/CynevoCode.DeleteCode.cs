@@ -46,7 +46,7 @@ public partial class CynevoCode
                     case GardeshCodeStatus.Empty:
                         OfficialSMSTextPredefinedComponent comp = new OfficialSMSTextPredefinedComponent();
 
-                        if (comp.Delete(_SMSTextPredefined) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                        if (comp.Delete(_SMSTextPredefined) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             _Status = DeleteStatus.Successfull;
                         }
@@ -144,7 +144,7 @@ public partial class CynevoCode
             if (axCash.CashList.CashTashkis == 0)
             {
                 axLinkDPD.FK_tbl_axCashArticlePardakht = axCash.ID;
-                if (compLinkDPD.LoadLinkDaryaftAndPardakhtFromPardakht(axLinkDPD) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                if (compLinkDPD.LoadLinkDaryaftAndPardakhtFromPardakht(axLinkDPD) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // A Daryaft key of 0 means no receivable cheque is linked, so no second
                     // question is asked.
@@ -171,7 +171,7 @@ public partial class CynevoCode
             else if (axCash.CashList.CashTashkis == 1)
             {
                 axLinkDPD.FK_tbl_axCashArticleDaryaft = axCash.ID;
-                if (compLinkDPD.LoadLinkDaryaftAndPardakhtFromDaryaft(axLinkDPD) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                if (compLinkDPD.LoadLinkDaryaftAndPardakhtFromDaryaft(axLinkDPD) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // A Pardakht key of 0 means the cheque was not handed on in a payable list, so
                     // the link is left alone.
@@ -222,7 +222,7 @@ public partial class CynevoCode
                     case GardeshCodeStatus.Empty:
                         frFaktorListGimatKalaHeadComponent comp = new frFaktorListGimatKalaHeadComponent();
 
-                        if (comp.DeleteFaktorListGimatKala(frFak) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                        if (comp.DeleteFaktorListGimatKala(frFak) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             _Status = DeleteStatus.Successfull;
                         }
@@ -268,7 +268,7 @@ public partial class CynevoCode
                     case GardeshCodeStatus.Empty:
                         frFaktorListTakhfifKalaHeadComponent comp = new frFaktorListTakhfifKalaHeadComponent();
 
-                        if (comp.DeleteFaktorListTakhfifKala(frFak) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                        if (comp.DeleteFaktorListTakhfifKala(frFak) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             _Status = DeleteStatus.Successfull;
                         }
@@ -303,7 +303,7 @@ public partial class CynevoCode
 
             BLL.Anbar.IvAnbarBOMListComponent comp = new IvAnbarBOMListComponent();
             // The same component instance is used afterwards for the delete.
-            if (comp.LoadIvBOMListBySerial(ivBOMList) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+            if (comp.LoadIvBOMListBySerial(ivBOMList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // IsErsalBom is cleared only on the in-memory copy, and this object is the one
                 // handed to AnabrBOMGardesh.
@@ -330,7 +330,7 @@ public partial class CynevoCode
 
                             // Only the serial is passed to the delete, so the IsErsalBom change is
                             // not saved by this call.
-                            if (comp.DeleteIvBOMList(ivBOMList.SN_tbl_IvAnbarBOMList) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                            if (comp.DeleteIvBOMList(ivBOMList.SN_tbl_IvAnbarBOMList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 _Status = DeleteStatus.Successfull;
                             }
@@ -372,7 +372,7 @@ public partial class CynevoCode
                 System.Windows.Forms.MessageBoxOptions.RightAlign) == System.Windows.Forms.DialogResult.Yes)
             {
                 BLL.Anbar.IvAnbarShomareshListComponent comp = new IvAnbarShomareshListComponent();
-                if (comp.DeleteIvAnbarShomareshList(AnbarSH) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                if (comp.DeleteIvAnbarShomareshList(AnbarSH) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return DeleteStatus.Successfull;
                 }
@@ -415,7 +415,7 @@ public partial class CynevoCode
                         frFaktorListGimatKala frFakdel = new frFaktorListGimatKala();
                         frFakdel.CodeListGimat = _Code;
                         frFaktorListGimatKalaComponent comp = new frFaktorListGimatKalaComponent();
-                        if (comp.DeleteFaktorListGimatKala(frFakdel) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                        if (comp.DeleteFaktorListGimatKala(frFakdel) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             _Status = DeleteStatus.Successfull;
                         }
@@ -465,7 +465,7 @@ public partial class CynevoCode
                         frFaktorListTakhfifKala frFaktakhfifdel = new frFaktorListTakhfifKala();
                         frFaktakhfifdel.CodeListTakhfif = _Code;
                         frFaktorListTakhfifKalaComponent comp = new frFaktorListTakhfifKalaComponent();
-                        if (comp.DeleteFaktorListTakhfifKala(frFaktakhfifdel) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                        if (comp.DeleteFaktorListTakhfifKala(frFaktakhfifdel) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             _Status = DeleteStatus.Successfull;
                         }
@@ -510,7 +510,7 @@ public partial class CynevoCode
                     case GardeshCodeStatus.Empty:
                         bgBudgetTypeComponent comp = new bgBudgetTypeComponent();
 
-                        if (comp.Delete(_Code) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                        if (comp.Delete(_Code) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             _Status = DeleteStatus.Successfull;
                         }
@@ -556,7 +556,7 @@ public partial class CynevoCode
                     case GardeshCodeStatus.Empty:
                         axBranchComponent comp = new axBranchComponent();
 
-                        if (comp.Delete(_Code) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                        if (comp.Delete(_Code) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             _Status = DeleteStatus.Successfull;
                         }
@@ -601,7 +601,7 @@ public partial class CynevoCode
                     case GardeshCodeStatus.Empty:
                         BLL.Anbar.IvAnbarComponent comp = new IvAnbarComponent();
 
-                        if (comp.DeleteAnbar(CodeAnbar) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                        if (comp.DeleteAnbar(CodeAnbar) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             _Status = DeleteStatus.Successfull;
                         }
@@ -646,7 +646,7 @@ public partial class CynevoCode
                         break;
                     case GardeshCodeStatus.Empty:
                         OfficialPotentialCustomerComponent comp = new OfficialPotentialCustomerComponent();
-                        if (comp.Delete(Code.CodePotentialCustomer, 1) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                        if (comp.Delete(Code.CodePotentialCustomer, 1) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             _Status = DeleteStatus.Successfull;
                         }

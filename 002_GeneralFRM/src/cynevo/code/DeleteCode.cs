@@ -352,7 +352,7 @@ namespace cynevo.code
                             BLL.Anbar.IvAnbarTypeComponent Object = new BLL.Anbar.IvAnbarTypeComponent();
                             // The whole entity is passed to the component, not just its code.
                             // There is no sub-code check for warehouse types.
-                            if (Object.DeleteAnbarType(AnbarType)== BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                            if (Object.DeleteAnbarType(AnbarType)== BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                           
                                 DS = CL.General.DeleteStatus.Success;
@@ -402,7 +402,7 @@ namespace cynevo.code
 
                             axCashDaryaftBargashtyTypeComponent Object = new axCashDaryaftBargashtyTypeComponent();
                             // Any component status other than Success becomes Error.
-                            if (Object.Delete(cashtype) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                            if (Object.Delete(cashtype) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
 
                                 DS = CL.General.DeleteStatus.Success;
@@ -473,7 +473,7 @@ namespace cynevo.code
                             pyHokm.DateAsar = dt;
                             BLL.Pay.pyHokmComponent pyHokmBLL = new BLL.Pay.pyHokmComponent();
 
-                            if (pyHokmBLL.DeleteHokm(pyHokm) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                            if (pyHokmBLL.DeleteHokm(pyHokm) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 // Unlike the code deletes, this method shows the outcome itself.
                                 // The first argument 2 selects the success form of the message.
@@ -533,7 +533,7 @@ namespace cynevo.code
 
                             // This method reports the outcome itself, with a success or error
                             // message.
-                            if (pyPersonelBLL.DeletePerson(pyPersonel) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                            if (pyPersonelBLL.DeletePerson(pyPersonel) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem(2, "عملیات حذف با موفقیت انجام شد");
                                 return CL.General.DeleteStatus.Success;
@@ -584,7 +584,7 @@ namespace cynevo.code
 
                             // Only Success from the component gives Success. Anything else shows
                             // an error and returns Error.
-                            if (pyOmumiBLL.DeleteOmumi(pyOmumi) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                            if (pyOmumiBLL.DeleteOmumi(pyOmumi) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem(2, "عملیات حذف با موفقیت انجام شد");
                                 return CL.General.DeleteStatus.Success;
@@ -633,7 +633,7 @@ namespace cynevo.code
                             pyShogli.DateAsar = dt;
                             BLL.Pay.pyShogliComponent pyShogliBLL = new BLL.Pay.pyShogliComponent();
 
-                            if (pyShogliBLL.DeleteShogli(pyShogli) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                            if (pyShogliBLL.DeleteShogli(pyShogli) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem(2, "عملیات حذف با موفقیت انجام شد");
                                 return CL.General.DeleteStatus.Success;
@@ -682,7 +682,7 @@ namespace cynevo.code
                             pyFamily.DateAsar = dt;
                             BLL.Pay.pyFamilyComponent pyFamilyBLL = new BLL.Pay.pyFamilyComponent();
 
-                            if (pyFamilyBLL.DeleteFamily(pyFamily) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                            if (pyFamilyBLL.DeleteFamily(pyFamily) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem(2, "عملیات حذف با موفقیت انجام شد");
                                 return CL.General.DeleteStatus.Success;
@@ -733,7 +733,7 @@ namespace cynevo.code
                             pyTalmenexMahane.DateAsar = dt;
                             BLL.Pay.pyTalmenexMahaneComponent pyTalmenexMahaneBLL = new BLL.Pay.pyTalmenexMahaneComponent();
 
-                            if (pyTalmenexMahaneBLL.DeleteTalmenexMahane(pyTalmenexMahane) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                            if (pyTalmenexMahaneBLL.DeleteTalmenexMahane(pyTalmenexMahane) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem(2, "عملیات حذف با موفقیت انجام شد");
 
@@ -785,7 +785,7 @@ namespace cynevo.code
 
                             // Only Success from the component gives Success. Anything else shows
                             // an error and returns Error.
-                            if (pyBazkharidPersonelBLL.DeleteBazkharidPersonel(pyBazkharidPersonel) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                            if (pyBazkharidPersonelBLL.DeleteBazkharidPersonel(pyBazkharidPersonel) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem(2, "عملیات حذف با موفقیت انجام شد");
 
@@ -833,7 +833,7 @@ namespace cynevo.code
                             BLL.Pay.pyParametrs1Component pyParametrs1BLL = new BLL.Pay.pyParametrs1Component();
 
                             // Only Success from the component gives Success.
-                            if (pyParametrs1BLL.DeleteParametrs1(pyParametrs1) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                            if (pyParametrs1BLL.DeleteParametrs1(pyParametrs1) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem(2, "عملیات حذف با موفقیت انجام شد");
                                 return CL.General.DeleteStatus.Success;
@@ -884,7 +884,7 @@ namespace cynevo.code
 
                             // Only Success from the component gives Success. Anything else shows
                             // an error and returns Error.
-                            if (pyKarKardBLL.DeleteKarKard(pyKarKard) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                            if (pyKarKardBLL.DeleteKarKard(pyKarKard) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem(2, "عملیات حذف با موفقیت انجام شد");
 

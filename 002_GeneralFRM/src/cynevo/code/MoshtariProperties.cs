@@ -185,7 +185,7 @@ namespace cynevo.code
                 axFaktorTypeControl.Tashkis = _ReturnFaktorListUpdate.FK_tbl_axFaktorType.Tashkis;
 
                 //خواندن رکورد اعتبار مشتری برای نوع فاکتور
-                if (axFCCCBQ.LoadFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControl) == GeneralBLL.ComponentStatus.NoError)
+                if (axFCCCBQ.LoadFaktorTypeControlCreditCustomerByQuery(axFaktorTypeControl) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     if (axFaktorTypeControl.IsControlCreditCustomer1 && axFaktorTypeControl.QueryControlCreditCustomer1 != "")
                     {

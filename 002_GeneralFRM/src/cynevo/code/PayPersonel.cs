@@ -29,7 +29,7 @@ namespace cynevo.code
                     // textbox must sit on a FormAmin or this throws a NullReferenceException.
                     pyPersonelEnt.DateAsar = (txtValue.FindForm() as FormAmin).PaySalMahActiveForManage.ReturnDate();
                     pyPersonelEnt.CodePersonel = txtValue.Text;
-                    if (com.LoadNextPerson(pyPersonelEnt) == GeneralBLL.ComponentStatus.Ok)
+                    if (com.LoadNextPerson(pyPersonelEnt) == GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         txtValue.Text = pyPersonelEnt.CodePersonel;
                         // Selecting the text lets the next keystroke replace the new code
@@ -44,7 +44,7 @@ namespace cynevo.code
                     pyPersonel pyPersonelEnt = new pyPersonel();
                     pyPersonelEnt.DateAsar = (txtValue.FindForm() as FormAmin).PaySalMahActiveForManage.ReturnDate();
                     pyPersonelEnt.CodePersonel = txtValue.Text;
-                    if (com.LoadBackPerson(pyPersonelEnt) == GeneralBLL.ComponentStatus.Ok)
+                    if (com.LoadBackPerson(pyPersonelEnt) == GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         txtValue.Text = pyPersonelEnt.CodePersonel;
                         txtValue.SelectAll();
@@ -57,7 +57,7 @@ namespace cynevo.code
                     // First and last ignore the current text, so no code is set on the entity.
                     pyPersonelEnt.DateAsar = (txtValue.FindForm() as FormAmin).PaySalMahActiveForManage.ReturnDate();
                   
-                    if (com.LoadFirstPerson(pyPersonelEnt) == GeneralBLL.ComponentStatus.Ok)
+                    if (com.LoadFirstPerson(pyPersonelEnt) == GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         txtValue.Text = pyPersonelEnt.CodePersonel;
                         txtValue.SelectAll();
@@ -69,7 +69,7 @@ namespace cynevo.code
                     pyPersonel pyPersonelEnt = new pyPersonel();
                     pyPersonelEnt.DateAsar = (txtValue.FindForm() as FormAmin).PaySalMahActiveForManage.ReturnDate();
 
-                    if (com.LoadLastPerson(pyPersonelEnt) == GeneralBLL.ComponentStatus.Ok)
+                    if (com.LoadLastPerson(pyPersonelEnt) == GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         txtValue.Text = pyPersonelEnt.CodePersonel;
                         txtValue.SelectAll();

@@ -104,7 +104,7 @@ namespace Acc.Pay.Hogugi.Mosaede
                 // The article list is reset before loading so that LoadMosaedeDarkhast fills an
                 // empty list. If the load is not Ok, the grid stays empty.
                 _ReturnPyDarkhastMosaedeList.ListMosaedeDarkhastArticle = new List<pyMosaedeDarkhastArticle>();
-                if (p.LoadMosaedeDarkhast(_ReturnPyDarkhastMosaedeList) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                if (p.LoadMosaedeDarkhast(_ReturnPyDarkhastMosaedeList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     FetchArtToGrid();
                 }
@@ -652,7 +652,7 @@ namespace Acc.Pay.Hogugi.Mosaede
 
             
             pyMosaedeDarkhastListComponent p = new pyMosaedeDarkhastListComponent();
-            if (p.InsertMosaedeDarkhast(_ReturnPyDarkhastMosaedeList) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+            if (p.InsertMosaedeDarkhast(_ReturnPyDarkhastMosaedeList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 pyMosaedeDarkhastArticleComponent a = new pyMosaedeDarkhastArticleComponent();
                 // Lines are saved by deleting all existing lines of the header and inserting the
@@ -664,7 +664,7 @@ namespace Acc.Pay.Hogugi.Mosaede
                     r.FK_tbl_pyMosaedeDarkhastList.SN_tbl_pyMosaedeDarkhastList = _ReturnPyDarkhastMosaedeList.SN_tbl_pyMosaedeDarkhastList;
                 }
                 
-                if (a.InsertMosaedeDarkhast(_ReturnPyDarkhastMosaedeList.ListMosaedeDarkhastArticle) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                if (a.InsertMosaedeDarkhast(_ReturnPyDarkhastMosaedeList.ListMosaedeDarkhastArticle) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     
                         cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");

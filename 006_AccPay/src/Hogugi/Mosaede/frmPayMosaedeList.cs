@@ -74,7 +74,7 @@ namespace Acc.Pay.Hogugi.Mosaede
                 {
                     pyMosaedeDarkhastList p1 = GridView.CurrentRow.Tag as pyMosaedeDarkhastList;
                     pyMosaedeDarkhastListComponent c1 = new pyMosaedeDarkhastListComponent();
-                    if (c1.DeleteMosaedeDarkhast(p1) == ComponentStatus.OK)
+                    if (c1.DeleteMosaedeDarkhast(p1) == ComponentStatus.OperationSuccessful)
                     {
                         // The list is reloaded before the success message, so the deleted row is
                         // already gone.
@@ -132,7 +132,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             FetchShartReport(pyFil);
             List<pyMosaedeDarkhastList> lstmosaede = new List<pyMosaedeDarkhastList>();
             pyMosaedeDarkhastListComponent c = new pyMosaedeDarkhastListComponent();
-            if (c.LoadMosaedeDarkhast(lstmosaede, pyFil) == ComponentStatus.OK)
+            if (c.LoadMosaedeDarkhast(lstmosaede, pyFil) == ComponentStatus.OperationSuccessful)
             {
                 foreach (pyMosaedeDarkhastList item in lstmosaede)
                 {

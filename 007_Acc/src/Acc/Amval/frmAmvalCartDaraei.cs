@@ -166,7 +166,7 @@ namespace Acc.Amval
 
 				// On success the fields stay filled and the card number is selected, ready for the
 				// next number.
-				if (logic.InsertCartGaranti(save)==BLL.LIB.GeneralBLL.ComponentStatus.LogicSucess)
+				if (logic.InsertCartGaranti(save)==BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
 				{
 					cynevo.controls.cynevoControl.ErorInSystem(1,"عملیات با موفقیت انجام شد ");
 					txtCodeCartGaranti.Focus();
@@ -300,7 +300,7 @@ namespace Acc.Amval
 			CL.EntityClasses.Amval.AmAmvalCartDaraei logic=new CL.EntityClasses.Amval.AmAmvalCartDaraei();
 			logic.CodeCartGaranti=txtCodeCartGaranti.TextInt;
 			BLL.Amval.AmAmvalCartDaraeiComponent component=new BLL.Amval.AmAmvalCartDaraeiComponent();
-			if (component.LoadAmvalCartGaranti(logic)==BLL.LIB.GeneralBLL.ComponentStatus.LogicSucess)
+			if (component.LoadAmvalCartGaranti(logic)==BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
 			{
 				if (logic.SN_tbl_AmAmvalCartGaranti!=0)
 				{
@@ -447,7 +447,7 @@ namespace Acc.Amval
 		{
 			CL.EntityClasses.Amval.AmAmvalCartDaraei logic=new CL.EntityClasses.Amval.AmAmvalCartDaraei();
 			BLL.Amval.AmAmvalCartDaraeiComponent component=new BLL.Amval.AmAmvalCartDaraeiComponent();
-			if(component.NewAmvalCartGaranti(logic)==BLL.LIB.GeneralBLL.ComponentStatus.LogicSucess)
+			if(component.NewAmvalCartGaranti(logic)==BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
 			{
 				txtCodeCartGaranti.SetTextInt(logic.CodeCartGaranti +1);
 				txtNameCartGaranti.Focus();
@@ -469,7 +469,7 @@ namespace Acc.Amval
 					logic.CodeCartGaranti=txtCodeCartGaranti.TextInt;
 
 					BLL.Amval.AmAmvalCartDaraeiComponent component=new BLL.Amval.AmAmvalCartDaraeiComponent();
-					if (component.DeleteAmvalCartGaranti(logic)==BLL.LIB.GeneralBLL.ComponentStatus.LogicSucess)
+					if (component.DeleteAmvalCartGaranti(logic)==BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
 					{
 						ClearScreen();
 						txtCodeCartGaranti.Focus();

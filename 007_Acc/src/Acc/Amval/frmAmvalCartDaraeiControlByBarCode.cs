@@ -289,7 +289,7 @@ namespace Acc.Amval
                 _axFil.ReportItemReturn = frm.ReturnReportItem;
                 FetchReportFilter(_axFil);
                 cynevo.DataSet.AmvalDataSet _View = new cynevo.DataSet.AmvalDataSet();
-                if (_axReport.LoadReportAmvalEstehlakDaraeiNoAllFilter(_View, _axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                if (_axReport.LoadReportAmvalEstehlakDaraeiNoAllFilter(_View, _axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // The scan lists are only added after the filtered report has rows. With no
                     // rows, nothing is printed and only the no-data message is shown.
@@ -374,7 +374,7 @@ namespace Acc.Amval
             CL.EntityClasses.Amval.AmAmvalCartDaraei _Daraei = new CL.EntityClasses.Amval.AmAmvalCartDaraei();
             _Daraei.SN_tbl_AmAmvalCartGaranti = _Id;
             BLL.Amval.AmAmvalCartDaraeiComponent _DaraeiComponent = new BLL.Amval.AmAmvalCartDaraeiComponent();
-            if (_DaraeiComponent.LoadAmvalCartGarantiFromID(_Daraei) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+            if (_DaraeiComponent.LoadAmvalCartGarantiFromID(_Daraei) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 frmAmvalCartDaraei _Form = new frmAmvalCartDaraei();
                 _Form.txtCodeCartGaranti.SetTextInt(_Daraei.CodeCartGaranti);

@@ -281,7 +281,7 @@ namespace Acc.Amval
             AmAmvalCartDaraeiComponent compAmCartDaraei = new AmAmvalCartDaraeiComponent();
 
 
-            if (compAmCartDaraei.LoadAmvalCartGaranti(AmLst, selectPageForGridView1.ReturnReportFilter()) == BLL.LIB.GeneralBLL.ComponentStatus.NoError) //ارسال فیلتر
+            if (compAmCartDaraei.LoadAmvalCartGaranti(AmLst, selectPageForGridView1.ReturnReportFilter()) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful) //ارسال فیلتر
             {
                 FetchListAmvalTodgvDaraeiCart(AmLst);
             }
@@ -468,7 +468,7 @@ namespace Acc.Amval
             AmAmvalCartDaraei Am = new AmAmvalCartDaraei();
             Am.CodeCartGaranti = _CodeDaraei;
             AmAmvalCartDaraeiComponent compAmCartDaraei = new AmAmvalCartDaraeiComponent();
-            if (compAmCartDaraei.LoadCountAmaliatStateDaraei(Am) == BLL.LIB.GeneralBLL.ComponentStatus.NoError) //ارسال فیلتر
+            if (compAmCartDaraei.LoadCountAmaliatStateDaraei(Am) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful) //ارسال فیلتر
             {
                 int CountForushDaraei = cynevoUtility.NumbersTools.ConvertString2Int(Am.SayerMoshakhasat1);
                 int CountTagdidArziabi = cynevoUtility.NumbersTools.ConvertString2Int(Am.SayerMoshakhasat2);
@@ -578,7 +578,7 @@ namespace Acc.Amval
             if (cynevo.controls.cynevoControl.RoleManage.ReturnIsRoleButton(btnDelete) && AmList != null)
             {
                 AmAmvalCartDaraeiComponent compCat = new AmAmvalCartDaraeiComponent();
-                if (compCat.DeleteAmvalCartGaranti(AmList) == BLL.LIB.GeneralBLL.ComponentStatus.NoError)
+                if (compCat.DeleteAmvalCartGaranti(AmList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     if (bLoadAllSanad)
                         LoadData();

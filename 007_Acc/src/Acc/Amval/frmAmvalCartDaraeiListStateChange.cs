@@ -93,7 +93,7 @@ namespace Acc.Amval
             AmAmvalCartDaraeiListAmaliatComponent cm = new AmAmvalCartDaraeiListAmaliatComponent();
             // Rows are added only when loading reports NoError; on any other status the grid stays
             // empty.
-            if (cm.LoadListAmvalDaraeiList(amAm, amAmWhere) == GeneralBLL.ComponentStatus.NoError)
+            if (cm.LoadListAmvalDaraeiList(amAm, amAmWhere) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (AmAmvalCartDaraeiListAmaliat amAmX in amAm)
                 {
@@ -205,7 +205,7 @@ namespace Acc.Amval
                 if (cynevo.controls.cynevoControl.MessageBoxSelf.DeleteRows(this) == DialogResult.Yes)
                 {
                     AmAmvalCartDaraeiStateChengeComponent cm = new AmAmvalCartDaraeiStateChengeComponent();
-                    if (cm.DeleteAmvalCartGaranti(dgvAmvalList.CurrentRow.Tag as AmAmvalCartDaraeiStateChenge) == GeneralBLL.ComponentStatus.NoError)
+                    if (cm.DeleteAmvalCartGaranti(dgvAmvalList.CurrentRow.Tag as AmAmvalCartDaraeiStateChenge) == GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         // The screen is reloaded only after a successful delete, so a failed
                         // delete leaves the current rows as they were.
@@ -237,7 +237,7 @@ namespace Acc.Amval
                     AmvalDataSet amvalDataSet = new AmvalDataSet();
                     // The report loads its own data set from the component rather than reading the
                     // grid, so grid filtering or sorting does not change what is printed.
-                    if (amAmvalCartDaraeiStateChengeComponent.LoadListAmvalDaraeiList(amvalDataSet, amvalCartDaraeiStateChenge) == GeneralBLL.ComponentStatus.NoError)
+                    if (amAmvalCartDaraeiStateChengeComponent.LoadListAmvalDaraeiList(amvalDataSet, amvalCartDaraeiStateChenge) == GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         axReportFilterNew axReportFilter = new axReportFilterNew();
                         axReportFilter.ReportItemReturn = frm.ReturnReportItem;

@@ -47,7 +47,7 @@ namespace Acc.Amval
             AmAmvalCartDaraeiStateChengeComponent lpc = new AmAmvalCartDaraeiStateChengeComponent();
             // If the load does not succeed, the change fields keep their current values. After
             // ClearScreen those are item 0 and an empty rate.
-            if (lpc.LoadCartGarantiStateChange(l) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+            if (lpc.LoadCartGarantiStateChange(l) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchDataToScreen(l);
             }
@@ -121,7 +121,7 @@ namespace Acc.Amval
                 l.NerkhMohasebeChange = txtNerkhMohasebeChange.TextDouble;
 
                 AmAmvalCartDaraeiStateChengeComponent lpc = new AmAmvalCartDaraeiStateChengeComponent();
-                if (lpc.InsertCartGarantiStateChange(l) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+                if (lpc.InsertCartGarantiStateChange(l) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     cynevoControl.ErorInSystem(2, "عملیات با موفقیت انجام شد");
                     txtCodeDaraei.Focus();
@@ -168,7 +168,7 @@ namespace Acc.Amval
             {
                 AmAmvalCartDaraeiStateChengeComponent lpc = new AmAmvalCartDaraeiStateChengeComponent();
 
-                if (lpc.DeleteAmvalCartGaranti(l) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+                if (lpc.DeleteAmvalCartGaranti(l) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     ClearScreen();
                     cynevoControl.ErorInSystem(2, "عملیات با موفقیت انجام شد");

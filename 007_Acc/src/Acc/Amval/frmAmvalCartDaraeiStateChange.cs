@@ -162,7 +162,7 @@ namespace Acc.Amval
             lod.Tashkis = (int)CurrentAmvalCartDaraeiStateChangeFormType;
             lod.DateStateChange = txtDateChange.ReturnDate;
             BLL.Amval.AmAmvalCartDaraeiStateChengeComponent comp = new BLL.Amval.AmAmvalCartDaraeiStateChengeComponent();
-            if (comp.LoadCartGarantiStateChange(lod) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+            if (comp.LoadCartGarantiStateChange(lod) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchDataToScreen(lod);
             }
@@ -261,7 +261,7 @@ namespace Acc.Amval
                 lod.TozihatStateChange = txtTozihat.Text;
 
                 BLL.Amval.AmAmvalCartDaraeiStateChengeComponent comp = new BLL.Amval.AmAmvalCartDaraeiStateChengeComponent();
-                if (comp.InsertCartGarantiStateChange(lod) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+                if (comp.InsertCartGarantiStateChange(lod) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     cynevoControl.ErorInSystem(2, "عملیات با موفقیت انجام شد");
                     txtCodeDaraei.Focus();
@@ -425,7 +425,7 @@ namespace Acc.Amval
             if (cynevo.controls.cynevoControl.MessageBoxSelf.DeleteRows(this) == DialogResult.Yes)
             {
                 BLL.Amval.AmAmvalCartDaraeiStateChengeComponent comp = new BLL.Amval.AmAmvalCartDaraeiStateChengeComponent();
-                if (comp.DeleteAmvalCartGaranti(lod) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+                if (comp.DeleteAmvalCartGaranti(lod) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // The screen is cleared only on a successful delete. On failure the fields
                     // stay and no message is shown.

@@ -70,7 +70,7 @@ namespace Acc.Amval
             BLL.Amval.AmAmvalCartDaraeiComponent amCom = new BLL.Amval.AmAmvalCartDaraeiComponent();
 
             // Nothing is computed unless loading returned ZeroStatus.
-            if (amCom.LoadAmvalCartGarantiForMohasebeEstehlak(amCartList, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.ZeroStatus)
+            if (amCom.LoadAmvalCartGarantiForMohasebeEstehlak(amCartList, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Mode 1 uses this form's day-by-day routine; any other value uses
                 // MohasebeEstehlakZalviroYadak, which reports counts to lblCount.
@@ -345,7 +345,7 @@ namespace Acc.Amval
             List<CL.EntityClasses.Amval.AmAmvalCartDaraeiListAmaliat> _AmListState = new List<CL.EntityClasses.Amval.AmAmvalCartDaraeiListAmaliat>();
             CL.EntityClasses.Amval.AmAmvalCartDaraeiListAmaliat amListSearch1 = new CL.EntityClasses.Amval.AmAmvalCartDaraeiListAmaliat();
             amListSearch1.FK_tbl_AmAmvalCartDaraei  = amDara.CodeCartGaranti;
-            if (amListAmaliatCom.LoadCartGarantiStateChangeForFetchMablag(_AmListState, amListSearch1) == BLL.LIB.GeneralBLL.ComponentStatus.ZeroStatus)
+            if (amListAmaliatCom.LoadCartGarantiStateChangeForFetchMablag(_AmListState, amListSearch1) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.Amval.AmAmvalCartDaraeiListAmaliat amState in _AmListState)
                 {

@@ -117,7 +117,7 @@ namespace Acc.Amval
             BLL.Amval.AmAmvalCartDaraeiStateChengeComponent comp = new BLL.Amval.AmAmvalCartDaraeiStateChengeComponent();
 
             // Any status other than OK leaves the grid empty, with no message.
-            if (comp.LoadCartGarantiStateChangeForShow(amvalCartDaraeiStateChenges, _filter) == GeneralBLL.ComponentStatus.OK)
+            if (comp.LoadCartGarantiStateChangeForShow(amvalCartDaraeiStateChenges, _filter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.Amval.AmAmvalCartDaraeiStateChenge Cart in amvalCartDaraeiStateChenges)
                 {

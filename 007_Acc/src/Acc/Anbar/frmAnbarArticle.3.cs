@@ -33,10 +33,10 @@ namespace Acc.Anbar
             IvAnbarArticleComponent ivArticCom = new IvAnbarArticleComponent();
             // If either the article or its document fails to load, the constructor stops here. The
             // form is left empty, and its handlers and mode are never set.
-            if (ivArticCom.LoadIvAnbarArticle(ivArt) ==  BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+            if (ivArticCom.LoadIvAnbarArticle(ivArt) ==  BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 IvAnbarListComponent ivLisComp = new IvAnbarListComponent();
-                if (ivLisComp.LoadIvAnbarList(ivArt.FK_tbl_IvAnbarList) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+                if (ivLisComp.LoadIvAnbarList(ivArt.FK_tbl_IvAnbarList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // The grid and percent handlers are detached while the document loads, so
                     // filling the header and rows does not trigger recalculation. They are

@@ -727,7 +727,7 @@ namespace Acc.Anbar
                     // with no price source.
                     _IvArt.FK_tbl_IvAnbarArticleGimatSource = 0;
                     IvAnbarArticleComponent _BLLIvart = new IvAnbarArticleComponent();
-                    if (_BLLIvart.UpdateIvAnbarArticleGimatSource(_IvArt) == GeneralBLL.ComponentStatus.Succeeded)
+                    if (_BLLIvart.UpdateIvAnbarArticleGimatSource(_IvArt) == GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         // Only the font is restored here. The read-only state set by the link
                         // logic is left unchanged.

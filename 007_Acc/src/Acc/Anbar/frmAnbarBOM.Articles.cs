@@ -126,7 +126,7 @@ namespace Acc.Anbar
                 IvAnbarBOMArticleComponent artComp = new IvAnbarBOMArticleComponent();
 
                 // If the articles fail to load, the grid stays empty.
-                if (artComp.LoadBOMArticle(_ReturnIvAnbarBOM) == ComponentStatus.Successful)
+                if (artComp.LoadBOMArticle(_ReturnIvAnbarBOM) == ComponentStatus.OperationSuccessful)
                 {
                     FetchArtToGrid();
                 }

@@ -206,7 +206,7 @@ namespace Acc.Anbar
             IvAnbarBOMListComponent ivBOMList = new IvAnbarBOMListComponent();
             // Each head is stamped with the current user's code just before it is saved.
             head.FK_tbl_Users = User.CodeKarbar;
-            if (ivBOMList.InsertBOMList(head) == BLL.LIB.GeneralBLL.ComponentStatus.NoError)
+            if (ivBOMList.InsertBOMList(head) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "در حال ثبت کالای ساخته شده " + head.FK_tbl_axKalahaBOM.Code_Kala);
                 IvAnbarBOMArticleComponent ivBOMArticle = new IvAnbarBOMArticleComponent();
@@ -218,7 +218,7 @@ namespace Acc.Anbar
                     // shown.
                     Art.FK_tbl_IvAnbarBOMList.SN_tbl_IvAnbarBOMList = head.SN_tbl_IvAnbarBOMList;
                 }
-                if (ivBOMArticle.InsertBOMArticle(head.LIstAnbarBOMArticle) == BLL.LIB.GeneralBLL.ComponentStatus.NoError)
+                if (ivBOMArticle.InsertBOMArticle(head.LIstAnbarBOMArticle) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "ثبت کالای ساخته شده  " + head.FK_tbl_axKalahaBOM.Code_Kala + " با موفقیت انجام شد");
                 }

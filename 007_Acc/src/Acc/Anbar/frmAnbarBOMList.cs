@@ -279,7 +279,7 @@ namespace Acc.Anbar
             List<IvAnbarBOMList> _ivBOMs = new List<IvAnbarBOMList>();
             IvAnbarBOMListComponent _ivBOMComponent = new IvAnbarBOMListComponent();
             // The grid was already cleared, so any other status leaves it empty.
-            if (_ivBOMComponent.LoadIvBOMList(_ivBOMs, _ivBOM) == BLL.LIB.GeneralBLL.ComponentStatus.none)
+            if (_ivBOMComponent.LoadIvBOMList(_ivBOMs, _ivBOM) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (IvAnbarBOMList ivItem in _ivBOMs)
                 {
@@ -558,7 +558,7 @@ namespace Acc.Anbar
             {
                 if (_row != null && _row.Tag != null && _row.Tag is IvAnbarBOMList)
                 {
-                    if (IvAnbarBOMListComponent.LockBOM(_row.Tag as IvAnbarBOMList) == BLL.LIB.GeneralBLL.ComponentStatus.none)
+                    if (IvAnbarBOMListComponent.LockBOM(_row.Tag as IvAnbarBOMList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         Items++;
                     }
@@ -582,7 +582,7 @@ namespace Acc.Anbar
             {
                 if (_row != null && _row.Tag != null && _row.Tag is IvAnbarBOMList)
                 {
-                    if (IvAnbarBOMListComponent.UnLockBOM(_row.Tag as IvAnbarBOMList) == BLL.LIB.GeneralBLL.ComponentStatus.none)
+                    if (IvAnbarBOMListComponent.UnLockBOM(_row.Tag as IvAnbarBOMList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         Items++;
                     }

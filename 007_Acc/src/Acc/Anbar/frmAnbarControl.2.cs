@@ -132,7 +132,7 @@ namespace Acc.Anbar
                 BLL.Anbar.IvAnbarListComponent _lc = new BLL.Anbar.IvAnbarListComponent();
                 axReportFilterNew rptf = new axReportFilterNew();
 
-                if (_lc.AnbarListNum1Cheack(ivAnbarList, rptf) == GeneralBLL.ComponentStatus.BLLDataValidationErrors)
+                if (_lc.AnbarListNum1Cheack(ivAnbarList, rptf) == GeneralBLL.ComponentStatus.InvalidArgument)
                 {
                     if (rptf.NumberFilter1 > 0)
                     {

@@ -35,7 +35,7 @@ namespace Acc.Anbar
             // Tashkis 1 loads receipt types. The same value is stored as TashkisLink 1 on save and
             // read back as receipt on load.
             anbarType.Tashkis = 1;
-            if (anbarTypeComponent.LoadAnbarType(listAnbarType, anbarType) == GeneralBLL.ComponentStatus.Successfull)
+            if (anbarTypeComponent.LoadAnbarType(listAnbarType, anbarType) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (IvAnbarType item in listAnbarType)
                 {
@@ -58,7 +58,7 @@ namespace Acc.Anbar
             anbarType = new IvAnbarType();
             // Tashkis 2 loads issue types, matching TashkisLink 2 on save and load.
             anbarType.Tashkis = 2;
-            if (anbarTypeComponent.LoadAnbarType(listAnbarType, anbarType) == GeneralBLL.ComponentStatus.Successfull)
+            if (anbarTypeComponent.LoadAnbarType(listAnbarType, anbarType) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (IvAnbarType item in listAnbarType)
                 {
@@ -229,7 +229,7 @@ namespace Acc.Anbar
                 if (cynevoControl.MessageBoxSelf.Show(this, "آیا ارتباط های برگه های انتخابی با انبار انتخاب شده حذف شود", "اخطار", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) != DialogResult.Yes)
                     return;
                 IvLinkAnbarByAnbarTypeComponent comp = new IvLinkAnbarByAnbarTypeComponent();
-                if (comp.DeleteAllLinkAnbarByAnbarType(codeAnbar.txtCode.TextInt) == GeneralBLL.ComponentStatus.Successfull)
+                if (comp.DeleteAllLinkAnbarByAnbarType(codeAnbar.txtCode.TextInt) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // Clear the ticks only after a successful delete, because the warehouse then
                     // has no links left.

@@ -743,7 +743,7 @@ namespace Acc.Anbar
                             BLL.Anbar.IvAnbarListComponent iLAC = new BLL.Anbar.IvAnbarListComponent();
                             IvAnbarList ivAnbarLst = new IvAnbarList(GridView.CurrentRow.Tag as IvAnbarListForShow);
                             // The list is refetched only when cancelling reports Success.
-                            if (iLAC.EbtalIvAnbarList(ivAnbarLst) == GeneralBLL.ComponentStatus.Success)
+                            if (iLAC.EbtalIvAnbarList(ivAnbarLst) == GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 FetchList();
                             }

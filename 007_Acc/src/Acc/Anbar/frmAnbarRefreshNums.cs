@@ -102,7 +102,7 @@ namespace Acc.Anbar
 
             cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "در حال بارگذاری اسناد");
 
-            if (IvAnbarListBLL.LoadIvAnbarListForRefreshNums(LIvAnbarList, FilterVariable) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+            if (IvAnbarListBLL.LoadIvAnbarListForRefreshNums(LIvAnbarList, FilterVariable) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Numbers are given consecutively in the order the documents are loaded. A start
                 // of 100 with three documents gives 100, 101 and 102.

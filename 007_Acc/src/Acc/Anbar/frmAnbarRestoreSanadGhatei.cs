@@ -49,7 +49,7 @@ namespace Acc.Anbar
 
                 List<IvAnbarList> ls = new List<IvAnbarList>();
                 IvAnbarListComponent compo = new IvAnbarListComponent();
-                if (compo.LoadIvAnbarListForRestoreFromGhatei(ls, axFil) == ComponentStatus.OK)
+                if (compo.LoadIvAnbarListForRestoreFromGhatei(ls, axFil) == ComponentStatus.OperationSuccessful)
                 {
                     // The bar advances once per loaded document, whether or not its restore
                     // succeeded. With 10 documents and 3 failures, the bar ends full and the count
@@ -58,7 +58,7 @@ namespace Acc.Anbar
                     int co = 0;
                     foreach (IvAnbarList c in ls)
                     {
-                        if (compo.RestoreFromGhatei(c) == ComponentStatus.OK)
+                        if (compo.RestoreFromGhatei(c) == ComponentStatus.OperationSuccessful)
                         {
                             // co counts only documents that came back OK.
                             cynevo.controls.cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, " تعداد " + (++co).ToString() + " سند انبار از حالت قطعی به حالت موقت برگردانده شد ");

@@ -537,7 +537,7 @@ namespace Acc.Anbar
                 {
                     BLL.Anbar.IvAnbarShomareshListComponent ivList = new BLL.Anbar.IvAnbarShomareshListComponent();
 
-                    if (ivList.InsertIvAnbarShomareshList(ReturnAnbarShomareshListInsUpd) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                    if (ivList.InsertIvAnbarShomareshList(ReturnAnbarShomareshListInsUpd) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         foreach (IvAnbarShomareshArticle ArtInsert in ReturnAnbarShomareshListInsUpd.FK_tbl_IvAnbarShomareshArtivleList)
                         {
@@ -548,7 +548,7 @@ namespace Acc.Anbar
                         }
 
                         BLL.Anbar.IvAnbarShomareshArticleComponent ivBllArticle = new BLL.Anbar.IvAnbarShomareshArticleComponent();
-                        if (ivBllArticle.InsertIvAnbarShomareshArticle(ReturnAnbarShomareshListInsUpd.FK_tbl_IvAnbarShomareshArtivleList) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                        if (ivBllArticle.InsertIvAnbarShomareshArticle(ReturnAnbarShomareshListInsUpd.FK_tbl_IvAnbarShomareshArtivleList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             // Stored rows removed from the grid are deleted only after the
                             // remaining articles have been written.

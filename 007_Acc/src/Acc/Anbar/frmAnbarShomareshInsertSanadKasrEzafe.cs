@@ -63,7 +63,7 @@ namespace Acc.Anbar
 
                 IvAnbarShomareshList _cloneIvAnbarShomareshList = new IvAnbarShomareshList(this._ReturnIvAnbarShomareshList);
                 // The entry form opens only on Ok; on any other status nothing is shown here.
-                if (Rcomponemt.LoadIvAnbarShomareshListReportOnlyKasrAnbar(_ReturnIvAnbarShomareshList) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                if (Rcomponemt.LoadIvAnbarShomareshListReportOnlyKasrAnbar(_ReturnIvAnbarShomareshList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // Passes the same count object just loaded, plus the warehouse code and the
                     // chosen receipt type code.
@@ -91,7 +91,7 @@ namespace Acc.Anbar
                 this._ReturnIvAnbarShomareshList.FK_tbl_IvAnbarShomareshArtivleList = new List<IvAnbarShomareshArticle>();
 
                 IvAnbarShomareshList _cloneIvAnbarShomareshList = new IvAnbarShomareshList(this._ReturnIvAnbarShomareshList);
-                if (Rcomponemt.LoadIvAnbarShomareshListReportOnlyEzafeAnbar(_ReturnIvAnbarShomareshList) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                if (Rcomponemt.LoadIvAnbarShomareshListReportOnlyEzafeAnbar(_ReturnIvAnbarShomareshList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     frmAnbarArticle _frmAnbarArticle = new frmAnbarArticle(this._ReturnIvAnbarShomareshList, CL.General.TypeCode.frmHavaleAnbar, txtCodeAnbar.txtCode.TextInt, txtCodeHavaleAnbar.txtCode.TextInt);
                     _frmAnbarArticle.MdiParent = this.MdiParent;

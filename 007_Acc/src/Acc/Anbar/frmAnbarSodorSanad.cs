@@ -191,7 +191,7 @@ namespace Acc.Anbar
             BLL.Anbar.IvAnbarListComponent cmpAnbarList = new BLL.Anbar.IvAnbarListComponent();
             // Nothing is issued, and the progress bar is left as is, unless loading returns
             // NoError.
-            if (cmpAnbarList.LoadIvAnbarListForSodorSanad(lstAnbar, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.NoError)
+            if (cmpAnbarList.LoadIvAnbarListForSodorSanad(lstAnbar, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // The progress bar maximum is the number of loaded warehouse documents.
                 cynevo.controls.cynevoControl.ObjectSet.ProgressBarSet.SetMaximumValueProgressBar(lstAnbar.Count, prbSanad);

@@ -341,7 +341,7 @@ namespace Acc.Anbar
         }
         /// <summary>
         /// Saving always goes through InsertAnbarType. The success message appears only for
-        /// ComponentStatus.OK; any other status shows a general error and keeps the screen as it
+        /// ComponentStatus.OperationSuccessful; any other status shows a general error and keeps the screen as it
         /// is.
         /// </summary>
         private void btnOk_Click(object sender, EventArgs e)
@@ -351,7 +351,7 @@ namespace Acc.Anbar
                 IvAnbarType anbarTypeClass = new IvAnbarType();
                 FetchScren2Class(anbarTypeClass);
                 IvAnbarTypeComponent anbarTypeComponent = new IvAnbarTypeComponent();
-                if (anbarTypeComponent.InsertAnbarType(anbarTypeClass) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+                if (anbarTypeComponent.InsertAnbarType(anbarTypeClass) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     lblInform.Text = "عملیات با موفقیت انجام شد";
                     txtCodeAnbarType.Focus();

@@ -35,7 +35,7 @@ namespace Acc.Anbar
             anbarTypeClass.CodeAnbarType = txtCodeAnbarType.TextInt;
             anbarTypeClass.Tashkis = CL.General.AnbarFormType(this.CurrentFormTypeCode);
             IvAnbarTypeComponent anbarTypeComponent = new IvAnbarTypeComponent();
-            if (anbarTypeComponent.LoadAnbarType(anbarTypeClass) == GeneralBLL.ComponentStatus.OK)
+            if (anbarTypeComponent.LoadAnbarType(anbarTypeClass) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 this.FetchClass2Scren(anbarTypeClass);
                 // Runs after the settings are shown, so the forced category and locked controls

@@ -328,7 +328,7 @@ namespace Acc.Anbar
             entity.Tashkis = CL.General.AnbarFormType(CurrentFormTypeCode);
 
             BLL.Anbar.IvAnbarTypeComponent comp = new BLL.Anbar.IvAnbarTypeComponent();
-            if (comp.NewAnbarType(entity) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+            if (comp.NewAnbarType(entity) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
 
                 // The next free code is the value the component leaves in entity.CodeAnbarType

@@ -1186,7 +1186,7 @@ namespace Acc.Anbar
                 {
                     IvAnbarListComponent iac = new IvAnbarListComponent();
                     axReportFilterNew rfn = new axReportFilterNew();
-                    if (iac.AnbarListNum1Cheack(frm.ReturnAnbarListInsUpd, rfn) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                    if (iac.AnbarListNum1Cheack(frm.ReturnAnbarListInsUpd, rfn) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         if (rfn.NumberFilter1 > 0)
                         {
@@ -1233,7 +1233,7 @@ namespace Acc.Anbar
                 if (frm.txtNum2.TextInt > 0)
                 {
                     axReportFilterNew rfn = new axReportFilterNew();
-                    if (IvAnbarListComponent.AnbarListNum2InOneAnbarCheack(frm.ReturnAnbarListInsUpd, rfn) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                    if (IvAnbarListComponent.AnbarListNum2InOneAnbarCheack(frm.ReturnAnbarListInsUpd, rfn) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         if (rfn.NumberFilter1 > 0)
                         {
@@ -1277,7 +1277,7 @@ namespace Acc.Anbar
                 if (frm.txtNum3.TextInt > 0)
                 {
                     axReportFilterNew rfn = new axReportFilterNew();
-                    if (IvAnbarListComponent.AnbarListNum3InOneAnbarCheack(frm.ReturnAnbarListInsUpd, rfn) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                    if (IvAnbarListComponent.AnbarListNum3InOneAnbarCheack(frm.ReturnAnbarListInsUpd, rfn) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         if (rfn.NumberFilter1 > 0)
                         {
@@ -1311,7 +1311,7 @@ namespace Acc.Anbar
                 {
                     IvAnbarListComponent iac = new IvAnbarListComponent();
                     axReportFilterNew rfn = new axReportFilterNew();
-                    if (iac.AnbarListNum1Cheack(ReturnIvAnbarListDataForSave, rfn) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                    if (iac.AnbarListNum1Cheack(ReturnIvAnbarListDataForSave, rfn) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         if (rfn.NumberFilter1 > 0)
                         {

@@ -23,7 +23,7 @@ namespace Acc.Cash
             {
                 IvAnbarListComponent ivlistcomp = new IvAnbarListComponent();
 
-                if (ivlistcomp.ReturnLastNum1(IvLst) == GeneralBLL.ComponentStatus.Successful)
+                if (ivlistcomp.ReturnLastNum1(IvLst) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return IvLst.Num1;
                 }
@@ -43,7 +43,7 @@ namespace Acc.Cash
             internal static int ReturnLastCodeBOM(IvAnbarBOMList _ReturnIvAnbarBOM)
             {
                 IvAnbarBOMListComponent ivAnbarBLL = new IvAnbarBOMListComponent();
-                if (ivAnbarBLL.ReturnNewCodeIvBOMList(_ReturnIvAnbarBOM) == GeneralBLL.ComponentStatus.Successful)
+                if (ivAnbarBLL.ReturnNewCodeIvBOMList(_ReturnIvAnbarBOM) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return _ReturnIvAnbarBOM.CodeBOM;
                 }

@@ -1107,7 +1107,7 @@ namespace Acc.Cash
                 BLL.axCashArticleLinkDaryaftAndPardakhtComponent cLink = new BLL.axCashArticleLinkDaryaftAndPardakhtComponent();
                 axLink.FK_tbl_axCashArticleDaryaft = currentCash.FK_tbl_axCashArticleLinkDaryaftAndPardakht;
                 axLink.FK_tbl_axCashArticlePardakht = currentCash.ID;
-                if (cLink.InsertLinkDaryaftAndPardakht(axLink) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+                if (cLink.InsertLinkDaryaftAndPardakht(axLink) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     CL.EntityClasses.axCashArticle axDaryaft = new CL.EntityClasses.axCashArticle();
                     axDaryaft.ID = axLink.FK_tbl_axCashArticleDaryaft;

@@ -311,10 +311,10 @@ namespace Acc.Cash
             if (!ReturnListAnbarListIDForLink.Contains(il.SN_tbl_IvAnbarList))
             {
                 BLL.Anbar.IvAnbarListComponent ilc = new BLL.Anbar.IvAnbarListComponent();
-                if (ilc.LoadIvAnbarList(il) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                if (ilc.LoadIvAnbarList(il) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     BLL.Anbar.IvAnbarArticleComponent ilcc = new BLL.Anbar.IvAnbarArticleComponent();
-                    if (ilcc.LoadIvAnbarArticle(il) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (ilcc.LoadIvAnbarArticle(il) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         // The ID is recorded only after both the header and its articles loaded
                         // successfully. A failed load leaves nothing added.
@@ -717,7 +717,7 @@ namespace Acc.Cash
                         rptFilter.OrderReport = "FK_tbl_axKalaha";
                         rptFilter.OrderTypeReport = "FK_tbl_IvAnbar";
 
-                        if (ita.LoadReportMororAnbar(lstReportMoror, rptFilter) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                        if (ita.LoadReportMororAnbar(lstReportMoror, rptFilter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
 
                             // The report opens without blocking, as a child of the same MDI

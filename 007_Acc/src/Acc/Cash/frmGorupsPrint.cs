@@ -127,7 +127,7 @@ namespace Acc.Cash
             ReportFilter.AzCodeGroh1.CodeEghtesadi = txtCodeEghtesadi.TextString;
             ReportFilter.AzCodeGroh1.CodeMeli = txtCodeMeli.TextString;
             //فراخوانی عملیات بیزنس جهت تکمیل کردن دیتا ست
-            if (_ObjComponent.LoadReportGroh(axReportDataSet, ReportFilter) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+            if (_ObjComponent.LoadReportGroh(axReportDataSet, ReportFilter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // An empty result shows the no-data error instead of opening an empty viewer.
                 if (axReportDataSet.tbl_axGrohForReport.Count != 0)

@@ -598,7 +598,7 @@ namespace Acc.Cash
             // The remaining amount is computed only when the sum loads without error; otherwise
             // both boxes keep their earlier text.
             if (RaxBalanceFaktorAndCash.LoadSumMablagFactorBalancedByThisCheq(RaxBalanceFaktorAndCash1) ==
-                ComponentStatus.NoError)
+                ComponentStatus.OperationSuccessful)
             {
                 txtMablagTasviehShodeByThisCheq.Text = RaxBalanceFaktorAndCash1.MablagBalance.ToString();
 
@@ -668,7 +668,7 @@ namespace Acc.Cash
             // Stored exactly as typed, after the checks in btnTasvieh_Click.
             RaxBalanceFaktorAndCash.MablagBalance = txtMablagTasvieh.TextLong;
 
-            if (new axBalanceFaktorAndCashComponent().InsertBalance(RaxBalanceFaktorAndCash) == ComponentStatus.NoError)
+            if (new axBalanceFaktorAndCashComponent().InsertBalance(RaxBalanceFaktorAndCash) == ComponentStatus.OperationSuccessful)
             {
                 // Reload only after a successful insert so both grids and the remainders show the
                 // new row.
@@ -701,7 +701,7 @@ namespace Acc.Cash
                     switch (CurrentTypeOfTasvieFaktor)
                     {
                         case TypeOfTasvieFaktor.NormalFaktor:
-                            if (RBalanceFaktorAndCashComponent.DeleteBalanceFaktor(RaxBalanceFaktorAndCash) == ComponentStatus.NoError)
+                            if (RBalanceFaktorAndCashComponent.DeleteBalanceFaktor(RaxBalanceFaktorAndCash) == ComponentStatus.OperationSuccessful)
                             {
                                 LoadAllFaktor();
                             }
@@ -709,7 +709,7 @@ namespace Acc.Cash
                         case TypeOfTasvieFaktor.AvalDoreFaktor:
                             if (
                                 RBalanceFaktorAndCashComponent.DeleteBalanceFaktorAvalDore(RaxBalanceFaktorAndCash) ==
-                                ComponentStatus.NoError)
+                                ComponentStatus.OperationSuccessful)
                             {
                                 LoadAllFaktor();
                             }

@@ -468,7 +468,7 @@ namespace Acc.Cash
             axBalanceFaktorAndCash axBalCash = new axBalanceFaktorAndCash();
             axBalCash.FK_tbl_axFaktorBargashty = _ReturnFaktorBargashty.ID;
             // If loading fails, the settled and remaining boxes keep their previous values.
-            if (axCashComp.LoadMablagBalanceFaktorBargashty(axBalCash) == BLL.LIB.GeneralBLL.ComponentStatus.SUCCSESS)
+            if (axCashComp.LoadMablagBalanceFaktorBargashty(axBalCash) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtMablagTasviehShode.Text = axBalCash.MablagBalance.ToString();
                 txtMablagMandeCheq.Text = (txtMablagCheq.TextLong - txtMablagTasviehShode.TextLong).ToString();
@@ -482,7 +482,7 @@ namespace Acc.Cash
             axCash.ID = _ReturnCashArticle.ID;
             // LoadMablagBalanceCheq returns the settled total in the Mablag field of axCash.
             // Example: a cheque of 10,000,000 with 6,500,000 already settled leaves 3,500,000.
-            if (axCashComp.LoadMablagBalanceCheq(axCash) == BLL.LIB.GeneralBLL.ComponentStatus.SUCCSESS)
+            if (axCashComp.LoadMablagBalanceCheq(axCash) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtMablagTasviehShode.Text = axCash.Mablag.ToString();
                 txtMablagMandeCheq.Text = (txtMablagCheq.TextLong - txtMablagTasviehShode.TextLong).ToString();
@@ -899,7 +899,7 @@ namespace Acc.Cash
             }
             axBalCash.MablagBalance = txtMablagTasvieh.TextLong;
             axBalanceFaktorAndCashComponent axCashComp = new axBalanceFaktorAndCashComponent();
-            if (axCashComp.InsertBalance(axBalCash) == BLL.LIB.GeneralBLL.ComponentStatus.SUCCSESS)
+            if (axCashComp.InsertBalance(axBalCash) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Against a return invoice, each settlement is stored twice. One record is stored
                 // as entered. The other has the return-invoice and invoice keys swapped and
@@ -947,7 +947,7 @@ namespace Acc.Cash
                             if (axFak.TypeTable == 1)
                             {
                                 axBalCash.FK_tbl_axFaktorList = axFak.ID;
-                                if (axCashComp.DeleteBalanceFaktor(axBalCash) == BLL.LIB.GeneralBLL.ComponentStatus.SUCCSESS)
+                                if (axCashComp.DeleteBalanceFaktor(axBalCash) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     // In return-invoice mode, the swapped mirror record is removed
                                     // only for TypeTable 1 rows. TypeTable 0 rows are deleted
@@ -965,7 +965,7 @@ namespace Acc.Cash
                             else if (axFak.TypeTable == 0)
                             {
                                 axBalCash.FK_tbl_axFaktorListAvalDore = axFak.ID;
-                                if (axCashComp.DeleteBalanceFaktorAvalDore(axBalCash) == BLL.LIB.GeneralBLL.ComponentStatus.SUCCSESS)
+                                if (axCashComp.DeleteBalanceFaktorAvalDore(axBalCash) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     LoadAllFaktor();
                                 }

@@ -632,9 +632,9 @@ namespace Acc.ControlForm
                 if (CheckRowsData())
                 {
                     BLL.axHesabAndMarkazCreditComponent _BLLaxHesabAndMarkazCredit = new BLL.axHesabAndMarkazCreditComponent();
-                    if (_BLLaxHesabAndMarkazCredit.DeleteAll() == BLL.LIB.GeneralBLL.ComponentStatus.Seccess)
+                    if (_BLLaxHesabAndMarkazCredit.DeleteAll() == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
-                        if (_BLLaxHesabAndMarkazCredit.Insert(_ReturnListHesabAndMarkazCredit) == BLL.LIB.GeneralBLL.ComponentStatus.Seccess)
+                        if (_BLLaxHesabAndMarkazCredit.Insert(_ReturnListHesabAndMarkazCredit) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             // The snapshot is retaken only after both steps succeed. On failure
                             // the form still counts as changed and will prompt again on close.

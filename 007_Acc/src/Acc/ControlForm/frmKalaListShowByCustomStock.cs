@@ -110,7 +110,7 @@ namespace Acc.ControlForm
             axKalaListShowByCustomStockComponent component = new axKalaListShowByCustomStockComponent();
             // On failure only the error is shown, and the grid keeps its previous rows.
             if (component.LoadAll(_Lst, _ReturnListStockManage, filter, _ReturnCodeAnbarLinkedByKala,
-                ReturnCodeCustomerForCheckLinkByKala()) != ComponentStatus.Seccessful)
+                ReturnCodeCustomerForCheckLinkByKala()) != ComponentStatus.OperationSuccessful)
                 cynevo.controls.cynevoControl.ErorInSystem();
             else
                 FetchDataToGrid(_Lst);

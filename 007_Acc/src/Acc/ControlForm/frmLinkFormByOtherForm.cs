@@ -510,7 +510,7 @@ namespace Acc.ControlForm
             IvAnbarListComponent frSfk = new IvAnbarListComponent();
             // Any status other than Succeed leaves the grid empty with no message. The same
             // applies to every loader in this form.
-            if (frSfk.LoadIvAnbarList(lst, anc) == BLL.LIB.GeneralBLL.ComponentStatus.Succeed)
+            if (frSfk.LoadIvAnbarList(lst, anc) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (IvAnbarList al in lst)
                 {
@@ -528,7 +528,7 @@ namespace Acc.ControlForm
             anc.Tashkis = 2;
 
             IvAnbarListComponent frSfk = new IvAnbarListComponent();
-            if (frSfk.LoadIvAnbarList(lst, anc) == BLL.LIB.GeneralBLL.ComponentStatus.Succeed)
+            if (frSfk.LoadIvAnbarList(lst, anc) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (IvAnbarList al in lst)
                 {
@@ -1144,7 +1144,7 @@ namespace Acc.ControlForm
             }
 
             IvAnbarListComponent frSfk = new IvAnbarListComponent();
-            if (frSfk.LoadIvAnbarList(lst, ivLst) == BLL.LIB.GeneralBLL.ComponentStatus.Succeed)
+            if (frSfk.LoadIvAnbarList(lst, ivLst) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (IvAnbarList al in lst)
                 {
@@ -1249,7 +1249,7 @@ namespace Acc.ControlForm
             }
 
             IvAnbarListComponent frSfk = new IvAnbarListComponent();
-            if (frSfk.LoadIvAnbarList(lst, ivLst) == BLL.LIB.GeneralBLL.ComponentStatus.Succeed)
+            if (frSfk.LoadIvAnbarList(lst, ivLst) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (IvAnbarList al in lst)
                 {
@@ -1829,7 +1829,7 @@ namespace Acc.ControlForm
             // On success both grids' link state is reloaded from storage, so the checkbox and
             // buttons reflect the new link. On failure an error is shown and the grid is left
             // unchanged.
-            if (axsef.InsertLinkSefareshatByFaktorList(axLiSef, 11) == BLL.LIB.GeneralBLL.ComponentStatus.Succeed)
+            if (axsef.InsertLinkSefareshatByFaktorList(axLiSef, 11) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // This reload uses the current up row's index, so the up grid must still have a
                 // current row at this point. The click handler checks that before calling.
@@ -1851,7 +1851,7 @@ namespace Acc.ControlForm
             axLian.FK_tbl_axFaktorList = axFak.ID;
             axLian.FK_tbl_IvAnbarList = ivAnbar.SN_tbl_IvAnbarList;
 
-            if (axan.InsertLinkFaktorByAnbarList(axLian) == BLL.LIB.GeneralBLL.ComponentStatus.Succeed)
+            if (axan.InsertLinkFaktorByAnbarList(axLian) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 LoadAllFormLinkedThisForm(dgvUp.CurrentRow.Index);
                 btnShowData_Click(null, null);
@@ -1872,7 +1872,7 @@ namespace Acc.ControlForm
 
             // The extra argument is passed as the calling code gives it. The invoice-to-warehouse
             // insert takes no such argument.
-            if (axan.InsertLinkSefareshatByAnbarList(axLian, 98) == BLL.LIB.GeneralBLL.ComponentStatus.Succeed)
+            if (axan.InsertLinkSefareshatByAnbarList(axLian, 98) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 LoadAllFormLinkedThisForm(dgvUp.CurrentRow.Index);
                 btnShowData_Click(null, null);
@@ -2000,7 +2000,7 @@ namespace Acc.ControlForm
 
             // Only the two keys identify the link to remove. The row's checkbox state is not
             // rechecked here beyond the Enabled gate in the click handler.
-            if (axsef.DeleteLinkSefareshatByFaktorList(axLiSef) == BLL.LIB.GeneralBLL.ComponentStatus.Succeed)
+            if (axsef.DeleteLinkSefareshatByFaktorList(axLiSef) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 LoadAllFormLinkedThisForm(dgvUp.CurrentRow.Index);
                 btnShowData_Click(null, null);
@@ -2019,7 +2019,7 @@ namespace Acc.ControlForm
             axLian.FK_tbl_axFaktorList = axFak.ID;
             axLian.FK_tbl_IvAnbarList = ivAnbar.SN_tbl_IvAnbarList;
 
-            if (axan.DeleteLinkFaktorByAnbarList(axLian) == BLL.LIB.GeneralBLL.ComponentStatus.Succeed)
+            if (axan.DeleteLinkFaktorByAnbarList(axLian) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 LoadAllFormLinkedThisForm(dgvUp.CurrentRow.Index);
                 btnShowData_Click(null, null);
@@ -2038,7 +2038,7 @@ namespace Acc.ControlForm
             axLian.FK_tbl_frSefareshatList = frSefaresh.ID;
             axLian.FK_tbl_IvAnbarList = ivAnbar.SN_tbl_IvAnbarList;
 
-            if (axan.DeleteLinkSefareshatByAnbarList(axLian) == BLL.LIB.GeneralBLL.ComponentStatus.Succeed)
+            if (axan.DeleteLinkSefareshatByAnbarList(axLian) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 LoadAllFormLinkedThisForm(dgvUp.CurrentRow.Index);
                 btnShowData_Click(null, null);
@@ -2166,7 +2166,7 @@ namespace Acc.ControlForm
 
             // On success the down grid is rebuilt and all checkboxes clear. On failure an error is
             // shown and nothing is reloaded.
-            if (axan.DeleteAllLinkByAnbarList(axLian) == BLL.LIB.GeneralBLL.ComponentStatus.Succeed)
+            if (axan.DeleteAllLinkByAnbarList(axLian) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 LoadAllFormLinkedThisForm(dgvUp.CurrentRow.Index);
                 btnShowData_Click(null, null);
@@ -2184,7 +2184,7 @@ namespace Acc.ControlForm
 
             axLian.FK_tbl_IvAnbarList = ivAnbar.SN_tbl_IvAnbarList;
 
-            if (axan.DeleteAllLinkByAnbarList(axLian) == BLL.LIB.GeneralBLL.ComponentStatus.Succeed)
+            if (axan.DeleteAllLinkByAnbarList(axLian) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 LoadAllFormLinkedThisForm(dgvUp.CurrentRow.Index);
                 btnShowData_Click(null, null);
@@ -2204,7 +2204,7 @@ namespace Acc.ControlForm
             // invoice in one call.
             axLian.FK_tbl_axFaktorList = axFaktor.ID;
 
-            if (axan.DeleteAllLinkByFaktor(axLian) == BLL.LIB.GeneralBLL.ComponentStatus.Succeed)
+            if (axan.DeleteAllLinkByFaktor(axLian) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 LoadAllFormLinkedThisForm(dgvUp.CurrentRow.Index);
                 btnShowData_Click(null, null);
@@ -2224,7 +2224,7 @@ namespace Acc.ControlForm
             // call.
             axLian.FK_tbl_axFaktorList = axFaktor.ID;
 
-            if (axan.DeleteAllLinkByFaktorList(axLian) == BLL.LIB.GeneralBLL.ComponentStatus.Succeed)
+            if (axan.DeleteAllLinkByFaktorList(axLian) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 LoadAllFormLinkedThisForm(dgvUp.CurrentRow.Index);
                 btnShowData_Click(null, null);
@@ -2243,7 +2243,7 @@ namespace Acc.ControlForm
             // Only the order key is set, so every warehouse link of this order is removed.
             axLian.FK_tbl_frSefareshatList = frSefaresh.ID;
 
-            if (axan.DeleteAllLinkBySefareshat(axLian) == BLL.LIB.GeneralBLL.ComponentStatus.Succeed)
+            if (axan.DeleteAllLinkBySefareshat(axLian) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 LoadAllFormLinkedThisForm(dgvUp.CurrentRow.Index);
                 btnShowData_Click(null, null);
@@ -2262,7 +2262,7 @@ namespace Acc.ControlForm
             // Only the order key is set, so every invoice link of this order is removed.
             axLian.FK_tbl_frSefareshatList = frSefaresh.ID;
 
-            if (axan.DeleteAllLinkBySefareshat(axLian) == BLL.LIB.GeneralBLL.ComponentStatus.Succeed)
+            if (axan.DeleteAllLinkBySefareshat(axLian) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 LoadAllFormLinkedThisForm(dgvUp.CurrentRow.Index);
                 btnShowData_Click(null, null);

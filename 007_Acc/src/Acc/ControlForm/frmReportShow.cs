@@ -789,7 +789,7 @@ namespace Acc.ControlForm
             // The group name carries the counting article's serial number.
             article.SN_tbl_IvAnbarShomareshArticle = cynevoUtility.NumbersTools.ConvertString2Int(e.NewGroupName);
             BLL.Anbar.IvAnbarShomareshArticleComponent articleComponent = new BLL.Anbar.IvAnbarShomareshArticleComponent();
-            if (articleComponent.LoadIvAnbarShomareshArticle(article) == ComponentStatus.Normal)
+            if (articleComponent.LoadIvAnbarShomareshArticle(article) == ComponentStatus.OperationSuccessful)
             {
                 EditSandFaktor.EditSanadAnbarShomaresh(article.FK_tbl_IvAnbarShomareshList, this, article.SN_tbl_IvAnbarShomareshArticle);
             }
@@ -2548,7 +2548,7 @@ namespace Acc.ControlForm
             axRep.TaCodeGroh1.CodeGroh = e.NewGroupName;
             BLL.axReportTarazForushComponent tarazComponent = new BLL.axReportTarazForushComponent();
             cynevo.DataSet.AccDataSet accDt = new cynevo.DataSet.AccDataSet();
-            if (tarazComponent.LoadReportTaraz(accDt, axRep) == ComponentStatus.Normal)
+            if (tarazComponent.LoadReportTaraz(accDt, axRep) == ComponentStatus.OperationSuccessful)
             {
                 // A sub-report opens only when the load returned rows; an empty result shows the
                 // no-data message.
@@ -2713,7 +2713,7 @@ namespace Acc.ControlForm
 
             cynevo.DataSet.IvDataSet IvDt = new cynevo.DataSet.IvDataSet();
             BLL.Anbar.IvAnbarReportComponent anbarRep = new BLL.Anbar.IvAnbarReportComponent();
-            if (anbarRep.LoadReportRizGardeshKala(IvDt, axRep) == ComponentStatus.Normal)
+            if (anbarRep.LoadReportRizGardeshKala(IvDt, axRep) == ComponentStatus.OperationSuccessful)
             {
                 if (IvDt.AnbarReportRizGardesh.Count > 0)
                 {
@@ -2753,7 +2753,7 @@ namespace Acc.ControlForm
 
             cynevo.DataSet.IvDataSet IvDt = new cynevo.DataSet.IvDataSet();
             BLL.Anbar.IvAnbarReportComponent anbarRep = new BLL.Anbar.IvAnbarReportComponent();
-            if (anbarRep.LoadReportRizGardeshKala(IvDt, axRep) == ComponentStatus.Normal)
+            if (anbarRep.LoadReportRizGardeshKala(IvDt, axRep) == ComponentStatus.OperationSuccessful)
             {
                 if (IvDt.AnbarReportRizGardesh.Count > 0)
                 {
@@ -2804,7 +2804,7 @@ namespace Acc.ControlForm
                 AmAmvalCartDaraei cartGaranti = new AmAmvalCartDaraei();
                 cartGaranti.SN_tbl_AmAmvalCartGaranti = e.NewGroupName.ConvertString2Int();
                 BLL.Amval.AmAmvalCartDaraeiComponent garantiComponent = new BLL.Amval.AmAmvalCartDaraeiComponent();
-                if (garantiComponent.LoadAmvalCartGarantiFromID(cartGaranti) == ComponentStatus.Normal)
+                if (garantiComponent.LoadAmvalCartGarantiFromID(cartGaranti) == ComponentStatus.OperationSuccessful)
                 {
                     Acc.Amval.frmAmvalCartDaraeiListStateChange frmGaranti= new Acc.Amval.frmAmvalCartDaraeiListStateChange();
                     frmGaranti.MdiParent = this.MdiParent;

@@ -735,7 +735,7 @@ namespace Acc.ControlForm
             // The document is linked only after the state record is saved. If either save fails,
             // the dialog stays open and no message is shown here, with CurrentStateDataForm
             // already holding the edited values.
-            if (_componentsh.InsertStateDataForm(CurrentStateDataForm) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+            if (_componentsh.InsertStateDataForm(CurrentStateDataForm) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 switch (CurrentStateDataFormType)
                 {
@@ -817,7 +817,7 @@ namespace Acc.ControlForm
             // number rather than a nested object.
             ReturnAnbarList.FK_tbl_StateDataFormClass = CurrentStateDataForm.SN_tbl_StateDataFormClass;
 
-            if (_component.InsertUpdateStateSanad(ReturnAnbarList) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+            if (_component.InsertUpdateStateSanad(ReturnAnbarList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Close();
             }

@@ -483,7 +483,7 @@ namespace Acc.ImportForm
                     // read from the header after that insert is copied into each article to link
                     // it. A failed header drops all of its articles, but the progress bar still
                     // advances.
-                    if (cmpIvAnbarShomaresh.InsertIvAnbarShomareshList(onSanadAnS) == GeneralBLL.ComponentStatus.Success)
+                    if (cmpIvAnbarShomaresh.InsertIvAnbarShomareshList(onSanadAnS) == GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         foreach (IvAnbarShomareshArticle ivArt in onSanadAnS.FK_tbl_IvAnbarShomareshArtivleList)
                         {

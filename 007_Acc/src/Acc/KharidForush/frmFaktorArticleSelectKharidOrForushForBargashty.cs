@@ -113,7 +113,7 @@ namespace Acc.KharidForush
             _ReturnFaktorList.FaktorArticle = new List<axFaktorArticle>();
             var compo = new frFaktorListSelectKharidOrForushForBargashtyComponent();
             dgvList.ClearRows(true);
-            if (compo.Load(_ReturnFaktorList, _ReturnFaktorList.FaktorArticle, _CurrentDataBaseWork) == GeneralBLL.ComponentStatus.OK)
+            if (compo.Load(_ReturnFaktorList, _ReturnFaktorList.FaktorArticle, _CurrentDataBaseWork) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchListToGridView();
             }

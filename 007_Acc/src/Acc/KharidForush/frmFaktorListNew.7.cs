@@ -700,7 +700,7 @@ namespace Acc.KharidForush
             if (faktorList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.InsertRowFaktorOrSefareshToBargeAnbarType == 1)
             {
                 BLL.KharidForush.frSodorBargeAnbarFromFaktorComponent fr = new BLL.KharidForush.frSodorBargeAnbarFromFaktorComponent();
-                if (BLL.LIB.GeneralBLL.ComponentStatus.NoError ==
+                if (BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful ==
                     fr.LoadFaktorArticleNotSodorHavaleAnbar(faktorList.FaktorArticle, faktorList))
                 {
                     return true;
@@ -709,7 +709,7 @@ namespace Acc.KharidForush
             else if (faktorList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.InsertRowFaktorOrSefareshToBargeAnbarType == 2)
             {
                 BLL.KharidForush.frSodorBargeAnbarFromFaktorComponent fr = new BLL.KharidForush.frSodorBargeAnbarFromFaktorComponent();
-                if (BLL.LIB.GeneralBLL.ComponentStatus.NoError ==
+                if (BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful ==
                     fr.LoadFaktorArticleNotSodorHavaleAnbarOnlyThisRadifAnbars(faktorList.FaktorArticle, faktorList, iCodeAnbar))
                 {
                     return true;
@@ -718,7 +718,7 @@ namespace Acc.KharidForush
             else if (faktorList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.InsertRowFaktorOrSefareshToBargeAnbarType == 3)
             {
                 BLL.KharidForush.frSodorBargeAnbarFromFaktorComponent fr = new BLL.KharidForush.frSodorBargeAnbarFromFaktorComponent();
-                if (BLL.LIB.GeneralBLL.ComponentStatus.NoError ==
+                if (BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful ==
                     fr.LoadFaktorArticleAllRowWithSerialKala(faktorList.FaktorArticle, faktorList, iCodeAnbar))
                 {
                     return true;
@@ -732,7 +732,7 @@ namespace Acc.KharidForush
             {
                 // Any other mode value uses the general dispatch-line load.
                 BLL.KharidForush.frSodorBargeAnbarFromFaktorComponent fr = new BLL.KharidForush.frSodorBargeAnbarFromFaktorComponent();
-                if (BLL.LIB.GeneralBLL.ComponentStatus.NoError ==
+                if (BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful ==
                     fr.FaktorArticleLoadHavaleAnbar(faktorList.FaktorArticle, faktorList))
                 {
                     return true;

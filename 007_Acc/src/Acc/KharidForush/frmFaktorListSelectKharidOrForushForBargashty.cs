@@ -443,7 +443,7 @@ namespace Acc.KharidForush
             // The rows are cleared before loading. If the load fails, the grid is left empty
             // instead of showing the previous results.
             dgvList.ClearRows(true);
-            if (_comp.Load(_alst, _filter, cmbSalMali.SelectedItem as CL.User.DataBaseWork) == BLL.LIB.GeneralBLL.ComponentStatus.LoadSuccess)
+            if (_comp.Load(_alst, _filter, cmbSalMali.SelectedItem as CL.User.DataBaseWork) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchListFaktorListToGridView(_alst);
             }
@@ -628,7 +628,7 @@ namespace Acc.KharidForush
             BLL.KharidForush.frFaktorListSelectKharidOrForushForBargashtyComponent comp= new BLL.KharidForush.frFaktorListSelectKharidOrForushForBargashtyComponent();
             // The grid is cleared at this point, whatever the load returns.
             dgvList.ClearRows(true);
-            if (comp.Load(_axfak, _axfak.FaktorArticle, cmbSalMali.SelectedItem as CL.User.DataBaseWork) == BLL.LIB.GeneralBLL.ComponentStatus.LoadSuccess)
+            if (comp.Load(_axfak, _axfak.FaktorArticle, cmbSalMali.SelectedItem as CL.User.DataBaseWork) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // An invoice that loads with no lines is reported as an error, and the dialog
                     // stays open.

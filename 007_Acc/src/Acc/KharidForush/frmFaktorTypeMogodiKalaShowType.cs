@@ -61,7 +61,7 @@ namespace Acc.KharidForush
             frngtrny.Tashkis = ReturnTashkis();
             axFaktorTypeMogodiKalaShowTypeComponent frngtrnyc = new axFaktorTypeMogodiKalaShowTypeComponent();
 
-            if (frngtrnyc.LoadFaktorTypeMogodiKalaShowType(frngtrny) == BLL.LIB.GeneralBLL.ComponentStatus.ok)
+            if (frngtrnyc.LoadFaktorTypeMogodiKalaShowType(frngtrny) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
             }
         }
@@ -84,7 +84,7 @@ namespace Acc.KharidForush
                 frngtrny.Tashkis =  ReturnTashkis();
                 
 
-                if (frngtrnyc.InsertFaktorTypeControlCreditCustomerByQuery(frngtrny) == BLL.LIB.GeneralBLL.ComponentStatus.ok)
+                if (frngtrnyc.InsertFaktorTypeControlCreditCustomerByQuery(frngtrny) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // Focus goes back to the code box so the next invoice type can be entered
                     // straight away.
@@ -139,7 +139,7 @@ namespace Acc.KharidForush
                 frmFactorIEEntity.FK_tbl_axFaktorType = txtCodeFaktorType.txtCode.TextInt;
                 frmFactorIEEntity.Tashkis = ReturnTashkis();
 
-                if (frmFactorIEComponent.DeleteFaktorTypeMogodiKalaShowType(frmFactorIEEntity) == BLL.LIB.GeneralBLL.ComponentStatus.ok)
+                if (frmFactorIEComponent.DeleteFaktorTypeMogodiKalaShowType(frmFactorIEEntity) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     ClearScreen();
                     txtCodeFaktorType.txtCode.Focus();

@@ -134,7 +134,7 @@ namespace Acc.KharidForush
         {
             System.Collections.Generic.List<CL.EntityClasses.KharidForush.frSefareshatKalaStateArticle> _list = new System.Collections.Generic.List<CL.EntityClasses.KharidForush.frSefareshatKalaStateArticle>();
             BLL.KharidForush.frSefareshatKalaStateComponent component = new BLL.KharidForush.frSefareshatKalaStateComponent();
-            if (component.LoadSefareshStateArticle(_ReturnSefareshatList, _list) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+            if (component.LoadSefareshStateArticle(_ReturnSefareshatList, _list) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.KharidForush.frSefareshatKalaStateArticle modelToList in _list)
                 {

@@ -24,22 +24,22 @@ namespace Acc.KharidForush
             // other value falls through to the general loader.
             if (axFakList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.InsertRowFaktorOrSefareshToBargeAnbarType == 1)
             {
-                if (axFakSodorBargeAnbarCo.LoadSefareshatArticleNotSodorHavaleAnbar(axFakList.FK_tbl_frSefareshatArticle, axFakList) == BLL.LIB.GeneralBLL.ComponentStatus.ExecutedOK)
+                if (axFakSodorBargeAnbarCo.LoadSefareshatArticleNotSodorHavaleAnbar(axFakList.FK_tbl_frSefareshatArticle, axFakList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     return true;
             }
             else if (axFakList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.InsertRowFaktorOrSefareshToBargeAnbarType == 2)
             {
-                if (axFakSodorBargeAnbarCo.LoadSefareshatArticleNotSodorHavaleAnbarOnlyThisRadifAnbars(axFakList.FK_tbl_frSefareshatArticle, axFakList, iCodeAnbar) == BLL.LIB.GeneralBLL.ComponentStatus.ExecutedOK)
+                if (axFakSodorBargeAnbarCo.LoadSefareshatArticleNotSodorHavaleAnbarOnlyThisRadifAnbars(axFakList.FK_tbl_frSefareshatArticle, axFakList, iCodeAnbar) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     return true;
             }
             else if (axFakList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.InsertRowFaktorOrSefareshToBargeAnbarType == 5 || axFakList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.InsertRowFaktorOrSefareshToBargeAnbarType == 6)
             {
-                if (axFakSodorBargeAnbarCo.LoadSefareshatArticleNotSodorBargeAnbarNoControlSodorFaktor(axFakList.FK_tbl_frSefareshatArticle, axFakList) == BLL.LIB.GeneralBLL.ComponentStatus.ExecutedOK)
+                if (axFakSodorBargeAnbarCo.LoadSefareshatArticleNotSodorBargeAnbarNoControlSodorFaktor(axFakList.FK_tbl_frSefareshatArticle, axFakList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     return true;
             }
             else
             {
-                if (axFakSodorBargeAnbarCo.SefareshArticleLoadHavaleAnbar(axFakList.FK_tbl_frSefareshatArticle, axFakList) == BLL.LIB.GeneralBLL.ComponentStatus.ExecutedOK)
+                if (axFakSodorBargeAnbarCo.SefareshArticleLoadHavaleAnbar(axFakList.FK_tbl_frSefareshatArticle, axFakList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     return true;
 
             }
@@ -116,17 +116,17 @@ namespace Acc.KharidForush
             // those tested below use the general receipt loader.
             if (axFakList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.InsertRowFaktorOrSefareshToBargeAnbarTypeM2 == 1)
             {
-                if (axFakSodorBargeAnbarCo.LoadSefareshatArticleNotSodorResidAnbar(axFakList.FK_tbl_frSefareshatArticle, axFakList) == BLL.LIB.GeneralBLL.ComponentStatus.ExecutedOK)
+                if (axFakSodorBargeAnbarCo.LoadSefareshatArticleNotSodorResidAnbar(axFakList.FK_tbl_frSefareshatArticle, axFakList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     return true;
             }
             else if (axFakList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.InsertRowFaktorOrSefareshToBargeAnbarType == 2)
             {
-                if (axFakSodorBargeAnbarCo.LoadSefareshatArticleNotSodorResidAnbarOnlyThisRadifAnbars(axFakList.FK_tbl_frSefareshatArticle, axFakList, iCodeAnbar) == BLL.LIB.GeneralBLL.ComponentStatus.ExecutedOK)
+                if (axFakSodorBargeAnbarCo.LoadSefareshatArticleNotSodorResidAnbarOnlyThisRadifAnbars(axFakList.FK_tbl_frSefareshatArticle, axFakList, iCodeAnbar) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     return true;
             }
             else
             {
-                if (axFakSodorBargeAnbarCo.SefareshArticleLoadResidAnbar(axFakList.FK_tbl_frSefareshatArticle, axFakList) == BLL.LIB.GeneralBLL.ComponentStatus.ExecutedOK)
+                if (axFakSodorBargeAnbarCo.SefareshArticleLoadResidAnbar(axFakList.FK_tbl_frSefareshatArticle, axFakList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     return true;
             }
             return false;

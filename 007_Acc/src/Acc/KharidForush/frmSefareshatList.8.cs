@@ -34,7 +34,7 @@ namespace Acc.KharidForush
             if (axSefareshList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.SefareshatSodorRowToFaktorForushType == 1)
             {
                 BLL.KharidForush.frSodorBargeAnbarOrFaktorHoshmandComponent bllAnbar = new BLL.KharidForush.frSodorBargeAnbarOrFaktorHoshmandComponent();
-                if (bllAnbar.LoadSefareshatArticleNotSodorFaktorForushAndSodorHavaleAnbar(axSefareshList.FK_tbl_frSefareshatArticle,axSefareshList) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+                if (bllAnbar.LoadSefareshatArticleNotSodorFaktorForushAndSodorHavaleAnbar(axSefareshList.FK_tbl_frSefareshatArticle,axSefareshList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return true;
                 }
@@ -44,7 +44,7 @@ namespace Acc.KharidForush
             else if (axSefareshList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.SefareshatSodorRowToFaktorForushType == 2)
             {
                 BLL.KharidForush.frSodorBargeAnbarOrFaktorHoshmandComponent bllAnbar = new BLL.KharidForush.frSodorBargeAnbarOrFaktorHoshmandComponent();
-                if (bllAnbar.LoadSefareshatArticleNotSodorFaktorForushNoControlSodorHavaleAnbar(axSefareshList.FK_tbl_frSefareshatArticle,axSefareshList) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+                if (bllAnbar.LoadSefareshatArticleNotSodorFaktorForushNoControlSodorHavaleAnbar(axSefareshList.FK_tbl_frSefareshatArticle,axSefareshList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return true;
                 }
@@ -82,7 +82,7 @@ namespace Acc.KharidForush
                   // comes back in NumberFilter1. Any count above zero shows an error and returns
                   // false without loading lines.
                   axReportFilter.AzSefareshatList.ID = axSefareshList .ID ;
-                  if (bllAnbar.LoadCountFaktorThisSefaresh(axReportFilter) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+                  if (bllAnbar.LoadCountFaktorThisSefaresh(axReportFilter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
 	              {
                       if (axReportFilter.NumberFilter1 > 0)
                       {
@@ -104,7 +104,7 @@ namespace Acc.KharidForush
                 // Modes 6 and 7 load lines the same way as mode 2. They differ later, in how the
                 // remaining JamTakhfif3 and the per-item caps are applied.
                 BLL.KharidForush.frSodorBargeAnbarOrFaktorHoshmandComponent bllAnbar = new BLL.KharidForush.frSodorBargeAnbarOrFaktorHoshmandComponent();
-                if (bllAnbar.LoadSefareshatArticleNotSodorFaktorForushNoControlSodorHavaleAnbar(axSefareshList.FK_tbl_frSefareshatArticle, axSefareshList) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+                if (bllAnbar.LoadSefareshatArticleNotSodorFaktorForushNoControlSodorHavaleAnbar(axSefareshList.FK_tbl_frSefareshatArticle, axSefareshList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return true;
                 }
@@ -433,7 +433,7 @@ namespace Acc.KharidForush
             if (axSefareshList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.SefareshatSodorRowToFaktorKharidType == 1)
             {
                 BLL.KharidForush.frSodorBargeAnbarOrFaktorHoshmandComponent bllAnbar = new BLL.KharidForush.frSodorBargeAnbarOrFaktorHoshmandComponent();
-                if (bllAnbar.LoadSefareshatArticleNotSodorFaktorKharidAndSodorResidAnbar(axSefareshList.FK_tbl_frSefareshatArticle, axSefareshList) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+                if (bllAnbar.LoadSefareshatArticleNotSodorFaktorKharidAndSodorResidAnbar(axSefareshList.FK_tbl_frSefareshatArticle, axSefareshList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return true;
                 }
@@ -443,7 +443,7 @@ namespace Acc.KharidForush
             else if (axSefareshList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.SefareshatSodorRowToFaktorKharidType == 2)
             {
                 BLL.KharidForush.frSodorBargeAnbarOrFaktorHoshmandComponent bllAnbar = new BLL.KharidForush.frSodorBargeAnbarOrFaktorHoshmandComponent();
-                if (bllAnbar.LoadSefareshatArticleNotSodorFaktorKharidNoControlSodorResidAnbar(axSefareshList.FK_tbl_frSefareshatArticle, axSefareshList) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+                if (bllAnbar.LoadSefareshatArticleNotSodorFaktorKharidNoControlSodorResidAnbar(axSefareshList.FK_tbl_frSefareshatArticle, axSefareshList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return true;
                 }
@@ -474,7 +474,7 @@ namespace Acc.KharidForush
                 BLL.KharidForush.frSodorBargeAnbarOrFaktorHoshmandComponent bllAnbar = new BLL.KharidForush.frSodorBargeAnbarOrFaktorHoshmandComponent();
                 CL.EntityClasses.axReportFilterNew axReportFilter = new CL.EntityClasses.axReportFilterNew();
                 axReportFilter.AzSefareshatList.ID = axSefareshList.ID;
-                if (bllAnbar.LoadCountFaktorThisSefaresh(axReportFilter) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+                if (bllAnbar.LoadCountFaktorThisSefaresh(axReportFilter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     if (axReportFilter.NumberFilter1 > 0)
                     {
@@ -494,7 +494,7 @@ namespace Acc.KharidForush
             else if (axSefareshList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.SefareshatSodorRowToFaktorForushType == 6 || axSefareshList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.SefareshatSodorRowToFaktorForushType == 7)
             {
                 BLL.KharidForush.frSodorBargeAnbarOrFaktorHoshmandComponent bllAnbar = new BLL.KharidForush.frSodorBargeAnbarOrFaktorHoshmandComponent();
-                if (bllAnbar.LoadSefareshatArticleNotSodorFaktorForushNoControlSodorHavaleAnbar(axSefareshList.FK_tbl_frSefareshatArticle, axSefareshList) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+                if (bllAnbar.LoadSefareshatArticleNotSodorFaktorForushNoControlSodorHavaleAnbar(axSefareshList.FK_tbl_frSefareshatArticle, axSefareshList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return true;
                 }

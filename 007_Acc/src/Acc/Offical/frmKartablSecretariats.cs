@@ -489,7 +489,7 @@ namespace Acc.Offical
                 OfficialInternaArchiveCategories _objOff = (e.Node.Tag as OfficialInternaArchiveCategories);
                 _objOff.NamelInternaArchiveCategories = e.Label;
                 OfficialInternaArchiveCategoriesComponent _BLL = new OfficialInternaArchiveCategoriesComponent();
-                if (_BLL.Insert(_objOff) != BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+                if (_BLL.Insert(_objOff) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     cynevoControl.ErorInSystem("اشکال در انجام عملیات");
                     treeView1.Nodes[KartablInternalLetterType.Archive.ToString()].Nodes.Remove(e.Node);
@@ -664,7 +664,7 @@ namespace Acc.Offical
                                 // SN_tbl_OfficialLetter alone.
                                 _Letter.SN_tbl_OfficialLetter = (dgvListLetters.CurrentRow.Tag as OfficialLetterForShowList).SN_tbl_OfficialLetter;
                                 OfficialLetterComponent _OffLetter = new OfficialLetterComponent();
-                                if (_OffLetter.Delete(_Letter) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+                                if (_OffLetter.Delete(_Letter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     LoadCurrentPageOnly();
                                 }
@@ -729,7 +729,7 @@ namespace Acc.Offical
             OfficialLetterComponent _OfficialComponent = new OfficialLetterComponent();
             List<OfficialLetterForShowList> OfficialLetterLst = new List<OfficialLetterForShowList>();
             // On failure the grid keeps its previous rows.
-            if (_OfficialComponent.LoadOfficialExternalLetterAllItem(OfficialLetterLst, selectPageForGridView1.ReturnReportFilter()) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+            if (_OfficialComponent.LoadOfficialExternalLetterAllItem(OfficialLetterLst, selectPageForGridView1.ReturnReportFilter()) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchListToForm(OfficialLetterLst);
             }

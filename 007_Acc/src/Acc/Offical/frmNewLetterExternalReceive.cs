@@ -142,7 +142,7 @@ namespace Acc.Offical
             _ReturnOfficialLetter.DateLetterRecived = txtDateLetterRecived.ReturnDate;
             _ReturnOfficialLetter.DateLetterRecivedStr = txtDateLetterRecived.ReturnDateStr;
             OfficialLetterComponent off = new OfficialLetterComponent();
-            if (off.InsertOfficialLetter(_ReturnOfficialLetter) == GeneralBLL.ComponentStatus.Success)
+            if (off.InsertOfficialLetter(_ReturnOfficialLetter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 officialSelectedProject1.SaveProjectItems(_ReturnOfficialLetter);
                 officialSelectHashtag1.SaveHashtagItems(_ReturnOfficialLetter);
@@ -485,7 +485,7 @@ namespace Acc.Offical
             if (frm.ShowDialog(this) == DialogResult.OK)
             {
                 OfficialEventComponent EventBLL = new OfficialEventComponent();
-                if (EventBLL.InsertLinkByLetter(frm.ReturnOfficialEvent.SN_tbl_OfficialEvent, _ReturnOfficialLetter.SN_tbl_OfficialLetter) == GeneralBLL.ComponentStatus.Success)
+                if (EventBLL.InsertLinkByLetter(frm.ReturnOfficialEvent.SN_tbl_OfficialEvent, _ReturnOfficialLetter.SN_tbl_OfficialLetter) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return true;
                 }

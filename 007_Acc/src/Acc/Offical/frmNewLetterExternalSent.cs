@@ -214,7 +214,7 @@ namespace Acc.Offical
                 // form to draft or read-only mode.
                 _ReturnOfficialLetterForShowList.Id = officialInternalLetter.SN_tbl_OfficialInternalLetter;
                 BLL.LIB.GeneralBLL.ComponentStatus _ComponentStatus = new OfficialInternalLetterComponent().LoadOfficialInternalLetter(_ReturnOfficialLetterForShowList);
-                if (_ComponentStatus == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+                if (_ComponentStatus == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     _ReturnOfficialLetter = new CL.EntityClasses.Official.OfficialLetter(_ReturnOfficialLetterForShowList);
                     FetchDataToForm();
@@ -303,7 +303,7 @@ namespace Acc.Offical
             // A zero id returns false without calling the component.
             if (_OfficialInternalLetter.SN_tbl_OfficialInternalLetter != 0)
             {
-                if (oLetter.SetSignatrueOk(_OfficialInternalLetter) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+                if (oLetter.SetSignatrueOk(_OfficialInternalLetter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return true;
                 }
@@ -751,7 +751,7 @@ namespace Acc.Offical
             if (frm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
                 OfficialEventComponent oComponent = new OfficialEventComponent();
-                if (oComponent.InsertLinkByLetter(frm.ReturnOfficialEvent.SN_tbl_OfficialEvent, _ReturnOfficialLetter.SN_tbl_OfficialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+                if (oComponent.InsertLinkByLetter(frm.ReturnOfficialEvent.SN_tbl_OfficialEvent, _ReturnOfficialLetter.SN_tbl_OfficialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return true;
 

@@ -68,7 +68,7 @@ namespace Acc.Offical
             // Recipient entries are written only after the sender entry is inserted without error,
             // because each one stores the sender entry's key. If that insert fails, nothing else
             // is written and the dialog stays open.
-            if (OfficialInternalLetterCls.Insert(OfficialInternalLetterEntity) == GeneralBLL.ComponentStatus.NoError)
+            if (OfficialInternalLetterCls.Insert(OfficialInternalLetterEntity) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 if (_ReplyAndForwardLetterLinkList != null && _ReplyAndForwardLetterLinkList.Count > 0)
                 {

@@ -31,7 +31,7 @@ namespace Acc.Offical
             // read back from it after the call.
             objOfficialPersonel.FK_tbl_axKarbar = txtCodeKarbar.TextInt;
             BLL.Official.OfficialPersonelsInformationComponent componentOfficialPersonelsInformation = new BLL.Official.OfficialPersonelsInformationComponent();
-            if (componentOfficialPersonelsInformation.Load(objOfficialPersonel) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+            if (componentOfficialPersonelsInformation.Load(objOfficialPersonel) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtPersonelAttribute.TextString = objOfficialPersonel.PersonelAttribute;
                 txtPersonelFamily.TextString = objOfficialPersonel.PersonelFamily;
@@ -120,7 +120,7 @@ namespace Acc.Offical
 
             BLL.Official.OfficialPersonelsInformationComponent componentOfficialPersonelsInformation = new BLL.Official.OfficialPersonelsInformationComponent();
 
-            if (componentOfficialPersonelsInformation.Insert(objOfficialPersonel) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+            if (componentOfficialPersonelsInformation.Insert(objOfficialPersonel) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
             }

@@ -44,7 +44,7 @@ namespace Acc.Offical
                 
             OfficialIndicatorsComponent component = new OfficialIndicatorsComponent();
 
-            if (component.Insert(OfficialIndicatorsEntiry) == BLL.LIB.GeneralBLL.ComponentStatus.WarectDone)
+            if (component.Insert(OfficialIndicatorsEntiry) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                  txtCodeIndicators.Focus();
@@ -88,7 +88,7 @@ namespace Acc.Offical
 
             // The new code is shown only on success; on any other result the form stays unchanged
             // and shows no message.
-            if (component.New(OfficialIndicatorsEntiry) == BLL.LIB.GeneralBLL.ComponentStatus.WarectDone)
+            if (component.New(OfficialIndicatorsEntiry) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtCodeIndicators.SetTextInt(OfficialIndicatorsEntiry.CodeIndicators);
                 txtNameIndicators.Focus();
@@ -111,7 +111,7 @@ namespace Acc.Offical
 
                 OfficialIndicatorsComponent component = new OfficialIndicatorsComponent();
 
-                if (component.Delete(OfficialIndicatorsEntiry) == BLL.LIB.GeneralBLL.ComponentStatus.WarectDone)
+                if (component.Delete(OfficialIndicatorsEntiry) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     cynevoControl.ErorInSystem(1, "عملیات حذف با موفقیت انجام شد");
                     CleareScreen();

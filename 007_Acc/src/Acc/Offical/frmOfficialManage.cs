@@ -299,7 +299,7 @@ namespace Acc.Offical
             List<CL.EntityClasses.Official.OfficialLetter> officialLetters = new List<CL.EntityClasses.Official.OfficialLetter>();
 
             BLL.Official.OfficialLetterComponent officialLetterComponent = new OfficialLetterComponent();
-            if (officialLetterComponent.LoadOfficialLetterForFetchDateStr(officialLetters) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+            if (officialLetterComponent.LoadOfficialLetterForFetchDateStr(officialLetters) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.Official.OfficialLetter item in officialLetters)
                 {

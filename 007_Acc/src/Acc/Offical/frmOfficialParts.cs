@@ -58,7 +58,7 @@ namespace Acc.Offical
             save.NameParts = txtNameParts.TextString;
 
             OfficialPartsComponent cnt = new OfficialPartsComponent();
-            if (cnt.Insert(save) == GeneralBLL.ComponentStatus.Succeeded)
+            if (cnt.Insert(save) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Links are written only after the section itself has been stored. A failed Insert
                 // leaves the existing links untouched.
@@ -94,7 +94,7 @@ namespace Acc.Offical
                 {
                     // Stops at the first failed link. Links already written stay, and the
                     // remaining ticked rows are not linked.
-                    if (cnt.LinkByPosts(save.CodeParts, (dgvrow.Tag as OfficialPosts).CodePosts) != GeneralBLL.ComponentStatus.Succeeded)
+                    if (cnt.LinkByPosts(save.CodeParts, (dgvrow.Tag as OfficialPosts).CodePosts) != GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         return false;
                     }
@@ -128,7 +128,7 @@ namespace Acc.Offical
         {
             OfficialParts insert = new OfficialParts();
             OfficialPartsComponent cnt = new OfficialPartsComponent();
-            if (cnt.New(insert) == GeneralBLL.ComponentStatus.Succeeded)
+            if (cnt.New(insert) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtCodeParts.SetTextInt(insert.CodeParts);
                 txtNameParts.Focus();
@@ -149,7 +149,7 @@ namespace Acc.Offical
                 // The code to delete comes from the text box, not from the grid.
                 delete.CodeParts = txtCodeParts.TextInt;
                 OfficialPartsComponent cnt = new OfficialPartsComponent();
-                if (cnt.Delete(delete) == GeneralBLL.ComponentStatus.Succeeded)
+                if (cnt.Delete(delete) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات حذف با موفقیت انجام شد");
                     // Only the name and the ticks are cleared. The code stays in the text box.

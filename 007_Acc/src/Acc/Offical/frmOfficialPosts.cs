@@ -61,7 +61,7 @@ namespace Acc.Offical
 
             OfficialPostsComponent cmd = new OfficialPostsComponent();
             // Links are rewritten only when the post itself was stored.
-            if (cmd.Insert(save) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+            if (cmd.Insert(save) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 if (LinkSelectedPostsByParts(save))
                 {
@@ -94,7 +94,7 @@ namespace Acc.Offical
                 {
                     // Stops at the first failed link. Links added before it stay, the later ticked
                     // rows stay unlinked, and the old links are already gone.
-                    if (buy.LinkByPersonels(save.CodePosts, (dr.Tag as KarbarClass).CodeKarbar) != BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (buy.LinkByPersonels(save.CodePosts, (dr.Tag as KarbarClass).CodeKarbar) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         return false;
                 }
             }
@@ -129,7 +129,7 @@ namespace Acc.Offical
         {
             OfficialPosts save = new OfficialPosts();
             OfficialPostsComponent cmd = new OfficialPostsComponent();
-            if (cmd.New(save) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+            if (cmd.New(save) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // The code filled in by New is shown, and focus moves on to the name.
                 txtCodePosts.SetTextInt(save.CodePosts);
@@ -150,7 +150,7 @@ namespace Acc.Offical
                 {
                     OfficialPosts save = new OfficialPosts() { CodePosts = txtCodePosts.TextInt };
                     OfficialPostsComponent cmd = new OfficialPostsComponent();
-                    if (cmd.Delete(save) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (cmd.Delete(save) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         cynevoControl.ErorInSystem(1, "عملیات حذف با موفقیت انجام شد");
                         // The code is left in place and only the name and ticks are cleared.

@@ -58,7 +58,7 @@ namespace Acc.Offical
             save.LetterNumberTypeSecretriats = cmbLetterNumberTypeSecretriats.SelectedIndex;
 
             OfficialSecretriatsComponent component = new OfficialSecretriatsComponent();
-            if (component.Insert(save) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+            if (component.Insert(save) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Links are written only after the secretariat itself has been stored. A failed
                 // insert leaves the existing links as they were.
@@ -97,7 +97,7 @@ namespace Acc.Offical
                 if (drow.Cells[clmnIsSelected.Index].Value != null && Convert.ToBoolean(drow.Cells[clmnIsSelected.Index].Value) &&
                     drow.Tag != null && drow.Tag is OfficialParts && (drow.Tag as OfficialParts).CodeParts > 0)
                 {
-                    if (cmp.LinkByParts(save.CodeSecretriats, (drow.Tag as OfficialParts).CodeParts) != BLL.LIB.GeneralBLL.ComponentStatus.OK)
+                    if (cmp.LinkByParts(save.CodeSecretriats, (drow.Tag as OfficialParts).CodeParts) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         return false;
                 }
             }
@@ -128,7 +128,7 @@ namespace Acc.Offical
         {
             OfficialSecretriats st = new OfficialSecretriats();
             OfficialSecretriatsComponent cmp = new OfficialSecretriatsComponent();
-            if (cmp.New(st) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+            if (cmp.New(st) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtCodeSecretriats.SetTextInt(st.CodeSecretriats);
                 txtNameSecretriats.Focus();
@@ -149,7 +149,7 @@ namespace Acc.Offical
                 OfficialSecretriats save = new OfficialSecretriats();
                 save.CodeSecretriats = txtCodeSecretriats.TextInt;
                 OfficialSecretriatsComponent component = new OfficialSecretriatsComponent();
-                if (component.Delete(save) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+                if (component.Delete(save) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     cynevoControl.ErorInSystem(1, "عملیات حذف با موفقیت انجام شد");
                     CleareScreen();

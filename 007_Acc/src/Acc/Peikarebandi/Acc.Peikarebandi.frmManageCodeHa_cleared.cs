@@ -251,9 +251,9 @@ namespace Acc.Peikarebandi
             cynevo.Setup.Entities.ManageUser.ListColumns.M3Mobile2 = txtM3Mobile2.TextInt;
 
 
-            // A single Save covers every group assigned above. Only ComponentStatus.Successful
+            // A single Save covers every group assigned above. Only ComponentStatus.OperationSuccessful
             // counts as success; any other status takes the error branch.
-            if (BLL.Setting.SettingUserComponent.Save() == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+            if (BLL.Setting.SettingUserComponent.Save() == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Closing only here keeps the dialog open on any failure. The user can then press
                 // OK again or cancel.

@@ -229,7 +229,7 @@ namespace Acc.Report
             List<axReportMoror> axLst = new List<axReportMoror>();
             // On any status other than Success the grid stays empty, because it was cleared above
             // and nothing is added.
-            if (axr.LoadReportHesab(axLst, axReportFilter) == GeneralBLL.ComponentStatus.Success)
+            if (axr.LoadReportHesab(axLst, axReportFilter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchTarazToGrid(axLst);
             }
@@ -240,7 +240,7 @@ namespace Acc.Report
             ((DataGridView)dgvForm).Rows.Clear();
             axReportMororComponent axr = new axReportMororComponent();
             List<axReportMoror> axLst = new List<axReportMoror>();
-            if (axr.LoadReportKala(axLst, axReportFilter) == GeneralBLL.ComponentStatus.Success)
+            if (axr.LoadReportKala(axLst, axReportFilter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchTarazToGrid(axLst);
             }
@@ -251,7 +251,7 @@ namespace Acc.Report
             ((DataGridView)dgvForm).Rows.Clear();
             axReportMororComponent axr = new axReportMororComponent();
             List<axReportMoror> axLst = new List<axReportMoror>();
-            if (axr.LoadReportMarkaz1(axLst, axReportFilter) == GeneralBLL.ComponentStatus.Success)
+            if (axr.LoadReportMarkaz1(axLst, axReportFilter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchTarazToGrid(axLst);
             }
@@ -263,7 +263,7 @@ namespace Acc.Report
             ((DataGridView)dgvForm).Rows.Clear();
             axReportMororComponent axr = new axReportMororComponent();
             List<axReportMoror> axLst = new List<axReportMoror>();
-            if (axr.LoadReportMarkaz2(axLst, axReportFilter) == GeneralBLL.ComponentStatus.Success)
+            if (axr.LoadReportMarkaz2(axLst, axReportFilter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchTarazToGrid(axLst);
             }
@@ -274,7 +274,7 @@ namespace Acc.Report
             ((DataGridView)dgvForm).Rows.Clear();
             axReportMororComponent axr = new axReportMororComponent();
             List<axReportMoror> axLst = new List<axReportMoror>();
-            if (axr.LoadReportMarkaz3(axLst, axReportFilter) == GeneralBLL.ComponentStatus.Success)
+            if (axr.LoadReportMarkaz3(axLst, axReportFilter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchTarazToGrid(axLst);
             }
@@ -285,7 +285,7 @@ namespace Acc.Report
             ((DataGridView)dgvForm).Rows.Clear();
             axReportMororComponent axr = new axReportMororComponent();
             List<axReportMoror> axLst = new List<axReportMoror>();
-            if (axr.LoadReportArz(axLst, axReportFilter) == GeneralBLL.ComponentStatus.Success)
+            if (axr.LoadReportArz(axLst, axReportFilter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchTarazToGrid(axLst);
             }

@@ -87,7 +87,7 @@ namespace Acc.Sanad
 
                 // If the BOM articles fail to load, the grid and the total keep their previous
                 // contents.
-                if (component.LoadBOMArticle(bomList) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+                if (component.LoadBOMArticle(bomList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     
                     // Clearing first makes a repeated press replace the rows rather than add to
@@ -168,7 +168,7 @@ namespace Acc.Sanad
                     return false;
             }
 
-            if (BLL.CynevoCheckCodeS.CheckCodeAnbarBOM(codeKala.txtCode.Text, txtCodeBOM.TextInt) != BLL.LIB.GeneralBLL.ComponentStatus.OK)
+            if (BLL.CynevoCheckCodeS.CheckCodeAnbarBOM(codeKala.txtCode.Text, txtCodeBOM.TextInt) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevoControl.ErorInSystem("کد کالای ساخته شده معتبر نیست");
                 txtCodeBOM.Focus();
@@ -207,7 +207,7 @@ namespace Acc.Sanad
             {
                 // Enter opens the BOM picker only when the typed code does not match a BOM of the
                 // current item.
-                if (BLL.CynevoCheckCodeS.CheckCodeAnbarBOM(codeKala.txtCode.Text, txtCodeBOM.TextInt) != BLL.LIB.GeneralBLL.ComponentStatus.OK)
+                if (BLL.CynevoCheckCodeS.CheckCodeAnbarBOM(codeKala.txtCode.Text, txtCodeBOM.TextInt) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     this.btnCodeBOM_Click(null, null);
                 }

@@ -587,7 +587,7 @@ namespace Acc.User
                     // deleted, then the dialog's selection is inserted. Cancel leaves the stored
                     // rows untouched.
                     BLLStatusKarbar.DeleteAllDataStatusKarbar(axStatusKarbar);
-                    if (BLLStatusKarbar.InsertDataStatusKarbar(frmSelectYear.ReturnSelectedIdData) != BLL.LIB.GeneralBLL.ComponentStatus.OK)
+                    if (BLLStatusKarbar.InsertDataStatusKarbar(frmSelectYear.ReturnSelectedIdData) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         cynevoControl.ErorInSystem("اشکال در انجام عملیات");
                 }
             }
@@ -669,7 +669,7 @@ namespace Acc.User
                         // Rows are replaced: all stored rows for the user are deleted, then the
                         // list is inserted. If the insert fails after the delete succeeds, the
                         // user is left with no stored staff rows.
-                        if (BLLStatusKarbar.DeleteAllPersonelStatusKarbar(axStatusKarbar) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+                        if (BLLStatusKarbar.DeleteAllPersonelStatusKarbar(axStatusKarbar) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             List<axCodeStatusKarbar> axList2 = new List<axCodeStatusKarbar>();
                             foreach (string item in list)
@@ -681,7 +681,7 @@ namespace Acc.User
                                 axStatusKarbar2.CodeString = item;
                                 axList2.Add(axStatusKarbar2);
                             }
-                            if (BLLStatusKarbar.InsertPersonelStatusKarbar(axList2) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+                            if (BLLStatusKarbar.InsertPersonelStatusKarbar(axList2) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                             else
                                 cynevoControl.ErorInSystem("اشکال در انجام عملیات");

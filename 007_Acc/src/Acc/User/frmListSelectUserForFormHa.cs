@@ -228,9 +228,9 @@ namespace Acc.User
             List<axStatusKarbarFormByOtherKarbar> lstSat = new List<axStatusKarbarFormByOtherKarbar>();
             this.FetchTreeToList(lstSat);
             axStatusKarbarFormByOtherKarbarComponent comp = new axStatusKarbarFormByOtherKarbarComponent();
-            if (comp.DeleteAllSanadHesabStatusKarbar(this.txtCodeKarbar.TextInt) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+            if (comp.DeleteAllSanadHesabStatusKarbar(this.txtCodeKarbar.TextInt) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
-                if (comp.InsertSanadHesabStatusKarbar(lstSat) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+                if (comp.InsertSanadHesabStatusKarbar(lstSat) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     this.Close();
                 }
@@ -245,9 +245,9 @@ namespace Acc.User
             List<axStatusKarbarFormByOtherKarbar> lstSat = new List<axStatusKarbarFormByOtherKarbar>();
             this.FetchTreeToList(lstSat);
             axStatusKarbarFormByOtherKarbarComponent comp = new axStatusKarbarFormByOtherKarbarComponent();
-            if (comp.DeleteAllHavaleAnbarStatusKarbar(this.txtCodeKarbar.TextInt) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+            if (comp.DeleteAllHavaleAnbarStatusKarbar(this.txtCodeKarbar.TextInt) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
-                if (comp.InsertHavaleAnbarStatusKarbar(lstSat) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+                if (comp.InsertHavaleAnbarStatusKarbar(lstSat) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     this.Close();
                 }
@@ -261,9 +261,9 @@ namespace Acc.User
             List<axStatusKarbarFormByOtherKarbar> lstSat = new List<axStatusKarbarFormByOtherKarbar>();
             this.FetchTreeToList(lstSat);
             axStatusKarbarFormByOtherKarbarComponent comp = new axStatusKarbarFormByOtherKarbarComponent();
-            if (comp.DeleteAllResidAnbarStatusKarbar(this.txtCodeKarbar.TextInt) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+            if (comp.DeleteAllResidAnbarStatusKarbar(this.txtCodeKarbar.TextInt) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
-                if (comp.InsertResidAnbarStatusKarbar(lstSat) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+                if (comp.InsertResidAnbarStatusKarbar(lstSat) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     this.Close();
                 }
@@ -277,9 +277,9 @@ namespace Acc.User
             List<axStatusKarbarFormByOtherKarbar> lstSat = new List<axStatusKarbarFormByOtherKarbar>();
             this.FetchTreeToList(lstSat);
             axStatusKarbarFormByOtherKarbarComponent comp = new axStatusKarbarFormByOtherKarbarComponent();
-            if (comp.DeleteAllFaktorInStatusKarbar(this.txtCodeKarbar.TextInt) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+            if (comp.DeleteAllFaktorInStatusKarbar(this.txtCodeKarbar.TextInt) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
-                if (comp.InsertFaktorInStatusKarbar(lstSat) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+                if (comp.InsertFaktorInStatusKarbar(lstSat) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     this.Close();
                 }
@@ -294,9 +294,9 @@ namespace Acc.User
             List<axStatusKarbarFormByOtherKarbar> lstSat = new List<axStatusKarbarFormByOtherKarbar>();
             this.FetchTreeToList(lstSat);
             axStatusKarbarFormByOtherKarbarComponent comp = new axStatusKarbarFormByOtherKarbarComponent();
-            if (comp.DeleteAllFaktorOutStatusKarbar(this.txtCodeKarbar.TextInt) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+            if (comp.DeleteAllFaktorOutStatusKarbar(this.txtCodeKarbar.TextInt) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
-                if (comp.InsertFaktorOutStatusKarbar(lstSat) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+                if (comp.InsertFaktorOutStatusKarbar(lstSat) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     this.Close();
                 }
@@ -311,9 +311,9 @@ namespace Acc.User
             List<axStatusKarbarFormByOtherKarbar> lstSat = new List<axStatusKarbarFormByOtherKarbar>();
             this.FetchTreeToList(lstSat);
             axStatusKarbarFormByOtherKarbarComponent comp = new axStatusKarbarFormByOtherKarbarComponent();
-            if (comp.DeleteAllSefareshInStatusKarbar(this.txtCodeKarbar.TextInt) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+            if (comp.DeleteAllSefareshInStatusKarbar(this.txtCodeKarbar.TextInt) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
-                if (comp.InsertSefareshInStatusKarbar(lstSat) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+                if (comp.InsertSefareshInStatusKarbar(lstSat) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     this.Close();
                 }
@@ -328,9 +328,9 @@ namespace Acc.User
             List<axStatusKarbarFormByOtherKarbar> lstSat = new List<axStatusKarbarFormByOtherKarbar>();
             this.FetchTreeToList(lstSat);
             axStatusKarbarFormByOtherKarbarComponent comp = new axStatusKarbarFormByOtherKarbarComponent();
-            if (comp.DeleteAllSefareshOutStatusKarbar(this.txtCodeKarbar.TextInt) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+            if (comp.DeleteAllSefareshOutStatusKarbar(this.txtCodeKarbar.TextInt) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
-                if (comp.InsertSefareshOutStatusKarbar(lstSat) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+                if (comp.InsertSefareshOutStatusKarbar(lstSat) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     this.Close();
                 }
@@ -345,9 +345,9 @@ namespace Acc.User
             List<axStatusKarbarFormByOtherKarbar> lstSat = new List<axStatusKarbarFormByOtherKarbar>();
             this.FetchTreeToList(lstSat);
             axStatusKarbarFormByOtherKarbarComponent comp = new axStatusKarbarFormByOtherKarbarComponent();
-            if (comp.DeleteAllCashDaryaftStatusKarbar(this.txtCodeKarbar.TextInt) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+            if (comp.DeleteAllCashDaryaftStatusKarbar(this.txtCodeKarbar.TextInt) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
-                if (comp.InsertCashDaryaftStatusKarbar(lstSat) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+                if (comp.InsertCashDaryaftStatusKarbar(lstSat) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     this.Close();
                 }
@@ -362,9 +362,9 @@ namespace Acc.User
             List<axStatusKarbarFormByOtherKarbar> lstSat = new List<axStatusKarbarFormByOtherKarbar>();
             this.FetchTreeToList(lstSat);
             axStatusKarbarFormByOtherKarbarComponent comp = new axStatusKarbarFormByOtherKarbarComponent();
-            if (comp.DeleteAllCashPardakhtStatusKarbar(this.txtCodeKarbar.TextInt) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+            if (comp.DeleteAllCashPardakhtStatusKarbar(this.txtCodeKarbar.TextInt) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
-                if (comp.InsertCashPardakhtStatusKarbar(lstSat) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfull)
+                if (comp.InsertCashPardakhtStatusKarbar(lstSat) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     this.Close();
                 }

@@ -446,7 +446,7 @@ namespace Acc.User
             List<axCodeStatusKarbar> list = new List<axCodeStatusKarbar>();
             axCodeStatusKarbarComponent codestatuscomponet = new axCodeStatusKarbarComponent();
             // On any status other than OK nothing is ticked and no message is shown.
-            if (codestatuscomponet.LoadOfficialSecretriatsStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OK)
+            if (codestatuscomponet.LoadOfficialSecretriatsStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axlnk in list)
                 {
@@ -461,7 +461,7 @@ namespace Acc.User
             axcodeStatus.FK_tbl_axKarbar = txtCodeKarbar.TextInt;
             List<axCodeStatusKarbar> list = new List<axCodeStatusKarbar>();
             axCodeStatusKarbarComponent codestatuscomponet = new axCodeStatusKarbarComponent();
-            if (codestatuscomponet.LoadOfficialIndicatorsStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OK)
+            if (codestatuscomponet.LoadOfficialIndicatorsStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axlnk in list)
                 {
@@ -476,7 +476,7 @@ namespace Acc.User
             axcodeStatus.FK_tbl_axKarbar = txtCodeKarbar.TextInt;
             List<axCodeStatusKarbar> list = new List<axCodeStatusKarbar>();
             axCodeStatusKarbarComponent codestatuscomponet = new axCodeStatusKarbarComponent();
-            if (codestatuscomponet.LoadFaxModemNumberStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OK)
+            if (codestatuscomponet.LoadFaxModemNumberStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axlnk in list)
                 {
@@ -493,7 +493,7 @@ namespace Acc.User
             axCodeStatusKarbarComponent codestatuscomponet = new axCodeStatusKarbarComponent();
             // The payment and receipt lists read through the same LoadCashTypeStatusKarbar call.
             // Only rows whose CodeNumber equals a serial number present in this tree get ticked.
-            if (codestatuscomponet.LoadCashTypeStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OK)
+            if (codestatuscomponet.LoadCashTypeStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axlnk in list)
                 {
@@ -510,7 +510,7 @@ namespace Acc.User
             axCodeStatusKarbarComponent codestatuscomponet = new axCodeStatusKarbarComponent();
             // Same load call as LoadCashPardakhtTypeKarbar. The tree built for this kind decides
             // which rows find a node.
-            if (codestatuscomponet.LoadCashTypeStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OK)
+            if (codestatuscomponet.LoadCashTypeStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axlnk in list)
                 {
@@ -527,7 +527,7 @@ namespace Acc.User
             axCodeStatusKarbarComponent codestatuscomponet = new axCodeStatusKarbarComponent();
             // Shared with LoadFaktorInTypeKarbar. Only serial numbers present in this tree get
             // ticked.
-            if (codestatuscomponet.LoadFaktorTypeStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OK)
+            if (codestatuscomponet.LoadFaktorTypeStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axlnk in list)
                 {
@@ -543,7 +543,7 @@ namespace Acc.User
             List<axCodeStatusKarbar> list = new List<axCodeStatusKarbar>();
             axCodeStatusKarbarComponent codestatuscomponet = new axCodeStatusKarbarComponent();
             // Shared with LoadFaktorOutTypeKarbar.
-            if (codestatuscomponet.LoadFaktorTypeStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OK)
+            if (codestatuscomponet.LoadFaktorTypeStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axlnk in list)
                 {
@@ -559,7 +559,7 @@ namespace Acc.User
             List<axCodeStatusKarbar> list = new List<axCodeStatusKarbar>();
             axCodeStatusKarbarComponent codestatuscomponet = new axCodeStatusKarbarComponent();
             // Shared with LoadSefareshatInTypeKarbar.
-            if (codestatuscomponet.LoadSefareshatTypeStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OK)
+            if (codestatuscomponet.LoadSefareshatTypeStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axlnk in list)
                 {
@@ -575,7 +575,7 @@ namespace Acc.User
             List<axCodeStatusKarbar> list = new List<axCodeStatusKarbar>();
             axCodeStatusKarbarComponent codestatuscomponet = new axCodeStatusKarbarComponent();
             // Shared with LoadSefareshatOutTypeKarbar.
-            if (codestatuscomponet.LoadSefareshatTypeStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OK)
+            if (codestatuscomponet.LoadSefareshatTypeStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axlnk in list)
                 {
@@ -592,7 +592,7 @@ namespace Acc.User
             axCodeStatusKarbarComponent codestatuscomponet = new axCodeStatusKarbarComponent();
             // Shared with LoadHavaleAnbarTypeKarbar. Only serial numbers loaded into this tree get
             // ticked.
-            if (codestatuscomponet.LoadAnbarTypeStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OK)
+            if (codestatuscomponet.LoadAnbarTypeStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axlnk in list)
                 {
@@ -608,7 +608,7 @@ namespace Acc.User
             List<axCodeStatusKarbar> list = new List<axCodeStatusKarbar>();
             axCodeStatusKarbarComponent codestatuscomponet = new axCodeStatusKarbarComponent();
             // Shared with LoadResidAnbarTypeKarbar.
-            if (codestatuscomponet.LoadAnbarTypeStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OK)
+            if (codestatuscomponet.LoadAnbarTypeStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axlnk in list)
                 {
@@ -623,7 +623,7 @@ namespace Acc.User
             axcodeStatus.FK_tbl_axKarbar = txtCodeKarbar.TextInt;
             List<axCodeStatusKarbar> list = new List<axCodeStatusKarbar>();
             axCodeStatusKarbarComponent codestatuscomponet = new axCodeStatusKarbarComponent();
-            if (codestatuscomponet.LoadAnbarStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OK)
+            if (codestatuscomponet.LoadAnbarStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axlnk in list)
                 {
@@ -638,7 +638,7 @@ namespace Acc.User
             axcodeStatus.FK_tbl_axKarbar = txtCodeKarbar.TextInt;
             List<axCodeStatusKarbar> list = new List<axCodeStatusKarbar>();
             axCodeStatusKarbarComponent codestatuscomponet = new axCodeStatusKarbarComponent();
-            if (codestatuscomponet.LoadShowByCustomStockStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OK)
+            if (codestatuscomponet.LoadShowByCustomStockStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axlnk in list)
                 {
@@ -654,7 +654,7 @@ namespace Acc.User
             axcodeStatus.FK_tbl_axKarbar = txtCodeKarbar.TextInt;
             List<axCodeStatusKarbar> list = new List<axCodeStatusKarbar>();
             axCodeStatusKarbarComponent codestatuscomponet = new axCodeStatusKarbarComponent();
-            if (codestatuscomponet.LoadHesabStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OK)
+            if (codestatuscomponet.LoadHesabStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axlnk in list)
                 {
@@ -670,7 +670,7 @@ namespace Acc.User
             axcodeStatus.FK_tbl_axKarbar = txtCodeKarbar.TextInt;
             List<axCodeStatusKarbar> list = new List<axCodeStatusKarbar>();
             axCodeStatusKarbarComponent codestatuscomponet = new axCodeStatusKarbarComponent();
-            if (codestatuscomponet.LoadKalaStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OK)
+            if (codestatuscomponet.LoadKalaStatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axlnk in list)
                 {
@@ -692,7 +692,7 @@ namespace Acc.User
             axcodeStatus.FK_tbl_axKarbar = txtCodeKarbar.TextInt;
             List<axCodeStatusKarbar> list = new List<axCodeStatusKarbar>();
             axCodeStatusKarbarComponent codestatuscomponet = new axCodeStatusKarbarComponent();
-            if (codestatuscomponet.LoadMarkaz1StatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OK)
+            if (codestatuscomponet.LoadMarkaz1StatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axlnk in list)
                 {
@@ -713,7 +713,7 @@ namespace Acc.User
             axcodeStatus.FK_tbl_axKarbar = txtCodeKarbar.TextInt;
             List<axCodeStatusKarbar> list = new List<axCodeStatusKarbar>();
             axCodeStatusKarbarComponent codestatuscomponet = new axCodeStatusKarbarComponent();
-            if (codestatuscomponet.LoadMarkaz2StatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OK)
+            if (codestatuscomponet.LoadMarkaz2StatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axlnk in list)
                 {
@@ -734,7 +734,7 @@ namespace Acc.User
             axcodeStatus.FK_tbl_axKarbar = txtCodeKarbar.TextInt;
             List<axCodeStatusKarbar> list = new List<axCodeStatusKarbar>();
             axCodeStatusKarbarComponent codestatuscomponet = new axCodeStatusKarbarComponent();
-            if (codestatuscomponet.LoadMarkaz3StatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OK)
+            if (codestatuscomponet.LoadMarkaz3StatusKarbar(list, axcodeStatus) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axlnk in list)
                 {
@@ -1580,7 +1580,7 @@ namespace Acc.User
             axCodeStatusKarbarComponent1.DeleteAllShowByCustomStockStatusKarbar(axLnk);
             List<axCodeStatusKarbar> axlist = new List<axCodeStatusKarbar>();
             FetchTreeToList(axlist);
-            if (axCodeStatusKarbarComponent1.InsertShowByCustomStockStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OK)
+            if (axCodeStatusKarbarComponent1.InsertShowByCustomStockStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1594,7 +1594,7 @@ namespace Acc.User
             axCodeStatusKarbarComponent1.DeleteAllOfficialSecretriatsStatusKarbar(axLnk);
             List<axCodeStatusKarbar> axlist = new List<axCodeStatusKarbar>();
             FetchTreeToList(axlist);
-            if (axCodeStatusKarbarComponent1.InsertOfficialSecretriatsStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OK)
+            if (axCodeStatusKarbarComponent1.InsertOfficialSecretriatsStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1608,7 +1608,7 @@ namespace Acc.User
             axCodeStatusKarbarComponent1.DeleteAllOfficialIndicatorsStatusKarbar(axLnk);
             List<axCodeStatusKarbar> axlist = new List<axCodeStatusKarbar>();
             FetchTreeToList(axlist);
-            if (axCodeStatusKarbarComponent1.InsertOfficialIndicatorsStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OK)
+            if (axCodeStatusKarbarComponent1.InsertOfficialIndicatorsStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1622,7 +1622,7 @@ namespace Acc.User
             axCodeStatusKarbarComponent1.DeleteAllFaxModemNumberStatusKarbar(axLnk);
             List<axCodeStatusKarbar> axlist = new List<axCodeStatusKarbar>();
             FetchTreeToList(axlist);
-            if (axCodeStatusKarbarComponent1.InsertFaxModemNumberStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OK)
+            if (axCodeStatusKarbarComponent1.InsertFaxModemNumberStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1638,7 +1638,7 @@ namespace Acc.User
             axCodeStatusKarbarComponent1.DeleteAllCashPardakhtTypeStatusKarbar(axLnk);
             List<axCodeStatusKarbar> axlist = new List<axCodeStatusKarbar>();
             FetchTreeToList(axlist);
-            if (axCodeStatusKarbarComponent1.InsertCashTypeStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OK)
+            if (axCodeStatusKarbarComponent1.InsertCashTypeStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1653,7 +1653,7 @@ namespace Acc.User
             axCodeStatusKarbarComponent1.DeleteAllCashDaryaftTypeStatusKarbar(axLnk);
             List<axCodeStatusKarbar> axlist = new List<axCodeStatusKarbar>();
             FetchTreeToList(axlist);
-            if (axCodeStatusKarbarComponent1.InsertCashTypeStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OK)
+            if (axCodeStatusKarbarComponent1.InsertCashTypeStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1669,7 +1669,7 @@ namespace Acc.User
             axCodeStatusKarbarComponent1.DeleteAllFaktorOutTypeStatusKarbar(axLnk);
             List<axCodeStatusKarbar> axlist = new List<axCodeStatusKarbar>();
             FetchTreeToList(axlist);
-            if (axCodeStatusKarbarComponent1.InsertFaktorTypeStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OK)
+            if (axCodeStatusKarbarComponent1.InsertFaktorTypeStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1684,7 +1684,7 @@ namespace Acc.User
             axCodeStatusKarbarComponent1.DeleteAllFaktorInTypeStatusKarbar(axLnk);
             List<axCodeStatusKarbar> axlist = new List<axCodeStatusKarbar>();
             FetchTreeToList(axlist);
-            if (axCodeStatusKarbarComponent1.InsertFaktorTypeStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OK)
+            if (axCodeStatusKarbarComponent1.InsertFaktorTypeStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1700,7 +1700,7 @@ namespace Acc.User
             axCodeStatusKarbarComponent1.DeleteAllSefareshatOutTypeStatusKarbar(axLnk);
             List<axCodeStatusKarbar> axlist = new List<axCodeStatusKarbar>();
             FetchTreeToList(axlist);
-            if (axCodeStatusKarbarComponent1.InsertSefareshatTypeStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OK)
+            if (axCodeStatusKarbarComponent1.InsertSefareshatTypeStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1715,7 +1715,7 @@ namespace Acc.User
             axCodeStatusKarbarComponent1.DeleteAllSefareshatInTypeStatusKarbar(axLnk);
             List<axCodeStatusKarbar> axlist = new List<axCodeStatusKarbar>();
             FetchTreeToList(axlist);
-            if (axCodeStatusKarbarComponent1.InsertSefareshatTypeStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OK)
+            if (axCodeStatusKarbarComponent1.InsertSefareshatTypeStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1731,7 +1731,7 @@ namespace Acc.User
             axCodeStatusKarbarComponent1.DeleteAllResidAnbarTypeStatusKarbar(axLnk);
             List<axCodeStatusKarbar> axlist = new List<axCodeStatusKarbar>();
             FetchTreeToList(axlist);
-            if (axCodeStatusKarbarComponent1.InsertAnbarTypeStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OK)
+            if (axCodeStatusKarbarComponent1.InsertAnbarTypeStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1746,7 +1746,7 @@ namespace Acc.User
             axCodeStatusKarbarComponent1.DeleteAllHavaleAnbarTypeStatusKarbar(axLnk);
             List<axCodeStatusKarbar> axlist = new List<axCodeStatusKarbar>();
             FetchTreeToList(axlist);
-            if (axCodeStatusKarbarComponent1.InsertAnbarTypeStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OK)
+            if (axCodeStatusKarbarComponent1.InsertAnbarTypeStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1760,7 +1760,7 @@ namespace Acc.User
             axCodeStatusKarbarComponent1.DeleteAllAnbarStatusKarbar(axLnk);
             List<axCodeStatusKarbar> axlist = new List<axCodeStatusKarbar>();
             FetchTreeToList(axlist);
-            if (axCodeStatusKarbarComponent1.InsertAnbarStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OK)
+            if (axCodeStatusKarbarComponent1.InsertAnbarStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1774,7 +1774,7 @@ namespace Acc.User
             axCodeStatusKarbarComponent1.DeleteAllHesabStatusKarbar(axLnk);
             List<axCodeStatusKarbar> axlist = new List<axCodeStatusKarbar>();
             FetchTreeToList(axlist);
-            if (axCodeStatusKarbarComponent1.InsertHesabStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OK)
+            if (axCodeStatusKarbarComponent1.InsertHesabStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1798,7 +1798,7 @@ namespace Acc.User
             }
 
             FetchTreeToList(axlist);
-            if (axCodeStatusKarbarComponent1.InsertKalaStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OK)
+            if (axCodeStatusKarbarComponent1.InsertKalaStatusKarbar(axlist) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1821,7 +1821,7 @@ namespace Acc.User
             }
 
             FetchTreeToList(axlist);
-            if (axCodeStatusKarbarComponent1.InsertMarkaz1StatusKarbar(axlist) == GeneralBLL.ComponentStatus.OK)
+            if (axCodeStatusKarbarComponent1.InsertMarkaz1StatusKarbar(axlist) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1843,7 +1843,7 @@ namespace Acc.User
                 axlist.Add(axCodeNo);
             }
             FetchTreeToList(axlist);
-            if (axCodeStatusKarbarComponent1.InsertMarkaz2StatusKarbar(axlist) == GeneralBLL.ComponentStatus.OK)
+            if (axCodeStatusKarbarComponent1.InsertMarkaz2StatusKarbar(axlist) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1865,7 +1865,7 @@ namespace Acc.User
                 axlist.Add(axCodeNo);
             }
             FetchTreeToList(axlist);
-            if (axCodeStatusKarbarComponent1.InsertMarkaz3StatusKarbar(axlist) == GeneralBLL.ComponentStatus.OK)
+            if (axCodeStatusKarbarComponent1.InsertMarkaz3StatusKarbar(axlist) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Close();
             }

@@ -196,7 +196,7 @@ namespace Acc.User
         {
             List<axCodeStatusKarbar> lstObjAxetem = new List<axCodeStatusKarbar>();
             axVizheCodeBankComponent _comm = new axVizheCodeBankComponent();
-            if (_comm.Load(lstObjAxetem) == ComponentStatus.Ok)
+            if (_comm.Load(lstObjAxetem) == ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar ax in lstObjAxetem)
                 {
@@ -209,7 +209,7 @@ namespace Acc.User
         {
             List<axCodeStatusKarbar> lstObjAxetem = new List<axCodeStatusKarbar>();
             axVizheCodeCashsComponent _comm = new axVizheCodeCashsComponent();
-            if (_comm.Load(lstObjAxetem) == ComponentStatus.Ok)
+            if (_comm.Load(lstObjAxetem) == ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar ax in lstObjAxetem)
                 {
@@ -222,7 +222,7 @@ namespace Acc.User
         {
             List<axCodeStatusKarbar> lstObjAxetem = new List<axCodeStatusKarbar>();
             axVizheCodeGrohDaraeiComponent _comm = new axVizheCodeGrohDaraeiComponent();
-            if (_comm.Load(lstObjAxetem) == ComponentStatus.Ok)
+            if (_comm.Load(lstObjAxetem) == ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar ax in lstObjAxetem)
                 {
@@ -241,7 +241,7 @@ namespace Acc.User
 
             List<axCodeStatusKarbar> lstObjAxetem = new List<axCodeStatusKarbar>();
             axCodeStatusKarbarComponent _comm = new axCodeStatusKarbarComponent();
-            if (_comm.LoadAnbarTypeLinkByHesab(lstObjAxetem, ax) == ComponentStatus.Ok)
+            if (_comm.LoadAnbarTypeLinkByHesab(lstObjAxetem, ax) == ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axes in lstObjAxetem)
                 {
@@ -260,7 +260,7 @@ namespace Acc.User
 
             List<axCodeStatusKarbar> lstObjAxetem = new List<axCodeStatusKarbar>();
             axCodeStatusKarbarComponent _comm = new axCodeStatusKarbarComponent();
-            if (_comm.LoadKalaLinkByCustomers(lstObjAxetem, ax) == ComponentStatus.Ok)
+            if (_comm.LoadKalaLinkByCustomers(lstObjAxetem, ax) == ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axes in lstObjAxetem)
                 {
@@ -390,7 +390,7 @@ namespace Acc.User
             ax.FK_tbl_axKarbar = txtCode.TextInt;
             List<axCodeStatusKarbar> lstObjAxetem = new List<axCodeStatusKarbar>();
             axCodeStatusKarbarComponent _comm = new axCodeStatusKarbarComponent();
-            if (_comm.LoadHesabStatusKarbar(lstObjAxetem, ax) == ComponentStatus.Ok)
+            if (_comm.LoadHesabStatusKarbar(lstObjAxetem, ax) == ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axes in lstObjAxetem)
                 {
@@ -415,7 +415,7 @@ namespace Acc.User
             ax.FK_tbl_axKarbar = txtCode.TextInt;
             List<axCodeStatusKarbar> lstObjAxetem = new List<axCodeStatusKarbar>();
             axCodeStatusKarbarComponent _comm = new axCodeStatusKarbarComponent();
-            if (_comm.LoadMarkaz1StatusKarbar(lstObjAxetem, ax) == ComponentStatus.Ok)
+            if (_comm.LoadMarkaz1StatusKarbar(lstObjAxetem, ax) == ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axes in lstObjAxetem)
                 {
@@ -438,7 +438,7 @@ namespace Acc.User
             ax.FK_tbl_axKarbar = txtCode.TextInt;
             List<axCodeStatusKarbar> lstObjAxetem = new List<axCodeStatusKarbar>();
             axCodeStatusKarbarComponent _comm = new axCodeStatusKarbarComponent();
-            if (_comm.LoadMarkaz2StatusKarbar(lstObjAxetem, ax) == ComponentStatus.Ok)
+            if (_comm.LoadMarkaz2StatusKarbar(lstObjAxetem, ax) == ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axes in lstObjAxetem)
                 {
@@ -460,7 +460,7 @@ namespace Acc.User
             ax.FK_tbl_axKarbar = txtCode.TextInt;
             List<axCodeStatusKarbar> lstObjAxetem = new List<axCodeStatusKarbar>();
             axCodeStatusKarbarComponent _comm = new axCodeStatusKarbarComponent();
-            if (_comm.LoadMarkaz3StatusKarbar(lstObjAxetem, ax) == ComponentStatus.Ok)
+            if (_comm.LoadMarkaz3StatusKarbar(lstObjAxetem, ax) == ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axes in lstObjAxetem)
                 {
@@ -482,7 +482,7 @@ namespace Acc.User
             ax.FK_tbl_axKarbar = txtCode.TextInt;
             List<axCodeStatusKarbar> lstObjAxetem = new List<axCodeStatusKarbar>();
             axCodeStatusKarbarComponent _comm = new axCodeStatusKarbarComponent();
-            if (_comm.LoadKalaStatusKarbar(lstObjAxetem, ax) == ComponentStatus.Ok)
+            if (_comm.LoadKalaStatusKarbar(lstObjAxetem, ax) == ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axes in lstObjAxetem)
                 {
@@ -506,7 +506,7 @@ namespace Acc.User
         {
             List<bgBudgetTypeLinkByHesabs> lstObj2 = new List<bgBudgetTypeLinkByHesabs>();
             bgBudgetTypeLinkByHesabsComponent _comm = new bgBudgetTypeLinkByHesabsComponent();
-            if (_comm.LoadList(lstObj2, txtCode.TextInt) == ComponentStatus.Ok)
+            if (_comm.LoadList(lstObj2, txtCode.TextInt) == ComponentStatus.OperationSuccessful)
             {
                 foreach (bgBudgetTypeLinkByHesabs budgetHesabs in lstObj2)
                 {
@@ -524,7 +524,7 @@ namespace Acc.User
         {
             List<axBranchLinkByKalas> lstObj2 = new List<axBranchLinkByKalas>();
             axBranchLinkByKalasComponent _comm = new axBranchLinkByKalasComponent();
-            if (_comm.LoadList(lstObj2, txtCode.TextInt) == ComponentStatus.Ok)
+            if (_comm.LoadList(lstObj2, txtCode.TextInt) == ComponentStatus.OperationSuccessful)
             {
                 foreach (axBranchLinkByKalas branchKala in lstObj2)
                 {
@@ -541,7 +541,7 @@ namespace Acc.User
             ax.FK_tbl_axKarbar = txtCode.TextInt;
             List<axCodeStatusKarbar> lstObjAxetem = new List<axCodeStatusKarbar>();
             axCodeStatusKarbarComponent _comm = new axCodeStatusKarbarComponent();
-            if (_comm.LoadAnbarLinkByKala(lstObjAxetem, ax) == ComponentStatus.Ok)
+            if (_comm.LoadAnbarLinkByKala(lstObjAxetem, ax) == ComponentStatus.OperationSuccessful)
             {
                 foreach (axCodeStatusKarbar axes in lstObjAxetem)
                 {
@@ -1016,7 +1016,7 @@ namespace Acc.User
             _Delcomm.DeleteAll();
             List<axCodeStatusKarbar> lstObjAxLinkTest = new List<axCodeStatusKarbar>();
             FetchTreeToList(treeViewCodeSelect.Nodes, lstObjAxLinkTest);
-            if (_Delcomm.Insert(lstObjAxLinkTest) == ComponentStatus.Ok)
+            if (_Delcomm.Insert(lstObjAxLinkTest) == ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1031,7 +1031,7 @@ namespace Acc.User
             _Delcomm.DeleteAll();
             List<axCodeStatusKarbar> lstObjAxLinkTest = new List<axCodeStatusKarbar>();
             FetchTreeToList(treeViewCodeSelect.Nodes, lstObjAxLinkTest);
-            if (_Delcomm.Insert(lstObjAxLinkTest) == ComponentStatus.Ok)
+            if (_Delcomm.Insert(lstObjAxLinkTest) == ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1046,7 +1046,7 @@ namespace Acc.User
             _Delcomm.DeleteAll();
             List<axCodeStatusKarbar> lstObjAxLinkTest = new List<axCodeStatusKarbar>();
             FetchTreeToList(treeViewCodeSelect.Nodes, lstObjAxLinkTest);
-            if (_Delcomm.Insert(lstObjAxLinkTest) == ComponentStatus.Ok)
+            if (_Delcomm.Insert(lstObjAxLinkTest) == ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1063,7 +1063,7 @@ namespace Acc.User
             _Delcomm.DeleteAllAnbarTypeLinkByHesab(ax);
             List<axCodeStatusKarbar> lstObjAxLinkTest = new List<axCodeStatusKarbar>();
             FetchTreeToList(treeViewCodeSelect.Nodes, lstObjAxLinkTest);
-            if (_Delcomm.InsertAnbarTypeLinkByHesab(lstObjAxLinkTest) == ComponentStatus.Ok)
+            if (_Delcomm.InsertAnbarTypeLinkByHesab(lstObjAxLinkTest) == ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1081,7 +1081,7 @@ namespace Acc.User
             _Delcomm.DeleteAllKalaLinkByCustomers(ax);
             List<axCodeStatusKarbar> lstObjAxLinkTest = new List<axCodeStatusKarbar>();
             FetchTreeToListByCodeStringLinked(treeViewCodeSelect.Nodes, lstObjAxLinkTest);
-            if (_Delcomm.InsertKalaLinkByCustomers(lstObjAxLinkTest) == ComponentStatus.Ok)
+            if (_Delcomm.InsertKalaLinkByCustomers(lstObjAxLinkTest) == ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1097,7 +1097,7 @@ namespace Acc.User
             _Delcomm.Delete(txtCode.TextInt);
             List<axCodeStatusKarbar> lstObjAxLinkTest = new List<axCodeStatusKarbar>();
             FetchTreeToList(treeViewCodeSelect.Nodes, lstObjAxLinkTest);
-            if (_Delcomm.Insert(lstObjAxLinkTest, txtCode.TextInt) == ComponentStatus.Ok)
+            if (_Delcomm.Insert(lstObjAxLinkTest, txtCode.TextInt) == ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1113,7 +1113,7 @@ namespace Acc.User
             _Delcomm.Delete(txtCode.TextInt);
             List<axCodeStatusKarbar> lstObjAxLinkTest = new List<axCodeStatusKarbar>();
             FetchTreeToList(treeViewCodeSelect.Nodes, lstObjAxLinkTest);
-            if (_Delcomm.Insert(lstObjAxLinkTest, txtCode.TextInt) == ComponentStatus.Ok)
+            if (_Delcomm.Insert(lstObjAxLinkTest, txtCode.TextInt) == ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1130,7 +1130,7 @@ namespace Acc.User
             _Delcomm.DeleteAllAnbarLinkByKala(ax);
             List<axCodeStatusKarbar> lstObjAxLinkTest = new List<axCodeStatusKarbar>();
             FetchTreeToList(treeViewCodeSelect.Nodes, lstObjAxLinkTest);
-            if (_Delcomm.InsertAnbarLinkByKala(lstObjAxLinkTest) == ComponentStatus.Ok)
+            if (_Delcomm.InsertAnbarLinkByKala(lstObjAxLinkTest) == ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1157,7 +1157,7 @@ namespace Acc.User
                 lstObjAxLinkTest.Add(ax1);
             }
             FetchTreeToList(treeViewCodeSelect.Nodes, lstObjAxLinkTest);
-            if (_Delcomm.InsertHesabStatusKarbar(lstObjAxLinkTest) == ComponentStatus.Ok)
+            if (_Delcomm.InsertHesabStatusKarbar(lstObjAxLinkTest) == ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1182,7 +1182,7 @@ namespace Acc.User
                 lstObjAxLinkTest.Add(ax1);
             }
             FetchTreeToList(treeViewCodeSelect.Nodes, lstObjAxLinkTest);
-            if (_Delcomm.InsertMarkaz1StatusKarbar(lstObjAxLinkTest) == ComponentStatus.Ok)
+            if (_Delcomm.InsertMarkaz1StatusKarbar(lstObjAxLinkTest) == ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1206,7 +1206,7 @@ namespace Acc.User
                 lstObjAxLinkTest.Add(ax1);
             }
             FetchTreeToList(treeViewCodeSelect.Nodes, lstObjAxLinkTest);
-            if (_Delcomm.InsertMarkaz2StatusKarbar(lstObjAxLinkTest) == ComponentStatus.Ok)
+            if (_Delcomm.InsertMarkaz2StatusKarbar(lstObjAxLinkTest) == ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1230,7 +1230,7 @@ namespace Acc.User
                 lstObjAxLinkTest.Add(ax1);
             }
             FetchTreeToList(treeViewCodeSelect.Nodes, lstObjAxLinkTest);
-            if (_Delcomm.InsertMarkaz3StatusKarbar(lstObjAxLinkTest) == ComponentStatus.Ok)
+            if (_Delcomm.InsertMarkaz3StatusKarbar(lstObjAxLinkTest) == ComponentStatus.OperationSuccessful)
             {
                 Close();
             }
@@ -1254,7 +1254,7 @@ namespace Acc.User
                 lstObjAxLinkTest.Add(ax1);
             }
             FetchTreeToList(treeViewCodeSelect.Nodes, lstObjAxLinkTest);
-            if (_Delcomm.InsertKalaStatusKarbar(lstObjAxLinkTest) == ComponentStatus.Ok)
+            if (_Delcomm.InsertKalaStatusKarbar(lstObjAxLinkTest) == ComponentStatus.OperationSuccessful)
             {
                 Close();
             }

@@ -146,7 +146,7 @@ namespace Acc.Warranty
             // after the report query returns Done.
             if (axFak.ID == 0)
             {
-                if (warRCp.ReportReciveServiceHead(axDs, axRF) == BLL.LIB.GeneralBLL.ComponentStatus.Done)
+                if (warRCp.ReportReciveServiceHead(axDs, axRF) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     warStfHdCP.LoadKalaGaneby(axDs, ReturnWarResciveServiceHeadUpdate);
                     Acc.ControlForm.frmReportShow frmRS = new Acc.ControlForm.frmReportShow(axDs, axRF, MdiParent, CL.General.ReportMode.WarReciveKala);
@@ -158,7 +158,7 @@ namespace Acc.Warranty
             }
             else
             {
-                if (warRCp.ReportReciveServiceReport(axDs, axRF) == BLL.LIB.GeneralBLL.ComponentStatus.Done)
+                if (warRCp.ReportReciveServiceReport(axDs, axRF) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     warStfHdCP.LoadKalaGaneby(axDs, ReturnWarResciveServiceHeadUpdate);
                     Acc.ControlForm.frmReportShow frmRS = new Acc.ControlForm.frmReportShow(axDs, axRF, MdiParent, CL.General.ReportMode.WarReciveKala);
@@ -488,7 +488,7 @@ namespace Acc.Warranty
         {
             axLinkSefareshatByReciveServiceHead axLinkFor = new axLinkSefareshatByReciveServiceHead();
             axLinkFor.FK_tbl_warReciveServiceHead = this.ReturnWarResciveServiceHeadUpdate.ID;
-            if (axLinkSefareshatByReciveServiceHeadComponent.LoadCountFormSefareshLinkedByReciveServiceHead(axLinkFor) == BLL.LIB.GeneralBLL.ComponentStatus.Done)
+            if (axLinkSefareshatByReciveServiceHeadComponent.LoadCountFormSefareshLinkedByReciveServiceHead(axLinkFor) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 if (axLinkFor.FK_tbl_frSefareshatList > 0)
                 {

@@ -74,7 +74,7 @@ namespace Anbar.Forms
 
                 IvAnbarComponent co = new IvAnbarComponent();
                
-                if (co.InsertAnbar(iv) == GeneralBLL.ComponentStatus.Success)
+                if (co.InsertAnbar(iv) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                     codeAnbar.txtCode.Focus();
@@ -191,7 +191,7 @@ namespace Anbar.Forms
         {
             IvAnbar iv = new IvAnbar();
             IvAnbarComponent co = new IvAnbarComponent();
-            if (co.NewAnbar(iv) == GeneralBLL.ComponentStatus.Success)
+            if (co.NewAnbar(iv) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // The next code is one past the value NewAnbar puts in CodeAnbar. For example, 12
                 // becomes 13.

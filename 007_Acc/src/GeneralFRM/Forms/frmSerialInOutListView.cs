@@ -85,7 +85,7 @@ namespace GeneralFRM.Forms
             // SelectedIndex is passed as the state filter as-is, so the order of the combo items
             // in the designer is part of the contract.
             if (axSerialKala.LoadSerialKalaForShowList(Data,txtSerialKala.Text, cmbSerialKalaState.SelectedIndex, this.CodeKala, this.CodeAnbar, this.DateForm)
-                == ComponentStatus.Success)
+                == ComponentStatus.OperationSuccessful)
             {
                 // Rows are cleared only on success. A failed load leaves the previous rows on
                 // screen.
@@ -222,7 +222,7 @@ namespace GeneralFRM.Forms
 
                         default:
                             IvAnbarListComponent com = new IvAnbarListComponent();
-                            if (com.DeleteSanad(BargeHavaleBargashtAzTolidForSplit) == ComponentStatus.Success)
+                            if (com.DeleteSanad(BargeHavaleBargashtAzTolidForSplit) == ComponentStatus.OperationSuccessful)
                             {
                                 // Reloading drops the removed split from the grid.
                                 this.LoadAllSerial();

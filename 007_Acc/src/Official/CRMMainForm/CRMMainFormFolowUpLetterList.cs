@@ -341,7 +341,7 @@ namespace Official.CRMMainForm
             List<OfficialLetterForShowList> _FollowUpList = new List<OfficialLetterForShowList>();
 
             // If loading fails, the grid keeps whatever it showed before.
-            if (_Component.LoadOfficialInternalLetterAllItem(_FollowUpList, selectPageForGridView1.ReturnReportFilter()) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+            if (_Component.LoadOfficialInternalLetterAllItem(_FollowUpList, selectPageForGridView1.ReturnReportFilter()) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchListToForm(_FollowUpList);
             }

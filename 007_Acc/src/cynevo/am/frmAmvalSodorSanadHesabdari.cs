@@ -483,7 +483,7 @@ namespace cynevo.am
             cynevo.controls.cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "");
             // Vouchers are built only when loading succeeds. On any other status, the controls are
             // just restored.
-            if (AmvalEstehlakComponent.LoadListForBarkenari(ListEstehlakForSodorSanad, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+            if (AmvalEstehlakComponent.LoadListForBarkenari(ListEstehlakForSodorSanad, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // The voucher is dated at the end of the range, not at each asset's own date.
                 HeadSanad.Date_Sanad = axFil.TaAmvalCartDaraei.DateSanadDasti;
@@ -631,7 +631,7 @@ namespace cynevo.am
             CL.EntityClasses.axHeaderSanad HeadSanad = new CL.EntityClasses.axHeaderSanad();
             cynevo.controls.cynevoControl.ObjectSet.LabelSet.SetLabelText(lblInform, "");
             // Only a Success status leads to building a voucher.
-            if (AmvalEstehlakComponent.LoadListForEstehlak(ListEstehlakForSodorSanad, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+            if (AmvalEstehlakComponent.LoadListForEstehlak(ListEstehlakForSodorSanad, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 HeadSanad.Date_Sanad = axFil.TaAmvalCartDaraei.DateSanadDasti;
                 HeadSanad.Date_Sanadstr = axFil.TaAmvalCartDaraei.DateSanadDasti.ToPersianDate();

@@ -57,7 +57,7 @@ namespace cynevo.bg
             budgetType.TashkisBudgetType = cmbTashkis.SelectedIndexByte;
 
             var cmp = new BLL.Budget.bgBudgetTypeComponent();
-            if (cmp.Insert(budgetType) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+            if (cmp.Insert(budgetType) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevo.controls.cynevoControl.ErorInSystem(1,"عملیات با موفقیت انجام شد");
                 txtCode.Focus();

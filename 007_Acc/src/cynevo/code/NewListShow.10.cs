@@ -302,7 +302,7 @@ namespace cynevo.code
                 axLinkCashArticleByHeaderSanad axLinkCashArticleByHeaderSanad = new axLinkCashArticleByHeaderSanad();
                 axLinkCashArticleByHeaderSanad.FK_tbl_axHeaderSanad = axHead.ID;
                 BLL.axLinkCashArticleByHeaderSanadComponent axLinkCashArticleByHeaderSanadComponent = new BLL.axLinkCashArticleByHeaderSanadComponent();
-                if (axLinkCashArticleByHeaderSanadComponent.LoadTashkisCashArticleFromIDHeaderSanad(axLinkCashArticleByHeaderSanad) == BLL.LIB.GeneralBLL.ComponentStatus.Sucsess)
+                if (axLinkCashArticleByHeaderSanadComponent.LoadTashkisCashArticleFromIDHeaderSanad(axLinkCashArticleByHeaderSanad) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     Acc.Cash.frmCashListArticle frmCashListArticle = new Acc.Cash.frmCashListArticle((StaticData.CashTashkisMode)axLinkCashArticleByHeaderSanad.Marhale);
                     frmCashListArticle.ReturnHeaderSanad = axHead.ID;
@@ -441,7 +441,7 @@ namespace cynevo.code
                 axLinkCashArticleByHeaderSanad axLinkCashArticleByHeaderSanad = new axLinkCashArticleByHeaderSanad();
                 axLinkCashArticleByHeaderSanad.FK_tbl_axHeaderSanad = axHead.ID;
                 BLL.Amval.amAmvalSodorSanadHesabdariComponent axLinkCashArticleByHeaderSanadComponent = new BLL.Amval.amAmvalSodorSanadHesabdariComponent();
-                if (axLinkCashArticleByHeaderSanadComponent.LoadCountLinkAmvalByHeaderSanad(axLinkCashArticleByHeaderSanad) == BLL.LIB.GeneralBLL.ComponentStatus.Sucsess)
+                if (axLinkCashArticleByHeaderSanadComponent.LoadCountLinkAmvalByHeaderSanad(axLinkCashArticleByHeaderSanad) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     return axLinkCashArticleByHeaderSanad.Marhale;
                 else return 0;
             }
@@ -451,7 +451,7 @@ namespace cynevo.code
                 axLinkCashArticleByHeaderSanad axLinkCashArticleByHeaderSanad = new axLinkCashArticleByHeaderSanad();
                 axLinkCashArticleByHeaderSanad.FK_tbl_axHeaderSanad = axHead.ID;
                 BLL.axLinkFishHogugByHeaderSanadComponent axLinkCashArticleByHeaderSanadComponent = new BLL.axLinkFishHogugByHeaderSanadComponent();
-                if (axLinkCashArticleByHeaderSanadComponent.LoadCountLinkFishHogugByHeaderSanad(axLinkCashArticleByHeaderSanad) == BLL.LIB.GeneralBLL.ComponentStatus.Sucsess)
+                if (axLinkCashArticleByHeaderSanadComponent.LoadCountLinkFishHogugByHeaderSanad(axLinkCashArticleByHeaderSanad) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     return axLinkCashArticleByHeaderSanad.Marhale;
                 else return 0;
 
@@ -461,7 +461,7 @@ namespace cynevo.code
                 axLinkCashArticleByHeaderSanad axLinkCashArticleByHeaderSanad = new axLinkCashArticleByHeaderSanad();
                 axLinkCashArticleByHeaderSanad.FK_tbl_axHeaderSanad = axHead.ID;
                 BLL.Anbar.IvAnbarListComponent axLinkCashArticleByHeaderSanadComponent = new BLL.Anbar.IvAnbarListComponent();
-                if (axLinkCashArticleByHeaderSanadComponent.AnbarLoadCountForSanad(axLinkCashArticleByHeaderSanad) == BLL.LIB.GeneralBLL.ComponentStatus.Sucsess)
+                if (axLinkCashArticleByHeaderSanadComponent.AnbarLoadCountForSanad(axLinkCashArticleByHeaderSanad) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     return axLinkCashArticleByHeaderSanad.Marhale;
                 else return 0;
 
@@ -490,7 +490,7 @@ namespace cynevo.code
                 axLinkCashArticleByHeaderSanad axLinkCashArticleByHeaderSanad = new axLinkCashArticleByHeaderSanad();
                 axLinkCashArticleByHeaderSanad.FK_tbl_axHeaderSanad = axHead.ID;
                 BLL.axLinkCashArticleByHeaderSanadComponent axLinkCashArticleByHeaderSanadComponent = new BLL.axLinkCashArticleByHeaderSanadComponent();
-                if (axLinkCashArticleByHeaderSanadComponent.LoadCoundRadifCheqForSanad(axLinkCashArticleByHeaderSanad) == BLL.LIB.GeneralBLL.ComponentStatus.Sucsess)
+                if (axLinkCashArticleByHeaderSanadComponent.LoadCoundRadifCheqForSanad(axLinkCashArticleByHeaderSanad) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     return axLinkCashArticleByHeaderSanad.Marhale;
                 else return 0;
 

@@ -712,7 +712,7 @@ namespace cynevo.code
         internal static void ChangeFormState(Form frmMain, CL.EntityClasses.Anbar.IvAnbarList ivAnbar)
         {
             BLL.Anbar.IvAnbarListComponent ix = new BLL.Anbar.IvAnbarListComponent();
-            if (ix.LoadIvAnbarList(ivAnbar) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+            if (ix.LoadIvAnbarList(ivAnbar) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 frmStateDataForm fl = new frmStateDataForm(ivAnbar);
                 fl.Font = frmMain.Font;

@@ -520,7 +520,7 @@ namespace cynevo.code
             {
                 string CodeRole = "";
                 IvAnbarListComponent ivAnbList = new IvAnbarListComponent();
-                if (ivAnbList.LoadIvAnbarList(ivAnbHead) == BLL.LIB.GeneralBLL.ComponentStatus.SuccessOperation)
+                if (ivAnbList.LoadIvAnbarList(ivAnbHead) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
 
 
@@ -579,10 +579,10 @@ namespace cynevo.code
                 // The article is loaded first, then its header, because the view role depends on
                 // the header's Tashkis. Unlike the header overload, no state-data check is made
                 // here.
-                if (ivArtComp.LoadIvAnbarArticle(ivArt) == BLL.LIB.GeneralBLL.ComponentStatus.SuccessOperation)
+                if (ivArtComp.LoadIvAnbarArticle(ivArt) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     IvAnbarListComponent ivAnbList = new IvAnbarListComponent();
-                    if (ivAnbList.LoadIvAnbarList(ivArt.FK_tbl_IvAnbarList) == BLL.LIB.GeneralBLL.ComponentStatus.SuccessOperation)
+                    if (ivAnbList.LoadIvAnbarList(ivArt.FK_tbl_IvAnbarList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         if (ivArt.FK_tbl_IvAnbarList.Tashkis == 1)
                         {

@@ -344,7 +344,7 @@ namespace cynevo.code
                         offIntLastBack.FK_tbl_OfficialInternaArchiveCategories = (con.Tag as OfficialInternaArchiveCategories).SN_tbl_OfficialInternaArchiveCategories;
 
                         BLL.Official.OfficialInternalLetterComponent CompOffInt = new BLL.Official.OfficialInternalLetterComponent();
-                        if (CompOffInt.MoveToArchive(offIntLastBack) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                        if (CompOffInt.MoveToArchive(offIntLastBack) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             return true;
                         }
@@ -388,7 +388,7 @@ namespace cynevo.code
                         offIntLastBack.FK_tbl_OfficialInternaArchiveCategories = (con.Tag as OfficialInternaArchiveCategories).SN_tbl_OfficialInternaArchiveCategories;
 
                         BLL.Official.OfficialInternalLetterComponent CompOffInt = new BLL.Official.OfficialInternalLetterComponent();
-                        if (CompOffInt.MoveToArchive(offIntLastBack) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                        if (CompOffInt.MoveToArchive(offIntLastBack) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             return true;
                         }
@@ -564,7 +564,7 @@ namespace cynevo.code
                     offFol.TypeFolowUp = 0;
 
                     BLL.Official.OfficialInternalLetterFollowUpComponent CompOffInternalFollow = new BLL.Official.OfficialInternalLetterFollowUpComponent();
-                    if (CompOffInternalFollow.Insert(offFol) != BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (CompOffInternalFollow.Insert(offFol) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         return false;
                     }
@@ -581,7 +581,7 @@ namespace cynevo.code
                     offFol.TypeFolowUp = 0;
 
                     BLL.Official.OfficialInternalLetterFollowUpComponent CompOffInternalFollow = new BLL.Official.OfficialInternalLetterFollowUpComponent();
-                    if (CompOffInternalFollow.Insert(offFol) != BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (CompOffInternalFollow.Insert(offFol) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         return false;
                     }
@@ -602,7 +602,7 @@ namespace cynevo.code
                     offFol.TypeFolowUp = 0;
 
                     BLL.Official.OfficialInternalLetterFollowUpComponent CompOffInternalFollow = new BLL.Official.OfficialInternalLetterFollowUpComponent();
-                    if (CompOffInternalFollow.Insert(offFol) != BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (CompOffInternalFollow.Insert(offFol) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         return false;
                     }
@@ -622,7 +622,7 @@ namespace cynevo.code
                     offFol.TypeFolowUp = 0;
 
                     BLL.Official.OfficialInternalLetterFollowUpComponent CompOffInternalFollow = new BLL.Official.OfficialInternalLetterFollowUpComponent();
-                    if (CompOffInternalFollow.Insert(offFol) != BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (CompOffInternalFollow.Insert(offFol) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         return false;
                     }
@@ -641,7 +641,7 @@ namespace cynevo.code
                     offFol.TypeFolowUp = 0;
 
                     BLL.Official.OfficialInternalLetterFollowUpComponent CompOffInternalFollow = new BLL.Official.OfficialInternalLetterFollowUpComponent();
-                    if (CompOffInternalFollow.Insert(offFol) != BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (CompOffInternalFollow.Insert(offFol) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         return false;
                     }
@@ -661,7 +661,7 @@ namespace cynevo.code
                     offFol.TypeFolowUp = 0;
 
                     BLL.Official.OfficialInternalLetterFollowUpComponent CompOffInternalFollow = new BLL.Official.OfficialInternalLetterFollowUpComponent();
-                    if (CompOffInternalFollow.Insert(offFol) != BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (CompOffInternalFollow.Insert(offFol) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         return false;
                     }
@@ -685,7 +685,7 @@ namespace cynevo.code
 
 
                     BLL.Official.OfficialInternalLetterFollowUpComponent CompOffInternalFollow = new BLL.Official.OfficialInternalLetterFollowUpComponent();
-                    if (CompOffInternalFollow.Delete(offFol) != BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (CompOffInternalFollow.Delete(offFol) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         return false;
                     }

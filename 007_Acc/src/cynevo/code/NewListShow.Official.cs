@@ -58,7 +58,7 @@ namespace cynevo.code
                    BLL.Official.OfficialLetterComponent officialLetterComponent = new BLL.Official.OfficialLetterComponent();
                     // Every later step uses SN_tbl_OfficialLetter, so the letter must be inserted
                     // first. All the links, inbox rows and payment orders are keyed on it.
-                    if (officialLetterComponent.InsertOfficialLetter(officialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.Insert_Success)
+                    if (officialLetterComponent.InsertOfficialLetter(officialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         OfficialInternalLetter officialInternalLetter =
                               SaveSentItem(officialLetter, _SenderUser, (int)OfficialLetterType.Sent, (int)OfficialCCType.Without);
@@ -372,7 +372,7 @@ namespace cynevo.code
                         officialLetter.AttachedFileCount = 0;
 
                         BLL.Official.OfficialLetterComponent officialLetterComponent = new BLL.Official.OfficialLetterComponent();
-                        if (officialLetterComponent.InsertOfficialLetter(officialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.Insert_Success)
+                        if (officialLetterComponent.InsertOfficialLetter(officialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             // The event is linked to the letter before anything else, so the link
                             // exists even if later rows fail.
@@ -491,7 +491,7 @@ namespace cynevo.code
                         officialLetter.AttachedFileCount = 0;
 
                         BLL.Official.OfficialLetterComponent officialLetterComponent = new BLL.Official.OfficialLetterComponent();
-                        if (officialLetterComponent.InsertOfficialLetter(officialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.Insert_Success)
+                        if (officialLetterComponent.InsertOfficialLetter(officialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             Official.AttacheBargeToLetter.LinkEventByLetter(officialLetter.SN_tbl_OfficialLetter, _ReturnOfficialEvent.SN_tbl_OfficialEvent);
                             // The key is saved before the sent row, exactly as in the cancel
@@ -601,7 +601,7 @@ namespace cynevo.code
                         officialLetter.AttachedFileCount = 0;
 
                         BLL.Official.OfficialLetterComponent officialLetterComponent = new BLL.Official.OfficialLetterComponent();
-                        if (officialLetterComponent.InsertOfficialLetter(officialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.Insert_Success)
+                        if (officialLetterComponent.InsertOfficialLetter(officialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             OfficialEvent officialEvent;
                             officialEvent = _ReturnOfficialEvent;
@@ -692,7 +692,7 @@ namespace cynevo.code
                         officialLetter.AttachedFileCount = 0;
 
                         BLL.Official.OfficialLetterComponent officialLetterComponent = new BLL.Official.OfficialLetterComponent();
-                        if (officialLetterComponent.InsertOfficialLetter(officialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.Insert_Success)
+                        if (officialLetterComponent.InsertOfficialLetter(officialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             Official.AttacheBargeToLetter.LinkEventByLetter(officialLetter.SN_tbl_OfficialLetter, _ReturnOfficialEvent.SN_tbl_OfficialEvent);
                             OfficialInternalLetter officialInternalLetter;

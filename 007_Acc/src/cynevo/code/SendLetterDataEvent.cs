@@ -72,7 +72,7 @@ namespace cynevo.code
                         _ReturnOfficialLetter.PrivateType = 0;
                         _ReturnOfficialLetter.AttachedFileCount = 0;
                         OfficialLetterComponent _OfficialLetterComponent = new OfficialLetterComponent();
-                        if (_OfficialLetterComponent.InsertOfficialLetter(_ReturnOfficialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.NormalAndCompleted)
+                        if (_OfficialLetterComponent.InsertOfficialLetter(_ReturnOfficialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             // These links use SN_tbl_OfficialLetter, so they can only run after a
                             // successful insert.
@@ -173,7 +173,7 @@ namespace cynevo.code
                         _ReturnOfficialLetter.PrivateType = 0;
                         _ReturnOfficialLetter.AttachedFileCount = 0;
                         OfficialLetterComponent _OfficialLetterComponent = new OfficialLetterComponent();
-                        if (_OfficialLetterComponent.InsertOfficialLetter(_ReturnOfficialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.NormalAndCompleted)
+                        if (_OfficialLetterComponent.InsertOfficialLetter(_ReturnOfficialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             // Uses the SN assigned by the insert above, so it has to stay inside
                             // this branch.

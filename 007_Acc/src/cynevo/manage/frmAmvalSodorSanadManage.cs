@@ -136,10 +136,10 @@ namespace cynevo.manage
             entityAmvalSodorSanadManage.BarKenariNumAtfSanadHesab = txtBarKenariNumAtfSanadHesab.Text;
             #endregion  6
 
-            // Only ComponentStatus.Successfull closes the form. Any other status leaves it open
+            // Only ComponentStatus.OperationSuccessful closes the form. Any other status leaves it open
             // with the user's entries intact, so they can be corrected and saved again. An
             // exception thrown by AddManageAmval is not caught in this handler.
-            if (amAmvalSodorSanadManageComponent.AddManageAmval(entityAmvalSodorSanadManage) == GeneralBLL.ComponentStatus.Successfull)
+            if (amAmvalSodorSanadManageComponent.AddManageAmval(entityAmvalSodorSanadManage) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Close();
             }

@@ -29,7 +29,7 @@ namespace cynevo.renvivex
                 clEn.RowsCount =txtRowsCount.TextInt;
                 clEn.Tozihat = txtTozihat.Text;
 
-                if (bllCo.Insert(clEn) == BLL.LIB.GeneralBLL.ComponentStatus.SuccessOperation)
+                if (bllCo.Insert(clEn) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // Old links for this code are removed before the current tree selection is
                     // written back, so unticked products drop out. An empty selection leaves the
@@ -100,7 +100,7 @@ namespace cynevo.renvivex
                     CL.EntityClasses.KharidForush.frKalaCashGoruh clEn = new CL.EntityClasses.KharidForush.frKalaCashGoruh();
                     clEn.CodeGoruh = txtCode.TextInt;
                     BLL.KharidForush.frKalaCashGoruhComponent bllCo = new BLL.KharidForush.frKalaCashGoruhComponent();
-                    if (bllCo.Delete(clEn) == BLL.LIB.GeneralBLL.ComponentStatus.SuccessOperation)
+                    if (bllCo.Delete(clEn) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         ClearScreen();
                         txtCode.Focus();
@@ -114,7 +114,7 @@ namespace cynevo.renvivex
             CL.EntityClasses.KharidForush.frKalaCashGoruh clEn = new CL.EntityClasses.KharidForush.frKalaCashGoruh();
             BLL.KharidForush.frKalaCashGoruhComponent bllCo = new BLL.KharidForush.frKalaCashGoruhComponent();
 
-            if (bllCo.NewCode(clEn) == BLL.LIB.GeneralBLL.ComponentStatus.SuccessOperation)
+            if (bllCo.NewCode(clEn) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // The suggested code is one past the value NewCode leaves in CodeGoruh; 41 gives
                 // 42. Setting it fires txtCode_TextChanged, which clears the other fields.
@@ -179,7 +179,7 @@ namespace cynevo.renvivex
             clEn.CodeGoruh = txtCode.TextInt;
             List<string> codeList = new List<string>();
             
-            if (bllCo.Load(clEn) == BLL.LIB.GeneralBLL.ComponentStatus.SuccessOperation)
+            if (bllCo.Load(clEn) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtName.Text = clEn.NameGoruh;
                 txtColumnsCount.SetTextInt(clEn.ColumnsCount);

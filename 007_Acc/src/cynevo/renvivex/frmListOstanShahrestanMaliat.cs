@@ -57,7 +57,7 @@ namespace cynevo.renvivex
             axZoneCustomers filterZones = new axZoneCustomers();
             filterZones.NameOstan = txtFilter.Text;
             // On a non-ok status the grid is shown empty.
-            if (accZones.LoadZoneCustomers(Zones, filterZones) == BLL.LIB.GeneralBLL.ComponentStatus.ok)
+            if (accZones.LoadZoneCustomers(Zones, filterZones) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (axZoneCustomers Zone in Zones)
                 {

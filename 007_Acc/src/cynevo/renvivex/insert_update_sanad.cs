@@ -68,7 +68,7 @@ namespace cynevo.renvivex
            ReturnMassege("در حال ثبت لیست سند");
            // Links to orders and invoices are written only after this insert, because they need
            // the new SN_tbl_IvAnbarList.
-           if (ivAnbListBLL.InsertIvAnbarList(ivLst) == BLL.LIB.GeneralBLL.ComponentStatus.IsOk)
+           if (ivAnbListBLL.InsertIvAnbarList(ivLst) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
            {
                //ذخیره لینک صدور فاکتور فروش به سند انبار
                //اگر لینک صدور فاکتور فروش باشد از این پارامترها استفاده می شود
@@ -88,7 +88,7 @@ namespace cynevo.renvivex
                // Rows get their discount and charge shares and the header id here, before
                // SaveArticlSanadAnbar writes them.
                FetchIdAnbarToArt(ivLst);
-               if (SaveArticlSanadAnbar(ivLst, SaveAgile) == BLL.LIB.GeneralBLL.ComponentStatus.IsOk)
+               if (SaveArticlSanadAnbar(ivLst, SaveAgile) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                {
                    // Serials and expiry dates are saved only after all rows are inserted, with the
                    // same SaveAgile filter, so unchanged rows keep what is stored.
@@ -188,7 +188,7 @@ namespace cynevo.renvivex
                ivAnbArtBBL.InsertIvAnbarArticle(ivAnbArt, ivAnbList);
 
            }//end For
-           return BLL.LIB.GeneralBLL.ComponentStatus.IsOk;
+           return BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful;
        }
 
        private void SaveDateExpireKala(CL.EntityClasses.Anbar.IvAnbarList ivAnbList, bool SaveAgile)
@@ -290,7 +290,7 @@ namespace cynevo.renvivex
                BLL.Anbar.IvAnbarTypeComponent.LoadAnbarTypeOnlyForSaveSanad(iAL);
 
                if (BLL.Anbar.IvAnbarListComponent.InsertSanadBargashtTolidMoghabel(iAL)
-                   == BLL.LIB.GeneralBLL.ComponentStatus.IsOk)
+                   == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                {
                    // The counterpart id is stored back on the source list so later saves reuse it.
                    ivLst.FK_tbl_AnbarListMoghabel = iAL.SN_tbl_IvAnbarList;
@@ -383,7 +383,7 @@ namespace cynevo.renvivex
                BLL.Anbar.IvAnbarTypeComponent.LoadAnbarTypeOnlyForSaveSanad(iAL);
 
                if (BLL.Anbar.IvAnbarListComponent.InsertSanadTolidMoghabel(iAL)
-                   == BLL.LIB.GeneralBLL.ComponentStatus.IsOk)
+                   == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                {
                    ivLst.FK_tbl_AnbarListMoghabel = iAL.SN_tbl_IvAnbarList;
                    int i = 1;
@@ -460,7 +460,7 @@ namespace cynevo.renvivex
                iAL.FK_tbl_IvAnbarType.Tashkis = 1;
                iAL.AnbarListBargeMoghabelData = ivLst.AnbarListBargeMoghabelData;
                BLL.Anbar.IvAnbarTypeComponent.LoadAnbarTypeOnlyForSaveSanad(iAL);
-               if (BLL.Anbar.IvAnbarListComponent.InsertSanadGabegaeiMoghabel(iAL) == BLL.LIB.GeneralBLL.ComponentStatus.IsOk)
+               if (BLL.Anbar.IvAnbarListComponent.InsertSanadGabegaeiMoghabel(iAL) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                {
                    ivLst.FK_tbl_AnbarListMoghabel = iAL.SN_tbl_IvAnbarList;
                    int i = 1;

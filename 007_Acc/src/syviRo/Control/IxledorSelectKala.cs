@@ -93,7 +93,7 @@ namespace syviRo.Control
             List<CL.EntityClasses.KharidForush.frKalaCashGoruh> _listab = new List<CL.EntityClasses.KharidForush.frKalaCashGoruh>();
             BLL.KharidForush.frKalaCashGoruhComponent tt = new BLL.KharidForush.frKalaCashGoruhComponent();
             // When loading fails or returns no groups, the grid is left as it was.
-            if (tt.Load(_listab, new CL.EntityClasses.KharidForush.frKalaCashGoruh()) == BLL.LIB.GeneralBLL.ComponentStatus.Ok && (_listab.Count > 0))
+            if (tt.Load(_listab, new CL.EntityClasses.KharidForush.frKalaCashGoruh()) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful && (_listab.Count > 0))
             {
                 // Groups go four per row. Example: 10 groups give ceil(10 / 4.0) = 3 rows, each
                 // (124 - 4) / 3 = 40 px on a 124 px grid. The Count > 0 test keeps the divisor

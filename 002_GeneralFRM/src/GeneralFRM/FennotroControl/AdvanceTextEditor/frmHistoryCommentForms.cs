@@ -43,7 +43,7 @@ namespace GeneralFRM.FennotroControl.AdvanceTextEditor
 
             axHistoryCommentFormsComponent axHistoryCommentFormsComponentIfno = new axHistoryCommentFormsComponent();
             if (axHistoryCommentFormsComponentIfno.Insert(axHistoryCommentFormsInfo) ==
-                BLL.LIB.GeneralBLL.ComponentStatus.OK)
+                BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtCodeHistoryCommentForms.Focus();
             }
@@ -83,7 +83,7 @@ namespace GeneralFRM.FennotroControl.AdvanceTextEditor
             // code box.
             axHistoryCommentFormsInfo.HistoryCommentFormsType = _ReturnHistoryCommentFormsType;
             if (axHistoryCommentFormsComponentIfno.New(axHistoryCommentFormsInfo) ==
-                BLL.LIB.GeneralBLL.ComponentStatus.OK)
+                BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtCodeHistoryCommentForms.SetTextInt(axHistoryCommentFormsInfo.CodeHistoryCommentForms);
                 txtHistoryCommentFormOnvan.Focus();
@@ -105,7 +105,7 @@ namespace GeneralFRM.FennotroControl.AdvanceTextEditor
 
             axHistoryCommentFormsComponent axHistoryCommentFormsComponentIfno = new axHistoryCommentFormsComponent();
             if (axHistoryCommentFormsComponentIfno.Delete(axHistoryCommentFormsInfo) ==
-                BLL.LIB.GeneralBLL.ComponentStatus.OK)
+                BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevoControl.ErorInSystem(1, "عملیات حذف با موفقیت انجام شد");
                 CleareScreen();

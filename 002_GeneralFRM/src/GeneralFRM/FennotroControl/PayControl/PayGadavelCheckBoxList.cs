@@ -50,7 +50,7 @@ namespace GeneralFRM.FennotroControl.PayControl
                 BLL.Pay.pyGadavelComponent compGadavel = new BLL.Pay.pyGadavelComponent();
                 // The tree is cleared and refilled only on success; on any other status the old
                 // nodes stay.
-                if (compGadavel.LoadGadavel(lGadavel, paramGadavel, _CurrentGadavelControlDataBase) == BLL.LIB.GeneralBLL.ComponentStatus.Sucsess)
+                if (compGadavel.LoadGadavel(lGadavel, paramGadavel, _CurrentGadavelControlDataBase) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     treeViewGadavel.Nodes.Clear();
                     foreach (CL.EntityClasses.Pay.pyGadavel item in lGadavel)

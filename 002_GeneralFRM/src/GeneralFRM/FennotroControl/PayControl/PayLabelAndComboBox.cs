@@ -209,7 +209,7 @@ namespace GeneralFRM.FennotroControl.PayControl
                     pyGadavelComponent _pyGadavelComponent = new pyGadavelComponent();
                     // Items are replaced only when the load reports OK. On any other status the
                     // previous items remain.
-                    if (_pyGadavelComponent.LoadGadavel(_pyGadavels, pyGadavel, _CurrentGadavelControlDataBase) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+                    if (_pyGadavelComponent.LoadGadavel(_pyGadavels, pyGadavel, _CurrentGadavelControlDataBase) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         cmbValue.Items.Clear();
                         foreach (pyGadavel _pyGadavel in _pyGadavels)

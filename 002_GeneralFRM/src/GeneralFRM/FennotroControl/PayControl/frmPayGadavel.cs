@@ -102,7 +102,7 @@ namespace GeneralFRM.FennotroControl.PayControl
 				BLL.Pay.pyGadavelComponent pyGadavelC = new BLL.Pay.pyGadavelComponent();
                 // On success, focus and select the code again so the next code can be typed
                 // straight over it; on failure the form is left as it was.
-                if (pyGadavelC.InsertGadavel(CG, _CurrentGadavelControlDataBase) == BLL.LIB.GeneralBLL.ComponentStatus.BSOK)
+                if (pyGadavelC.InsertGadavel(CG, _CurrentGadavelControlDataBase) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
 				{
 					this.txtCode.Focus();
 					this.txtCode.SelectAll();
@@ -144,7 +144,7 @@ namespace GeneralFRM.FennotroControl.PayControl
 					CG.CodeGadavel			=	this.txtCode.TextInt;
 					CG.GadavelType			=	this._GadvalType;
 					BLL.Pay.pyGadavelComponent pyGadavelC = new BLL.Pay.pyGadavelComponent();
-                    if (pyGadavelC.DeleteGadavel(CG, _CurrentGadavelControlDataBase) == BLL.LIB.GeneralBLL.ComponentStatus.BSOK)
+                    if (pyGadavelC.DeleteGadavel(CG, _CurrentGadavelControlDataBase) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
 					{
 						// Reruns the lookup for the same code after a delete.
 						txtCode_TextChanged(null, null);
@@ -158,7 +158,7 @@ namespace GeneralFRM.FennotroControl.PayControl
 			pyGadavel CG			=	new pyGadavel();
 			CG.GadavelType			=	this._GadvalType;
 			BLL.Pay.pyGadavelComponent pyGadavelC = new BLL.Pay.pyGadavelComponent();
-            if (pyGadavelC.NewCodeGadval(CG, _CurrentGadavelControlDataBase) == BLL.LIB.GeneralBLL.ComponentStatus.BSOK)
+            if (pyGadavelC.NewCodeGadval(CG, _CurrentGadavelControlDataBase) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
 			{
 				// The returned code plus one is offered as the next one, so a returned 12 shows
 				// 13.
@@ -175,7 +175,7 @@ namespace GeneralFRM.FennotroControl.PayControl
 			BLL.Pay.pyGadavelComponent pyGadavelC = new BLL.Pay.pyGadavelComponent();
             // This runs on every change to the code box. Fields are overwritten only when an entry
             // is found, so with no match the previous values stay on screen.
-            if (pyGadavelC.LoadGadavelFromCodeAndType(CG, _CurrentGadavelControlDataBase) == BLL.LIB.GeneralBLL.ComponentStatus.BSOK)
+            if (pyGadavelC.LoadGadavelFromCodeAndType(CG, _CurrentGadavelControlDataBase) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
 			{
 				txtSharh.Text		=	CG.SharhGadavel;
                 this.txtGadavelCodeHesab.TextString     = CG.GadavelCodeHesab;

@@ -59,7 +59,7 @@ namespace cynevo.controls.Control
             {
                 // The in-memory list changes only after the delete returns AllOk. On any other
                 // status the dialog stays open and the list is unchanged.
-                if (axControlValueCheckComponent.Delete(_NameControlValueCheck) == BLL.LIB.GeneralBLL.ComponentStatus.AllOk)
+                if (axControlValueCheckComponent.Delete(_NameControlValueCheck) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     axControlValueCheck tmpItem = Setup.CynevoSettingItem.ReturnControlValueCheck.FirstOrDefault(i => i.NameControlValueCheck == _NameControlValueCheck);
                     if (tmpItem != null)
@@ -77,7 +77,7 @@ namespace cynevo.controls.Control
                 {
                     tmpControlValueCheck.NameControlValueCheck = _NameControlValueCheck;
                     tmpControlValueCheck.TypeControlValueCheck = cmbValueCheck.SelectedIndexByte;
-                    if (axControlValueCheckComponent.Insert(tmpControlValueCheck) == BLL.LIB.GeneralBLL.ComponentStatus.AllOk)
+                    if (axControlValueCheckComponent.Insert(tmpControlValueCheck) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         this.Close();
                         this.DialogResult = DialogResult.OK;
@@ -90,7 +90,7 @@ namespace cynevo.controls.Control
                     tmpControlValueCheck = new axControlValueCheck();
                     tmpControlValueCheck.NameControlValueCheck = _NameControlValueCheck;
                     tmpControlValueCheck.TypeControlValueCheck = cmbValueCheck.SelectedIndexByte;
-                    if (axControlValueCheckComponent.Insert(tmpControlValueCheck) == BLL.LIB.GeneralBLL.ComponentStatus.AllOk)
+                    if (axControlValueCheckComponent.Insert(tmpControlValueCheck) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         Setup.CynevoSettingItem.ReturnControlValueCheck.Add(tmpControlValueCheck);
                         this.Close();

@@ -156,7 +156,7 @@ namespace cynevo.controls.PayControl
             // This keeps the naming row but stores an empty caption through InsertNaming.
             // Reopening the dialog then takes the empty-caption branch and shows btnInsert.
             this._ReturnNaming.NameForm = "";
-            if (component.InsertNaming(this._ReturnNaming, this._CurrentNamingControlDataBase) == GeneralBLL.ComponentStatus.OK)
+            if (component.InsertNaming(this._ReturnNaming, this._CurrentNamingControlDataBase) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 base.Close();
                 base.DialogResult = DialogResult.OK;
@@ -168,7 +168,7 @@ namespace cynevo.controls.PayControl
             pyNamingComponent component = new pyNamingComponent();
             // This removes the naming row itself. The local copy is reset to match only when the
             // delete reports OK, otherwise the dialog stays open unchanged.
-            if (component.DeleteNaming(this._ReturnNaming, this._CurrentNamingControlDataBase) == GeneralBLL.ComponentStatus.OK)
+            if (component.DeleteNaming(this._ReturnNaming, this._CurrentNamingControlDataBase) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 this._ReturnNaming.NameForm = "";
                 this._ReturnNaming.SN_tbl_pyNaming = 0;
@@ -210,7 +210,7 @@ namespace cynevo.controls.PayControl
                     // again.
                     if (this._ReturnNaming.NameForm == "@")
                     {
-                        if (component.DeleteNaming(this._ReturnNaming, this._CurrentNamingControlDataBase) == GeneralBLL.ComponentStatus.OK)
+                        if (component.DeleteNaming(this._ReturnNaming, this._CurrentNamingControlDataBase) == GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             this._ReturnNaming.NameForm = "";
                             this._ReturnNaming.SN_tbl_pyNaming = 0;
@@ -226,7 +226,7 @@ namespace cynevo.controls.PayControl
                         {
                             this._ReturnNaming.NameForm = this._ReturnNaming.NameForm + " :";
                         }
-                        if (component.InsertNaming(this._ReturnNaming, this._CurrentNamingControlDataBase) == GeneralBLL.ComponentStatus.OK)
+                        if (component.InsertNaming(this._ReturnNaming, this._CurrentNamingControlDataBase) == GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             base.Close();
                             base.DialogResult = DialogResult.OK;

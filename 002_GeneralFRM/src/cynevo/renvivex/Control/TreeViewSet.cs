@@ -899,7 +899,7 @@ namespace cynevo.renvivex.Control
             _ReturnTreeViewForAddNode.Nodes.Clear();
             List<CL.EntityClasses.CodesShowOnTreeView> lsAXHesAndMarkz = new List<CL.EntityClasses.CodesShowOnTreeView>();
             axCodingComponent comCoding = new axCodingComponent();
-            if (comCoding.LoadHesabAndMarakez(lsAXHesAndMarkz, _ByLinkMarakez) == BLL.LIB.GeneralBLL.ComponentStatus.successful)
+            if (comCoding.LoadHesabAndMarakez(lsAXHesAndMarkz, _ByLinkMarakez) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.CodesShowOnTreeView axHes in lsAXHesAndMarkz)
                 {
@@ -978,7 +978,7 @@ namespace cynevo.renvivex.Control
             _ReturnTreeViewForAddNode.Nodes.Clear();
             List<CL.EntityClasses.CodesShowOnTreeView> lsAXHesAndMarkz = new List<CL.EntityClasses.CodesShowOnTreeView>();
             axCodingComponent comCoding = new axCodingComponent();
-            if (comCoding.LoadHesabOnly(lsAXHesAndMarkz, _FK_tbl_IvAnbarType) == BLL.LIB.GeneralBLL.ComponentStatus.successful)
+            if (comCoding.LoadHesabOnly(lsAXHesAndMarkz, _FK_tbl_IvAnbarType) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.CodesShowOnTreeView axHes in lsAXHesAndMarkz)
                 {
@@ -1682,7 +1682,7 @@ namespace cynevo.renvivex.Control
             _ReturnTreeViewForAddNode.Nodes.Clear();
             List<CL.EntityClasses.CodesShowOnTreeView> lsAXKala = new List<CL.EntityClasses.CodesShowOnTreeView>();
             axKalahaComponent comKala = new axKalahaComponent();
-            if (comKala.LoadAllKalaForDerakhti(lsAXKala, _CodeAnbarLinkedKala, _CodeCustomerForOnlyLinKala) == BLL.LIB.GeneralBLL.ComponentStatus.successful)
+            if (comKala.LoadAllKalaForDerakhti(lsAXKala, _CodeAnbarLinkedKala, _CodeCustomerForOnlyLinKala) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.CodesShowOnTreeView axKa in lsAXKala)
                 {
@@ -3260,7 +3260,7 @@ namespace cynevo.renvivex.Control
             _ReturnTreeViewForAddNode.Nodes.Clear();
             List<CL.EntityClasses.CodesShowOnTreeView> lsAXMarkz1 = new List<CL.EntityClasses.CodesShowOnTreeView>();
             axMarkaz1Component comMu = new axMarkaz1Component();
-            if (comMu.LoadAllMarakez1(lsAXMarkz1) == BLL.LIB.GeneralBLL.ComponentStatus.successful)
+            if (comMu.LoadAllMarakez1(lsAXMarkz1) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.CodesShowOnTreeView axMrz1 in lsAXMarkz1)
                 {
@@ -3304,7 +3304,7 @@ namespace cynevo.renvivex.Control
             _ReturnTreeViewForAddNode.Nodes.Clear();
             List<CL.EntityClasses.CodesShowOnTreeView> lsAXMarkz2 = new List<CL.EntityClasses.CodesShowOnTreeView>();
             axMarkaz2Component comMu = new axMarkaz2Component();
-            if (comMu.LoadAllMarakez2(lsAXMarkz2) == BLL.LIB.GeneralBLL.ComponentStatus.successful)
+            if (comMu.LoadAllMarakez2(lsAXMarkz2) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.CodesShowOnTreeView axMrz2 in lsAXMarkz2)
                 {
@@ -3346,7 +3346,7 @@ namespace cynevo.renvivex.Control
             _ReturnTreeViewForAddNode.Nodes.Clear();
             List<CL.EntityClasses.CodesShowOnTreeView> lsAXMarkz3 = new List<CL.EntityClasses.CodesShowOnTreeView>();
             axMarkaz3Component comMu = new axMarkaz3Component();
-            if (comMu.LoadAllMarakez3(lsAXMarkz3) == BLL.LIB.GeneralBLL.ComponentStatus.successful)
+            if (comMu.LoadAllMarakez3(lsAXMarkz3) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.CodesShowOnTreeView axMrz3 in lsAXMarkz3)
                 {

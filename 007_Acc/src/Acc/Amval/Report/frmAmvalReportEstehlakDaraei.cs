@@ -99,7 +99,7 @@ namespace Acc.Amval.Report
                 FetchReportFilter(fil);
                 var axAmDataSets = new cynevo.DataSet.AmvalDataSet();
                 var lc = cmp.LoadReportAmvalEstehlakDaraei(axAmDataSets, fil);
-                if (lc == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+                if (lc == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     if (axAmDataSets.ReportAmvalEstehlakDaraei.Count > 0)
                     {

@@ -93,7 +93,7 @@ namespace Acc.Anbar.AnbarTolid
                 IvAnbarTolidArticleComponent tbOBP = new IvAnbarTolidArticleComponent();
                 // Rows are shown only if loading them succeeded; the footer totals are computed
                 // either way, giving zeros for an empty grid.
-                if (tbOBP.LoadTolidArticle(_ReturnIvAnbarTolidList) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                if (tbOBP.LoadTolidArticle(_ReturnIvAnbarTolidList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     FetchArtToGrid();
                 }
@@ -630,7 +630,7 @@ namespace Acc.Anbar.AnbarTolid
             if (btnSave.CheckRoleClick && CheackChangeForm() && CheckParametrs())
             {
                 IvAnbarTolidListComponent ivtolOp = new IvAnbarTolidListComponent();
-                if (ivtolOp.InsertTolidList(_ReturnIvAnbarTolidList) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                if (ivtolOp.InsertTolidList(_ReturnIvAnbarTolidList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     IvAnbarTolidArticleComponent ivTartOp = new IvAnbarTolidArticleComponent();
                     // The stored rows are replaced as a whole: old rows are deleted and the
@@ -643,7 +643,7 @@ namespace Acc.Anbar.AnbarTolid
                     {
                         art.FK_tbl_IvAnbarTolidList.SN_tbl_IvAnbarTolidList = _ReturnIvAnbarTolidList.SN_tbl_IvAnbarTolidList;
                     }
-                    if (ivTartOp.InsertTolidArticle(_ReturnIvAnbarTolidList.LIstAnbarTolidArticle) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (ivTartOp.InsertTolidArticle(_ReturnIvAnbarTolidList.LIstAnbarTolidArticle) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         txtDate.Focus();
                         // The baseline and the Update mode are refreshed only when both header and

@@ -62,7 +62,7 @@ namespace Acc.Anbar.AnbarTolid
                     IvAnbarTolidList ivTolList = this.GridView.CurrentRow.Tag as IvAnbarTolidList;
                     IvAnbarTolidListComponent ivAnTolComp = new IvAnbarTolidListComponent();
                     // The list is reloaded only when the delete succeeds.
-                    if (ivAnTolComp.DeleteIvTolidList(ivTolList) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (ivAnTolComp.DeleteIvTolidList(ivTolList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         this.LoadList();
                         cynevoControl.ErorInSystem(1, "عملیات حذف با موفقیت انجام شد");
@@ -110,7 +110,7 @@ namespace Acc.Anbar.AnbarTolid
             IvAnbarTolidList ivTolList = new IvAnbarTolidList();
             List<IvAnbarTolidList> ivTolListLst = new List<IvAnbarTolidList>();
             IvAnbarTolidListComponent ivTolListComp = new IvAnbarTolidListComponent();
-            if (ivTolListComp.LoadIvTolidList(ivTolListLst, ivTolList) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+            if (ivTolListComp.LoadIvTolidList(ivTolListLst, ivTolList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (IvAnbarTolidList item in ivTolListLst)
                 {

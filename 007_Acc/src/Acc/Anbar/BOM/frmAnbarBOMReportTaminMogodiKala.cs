@@ -133,7 +133,7 @@ namespace Acc.Anbar.BOM
             List<IvAnbar> lst = new List<IvAnbar>();
             IvAnbarBOMReportTaminMogodiKalaComponent _BOMGardeshComponent = new IvAnbarBOMReportTaminMogodiKalaComponent();
             axReportFilterNew _filter = FetchReportFilter(ivAnb);
-            if (_BOMGardeshComponent.LoadListAnbarHasGardesh(lst, _filter) == GeneralBLL.ComponentStatus.OK)
+            if (_BOMGardeshComponent.LoadListAnbarHasGardesh(lst, _filter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (TreeNode node in treeViewAnbar.Nodes)
                 {
@@ -196,7 +196,7 @@ namespace Acc.Anbar.BOM
             List<IvAnbarReportMororClass> lst = new List<IvAnbarReportMororClass>();
             IvAnbarBOMReportTaminMogodiKalaComponent _BOMGardeshComponent = new IvAnbarBOMReportTaminMogodiKalaComponent();
             axReportFilterNew _filter = FetchReportFilter(ivAnb);
-            if (_BOMGardeshComponent.LoadReportAnbarMogodi(lst, _filter) == GeneralBLL.ComponentStatus.OK)
+            if (_BOMGardeshComponent.LoadReportAnbarMogodi(lst, _filter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (IvAnbarReportMororClass sh in lst)
                 {

@@ -78,7 +78,7 @@ namespace Acc.Anbar.ControlAnbar
                 IvAnbarBOMListComponent ivAnbarBOMList = new IvAnbarBOMListComponent();
                 // Rows are added only when loading returns None. Any other status leaves the grid
                 // empty.
-                if (ivAnbarBOMList.LoadIvBOMList(IvBOMList, IvAnbarBOMListSearch) == GeneralBLL.ComponentStatus.None)
+                if (ivAnbarBOMList.LoadIvBOMList(IvBOMList, IvAnbarBOMListSearch) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     foreach (IvAnbarBOMList IvBOMListItem in IvBOMList)
                     {

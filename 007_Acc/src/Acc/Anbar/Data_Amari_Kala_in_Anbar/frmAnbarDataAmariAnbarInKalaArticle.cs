@@ -485,10 +485,10 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
                 IvAnbarDataAmariKalaInAnbarComponent IvAnbarDataAmariKalaInAnbarCom = new IvAnbarDataAmariKalaInAnbarComponent();
                 // Saving replaces rather than merges: every stored row for the item is deleted,
                 // then the whole list is inserted. Insert is tried only when Delete returns OK.
-                if (IvAnbarDataAmariKalaInAnbarCom.Delete(_ReturnKala) == ComponentStatus.OK)
+                if (IvAnbarDataAmariKalaInAnbarCom.Delete(_ReturnKala) == ComponentStatus.OperationSuccessful)
                 {
 
-                    if (IvAnbarDataAmariKalaInAnbarCom.Insert(_ReturnListDataAmariKalaInAnbar) == ComponentStatus.OK)
+                    if (IvAnbarDataAmariKalaInAnbarCom.Insert(_ReturnListDataAmariKalaInAnbar) == ComponentStatus.OperationSuccessful)
                     {
 
                         // The snapshot is reset to the saved values before Close, so the

@@ -418,9 +418,9 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
                 IvAnbarDataAmariKalaInAnbarComponent _Component = new IvAnbarDataAmariKalaInAnbarComponent();
                 // The store's records are replaced as a whole: all are deleted, then the current
                 // list is inserted. Insert runs only when Delete returns Ok.
-                if (_Component.Delete(_ReturnAnbar) == GeneralBLL.ComponentStatus.Ok)
+                if (_Component.Delete(_ReturnAnbar) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
-                    if (_Component.Insert(_ReturnListDataAmariKalaInAnbar) == GeneralBLL.ComponentStatus.Ok)
+                    if (_Component.Insert(_ReturnListDataAmariKalaInAnbar) == GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         // The baseline is refreshed before Close so the FormClosing check finds no
                         // change and does not ask to save again.

@@ -92,7 +92,7 @@ namespace Acc.Anbar.DateExpireKala {
 
             // SelectedIndex is the filter: 0 lists dates in stock and 1 lists all dates, following
             // the combo's item order.
-            if (comp.LoadDateExpireKalaForShowList(_ReturnIvAnbarList, _ReturnIvAnbarArticle, _Lst, cmbState.SelectedIndex, _ReturnListDateExpireUsedInForm) == GeneralBLL.ComponentStatus.OK) {
+            if (comp.LoadDateExpireKalaForShowList(_ReturnIvAnbarList, _ReturnIvAnbarArticle, _Lst, cmbState.SelectedIndex, _ReturnListDateExpireUsedInForm) == GeneralBLL.ComponentStatus.OperationSuccessful) {
                 FetchDataToList(_Lst);
             }
 

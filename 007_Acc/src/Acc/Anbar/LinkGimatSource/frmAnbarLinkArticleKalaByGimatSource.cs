@@ -90,7 +90,7 @@ namespace Acc.Anbar.LinkGimatSource
                 _ReturnIvAnbarArticleForLink.FK_tbl_IvAnbarArticleGimatSource
              = (dgvList.CurrentRow.Tag as IvAnbarArticle).SN_tbl_IvAnbarArticle;
                 IvAnbarArticleComponent ivanbArtComp = new IvAnbarArticleComponent();
-                if (ivanbArtComp.UpdateIvAnbarArticleGimatSource(_ReturnIvAnbarArticleForLink) == GeneralBLL.ComponentStatus.Successfully)
+                if (ivanbArtComp.UpdateIvAnbarArticleGimatSource(_ReturnIvAnbarArticleForLink) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     Close();
                     this.DialogResult = DialogResult.OK;

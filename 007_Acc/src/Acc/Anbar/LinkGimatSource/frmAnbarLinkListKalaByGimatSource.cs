@@ -316,7 +316,7 @@ namespace Acc.Anbar.LinkGimatSource
             // showing stale rows.
             dgvList.ClearRows(true);
             if (ivCmp.LoadIvAnbarListForGimatSourceLink(_lstForShow, _azReportFilterNew) ==
-                BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchListAnbarListToGridView(_lstForShow);
             }

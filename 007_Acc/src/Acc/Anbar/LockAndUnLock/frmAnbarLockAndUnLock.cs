@@ -44,7 +44,7 @@ namespace Acc.Anbar.LockAndUnLock
             // ReportLevel is read after the call, so the count in the success message is whatever
             // the component leaves there. On failure only a generic message appears and the form
             // stays open.
-            if (comp.FetchLockAndUnLockBargeAnbar(axFil).Equals(BLL.LIB.GeneralBLL.ComponentStatus.Succeed))
+            if (comp.FetchLockAndUnLockBargeAnbar(axFil).Equals(BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful))
             {
                 // A state other than these two shows no message and leaves the form open.
                 switch (_CurrentAnbarLockAndUnLockFormState) {

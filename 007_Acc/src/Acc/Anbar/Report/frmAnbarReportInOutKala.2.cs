@@ -31,7 +31,7 @@ namespace Acc.Anbar.Report
             if (_CurrentAnbarReportInOutKala == AnbarReportInOutKala.BeTafkikCode)
             {
                 IvDataSet DataSet = new IvDataSet();
-                if (AnbarReportComponent.LoadReportInOutBeTafkikKala(DataSet, axFilters) == BLL.LIB.GeneralBLL.ComponentStatus.Suceed)
+                if (AnbarReportComponent.LoadReportInOutBeTafkikKala(DataSet, axFilters) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     if (DataSet.AnbarReportKardeks.Count > 0)
                     {
@@ -64,7 +64,7 @@ namespace Acc.Anbar.Report
             else if (_CurrentAnbarReportInOutKala == AnbarReportInOutKala.BeTafkikGardesh)
             {
                 IvDataSet DataSet = new IvDataSet();
-                if (AnbarReportComponent.LoadReportRizGardeshKala(DataSet, axFilters) == BLL.LIB.GeneralBLL.ComponentStatus.Suceed)
+                if (AnbarReportComponent.LoadReportRizGardeshKala(DataSet, axFilters) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
 
                     if (DataSet.AnbarReportRizGardesh.Count > 0)
@@ -101,7 +101,7 @@ namespace Acc.Anbar.Report
                 axFilters.OrderReport = ReturnTypeCode(cmbTarkibOfoghi.SelectedIndex);
                 axFilters.OrderTypeReport = ReturnTypeCode(cmbTarkibAmodi.SelectedIndex);
 
-                if (AnbarReportComponent.LoadReportMororAnbar(ListReportMororKala, axFilters) == BLL.LIB.GeneralBLL.ComponentStatus.Suceed)
+                if (AnbarReportComponent.LoadReportMororAnbar(ListReportMororKala, axFilters) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     if (ListReportMororKala.Count > 0)
                     {
@@ -124,7 +124,7 @@ namespace Acc.Anbar.Report
             else if (_CurrentAnbarReportInOutKala == AnbarReportInOutKala.SerialKalaReport)
             {
                 IvDataSet DataSet = new IvDataSet();
-                if (AnbarReportComponent.LoadReportSerialKala(DataSet, axFilters) == BLL.LIB.GeneralBLL.ComponentStatus.Suceed)
+                if (AnbarReportComponent.LoadReportSerialKala(DataSet, axFilters) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
 
                     // Emptiness for the serial report is judged on the AnbarReportRizGardesh

@@ -117,7 +117,7 @@ namespace Acc.Anbar.Report
             BLL.Anbar.IvAnbarReportInactiveObjectComponent BLReport = new BLL.Anbar.IvAnbarReportInactiveObjectComponent();
             cynevo.DataSet.IvDataSet DsResult = new cynevo.DataSet.IvDataSet();
             // On any status other than Successfull, no viewer opens.
-            if (BLReport.LoadReportInactiveKala(DsResult, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+            if (BLReport.LoadReportInactiveKala(DsResult, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Acc.ControlForm.frmReportShow FrmshowReport = new Acc.ControlForm.frmReportShow(DsResult, axFil, this.MdiParent, CL.General.ReportMode.Anbar_inActiveObject);
             }
@@ -131,7 +131,7 @@ namespace Acc.Anbar.Report
 
             BLL.Anbar.IvAnbarReportInactiveObjectComponent BLReport = new BLL.Anbar.IvAnbarReportInactiveObjectComponent();
             cynevo.DataSet.IvDataSet DsResult = new cynevo.DataSet.IvDataSet();
-            if (BLReport.LoadReportInactiveAnbar(DsResult, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+            if (BLReport.LoadReportInactiveAnbar(DsResult, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Acc.ControlForm.frmReportShow FrmshowReport = new Acc.ControlForm.frmReportShow(DsResult, axFil, this.MdiParent, CL.General.ReportMode.Anbar_inActiveObject);
             }
@@ -145,7 +145,7 @@ namespace Acc.Anbar.Report
 
             BLL.Anbar.IvAnbarReportInactiveObjectComponent BLReport = new BLL.Anbar.IvAnbarReportInactiveObjectComponent();
             cynevo.DataSet.IvDataSet DsResult = new cynevo.DataSet.IvDataSet();
-            if (BLReport.LoadReportInactiveAnbarType(DsResult, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+            if (BLReport.LoadReportInactiveAnbarType(DsResult, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Acc.ControlForm.frmReportShow FrmshowReport = new Acc.ControlForm.frmReportShow(DsResult, axFil, this.MdiParent, CL.General.ReportMode.Anbar_inActiveObject);
             }
@@ -159,7 +159,7 @@ namespace Acc.Anbar.Report
 
             BLL.Anbar.IvAnbarReportInactiveObjectComponent BLReport = new BLL.Anbar.IvAnbarReportInactiveObjectComponent();
             cynevo.DataSet.IvDataSet DsResult = new cynevo.DataSet.IvDataSet();
-            if (BLReport.LoadReportInactiveGoruh1(DsResult, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+            if (BLReport.LoadReportInactiveGoruh1(DsResult, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Acc.ControlForm.frmReportShow FrmshowReport = new Acc.ControlForm.frmReportShow(DsResult, axFil, this.MdiParent, CL.General.ReportMode.Anbar_inActiveObject);
             }
@@ -173,7 +173,7 @@ namespace Acc.Anbar.Report
 
             BLL.Anbar.IvAnbarReportInactiveObjectComponent BLReport = new BLL.Anbar.IvAnbarReportInactiveObjectComponent();
             cynevo.DataSet.IvDataSet DsResult = new cynevo.DataSet.IvDataSet();
-            if (BLReport.LoadReportInactiveGoruh2(DsResult, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+            if (BLReport.LoadReportInactiveGoruh2(DsResult, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Acc.ControlForm.frmReportShow FrmshowReport = new Acc.ControlForm.frmReportShow(DsResult, axFil, this.MdiParent, CL.General.ReportMode.Anbar_inActiveObject);
             }
@@ -187,7 +187,7 @@ namespace Acc.Anbar.Report
 
             BLL.Anbar.IvAnbarReportInactiveObjectComponent BLReport = new BLL.Anbar.IvAnbarReportInactiveObjectComponent();
             cynevo.DataSet.IvDataSet DsResult = new cynevo.DataSet.IvDataSet();
-            if (BLReport.LoadReportInactiveGoruh3(DsResult, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+            if (BLReport.LoadReportInactiveGoruh3(DsResult, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Acc.ControlForm.frmReportShow FrmshowReport = new Acc.ControlForm.frmReportShow(DsResult, axFil, this.MdiParent, CL.General.ReportMode.Anbar_inActiveObject);
             }
@@ -200,7 +200,7 @@ namespace Acc.Anbar.Report
 
             BLL.Anbar.IvAnbarReportInactiveObjectComponent BLReport = new BLL.Anbar.IvAnbarReportInactiveObjectComponent();
             cynevo.DataSet.IvDataSet DsResult = new cynevo.DataSet.IvDataSet();
-            if (BLReport.LoadReportInactiveGoruh4(DsResult, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+            if (BLReport.LoadReportInactiveGoruh4(DsResult, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 Acc.ControlForm.frmReportShow FrmshowReport = new Acc.ControlForm.frmReportShow(DsResult, axFil, this.MdiParent, CL.General.ReportMode.Anbar_inActiveObject);
             }

@@ -518,7 +518,7 @@ namespace Acc.Anbar.Report
                     {
                         // The status is checked before the row count. A loader failure reports a
                         // system error even if it left rows in the dataset.
-                        if (blx.LoadReportKardeksKala(ds, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                        if (blx.LoadReportKardeksKala(ds, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             // KardeksKala, MogodiAvalDore, MogodiPayanDore and AmariMogodiKala all
                             // fill AnbarReportKardeks. Only RizGardeshKala fills
@@ -569,7 +569,7 @@ namespace Acc.Anbar.Report
 
                         // The detailed movement loader fills AnbarReportRizGardesh, so the count
                         // check below reads that table.
-                        if (blx.LoadReportRizGardeshKala(ds, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                        if (blx.LoadReportRizGardeshKala(ds, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             if (ds.AnbarReportRizGardesh.Count > 0)
                             {
@@ -613,7 +613,7 @@ namespace Acc.Anbar.Report
                         // same report mode.
                         if (CodeShartDate.ReturnAzDate != DefaultValues.DateDefaultValue)
                         {
-                            if (blx.LoadReportMogodiAvalDore(ds, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                            if (blx.LoadReportMogodiAvalDore(ds, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 if (ds.AnbarReportKardeks.Count > 0)
                                 {
@@ -635,7 +635,7 @@ namespace Acc.Anbar.Report
                         {
 
                             // Branch taken when no start date was given.
-                            if (blx.LoadReportMogodiAvalDoreOnlyResidAvalDore(ds, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                            if (blx.LoadReportMogodiAvalDoreOnlyResidAvalDore(ds, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 if (ds.AnbarReportKardeks.Count > 0)
                                 {
@@ -664,7 +664,7 @@ namespace Acc.Anbar.Report
                     {
 
                         // Closing stock has one loader and no browse option.
-                        if (blx.LoadReportMogodiPayanDore(ds, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                        if (blx.LoadReportMogodiPayanDore(ds, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             if (ds.AnbarReportKardeks.Count > 0)
                             {
@@ -690,7 +690,7 @@ namespace Acc.Anbar.Report
 
                         // Statistics are loaded by LoadReportInOutBeTafkikKala but previewed with
                         // the same report mode as the item ledger card.
-                        if (blx.LoadReportInOutBeTafkikKala(ds, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                        if (blx.LoadReportInOutBeTafkikKala(ds, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             if (ds.AnbarReportKardeks.Count > 0)
                             {

@@ -473,7 +473,7 @@ namespace Acc.Anbar.Report
         {
             IvAnbarReportComponent component = new IvAnbarReportComponent();
             IvDataSet dataSet = new IvDataSet();
-            if (component.LoadReportRizGardeshKala(dataSet, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Suc)
+            if (component.LoadReportRizGardeshKala(dataSet, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 if (dataSet.AnbarReportRizGardesh.Count > 0)
                 {
@@ -499,7 +499,7 @@ namespace Acc.Anbar.Report
         {
             IvAnbarReportComponent component = new IvAnbarReportComponent();
             IvDataSet dataSet = new IvDataSet();
-            if (component.LoadReportRizGardeshKala(dataSet, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Suc)
+            if (component.LoadReportRizGardeshKala(dataSet, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 if (dataSet.AnbarReportRizGardesh.Count > 0)
                 {

@@ -56,7 +56,7 @@ namespace Acc.Anbar.Report
 
             BLL.LIB.GeneralBLL.ComponentStatus status = _IvAnbarShomareshReportComponent.LoadIvAnbarShomareshListReport(dtAnbarReportShomaresh,axFil);
 
-            if (status == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+            if (status == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
 	        {
                 // The viewer opens only when rows came back. A non-OK status shows nothing from
                 // this form.

@@ -81,7 +81,7 @@ namespace Acc.Cash.BlockMogodiBank
                 axCashBlockMogodiBankComponent Com = new axCashBlockMogodiBankComponent();
                 // Only System_Grantee_Insert counts as success; any other status shows the general
                 // error, and the dialog stays open either way.
-                if (Com.Insert(_ReturnBlockMogodiBank) == GeneralBLL.ComponentStatus.System_Grantee_Insert)
+                if (Com.Insert(_ReturnBlockMogodiBank) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // Shows the number the record carries after the insert in the read-only number
                     // box.

@@ -109,7 +109,7 @@ namespace Acc.Cash.DasteCheq
                 BLL.axCashDasteCheqComponent Comp1 = new BLL.axCashDasteCheqComponent();
                 List<CL.EntityClasses.axCashDasteCheq> axLst = new List<CL.EntityClasses.axCashDasteCheq>();
 
-                if (Comp1.LoadCashDasteCheqAll(axLst, ckShowByBankTafkik.Checked) == BLL.LIB.GeneralBLL.ComponentStatus.AddReferenceOK)
+                if (Comp1.LoadCashDasteCheqAll(axLst, ckShowByBankTafkik.Checked) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     if (!ckShowByBankTafkik.Checked)
                     {
@@ -138,7 +138,7 @@ namespace Acc.Cash.DasteCheq
                 // The caller's list is passed to the filter as is, not copied.
                 pFilter.ListCodeForFilterIn = _ReturnListUsedNumCheqOnForm;
 
-                if (Comp1.LoadCashDasteCheqAndNotPassedSerial(axLst, pFilter) == BLL.LIB.GeneralBLL.ComponentStatus.AddReferenceOK)
+                if (Comp1.LoadCashDasteCheqAndNotPassedSerial(axLst, pFilter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     if (!ckShowByBankTafkik.Checked)
                     {
@@ -425,7 +425,7 @@ namespace Acc.Cash.DasteCheq
             BLL.axCashDasteCheqComponent Comp1 = new BLL.axCashDasteCheqComponent();
             List<CL.EntityClasses.axCashDasteCheq> axLst = new List<CL.EntityClasses.axCashDasteCheq>();
 
-            if (Comp1.LoadCashDasteCheqOnly(axLst) == BLL.LIB.GeneralBLL.ComponentStatus.AddReferenceOK)
+            if (Comp1.LoadCashDasteCheqOnly(axLst) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Cleared only after a successful load, so a failed load leaves the previous tree
                 // in place. The two Fetch methods likewise run only on AddReferenceOK.

@@ -84,7 +84,7 @@ namespace Acc.Cash.DasteCheq
             // loading fails, the combo stays empty.
             this.cmbBankList.DisplayMember = axGroh.Fields.NameGroh;
 
-            if (CashDasteCheqComponent.LoadListBank(ListCenter) == GeneralBLL.ComponentStatus.OK)
+            if (CashDasteCheqComponent.LoadListBank(ListCenter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (axGroh CashCenter in ListCenter)
                 {
@@ -117,7 +117,7 @@ namespace Acc.Cash.DasteCheq
             // stale.
             GridViewList.Rows.Clear();
 
-            if (CashDasteCheqComponent.LoadCashDasteCheqAndNotPassedSerial(ListCash, ReportFilter) == GeneralBLL.ComponentStatus.OK)
+            if (CashDasteCheqComponent.LoadCashDasteCheqAndNotPassedSerial(ListCash, ReportFilter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (axCashDasteCheq CashCheq in ListCash)
                 {

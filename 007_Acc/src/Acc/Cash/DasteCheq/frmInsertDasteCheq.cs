@@ -308,7 +308,7 @@ namespace Acc.Cash.DasteCheq
         {
             axCashDasteCheq axDasteCheq = new axCashDasteCheq();
             axCashDasteCheqComponent axCashDasteCheq = new axCashDasteCheqComponent();
-            if (axCashDasteCheq.LoadLastNumCashDasteCheq(axDasteCheq) == BLL.LIB.GeneralBLL.ComponentStatus.LoadSuccessful)
+            if (axCashDasteCheq.LoadLastNumCashDasteCheq(axDasteCheq) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // The next book number is the last stored one plus 1, for example 41 gives 42. If
                 // loading fails, the number box is left as it is.
@@ -325,7 +325,7 @@ namespace Acc.Cash.DasteCheq
             axCashDasteCheq axCash = new axCashDasteCheq();
             axCash.CodeDasteCheq = txtCodeDasteCheq.txtValue.TextInt;
             axCashDasteCheqComponent axCashDasteCheq = new axCashDasteCheqComponent();
-            if (axCashDasteCheq.DeleteCashDasteCheq(axCash) == GeneralBLL.ComponentStatus.DeleteSuccessful)
+            if (axCashDasteCheq.DeleteCashDasteCheq(axCash) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 ClearScreen();
                 cynevoControl.ErorInSystem(1, "عملیات حذف با موفقیت انجام شد");
@@ -387,7 +387,7 @@ namespace Acc.Cash.DasteCheq
             axCash.CodeDasteCheq = txtCodeDasteCheq.TextInt;
             axCashDasteCheqComponent axCashDasteCheq = new axCashDasteCheqComponent();
 
-            if (axCashDasteCheq.LoadCashDasteCheq(axCash) == GeneralBLL.ComponentStatus.LoadSuccessful)
+            if (axCashDasteCheq.LoadCashDasteCheq(axCash) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // A stored count of 0 falls back to "25". The count is set before the start serial
                 // so that the rebuild triggered by these changes uses the loaded count.
@@ -513,7 +513,7 @@ namespace Acc.Cash.DasteCheq
                     axCashDasteCheqComponent axCash = new axCashDasteCheqComponent();
                     axCashArticle axDaste = new axCashArticle();
                     axDaste.NumChec = dgvSerial.Rows[e.RowIndex].Cells[0].Value.ToString();
-                    if (axCash.LoadOnlyStateSerial(axDaste) == BLL.LIB.GeneralBLL.ComponentStatus.LoadSuccessful)
+                    if (axCash.LoadOnlyStateSerial(axDaste) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         if (axDaste.Keler == 0)
                         {

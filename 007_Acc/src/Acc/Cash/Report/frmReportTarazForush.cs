@@ -166,7 +166,7 @@ namespace Acc.Cash.Report
                 {
                     cynevo.DataSet.AccDataSet azAccDataSetReport = new cynevo.DataSet.AccDataSet();
                     // Any status other than Success opens no report window.
-                    if (axReportTarazForushComponent.LoadReportTaraz(azAccDataSetReport, ReturnFiltersReportFormCynevo) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (axReportTarazForushComponent.LoadReportTaraz(azAccDataSetReport, ReturnFiltersReportFormCynevo) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         // Only the CashTarazForush table decides whether data exists.
                         if (azAccDataSetReport.CashTarazForush.Count > 0)

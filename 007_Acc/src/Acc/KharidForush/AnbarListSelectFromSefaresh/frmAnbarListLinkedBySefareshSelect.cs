@@ -478,7 +478,7 @@ namespace Acc.KharidForush.AnbarListSelectFromSefaresh
 
             // If the load fails, the grid is not touched and keeps the rows from the previous
             // load.
-            if (compfr.LoadIvAnbarList(lst, fltr) == BLL.LIB.GeneralBLL.ComponentStatus.Sccessfull)
+            if (compfr.LoadIvAnbarList(lst, fltr) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchListAnbarToGridView(lst);
             }
@@ -704,7 +704,7 @@ namespace Acc.KharidForush.AnbarListSelectFromSefaresh
             // -- Head.
             IvAnbarList IVAN = new IvAnbarList(_Row.Tag as IvAnbarListForShow);
             BLL.Anbar.IvAnbarListComponent Comp = new BLL.Anbar.IvAnbarListComponent();
-            if (Comp.LoadIvAnbarList(IVAN) == GeneralBLL.ComponentStatus.Sccessfull)
+            if (Comp.LoadIvAnbarList(IVAN) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 _ReturnLstIDAnbar.Add(IVAN.SN_tbl_IvAnbarList);
 

@@ -21,7 +21,7 @@ namespace Acc.KharidForush.DataSaleGorup
             dgvList.Rows.Clear();
             frDataSaleGorupComponent DSGroupCompo = new frDataSaleGorupComponent();
             List<frDataSaleGorup> ListDSGroup = new List<frDataSaleGorup>();
-            if (DSGroupCompo.LoadForShoeInDataSaleGroupKala(ListDSGroup, frTemp) == GeneralBLL.ComponentStatus.NoError)
+            if (DSGroupCompo.LoadForShoeInDataSaleGroupKala(ListDSGroup, frTemp) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 double fDataMade1 = 0;
                 double fDataMade1Ok = 0;

@@ -61,7 +61,7 @@ namespace Acc.KharidForush.DataSaleGorup
                 objentities.CodeKalaMogodi = txtCodeKala.txtCode.Text;
                 objentities.Tedad1Mogodi = txtTedad1.TextDouble;
 
-                if (objcomponent.InsertMogodiDataSaleGorup(objentities) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+                if (objcomponent.InsertMogodiDataSaleGorup(objentities) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // After a save, the code is selected and focused so the next item can be typed
                     // straight over it, and the list is reloaded to show the new row.
@@ -185,7 +185,7 @@ namespace Acc.KharidForush.DataSaleGorup
                     var objentities = new frMogodiDataSaleGorup();
                     var objcomponent = new frMogodiDataSaleGorupComponent();
                     objentities.SN_tbl_frMogodiDataSaleGorup = Convert.ToInt32(dgvSerial.CurrentRow.Tag);
-                    if (objcomponent.DeleteMogodiDataSaleGorup(objentities) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+                    if (objcomponent.DeleteMogodiDataSaleGorup(objentities) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         cynevoControl.ErorInSystem(1, "عملیات حذف با موفقیت انجام شد");
                         LoadListMogodi();

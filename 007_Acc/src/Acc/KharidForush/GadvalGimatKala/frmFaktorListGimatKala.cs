@@ -107,7 +107,7 @@ namespace Acc.KharidForush.GadvalGimatKala
             // The same insert call is used whether the typed code is new or was loaded for
             // editing. The status is only turned into a message, and the form keeps its contents
             // either way.
-            if (objcmFaktorListTakhfifKala.InsertFaktorListTakhfifKala(objFaktorListTakhfifKala) == BLL.LIB.GeneralBLL.ComponentStatus.Sucessfull)
+            if (objcmFaktorListTakhfifKala.InsertFaktorListTakhfifKala(objFaktorListTakhfifKala) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
             }
@@ -133,7 +133,7 @@ namespace Acc.KharidForush.GadvalGimatKala
             objFaktorListGimatKala.GimatKalaType = cmbGimatKalaType.SelectedIndex;
             BLL.KharidForush.frFaktorListGimatKalaComponent objcmFaktorListGimatKala = new BLL.KharidForush.frFaktorListGimatKalaComponent();
 
-            if (objcmFaktorListGimatKala.InsertFaktorListGimatKala(objFaktorListGimatKala) == BLL.LIB.GeneralBLL.ComponentStatus.Sucessfull)
+            if (objcmFaktorListGimatKala.InsertFaktorListGimatKala(objFaktorListGimatKala) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
             }
@@ -201,7 +201,7 @@ namespace Acc.KharidForush.GadvalGimatKala
             CL.EntityClasses.KharidForush.frFaktorListTakhfifKala objFaktorListTakhfifKala = new CL.EntityClasses.KharidForush.frFaktorListTakhfifKala();
 
             BLL.KharidForush.frFaktorListTakhfifKalaComponent objcmFaktorListTakhfifKala = new BLL.KharidForush.frFaktorListTakhfifKalaComponent();
-            if (objcmFaktorListTakhfifKala.NewCodeFaktorListTakhfifKala(objFaktorListTakhfifKala) == BLL.LIB.GeneralBLL.ComponentStatus.Sucessfull)
+            if (objcmFaktorListTakhfifKala.NewCodeFaktorListTakhfifKala(objFaktorListTakhfifKala) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Same rule as for price groups: the shown code is the returned CodeListTakhfif
                 // plus one.
@@ -225,7 +225,7 @@ namespace Acc.KharidForush.GadvalGimatKala
             CL.EntityClasses.KharidForush.ListGimatKala.frFaktorListGimatKala objFaktorListGimatKala = new CL.EntityClasses.KharidForush.ListGimatKala.frFaktorListGimatKala();
 
             BLL.KharidForush.frFaktorListGimatKalaComponent objcmFaktorListGimatKala = new BLL.KharidForush.frFaktorListGimatKalaComponent();
-            if (objcmFaktorListGimatKala.NewCodeFaktorListGimatKala(objFaktorListGimatKala) == BLL.LIB.GeneralBLL.ComponentStatus.Sucessfull)
+            if (objcmFaktorListGimatKala.NewCodeFaktorListGimatKala(objFaktorListGimatKala) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // The new code is one more than the value the component leaves in CodeListGimat.
                 // For example, if it leaves 7, the box shows 8.
@@ -409,7 +409,7 @@ namespace Acc.KharidForush.GadvalGimatKala
 
             BLL.KharidForush.frFaktorListTakhfifKalaComponent objcmfrFaktorListTakhfifKala = new BLL.KharidForush.frFaktorListTakhfifKalaComponent();
             // Only the name is read back for discount groups, since they have no price level.
-            if (objcmfrFaktorListTakhfifKala.LoadFaktorListTakhfifKala(objfrFaktorListTakhfifKala) == BLL.LIB.GeneralBLL.ComponentStatus.Sucessfull)
+            if (objcmfrFaktorListTakhfifKala.LoadFaktorListTakhfifKala(objfrFaktorListTakhfifKala) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtSharh.Text = objfrFaktorListTakhfifKala.NameListTakhfif;
 
@@ -433,7 +433,7 @@ namespace Acc.KharidForush.GadvalGimatKala
 
             BLL.KharidForush.frFaktorListGimatKalaComponent objcmfrFaktorListGimatKala = new BLL.KharidForush.frFaktorListGimatKalaComponent();
 
-            if (objcmfrFaktorListGimatKala.LoadFaktorListGimatKala(objfrFaktorListGimatKala) == BLL.LIB.GeneralBLL.ComponentStatus.Sucessfull)
+            if (objcmfrFaktorListGimatKala.LoadFaktorListGimatKala(objfrFaktorListGimatKala) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtSharh.Text = objfrFaktorListGimatKala.NameListGimat;
                 // The stored level must be within 0 to 9 for the ten combo items. ComboBox throws

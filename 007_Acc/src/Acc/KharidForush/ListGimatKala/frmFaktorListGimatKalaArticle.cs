@@ -409,7 +409,7 @@ namespace Acc.KharidForush.ListGimatKala
                         // Saving follows a fixed order. The head is written first, then every
                         // stored article of that head is deleted, then the whole grid list is
                         // inserted again. The list is replaced as a whole, never merged.
-                        if (_frFaktorListGimatKalaHeadComponent.InsertFaktorListGimatKalaHead(_ReturnFaktorListGimatKalaHead) == BLL.LIB.GeneralBLL.ComponentStatus.Accepted)
+                        if (_frFaktorListGimatKalaHeadComponent.InsertFaktorListGimatKalaHead(_ReturnFaktorListGimatKalaHead) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             frFaktorListGimatKalaArticleComponent _frFaktorListGimatKalaArticleComponent = new frFaktorListGimatKalaArticleComponent();
                             _frFaktorListGimatKalaArticleComponent.DeleteFaktorListGimatKalaArticle(_ReturnFaktorListGimatKalaHead);
@@ -419,7 +419,7 @@ namespace Acc.KharidForush.ListGimatKala
                             {
                                 frArt.FK_tbl_frFaktorListGimatKalaHead = _ReturnFaktorListGimatKalaHead.SN_tbl_frFaktorListGimatKalaHead;
                             }
-                            if (_frFaktorListGimatKalaArticleComponent.InsertFaktorListGimatKalaArticle(_ReturnFaktorListGimatKalaHead.ListFaktorListGimatKalaArticle) == BLL.LIB.GeneralBLL.ComponentStatus.Accepted)
+                            if (_frFaktorListGimatKalaArticleComponent.InsertFaktorListGimatKalaArticle(_ReturnFaktorListGimatKalaHead.ListFaktorListGimatKalaArticle) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 txtNum1.SetTextInt(_ReturnFaktorListGimatKalaHead.Num1);
                                 txtSharhHead.Focus();

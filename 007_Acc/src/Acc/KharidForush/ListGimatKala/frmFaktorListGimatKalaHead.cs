@@ -162,7 +162,7 @@ namespace Acc.KharidForush.ListGimatKala
             frFaktorListGimatKalaHeadComponent comp = new frFaktorListGimatKalaHeadComponent();
             var list = new List<frFaktorListGimatKalaHead>();
 
-            if (comp.LoadFaktorListGimatKalaHead(list, ivSanad) == GeneralBLL.ComponentStatus.OK)
+            if (comp.LoadFaktorListGimatKalaHead(list, ivSanad) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchIvShomareshToGrid(list);
             }
@@ -425,14 +425,14 @@ namespace Acc.KharidForush.ListGimatKala
                         // The head is inserted first because the articles need the new head's SN
                         // as their foreign key. The SN is read from newSanad after a successful
                         // insert.
-                        if (comp.InsertFaktorListGimatKalaHead(newSanad) == GeneralBLL.ComponentStatus.OK)
+                        if (comp.InsertFaktorListGimatKalaHead(newSanad) == GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
                             foreach (var article in newSanad.ListFaktorListGimatKalaArticle)
                             {
                                 article.FK_tbl_frFaktorListGimatKalaHead = newSanad.SN_tbl_frFaktorListGimatKalaHead;
                             }
 
-                            if (compArticle.InsertFaktorListGimatKalaArticle(newSanad.ListFaktorListGimatKalaArticle) == GeneralBLL.ComponentStatus.OK)
+                            if (compArticle.InsertFaktorListGimatKalaArticle(newSanad.ListFaktorListGimatKalaArticle) == GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 FetchList();
                             }

@@ -157,7 +157,7 @@ namespace Acc.KharidForush.ListGimatKala
             // Passed unshifted: 0 is "no amount", 1 to 3 are purchase prices 1 to 3, and 4 to 13
             // are sales prices 1 to 10.
             axReportFilterNew.NumberFilter1 = cmbCodeKalaGimatType.SelectedIndex;
-            if (spContainerKalahaComponent.LoadGoruhiKalaForUpdateGimatKala(_ReturnFaktorListGimatKalaArticle, axReportFilterNew) == GeneralBLL.ComponentStatus.OK)
+            if (spContainerKalahaComponent.LoadGoruhiKalaForUpdateGimatKala(_ReturnFaktorListGimatKalaArticle, axReportFilterNew) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 if (_ReturnFaktorListGimatKalaArticle.Count > 0)
                 {
@@ -187,7 +187,7 @@ namespace Acc.KharidForush.ListGimatKala
             CodeShartKala.FetchFilter(axReportFilterNew);
             axReportFilterNew.CodeKalaStateType = cmbCodeKalaStateType.SelectedIndex - 1;
             axReportFilterNew.NumberFilter1 = cmbCodeKalaGimatType.SelectedIndex;
-            if (spContainerfrFaktorListGimatKalaComponent.LoadGoruhiKala(_ReturnFaktorListGimatKalaHead, _ReturnFaktorListGimatKalaArticle, axReportFilterNew) == GeneralBLL.ComponentStatus.OK)
+            if (spContainerfrFaktorListGimatKalaComponent.LoadGoruhiKala(_ReturnFaktorListGimatKalaHead, _ReturnFaktorListGimatKalaArticle, axReportFilterNew) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 if (_ReturnFaktorListGimatKalaArticle.Count > 0)
                 {
@@ -214,7 +214,7 @@ namespace Acc.KharidForush.ListGimatKala
             axReportFilterNew.CodeKalaStateType = cmbCodeKalaStateType.SelectedIndex - 1;
             // 0 is "no discount", and 1 to 3 pick discount levels 1 to 3.
             axReportFilterNew.NumberFilter1 = cmbCodeKalaTakhfifType.SelectedIndex;
-            if (spContainerfrFaktorListTakhfifKalaComponent.LoadGoruhiKala(_ReturnFaktorListTakhfifKalaHead, _ReturnFaktorListTakhfifKalaArticle, axReportFilterNew) == GeneralBLL.ComponentStatus.OK)
+            if (spContainerfrFaktorListTakhfifKalaComponent.LoadGoruhiKala(_ReturnFaktorListTakhfifKalaHead, _ReturnFaktorListTakhfifKalaArticle, axReportFilterNew) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 if (_ReturnFaktorListTakhfifKalaArticle.Count > 0)
                 {

@@ -445,7 +445,7 @@ namespace Acc.KharidForush.ListTakhfifKala
                 // The article count is stored on the header from the list just rebuilt from the
                 // grid.
                 _ReturnFaktorListTakhfifKalaHead.TedadArticle = _ReturnFaktorListTakhfifKalaHead.ListFaktorListTakhfifKalaArticle.Count;
-                if (component.InsertFaktorListTakhfifKalaHead(_ReturnFaktorListTakhfifKalaHead) == BLL.LIB.GeneralBLL.ComponentStatus.True)
+                if (component.InsertFaktorListTakhfifKalaHead(_ReturnFaktorListTakhfifKalaHead) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     BLL.KharidForush.frFaktorListTakhfifKalaArticleComponent componentArt = new BLL.KharidForush.frFaktorListTakhfifKalaArticleComponent();
                     // Articles are replaced wholesale. All stored articles of this header are
@@ -458,7 +458,7 @@ namespace Acc.KharidForush.ListTakhfifKala
                         // the insert left on the header.
                         item.FK_tbl_frFaktorListTakhfifKalaHead = _ReturnFaktorListTakhfifKalaHead.SN_tbl_frFaktorListTakhfifKalaHead;                   
                     }
-                    if (componentArt.InsertFaktorListTakhfifKalaArticle(_ReturnFaktorListTakhfifKalaHead.ListFaktorListTakhfifKalaArticle) == BLL.LIB.GeneralBLL.ComponentStatus.True)
+                    if (componentArt.InsertFaktorListTakhfifKalaArticle(_ReturnFaktorListTakhfifKalaHead.ListFaktorListTakhfifKalaArticle) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         txtNum1.SetTextInt(_ReturnFaktorListTakhfifKalaHead.Num1);
                         txtSharhHead.Focus();

@@ -47,7 +47,7 @@ namespace Acc.KharidForush.PardakhtType
             myaxFaktorPardakhtTypeData.GimatForushKalaType = this.cmbGimatForusKalaType.SelectedIndex;
             axFaktorPardakhtTypeDataComponent _axFaktorPardakhtTypeDataComponent = new axFaktorPardakhtTypeDataComponent();
             // Any status other than Success shows the failure message.
-            if (_axFaktorPardakhtTypeDataComponent.Insert(myaxFaktorPardakhtTypeData) == ComponentStatus.Success)
+            if (_axFaktorPardakhtTypeDataComponent.Insert(myaxFaktorPardakhtTypeData) == ComponentStatus.OperationSuccessful)
             {
                 cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                 return;

@@ -68,7 +68,7 @@ namespace Acc.KharidForush.Report
                 BLL.KharidForush.frInsertEditeTypeMablagReportComponent _FrInsertEditeTypeMablagReportMablag = new BLL.KharidForush.frInsertEditeTypeMablagReportComponent();
                 // The same insert call handles both new and existing codes. On success the fields
                 // are kept, unlike after a delete.
-                if (_FrInsertEditeTypeMablagReportMablag.InsertTypeMablagReport(_FrInsertEditeTypeMablagReport) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                if (_FrInsertEditeTypeMablagReportMablag.InsertTypeMablagReport(_FrInsertEditeTypeMablagReport) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     txtCodeTypeMablag.Focus();
                     cynevoControl.ErorInSystem(BLL.LIB.GeneralBLL.CynevoRetrunMessage.MESAGE_COMPONENT_SUCCESS, "عملیات با موفقیت انجام شد");
@@ -135,7 +135,7 @@ namespace Acc.KharidForush.Report
                 _FrInsertEditeTypeMablagReportMablag.CodeTypeMablag = txtCodeTypeMablag.TextInt;
 
                 BLL.KharidForush.frInsertEditeTypeMablagReportComponent _FrInsertEditeTypeMablagReportMablag_BLL = new BLL.KharidForush.frInsertEditeTypeMablagReportComponent();
-                if (_FrInsertEditeTypeMablagReportMablag_BLL.DeleteTypeMablagReport(_FrInsertEditeTypeMablagReportMablag) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                if (_FrInsertEditeTypeMablagReportMablag_BLL.DeleteTypeMablagReport(_FrInsertEditeTypeMablagReportMablag) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     txtCodeTypeMablag.Focus();
                     // Only the detail fields are cleared. The code stays in its textbox, so F2

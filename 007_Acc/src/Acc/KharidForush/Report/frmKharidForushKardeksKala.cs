@@ -400,7 +400,7 @@ namespace Acc.KharidForush.Report
             if (CurrentReportMode == KharidForushRportKardeksOrGardesh.KharidForushInActiveKala)
             {
                 BLL.KharidForush.frReportInactiveItemKhariForushComponent com1 = new BLL.KharidForush.frReportInactiveItemKhariForushComponent();
-                if (com1.LoadReportInactiveKalaKharidForush(axDt, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.DoneSuccess)
+                if (com1.LoadReportInactiveKalaKharidForush(axDt, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // The table checked must be the one the component just filled. Each inactive
                     // report has its own table, and all other modes share
@@ -417,7 +417,7 @@ namespace Acc.KharidForush.Report
             else if (CurrentReportMode == KharidForushRportKardeksOrGardesh.KharidForushInActiveMoshtari)
             {
                 BLL.KharidForush.frReportInactiveItemKhariForushComponent com1 = new BLL.KharidForush.frReportInactiveItemKhariForushComponent();
-                if (com1.LoadReportInactiveMoshtariKharidForush(axDt, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.DoneSuccess)
+                if (com1.LoadReportInactiveMoshtariKharidForush(axDt, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     if (axDt.ReportKharidForushInactiveMoshtari.Count > 0)
                     {

@@ -91,7 +91,7 @@ namespace Acc.KharidForush.Report
             List<IvAnbarMogodiKala> ivListMogodi = new List<IvAnbarMogodiKala>();
             IvAnbarMogodiKalaComponent ivAnbarMogodiKalaCom = new IvAnbarMogodiKalaComponent();
             // On any status other than OK the grid is left empty and no message is shown.
-            if (ivAnbarMogodiKalaCom.FetchMogodiKalaToAllAnbar(ivListMogodi, _ReturnCodeKala, _ReturnDateMande) == GeneralBLL.ComponentStatus.OK)
+            if (ivAnbarMogodiKalaCom.FetchMogodiKalaToAllAnbar(ivListMogodi, _ReturnCodeKala, _ReturnDateMande) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchDataToForm(ivListMogodi);
             }

@@ -177,7 +177,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             filtr.ShartBargashti = cmbSefareshatKalaStateByKharidFilter.SelectedIndex;
 
             // On any status other than Success the grid stays cleared and no message is shown.
-            if (comp.LoadSefareshStateArticleBeTafkikBarge(_lstReturn, filtr) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+            if (comp.LoadSefareshStateArticleBeTafkikBarge(_lstReturn, filtr) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 for (int i = 0; i < _lstReturn.Count; i++)
                 {
@@ -339,7 +339,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             filtr.ShartVosoli = cmbSefareshatKalaStateByForushFilter.SelectedIndex;
             filtr.ShartBargashti = cmbSefareshatKalaStateByKharidFilter.SelectedIndex;
 
-            if (comp.LoadSefareshStateArticleBeTafkikKala(_lstReturn, filtr) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+            if (comp.LoadSefareshStateArticleBeTafkikKala(_lstReturn, filtr) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 for (int i = 0; i < _lstReturn.Count; i++)
                 {
@@ -389,7 +389,7 @@ namespace Acc.KharidForush.SefareshatKalaState
             filtr.ShartVosoli = cmbSefareshatKalaStateByForushFilter.SelectedIndex;
             filtr.ShartBargashti = cmbSefareshatKalaStateByKharidFilter.SelectedIndex;
 
-            if (comp.LoadSefareshStateArticleBeTafkikMoshtari(_lstReturn, filtr) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+            if (comp.LoadSefareshStateArticleBeTafkikMoshtari(_lstReturn, filtr) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 for (int i = 0; i < _lstReturn.Count; i++)
                 {

@@ -110,7 +110,7 @@ namespace Acc.Offical.CRM
                 // Attachments are written only after the appointment insert succeeds. If they
                 // fail, the method still returns false although the appointment is already
                 // inserted.
-                if (_OfficialAppointmentComponent.Insert(_ReturnOfficialAppointment) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                if (_OfficialAppointmentComponent.Insert(_ReturnOfficialAppointment) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     if (attacheFileNew1.SaveToDataBaseAttachedFile(_ReturnOfficialAppointment))
                     {

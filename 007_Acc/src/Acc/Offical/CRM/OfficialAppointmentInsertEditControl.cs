@@ -171,7 +171,7 @@ namespace Acc.Offical.CRM
 
                 var b = new OfficialAppointmentComponent();
                 var bstatus = b.Insert(_ReturnOfficialAppointment);
-                if (bstatus == GeneralBLL.ComponentStatus.Success)
+                if (bstatus == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // Projects, hashtags and the letter are keyed by the appointment serial, so
                     // they are saved only after a serial exists.
@@ -213,7 +213,7 @@ namespace Acc.Offical.CRM
                 _OfficialLetter.AttachedFileCount = 0;
                 var b = new OfficialLetterComponent();
                 var bstatus = b.InsertOfficialLetter(_OfficialLetter);
-                if (bstatus == GeneralBLL.ComponentStatus.Success)
+                if (bstatus == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     cynevo.code.NewListShow.Official.AttacheBargeToLetter.LinkAppointmentByLetter(_OfficialLetter.SN_tbl_OfficialLetter, _ReturnOfficialAppointment.SN_tbl_OfficialAppointment);
                     // Once the letter serial is written back to the appointment, reloading it goes

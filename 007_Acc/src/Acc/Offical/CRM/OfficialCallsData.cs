@@ -82,7 +82,7 @@ namespace Acc.Offical.CRM
             FetchDataToClass();
 
             OfficialCallsComponent OP = new OfficialCallsComponent();
-            if (OP.InsertOfficialCalls(_ReturnOfficialCalls) == GeneralBLL.ComponentStatus.Success)
+            if (OP.InsertOfficialCalls(_ReturnOfficialCalls) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Project and hashtag items are saved against the call's serial, so they are
                 // written only once the insert has produced a non-zero serial. A Success status
@@ -474,7 +474,7 @@ namespace Acc.Offical.CRM
                 OfficialEventComponent LinkEvent = new OfficialEventComponent();
                 // The link is recorded first, and only then are the staff notified. An error is
                 // shown only when the link insert fails.
-                if (LinkEvent.InsertLinkByCall(frmEventForLink.ReturnOfficialEvent.SN_tbl_OfficialEvent, _ReturnOfficialCalls.SN_tbl_OfficialCalls) == GeneralBLL.ComponentStatus.Success)
+                if (LinkEvent.InsertLinkByCall(frmEventForLink.ReturnOfficialEvent.SN_tbl_OfficialEvent, _ReturnOfficialCalls.SN_tbl_OfficialCalls) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     if (SendeLetter(frmEventForLink.ReturnOfficialEvent))
                     {

@@ -235,7 +235,7 @@ namespace Acc.Offical.CRM
             // expects.
             filterNew.NumberFilter1 = cmbStateAppointment.SelectedIndex;
             // If the load fails, neither view is refilled.
-            if (app.Load(_List, filterNew) == GeneralBLL.ComponentStatus.Success)
+            if (app.Load(_List, filterNew) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 switch (CurrentTabSelected())
                 {
@@ -444,7 +444,7 @@ namespace Acc.Offical.CRM
             OfficialAppointmentComponent appoCO = new OfficialAppointmentComponent();
             // Reload the record first so the rules below judge its stored state, not the copy held
             // by the grid row. A calendar pick carries only the ID.
-            if (appoCO.Load(appo) == GeneralBLL.ComponentStatus.Success)
+            if (appoCO.Load(appo) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Cancelling is refused while a work order is linked or once completion data
                 // exists. The prompt defaults to No and only Yes goes on, so No and Cancel both
@@ -463,7 +463,7 @@ namespace Acc.Offical.CRM
                     // Set before the call so the stored cancel names the current user.
                     appo.FK_tbl_OfficialPersonelCancel = ManageApp.User.CodeKarbar;
                     appo.NamePersonelCancel = ManageApp.User.NameKarbar;
-                    if (appoCO.CancelThisAppointment(appo) == GeneralBLL.ComponentStatus.Success)
+                    if (appoCO.CancelThisAppointment(appo) == GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         // The letter is filed only after the cancel succeeded, and the view
                         // reloads after filing it.
@@ -495,7 +495,7 @@ namespace Acc.Offical.CRM
             OfficialLetterComponent letterCO = new OfficialLetterComponent();
             // The link, sent item, inbox items, hashtags and company link all use
             // letter.SN_tbl_OfficialLetter, so they run only after the letter insert succeeded.
-            if (letterCO.InsertOfficialLetter(letter) == GeneralBLL.ComponentStatus.Success)
+            if (letterCO.InsertOfficialLetter(letter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevo.code.NewListShow.Official.AttacheBargeToLetter.LinkAppointmentByLetter(letter.SN_tbl_OfficialLetter, _ReturnOfficialAppointment.SN_tbl_OfficialAppointment);
                 OfficialInternalLetter _officialInternalLetter = SaveSentItem(letter);
@@ -661,7 +661,7 @@ namespace Acc.Offical.CRM
         private void ConfirmedAppointment(OfficialAppointment appo)
         {
             OfficialAppointmentComponent appoCO = new OfficialAppointmentComponent();
-            if (appoCO.Load(appo) == GeneralBLL.ComponentStatus.Success)
+            if (appoCO.Load(appo) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Checks run in a fixed order: cancelled, not yet completed, already confirmed.
                 // Only a completed, unconfirmed, uncancelled appointment is confirmed, recording
@@ -681,7 +681,7 @@ namespace Acc.Offical.CRM
                 else if (appo.FK_tbl_OfficialPersonelCancel == 0 && appo.FK_tbl_OfficialPersonelComplete != 0 && appo.FK_tbl_OfficialPersonelConfirmed == 0)
                 {
                     appo.FK_tbl_OfficialPersonelConfirmed = ManageApp.User.CodeKarbar;
-                    if (appoCO.ConfirmedThisAppointment(appo) == GeneralBLL.ComponentStatus.Success)
+                    if (appoCO.ConfirmedThisAppointment(appo) == GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         LoadAllAppoint();
                     }

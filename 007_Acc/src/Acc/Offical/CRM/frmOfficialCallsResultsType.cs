@@ -49,7 +49,7 @@ namespace Acc.Offical.CRM
             entity.ResultsCallSampleSharh = txtResultsCallSampleSharh.Text;
             
             BLL.Official.OfficialCallsResultsTypeComponent srv = new BLL.Official.OfficialCallsResultsTypeComponent();
-            if (srv.Insert(entity)==BLL.LIB.GeneralBLL.ComponentStatus.Susses)
+            if (srv.Insert(entity)==BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                 txtCodeResultsType.Focus();
@@ -84,7 +84,7 @@ namespace Acc.Offical.CRM
         {
             CL.EntityClasses.Official.OfficialCallsResultsType entity = new CL.EntityClasses.Official.OfficialCallsResultsType();
                 BLL.Official.OfficialCallsResultsTypeComponent srv = new BLL.Official.OfficialCallsResultsTypeComponent();
-            if (srv.New(entity)==BLL.LIB.GeneralBLL.ComponentStatus.Susses)
+            if (srv.New(entity)==BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Setting the new code raises TextChanged, which clears the fields and loads
                 // whatever exists for that code before focus moves to the name.
@@ -108,7 +108,7 @@ namespace Acc.Offical.CRM
                     // shown.
                     entity.CodeResultsType = txtCodeResultsType.TextInt;
                         BLL.Official.OfficialCallsResultsTypeComponent srv = new BLL.Official.OfficialCallsResultsTypeComponent();
-                    if (srv.Delete(entity)==BLL.LIB.GeneralBLL.ComponentStatus.Susses)
+                    if (srv.Delete(entity)==BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات حذف با موفقیت انجام شد");
                         // The code box keeps the deleted code. Only the detail fields are cleared.

@@ -115,9 +115,9 @@ namespace Acc.Offical.CRM
             {
                 BLL.Official.OfficialSMSListComponent _comp = new BLL.Official.OfficialSMSListComponent();
                 BLL.Official.OfficialSMSArticleComponent _compArt = new BLL.Official.OfficialSMSArticleComponent();
-                if (_comp.Load(_ReturnOfficialSMSListForInsertUpdate) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                if (_comp.Load(_ReturnOfficialSMSListForInsertUpdate) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
-                    if (_compArt.Load(_ReturnOfficialSMSListForInsertUpdate) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (_compArt.Load(_ReturnOfficialSMSListForInsertUpdate) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         txtMessageSMS.Text = _ReturnOfficialSMSListForInsertUpdate.MessageSMS;
                         txtDateTimeSMS.TextString = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDateAndTime(_ReturnOfficialSMSListForInsertUpdate.DateSendSMS, true);
@@ -218,7 +218,7 @@ namespace Acc.Offical.CRM
             BLL.Official.OfficialSMSListComponent _comp = new BLL.Official.OfficialSMSListComponent();
             // The list is inserted first because its new SN_tbl_OfficialSMSList is needed by the
             // hashtags, the projects, the link row and every article below.
-            if (_comp.Insert(_ReturnOfficialSMSListForInsertUpdate) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+            if (_comp.Insert(_ReturnOfficialSMSListForInsertUpdate) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 officialSelectHashtag1.SaveHashtagItems(_ReturnOfficialSMSListForInsertUpdate);
                 officialSelectedProject1.SaveProjectItems(_ReturnOfficialSMSListForInsertUpdate);
@@ -236,7 +236,7 @@ namespace Acc.Offical.CRM
                 // By this point the list, its hashtags, projects and link are already stored. The
                 // text goes to the sending service, and the form closes, only when this insert
                 // succeeds.
-                if (_compArt.Insert(_ReturnOfficialSMSListForInsertUpdate) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                if (_compArt.Insert(_ReturnOfficialSMSListForInsertUpdate) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     GeneralFRM.GeneralACT.CynevoTotalServiceCommand.SMSManage.SendSMS(_ReturnOfficialSMSListForInsertUpdate);
                     this.Close();

@@ -55,7 +55,7 @@ namespace Acc.Offical.CRM
             _OfficialSMSSourceManage.UserNameSourceManage = txtUserNameSourceManage.Text;
 
             OfficialSMSSourceManageComponent _OfficialSMSSourceManageComponent = new OfficialSMSSourceManageComponent();
-            if (_OfficialSMSSourceManageComponent.Insert(_OfficialSMSSourceManage) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+            if (_OfficialSMSSourceManageComponent.Insert(_OfficialSMSSourceManage) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                 txtCodeSMSSourceManage.Focus();
@@ -98,7 +98,7 @@ namespace Acc.Offical.CRM
             OfficialSMSSourceManageComponent _OfficialSMSSourceManageComponent = new OfficialSMSSourceManageComponent();
             // New is expected to fill CodeSMSSourceManage on the passed entity. That value is then
             // written into the code box, and the name field gets focus for typing.
-            if (_OfficialSMSSourceManageComponent.New(_OfficialSMSSourceManage) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+            if (_OfficialSMSSourceManageComponent.New(_OfficialSMSSourceManage) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtCodeSMSSourceManage.SetTextInt(_OfficialSMSSourceManage.CodeSMSSourceManage);
                 txtNameSMSSourceManage.Focus();
@@ -120,7 +120,7 @@ namespace Acc.Offical.CRM
                     // for deletion.
                     _OfficialSMSSourceManage.CodeSMSSourceManage = txtCodeSMSSourceManage.TextInt;
                     OfficialSMSSourceManageComponent _OfficialSMSSourceManageComponent = new OfficialSMSSourceManageComponent();
-                    if (_OfficialSMSSourceManageComponent.Delete(_OfficialSMSSourceManage) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                    if (_OfficialSMSSourceManageComponent.Delete(_OfficialSMSSourceManage) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         cynevoControl.ErorInSystem(1, "عملیات حذف با موفقیت انجام شد");
                         CleareScreen();

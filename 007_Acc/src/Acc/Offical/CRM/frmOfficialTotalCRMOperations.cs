@@ -49,7 +49,7 @@ namespace Acc.Offical.CRM
             filter.CodeCompany = officialCallsCompaniesSelect1.txtCode.Text;
             filter.CodeCompanyActually = txtCodeActuallyCustomer.txtCode.Text;
 
-            if (component.Load(lstReturn, filter) == GeneralBLL.ComponentStatus.Ok)
+            if (component.Load(lstReturn, filter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Hidden while filling. If Load does not return Ok, the grid stays visible and
                 // empty.
@@ -97,7 +97,7 @@ namespace Acc.Offical.CRM
             filter.CodeCompany = officialCallsCompaniesSelect1.txtCode.Text;
             filter.CodeCompanyActually = txtCodeActuallyCustomer.txtCode.Text;
 
-            if (component.LoadForGrid(LstReturn, filter) == GeneralBLL.ComponentStatus.Ok)
+            if (component.LoadForGrid(LstReturn, filter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 dgvListEvent.ClearRows();
                 int iOptionID = dgvListEvent.GetFormOptionID(this);
@@ -287,7 +287,7 @@ namespace Acc.Offical.CRM
             filter.ListDataBsaeSelected = _ReturnListDataBaseWork;
 
             BLL.Official.OfficialTotalCRMOperationsComponent component = new BLL.Official.OfficialTotalCRMOperationsComponent();
-            if (component.LoadRciveService(ds, filter) == GeneralBLL.ComponentStatus.Ok)
+            if (component.LoadRciveService(ds, filter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (FrDataSet.Report_OfficialTotalCRMOperationsReciveServiceRow drCurrent in ds.Report_OfficialTotalCRMOperationsReciveService.Rows)
                 {
@@ -342,7 +342,7 @@ namespace Acc.Offical.CRM
             filter.ListDataBsaeSelected = _ReturnListDataBaseWork;
 
             BLL.Official.OfficialTotalCRMOperationsComponent component = new BLL.Official.OfficialTotalCRMOperationsComponent();
-            if (component.LoadPardakht(ds, filter) == GeneralBLL.ComponentStatus.Ok)
+            if (component.LoadPardakht(ds, filter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Payments and receipts read the same Cash table through different component
                 // calls. Receipts add the DateVagozari column, so the two grids' column orders
@@ -388,7 +388,7 @@ namespace Acc.Offical.CRM
             filter.ListDataBsaeSelected = _ReturnListDataBaseWork;
 
             BLL.Official.OfficialTotalCRMOperationsComponent component = new BLL.Official.OfficialTotalCRMOperationsComponent();
-            if (component.LoadDaryaft(ds, filter) == GeneralBLL.ComponentStatus.Ok)
+            if (component.LoadDaryaft(ds, filter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (FrDataSet.Report_OfficialTotalCRMOperationsCashRow drCurrent in ds.Report_OfficialTotalCRMOperationsCash.Rows)
                 {
@@ -434,7 +434,7 @@ namespace Acc.Offical.CRM
             filter.ListDataBsaeSelected = _ReturnListDataBaseWork;
 
             BLL.Official.OfficialTotalCRMOperationsComponent component = new BLL.Official.OfficialTotalCRMOperationsComponent();
-            if (component.LoadSefareshForush(ds, filter) == GeneralBLL.ComponentStatus.Ok)
+            if (component.LoadSefareshForush(ds, filter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (FrDataSet.Report_OfficialTotalCRMOperationsKharidForushRow drCurrent in ds.Report_OfficialTotalCRMOperationsKharidForush.Rows)
                 {
@@ -485,7 +485,7 @@ namespace Acc.Offical.CRM
             filter.ListDataBsaeSelected = _ReturnListDataBaseWork;
 
             BLL.Official.OfficialTotalCRMOperationsComponent component = new BLL.Official.OfficialTotalCRMOperationsComponent();
-            if (component.LoadForushAndBargashty(ds, filter) == GeneralBLL.ComponentStatus.Ok)
+            if (component.LoadForushAndBargashty(ds, filter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (FrDataSet.Report_OfficialTotalCRMOperationsKharidForushRow drCurrent in ds.Report_OfficialTotalCRMOperationsKharidForush.Rows)
                 {
@@ -536,7 +536,7 @@ namespace Acc.Offical.CRM
             filter.ListDataBsaeSelected = _ReturnListDataBaseWork;
 
             BLL.Official.OfficialTotalCRMOperationsComponent component = new BLL.Official.OfficialTotalCRMOperationsComponent();
-            if (component.LoadKharidAndBargashty(ds, filter) == GeneralBLL.ComponentStatus.Ok)
+            if (component.LoadKharidAndBargashty(ds, filter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (FrDataSet.Report_OfficialTotalCRMOperationsKharidForushRow drCurrent in ds.Report_OfficialTotalCRMOperationsKharidForush.Rows)
                 {
@@ -603,7 +603,7 @@ namespace Acc.Offical.CRM
             filter.ReciverLetter = true;
             filter.ReciverCCLetter = true;
             filter.ReciverBCCLetter = true;
-            if (component.LoadOfficialExternalLetterAllItem(lstOfficialLetter, filter) == GeneralBLL.ComponentStatus.Ok)
+            if (component.LoadOfficialExternalLetterAllItem(lstOfficialLetter, filter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Hidden while filling so the grid is not redrawn for every added row. It stays
                 // visible and empty if the load does not return Ok.

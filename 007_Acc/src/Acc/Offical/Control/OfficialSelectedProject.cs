@@ -228,7 +228,7 @@ namespace Acc.Offical.Control
             {
                 List<CL.EntityClasses.Official.OfficialProjectLink> list = new List<CL.EntityClasses.Official.OfficialProjectLink>();
                 OfficialProjectLinkComponent _OfficialPersonelComponent = new OfficialProjectLinkComponent();
-                if (_OfficialPersonelComponent.Load(list, _ReturnOfficialAppointment) == GeneralBLL.ComponentStatus.STATUS_OK)
+                if (_OfficialPersonelComponent.Load(list, _ReturnOfficialAppointment) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     foreach (OfficialProjectLink _ReturnOfficialProjectLink in list)
                     {
@@ -259,7 +259,7 @@ namespace Acc.Offical.Control
             {
                 List<CL.EntityClasses.Official.OfficialProjectLink> list = new List<CL.EntityClasses.Official.OfficialProjectLink>();
                 OfficialProjectLinkComponent _OfficialPersonelComponent = new OfficialProjectLinkComponent();
-                if (_OfficialPersonelComponent.Load(list, _ReturnOfficialCalls) == GeneralBLL.ComponentStatus.STATUS_OK)
+                if (_OfficialPersonelComponent.Load(list, _ReturnOfficialCalls) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     foreach (OfficialProjectLink _ReturnOfficialProjectLink in list)
                     {
@@ -288,7 +288,7 @@ namespace Acc.Offical.Control
             {
                 List<CL.EntityClasses.Official.OfficialProjectLink> list = new List<CL.EntityClasses.Official.OfficialProjectLink>();
                 OfficialProjectLinkComponent _OfficialPersonelComponent = new OfficialProjectLinkComponent();
-                if (_OfficialPersonelComponent.Load(list, _ReturnOfficialEvent) == GeneralBLL.ComponentStatus.STATUS_OK)
+                if (_OfficialPersonelComponent.Load(list, _ReturnOfficialEvent) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     foreach (OfficialProjectLink _ReturnOfficialProjectLink in list)
                     {
@@ -317,7 +317,7 @@ namespace Acc.Offical.Control
             {
                 List<CL.EntityClasses.Official.OfficialProjectLink> list = new List<CL.EntityClasses.Official.OfficialProjectLink>();
                 OfficialProjectLinkComponent _OfficialPersonelComponent = new OfficialProjectLinkComponent();
-                if (_OfficialPersonelComponent.Load(list, _ReturnOfficialLetter) == GeneralBLL.ComponentStatus.STATUS_OK)
+                if (_OfficialPersonelComponent.Load(list, _ReturnOfficialLetter) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     foreach (OfficialProjectLink _ReturnOfficialProjectLink in list)
                     {
@@ -346,7 +346,7 @@ namespace Acc.Offical.Control
             {
                 List<CL.EntityClasses.Official.OfficialProjectLink> list = new List<CL.EntityClasses.Official.OfficialProjectLink>();
                 OfficialProjectLinkComponent _OfficialPersonelComponent = new OfficialProjectLinkComponent();
-                if (_OfficialPersonelComponent.Load(list, _ReturnOfficialSMSList) == GeneralBLL.ComponentStatus.STATUS_OK)
+                if (_OfficialPersonelComponent.Load(list, _ReturnOfficialSMSList) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     foreach (OfficialProjectLink _ReturnOfficialProjectLink in list)
                     {
@@ -375,7 +375,7 @@ namespace Acc.Offical.Control
             {
                 List<CL.EntityClasses.Official.OfficialProjectLink> list = new List<CL.EntityClasses.Official.OfficialProjectLink>();
                 OfficialProjectLinkComponent _OfficialPersonelComponent = new OfficialProjectLinkComponent();
-                if (_OfficialPersonelComponent.Load(list, _ReturnOfficialNotes) == GeneralBLL.ComponentStatus.STATUS_OK)
+                if (_OfficialPersonelComponent.Load(list, _ReturnOfficialNotes) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     foreach (OfficialProjectLink _ReturnOfficialProjectLink in list)
                     {

@@ -72,7 +72,7 @@ namespace Acc.Offical.Control
 
             BLL.Official.OfficialIndicatorsComponent BLLOfficialIndicatorsComponent = new BLL.Official.OfficialIndicatorsComponent();
 
-            if (BLLOfficialIndicatorsComponent.LoadForSelectToNewLetter(Rows, R) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+            if (BLLOfficialIndicatorsComponent.LoadForSelectToNewLetter(Rows, R) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cmbIndicators.ValueMember = OfficialIndicators.Field.NameIndicators;
 

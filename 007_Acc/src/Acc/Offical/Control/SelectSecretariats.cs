@@ -21,7 +21,7 @@ namespace Acc.Offical.Control
             BLL.Official.OfficialSecretriatsComponent component_OfficialSecretriats = new BLL.Official.OfficialSecretriatsComponent();
             
             if (component_OfficialSecretriats.LoadByUser(collection,
-                                                entity_OfficialSecretriats) == GeneralBLL.ComponentStatus.OK)
+                                                entity_OfficialSecretriats) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                     cmbSecretariats.ValueMember = OfficialSecretriats.Field.NameSecretriats;
                     foreach (OfficialSecretriats EntityItem in collection)

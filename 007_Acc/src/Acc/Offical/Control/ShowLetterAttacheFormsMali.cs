@@ -139,7 +139,7 @@ namespace Acc.Offical.Control
 
             if (DeledetFromDataBaseLetterAttachedDeletedRow())
             {
-                if (_OfficialLetterAttachesFinancialFormsComponentBL.InsertOfficialLetterAttachesFinancialFormsLetter(lst) != BLL.LIB.GeneralBLL.ComponentStatus.Sucsessful)
+                if (_OfficialLetterAttachesFinancialFormsComponentBL.InsertOfficialLetterAttachesFinancialFormsLetter(lst) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return false;
                 }
@@ -167,7 +167,7 @@ namespace Acc.Offical.Control
 
             if (DeledetFromDataBaseEventAttachedDeletedRow())
             {
-                if (_OfficialEventAttachesFinancialFormsComponentBL.InsertOfficialEventAttachesFinancialForms(lst) != BLL.LIB.GeneralBLL.ComponentStatus.Sucsessful)
+                if (_OfficialEventAttachesFinancialFormsComponentBL.InsertOfficialEventAttachesFinancialForms(lst) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return false;
                 }
@@ -221,7 +221,7 @@ namespace Acc.Offical.Control
             toolStrip1.Items.Clear();
             List<CL.EntityClasses.Official.OfficialMainAttachesFinancialForms> lst = new List<CL.EntityClasses.Official.OfficialMainAttachesFinancialForms>();
             var component = new BLL.Official.OfficialLetterAttachesFinancialFormsComponent();
-            if (component.LoadOfficialLetterAttachesFinancialFormsLetter(lst, _ReturnOfficialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.Sucsessful)
+            if (component.LoadOfficialLetterAttachesFinancialFormsLetter(lst, _ReturnOfficialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.Official.OfficialMainAttachesFinancialForms item in lst)
                 {
@@ -239,7 +239,7 @@ namespace Acc.Offical.Control
             toolStrip1.Items.Clear();
             List<CL.EntityClasses.Official.OfficialMainAttachesFinancialForms> lst = new List<CL.EntityClasses.Official.OfficialMainAttachesFinancialForms>();
             var component = new BLL.Official.OfficialEventAttachesFinancialFormsComponent();
-            if (component.LoadOfficialEventAttachesFinancialForms(lst, _ReturnOfficialEvent) == BLL.LIB.GeneralBLL.ComponentStatus.Sucsessful)
+            if (component.LoadOfficialEventAttachesFinancialForms(lst, _ReturnOfficialEvent) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.Official.OfficialMainAttachesFinancialForms item in lst)
                 {
@@ -318,7 +318,7 @@ namespace Acc.Offical.Control
             BLL.Official.OfficialLetterAttachesFinancialFormsComponent _OfficialLetterAttachesFinancialFormsComponentBL = new BLL.Official.OfficialLetterAttachesFinancialFormsComponent();
             foreach (CL.EntityClasses.Official.OfficialMainAttachesFinancialForms item in _ReturnDeletedAttachedFinancialFormsLetterFile)
             {
-                if (_OfficialLetterAttachesFinancialFormsComponentBL.DeleteOfficialLetterAttachesFinancialFormsLetter(item) != BLL.LIB.GeneralBLL.ComponentStatus.Sucsessful)
+                if (_OfficialLetterAttachesFinancialFormsComponentBL.DeleteOfficialLetterAttachesFinancialFormsLetter(item) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return false;
                 }
@@ -336,7 +336,7 @@ namespace Acc.Offical.Control
             BLL.Official.OfficialEventAttachesFinancialFormsComponent _OfficialEventAttachesFinancialFormsComponentBL = new BLL.Official.OfficialEventAttachesFinancialFormsComponent();
             foreach (CL.EntityClasses.Official.OfficialMainAttachesFinancialForms item in _ReturnDeletedAttachedFinancialFormsLetterFile)
             {
-                if (_OfficialEventAttachesFinancialFormsComponentBL.DeleteOfficialEventAttachesFinancialForms(item) != BLL.LIB.GeneralBLL.ComponentStatus.Sucsessful)
+                if (_OfficialEventAttachesFinancialFormsComponentBL.DeleteOfficialEventAttachesFinancialForms(item) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return false;
                 }

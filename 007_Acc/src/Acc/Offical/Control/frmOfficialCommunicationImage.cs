@@ -203,7 +203,7 @@ namespace Acc.Offical.Control
                                 _Item.NameImage = dgvList.ReturnValueCell(row, clmnNameFile);
                                 _Item.SharhImage = dgvList.ReturnValueCell(row, clmnSharh);
 
-                                if (_ComponentImage.InsertOfficialCommunicationImageLetter(_Item) == GeneralBLL.ComponentStatus.OK)
+                                if (_ComponentImage.InsertOfficialCommunicationImageLetter(_Item) == GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     _List.Add(_Item);
                                 }

@@ -59,7 +59,7 @@ namespace Acc.Offical.Setting
 
             var componentOfficialManageLinkByModemCallerId = new OfficialManageLinkByModemCallerIdComponent();
             //Save -------------------------------------
-            if (componentOfficialManageLinkByModemCallerId.Insert(officialManageLinkByModemCallerId) == BLL.LIB.GeneralBLL.ComponentStatus.DataBaseOperationSuccessful)
+            if (componentOfficialManageLinkByModemCallerId.Insert(officialManageLinkByModemCallerId) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 this.Close();
                 // The live caller-display link is refreshed only after a successful save.
@@ -168,7 +168,7 @@ namespace Acc.Offical.Setting
             cmbInternalLineNumber.Items.Clear();
             var componentOfficialPersonelsLinkByInternalLineNumber = new OfficialPersonelsLinkByInternalLineNumberComponent();
             var listOfficialPersonelsLinkByInternalLineNumber = new List<OfficialPersonelsLinkByInternalLineNumber>();
-            if (componentOfficialPersonelsLinkByInternalLineNumber.Load(listOfficialPersonelsLinkByInternalLineNumber, txtCodeKarbar.TextInt) == BLL.LIB.GeneralBLL.ComponentStatus.DataBaseOperationSuccessful)
+            if (componentOfficialPersonelsLinkByInternalLineNumber.Load(listOfficialPersonelsLinkByInternalLineNumber, txtCodeKarbar.TextInt) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
 
                 foreach (var item in listOfficialPersonelsLinkByInternalLineNumber)

@@ -109,7 +109,7 @@ namespace Acc.Offical.Setting
             w.ValueHashtagList = txtValueHashtagList.Text;
 
             OfficialManageNewLetterFromReportComponent component = new OfficialManageNewLetterFromReportComponent();
-            if (component.Insert(w) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+            if (component.Insert(w) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // The old copy-recipient links are removed before the current list is written, so
                 // saving replaces the list instead of adding to it. This runs only after a
@@ -186,7 +186,7 @@ namespace Acc.Offical.Setting
             w.RoleNameOfficialManageNewLetterFromReport = OfficialManageNewLetterFromReportGeneral.ReturnRoleString(cmbLetterType.SelectedIndex,
                 (OfficialManageNewLetterFromReportFormType)cmbFormType.SelectedIndex, codeFormType.txtCode.TextInt);
             OfficialManageNewLetterFromReportComponent component = new OfficialManageNewLetterFromReportComponent();
-            if (component.Load(w) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+            if (component.Load(w) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // An SN of 0 means no record exists for this key, so there are no copy recipients
                 // to load. The fields below are still filled from w's defaults.
@@ -253,7 +253,7 @@ namespace Acc.Offical.Setting
                 (OfficialManageNewLetterFromReportFormType)cmbFormType.SelectedIndex, codeFormType.txtCode.TextInt);
 
             OfficialManageNewLetterFromReportComponent component = new OfficialManageNewLetterFromReportComponent();
-            if (component.Delete(w) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+            if (component.Delete(w) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // After deletion the fields are cleared, but nothing is reloaded.
                 ClearScreen();

@@ -52,7 +52,7 @@ namespace Acc.Offical.Setting
 
             BLL.Official.OfficialManageNewNoteFromOtherFormComponent officialManageDisableActionFormComponent = new BLL.Official.OfficialManageNewNoteFromOtherFormComponent();
 
-            if (officialManageDisableActionFormComponent.Load(officialManageDisableActionForm) == BLL.LIB.GeneralBLL.ComponentStatus.Seccess)
+            if (officialManageDisableActionFormComponent.Load(officialManageDisableActionForm) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Priority is stored as the combo's item index, so reordering its three items
                 // changes what saved values mean.
@@ -102,7 +102,7 @@ namespace Acc.Offical.Setting
 
             BLL.Official.OfficialManageNewNoteFromOtherFormComponent officialManageDisableActionFormComponent = new BLL.Official.OfficialManageNewNoteFromOtherFormComponent();
 
-            if (officialManageDisableActionFormComponent.Delete(officialManageDisableActionForm) == BLL.LIB.GeneralBLL.ComponentStatus.Seccess)
+            if (officialManageDisableActionFormComponent.Delete(officialManageDisableActionForm) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 ClearScreen();
                 cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
@@ -133,7 +133,7 @@ namespace Acc.Offical.Setting
 
                 BLL.Official.OfficialManageNewNoteFromOtherFormComponent officialManageDisableActionFormComponent = new BLL.Official.OfficialManageNewNoteFromOtherFormComponent();
 
-                if (officialManageDisableActionFormComponent.Insert(officialManageDisableActionForm) == BLL.LIB.GeneralBLL.ComponentStatus.Seccess)
+                if (officialManageDisableActionFormComponent.Insert(officialManageDisableActionForm) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
 

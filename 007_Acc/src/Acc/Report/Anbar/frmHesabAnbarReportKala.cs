@@ -230,7 +230,7 @@ namespace Acc.Report.Anbar
             int result = (int)Axh.LoadAnbarGardeshKala(axFil, acData);
             // Any status other than Successfull ends here with no report and no message from this
             // method.
-            if (result == (int)BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+            if (result == (int)BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
 
                 // The empty check uses the HesabAnbarReportSoratGardeshKala table for every form

@@ -405,7 +405,7 @@ namespace Acc.Report.Taraz
             axReportFilterNew axFilter = new axReportFilterNew(_ReturnFilterReport);
             cynevo.DataSet.AccDataSet dataSetOnLoad = new cynevo.DataSet.AccDataSet();
             BLL.axHesabAnbarReportComponent axComponent = new BLL.axHesabAnbarReportComponent();
-            if (axComponent.LoadAnbarGardeshKala(axFilter, dataSetOnLoad) == ComponentStatus.Success)
+            if (axComponent.LoadAnbarGardeshKala(axFilter, dataSetOnLoad) == ComponentStatus.OperationSuccessful)
             {
                 if (dataSetOnLoad.HesabAnbarReportSoratGardeshKala.Count > 0)
                 {
@@ -432,7 +432,7 @@ namespace Acc.Report.Taraz
             axReportFilterNew axFilter = new axReportFilterNew(_ReturnFilterReport);
             cynevo.DataSet.AccDataSet dataSetOnLoad = new cynevo.DataSet.AccDataSet();
             BLL.axHesabAnbarReportComponent axComponent = new BLL.axHesabAnbarReportComponent();
-            if (axComponent.LoadAnbarGardeshKala(axFilter, dataSetOnLoad) == ComponentStatus.Success)
+            if (axComponent.LoadAnbarGardeshKala(axFilter, dataSetOnLoad) == ComponentStatus.OperationSuccessful)
             {
                 if (dataSetOnLoad.HesabAnbarReportSoratGardeshKala.Count > 0)
                 {

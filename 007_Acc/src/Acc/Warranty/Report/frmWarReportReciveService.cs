@@ -52,7 +52,7 @@ namespace Acc.Warranty.Report
             // ReportReciveServiceReport.
             if (ckNoLoadFaktorArticle.Checked)
             {
-                if (war.ReportReciveServiceHead(ds,rf) == BLL.LIB.GeneralBLL.ComponentStatus.NoError)
+                if (war.ReportReciveServiceHead(ds,rf) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // Only a NoError status with at least one WarReciveServiceReport row opens the
                     // report; zero rows shows the no-data message, and any other status shows the
@@ -66,7 +66,7 @@ namespace Acc.Warranty.Report
             }
             else
             {
-                if (war.ReportReciveServiceReport(ds, rf) == BLL.LIB.GeneralBLL.ComponentStatus.NoError)
+                if (war.ReportReciveServiceReport(ds, rf) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     if (ds.WarReciveServiceReport.Count > 0)
                         new frmReportShow(ds, rf, this.MdiParent, ReportMode.Warranty_ReportReciveServiceHead);

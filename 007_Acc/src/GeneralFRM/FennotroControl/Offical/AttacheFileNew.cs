@@ -128,7 +128,7 @@ namespace GeneralFRM.FennotroControl.Offical
             BLL.Official.OfficialEventAttachesComponent classLetterAttaches = new BLL.Official.OfficialEventAttachesComponent();
             if (this.DeledetFromDataBaseEventAttachedDeletedRow() == true)
             {
-                if (classLetterAttaches.InsertOfficialEventAttaches(LetterAttaches) != BLL.LIB.GeneralBLL.ComponentStatus.Insert_Successful) return false;
+                if (classLetterAttaches.InsertOfficialEventAttaches(LetterAttaches) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful) return false;
             }
             else
             {
@@ -147,7 +147,7 @@ namespace GeneralFRM.FennotroControl.Offical
             toolStrip1.Items.Clear();
             List<CL.EntityClasses.Official.OfficialEventAttaches> letterAttaches = new List<CL.EntityClasses.Official.OfficialEventAttaches>();
             BLL.Official.OfficialEventAttachesComponent classLetterAttaches = new BLL.Official.OfficialEventAttachesComponent();
-            if (classLetterAttaches.LoadOfficialEventAttaches(letterAttaches, _ReturnOfficialEvent) == BLL.LIB.GeneralBLL.ComponentStatus.NoError)
+            if (classLetterAttaches.LoadOfficialEventAttaches(letterAttaches, _ReturnOfficialEvent) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.Official.OfficialEventAttaches attachesInRow in letterAttaches)
                 {
@@ -164,7 +164,7 @@ namespace GeneralFRM.FennotroControl.Offical
             BLL.Official.OfficialEventAttachesComponent classnnummm = new BLL.Official.OfficialEventAttachesComponent();
             foreach (CL.EntityClasses.Official.OfficialEventAttaches attachesInRow in this._ReturnDeletedAttachedEventFile)
             {
-                if (classnnummm.DeleteOfficialEventAttaches(attachesInRow) != BLL.LIB.GeneralBLL.ComponentStatus.Delete_Successful)
+                if (classnnummm.DeleteOfficialEventAttaches(attachesInRow) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return false;
                 }
@@ -188,7 +188,7 @@ namespace GeneralFRM.FennotroControl.Offical
             BLL.Official.OfficialLetterAttachesComponent classLetterAttaches = new BLL.Official.OfficialLetterAttachesComponent();
             if (this.DeledetFromDataBaseLetterAttachedDeletedRow() == true)
             {
-                if (classLetterAttaches.InsertOfficialLetterAttachesLetter(LetterAttaches) != BLL.LIB.GeneralBLL.ComponentStatus.Insert_Successful) return false;
+                if (classLetterAttaches.InsertOfficialLetterAttachesLetter(LetterAttaches) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful) return false;
             }
             else
             {
@@ -206,7 +206,7 @@ namespace GeneralFRM.FennotroControl.Offical
             toolStrip1.Items.Clear();
             List<CL.EntityClasses.Official.OfficialLetterAttaches> letterAttaches = new List<CL.EntityClasses.Official.OfficialLetterAttaches>();
             BLL.Official.OfficialLetterAttachesComponent classLetterAttaches = new BLL.Official.OfficialLetterAttachesComponent();
-            if (classLetterAttaches.LoadOfficialLetterAttachesLetter(letterAttaches, _ReturnOfficialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.NoError)
+            if (classLetterAttaches.LoadOfficialLetterAttachesLetter(letterAttaches, _ReturnOfficialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.Official.OfficialLetterAttaches attachesInRow in letterAttaches)
                 {
@@ -224,7 +224,7 @@ namespace GeneralFRM.FennotroControl.Offical
             BLL.Official.OfficialLetterAttachesComponent classnnummm = new BLL.Official.OfficialLetterAttachesComponent();
             foreach (CL.EntityClasses.Official.OfficialLetterAttaches attachesInRow in this._ReturnDeletedAttachedLetterFile)
             {
-                if (classnnummm.DeleteOfficialLetterAttachesLetter(attachesInRow) != BLL.LIB.GeneralBLL.ComponentStatus.Delete_Successful) 
+                if (classnnummm.DeleteOfficialLetterAttachesLetter(attachesInRow) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful) 
                 {
                     return false;
                 }
@@ -246,7 +246,7 @@ namespace GeneralFRM.FennotroControl.Offical
             BLL.Official.OfficialAppointmentAttachesComponent classAppointmentAttaches = new BLL.Official.OfficialAppointmentAttachesComponent();
             if (this.DeledetFromDataBaseAppointmentAttachedDeletedRow() == true)
             {
-                if (classAppointmentAttaches.Insert(AppointmentAttaches) != BLL.LIB.GeneralBLL.ComponentStatus.Insert_Successful) return false;
+                if (classAppointmentAttaches.Insert(AppointmentAttaches) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful) return false;
             }
             else
             {
@@ -264,7 +264,7 @@ namespace GeneralFRM.FennotroControl.Offical
             toolStrip1.Items.Clear();
             List<CL.EntityClasses.Official.OfficialAppointmentAttaches> AppointmentAttaches = new List<CL.EntityClasses.Official.OfficialAppointmentAttaches>();
             BLL.Official.OfficialAppointmentAttachesComponent classAppointmentAttaches = new BLL.Official.OfficialAppointmentAttachesComponent();
-            if (classAppointmentAttaches.Load(AppointmentAttaches, _ReturnOfficialAppointment) == BLL.LIB.GeneralBLL.ComponentStatus.NoError)
+            if (classAppointmentAttaches.Load(AppointmentAttaches, _ReturnOfficialAppointment) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.Official.OfficialAppointmentAttaches attachesInRow in AppointmentAttaches)
                 {
@@ -281,7 +281,7 @@ namespace GeneralFRM.FennotroControl.Offical
             BLL.Official.OfficialAppointmentAttachesComponent classnnummm = new BLL.Official.OfficialAppointmentAttachesComponent();
             foreach (CL.EntityClasses.Official.OfficialAppointmentAttaches attachesInRow in this._ReturnDeletedAttachedAppointmentFile)
             {
-                if (classnnummm.Delete(attachesInRow) != BLL.LIB.GeneralBLL.ComponentStatus.Delete_Successful)
+                if (classnnummm.Delete(attachesInRow) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return false;
                 }
@@ -301,7 +301,7 @@ namespace GeneralFRM.FennotroControl.Offical
             BLL.Official.OfficialEmailsAttachesComponent classEmailsAttaches = new BLL.Official.OfficialEmailsAttachesComponent();
             if (this.DeledetFromDataBaseEmailsAttachedDeletedRow() == true)
             {
-                if (classEmailsAttaches.InsertOfficialEmailsAttachesLetter(EmailsAttaches) != BLL.LIB.GeneralBLL.ComponentStatus.Insert_Successful) return false;
+                if (classEmailsAttaches.InsertOfficialEmailsAttachesLetter(EmailsAttaches) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful) return false;
             }
             else
             {
@@ -319,7 +319,7 @@ namespace GeneralFRM.FennotroControl.Offical
             toolStrip1.Items.Clear();
             List<CL.EntityClasses.Official.OfficialEmailsAttaches> letterAttaches = new List<CL.EntityClasses.Official.OfficialEmailsAttaches>();
             BLL.Official.OfficialEmailsAttachesComponent classEmailsAttaches = new BLL.Official.OfficialEmailsAttachesComponent();
-            if (classEmailsAttaches.LoadOfficialEmailsAttachesLetter(letterAttaches, _ReturnOfficialEmails) == BLL.LIB.GeneralBLL.ComponentStatus.NoError)
+            if (classEmailsAttaches.LoadOfficialEmailsAttachesLetter(letterAttaches, _ReturnOfficialEmails) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.Official.OfficialEmailsAttaches attachesInRow in letterAttaches)
                 {
@@ -336,7 +336,7 @@ namespace GeneralFRM.FennotroControl.Offical
             BLL.Official.OfficialEmailsAttachesComponent classnnummm = new BLL.Official.OfficialEmailsAttachesComponent();
             foreach (CL.EntityClasses.Official.OfficialEmailsAttaches attachesInRow in this._ReturnDeletedAttachedEmailsFile)
             {
-                if (classnnummm.DeleteOfficialEmailsAttachesLetter(attachesInRow) != BLL.LIB.GeneralBLL.ComponentStatus.Delete_Successful)
+                if (classnnummm.DeleteOfficialEmailsAttachesLetter(attachesInRow) != BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     return false;
                 }

@@ -770,7 +770,7 @@ namespace GeneralFRM.FennotroControl.Offical
                 List<CL.EntityClasses.Official.OfficialCompaniesLink> list = new List<CL.EntityClasses.Official.OfficialCompaniesLink>();
                 BLL.Official.OfficialCompaniesLinkComponent comb = new BLL.Official.OfficialCompaniesLinkComponent();
                 List<CL.EntityClasses.Official.OfficialInternalLetter> _ListL = new List<CL.EntityClasses.Official.OfficialInternalLetter>();
-                if (comb.Load(list, _ReturnOfficialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+                if (comb.Load(list, _ReturnOfficialLetter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // The strip is cleared only when the load succeeds. The control turns
                     // read-only either way.

@@ -44,7 +44,7 @@ namespace cynevo.oc.Email
 
             OfficialEmailAccountComponent officialEmailAccountComponent = new OfficialEmailAccountComponent();
 
-            if (officialEmailAccountComponent.Insert(officialEmailAccount) == GeneralBLL.ComponentStatus.OK)
+            if (officialEmailAccountComponent.Insert(officialEmailAccount) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevoControl.ErorInSystem(cynevoControl.TypeErorr.Information, "عملیات با موفقیت انجام شد");
                 txtCodeEmailAccount.Focus();
@@ -100,7 +100,7 @@ namespace cynevo.oc.Email
 
             // New fills CodeEmailAccount on the passed entity. That value is then shown in the
             // code box.
-            if (officialEmailAccountComponent.New(officialEmailAccount) == GeneralBLL.ComponentStatus.OK)
+            if (officialEmailAccountComponent.New(officialEmailAccount) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtCodeEmailAccount.SetTextInt(officialEmailAccount.CodeEmailAccount);
                 txtNameEmailAccount.Focus();
@@ -123,7 +123,7 @@ namespace cynevo.oc.Email
             officialEmailAccount.CodeEmailAccount           = txtCodeEmailAccount.TextInt;
             OfficialEmailAccountComponent officialEmailAccountComponent = new OfficialEmailAccountComponent();
 
-            if (officialEmailAccountComponent.Delete(officialEmailAccount) == GeneralBLL.ComponentStatus.OK)
+            if (officialEmailAccountComponent.Delete(officialEmailAccount) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevoControl.ErorInSystem(cynevoControl.TypeErorr.Information, "عملیات حذف با موفقیت انجام شد");
 

@@ -111,7 +111,7 @@ namespace cynevo.oc.PotentialCustomer
                     // In insert mode a new code is fetched first; a failed call or an empty code
                     // aborts before anything is saved.
                     if (OfficialPotentialCustomerComponent.New(öfficialPotentialCustomer) ==
-                        GeneralBLL.ComponentStatus.Sucssesfully && öfficialPotentialCustomer.CodePotentialCustomer != "")
+                        GeneralBLL.ComponentStatus.OperationSuccessful && öfficialPotentialCustomer.CodePotentialCustomer != "")
                     {
                         // Detach the handler while writing the generated code, otherwise
                         // txtCode_TextChanged would clear the screen and reload, wiping what the
@@ -146,7 +146,7 @@ namespace cynevo.oc.PotentialCustomer
 
             // Both modes reach this call. In edit mode the object carries the code typed in
             // txtCode.
-            if (officialPotentialCustomerComponent.Insert(öfficialPotentialCustomer) == GeneralBLL.ComponentStatus.Sucssesfully)
+            if (officialPotentialCustomerComponent.Insert(öfficialPotentialCustomer) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Contacts, e-mails, addresses and tags are saved only after the main record
                 // succeeds, and each gets the same object with its code.
@@ -273,7 +273,7 @@ namespace cynevo.oc.PotentialCustomer
 
             OfficialPotentialCustomerComponent öfficialPotentialCustomerComponent = new OfficialPotentialCustomerComponent();
 
-            if (öfficialPotentialCustomerComponent.CheckDublicationName(potentialCustomer) == GeneralBLL.ComponentStatus.Sucssesfully)
+            if (öfficialPotentialCustomerComponent.CheckDublicationName(potentialCustomer) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 if (potentialCustomer.FK_tbl_OfficialPersonelCreator > 0)
                     return false;
@@ -297,7 +297,7 @@ namespace cynevo.oc.PotentialCustomer
 
             OfficialPotentialCustomerComponent öfficialPotentialCustomerComponent = new OfficialPotentialCustomerComponent();
 
-            if (öfficialPotentialCustomerComponent.Load(potentialCustomer) == GeneralBLL.ComponentStatus.Sucssesfully)
+            if (öfficialPotentialCustomerComponent.Load(potentialCustomer) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtName.Text = potentialCustomer.NamePotentialCustomer;
                 txtCodeActuallyCustomer.txtCode.Text = potentialCustomer.CodeActuallyCustomer;

@@ -550,7 +550,7 @@ namespace cynevo.renvivex.Cash
             axCashDasteCheq _axDasteCheq = new axCashDasteCheq();
             _axDasteCheq.SerialCurrentCheq = _SelectedCheq;
             axCashDasteCheqComponent component = new axCashDasteCheqComponent();
-            if (component.LoadCashDasteCheqFromSerial(_axDasteCheq) == BLL.LIB.GeneralBLL.ComponentStatus.loadSuccessful)
+            if (component.LoadCashDasteCheqFromSerial(_axDasteCheq) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Only states 0 and 2 fill the screen. Other known states show a message and leave
                 // the fields unchanged, and an unknown state or a failed load changes nothing and

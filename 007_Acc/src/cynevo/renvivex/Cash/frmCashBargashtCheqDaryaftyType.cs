@@ -78,7 +78,7 @@ namespace cynevo.renvivex.Cash
             // The same Insert call runs whether or not the code already exists. Success keeps the
             // screen and returns focus to the code for the next entry.
             if (component.Insert(entity) ==
-                BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+                BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                 txtCode.Focus();

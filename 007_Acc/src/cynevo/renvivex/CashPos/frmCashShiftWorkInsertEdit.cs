@@ -135,7 +135,7 @@ namespace cynevo.renvivex.CashPos
 
             // Insert and edit both reach this same Insert call. Nothing here branches on the form
             // type.
-            if (Lob.Insert(Lod) == GeneralBLL.ComponentStatus.OK)
+            if (Lob.Insert(Lod) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 // ثبت در بانک اطلاعاتی با موفقیت انجام شده است
             {
 
@@ -163,7 +163,7 @@ namespace cynevo.renvivex.CashPos
                 // بروز مشکلی در ثبت و درج تغییرات
             {
                 cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-            }//end of if ComponentStatus.OK
+            }//end of if ComponentStatus.OperationSuccessful
             #endregion
 
         }//end of btnOk_Click
@@ -239,7 +239,7 @@ namespace cynevo.renvivex.CashPos
                     #endregion
 
                     #region delete
-                    if (Lob.Delete(Lod) == GeneralBLL.ComponentStatus.OK)
+                    if (Lob.Delete(Lod) == GeneralBLL.ComponentStatus.OperationSuccessful)
                         // حذف کد حساب مورد نظر با موفقیت انجام شده است
                     {
 
@@ -270,7 +270,7 @@ namespace cynevo.renvivex.CashPos
             frCashShiftWork lod = new frCashShiftWork();
             frCashShiftWorkComponent lob = new frCashShiftWorkComponent();
 
-            if (lob.NewCode(lod) == GeneralBLL.ComponentStatus.OK)
+            if (lob.NewCode(lod) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
 
                 // The new number is one past the code that NewCode returns, so a returned 41 gives
@@ -281,7 +281,7 @@ namespace cynevo.renvivex.CashPos
                 //با تغییر کد قدم بعدی که باید ظاهر شود را برای نوشتن می گذاریم
                 this.txtCodeKarbar.Focus();
 
-            }//end of if ComponentStatus.OK
+            }//end of if ComponentStatus.OperationSuccessful
 
         }
 
@@ -372,7 +372,7 @@ namespace cynevo.renvivex.CashPos
             //get values
             lod.CodeCashShiftWork = txtCode.TextInt;
 
-            if (lob.LoadBySendRecivID(lod) == GeneralBLL.ComponentStatus.OK)
+            if (lob.LoadBySendRecivID(lod) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtCode.SetTextInt(lod.CodeCashShiftWork);
                 txtCodeKarbar.SetTextInt(lod.FK_tbl_Personel);

@@ -660,7 +660,7 @@ namespace cynevo.renvivex.ControlAcc
                                     // deleted rather than edited.
                                     if (rowOld.KalaBOMListArticle.Count == 2)
                                     {
-                                        if (componentAnbarList.DeleteSanad(anbarListOld) == BLL.LIB.GeneralBLL.ComponentStatus.Operasion)
+                                        if (componentAnbarList.DeleteSanad(anbarListOld) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                         {
                                             LoadAllSerial();
                                             return;

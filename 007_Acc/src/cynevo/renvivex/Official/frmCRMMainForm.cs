@@ -909,7 +909,7 @@ namespace cynevo.renvivex.Official
             var comp = new OfficialPotentialCustomerComponent();
             BLL.LIB.GeneralBLL.ComponentStatus result = comp.LoadLastUsed(listItem);
 
-            if (result == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+            if (result == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 statusStrip1.Items.Clear();
                 statusStrip1.Items.Add(toolStripSplitButtonClose);

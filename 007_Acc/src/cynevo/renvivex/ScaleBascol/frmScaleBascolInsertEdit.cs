@@ -74,7 +74,7 @@ namespace cynevo.renvivex.ScaleBascol
                 omEnty.DtrEnable = ckDtrEnable.Checked;
                 omEnty.RtsEnable = ckRtsEnable.Checked;
 
-                if (omCmp.Insert(omEnty) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+                if (omCmp.Insert(omEnty) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                     txtCode.Focus();
@@ -117,7 +117,7 @@ namespace cynevo.renvivex.ScaleBascol
                     omEnty.CodeScale = txtCode.TextInt;
 
                     // If the delete fails, the form is left as it is and no message is shown.
-                    if (omCmp.Delete(omEnty) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+                    if (omCmp.Delete(omEnty) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         ClearScreen();
                         txtCode.Focus();
@@ -131,7 +131,7 @@ namespace cynevo.renvivex.ScaleBascol
             frScaleAndBascol omEnty = new frScaleAndBascol();
             frScaleAndBascolComponent omCmp = new frScaleAndBascolComponent();
 
-            if (omCmp.NewCode(omEnty) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+            if (omCmp.NewCode(omEnty) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // NewCode fills CodeScale, and the next code is one above it; for example, 12
                 // gives 13. Setting the code fires txtCode_TextChanged, which clears the form and
@@ -189,7 +189,7 @@ namespace cynevo.renvivex.ScaleBascol
             frScaleAndBascolComponent omCmp = new frScaleAndBascolComponent();
 
             omEnty.CodeScale = txtCode.TextInt;
-            if (omCmp.Load(omEnty) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+            if (omCmp.Load(omEnty) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Each combo index is restored exactly as it was saved. A stored value outside the
                 // item list makes the ComboBox throw ArgumentOutOfRangeException, so no item list

@@ -41,7 +41,7 @@ namespace syviRo.Faktors.cpeds
                     // read from this same object after Insert succeeds.
                     ReturnCashShiftWork.DateTimeEndShift = DateConvertor.ReturnDateAndTime(txtDateEndShift.ReturnDate, txtTimeEndShift.Hour, txtTimeEndShift.Minute);
                     ReturnCashShiftWork.DateTimeEndShiftStr = DateConvertor.ReturnDate(ReturnCashShiftWork.DateTimeEndShift);
-                    if (frCashShiftWorkComponent.Insert(ReturnCashShiftWork)== GeneralBLL.ComponentStatus.Sucsess)
+                    if (frCashShiftWorkComponent.Insert(ReturnCashShiftWork)== GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         // The end time is frozen once the sales data is read, so the totals stay
                         // tied to it.
@@ -292,7 +292,7 @@ namespace syviRo.Faktors.cpeds
             // and a later reload treat it as final.
             ReturnCashShiftWork.LockStateFish = 1;
             frCashShiftWorkComponent frCashShiftWorkComponent=new frCashShiftWorkComponent();
-            if (frCashShiftWorkComponent.Update(ReturnCashShiftWork) == GeneralBLL.ComponentStatus.Sucsess)
+            if (frCashShiftWorkComponent.Update(ReturnCashShiftWork) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // The session's current shift is replaced only when it is the same non-zero
                 // record, so it also shows the new lock state.

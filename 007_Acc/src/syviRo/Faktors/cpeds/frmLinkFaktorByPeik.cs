@@ -75,7 +75,7 @@ namespace syviRo.Faktors.cpeds
             CL.EntityClasses.axReportFilterNew axFilter = new CL.EntityClasses.axReportFilterNew();
             // Only the shift code filters this list.
             axFilter.AzFaktorHead.FK_tbl_frCashShiftWork = txtCodeShift.txtCode.TextInt;
-            if (bllFrLinkFaktorByPeik.LoadNotLinkedFaktor(axFaktorLists, axFilter) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+            if (bllFrLinkFaktorByPeik.LoadNotLinkedFaktor(axFaktorLists, axFilter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.axFaktorList axFaktorList in axFaktorLists)
                 {
@@ -197,7 +197,7 @@ namespace syviRo.Faktors.cpeds
             // The driver code is sent as text. With no driver chosen, what this returns depends on
             // LoadLinkedFaktor.
             axFilter.AzFaktorHead.Groh4.CodeGroh = txtCodePeik.txtCode.Text;
-            if (bllFrLinkFaktorByPeik.LoadLinkedFaktor(axFaktorLists, axFilter) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+            if (bllFrLinkFaktorByPeik.LoadLinkedFaktor(axFaktorLists, axFilter) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (CL.EntityClasses.axFaktorList axFaktorList in axFaktorLists)
                 {
@@ -236,7 +236,7 @@ namespace syviRo.Faktors.cpeds
                     BLL.KharidForush.frLinkFaktorByPeikComponent bllFrLinkFaktorByPeik = new BLL.KharidForush.frLinkFaktorByPeikComponent();
                     // Both grids are reloaded only on success, so the invoice goes back to the
                     // not-linked list.
-                    if (bllFrLinkFaktorByPeik.DeleteLinkFaktorByPeik(dgvLinked.CurrentRow.Tag as CL.EntityClasses.axFaktorList) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+                    if (bllFrLinkFaktorByPeik.DeleteLinkFaktorByPeik(dgvLinked.CurrentRow.Tag as CL.EntityClasses.axFaktorList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         LoadLinkedPeik();
                         LoadNotLinkedList();

@@ -62,7 +62,7 @@ namespace syviRo.Faktors.cpeds
             FetchFilter(axFil);
             List<CL.EntityClasses.axFaktorList> Lst = new List<CL.EntityClasses.axFaktorList>();
             // On a status other than Ok the grid stays empty, because it was cleared above.
-            if (component.LoadAllFaktor(Lst, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+            if (component.LoadAllFaktor(Lst, axFil) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchData(Lst);
             }

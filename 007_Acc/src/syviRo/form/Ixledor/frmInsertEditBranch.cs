@@ -38,7 +38,7 @@ namespace syviRo.form.Ixledor
             _axBranch.NameBranch = txtName.Text;
             _axBranch.StateBranch = cmbState.SelectedIndexByte;
             axBranchComponent axBranchComponent = new axBranchComponent();
-            if (axBranchComponent.Insert(_axBranch) == BLL.LIB.GeneralBLL.ComponentStatus.Succsess)
+            if (axBranchComponent.Insert(_axBranch) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                 txtCode.Focus();

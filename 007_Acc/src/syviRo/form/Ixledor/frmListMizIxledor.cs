@@ -73,7 +73,7 @@ namespace syviRo.form.Ixledor
             frMizitem.FK_tbl_axFaktorHead = cmbMizState.SelectedIndex;
             frMizitem.CodeMahalEsteghrar = cmbCodeParametr4.Value().SN_tbl_pyGadavel;
 
-            if (c_frMizComponent.LoadListForShow(listfrMiz, frMizitem, cynevo.code.CynevoCode.MizIxledor.ReportTarafMizCode()) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+            if (c_frMizComponent.LoadListForShow(listfrMiz, frMizitem, cynevo.code.CynevoCode.MizIxledor.ReportTarafMizCode()) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Rows are cleared only on success, so a failed load leaves the previous list on
                 // screen.

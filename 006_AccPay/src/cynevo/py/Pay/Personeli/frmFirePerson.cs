@@ -291,7 +291,7 @@ namespace cynevo.py.Pay.Personeli
             personel.DateAsarStr = txtDateAsar.ReturnDateAsarStr;
 
             // If the load does not succeed, nothing is saved and the dialog stays open.
-            if (comp.LoadPerson(personel) == GeneralBLL.ComponentStatus.Successfull)
+            if (comp.LoadPerson(personel) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // All four date fields are set again after the load, so the saved values are
                 // always the ones entered here, whatever LoadPerson placed on the record.
@@ -302,7 +302,7 @@ namespace cynevo.py.Pay.Personeli
 
                 // On success the dialog returns OK and closes. On failure a generic error is shown
                 // and the dialog stays open for another try.
-                if (comp.InsertPerson(personel) == GeneralBLL.ComponentStatus.Successfull)
+                if (comp.InsertPerson(personel) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     this.DialogResult = DialogResult.OK;
                     this.Close();

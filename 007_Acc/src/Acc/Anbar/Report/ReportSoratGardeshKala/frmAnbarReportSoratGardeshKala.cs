@@ -50,7 +50,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala
              
                    // A window opens only when loading returns NoError; any other status leaves the
                    // dialog as it is.
-                   if(ivAnbarReportSoratGardeshKalaComponent.LoadReport(dataSet,filter,report,listIvAnbarReportSoratGardeshKalaItem)==BLL.LIB.GeneralBLL.ComponentStatus.NoError)
+                   if(ivAnbarReportSoratGardeshKalaComponent.LoadReport(dataSet,filter,report,listIvAnbarReportSoratGardeshKalaItem)==BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                        if (ckMororGozaresh.Checked == true)
                        {

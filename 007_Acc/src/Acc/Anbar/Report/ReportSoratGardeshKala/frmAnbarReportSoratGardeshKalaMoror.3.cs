@@ -257,7 +257,7 @@ namespace Acc.Anbar.Report.ReportSoratGardeshKala {
                     // When loading does not return Successful, no form opens and no message is
                     // shown here.
                     if (IvAnbarReportSoratGardeshKalaComponent.LoadReportRizGardesh(_ReturnDataSetTemp, _ReportMoqayeseRizreport, _ReturnIvAnbarReportSoratGardeshKala,
-                        lstName, SetColumnsRiz) == BLL.LIB.GeneralBLL.ComponentStatus.Successful) {
+                        lstName, SetColumnsRiz) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful) {
                         frmAnbarReportSoratGardeshKalaMororRiz Moqayeseform = new frmAnbarReportSoratGardeshKalaMororRiz(_ReturnDataSetTemp,_ReturnReportFilter,_ReturnIvAnbarReportSoratGardeshKala,lstName);
                         
                         // Each click opens a new modeless child of the same MDI parent, so several

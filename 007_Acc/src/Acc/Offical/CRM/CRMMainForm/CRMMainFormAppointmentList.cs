@@ -46,7 +46,7 @@ namespace Acc.Offical.CRM.CRMMainForm
             _axReport.TaOfficialLetterForShowList.DateAdded = dayView1.EndDate;
             // Limits the query to appointments of the signed-in user.
             _axReport.ListIDForFilterIn.Add(cynevo.Setup.Entities.ManageApp.User.CodeKarbar);
-            if (_BLL.Load(_lst, _axReport) == BLL.LIB.GeneralBLL.ComponentStatus.ExecuteOK)
+            if (_BLL.Load(_lst, _axReport) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 if (_lst.Count > 0)
                     FetchToDayView(_lst);

@@ -172,7 +172,7 @@ namespace Acc.Offical.CRM.CRMMainForm
        {
            OfficialLetterComponent _OfficialLetterComponent = new OfficialLetterComponent();
            List<CL.EntityClasses.Official.OfficialLetterForShowList> LetterList = new List<CL.EntityClasses.Official.OfficialLetterForShowList>();
-           if (_OfficialLetterComponent.LoadOfficialInternalLetterAllItem(LetterList, selectPageForGridViewLetter.ReturnReportFilter()) == GeneralBLL.ComponentStatus.Completed)
+           if (_OfficialLetterComponent.LoadOfficialInternalLetterAllItem(LetterList, selectPageForGridViewLetter.ReturnReportFilter()) == GeneralBLL.ComponentStatus.OperationSuccessful)
            {
                FetchListToForm(LetterList);
            }

@@ -35,7 +35,7 @@ namespace Acc.Offical.CRM.Controls
 
 
             // If loading fails the combo stays empty and no error is shown here.
-            if (component.Load(serSource, smsSourceManage) == ComponentStatus.Success)
+            if (component.Load(serSource, smsSourceManage) == ComponentStatus.OperationSuccessful)
             {
                 foreach (OfficialSMSSourceManage ser in serSource )
                 {

@@ -67,7 +67,7 @@ namespace Acc.Offical.CRM.Controls
 
 
             // If the load does not succeed, the tree is left as it was.
-            if (_OfficialCompaniesInformationContactNumberTypeComponent.LoadAllMobileType(_New) == BLL.LIB.GeneralBLL.ComponentStatus.Successfull)
+            if (_OfficialCompaniesInformationContactNumberTypeComponent.LoadAllMobileType(_New) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 treeViewMobileType.Nodes.Clear();
 
@@ -133,7 +133,7 @@ namespace Acc.Offical.CRM.Controls
             // The grid is cleared before the call, so a failed load leaves the available list
             // empty.
             dgvListForSelect.Rows.Clear();
-            if (_OfficialCompaniesInformationContactNumberComponent.LoadListContactNumberForSendSMS(_List,axFil) == GeneralBLL.ComponentStatus.Successfull)
+            if (_OfficialCompaniesInformationContactNumberComponent.LoadListContactNumberForSendSMS(_List,axFil) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
 
                 foreach (var item in _List)

@@ -41,7 +41,7 @@ namespace Acc.Offical.CRM.Controls
                     // The checkbox is checked by default. It decides whether phone numbers,
                     // addresses and e-mails move along with the other records. A status other than
                     // Ok leaves the labels untouched and shows no message from this method.
-                    if (com.MoveToNewCode(OfficialMoveCustomerCodeToOtherCode, ckMoveContactData.Checked) == GeneralBLL.ComponentStatus.Ok)
+                    if (com.MoveToNewCode(OfficialMoveCustomerCodeToOtherCode, ckMoveContactData.Checked) == GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         // Reloads both panels after the move so their counts show the records
                         // under their new owner. The argument is not used by either handler.

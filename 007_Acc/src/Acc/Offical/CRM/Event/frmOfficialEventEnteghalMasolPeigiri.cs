@@ -67,7 +67,7 @@ namespace Acc.Offical.CRM.Event
                 // The new follower is set on the event before saving, because ModifyFollowerKarbar
                 // receives the event object.
                 _ReturnOfficialEvent.FK_tbl_OfficialPersonelEvent = cmbNew.SelectedValue().FK_tbl_OfficialPersonel;
-                if (comp.ModifyFollowerKarbar(_ReturnOfficialEvent) == BLL.LIB.GeneralBLL.ComponentStatus.Edited)
+                if (comp.ModifyFollowerKarbar(_ReturnOfficialEvent) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // The current user is linked to the event only when they are not its creator.
                     if (_ReturnOfficialEvent.FK_tbl_OfficialCreatorEvent != cynevo.Setup.Entities.ManageApp.User.CodeKarbar)

@@ -233,13 +233,13 @@ namespace Acc.Offical.CRM.Event
             OfficialEventComponent componentEvent = new OfficialEventComponent();
 
             // The event is loaded before confirmation; nothing is asked if loading fails.
-            if (componentEvent.Load(offevent) == GeneralBLL.ComponentStatus.Ok)
+            if (componentEvent.Load(offevent) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // The default button is the second one (No), so only an explicit Yes cancels the
                 // event.
                 if (cynevo.controls.cynevoControl.MessageBoxSelf.Show("آیا از لغو فعالیت انتخابی مطمئن هستید", "اخطار", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign) == DialogResult.Yes)
                 {
-                    if (componentEvent.Delete(offevent) == GeneralBLL.ComponentStatus.Ok)
+                    if (componentEvent.Delete(offevent) == GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         LoadAllEvent();
                     }
@@ -663,7 +663,7 @@ namespace Acc.Offical.CRM.Event
         {
             OfficialEventComponent ev = new OfficialEventComponent();
             int _state = 0;
-            if (ev.TurnOn_OffNotificationThisEvent((row.Tag as OfficialEvent).SN_tbl_OfficialEvent, ManageApp.User.CodeKarbar, out _state) == GeneralBLL.ComponentStatus.Ok)
+            if (ev.TurnOn_OffNotificationThisEvent((row.Tag as OfficialEvent).SN_tbl_OfficialEvent, ManageApp.User.CodeKarbar, out _state) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 SetNotificationState(row, _state);
             }
@@ -794,7 +794,7 @@ namespace Acc.Offical.CRM.Event
         {
             List<OfficialEvent> lst = new List<OfficialEvent>();
             OfficialEventComponent comp = new OfficialEventComponent();
-            if (comp.LoadForGrid(lst, Filter) == GeneralBLL.ComponentStatus.Ok)
+            if (comp.LoadForGrid(lst, Filter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchToGridView(lst);
             }

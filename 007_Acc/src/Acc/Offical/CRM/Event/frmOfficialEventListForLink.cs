@@ -80,7 +80,7 @@ namespace Acc.Offical.CRM.Event
             //لیست مشتریانی که نمایش داده می شود
             txtCustomerCode.FetchFilterCustomerAndActualy(_f);
 
-            if (_comp.LoadForGrid(_lst, _f) == GeneralBLL.ComponentStatus.OK)
+            if (_comp.LoadForGrid(_lst, _f) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchToGridView(_lst);
             }

@@ -88,7 +88,7 @@ namespace Acc.Offical.CRM.Notes
 
                 OfficialNotesComponent _Component = new OfficialNotesComponent();
 
-                if (_Component.Insert(_ReturnOfficialNotes) == GeneralBLL.ComponentStatus.Successful)
+                if (_Component.Insert(_ReturnOfficialNotes) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // Projects and hashtags are saved only after the note has a key, because they
                     // are stored against it.
@@ -212,7 +212,7 @@ namespace Acc.Offical.CRM.Notes
         {
             OfficialEventComponent _eventComponent = new OfficialEventComponent();
 
-            if (_eventComponent.InsertLinkByNote(_Event.SN_tbl_OfficialEvent, _ReturnOfficialNotes.SN_tbl_OfficialNotes) == GeneralBLL.ComponentStatus.Successful)
+            if (_eventComponent.InsertLinkByNote(_Event.SN_tbl_OfficialEvent, _ReturnOfficialNotes.SN_tbl_OfficialNotes) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 if (SendeLetter(_Event))
                 {

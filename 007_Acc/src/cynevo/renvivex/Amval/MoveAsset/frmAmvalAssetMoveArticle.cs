@@ -163,7 +163,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
 
             // On failure only an error is shown and the form stays open with the entered values,
             // so the user can correct them and press OK again.
-            if (BLL.Amval.AmAmvalMoveAssetComponent.Save(GetAmvalMoveAsset) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+            if (BLL.Amval.AmAmvalMoveAssetComponent.Save(GetAmvalMoveAsset) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Num1 and the serial are never copied from the screen. They are read back from
                 // the entity after Save, which fills them.

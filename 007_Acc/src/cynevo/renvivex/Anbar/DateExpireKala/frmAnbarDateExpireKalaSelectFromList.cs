@@ -67,7 +67,7 @@ namespace cynevo.renvivex.Anbar.DateExpireKala
 
             // The rows are filled only on an OK status. On any other status the grid stays empty.
             // The used list is passed so those batches are left out.
-            if (CDateExpireKalacomponent.LoadDateExpireKalaForShowList( _apnel, _aarticle, Lst,0,_ReturnListDateExpireUsedInForm)  == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+            if (CDateExpireKalacomponent.LoadDateExpireKalaForShowList( _apnel, _aarticle, Lst,0,_ReturnListDateExpireUsedInForm)  == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 FetchDataToList(Lst);
 

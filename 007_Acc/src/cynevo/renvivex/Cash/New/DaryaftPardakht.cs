@@ -558,7 +558,7 @@ namespace cynevo.renvivex.Cash.New
             CashDate.SerialCurrentCheq = _dtCash.NumChec;
 
             BLL.axCashDasteCheqComponent cynevoLastRecordAccess = new BLL.axCashDasteCheqComponent();
-            if (cynevoLastRecordAccess.LoadCashDasteCheqFromSerial(CashDate) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+            if (cynevoLastRecordAccess.LoadCashDasteCheqFromSerial(CashDate) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Data is copied only for cheque book states 0 and 2. For any other state, or a
                 // failed load, the article and grid stay untouched.
@@ -591,7 +591,7 @@ namespace cynevo.renvivex.Cash.New
             axDaste.SerialCurrentCheq = _dtCash.NumChec;
 
             BLL.axCashDasteCheqComponent cynevoLastRecordAccess = new BLL.axCashDasteCheqComponent();
-            if (cynevoLastRecordAccess.LoadCashDasteCheqFromSerial(axDaste) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+            if (cynevoLastRecordAccess.LoadCashDasteCheqFromSerial(axDaste) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 if (axDaste.StateCheck == 0 || axDaste.StateCheck == 2)
                 {

@@ -84,7 +84,7 @@ namespace cynevo.renvivex.CashPos.CallerID
 
                 // The same Insert call saves both new and loaded devices; on success the form
                 // keeps its values and focus returns to the code.
-                if (oFRfrCashCallerIDComponent.Insert(objfrCashCallerID) == GeneralBLL.ComponentStatus.OK)
+                if (oFRfrCashCallerIDComponent.Insert(objfrCashCallerID) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                     txtCode.Focus();
@@ -125,7 +125,7 @@ namespace cynevo.renvivex.CashPos.CallerID
 
                     objfrCashCallerID.CodeCallerID = txtCode.TextInt;
 
-                    if (oFRfrCashCallerIDComponent.Delete(objfrCashCallerID) == GeneralBLL.ComponentStatus.OK)
+                    if (oFRfrCashCallerIDComponent.Delete(objfrCashCallerID) == GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         ClearScreen();
                         txtCode.Focus();
@@ -140,7 +140,7 @@ namespace cynevo.renvivex.CashPos.CallerID
 
             // The new code is one past the value NewCode returns. Setting it fires
             // txtCode_TextChanged, so the fields reset to defaults before focus moves to the name.
-            if (oFRfrCashCallerIDComponent.NewCode(objfrCashCallerID) == GeneralBLL.ComponentStatus.OK)
+            if (oFRfrCashCallerIDComponent.NewCode(objfrCashCallerID) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtCode.SetTextInt(objfrCashCallerID.CodeCallerID + 1);
                 txtName.Focus();
@@ -196,7 +196,7 @@ namespace cynevo.renvivex.CashPos.CallerID
 
             // Stored format, parity and stop bits are list positions; a value outside a combo's
             // item list makes its SelectedIndex assignment throw.
-            if (oFRfrCashCallerIDComponent.Load(objfrCashCallerID) == GeneralBLL.ComponentStatus.OK)
+            if (oFRfrCashCallerIDComponent.Load(objfrCashCallerID) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 cmbFormatCallerID.SelectedIndex = objfrCashCallerID.TypeCallerID;
                 cmbCominicationType.SelectedIndex  = objfrCashCallerID.CominicationType;

@@ -56,7 +56,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
                 // Links are written only after the station row is saved. DeleteLink first empties
                 // the stored set, and the checked groups are then added back, so a group unchecked
                 // in the tree is no longer linked after saving.
-                if (cls.Insert(frCashPrinterPos) == GeneralBLL.ComponentStatus.Ok)
+                if (cls.Insert(frCashPrinterPos) == GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     cls.DeleteLink(frCashPrinterPos);
                     List<string> _listCode = treeViewSelectNodeState1.ReturnSelectedCodeList(true);
@@ -117,7 +117,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
 
                     Cls.CodeCashPrinter = txtCode.TextInt;
 
-                    if (_obj.Delete(Cls) == GeneralBLL.ComponentStatus.Ok)
+                    if (_obj.Delete(Cls) == GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         // The code stays in txtCode after deleting, and only the other fields are
                         // cleared.
@@ -133,7 +133,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             frCashPrinterPos Cls = new frCashPrinterPos();
             frCashPrinterPosComponent _obj = new frCashPrinterPosComponent();
 
-            if (_obj.NewCode(Cls) == GeneralBLL.ComponentStatus.Ok)
+            if (_obj.NewCode(Cls) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // The new code is one more than the value NewCode leaves in CodeCashPrinter, so 7
                 // gives 8. Setting it raises txtCode_TextChanged, which clears the form.
@@ -190,7 +190,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
 
             Cls.CodeCashPrinter = txtCode.TextInt;
             List<string> _listCode = new List<string>();
-            if (_obj.Load(Cls) == GeneralBLL.ComponentStatus.Ok)
+            if (_obj.Load(Cls) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtName.Text = Cls.NameCashPrinter;
                 txtPrinterName.Text = Cls.PrinterName;

@@ -55,7 +55,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
                 _frCashTozihatPos.MablagHazine = txtMablagHazine.TextLong;
                 // Links are written only after the note itself is stored with Ok, so a failed save
                 // leaves its links alone.
-                if (_CompoennetfrCashTozihatPos.Insert(_frCashTozihatPos) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                if (_CompoennetfrCashTozihatPos.Insert(_frCashTozihatPos) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     // Removing the old links before adding the ticked ones makes the stored goods
                     // match the tree exactly. If nothing is ticked, the note is left with no
@@ -111,7 +111,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
                     CL.EntityClasses.KharidForush.frCashTozihatPos _frCashTozihatPos = new CL.EntityClasses.KharidForush.frCashTozihatPos();
                     BLL.KharidForush.frCashTozihatPosComponent _CompoennetfrCashTozihatPos = new BLL.KharidForush.frCashTozihatPosComponent();
                     _frCashTozihatPos.CodeCashTozihat = txtCode.TextInt;
-                    if (_CompoennetfrCashTozihatPos.Delete(_frCashTozihatPos) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+                    if (_CompoennetfrCashTozihatPos.Delete(_frCashTozihatPos) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
 
                         // The fields are cleared only when the delete returns Ok, and the code
@@ -128,7 +128,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             BLL.KharidForush.frCashTozihatPosComponent _CompoennetfrCashTozihatPos = new BLL.KharidForush.frCashTozihatPosComponent();
 
 
-            if (_CompoennetfrCashTozihatPos.NewCode(_frCashTozihatPos) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+            if (_CompoennetfrCashTozihatPos.NewCode(_frCashTozihatPos) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // The box shows one more than the code NewCode returns, e.g. 12 becomes 13. That
                 // change raises txtCode_TextChanged, which clears the fields.
@@ -185,7 +185,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             BLL.KharidForush.frCashTozihatPosComponent _CompoennetfrCashTozihatPos = new BLL.KharidForush.frCashTozihatPosComponent();
             _frCashTozihatPos.CodeCashTozihat = txtCode.TextInt;
             List<string> _list = new List<string>();
-            if (_CompoennetfrCashTozihatPos.Load(_frCashTozihatPos) == BLL.LIB.GeneralBLL.ComponentStatus.Ok)
+            if (_CompoennetfrCashTozihatPos.Load(_frCashTozihatPos) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 txtName.Text = _frCashTozihatPos.NameCashTozihat;
                 txtSharh.Text = _frCashTozihatPos.Sharh;

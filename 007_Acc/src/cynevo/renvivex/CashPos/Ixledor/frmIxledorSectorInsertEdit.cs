@@ -50,7 +50,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
                 ObjSectorAddress.ScoreSector = this.txtScoreSector.TextDouble;
                 // Saving always calls Insert, whether the code was just proposed or loaded from an
                 // existing record.
-                if (cSectorAddress.Insert(ObjSectorAddress) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+                if (cSectorAddress.Insert(ObjSectorAddress) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                     // Focus returns to the code box so the next record can be entered.
@@ -91,7 +91,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
                     BLL.KharidForush.frSectorAddressComponent cSectorAddress = new BLL.KharidForush.frSectorAddressComponent();
                     ObjSectorAddress.CodeSectorAddress = this.txtCode.TextInt;
                     // If the delete fails, the screen is left as it was and no message is shown.
-                    if (cSectorAddress.Delete(ObjSectorAddress) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+                    if (cSectorAddress.Delete(ObjSectorAddress) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                     {
                         // The code stays in its box and only the other fields are cleared.
                         this.ClearScreen();
@@ -104,7 +104,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
         {//حدید
             CL.EntityClasses.KharidForush.frSectorAddress ObjSectorAddress = new CL.EntityClasses.KharidForush.frSectorAddress();
             BLL.KharidForush.frSectorAddressComponent cSectorAddress = new BLL.KharidForush.frSectorAddressComponent();
-            if (cSectorAddress.NewCode(ObjSectorAddress) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+            if (cSectorAddress.NewCode(ObjSectorAddress) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Proposes one more than the value NewCode returns, so 14 becomes 15. Setting the
                 // box raises txtCode_TextChanged, which clears the fields and tries to load that
@@ -154,7 +154,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             CL.EntityClasses.KharidForush.frSectorAddress ObjSectorAddress = new CL.EntityClasses.KharidForush.frSectorAddress();
             BLL.KharidForush.frSectorAddressComponent cSectorAddress = new BLL.KharidForush.frSectorAddressComponent();
             ObjSectorAddress.CodeSectorAddress = this.txtCode.TextInt;
-            if (cSectorAddress.Load(ObjSectorAddress) == BLL.LIB.GeneralBLL.ComponentStatus.Successful)
+            if (cSectorAddress.Load(ObjSectorAddress) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 this.txtCode.SetTextInt(ObjSectorAddress.CodeSectorAddress);
                 this.txtName.Text = ObjSectorAddress.NameSectorAddress;

@@ -111,7 +111,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             FetchFilter(axReportFilter);
             // If the load does not succeed, the grid keeps its previous rows and the edit button
             // keeps its state.
-            if (bLL_frListMoshtariIxledor.Load(daList_frListMoshtariIxledor, axReportFilter, code.CynevoCode.MoshtariIxledor.ReportTarafMoshtarakCode()) == BLL.LIB.GeneralBLL.ComponentStatus.Success)
+            if (bLL_frListMoshtariIxledor.Load(daList_frListMoshtariIxledor, axReportFilter, code.CynevoCode.MoshtariIxledor.ReportTarafMoshtarakCode()) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 // Edit stays disabled until RowEnter lands on a row that holds an entity.
                 btnEditMoshtari.Enabled = false;

@@ -28,7 +28,7 @@ namespace cynevo.renvivex.ControlAcc.SelectCode {
 
             List<CL.EntityClasses.axBranch> lstAxBranch = new List<CL.EntityClasses.axBranch>();
             BLL.axBranchComponent axBranchComponent = new BLL.axBranchComponent();
-            if ( axBranchComponent.LoadList( lstAxBranch, new CL.EntityClasses.axBranch() ) == BLL.LIB.GeneralBLL.ComponentStatus.OK )
+            if ( axBranchComponent.LoadList( lstAxBranch, new CL.EntityClasses.axBranch() ) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful )
             {
                 foreach ( CL.EntityClasses.axBranch axBranch in lstAxBranch )
                 {
