@@ -61,13 +61,13 @@ namespace BLL
             // account coding. Only OperationSuccessful counts as valid; CodeIsParent or
             // CodeRelationInvalid both give false.
             if (cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafBankCode == 1)
-                return (CheckCodeMarkaz1(_Code) == CodeRangeCheck.OperationSuccessful);
+                return (CheckCodeMarkaz1(_Code) == CodeRangeCheck.CodeIsRang);
             else if (cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafBankCode == 2)
-                return (CheckCodeMarkaz2(_Code) == CodeRangeCheck.OperationSuccessful);
+                return (CheckCodeMarkaz2(_Code) == CodeRangeCheck.CodeIsRang);
             else if (cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafBankCode == 3)
-                return (CheckCodeMarkaz3(_Code) == CodeRangeCheck.OperationSuccessful);
+                return (CheckCodeMarkaz3(_Code) == CodeRangeCheck.CodeIsRang);
             else
-                return (CheckCodeHesab(_Code) == CodeRangeCheck.OperationSuccessful);
+                return (CheckCodeHesab(_Code) == CodeRangeCheck.CodeIsRang);
 
         }
 
@@ -124,38 +124,38 @@ namespace BLL
                 // Level 0 means the component found no row. This must be tested before the parent
                 // flag so an unknown code never reports CodeIsParent.
                 if (_axCodeCheck.SathCode == 0)
-                    return CodeRangeCheck.CodeNotFound;
+                    return CodeRangeCheck.CodeIsNotRang;
                 // Parent codes are rejected before the level test, so a valid parent at any level
                 // still fails. Only leaf codes are accepted for posting.
                 if (_axCodeCheck.CodeIsParent)
-                    return CodeRangeCheck.CodeIsParent;
+                    return CodeRangeCheck.CodeIsHasChilde;
 
                 // A code at level N is valid only if every ancestor level 1..N-1 exists. Example:
                 // a level-3 code with ExistSath1 true but ExistSath2 false returns
                 // CodeRelationInvalid. Account codes are checked up to level 6; a higher level
                 // always falls to CodeRelationInvalid.
                 if (_axCodeCheck.SathCode == 1)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
                 else if (_axCodeCheck.SathCode == 2 && _axCodeCheck.ExistSath1)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
                 else if (_axCodeCheck.SathCode == 3 && _axCodeCheck.ExistSath1 && _axCodeCheck.ExistSath2)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
                 else if (_axCodeCheck.SathCode == 4 && _axCodeCheck.ExistSath1 && _axCodeCheck.ExistSath2 &&
                          _axCodeCheck.ExistSath3)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
                 else if (_axCodeCheck.SathCode == 5 && _axCodeCheck.ExistSath1 && _axCodeCheck.ExistSath2 &&
                          _axCodeCheck.ExistSath3 && _axCodeCheck.ExistSath4)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
                 else if (_axCodeCheck.SathCode == 6 && _axCodeCheck.ExistSath1 && _axCodeCheck.ExistSath2 &&
                          _axCodeCheck.ExistSath3 && _axCodeCheck.ExistSath4 && _axCodeCheck.ExistSath5)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
                 else
-                    return CodeRangeCheck.CodeRelationInvalid;
+                    return CodeRangeCheck.CodeIsNotRang;
             }
             else
             {
                 // The lookup itself did not succeed, which is reported the same as an absent code.
-                return CodeRangeCheck.CodeNotFound;
+                return CodeRangeCheck.CodeIsNotRang;
             }
 
         }
@@ -197,24 +197,24 @@ namespace BLL
             {
                 // Level 0 must be tested before the parent flag.
                 if (_axCodeCheck.SathCode == 0)
-                    return CodeRangeCheck.CodeNotFound;
+                    return CodeRangeCheck.CodeIsNotRang;
                 if (_axCodeCheck.CodeIsParent)
-                    return CodeRangeCheck.CodeIsParent;
+                    return CodeRangeCheck.CodeIsHasChilde;
 
                 // Level N needs ancestor levels 1..N-1 present. Example: level 2 with ExistSath1
                 // false gives CodeRelationInvalid.
                 if (_axCodeCheck.SathCode == 1)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
                 else if (_axCodeCheck.SathCode == 2 && _axCodeCheck.ExistSath1)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
                 else if (_axCodeCheck.SathCode == 3 && _axCodeCheck.ExistSath1 && _axCodeCheck.ExistSath2)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
                 else
-                    return CodeRangeCheck.CodeRelationInvalid;
+                    return CodeRangeCheck.CodeIsNotRang;
             }
             else
             {
-                return CodeRangeCheck.CodeNotFound;
+                return CodeRangeCheck.CodeIsNotRang;
             }
 
         }
@@ -255,23 +255,23 @@ namespace BLL
             {
                 // Level 0 is tested first so an unknown code never reports CodeIsParent.
                 if (_axCodeCheck.SathCode == 0)
-                    return CodeRangeCheck.CodeNotFound;
+                    return CodeRangeCheck.CodeIsNotRang;
                 if (_axCodeCheck.CodeIsParent)
-                    return CodeRangeCheck.CodeIsParent;
+                    return CodeRangeCheck.CodeIsHasChilde;
 
                 // Only levels 1 to 3 can pass, and each needs all of its ancestor levels.
                 if (_axCodeCheck.SathCode == 1)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
                 else if (_axCodeCheck.SathCode == 2 && _axCodeCheck.ExistSath1)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
                 else if (_axCodeCheck.SathCode == 3 && _axCodeCheck.ExistSath1 && _axCodeCheck.ExistSath2)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
                 else
-                    return CodeRangeCheck.CodeRelationInvalid;
+                    return CodeRangeCheck.CodeIsNotRang;
             }
             else
             {
-                return CodeRangeCheck.CodeNotFound;
+                return CodeRangeCheck.CodeIsNotRang;
             }
 
         }
@@ -313,23 +313,23 @@ namespace BLL
             {
                 // Level 0 is tested first so an unknown code never reports CodeIsParent.
                 if (_axCodeCheck.SathCode == 0)
-                    return CodeRangeCheck.CodeNotFound;
+                    return CodeRangeCheck.CodeIsNotRang;
                 if (_axCodeCheck.CodeIsParent)
-                    return CodeRangeCheck.CodeIsParent;
+                    return CodeRangeCheck.CodeIsHasChilde;
 
                 // Only levels 1 to 3 can pass, and each needs all of its ancestor levels.
                 if (_axCodeCheck.SathCode == 1)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
                 else if (_axCodeCheck.SathCode == 2 && _axCodeCheck.ExistSath1)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
                 else if (_axCodeCheck.SathCode == 3 && _axCodeCheck.ExistSath1 && _axCodeCheck.ExistSath2)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
                 else
-                    return CodeRangeCheck.CodeRelationInvalid;
+                    return CodeRangeCheck.CodeIsNotRang;
             }
             else
             {
-                return CodeRangeCheck.CodeNotFound;
+                return CodeRangeCheck.CodeIsNotRang;
             }
 
         }
@@ -389,51 +389,51 @@ namespace BLL
                 // it is also a parent, or its level chain is broken. Moving this line changes
                 // which error the user sees.
                 if (!_axCodeCheck.CodeIsActive)
-                    return CodeRangeCheck.CodeIsNotActive;
+                    return CodeRangeCheck.CodeIsInActive;
                 // Level 0 means no row was found.
                 if (_axCodeCheck.SathCode == 0)
-                    return CodeRangeCheck.CodeNotFound;
+                    return CodeRangeCheck.CodeIsNotRang;
                 // Parent goods codes are rejected; only leaf items pass.
                 if (_axCodeCheck.CodeIsParent)
-                    return CodeRangeCheck.CodeIsParent;
+                    return CodeRangeCheck.CodeIsHasChilde;
 
                 // Goods codes allow up to 9 levels. Level N needs every ancestor 1..N-1. Example:
                 // level 5 with ExistSath1..3 true but ExistSath4 false gives CodeRelationInvalid.
                 if (_axCodeCheck.SathCode == 1)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
                 else if (_axCodeCheck.SathCode == 2 && _axCodeCheck.ExistSath1)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
                 else if (_axCodeCheck.SathCode == 3 && _axCodeCheck.ExistSath1 && _axCodeCheck.ExistSath2)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
                 else if (_axCodeCheck.SathCode == 4 && _axCodeCheck.ExistSath1 && _axCodeCheck.ExistSath2 &&
                          _axCodeCheck.ExistSath3)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
                 else if (_axCodeCheck.SathCode == 5 && _axCodeCheck.ExistSath1 && _axCodeCheck.ExistSath2 &&
                          _axCodeCheck.ExistSath3 && _axCodeCheck.ExistSath4)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
                 else if (_axCodeCheck.SathCode == 6 && _axCodeCheck.ExistSath1 && _axCodeCheck.ExistSath2 &&
                          _axCodeCheck.ExistSath3 && _axCodeCheck.ExistSath4 && _axCodeCheck.ExistSath5)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
                 else if (_axCodeCheck.SathCode == 7 && _axCodeCheck.ExistSath1 && _axCodeCheck.ExistSath2 &&
                          _axCodeCheck.ExistSath3 && _axCodeCheck.ExistSath4 && _axCodeCheck.ExistSath5 &&
                          _axCodeCheck.ExistSath6)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
                 else if (_axCodeCheck.SathCode == 8 && _axCodeCheck.ExistSath1 && _axCodeCheck.ExistSath2 &&
                          _axCodeCheck.ExistSath3 && _axCodeCheck.ExistSath4 && _axCodeCheck.ExistSath5 &&
                          _axCodeCheck.ExistSath6 && _axCodeCheck.ExistSath7)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
                 else if (_axCodeCheck.SathCode == 9 && _axCodeCheck.ExistSath1 && _axCodeCheck.ExistSath2 &&
                          _axCodeCheck.ExistSath3 && _axCodeCheck.ExistSath4 && _axCodeCheck.ExistSath5 &&
                          _axCodeCheck.ExistSath6 && _axCodeCheck.ExistSath7 && _axCodeCheck.ExistSath8)
-                    return CodeRangeCheck.OperationSuccessful;
+                    return CodeRangeCheck.CodeIsRang;
 
                 // Reached for a broken ancestor chain or a level above 9.
-                return CodeRangeCheck.CodeRelationInvalid;
+                return CodeRangeCheck.CodeIsNotRang;
             }
             else
             {
                 // The lookup itself failed; this is reported as not found.
-                return CodeRangeCheck.CodeNotFound;
+                return CodeRangeCheck.CodeIsNotRang;
             }
 
         }
@@ -471,8 +471,8 @@ namespace BLL
             // The component signals a hit by setting SathCode to 1. Any other value, including the
             // untouched default, means not found.
             return (_axCodeCheck.SathCode == 1)
-                       ? CodeRangeCheck.OperationSuccessful
-                       : CodeRangeCheck.CodeNotFound;
+                       ? CodeRangeCheck.CodeIsRang
+                       : CodeRangeCheck.CodeIsNotRang;
 
         }
 
@@ -493,8 +493,8 @@ namespace BLL
             _frFaktorListGimatKalaComponent.CheackCodeFaktorListGimatKala(_frFaktorListGimatKala);
             // A serial of 0 is the untouched default, so 0 means no list with this code.
             return _frFaktorListGimatKala.SN_tbl_frFaktorListGimatKala != 0
-                       ? CodeRangeCheck.OperationSuccessful
-                       : CodeRangeCheck.CodeNotFound;
+                       ? CodeRangeCheck.CodeIsRang
+                       : CodeRangeCheck.CodeIsNotRang;
         }
 
         #endregion
@@ -514,9 +514,9 @@ namespace BLL
             _frFaktorListTakhfifKalaComponent.CheackCodeFaktorListTakhfifKala(_frFaktorListTakhfifKala);
             // A serial of 0 means the discount list was not found.
             if (_frFaktorListTakhfifKala.SN_tbl_frFaktorListTakhfifKala != 0)
-                return CodeRangeCheck.OperationSuccessful;
+                return CodeRangeCheck.CodeIsRang;
             else
-                return CodeRangeCheck.CodeNotFound;
+                return CodeRangeCheck.CodeIsNotRang;
 
         }
 
@@ -557,9 +557,9 @@ namespace BLL
 
             // SathCode 1 is the only success marker here; warehouses have no levels.
             if (_axCodeCheck.SathCode == 1)
-                return CodeRangeCheck.OperationSuccessful;
+                return CodeRangeCheck.CodeIsRang;
             else
-                return CodeRangeCheck.CodeNotFound;
+                return CodeRangeCheck.CodeIsNotRang;
         }
 
         #endregion
@@ -588,9 +588,9 @@ namespace BLL
 
             // A serial of 0 means the budget type was not found.
             if (bgCode.SN_tbl_bgBudgetType != 0)
-                return CodeRangeCheck.OperationSuccessful;
+                return CodeRangeCheck.CodeIsRang;
             else
-                return CodeRangeCheck.CodeNotFound;
+                return CodeRangeCheck.CodeIsNotRang;
         }
         #endregion
 
@@ -614,9 +614,9 @@ namespace BLL
 
             // A serial of 0 means the branch was not found.
             if (brCode.SN_tbl_axBranch != 0)
-                return CodeRangeCheck.OperationSuccessful;
+                return CodeRangeCheck.CodeIsRang;
             else
-                return CodeRangeCheck.CodeNotFound;
+                return CodeRangeCheck.CodeIsNotRang;
         }
         /// <summary>
         /// تایید کد BOM
@@ -646,9 +646,9 @@ namespace BLL
 
             // SathCode 1 means the goods/BOM pair exists.
             if (_axCodeCheck.SathCode == 1)
-                return CodeRangeCheck.OperationSuccessful;
+                return CodeRangeCheck.CodeIsRang;
             else
-                return CodeRangeCheck.CodeNotFound;
+                return CodeRangeCheck.CodeIsNotRang;
         }
 
 
@@ -666,9 +666,9 @@ namespace BLL
 
             // SathCode 1 means the warehouse type exists for that Tashkis.
             if (_axCodeCheck.SathCode == 1)
-                return CodeRangeCheck.OperationSuccessful;
+                return CodeRangeCheck.CodeIsRang;
             else
-                return CodeRangeCheck.CodeNotFound;
+                return CodeRangeCheck.CodeIsNotRang;
         }
 
         /// <summary>
@@ -758,9 +758,9 @@ namespace BLL
 
             // SathCode 1 means the currency exists.
             if (_axCodeCheck.SathCode == 1)
-                return CodeRangeCheck.OperationSuccessful;
+                return CodeRangeCheck.CodeIsRang;
             else
-                return CodeRangeCheck.CodeNotFound;
+                return CodeRangeCheck.CodeIsNotRang;
         }
 
         #endregion
@@ -783,9 +783,9 @@ namespace BLL
 
             // A serial of 0 means no cash type matched both values.
             if (_axCashType.SN_tbl_axCashType != 0)
-                return CodeRangeCheck.OperationSuccessful;
+                return CodeRangeCheck.CodeIsRang;
             else
-                return CodeRangeCheck.CodeNotFound;
+                return CodeRangeCheck.CodeIsNotRang;
         }
 
         #endregion
@@ -804,9 +804,9 @@ namespace BLL
 
             // SathCode 1 means the code exists for this group type.
             if (_axCodeCheck.SathCode == 1)
-                return CodeRangeCheck.OperationSuccessful;
+                return CodeRangeCheck.CodeIsRang;
             else
-                return CodeRangeCheck.CodeNotFound;
+                return CodeRangeCheck.CodeIsNotRang;
         }
 
         public static CodeRangeCheck CheckCodeGroh2(string code)
@@ -819,9 +819,9 @@ namespace BLL
             axGrohComponent.CheckCodeGroh(_axCodeCheck);
 
             if (_axCodeCheck.SathCode == 1)
-                return CodeRangeCheck.OperationSuccessful;
+                return CodeRangeCheck.CodeIsRang;
             else
-                return CodeRangeCheck.CodeNotFound;
+                return CodeRangeCheck.CodeIsNotRang;
         }
 
         public static CodeRangeCheck CheckCodeGroh3(string code)
@@ -834,9 +834,9 @@ namespace BLL
             axGrohComponent.CheckCodeGroh(_axCodeCheck);
 
             if (_axCodeCheck.SathCode == 1)
-                return CodeRangeCheck.OperationSuccessful;
+                return CodeRangeCheck.CodeIsRang;
             else
-                return CodeRangeCheck.CodeNotFound;
+                return CodeRangeCheck.CodeIsNotRang;
         }
 
         public static CodeRangeCheck CheckCodeGroh4(string code)
@@ -849,9 +849,9 @@ namespace BLL
             axGrohComponent.CheckCodeGroh(_axCodeCheck);
 
             if (_axCodeCheck.SathCode == 1)
-                return CodeRangeCheck.OperationSuccessful;
+                return CodeRangeCheck.CodeIsRang;
             else
-                return CodeRangeCheck.CodeNotFound;
+                return CodeRangeCheck.CodeIsNotRang;
         }
 
         public static CodeRangeCheck CheckCodeGroh5(string code)
@@ -864,9 +864,9 @@ namespace BLL
             axGrohComponent.CheckCodeGroh(_axCodeCheck);
 
             if (_axCodeCheck.SathCode == 1)
-                return CodeRangeCheck.OperationSuccessful;
+                return CodeRangeCheck.CodeIsRang;
             else
-                return CodeRangeCheck.CodeNotFound;
+                return CodeRangeCheck.CodeIsNotRang;
         }
 
         public static CodeRangeCheck CheckCodeGroh6(string code)
@@ -879,9 +879,9 @@ namespace BLL
             axGrohComponent.CheckCodeGroh(_axCodeCheck);
 
             if (_axCodeCheck.SathCode == 1)
-                return CodeRangeCheck.OperationSuccessful;
+                return CodeRangeCheck.CodeIsRang;
             else
-                return CodeRangeCheck.CodeNotFound;
+                return CodeRangeCheck.CodeIsNotRang;
         }
 
         public static CodeRangeCheck CheckCodeGroh7(string code)
@@ -894,9 +894,9 @@ namespace BLL
             axGrohComponent.CheckCodeGroh(_axCodeCheck);
 
             if (_axCodeCheck.SathCode == 1)
-                return CodeRangeCheck.OperationSuccessful;
+                return CodeRangeCheck.CodeIsRang;
             else
-                return CodeRangeCheck.CodeNotFound;
+                return CodeRangeCheck.CodeIsNotRang;
         }
 
         public static CodeRangeCheck CheckCodeGroh8(string code)
@@ -909,9 +909,9 @@ namespace BLL
             axGrohComponent.CheckCodeGroh(_axCodeCheck);
 
             if (_axCodeCheck.SathCode == 1)
-                return CodeRangeCheck.OperationSuccessful;
+                return CodeRangeCheck.CodeIsRang;
             else
-                return CodeRangeCheck.CodeNotFound;
+                return CodeRangeCheck.CodeIsNotRang;
         }
 
         #endregion
@@ -2848,13 +2848,13 @@ namespace BLL
 				switch (cynevo.Setup.Entities.ManageApp.System.ReportFasliTarafHesabCode)
 				{
 					default:
-						return (CynevoCheckCodeS.CheckCodeHesab(CodeMoshtari) == CodeRangeCheck.OperationSuccessful);
+						return (CynevoCheckCodeS.CheckCodeHesab(CodeMoshtari) == CodeRangeCheck.CodeIsRang);
 					case 1:
-						return (CynevoCheckCodeS.CheckCodeMarkaz1(CodeMoshtari) == CodeRangeCheck.OperationSuccessful);
+						return (CynevoCheckCodeS.CheckCodeMarkaz1(CodeMoshtari) == CodeRangeCheck.CodeIsRang);
 					case 2:
-						return (CynevoCheckCodeS.CheckCodeMarkaz2(CodeMoshtari) == CodeRangeCheck.OperationSuccessful);
+						return (CynevoCheckCodeS.CheckCodeMarkaz2(CodeMoshtari) == CodeRangeCheck.CodeIsRang);
 					case 3:
-						return (CynevoCheckCodeS.CheckCodeMarkaz3(CodeMoshtari) == CodeRangeCheck.OperationSuccessful);
+						return (CynevoCheckCodeS.CheckCodeMarkaz3(CodeMoshtari) == CodeRangeCheck.CodeIsRang);
 				}
 			}
 		}

@@ -180,7 +180,7 @@ namespace Acc
         private void btnInsertMarksAdrress_Click(object sender, EventArgs e)
         {
             // The map opens only for a code that passes the range check.
-            if (BLL.CynevoCheckCodeS.CheckCodeHesab(txtCodeHesab.Text) == CL.General.CodeRangeCheck.TrueCode)
+            if (BLL.CynevoCheckCodeS.CheckCodeHesab(txtCodeHesab.Text) == CL.General.CodeRangeCheck.CodeIsRang)
             {
                 GeneralFRM.Forms.frmShowAdressOnGoogleMap frmShowLocation = new GeneralFRM.Forms.frmShowAdressOnGoogleMap(GeneralFRM.Forms.ShowAdressOnGoogleMapCodeType.SandoghHesab, txtNameHesabNew.Text);
                 frmShowLocation.Font = this.Font;
@@ -201,7 +201,7 @@ namespace Acc
         {
             // Goods can be linked only to a code that passes the range check. Otherwise focus
             // returns to the code box for correction.
-            if (BLL.CynevoCheckCodeS.CheckCodeHesab(txtCodeHesab.Text) == CL.General.CodeRangeCheck.TrueCode)
+            if (BLL.CynevoCheckCodeS.CheckCodeHesab(txtCodeHesab.Text) == CL.General.CodeRangeCheck.CodeIsRang)
             {
                 frmListSelectedCodeForUserNew am = new frmListSelectedCodeForUserNew(ListSelectedCodeForUserTypeForm.HesabByKala , txtCodeHesab.Text );
                 am.Font = this.Font;

@@ -263,7 +263,7 @@ namespace Acc
             {
                 // Attachments open only for a code whose range check returns
                 // CanUsingwithComponent. An empty or failing code shows an error message instead.
-                if (this.txtCodeKala.Text != "" && CynevoCheckCodeS.CheckCodeKala(this.txtCodeKala.Text) == CodeRangeCheck.CanUsingwithComponent)
+                if (this.txtCodeKala.Text != "" && CynevoCheckCodeS.CheckCodeKala(this.txtCodeKala.Text) == CodeRangeCheck.CodeIsRang)
                     AttacheFile.ShowAttachedFile(this, AttachFileToDataBaseFormType.AttacheFileForCalaha, this.txtCodeKala.Text);
                 else
                     MessageBoxEx.ErorInSystem("کد کالا معتبر نیست");

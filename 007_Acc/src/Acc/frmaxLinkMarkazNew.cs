@@ -469,15 +469,15 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             // without any message.
             switch (this.txtCodeLink.CheckCode())
             {
-                case CL.General.CodeRangeCheck.InRange:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     return true;
-                case CL.General.CodeRangeCheck.HaveSon:
+                case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevoControl.ErorInSystem("کد حساب سرفصل جزء دارد");
                     return false;
-                case CL.General.CodeRangeCheck.HigherHaveNot:
+                case CL.General.CodeRangeCheck.CodeIsNotParrent:
                     cynevoControl.ErorInSystem("کد حساب سرفصل بالاتر ندارد");
                     return false;
-                case CL.General.CodeRangeCheck.NotExist:
+                case CL.General.CodeRangeCheck.CodeIsNotRang:
                     cynevoControl.ErorInSystem("کد حساب معتبر نیست");
                     return false;
                 default:

@@ -443,15 +443,15 @@ namespace Acc
             {
                 switch (txtCodeLink.CheckCode())
                 {
-                    case CodeRangeCheck.Corect:
+                    case CodeRangeCheck.CodeIsRang:
                         return true;
-                    case CodeRangeCheck.HaveChild:
+                    case CodeRangeCheck.CodeIsHasChilde:
                         cynevo.controls.cynevoControl.ErorInSystem("کد حساب سرفصل جزء دارد");
                         return false;
-                    case CodeRangeCheck.HaveNotParent:
+                    case CodeRangeCheck.CodeIsNotParrent:
                         cynevo.controls.cynevoControl.ErorInSystem("کد حساب سرفصل بالاتر ندارد");
                         return false;
-                    case CodeRangeCheck.Not:
+                    case CodeRangeCheck.CodeIsNotRang:
                         cynevo.controls.cynevoControl.ErorInSystem("کد حساب معتبر نیست");
                         return false;
                 }
@@ -462,15 +462,15 @@ namespace Acc
                 {
                     switch (txtCodeLink.CheckCode())
                     {
-                        case CodeRangeCheck.Corect:
+                        case CodeRangeCheck.CodeIsRang:
                             return true;
-                        case CodeRangeCheck.HaveChild:
+                        case CodeRangeCheck.CodeIsHasChilde:
                             cynevo.controls.cynevoControl.ErorInSystem(cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " سرفصل جزء دارد");
                             return false;
-                        case CodeRangeCheck.HaveNotParent:
+                        case CodeRangeCheck.CodeIsNotParrent:
                             cynevo.controls.cynevoControl.ErorInSystem(cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " سرفصل بالاتر ندارد");
                             return false;
-                        case CodeRangeCheck.Not:
+                        case CodeRangeCheck.CodeIsNotRang:
                             cynevo.controls.cynevoControl.ErorInSystem(cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " معتبر نیست");
                             return false;
                     }
@@ -479,15 +479,15 @@ namespace Acc
                 {
                     switch (txtCodeLink.CheckCode())
                     {
-                        case CodeRangeCheck.Corect:
+                        case CodeRangeCheck.CodeIsRang:
                             return true;
-                        case CodeRangeCheck.HaveChild:
+                        case CodeRangeCheck.CodeIsHasChilde:
                             cynevo.controls.cynevoControl.ErorInSystem(cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " سرفصل جزء دارد");
                             return false;
-                        case CodeRangeCheck.HaveNotParent:
+                        case CodeRangeCheck.CodeIsNotParrent:
                             cynevo.controls.cynevoControl.ErorInSystem(cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " سرفصل بالاتر ندارد");
                             return false;
-                        case CodeRangeCheck.Not:
+                        case CodeRangeCheck.CodeIsNotRang:
                             cynevo.controls.cynevoControl.ErorInSystem(cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " معتبر نیست");
                             return false;
                     }
@@ -496,15 +496,15 @@ namespace Acc
                 {
                     switch (txtCodeLink.CheckCode())
                     {
-                        case CodeRangeCheck.Corect:
+                        case CodeRangeCheck.CodeIsRang:
                             return true;
-                        case CodeRangeCheck.HaveChild:
+                        case CodeRangeCheck.CodeIsHasChilde:
                             cynevo.controls.cynevoControl.ErorInSystem(cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " سرفصل جزء دارد");
                             return false;
-                        case CodeRangeCheck.HaveNotParent:
+                        case CodeRangeCheck.CodeIsNotParrent:
                             cynevo.controls.cynevoControl.ErorInSystem(cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " سرفصل بالاتر ندارد");
                             return false;
-                        case CodeRangeCheck.Not:
+                        case CodeRangeCheck.CodeIsNotRang:
                             cynevo.controls.cynevoControl.ErorInSystem(cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " معتبر نیست");
                             return false;
                     }

@@ -334,7 +334,7 @@ namespace Acc
         }
 
         /// <summary>
-        /// CodeRangeCheck.None is the only result that counts as a valid code. An unknown mode
+        /// CodeRangeCheck.CodeIsRang is the only result that counts as a valid code. An unknown mode
         /// returns false, so the map is not opened.
         /// </summary>
         private bool CheckCodeForShowAddressOnGoogleMap()
@@ -342,11 +342,11 @@ namespace Acc
             switch (CurrentFormMode)
             {
                 case MarkazType.Markaz1:
-                    return BLL.CynevoCheckCodeS.CheckCodeMarkaz1(txtCodeMarkaz.Text) == CodeRangeCheck.None;
+                    return BLL.CynevoCheckCodeS.CheckCodeMarkaz1(txtCodeMarkaz.Text) == CodeRangeCheck.CodeIsRang;
                 case MarkazType.Markaz2:
-                    return BLL.CynevoCheckCodeS.CheckCodeMarkaz2(txtCodeMarkaz.Text) == CodeRangeCheck.None;
+                    return BLL.CynevoCheckCodeS.CheckCodeMarkaz2(txtCodeMarkaz.Text) == CodeRangeCheck.CodeIsRang;
                 case MarkazType.Markaz3:
-                    return BLL.CynevoCheckCodeS.CheckCodeMarkaz3(txtCodeMarkaz.Text) == CodeRangeCheck.None;
+                    return BLL.CynevoCheckCodeS.CheckCodeMarkaz3(txtCodeMarkaz.Text) == CodeRangeCheck.CodeIsRang;
                 default:
                     return false;
             }
@@ -400,7 +400,7 @@ namespace Acc
         /// </summary>
         private void LinkKalaByMarkaz1()
         {
-            if (BLL.CynevoCheckCodeS.CheckCodeMarkaz1(txtCodeMarkaz.Text) == CodeRangeCheck.None)
+            if (BLL.CynevoCheckCodeS.CheckCodeMarkaz1(txtCodeMarkaz.Text) == CodeRangeCheck.CodeIsRang)
             {
                 frmListSelectedCodeForUserNew objFrm = new frmListSelectedCodeForUserNew(ListSelectedCodeForUserTypeForm.Markaz1ByKala, txtCodeMarkaz.Text);
                 objFrm.Font = this.Font;
@@ -417,7 +417,7 @@ namespace Acc
         /// </summary>
         private void LinkKalaByMarkaz2()
         {
-            if (BLL.CynevoCheckCodeS.CheckCodeMarkaz2(txtCodeMarkaz.Text) == CodeRangeCheck.None)
+            if (BLL.CynevoCheckCodeS.CheckCodeMarkaz2(txtCodeMarkaz.Text) == CodeRangeCheck.CodeIsRang)
             {
                 frmListSelectedCodeForUserNew objFrm = new frmListSelectedCodeForUserNew(ListSelectedCodeForUserTypeForm.Markaz2ByKala, txtCodeMarkaz.Text);
                 objFrm.Font = this.Font;
@@ -434,7 +434,7 @@ namespace Acc
         /// </summary>
         private void LinkKalaByMarkaz3()
         {
-            if (BLL.CynevoCheckCodeS.CheckCodeMarkaz3(txtCodeMarkaz.Text) == CodeRangeCheck.None)
+            if (BLL.CynevoCheckCodeS.CheckCodeMarkaz3(txtCodeMarkaz.Text) == CodeRangeCheck.CodeIsRang)
             {
                 frmListSelectedCodeForUserNew objFrm = new frmListSelectedCodeForUserNew(ListSelectedCodeForUserTypeForm.Markaz3ByKala, txtCodeMarkaz.Text);
                 objFrm.Font = this.Font;

@@ -1147,7 +1147,7 @@ namespace Contorols
             {
                 // The check runs against the working type, so a redirected Groh type is validated
                 // as an account or cost-centre code.
-                if (CheckCode() != General.CodeRangeCheck.Correct)
+                if (CheckCode() != General.CodeRangeCheck.CodeIsRang)
                 {
                     btnDerakhti_Click(null, null);
                     txtCode.Focus();
@@ -1181,7 +1181,7 @@ namespace Contorols
                 case General.TypeCode.Not_Selected:
                     // Not_Selected accepts any text, so Enter never triggers the picker before a
                     // type is chosen.
-                    return General.CodeRangeCheck.Correct;
+                    return General.CodeRangeCheck.CodeIsRang;
                 /*کد حساب*/
                 case General.TypeCode.Hesab:
                     return BLL.CynevoCheckCodeS.CheckCodeHesab(txtCode.Text);
@@ -1221,7 +1221,7 @@ namespace Contorols
                 case General.TypeCode.Groh8:
                     return BLL.CynevoCheckCodeS.CheckCodeGroh8(txtCode.Text);
                 default:
-                    return General.CodeRangeCheck.Correct;
+                    return General.CodeRangeCheck.CodeIsRang;
             }
         }
         /// <summary>

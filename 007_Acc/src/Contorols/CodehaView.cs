@@ -1013,15 +1013,15 @@ namespace Contorols
             switch (CurentTypeCodeInControl)
             {
                 case TypeCode.Hesab:
-                    return CynevoCheckCodeS.CheckCodeHesab(txtCode.Text) == CodeRangeCheck.Ok;
+                    return CynevoCheckCodeS.CheckCodeHesab(txtCode.Text) == CodeRangeCheck.CodeIsRang;
                 case TypeCode.Markaz1:
-                    return CynevoCheckCodeS.CheckCodeMarkaz1(txtCode.Text) == CodeRangeCheck.Ok;
+                    return CynevoCheckCodeS.CheckCodeMarkaz1(txtCode.Text) == CodeRangeCheck.CodeIsRang;
                 case TypeCode.Markaz2:
-                    return CynevoCheckCodeS.CheckCodeMarkaz2(txtCode.Text) == CodeRangeCheck.Ok;
+                    return CynevoCheckCodeS.CheckCodeMarkaz2(txtCode.Text) == CodeRangeCheck.CodeIsRang;
                 case TypeCode.Markaz3:
-                    return CynevoCheckCodeS.CheckCodeMarkaz3(txtCode.Text) == CodeRangeCheck.Ok;
+                    return CynevoCheckCodeS.CheckCodeMarkaz3(txtCode.Text) == CodeRangeCheck.CodeIsRang;
                 case TypeCode.Kala:
-                    return CynevoCheckCodeS.CheckCodeKala(txtCode.Text) == CodeRangeCheck.Ok;
+                    return CynevoCheckCodeS.CheckCodeKala(txtCode.Text) == CodeRangeCheck.CodeIsRang;
                 case TypeCode.Arz:
                     result = CynevoCode.ReturnArz(txtCode.Text).NameArz != "";
                     break;
@@ -1037,35 +1037,35 @@ namespace Contorols
                     result = CynevoCode.FaktorType.ReturnName(txtCode.Text, 2) != "";
                     break;
                 case TypeCode.Groh1:
-                    result = CynevoCheckCodeS.CheckCodeGroh1OrHesab(txtCode.Text) == CodeRangeCheck.Ok;
+                    result = CynevoCheckCodeS.CheckCodeGroh1OrHesab(txtCode.Text) == CodeRangeCheck.CodeIsRang;
                     break;
                 case TypeCode.Groh2:
-                    result = CynevoCheckCodeS.CheckCodeGroh2OrMar1(txtCode.Text) == CodeRangeCheck.Ok;
+                    result = CynevoCheckCodeS.CheckCodeGroh2OrMar1(txtCode.Text) == CodeRangeCheck.CodeIsRang;
                     break;
                 case TypeCode.Groh3:
-                    result = CynevoCheckCodeS.CheckCodeGroh3OrMar2(txtCode.Text) == CodeRangeCheck.Ok;
+                    result = CynevoCheckCodeS.CheckCodeGroh3OrMar2(txtCode.Text) == CodeRangeCheck.CodeIsRang;
                     break;
                 case TypeCode.Groh4:
-                    result = CynevoCheckCodeS.CheckCodeGroh4OrMar3(txtCode.Text) == CodeRangeCheck.Ok;
+                    result = CynevoCheckCodeS.CheckCodeGroh4OrMar3(txtCode.Text) == CodeRangeCheck.CodeIsRang;
                     break;
                 case TypeCode.Groh5:
-                    result = CynevoCheckCodeS.CheckCodeGroh5(txtCode.Text) == CodeRangeCheck.Ok;
+                    result = CynevoCheckCodeS.CheckCodeGroh5(txtCode.Text) == CodeRangeCheck.CodeIsRang;
                     break;
                 case TypeCode.Groh6:
-                    result = CynevoCheckCodeS.CheckCodeGroh6(txtCode.Text) == CodeRangeCheck.Ok;
+                    result = CynevoCheckCodeS.CheckCodeGroh6(txtCode.Text) == CodeRangeCheck.CodeIsRang;
                     break;
                 case TypeCode.Groh7:
-                    result = CynevoCheckCodeS.CheckCodeGroh7(txtCode.Text) == CodeRangeCheck.Ok;
+                    result = CynevoCheckCodeS.CheckCodeGroh7(txtCode.Text) == CodeRangeCheck.CodeIsRang;
                     break;
                 case TypeCode.Groh8:
-                    result = CynevoCheckCodeS.CheckCodeGroh8(txtCode.Text) == CodeRangeCheck.Ok;
+                    result = CynevoCheckCodeS.CheckCodeGroh8(txtCode.Text) == CodeRangeCheck.CodeIsRang;
                     break;
                 case TypeCode.Sakhteman:
-                    return CynevoCheckCodeS.CheckCodeGroh6(txtCode.Text) == CodeRangeCheck.Ok;
+                    return CynevoCheckCodeS.CheckCodeGroh6(txtCode.Text) == CodeRangeCheck.CodeIsRang;
                 case TypeCode.Tabaghe:
-                    return CynevoCheckCodeS.CheckCodeGroh7(txtCode.Text) == CodeRangeCheck.Ok;
+                    return CynevoCheckCodeS.CheckCodeGroh7(txtCode.Text) == CodeRangeCheck.CodeIsRang;
                 case TypeCode.Otagh:
-                    return CynevoCheckCodeS.CheckCodeGroh8(txtCode.Text) == CodeRangeCheck.Ok;
+                    return CynevoCheckCodeS.CheckCodeGroh8(txtCode.Text) == CodeRangeCheck.CodeIsRang;
                 case TypeCode.Bank:
                     result = CynevoCode.ReturnBank(txtCode.Text).NameBank != "";
                     break;
@@ -1091,16 +1091,16 @@ namespace Contorols
                     result = CynevoCode.ReturnAnbarType(txtCode.TextInt, General.AnbarFormType(CurentTypeCodeInControl)).NameType != "";
                     break;
                 case TypeCode.CartAmval:
-                    result = CynevoCheckCodeS.CheckCodeCardAmval(txtCode.TextInt) == CodeRangeCheck.Ok;
+                    result = CynevoCheckCodeS.CheckCodeCardAmval(txtCode.TextInt) == CodeRangeCheck.CodeIsRang;
                     break;
                 case TypeCode.SefareshKharid:
                     return CynevoCode.FaktorType.ReturnName(txtCode.Text, 3) != "";
                 case TypeCode.SefareshForush:
                     return CynevoCode.FaktorType.ReturnName(txtCode.Text, 4) != "";
                 case TypeCode.ListGimatKala:
-                    return CynevoCheckCodeS.CheckCodeListGimatKala(txtCode.TextInt) == CodeRangeCheck.Ok;
+                    return CynevoCheckCodeS.CheckCodeListGimatKala(txtCode.TextInt) == CodeRangeCheck.CodeIsRang;
                 case TypeCode.ListTakhfifKala:
-                    return CynevoCheckCodeS.CheckCodeListTakhfifKala(txtCode.TextInt) == CodeRangeCheck.Ok;
+                    return CynevoCheckCodeS.CheckCodeListTakhfifKala(txtCode.TextInt) == CodeRangeCheck.CodeIsRang;
                 case TypeCode.PotentialCustomer:
                     return CynevoCheckCodeS.CheckCodePotentialCustomer(txtCode.Text);
             }

@@ -187,7 +187,7 @@ namespace alleLor
             // Code 0 means no type was chosen (see the combo handler below). Only an ExitRow
             // result from the range check counts as valid.
             if (_dtCash.CashType.Code_CashType == 0) return false;
-            return CynevoCheckCodeS.CheckCodeCashType(_dtCash.CashType.Code_CashType, 0) == CodeRangeCheck.ExitRow;
+            return CynevoCheckCodeS.CheckCodeCashType(_dtCash.CashType.Code_CashType, 0) == CodeRangeCheck.CodeIsRang;
         }
 
         /// <summary>

@@ -769,17 +769,17 @@ namespace syviRo
             // other outcome accepts it.
             switch (CynevoCheckCodeS.CheckCodeKala(strKala))
             {
-                case CodeRangeCheck.ShenasanamehAlreadyExist:
+                case CodeRangeCheck.CodeIsNotRang:
                     cynevoControl.ErorInSystem("کد کالای انتخابی سرفصل جزء دارد");
                     txtBarCodeKalaCash.Focus();
                     txtBarCodeKalaCash.SelectAll();
                     return false;
-                case CodeRangeCheck.CodeNotLowerThanThis:
+                case CodeRangeCheck.CodeIsRang:
                     cynevoControl.ErorInSystem("کد کالای انتخابی سرفصل بالاتر ندارد");
                     txtBarCodeKalaCash.Focus();
                     txtBarCodeKalaCash.SelectAll();
                     return false;
-                case CodeRangeCheck.FailerParent:
+                case CodeRangeCheck.CodeIsNotParrent:
                     cynevoControl.ErorInSystem("کد کالای انتخابی معتبر نیست");
                     txtBarCodeKalaCash.Focus();
                     txtBarCodeKalaCash.SelectAll();
@@ -970,17 +970,17 @@ namespace syviRo
 
             switch (CynevoCheckCodeS.CheckCodeKala(strKala))
             {
-                case CodeRangeCheck.ShenasanamehAlreadyExist:
+                case CodeRangeCheck.CodeIsNotRang:
                     cynevoControl.ErorInSystem("کد کالای انتخابی سرفصل جزء دارد");
                     txtCodeKalaCash.Focus();
                     txtCodeKalaCash.SelectAll();
                     return false;
-                case CodeRangeCheck.CodeNotLowerThanThis:
+                case CodeRangeCheck.CodeIsRang:
                     cynevoControl.ErorInSystem("کد کالای انتخابی سرفصل بالاتر ندارد");
                     txtCodeKalaCash.Focus();
                     txtCodeKalaCash.SelectAll();
                     return false;
-                case CodeRangeCheck.FailerParent:
+                case CodeRangeCheck.CodeIsNotParrent:
                     cynevoControl.ErorInSystem("کد کالای انتخابی معتبر نیست");
                     txtCodeKalaCash.Focus();
                     txtCodeKalaCash.SelectAll();

@@ -125,21 +125,21 @@ namespace cynevo.code
                 switch (ReportTarafGarsonCode())
                 {
                     case 1:
-                        return (CynevoCheckCodeS.CheckCodeGroh1(strCode) == CodeRangeCheck.NoError);
+                        return (CynevoCheckCodeS.CheckCodeGroh1(strCode) == CodeRangeCheck.CodeIsRang);
                     case 2:
-                        return (CynevoCheckCodeS.CheckCodeGroh2(strCode) == CodeRangeCheck.NoError);
+                        return (CynevoCheckCodeS.CheckCodeGroh2(strCode) == CodeRangeCheck.CodeIsRang);
                     case 3:
-                        return (CynevoCheckCodeS.CheckCodeGroh3(strCode) == CodeRangeCheck.NoError);
+                        return (CynevoCheckCodeS.CheckCodeGroh3(strCode) == CodeRangeCheck.CodeIsRang);
                     case 4:
-                        return (CynevoCheckCodeS.CheckCodeGroh4(strCode) == CodeRangeCheck.NoError);
+                        return (CynevoCheckCodeS.CheckCodeGroh4(strCode) == CodeRangeCheck.CodeIsRang);
                     case 5:
-                        return (CynevoCheckCodeS.CheckCodeGroh5(strCode) == CodeRangeCheck.NoError);
+                        return (CynevoCheckCodeS.CheckCodeGroh5(strCode) == CodeRangeCheck.CodeIsRang);
                     case 6:
-                        return (CynevoCheckCodeS.CheckCodeGroh6(strCode) == CodeRangeCheck.NoError);
+                        return (CynevoCheckCodeS.CheckCodeGroh6(strCode) == CodeRangeCheck.CodeIsRang);
                     case 7:
-                        return (CynevoCheckCodeS.CheckCodeGroh7(strCode) == CodeRangeCheck.NoError);
+                        return (CynevoCheckCodeS.CheckCodeGroh7(strCode) == CodeRangeCheck.CodeIsRang);
                     case 8:
-                        return (CynevoCheckCodeS.CheckCodeGroh8(strCode) == CodeRangeCheck.NoError);
+                        return (CynevoCheckCodeS.CheckCodeGroh8(strCode) == CodeRangeCheck.CodeIsRang);
                     default:
                         return false;
 

@@ -103,13 +103,13 @@ namespace cynevo.code
                 switch (ReportTarafMoshtarakCode())
                 {
                     case 1:
-                        return (CynevoCheckCodeS.CheckCodeGroh1(strCode) == CodeRangeCheck.NoError);
+                        return (CynevoCheckCodeS.CheckCodeGroh1(strCode) == CodeRangeCheck.CodeIsRang);
                     case 2:
-                        return (CynevoCheckCodeS.CheckCodeGroh2(strCode) == CodeRangeCheck.NoError);
+                        return (CynevoCheckCodeS.CheckCodeGroh2(strCode) == CodeRangeCheck.CodeIsRang);
                     case 3:
-                        return (CynevoCheckCodeS.CheckCodeGroh3(strCode) == CodeRangeCheck.NoError);
+                        return (CynevoCheckCodeS.CheckCodeGroh3(strCode) == CodeRangeCheck.CodeIsRang);
                     case 4:
-                        return (CynevoCheckCodeS.CheckCodeGroh4(strCode) == CodeRangeCheck.NoError);
+                        return (CynevoCheckCodeS.CheckCodeGroh4(strCode) == CodeRangeCheck.CodeIsRang);
                     default:
                         return false;
 

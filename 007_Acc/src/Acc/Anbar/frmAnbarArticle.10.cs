@@ -185,10 +185,10 @@ namespace Acc.Anbar
             {
                 switch (BLL.CynevoCheckCodeS.CheckCodeAnbarBOM(ivArt.FK_tbl_axKalaha.Code_Kala, ivArt.FK_tbl_IvAnbarBOMList.CodeBOM))
                 {
-                    case CodeRangeCheck.ok:
+                    case CodeRangeCheck.CodeIsRang:
                         result = true;
                         break;
-                    case CodeRangeCheck.noCodeHesab:
+                    case CodeRangeCheck.CodeIsNotRang:
                         ivArt.ErorRowType = 2;
                         ivArt.ErorRowString = "کد کالای ساخته شده : " + ivArt.FK_tbl_IvAnbarBOMList.CodeBOM.ToString() + " معتبر نیست";
                         result = false;
@@ -201,10 +201,10 @@ namespace Acc.Anbar
             {
                 switch (BLL.CynevoCheckCodeS.CheckCodeAnbarBOM(ivArt.FK_tbl_axKalaha.Code_Kala, ivArt.FK_tbl_IvAnbarBOMList.CodeBOM))
                 {
-                    case CodeRangeCheck.ok:
+                    case CodeRangeCheck.CodeIsRang:
                         result = true;
                         break;
-                    case CodeRangeCheck.noCodeHesab:
+                    case CodeRangeCheck.CodeIsNotRang:
                         ivArt.ErorRowType = 2;
                         ivArt.ErorRowString = "کد کالای ساخته شده : " + ivArt.FK_tbl_IvAnbarBOMList.CodeBOM.ToString() + " معتبر نیست";
                         result = false;
@@ -254,22 +254,22 @@ namespace Acc.Anbar
             if (ReturnAnbarType.clmnCodeHesabControl)
                 switch (BLL.CynevoCheckCodeS.CheckCodeHesab(ivArt.FK_tbl_axHesab))
                 {
-                    case CodeRangeCheck.ok:
+                    case CodeRangeCheck.CodeIsRang:
                         ivArt.ErorRowType = 0;
                         ivArt.ErorRowString = "";
                         result = true;
                         break;
-                    case CodeRangeCheck.noCodeSarfasl:
+                    case CodeRangeCheck.CodeIsHasChilde:
                         ivArt.ErorRowType = 2;
                         ivArt.ErorRowString = "کد حساب : " + ivArt.FK_tbl_axHesab.CodeHesab + " سرفصل جزء دارد";
                         result = false;
                         break;
-                    case CodeRangeCheck.Khatakol:
+                    case CodeRangeCheck.CodeIsNotParrent:
                         ivArt.ErorRowType = 2;
                         ivArt.ErorRowString = "کد حساب : " + ivArt.FK_tbl_axHesab.CodeHesab + " سرفصل بالاتر دارد";
                         result = false;
                         break;
-                    case CodeRangeCheck.noCodeHesab:
+                    case CodeRangeCheck.CodeIsNotRang:
                         ivArt.ErorRowType = 2;
                         ivArt.ErorRowString = "کد حساب : " + ivArt.FK_tbl_axHesab.CodeHesab + " معتبر نیست";
                         result = false;
@@ -312,21 +312,21 @@ namespace Acc.Anbar
             //بررسی کد کالا
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(ivArt.FK_tbl_axKalaha, txtDate.ReturnDate))
             {
-                case CodeRangeCheck.ok:
+                case CodeRangeCheck.CodeIsRang:
                     return true;
-                case CodeRangeCheck.غیرفعال:
+                case CodeRangeCheck.CodeIsInActive:
                     ivArt.ErorRowType = 2;
                     ivArt.ErorRowString = "کد کالا : " + ivArt.FK_tbl_axKalaha.Code_Kala + " غیر فعال میباشد";
                     return false;
-                case CodeRangeCheck.noCodeSarfasl:
+                case CodeRangeCheck.CodeIsHasChilde:
                     ivArt.ErorRowType = 2;
                     ivArt.ErorRowString = "کد کالا : " + ivArt.FK_tbl_axKalaha.Code_Kala + " سرفصل جزء دارد";
                     return false;
-                case CodeRangeCheck.Khatakol:
+                case CodeRangeCheck.CodeIsNotParrent:
                     ivArt.ErorRowType = 2;
                     ivArt.ErorRowString = "کد کالا : " + ivArt.FK_tbl_axKalaha.Code_Kala + " سرفصل بالاتر دارد";
                     return false;
-                case CodeRangeCheck.noCodeHesab:
+                case CodeRangeCheck.CodeIsNotRang:
                     ivArt.ErorRowType = 2;
                     ivArt.ErorRowString = "کد کالا : " + ivArt.FK_tbl_axKalaha.Code_Kala + " معتبر نیست";
                     return false;

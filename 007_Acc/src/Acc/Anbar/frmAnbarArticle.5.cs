@@ -109,7 +109,7 @@ namespace Acc.Anbar
             // nothing, so the cursor stays in the cell.
             switch (CynevoCheckCodeS.CheckCodeKala(txt.Text, txtDate.ReturnDate))
             {
-                case CodeRangeCheck.CodePasead:
+                case CodeRangeCheck.CodeIsRang:
                     GotoNextCell();
                     break;
                 case CodeRangeCheck.CodeIsInActive:
@@ -130,7 +130,7 @@ namespace Acc.Anbar
         {
             // This checks the item and BOM codes stored in the row's tag, not the typed text. The
             // help list is filtered by the row's item code.
-            if (CynevoCheckCodeS.CheckCodeAnbarBOM(ReturnTagRow(GridView.CurrentRow).FK_tbl_axKalaha.Code_Kala, ReturnTagRow(GridView.CurrentRow).FK_tbl_IvAnbarBOMList.CodeBOM) == CodeRangeCheck.CodePasead)
+            if (CynevoCheckCodeS.CheckCodeAnbarBOM(ReturnTagRow(GridView.CurrentRow).FK_tbl_axKalaha.Code_Kala, ReturnTagRow(GridView.CurrentRow).FK_tbl_IvAnbarBOMList.CodeBOM) == CodeRangeCheck.CodeIsNotRang)
             {
                 GotoNextCell();
             }
@@ -185,7 +185,7 @@ namespace Acc.Anbar
         {
             switch (CynevoCheckCodeS.CheckCodeHesab(txt.Text))
             {
-                case CodeRangeCheck.CodePasead:
+                case CodeRangeCheck.CodeIsRang:
                     GotoNextCell();
                     break;
                 case CodeRangeCheck.CodeIsHasChilde:

@@ -228,7 +228,7 @@ namespace Acc.Anbar
             // item range is rejected with a message.
             if (so.ReturnCode !="")
             {
-                if (CynevoCheckCodeS.CheckCodeKala(so.ReturnCode) == CL.General.CodeRangeCheck.InAccountCodeRange)
+                if (CynevoCheckCodeS.CheckCodeKala(so.ReturnCode) == CL.General.CodeRangeCheck.CodeIsRang)
                 {
                     // The new row is selected before its code is written, so the cell values land
                     // on that row.
@@ -479,10 +479,10 @@ namespace Acc.Anbar
                     // The warehouse and the issue type are each picked from a list and checked
                     // against the allowed range. The new form opens only when both are valid.
                     int _CodeAnbarSelected = ReturnReplacedCode(CL.General.TypeCode.SarfasleAnbars);
-                    if (CynevoCheckCodeS.CheckCodeAnbar(_CodeAnbarSelected) == CodeRangeCheck.InAccountCodeRange)
+                    if (CynevoCheckCodeS.CheckCodeAnbar(_CodeAnbarSelected) == CodeRangeCheck.CodeIsRang)
                     {
                         int _CodeAnbarTypeSelected = ReturnReplacedCode(CL.General.TypeCode.TypeHavaleSarfAnbars);
-                        if (CynevoCheckCodeS.CheckCodeAnbarType(_CodeAnbarTypeSelected, CL.General.TypeCode.TypeHavaleSarfAnbars) == CodeRangeCheck.InAccountCodeRange)
+                        if (CynevoCheckCodeS.CheckCodeAnbarType(_CodeAnbarTypeSelected, CL.General.TypeCode.TypeHavaleSarfAnbars) == CodeRangeCheck.CodeIsRang)
                         {
                             frmAnbarArticle _frm = new frmAnbarArticle(_listKGBT, CL.General.TypeCode.TypeHavaleSarfAnbars, _CodeAnbarSelected, _CodeAnbarTypeSelected);
                             _frm.MdiParent = this.MdiParent;

@@ -369,7 +369,7 @@ namespace Acc.Anbar
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(txt.Text))
             {
-                case CL.General.CodeRangeCheck.CodeIsOk:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     GotoNextCell();
                     break;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
@@ -635,7 +635,7 @@ namespace Acc.Anbar
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(ivArt.FK_tbl_axKalahaGhate.Code_Kala))
             {
-                case CL.General.CodeRangeCheck.CodeIsOk:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     return true;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevoControl.ErorInSystem("کد کالا سرفصل جزء دارد");

@@ -239,15 +239,15 @@ namespace Acc.Anbar
             }
             switch (codeKala1.CheckCode())
             {
-                case CodeRangeCheck.Groh:
+                case CodeRangeCheck.CodeIsHasChilde:
                     cynevo.controls.cynevoControl.ErorInSystem("کد کالا سرفصل جزء دارد");
                     codeKala1.Focus();
                     return false;
-                case CodeRangeCheck.NotExist:
+                case CodeRangeCheck.CodeIsNotParrent:
                     cynevo.controls.cynevoControl.ErorInSystem("کد کالا سرفصل بالاتر ندارد");
                     codeKala1.Focus();
                     return false;
-                case CodeRangeCheck.NotValide:
+                case CodeRangeCheck.CodeIsNotRang:
                     cynevo.controls.cynevoControl.ErorInSystem("کد کالا معتبر نیست");
                     codeKala1.Focus();
                     return false;

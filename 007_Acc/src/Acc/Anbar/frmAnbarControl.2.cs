@@ -47,17 +47,17 @@ namespace Acc.Anbar
                         {
                             // IsNotSarfasl passes without an error, and so does any result not
                             // listed in this switch.
-                            case CodeRangeCheck.IsNotSarfasl:
+                            case CodeRangeCheck.CodeIsRang:
                                 break;
 
-                            case CodeRangeCheck.IsSoftPart:
+                            case CodeRangeCheck.CodeIsHasChilde:
                                 CreateNewEror(ivAnbarList, art, "کد " + ManageApp.Titles.NameMarkaz2Used + " سرفصل جزء دارد ");
                                 break;
-                            case CodeRangeCheck.HaveNotHigherSarfasl:
+                            case CodeRangeCheck.CodeIsNotParrent:
                                 CreateNewEror(ivAnbarList, art, "کد " + ManageApp.Titles.NameMarkaz2Used + " سرفصل بالاتر ندارد ");
                                 break;
 
-                            case CodeRangeCheck.IsNotCorrect:
+                            case CodeRangeCheck.CodeIsNotRang:
                                 CreateNewEror(ivAnbarList, art, "کد " + ManageApp.Titles.NameMarkaz2Used + " معتبر نیست ");
                                 break;
                         }
@@ -93,17 +93,17 @@ namespace Acc.Anbar
                         switch (CynevoCheckCodeS.CheckCodeMarkaz3(art.FK_tbl_axMarkaz3.CodeMarakez))
                         {
                             // IsNotSarfasl and any unlisted result add no error.
-                            case CodeRangeCheck.IsNotSarfasl:
+                            case CodeRangeCheck.CodeIsRang:
                                 break;
 
-                            case CodeRangeCheck.IsSoftPart:
+                            case CodeRangeCheck.CodeIsHasChilde:
                                 CreateNewEror(ivAnbarList, art, "کد " + ManageApp.Titles.NameMarkaz3Used + " سرفصل جزء دارد ");
                                 break;
-                            case CodeRangeCheck.HaveNotHigherSarfasl:
+                            case CodeRangeCheck.CodeIsNotParrent:
                                 CreateNewEror(ivAnbarList, art, "کد " + ManageApp.Titles.NameMarkaz3Used + " سرفصل بالاتر ندارد ");
                                 break;
 
-                            case CodeRangeCheck.IsNotCorrect:
+                            case CodeRangeCheck.CodeIsNotRang:
                                 CreateNewEror(ivAnbarList, art, "کد " + ManageApp.Titles.NameMarkaz3Used + " معتبر نیست ");
                                 break;
                         }
@@ -162,17 +162,17 @@ namespace Acc.Anbar
                         switch (CynevoCheckCodeS.CheckCodeGroh1OrHesab(ivAnbarList.FK_tbl_axGroh1.CodeGroh))
                         {
                             // IsNotSarfasl and any unlisted result add no error.
-                            case CodeRangeCheck.IsNotSarfasl:
+                            case CodeRangeCheck.CodeIsRang:
                                 break;
 
-                            case CodeRangeCheck.IsSoftPart:
+                            case CodeRangeCheck.CodeIsHasChilde:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh1OrHesab + " سرفصل جزء دارد ");
                                 break;
-                            case CodeRangeCheck.HaveNotHigherSarfasl:
+                            case CodeRangeCheck.CodeIsNotParrent:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh1OrHesab + " سرفصل بالاتر ندارد ");
                                 break;
 
-                            case CodeRangeCheck.IsNotCorrect:
+                            case CodeRangeCheck.CodeIsNotRang:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh1OrHesab + " معتبر نیست ");
                                 break;
                         }
@@ -206,17 +206,17 @@ namespace Acc.Anbar
                     {
                         switch (CynevoCheckCodeS.CheckCodeGroh2OrMar1(ivAnbarList.FK_tbl_axGroh2.CodeGroh))
                         {
-                            case CodeRangeCheck.IsNotSarfasl:
+                            case CodeRangeCheck.CodeIsRang:
                                 break;
 
-                            case CodeRangeCheck.IsSoftPart:
+                            case CodeRangeCheck.CodeIsHasChilde:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh2OrMarkaz1 + " سرفصل جزء دارد ");
                                 break;
-                            case CodeRangeCheck.HaveNotHigherSarfasl:
+                            case CodeRangeCheck.CodeIsNotParrent:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh2OrMarkaz1 + " سرفصل بالاتر ندارد ");
                                 break;
 
-                            case CodeRangeCheck.IsNotCorrect:
+                            case CodeRangeCheck.CodeIsNotRang:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh2OrMarkaz1 + " معتبر نیست ");
                                 break;
                         }
@@ -250,17 +250,17 @@ namespace Acc.Anbar
                     {
                         switch (CynevoCheckCodeS.CheckCodeGroh3OrMar2(ivAnbarList.FK_tbl_axGroh3.CodeGroh))
                         {
-                            case CodeRangeCheck.IsNotSarfasl:
+                            case CodeRangeCheck.CodeIsRang:
                                 break;
 
-                            case CodeRangeCheck.IsSoftPart:
+                            case CodeRangeCheck.CodeIsHasChilde:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh3OrMarkaz2 + " سرفصل جزء دارد ");
                                 break;
-                            case CodeRangeCheck.HaveNotHigherSarfasl:
+                            case CodeRangeCheck.CodeIsNotParrent:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh3OrMarkaz2 + " سرفصل بالاتر ندارد ");
                                 break;
 
-                            case CodeRangeCheck.IsNotCorrect:
+                            case CodeRangeCheck.CodeIsNotRang:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh3OrMarkaz2 + " معتبر نیست ");
                                 break;
                         }
@@ -294,17 +294,17 @@ namespace Acc.Anbar
                     {
                         switch (CynevoCheckCodeS.CheckCodeGroh4OrMar3(ivAnbarList.FK_tbl_axGroh4.CodeGroh))
                         {
-                            case CodeRangeCheck.IsNotSarfasl:
+                            case CodeRangeCheck.CodeIsRang:
                                 break;
 
-                            case CodeRangeCheck.IsSoftPart:
+                            case CodeRangeCheck.CodeIsHasChilde:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh4OrMarkaz3 + " سرفصل جزء دارد ");
                                 break;
-                            case CodeRangeCheck.HaveNotHigherSarfasl:
+                            case CodeRangeCheck.CodeIsNotParrent:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh4OrMarkaz3 + " سرفصل بالاتر ندارد ");
                                 break;
 
-                            case CodeRangeCheck.IsNotCorrect:
+                            case CodeRangeCheck.CodeIsNotRang:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh4OrMarkaz3 + " معتبر نیست ");
                                 break;
                         }
@@ -338,17 +338,17 @@ namespace Acc.Anbar
                     {
                         switch (CynevoCheckCodeS.CheckCodeGroh5(ivAnbarList.FK_tbl_axGroh5.CodeGroh))
                         {
-                            case CodeRangeCheck.IsNotSarfasl:
+                            case CodeRangeCheck.CodeIsRang:
                                 break;
 
-                            case CodeRangeCheck.IsSoftPart:
+                            case CodeRangeCheck.CodeIsHasChilde:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh5Used + " سرفصل جزء دارد ");
                                 break;
-                            case CodeRangeCheck.HaveNotHigherSarfasl:
+                            case CodeRangeCheck.CodeIsNotParrent:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh5Used + " سرفصل بالاتر ندارد ");
                                 break;
 
-                            case CodeRangeCheck.IsNotCorrect:
+                            case CodeRangeCheck.CodeIsNotRang:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh5Used + " معتبر نیست ");
                                 break;
                         }
@@ -382,17 +382,17 @@ namespace Acc.Anbar
                     {
                         switch (CynevoCheckCodeS.CheckCodeGroh6(ivAnbarList.FK_tbl_axGroh6.CodeGroh))
                         {
-                            case CodeRangeCheck.IsNotSarfasl:
+                            case CodeRangeCheck.CodeIsRang:
                                 break;
 
-                            case CodeRangeCheck.IsSoftPart:
+                            case CodeRangeCheck.CodeIsHasChilde:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh6Used + " سرفصل جزء دارد ");
                                 break;
-                            case CodeRangeCheck.HaveNotHigherSarfasl:
+                            case CodeRangeCheck.CodeIsNotParrent:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh6Used + " سرفصل بالاتر ندارد ");
                                 break;
 
-                            case CodeRangeCheck.IsNotCorrect:
+                            case CodeRangeCheck.CodeIsNotRang:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh6Used + " معتبر نیست ");
                                 break;
                         }
@@ -426,17 +426,17 @@ namespace Acc.Anbar
                     {
                         switch (CynevoCheckCodeS.CheckCodeGroh7(ivAnbarList.FK_tbl_axGroh7.CodeGroh))
                         {
-                            case CodeRangeCheck.IsNotSarfasl:
+                            case CodeRangeCheck.CodeIsRang:
                                 break;
 
-                            case CodeRangeCheck.IsSoftPart:
+                            case CodeRangeCheck.CodeIsHasChilde:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh7Used + " سرفصل جزء دارد ");
                                 break;
-                            case CodeRangeCheck.HaveNotHigherSarfasl:
+                            case CodeRangeCheck.CodeIsNotParrent:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh7Used + " سرفصل بالاتر ندارد ");
                                 break;
 
-                            case CodeRangeCheck.IsNotCorrect:
+                            case CodeRangeCheck.CodeIsNotRang:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh7Used + " معتبر نیست ");
                                 break;
                         }
@@ -470,17 +470,17 @@ namespace Acc.Anbar
                     {
                         switch (CynevoCheckCodeS.CheckCodeGroh8(ivAnbarList.FK_tbl_axGroh8.CodeGroh))
                         {
-                            case CodeRangeCheck.IsNotSarfasl:
+                            case CodeRangeCheck.CodeIsRang:
                                 break;
 
-                            case CodeRangeCheck.IsSoftPart:
+                            case CodeRangeCheck.CodeIsHasChilde:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh8Used + " سرفصل جزء دارد ");
                                 break;
-                            case CodeRangeCheck.HaveNotHigherSarfasl:
+                            case CodeRangeCheck.CodeIsNotParrent:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh8Used + " سرفصل بالاتر ندارد ");
                                 break;
 
-                            case CodeRangeCheck.IsNotCorrect:
+                            case CodeRangeCheck.CodeIsNotRang:
                                 CreateNewEror(ivAnbarList, "کد " + ManageApp.Titles.NameGroh8Used + " معتبر نیست ");
                                 break;
                         }

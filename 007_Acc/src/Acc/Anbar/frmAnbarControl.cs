@@ -473,15 +473,15 @@ namespace Acc.Anbar
                 // add none.
                 switch (CynevoCheckCodeS.CheckCodeKala(art.FK_tbl_axKalaha))
                 {
-                    case CodeRangeCheck.OK:
+                    case CodeRangeCheck.CodeIsRang:
                         break;
-                    case CodeRangeCheck.Child:
+                    case CodeRangeCheck.CodeIsHasChilde:
                         CreateNewEror(ivAnbarList, art, "کد کالا سرفصل جزء دارد ");
                         break;
-                    case CodeRangeCheck.NOUpCode:
+                    case CodeRangeCheck.CodeIsNotParrent:
                         CreateNewEror(ivAnbarList, art, "کد کالا سرفصل بالاتر ندارد ");
                         break;
-                    case CodeRangeCheck.Error:
+                    case CodeRangeCheck.CodeIsNotRang:
                         CreateNewEror(ivAnbarList, art, "کد کالا معتبر نیست ");
                         break;
                     default:
@@ -517,7 +517,7 @@ namespace Acc.Anbar
                 if (ivAnbarList.Tashkis == 1 && ivAnbarList.FK_tbl_IvAnbarType.FK_tbl_IvAnbarTypeTolid > 0 &&
                     !ivAnbarList.FK_tbl_IvAnbarType.IsResidTolidWithoutBOM)
                 {
-                    if (CynevoCheckCodeS.CheckCodeAnbarBOM(art.FK_tbl_axKalaha.Code_Kala, art.FK_tbl_IvAnbarBOMList.CodeBOM) != CodeRangeCheck.OK)
+                    if (CynevoCheckCodeS.CheckCodeAnbarBOM(art.FK_tbl_axKalaha.Code_Kala, art.FK_tbl_IvAnbarBOMList.CodeBOM) != CodeRangeCheck.CodeIsRang)
                     {
                         CreateNewEror(ivAnbarList, art, "کد BOM کالا معتبر نیست ");
                     }
@@ -525,7 +525,7 @@ namespace Acc.Anbar
                 else if (ivAnbarList.Tashkis == 2 && ivAnbarList.FK_tbl_IvAnbarType.FK_tbl_IvAnbarTypeBargashtTolid > 0 &&
                          !ivAnbarList.FK_tbl_IvAnbarType.IsHavaleBargashtTolidWithoutBOM)
                 {
-                    if (CynevoCheckCodeS.CheckCodeAnbarBOM(art.FK_tbl_axKalaha.Code_Kala, art.FK_tbl_IvAnbarBOMList.CodeBOM) != CodeRangeCheck.OK)
+                    if (CynevoCheckCodeS.CheckCodeAnbarBOM(art.FK_tbl_axKalaha.Code_Kala, art.FK_tbl_IvAnbarBOMList.CodeBOM) != CodeRangeCheck.CodeIsRang)
                     {
                         CreateNewEror(ivAnbarList, art, "کد BOM کالا معتبر نیست ");
                     }
@@ -550,15 +550,15 @@ namespace Acc.Anbar
                     {
                         switch (CynevoCheckCodeS.CheckCodeHesab(art.FK_tbl_axHesab))
                         {
-                            case CodeRangeCheck.OK:
+                            case CodeRangeCheck.CodeIsRang:
                                 break;
-                            case CodeRangeCheck.Child:
+                            case CodeRangeCheck.CodeIsHasChilde:
                                 CreateNewEror(ivAnbarList, art, "کد حساب سرفصل جزء دارد ");
                                 break;
-                            case CodeRangeCheck.NOUpCode:
+                            case CodeRangeCheck.CodeIsNotParrent:
                                 CreateNewEror(ivAnbarList, art, "کد حساب سرفصل بالاتر ندارد ");
                                 break;
-                            case CodeRangeCheck.Error:
+                            case CodeRangeCheck.CodeIsNotRang:
                                 CreateNewEror(ivAnbarList, art, "کد حساب معتبر نیست ");
                                 break;
                             default:
@@ -594,15 +594,15 @@ namespace Acc.Anbar
                     {
                         switch (CynevoCheckCodeS.CheckCodeMarkaz1(art.FK_tbl_axMarkaz1.CodeMarakez))
                         {
-                            case CodeRangeCheck.OK:
+                            case CodeRangeCheck.CodeIsRang:
                                 break;
-                            case CodeRangeCheck.Child:
+                            case CodeRangeCheck.CodeIsHasChilde:
                                 CreateNewEror(ivAnbarList, art, "کد " + Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " سرفصل جزء دارد ");
                                 break;
-                            case CodeRangeCheck.NOUpCode:
+                            case CodeRangeCheck.CodeIsNotParrent:
                                 CreateNewEror(ivAnbarList, art, "کد " + Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " سرفصل بالاتر ندارد ");
                                 break;
-                            case CodeRangeCheck.Error:
+                            case CodeRangeCheck.CodeIsNotRang:
                                 CreateNewEror(ivAnbarList, art, "کد " + Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " معتبر نیست ");
                                 break;
                             default:

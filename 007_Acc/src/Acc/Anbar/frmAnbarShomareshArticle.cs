@@ -235,7 +235,7 @@ namespace Acc.Anbar
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(txt.Text))
             {
-                case CodeRangeCheck.CodeExist:
+                case CodeRangeCheck.CodeIsRang:
                     GridView.GotoNextCell(clmnCodeKala);
                     break;
                 case CodeRangeCheck.CodeIsHasChilde:
@@ -710,7 +710,7 @@ namespace Acc.Anbar
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(ivArt.FK_tbl_axKalaha))
             {
-                case CodeRangeCheck.CodeExist:
+                case CodeRangeCheck.CodeIsRang:
                     return true;
                 case CodeRangeCheck.CodeIsHasChilde:
                     cynevo.controls.cynevoControl.ErorInSystem("کد کالا : " + ivArt.FK_tbl_axKalaha.Code_Kala + " سرفصل جزء دارد");

@@ -1496,8 +1496,8 @@ namespace Acc.Anbar
             {
                 switch (CynevoCheckCodeS.CheckCodeAnbarBOM(ivArt.FK_tbl_axKalaha.Code_Kala, ivArt.FK_tbl_IvAnbarBOMList.CodeBOM))
                 {
-                    case CodeRangeCheck.TrueRang: return true;
-                    case CodeRangeCheck.FalseRang:
+                    case CodeRangeCheck.CodeIsRang: return true;
+                    case CodeRangeCheck.CodeIsNotRang:
                         AddThisText("کد کالای ساخته شده : " + ivArt.FK_tbl_IvAnbarBOMList.CodeBOM + " معتبر نیست");
                         return false;
                 }
@@ -1507,8 +1507,8 @@ namespace Acc.Anbar
             {
                 switch (CynevoCheckCodeS.CheckCodeAnbarBOM(ivArt.FK_tbl_axKalaha.Code_Kala, ivArt.FK_tbl_IvAnbarBOMList.CodeBOM))
                 {
-                    case CodeRangeCheck.TrueRang: return true;
-                    case CodeRangeCheck.FalseRang:
+                    case CodeRangeCheck.CodeIsRang: return true;
+                    case CodeRangeCheck.CodeIsNotRang:
                         AddThisText("کد کالای ساخته شده : " + ivArt.FK_tbl_IvAnbarBOMList.CodeBOM + " معتبر نیست");
                         return false;
                 }
@@ -1568,17 +1568,17 @@ namespace Acc.Anbar
         {
             switch (CynevoCheckCodeS.CheckCodeKala(ivArt.FK_tbl_axKalaha, _dtForActive))
             {
-                case CodeRangeCheck.TrueRang: return true;
-                case CodeRangeCheck.KalaHaveChild:
+                case CodeRangeCheck.CodeIsRang: return true;
+                case CodeRangeCheck.CodeIsHasChilde:
                     AddThisText("کد کالا : " + ivArt.FK_tbl_axKalaha.Code_Kala + " سرفصل جزء دارد");
                     return false;
-                case CodeRangeCheck.NotActive:
+                case CodeRangeCheck.CodeIsInActive:
                     AddThisText("کد کالا : " + ivArt.FK_tbl_axKalaha.Code_Kala + " غیر فعال میباشد");
                     return false;
-                case CodeRangeCheck.HasHavigeOnTopLevel:
+                case CodeRangeCheck.CodeIsNotParrent:
                     AddThisText("کد کالا : " + ivArt.FK_tbl_axKalaha.Code_Kala + " سرفصل بالاتر دارد");
                     return false;
-                case CodeRangeCheck.FalseRang:
+                case CodeRangeCheck.CodeIsNotRang:
                     AddThisText("کد کالا : " + ivArt.FK_tbl_axKalaha.Code_Kala + " معتبر نیست");
                     return false;
             }
@@ -1588,14 +1588,14 @@ namespace Acc.Anbar
         {
             switch (CynevoCheckCodeS.CheckCodeHesab(ivArt.FK_tbl_axHesab))
             {
-                case CodeRangeCheck.TrueRang: return true;
-                case CodeRangeCheck.KalaHaveChild:
+                case CodeRangeCheck.CodeIsRang: return true;
+                case CodeRangeCheck.CodeIsHasChilde:
                     AddThisText("کد حساب : " + ivArt.FK_tbl_axHesab.CodeHesab + " سرفصل جزء دارد");
                     return false;
-                case CodeRangeCheck.HasHavigeOnTopLevel:
+                case CodeRangeCheck.CodeIsNotParrent:
                     AddThisText("کد حساب : " + ivArt.FK_tbl_axHesab.CodeHesab + " سرفصل بالاتر دارد");
                     return false;
-                case CodeRangeCheck.FalseRang:
+                case CodeRangeCheck.CodeIsNotRang:
                     AddThisText("کد حساب : " + ivArt.FK_tbl_axHesab.CodeHesab + " معتبر نیست");
                     return false;
             }

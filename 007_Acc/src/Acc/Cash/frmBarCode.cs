@@ -510,7 +510,7 @@ namespace Acc.Cash
         {
             // Only an exact code or the first range result is accepted for printing.
             CodeRangeCheck _Return = this.txtCodeKala.CheckCode();
-            if (_Return == CodeRangeCheck.Equal || _Return == CodeRangeCheck.Range1)
+            if (_Return == CodeRangeCheck.CodeIsRang || _Return == CodeRangeCheck.CodeIsRang)
             {
                 if (!String.IsNullOrEmpty(txtBarCode.Text))
                 {

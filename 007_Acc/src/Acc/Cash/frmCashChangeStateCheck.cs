@@ -317,19 +317,19 @@ namespace Acc.Cash
         {
             switch (this.txtCodeHesabAmaliat.CheckCode())
             {
-                case CodeRangeCheck.NotChildCode:
+                case CodeRangeCheck.CodeIsHasChilde:
                     this.txtCodeHesabAmaliat.txtCode.Focus();
                     this.txtCodeHesabAmaliat.txtCode.SelectAll();
                     cynevoControl.ErorInSystem("کد حساب سرفصل جزء دارد");
                     return false;
 
-                case CodeRangeCheck.NotHasParentCode:
+                case CodeRangeCheck.CodeIsNotParrent:
                     this.txtCodeHesabAmaliat.txtCode.Focus();
                     this.txtCodeHesabAmaliat.txtCode.SelectAll();
                     cynevoControl.ErorInSystem("کد حساب سرفصل بالاتر ندارد دارد");
                     return false;
 
-                case CodeRangeCheck.NotInvalid:
+                case CodeRangeCheck.CodeIsRang:
                     this.txtCodeHesabAmaliat.txtCode.Focus();
                     this.txtCodeHesabAmaliat.txtCode.SelectAll();
                     cynevoControl.ErorInSystem("کد حساب معتبر نیست");
@@ -347,26 +347,26 @@ namespace Acc.Cash
         {
             switch (this.txtCodeMarkaz1Amaliat.CheckCode())
             {
-                case CodeRangeCheck.Inform:
+                case CodeRangeCheck.CodeIsRang:
                     if (((this.txtCodeHesabAmaliat.txtCode.Text != "") && (this.txtCodeMarkaz1Amaliat.txtCode.Text != "")) && !this.CheckCodeMarkaz1ByCodeHesabLink())
                     {
                         return false;
                     }
                     break;
 
-                case CodeRangeCheck.NotChildCode:
+                case CodeRangeCheck.CodeIsHasChilde:
                     this.txtCodeMarkaz1Amaliat.txtCode.Focus();
                     this.txtCodeMarkaz1Amaliat.txtCode.SelectAll();
                     cynevoControl.ErorInSystem(" کد " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " سرفصل جزء دارد " + Environment.NewLine + " کد " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " : " + this.txtCodeMarkaz1Amaliat.txtCode.Text + Environment.NewLine + " نام " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " : " + CynevoCheckCodeS.Marakez.ReturnNameMarkaz1(this.txtCodeMarkaz1Amaliat.txtCode.Text));
                     return false;
 
-                case CodeRangeCheck.NotHasParentCode:
+                case CodeRangeCheck.CodeIsNotParrent:
                     this.txtCodeMarkaz1Amaliat.txtCode.Focus();
                     this.txtCodeMarkaz1Amaliat.txtCode.SelectAll();
                     cynevoControl.ErorInSystem(" کد " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " سرفصل بالاتر ندارد " + Environment.NewLine + " کد " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " : " + this.txtCodeMarkaz1Amaliat.txtCode.Text + Environment.NewLine + " نام " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " : " + CynevoCheckCodeS.Marakez.ReturnNameMarkaz1(this.txtCodeMarkaz1Amaliat.txtCode.Text));
                     return false;
 
-                case CodeRangeCheck.NotInvalid:
+                case CodeRangeCheck.CodeIsNotRang:
                     this.txtCodeMarkaz1Amaliat.txtCode.Focus();
                     this.txtCodeMarkaz1Amaliat.txtCode.SelectAll();
                     cynevoControl.ErorInSystem(" کد " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " معتبر نیست " + Environment.NewLine + " کد " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " : " + this.txtCodeMarkaz1Amaliat.txtCode.Text + Environment.NewLine + " نام " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " : " + CynevoCheckCodeS.Marakez.ReturnNameMarkaz1(this.txtCodeMarkaz1Amaliat.txtCode.Text));
@@ -431,26 +431,26 @@ namespace Acc.Cash
         {
             switch (this.txtCodeMarkaz2Amaliat.CheckCode())
             {
-                case CodeRangeCheck.Inform:
+                case CodeRangeCheck.CodeIsRang:
                     if (((this.txtCodeHesabAmaliat.txtCode.Text != "") && (this.txtCodeMarkaz2Amaliat.txtCode.Text != "")) && !this.CheckCodeMarkaz2ByCodeHesabLink())
                     {
                         return false;
                     }
                     break;
 
-                case CodeRangeCheck.NotChildCode:
+                case CodeRangeCheck.CodeIsHasChilde:
                     this.txtCodeMarkaz2Amaliat.txtCode.Focus();
                     this.txtCodeMarkaz2Amaliat.txtCode.SelectAll();
                     cynevoControl.ErorInSystem(" کد " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " سرفصل جزء دارد " + Environment.NewLine + " کد " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " : " + this.txtCodeMarkaz2Amaliat.txtCode.Text + Environment.NewLine + " نام " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " : " + CynevoCheckCodeS.Marakez.ReturnNameMarkaz2(this.txtCodeMarkaz2Amaliat.txtCode.Text));
                     return false;
 
-                case CodeRangeCheck.NotHasParentCode:
+                case CodeRangeCheck.CodeIsNotParrent:
                     this.txtCodeMarkaz2Amaliat.txtCode.Focus();
                     this.txtCodeMarkaz2Amaliat.txtCode.SelectAll();
                     cynevoControl.ErorInSystem(" کد " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " سرفصل بالاتر ندارد " + Environment.NewLine + " کد " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " : " + this.txtCodeMarkaz2Amaliat.txtCode.Text + Environment.NewLine + " نام " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " : " + CynevoCheckCodeS.Marakez.ReturnNameMarkaz2(this.txtCodeMarkaz2Amaliat.txtCode.Text));
                     return false;
 
-                case CodeRangeCheck.NotInvalid:
+                case CodeRangeCheck.CodeIsNotRang:
                     this.txtCodeMarkaz2Amaliat.txtCode.Focus();
                     this.txtCodeMarkaz2Amaliat.txtCode.SelectAll();
                     cynevoControl.ErorInSystem(" کد " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " معتبر نیست " + Environment.NewLine + " کد " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " : " + this.txtCodeMarkaz2Amaliat.txtCode.Text + Environment.NewLine + " نام " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " : " + CynevoCheckCodeS.Marakez.ReturnNameMarkaz2(this.txtCodeMarkaz2Amaliat.txtCode.Text));
@@ -510,26 +510,26 @@ namespace Acc.Cash
         {
             switch (this.txtCodeMarkaz3Amaliat.CheckCode())
             {
-                case CodeRangeCheck.Inform:
+                case CodeRangeCheck.CodeIsRang:
                     if (((this.txtCodeHesabAmaliat.txtCode.Text != "") && (this.txtCodeMarkaz3Amaliat.txtCode.Text != "")) && !this.CheckCodeMarkaz3ByCodeHesabLink())
                     {
                         return false;
                     }
                     break;
 
-                case CodeRangeCheck.NotChildCode:
+                case CodeRangeCheck.CodeIsHasChilde:
                     this.txtCodeMarkaz3Amaliat.txtCode.Focus();
                     this.txtCodeMarkaz3Amaliat.txtCode.SelectAll();
                     cynevoControl.ErorInSystem(" کد " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " سرفصل جزء دارد " + Environment.NewLine + " کد " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " : " + this.txtCodeMarkaz3Amaliat.txtCode.Text + Environment.NewLine + " نام " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " : " + CynevoCheckCodeS.Marakez.ReturnNameMarkaz3(this.txtCodeMarkaz3Amaliat.txtCode.Text));
                     return false;
 
-                case CodeRangeCheck.NotHasParentCode:
+                case CodeRangeCheck.CodeIsNotParrent:
                     this.txtCodeMarkaz3Amaliat.txtCode.Focus();
                     this.txtCodeMarkaz3Amaliat.txtCode.SelectAll();
                     cynevoControl.ErorInSystem(" کد " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " سرفصل بالاتر ندارد " + Environment.NewLine + " کد " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " : " + this.txtCodeMarkaz3Amaliat.txtCode.Text + Environment.NewLine + " نام " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " : " + CynevoCheckCodeS.Marakez.ReturnNameMarkaz3(this.txtCodeMarkaz3Amaliat.txtCode.Text));
                     return false;
 
-                case CodeRangeCheck.NotInvalid:
+                case CodeRangeCheck.CodeIsNotRang:
                     this.txtCodeMarkaz3Amaliat.txtCode.Focus();
                     this.txtCodeMarkaz3Amaliat.txtCode.SelectAll();
                     cynevoControl.ErorInSystem(" کد " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " معتبر نیست " + Environment.NewLine + " کد " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " : " + this.txtCodeMarkaz3Amaliat.txtCode.Text + Environment.NewLine + " نام " + global::cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " : " + CynevoCheckCodeS.Marakez.ReturnNameMarkaz3(this.txtCodeMarkaz3Amaliat.txtCode.Text));

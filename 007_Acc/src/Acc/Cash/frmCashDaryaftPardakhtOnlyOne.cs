@@ -343,17 +343,17 @@ namespace Acc.Cash
             // Only these three results block saving. Any other result lets the typed code through.
             switch (this.txtCodeBank.CheckCode())
             {
-                case CL.General.CodeRangeCheck.HaveChildren:
+                case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevoControl.ErorInSystem("کد وارد شده سرفصل جزء دارد");
                     this.txtMablagBank.Focus();
                     this.txtMablagBank.SelectAll();
                     return;
-                case CL.General.CodeRangeCheck.HigherCode:
+                case CL.General.CodeRangeCheck.CodeIsNotParrent:
                     cynevoControl.ErorInSystem("کد وارد شده سرفصل بالاتر ندارد");
                     this.txtMablagBank.Focus();
                     this.txtMablagBank.SelectAll();
                     return;
-                case CL.General.CodeRangeCheck.Error:
+                case CL.General.CodeRangeCheck.CodeIsNotRang:
                     cynevoControl.ErorInSystem("کد وارد شده معتبر نیست");
                     this.txtCodeBank.Focus();
                     this.txtCodeBank.txtCode.SelectAll();

@@ -495,24 +495,24 @@ namespace Acc.Cash
 
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(axArt.Kala, txtDate.ReturnDate))
             {
-                case CodeRangeCheck.inAllow:
+                case CodeRangeCheck.CodeIsRang:
                     return true;
-                case CodeRangeCheck.isDisable:
+                case CodeRangeCheck.CodeIsInActive:
                     axArt.ErorRowType = 2;
                     axArt.ErorRowString = ManageLaguageChange.Instance.IsForeignLanguage ? "good code is incorrect" : "کد کالا : " + axArt.Kala.Code_Kala + " غیر فعال میباشد";
 
                     return false;
-                case CodeRangeCheck.isHaveChild:
+                case CodeRangeCheck.CodeIsHasChilde:
                     axArt.ErorRowType = 2;
                     axArt.ErorRowString = ManageLaguageChange.Instance.IsForeignLanguage ? "good code has child" : "کد کالا : " + axArt.Kala.Code_Kala + " سرفصل جزء دارد";
 
                     return false;
-                case CodeRangeCheck.isHaveParentInfo:
+                case CodeRangeCheck.CodeIsNotParrent:
                     axArt.ErorRowType = 2;
                     axArt.ErorRowString = ManageLaguageChange.Instance.IsForeignLanguage ? "good does not have parent" : "کد کالا : " + axArt.Kala.Code_Kala + " سرفصل بالاتر دارد";
 
                     return false;
-                case CodeRangeCheck.notAllow:
+                case CodeRangeCheck.CodeIsNotRang:
                     axArt.ErorRowType = 2;
                     axArt.ErorRowString = ManageLaguageChange.Instance.IsForeignLanguage ? "good code is incorrect" : "کد کالا : " + axArt.Kala.Code_Kala + " معتبر نیست";
 

@@ -352,23 +352,23 @@ namespace Acc.Cash {
             }
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(strKala, txtDate.ReturnDate))
             {
-                case CL.General.CodeRangeCheck.InComplitCode:
+                case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevo.controls.cynevoControl.ErorInSystem(cynevo.Setup.Entities.ManageLaguageChange.Instance.IsForeignLanguage ? "good code is incorrect" : "کد کالای انتخابی سرفصل جزء دارد");
                     txtBarCodeKalaCash.Focus();
                     txtBarCodeKalaCash.SelectAll();
                     return false;
-                case CL.General.CodeRangeCheck.NotActive:
+                case CL.General.CodeRangeCheck.CodeIsInActive:
                     cynevo.controls.cynevoControl.MessageBoxSelf.Show(cynevo.Setup.Entities.ManageLaguageChange.Instance.IsForeignLanguage ? "good is inactive" : "کد کالا غیر فعال میباشد");
                     txtBarCodeKalaCash.Focus();
                     txtBarCodeKalaCash.SelectAll();
 
                     break;
-                case CL.General.CodeRangeCheck.HasntParentCode:
+                case CL.General.CodeRangeCheck.CodeIsNotParrent:
                     cynevo.controls.cynevoControl.ErorInSystem(cynevo.Setup.Entities.ManageLaguageChange.Instance.IsForeignLanguage ? "good does not have parent" : "کد کالای انتخابی سرفصل بالاتر ندارد");
                     txtBarCodeKalaCash.Focus();
                     txtBarCodeKalaCash.SelectAll();
                     return false;
-                case CL.General.CodeRangeCheck.UncorrentCode:
+                case CL.General.CodeRangeCheck.CodeIsNotRang:
                     cynevo.controls.cynevoControl.ErorInSystem(cynevo.Setup.Entities.ManageLaguageChange.Instance.IsForeignLanguage ? "selected code is incorrect" : "کد کالای انتخابی معتبر نیست");
                     txtBarCodeKalaCash.Focus();
                     txtBarCodeKalaCash.SelectAll();

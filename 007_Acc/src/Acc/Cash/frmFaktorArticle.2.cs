@@ -820,19 +820,19 @@ namespace Acc.Cash
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(txt.Text, txtDate.ReturnDate))
             {
-                case CodeRangeCheck.Rang:
+                case CodeRangeCheck.CodeIsRang:
                     GotoNextCell();
                     break;
-                case CodeRangeCheck.IsHasChilde:
+                case CodeRangeCheck.CodeIsHasChilde:
                     cynevo.code.NewListShow.OpenFormHelpCode(this, txt, Acc.ControlForm.CodeRangeCheck.CodeIsHasChilde, TypeCode.Kala);
                     break;
-                case CodeRangeCheck.IsInActive:
+                case CodeRangeCheck.CodeIsInActive:
                     cynevo.code.NewListShow.OpenFormHelpCode(this, txt, Acc.ControlForm.CodeRangeCheck.CodeIsInActive, TypeCode.Kala);
                     break;
-                case CodeRangeCheck.IsNotParrent:
+                case CodeRangeCheck.CodeIsNotParrent:
                     cynevo.code.NewListShow.OpenFormHelpCode(this, txt, Acc.ControlForm.CodeRangeCheck.CodeIsNotParrent, TypeCode.Kala);
                     break;
-                case CodeRangeCheck.IsNotRang:
+                case CodeRangeCheck.CodeIsNotRang:
                     cynevo.code.NewListShow.OpenFormHelpCode(this, txt, Acc.ControlForm.CodeRangeCheck.CodeIsNotRang, TypeCode.Kala);
                     break;
             }

@@ -557,8 +557,8 @@ namespace Acc.Cash
                                                             , ReturnFaktorListUpdate.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarM2
                                                             , TypeCode.Anbar);
 
-            // CodeRangeCheck.Unknown is the only result accepted as a usable code.
-            if (CynevoCheckCodeS.CheckCodeAnbar(CodeAnbarResidTolid) != CodeRangeCheck.Unknown)
+            // CodeRangeCheck.CodeIsRang is the only result accepted as a usable code.
+            if (CynevoCheckCodeS.CheckCodeAnbar(CodeAnbarResidTolid) != CodeRangeCheck.CodeIsRang)
             {
                 cynevoControl.ErorInSystem("ثبت اطلاعات رسید تولید انجام نشد");
                 return false;
@@ -566,7 +566,7 @@ namespace Acc.Cash
 
             int CodeAnbarTypeResidTolid = ReturnReplacedCode(ReturnFaktorListUpdate.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarTypeM2, TypeCode.AnbarType);
 
-            if (CynevoCheckCodeS.CheckCodeAnbarType(CodeAnbarTypeResidTolid, TypeCode.AnbarType) != CodeRangeCheck.Unknown)
+            if (CynevoCheckCodeS.CheckCodeAnbarType(CodeAnbarTypeResidTolid, TypeCode.AnbarType) != CodeRangeCheck.CodeIsRang)
             {
                 cynevoControl.ErorInSystem("ثبت اطلاعات رسید تولید انجام نشد");
                 return false;

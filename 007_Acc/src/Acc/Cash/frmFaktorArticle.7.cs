@@ -582,7 +582,7 @@ namespace Acc.Cash
         }
 
         /// <summary>
-        /// Returns true only for CodeRangeCheck.Success, checked against the header date in
+        /// Returns true only for CodeRangeCheck.CodeIsRang, checked against the header date in
         /// txtDate. Any result not listed below returns false with no message. A null cell is an
         /// error, but an empty string still goes to CheckCodeKala.
         /// </summary>
@@ -594,22 +594,22 @@ namespace Acc.Cash
             {
                 switch (CynevoCheckCodeS.CheckCodeKala(CellForCheck.Value.ToString(), txtDate.ReturnDate))
                 {
-                    case CodeRangeCheck.Success:
+                    case CodeRangeCheck.CodeIsRang:
                         isEmpty = true;
                         break;
-                    case CodeRangeCheck.ItemHasChilde:
+                    case CodeRangeCheck.CodeIsHasChilde:
                         cynevoControl.MessageBoxSelf.Show(ManageLaguageChange.Instance.IsForeignLanguage ? "good code has child" : "کد کالا سرفصل جزء دارد");
                         FocuseToThisCell(CellForCheck);
                         break;
-                    case CodeRangeCheck.ItemIsNotActive:
+                    case CodeRangeCheck.CodeIsInActive:
                         cynevoControl.MessageBoxSelf.Show(ManageLaguageChange.Instance.IsForeignLanguage ? "good code is inactive" : "کد کالا غیر فعال میباشد");
                         FocuseToThisCell(CellForCheck);
                         break;
-                    case CodeRangeCheck.ItemNotHaveParent:
+                    case CodeRangeCheck.CodeIsNotParrent:
                         cynevoControl.MessageBoxSelf.Show(ManageLaguageChange.Instance.IsForeignLanguage ? "good code does not have parent" : "کد کالا سرفصل بالاتر دارد");
                         FocuseToThisCell(CellForCheck);
                         break;
-                    case CodeRangeCheck.CodeIsIncorrect:
+                    case CodeRangeCheck.CodeIsNotRang:
                         cynevoControl.MessageBoxSelf.Show(ManageLaguageChange.Instance.IsForeignLanguage ? "good code is incorrect" : "کد کالا معتبر نیست");
                         FocuseToThisCell(CellForCheck);
                         break;

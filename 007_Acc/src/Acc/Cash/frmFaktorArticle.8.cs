@@ -288,13 +288,13 @@ namespace Acc.Cash
 
                 {
 
-                    case CL.General.CodeRangeCheck.RangCode:
+                    case CL.General.CodeRangeCheck.CodeIsRang:
 
                         Rang = true;
 
                         break;
 
-                    case CL.General.CodeRangeCheck.NonRangCodeLenght:
+                    case CL.General.CodeRangeCheck.CodeIsNotRang:
 
                         cynevo.controls.cynevoControl.MessageBoxSelf.Error(cynevo.Setup.Entities.ManageLaguageChange.Instance.IsForeignLanguage ? "code is incorrect" : "کد " + CellName + " . معتبر نیست");
 
@@ -304,7 +304,7 @@ namespace Acc.Cash
 
                         break;
 
-                    case CL.General.CodeRangeCheck.NonRangDetail:
+                    case CL.General.CodeRangeCheck.CodeIsHasChilde:
 
                         cynevo.controls.cynevoControl.MessageBoxSelf.Error(cynevo.Setup.Entities.ManageLaguageChange.Instance.IsForeignLanguage ? "code is incorrect" : "کد " + CellName + " . معتبر نیست");
 
@@ -314,7 +314,7 @@ namespace Acc.Cash
 
                         break;
 
-                    case CL.General.CodeRangeCheck.NonRangCodeIsDefault:
+                    case CL.General.CodeRangeCheck.CodeIsInActive:
 
                         cynevo.controls.cynevoControl.MessageBoxSelf.Error(cynevo.Setup.Entities.ManageLaguageChange.Instance.IsForeignLanguage ? "code is incorrect" : "کد " + CellName + " . معتبر نیست");
 

@@ -423,20 +423,20 @@ namespace Acc.ControlForm
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeHesab(sender.Text))
             {
-                case CL.General.CodeRangeCheck.OK:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     GotoNextCell();
                     break;
                             //کد انتخاب شده سوفصل جزء دارد
-                case CL.General.CodeRangeCheck.IsHasChilde:
+                case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevo.code.NewListShow.OpenFormHelpCode(this, sender, CodeRangeCheck.CodeIsHasChilde,CL.General.TypeCode.حساب);
                     break;
-                case CL.General.CodeRangeCheck.IsInActive:
+                case CL.General.CodeRangeCheck.CodeIsInActive:
                     cynevo.code.NewListShow.OpenFormHelpCode(this, sender, CodeRangeCheck.CodeIsInActive, CL.General.TypeCode.حساب);
                     break;
-                case CL.General.CodeRangeCheck.IsNotParrent:
+                case CL.General.CodeRangeCheck.CodeIsNotParrent:
                     cynevo.code.NewListShow.OpenFormHelpCode(this, sender, CodeRangeCheck.CodeIsNotParrent, CL.General.TypeCode.حساب);
                     break;
-                case CL.General.CodeRangeCheck.IsNotRang:
+                case CL.General.CodeRangeCheck.CodeIsNotRang:
                     cynevo.code.NewListShow.OpenFormHelpCode(this, sender, CodeRangeCheck.CodeIsNotRang, CL.General.TypeCode.حساب);
                     break;
                 default:
@@ -448,20 +448,20 @@ namespace Acc.ControlForm
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeMarkaz1(sender.Text))
             {
-                case CL.General.CodeRangeCheck.OK:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     GotoNextCell();
                     break;
                 //کد انتخاب شده سوفصل جزء دارد
-                case CL.General.CodeRangeCheck.IsHasChilde:
+                case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevo.code.NewListShow.OpenFormHelpCode(this, sender, CodeRangeCheck.CodeIsHasChilde, CL.General.TypeCode.مرکز_هزینه_1);
                     break;
-                case CL.General.CodeRangeCheck.IsInActive:
+                case CL.General.CodeRangeCheck.CodeIsInActive:
                     cynevo.code.NewListShow.OpenFormHelpCode(this, sender, CodeRangeCheck.CodeIsInActive, CL.General.TypeCode.مرکز_هزینه_1);
                     break;
-                case CL.General.CodeRangeCheck.IsNotParrent:
+                case CL.General.CodeRangeCheck.CodeIsNotParrent:
                     cynevo.code.NewListShow.OpenFormHelpCode(this, sender, CodeRangeCheck.CodeIsNotParrent, CL.General.TypeCode.مرکز_هزینه_1);
                     break;
-                case CL.General.CodeRangeCheck.IsNotRang:
+                case CL.General.CodeRangeCheck.CodeIsNotRang:
                     cynevo.code.NewListShow.OpenFormHelpCode(this, sender, CodeRangeCheck.CodeIsNotRang, CL.General.TypeCode.مرکز_هزینه_1);
                     break;
                 default:
@@ -473,20 +473,20 @@ namespace Acc.ControlForm
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeMarkaz2(sender.Text))
             {
-                case CL.General.CodeRangeCheck.OK:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     GotoNextCell();
                     break;
                 //کد انتخاب شده سوفصل جزء دارد
-                case CL.General.CodeRangeCheck.IsHasChilde:
+                case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevo.code.NewListShow.OpenFormHelpCode(this, sender, CodeRangeCheck.CodeIsHasChilde, CL.General.TypeCode.مرکز_هزینه_2);
                     break;
-                case CL.General.CodeRangeCheck.IsInActive:
+                case CL.General.CodeRangeCheck.CodeIsInActive:
                     cynevo.code.NewListShow.OpenFormHelpCode(this, sender, CodeRangeCheck.CodeIsInActive, CL.General.TypeCode.مرکز_هزینه_2);
                     break;
-                case CL.General.CodeRangeCheck.IsNotParrent:
+                case CL.General.CodeRangeCheck.CodeIsNotParrent:
                     cynevo.code.NewListShow.OpenFormHelpCode(this, sender, CodeRangeCheck.CodeIsNotParrent, CL.General.TypeCode.مرکز_هزینه_2);
                     break;
-                case CL.General.CodeRangeCheck.IsNotRang:
+                case CL.General.CodeRangeCheck.CodeIsNotRang:
                     cynevo.code.NewListShow.OpenFormHelpCode(this, sender, CodeRangeCheck.CodeIsNotRang, CL.General.TypeCode.مرکز_هزینه_2);
                     break;
                 default:
@@ -498,20 +498,20 @@ namespace Acc.ControlForm
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeMarkaz3(sender.Text))
             {
-                case CL.General.CodeRangeCheck.OK:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     GotoNextCell();
                     break;
                 //کد انتخاب شده سوفصل جزء دارد
-                case CL.General.CodeRangeCheck.IsHasChilde:
+                case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevo.code.NewListShow.OpenFormHelpCode(this, sender, CodeRangeCheck.CodeIsHasChilde, CL.General.TypeCode.مرکز_هزینه_3);
                     break;
-                case CL.General.CodeRangeCheck.IsInActive:
+                case CL.General.CodeRangeCheck.CodeIsInActive:
                     cynevo.code.NewListShow.OpenFormHelpCode(this, sender, CodeRangeCheck.CodeIsInActive, CL.General.TypeCode.مرکز_هزینه_3);
                     break;
-                case CL.General.CodeRangeCheck.IsNotParrent:
+                case CL.General.CodeRangeCheck.CodeIsNotParrent:
                     cynevo.code.NewListShow.OpenFormHelpCode(this, sender, CodeRangeCheck.CodeIsNotParrent, CL.General.TypeCode.مرکز_هزینه_3);
                     break;
-                case CL.General.CodeRangeCheck.IsNotRang:
+                case CL.General.CodeRangeCheck.CodeIsNotRang:
                     cynevo.code.NewListShow.OpenFormHelpCode(this, sender, CodeRangeCheck.CodeIsNotRang, CL.General.TypeCode.مرکز_هزینه_3);
                     break;
                 default:
@@ -1250,18 +1250,18 @@ namespace Acc.ControlForm
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeHesab(_rowClass.FK_tbl_axCoding))
             {
-                case CL.General.CodeRangeCheck.OK:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     return true;
-                case CL.General.CodeRangeCheck.IsHasChilde:
+                case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     row.Cells[clmnEror.Name].ToolTipText = "کد حسابداری انتخاب شده سرفصل جزء دارد";
                     return false;
-                case CL.General.CodeRangeCheck.IsInActive:
+                case CL.General.CodeRangeCheck.CodeIsInActive:
                     row.Cells[clmnEror.Name].ToolTipText = "کد حسابداری انتخاب شده غیر فعال میباشد";
                     return false;
-                case CL.General.CodeRangeCheck.IsNotParrent:
+                case CL.General.CodeRangeCheck.CodeIsNotParrent:
                     row.Cells[clmnEror.Name].ToolTipText = "کد حسابداری انتخاب شده سرفصل بالاتر ندارد";
                     return false;
-                case CL.General.CodeRangeCheck.IsNotRang:
+                case CL.General.CodeRangeCheck.CodeIsNotRang:
                     row.Cells[clmnEror.Name].ToolTipText = "کد حسابداری معتبر نیست";
                     return false;
                 default:
@@ -1280,18 +1280,18 @@ namespace Acc.ControlForm
             }
             switch (BLL.CynevoCheckCodeS.CheckCodeMarkaz1(_rowClass.FK_tbl_axMarkaz1))
             {
-                case CL.General.CodeRangeCheck.OK:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     return true;
-                case CL.General.CodeRangeCheck.IsHasChilde:
+                case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     row.Cells[clmnEror.Name].ToolTipText = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " انتخاب شده سرفصل جزء دارد";
                     return false;
-                case CL.General.CodeRangeCheck.IsInActive:
+                case CL.General.CodeRangeCheck.CodeIsInActive:
                     row.Cells[clmnEror.Name].ToolTipText = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " انتخاب شده غیر فعال میباشد";
                     return false;
-                case CL.General.CodeRangeCheck.IsNotParrent:
+                case CL.General.CodeRangeCheck.CodeIsNotParrent:
                     row.Cells[clmnEror.Name].ToolTipText = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " انتخاب شده سرفصل بالاتر ندارد";
                     return false;
-                case CL.General.CodeRangeCheck.IsNotRang:
+                case CL.General.CodeRangeCheck.CodeIsNotRang:
                     row.Cells[clmnEror.Name].ToolTipText = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " معتبر نیست";
                     return false;
                 default:
@@ -1308,18 +1308,18 @@ namespace Acc.ControlForm
             }
             switch (BLL.CynevoCheckCodeS.CheckCodeMarkaz2(_rowClass.FK_tbl_axMarkaz2))
             {
-                case CL.General.CodeRangeCheck.OK:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     return true;
-                case CL.General.CodeRangeCheck.IsHasChilde:
+                case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     row.Cells[clmnEror.Name].ToolTipText = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " انتخاب شده سرفصل جزء دارد";
                     return false;
-                case CL.General.CodeRangeCheck.IsInActive:
+                case CL.General.CodeRangeCheck.CodeIsInActive:
                     row.Cells[clmnEror.Name].ToolTipText = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " انتخاب شده غیر فعال میباشد";
                     return false;
-                case CL.General.CodeRangeCheck.IsNotParrent:
+                case CL.General.CodeRangeCheck.CodeIsNotParrent:
                     row.Cells[clmnEror.Name].ToolTipText = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " انتخاب شده سرفصل بالاتر ندارد";
                     return false;
-                case CL.General.CodeRangeCheck.IsNotRang:
+                case CL.General.CodeRangeCheck.CodeIsNotRang:
                     row.Cells[clmnEror.Name].ToolTipText = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " معتبر نیست";
                     return false;
                 default:
@@ -1336,18 +1336,18 @@ namespace Acc.ControlForm
             }
             switch (BLL.CynevoCheckCodeS.CheckCodeMarkaz3(_rowClass.FK_tbl_axMarkaz3))
             {
-                case CL.General.CodeRangeCheck.OK:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     return true;
-                case CL.General.CodeRangeCheck.IsHasChilde:
+                case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     row.Cells[clmnEror.Name].ToolTipText = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " انتخاب شده سرفصل جزء دارد";
                     return false;
-                case CL.General.CodeRangeCheck.IsInActive:
+                case CL.General.CodeRangeCheck.CodeIsInActive:
                     row.Cells[clmnEror.Name].ToolTipText = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " انتخاب شده غیر فعال میباشد";
                     return false;
-                case CL.General.CodeRangeCheck.IsNotParrent:
+                case CL.General.CodeRangeCheck.CodeIsNotParrent:
                     row.Cells[clmnEror.Name].ToolTipText = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " انتخاب شده سرفصل بالاتر ندارد";
                     return false;
-                case CL.General.CodeRangeCheck.IsNotRang:
+                case CL.General.CodeRangeCheck.CodeIsNotRang:
                     row.Cells[clmnEror.Name].ToolTipText = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " معتبر نیست";
                     return false;
                 default:

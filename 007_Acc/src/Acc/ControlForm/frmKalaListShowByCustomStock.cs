@@ -140,7 +140,7 @@ namespace Acc.ControlForm
         {
             switch (CynevoCheckCodeS.CheckCodeKala(txtCodeKala.txtCode.Text))
             {
-                case CL.General.CodeRangeCheck.FullCode:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     CodingCheck _CodingCheck = new CodingCheck();
                     _CodingCheck.Code = txtCodeKala.txtCode.Text;
                     cynevo.code.CynevoCode.CheckCodeKalaNew.ReturnAllSathCode(_CodingCheck);
@@ -176,7 +176,7 @@ namespace Acc.ControlForm
                     // that starts with "12". A code of 20 or more characters is left unchanged.
                     filter.TaCodeKala = _CodeKala.PadRight(20, '9');
                     break;
-                case CL.General.CodeRangeCheck.SelectRange:
+                case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     filter.AzCodeKala = txtCodeKala.txtCode.Text;
                     filter.TaCodeKala = txtCodeKala.txtCode.Text.PadRight(20, '9');
                     break;

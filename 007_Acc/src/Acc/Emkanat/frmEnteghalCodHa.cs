@@ -341,18 +341,18 @@ namespace Acc.Emkanat
             {
                 // Each rejection moves focus to the target box and selects its text so the user
                 // can retype at once.
-                case CL.General.CodeRangeCheck.CodeRangs_InSarfasl:
+                case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevoControl.ErorInSystem("کد کالا سرفصل جزء دارد");
                     codeKalaBe.txtCode.Focus();
                     codeKalaBe.txtCode.SelectAll();
                     return false;
-                case CL.General.CodeRangeCheck.CodeRangs_OutOfRange_HaveUpBigger:
+                case CL.General.CodeRangeCheck.CodeIsNotParrent:
                     cynevoControl.ErorInSystem("کد کالا سرفصل بالاتر ندارد");
                     codeKalaBe.txtCode.Focus();
                     codeKalaBe.txtCode.SelectAll();
 
                     return false;
-                case CL.General.CodeRangeCheck.CodeRangs_CodeNotValid:
+                case CL.General.CodeRangeCheck.CodeIsNotRang:
                     cynevoControl.ErorInSystem("کد کالا معتبر نیست");
                     codeKalaBe.txtCode.Focus();
                     codeKalaBe.txtCode.SelectAll();
@@ -378,18 +378,18 @@ namespace Acc.Emkanat
             {
                 switch (codeMarkaz1Be.CheckCode())
                 {
-                    case CL.General.CodeRangeCheck.CodeRangs_InSarfasl:
+                    case CL.General.CodeRangeCheck.CodeIsHasChilde:
                         cynevoControl.ErorInSystem("کد مرکز هزینه 1 سرفصل جزء دارد");
                         codeMarkaz1Be.txtCode.Focus();
                         codeMarkaz1Be.txtCode.SelectAll();
                         return false;
-                    case CL.General.CodeRangeCheck.CodeRangs_OutOfRange_HaveUpBigger:
+                    case CL.General.CodeRangeCheck.CodeIsNotParrent:
                         cynevoControl.ErorInSystem("کد مرکز هزینه 1 سرفصل بالاتر ندارد");
                         codeMarkaz1Be.txtCode.Focus();
                         codeMarkaz1Be.txtCode.SelectAll();
 
                         return false;
-                    case CL.General.CodeRangeCheck.CodeRangs_CodeNotValid:
+                    case CL.General.CodeRangeCheck.CodeIsNotRang:
                         cynevoControl.ErorInSystem("کد مرکز هزینه 1 معتبر نیست");
                         codeMarkaz1Be.txtCode.Focus();
                         codeMarkaz1Be.txtCode.SelectAll();
@@ -411,18 +411,18 @@ namespace Acc.Emkanat
             {
                 switch (codeMarkaz2Be.CheckCode())
                 {
-                    case CL.General.CodeRangeCheck.CodeRangs_InSarfasl:
+                    case CL.General.CodeRangeCheck.CodeIsHasChilde:
                         cynevoControl.ErorInSystem("کد مرکز هزینه 2 سرفصل جزء دارد");
                         codeMarkaz2Be.txtCode.Focus();
                         codeMarkaz2Be.txtCode.SelectAll();
                         return false;
-                    case CL.General.CodeRangeCheck.CodeRangs_OutOfRange_HaveUpBigger:
+                    case CL.General.CodeRangeCheck.CodeIsNotParrent:
                         cynevoControl.ErorInSystem("کد مرکز هزینه 2 سرفصل بالاتر ندارد");
                         codeMarkaz2Be.txtCode.Focus();
                         codeMarkaz2Be.txtCode.SelectAll();
 
                         return false;
-                    case CL.General.CodeRangeCheck.CodeRangs_CodeNotValid:
+                    case CL.General.CodeRangeCheck.CodeIsNotRang:
                         cynevoControl.ErorInSystem("کد مرکز هزینه 2 معتبر نیست");
                         codeMarkaz2Be.txtCode.Focus();
                         codeMarkaz2Be.txtCode.SelectAll();
@@ -445,18 +445,18 @@ namespace Acc.Emkanat
             {
                 switch (codeMarkaz3Be.CheckCode())
                 {
-                    case CL.General.CodeRangeCheck.CodeRangs_InSarfasl:
+                    case CL.General.CodeRangeCheck.CodeIsHasChilde:
                         cynevoControl.ErorInSystem("کد مرکز هزینه 3 سرفصل جزء دارد");
                         codeMarkaz3Be.txtCode.Focus();
                         codeMarkaz3Be.txtCode.SelectAll();
                         return false;
-                    case CL.General.CodeRangeCheck.CodeRangs_OutOfRange_HaveUpBigger:
+                    case CL.General.CodeRangeCheck.CodeIsNotParrent:
                         cynevoControl.ErorInSystem("کد مرکز هزینه 3 سرفصل بالاتر ندارد");
                         codeMarkaz3Be.txtCode.Focus();
                         codeMarkaz3Be.txtCode.SelectAll();
 
                         return false;
-                    case CL.General.CodeRangeCheck.CodeRangs_CodeNotValid:
+                    case CL.General.CodeRangeCheck.CodeIsNotRang:
                         cynevoControl.ErorInSystem("کد مرکز هزینه 3 معتبر نیست");
                         codeMarkaz3Be.txtCode.Focus();
                         codeMarkaz3Be.txtCode.SelectAll();
@@ -477,18 +477,18 @@ namespace Acc.Emkanat
         {
             switch (codeHesabBe.CheckCode())
             {
-                case CL.General.CodeRangeCheck.CodeRangs_InSarfasl:
+                case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevoControl.ErorInSystem("کد حساب سرفصل جزء دارد");
                     codeHesabBe.txtCode.Focus();
                     codeHesabBe.txtCode.SelectAll();
                     return false;
-                case CL.General.CodeRangeCheck.CodeRangs_OutOfRange_HaveUpBigger:
+                case CL.General.CodeRangeCheck.CodeIsNotParrent:
                     cynevoControl.ErorInSystem("کد حساب سرفصل بالاتر ندارد");
                     codeHesabBe.txtCode.Focus();
                     codeHesabBe.txtCode.SelectAll();
 
                     return false;
-                case CL.General.CodeRangeCheck.CodeRangs_CodeNotValid:
+                case CL.General.CodeRangeCheck.CodeIsNotRang:
                     cynevoControl.ErorInSystem("کد حساب معتبر نیست");
                     codeHesabBe.txtCode.Focus();
                     codeHesabBe.txtCode.SelectAll();
@@ -512,18 +512,18 @@ namespace Acc.Emkanat
             {
                 switch (codeGroh1Be.CheckCode())
                 {
-                    case CL.General.CodeRangeCheck.CodeRangs_InSarfasl:
+                    case CL.General.CodeRangeCheck.CodeIsHasChilde:
                         cynevoControl.ErorInSystem("کد وارده سرفصل جزء دارد");
                         codeGroh1Be.txtCode.Focus();
                         codeGroh1Be.txtCode.SelectAll();
                         return false;
-                    case CL.General.CodeRangeCheck.CodeRangs_OutOfRange_HaveUpBigger:
+                    case CL.General.CodeRangeCheck.CodeIsNotParrent:
                         cynevoControl.ErorInSystem("کد وارده سرفصل بالاتر ندارد");
                         codeGroh1Be.txtCode.Focus();
                         codeGroh1Be.txtCode.SelectAll();
 
                         return false;
-                    case CL.General.CodeRangeCheck.CodeRangs_CodeNotValid:
+                    case CL.General.CodeRangeCheck.CodeIsNotRang:
                         cynevoControl.ErorInSystem("کد وارده معتبر نیست");
                         codeGroh1Be.txtCode.Focus();
                         codeGroh1Be.txtCode.SelectAll();
@@ -542,18 +542,18 @@ namespace Acc.Emkanat
             {
                 switch (codeGroh2Be.CheckCode())
                 {
-                    case CL.General.CodeRangeCheck.CodeRangs_InSarfasl:
+                    case CL.General.CodeRangeCheck.CodeIsHasChilde:
                         cynevoControl.ErorInSystem("کد وارده سرفصل جزء دارد");
                         codeGroh2Be.txtCode.Focus();
                         codeGroh2Be.txtCode.SelectAll();
                         return false;
-                    case CL.General.CodeRangeCheck.CodeRangs_OutOfRange_HaveUpBigger:
+                    case CL.General.CodeRangeCheck.CodeIsNotParrent:
                         cynevoControl.ErorInSystem("کد وارده سرفصل بالاتر ندارد");
                         codeGroh2Be.txtCode.Focus();
                         codeGroh2Be.txtCode.SelectAll();
 
                         return false;
-                    case CL.General.CodeRangeCheck.CodeRangs_CodeNotValid:
+                    case CL.General.CodeRangeCheck.CodeIsNotRang:
                         cynevoControl.ErorInSystem("کد وارده معتبر نیست");
                         codeGroh2Be.txtCode.Focus();
                         codeGroh2Be.txtCode.SelectAll();
@@ -573,18 +573,18 @@ namespace Acc.Emkanat
             {
                 switch (codeGroh3Be.CheckCode())
                 {
-                    case CL.General.CodeRangeCheck.CodeRangs_InSarfasl:
+                    case CL.General.CodeRangeCheck.CodeIsHasChilde:
                         cynevoControl.ErorInSystem("کد وارده سرفصل جزء دارد");
                         codeGroh3Be.txtCode.Focus();
                         codeGroh3Be.txtCode.SelectAll();
                         return false;
-                    case CL.General.CodeRangeCheck.CodeRangs_OutOfRange_HaveUpBigger:
+                    case CL.General.CodeRangeCheck.CodeIsNotParrent:
                         cynevoControl.ErorInSystem("کد وارده سرفصل بالاتر ندارد");
                         codeGroh3Be.txtCode.Focus();
                         codeGroh3Be.txtCode.SelectAll();
 
                         return false;
-                    case CL.General.CodeRangeCheck.CodeRangs_CodeNotValid:
+                    case CL.General.CodeRangeCheck.CodeIsNotRang:
                         cynevoControl.ErorInSystem("کد وارده معتبر نیست");
                         codeGroh3Be.txtCode.Focus();
                         codeGroh3Be.txtCode.SelectAll();
@@ -604,18 +604,18 @@ namespace Acc.Emkanat
             {
                 switch (codeGroh4Be.CheckCode())
                 {
-                    case CL.General.CodeRangeCheck.CodeRangs_InSarfasl:
+                    case CL.General.CodeRangeCheck.CodeIsHasChilde:
                         cynevoControl.ErorInSystem("کد وارده سرفصل جزء دارد");
                         codeGroh4Be.txtCode.Focus();
                         codeGroh4Be.txtCode.SelectAll();
                         return false;
-                    case CL.General.CodeRangeCheck.CodeRangs_OutOfRange_HaveUpBigger:
+                    case CL.General.CodeRangeCheck.CodeIsNotParrent:
                         cynevoControl.ErorInSystem("کد وارده سرفصل بالاتر ندارد");
                         codeGroh4Be.txtCode.Focus();
                         codeGroh4Be.txtCode.SelectAll();
 
                         return false;
-                    case CL.General.CodeRangeCheck.CodeRangs_CodeNotValid:
+                    case CL.General.CodeRangeCheck.CodeIsNotRang:
                         cynevoControl.ErorInSystem("کد وارده معتبر نیست");
                         codeGroh4Be.txtCode.Focus();
                         codeGroh4Be.txtCode.SelectAll();
@@ -634,18 +634,18 @@ namespace Acc.Emkanat
             {
                 switch (codeGroh5Be.CheckCode())
                 {
-                    case CL.General.CodeRangeCheck.CodeRangs_InSarfasl:
+                    case CL.General.CodeRangeCheck.CodeIsHasChilde:
                         cynevoControl.ErorInSystem("کد وارده سرفصل جزء دارد");
                         codeGroh5Be.txtCode.Focus();
                         codeGroh5Be.txtCode.SelectAll();
                         return false;
-                    case CL.General.CodeRangeCheck.CodeRangs_OutOfRange_HaveUpBigger:
+                    case CL.General.CodeRangeCheck.CodeIsNotParrent:
                         cynevoControl.ErorInSystem("کد وارده سرفصل بالاتر ندارد");
                         codeGroh5Be.txtCode.Focus();
                         codeGroh5Be.txtCode.SelectAll();
 
                         return false;
-                    case CL.General.CodeRangeCheck.CodeRangs_CodeNotValid:
+                    case CL.General.CodeRangeCheck.CodeIsNotRang:
                         cynevoControl.ErorInSystem("کد وارده معتبر نیست");
                         codeGroh5Be.txtCode.Focus();
                         codeGroh5Be.txtCode.SelectAll();
@@ -664,18 +664,18 @@ namespace Acc.Emkanat
             {
                 switch (codeGroh6Be.CheckCode())
                 {
-                    case CL.General.CodeRangeCheck.CodeRangs_InSarfasl:
+                    case CL.General.CodeRangeCheck.CodeIsHasChilde:
                         cynevoControl.ErorInSystem("کد وارده سرفصل جزء دارد");
                         codeGroh6Be.txtCode.Focus();
                         codeGroh6Be.txtCode.SelectAll();
                         return false;
-                    case CL.General.CodeRangeCheck.CodeRangs_OutOfRange_HaveUpBigger:
+                    case CL.General.CodeRangeCheck.CodeIsNotParrent:
                         cynevoControl.ErorInSystem("کد وارده سرفصل بالاتر ندارد");
                         codeGroh6Be.txtCode.Focus();
                         codeGroh6Be.txtCode.SelectAll();
 
                         return false;
-                    case CL.General.CodeRangeCheck.CodeRangs_CodeNotValid:
+                    case CL.General.CodeRangeCheck.CodeIsNotRang:
                         cynevoControl.ErorInSystem("کد وارده معتبر نیست");
                         codeGroh6Be.txtCode.Focus();
                         codeGroh6Be.txtCode.SelectAll();
@@ -694,18 +694,18 @@ namespace Acc.Emkanat
             {
                 switch (codeGroh7Be.CheckCode())
                 {
-                    case CL.General.CodeRangeCheck.CodeRangs_InSarfasl:
+                    case CL.General.CodeRangeCheck.CodeIsHasChilde:
                         cynevoControl.ErorInSystem("کد وارده سرفصل جزء دارد");
                         codeGroh7Be.txtCode.Focus();
                         codeGroh7Be.txtCode.SelectAll();
                         return false;
-                    case CL.General.CodeRangeCheck.CodeRangs_OutOfRange_HaveUpBigger:
+                    case CL.General.CodeRangeCheck.CodeIsNotParrent:
                         cynevoControl.ErorInSystem("کد وارده سرفصل بالاتر ندارد");
                         codeGroh7Be.txtCode.Focus();
                         codeGroh7Be.txtCode.SelectAll();
 
                         return false;
-                    case CL.General.CodeRangeCheck.CodeRangs_CodeNotValid:
+                    case CL.General.CodeRangeCheck.CodeIsNotRang:
                         cynevoControl.ErorInSystem("کد وارده معتبر نیست");
                         codeGroh7Be.txtCode.Focus();
                         codeGroh7Be.txtCode.SelectAll();
@@ -724,18 +724,18 @@ namespace Acc.Emkanat
             {
                 switch (codeGroh8Be.CheckCode())
                 {
-                    case CL.General.CodeRangeCheck.CodeRangs_InSarfasl:
+                    case CL.General.CodeRangeCheck.CodeIsHasChilde:
                         cynevoControl.ErorInSystem("کد وارده سرفصل جزء دارد");
                         codeGroh8Be.txtCode.Focus();
                         codeGroh8Be.txtCode.SelectAll();
                         return false;
-                    case CL.General.CodeRangeCheck.CodeRangs_OutOfRange_HaveUpBigger:
+                    case CL.General.CodeRangeCheck.CodeIsNotParrent:
                         cynevoControl.ErorInSystem("کد وارده سرفصل بالاتر ندارد");
                         codeGroh8Be.txtCode.Focus();
                         codeGroh8Be.txtCode.SelectAll();
 
                         return false;
-                    case CL.General.CodeRangeCheck.CodeRangs_CodeNotValid:
+                    case CL.General.CodeRangeCheck.CodeIsNotRang:
                         cynevoControl.ErorInSystem("کد وارده معتبر نیست");
                         codeGroh8Be.txtCode.Focus();
                         codeGroh8Be.txtCode.SelectAll();

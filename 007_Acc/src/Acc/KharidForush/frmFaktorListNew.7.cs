@@ -601,13 +601,13 @@ namespace Acc.KharidForush
                             int iCodeAnbar = ReturnReplacedCodeAnbar(faktorList,
                                 faktorList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbar,
                                 TypeCode.Form_AnbarHavaleSefareshGhatee);
-                            if (CynevoCheckCodeS.CheckCodeAnbar(iCodeAnbar) == CL.General.CodeRangeCheck.NoError)
+                            if (CynevoCheckCodeS.CheckCodeAnbar(iCodeAnbar) == CL.General.CodeRangeCheck.CodeIsRang)
                             {
                                 int iCodeAnbarType = ReturnReplacedCode(
                                     faktorList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarType,
                                     TypeCode.Form_AnbarTypeHavaleSefareshGhatee);
                                 if (CynevoCheckCodeS.CheckCodeAnbarType(iCodeAnbarType, TypeCode.Form_AnbarTypeHavaleSefareshGhatee) ==
-                                   CL.General.CodeRangeCheck.NoError)
+                                   CL.General.CodeRangeCheck.CodeIsRang)
                                 {
                                     // The counterpart warehouse is resolved the same way, but only
                                     // the first two codes are range-checked.

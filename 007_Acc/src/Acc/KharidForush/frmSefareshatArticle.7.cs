@@ -502,15 +502,15 @@ namespace Acc.KharidForush
                 {
                     // Only CodePardakht counts as valid. Any result not listed here returns false
                     // without a message.
-                    case CL.General.CodeRangeCheck.CodePardakht: blnTemp = true;
+                    case CL.General.CodeRangeCheck.CodeIsRang: blnTemp = true;
                         break;
-                    case CL.General.CodeRangeCheck.DoNotListing: cynevoControl.ErorInSystem("کد " + titr + " . معتبر نیست");
+                    case CL.General.CodeRangeCheck.CodeIsNotRang: cynevoControl.ErorInSystem("کد " + titr + " . معتبر نیست");
                         this.FocuseToThisCell(CellForCheck);
                         break;
-                    case CL.General.CodeRangeCheck.DoNotExsit: cynevoControl.ErorInSystem("کد " + titr + " . معتبر نیست");
+                    case CL.General.CodeRangeCheck.CodeIsHasChilde: cynevoControl.ErorInSystem("کد " + titr + " . معتبر نیست");
                         this.FocuseToThisCell(CellForCheck);
                         break;
-                    case CL.General.CodeRangeCheck.MustNoSarfasl: cynevoControl.ErorInSystem("کد " + titr + " . معتبر نیست");
+                    case CL.General.CodeRangeCheck.CodeIsNotParrent: cynevoControl.ErorInSystem("کد " + titr + " . معتبر نیست");
                         this.FocuseToThisCell(CellForCheck);
                         break;
 
@@ -589,21 +589,21 @@ namespace Acc.KharidForush
                 CL.General.CodeRangeCheck chState = BLL.CynevoCheckCodeS.CheckCodeKala(CellForCheck.Value.ToString(), cynevoUtility.DateConvertor.ReturnDate(txtDateNew.ReturnDateStr));
                 switch (chState)
                 {
-                    case CL.General.CodeRangeCheck.CodePardakht: blnTemp = true;
+                    case CL.General.CodeRangeCheck.CodeIsRang: blnTemp = true;
                         break;
-                    case CL.General.CodeRangeCheck.DoNotActive:
+                    case CL.General.CodeRangeCheck.CodeIsInActive:
                         cynevoControl.ErorInSystem("کد کالا غیر فعال میباشد");
                         this.FocuseToThisCell(CellForCheck);
                         break;
-                    case CL.General.CodeRangeCheck.DoNotListing:
+                    case CL.General.CodeRangeCheck.CodeIsHasChilde:
                         cynevoControl.ErorInSystem("کد کالا سرفصل جزء دارد");
                         this.FocuseToThisCell(CellForCheck);
                         break;
-                    case CL.General.CodeRangeCheck.DoNotExsit:
+                    case CL.General.CodeRangeCheck.CodeIsNotParrent:
                         cynevoControl.ErorInSystem("کد کالا سرفصل بالاتر دارد");
                         this.FocuseToThisCell(CellForCheck);
                         break;
-                    case CL.General.CodeRangeCheck.MustNoSarfasl:
+                    case CL.General.CodeRangeCheck.CodeIsNotRang:
                         cynevoControl.ErorInSystem("کد کالا معتبر نیست");
                         this.FocuseToThisCell(CellForCheck);
                         break;

@@ -883,10 +883,10 @@ namespace Acc.KharidForush
                             // The first failure shows its message and nothing opens. Only these
                             // two codes are range-checked before the article form gets them.
                             int iCodeAnbar = ReturnReplacedCodeAnbar(SefareshatList, SefareshatList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbar, CL.General.TypeCode.Anbar);
-                            if (BLL.CynevoCheckCodeS.CheckCodeAnbar(iCodeAnbar) == CL.General.CodeRangeCheck.OK)
+                            if (BLL.CynevoCheckCodeS.CheckCodeAnbar(iCodeAnbar) == CL.General.CodeRangeCheck.CodeIsRang)
                             {
                                 int iCodeTypeAnbar = ReturnReplacedCode(SefareshatList.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarType, CL.General.TypeCode.AnbarHavale);
-                                if (BLL.CynevoCheckCodeS.CheckCodeAnbarType(iCodeTypeAnbar, CL.General.TypeCode.AnbarHavale) == CL.General.CodeRangeCheck.OK)
+                                if (BLL.CynevoCheckCodeS.CheckCodeAnbarType(iCodeTypeAnbar, CL.General.TypeCode.AnbarHavale) == CL.General.CodeRangeCheck.CodeIsRang)
                                 {
                                     // The counterpart code comes from FK_tbl_IvAnbarMoghabel
                                     // through the same helper as the warehouse code, and it goes

@@ -69,10 +69,10 @@ namespace Acc.KharidForush
                             // placeholders or %Select, and it must pass the range check before
                             // anything is opened.
                             int iCodeAnbar = ReturnReplacedCodeAnbar(axFakLis, axFakLis.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarM2, CL.General.TypeCode.AnbarCode);
-                            if (BLL.CynevoCheckCodeS.CheckCodeAnbar(iCodeAnbar) == CL.General.CodeRangeCheck.IsOK)
+                            if (BLL.CynevoCheckCodeS.CheckCodeAnbar(iCodeAnbar) == CL.General.CodeRangeCheck.CodeIsRang)
                             {
                                 int iCodeAnbarType = ReturnReplacedCode(axFakLis.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarTypeM2, CL.General.TypeCode.AnbarType);
-                                if (BLL.CynevoCheckCodeS.CheckCodeAnbarType(iCodeAnbarType, CL.General.TypeCode.AnbarType) == CL.General.CodeRangeCheck.IsOK)
+                                if (BLL.CynevoCheckCodeS.CheckCodeAnbarType(iCodeAnbarType, CL.General.TypeCode.AnbarType) == CL.General.CodeRangeCheck.CodeIsRang)
                                 {
                                     int iCodeAnbarTarf = ReturnReplacedCodeAnbar(axFakLis, axFakLis.FK_tbl_axFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.FK_tbl_IvAnbarMoghabelM2, CL.General.TypeCode.AnbarCode);
                                     // The article form opens only when articles were loaded. No

@@ -644,7 +644,7 @@ namespace Acc.Sanad
                         {
                             case CodeRangeCheck.CodeIsRang:
                                 break;
-                            case CodeRangeCheck.CodeIsHasChil:
+                            case CodeRangeCheck.CodeIsHasChilde:
                                 SetAndAddNewEshkal(axConArt, "کد کالا سرفصل جزء دارد", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
                                 break;
                             case CodeRangeCheck.CodeIsNotParrent:
@@ -669,7 +669,7 @@ namespace Acc.Sanad
                         {
                             case CodeRangeCheck.CodeIsRang:
                                 break;
-                            case CodeRangeCheck.CodeIsHasChil:
+                            case CodeRangeCheck.CodeIsHasChilde:
                                 SetAndAddNewEshkal(axConArt, "کد کالا سرفصل جزء دارد", ControlAsnadErorType.HesabChek, art.CodeHesab_Article_Sanad);
                                 break;
                             case CodeRangeCheck.CodeIsNotParrent:

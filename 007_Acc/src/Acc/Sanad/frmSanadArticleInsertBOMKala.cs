@@ -151,18 +151,18 @@ namespace Acc.Sanad
             {
 
                 // Any status not listed below also passes on to the BOM check.
-                case CodeRangeCheck.OK:// Code is OK and there is not any errors  
+                case CodeRangeCheck.CodeIsRang:// Code is OK and there is not any errors  
                     break;
-                case CodeRangeCheck.HasBranch:// Code has branches  
+                case CodeRangeCheck.CodeIsHasChilde:// Code has branches  
                     cynevoControl.ErorInSystem("کد کالا سرفصل جزء دارد");
                     codeKala.Focus();
                     return false;
 
-                case CodeRangeCheck.UpCodeNotAllow:// Up code not allowed for this form 
+                case CodeRangeCheck.CodeIsNotParrent:// Up code not allowed for this form 
                     cynevoControl.ErorInSystem("کد کالا سرفصل بالاتر ندارد");
                     codeKala.Focus();
                     return false;
-                case CodeRangeCheck.NotExist:// Code is not exist
+                case CodeRangeCheck.CodeIsNotRang:// Code is not exist
                     cynevoControl.ErorInSystem("کد کالا معتبر نیست");
                     codeKala.Focus();
                     return false;

@@ -589,17 +589,17 @@ namespace Acc.Sanad
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeHesab(axArt.CodeHesab_Article_Sanad))
             {
-                case CL.General.CodeRangeCheck.InValueJozDarad:
+                case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     this.AddThisText("       کد حساب سرفصل جزء دارد");
                     this.AddThisText("       کد حساب : " + axArt.CodeHesab_Article_Sanad);
                     this.AddThisText("       نام حساب : " + BLL.CynevoCheckCodeS.Hesab.ReturnHesabName(axArt.CodeHesab_Article_Sanad));
                     return false;
-                case CL.General.CodeRangeCheck.InValueBerterDarad:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     this.AddThisText("       کد حساب سرفصل بالاتر ندارد");
                     this.AddThisText("       کد حساب : " + axArt.CodeHesab_Article_Sanad);
                     this.AddThisText("       نام حساب : " + BLL.CynevoCheckCodeS.Hesab.ReturnHesabName(axArt.CodeHesab_Article_Sanad));
                     return false;
-                case CL.General.CodeRangeCheck.InValueNamoamabar:
+                case CL.General.CodeRangeCheck.CodeIsNotRang:
                     this.AddThisText("       کد حساب معتبر نیست");
                     this.AddThisText("       کد حساب : " + axArt.CodeHesab_Article_Sanad);
                     this.AddThisText("       نام حساب : " + BLL.CynevoCheckCodeS.Hesab.ReturnHesabName(axArt.CodeHesab_Article_Sanad));
@@ -621,17 +621,17 @@ namespace Acc.Sanad
                 {
                     switch (BLL.CynevoCheckCodeS.CheckCodeKala(axArt.CodeKala_Article_Sanad))
                     {
-                        case CL.General.CodeRangeCheck.InValueJozDarad:
+                        case CL.General.CodeRangeCheck.CodeIsHasChilde:
                             this.AddThisText("      کد کالا سرفصل جزء دارد ");
                             this.AddThisText("      کد کالا : " + axArt.CodeKala_Article_Sanad);
                             this.AddThisText("      نام کالا : " + cynevo.code.CynevoCode.Kala.ReturnKalaName(axArt.CodeKala_Article_Sanad));
                             return false;
-                        case CL.General.CodeRangeCheck.InValueBerterDarad:
+                        case CL.General.CodeRangeCheck.CodeIsRang:
                             this.AddThisText("      کد کالا سرفصل بالاتر ندارد ");
                             this.AddThisText("      کد کالا : " + axArt.CodeKala_Article_Sanad);
                             this.AddThisText("      نام کالا : " + cynevo.code.CynevoCode.Kala.ReturnKalaName(axArt.CodeKala_Article_Sanad));
                             return false;
-                        case CL.General.CodeRangeCheck.InValueNamoamabar:
+                        case CL.General.CodeRangeCheck.CodeIsNotRang:
                             this.AddThisText("      کد کالا معتبر نیست ");
                             this.AddThisText("      کد کالا : " + axArt.CodeKala_Article_Sanad);
                             this.AddThisText("      نام کالا : " + cynevo.code.CynevoCode.Kala.ReturnKalaName(axArt.CodeKala_Article_Sanad));
@@ -677,7 +677,7 @@ namespace Acc.Sanad
                 {
                     switch (BLL.CynevoCheckCodeS.CheckCodeMarkaz1(axArt.CodeMarkaz1_Article_Sanad))
                     {
-                        case CL.General.CodeRangeCheck.InValueAmalkard:
+                        case CL.General.CodeRangeCheck.CodeIsRang:
                             if (!BLL.CynevoCheckCodeS.CheckLinkMarkaz1AndHesab(axArt.CodeHesab_Article_Sanad, axArt.CodeMarkaz1_Article_Sanad))
                             {
                                 this.AddThisText("      کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " : " + axArt.CodeMarkaz1_Article_Sanad);
@@ -688,18 +688,18 @@ namespace Acc.Sanad
                                 return false;
                             }
                             break;
-                        case CL.General.CodeRangeCheck.InValueJozDarad:
+                        case CL.General.CodeRangeCheck.CodeIsHasChilde:
                             this.AddThisText("      کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " سرفصل جزء دارد ");
                             this.AddThisText("      کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " : " + axArt.CodeMarkaz1_Article_Sanad);
                             this.AddThisText("      نام " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " : " + BLL.CynevoCheckCodeS.Marakez.ReturnNameMarkaz1(axArt.CodeMarkaz1_Article_Sanad));
                             return false;
 
-                        case CL.General.CodeRangeCheck.InValueBerterDarad:
+                        case CL.General.CodeRangeCheck.CodeIsNotParrent:
                             this.AddThisText("      کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " سرفصل بالاتر ندارد ");
                             this.AddThisText("      کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " : " + axArt.CodeMarkaz1_Article_Sanad);
                             this.AddThisText("      نام " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " : " + BLL.CynevoCheckCodeS.Marakez.ReturnNameMarkaz1(axArt.CodeMarkaz1_Article_Sanad));
                             return false;
-                        case CL.General.CodeRangeCheck.InValueNamoamabar:
+                        case CL.General.CodeRangeCheck.CodeIsNotRang:
                             this.AddThisText("      کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " معتبر نیست ");
                             this.AddThisText("      کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " : " + axArt.CodeMarkaz1_Article_Sanad);
                             this.AddThisText("      نام " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " : " + BLL.CynevoCheckCodeS.Marakez.ReturnNameMarkaz1(axArt.CodeMarkaz1_Article_Sanad));
@@ -743,7 +743,7 @@ namespace Acc.Sanad
                 {
                     switch (BLL.CynevoCheckCodeS.CheckCodeMarkaz2(axArt.CodeMarkaz2_Article_Sanad))
                     {
-                        case CL.General.CodeRangeCheck.InValueAmalkard:
+                        case CL.General.CodeRangeCheck.CodeIsRang:
                             if (!BLL.CynevoCheckCodeS.CheckLinkMarkaz2AndHesab(axArt.CodeHesab_Article_Sanad, axArt.CodeMarkaz2_Article_Sanad))
                             {
                                 this.AddThisText("      کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " : " + axArt.CodeMarkaz2_Article_Sanad);
@@ -754,18 +754,18 @@ namespace Acc.Sanad
                                 return false;
                             }
                             break;
-                        case CL.General.CodeRangeCheck.InValueJozDarad:
+                        case CL.General.CodeRangeCheck.CodeIsHasChilde:
                             this.AddThisText("      کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " سرفصل جزء دارد ");
                             this.AddThisText("      کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " : " + axArt.CodeMarkaz2_Article_Sanad);
                             this.AddThisText("      نام " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " : " + BLL.CynevoCheckCodeS.Marakez.ReturnNameMarkaz2(axArt.CodeMarkaz2_Article_Sanad));
                             return false;
 
-                        case CL.General.CodeRangeCheck.InValueBerterDarad:
+                        case CL.General.CodeRangeCheck.CodeIsNotParrent:
                             this.AddThisText("      کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " سرفصل بالاتر ندارد ");
                             this.AddThisText("      کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " : " + axArt.CodeMarkaz2_Article_Sanad);
                             this.AddThisText("      نام " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " : " + BLL.CynevoCheckCodeS.Marakez.ReturnNameMarkaz2(axArt.CodeMarkaz2_Article_Sanad));
                             return false;
-                        case CL.General.CodeRangeCheck.InValueNamoamabar:
+                        case CL.General.CodeRangeCheck.CodeIsNotRang:
                             this.AddThisText("      کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " معتبر نیست ");
                             this.AddThisText("      کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " : " + axArt.CodeMarkaz2_Article_Sanad);
                             this.AddThisText("      نام " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " : " + BLL.CynevoCheckCodeS.Marakez.ReturnNameMarkaz2(axArt.CodeMarkaz2_Article_Sanad));
@@ -808,7 +808,7 @@ namespace Acc.Sanad
                 {
                     switch (BLL.CynevoCheckCodeS.CheckCodeMarkaz3(axArt.CodeMarkaz3_Article_Sanad))
                     {
-                        case CL.General.CodeRangeCheck.InValueAmalkard:
+                        case CL.General.CodeRangeCheck.CodeIsRang:
                             if (!BLL.CynevoCheckCodeS.CheckLinkMarkaz3AndHesab(axArt.CodeHesab_Article_Sanad, axArt.CodeMarkaz3_Article_Sanad))
                             {
                                 this.AddThisText("      کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " : " + axArt.CodeMarkaz3_Article_Sanad);
@@ -819,18 +819,18 @@ namespace Acc.Sanad
                                 return false;
                             }
                             break;
-                        case CL.General.CodeRangeCheck.InValueJozDarad:
+                        case CL.General.CodeRangeCheck.CodeIsHasChilde:
                             this.AddThisText("      کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " سرفصل جزء دارد ");
                             this.AddThisText("      کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " : " + axArt.CodeMarkaz3_Article_Sanad);
                             this.AddThisText("      نام " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " : " + BLL.CynevoCheckCodeS.Marakez.ReturnNameMarkaz3(axArt.CodeMarkaz3_Article_Sanad));
                             return false;
 
-                        case CL.General.CodeRangeCheck.InValueBerterDarad:
+                        case CL.General.CodeRangeCheck.CodeIsNotParrent:
                             this.AddThisText("      کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " سرفصل بالاتر ندارد ");
                             this.AddThisText("      کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " : " + axArt.CodeMarkaz3_Article_Sanad);
                             this.AddThisText("      نام " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " : " + BLL.CynevoCheckCodeS.Marakez.ReturnNameMarkaz3(axArt.CodeMarkaz3_Article_Sanad));
                             return false;
-                        case CL.General.CodeRangeCheck.InValueNamoamabar:
+                        case CL.General.CodeRangeCheck.CodeIsNotRang:
                             this.AddThisText("      کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " معتبر نیست ");
                             this.AddThisText("      کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " : " + axArt.CodeMarkaz3_Article_Sanad);
                             this.AddThisText("      نام " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " : " + BLL.CynevoCheckCodeS.Marakez.ReturnNameMarkaz3(axArt.CodeMarkaz3_Article_Sanad));
@@ -874,7 +874,7 @@ namespace Acc.Sanad
                 #region Chand Arzi btarif
                 if (axArtRow.CodeArz_Article_Sanad != 0)
                 {
-                    if (BLL.CynevoCheckCodeS.CheckCodeArz(axArtRow.CodeArz_Article_Sanad) != CL.General.CodeRangeCheck.InValueAmalkard)
+                    if (BLL.CynevoCheckCodeS.CheckCodeArz(axArtRow.CodeArz_Article_Sanad) != CL.General.CodeRangeCheck.CodeIsNotRang)
                     {
                         this.AddThisText("      کد ارز وارد شده معتبر نیست");
 
@@ -897,7 +897,7 @@ namespace Acc.Sanad
 
                 if (axArtRow.CodeArz_Article_Sanad != 0)
                 {
-                    if (BLL.CynevoCheckCodeS.CheckCodeArz(axArtRow.CodeArz_Article_Sanad) != CL.General.CodeRangeCheck.InValueAmalkard)
+                    if (BLL.CynevoCheckCodeS.CheckCodeArz(axArtRow.CodeArz_Article_Sanad) != CL.General.CodeRangeCheck.CodeIsNotRang)
                     {
                         this.AddThisText("      کد ارز وارد شده معتبر نیست");
 

@@ -523,7 +523,7 @@ namespace Acc.Sanad
             CL.General.CodeRangeCheck checkRange = CynevoCheckCodeS.CheckCodeHesab(txt.Text);
             switch (checkRange)
             {
-                case CL.General.CodeRangeCheck.CodeIsValid:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     this.GotoNextCell();
                     break;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
@@ -547,7 +547,7 @@ namespace Acc.Sanad
             CL.General.CodeRangeCheck checkRange = CynevoCheckCodeS.CheckCodeMarkaz1(txt.Text);
             switch (checkRange)
             {
-                case CL.General.CodeRangeCheck.CodeIsValid:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     this.GotoNextCell();
                     break;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
@@ -569,7 +569,7 @@ namespace Acc.Sanad
             CL.General.CodeRangeCheck checkRange = CynevoCheckCodeS.CheckCodeMarkaz2(txt.Text);
             switch (checkRange)
             {
-                case CL.General.CodeRangeCheck.CodeIsValid:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     this.GotoNextCell();
                     break;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
@@ -591,7 +591,7 @@ namespace Acc.Sanad
             CL.General.CodeRangeCheck checkRange = CynevoCheckCodeS.CheckCodeMarkaz3(txt.Text);
             switch (checkRange)
             {
-                case CL.General.CodeRangeCheck.CodeIsValid:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     this.GotoNextCell();
                     break;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
@@ -613,7 +613,7 @@ namespace Acc.Sanad
             CL.General.CodeRangeCheck checkRange = CynevoCheckCodeS.CheckCodeKala(txt.Text);
             switch (checkRange)
             {
-                case CL.General.CodeRangeCheck.CodeIsValid:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     this.GotoNextCell();
                     break;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
@@ -634,7 +634,7 @@ namespace Acc.Sanad
         private void CheckCodeArz(TextBox txt)
         {
             CL.General.CodeRangeCheck checkRange = CynevoCheckCodeS.CheckCodeArz(txt.Text);
-            if (checkRange == CL.General.CodeRangeCheck.CodeIsValid)
+            if (checkRange == CL.General.CodeRangeCheck.CodeIsRang)
             {
                 this.GotoNextCell();
             }

@@ -772,23 +772,23 @@ namespace Acc.Sanad
             // returns true.
             switch (CynevoCheckCodeS.CheckCodeHesab(axArt.CodeHesab_Article_Sanad))
             {
-                case CodeRangeCheck.CorectCode:
+                case CodeRangeCheck.CodeIsRang:
                     axArt.ErorRowType = (int)MessageBoxIconCynevo.ErrorNoneCynevo;
                     axArt.ErorRowString = "";
                     _bReturn = true;
                     break;
                 // The code is valid but has sub-headings below it, so it is reported and fails.
-                case CodeRangeCheck.CorectNorafiNotSarfasl0RangeLowerLevel:
+                case CodeRangeCheck.CodeIsHasChilde:
                     axArt.ErorRowType = (int)MessageBoxIconCynevo.ErrorInformationCynevo;
                     axArt.ErorRowString = "کد حساب : " + axArt.CodeHesab_Article_Sanad + " سرفصل جزء دارد";
                     _bReturn = false;
                     break;
-                case CodeRangeCheck.CorectNorafiNotSarfasl0RangeHigherLevel:
+                case CodeRangeCheck.CodeIsNotParrent:
                     axArt.ErorRowType = (int)MessageBoxIconCynevo.ErrorInformationCynevo;
                     axArt.ErorRowString = "کد حساب : " + axArt.CodeHesab_Article_Sanad + " سرفصل بالاتر دارد";
                     _bReturn = false;
                     break;
-                case CodeRangeCheck.NotCorractIsNorafi:
+                case CodeRangeCheck.CodeIsNotRang:
                     axArt.ErorRowType = (int)MessageBoxIconCynevo.ErrorInformationCynevo;
                     axArt.ErorRowString = "کد حساب : " + axArt.CodeHesab_Article_Sanad + " معتبر نیست";
                     _bReturn = false;

@@ -108,13 +108,13 @@ namespace Acc.User
         private bool CheckCodes(string strCode)
         {
             if (CurrentListSelectedCodeForUserTypeForm == ListSelectedCodeForUserTypeForm.HesabByKala)
-                return (CynevoCheckCodeS.CheckCodeHesab(strCode) == CodeRangeCheck.Ok);
+                return (CynevoCheckCodeS.CheckCodeHesab(strCode) == CodeRangeCheck.CodeIsRang);
             else if (CurrentListSelectedCodeForUserTypeForm == ListSelectedCodeForUserTypeForm.Markaz1ByKala)
-                return (CynevoCheckCodeS.CheckCodeMarkaz1(strCode) == CodeRangeCheck.Ok);
+                return (CynevoCheckCodeS.CheckCodeMarkaz1(strCode) == CodeRangeCheck.CodeIsRang);
             else if (CurrentListSelectedCodeForUserTypeForm == ListSelectedCodeForUserTypeForm.Markaz2ByKala)
-                return (CynevoCheckCodeS.CheckCodeMarkaz2(strCode) == CodeRangeCheck.Ok);
+                return (CynevoCheckCodeS.CheckCodeMarkaz2(strCode) == CodeRangeCheck.CodeIsRang);
             else if (CurrentListSelectedCodeForUserTypeForm == ListSelectedCodeForUserTypeForm.Markaz3ByKala)
-                return (CynevoCheckCodeS.CheckCodeMarkaz3(strCode) == CodeRangeCheck.Ok);
+                return (CynevoCheckCodeS.CheckCodeMarkaz3(strCode) == CodeRangeCheck.CodeIsRang);
             else
                 return false;
         }
@@ -126,11 +126,11 @@ namespace Acc.User
         private bool CheckCodeAnbarOrUser(int iCode)
         {
             if (CurrentListSelectedCodeForUserTypeForm == ListSelectedCodeForUserTypeForm.AnbarByKala)
-                return (CynevoCheckCodeS.CheckCodeAnbar(iCode) == CodeRangeCheck.Ok);
+                return (CynevoCheckCodeS.CheckCodeAnbar(iCode) == CodeRangeCheck.CodeIsRang);
             else if (CurrentListSelectedCodeForUserTypeForm == ListSelectedCodeForUserTypeForm.BudgetTypeByHesab)
-                return (CynevoCheckCodeS.CheckCodeBudgetType(iCode) == CodeRangeCheck.Ok);
+                return (CynevoCheckCodeS.CheckCodeBudgetType(iCode) == CodeRangeCheck.CodeIsRang);
             else if (CurrentListSelectedCodeForUserTypeForm == ListSelectedCodeForUserTypeForm.BranchByKala)
-                return (CynevoCheckCodeS.CheckCodeBranch(iCode) == CodeRangeCheck.Ok);
+                return (CynevoCheckCodeS.CheckCodeBranch(iCode) == CodeRangeCheck.CodeIsRang);
             else if (CurrentListSelectedCodeForUserTypeForm == ListSelectedCodeForUserTypeForm.AnbarTypeByHesab)
                 return (iCode != 0);
             else

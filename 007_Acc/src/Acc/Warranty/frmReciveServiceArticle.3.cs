@@ -33,7 +33,7 @@ namespace Acc.Warranty
                 {
                     // Only an accepted code moves on. Each rejection opens the help form with its
                     // reason and the item code type.
-                    case CodeRangeCheck.OK:
+                    case CodeRangeCheck.CodeIsRang:
                         GotoNextCell(GridViewGanebiKala);
                         break;
                     case CodeRangeCheck.CodeIsHasChilde:
@@ -63,7 +63,7 @@ namespace Acc.Warranty
             {
                 switch (CynevoCheckCodeS.CheckCodeKala(sender.Text))
                 {
-                    case CodeRangeCheck.OK:
+                    case CodeRangeCheck.CodeIsRang:
                         GotoNextCell(GridViewGanebiKala);
                         break;
                     case CodeRangeCheck.CodeIsHasChilde:

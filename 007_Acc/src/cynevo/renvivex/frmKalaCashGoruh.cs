@@ -57,17 +57,17 @@ namespace cynevo.renvivex
             // without a message.
             switch (CynevoCheckCodeS.CheckCodeKala(strCode))
             {
-                case CodeRangeCheck.Server_Yei_PayanTarNadarad:
+                case CodeRangeCheck.CodeIsRang:
                     return true;
 
-                case CodeRangeCheck.VurudyJozanDarad:
+                case CodeRangeCheck.CodeIsHasChilde:
                     cynevoControl.ErorInSystem("کد کالا سرفصل جزء دارد");
                     return false;
 
-                case CodeRangeCheck.VurudyBalatarAzCodeVared:
+                case CodeRangeCheck.CodeIsNotParrent:
                     cynevoControl.ErorInSystem("کد کالا سرفصل بالاتر ندارد");
                     return false;
-                case CodeRangeCheck.CodeVaredeNamoutabareStr:
+                case CodeRangeCheck.CodeIsNotRang:
                     cynevoControl.ErorInSystem("کد کالا معتبر نیست");
                     return false;
             }

@@ -424,7 +424,7 @@ namespace syviRo.Control
             CL.General.CodeRangeCheck result = BLL.CynevoCheckCodeS.CheckCodeKala(this.txtCodeKala.Text, cynevo.Setup.Entities.ManageObject.DateTimeServerFinaly);
             switch (result)
             {
-                case CL.General.CodeRangeCheck.OK:
+                case CL.General.CodeRangeCheck.CodeIsRang:
 
                     if (OnClickKala != null)
                         OnClickKala(cynevo.code.CynevoCode.ReturnKala(this.txtCodeKala.Text), 1);
@@ -432,16 +432,16 @@ namespace syviRo.Control
                     // Selecting the text lets the next typed or scanned code replace it.
                     this.txtCodeKala.SelectAll();
                     break;
-                case CL.General.CodeRangeCheck.WrongCodeSarfasl:
+                case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevo.controls.cynevoControl.ErorInSystem("کد سرفصل جزء دارد");
                     break;
-                case CL.General.CodeRangeCheck.WrongKalaStat:
+                case CL.General.CodeRangeCheck.CodeIsInActive:
                     cynevo.controls.cynevoControl.ErorInSystem("کد کالا غیر فعال میباشد");
                     break;
-                case CL.General.CodeRangeCheck.WrongSarfaslUp:
+                case CL.General.CodeRangeCheck.CodeIsNotParrent:
                     cynevo.controls.cynevoControl.ErorInSystem("سرفصل بالاتر وجود ندارد");
                     break;
-                case CL.General.CodeRangeCheck.Wrong:
+                case CL.General.CodeRangeCheck.CodeIsNotRang:
                     cynevo.controls.cynevoControl.ErorInSystem("کد کالا معتبر نیست");
                     break;
                 // Any other result is ignored without a message.
@@ -517,23 +517,23 @@ namespace syviRo.Control
             CL.General.CodeRangeCheck result = BLL.CynevoCheckCodeS.CheckCodeKala(_code, cynevo.Setup.Entities.ManageObject.DateTimeServerFinaly);
             switch (result)
             {
-                case CL.General.CodeRangeCheck.OK:
+                case CL.General.CodeRangeCheck.CodeIsRang:
 
                     if (OnClickKala != null)
                         OnClickKala(cynevo.code.CynevoCode.ReturnKala(_code), 1);
 
                     this.txtBarCodeKala.SelectAll();
                     break;
-                case CL.General.CodeRangeCheck.WrongCodeSarfasl:
+                case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevo.controls.cynevoControl.ErorInSystem("کد سرفصل جزء دارد");
                     break;
-                case CL.General.CodeRangeCheck.WrongKalaStat:
+                case CL.General.CodeRangeCheck.CodeIsInActive:
                     cynevo.controls.cynevoControl.ErorInSystem("کد کالا غیر فعال میباشد");
                     break;
-                case CL.General.CodeRangeCheck.WrongSarfaslUp:
+                case CL.General.CodeRangeCheck.CodeIsNotParrent:
                     cynevo.controls.cynevoControl.ErorInSystem("سرفصل بالاتر وجود ندارد");
                     break;
-                case CL.General.CodeRangeCheck.Wrong:
+                case CL.General.CodeRangeCheck.CodeIsNotRang:
                     cynevo.controls.cynevoControl.ErorInSystem("کد کالا معتبر نیست");
                     break;
                 default:

@@ -36,7 +36,7 @@ namespace DALC.Warehouse.Receipt.Save {
                     // Each failing outcome adds four messages in the same order: the reason, the
                     // code, the item name and the row.
                     switch (BLL.CynevoCheckCodeS.CheckCodeKala(Line.Kala)) {
-                        case CL.General.CodeRangeCheck.Master:
+                        case CL.General.CodeRangeCheck.CodeIsHasChilde:
                             Result.AddThisMessage("      کد کالا سرفصل جزء دارد ");
                             Result.AddThisMessage("      کد کالا : " + Line.Kala);
                             Result.AddThisMessage("      نام کالا : " + cynevo.code.CynevoCode.Kala.ReturnKalaName(Line.Kala));
@@ -44,19 +44,19 @@ namespace DALC.Warehouse.Receipt.Save {
                             // Index 0 is reported as row 1.
                             Result.AddThisMessage("      ردیف : " + (Line.Index + 1).ToString());
                             break;
-                        case CL.General.CodeRangeCheck.NotExist:
+                        case CL.General.CodeRangeCheck.CodeIsNotParrent:
                             Result.AddThisMessage("      کد کالا سرفصل بالاتر ندارد ");
                             Result.AddThisMessage("      کد کالا : " + Line.Kala);
                             Result.AddThisMessage("      نام کالا : " + cynevo.code.CynevoCode.Kala.ReturnKalaName(Line.Kala));
                             Result.AddThisMessage("      ردیف : " + (Line.Index + 1).ToString());
                             break;
-                        case CL.General.CodeRangeCheck.NotRange:
+                        case CL.General.CodeRangeCheck.CodeIsNotRang:
                             Result.AddThisMessage("      کد کالا معتبر نیست ");
                             Result.AddThisMessage("      کد کالا : " + Line.Kala);
                             Result.AddThisMessage("      نام کالا : " + cynevo.code.CynevoCode.Kala.ReturnKalaName(Line.Kala));
                             Result.AddThisMessage("      ردیف : " + (Line.Index + 1).ToString());
                             break;
-                        case CL.General.CodeRangeCheck.Normal:
+                        case CL.General.CodeRangeCheck.CodeIsRang:
                             // Only the Normal outcome writes the code, so on any failure the
                             // article keeps whatever code it had before.
                             Article.FK_tbl_axKalaha.Code_Kala = Line.Kala;

@@ -293,7 +293,7 @@ namespace Acc.Anbar.AnbarTolid
             // the help form for that reason and leaves the cursor in the cell.
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(txt.Text))
             {
-                case CL.General.CodeRangeCheck.ThisCodeInRange:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     GotoNextCell();
                     break;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
@@ -703,7 +703,7 @@ namespace Acc.Anbar.AnbarTolid
         {
             switch (txtCodeKala.CheckCode())
             {
-                case CL.General.CodeRangeCheck.ThisCodeInRange:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     return true;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevo.controls.cynevoControl.ErorInSystem("کد کالا سرفصل جزء دارد");
@@ -758,7 +758,7 @@ namespace Acc.Anbar.AnbarTolid
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(ivArt.FK_tbl_axKalahaGhate.Code_Kala))
             {
-                case CL.General.CodeRangeCheck.ThisCodeInRange:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     return true;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevo.controls.cynevoControl.ErorInSystem("کد کالا سرفصل جزء دارد");

@@ -57,7 +57,7 @@ namespace Acc.Anbar.BOM
         #region BOM
         private void txtCodeKala_OnCodeChange(string txtCode)
         {
-            if (txtCodeKala.CheckCode() == CL.General.CodeRangeCheck.OK)
+            if (txtCodeKala.CheckCode() == CL.General.CodeRangeCheck.CodeIsRang)
             {
                 FetchEnableCodeBOM(true);
             }

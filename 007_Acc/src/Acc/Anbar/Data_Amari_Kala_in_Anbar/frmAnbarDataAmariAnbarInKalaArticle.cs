@@ -285,19 +285,19 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             // moves on only with a valid warehouse code.
             switch (BLL.CynevoCheckCodeS.CheckCodeAnbar(txt.Text))
             {
-                case CodeRangeCheck.Current:
+                case CodeRangeCheck.CodeIsRang:
 
                     GotoNextCell();
                     break;
-                case CodeRangeCheck.NotFound:
+                case CodeRangeCheck.CodeIsNotRang:
 
                     cynevo.code.NewListShow.ListNameOpen(this, txt, TypeCode.AnbarCode);
                     break;
-                case CodeRangeCheck.NotRight:
+                case CodeRangeCheck.CodeIsHasChilde:
 
                     cynevo.code.NewListShow.ListNameOpen(this, txt, TypeCode.AnbarCode);
                     break;
-                case CodeRangeCheck.RangeError:
+                case CodeRangeCheck.CodeIsInActive:
 
                     cynevo.code.NewListShow.ListNameOpen(this, txt, TypeCode.AnbarCode);
                     break;
@@ -311,15 +311,15 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeAnbar(ivCheck.FK_tbl_IvAnbar.CodeAnbar))
             {
-                case CodeRangeCheck.Current:
+                case CodeRangeCheck.CodeIsRang:
                     return true;
-                case CodeRangeCheck.NotFound:
+                case CodeRangeCheck.CodeIsNotRang:
                     cynevoControl.ErorInSystem("کدانبار معتبر نیست");
                     return false;
-                case CodeRangeCheck.NotRight:
+                case CodeRangeCheck.CodeIsHasChilde:
                     cynevoControl.ErorInSystem("کدانبار معتبر نیست");
                     return false;
-                case CodeRangeCheck.RangeError:
+                case CodeRangeCheck.CodeIsInActive:
                     cynevoControl.ErorInSystem("کد انبار معتبر نیست");
                     return false;
             }

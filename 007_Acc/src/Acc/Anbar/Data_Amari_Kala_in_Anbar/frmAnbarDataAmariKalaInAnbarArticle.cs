@@ -263,7 +263,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             // result.
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(txt.Text))
             {
-                case CL.General.CodeRangeCheck.CodeIsExist:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     this.GotoNextCell();
                     break;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
@@ -486,7 +486,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(ivCheck.FK_tbl_axKalaha.Code_Kala))
             {
-                case CL.General.CodeRangeCheck.CodeIsExist:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     return true;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevoControl.ErorInSystem("کد کالا سرفصل جزء دارد");

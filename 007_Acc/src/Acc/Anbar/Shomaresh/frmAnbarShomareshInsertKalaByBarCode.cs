@@ -86,17 +86,17 @@ namespace Acc.Anbar.Shomaresh
             // Results other than the three cases below fall through and count as valid.
             switch (CynevoCheckCodeS.CheckCodeKala(strKala))
             {
-                case CodeRangeCheck.InCodeSarfasl:
+                case CodeRangeCheck.CodeIsNotParrent:
                     dgvList.SelectThisRow(dgvList.Rows.Add(0, txtBarCodeKala.Text, "کد کالای انتخابی سرفصل جزء دارد", txtTedad.TextInt));
                     txtBarCodeKala.Focus();
                     txtBarCodeKala.SelectAll();
                     return false;
-                case CodeRangeCheck.InCodeTarazMoin:
+                case CodeRangeCheck.CodeIsRang:
                     dgvList.SelectThisRow(dgvList.Rows.Add(0, txtBarCodeKala.Text, "کد کالای انتخابی سرفصل بالاتر ندارد", txtTedad.TextInt));
                     txtBarCodeKala.Focus();
                     txtBarCodeKala.SelectAll();
                     return false;
-                case CodeRangeCheck.NoCode:
+                case CodeRangeCheck.CodeIsNotRang:
                     dgvList.SelectThisRow(dgvList.Rows.Add(0, txtBarCodeKala.Text, "کد کالای انتخابی معتبر نیست", txtTedad.TextInt));
                     txtBarCodeKala.Focus();
                     txtBarCodeKala.SelectAll();

@@ -129,15 +129,15 @@ namespace Acc.KharidForush.DataSaleGorup
 
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(txtCodeKala.txtCode.Text))
             {
-                case CodeRangeCheck.Ok:
+                case CodeRangeCheck.CodeIsRang:
                     return true;
-                case CodeRangeCheck.SarfasleGoz:
+                case CodeRangeCheck.CodeIsHasChilde:
                     cynevoControl.ErorInSystem("کد کالا سرفصل جزء دارد");
                     return false;
-                case CodeRangeCheck.SarfasleBalatariNadared:
+                case CodeRangeCheck.CodeIsNotParrent:
                     cynevoControl.ErorInSystem("کد کالا سرفصل بالاتر ندارد");
                     return false;
-                case CodeRangeCheck.NotExistInDataBase:
+                case CodeRangeCheck.CodeIsNotRang:
                     cynevoControl.ErorInSystem("کد کالا معتبر نیست");
                     return false;
             }

@@ -120,19 +120,19 @@ namespace Acc.KharidForush.ListGimatKala
             // Only these three results are rejected; any other result lets the code through.
             switch (CynevoCheckCodeS.CheckCodeKala(strKala))
             {
-                case CodeRangeCheck.MotevaniseDarajBala:
+                case CodeRangeCheck.CodeIsNotParrent:
                     cynevoControl.ErorInSystem("کد کالای انتخابی سرفصل جزء دارد");
                     txtBarCodeKala.Focus();
                     txtBarCodeKala.SelectAll();
                     return false;
 
-                case CodeRangeCheck.DarajHadAksar:
+                case CodeRangeCheck.CodeIsRang:
                     cynevoControl.ErorInSystem("کد کالای انتخابی سرفصل بالاتر ندارد");
                     txtBarCodeKala.Focus();
                     txtBarCodeKala.SelectAll();
                     return false;
 
-                case CodeRangeCheck.InvalidCode:
+                case CodeRangeCheck.CodeIsNotRang:
                     cynevoControl.ErorInSystem("کد کالای انتخابی معتبر نیست");
                     txtBarCodeKala.Focus();
                     txtBarCodeKala.SelectAll();

@@ -244,7 +244,7 @@ namespace Acc.KharidForush.ListGimatKala
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(txt.Text))
             {
-                case CL.General.CodeRangeCheck.Ok:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     GotoNextCell();
                     break;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
@@ -541,7 +541,7 @@ namespace Acc.KharidForush.ListGimatKala
         {
             switch (CynevoCheckCodeS.CheckCodeKala(frArt.FK_tbl_axKalaha.Code_Kala))
             {
-                case CL.General.CodeRangeCheck.Ok:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     return true;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevoControl.ErorInSystem("کد کالا سرفصل جزء دارد");

@@ -303,16 +303,16 @@ namespace Acc.KharidForush.ListTakhfifKala
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(txt.Text))
             {
-                case CL.General.CodeRangeCheck.True:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     GotoNextCell();
                     break;
-                case CL.General.CodeRangeCheck.HasChilde:
+                case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevo.code.NewListShow.OpenFormHelpCode(this,txt, Acc.ControlForm.CodeRangeCheck.CodeIsHasChilde, CL.General.TypeCode.Kala);
                     break;
-                case CL.General.CodeRangeCheck.NotParrent:
+                case CL.General.CodeRangeCheck.CodeIsNotParrent:
                     cynevo.code.NewListShow.OpenFormHelpCode(this,txt, Acc.ControlForm.CodeRangeCheck.CodeIsNotParrent, CL.General.TypeCode.Kala);
                     break;
-                case CL.General.CodeRangeCheck.NotRang:
+                case CL.General.CodeRangeCheck.CodeIsNotRang:
                     cynevo.code.NewListShow.OpenFormHelpCode(this,txt, Acc.ControlForm.CodeRangeCheck.CodeIsNotRang, CL.General.TypeCode.Kala);
                     break;
                 default:
@@ -564,15 +564,15 @@ namespace Acc.KharidForush.ListTakhfifKala
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(frArt.FK_tbl_axKalaha.Code_Kala))
             {
-                case CL.General.CodeRangeCheck.True:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     return true;                    
-                case CL.General.CodeRangeCheck.HasChilde:
+                case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevoControl.ErorInSystem("کد کالا سرفصل جزء دارد");                    
                     return false;
-                case CL.General.CodeRangeCheck.NotParrent:
+                case CL.General.CodeRangeCheck.CodeIsNotParrent:
                     cynevoControl.ErorInSystem("کد کالا سرفصل بالاتر ندارد");
                     return false;
-                case CL.General.CodeRangeCheck.NotRang:
+                case CL.General.CodeRangeCheck.CodeIsNotRang:
                     cynevoControl.ErorInSystem("کد کالا معتبر نیست");
                     return false;
                 default:

@@ -271,19 +271,19 @@ namespace Acc.Report.Anbar
         {
             switch (CynevoCheckCodeS.CheckCodeKala(txtCodeKala.Text))
             {
-                case CodeRangeCheck.BedoneErr:
+                case CodeRangeCheck.CodeIsRang:
                     return true;
-                case CodeRangeCheck.SarFasleJoz:
+                case CodeRangeCheck.CodeIsHasChilde:
                     cynevoControl.ErorInSystem("کد کالا سرفصل جزء دارد");
                     txtCodeKala.Focus();
                     txtCodeKala.SelectAll();
                     return false;
-                case CodeRangeCheck.SarfasleBala:
+                case CodeRangeCheck.CodeIsNotParrent:
                     cynevoControl.ErorInSystem("کد کالا سرفصل بالاتر ندارد");
                     txtCodeKala.Focus();
                     txtCodeKala.SelectAll();
                     return false;
-                case CodeRangeCheck.Err:
+                case CodeRangeCheck.CodeIsNotRang:
                     cynevoControl.ErorInSystem("کد کالا معتبر نیست");
                     txtCodeKala.Focus();
                     txtCodeKala.SelectAll();

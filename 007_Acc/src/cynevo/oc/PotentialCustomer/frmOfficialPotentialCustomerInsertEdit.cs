@@ -243,16 +243,16 @@ namespace cynevo.oc.PotentialCustomer
             {
                 switch (txtCodeActuallyCustomer.CheckCode())
                 {
-                    case CodeRangeCheck.DetailIsTrue:
+                    case CodeRangeCheck.CodeIsHasChilde:
                         cynevoControl.ErorInSystem("کد انتخاب شده سرفصل جزء دارد");
                         return false;
-                    case CodeRangeCheck.FalseActive:
+                    case CodeRangeCheck.CodeIsInActive:
                         cynevoControl.ErorInSystem("کد انتخاب شده غیر فعال می باشد");
                         return false;
-                    case CodeRangeCheck.HIsFalse:
+                    case CodeRangeCheck.CodeIsNotParrent:
                         cynevoControl.ErorInSystem("کد انتخاب شده سرفصل بالاتر ندارد");
                         return false;
-                    case CodeRangeCheck.NotExistInDataBase:
+                    case CodeRangeCheck.CodeIsNotRang:
                         cynevoControl.ErorInSystem("کد انتخاب شده معتبر نمیباشد");
                         return false;
                 }

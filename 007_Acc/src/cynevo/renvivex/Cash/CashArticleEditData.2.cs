@@ -38,7 +38,7 @@ namespace cynevo.renvivex.Cash
                     // A Correct code is also checked for its link to the account, but only when
                     // both the account field and this field are non-empty. If either is empty, the
                     // link check is skipped and the method returns true.
-                    case CodeRangeCheck.Correct:
+                    case CodeRangeCheck.CodeIsRang:
                         //اگر هر کد حساب و سرفصل و همچنین کنترل حساب و سرفصل فعال باشد
                         if (txtHesabVaset1.txtCode.Text != "" && txtMarkaz1Vaset1.txtCode.Text != "")
                         { if (CheckCodeMarkaz1ByCodeHesabLink(tpgM2, txtHesabVaset1, txtMarkaz1Vaset1)) { return true; } else { return false; } }
@@ -50,7 +50,7 @@ namespace cynevo.renvivex.Cash
                     // Detail, HasNoUpper and NotValid each stop validation after opening the tab,
                     // selecting the field's text and showing the message. The caller then returns
                     // false without checking later fields.
-                    case CodeRangeCheck.Detail:
+                    case CodeRangeCheck.CodeIsHasChilde:
                         // The owning tab is selected before Focus because a control on a tab page
                         // that is not shown is not visible, and Focus has no effect on it.
                         // Reversing these two steps would show the error with the caret left
@@ -62,14 +62,14 @@ namespace cynevo.renvivex.Cash
                         return false;
 
 
-                    case CodeRangeCheck.HasNoUpper:
+                    case CodeRangeCheck.CodeIsNotParrent:
                         tbcMarahel.SelectedTab = this.tpgM2;
                         txtMarkaz1Vaset1.txtCode.Focus();
                         txtMarkaz1Vaset1.txtCode.SelectAll();
                         cynevo.controls.cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                         return false;
 
-                    case CodeRangeCheck.NotValid:
+                    case CodeRangeCheck.CodeIsNotRang:
                         tbcMarahel.SelectedTab = this.tpgM2;
                         txtMarkaz1Vaset1.txtCode.Focus();
                         txtMarkaz1Vaset1.txtCode.SelectAll();
@@ -105,7 +105,7 @@ namespace cynevo.renvivex.Cash
                 {
                     // A link check is made only when the account and markaz 2 fields are both
                     // filled in.
-                    case CodeRangeCheck.Correct:
+                    case CodeRangeCheck.CodeIsRang:
                         //اگر هر کد حساب و سرفصل و همچنین کنترل حساب و سرفصل فعال باشد
                         if (txtHesabVaset1.txtCode.Text != "" && txtMarkaz2Vaset1.txtCode.Text != "")
                         { if (CheckCodeMarkaz2ByCodeHesabLink(tpgM2, txtHesabVaset1, txtMarkaz2Vaset1)) { return true; } else { return false; } }
@@ -113,7 +113,7 @@ namespace cynevo.renvivex.Cash
                         break;
 
 
-                    case CodeRangeCheck.Detail:
+                    case CodeRangeCheck.CodeIsHasChilde:
                         tbcMarahel.SelectedTab = this.tpgM2;
                         txtMarkaz2Vaset1.txtCode.Focus();
                         txtMarkaz2Vaset1.txtCode.SelectAll();
@@ -121,14 +121,14 @@ namespace cynevo.renvivex.Cash
                         return false;
 
 
-                    case CodeRangeCheck.HasNoUpper:
+                    case CodeRangeCheck.CodeIsNotParrent:
                         tbcMarahel.SelectedTab = this.tpgM2;
                         txtMarkaz2Vaset1.txtCode.Focus();
                         txtMarkaz2Vaset1.txtCode.SelectAll();
                         cynevo.controls.cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                         return false;
 
-                    case CodeRangeCheck.NotValid:
+                    case CodeRangeCheck.CodeIsNotRang:
                         tbcMarahel.SelectedTab = this.tpgM2;
                         txtMarkaz2Vaset1.txtCode.Focus();
                         txtMarkaz2Vaset1.txtCode.SelectAll();
@@ -157,7 +157,7 @@ namespace cynevo.renvivex.Cash
                 {
                     // A link check is made only when the account and markaz 3 fields are both
                     // filled in.
-                    case CodeRangeCheck.Correct:
+                    case CodeRangeCheck.CodeIsRang:
                         //اگر هر کد حساب و سرفصل و همچنین کنترل حساب و سرفصل فعال باشد
                         if (txtHesabVaset1.txtCode.Text != "" && txtMarkaz3Vaset1.txtCode.Text != "")
                         { if (CheckCodeMarkaz3ByCodeHesabLink(tpgM2, txtHesabVaset1, txtMarkaz3Vaset1)) { return true; } else { return false; } }
@@ -165,7 +165,7 @@ namespace cynevo.renvivex.Cash
                         break;
 
 
-                    case CodeRangeCheck.Detail:
+                    case CodeRangeCheck.CodeIsHasChilde:
                         tbcMarahel.SelectedTab = this.tpgM2;
                         txtMarkaz3Vaset1.txtCode.Focus();
                         txtMarkaz3Vaset1.txtCode.SelectAll();
@@ -173,14 +173,14 @@ namespace cynevo.renvivex.Cash
                         return false;
 
 
-                    case CodeRangeCheck.HasNoUpper:
+                    case CodeRangeCheck.CodeIsNotParrent:
                         tbcMarahel.SelectedTab = this.tpgM2;
                         txtMarkaz3Vaset1.txtCode.Focus();
                         txtMarkaz3Vaset1.txtCode.SelectAll();
                         cynevo.controls.cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                         return false;
 
-                    case CodeRangeCheck.NotValid:
+                    case CodeRangeCheck.CodeIsNotRang:
                         tbcMarahel.SelectedTab = this.tpgM2;
                         txtMarkaz3Vaset1.txtCode.Focus();
                         txtMarkaz3Vaset1.txtCode.SelectAll();
@@ -227,9 +227,9 @@ namespace cynevo.renvivex.Cash
                 //چک کردن صحت کد سرفصل
                 switch (txtHesabVaset2.CheckCode())
                 {
-                    case CodeRangeCheck.Correct: break;
+                    case CodeRangeCheck.CodeIsRang: break;
 
-                    case CodeRangeCheck.Detail:
+                    case CodeRangeCheck.CodeIsHasChilde:
                         // Errors on the second intermediate stage open tpgM3, the tab that holds
                         // txtHesabVaset2.
                         tbcMarahel.SelectedTab = this.tpgM3;
@@ -239,14 +239,14 @@ namespace cynevo.renvivex.Cash
                         return false;
 
 
-                    case CodeRangeCheck.HasNoUpper:
+                    case CodeRangeCheck.CodeIsNotParrent:
                         tbcMarahel.SelectedTab = this.tpgM3;
                         txtHesabVaset2.txtCode.Focus();
                         txtHesabVaset2.txtCode.SelectAll();
                         cynevo.controls.cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                         return false;
 
-                    case CodeRangeCheck.NotValid:
+                    case CodeRangeCheck.CodeIsNotRang:
                         tbcMarahel.SelectedTab = this.tpgM3;
                         txtHesabVaset2.txtCode.Focus();
                         txtHesabVaset2.txtCode.SelectAll();
@@ -277,14 +277,14 @@ namespace cynevo.renvivex.Cash
                 switch (txtMarkaz1Vaset2.CheckCode())
                 {
                     // The link check against txtHesabVaset2 is skipped when either field is empty.
-                    case CodeRangeCheck.Correct:
+                    case CodeRangeCheck.CodeIsRang:
                         //اگر هر کد حساب و سرفصل و همچنین کنترل حساب و سرفصل فعال باشد
                         if (txtHesabVaset2.txtCode.Text != "" && txtMarkaz1Vaset2.txtCode.Text != "")
                         { if (CheckCodeMarkaz1ByCodeHesabLink(tpgM3, txtHesabVaset2, txtMarkaz1Vaset2)) { return true; } else { return false; } }
                         break;
 
 
-                    case CodeRangeCheck.Detail:
+                    case CodeRangeCheck.CodeIsHasChilde:
                         tbcMarahel.SelectedTab = this.tpgM3;
                         txtMarkaz1Vaset2.txtCode.Focus();
                         txtMarkaz1Vaset2.txtCode.SelectAll();
@@ -292,14 +292,14 @@ namespace cynevo.renvivex.Cash
                         return false;
 
 
-                    case CodeRangeCheck.HasNoUpper:
+                    case CodeRangeCheck.CodeIsNotParrent:
                         tbcMarahel.SelectedTab = this.tpgM3;
                         txtMarkaz1Vaset2.txtCode.Focus();
                         txtMarkaz1Vaset2.txtCode.SelectAll();
                         cynevo.controls.cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                         return false;
 
-                    case CodeRangeCheck.NotValid:
+                    case CodeRangeCheck.CodeIsNotRang:
                         tbcMarahel.SelectedTab = this.tpgM3;
                         txtMarkaz1Vaset2.txtCode.Focus();
                         txtMarkaz1Vaset2.txtCode.SelectAll();
@@ -328,14 +328,14 @@ namespace cynevo.renvivex.Cash
                 switch (txtMarkaz2Vaset2.CheckCode())
                 {
                     // The link check runs only when both fields are filled in.
-                    case CodeRangeCheck.Correct:
+                    case CodeRangeCheck.CodeIsRang:
                         //اگر هر کد حساب و سرفصل و همچنین کنترل حساب و سرفصل فعال باشد
                         if (txtHesabVaset2.txtCode.Text != "" && txtMarkaz2Vaset2.txtCode.Text != "")
                         { if (CheckCodeMarkaz2ByCodeHesabLink(tpgM3, txtHesabVaset2, txtMarkaz2Vaset2)) { return true; } else { return false; } }
                         break;
 
 
-                    case CodeRangeCheck.Detail:
+                    case CodeRangeCheck.CodeIsHasChilde:
                         tbcMarahel.SelectedTab = this.tpgM3;
                         txtMarkaz2Vaset2.txtCode.Focus();
                         txtMarkaz2Vaset2.txtCode.SelectAll();
@@ -343,14 +343,14 @@ namespace cynevo.renvivex.Cash
                         return false;
 
 
-                    case CodeRangeCheck.HasNoUpper:
+                    case CodeRangeCheck.CodeIsNotParrent:
                         tbcMarahel.SelectedTab = this.tpgM3;
                         txtMarkaz2Vaset2.txtCode.Focus();
                         txtMarkaz2Vaset2.txtCode.SelectAll();
                         cynevo.controls.cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                         return false;
 
-                    case CodeRangeCheck.NotValid:
+                    case CodeRangeCheck.CodeIsNotRang:
                         tbcMarahel.SelectedTab = this.tpgM3;
                         txtMarkaz2Vaset2.txtCode.Focus();
                         txtMarkaz2Vaset2.txtCode.SelectAll();
@@ -378,14 +378,14 @@ namespace cynevo.renvivex.Cash
                 switch (txtMarkaz3Vaset2.CheckCode())
                 {
                     // The link check runs only when both fields are filled in.
-                    case CodeRangeCheck.Correct:
+                    case CodeRangeCheck.CodeIsRang:
                         //اگر هر کد حساب و سرفصل و همچنین کنترل حساب و سرفصل فعال باشد
                         if (txtHesabVaset2.txtCode.Text != "" && txtMarkaz3Vaset2.txtCode.Text != "")
                         { if (CheckCodeMarkaz3ByCodeHesabLink(tpgM3, txtHesabVaset2, txtMarkaz3Vaset2)) { return true; } else { return false; } }
                         break;
 
 
-                    case CodeRangeCheck.Detail:
+                    case CodeRangeCheck.CodeIsHasChilde:
                         tbcMarahel.SelectedTab = this.tpgM3;
                         txtMarkaz3Vaset2.txtCode.Focus();
                         txtMarkaz3Vaset2.txtCode.SelectAll();
@@ -393,14 +393,14 @@ namespace cynevo.renvivex.Cash
                         return false;
 
 
-                    case CodeRangeCheck.HasNoUpper:
+                    case CodeRangeCheck.CodeIsNotParrent:
                         tbcMarahel.SelectedTab = this.tpgM3;
                         txtMarkaz3Vaset2.txtCode.Focus();
                         txtMarkaz3Vaset2.txtCode.SelectAll();
                         cynevo.controls.cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                         return false;
 
-                    case CodeRangeCheck.NotValid:
+                    case CodeRangeCheck.CodeIsNotRang:
                         tbcMarahel.SelectedTab = this.tpgM3;
                         txtMarkaz3Vaset2.txtCode.Focus();
                         txtMarkaz3Vaset2.txtCode.SelectAll();
@@ -446,9 +446,9 @@ namespace cynevo.renvivex.Cash
                 //چک کردن صحت کد سرفصل
                 switch (txtHesabMagsad.CheckCode())
                 {
-                    case CodeRangeCheck.Correct: break;
+                    case CodeRangeCheck.CodeIsRang: break;
 
-                    case CodeRangeCheck.Detail:
+                    case CodeRangeCheck.CodeIsHasChilde:
                         // Destination errors open tpgM4, the tab that holds the destination
                         // fields.
                         tbcMarahel.SelectedTab = this.tpgM4;
@@ -458,14 +458,14 @@ namespace cynevo.renvivex.Cash
                         return false;
 
 
-                    case CodeRangeCheck.HasNoUpper:
+                    case CodeRangeCheck.CodeIsNotParrent:
                         tbcMarahel.SelectedTab = this.tpgM4;
                         txtHesabMagsad.txtCode.Focus();
                         txtHesabMagsad.txtCode.SelectAll();
                         cynevo.controls.cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                         return false;
 
-                    case CodeRangeCheck.NotValid:
+                    case CodeRangeCheck.CodeIsNotRang:
                         tbcMarahel.SelectedTab = this.tpgM4;
                         txtHesabMagsad.txtCode.Focus();
                         txtHesabMagsad.txtCode.SelectAll();
@@ -495,14 +495,14 @@ namespace cynevo.renvivex.Cash
                 {
                     // The link check is made only when the destination account and markaz 1 are
                     // both filled in.
-                    case CodeRangeCheck.Correct:
+                    case CodeRangeCheck.CodeIsRang:
                         //اگر هر کد حساب و سرفصل و همچنین کنترل حساب و سرفصل فعال باشد
                         if (txtHesabMagsad.txtCode.Text != "" && txtMarkaz1Magsad.txtCode.Text != "")
                         { if (CheckCodeMarkaz1ByCodeHesabLink(tpgM4, txtHesabMagsad, txtMarkaz1Magsad)) { return true; } else { return false; } }
                         break;
 
 
-                    case CodeRangeCheck.Detail:
+                    case CodeRangeCheck.CodeIsHasChilde:
                         tbcMarahel.SelectedTab = this.tpgM4;
                         txtMarkaz1Magsad.txtCode.Focus();
                         txtMarkaz1Magsad.txtCode.SelectAll();
@@ -510,14 +510,14 @@ namespace cynevo.renvivex.Cash
                         return false;
 
 
-                    case CodeRangeCheck.HasNoUpper:
+                    case CodeRangeCheck.CodeIsNotParrent:
                         tbcMarahel.SelectedTab = this.tpgM4;
                         txtMarkaz1Magsad.txtCode.Focus();
                         txtMarkaz1Magsad.txtCode.SelectAll();
                         cynevo.controls.cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                         return false;
 
-                    case CodeRangeCheck.NotValid:
+                    case CodeRangeCheck.CodeIsNotRang:
                         tbcMarahel.SelectedTab = this.tpgM4;
                         txtMarkaz1Magsad.txtCode.Focus();
                         txtMarkaz1Magsad.txtCode.SelectAll();
@@ -543,14 +543,14 @@ namespace cynevo.renvivex.Cash
                 switch (txtMarkaz2Magsad.CheckCode())
                 {
                     // The link check is made only when both destination fields are filled in.
-                    case CodeRangeCheck.Correct:
+                    case CodeRangeCheck.CodeIsRang:
                         //اگر هر کد حساب و سرفصل و همچنین کنترل حساب و سرفصل فعال باشد
                         if (txtHesabMagsad.txtCode.Text != "" && txtMarkaz2Magsad.txtCode.Text != "")
                         { if (CheckCodeMarkaz2ByCodeHesabLink(tpgM4, txtHesabMagsad, txtMarkaz2Magsad)) { return true; } else { return false; } }
                         break;
 
 
-                    case CodeRangeCheck.Detail:
+                    case CodeRangeCheck.CodeIsHasChilde:
                         tbcMarahel.SelectedTab = this.tpgM4;
                         txtMarkaz2Magsad.txtCode.Focus();
                         txtMarkaz2Magsad.txtCode.SelectAll();
@@ -558,14 +558,14 @@ namespace cynevo.renvivex.Cash
                         return false;
 
 
-                    case CodeRangeCheck.HasNoUpper:
+                    case CodeRangeCheck.CodeIsNotParrent:
                         tbcMarahel.SelectedTab = this.tpgM4;
                         txtMarkaz2Magsad.txtCode.Focus();
                         txtMarkaz2Magsad.txtCode.SelectAll();
                         cynevo.controls.cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                         return false;
 
-                    case CodeRangeCheck.NotValid:
+                    case CodeRangeCheck.CodeIsNotRang:
                         tbcMarahel.SelectedTab = this.tpgM4;
                         txtMarkaz2Magsad.txtCode.Focus();
                         txtMarkaz2Magsad.txtCode.SelectAll();
@@ -592,14 +592,14 @@ namespace cynevo.renvivex.Cash
                 switch (txtMarkaz3Magsad.CheckCode())
                 {
                     // The link check is made only when both destination fields are filled in.
-                    case CodeRangeCheck.Correct:
+                    case CodeRangeCheck.CodeIsRang:
                         //اگر هر کد حساب و سرفصل و همچنین کنترل حساب و سرفصل فعال باشد
                         if (txtHesabMagsad.txtCode.Text != "" && txtMarkaz3Magsad.txtCode.Text != "")
                         { if (CheckCodeMarkaz3ByCodeHesabLink(tpgM4, txtHesabMagsad, txtMarkaz3Magsad)) { return true; } else { return false; } }
                         break;
 
 
-                    case CodeRangeCheck.Detail:
+                    case CodeRangeCheck.CodeIsHasChilde:
                         tbcMarahel.SelectedTab = this.tpgM4;
                         txtMarkaz3Magsad.txtCode.Focus();
                         txtMarkaz3Magsad.txtCode.SelectAll();
@@ -607,14 +607,14 @@ namespace cynevo.renvivex.Cash
                         return false;
 
 
-                    case CodeRangeCheck.HasNoUpper:
+                    case CodeRangeCheck.CodeIsNotParrent:
                         tbcMarahel.SelectedTab = this.tpgM4;
                         txtMarkaz3Magsad.txtCode.Focus();
                         txtMarkaz3Magsad.txtCode.SelectAll();
                         cynevo.controls.cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                         return false;
 
-                    case CodeRangeCheck.NotValid:
+                    case CodeRangeCheck.CodeIsNotRang:
                         tbcMarahel.SelectedTab = this.tpgM4;
                         txtMarkaz3Magsad.txtCode.Focus();
                         txtMarkaz3Magsad.txtCode.SelectAll();

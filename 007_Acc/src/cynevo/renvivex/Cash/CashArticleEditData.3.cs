@@ -70,7 +70,7 @@ namespace cynevo.renvivex.Cash
                     // check.
                     switch (CynevoCheckCodeS.CheckCodeMarkaz1(txtMarkaz1.txtCode.Text))
                     {
-                        case CodeRangeCheck.NotError:
+                        case CodeRangeCheck.CodeIsRang:
                             // A code that passes the range check can still fail here if it is not
                             // linked to this account. The link check shows its own message, so
                             // none is shown in this branch.
@@ -80,7 +80,7 @@ namespace cynevo.renvivex.Cash
                                 return false;
                         // Each range failure moves to the tab, selects the field, shows the code
                         // with its name and stops. Later fields are not checked.
-                        case CodeRangeCheck.CodeJozoExists:
+                        case CodeRangeCheck.CodeIsHasChilde:
                             tbcMarahel.SelectedTab = tpg;
                             txtMarkaz1.txtCode.Focus();
                             txtMarkaz1.txtCode.SelectAll();
@@ -88,7 +88,7 @@ namespace cynevo.renvivex.Cash
                                 + Environment.NewLine + " کد " + ManageApp.Titles.NameMarkaz1Used + " : " + txtMarkaz1.txtCode.Text
                                 + Environment.NewLine + " نام " + ManageApp.Titles.NameMarkaz1Used + " : " + CynevoCheckCodeS.Marakez.ReturnNameMarkaz1(txtMarkaz1.txtCode.Text));
                             return false;
-                        case CodeRangeCheck.CodeBalaDontExitsts:
+                        case CodeRangeCheck.CodeIsNotParrent:
                             tbcMarahel.SelectedTab = tpg;
                             txtMarkaz1.txtCode.Focus();
                             txtMarkaz1.txtCode.SelectAll();
@@ -96,7 +96,7 @@ namespace cynevo.renvivex.Cash
                                 + Environment.NewLine + " کد " + ManageApp.Titles.NameMarkaz1Used + " : " + txtMarkaz1.txtCode.Text
                                 + Environment.NewLine + " نام " + ManageApp.Titles.NameMarkaz1Used + " : " + CynevoCheckCodeS.Marakez.ReturnNameMarkaz1(txtMarkaz1.txtCode.Text));
                             return false;
-                        case CodeRangeCheck.CodeNotValid:
+                        case CodeRangeCheck.CodeIsNotRang:
                             tbcMarahel.SelectedTab = tpg;
                             txtMarkaz1.txtCode.Focus();
                             txtMarkaz1.txtCode.SelectAll();
@@ -154,12 +154,12 @@ namespace cynevo.renvivex.Cash
                 {
                     switch (CynevoCheckCodeS.CheckCodeMarkaz2(txtMarkaz2.txtCode.Text))
                     {
-                        case CodeRangeCheck.NotError:
+                        case CodeRangeCheck.CodeIsRang:
                             if (CheckCodeMarkaz2ByCodeHesabLink(tpg, txtHesa, txtMarkaz2))
                                 return true;
                             else
                                 return false;
-                        case CodeRangeCheck.CodeJozoExists:
+                        case CodeRangeCheck.CodeIsHasChilde:
                             tbcMarahel.SelectedTab = tpg;
                             txtMarkaz2.txtCode.Focus();
                             txtMarkaz2.txtCode.SelectAll();
@@ -167,7 +167,7 @@ namespace cynevo.renvivex.Cash
                                 + Environment.NewLine + " کد " + ManageApp.Titles.NameMarkaz2Used + " : " + txtMarkaz2.txtCode.Text
                                 + Environment.NewLine + " نام " + ManageApp.Titles.NameMarkaz2Used + " : " + CynevoCheckCodeS.Marakez.ReturnNameMarkaz2(txtMarkaz2.txtCode.Text));
                             return false;
-                        case CodeRangeCheck.CodeBalaDontExitsts:
+                        case CodeRangeCheck.CodeIsNotParrent:
                             tbcMarahel.SelectedTab = tpg;
                             txtMarkaz2.txtCode.Focus();
                             txtMarkaz2.txtCode.SelectAll();
@@ -175,7 +175,7 @@ namespace cynevo.renvivex.Cash
                                 + Environment.NewLine + " کد " + ManageApp.Titles.NameMarkaz2Used + " : " + txtMarkaz2.txtCode.Text
                                 + Environment.NewLine + " نام " + ManageApp.Titles.NameMarkaz2Used + " : " + CynevoCheckCodeS.Marakez.ReturnNameMarkaz2(txtMarkaz2.txtCode.Text));
                             return false;
-                        case CodeRangeCheck.CodeNotValid:
+                        case CodeRangeCheck.CodeIsNotRang:
                             tbcMarahel.SelectedTab = tpg;
                             txtMarkaz2.txtCode.Focus();
                             txtMarkaz2.txtCode.SelectAll();
@@ -229,12 +229,12 @@ namespace cynevo.renvivex.Cash
                 {
                     switch (CynevoCheckCodeS.CheckCodeMarkaz3(txtMarkaz3.txtCode.Text))
                     {
-                        case CodeRangeCheck.NotError:
+                        case CodeRangeCheck.CodeIsRang:
                             if (CheckCodeMarkaz3ByCodeHesabLink(tpg, txtHesa, txtMarkaz3))
                                 return true;
                             else
                                 return false;
-                        case CodeRangeCheck.CodeJozoExists:
+                        case CodeRangeCheck.CodeIsHasChilde:
                             tbcMarahel.SelectedTab = tpg;
                             txtMarkaz3.txtCode.Focus();
                             txtMarkaz3.txtCode.SelectAll();
@@ -242,7 +242,7 @@ namespace cynevo.renvivex.Cash
                                 + Environment.NewLine + " کد " + ManageApp.Titles.NameMarkaz3Used + " : " + txtMarkaz3.txtCode.Text
                                 + Environment.NewLine + " نام " + ManageApp.Titles.NameMarkaz3Used + " : " + CynevoCheckCodeS.Marakez.ReturnNameMarkaz3(txtMarkaz3.txtCode.Text));
                             return false;
-                        case CodeRangeCheck.CodeBalaDontExitsts:
+                        case CodeRangeCheck.CodeIsNotParrent:
                             tbcMarahel.SelectedTab = tpg;
                             txtMarkaz3.txtCode.Focus();
                             txtMarkaz3.txtCode.SelectAll();
@@ -250,7 +250,7 @@ namespace cynevo.renvivex.Cash
                                 + Environment.NewLine + " کد " + ManageApp.Titles.NameMarkaz3Used + " : " + txtMarkaz3.txtCode.Text
                                 + Environment.NewLine + " نام " + ManageApp.Titles.NameMarkaz3Used + " : " + CynevoCheckCodeS.Marakez.ReturnNameMarkaz3(txtMarkaz3.txtCode.Text));
                             return false;
-                        case CodeRangeCheck.CodeNotValid:
+                        case CodeRangeCheck.CodeIsNotRang:
                             tbcMarahel.SelectedTab = tpg;
                             txtMarkaz3.txtCode.Focus();
                             txtMarkaz3.txtCode.SelectAll();
@@ -306,19 +306,19 @@ namespace cynevo.renvivex.Cash
             {
                 switch (txtHesabMabdaE.CheckCode())
                 {
-                    case CodeRangeCheck.NotError:
+                    case CodeRangeCheck.CodeIsRang:
                         break;
-                    case CodeRangeCheck.CodeJozoExists:
+                    case CodeRangeCheck.CodeIsHasChilde:
                         txtHesabMabdaE.txtCode.Focus();
                         txtHesabMabdaE.txtCode.SelectAll();
                         cynevoControl.ErorInSystem("کد سرفصل جزء دارد");
                         return false;
-                    case CodeRangeCheck.CodeBalaDontExitsts:
+                    case CodeRangeCheck.CodeIsNotParrent:
                         txtHesabMabdaE.txtCode.Focus();
                         txtHesabMabdaE.txtCode.SelectAll();
                         cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                         return false;
-                    case CodeRangeCheck.CodeNotValid:
+                    case CodeRangeCheck.CodeIsNotRang:
                         txtHesabMabdaE.txtCode.Focus();
                         txtHesabMabdaE.txtCode.SelectAll();
                         cynevoControl.ErorInSystem("کد معتبر نیست");
@@ -331,19 +331,19 @@ namespace cynevo.renvivex.Cash
             {
                 switch (txtHesabVaset1E.CheckCode())
                 {
-                    case CodeRangeCheck.NotError:
+                    case CodeRangeCheck.CodeIsRang:
                         break;
-                    case CodeRangeCheck.CodeJozoExists:
+                    case CodeRangeCheck.CodeIsHasChilde:
                         txtHesabVaset1E.txtCode.Focus();
                         txtHesabVaset1E.txtCode.SelectAll();
                         cynevoControl.ErorInSystem("کد سرفصل جزء دارد");
                         return false;
-                    case CodeRangeCheck.CodeBalaDontExitsts:
+                    case CodeRangeCheck.CodeIsNotParrent:
                         txtHesabVaset1E.txtCode.Focus();
                         txtHesabVaset1E.txtCode.SelectAll();
                         cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                         return false;
-                    case CodeRangeCheck.CodeNotValid:
+                    case CodeRangeCheck.CodeIsNotRang:
                         txtHesabVaset1E.txtCode.Focus();
                         txtHesabVaset1E.txtCode.SelectAll();
                         cynevoControl.ErorInSystem("کد معتبر نیست");
@@ -359,19 +359,19 @@ namespace cynevo.renvivex.Cash
             {
                 switch (txtHesabVaset2E.CheckCode())
                 {
-                    case CodeRangeCheck.NotError:
+                    case CodeRangeCheck.CodeIsRang:
                         break;
-                    case CodeRangeCheck.CodeJozoExists:
+                    case CodeRangeCheck.CodeIsHasChilde:
                         txtHesabVaset2E.txtCode.Focus();
                         txtHesabVaset2E.txtCode.SelectAll();
                         cynevoControl.ErorInSystem("کد سرفصل جزء دارد");
                         return false;
-                    case CodeRangeCheck.CodeBalaDontExitsts:
+                    case CodeRangeCheck.CodeIsNotParrent:
                         txtHesabVaset2E.txtCode.Focus();
                         txtHesabVaset2E.txtCode.SelectAll();
                         cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                         return false;
-                    case CodeRangeCheck.CodeNotValid:
+                    case CodeRangeCheck.CodeIsNotRang:
                         txtHesabVaset2E.txtCode.Focus();
                         txtHesabVaset2E.txtCode.SelectAll();
                         cynevoControl.ErorInSystem("کد معتبر نیست");
@@ -388,19 +388,19 @@ namespace cynevo.renvivex.Cash
                 {
                     switch (txtHesabMagsadE.CheckCode())
                     {
-                        case CodeRangeCheck.NotError:
+                        case CodeRangeCheck.CodeIsRang:
                             break;
-                        case CodeRangeCheck.CodeJozoExists:
+                        case CodeRangeCheck.CodeIsHasChilde:
                             txtHesabMagsadE.txtCode.Focus();
                             txtHesabMagsadE.txtCode.SelectAll();
                             cynevoControl.ErorInSystem("کد سرفصل جزء دارد");
                             return false;
-                        case CodeRangeCheck.CodeBalaDontExitsts:
+                        case CodeRangeCheck.CodeIsNotParrent:
                             txtHesabMagsadE.txtCode.Focus();
                             txtHesabMagsadE.txtCode.SelectAll();
                             cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                             return false;
-                        case CodeRangeCheck.CodeNotValid:
+                        case CodeRangeCheck.CodeIsNotRang:
                             txtHesabMagsadE.txtCode.Focus();
                             txtHesabMagsadE.txtCode.SelectAll();
                             cynevoControl.ErorInSystem("کد معتبر نیست");

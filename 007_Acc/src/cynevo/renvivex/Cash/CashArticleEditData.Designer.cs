@@ -520,22 +520,22 @@ namespace cynevo.renvivex.Cash
                 {
                     switch (this.txtHesabMabda.CheckCode())
                     {
-                        case CL.General.CodeRangeCheck.Enable:
+                        case CL.General.CodeRangeCheck.CodeIsRang:
                             break;
-                        case CL.General.CodeRangeCheck.Jazb:
+                        case CL.General.CodeRangeCheck.CodeIsInActive:
                             this.tbcMarahel.SelectedTab = tpgM1;
                             this.txtHesabMabda.txtCode.Focus();
                             this.txtHesabMabda.txtCode.SelectAll();
                             controls.cynevoControl.ErorInSystem("کد سرفصل جزء دارد");
                             return false;
 
-                        case CL.General.CodeRangeCheck.Kol:
+                        case CL.General.CodeRangeCheck.CodeIsHasChilde:
                             this.tbcMarahel.SelectedTab = tpgM1;
                             this.txtHesabMabda.txtCode.Focus();
                             this.txtHesabMabda.txtCode.SelectAll();
                             controls.cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                             return false;
-                        case CL.General.CodeRangeCheck.None:
+                        case CL.General.CodeRangeCheck.CodeIsNotParrent:
                             this.tbcMarahel.SelectedTab = tpgM1;
                             this.txtHesabMabda.txtCode.Focus();
                             this.txtHesabMabda.txtCode.SelectAll();
@@ -561,7 +561,7 @@ namespace cynevo.renvivex.Cash
                     {
                         switch (this.txtMarkaz1Mabda.CheckCode())
                         {
-                            case CL.General.CodeRangeCheck.Enable:
+                            case CL.General.CodeRangeCheck.CodeIsRang:
                                 if (txtHesabMabda.txtCode.Text != "" && txtMarkaz1Mabda.txtCode.Text != "")
                                 {
                                     if (CheckCodeMarkaz1ByCodeHesabLink(this.tpgM1, txtHesabMabda, txtMarkaz1Mabda))
@@ -571,19 +571,19 @@ namespace cynevo.renvivex.Cash
                                     return false;
                                 }
                                 break;
-                            case CL.General.CodeRangeCheck.Jazb:
+                            case CL.General.CodeRangeCheck.CodeIsInActive:
                                 this.tbcMarahel.SelectedTab = tpgM1;
                                 this.txtMarkaz1Mabda.txtCode.Focus();
                                 this.txtMarkaz1Mabda.txtCode.SelectAll();
                                 controls.cynevoControl.ErorInSystem("کد سرفصل جزء دارد");
                                 return false;
-                            case CL.General.CodeRangeCheck.Kol:
+                            case CL.General.CodeRangeCheck.CodeIsHasChilde:
                                 this.tbcMarahel.SelectedTab = tpgM1;
                                 this.txtMarkaz1Mabda.txtCode.Focus();
                                 this.txtMarkaz1Mabda.txtCode.SelectAll();
                                 controls.cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                                 return false;
-                            case CL.General.CodeRangeCheck.None:
+                            case CL.General.CodeRangeCheck.CodeIsNotParrent:
                                 this.tbcMarahel.SelectedTab = tpgM1;
                                 this.txtMarkaz1Mabda.txtCode.Focus();
                                 this.txtMarkaz1Mabda.txtCode.SelectAll();
@@ -610,7 +610,7 @@ namespace cynevo.renvivex.Cash
                     {
                         switch (this.txtMarkaz2Mabda.CheckCode())
                         {
-                            case CL.General.CodeRangeCheck.Enable:
+                            case CL.General.CodeRangeCheck.CodeIsRang:
                                 if (txtHesabMabda.txtCode.Text != "" && txtMarkaz2Mabda.txtCode.Text != "")
                                 {
                                     if (CheckCodeMarkaz2ByCodeHesabLink(this.tpgM1, txtHesabMabda, txtMarkaz2Mabda))
@@ -620,19 +620,19 @@ namespace cynevo.renvivex.Cash
                                     return false;
                                 }
                                 break;
-                            case CL.General.CodeRangeCheck.Jazb:
+                            case CL.General.CodeRangeCheck.CodeIsInActive:
                                 this.tbcMarahel.SelectedTab = tpgM1;
                                 this.txtMarkaz2Mabda.txtCode.Focus();
                                 this.txtMarkaz2Mabda.txtCode.SelectAll();
                                 controls.cynevoControl.ErorInSystem("کد سرفصل جزء دارد");
                                 return false;
-                            case CL.General.CodeRangeCheck.Kol:
+                            case CL.General.CodeRangeCheck.CodeIsHasChilde:
                                 this.tbcMarahel.SelectedTab = tpgM1;
                                 this.txtMarkaz2Mabda.txtCode.Focus();
                                 this.txtMarkaz2Mabda.txtCode.SelectAll();
                                 controls.cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                                 return false;
-                            case CL.General.CodeRangeCheck.None:
+                            case CL.General.CodeRangeCheck.CodeIsNotParrent:
                                 this.tbcMarahel.SelectedTab = tpgM1;
                                 this.txtMarkaz2Mabda.txtCode.Focus();
                                 this.txtMarkaz2Mabda.txtCode.SelectAll();
@@ -659,7 +659,7 @@ namespace cynevo.renvivex.Cash
                     {
                         switch (this.txtMarkaz3Mabda.CheckCode())
                         {
-                            case CL.General.CodeRangeCheck.Enable:
+                            case CL.General.CodeRangeCheck.CodeIsRang:
                                 if (txtHesabMabda.txtCode.Text != "" && txtMarkaz3Mabda.txtCode.Text != "")
                                 {
                                     if (CheckCodeMarkaz3ByCodeHesabLink(this.tpgM1, txtHesabMabda, txtMarkaz3Mabda))
@@ -669,19 +669,19 @@ namespace cynevo.renvivex.Cash
                                     return false;
                                 }
                                 break;
-                            case CL.General.CodeRangeCheck.Jazb:
+                            case CL.General.CodeRangeCheck.CodeIsInActive:
                                 this.tbcMarahel.SelectedTab = tpgM1;
                                 this.txtMarkaz3Mabda.txtCode.Focus();
                                 this.txtMarkaz3Mabda.txtCode.SelectAll();
                                 controls.cynevoControl.ErorInSystem("کد سرفصل جزء دارد");
                                 return false;
-                            case CL.General.CodeRangeCheck.Kol:
+                            case CL.General.CodeRangeCheck.CodeIsHasChilde:
                                 this.tbcMarahel.SelectedTab = tpgM1;
                                 this.txtMarkaz3Mabda.txtCode.Focus();
                                 this.txtMarkaz3Mabda.txtCode.SelectAll();
                                 controls.cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                                 return false;
-                            case CL.General.CodeRangeCheck.None:
+                            case CL.General.CodeRangeCheck.CodeIsNotParrent:
                                 this.tbcMarahel.SelectedTab = tpgM1;
                                 this.txtMarkaz3Mabda.txtCode.Focus();
                                 this.txtMarkaz3Mabda.txtCode.SelectAll();
@@ -723,22 +723,22 @@ namespace cynevo.renvivex.Cash
                 {
                     switch (this.txtHesabVaset1.CheckCode())
                     {
-                        case CL.General.CodeRangeCheck.Enable:
+                        case CL.General.CodeRangeCheck.CodeIsRang:
                             break;
-                        case CL.General.CodeRangeCheck.Jazb:
+                        case CL.General.CodeRangeCheck.CodeIsInActive:
                             this.tbcMarahel.SelectedTab = tpgM2;
                             this.txtHesabVaset1.txtCode.Focus();
                             this.txtHesabVaset1.txtCode.SelectAll();
                             controls.cynevoControl.ErorInSystem("کد سرفصل جزء دارد");
                             return false;
 
-                        case CL.General.CodeRangeCheck.Kol:
+                        case CL.General.CodeRangeCheck.CodeIsHasChilde:
                             this.tbcMarahel.SelectedTab = tpgM2;
                             this.txtHesabVaset1.txtCode.Focus();
                             this.txtHesabVaset1.txtCode.SelectAll();
                             controls.cynevoControl.ErorInSystem("کد سرفصل بالاتر ندارد دارد");
                             return false;
-                        case CL.General.CodeRangeCheck.None:
+                        case CL.General.CodeRangeCheck.CodeIsNotParrent:
                             this.tbcMarahel.SelectedTab = tpgM2;
                             this.txtHesabVaset1.txtCode.Focus();
                             this.txtHesabVaset1.txtCode.SelectAll();

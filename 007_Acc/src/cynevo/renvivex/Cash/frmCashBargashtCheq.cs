@@ -1216,19 +1216,19 @@ namespace cynevo.renvivex.Cash
         {
             switch (txtCodeHesabAmaliat.CheckCode())
             {
-                case CodeRangeCheck.HesabSartaf:
+                case CodeRangeCheck.CodeIsRang:
                     txtCodeHesabAmaliat.txtCode.Focus();
 
                     txtCodeHesabAmaliat.txtCode.SelectAll();
                     cynevoControl.ErorInSystem("کد حساب سرفصل جزء دارد");
                     return false;
-                case CodeRangeCheck.HesabHaveBala:
+                case CodeRangeCheck.CodeIsNotParrent:
                     txtCodeHesabAmaliat.txtCode.Focus();
 
                     txtCodeHesabAmaliat.txtCode.SelectAll();
                     cynevoControl.ErorInSystem("کد حساب سرفصل بالاتر ندارد دارد");
                     return false;
-                case CodeRangeCheck.HesabTekrari:
+                case CodeRangeCheck.CodeIsNotRang:
                     txtCodeHesabAmaliat.txtCode.Focus();
 
                     txtCodeHesabAmaliat.txtCode.SelectAll();
@@ -1246,7 +1246,7 @@ namespace cynevo.renvivex.Cash
         {
             switch (txtCodeMarkaz1Amaliat.CheckCode())
             {
-                case CodeRangeCheck.Correct:
+                case CodeRangeCheck.CodeIsRang:
                     if (txtCodeHesabAmaliat.txtCode.Text != string.Empty &&
                         txtCodeMarkaz1Amaliat.txtCode.Text != string.Empty)
                     {
@@ -1256,7 +1256,7 @@ namespace cynevo.renvivex.Cash
                         }
                     }
                     break;
-                case CodeRangeCheck.HesabSartaf:
+                case CodeRangeCheck.CodeIsHasChilde:
                     txtCodeMarkaz1Amaliat.txtCode.Focus();
                     txtCodeMarkaz1Amaliat.txtCode.SelectAll();
                     cynevoControl.ErorInSystem(" کد " + ManageApp.Titles.NameMarkaz1Used + " سرفصل جزء دارد " + Environment.NewLine + " کد " +
@@ -1266,7 +1266,7 @@ namespace cynevo.renvivex.Cash
                                               CynevoCheckCodeS.Marakez.ReturnNameMarkaz1(
                                                   txtCodeMarkaz1Amaliat.txtCode.Text));
                     return false;
-                case CodeRangeCheck.HesabHaveBala:
+                case CodeRangeCheck.CodeIsNotParrent:
                     txtCodeMarkaz1Amaliat.txtCode.Focus();
                     txtCodeMarkaz1Amaliat.txtCode.SelectAll();
                     cynevoControl.ErorInSystem(" کد " + ManageApp.Titles.NameMarkaz1Used + " سرفصل بالاتر ندارد " + Environment.NewLine + " کد " +
@@ -1276,7 +1276,7 @@ namespace cynevo.renvivex.Cash
                                               CynevoCheckCodeS.Marakez.ReturnNameMarkaz1(
                                                   txtCodeMarkaz1Amaliat.txtCode.Text));
                     return false;
-                case CodeRangeCheck.HesabTekrari:
+                case CodeRangeCheck.CodeIsNotRang:
                     txtCodeMarkaz1Amaliat.txtCode.Focus();
 
                     txtCodeMarkaz1Amaliat.txtCode.SelectAll();
@@ -1295,7 +1295,7 @@ namespace cynevo.renvivex.Cash
         {
             switch (txtCodeMarkaz2Amaliat.CheckCode())
             {
-                case CodeRangeCheck.Correct:
+                case CodeRangeCheck.CodeIsRang:
 
                     if (txtCodeHesabAmaliat.txtCode.Text != string.Empty &&
                         txtCodeMarkaz2Amaliat.txtCode.Text != string.Empty)
@@ -1306,7 +1306,7 @@ namespace cynevo.renvivex.Cash
                         }
                     }
                     break;
-                case CodeRangeCheck.HesabSartaf:
+                case CodeRangeCheck.CodeIsHasChilde:
                     txtCodeMarkaz2Amaliat.txtCode.Focus();
 
                     txtCodeMarkaz2Amaliat.txtCode.SelectAll();
@@ -1315,7 +1315,7 @@ namespace cynevo.renvivex.Cash
                                               Environment.NewLine + " نام " + ManageApp.Titles.NameMarkaz2Used + " : " +
                                               CynevoCheckCodeS.Marakez.ReturnNameMarkaz2(txtCodeMarkaz2Amaliat.txtCode.Text));
                     return false;
-                case CodeRangeCheck.HesabHaveBala:
+                case CodeRangeCheck.CodeIsNotParrent:
                     txtCodeMarkaz2Amaliat.txtCode.Focus();
 
                     txtCodeMarkaz2Amaliat.txtCode.SelectAll();
@@ -1324,7 +1324,7 @@ namespace cynevo.renvivex.Cash
                                               Environment.NewLine + " نام " + ManageApp.Titles.NameMarkaz2Used + " : " +
                                               CynevoCheckCodeS.Marakez.ReturnNameMarkaz2(txtCodeMarkaz2Amaliat.txtCode.Text));
                     return false;
-                case CodeRangeCheck.HesabTekrari:
+                case CodeRangeCheck.CodeIsNotRang:
                     txtCodeMarkaz2Amaliat.txtCode.Focus();
 
                     txtCodeMarkaz2Amaliat.txtCode.SelectAll();
@@ -1341,7 +1341,7 @@ namespace cynevo.renvivex.Cash
         {
             switch (txtCodeMarkaz3Amaliat.CheckCode())
             {
-                case CodeRangeCheck.Correct:
+                case CodeRangeCheck.CodeIsRang:
                     if (txtCodeHesabAmaliat.txtCode.Text != string.Empty &&
                         txtCodeMarkaz3Amaliat.txtCode.Text != string.Empty)
                     {
@@ -1351,7 +1351,7 @@ namespace cynevo.renvivex.Cash
                         }
                     }
                     break;
-                case CodeRangeCheck.HesabSartaf:
+                case CodeRangeCheck.CodeIsHasChilde:
                     txtCodeMarkaz3Amaliat.txtCode.Focus();
 
                     txtCodeMarkaz3Amaliat.txtCode.SelectAll();
@@ -1360,7 +1360,7 @@ namespace cynevo.renvivex.Cash
                                               Environment.NewLine + " نام " + ManageApp.Titles.NameMarkaz3Used + " : " +
                                               CynevoCheckCodeS.Marakez.ReturnNameMarkaz3(txtCodeMarkaz3Amaliat.txtCode.Text));
                     return false;
-                case CodeRangeCheck.HesabHaveBala:
+                case CodeRangeCheck.CodeIsNotParrent:
                     txtCodeMarkaz3Amaliat.txtCode.Focus();
 
                     txtCodeMarkaz3Amaliat.txtCode.SelectAll();
@@ -1369,7 +1369,7 @@ namespace cynevo.renvivex.Cash
                                               Environment.NewLine + " نام " + ManageApp.Titles.NameMarkaz3Used + " : " +
                                               CynevoCheckCodeS.Marakez.ReturnNameMarkaz3(txtCodeMarkaz3Amaliat.txtCode.Text));
                     return false;
-                case CodeRangeCheck.HesabTekrari:
+                case CodeRangeCheck.CodeIsNotRang:
                     txtCodeMarkaz3Amaliat.txtCode.Focus();
                     txtCodeMarkaz3Amaliat.txtCode.SelectAll();
                     cynevoControl.ErorInSystem(" کد " + ManageApp.Titles.NameMarkaz3Used + " معتبر نیست " + Environment.NewLine + " کد " +

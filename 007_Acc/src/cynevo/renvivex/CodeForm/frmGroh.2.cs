@@ -595,21 +595,21 @@ namespace cynevo.renvivex.CodeForm
             switch (_CurrentGrohType)
             {
                 case CL.General.GrohType.Groh1:
-                    return BLL.CynevoCheckCodeS.CheckCodeGroh1(txtCodeGroh.Text) == CL.General.CodeRangeCheck.Ok;
+                    return BLL.CynevoCheckCodeS.CheckCodeGroh1(txtCodeGroh.Text) == CL.General.CodeRangeCheck.CodeIsRang;
                 case CL.General.GrohType.PeopleGroup:
-                    return BLL.CynevoCheckCodeS.CheckCodeGroh2(txtCodeGroh.Text) == CL.General.CodeRangeCheck.Ok;
+                    return BLL.CynevoCheckCodeS.CheckCodeGroh2(txtCodeGroh.Text) == CL.General.CodeRangeCheck.CodeIsRang;
                 case CL.General.GrohType.ProductGroup:
-                    return BLL.CynevoCheckCodeS.CheckCodeGroh3(txtCodeGroh.Text) == CL.General.CodeRangeCheck.Ok;
+                    return BLL.CynevoCheckCodeS.CheckCodeGroh3(txtCodeGroh.Text) == CL.General.CodeRangeCheck.CodeIsRang;
                 case CL.General.GrohType.DastgahGroup:
-                    return BLL.CynevoCheckCodeS.CheckCodeGroh4(txtCodeGroh.Text) == CL.General.CodeRangeCheck.Ok;
+                    return BLL.CynevoCheckCodeS.CheckCodeGroh4(txtCodeGroh.Text) == CL.General.CodeRangeCheck.CodeIsRang;
                 case CL.General.GrohType.SanadGroup:
-                    return BLL.CynevoCheckCodeS.CheckCodeGroh5(txtCodeGroh.Text) == CL.General.CodeRangeCheck.Ok;
+                    return BLL.CynevoCheckCodeS.CheckCodeGroh5(txtCodeGroh.Text) == CL.General.CodeRangeCheck.CodeIsRang;
                 case CL.General.GrohType.ProjectGroup:
-                    return BLL.CynevoCheckCodeS.CheckCodeGroh6(txtCodeGroh.Text) == CL.General.CodeRangeCheck.Ok;
+                    return BLL.CynevoCheckCodeS.CheckCodeGroh6(txtCodeGroh.Text) == CL.General.CodeRangeCheck.CodeIsRang;
                 case CL.General.GrohType.InCash:
-                    return BLL.CynevoCheckCodeS.CheckCodeGroh7(txtCodeGroh.Text) == CL.General.CodeRangeCheck.Ok;
+                    return BLL.CynevoCheckCodeS.CheckCodeGroh7(txtCodeGroh.Text) == CL.General.CodeRangeCheck.CodeIsRang;
                 case CL.General.GrohType.OutCash:
-                    return BLL.CynevoCheckCodeS.CheckCodeGroh8(txtCodeGroh.Text) == CL.General.CodeRangeCheck.Ok;
+                    return BLL.CynevoCheckCodeS.CheckCodeGroh8(txtCodeGroh.Text) == CL.General.CodeRangeCheck.CodeIsRang;
                 default:
                     return false;
             }

@@ -805,7 +805,7 @@ namespace cynevo.renvivex.Control
             switch (CurrentTypeCodeInControl)
             {
                 case CL.General.TypeCode.Hesab:
-                    if (CynevoCheckCodeS.CheckCodeHesab(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeHesab(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         return true;
                     }
@@ -814,7 +814,7 @@ namespace cynevo.renvivex.Control
                         return false;
                     }
                 case CL.General.TypeCode.Markaz1:
-                    if (CynevoCheckCodeS.CheckCodeMarkaz1(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeMarkaz1(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         return true;
                     }
@@ -823,7 +823,7 @@ namespace cynevo.renvivex.Control
                         return false;
                     }
                 case CL.General.TypeCode.Markaz2:
-                    if (CynevoCheckCodeS.CheckCodeMarkaz2(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeMarkaz2(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         return true;
                     }
@@ -832,7 +832,7 @@ namespace cynevo.renvivex.Control
                         return false;
                     }
                 case CL.General.TypeCode.Markaz3:
-                    if (CynevoCheckCodeS.CheckCodeMarkaz3(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeMarkaz3(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         return true;
                     }
@@ -841,7 +841,7 @@ namespace cynevo.renvivex.Control
                         return false;
                     }
                 case CL.General.TypeCode.Kala:
-                    if (CynevoCheckCodeS.CheckCodeKala(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeKala(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         return true;
                     }
@@ -889,7 +889,7 @@ namespace cynevo.renvivex.Control
                     }
                     break;
                 case CL.General.TypeCode.Groh1:
-                    if (CynevoCheckCodeS.CheckCodeGroh1OrHesab(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeGroh1OrHesab(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         _Ret = true;
                     }
@@ -899,7 +899,7 @@ namespace cynevo.renvivex.Control
                     }
                     break;
                 case CL.General.TypeCode.Groh2:
-                    if (CynevoCheckCodeS.CheckCodeGroh2OrMar1(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeGroh2OrMar1(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         _Ret = true;
                     }
@@ -909,7 +909,7 @@ namespace cynevo.renvivex.Control
                     }
                     break;
                 case CL.General.TypeCode.Groh3:
-                    if (CynevoCheckCodeS.CheckCodeGroh3OrMar2(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeGroh3OrMar2(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         _Ret = true;
                     }
@@ -919,7 +919,7 @@ namespace cynevo.renvivex.Control
                     }
                     break;
                 case CL.General.TypeCode.Groh4:
-                    if (CynevoCheckCodeS.CheckCodeGroh4OrMar3(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeGroh4OrMar3(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         _Ret = true;
                     }
@@ -929,7 +929,7 @@ namespace cynevo.renvivex.Control
                     }
                     break;
                 case CL.General.TypeCode.Groh5:
-                    if (CynevoCheckCodeS.CheckCodeGroh5(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeGroh5(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         _Ret = true;
                     }
@@ -939,7 +939,7 @@ namespace cynevo.renvivex.Control
                     }
                     break;
                 case CL.General.TypeCode.Groh6:
-                    if (CynevoCheckCodeS.CheckCodeGroh6(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeGroh6(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         _Ret = true;
                     }
@@ -949,7 +949,7 @@ namespace cynevo.renvivex.Control
                     }
                     break;
                 case CL.General.TypeCode.Groh7:
-                    if (CynevoCheckCodeS.CheckCodeGroh7(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeGroh7(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         _Ret = true;
                     }
@@ -959,7 +959,7 @@ namespace cynevo.renvivex.Control
                     }
                     break;
                 case CL.General.TypeCode.Groh8:
-                    if (CynevoCheckCodeS.CheckCodeGroh8(this.txtCode.Text) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeGroh8(this.txtCode.Text) == CodeRangeCheck.CodeIsRang)
                     {
                         _Ret = true;
                     }
@@ -1041,7 +1041,7 @@ namespace cynevo.renvivex.Control
                     }
                     break;
                 case CL.General.TypeCode.Moaen_Arzi:
-                    if (CynevoCheckCodeS.CheckCodeCardAmval(this.txtCode.TextInt) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeCardAmval(this.txtCode.TextInt) == CodeRangeCheck.CodeIsRang)
                     {
                         _Ret = true;
                     }
@@ -1069,7 +1069,7 @@ namespace cynevo.renvivex.Control
                         return false;
                     }
                 case CL.General.TypeCode.IxledorListGimatKala:
-                    if (CynevoCheckCodeS.CheckCodeListGimatKala(this.txtCode.TextInt) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeListGimatKala(this.txtCode.TextInt) == CodeRangeCheck.CodeIsRang)
                     {
                         return true;
                     }
@@ -1078,7 +1078,7 @@ namespace cynevo.renvivex.Control
                         return false;
                     }
                 case CL.General.TypeCode.IxledorListTakhfifKala:
-                    if (CynevoCheckCodeS.CheckCodeListTakhfifKala(this.txtCode.TextInt) == CodeRangeCheck.TrueCode)
+                    if (CynevoCheckCodeS.CheckCodeListTakhfifKala(this.txtCode.TextInt) == CodeRangeCheck.CodeIsRang)
                     {
                         return true;
                     }

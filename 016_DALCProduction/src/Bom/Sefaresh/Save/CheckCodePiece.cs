@@ -36,14 +36,14 @@ namespace DALC.Production.Bom.Sefaresh.Save
                 switch (CynevoCheckCodeS.CheckCodeKala((string)SaveLine.Kala))
                 {
                     // The code is rejected because it has child codes beneath it.
-                    case CL.General.CodeRangeCheck.ZirCodeFound:
+                    case CL.General.CodeRangeCheck.CodeIsHasChilde:
                         Result.AddThisMessage("      کد قطعه سرفصل جزء دارد ");
                         Result.AddThisMessage("      کد کالا : " + (string)SaveLine.Kala);
                         Result.AddThisMessage("      نام کالا : " + CynevoCode.Kala.ReturnKalaName((string)SaveLine.Kala));
                         Result.AddThisMessage("      ردیف : " + ((int)SaveLine.Index + 1).ToString());
                         break;
                     // The code is rejected because it has no parent code above it.
-                    case CL.General.CodeRangeCheck.DobareBalaZadeShavad:
+                    case CL.General.CodeRangeCheck.CodeIsNotParrent:
 
                         Result.AddThisMessage("      کد قطعه سرفصل بالاتر ندارد ");
                         Result.AddThisMessage("      کد کالا : " + (string)SaveLine.Kala);
@@ -51,7 +51,7 @@ namespace DALC.Production.Bom.Sefaresh.Save
                         Result.AddThisMessage("      ردیف : " + ((int)SaveLine.Index + 1).ToString());
                         break;
                     // The code is rejected as invalid; code, name and row are still reported.
-                    case CL.General.CodeRangeCheck.CodeIncorrect:
+                    case CL.General.CodeRangeCheck.CodeIsNotRang:
 
                         Result.AddThisMessage("      کد قطعه معتبر نیست ");
                         Result.AddThisMessage("      کد کالا : " + (string)SaveLine.Kala);
@@ -60,7 +60,7 @@ namespace DALC.Production.Bom.Sefaresh.Save
                         break;
                     // Only here is the code written to the article; any result not listed leaves
                     // the article without a piece code and adds no message.
-                    case CL.General.CodeRangeCheck.Ok:
+                    case CL.General.CodeRangeCheck.CodeIsRang:
                         Article.FK_tbl_axKalahaGhate.Code_Kala = (string)SaveLine.Kala;
                         break;
                 }

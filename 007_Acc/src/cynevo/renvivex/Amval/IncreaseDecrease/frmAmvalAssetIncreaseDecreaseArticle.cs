@@ -201,7 +201,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             {
                 // Enter on a valid code moves to the next cell. Otherwise it opens the asset list
                 // so a code can be picked.
-                if (CynevoCheckCodeS.CheckCodeCardAmval(current.CodeDaraei) == CodeRangeCheck.OK)
+                if (CynevoCheckCodeS.CheckCodeCardAmval(current.CodeDaraei) == CodeRangeCheck.CodeIsRang)
                 {
                     dgvList.GotoNextCell(clmnCodeDaraei.Index);
                 }
@@ -556,7 +556,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
 
         private bool CheckCodeDaraei(AssetIncreaseDecreaseLine current)
         {
-            return CynevoCheckCodeS.CheckCodeCardAmval(current.CodeDaraei) == CodeRangeCheck.OK;
+            return CynevoCheckCodeS.CheckCodeCardAmval(current.CodeDaraei) == CodeRangeCheck.CodeIsRang;
         }
 
         private bool CheckDublicate(AssetIncreaseDecreaseLine current, DataGridViewRow row)

@@ -309,13 +309,13 @@ namespace cynevo.renvivex.Anbar.SendCargo
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(txt.Text))
             {
-                case CodeRangeCheck.CodeIsCorrect:
+                case CodeRangeCheck.CodeIsRang:
                     GridView.GotoNextCell(clmnKala);
                     break;
                 case CodeRangeCheck.CodeIsHasChilde:
                     cynevo.code.NewListShow.OpenFormHelpCode(this, txt, Acc.ControlForm.CodeRangeCheck.CodeIsHasChilde, CL.General.TypeCode.KalaTrim);
                     break;
-                case CodeRangeCheck.CodeIsNotExist:
+                case CodeRangeCheck.CodeIsInActive:
                     break;
                 case CodeRangeCheck.CodeIsNotParrent:
                     cynevo.code.NewListShow.OpenFormHelpCode(this, txt, Acc.ControlForm.CodeRangeCheck.CodeIsNotParrent, CL.General.TypeCode.KalaTrim);

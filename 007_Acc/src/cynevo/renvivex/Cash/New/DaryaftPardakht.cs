@@ -207,7 +207,7 @@ namespace cynevo.renvivex.Cash.New
             }
             // The second argument selects the range checked: 0 here for payments, 1 in
             // CheckCashTypeDaryaft for receipts.
-            if (CynevoCheckCodeS.CheckCodeCashType(_dtCash.CashType.Code_CashType, 0) != CodeRangeCheck.Acceptable)
+            if (CynevoCheckCodeS.CheckCodeCashType(_dtCash.CashType.Code_CashType, 0) != CodeRangeCheck.CodeIsRang)
                 return false;
             return true;
         }
@@ -227,7 +227,7 @@ namespace cynevo.renvivex.Cash.New
             {
                 return false;
             }
-            if (CynevoCheckCodeS.CheckCodeCashType(_dtCash.CashType.Code_CashType, 1) != CodeRangeCheck.Acceptable)
+            if (CynevoCheckCodeS.CheckCodeCashType(_dtCash.CashType.Code_CashType, 1) != CodeRangeCheck.CodeIsRang)
                 return false;
             return true;
         }
@@ -427,22 +427,22 @@ namespace cynevo.renvivex.Cash.New
             // rule.
             if (ManageApp.System.ReportFasliTarafBankCode == 1)
             {
-                if (CynevoCheckCodeS.CheckCodeMarkaz1(_dtCash.Markaz1Mabda.CodeGroh) != CodeRangeCheck.Acceptable)
+                if (CynevoCheckCodeS.CheckCodeMarkaz1(_dtCash.Markaz1Mabda.CodeGroh) != CodeRangeCheck.CodeIsRang)
                     return false;
             }
             else if (ManageApp.System.ReportFasliTarafBankCode == 2)
             {
-                if (CynevoCheckCodeS.CheckCodeMarkaz2(_dtCash.Markaz2Mabda.CodeGroh) != CodeRangeCheck.Acceptable)
+                if (CynevoCheckCodeS.CheckCodeMarkaz2(_dtCash.Markaz2Mabda.CodeGroh) != CodeRangeCheck.CodeIsRang)
                     return false;
             }
             else if (ManageApp.System.ReportFasliTarafBankCode == 3)
             {
-                if (CynevoCheckCodeS.CheckCodeMarkaz3(_dtCash.Markaz3Mabda.CodeGroh) != CodeRangeCheck.Acceptable)
+                if (CynevoCheckCodeS.CheckCodeMarkaz3(_dtCash.Markaz3Mabda.CodeGroh) != CodeRangeCheck.CodeIsRang)
                     return false;
             }
             else
             {
-                if (CynevoCheckCodeS.CheckCodeHesab(_dtCash.HesabMabda.CodeGroh) != CodeRangeCheck.Acceptable)
+                if (CynevoCheckCodeS.CheckCodeHesab(_dtCash.HesabMabda.CodeGroh) != CodeRangeCheck.CodeIsRang)
                     return false;
             }
             return true;
@@ -460,22 +460,22 @@ namespace cynevo.renvivex.Cash.New
         {
             if (ManageApp.System.ReportFasliTarafBankCode == 1)
             {
-                if (CynevoCheckCodeS.CheckCodeMarkaz1(_dtCash.Markaz1Magsad.CodeGroh) != CodeRangeCheck.Acceptable)
+                if (CynevoCheckCodeS.CheckCodeMarkaz1(_dtCash.Markaz1Magsad.CodeGroh) != CodeRangeCheck.CodeIsRang)
                     return false;
             }
             else if (ManageApp.System.ReportFasliTarafBankCode == 2)
             {
-                if (CynevoCheckCodeS.CheckCodeMarkaz2(_dtCash.Markaz2Magsad.CodeGroh) != CodeRangeCheck.Acceptable)
+                if (CynevoCheckCodeS.CheckCodeMarkaz2(_dtCash.Markaz2Magsad.CodeGroh) != CodeRangeCheck.CodeIsRang)
                     return false;
             }
             else if (ManageApp.System.ReportFasliTarafBankCode == 3)
             {
-                if (CynevoCheckCodeS.CheckCodeMarkaz3(_dtCash.Markaz3Magsad.CodeGroh) != CodeRangeCheck.Acceptable)
+                if (CynevoCheckCodeS.CheckCodeMarkaz3(_dtCash.Markaz3Magsad.CodeGroh) != CodeRangeCheck.CodeIsRang)
                     return false;
             }
             else
             {
-                if (CynevoCheckCodeS.CheckCodeHesab(_dtCash.HesabMagsad.CodeGroh) != CodeRangeCheck.Acceptable)
+                if (CynevoCheckCodeS.CheckCodeHesab(_dtCash.HesabMagsad.CodeGroh) != CodeRangeCheck.CodeIsRang)
                     return false;
             }
             return true;
@@ -494,22 +494,22 @@ namespace cynevo.renvivex.Cash.New
             // and cash accounts may be recorded on different codes.
             if (ManageApp.System.ReportFasliTarafCashCode == 1)
             {
-                if (CynevoCheckCodeS.CheckCodeMarkaz1(_dtCash.Markaz1Mabda.CodeGroh) != CodeRangeCheck.Acceptable)
+                if (CynevoCheckCodeS.CheckCodeMarkaz1(_dtCash.Markaz1Mabda.CodeGroh) != CodeRangeCheck.CodeIsRang)
                     return false;
             }
             else if (ManageApp.System.ReportFasliTarafCashCode == 2)
             {
-                if (CynevoCheckCodeS.CheckCodeMarkaz2(_dtCash.Markaz2Mabda.CodeGroh) != CodeRangeCheck.Acceptable)
+                if (CynevoCheckCodeS.CheckCodeMarkaz2(_dtCash.Markaz2Mabda.CodeGroh) != CodeRangeCheck.CodeIsRang)
                     return false;
             }
             else if (ManageApp.System.ReportFasliTarafCashCode == 3)
             {
-                if (CynevoCheckCodeS.CheckCodeMarkaz3(_dtCash.Markaz3Mabda.CodeGroh) != CodeRangeCheck.Acceptable)
+                if (CynevoCheckCodeS.CheckCodeMarkaz3(_dtCash.Markaz3Mabda.CodeGroh) != CodeRangeCheck.CodeIsRang)
                     return false;
             }
             else
             {
-                if (CynevoCheckCodeS.CheckCodeHesab(_dtCash.HesabMabda.CodeGroh) != CodeRangeCheck.Acceptable)
+                if (CynevoCheckCodeS.CheckCodeHesab(_dtCash.HesabMabda.CodeGroh) != CodeRangeCheck.CodeIsRang)
                     return false;
             }
             return true;
@@ -526,22 +526,22 @@ namespace cynevo.renvivex.Cash.New
         {
             if (ManageApp.System.ReportFasliTarafCashCode == 1)
             {
-                if (CynevoCheckCodeS.CheckCodeMarkaz1(_dtCash.Markaz1Magsad.CodeGroh) != CodeRangeCheck.Acceptable)
+                if (CynevoCheckCodeS.CheckCodeMarkaz1(_dtCash.Markaz1Magsad.CodeGroh) != CodeRangeCheck.CodeIsRang)
                     return false;
             }
             else if (ManageApp.System.ReportFasliTarafCashCode == 2)
             {
-                if (CynevoCheckCodeS.CheckCodeMarkaz2(_dtCash.Markaz2Magsad.CodeGroh) != CodeRangeCheck.Acceptable)
+                if (CynevoCheckCodeS.CheckCodeMarkaz2(_dtCash.Markaz2Magsad.CodeGroh) != CodeRangeCheck.CodeIsRang)
                     return false;
             }
             else if (ManageApp.System.ReportFasliTarafCashCode == 3)
             {
-                if (CynevoCheckCodeS.CheckCodeMarkaz3(_dtCash.Markaz3Magsad.CodeGroh) != CodeRangeCheck.Acceptable)
+                if (CynevoCheckCodeS.CheckCodeMarkaz3(_dtCash.Markaz3Magsad.CodeGroh) != CodeRangeCheck.CodeIsRang)
                     return false;
             }
             else
             {
-                if (CynevoCheckCodeS.CheckCodeHesab(_dtCash.HesabMagsad.CodeGroh) != CodeRangeCheck.Acceptable)
+                if (CynevoCheckCodeS.CheckCodeHesab(_dtCash.HesabMagsad.CodeGroh) != CodeRangeCheck.CodeIsRang)
                     return false;
             }
             return true;

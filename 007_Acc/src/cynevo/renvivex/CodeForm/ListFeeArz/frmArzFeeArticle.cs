@@ -143,7 +143,7 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
         {
             switch (CynevoCheckCodeS.CheckCodeArz(txt.Text))
             {
-                case CL.General.CodeRangeCheck.CodeIsTrue: GotoNextCell(); break;
+                case CL.General.CodeRangeCheck.CodeIsRang: GotoNextCell(); break;
 
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     NewListShow.OpenFormHelpCode(this, txt, Acc.ControlForm.CodeRangeCheck.CodeIsHasChilde, CL.General.TypeCode.Arz);
@@ -776,7 +776,7 @@ namespace cynevo.renvivex.CodeForm.ListFeeArz
 
                     // Only these two results mark the row as an error. Every other result,
                     // including codes with children, counts as valid here.
-                    case CL.General.CodeRangeCheck.CodeIsChangeable:
+                    case CL.General.CodeRangeCheck.CodeIsRang:
                         art.ErorRowType = 2;
                         art.ErorRowString = "کد ارز : " + art.FK_tbl_axArz.ToString() + " غیر فعال میباشد";
                         returnValue = false;

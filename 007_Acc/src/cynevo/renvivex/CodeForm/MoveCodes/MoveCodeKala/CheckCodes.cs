@@ -21,13 +21,13 @@ namespace cynevo.renvivex.CodeForm.MoveCodes.MoveCodeKala
                 #region chek
                 switch (BLL.CynevoCheckCodeS.CheckCodeKala(code))
                 {
-                    case CL.General.CodeRangeCheck.SonDashit:
+                    case CL.General.CodeRangeCheck.CodeIsHasChilde:
                         return "کد انتخاب شده سرفصل جز دارد";
-                    case CL.General.CodeRangeCheck.Gheirfaal:
+                    case CL.General.CodeRangeCheck.CodeIsInActive:
                         return "کد انتخاب شده غیر فعال است";
-                    case CL.General.CodeRangeCheck.NoSarfasl:
+                    case CL.General.CodeRangeCheck.CodeIsNotParrent:
                         return "کد انتخاب شده سرفصل بالاتر ندارد";
-                    case CL.General.CodeRangeCheck.Nadorost:
+                    case CL.General.CodeRangeCheck.CodeIsNotRang:
                         return "کد انتخاب شده صحیح نیست";
                     // Any CodeRangeCheck value not listed here counts as valid.
                     default:
