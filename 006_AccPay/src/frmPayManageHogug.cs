@@ -1069,7 +1069,7 @@ namespace Acc.Pay
             this.txtCodeArz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeArz.CurentTypeCode = CL.General.TypeCode.Arz;
             this.txtCodeArz.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.SName;
-            this.txtCodeArz.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeArz.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeArz.EditByF4Key = true;
             this.txtCodeArz.FK_tbl_IvAnbarType = 0;
             this.txtCodeArz.IsSelectCodeGrohi = false;

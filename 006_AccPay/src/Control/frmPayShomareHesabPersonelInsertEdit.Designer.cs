@@ -268,7 +268,7 @@ namespace Acc.Pay.Control
             this.txtFK_tbl_axBank.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFK_tbl_axBank.CurentTypeCode = CL.General.TypeCode.axBank;
             this.txtFK_tbl_axBank.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.Name;
-            this.txtFK_tbl_axBank.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.UsedInPayCodeType;
+            this.txtFK_tbl_axBank.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axBank.EditByF4Key = true;
             this.txtFK_tbl_axBank.FK_tbl_IvAnbarType = 0;
             this.txtFK_tbl_axBank.IsSelectCodeGrohi = false;

@@ -719,7 +719,7 @@ namespace Acc.Pay.Control
             this.txtCodeCashTypePardakhtGoruhi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeCashTypePardakhtGoruhi.CurentTypeCode = CL.General.TypeCode.PaymentType_CashType;
             this.txtCodeCashTypePardakhtGoruhi.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.FullCodeFullName;
-            this.txtCodeCashTypePardakhtGoruhi.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.none;
+            this.txtCodeCashTypePardakhtGoruhi.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeCashTypePardakhtGoruhi.EditByF4Key = true;
             this.txtCodeCashTypePardakhtGoruhi.FK_tbl_IvAnbarType = 0;
             this.txtCodeCashTypePardakhtGoruhi.IsSelectCodeGrohi = false;
@@ -1468,7 +1468,7 @@ namespace Acc.Pay.Control
             this.txtCodeCashTypePardakhtPersonel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeCashTypePardakhtPersonel.CurentTypeCode = CL.General.TypeCode.PaymentType_CashType;
             this.txtCodeCashTypePardakhtPersonel.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.FullCodeFullName;
-            this.txtCodeCashTypePardakhtPersonel.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.none;
+            this.txtCodeCashTypePardakhtPersonel.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeCashTypePardakhtPersonel.EditByF4Key = true;
             this.txtCodeCashTypePardakhtPersonel.FK_tbl_IvAnbarType = 0;
             this.txtCodeCashTypePardakhtPersonel.IsSelectCodeGrohi = false;

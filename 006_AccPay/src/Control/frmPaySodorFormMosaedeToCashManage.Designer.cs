@@ -818,7 +818,7 @@ namespace Acc.Pay.Control
             this.txtCodeCashType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeCashType.CurentTypeCode = CL.General.TypeCode.CashType;
             this.txtCodeCashType.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.CodeAndName;
-            this.txtCodeCashType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeCashType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeCashType.EditByF4Key = true;
             this.txtCodeCashType.FK_tbl_IvAnbarType = 0;
             this.txtCodeCashType.IsSelectCodeGrohi = false;

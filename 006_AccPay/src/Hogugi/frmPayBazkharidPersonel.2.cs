@@ -297,7 +297,7 @@ namespace Acc.Pay.Hogugi
             if (btnDelete.CheckRoleClick)
             {
                 CL.General.DeleteStatus deletestatus = cynevo.code.CynevoCode.DeleteCode.Pay.DeleteBazkharid(payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate());
-                if (deletestatus == CL.General.DeleteStatus.Normall)
+                if (deletestatus == CL.General.DeleteStatus.DeleteSuccessfull)
                 {
                     LoadBazKharid();
                 }

@@ -103,7 +103,7 @@ namespace Acc.Pay.Hogugi
         {
             // The decree is deleted by personnel code and effective date. The form reloads only on
             // Success, so on any other status the fields keep their values.
-            if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteHokm(payPersonelHeader1.CurrentPersonel.CodePersonel, txtDateAsar.ReturnDateAsar) == CL.General.DeleteStatus.Success)
+            if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteHokm(payPersonelHeader1.CurrentPersonel.CodePersonel, txtDateAsar.ReturnDateAsar) == CL.General.DeleteStatus.DeleteSuccessfull)
             {
                 LoadPyHokm();
             }

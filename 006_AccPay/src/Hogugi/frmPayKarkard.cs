@@ -368,7 +368,7 @@ namespace Acc.Pay.Hogugi
         {
             // The screen is reloaded only on DeleteSuccess. Any other outcome leaves the entered
             // values on screen.
-            if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteKarkardMahane(payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate()) == CL.General.DeleteStatus.DeleteSuccess)
+            if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteKarkardMahane(payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate()) == CL.General.DeleteStatus.DeleteSuccessfull)
             {
                 this.LoadKarkard();
             }

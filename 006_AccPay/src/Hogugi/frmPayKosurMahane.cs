@@ -626,7 +626,7 @@ namespace Acc.Pay.Hogugi
         {
 
             if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteKosurMahane(payPersonelHeader1.CurrentPersonel.CodePersonel,
-                paySalMahActive1.ReturnDate()) == DeleteStatus.Successful)
+                paySalMahActive1.ReturnDate()) == DeleteStatus.DeleteSuccessfull)
             {
                 LoadKosurMahane();
             }

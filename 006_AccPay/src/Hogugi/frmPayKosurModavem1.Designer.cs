@@ -4,7 +4,7 @@ namespace Acc.Pay.Hogugi
 	{
 		private void btnDelete_Click(object sender, System.EventArgs e)
 		{
-			if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteKosurModavem1(this.payPersonelHeader1.CurrentPersonel.CodePersonel, this.paySalMahActive1.ReturnDate()) == CL.General.DeleteStatus.Ok)
+			if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteKosurModavem1(this.payPersonelHeader1.CurrentPersonel.CodePersonel, this.paySalMahActive1.ReturnDate()) == CL.General.DeleteStatus.DeleteSuccessfull)
 			{
 				this.LoadKosurModavem1();
 			}

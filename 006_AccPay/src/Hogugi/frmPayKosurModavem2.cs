@@ -327,7 +327,7 @@ namespace Acc.Pay.Hogugi
             // screen reloads only on Succeed, so a failed or refused delete leaves the fields as
             // they were.
             if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteKosurModavem2(
-            payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate()) == CL.General.DeleteStatus.Succeed)
+            payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate()) == CL.General.DeleteStatus.DeleteSuccessfull)
             {
                 LoadKosurModavem2();
             }

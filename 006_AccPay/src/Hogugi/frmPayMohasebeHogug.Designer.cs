@@ -434,7 +434,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.codeShartMarkaz3M1.AzCode = "";
             this.codeShartMarkaz3M1.AzLenCode = 20;
-            this.codeShartMarkaz3M1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.DoMarkaz;
+            this.codeShartMarkaz3M1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartMarkaz3M1.CurrentFormType = CL.General.TypeCode.MarkazHazine3;
             this.codeShartMarkaz3M1.EditByF4Key = true;
             this.codeShartMarkaz3M1.IsSelectCodeGrohi = false;
@@ -455,7 +455,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.codeShartMarkaz2M1.AzCode = "";
             this.codeShartMarkaz2M1.AzLenCode = 20;
-            this.codeShartMarkaz2M1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.DoMarkaz;
+            this.codeShartMarkaz2M1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartMarkaz2M1.CurrentFormType = CL.General.TypeCode.MarkazHazine2;
             this.codeShartMarkaz2M1.EditByF4Key = true;
             this.codeShartMarkaz2M1.IsSelectCodeGrohi = false;
@@ -498,7 +498,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.codeShartMarkaz1M1.AzCode = "";
             this.codeShartMarkaz1M1.AzLenCode = 20;
-            this.codeShartMarkaz1M1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.DoMarkaz;
+            this.codeShartMarkaz1M1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartMarkaz1M1.CurrentFormType = CL.General.TypeCode.MarkazHazine1;
             this.codeShartMarkaz1M1.EditByF4Key = true;
             this.codeShartMarkaz1M1.IsSelectCodeGrohi = false;
@@ -519,7 +519,7 @@ namespace Acc.Pay.Hogugi
             // 
             this.codeShartHesabM1.AzCode = "";
             this.codeShartHesabM1.AzLenCode = 20;
-            this.codeShartHesabM1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.DoMarkaz;
+            this.codeShartHesabM1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartHesabM1.CurrentFormType = CL.General.TypeCode.Hesab;
             this.codeShartHesabM1.EditByF4Key = true;
             this.codeShartHesabM1.IsSelectCodeGrohi = false;
@@ -580,7 +580,7 @@ namespace Acc.Pay.Hogugi
             this.codeShartMarkaz3M2.Controls.Add(this.label1);
             this.codeShartMarkaz3M2.Controls.Add(this.lblName);
             this.codeShartMarkaz3M2.Controls.Add(this.lblCode);
-            this.codeShartMarkaz3M2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.DoMarkaz;
+            this.codeShartMarkaz3M2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartMarkaz3M2.CurrentFormType = CL.General.TypeCode.MarkazHazine3;
             this.codeShartMarkaz3M2.EditByF4Key = true;
             this.codeShartMarkaz3M2.IsSelectCodeGrohi = false;
@@ -647,7 +647,7 @@ namespace Acc.Pay.Hogugi
             this.codeShartMarkaz2M2.Controls.Add(this.labelFennotro7);
             this.codeShartMarkaz2M2.Controls.Add(this.labelFennotro8);
             this.codeShartMarkaz2M2.Controls.Add(this.labelFennotro9);
-            this.codeShartMarkaz2M2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.DoMarkaz;
+            this.codeShartMarkaz2M2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartMarkaz2M2.CurrentFormType = CL.General.TypeCode.MarkazHazine2;
             this.codeShartMarkaz2M2.EditByF4Key = true;
             this.codeShartMarkaz2M2.IsSelectCodeGrohi = false;
@@ -714,7 +714,7 @@ namespace Acc.Pay.Hogugi
             this.codeShartMarkaz1M2.Controls.Add(this.labelFennotro12);
             this.codeShartMarkaz1M2.Controls.Add(this.labelFennotro13);
             this.codeShartMarkaz1M2.Controls.Add(this.labelFennotro14);
-            this.codeShartMarkaz1M2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.DoMarkaz;
+            this.codeShartMarkaz1M2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartMarkaz1M2.CurrentFormType = CL.General.TypeCode.MarkazHazine1;
             this.codeShartMarkaz1M2.EditByF4Key = true;
             this.codeShartMarkaz1M2.IsSelectCodeGrohi = false;
@@ -781,7 +781,7 @@ namespace Acc.Pay.Hogugi
             this.codeShartHesabM2.Controls.Add(this.labelFennotro16);
             this.codeShartHesabM2.Controls.Add(this.labelFennotro17);
             this.codeShartHesabM2.Controls.Add(this.labelFennotro18);
-            this.codeShartHesabM2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.DoMarkaz;
+            this.codeShartHesabM2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartHesabM2.CurrentFormType = CL.General.TypeCode.Hesab;
             this.codeShartHesabM2.EditByF4Key = true;
             this.codeShartHesabM2.IsSelectCodeGrohi = false;

@@ -226,7 +226,7 @@ namespace Acc.Pay.Hogugi
         {
             // Deletes by employee code and period date. The screen reloads only on a Delete
             // status, so the fields and lock state then match what is stored.
-            if (CynevoCode.DeleteCode.Pay.DeleteParametrs1(payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate()) ==  DeleteStatus.Delete)
+            if (CynevoCode.DeleteCode.Pay.DeleteParametrs1(payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate()) ==  DeleteStatus.DeleteSuccessfull)
             {
                 LoadTalmenexMahane();
 

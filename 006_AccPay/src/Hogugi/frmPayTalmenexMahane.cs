@@ -450,7 +450,7 @@ namespace Acc.Pay.Hogugi
         {
             // Deletes the stored data for the selected employee and period. On success the screen
             // is reloaded, so it shows what remains after the delete.
-            if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteTalmenexMahane(this.payPersonelHeader1.CurrentPersonel.CodePersonel, this.paySalMahActive1.ReturnDate()) == DeleteStatus.OK)
+            if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteTalmenexMahane(this.payPersonelHeader1.CurrentPersonel.CodePersonel, this.paySalMahActive1.ReturnDate()) == DeleteStatus.DeleteSuccessfull)
             {
                 LoadTalmenexMahane();
             }

@@ -249,7 +249,7 @@ namespace Acc.Pay.Paye
 
             // The delete is keyed by the code text and the active period date. The form is
             // reloaded only on Success, so a failed delete leaves the screen as it was.
-            if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteDaftarBime(txtCodeDaftarBime.TextString, paySalMahActive1.ReturnDate()) == DeleteStatus.Success)
+            if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteDaftarBime(txtCodeDaftarBime.TextString, paySalMahActive1.ReturnDate()) == DeleteStatus.DeleteSuccessfull)
             {
                 LoadDaftarBime();
             }

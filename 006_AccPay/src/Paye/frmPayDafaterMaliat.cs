@@ -283,7 +283,7 @@ namespace Acc.Pay.Paye
             // The code is passed as text together with the active period, so only the record for
             // that period is targeted.
             DeleteStatus deleteStatus = cynevo.code.CynevoCode.DeleteCode.Pay.DeleteDaftarMaliat(this.txtCodeDaftarMaliat.TextString, paySalMahActive1.ReturnDate());
-            if (deleteStatus == DeleteStatus.Ok)
+            if (deleteStatus == DeleteStatus.DeleteSuccessfull)
             {
                 // Reloads only after a successful delete, so the screen shows what now exists for
                 // that code and period. On failure the entered values stay.

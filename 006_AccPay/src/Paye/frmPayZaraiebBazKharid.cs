@@ -304,7 +304,7 @@ namespace Acc.Pay.Paye
             // only when the delete reports Done, so a cancelled or failed delete leaves the fields
             // as they were.
             if (CynevoCode.DeleteCode.Pay.DeleteDaftarMaliat(txtCodeGharadadType.TextString,
-                paySalMahActive1.ReturnDate()) == DeleteStatus.Done)
+                paySalMahActive1.ReturnDate()) == DeleteStatus.DeleteSuccessfull)
             {
                 LoadZaraiebBazKharid();
             }

@@ -452,7 +452,7 @@ namespace Acc.Pay.Personeli
             // whatever LoadFamily returns for that key. On any other status the screen keeps its
             // values.
             if (DeleteCode.Pay.DeleteFamily(this.payPersonelHeader1.CurrentPersonel.CodePersonel, this.paySalMahActive1.ReturnDate()) ==
-                DeleteStatus.DeleteIsOk)
+                DeleteStatus.DeleteSuccessfull)
                 this.LoadPyFamily();
         }
 

@@ -50,7 +50,7 @@ namespace Acc.Pay.Personeli
         {
             // The record is found by personnel code and active period date, the same pair
             // LoadPyOmumi reads. The screen is refreshed only when the delete completes.
-            if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteOmumi(payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate()) == DeleteStatus.DeleteComplete)
+            if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteOmumi(payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate()) == DeleteStatus.DeleteSuccessfull)
             {
                 LoadPyOmumi();
             }

@@ -75,7 +75,7 @@ namespace Acc.Pay.Personeli
         private void btnDelete_Click(object sender, EventArgs e)
         {
             // The screen is reloaded only after a confirmed successful delete.
-            if (CynevoCode.DeleteCode.Pay.DeletePersonel(txtCodePersonel.TextString, paySalMahActive.ReturnDate()) == DeleteStatus.DeleteSuccess)
+            if (CynevoCode.DeleteCode.Pay.DeletePersonel(txtCodePersonel.TextString, paySalMahActive.ReturnDate()) == DeleteStatus.DeleteSuccessfull)
                 LoadPersonelData();
         }
 

@@ -110,7 +110,7 @@ namespace Acc.Pay.Personeli
         /// </summary>
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteShogli(payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate()) == DeleteStatus.Operationsuccess)
+            if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteShogli(payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate()) == DeleteStatus.DeleteSuccessfull)
             {
                 LoadPyShogli();
             }

@@ -219,7 +219,7 @@ namespace Acc.Pay.Report
         private void btnDelete_Click(object sender, EventArgs e)
         {
             if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteInsertEditFormDisketBank(txtCodeDisket.TextInt)
-                == CL.General.DeleteStatus.Succsecced)
+                == CL.General.DeleteStatus.DeleteSuccessfull)
             {
                 ClearScreen();
             }

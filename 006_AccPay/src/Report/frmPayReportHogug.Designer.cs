@@ -711,7 +711,7 @@ namespace Acc.Pay.Report
             // 
             this.codeShartMarkaz3M1.AzCode = "";
             this.codeShartMarkaz3M1.AzLenCode = 20;
-            this.codeShartMarkaz3M1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShartMarkaz3M1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartMarkaz3M1.CurrentFormType = CL.General.TypeCode.Markaz3;
             this.codeShartMarkaz3M1.EditByF4Key = true;
             this.codeShartMarkaz3M1.IsSelectCodeGrohi = true;
@@ -732,7 +732,7 @@ namespace Acc.Pay.Report
             // 
             this.codeShartMarkaz2M1.AzCode = "";
             this.codeShartMarkaz2M1.AzLenCode = 20;
-            this.codeShartMarkaz2M1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShartMarkaz2M1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartMarkaz2M1.CurrentFormType = CL.General.TypeCode.Markaz2;
             this.codeShartMarkaz2M1.EditByF4Key = true;
             this.codeShartMarkaz2M1.IsSelectCodeGrohi = true;
@@ -775,7 +775,7 @@ namespace Acc.Pay.Report
             // 
             this.codeShartMarkaz1M1.AzCode = "";
             this.codeShartMarkaz1M1.AzLenCode = 20;
-            this.codeShartMarkaz1M1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShartMarkaz1M1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartMarkaz1M1.CurrentFormType = CL.General.TypeCode.Markaz1;
             this.codeShartMarkaz1M1.EditByF4Key = true;
             this.codeShartMarkaz1M1.IsSelectCodeGrohi = true;
@@ -796,7 +796,7 @@ namespace Acc.Pay.Report
             // 
             this.codeShartHesabM1.AzCode = "";
             this.codeShartHesabM1.AzLenCode = 20;
-            this.codeShartHesabM1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShartHesabM1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartHesabM1.CurrentFormType = CL.General.TypeCode.Hesab;
             this.codeShartHesabM1.EditByF4Key = true;
             this.codeShartHesabM1.IsSelectCodeGrohi = true;
@@ -861,7 +861,7 @@ namespace Acc.Pay.Report
             this.codeShartMarkaz3M2.Controls.Add(this.labelFennotro2);
             this.codeShartMarkaz3M2.Controls.Add(this.labelFennotro3);
             this.codeShartMarkaz3M2.Controls.Add(this.labelFennotro4);
-            this.codeShartMarkaz3M2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShartMarkaz3M2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartMarkaz3M2.CurrentFormType = CL.General.TypeCode.Markaz3;
             this.codeShartMarkaz3M2.EditByF4Key = true;
             this.codeShartMarkaz3M2.IsSelectCodeGrohi = true;
@@ -970,7 +970,7 @@ namespace Acc.Pay.Report
             this.codeShartMarkaz2M2.Controls.Add(this.lblAzMarkaz2);
             this.codeShartMarkaz2M2.Controls.Add(this.lblNameMarkaz2);
             this.codeShartMarkaz2M2.Controls.Add(this.lblCodeMarkaz2);
-            this.codeShartMarkaz2M2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShartMarkaz2M2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartMarkaz2M2.CurrentFormType = CL.General.TypeCode.Markaz2;
             this.codeShartMarkaz2M2.EditByF4Key = true;
             this.codeShartMarkaz2M2.IsSelectCodeGrohi = true;
@@ -1041,7 +1041,7 @@ namespace Acc.Pay.Report
             this.codeShartMarkaz1M2.Controls.Add(this.lblAzMarkaz1Second);
             this.codeShartMarkaz1M2.Controls.Add(this.lblNameMarkaz1Second);
             this.codeShartMarkaz1M2.Controls.Add(this.lblCodeMarkaz1Second);
-            this.codeShartMarkaz1M2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShartMarkaz1M2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartMarkaz1M2.CurrentFormType = CL.General.TypeCode.Markaz1;
             this.codeShartMarkaz1M2.EditByF4Key = true;
             this.codeShartMarkaz1M2.IsSelectCodeGrohi = true;
@@ -1154,7 +1154,7 @@ namespace Acc.Pay.Report
             this.codeShartHesabM2.Controls.Add(this.lblAzHesabSecond);
             this.codeShartHesabM2.Controls.Add(this.lblNameHesabSecond);
             this.codeShartHesabM2.Controls.Add(this.lblCodeHesabSecond);
-            this.codeShartHesabM2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShartHesabM2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartHesabM2.CurrentFormType = CL.General.TypeCode.Hesab;
             this.codeShartHesabM2.EditByF4Key = true;
             this.codeShartHesabM2.IsSelectCodeGrohi = true;

@@ -403,7 +403,7 @@ namespace Acc.Pay.Report
             // 
             this.codeShartMarkaz3.AzCode = "";
             this.codeShartMarkaz3.AzLenCode = 20;
-            this.codeShartMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CostControllerCode;
+            this.codeShartMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartMarkaz3.CurrentFormType = CL.General.TypeCode.CodeMarkaz3;
             this.codeShartMarkaz3.EditByF4Key = true;
             this.codeShartMarkaz3.IsSelectCodeGrohi = false;
@@ -424,7 +424,7 @@ namespace Acc.Pay.Report
             // 
             this.codeShartMarkaz2.AzCode = "";
             this.codeShartMarkaz2.AzLenCode = 20;
-            this.codeShartMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CostControllerCode;
+            this.codeShartMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartMarkaz2.CurrentFormType = CL.General.TypeCode.CodeMarkaz2;
             this.codeShartMarkaz2.EditByF4Key = true;
             this.codeShartMarkaz2.IsSelectCodeGrohi = false;
@@ -461,7 +461,7 @@ namespace Acc.Pay.Report
             // 
             this.codeShartMarkaz1.AzCode = "";
             this.codeShartMarkaz1.AzLenCode = 20;
-            this.codeShartMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CostControllerCode;
+            this.codeShartMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartMarkaz1.CurrentFormType = CL.General.TypeCode.CodeMarkaz1;
             this.codeShartMarkaz1.EditByF4Key = true;
             this.codeShartMarkaz1.IsSelectCodeGrohi = false;
@@ -482,7 +482,7 @@ namespace Acc.Pay.Report
             // 
             this.codeShartHesab.AzCode = "";
             this.codeShartHesab.AzLenCode = 20;
-            this.codeShartHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CostControllerCode;
+            this.codeShartHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartHesab.CurrentFormType = CL.General.TypeCode.CodeHesab;
             this.codeShartHesab.EditByF4Key = true;
             this.codeShartHesab.IsSelectCodeGrohi = false;

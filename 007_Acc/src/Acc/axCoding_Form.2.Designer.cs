@@ -1653,7 +1653,7 @@ namespace Acc
             // 
             resources.ApplyResources(this.txtFK_tbl_axCodingHesabBankPoshtiban, "txtFK_tbl_axCodingHesabBankPoshtiban");
             this.txtFK_tbl_axCodingHesabBankPoshtiban.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_axCodingHesabBankPoshtiban.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.ثابت_است;
+            this.txtFK_tbl_axCodingHesabBankPoshtiban.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axCodingHesabBankPoshtiban.CurrentTypeCode = CL.General.TypeCode.Others_حساب_ها_تفصیلی;
             this.txtFK_tbl_axCodingHesabBankPoshtiban.CurrentTypeCodeInControl = CL.General.TypeCode.Others_حساب_ها_تفصیلی;
             this.txtFK_tbl_axCodingHesabBankPoshtiban.EditByF4Key = true;
@@ -1669,7 +1669,7 @@ namespace Acc
             // 
             resources.ApplyResources(this.txtFK_tbl_axCodingHesabBankDargaryanPardakhtani, "txtFK_tbl_axCodingHesabBankDargaryanPardakhtani");
             this.txtFK_tbl_axCodingHesabBankDargaryanPardakhtani.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_axCodingHesabBankDargaryanPardakhtani.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.ثابت_است;
+            this.txtFK_tbl_axCodingHesabBankDargaryanPardakhtani.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axCodingHesabBankDargaryanPardakhtani.CurrentTypeCode = CL.General.TypeCode.Others_حساب_ها_تفصیلی;
             this.txtFK_tbl_axCodingHesabBankDargaryanPardakhtani.CurrentTypeCodeInControl = CL.General.TypeCode.Others_حساب_ها_تفصیلی;
             this.txtFK_tbl_axCodingHesabBankDargaryanPardakhtani.EditByF4Key = true;
@@ -1702,7 +1702,7 @@ namespace Acc
             resources.ApplyResources(this.txtFK_tbl_axMarkaz1, "txtFK_tbl_axMarkaz1");
             this.txtFK_tbl_axMarkaz1.CurentTypeCode = CL.General.TypeCode.Sales_فاکتور_فروش;
             this.txtFK_tbl_axMarkaz1.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_axMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.ثابت_است;
+            this.txtFK_tbl_axMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axMarkaz1.EditByF4Key = true;
             this.txtFK_tbl_axMarkaz1.FK_tbl_IvAnbarType = 0;
             this.txtFK_tbl_axMarkaz1.IsSelectCodeGrohi = false;
@@ -1719,7 +1719,7 @@ namespace Acc
             resources.ApplyResources(this.txtFK_tbl_axMarkaz3, "txtFK_tbl_axMarkaz3");
             this.txtFK_tbl_axMarkaz3.CurentTypeCode = CL.General.TypeCode.Test;
             this.txtFK_tbl_axMarkaz3.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_axMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.ثابت_است;
+            this.txtFK_tbl_axMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axMarkaz3.EditByF4Key = true;
             this.txtFK_tbl_axMarkaz3.FK_tbl_IvAnbarType = 0;
             this.txtFK_tbl_axMarkaz3.IsSelectCodeGrohi = false;
@@ -1736,7 +1736,7 @@ namespace Acc
             resources.ApplyResources(this.txtFK_tbl_axMarkaz2, "txtFK_tbl_axMarkaz2");
             this.txtFK_tbl_axMarkaz2.CurentTypeCode = CL.General.TypeCode.Financial_سند_حسابداری;
             this.txtFK_tbl_axMarkaz2.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_axMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.ثابت_است;
+            this.txtFK_tbl_axMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axMarkaz2.EditByF4Key = true;
             this.txtFK_tbl_axMarkaz2.FK_tbl_IvAnbarType = 0;
             this.txtFK_tbl_axMarkaz2.IsSelectCodeGrohi = false;
@@ -1753,7 +1753,7 @@ namespace Acc
             resources.ApplyResources(this.txtFK_tbl_axCoding, "txtFK_tbl_axCoding");
             this.txtFK_tbl_axCoding.CurentTypeCode = CL.General.TypeCode.Financial_اسناد;
             this.txtFK_tbl_axCoding.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_axCoding.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.ثابت_است;
+            this.txtFK_tbl_axCoding.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axCoding.EditByF4Key = true;
             this.txtFK_tbl_axCoding.FK_tbl_IvAnbarType = 0;
             this.txtFK_tbl_axCoding.IsSelectCodeGrohi = false;
@@ -2259,7 +2259,7 @@ namespace Acc
             resources.ApplyResources(this.txtFK_tbl_FaktorListTakhfifKala, "txtFK_tbl_FaktorListTakhfifKala");
             this.txtFK_tbl_FaktorListTakhfifKala.CurentTypeCode = CL.General.TypeCode.Sales_تخفیف;
             this.txtFK_tbl_FaktorListTakhfifKala.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_FaktorListTakhfifKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.ثابت_است;
+            this.txtFK_tbl_FaktorListTakhfifKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_FaktorListTakhfifKala.EditByF4Key = true;
             this.txtFK_tbl_FaktorListTakhfifKala.FK_tbl_IvAnbarType = 0;
             this.txtFK_tbl_FaktorListTakhfifKala.ForeColor = System.Drawing.Color.Red;
@@ -2277,7 +2277,7 @@ namespace Acc
             resources.ApplyResources(this.txtFK_tbl_FaktorListGimatKala, "txtFK_tbl_FaktorListGimatKala");
             this.txtFK_tbl_FaktorListGimatKala.CurentTypeCode = CL.General.TypeCode.Sales_مبلغ_فاکتور_فروش;
             this.txtFK_tbl_FaktorListGimatKala.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_FaktorListGimatKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.ثابت_است;
+            this.txtFK_tbl_FaktorListGimatKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_FaktorListGimatKala.EditByF4Key = true;
             this.txtFK_tbl_FaktorListGimatKala.FK_tbl_IvAnbarType = 0;
             this.txtFK_tbl_FaktorListGimatKala.ForeColor = System.Drawing.Color.Blue;
@@ -2417,7 +2417,7 @@ namespace Acc
             resources.ApplyResources(this.txtSectorAddress, "txtSectorAddress");
             this.txtSectorAddress.CurentTypeCode = CL.General.TypeCode.Others_محل_سکونت;
             this.txtSectorAddress.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtSectorAddress.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.ثابت_است;
+            this.txtSectorAddress.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtSectorAddress.EditByF4Key = true;
             this.txtSectorAddress.FK_tbl_IvAnbarType = 0;
             this.txtSectorAddress.IsSelectCodeGrohi = false;

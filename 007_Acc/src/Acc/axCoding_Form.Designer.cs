@@ -510,24 +510,24 @@ namespace Acc
                 {
                     switch (cynevo.code.CynevoCode.DeleteCode.CodeHesabDelete(txtCodeHesab.Text.Trim()))
                     {
-                        case CL.General.DeleteStatus.DeleteSucces:
+                        case CL.General.DeleteStatus.DeleteSuccessfull:
                             cynevo.controls.cynevoControl.ErorInSystem((int)cynevo.controls.cynevoControl.SucessOrError.SucessCompleted, "کد حساب با موفقیت حذف شد");
                             ClearScreen();
                             break;
 
-                        case CL.General.DeleteStatus.DefendedByWarranty:
+                        case CL.General.DeleteStatus.CodeHasGardesh:
 
                             cynevo.controls.cynevoControl.ErorInSystem("کد حساب گردش دارد");
                             cynevo.controls.cynevoControl.ErorInSystem("عدم موفقیت در انجام عملیات");
                             break;
 
-                        case CL.General.DeleteStatus.DefendedByParent:
+                        case CL.General.DeleteStatus.ChildeCodeHasGardesh:
 
                             cynevo.controls.cynevoControl.ErorInSystem("سرفصل جزء گردش دارد");
                             cynevo.controls.cynevoControl.ErorInSystem("عدم موفقیت در انجام عملیات");
                             break;
 
-                        case CL.General.DeleteStatus.FailedDelete:
+                        case CL.General.DeleteStatus.UnhandledError:
                             cynevo.controls.cynevoControl.ErorInSystem("عدم موفقیت در انجام عملیات");
                             break;
                     }

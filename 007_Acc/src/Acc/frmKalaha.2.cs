@@ -319,7 +319,7 @@ namespace Acc
                         //در غیر این صورت قابل دسترس می باشد
                         if (CynevoPulse.User.IsInRole(CL.Security.AppRoles.Main.EtelatPaye.Kalaha.EditNameKalaHasGardesh) == false)
                         {
-                            if (cynevo.code.CynevoCode.CheckGardeshCode.CodeKalaHasGardesh(txtCodeKala.Text) != GardeshCodeStatus.GardeshNadarad)
+                            if (cynevo.code.CynevoCode.CheckGardeshCode.CodeKalaHasGardesh(txtCodeKala.Text) != GardeshCodeStatus.NoGardeshCode)
                             {
                                 txtNameKalaNew.ReadOnly = true;
                             }

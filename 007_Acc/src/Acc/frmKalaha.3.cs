@@ -410,20 +410,20 @@ namespace Acc
                     {
                         // Only a successful delete clears the form; every refusal leaves the
                         // fields untouched. A status not handled below shows no message.
-                        case DeleteStatus.Deleted:
+                        case DeleteStatus.DeleteSuccessfull:
                             MessageBoxEx.ErorInSystem(1, "کد کالا با موفقیت حذف شد");
                             this.ClearScreen();
                             break;
-                        case DeleteStatus.HasAttachedFile:
+                        case DeleteStatus.AttachedFile:
                             MessageBoxEx.ErorInSystem("کد کالا دارای فایل های پیوست شده میباشد");
                             break;
-                        case DeleteStatus.HasCirculation:
+                        case DeleteStatus.CodeHasGardesh:
                             MessageBoxEx.ErorInSystem("کد کالا گردش دارد");
                             break;
-                        case DeleteStatus.SarfaslCodeHasChirculation:
+                        case DeleteStatus.ChildeCodeHasGardesh:
                             MessageBoxEx.ErorInSystem("سرفصل جزء گردش دارد");
                             break;
-                        case DeleteStatus.Error:
+                        case DeleteStatus.UnhandledError:
                             MessageBoxEx.ErorInSystem("اشکال در انجام عملیات");
                             break;
                     }

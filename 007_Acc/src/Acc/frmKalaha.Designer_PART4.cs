@@ -263,7 +263,7 @@ namespace Acc
             // codeHesab1
             // 
             this.codeHesab1.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeHesab1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeHesab1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeHesab1.CurrentTypeCode = CL.General.TypeCode.Kol;
             this.codeHesab1.CurrentTypeCodeInControl = CL.General.TypeCode.Kol;
             this.codeHesab1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -281,7 +281,7 @@ namespace Acc
             // codeHesab5
             // 
             this.codeHesab5.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeHesab5.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeHesab5.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeHesab5.CurrentTypeCode = CL.General.TypeCode.Kol;
             this.codeHesab5.CurrentTypeCodeInControl = CL.General.TypeCode.Kol;
             this.codeHesab5.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -299,7 +299,7 @@ namespace Acc
             // codeHesab4
             // 
             this.codeHesab4.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeHesab4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeHesab4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeHesab4.CurrentTypeCode = CL.General.TypeCode.Kol;
             this.codeHesab4.CurrentTypeCodeInControl = CL.General.TypeCode.Kol;
             this.codeHesab4.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -317,7 +317,7 @@ namespace Acc
             // codeHesab3
             // 
             this.codeHesab3.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeHesab3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeHesab3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeHesab3.CurrentTypeCode = CL.General.TypeCode.Kol;
             this.codeHesab3.CurrentTypeCodeInControl = CL.General.TypeCode.Kol;
             this.codeHesab3.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -335,7 +335,7 @@ namespace Acc
             // codeHesab2
             // 
             this.codeHesab2.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeHesab2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeHesab2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeHesab2.CurrentTypeCode = CL.General.TypeCode.Kol;
             this.codeHesab2.CurrentTypeCodeInControl = CL.General.TypeCode.Kol;
             this.codeHesab2.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -538,10 +538,10 @@ namespace Acc
                                 // Each failure status shows its own message; Exception shows none.
                                 switch (DeleteCode.CodeHesabDelete(ct.Code))
                                 {
-                                    case DeleteStatus.Ok: _ReturnFindCode = pc; InsertCodeHesabToGrid(); break;
-                                    case DeleteStatus.HaveGardesh: cynevo.controls.cynevoControl.ErorInSystem("کد حساب گردش دارد"); break;
-                                    case DeleteStatus.HaveJoze: cynevo.controls.cynevoControl.ErorInSystem("کد جزء گردش دارد"); break;
-                                    case DeleteStatus.Exception: 
+                                    case DeleteStatus.DeleteSuccessfull: _ReturnFindCode = pc; InsertCodeHesabToGrid(); break;
+                                    case DeleteStatus.CodeHasGardesh: cynevo.controls.cynevoControl.ErorInSystem("کد حساب گردش دارد"); break;
+                                    case DeleteStatus.ChildeCodeHasGardesh: cynevo.controls.cynevoControl.ErorInSystem("کد جزء گردش دارد"); break;
+                                    case DeleteStatus.UnhandledError: 
                                         break;
                                 }
                             }
@@ -557,10 +557,10 @@ namespace Acc
                                 FindCode = treDerakht.SelectedNode.Tag.ToString();
                                 switch (DeleteCode.CodeMarkaz1Delete(FindCode))
                                 {
-                                    case DeleteStatus.Ok: FindCode = sr; InsertCodeHesabToGrid(); break;
-                                    case DeleteStatus.HaveGardesh: cynevo.controls.cynevoControl.ErorInSystem("کد گردش دارد"); break;
-                                    case DeleteStatus.HaveJoze: cynevo.controls.cynevoControl.ErorInSystem("کد جزء گردش دارد"); break;
-                                    case DeleteStatus.Exception:
+                                    case DeleteStatus.DeleteSuccessfull: FindCode = sr; InsertCodeHesabToGrid(); break;
+                                    case DeleteStatus.CodeHasGardesh: cynevo.controls.cynevoControl.ErorInSystem("کد گردش دارد"); break;
+                                    case DeleteStatus.ChildeCodeHasGardesh: cynevo.controls.cynevoControl.ErorInSystem("کد جزء گردش دارد"); break;
+                                    case DeleteStatus.UnhandledError:
                                         break;
                                 }
                             }
@@ -572,10 +572,10 @@ namespace Acc
                                 FindCode = treDerakht.SelectedNode.Tag.ToString();
                                 switch (DeleteCode.CodeMarkaz2Delete(FindCode))
                                 {
-                                    case DeleteStatus.Ok: FindCode = sr; InsertCodeHesabToGrid(); break;
-                                    case DeleteStatus.HaveGardesh: cynevo.controls.cynevoControl.ErorInSystem("کد گردش دارد"); break;
-                                    case DeleteStatus.HaveJoze: cynevo.controls.cynevoControl.ErorInSystem("کد جزء گردش دارد"); break;
-                                    case DeleteStatus.Exception:
+                                    case DeleteStatus.DeleteSuccessfull: FindCode = sr; InsertCodeHesabToGrid(); break;
+                                    case DeleteStatus.CodeHasGardesh: cynevo.controls.cynevoControl.ErorInSystem("کد گردش دارد"); break;
+                                    case DeleteStatus.ChildeCodeHasGardesh: cynevo.controls.cynevoControl.ErorInSystem("کد جزء گردش دارد"); break;
+                                    case DeleteStatus.UnhandledError:
                                         break;
                                 }
                             }
@@ -587,10 +587,10 @@ namespace Acc
                                 FindCode = treDerakht.SelectedNode.Tag.ToString();
                                 switch (DeleteCode.CodeMarkaz3Delete(FindCode))
                                 {
-                                    case DeleteStatus.Ok: FindCode = sr; InsertCodeHesabToGrid(); break;
-                                    case DeleteStatus.HaveGardesh: cynevo.controls.cynevoControl.ErorInSystem("کد گردش دارد"); break;
-                                    case DeleteStatus.HaveJoze: cynevo.controls.cynevoControl.ErorInSystem("کد جزء گردش دارد"); break;
-                                    case DeleteStatus.Exception:
+                                    case DeleteStatus.DeleteSuccessfull: FindCode = sr; InsertCodeHesabToGrid(); break;
+                                    case DeleteStatus.CodeHasGardesh: cynevo.controls.cynevoControl.ErorInSystem("کد گردش دارد"); break;
+                                    case DeleteStatus.ChildeCodeHasGardesh: cynevo.controls.cynevoControl.ErorInSystem("کد جزء گردش دارد"); break;
+                                    case DeleteStatus.UnhandledError:
                                         break;
                                 }
                             }
@@ -602,10 +602,10 @@ namespace Acc
                                 FindCode = treDerakht.SelectedNode.Tag.ToString();
                                 switch (DeleteCode.CodeKalaDelete(FindCode))
                                 {
-                                    case DeleteStatus.Ok: FindCode = sr; InsertCodeHesabToGrid(); break;
-                                    case DeleteStatus.HaveGardesh: cynevo.controls.cynevoControl.ErorInSystem("کد کالا گردش دارد"); break;
-                                    case DeleteStatus.HaveJoze: cynevo.controls.cynevoControl.ErorInSystem("کد جزء گردش دارد"); break;
-                                    case DeleteStatus.Exception:
+                                    case DeleteStatus.DeleteSuccessfull: FindCode = sr; InsertCodeHesabToGrid(); break;
+                                    case DeleteStatus.CodeHasGardesh: cynevo.controls.cynevoControl.ErorInSystem("کد کالا گردش دارد"); break;
+                                    case DeleteStatus.ChildeCodeHasGardesh: cynevo.controls.cynevoControl.ErorInSystem("کد جزء گردش دارد"); break;
+                                    case DeleteStatus.UnhandledError:
                                         break;
                                 }
                             }

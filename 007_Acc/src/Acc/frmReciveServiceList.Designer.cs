@@ -1562,7 +1562,7 @@ namespace Acc
                 // 
                 this.txtGrp8.CurentTypeCode = CL.General.TypeCode.Grp8;
                 this.txtGrp8.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-                this.txtGrp8.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.NONE;
+                this.txtGrp8.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
                 this.txtGrp8.Dock = System.Windows.Forms.DockStyle.Fill;
                 this.txtGrp8.EditByF4Key = false;
                 this.txtGrp8.FK_tbl_IvAnbarType = 0;
@@ -1585,7 +1585,7 @@ namespace Acc
                 // 
                 this.txtGrp7.CurentTypeCode = CL.General.TypeCode.Grp7;
                 this.txtGrp7.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-                this.txtGrp7.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.NONE;
+                this.txtGrp7.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
                 this.txtGrp7.Dock = System.Windows.Forms.DockStyle.Fill;
                 this.txtGrp7.EditByF4Key = false;
                 this.txtGrp7.FK_tbl_IvAnbarType = 0;
@@ -1608,7 +1608,7 @@ namespace Acc
                 // 
                 this.txtGrp6.CurentTypeCode = CL.General.TypeCode.Grp6;
                 this.txtGrp6.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-                this.txtGrp6.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.NONE;
+                this.txtGrp6.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
                 this.txtGrp6.Dock = System.Windows.Forms.DockStyle.Fill;
                 this.txtGrp6.EditByF4Key = false;
                 this.txtGrp6.FK_tbl_IvAnbarType = 0;
@@ -1631,7 +1631,7 @@ namespace Acc
                 // 
                 this.txtGrp5.CurentTypeCode = CL.General.TypeCode.Grp5;
                 this.txtGrp5.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-                this.txtGrp5.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.NONE;
+                this.txtGrp5.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
                 this.txtGrp5.Dock = System.Windows.Forms.DockStyle.Fill;
                 this.txtGrp5.EditByF4Key = false;
                 this.txtGrp5.FK_tbl_IvAnbarType = 0;
@@ -1654,7 +1654,7 @@ namespace Acc
                 // 
                 this.txtGrp4.CurentTypeCode = CL.General.TypeCode.grp4;
                 this.txtGrp4.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-                this.txtGrp4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.NONE;
+                this.txtGrp4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
                 this.txtGrp4.Dock = System.Windows.Forms.DockStyle.Fill;
                 this.txtGrp4.EditByF4Key = false;
                 this.txtGrp4.FK_tbl_IvAnbarType = 0;
@@ -1677,7 +1677,7 @@ namespace Acc
                 // 
                 this.txtGrp3.CurentTypeCode = CL.General.TypeCode.grp3;
                 this.txtGrp3.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-                this.txtGrp3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.NONE;
+                this.txtGrp3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
                 this.txtGrp3.Dock = System.Windows.Forms.DockStyle.Fill;
                 this.txtGrp3.EditByF4Key = false;
                 this.txtGrp3.FK_tbl_IvAnbarType = 0;
@@ -1700,7 +1700,7 @@ namespace Acc
                 // 
                 this.txtGrp2.CurentTypeCode = CL.General.TypeCode.grp2;
                 this.txtGrp2.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-                this.txtGrp2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.NONE;
+                this.txtGrp2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
                 this.txtGrp2.Dock = System.Windows.Forms.DockStyle.Fill;
                 this.txtGrp2.EditByF4Key = false;
                 this.txtGrp2.FK_tbl_IvAnbarType = 0;
@@ -1723,7 +1723,7 @@ namespace Acc
                 // 
                 this.txtTypeReciveService.CurentTypeCode = CL.General.TypeCode.TypeReciveService;
                 this.txtTypeReciveService.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-                this.txtTypeReciveService.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.NONE;
+                this.txtTypeReciveService.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
                 this.txtTypeReciveService.Dock = System.Windows.Forms.DockStyle.Fill;
                 this.txtTypeReciveService.EditByF4Key = false;
                 this.txtTypeReciveService.FK_tbl_IvAnbarType = 0;
@@ -1745,7 +1745,7 @@ namespace Acc
                 // 
                 this.txtGrp1.CurentTypeCode = CL.General.TypeCode.grp1;
                 this.txtGrp1.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-                this.txtGrp1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.NONE;
+                this.txtGrp1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
                 this.txtGrp1.Dock = System.Windows.Forms.DockStyle.Fill;
                 this.txtGrp1.EditByF4Key = false;
                 this.txtGrp1.FK_tbl_IvAnbarType = 0;
@@ -1768,7 +1768,7 @@ namespace Acc
                 // 
                 this.txtSerial.CurentTypeCode = CL.General.TypeCode.Serial;
                 this.txtSerial.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-                this.txtSerial.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.NONE;
+                this.txtSerial.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
                 this.txtSerial.Dock = System.Windows.Forms.DockStyle.Fill;
                 this.txtSerial.EditByF4Key = false;
                 this.txtSerial.FK_tbl_IvAnbarType = 0;

@@ -221,7 +221,7 @@ namespace Acc
             this.codehaArz.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.codehaArz.CurentTypeCode = CL.General.TypeCode.Anbar;
             this.codehaArz.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaArz.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Other;
+            this.codehaArz.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaArz.EditByF4Key = true;
             this.codehaArz.FK_tbl_IvAnbarType = 0;
             this.codehaArz.IsSelectCodeGrohi = false;
@@ -242,7 +242,7 @@ namespace Acc
             this.code.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.code.CurentTypeCode = CL.General.TypeCode.Kala;
             this.code.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.code.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Other;
+            this.code.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.code.EditByF4Key = true;
             this.code.FK_tbl_IvAnbarType = 0;
             this.code.IsSelectCodeGrohi = false;

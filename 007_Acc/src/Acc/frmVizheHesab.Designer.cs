@@ -77,7 +77,7 @@ namespace Acc
             // txtDarGaryanSayer
             // 
             this.txtDarGaryanSayer.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtDarGaryanSayer.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtDarGaryanSayer.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtDarGaryanSayer.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtDarGaryanSayer.EditByF4Key = true;
             this.txtDarGaryanSayer.IsSelectCodeGrohi = false;
@@ -94,7 +94,7 @@ namespace Acc
             // txtDarGaryan
             // 
             this.txtDarGaryan.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtDarGaryan.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtDarGaryan.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtDarGaryan.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtDarGaryan.EditByF4Key = true;
             this.txtDarGaryan.IsSelectCodeGrohi = false;
@@ -111,7 +111,7 @@ namespace Acc
             // txtAsnadPardakhtSayer
             // 
             this.txtAsnadPardakhtSayer.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtAsnadPardakhtSayer.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtAsnadPardakhtSayer.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtAsnadPardakhtSayer.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtAsnadPardakhtSayer.EditByF4Key = true;
             this.txtAsnadPardakhtSayer.IsSelectCodeGrohi = false;
@@ -128,7 +128,7 @@ namespace Acc
             // txtAsnadPardakht
             // 
             this.txtAsnadPardakht.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtAsnadPardakht.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtAsnadPardakht.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtAsnadPardakht.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtAsnadPardakht.EditByF4Key = true;
             this.txtAsnadPardakht.IsSelectCodeGrohi = false;
@@ -145,7 +145,7 @@ namespace Acc
             // txtAsnadDaryaftSayer
             // 
             this.txtAsnadDaryaftSayer.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtAsnadDaryaftSayer.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtAsnadDaryaftSayer.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtAsnadDaryaftSayer.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtAsnadDaryaftSayer.EditByF4Key = true;
             this.txtAsnadDaryaftSayer.IsSelectCodeGrohi = false;
@@ -162,7 +162,7 @@ namespace Acc
             // txtAsnadDaryaft
             // 
             this.txtAsnadDaryaft.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtAsnadDaryaft.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtAsnadDaryaft.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtAsnadDaryaft.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtAsnadDaryaft.EditByF4Key = true;
             this.txtAsnadDaryaft.IsSelectCodeGrohi = false;
@@ -192,7 +192,7 @@ namespace Acc
             // txtCodeKalaBOM
             // 
             this.txtCodeKalaBOM.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeKalaBOM.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeKalaBOM.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeKalaBOM.CurrentTypeCode = CL.General.TypeCode.Kala;
             this.txtCodeKalaBOM.EditByF4Key = true;
             this.txtCodeKalaBOM.IsSelectCodeGrohi = false;
@@ -209,7 +209,7 @@ namespace Acc
             // txtHesabFrosh
             // 
             this.txtHesabFrosh.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtHesabFrosh.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtHesabFrosh.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabFrosh.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtHesabFrosh.EditByF4Key = true;
             this.txtHesabFrosh.IsSelectCodeGrohi = false;
@@ -226,7 +226,7 @@ namespace Acc
             // txtHesabKharid
             // 
             this.txtHesabKharid.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtHesabKharid.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtHesabKharid.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabKharid.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtHesabKharid.EditByF4Key = true;
             this.txtHesabKharid.IsSelectCodeGrohi = false;
@@ -256,7 +256,7 @@ namespace Acc
             // txtHesabMogodiKala
             // 
             this.txtHesabMogodiKala.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtHesabMogodiKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtHesabMogodiKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabMogodiKala.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtHesabMogodiKala.EditByF4Key = true;
             this.txtHesabMogodiKala.IsSelectCodeGrohi = false;
@@ -273,7 +273,7 @@ namespace Acc
             // txtHesabEkhtetamie
             // 
             this.txtHesabEkhtetamie.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtHesabEkhtetamie.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtHesabEkhtetamie.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabEkhtetamie.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtHesabEkhtetamie.EditByF4Key = true;
             this.txtHesabEkhtetamie.IsSelectCodeGrohi = false;
@@ -290,7 +290,7 @@ namespace Acc
             // txtHesabSod
             // 
             this.txtHesabSod.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtHesabSod.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtHesabSod.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabSod.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtHesabSod.EditByF4Key = true;
             this.txtHesabSod.IsSelectCodeGrohi = false;
@@ -381,7 +381,7 @@ namespace Acc
             // txtHesabTankhah
             // 
             this.txtHesabTankhah.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtHesabTankhah.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtHesabTankhah.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabTankhah.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtHesabTankhah.EditByF4Key = true;
             this.txtHesabTankhah.IsSelectCodeGrohi = false;
@@ -398,7 +398,7 @@ namespace Acc
             // txtHesabSandogh
             // 
             this.txtHesabSandogh.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtHesabSandogh.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtHesabSandogh.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabSandogh.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtHesabSandogh.EditByF4Key = true;
             this.txtHesabSandogh.IsSelectCodeGrohi = false;
@@ -415,7 +415,7 @@ namespace Acc
             // txtHesabBestankaran
             // 
             this.txtHesabBestankaran.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtHesabBestankaran.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtHesabBestankaran.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabBestankaran.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtHesabBestankaran.EditByF4Key = true;
             this.txtHesabBestankaran.IsSelectCodeGrohi = false;
@@ -432,7 +432,7 @@ namespace Acc
             // txtHesabBedehkaran
             // 
             this.txtHesabBedehkaran.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtHesabBedehkaran.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtHesabBedehkaran.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabBedehkaran.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtHesabBedehkaran.EditByF4Key = true;
             this.txtHesabBedehkaran.IsSelectCodeGrohi = false;

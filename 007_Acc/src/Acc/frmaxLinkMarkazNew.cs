@@ -837,7 +837,7 @@ public class frmaxLinkMarkazNew : GeneralFRM.AminControl.FormAmin
             // 
             this.txtCodeLink.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeLink.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtCodeLink.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Skhfc;
+            this.txtCodeLink.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeLink.CurrentTypeCode = CL.General.TypeCode.AnjamWithoutCheck_Hesabha_Sarfasl_Moien;
             this.txtCodeLink.EditByF4Key = true;
             this.txtCodeLink.IsSelectCodeGrohi = false;

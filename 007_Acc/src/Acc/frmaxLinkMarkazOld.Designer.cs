@@ -88,7 +88,7 @@ namespace Acc
             // 
             this.txtCodeLink.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeLink.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtCodeLink.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeLink.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeLink.CurrentTypeCode = CL.General.TypeCode.Tafsili;
             this.txtCodeLink.EditByF4Key = true;
             this.txtCodeLink.IsSelectCodeGrohi = false;

@@ -348,7 +348,7 @@ namespace Acc
             this.lblFK_tbl_axCodingHesabBankPoshtiban.TextAlign = ContentAlignment.MiddleLeft;
             this.txtFK_tbl_axMarkazHesabBankPoshtiban.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtFK_tbl_axMarkazHesabBankPoshtiban.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_axMarkazHesabBankPoshtiban.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.Non;
+            this.txtFK_tbl_axMarkazHesabBankPoshtiban.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axMarkazHesabBankPoshtiban.CurrentTypeCode = TypeCode.FK_tbl_axCoding;
             this.txtFK_tbl_axMarkazHesabBankPoshtiban.CurrentTypeCodeInControl = TypeCode.FK_tbl_axCoding;
             this.txtFK_tbl_axMarkazHesabBankPoshtiban.EditByF4Key = true;
@@ -390,7 +390,7 @@ namespace Acc
             this.tableLayoutPanel1.TabIndex = 15;
             this.txtFK_tbl_axMarkaz1.CurentTypeCode = TypeCode.FK_tbl_axMarkaz;
             this.txtFK_tbl_axMarkaz1.CurrentCodeAnbarNameMode = CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_axMarkaz1.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.Non;
+            this.txtFK_tbl_axMarkaz1.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axMarkaz1.Dock = DockStyle.Fill;
             this.txtFK_tbl_axMarkaz1.EditByF4Key = true;
             this.txtFK_tbl_axMarkaz1.FK_tbl_IvAnbarType = 0;
@@ -407,7 +407,7 @@ namespace Acc
             this.txtFK_tbl_axMarkaz1.TabIndex = 1;
             this.txtFK_tbl_axMarkaz3.CurentTypeCode = TypeCode.FK_tbl_axProject;
             this.txtFK_tbl_axMarkaz3.CurrentCodeAnbarNameMode = CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_axMarkaz3.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.Non;
+            this.txtFK_tbl_axMarkaz3.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axMarkaz3.Dock = DockStyle.Fill;
             this.txtFK_tbl_axMarkaz3.EditByF4Key = true;
             this.txtFK_tbl_axMarkaz3.FK_tbl_IvAnbarType = 0;
@@ -424,7 +424,7 @@ namespace Acc
             this.txtFK_tbl_axMarkaz3.TabIndex = 3;
             this.txtFK_tbl_axMarkaz2.CurentTypeCode = TypeCode.FK_tbl_axMarkazDetail;
             this.txtFK_tbl_axMarkaz2.CurrentCodeAnbarNameMode = CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_axMarkaz2.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.Non;
+            this.txtFK_tbl_axMarkaz2.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axMarkaz2.Dock = DockStyle.Fill;
             this.txtFK_tbl_axMarkaz2.EditByF4Key = true;
             this.txtFK_tbl_axMarkaz2.FK_tbl_IvAnbarType = 0;
@@ -441,7 +441,7 @@ namespace Acc
             this.txtFK_tbl_axMarkaz2.TabIndex = 2;
             this.txtFK_tbl_axCoding.CurentTypeCode = TypeCode.FK_tbl_axCoding;
             this.txtFK_tbl_axCoding.CurrentCodeAnbarNameMode = CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_axCoding.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.Non;
+            this.txtFK_tbl_axCoding.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axCoding.Dock = DockStyle.Fill;
             this.txtFK_tbl_axCoding.EditByF4Key = true;
             this.txtFK_tbl_axCoding.FK_tbl_IvAnbarType = 0;

@@ -121,7 +121,7 @@ namespace Acc
         }
 
         /// <summary>
-        /// This needs the button's role and a non-empty code. Only DeleteStatus.Confirm clears the
+        /// This needs the button's role and a non-empty code. Only DeleteStatus.DeleteSuccessfull clears the
         /// screen. Trans and ChildTrans report that the code, or a code under it, is in use by
         /// transactions, and the screen is kept.
         /// </summary>
@@ -136,17 +136,17 @@ namespace Acc
                         case MarkazType.Markaz1:
                             switch (CynevoCode.DeleteCode.CodeMarkaz1Delete(txtCodeMarkaz.Text))
                             {
-                                case DeleteStatus.Confirm:
+                                case DeleteStatus.DeleteSuccessfull:
                                     ClearScreen();
                                     cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                                     break;
-                                case DeleteStatus.Trans:
+                                case DeleteStatus.CodeHasGardesh:
                                     cynevoControl.ErorInSystem("کد گردش دارد");
                                     break;
-                                case DeleteStatus.ChildTrans:
+                                case DeleteStatus.ChildeCodeHasGardesh:
                                     cynevoControl.ErorInSystem("کد جزء گردش دارد");
                                     break;
-                                case DeleteStatus.Error:
+                                case DeleteStatus.UnhandledError:
                                     // Error shows the general system message. Any status not
                                     // listed shows nothing.
                                     cynevoControl.ErorInSystem();
@@ -158,17 +158,17 @@ namespace Acc
                         case MarkazType.Markaz2:
                             switch (CynevoCode.DeleteCode.CodeMarkaz2Delete(txtCodeMarkaz.Text))
                             {
-                                case DeleteStatus.Confirm:
+                                case DeleteStatus.DeleteSuccessfull:
                                     ClearScreen();
                                     cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                                     break;
-                                case DeleteStatus.Trans:
+                                case DeleteStatus.CodeHasGardesh:
                                     cynevoControl.ErorInSystem("کد گردش دارد");
                                     break;
-                                case DeleteStatus.ChildTrans:
+                                case DeleteStatus.ChildeCodeHasGardesh:
                                     cynevoControl.ErorInSystem("کد جزء گردش دارد");
                                     break;
-                                case DeleteStatus.Error:
+                                case DeleteStatus.UnhandledError:
                                     cynevoControl.ErorInSystem();
                                     break;
                                 default:
@@ -178,17 +178,17 @@ namespace Acc
                         case MarkazType.Markaz3:
                             switch (CynevoCode.DeleteCode.CodeMarkaz3Delete(txtCodeMarkaz.Text))
                             {
-                                case DeleteStatus.Confirm:
+                                case DeleteStatus.DeleteSuccessfull:
                                     ClearScreen();
                                     cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                                     break;
-                                case DeleteStatus.Trans:
+                                case DeleteStatus.CodeHasGardesh:
                                     cynevoControl.ErorInSystem("کد گردش دارد");
                                     break;
-                                case DeleteStatus.ChildTrans:
+                                case DeleteStatus.ChildeCodeHasGardesh:
                                     cynevoControl.ErorInSystem("کد جزء گردش دارد");
                                     break;
-                                case DeleteStatus.Error:
+                                case DeleteStatus.UnhandledError:
                                     cynevoControl.ErorInSystem();
                                     break;
                                 default:

@@ -118,7 +118,7 @@ namespace Contorols
         /// Changing it later does not re-route a Groh1 to Groh4 type that was already applied.
         /// </summary>
         public General.CodesTypeGrohSystemUsed CurrentCodesTypeGrohSystemUsed { get; set; } =
-            General.CodesTypeGrohSystemUsed.BuyAndSell;
+            General.CodesTypeGrohSystemUsed.KharidForush;
         /// <summary>
         /// This initial Kala value does not go through the setter. txtCode.HistoryType,
         /// CurrentTypeCodeInControl's label and lblCode keep their own defaults until
@@ -186,7 +186,7 @@ namespace Contorols
                 case General.TypeCode.Groh1:
                     // The BuyAndSell and Cash checks are separate. A flag for one system never
                     // redirects the other, and with neither flag set the group keeps its own type.
-                    if (CurrentCodesTypeGrohSystemUsed == General.CodesTypeGrohSystemUsed.BuyAndSell && cynevo.Setup.Entities.
+                    if (CurrentCodesTypeGrohSystemUsed == General.CodesTypeGrohSystemUsed.KharidForush && cynevo.Setup.Entities.
                                 ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush)
                     {
                         txtCode.HistoryType = General.HistoyType.Hesab;
@@ -204,7 +204,7 @@ namespace Contorols
                     }
                     break;
                 case General.TypeCode.Groh2:
-                    if (CurrentCodesTypeGrohSystemUsed == General.CodesTypeGrohSystemUsed.BuyAndSell && cynevo.Setup.Entities.
+                    if (CurrentCodesTypeGrohSystemUsed == General.CodesTypeGrohSystemUsed.KharidForush && cynevo.Setup.Entities.
                                 ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush)
                     {
                         txtCode.HistoryType = General.HistoyType.Markaz1;
@@ -222,7 +222,7 @@ namespace Contorols
                     }
                     break;
                 case General.TypeCode.Groh3:
-                    if (CurrentCodesTypeGrohSystemUsed == General.CodesTypeGrohSystemUsed.BuyAndSell && cynevo.Setup.Entities.
+                    if (CurrentCodesTypeGrohSystemUsed == General.CodesTypeGrohSystemUsed.KharidForush && cynevo.Setup.Entities.
                                 ManageApp.Naming.UseGroh3ForCodeMarkaz2OnKharidForush)
                     {
                         txtCode.HistoryType = General.HistoyType.Markaz2;
@@ -241,7 +241,7 @@ namespace Contorols
                     break;
                 case General.TypeCode.Groh4:
 
-                    if (CurrentCodesTypeGrohSystemUsed == General.CodesTypeGrohSystemUsed.BuyAndSell && cynevo.Setup.Entities.
+                    if (CurrentCodesTypeGrohSystemUsed == General.CodesTypeGrohSystemUsed.KharidForush && cynevo.Setup.Entities.
                                 ManageApp.Naming.UseGroh4ForCodeMarkaz3OnKharidForush)
                     {
                         txtCode.HistoryType = General.HistoyType.Markaz3;

@@ -29,9 +29,9 @@ namespace cynevo.code
                 if (Mablag > 0)
                 {
                     cynevoControl.ErorInSystem("مبلغ " + NumbersTools.InsertComma(Mablag) + " از فاکتور ها با ردیف انتخابی تسویه شده است" + System.Environment.NewLine + "امکان حذف وجود ندارد");
-                    return GardeshCodeStatus.HasGardesh;
+                    return GardeshCodeStatus.CodeHasGardesh;
                 }
-                return GardeshCodeStatus.HasNotGardesh;
+                return GardeshCodeStatus.NoGardeshCode;
             }
             public static GardeshCodeStatus CashListBalancedFaktorByArticleThisCashList(int ID)
             {
@@ -40,14 +40,14 @@ namespace cynevo.code
                 if (Mablag > 0)
                 {
                     cynevoControl.ErorInSystem("مبلغ " + NumbersTools.InsertComma(Mablag) + " از فاکتور ها با ردیفهای برگه انتخابی تسویه شده است" + System.Environment.NewLine + "امکان حذف وجود ندارد");
-                    return GardeshCodeStatus.HasGardesh;
+                    return GardeshCodeStatus.CodeHasGardesh;
                 }
-                return GardeshCodeStatus.HasNotGardesh;
+                return GardeshCodeStatus.NoGardeshCode;
             }
             //axCashArticleType
             public static GardeshCodeStatus CodeAnabrTypeGardesh(axCashArticle axArt)
             {
-                return GardeshCodeStatus.dontCheckGardeshStatus;
+                return GardeshCodeStatus.NoGardeshCode;
             }
             //IvAnbarBOMList
             public static GardeshCodeStatus AnabrBOMGardesh(IvAnbarBOMList AnbarBOM)
@@ -63,31 +63,31 @@ namespace cynevo.code
                     // even when the lookup succeeds.
                     if (AnbarBOM.IsErsalBom == true)
                     {
-                        return GardeshCodeStatus.HasGardesh;
+                        return GardeshCodeStatus.CodeHasGardesh;
                     }
-                    return GardeshCodeStatus.HasNotGardesh;
+                    return GardeshCodeStatus.NoGardeshCode;
                 }
-                return GardeshCodeStatus.dontCheckGardeshStatus;
+                return GardeshCodeStatus.NoGardeshCode;
             }
             //CodeListGimatKalaDelete
             public static GardeshCodeStatus CodeListGimatKalaDelete(int _Code)
             {
-                return GardeshCodeStatus.HasNotGardesh;
+                return GardeshCodeStatus.NoGardeshCode;
             }
             //CodeAnabrGardesh
             public static GardeshCodeStatus CodeAnabrGardesh(int CodeAnbar)
             {
-                return GardeshCodeStatus.HasNotGardesh;
+                return GardeshCodeStatus.NoGardeshCode;
             }
             //CodeBudgetTypeGardesh
             public static GardeshCodeStatus CodeBudgetTypeGardesh(int _Code)
             {
-                return GardeshCodeStatus.HasNotGardesh;
+                return GardeshCodeStatus.NoGardeshCode;
             }
             //CodeBranchGardesh
             public static GardeshCodeStatus CodeBranchGardesh(int _Code)
             {
-                return GardeshCodeStatus.HasNotGardesh;
+                return GardeshCodeStatus.NoGardeshCode;
             }
             //PotentialCuetomerCodeGardesh
             public static GardeshCodeStatus PotentialCuetomerCodeGardesh(OfficialPotentialCustomer Code)
@@ -102,15 +102,15 @@ namespace cynevo.code
                 if (axBLL.CountKol > 0)
                 {
                     cynevoControl.ErorInSystem("کد انتخاب شده گردش دارد" + System.Environment.NewLine + (axBLL.CountAppointment > 0 ? "قرار ها :" + axBLL.CountAppointment.ToString() + System.Environment.NewLine : "") + (axBLL.CountCalls > 0 ? "تماس ها :" + axBLL.CountCalls.ToString() + System.Environment.NewLine : "") + (axBLL.CountEvent > 0 ? "فعالیت ها :" + axBLL.CountEvent.ToString() + System.Environment.NewLine : "") + (axBLL.CountLetter > 0 ? "نامه ها :" + axBLL.CountLetter.ToString() + System.Environment.NewLine : "") + (axBLL.CountNote > 0 ? "یادداشت ها :" + axBLL.CountNote.ToString() + System.Environment.NewLine : "") + (axBLL.CountLinked > 0 ? "پیوست شده :" + axBLL.CountLinked.ToString() : ""));
-                    return GardeshCodeStatus.HasGardesh;
+                    return GardeshCodeStatus.CodeHasGardesh;
                 }
 
-                return GardeshCodeStatus.HasNotGardesh;
+                return GardeshCodeStatus.NoGardeshCode;
             }
             //axCodeHasGardesh
             public static GardeshCodeStatus CodeHesabHasGardesh(string strCode)
             {
-                GardeshCodeStatus _GardeshCodeStatus = GardeshCodeStatus.dontCheckGardeshStatus;
+                GardeshCodeStatus _GardeshCodeStatus = GardeshCodeStatus.NoGardeshCode;
                 axCodeHasGardesh axCodeHasGardesh1 = new axCodeHasGardesh();
                 axCodeHasGardesh1.Code = strCode;
                 axCodingComponent axCodingComponent1 = new axCodingComponent();
@@ -121,20 +121,20 @@ namespace cynevo.code
                     // of its own.
                     if (axCodeHasGardesh1.ChildCodeHesabIsGardesh > 0)
                     {
-                        _GardeshCodeStatus = GardeshCodeStatus.ChildCodeAlreadyHasGardesh;
+                        _GardeshCodeStatus = GardeshCodeStatus.ChildeCodeHasGardesh;
                     }
                     else if (axCodeHasGardesh1.CodeHesabIsGardesh > 0)
                     {
-                        _GardeshCodeStatus = GardeshCodeStatus.HasGardesh;
+                        _GardeshCodeStatus = GardeshCodeStatus.CodeHasGardesh;
                     }
                     else
                     {
-                        _GardeshCodeStatus = GardeshCodeStatus.HasNotGardesh;
+                        _GardeshCodeStatus = GardeshCodeStatus.NoGardeshCode;
                     }
                 }
                 else
                 {
-                    _GardeshCodeStatus = GardeshCodeStatus.dontCheckGardeshStatus;
+                    _GardeshCodeStatus = GardeshCodeStatus.NoGardeshCode;
                 }
                 return _GardeshCodeStatus;
             }
@@ -144,40 +144,40 @@ namespace cynevo.code
                 axKalahaComponent axKalahaComponent1 = new axKalahaComponent();
                 axCodeHasGardesh axCodeHasGardesh1 = new axCodeHasGardesh();
                 axCodeHasGardesh1.Code = strCode;
-                GardeshCodeStatus GardeshCodeStatus1 = GardeshCodeStatus.dontCheckGardeshStatus;
+                GardeshCodeStatus GardeshCodeStatus1 = GardeshCodeStatus.NoGardeshCode;
                 if (axKalahaComponent1.CodeKalaHasGardesh(axCodeHasGardesh1) ==axKalahaComponentStatus.UndefinedError)
                 {
                     if (axCodeHasGardesh1.ChildCodeHesabIsGardesh > 0)
                     {
-                        GardeshCodeStatus1 = GardeshCodeStatus.ChildCodeAlreadyHasGardesh;
+                        GardeshCodeStatus1 = GardeshCodeStatus.ChildeCodeHasGardesh;
                     }
                     else if (axCodeHasGardesh1.CodeHesabIsGardesh > 0)
                     {
-                        GardeshCodeStatus1 = GardeshCodeStatus.HasGardesh;
+                        GardeshCodeStatus1 = GardeshCodeStatus.CodeHasGardesh;
                     }
                     else
                     {
                         // آیا در گالری استفاده شده
                         if (axAttachFileToDataBaseComponent.IsAttachedByFile(new axKalaha() { Code_Kala = strCode }) > 0)
                         {
-                            GardeshCodeStatus1 = GardeshCodeStatus.IsInGallery;
+                            GardeshCodeStatus1 = GardeshCodeStatus.AttachedFile;
                         }
                         else
                         {
-                            GardeshCodeStatus1 = GardeshCodeStatus.HasNotGardesh;
+                            GardeshCodeStatus1 = GardeshCodeStatus.NoGardeshCode;
                         }
                     }
                 }
                 else
                 {
-                    GardeshCodeStatus1 = GardeshCodeStatus.dontCheckGardeshStatus;
+                    GardeshCodeStatus1 = GardeshCodeStatus.NoGardeshCode;
                 }
                 return GardeshCodeStatus1;
             }
 
             internal static GardeshCodeStatus CodeMarkaz1HasGardesh(string strCode)
             {
-                GardeshCodeStatus _GardeshCodeStatus = GardeshCodeStatus.dontCheckGardeshStatus;
+                GardeshCodeStatus _GardeshCodeStatus = GardeshCodeStatus.NoGardeshCode;
                 axCodeHasGardesh axCodeHasGardesh1 = new axCodeHasGardesh();
                 axCodeHasGardesh1.Code = strCode;
                 axMarkaz1Component axMarkaz1Component1 = new axMarkaz1Component();
@@ -185,27 +185,27 @@ namespace cynevo.code
                 {
                     if (axCodeHasGardesh1.ChildCodeHesabIsGardesh > 0)
                     {
-                        _GardeshCodeStatus = GardeshCodeStatus.ChildCodeAlreadyHasGardesh;
+                        _GardeshCodeStatus = GardeshCodeStatus.ChildeCodeHasGardesh;
                     }
                     else if (axCodeHasGardesh1.CodeHesabIsGardesh > 0)
                     {
-                        _GardeshCodeStatus = GardeshCodeStatus.HasGardesh;
+                        _GardeshCodeStatus = GardeshCodeStatus.CodeHasGardesh;
                     }
                     else
                     {
-                        _GardeshCodeStatus = GardeshCodeStatus.HasNotGardesh;
+                        _GardeshCodeStatus = GardeshCodeStatus.NoGardeshCode;
                     }
                 }
                 else
                 {
-                    _GardeshCodeStatus = GardeshCodeStatus.dontCheckGardeshStatus;
+                    _GardeshCodeStatus = GardeshCodeStatus.NoGardeshCode;
                 }
                 return _GardeshCodeStatus;
             }
 
             internal static GardeshCodeStatus CodeMarkaz2HasGardesh(string strCode)
             {
-                GardeshCodeStatus _GardeshCodeStatus = GardeshCodeStatus.dontCheckGardeshStatus;
+                GardeshCodeStatus _GardeshCodeStatus = GardeshCodeStatus.NoGardeshCode;
                 axCodeHasGardesh axCodeHasGardesh1 = new axCodeHasGardesh();
                 axCodeHasGardesh1.Code = strCode;
                 axMarkaz2Component axMarkaz2Component1 = new axMarkaz2Component();
@@ -213,27 +213,27 @@ namespace cynevo.code
                 {
                     if (axCodeHasGardesh1.ChildCodeHesabIsGardesh > 0)
                     {
-                        _GardeshCodeStatus = GardeshCodeStatus.ChildCodeAlreadyHasGardesh;
+                        _GardeshCodeStatus = GardeshCodeStatus.ChildeCodeHasGardesh;
                     }
                     else if (axCodeHasGardesh1.CodeHesabIsGardesh > 0)
                     {
-                        _GardeshCodeStatus = GardeshCodeStatus.HasGardesh;
+                        _GardeshCodeStatus = GardeshCodeStatus.CodeHasGardesh;
                     }
                     else
                     {
-                        _GardeshCodeStatus = GardeshCodeStatus.HasNotGardesh;
+                        _GardeshCodeStatus = GardeshCodeStatus.NoGardeshCode;
                     }
                 }
                 else
                 {
-                    _GardeshCodeStatus = GardeshCodeStatus.dontCheckGardeshStatus;
+                    _GardeshCodeStatus = GardeshCodeStatus.NoGardeshCode;
                 }
                 return _GardeshCodeStatus;
             }
 
             internal static GardeshCodeStatus CodeMarkaz3HasGardesh(string strCode)
             {
-                GardeshCodeStatus _GardeshCodeStatus = GardeshCodeStatus.dontCheckGardeshStatus;
+                GardeshCodeStatus _GardeshCodeStatus = GardeshCodeStatus.NoGardeshCode;
                 axCodeHasGardesh axCodeHasGardesh1 = new axCodeHasGardesh();
                 axCodeHasGardesh1.Code = strCode;
                 axMarkaz3Component axMarkaz3Component1 = new axMarkaz3Component();
@@ -241,32 +241,32 @@ namespace cynevo.code
                 {
                     if (axCodeHasGardesh1.ChildCodeHesabIsGardesh > 0)
                     {
-                        _GardeshCodeStatus = GardeshCodeStatus.ChildCodeAlreadyHasGardesh;
+                        _GardeshCodeStatus = GardeshCodeStatus.ChildeCodeHasGardesh;
                     }
                     else if (axCodeHasGardesh1.CodeHesabIsGardesh > 0)
                     {
-                        _GardeshCodeStatus = GardeshCodeStatus.HasGardesh;
+                        _GardeshCodeStatus = GardeshCodeStatus.CodeHasGardesh;
                     }
                     else
                     {
-                        _GardeshCodeStatus = GardeshCodeStatus.HasNotGardesh;
+                        _GardeshCodeStatus = GardeshCodeStatus.NoGardeshCode;
                     }
                 }
                 else
                 {
-                    _GardeshCodeStatus = GardeshCodeStatus.dontCheckGardeshStatus;
+                    _GardeshCodeStatus = GardeshCodeStatus.NoGardeshCode;
                 }
                 return _GardeshCodeStatus;
             }
 
             internal static GardeshCodeStatus FaktorListGimatKalaHeadGardesh(frFaktorListGimatKalaHead frFak)
             {
-                return GardeshCodeStatus.HasNotGardesh;
+                return GardeshCodeStatus.NoGardeshCode;
             }
 
             internal static GardeshCodeStatus FaktorListTakhfifKalaHeadGardesh(frFaktorListTakhfifKalaHead frFak)
             {
-                return GardeshCodeStatus.HasNotGardesh;
+                return GardeshCodeStatus.NoGardeshCode;
             }
 
             internal static GardeshCodeStatus CodeListGimatKalaGardesh(int _Code)
@@ -279,9 +279,9 @@ namespace cynevo.code
                 // discount-list check below uses the same rule.
                 if (FLGKH.SN_tbl_frFaktorListGimatKalaHead > 0)
                 {
-                    return GardeshCodeStatus.HasGardesh;
+                    return GardeshCodeStatus.CodeHasGardesh;
                 }
-                return GardeshCodeStatus.HasNotGardesh;
+                return GardeshCodeStatus.NoGardeshCode;
             }
 
             internal static GardeshCodeStatus CodeListTakhfifKalaGardesh(int _Code)
@@ -292,19 +292,19 @@ namespace cynevo.code
                 component1.LoadHasGardeshListTakhfifKalaHead(FLTKH);
                 if (FLTKH.SN_tbl_frFaktorListTakhfifKalaHead > 0)
                 {
-                    return GardeshCodeStatus.HasGardesh;
+                    return GardeshCodeStatus.CodeHasGardesh;
                 }
-                return GardeshCodeStatus.HasNotGardesh;
+                return GardeshCodeStatus.NoGardeshCode;
             }
 
             internal static GardeshCodeStatus OfficialSmsTextPredefinedForSendDelete(OfficialSMSTextPredefined _SMSTextPredefined)
             {
-                return GardeshCodeStatus.HasNotGardesh;
+                return GardeshCodeStatus.NoGardeshCode;
             }
 
             internal static GardeshCodeStatus CodeCashDaryaftBargashtyTypeGardesh(int p)
             {
-                return GardeshCodeStatus.HasNotGardesh;
+                return GardeshCodeStatus.NoGardeshCode;
             }
         }
     }

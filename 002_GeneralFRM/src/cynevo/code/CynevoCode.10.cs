@@ -28,7 +28,7 @@ namespace cynevo.code
                     // leaves the row exactly as it was passed in.
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeMarkaz1.CodeMarakez, ReturnFilter.TaCodeMarkaz1.CodeMarakez))
                     {
-                        case CL.General.StateShartAzTaCode._1_AzShart_TaEqualToZero:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             {
                                 // This state clears only the two names and the sentence.
                                 // AzCodeMarkaz1 and TaCodeMarkaz1 are not written, so the row
@@ -39,7 +39,7 @@ namespace cynevo.code
                                 row.Markaz1Shart = "";
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._2_AzGreatertToZero_TaEqualToZero:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             {
                                 // The code is copied to the row before the sentence is built
                                 // because the sentence reads row.AzCodeMarkaz1 and
@@ -53,7 +53,7 @@ namespace cynevo.code
                                 row.Markaz1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " از : " + row.AzCodeMarkaz1 + " " + row.AzNameMarkaz1;
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._3_AzEqualToZero_TaLessToZero:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             {
                                 // Only the end side is filled. AzCodeMarkaz1 and AzNameMarkaz1 are
                                 // not written in this state.
@@ -64,7 +64,7 @@ namespace cynevo.code
                                 row.Markaz1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " تا : " + row.TaCodeMarkaz1 + " " + row.TaNameMarkaz1;
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._4_AzGreatjerToZero_TaGrateToZero:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             {
                                 // When the start equals the end, the filter selects a single
                                 // centre, so it is described like a start-only filter: one code,
@@ -107,28 +107,28 @@ namespace cynevo.code
                 {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeMarkaz1.CodeMarakez, ReturnFilter.TaCodeMarkaz1.CodeMarakez))
                     {
-                        case CL.General.StateShartAzTaCode._1_AzShart_TaEqualToZero:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             {
                                 row.AzNameMarkaz1 = "";
                                 row.TaNameMarkaz1 = "";
                                 row.Markaz1Shart = "";
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._2_AzGreatertToZero_TaEqualToZero:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             {
                                 row.AzCodeMarkaz1 = ReturnFilter.AzCodeMarkaz1.CodeMarakez;
                                 row.AzNameMarkaz1 = ReturnMarkaz1(ReturnFilter.AzCodeMarkaz1.CodeMarakez).NameMarakez_Fa;
                                 row.Markaz1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " از : " + row.AzCodeMarkaz1 + " " + row.AzNameMarkaz1;
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._3_AzEqualToZero_TaLessToZero:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             {
                                 row.TaCodeMarkaz1 = ReturnFilter.TaCodeMarkaz1.CodeMarakez;
                                 row.TaNameMarkaz1 = ReturnMarkaz1(ReturnFilter.TaCodeMarkaz1.CodeMarakez).NameMarakez_Fa;
                                 row.Markaz1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " تا : " + row.TaCodeMarkaz1 + " " + row.TaNameMarkaz1;
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._4_AzGreatjerToZero_TaGrateToZero:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             {
                                 if (ReturnFilter.AzCodeMarkaz1.CodeMarakez == ReturnFilter.TaCodeMarkaz1.CodeMarakez)
                                 {
@@ -158,28 +158,28 @@ namespace cynevo.code
                 {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeMarkaz1.CodeMarakez, ReturnFilter.TaCodeMarkaz1.CodeMarakez))
                     {
-                        case CL.General.StateShartAzTaCode._1_AzShart_TaEqualToZero:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             {
                                 row.AzNameMarkaz1 = "";
                                 row.TaNameMarkaz1 = "";
                                 row.Markaz1Shart = "";
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._2_AzGreatertToZero_TaEqualToZero:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             {
                                 row.AzCodeMarkaz1 = ReturnFilter.AzCodeMarkaz1.CodeMarakez;
                                 row.AzNameMarkaz1 = ReturnMarkaz1(ReturnFilter.AzCodeMarkaz1.CodeMarakez).NameMarakez_Fa;
                                 row.Markaz1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " از : " + row.AzCodeMarkaz1 + " " + row.AzNameMarkaz1;
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._3_AzEqualToZero_TaLessToZero:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             {
                                 row.TaCodeMarkaz1 = ReturnFilter.TaCodeMarkaz1.CodeMarakez;
                                 row.TaNameMarkaz1 = ReturnMarkaz1(ReturnFilter.TaCodeMarkaz1.CodeMarakez).NameMarakez_Fa;
                                 row.Markaz1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " تا : " + row.TaCodeMarkaz1 + " " + row.TaNameMarkaz1;
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._4_AzGreatjerToZero_TaGrateToZero:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             {
                                 if (ReturnFilter.AzCodeMarkaz1.CodeMarakez == ReturnFilter.TaCodeMarkaz1.CodeMarakez)
                                 {
@@ -208,28 +208,28 @@ namespace cynevo.code
                 {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeMarkaz1.CodeMarakez, ReturnFilter.TaCodeMarkaz1.CodeMarakez))
                     {
-                        case CL.General.StateShartAzTaCode._1_AzShart_TaEqualToZero:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             {
                                 row.AzNameMarkaz1 = "";
                                 row.TaNameMarkaz1 = "";
                                 row.Markaz1Shart = "";
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._2_AzGreatertToZero_TaEqualToZero:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             {
                                 row.AzCodeMarkaz1 = ReturnFilter.AzCodeMarkaz1.CodeMarakez;
                                 row.AzNameMarkaz1 = ReturnMarkaz1(ReturnFilter.AzCodeMarkaz1.CodeMarakez).NameMarakez_Fa;
                                 row.Markaz1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " از : " + row.AzCodeMarkaz1 + " " + row.AzNameMarkaz1;
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._3_AzEqualToZero_TaLessToZero:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             {
                                 row.TaCodeMarkaz1 = ReturnFilter.TaCodeMarkaz1.CodeMarakez;
                                 row.TaNameMarkaz1 = ReturnMarkaz1(ReturnFilter.TaCodeMarkaz1.CodeMarakez).NameMarakez_Fa;
                                 row.Markaz1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " تا : " + row.TaCodeMarkaz1 + " " + row.TaNameMarkaz1;
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._4_AzGreatjerToZero_TaGrateToZero:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             {
                                 if (ReturnFilter.AzCodeMarkaz1.CodeMarakez == ReturnFilter.TaCodeMarkaz1.CodeMarakez)
                                 {
@@ -257,28 +257,28 @@ namespace cynevo.code
                 {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeMarkaz1.CodeMarakez, ReturnFilter.TaCodeMarkaz1.CodeMarakez))
                     {
-                        case CL.General.StateShartAzTaCode._1_AzShart_TaEqualToZero:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             {
                                 row.AzNameMarkaz1 = "";
                                 row.TaNameMarkaz1 = "";
                                 row.Markaz1Shart = "";
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._2_AzGreatertToZero_TaEqualToZero:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             {
                                 row.AzCodeMarkaz1 = ReturnFilter.AzCodeMarkaz1.CodeMarakez;
                                 row.AzNameMarkaz1 = ReturnMarkaz1(ReturnFilter.AzCodeMarkaz1.CodeMarakez).NameMarakez_Fa;
                                 row.Markaz1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " از : " + row.AzCodeMarkaz1 + " " + row.AzNameMarkaz1;
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._3_AzEqualToZero_TaLessToZero:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             {
                                 row.TaCodeMarkaz1 = ReturnFilter.TaCodeMarkaz1.CodeMarakez;
                                 row.TaNameMarkaz1 = ReturnMarkaz1(ReturnFilter.TaCodeMarkaz1.CodeMarakez).NameMarakez_Fa;
                                 row.Markaz1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " تا : " + row.TaCodeMarkaz1 + " " + row.TaNameMarkaz1;
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._4_AzGreatjerToZero_TaGrateToZero:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             {
                                 if (ReturnFilter.AzCodeMarkaz1.CodeMarakez == ReturnFilter.TaCodeMarkaz1.CodeMarakez)
                                 {
@@ -307,28 +307,28 @@ namespace cynevo.code
                 {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeMarkaz1.CodeMarakez, ReturnFilter.TaCodeMarkaz1.CodeMarakez))
                     {
-                        case CL.General.StateShartAzTaCode._1_AzShart_TaEqualToZero:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             {
                                 row.AzNameMarkaz1 = "";
                                 row.TaNameMarkaz1 = "";
                                 row.Markaz1Shart = "";
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._2_AzGreatertToZero_TaEqualToZero:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             {
                                 row.AzCodeMarkaz1 = ReturnFilter.AzCodeMarkaz1.CodeMarakez;
                                 row.AzNameMarkaz1 = ReturnMarkaz1(ReturnFilter.AzCodeMarkaz1.CodeMarakez).NameMarakez_Fa;
                                 row.Markaz1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " از : " + row.AzCodeMarkaz1 + " " + row.AzNameMarkaz1;
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._3_AzEqualToZero_TaLessToZero:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             {
                                 row.TaCodeMarkaz1 = ReturnFilter.TaCodeMarkaz1.CodeMarakez;
                                 row.TaNameMarkaz1 = ReturnMarkaz1(ReturnFilter.TaCodeMarkaz1.CodeMarakez).NameMarakez_Fa;
                                 row.Markaz1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " تا : " + row.TaCodeMarkaz1 + " " + row.TaNameMarkaz1;
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._4_AzGreatjerToZero_TaGrateToZero:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             {
                                 if (ReturnFilter.AzCodeMarkaz1.CodeMarakez == ReturnFilter.TaCodeMarkaz1.CodeMarakez)
                                 {
@@ -363,7 +363,7 @@ namespace cynevo.code
                     // state leaves every Markaz2 field as it was.
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeMarkaz2.CodeMarakez, ReturnFilter.TaCodeMarkaz2.CodeMarakez))
                     {
-                        case CL.General.StateShartAzTaCode._1_AzShart_TaEqualToZero:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             {
                                 // Names and sentence are cleared, but AzCodeMarkaz2 and
                                 // TaCodeMarkaz2 keep their existing values on the row.
@@ -372,7 +372,7 @@ namespace cynevo.code
                                 row.Markaz2Shart = "";
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._2_AzGreatertToZero_TaEqualToZero:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             {
                                 // This assignment, and the name lookup below it, must come before
                                 // the sentence, which reads both values back from the row.
@@ -383,7 +383,7 @@ namespace cynevo.code
                                 row.Markaz2Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " از : " + row.AzCodeMarkaz2 + " " + row.AzNameMarkaz2;
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._3_AzEqualToZero_TaLessToZero:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             {
                                 // Only the end side is filled. AzCodeMarkaz2 and AzNameMarkaz2 are
                                 // not written in this state.
@@ -392,7 +392,7 @@ namespace cynevo.code
                                 row.Markaz2Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " تا : " + row.TaCodeMarkaz2 + " " + row.TaNameMarkaz2;
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._4_AzGreatjerToZero_TaGrateToZero:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             {
                                 // Equal start and end codes are shown as a single centre in the
                                 // from-form with its name. The end code and end name are not
@@ -426,28 +426,28 @@ namespace cynevo.code
                 {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeMarkaz2.CodeMarakez, ReturnFilter.TaCodeMarkaz2.CodeMarakez))
                     {
-                        case CL.General.StateShartAzTaCode._1_AzShart_TaEqualToZero:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             {
                                 row.AzNameMarkaz2 = "";
                                 row.TaNameMarkaz2 = "";
                                 row.Markaz2Shart = "";
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._2_AzGreatertToZero_TaEqualToZero:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             {
                                 row.AzCodeMarkaz2 = ReturnFilter.AzCodeMarkaz2.CodeMarakez;
                                 row.AzNameMarkaz2 = ReturnMarkaz2(ReturnFilter.AzCodeMarkaz2.CodeMarakez).NameMarakez_Fa;
                                 row.Markaz2Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " از : " + row.AzCodeMarkaz2 + " " + row.AzNameMarkaz2;
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._3_AzEqualToZero_TaLessToZero:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             {
                                 row.TaCodeMarkaz2 = ReturnFilter.TaCodeMarkaz2.CodeMarakez;
                                 row.TaNameMarkaz2 = ReturnMarkaz2(ReturnFilter.TaCodeMarkaz2.CodeMarakez).NameMarakez_Fa;
                                 row.Markaz2Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " تا : " + row.TaCodeMarkaz2 + " " + row.TaNameMarkaz2;
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._4_AzGreatjerToZero_TaGrateToZero:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             {
                                 if (ReturnFilter.AzCodeMarkaz2.CodeMarakez == ReturnFilter.TaCodeMarkaz2.CodeMarakez)
                                 {
@@ -477,28 +477,28 @@ namespace cynevo.code
                 {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeMarkaz2.CodeMarakez, ReturnFilter.TaCodeMarkaz2.CodeMarakez))
                     {
-                        case CL.General.StateShartAzTaCode._1_AzShart_TaEqualToZero:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             {
                                 row.AzNameMarkaz2 = "";
                                 row.TaNameMarkaz2 = "";
                                 row.Markaz2Shart = "";
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._2_AzGreatertToZero_TaEqualToZero:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             {
                                 row.AzCodeMarkaz2 = ReturnFilter.AzCodeMarkaz2.CodeMarakez;
                                 row.AzNameMarkaz2 = ReturnMarkaz2(ReturnFilter.AzCodeMarkaz2.CodeMarakez).NameMarakez_Fa;
                                 row.Markaz2Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " از : " + row.AzCodeMarkaz2 + " " + row.AzNameMarkaz2;
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._3_AzEqualToZero_TaLessToZero:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             {
                                 row.TaCodeMarkaz2 = ReturnFilter.TaCodeMarkaz2.CodeMarakez;
                                 row.TaNameMarkaz2 = ReturnMarkaz2(ReturnFilter.TaCodeMarkaz2.CodeMarakez).NameMarakez_Fa;
                                 row.Markaz2Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " تا : " + row.TaCodeMarkaz2 + " " + row.TaNameMarkaz2;
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._4_AzGreatjerToZero_TaGrateToZero:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             {
                                 if (ReturnFilter.AzCodeMarkaz2.CodeMarakez == ReturnFilter.TaCodeMarkaz2.CodeMarakez)
                                 {
@@ -528,28 +528,28 @@ namespace cynevo.code
                 {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeMarkaz2.CodeMarakez, ReturnFilter.TaCodeMarkaz2.CodeMarakez))
                     {
-                        case CL.General.StateShartAzTaCode._1_AzShart_TaEqualToZero:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             {
                                 row.AzNameMarkaz2 = "";
                                 row.TaNameMarkaz2 = "";
                                 row.Markaz2Shart = "";
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._2_AzGreatertToZero_TaEqualToZero:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             {
                                 row.AzCodeMarkaz2 = ReturnFilter.AzCodeMarkaz2.CodeMarakez;
                                 row.AzNameMarkaz2 = ReturnMarkaz2(ReturnFilter.AzCodeMarkaz2.CodeMarakez).NameMarakez_Fa;
                                 row.Markaz2Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " از : " + row.AzCodeMarkaz2 + " " + row.AzNameMarkaz2;
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._3_AzEqualToZero_TaLessToZero:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             {
                                 row.TaCodeMarkaz2 = ReturnFilter.TaCodeMarkaz2.CodeMarakez;
                                 row.TaNameMarkaz2 = ReturnMarkaz2(ReturnFilter.TaCodeMarkaz2.CodeMarakez).NameMarakez_Fa;
                                 row.Markaz2Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " تا : " + row.TaCodeMarkaz2 + " " + row.TaNameMarkaz2;
                                 break;
                             }
-                        case CL.General.StateShartAzTaCode._4_AzGreatjerToZero_TaGrateToZero:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             {
                                 if (ReturnFilter.AzCodeMarkaz2.CodeMarakez == ReturnFilter.TaCodeMarkaz2.CodeMarakez)
                                 {

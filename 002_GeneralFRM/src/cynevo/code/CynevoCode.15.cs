@@ -31,7 +31,7 @@ namespace cynevo.code
                             // lock message. A converted string shorter than seven characters would
                             // throw here.
                             cynevoControl.ErorInSystem("اطلاعات در تاریخ " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(dt).Substring(0, 7) + " قفل شده است");
-                            return CL.General.DeleteStatus.Cancel;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
                         else
                         {
@@ -54,25 +54,25 @@ namespace cynevo.code
                                 if (pyKosMahBLL.DeleteKosurMahane(pyKosMah) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
-                                    return CL.General.DeleteStatus.Ok;
+                                    return CL.General.DeleteStatus.DeleteSuccessfull;
                                 }
                                 else
                                 {
                                     cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                    return CL.General.DeleteStatus.Error;
+                                    return CL.General.DeleteStatus.UnhandledError;
                                 }
 
 
                             }
                             else
                             {
-                                return CL.General.DeleteStatus.Cancel;
+                                return CL.General.DeleteStatus.DeleteCanceled;
                             }
                         }
                     }
                     else
                     {
-                        return CL.General.DeleteStatus.Error;
+                        return CL.General.DeleteStatus.UnhandledError;
                     }
                 }
                 /// <summary>
@@ -86,7 +86,7 @@ namespace cynevo.code
                         if (CynevoCode.Pay.CheckDateLockUnLock(dt))
                         {
                             cynevoControl.ErorInSystem("اطلاعات در تاریخ " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(dt).Substring(0, 7) + " قفل شده است");
-                            return CL.General.DeleteStatus.Cancel;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
                         else
                         {
@@ -102,25 +102,25 @@ namespace cynevo.code
                                 if (pyKosMahBLL.DeleteKosurModavem1(pyKosMah) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
-                                    return CL.General.DeleteStatus.Ok;
+                                    return CL.General.DeleteStatus.DeleteSuccessfull;
                                 }
                                 else
                                 {
                                     cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                    return CL.General.DeleteStatus.Error;
+                                    return CL.General.DeleteStatus.UnhandledError;
                                 }
 
 
                             }
                             else
                             {
-                                return CL.General.DeleteStatus.Cancel;
+                                return CL.General.DeleteStatus.DeleteCanceled;
                             }
                         }
                     }
                     else
                     {
-                        return CL.General.DeleteStatus.Error;
+                        return CL.General.DeleteStatus.UnhandledError;
                     }
                 }
                 /// <summary>
@@ -133,7 +133,7 @@ namespace cynevo.code
                         if (CynevoCode.Pay.CheckDateLockUnLock(dt))
                         {
                             cynevoControl.ErorInSystem("اطلاعات در تاریخ " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(dt).Substring(0, 7) + " قفل شده است");
-                            return CL.General.DeleteStatus.Cancel;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
                         else
                         {
@@ -149,23 +149,23 @@ namespace cynevo.code
                                 if (pyKosMahBLL.DeleteKosurModavem2(pyKosMah) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
-                                    return CL.General.DeleteStatus.Ok;
+                                    return CL.General.DeleteStatus.DeleteSuccessfull;
                                 }
                                 else
                                 {
                                     cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                    return CL.General.DeleteStatus.Error;
+                                    return CL.General.DeleteStatus.UnhandledError;
                                 }
                             }
                             else
                             {
-                                return CL.General.DeleteStatus.Cancel;
+                                return CL.General.DeleteStatus.DeleteCanceled;
                             }
                         }
                     }
                     else
                     {
-                        return CL.General.DeleteStatus.Error;
+                        return CL.General.DeleteStatus.UnhandledError;
                     }
                 }
 
@@ -183,7 +183,7 @@ namespace cynevo.code
                         if (CynevoCode.Pay.CheckDateLockUnLock(dt))
                         {
                             cynevoControl.ErorInSystem("اطلاعات در تاریخ " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(dt).Substring(0, 7) + " قفل شده است");
-                            return CL.General.DeleteStatus.Cancel;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
                         else
                         {
@@ -207,24 +207,24 @@ namespace cynevo.code
                                 if (pyDftBimBLL.DeleteDaftarBime(pyDftBim) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
-                                    return CL.General.DeleteStatus.Ok;
+                                    return CL.General.DeleteStatus.DeleteSuccessfull;
                                 }
                                 else
                                 {
                                     cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                    return CL.General.DeleteStatus.Error;
+                                    return CL.General.DeleteStatus.UnhandledError;
                                 }
 
                             }
                             else
                             {
-                                return CL.General.DeleteStatus.Cancel;
+                                return CL.General.DeleteStatus.DeleteCanceled;
                             }
                         }
                     }
                     else
                     {
-                        return CL.General.DeleteStatus.Error;
+                        return CL.General.DeleteStatus.UnhandledError;
                     }
                 }
 
@@ -243,7 +243,7 @@ namespace cynevo.code
                         if (CynevoCode.Pay.CheckDateLockUnLock(dt))
                         {
                             cynevoControl.ErorInSystem("اطلاعات در تاریخ " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(dt).Substring(0, 7) + " قفل شده است");
-                            return CL.General.DeleteStatus.Cancel;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
                         else
                         {
@@ -261,24 +261,24 @@ namespace cynevo.code
                                 if (pyDftMalBLL.DeleteDaftarMaliat(pyDftMal) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
-                                    return CL.General.DeleteStatus.Ok;
+                                    return CL.General.DeleteStatus.DeleteSuccessfull;
                                 }
                                 else
                                 {
                                     cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                    return CL.General.DeleteStatus.Error;
+                                    return CL.General.DeleteStatus.UnhandledError;
                                 }
 
                             }
                             else
                             {
-                                return CL.General.DeleteStatus.Cancel;
+                                return CL.General.DeleteStatus.DeleteCanceled;
                             }
                         }
                     }
                     else
                     {
-                        return CL.General.DeleteStatus.Error;
+                        return CL.General.DeleteStatus.UnhandledError;
                     }
                 }
 
@@ -297,7 +297,7 @@ namespace cynevo.code
                         if (CynevoCode.Pay.CheckDateLockUnLock(dt))
                         {
                             cynevoControl.ErorInSystem("اطلاعات در تاریخ " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(dt).Substring(0, 7) + " قفل شده است");
-                            return CL.General.DeleteStatus.Cancel;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
                         else
                         {
@@ -317,24 +317,24 @@ namespace cynevo.code
                                 if (pyMliLstPrdBLL.InsertMaliatListPardakhty(pyMliLstPrd) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
-                                    return CL.General.DeleteStatus.Ok;
+                                    return CL.General.DeleteStatus.DeleteSuccessfull;
                                 }
                                 else
                                 {
                                     cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                    return CL.General.DeleteStatus.Error;
+                                    return CL.General.DeleteStatus.UnhandledError;
                                 }
 
                             }
                             else
                             {
-                                return CL.General.DeleteStatus.Cancel;
+                                return CL.General.DeleteStatus.DeleteCanceled;
                             }
                         }
                     }
                     else
                     {
-                        return CL.General.DeleteStatus.Error;
+                        return CL.General.DeleteStatus.UnhandledError;
                     }
                 }
 
@@ -353,7 +353,7 @@ namespace cynevo.code
                         if (CynevoCode.Pay.CheckDateLockUnLock(dt))
                         {
                             cynevoControl.ErorInSystem("اطلاعات در تاریخ " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(dt).Substring(0, 7) + " قفل شده است");
-                            return CL.General.DeleteStatus.Cancel;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
                         else
                         {
@@ -371,24 +371,24 @@ namespace cynevo.code
                                 if (pyZarBazKhBLL.DeleteZaraiebBazKharid(pyZarBazKh) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
-                                    return CL.General.DeleteStatus.Ok;
+                                    return CL.General.DeleteStatus.DeleteSuccessfull;
                                 }
                                 else
                                 {
                                     cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                    return CL.General.DeleteStatus.Error;
+                                    return CL.General.DeleteStatus.UnhandledError;
                                 }
 
                             }
                             else
                             {
-                                return CL.General.DeleteStatus.Cancel;
+                                return CL.General.DeleteStatus.DeleteCanceled;
                             }
                         }
                     }
                     else
                     {
-                        return CL.General.DeleteStatus.Error;
+                        return CL.General.DeleteStatus.UnhandledError;
                     }
                 }
 
@@ -416,23 +416,23 @@ namespace cynevo.code
                             if (pyInDskBnkBLL.DeleteInsertEditFormDisketBank(pyInDskBnk) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 cynevoControl.ErorInSystem(cynevoMessageBoxIcon.Information, "عملیات حذف با موفقیت انجام شد");
-                                return CL.General.DeleteStatus.Ok;
+                                return CL.General.DeleteStatus.DeleteSuccessfull;
                             }
                             else
                             {
                                 cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                return CL.General.DeleteStatus.Error;
+                                return CL.General.DeleteStatus.UnhandledError;
                             }
 
                         }
                         else
                         {
-                            return CL.General.DeleteStatus.Cancel;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
                     }
                     else
                     {
-                        return CL.General.DeleteStatus.Error;
+                        return CL.General.DeleteStatus.UnhandledError;
                     }
                 }
             }

@@ -19,7 +19,7 @@ namespace cynevo.code {
                             row.TaNameGroh1 = "";
                             row.Groh1Shart = "";
                             return;
-                        case CL.General.StateShartAzTaCode.Az:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             // Only the "from" side is written here. TaCodeGroh1 and TaNameGroh1
                             // keep their earlier values.
                             row.AzCodeGroh1 = ReturnFilter.AzCodeGroh1.CodeGroh;
@@ -31,7 +31,7 @@ namespace cynevo.code {
                             // "کد " + the level title + " از : 10 " + the name looked up for 10.
                             row.Groh1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh1Used + " از : " + row.AzCodeGroh1 + " " + row.AzNameGroh1;
                             return;
-                        case CL.General.StateShartAzTaCode.Ta:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             // Only the "to" side is written here. AzCodeGroh1 and AzNameGroh1 keep
                             // their earlier values.
                             row.TaCodeGroh1 = ReturnFilter.TaCodeGroh1.CodeGroh;
@@ -40,7 +40,7 @@ namespace cynevo.code {
                             // place of " از : ".
                             row.Groh1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh1Used + " تا : " + row.TaCodeGroh1 + " " + row.TaNameGroh1;
                             return;
-                        case CL.General.StateShartAzTaCode.AzTa:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             // When both ends are the same code, the range is shown as a single
                             // "from" code with its name, as in the Az case. The "to" code and name
                             // are not written in this branch and keep whatever the row held
@@ -78,17 +78,17 @@ namespace cynevo.code {
                             row.TaNameGroh1 = "";
                             row.Groh1Shart = "";
                             return;
-                        case CL.General.StateShartAzTaCode.Az:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.AzCodeGroh1 = ReturnFilter.AzCodeGroh1.CodeGroh;
                             row.AzNameGroh1 = cynevo.code.CynevoCode.ReturnGrohFromCodeName(ReturnFilter.AzCodeGroh1.CodeGroh, 1);
                             row.Groh1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh1Used + " از : " + row.AzCodeGroh1 + " " + row.AzNameGroh1;
                             return;
-                        case CL.General.StateShartAzTaCode.Ta:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.TaCodeGroh1 = ReturnFilter.TaCodeGroh1.CodeGroh;
                             row.TaNameGroh1 = cynevo.code.CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh1.CodeGroh, 1);
                             row.Groh1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh1Used + " تا : " + row.TaCodeGroh1 + " " + row.TaNameGroh1;
                             return;
-                        case CL.General.StateShartAzTaCode.AzTa:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             // When both ends are the same code, it is captioned as a single "from"
                             // code and the "to" fields are left untouched.
                             if ((ReturnFilter.AzCodeGroh1.CodeGroh == ReturnFilter.TaCodeGroh1.CodeGroh)) {
@@ -119,17 +119,17 @@ namespace cynevo.code {
                             row.TaNameGroh1 = "";
                             row.Groh1Shart = "";
                             return;
-                        case CL.General.StateShartAzTaCode.Az:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.AzCodeGroh1 = ReturnFilter.AzCodeGroh1.CodeGroh;
                             row.AzNameGroh1 = cynevo.code.CynevoCode.ReturnGrohFromCodeName(ReturnFilter.AzCodeGroh1.CodeGroh, 1);
                             row.Groh1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh1Used + " از : " + row.AzCodeGroh1 + " " + row.AzNameGroh1;
                             return;
-                        case CL.General.StateShartAzTaCode.Ta:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.TaCodeGroh1 = ReturnFilter.TaCodeGroh1.CodeGroh;
                             row.TaNameGroh1 = cynevo.code.CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh1.CodeGroh, 1);
                             row.Groh1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh1Used + " تا : " + row.TaCodeGroh1 + " " + row.TaNameGroh1;
                             return;
-                        case CL.General.StateShartAzTaCode.AzTa:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             // When both ends are the same code, it is captioned as a single "from"
                             // code and the "to" fields are left untouched.
                             if ((ReturnFilter.AzCodeGroh1.CodeGroh == ReturnFilter.TaCodeGroh1.CodeGroh)) {
@@ -160,17 +160,17 @@ namespace cynevo.code {
                             row.TaNameGroh1 = "";
                             row.Groh1Shart = "";
                             return;
-                        case CL.General.StateShartAzTaCode.Az:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.AzCodeGroh1 = ReturnFilter.AzCodeGroh1.CodeGroh;
                             row.AzNameGroh1 = cynevo.code.CynevoCode.ReturnGrohFromCodeName(ReturnFilter.AzCodeGroh1.CodeGroh, 1);
                             row.Groh1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh1Used + " از : " + row.AzCodeGroh1 + " " + row.AzNameGroh1;
                             return;
-                        case CL.General.StateShartAzTaCode.Ta:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.TaCodeGroh1 = ReturnFilter.TaCodeGroh1.CodeGroh;
                             row.TaNameGroh1 = cynevo.code.CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh1.CodeGroh, 1);
                             row.Groh1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh1Used + " تا : " + row.TaCodeGroh1 + " " + row.TaNameGroh1;
                             return;
-                        case CL.General.StateShartAzTaCode.AzTa:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             // When both ends are the same code, it is captioned as a single "from"
                             // code and the "to" fields are left untouched.
                             if ((ReturnFilter.AzCodeGroh1.CodeGroh == ReturnFilter.TaCodeGroh1.CodeGroh)) {
@@ -201,17 +201,17 @@ namespace cynevo.code {
                             row.TaNameGroh1 = "";
                             row.Groh1Shart = "";
                             return;
-                        case CL.General.StateShartAzTaCode.Az:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.AzCodeGroh1 = ReturnFilter.AzCodeGroh1.CodeGroh;
                             row.AzNameGroh1 = cynevo.code.CynevoCode.ReturnGrohFromCodeName(ReturnFilter.AzCodeGroh1.CodeGroh, 1);
                             row.Groh1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh1Used + " از : " + row.AzCodeGroh1 + " " + row.AzNameGroh1;
                             return;
-                        case CL.General.StateShartAzTaCode.Ta:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.TaCodeGroh1 = ReturnFilter.TaCodeGroh1.CodeGroh;
                             row.TaNameGroh1 = cynevo.code.CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh1.CodeGroh, 1);
                             row.Groh1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh1Used + " تا : " + row.TaCodeGroh1 + " " + row.TaNameGroh1;
                             return;
-                        case CL.General.StateShartAzTaCode.AzTa:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             // When both ends are the same code, it is captioned as a single "from"
                             // code and the "to" fields are left untouched.
                             if ((ReturnFilter.AzCodeGroh1.CodeGroh == ReturnFilter.TaCodeGroh1.CodeGroh)) {
@@ -245,19 +245,19 @@ namespace cynevo.code {
                             row.TaNameGroh2 = "";
                             row.Groh2Shart = "";
                             return;
-                        case CL.General.StateShartAzTaCode.Az:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.AzCodeGroh2 = ReturnFilter.AzCodeGroh2.CodeGroh;
                             // The 2 selects the second grouping level and must match the Groh2
                             // fields. Passing 1 here would look the code up on the wrong level.
                             row.AzNameGroh2 = cynevo.code.CynevoCode.ReturnGrohFromCodeName(ReturnFilter.AzCodeGroh2.CodeGroh, 2);
                             row.Groh2Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh2Used + " از : " + row.AzCodeGroh2 + " " + row.AzNameGroh2;
                             return;
-                        case CL.General.StateShartAzTaCode.Ta:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.TaCodeGroh2 = ReturnFilter.TaCodeGroh2.CodeGroh;
                             row.TaNameGroh2 = cynevo.code.CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh2.CodeGroh, 2);
                             row.Groh2Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh2Used + " تا : " + row.TaCodeGroh2 + " " + row.TaNameGroh2;
                             return;
-                        case CL.General.StateShartAzTaCode.AzTa:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             // When both ends are the same code, it is shown as a single "from"
                             // code with its name. TaCodeGroh2 and TaNameGroh2 are not written in
                             // this branch.
@@ -290,17 +290,17 @@ namespace cynevo.code {
                             row.TaNameGroh2 = "";
                             row.Groh2Shart = "";
                             return;
-                        case CL.General.StateShartAzTaCode.Az:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.AzCodeGroh2 = ReturnFilter.AzCodeGroh2.CodeGroh;
                             row.AzNameGroh2 = cynevo.code.CynevoCode.ReturnGrohFromCodeName(ReturnFilter.AzCodeGroh2.CodeGroh, 2);
                             row.Groh2Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh2Used + " از : " + row.AzCodeGroh2 + " " + row.AzNameGroh2;
                             return;
-                        case CL.General.StateShartAzTaCode.Ta:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.TaCodeGroh2 = ReturnFilter.TaCodeGroh2.CodeGroh;
                             row.TaNameGroh2 = cynevo.code.CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh2.CodeGroh, 2);
                             row.Groh2Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh2Used + " تا : " + row.TaCodeGroh2 + " " + row.TaNameGroh2;
                             return;
-                        case CL.General.StateShartAzTaCode.AzTa:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             // When both ends are the same code, it is captioned as a single "from"
                             // code and the "to" fields are left untouched.
                             if ((ReturnFilter.AzCodeGroh2.CodeGroh == ReturnFilter.TaCodeGroh2.CodeGroh)) {
@@ -331,17 +331,17 @@ namespace cynevo.code {
                             row.TaNameGroh2 = "";
                             row.Groh2Shart = "";
                             return;
-                        case CL.General.StateShartAzTaCode.Az:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.AzCodeGroh2 = ReturnFilter.AzCodeGroh2.CodeGroh;
                             row.AzNameGroh2 = cynevo.code.CynevoCode.ReturnGrohFromCodeName(ReturnFilter.AzCodeGroh2.CodeGroh, 2);
                             row.Groh2Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh2Used + " از : " + row.AzCodeGroh2 + " " + row.AzNameGroh2;
                             return;
-                        case CL.General.StateShartAzTaCode.Ta:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.TaCodeGroh2 = ReturnFilter.TaCodeGroh2.CodeGroh;
                             row.TaNameGroh2 = cynevo.code.CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh2.CodeGroh, 2);
                             row.Groh2Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh2Used + " تا : " + row.TaCodeGroh2 + " " + row.TaNameGroh2;
                             return;
-                        case CL.General.StateShartAzTaCode.AzTa:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             // When both ends are the same code, it is captioned as a single "from"
                             // code and the "to" fields are left untouched.
                             if ((ReturnFilter.AzCodeGroh2.CodeGroh == ReturnFilter.TaCodeGroh2.CodeGroh)) {
@@ -372,17 +372,17 @@ namespace cynevo.code {
                             row.TaNameGroh2 = "";
                             row.Groh2Shart = "";
                             return;
-                        case CL.General.StateShartAzTaCode.Az:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.AzCodeGroh2 = ReturnFilter.AzCodeGroh2.CodeGroh;
                             row.AzNameGroh2 = cynevo.code.CynevoCode.ReturnGrohFromCodeName(ReturnFilter.AzCodeGroh2.CodeGroh, 2);
                             row.Groh2Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh2Used + " از : " + row.AzCodeGroh2 + " " + row.AzNameGroh2;
                             return;
-                        case CL.General.StateShartAzTaCode.Ta:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.TaCodeGroh2 = ReturnFilter.TaCodeGroh2.CodeGroh;
                             row.TaNameGroh2 = cynevo.code.CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh2.CodeGroh, 2);
                             row.Groh2Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh2Used + " تا : " + row.TaCodeGroh2 + " " + row.TaNameGroh2;
                             return;
-                        case CL.General.StateShartAzTaCode.AzTa:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             // When both ends are the same code, it is captioned as a single "from"
                             // code and the "to" fields are left untouched.
                             if ((ReturnFilter.AzCodeGroh2.CodeGroh == ReturnFilter.TaCodeGroh2.CodeGroh)) {
@@ -413,17 +413,17 @@ namespace cynevo.code {
                             row.TaNameGroh2 = "";
                             row.Groh2Shart = "";
                             return;
-                        case CL.General.StateShartAzTaCode.Az:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.AzCodeGroh2 = ReturnFilter.AzCodeGroh2.CodeGroh;
                             row.AzNameGroh2 = cynevo.code.CynevoCode.ReturnGrohFromCodeName(ReturnFilter.AzCodeGroh2.CodeGroh, 2);
                             row.Groh2Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh2Used + " از : " + row.AzCodeGroh2 + " " + row.AzNameGroh2;
                             return;
-                        case CL.General.StateShartAzTaCode.Ta:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.TaCodeGroh2 = ReturnFilter.TaCodeGroh2.CodeGroh;
                             row.TaNameGroh2 = cynevo.code.CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh2.CodeGroh, 2);
                             row.Groh2Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh2Used + " تا : " + row.TaCodeGroh2 + " " + row.TaNameGroh2;
                             return;
-                        case CL.General.StateShartAzTaCode.AzTa:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             // When both ends are the same code, it is captioned as a single "from"
                             // code and the "to" fields are left untouched.
                             if ((ReturnFilter.AzCodeGroh2.CodeGroh == ReturnFilter.TaCodeGroh2.CodeGroh)) {
@@ -454,17 +454,17 @@ namespace cynevo.code {
                             row.TaNameGroh2 = "";
                             row.Groh2Shart = "";
                             return;
-                        case CL.General.StateShartAzTaCode.Az:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.AzCodeGroh2 = ReturnFilter.AzCodeGroh2.CodeGroh;
                             row.AzNameGroh2 = cynevo.code.CynevoCode.ReturnGrohFromCodeName(ReturnFilter.AzCodeGroh2.CodeGroh, 2);
                             row.Groh2Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh2Used + " از : " + row.AzCodeGroh2 + " " + row.AzNameGroh2;
                             return;
-                        case CL.General.StateShartAzTaCode.Ta:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.TaCodeGroh2 = ReturnFilter.TaCodeGroh2.CodeGroh;
                             row.TaNameGroh2 = cynevo.code.CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh2.CodeGroh, 2);
                             row.Groh2Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh2Used + " تا : " + row.TaCodeGroh2 + " " + row.TaNameGroh2;
                             return;
-                        case CL.General.StateShartAzTaCode.AzTa:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             // When both ends are the same code, it is captioned as a single "from"
                             // code and the "to" fields are left untouched.
                             if ((ReturnFilter.AzCodeGroh2.CodeGroh == ReturnFilter.TaCodeGroh2.CodeGroh)) {

@@ -29,7 +29,7 @@ namespace cynevo.code
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh4.CodeGroh, ReturnFilter.TaCodeGroh4.CodeGroh))
                     {
 
-                        case StateShartAzTaCode.WithoutAzWithoutTa:
+                        case StateShartAzTaCode.NoShart:
                             // With no bound set, only the name and text columns are emptied. The
                             // code columns keep what the row already holds, so a report that shows
                             // the code fields directly should not assume they are blank here.
@@ -40,7 +40,7 @@ namespace cynevo.code
 
                         // Only the from code, from name and text are written here. The to columns
                         // keep what the row already holds.
-                        case StateShartAzTaCode.WithAzWithoutTa:
+                        case StateShartAzTaCode.AzShart:
                             row.AzCodeGroh4 = ReturnFilter.AzCodeGroh4.CodeGroh;
                             // The second argument 4 matches the Groh4 columns this method fills. A
                             // level-4 code looked up at another level would put the wrong name in
@@ -56,7 +56,7 @@ namespace cynevo.code
 
                         // Mirror of the from-only case. Only the to code, to name and text are
                         // written, and the from columns are left as they are.
-                        case StateShartAzTaCode.WithoutAzWithTa:
+                        case StateShartAzTaCode.TaShart:
                             row.TaCodeGroh4 = ReturnFilter.TaCodeGroh4.CodeGroh;
                             row.TaNameGroh4 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh4.CodeGroh, 4);
                             // The label and code are taken from the row after it is filled. Keep
@@ -64,7 +64,7 @@ namespace cynevo.code
                             row.Groh4Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh4Used + " تا : " + row.TaCodeGroh4 + " " + row.TaNameGroh4;
                             break;
 
-                        case StateShartAzTaCode.WithAzWithTa:
+                        case StateShartAzTaCode.BootShart:
                             // When both ends hold the same code the range is one item, so it is
                             // shown like a lone "from" with that item's name, and the to columns
                             // are not written. With both codes 12, the text reads "کد ... از : 12"
@@ -99,25 +99,25 @@ namespace cynevo.code
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh4.CodeGroh, ReturnFilter.TaCodeGroh4.CodeGroh))
                     {
 
-                        case StateShartAzTaCode.WithoutAzWithoutTa:
+                        case StateShartAzTaCode.NoShart:
                             row.AzNameGroh4 = "";
                             row.TaNameGroh4 = "";
                             row.Groh4Shart = "";
                             break;
 
-                        case StateShartAzTaCode.WithAzWithoutTa:
+                        case StateShartAzTaCode.AzShart:
                             row.AzCodeGroh4 = ReturnFilter.AzCodeGroh4.CodeGroh;
                             row.AzNameGroh4 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.AzCodeGroh4.CodeGroh, 4);
                             row.Groh4Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh4Used + " از : " + row.AzCodeGroh4 + " " + row.AzNameGroh4;
                             break;
 
-                        case StateShartAzTaCode.WithoutAzWithTa:
+                        case StateShartAzTaCode.TaShart:
                             row.TaCodeGroh4 = ReturnFilter.TaCodeGroh4.CodeGroh;
                             row.TaNameGroh4 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh4.CodeGroh, 4);
                             row.Groh4Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh4Used + " تا : " + row.TaCodeGroh4 + " " + row.TaNameGroh4;
                             break;
 
-                        case StateShartAzTaCode.WithAzWithTa:
+                        case StateShartAzTaCode.BootShart:
                             // Equal codes are shown as a single item with its name, in the same
                             // "از" form as the from-only case.
                             if (ReturnFilter.AzCodeGroh4.CodeGroh == ReturnFilter.TaCodeGroh4.CodeGroh)
@@ -147,25 +147,25 @@ namespace cynevo.code
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh4.CodeGroh, ReturnFilter.TaCodeGroh4.CodeGroh))
                     {
 
-                        case StateShartAzTaCode.WithoutAzWithoutTa:
+                        case StateShartAzTaCode.NoShart:
                             row.AzNameGroh4 = "";
                             row.TaNameGroh4 = "";
                             row.Groh4Shart = "";
                             break;
 
-                        case StateShartAzTaCode.WithAzWithoutTa:
+                        case StateShartAzTaCode.AzShart:
                             row.AzCodeGroh4 = ReturnFilter.AzCodeGroh4.CodeGroh;
                             row.AzNameGroh4 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.AzCodeGroh4.CodeGroh, 4);
                             row.Groh4Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh4Used + " از : " + row.AzCodeGroh4 + " " + row.AzNameGroh4;
                             break;
 
-                        case StateShartAzTaCode.WithoutAzWithTa:
+                        case StateShartAzTaCode.TaShart:
                             row.TaCodeGroh4 = ReturnFilter.TaCodeGroh4.CodeGroh;
                             row.TaNameGroh4 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh4.CodeGroh, 4);
                             row.Groh4Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh4Used + " تا : " + row.TaCodeGroh4 + " " + row.TaNameGroh4;
                             break;
 
-                        case StateShartAzTaCode.WithAzWithTa:
+                        case StateShartAzTaCode.BootShart:
                             // Equal codes collapse to a single named item, and the to columns are
                             // not written.
                             if (ReturnFilter.AzCodeGroh4.CodeGroh == ReturnFilter.TaCodeGroh4.CodeGroh)
@@ -194,25 +194,25 @@ namespace cynevo.code
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh4.CodeGroh, ReturnFilter.TaCodeGroh4.CodeGroh))
                     {
 
-                        case StateShartAzTaCode.WithoutAzWithoutTa:
+                        case StateShartAzTaCode.NoShart:
                             row.AzNameGroh4 = "";
                             row.TaNameGroh4 = "";
                             row.Groh4Shart = "";
                             break;
 
-                        case StateShartAzTaCode.WithAzWithoutTa:
+                        case StateShartAzTaCode.AzShart:
                             row.AzCodeGroh4 = ReturnFilter.AzCodeGroh4.CodeGroh;
                             row.AzNameGroh4 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.AzCodeGroh4.CodeGroh, 4);
                             row.Groh4Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh4Used + " از : " + row.AzCodeGroh4 + " " + row.AzNameGroh4;
                             break;
 
-                        case StateShartAzTaCode.WithoutAzWithTa:
+                        case StateShartAzTaCode.TaShart:
                             row.TaCodeGroh4 = ReturnFilter.TaCodeGroh4.CodeGroh;
                             row.TaNameGroh4 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh4.CodeGroh, 4);
                             row.Groh4Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh4Used + " تا : " + row.TaCodeGroh4 + " " + row.TaNameGroh4;
                             break;
 
-                        case StateShartAzTaCode.WithAzWithTa:
+                        case StateShartAzTaCode.BootShart:
                             // Equal codes collapse to a single named item.
                             if (ReturnFilter.AzCodeGroh4.CodeGroh == ReturnFilter.TaCodeGroh4.CodeGroh)
                             {
@@ -241,7 +241,7 @@ namespace cynevo.code
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeKala.Code_Kala, ReturnFilter.TaCodeKala.Code_Kala))
                     {
 
-                        case StateShartAzTaCode.WithoutAzWithoutTa:
+                        case StateShartAzTaCode.NoShart:
                             // With no bound set, the names and the text are cleared, but
                             // AzCodeKala and TaCodeKala are left as they are.
                             row.AzNameKala = "";
@@ -249,7 +249,7 @@ namespace cynevo.code
                             row.KalaShart = "";
                             break;
 
-                        case StateShartAzTaCode.WithAzWithoutTa:
+                        case StateShartAzTaCode.AzShart:
                             row.AzCodeKala = ReturnFilter.AzCodeKala.Code_Kala;
                             // Only the Persian name, NameKala_Fa, goes into the header. The row
                             // stores the name beside the code so the report can show both.
@@ -260,13 +260,13 @@ namespace cynevo.code
                             row.KalaShart = "کد کالا از : " + row.AzCodeKala + " " + row.AzNameKala;
                             break;
 
-                        case StateShartAzTaCode.WithoutAzWithTa:
+                        case StateShartAzTaCode.TaShart:
                             row.TaCodeKala = ReturnFilter.TaCodeKala.Code_Kala;
                             row.TaNameKala = CynevoCode.ReturnKala(ReturnFilter.TaCodeKala.Code_Kala).NameKala_Fa;
                             row.KalaShart = "کد کالا تا : " + row.TaCodeKala + " " + row.TaNameKala;
                             break;
 
-                        case StateShartAzTaCode.WithAzWithTa:
+                        case StateShartAzTaCode.BootShart:
                             // A from and to of the same item reads as one item with its name,
                             // never as a range.
                             if (ReturnFilter.AzCodeKala.Code_Kala == ReturnFilter.TaCodeKala.Code_Kala)
@@ -298,25 +298,25 @@ namespace cynevo.code
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeKala.Code_Kala, ReturnFilter.TaCodeKala.Code_Kala))
                     {
 
-                        case StateShartAzTaCode.WithoutAzWithoutTa:
+                        case StateShartAzTaCode.NoShart:
                             row.AzNameKala = "";
                             row.TaNameKala = "";
                             row.KalaShart = "";
                             break;
 
-                        case StateShartAzTaCode.WithAzWithoutTa:
+                        case StateShartAzTaCode.AzShart:
                             row.AzCodeKala = ReturnFilter.AzCodeKala.Code_Kala;
                             row.AzNameKala = CynevoCode.ReturnKala(ReturnFilter.AzCodeKala.Code_Kala).NameKala_Fa;
                             row.KalaShart = "کد کالا از : " + row.AzCodeKala + " " + row.AzNameKala;
                             break;
 
-                        case StateShartAzTaCode.WithoutAzWithTa:
+                        case StateShartAzTaCode.TaShart:
                             row.TaCodeKala = ReturnFilter.TaCodeKala.Code_Kala;
                             row.TaNameKala = CynevoCode.ReturnKala(ReturnFilter.TaCodeKala.Code_Kala).NameKala_Fa;
                             row.KalaShart = "کد کالا تا : " + row.TaCodeKala + " " + row.TaNameKala;
                             break;
 
-                        case StateShartAzTaCode.WithAzWithTa:
+                        case StateShartAzTaCode.BootShart:
                             // Equal codes collapse to a single named item.
                             if (ReturnFilter.AzCodeKala.Code_Kala == ReturnFilter.TaCodeKala.Code_Kala)
                             {
@@ -345,25 +345,25 @@ namespace cynevo.code
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeKala.Code_Kala, ReturnFilter.TaCodeKala.Code_Kala))
                     {
 
-                        case StateShartAzTaCode.WithoutAzWithoutTa:
+                        case StateShartAzTaCode.NoShart:
                             row.AzNameKala = "";
                             row.TaNameKala = "";
                             row.KalaShart = "";
                             break;
 
-                        case StateShartAzTaCode.WithAzWithoutTa:
+                        case StateShartAzTaCode.AzShart:
                             row.AzCodeKala = ReturnFilter.AzCodeKala.Code_Kala;
                             row.AzNameKala = CynevoCode.ReturnKala(ReturnFilter.AzCodeKala.Code_Kala).NameKala_Fa;
                             row.KalaShart = "کد کالا از : " + row.AzCodeKala + " " + row.AzNameKala;
                             break;
 
-                        case StateShartAzTaCode.WithoutAzWithTa:
+                        case StateShartAzTaCode.TaShart:
                             row.TaCodeKala = ReturnFilter.TaCodeKala.Code_Kala;
                             row.TaNameKala = CynevoCode.ReturnKala(ReturnFilter.TaCodeKala.Code_Kala).NameKala_Fa;
                             row.KalaShart = "کد کالا تا : " + row.TaCodeKala + " " + row.TaNameKala;
                             break;
 
-                        case StateShartAzTaCode.WithAzWithTa:
+                        case StateShartAzTaCode.BootShart:
                             // Equal codes are shown once, with the item's name.
                             if (ReturnFilter.AzCodeKala.Code_Kala == ReturnFilter.TaCodeKala.Code_Kala)
                             {
@@ -390,25 +390,25 @@ namespace cynevo.code
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeKala.Code_Kala, ReturnFilter.TaCodeKala.Code_Kala))
                     {
 
-                        case StateShartAzTaCode.WithoutAzWithoutTa:
+                        case StateShartAzTaCode.NoShart:
                             row.AzNameKala = "";
                             row.TaNameKala = "";
                             row.KalaShart = "";
                             break;
 
-                        case StateShartAzTaCode.WithAzWithoutTa:
+                        case StateShartAzTaCode.AzShart:
                             row.AzCodeKala = ReturnFilter.AzCodeKala.Code_Kala;
                             row.AzNameKala = CynevoCode.ReturnKala(ReturnFilter.AzCodeKala.Code_Kala).NameKala_Fa;
                             row.KalaShart = "کد کالا از : " + row.AzCodeKala + " " + row.AzNameKala;
                             break;
 
-                        case StateShartAzTaCode.WithoutAzWithTa:
+                        case StateShartAzTaCode.TaShart:
                             row.TaCodeKala = ReturnFilter.TaCodeKala.Code_Kala;
                             row.TaNameKala = CynevoCode.ReturnKala(ReturnFilter.TaCodeKala.Code_Kala).NameKala_Fa;
                             row.KalaShart = "کد کالا تا : " + row.TaCodeKala + " " + row.TaNameKala;
                             break;
 
-                        case StateShartAzTaCode.WithAzWithTa:
+                        case StateShartAzTaCode.BootShart:
                             // Equal codes are shown once, with the item's name.
                             if (ReturnFilter.AzCodeKala.Code_Kala == ReturnFilter.TaCodeKala.Code_Kala)
                             {
@@ -435,25 +435,25 @@ namespace cynevo.code
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeKala.Code_Kala, ReturnFilter.TaCodeKala.Code_Kala))
                     {
 
-                        case StateShartAzTaCode.WithoutAzWithoutTa:
+                        case StateShartAzTaCode.NoShart:
                             row.AzNameKala = "";
                             row.TaNameKala = "";
                             row.KalaShart = "";
                             break;
 
-                        case StateShartAzTaCode.WithAzWithoutTa:
+                        case StateShartAzTaCode.AzShart:
                             row.AzCodeKala = ReturnFilter.AzCodeKala.Code_Kala;
                             row.AzNameKala = CynevoCode.ReturnKala(ReturnFilter.AzCodeKala.Code_Kala).NameKala_Fa;
                             row.KalaShart = "کد کالا از : " + row.AzCodeKala + " " + row.AzNameKala;
                             break;
 
-                        case StateShartAzTaCode.WithoutAzWithTa:
+                        case StateShartAzTaCode.TaShart:
                             row.TaCodeKala = ReturnFilter.TaCodeKala.Code_Kala;
                             row.TaNameKala = CynevoCode.ReturnKala(ReturnFilter.TaCodeKala.Code_Kala).NameKala_Fa;
                             row.KalaShart = "کد کالا تا : " + row.TaCodeKala + " " + row.TaNameKala;
                             break;
 
-                        case StateShartAzTaCode.WithAzWithTa:
+                        case StateShartAzTaCode.BootShart:
                             // Equal codes are shown once, with the item's name.
                             if (ReturnFilter.AzCodeKala.Code_Kala == ReturnFilter.TaCodeKala.Code_Kala)
                             {
@@ -480,25 +480,25 @@ namespace cynevo.code
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeKala.Code_Kala, ReturnFilter.TaCodeKala.Code_Kala))
                     {
 
-                        case StateShartAzTaCode.WithoutAzWithoutTa:
+                        case StateShartAzTaCode.NoShart:
                             row.AzNameKala = "";
                             row.TaNameKala = "";
                             row.KalaShart = "";
                             break;
 
-                        case StateShartAzTaCode.WithAzWithoutTa:
+                        case StateShartAzTaCode.AzShart:
                             row.AzCodeKala = ReturnFilter.AzCodeKala.Code_Kala;
                             row.AzNameKala = CynevoCode.ReturnKala(ReturnFilter.AzCodeKala.Code_Kala).NameKala_Fa;
                             row.KalaShart = "کد کالا از : " + row.AzCodeKala + " " + row.AzNameKala;
                             break;
 
-                        case StateShartAzTaCode.WithoutAzWithTa:
+                        case StateShartAzTaCode.TaShart:
                             row.TaCodeKala = ReturnFilter.TaCodeKala.Code_Kala;
                             row.TaNameKala = CynevoCode.ReturnKala(ReturnFilter.TaCodeKala.Code_Kala).NameKala_Fa;
                             row.KalaShart = "کد کالا تا : " + row.TaCodeKala + " " + row.TaNameKala;
                             break;
 
-                        case StateShartAzTaCode.WithAzWithTa:
+                        case StateShartAzTaCode.BootShart:
                             // Equal codes are shown once, with the item's name.
                             if (ReturnFilter.AzCodeKala.Code_Kala == ReturnFilter.TaCodeKala.Code_Kala)
                             {
@@ -525,25 +525,25 @@ namespace cynevo.code
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeKala.Code_Kala, ReturnFilter.TaCodeKala.Code_Kala))
                     {
 
-                        case StateShartAzTaCode.WithoutAzWithoutTa:
+                        case StateShartAzTaCode.NoShart:
                             row.AzNameKala = "";
                             row.TaNameKala = "";
                             row.KalaShart = "";
                             break;
 
-                        case StateShartAzTaCode.WithAzWithoutTa:
+                        case StateShartAzTaCode.AzShart:
                             row.AzCodeKala = ReturnFilter.AzCodeKala.Code_Kala;
                             row.AzNameKala = CynevoCode.ReturnKala(ReturnFilter.AzCodeKala.Code_Kala).NameKala_Fa;
                             row.KalaShart = "کد کالا از : " + row.AzCodeKala + " " + row.AzNameKala;
                             break;
 
-                        case StateShartAzTaCode.WithoutAzWithTa:
+                        case StateShartAzTaCode.TaShart:
                             row.TaCodeKala = ReturnFilter.TaCodeKala.Code_Kala;
                             row.TaNameKala = CynevoCode.ReturnKala(ReturnFilter.TaCodeKala.Code_Kala).NameKala_Fa;
                             row.KalaShart = "کد کالا تا : " + row.TaCodeKala + " " + row.TaNameKala;
                             break;
 
-                        case StateShartAzTaCode.WithAzWithTa:
+                        case StateShartAzTaCode.BootShart:
                             // Equal codes are shown once, with the item's name.
                             if (ReturnFilter.AzCodeKala.Code_Kala == ReturnFilter.TaCodeKala.Code_Kala)
                             {
@@ -572,7 +572,7 @@ namespace cynevo.code
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeMarkaz1.CodeMarakez, ReturnFilter.TaCodeMarkaz1.CodeMarakez))
                     {
 
-                        case StateShartAzTaCode.WithoutAzWithoutTa:
+                        case StateShartAzTaCode.NoShart:
                             // With no bound set, the names and text are emptied, and the Markaz1
                             // code columns keep their previous values.
                             row.AzNameMarkaz1 = "";
@@ -580,7 +580,7 @@ namespace cynevo.code
                             row.Markaz1Shart = "";
                             break;
 
-                        case StateShartAzTaCode.WithAzWithoutTa:
+                        case StateShartAzTaCode.AzShart:
                             row.AzCodeMarkaz1 = ReturnFilter.AzCodeMarkaz1.CodeMarakez;
                             // Only NameMarakez_Fa is shown in the header. The lookup runs only
                             // when a single code is displayed, never for a range.
@@ -591,13 +591,13 @@ namespace cynevo.code
                             row.Markaz1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " از : " + row.AzCodeMarkaz1 + " " + row.AzNameMarkaz1;
                             break;
 
-                        case StateShartAzTaCode.WithoutAzWithTa:
+                        case StateShartAzTaCode.TaShart:
                             row.TaCodeMarkaz1 = ReturnFilter.TaCodeMarkaz1.CodeMarakez;
                             row.TaNameMarkaz1 = CynevoCode.ReturnMarkaz1(ReturnFilter.TaCodeMarkaz1.CodeMarakez).NameMarakez_Fa;
                             row.Markaz1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " تا : " + row.TaCodeMarkaz1 + " " + row.TaNameMarkaz1;
                             break;
 
-                        case StateShartAzTaCode.WithAzWithTa:
+                        case StateShartAzTaCode.BootShart:
                             // A from and to of the same centre collapse to one named entry in the
                             // "از" form.
                             if (ReturnFilter.AzCodeMarkaz1.CodeMarakez == ReturnFilter.TaCodeMarkaz1.CodeMarakez)

@@ -25,7 +25,7 @@ public partial class CynevoCode
         /// </summary>
         public static DeleteStatus OfficialSmsTextPredefinedForSendDelete(OfficialSMSTextPredefined _SMSTextPredefined)
         {
-            DeleteStatus _Status = DeleteStatus.Successfull;
+            DeleteStatus _Status = DeleteStatus.DeleteSuccessfull;
             // Button2, which is No, is the default, so pressing Enter never deletes. Both No and
             // Cancel count as not Yes.
             if (System.Windows.Forms.MessageBox.Show(" آیا ردیف انتخابی حذف شود؟ ",
@@ -37,35 +37,35 @@ public partial class CynevoCode
             {
                 switch (CynevoCode.CheckGardeshCode.OfficialSmsTextPredefinedForSendDelete(_SMSTextPredefined))
                 {
-                    case GardeshCodeStatus.Error:
-                        _Status = DeleteStatus.Error;
+                    case GardeshCodeStatus.UnhandledError:
+                        _Status = DeleteStatus.UnhandledError;
                         break;
-                    case GardeshCodeStatus.HasGardesh:
-                        _Status = DeleteStatus.HasGardesh;
+                    case GardeshCodeStatus.CodeHasGardesh:
+                        _Status = DeleteStatus.CodeHasGardesh;
                         break;
-                    case GardeshCodeStatus.Empty:
+                    case GardeshCodeStatus.NoGardeshCode:
                         OfficialSMSTextPredefinedComponent comp = new OfficialSMSTextPredefinedComponent();
 
                         if (comp.Delete(_SMSTextPredefined) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
-                            _Status = DeleteStatus.Successfull;
+                            _Status = DeleteStatus.DeleteSuccessfull;
                         }
                         else
                         {
-                            _Status = DeleteStatus.ErrorInSqlConnection;
+                            _Status = DeleteStatus.UnhandledError;
                         }
                         break;
-                    case GardeshCodeStatus.HasNoGardesh:
+                    case GardeshCodeStatus.ChildeCodeHasGardesh:
                         // HasNoGardesh is handled as a failure here and never leads to a delete.
                         // Only Empty does.
-                        _Status = DeleteStatus.ErrorInSqlConnection;
+                        _Status = DeleteStatus.UnhandledError;
                         break;
                 }
             }
             else
             {
                 // A cancel returns Successfull here, the same as a completed delete.
-                _Status = DeleteStatus.Successfull;
+                _Status = DeleteStatus.DeleteSuccessfull;
             }
             return _Status;
         }
@@ -77,7 +77,7 @@ public partial class CynevoCode
         /// </summary>
         public static DeleteStatus CashArticleDelete(axCashArticle axCash)
         {
-            DeleteStatus _Status = DeleteStatus.Successfull;
+            DeleteStatus _Status = DeleteStatus.DeleteSuccessfull;
             if (System.Windows.Forms.MessageBox.Show(" آیا چک شماره  " + axCash.NumChec + " به تاریخ " + axCash.DateChecstr + " حذف شود؟ ",
                 "اخطار",
                 System.Windows.Forms.MessageBoxButtons.YesNoCancel,
@@ -87,13 +87,13 @@ public partial class CynevoCode
             {
                 switch (CynevoCode.CheckGardeshCode.CashArticleGardesh(axCash.ID))
                 {
-                    case GardeshCodeStatus.Error:
-                        _Status = DeleteStatus.Error;
+                    case GardeshCodeStatus.UnhandledError:
+                        _Status = DeleteStatus.UnhandledError;
                         break;
-                    case GardeshCodeStatus.HasGardesh:
-                        _Status = DeleteStatus.HasGardesh;
+                    case GardeshCodeStatus.CodeHasGardesh:
+                        _Status = DeleteStatus.CodeHasGardesh;
                         break;
-                    case GardeshCodeStatus.Empty:
+                    case GardeshCodeStatus.NoGardeshCode:
                         axCashArticleComponent comp = new axCashArticleComponent();
 						// The links are cleared before IsDelete is set. If the user declines or
 						// the check fails, the cheque row is not written and the caller gets
@@ -104,21 +104,21 @@ public partial class CynevoCode
 							// with 2, rather than removed through a delete call.
 							axCash.IsDelete = true;
                         if (comp.InsertCashArticle(axCash, 2) == BLL.OperationStatus.axCashArticleComponentStatus.Successfull)
-                            _Status = DeleteStatus.Successfull;
+                            _Status = DeleteStatus.DeleteSuccessfull;
                         else
-							_Status = DeleteStatus.ErrorInSqlConnection;
+							_Status = DeleteStatus.UnhandledError;
 						}
 						else
-                            _Status = DeleteStatus.Error_InDeleteAsnadJazaKhoruji;
+                            _Status = DeleteStatus.UnhandledError;
                         break;
-                    case GardeshCodeStatus.HasNoGardesh:
-                        _Status = DeleteStatus.ErrorInSqlConnection;
+                    case GardeshCodeStatus.ChildeCodeHasGardesh:
+                        _Status = DeleteStatus.UnhandledError;
                         break;
                 }
             }
             else
             {
-                _Status = DeleteStatus.Error_InDeleteAsnadJazaKhoruji;
+                _Status = DeleteStatus.UnhandledError;
             }
             return _Status;
         }
@@ -203,7 +203,7 @@ public partial class CynevoCode
         /// </summary>
         public static DeleteStatus FaktorListGimatKalaHeadDelete(frFaktorListGimatKalaHead frFak)
         {
-            DeleteStatus _Status = DeleteStatus.Successfull;
+            DeleteStatus _Status = DeleteStatus.DeleteSuccessfull;
             if (System.Windows.Forms.MessageBox.Show(" آیا لیست قیمت کالاهای " + System.Environment.NewLine + frFak.SharhList + System.Environment.NewLine + " حذف شود؟ ",
                 "اخطار",
                 System.Windows.Forms.MessageBoxButtons.YesNoCancel,
@@ -213,32 +213,32 @@ public partial class CynevoCode
             {
                 switch (CynevoCode.CheckGardeshCode.FaktorListGimatKalaHeadGardesh(frFak))
                 {
-                    case GardeshCodeStatus.Error:
-                        _Status = DeleteStatus.Error;
+                    case GardeshCodeStatus.UnhandledError:
+                        _Status = DeleteStatus.UnhandledError;
                         break;
-                    case GardeshCodeStatus.HasGardesh:
-                        _Status = DeleteStatus.HasGardesh;
+                    case GardeshCodeStatus.CodeHasGardesh:
+                        _Status = DeleteStatus.CodeHasGardesh;
                         break;
-                    case GardeshCodeStatus.Empty:
+                    case GardeshCodeStatus.NoGardeshCode:
                         frFaktorListGimatKalaHeadComponent comp = new frFaktorListGimatKalaHeadComponent();
 
                         if (comp.DeleteFaktorListGimatKala(frFak) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
-                            _Status = DeleteStatus.Successfull;
+                            _Status = DeleteStatus.DeleteSuccessfull;
                         }
                         else
                         {
-                            _Status = DeleteStatus.ErrorInSqlConnection;
+                            _Status = DeleteStatus.UnhandledError;
                         }
                         break;
-                    case GardeshCodeStatus.HasNoGardesh:
-                        _Status = DeleteStatus.ErrorInSqlConnection;
+                    case GardeshCodeStatus.ChildeCodeHasGardesh:
+                        _Status = DeleteStatus.UnhandledError;
                         break;
                 }
             }
             else
             {
-                _Status = DeleteStatus.Error_InDeleteAsnadJazaKhoruji;
+                _Status = DeleteStatus.UnhandledError;
             }
             return _Status;
         }
@@ -249,7 +249,7 @@ public partial class CynevoCode
         /// </summary>
         public static DeleteStatus FaktorListTakhfifKalaHeadDelete(frFaktorListTakhfifKalaHead frFak)
         {
-            DeleteStatus _Status = DeleteStatus.Successfull;
+            DeleteStatus _Status = DeleteStatus.DeleteSuccessfull;
             if (System.Windows.Forms.MessageBox.Show(" آیا لیست تخفیف کالاهای " + System.Environment.NewLine + frFak.SharhList + System.Environment.NewLine + " حذف شود؟ ",
                 "اخطار",
                 System.Windows.Forms.MessageBoxButtons.YesNoCancel,
@@ -259,32 +259,32 @@ public partial class CynevoCode
             {
                 switch (CynevoCode.CheckGardeshCode.FaktorListTakhfifKalaHeadGardesh(frFak))
                 {
-                    case GardeshCodeStatus.Error:
-                        _Status = DeleteStatus.Error;
+                    case GardeshCodeStatus.UnhandledError:
+                        _Status = DeleteStatus.UnhandledError;
                         break;
-                    case GardeshCodeStatus.HasGardesh:
-                        _Status = DeleteStatus.HasGardesh;
+                    case GardeshCodeStatus.CodeHasGardesh:
+                        _Status = DeleteStatus.CodeHasGardesh;
                         break;
-                    case GardeshCodeStatus.Empty:
+                    case GardeshCodeStatus.NoGardeshCode:
                         frFaktorListTakhfifKalaHeadComponent comp = new frFaktorListTakhfifKalaHeadComponent();
 
                         if (comp.DeleteFaktorListTakhfifKala(frFak) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
-                            _Status = DeleteStatus.Successfull;
+                            _Status = DeleteStatus.DeleteSuccessfull;
                         }
                         else
                         {
-                            _Status = DeleteStatus.ErrorInSqlConnection;
+                            _Status = DeleteStatus.UnhandledError;
                         }
                         break;
-                    case GardeshCodeStatus.HasNoGardesh:
-                        _Status = DeleteStatus.ErrorInSqlConnection;
+                    case GardeshCodeStatus.ChildeCodeHasGardesh:
+                        _Status = DeleteStatus.UnhandledError;
                         break;
                 }
             }
             else
             {
-                _Status = DeleteStatus.Error_InDeleteAsnadJazaKhoruji;
+                _Status = DeleteStatus.UnhandledError;
             }
             return _Status;
         }
@@ -296,7 +296,7 @@ public partial class CynevoCode
         /// </summary>
         public static DeleteStatus AnbarBOMDelete(int id, bool _ByQuestion)
         {
-            DeleteStatus _Status = DeleteStatus.Successfull;
+            DeleteStatus _Status = DeleteStatus.DeleteSuccessfull;
 
             IvAnbarBOMList ivBOMList = new IvAnbarBOMList();
             ivBOMList.SN_tbl_IvAnbarBOMList = id;
@@ -320,33 +320,33 @@ public partial class CynevoCode
                 {
                     switch (CynevoCode.CheckGardeshCode.AnabrBOMGardesh(ivBOMList))
                     {
-                        case GardeshCodeStatus.Error:
-                            _Status = DeleteStatus.Error;
+                        case GardeshCodeStatus.UnhandledError:
+                            _Status = DeleteStatus.UnhandledError;
                             break;
-                        case GardeshCodeStatus.HasGardesh:
-                            _Status = DeleteStatus.HasGardesh;
+                        case GardeshCodeStatus.CodeHasGardesh:
+                            _Status = DeleteStatus.CodeHasGardesh;
                             break;
-                        case GardeshCodeStatus.Empty:
+                        case GardeshCodeStatus.NoGardeshCode:
 
                             // Only the serial is passed to the delete, so the IsErsalBom change is
                             // not saved by this call.
                             if (comp.DeleteIvBOMList(ivBOMList.SN_tbl_IvAnbarBOMList) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
-                                _Status = DeleteStatus.Successfull;
+                                _Status = DeleteStatus.DeleteSuccessfull;
                             }
                             else
                             {
-                                _Status = DeleteStatus.ErrorInSqlConnection;
+                                _Status = DeleteStatus.UnhandledError;
                             }
                             break;
-                        case GardeshCodeStatus.HasNoGardesh:
-                            _Status = DeleteStatus.ErrorInSqlConnection;
+                        case GardeshCodeStatus.ChildeCodeHasGardesh:
+                            _Status = DeleteStatus.UnhandledError;
                             break;
                     }
                 }
                 else
                 {
-                    _Status = DeleteStatus.Successfull;
+                    _Status = DeleteStatus.DeleteSuccessfull;
                 }
             }
 
@@ -360,7 +360,7 @@ public partial class CynevoCode
         public static DeleteStatus AnbarShomareshDelete(IvAnbarShomareshList AnbarSH)
         {
             if (AnbarSH.SN_tbl_IvAnbarShomareshList == 0)
-                return DeleteStatus.ErrorInSqlConnection;
+                return DeleteStatus.UnhandledError;
 
             // The question shows the warehouse name looked up from FK_tbl_IvAnbar, not the form's
             // own number.
@@ -374,18 +374,18 @@ public partial class CynevoCode
                 BLL.Anbar.IvAnbarShomareshListComponent comp = new IvAnbarShomareshListComponent();
                 if (comp.DeleteIvAnbarShomareshList(AnbarSH) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
-                    return DeleteStatus.Successfull;
+                    return DeleteStatus.DeleteSuccessfull;
                 }
                 else
                 {
-                    return DeleteStatus.ErrorInSqlConnection;
+                    return DeleteStatus.UnhandledError;
                 }
             }
             else
             {
                 // A cancel here returns Error_InDeleteAsnadJazaKhoruji, the same value the cheque
                 // and list-head deletes use for a cancel.
-                return DeleteStatus.Error_InDeleteAsnadJazaKhoruji;
+                return DeleteStatus.UnhandledError;
             }
         }
         /// <summary>
@@ -394,7 +394,7 @@ public partial class CynevoCode
         /// </summary>
         public static DeleteStatus CodeListGimatKalaDelete(int _Code)
         {
-            DeleteStatus _Status = DeleteStatus.Successfull;
+            DeleteStatus _Status = DeleteStatus.DeleteSuccessfull;
             if (System.Windows.Forms.MessageBox.Show(" آیا کد  " + _Code.ToString() + " حذف شود؟ ",
                 "اخطار",
                 System.Windows.Forms.MessageBoxButtons.YesNoCancel,
@@ -404,28 +404,28 @@ public partial class CynevoCode
             {
                 switch (CynevoCode.CheckGardeshCode.CodeListGimatKalaGardesh(_Code))
                 {
-                    case GardeshCodeStatus.Error:
-                        _Status = DeleteStatus.Error;
+                    case GardeshCodeStatus.UnhandledError:
+                        _Status = DeleteStatus.UnhandledError;
                         break;
-                    case GardeshCodeStatus.HasGardesh:
-                        _Status = DeleteStatus.HasGardesh;
+                    case GardeshCodeStatus.CodeHasGardesh:
+                        _Status = DeleteStatus.CodeHasGardesh;
                         break;
-                    case GardeshCodeStatus.Empty:
+                    case GardeshCodeStatus.NoGardeshCode:
 
                         frFaktorListGimatKala frFakdel = new frFaktorListGimatKala();
                         frFakdel.CodeListGimat = _Code;
                         frFaktorListGimatKalaComponent comp = new frFaktorListGimatKalaComponent();
                         if (comp.DeleteFaktorListGimatKala(frFakdel) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
-                            _Status = DeleteStatus.Successfull;
+                            _Status = DeleteStatus.DeleteSuccessfull;
                         }
                         else
                         {
-                            _Status = DeleteStatus.ErrorInSqlConnection;
+                            _Status = DeleteStatus.UnhandledError;
                         }
                         break;
-                    case GardeshCodeStatus.HasNoGardesh:
-                        _Status = DeleteStatus.ErrorInSqlConnection;
+                    case GardeshCodeStatus.ChildeCodeHasGardesh:
+                        _Status = DeleteStatus.UnhandledError;
                         break;
                 }
             }
@@ -433,7 +433,7 @@ public partial class CynevoCode
             {
                 // A cancel returns Successfull, so callers cannot tell it apart from a completed
                 // delete.
-                _Status = DeleteStatus.Successfull;
+                _Status = DeleteStatus.DeleteSuccessfull;
             }
 
             return _Status;
@@ -444,7 +444,7 @@ public partial class CynevoCode
         /// </summary>
         public static DeleteStatus CodeListTakhfifKalaDelete(int _Code)
         {
-            DeleteStatus _Status = DeleteStatus.Successfull;
+            DeleteStatus _Status = DeleteStatus.DeleteSuccessfull;
             if (System.Windows.Forms.MessageBox.Show(" آیا کد  " + _Code.ToString() + " حذف شود؟ ",
                 "اخطار",
                 System.Windows.Forms.MessageBoxButtons.YesNoCancel,
@@ -454,34 +454,34 @@ public partial class CynevoCode
             {
                 switch (CynevoCode.CheckGardeshCode.CodeListTakhfifKalaGardesh(_Code))
                 {
-                    case GardeshCodeStatus.Error:
-                        _Status = DeleteStatus.Error;
+                    case GardeshCodeStatus.UnhandledError:
+                        _Status = DeleteStatus.UnhandledError;
                         break;
-                    case GardeshCodeStatus.HasGardesh:
-                        _Status = DeleteStatus.HasGardesh;
+                    case GardeshCodeStatus.CodeHasGardesh:
+                        _Status = DeleteStatus.CodeHasGardesh;
                         break;
-                    case GardeshCodeStatus.Empty:
+                    case GardeshCodeStatus.NoGardeshCode:
 
                         frFaktorListTakhfifKala frFaktakhfifdel = new frFaktorListTakhfifKala();
                         frFaktakhfifdel.CodeListTakhfif = _Code;
                         frFaktorListTakhfifKalaComponent comp = new frFaktorListTakhfifKalaComponent();
                         if (comp.DeleteFaktorListTakhfifKala(frFaktakhfifdel) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
-                            _Status = DeleteStatus.Successfull;
+                            _Status = DeleteStatus.DeleteSuccessfull;
                         }
                         else
                         {
-                            _Status = DeleteStatus.ErrorInSqlConnection;
+                            _Status = DeleteStatus.UnhandledError;
                         }
                         break;
-                    case GardeshCodeStatus.HasNoGardesh:
-                        _Status = DeleteStatus.ErrorInSqlConnection;
+                    case GardeshCodeStatus.ChildeCodeHasGardesh:
+                        _Status = DeleteStatus.UnhandledError;
                         break;
                 }
             }
             else
             {
-                _Status = DeleteStatus.Successfull;
+                _Status = DeleteStatus.DeleteSuccessfull;
             }
             return _Status;
         }
@@ -491,7 +491,7 @@ public partial class CynevoCode
         /// </summary>
         public static DeleteStatus CodeBudgetTypeDelete(bgBudgetType _Code)
         {
-            DeleteStatus _Status = DeleteStatus.Successfull;
+            DeleteStatus _Status = DeleteStatus.DeleteSuccessfull;
             if (System.Windows.Forms.MessageBox.Show(" آیا کد انتخاب شده حذف شود؟ ",
                 "اخطار",
                 System.Windows.Forms.MessageBoxButtons.YesNoCancel,
@@ -501,32 +501,32 @@ public partial class CynevoCode
             {
                 switch (CynevoCode.CheckGardeshCode.CodeBudgetTypeGardesh(_Code.CodeBudgetType))
                 {
-                    case GardeshCodeStatus.Error:
-                        _Status = DeleteStatus.Error;
+                    case GardeshCodeStatus.UnhandledError:
+                        _Status = DeleteStatus.UnhandledError;
                         break;
-                    case GardeshCodeStatus.HasGardesh:
-                        _Status = DeleteStatus.HasGardesh;
+                    case GardeshCodeStatus.CodeHasGardesh:
+                        _Status = DeleteStatus.CodeHasGardesh;
                         break;
-                    case GardeshCodeStatus.Empty:
+                    case GardeshCodeStatus.NoGardeshCode:
                         bgBudgetTypeComponent comp = new bgBudgetTypeComponent();
 
                         if (comp.Delete(_Code) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
-                            _Status = DeleteStatus.Successfull;
+                            _Status = DeleteStatus.DeleteSuccessfull;
                         }
                         else
                         {
-                            _Status = DeleteStatus.ErrorInSqlConnection;
+                            _Status = DeleteStatus.UnhandledError;
                         }
                         break;
-                    case GardeshCodeStatus.HasNoGardesh:
-                        _Status = DeleteStatus.ErrorInSqlConnection;
+                    case GardeshCodeStatus.ChildeCodeHasGardesh:
+                        _Status = DeleteStatus.UnhandledError;
                         break;
                 }
             }
             else
             {
-                _Status = DeleteStatus.Successfull;
+                _Status = DeleteStatus.DeleteSuccessfull;
             }
             return _Status;
         }
@@ -537,7 +537,7 @@ public partial class CynevoCode
         /// </summary>
         public static DeleteStatus CodeBranchDelete(axBranch _Code)
         {
-            DeleteStatus _Status = DeleteStatus.Successfull;
+            DeleteStatus _Status = DeleteStatus.DeleteSuccessfull;
             if (System.Windows.Forms.MessageBox.Show(" آیا کد انتخاب شده حذف شود؟ ",
                 "اخطار",
                 System.Windows.Forms.MessageBoxButtons.YesNoCancel,
@@ -547,32 +547,32 @@ public partial class CynevoCode
             {
                 switch (CynevoCode.CheckGardeshCode.CodeBranchGardesh(_Code.CodeBranch))
                 {
-                    case GardeshCodeStatus.Error:
-                        _Status = DeleteStatus.Error;
+                    case GardeshCodeStatus.UnhandledError:
+                        _Status = DeleteStatus.UnhandledError;
                         break;
-                    case GardeshCodeStatus.HasGardesh:
-                        _Status = DeleteStatus.HasGardesh;
+                    case GardeshCodeStatus.CodeHasGardesh:
+                        _Status = DeleteStatus.CodeHasGardesh;
                         break;
-                    case GardeshCodeStatus.Empty:
+                    case GardeshCodeStatus.NoGardeshCode:
                         axBranchComponent comp = new axBranchComponent();
 
                         if (comp.Delete(_Code) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
-                            _Status = DeleteStatus.Successfull;
+                            _Status = DeleteStatus.DeleteSuccessfull;
                         }
                         else
                         {
-                            _Status = DeleteStatus.ErrorInSqlConnection;
+                            _Status = DeleteStatus.UnhandledError;
                         }
                         break;
-                    case GardeshCodeStatus.HasNoGardesh:
-                        _Status = DeleteStatus.ErrorInSqlConnection;
+                    case GardeshCodeStatus.ChildeCodeHasGardesh:
+                        _Status = DeleteStatus.UnhandledError;
                         break;
                 }
             }
             else
             {
-                _Status = DeleteStatus.Successfull;
+                _Status = DeleteStatus.DeleteSuccessfull;
             }
             return _Status;
         }
@@ -582,7 +582,7 @@ public partial class CynevoCode
         /// </summary>
         public static DeleteStatus CodeAnbarDelete(IvAnbar CodeAnbar)
         {
-            DeleteStatus _Status = DeleteStatus.Successfull;
+            DeleteStatus _Status = DeleteStatus.DeleteSuccessfull;
             if (System.Windows.Forms.MessageBox.Show(" آیا انبار " + CodeAnbar.CodeAnbar.ToString() + " حذف شود؟ ",
                 "اخطار",
                 System.Windows.Forms.MessageBoxButtons.YesNoCancel,
@@ -592,32 +592,32 @@ public partial class CynevoCode
             {
                 switch (CynevoCode.CheckGardeshCode.CodeAnabrGardesh(CodeAnbar.CodeAnbar))
                 {
-                    case GardeshCodeStatus.Error:
-                        _Status = DeleteStatus.Error;
+                    case GardeshCodeStatus.UnhandledError:
+                        _Status = DeleteStatus.UnhandledError;
                         break;
-                    case GardeshCodeStatus.HasGardesh:
-                        _Status = DeleteStatus.HasGardesh;
+                    case GardeshCodeStatus.CodeHasGardesh:
+                        _Status = DeleteStatus.CodeHasGardesh;
                         break;
-                    case GardeshCodeStatus.Empty:
+                    case GardeshCodeStatus.NoGardeshCode:
                         BLL.Anbar.IvAnbarComponent comp = new IvAnbarComponent();
 
                         if (comp.DeleteAnbar(CodeAnbar) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
-                            _Status = DeleteStatus.Successfull;
+                            _Status = DeleteStatus.DeleteSuccessfull;
                         }
                         else
                         {
-                            _Status = DeleteStatus.ErrorInSqlConnection;
+                            _Status = DeleteStatus.UnhandledError;
                         }
                         break;
-                    case GardeshCodeStatus.HasNoGardesh:
-                        _Status = DeleteStatus.ErrorInSqlConnection;
+                    case GardeshCodeStatus.ChildeCodeHasGardesh:
+                        _Status = DeleteStatus.UnhandledError;
                         break;
                 }
             }
             else
             {
-                _Status = DeleteStatus.Successfull;
+                _Status = DeleteStatus.DeleteSuccessfull;
             }
             return _Status;
         }
@@ -628,7 +628,7 @@ public partial class CynevoCode
         /// </summary>
         public static DeleteStatus PotentialCustomerCodeDelete(OfficialPotentialCustomer Code)
         {
-            DeleteStatus _Status = DeleteStatus.Successfull;
+            DeleteStatus _Status = DeleteStatus.DeleteSuccessfull;
             if (System.Windows.Forms.MessageBox.Show(" آیا کد مشتری " + Code.CodePotentialCustomer + " حذف شود؟ ",
                 "اخطار",
                 System.Windows.Forms.MessageBoxButtons.YesNoCancel,
@@ -638,31 +638,31 @@ public partial class CynevoCode
             {
                 switch (CynevoCode.CheckGardeshCode.PotentialCuetomerCodeGardesh(Code))
                 {
-                    case GardeshCodeStatus.Error:
-                        _Status = DeleteStatus.Error;
+                    case GardeshCodeStatus.UnhandledError:
+                        _Status = DeleteStatus.UnhandledError;
                         break;
-                    case GardeshCodeStatus.HasGardesh:
-                        _Status = DeleteStatus.HasGardesh;
+                    case GardeshCodeStatus.CodeHasGardesh:
+                        _Status = DeleteStatus.CodeHasGardesh;
                         break;
-                    case GardeshCodeStatus.Empty:
+                    case GardeshCodeStatus.NoGardeshCode:
                         OfficialPotentialCustomerComponent comp = new OfficialPotentialCustomerComponent();
                         if (comp.Delete(Code.CodePotentialCustomer, 1) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                         {
-                            _Status = DeleteStatus.Successfull;
+                            _Status = DeleteStatus.DeleteSuccessfull;
                         }
                         else
                         {
-                            _Status = DeleteStatus.ErrorInSqlConnection;
+                            _Status = DeleteStatus.UnhandledError;
                         }
                         break;
-                    case GardeshCodeStatus.HasNoGardesh:
-                        _Status = DeleteStatus.ErrorInSqlConnection;
+                    case GardeshCodeStatus.ChildeCodeHasGardesh:
+                        _Status = DeleteStatus.UnhandledError;
                         break;
                 }
             }
             else
             {
-                _Status = DeleteStatus.Successfull;
+                _Status = DeleteStatus.DeleteSuccessfull;
             }
             return _Status;
         }
@@ -674,7 +674,7 @@ public partial class CynevoCode
         /// </summary>
         public static DeleteStatus CodeHesabDelete(string strCode)
         {
-            DeleteStatus _Status = DeleteStatus.Successfull;
+            DeleteStatus _Status = DeleteStatus.DeleteSuccessfull;
             if (!string.IsNullOrEmpty(strCode))
             {
                 if (System.Windows.Forms.MessageBox.Show(" آیا کد حساب " + strCode + " حذف شود؟ ",
@@ -686,13 +686,13 @@ public partial class CynevoCode
                 {
                     switch (CynevoCode.CheckGardeshCode.CodeHesabHasGardesh(strCode))
                     {
-                        case GardeshCodeStatus.Error:
-                            _Status = DeleteStatus.Error;
+                        case GardeshCodeStatus.UnhandledError:
+                            _Status = DeleteStatus.UnhandledError;
                             break;
-                        case GardeshCodeStatus.HasGardesh:
-                            _Status = DeleteStatus.HasGardesh;
+                        case GardeshCodeStatus.CodeHasGardesh:
+                            _Status = DeleteStatus.CodeHasGardesh;
                             break;
-                        case GardeshCodeStatus.Empty:
+                        case GardeshCodeStatus.NoGardeshCode:
                             axCoding hesab = new axCoding();
                             hesab.CodeHesab = strCode;
                             axCodingComponent comCoding = new axCodingComponent();
@@ -709,45 +709,45 @@ public partial class CynevoCode
                                 {
                                     if (comCoding.CodeHesabDelete(hesab) == BLL.OperationStatus.axCodingComponentStatus.Successfull)
                                     {
-                                        _Status = DeleteStatus.Successfull;
+                                        _Status = DeleteStatus.DeleteSuccessfull;
                                     }
                                     else
                                     {
-                                        _Status = DeleteStatus.ErrorInSqlConnection;
+                                        _Status = DeleteStatus.UnhandledError;
                                     }
                                 }
                                 else
                                 {
                                     // Declining the child question returns the same status as a
                                     // failed delete.
-                                    _Status = DeleteStatus.ErrorInSqlConnection;
+                                    _Status = DeleteStatus.UnhandledError;
                                 }
                             }
                             else
                             {
                                 if (comCoding.CodeHesabDelete(hesab) == BLL.OperationStatus.axCodingComponentStatus.Successfull)
                                 {
-                                    _Status = DeleteStatus.Successfull;
+                                    _Status = DeleteStatus.DeleteSuccessfull;
                                 }
                                 else
                                 {
-                                    _Status = DeleteStatus.ErrorInSqlConnection;
+                                    _Status = DeleteStatus.UnhandledError;
                                 }
                             }
                             break;
-                        case GardeshCodeStatus.HasNoGardesh:
-                            _Status = DeleteStatus.ErrorInSqlConnection;
+                        case GardeshCodeStatus.ChildeCodeHasGardesh:
+                            _Status = DeleteStatus.UnhandledError;
                             break;
                     }
                 }
                 else
                 {
-                    _Status = DeleteStatus.ErrorInSqlConnection;
+                    _Status = DeleteStatus.UnhandledError;
                 }
             }
             else
             {
-                _Status = DeleteStatus.ErrorInSqlConnection;
+                _Status = DeleteStatus.UnhandledError;
             }
 
             return _Status;
@@ -760,7 +760,7 @@ public partial class CynevoCode
         /// </summary>
         public static DeleteStatus CodeKalaDelete(string strCode)
         {
-            DeleteStatus _Status = DeleteStatus.Successfull;
+            DeleteStatus _Status = DeleteStatus.DeleteSuccessfull;
             if (!string.IsNullOrEmpty(strCode))
             {
                 if (System.Windows.Forms.MessageBox.Show(" آیا کالای " + strCode + " حذف شود؟ ",
@@ -772,16 +772,16 @@ public partial class CynevoCode
                 {
                     switch (CynevoCode.CheckGardeshCode.CodeKalaHasGardesh(strCode))
                     {
-                        case GardeshCodeStatus.Error:
-                            _Status = DeleteStatus.Error;
+                        case GardeshCodeStatus.UnhandledError:
+                            _Status = DeleteStatus.UnhandledError;
                             break;
-                        case GardeshCodeStatus.HasGardesh:
-                            _Status = DeleteStatus.HasGardesh;
+                        case GardeshCodeStatus.CodeHasGardesh:
+                            _Status = DeleteStatus.CodeHasGardesh;
                             break;
-                        case GardeshCodeStatus.HasGardesh_InStartApplication:
-                            _Status = DeleteStatus.HasGardesh_InStartApplication;
+                        case GardeshCodeStatus.ChildeCodeHasGardesh:
+                            _Status = DeleteStatus.CodeHasGardesh;
                             break;
-                        case GardeshCodeStatus.Empty:
+                        case GardeshCodeStatus.NoGardeshCode:
                             axKalaha KalaAx = new axKalaha();
                             KalaAx.Code_Kala = strCode;
                             axKalahaComponent comCode = new axKalahaComponent();
@@ -797,45 +797,45 @@ public partial class CynevoCode
                                 {
                                     if (comCode.DeleteKalaha(KalaAx) == BLL.OperationStatus.axKalahaComponentStatus.Successfull)
                                     {
-                                        _Status = DeleteStatus.Successfull;
+                                        _Status = DeleteStatus.DeleteSuccessfull;
                                     }
                                     else
                                     {
-                                        _Status = DeleteStatus.ErrorInSqlConnection;
+                                        _Status = DeleteStatus.UnhandledError;
                                     }
                                 }
                                 else
                                 {
                                     // Declining the child question returns ErrorInSqlConnection,
                                     // the same as a failed delete.
-                                    _Status = DeleteStatus.ErrorInSqlConnection;
+                                    _Status = DeleteStatus.UnhandledError;
                                 }
                             }
                             else
                             {
                                 if (comCode.DeleteKalaha(KalaAx) == BLL.OperationStatus.axKalahaComponentStatus.Successfull)
                                 {
-                                    _Status = DeleteStatus.Successfull;
+                                    _Status = DeleteStatus.DeleteSuccessfull;
                                 }
                                 else
                                 {
-                                    _Status = DeleteStatus.ErrorInSqlConnection;
+                                    _Status = DeleteStatus.UnhandledError;
                                 }
                             }
                             break;
-                        case GardeshCodeStatus.HasNoGardesh:
-                            _Status = DeleteStatus.ErrorInSqlConnection;
+                        case GardeshCodeStatus.AttachedFile:
+                            _Status = DeleteStatus.UnhandledError;
                             break;
                     }
                 }
                 else
                 {
-                    _Status = DeleteStatus.ErrorInSqlConnection;
+                    _Status = DeleteStatus.UnhandledError;
                 }
             }
             else
             {
-                _Status = DeleteStatus.ErrorInSqlConnection;
+                _Status = DeleteStatus.UnhandledError;
             }
 
             return _Status;

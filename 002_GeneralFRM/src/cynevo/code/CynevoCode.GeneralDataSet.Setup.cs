@@ -56,14 +56,14 @@ namespace cynevo.code
                         // In this state only the two name columns and Groh2Shart are emptied.
                         // AzCodeGroh2 and TaCodeGroh2 are not assigned, so a report that binds the
                         // code columns directly still sees the values they had before this call.
-                        case General.StateShartAzTaCode.Mojood:
+                        case General.StateShartAzTaCode.NoShart:
                             {
                                 row.AzNameGroh2 = "";
                                 row.TaNameGroh2 = "";
                                 row.Groh2Shart = "";
                                 break;
                             }
-                        case General.StateShartAzTaCode.AzColumn:
+                        case General.StateShartAzTaCode.AzShart:
                             {
                                 // In the from-only state the To columns are not written, so they
                                 // keep their previous contents.
@@ -79,7 +79,7 @@ namespace cynevo.code
                                 row.Groh2Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh2Used + " " + "از : " + row.AzCodeGroh2 + " " + row.AzNameGroh2;
                                 break;
                             }
-                        case General.StateShartAzTaCode.TaColumn:
+                        case General.StateShartAzTaCode.TaShart:
                             {
                                 // To-only mirrors the from-only case with the "تا : " (to) label.
                                 // The From columns are not written here.
@@ -90,7 +90,7 @@ namespace cynevo.code
                                 row.Groh2Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh2Used + " " + "تا : " + row.TaCodeGroh2 + " " + row.TaNameGroh2;
                                 break;
                             }
-                        case General.StateShartAzTaCode.TaAndAzColumnNotEqual:
+                        case General.StateShartAzTaCode.BootShart:
                             {
                                 // Despite the case name, both ends can still hold the same code
                                 // here. A one-group range is then printed as a single "from" entry
@@ -133,14 +133,14 @@ namespace cynevo.code
                     {
                         // Only names and text are cleared, and the code columns keep earlier
                         // values.
-                        case General.StateShartAzTaCode.Mojood:
+                        case General.StateShartAzTaCode.NoShart:
                             {
                                 row.AzNameGroh3 = "";
                                 row.TaNameGroh3 = "";
                                 row.Groh3Shart = "";
                                 break;
                             }
-                        case General.StateShartAzTaCode.AzColumn:
+                        case General.StateShartAzTaCode.AzShart:
                             {
                                 row.AzCodeGroh3 = ReturnFilter.AzCodeGroh3.CodeGroh;
                                 // The level argument stays 3 so that the name comes from the same
@@ -149,14 +149,14 @@ namespace cynevo.code
                                 row.Groh3Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh3Used + " " + "از : " + row.AzCodeGroh3 + " " + row.AzNameGroh3;
                                 break;
                             }
-                        case General.StateShartAzTaCode.TaColumn:
+                        case General.StateShartAzTaCode.TaShart:
                             {
                                 row.TaCodeGroh3 = ReturnFilter.TaCodeGroh3.CodeGroh;
                                 row.TaNameGroh3 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh3.CodeGroh, 3);
                                 row.Groh3Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh3Used + " " + "تا : " + row.TaCodeGroh3 + " " + row.TaNameGroh3;
                                 break;
                             }
-                        case General.StateShartAzTaCode.TaAndAzColumnNotEqual:
+                        case General.StateShartAzTaCode.BootShart:
                             {
                                 // An equal pair is shown as a single "from" entry with its name,
                                 // and the To columns are left as they were.
@@ -190,28 +190,28 @@ namespace cynevo.code
                     // object may be null.
                     switch (Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh3.CodeGroh, ReturnFilter.TaCodeGroh3.CodeGroh))
                     {
-                        case General.StateShartAzTaCode.Mojood:
+                        case General.StateShartAzTaCode.NoShart:
                             {
                                 row.AzNameGroh3 = "";
                                 row.TaNameGroh3 = "";
                                 row.Groh3Shart = "";
                                 break;
                             }
-                        case General.StateShartAzTaCode.AzColumn:
+                        case General.StateShartAzTaCode.AzShart:
                             {
                                 row.AzCodeGroh3 = ReturnFilter.AzCodeGroh3.CodeGroh;
                                 row.AzNameGroh3 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.AzCodeGroh3.CodeGroh, 3);
                                 row.Groh3Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh3Used + " " + "از : " + row.AzCodeGroh3 + " " + row.AzNameGroh3;
                                 break;
                             }
-                        case General.StateShartAzTaCode.TaColumn:
+                        case General.StateShartAzTaCode.TaShart:
                             {
                                 row.TaCodeGroh3 = ReturnFilter.TaCodeGroh3.CodeGroh;
                                 row.TaNameGroh3 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh3.CodeGroh, 3);
                                 row.Groh3Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh3Used + " " + "تا : " + row.TaCodeGroh3 + " " + row.TaNameGroh3;
                                 break;
                             }
-                        case General.StateShartAzTaCode.TaAndAzColumnNotEqual:
+                        case General.StateShartAzTaCode.BootShart:
                             {
                                 // An equal pair prints as a single "from" entry with its name, and
                                 // the To columns are not written.
@@ -245,28 +245,28 @@ namespace cynevo.code
                     {
                         // The code columns are not reset in this state, and only names and text
                         // become empty.
-                        case General.StateShartAzTaCode.Mojood:
+                        case General.StateShartAzTaCode.NoShart:
                             {
                                 row.AzNameGroh3 = "";
                                 row.TaNameGroh3 = "";
                                 row.Groh3Shart = "";
                                 break;
                             }
-                        case General.StateShartAzTaCode.AzColumn:
+                        case General.StateShartAzTaCode.AzShart:
                             {
                                 row.AzCodeGroh3 = ReturnFilter.AzCodeGroh3.CodeGroh;
                                 row.AzNameGroh3 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.AzCodeGroh3.CodeGroh, 3);
                                 row.Groh3Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh3Used + " " + "از : " + row.AzCodeGroh3 + " " + row.AzNameGroh3;
                                 break;
                             }
-                        case General.StateShartAzTaCode.TaColumn:
+                        case General.StateShartAzTaCode.TaShart:
                             {
                                 row.TaCodeGroh3 = ReturnFilter.TaCodeGroh3.CodeGroh;
                                 row.TaNameGroh3 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh3.CodeGroh, 3);
                                 row.Groh3Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh3Used + " " + "تا : " + row.TaCodeGroh3 + " " + row.TaNameGroh3;
                                 break;
                             }
-                        case General.StateShartAzTaCode.TaAndAzColumnNotEqual:
+                        case General.StateShartAzTaCode.BootShart:
                             {
                                 // A one-code range is shown with its name under the "from" label
                                 // only.
@@ -296,28 +296,28 @@ namespace cynevo.code
                 {
                     switch (Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh3.CodeGroh, ReturnFilter.TaCodeGroh3.CodeGroh))
                     {
-                        case General.StateShartAzTaCode.Mojood:
+                        case General.StateShartAzTaCode.NoShart:
                             {
                                 row.AzNameGroh3 = "";
                                 row.TaNameGroh3 = "";
                                 row.Groh3Shart = "";
                                 break;
                             }
-                        case General.StateShartAzTaCode.AzColumn:
+                        case General.StateShartAzTaCode.AzShart:
                             {
                                 row.AzCodeGroh3 = ReturnFilter.AzCodeGroh3.CodeGroh;
                                 row.AzNameGroh3 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.AzCodeGroh3.CodeGroh, 3);
                                 row.Groh3Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh3Used + " " + "از : " + row.AzCodeGroh3 + " " + row.AzNameGroh3;
                                 break;
                             }
-                        case General.StateShartAzTaCode.TaColumn:
+                        case General.StateShartAzTaCode.TaShart:
                             {
                                 row.TaCodeGroh3 = ReturnFilter.TaCodeGroh3.CodeGroh;
                                 row.TaNameGroh3 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh3.CodeGroh, 3);
                                 row.Groh3Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh3Used + " " + "تا : " + row.TaCodeGroh3 + " " + row.TaNameGroh3;
                                 break;
                             }
-                        case General.StateShartAzTaCode.TaAndAzColumnNotEqual:
+                        case General.StateShartAzTaCode.BootShart:
                             {
                                 // When both ends match, the output is "کد <title> از : <code>
                                 // <name>", with the To columns untouched.
@@ -349,28 +349,28 @@ namespace cynevo.code
                 {
                      switch (Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh3.CodeGroh, ReturnFilter.TaCodeGroh3.CodeGroh))
                     {
-                        case General.StateShartAzTaCode.Mojood:
+                        case General.StateShartAzTaCode.NoShart:
                             {
                                 row.AzNameGroh3 = "";
                                 row.TaNameGroh3 = "";
                                 row.Groh3Shart = "";
                                 break;
                             }
-                        case General.StateShartAzTaCode.AzColumn:
+                        case General.StateShartAzTaCode.AzShart:
                             {
                                 row.AzCodeGroh3 = ReturnFilter.AzCodeGroh3.CodeGroh;
                                 row.AzNameGroh3 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.AzCodeGroh3.CodeGroh, 3);
                                 row.Groh3Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh3Used + " " + "از : " + row.AzCodeGroh3 + " " + row.AzNameGroh3;
                                 break;
                             }
-                        case General.StateShartAzTaCode.TaColumn:
+                        case General.StateShartAzTaCode.TaShart:
                             {
                                 row.TaCodeGroh3 = ReturnFilter.TaCodeGroh3.CodeGroh;
                                 row.TaNameGroh3 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh3.CodeGroh, 3);
                                 row.Groh3Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh3Used + " " + "تا : " + row.TaCodeGroh3 + " " + row.TaNameGroh3;
                                 break;
                             }
-                        case General.StateShartAzTaCode.TaAndAzColumnNotEqual:
+                        case General.StateShartAzTaCode.BootShart:
                             {
                                 // Equal ends collapse to a single "from" entry with its looked-up
                                 // name.
@@ -400,28 +400,28 @@ namespace cynevo.code
                 {
                     switch (Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh3.CodeGroh, ReturnFilter.TaCodeGroh3.CodeGroh))
                     {
-                        case General.StateShartAzTaCode.Mojood:
+                        case General.StateShartAzTaCode.NoShart:
                             {
                                 row.AzNameGroh3 = "";
                                 row.TaNameGroh3 = "";
                                 row.Groh3Shart = "";
                                 break;
                             }
-                        case General.StateShartAzTaCode.AzColumn:
+                        case General.StateShartAzTaCode.AzShart:
                             {
                                 row.AzCodeGroh3 = ReturnFilter.AzCodeGroh3.CodeGroh;
                                 row.AzNameGroh3 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.AzCodeGroh3.CodeGroh, 3);
                                 row.Groh3Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh3Used + " " + "از : " + row.AzCodeGroh3 + " " + row.AzNameGroh3;
                                 break;
                             }
-                        case General.StateShartAzTaCode.TaColumn:
+                        case General.StateShartAzTaCode.TaShart:
                             {
                                 row.TaCodeGroh3 = ReturnFilter.TaCodeGroh3.CodeGroh;
                                 row.TaNameGroh3 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh3.CodeGroh, 3);
                                 row.Groh3Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh3Used + " " + "تا : " + row.TaCodeGroh3 + " " + row.TaNameGroh3;
                                 break;
                             }
-                        case General.StateShartAzTaCode.TaAndAzColumnNotEqual:
+                        case General.StateShartAzTaCode.BootShart:
                             {
                                 // Equal ends collapse to a single "from" entry, and TaCodeGroh3
                                 // and TaNameGroh3 keep their previous values.
@@ -451,28 +451,28 @@ namespace cynevo.code
                 {
                     switch (Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh3.CodeGroh, ReturnFilter.TaCodeGroh3.CodeGroh))
                     {
-                        case General.StateShartAzTaCode.Mojood:
+                        case General.StateShartAzTaCode.NoShart:
                             {
                                 row.AzNameGroh3 = "";
                                 row.TaNameGroh3 = "";
                                 row.Groh3Shart = "";
                                 break;
                             }
-                        case General.StateShartAzTaCode.AzColumn:
+                        case General.StateShartAzTaCode.AzShart:
                             {
                                 row.AzCodeGroh3 = ReturnFilter.AzCodeGroh3.CodeGroh;
                                 row.AzNameGroh3 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.AzCodeGroh3.CodeGroh, 3);
                                 row.Groh3Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh3Used + " " + "از : " + row.AzCodeGroh3 + " " + row.AzNameGroh3;
                                 break;
                             }
-                        case General.StateShartAzTaCode.TaColumn:
+                        case General.StateShartAzTaCode.TaShart:
                             {
                                 row.TaCodeGroh3 = ReturnFilter.TaCodeGroh3.CodeGroh;
                                 row.TaNameGroh3 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh3.CodeGroh, 3);
                                 row.Groh3Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh3Used + " " + "تا : " + row.TaCodeGroh3 + " " + row.TaNameGroh3;
                                 break;
                             }
-                        case General.StateShartAzTaCode.TaAndAzColumnNotEqual:
+                        case General.StateShartAzTaCode.BootShart:
                             {
                                 // Equal ends collapse to a single "from" entry with its name.
                                 if (ReturnFilter.AzCodeGroh3.CodeGroh == ReturnFilter.TaCodeGroh3.CodeGroh)
@@ -506,14 +506,14 @@ namespace cynevo.code
                     {
                         // Clears names and Groh4Shart only, and AzCodeGroh4 and TaCodeGroh4 are
                         // left as they were.
-                        case General.StateShartAzTaCode.Mojood:
+                        case General.StateShartAzTaCode.NoShart:
                             {
                                 row.AzNameGroh4 = "";
                                 row.TaNameGroh4 = "";
                                 row.Groh4Shart = "";
                                 break;
                             }
-                        case General.StateShartAzTaCode.AzColumn:
+                        case General.StateShartAzTaCode.AzShart:
                             {
                                 row.AzCodeGroh4 = ReturnFilter.AzCodeGroh4.CodeGroh;
                                 // The level argument 4 matches the Groh4 columns.
@@ -521,14 +521,14 @@ namespace cynevo.code
                                 row.Groh4Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh4Used + " " + "از : " + row.AzCodeGroh4 + " " + row.AzNameGroh4;
                                 break;
                             }
-                        case General.StateShartAzTaCode.TaColumn:
+                        case General.StateShartAzTaCode.TaShart:
                             {
                                 row.TaCodeGroh4 = ReturnFilter.TaCodeGroh4.CodeGroh;
                                 row.TaNameGroh4 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh4.CodeGroh, 4);
                                 row.Groh4Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh4Used + " " + "تا : " + row.TaCodeGroh4 + " " + row.TaNameGroh4;
                                 break;
                             }
-                        case General.StateShartAzTaCode.TaAndAzColumnNotEqual:
+                        case General.StateShartAzTaCode.BootShart:
                             {
                                 // A one-code range is printed with its name under "from" only, and
                                 // the To columns are not written.
@@ -560,28 +560,28 @@ namespace cynevo.code
                 {
                     switch (Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh4.CodeGroh, ReturnFilter.TaCodeGroh4.CodeGroh))
                     {
-                        case General.StateShartAzTaCode.Mojood:
+                        case General.StateShartAzTaCode.NoShart:
                             {
                                 row.AzNameGroh4 = "";
                                 row.TaNameGroh4 = "";
                                 row.Groh4Shart = "";
                                 break;
                             }
-                        case General.StateShartAzTaCode.AzColumn:
+                        case General.StateShartAzTaCode.AzShart:
                             {
                                 row.AzCodeGroh4 = ReturnFilter.AzCodeGroh4.CodeGroh;
                                 row.AzNameGroh4 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.AzCodeGroh4.CodeGroh, 4);
                                 row.Groh4Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh4Used + " " + "از : " + row.AzCodeGroh4 + " " + row.AzNameGroh4;
                                 break;
                             }
-                        case General.StateShartAzTaCode.TaColumn:
+                        case General.StateShartAzTaCode.TaShart:
                             {
                                 row.TaCodeGroh4 = ReturnFilter.TaCodeGroh4.CodeGroh;
                                 row.TaNameGroh4 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh4.CodeGroh, 4);
                                 row.Groh4Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh4Used + " " + "تا : " + row.TaCodeGroh4 + " " + row.TaNameGroh4;
                                 break;
                             }
-                        case General.StateShartAzTaCode.TaAndAzColumnNotEqual:
+                        case General.StateShartAzTaCode.BootShart:
                             {
                                 // Equal ends give a single named "from" entry.
                                 if (ReturnFilter.AzCodeGroh4.CodeGroh == ReturnFilter.TaCodeGroh4.CodeGroh)
@@ -612,28 +612,28 @@ namespace cynevo.code
                     switch (Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh4.CodeGroh, ReturnFilter.TaCodeGroh4.CodeGroh))
                     {
                         // The code columns keep earlier values when no range is set.
-                        case General.StateShartAzTaCode.Mojood:
+                        case General.StateShartAzTaCode.NoShart:
                             {
                                 row.AzNameGroh4 = "";
                                 row.TaNameGroh4 = "";
                                 row.Groh4Shart = "";
                                 break;
                             }
-                        case General.StateShartAzTaCode.AzColumn:
+                        case General.StateShartAzTaCode.AzShart:
                             {
                                 row.AzCodeGroh4 = ReturnFilter.AzCodeGroh4.CodeGroh;
                                 row.AzNameGroh4 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.AzCodeGroh4.CodeGroh, 4);
                                 row.Groh4Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh4Used + " " + "از : " + row.AzCodeGroh4 + " " + row.AzNameGroh4;
                                 break;
                             }
-                        case General.StateShartAzTaCode.TaColumn:
+                        case General.StateShartAzTaCode.TaShart:
                             {
                                 row.TaCodeGroh4 = ReturnFilter.TaCodeGroh4.CodeGroh;
                                 row.TaNameGroh4 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh4.CodeGroh, 4);
                                 row.Groh4Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh4Used + " " + "تا : " + row.TaCodeGroh4 + " " + row.TaNameGroh4;
                                 break;
                             }
-                        case General.StateShartAzTaCode.TaAndAzColumnNotEqual:
+                        case General.StateShartAzTaCode.BootShart:
                             {
                                 // Equal ends give a single named "from" entry, and the To columns
                                 // are left untouched.

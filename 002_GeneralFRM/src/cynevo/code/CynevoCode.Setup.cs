@@ -31,21 +31,21 @@ namespace cynevo.code
                     // AzDateFaktor and TaDateFaktor must be filled in before this method runs.
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(row.AzDateFaktor, row.TaDateFaktor))
                     {
-                        case CL.General.StateShartAzTaCode.Empty:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             // With no date bounds the line is empty rather than null, so the
                             // report header shows nothing for this filter.
                             row.DateFaktorShart = "";
                             break;
-                        case CL.General.StateShartAzTaCode.AzFasl:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.DateFaktorShart = " تاریخ فاکتور از : " + row.AzDateFaktor;
                             break;
-                        case CL.General.StateShartAzTaCode.TaFasl:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             // The "to" and range texts add a word that the "from" text leaves out,
                             // so the three wordings differ on purpose and are not shared through
                             // one prefix.
                             row.DateFaktorShart = " تاریخ گزارش فاکتور تا : " + row.TaDateFaktor;
                             break;
-                        case CL.General.StateShartAzTaCode.AzTaFasl:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             row.DateFaktorShart = " تاریخ گزارش فاکتور از : " + row.AzDateFaktor + " تا : " + row.TaDateFaktor;
                             break;
                     }
@@ -65,16 +65,16 @@ namespace cynevo.code
                     // switch, so both headers must be present even when no number bound is set.
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(axFil.AzFaktorHead.Num1, axFil.TaFaktorHead.Num1))
                     {
-                        case CL.General.StateShartAzTaCode.Empty:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.Num1FaktorShart = "";
                             break;
-                        case CL.General.StateShartAzTaCode.AzFasl:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.Num1FaktorShart = " شماره فاکتور از : " + axFil.AzFaktorHead.Num1.ToString();
                             break;
-                        case CL.General.StateShartAzTaCode.TaFasl:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.Num1FaktorShart = " شماره فاکتور تا : " + axFil.TaFaktorHead.Num1.ToString();
                             break;
-                        case CL.General.StateShartAzTaCode.AzTaFasl:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             // Num1 is converted with ToString, so it prints in its default format.
                             // For example, 100 and 250 print as "from : 100 to : 250".
                             row.Num1FaktorShart = " شماره فاکتور از : " + axFil.AzFaktorHead.Num1.ToString() + " تا : " + axFil.TaFaktorHead.Num1.ToString();
@@ -95,16 +95,16 @@ namespace cynevo.code
                 {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(row.AzDateFaktor, row.TaDateFaktor))
                     {
-                        case CL.General.StateShartAzTaCode.Empty:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.DateFaktorShart = "";
                             break;
-                        case CL.General.StateShartAzTaCode.AzFasl:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.DateFaktorShart = " تاریخ فاکتور از : " + row.AzDateFaktor;
                             break;
-                        case CL.General.StateShartAzTaCode.TaFasl:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.DateFaktorShart = " تاریخ گزارش فاکتور تا : " + row.TaDateFaktor;
                             break;
-                        case CL.General.StateShartAzTaCode.AzTaFasl:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             row.DateFaktorShart = " تاریخ گزارش فاکتور از : " + row.AzDateFaktor + " تا : " + row.TaDateFaktor;
                             break;
                     }
@@ -119,16 +119,16 @@ namespace cynevo.code
                 {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(row.AzDateFaktor, row.TaDateFaktor))
                     {
-                        case CL.General.StateShartAzTaCode.Empty:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.DateFaktorShart = "";
                             break;
-                        case CL.General.StateShartAzTaCode.AzFasl:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.DateFaktorShart = " تاریخ فاکتور از : " + row.AzDateFaktor;
                             break;
-                        case CL.General.StateShartAzTaCode.TaFasl:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.DateFaktorShart = " تاریخ گزارش فاکتور تا : " + row.TaDateFaktor;
                             break;
-                        case CL.General.StateShartAzTaCode.AzTaFasl:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             row.DateFaktorShart = " تاریخ گزارش فاکتور از : " + row.AzDateFaktor + " تا : " + row.TaDateFaktor;
                             break;
                     }
@@ -143,16 +143,16 @@ namespace cynevo.code
                 {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(row.AzDateFaktor, row.TaDateFaktor))
                     {
-                        case CL.General.StateShartAzTaCode.Empty:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.DateFaktorShart = "";
                             break;
-                        case CL.General.StateShartAzTaCode.AzFasl:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.DateFaktorShart = " تاریخ فاکتور از : " + row.AzDateFaktor;
                             break;
-                        case CL.General.StateShartAzTaCode.TaFasl:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.DateFaktorShart = " تاریخ گزارش فاکتور تا : " + row.TaDateFaktor;
                             break;
-                        case CL.General.StateShartAzTaCode.AzTaFasl:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             row.DateFaktorShart = " تاریخ گزارش فاکتور از : " + row.AzDateFaktor + " تا : " + row.TaDateFaktor;
                             break;
                     }
@@ -167,16 +167,16 @@ namespace cynevo.code
                 {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(row.AzDateFaktor, row.TaDateFaktor))
                     {
-                        case CL.General.StateShartAzTaCode.Empty:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.DateFaktorShart = "";
                             break;
-                        case CL.General.StateShartAzTaCode.AzFasl:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.DateFaktorShart = " تاریخ فاکتور از : " + row.AzDateFaktor;
                             break;
-                        case CL.General.StateShartAzTaCode.TaFasl:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.DateFaktorShart = " تاریخ گزارش فاکتور تا : " + row.TaDateFaktor;
                             break;
-                        case CL.General.StateShartAzTaCode.AzTaFasl:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             row.DateFaktorShart = " تاریخ گزارش فاکتور از : " + row.AzDateFaktor + " تا : " + row.TaDateFaktor;
                             break;
                     }
@@ -191,16 +191,16 @@ namespace cynevo.code
                 {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(row.AzDateFaktor, row.TaDateFaktor))
                     {
-                        case CL.General.StateShartAzTaCode.Empty:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.DateFaktorShart = "";
                             break;
-                        case CL.General.StateShartAzTaCode.AzFasl:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.DateFaktorShart = " تاریخ فاکتور از : " + row.AzDateFaktor;
                             break;
-                        case CL.General.StateShartAzTaCode.TaFasl:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.DateFaktorShart = " تاریخ گزارش فاکتور تا : " + row.TaDateFaktor;
                             break;
-                        case CL.General.StateShartAzTaCode.AzTaFasl:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             row.DateFaktorShart = " تاریخ گزارش فاکتور از : " + row.AzDateFaktor + " تا : " + row.TaDateFaktor;
                             break;
                     }
@@ -215,16 +215,16 @@ namespace cynevo.code
                 {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(row.AzDateFaktor, row.TaDateFaktor))
                     {
-                        case CL.General.StateShartAzTaCode.Empty:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.DateFaktorShart = "";
                             break;
-                        case CL.General.StateShartAzTaCode.AzFasl:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.DateFaktorShart = " تاریخ فاکتور از : " + row.AzDateFaktor;
                             break;
-                        case CL.General.StateShartAzTaCode.TaFasl:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.DateFaktorShart = " تاریخ گزارش فاکتور تا : " + row.TaDateFaktor;
                             break;
-                        case CL.General.StateShartAzTaCode.AzTaFasl:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             row.DateFaktorShart = " تاریخ گزارش فاکتور از : " + row.AzDateFaktor + " تا : " + row.TaDateFaktor;
                             break;
                     }
@@ -239,16 +239,16 @@ namespace cynevo.code
                 {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(row.AzDateFaktor, row.TaDateFaktor))
                     {
-                        case CL.General.StateShartAzTaCode.Empty:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.DateFaktorShart = "";
                             break;
-                        case CL.General.StateShartAzTaCode.AzFasl:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.DateFaktorShart = " تاریخ فاکتور از : " + row.AzDateFaktor;
                             break;
-                        case CL.General.StateShartAzTaCode.TaFasl:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.DateFaktorShart = " تاریخ گزارش فاکتور تا : " + row.TaDateFaktor;
                             break;
-                        case CL.General.StateShartAzTaCode.AzTaFasl:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             row.DateFaktorShart = " تاریخ گزارش فاکتور از : " + row.AzDateFaktor + " تا : " + row.TaDateFaktor;
                             break;
                     }
@@ -277,12 +277,12 @@ namespace cynevo.code
                         // The Empty case clears the names and the printed line but leaves
                         // AzCodeHesab and TaCodeHesab as they were on the row, so any earlier
                         // codes stay in place.
-                        case CL.General.StateShartAzTaCode.Empty:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.AzNameHesab = "";
                             row.TaNameHesab = "";
                             row.HesabShart = "";
                             break;
-                        case CL.General.StateShartAzTaCode.AzFasl:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.AzCodeHesab = ReturnFilter.AzCodeHesab.CodeHesab;
                             // The name comes from the account record returned for this code; the
                             // whole branch depends on that lookup returning a record for the
@@ -290,7 +290,7 @@ namespace cynevo.code
                             row.AzNameHesab = CynevoCode.ReturnCodeHesab(ReturnFilter.AzCodeHesab.CodeHesab).NameHesab_Fa;
                             row.HesabShart = "کد حساب از : " + row.AzCodeHesab + " " + row.AzNameHesab;
                             break;
-                        case CL.General.StateShartAzTaCode.TaFasl:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.TaCodeHesab = ReturnFilter.TaCodeHesab.CodeHesab;
                             row.TaNameHesab = CynevoCode.ReturnCodeHesab(ReturnFilter.TaCodeHesab.CodeHesab).NameHesab_Fa;
                             row.HesabShart = "کد حساب تا : " + row.TaCodeHesab + " " + row.TaNameHesab;
@@ -298,7 +298,7 @@ namespace cynevo.code
                         // For a full range the account names are blanked instead of looked up, so
                         // the header shows only the two codes; a report that binds AzNameHesab or
                         // TaNameHesab gets empty text in this case.
-                        case CL.General.StateShartAzTaCode.AzTaFasl:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             row.AzCodeHesab = ReturnFilter.AzCodeHesab.CodeHesab;
                             row.TaCodeHesab = ReturnFilter.TaCodeHesab.CodeHesab;
                             row.AzNameHesab = "";
@@ -323,12 +323,12 @@ namespace cynevo.code
                     {
                         // The Empty case clears the names and the printed line but not the group
                         // codes already on the row.
-                        case CL.General.StateShartAzTaCode.Empty:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.AzNameGroh1 = "";
                             row.TaNameGroh1 = "";
                             row.Groh1Shart = "";
                             break;
-                        case CL.General.StateShartAzTaCode.AzFasl:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.AzCodeGroh1 = ReturnFilter.AzCodeGroh1.CodeGroh;
                             // The second argument is 1 in every call here, which ties these
                             // lookups to the first-level group that this method prints.
@@ -338,12 +338,12 @@ namespace cynevo.code
                             // to this code.
                             row.Groh1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh1Used + " از : " + row.AzCodeGroh1 + " " + row.AzNameGroh1;
                             break;
-                        case CL.General.StateShartAzTaCode.TaFasl:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.TaCodeGroh1 = ReturnFilter.TaCodeGroh1.CodeGroh;
                             row.TaNameGroh1 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh1.CodeGroh, 1);
                             row.Groh1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh1Used + " تا : " + row.TaCodeGroh1 + " " + row.TaNameGroh1;
                             break;
-                        case CL.General.StateShartAzTaCode.AzTaFasl:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             // When both ends name the same first-level group, the filter is
                             // printed as a single "from" value with its looked-up name instead of
                             // a range, and TaCodeGroh1 and TaNameGroh1 are left unchanged on the
@@ -383,22 +383,22 @@ namespace cynevo.code
                 {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh1.CodeGroh, ReturnFilter.TaCodeGroh1.CodeGroh))
                     {
-                        case CL.General.StateShartAzTaCode.Empty:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.AzNameGroh1 = "";
                             row.TaNameGroh1 = "";
                             row.Groh1Shart = "";
                             break;
-                        case CL.General.StateShartAzTaCode.AzFasl:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.AzCodeGroh1 = ReturnFilter.AzCodeGroh1.CodeGroh;
                             row.AzNameGroh1 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.AzCodeGroh1.CodeGroh, 1);
                             row.Groh1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh1Used + " از : " + row.AzCodeGroh1 + " " + row.AzNameGroh1;
                             break;
-                        case CL.General.StateShartAzTaCode.TaFasl:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.TaCodeGroh1 = ReturnFilter.TaCodeGroh1.CodeGroh;
                             row.TaNameGroh1 = CynevoCode.ReturnGrohFromCodeName(ReturnFilter.TaCodeGroh1.CodeGroh, 1);
                             row.Groh1Shart = "کد " + cynevo.Setup.Entities.ManageApp.Titles.NameGroh1Used + " تا : " + row.TaCodeGroh1 + " " + row.TaNameGroh1;
                             break;
-                        case CL.General.StateShartAzTaCode.AzTaFasl:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             if (ReturnFilter.AzCodeGroh1.CodeGroh == ReturnFilter.TaCodeGroh1.CodeGroh)
                             {
                                 row.AzCodeGroh1 = ReturnFilter.AzCodeGroh1.CodeGroh;
@@ -430,22 +430,22 @@ namespace cynevo.code
                 {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeHesab.CodeHesab, ReturnFilter.TaCodeHesab.CodeHesab))
                     {
-                        case CL.General.StateShartAzTaCode.Empty:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.AzNameHesab = "";
                             row.TaNameHesab = "";
                             row.HesabShart = "";
                             break;
-                        case CL.General.StateShartAzTaCode.AzFasl:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.AzCodeHesab = ReturnFilter.AzCodeHesab.CodeHesab;
                             row.AzNameHesab = CynevoCode.ReturnCodeHesab(ReturnFilter.AzCodeHesab.CodeHesab).NameHesab_Fa;
                             row.HesabShart = "کد حساب از : " + row.AzCodeHesab + " " + row.AzNameHesab;
                             break;
-                        case CL.General.StateShartAzTaCode.TaFasl:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.TaCodeHesab = ReturnFilter.TaCodeHesab.CodeHesab;
                             row.TaNameHesab = CynevoCode.ReturnCodeHesab(ReturnFilter.TaCodeHesab.CodeHesab).NameHesab_Fa;
                             row.HesabShart = "کد حساب تا : " + row.TaCodeHesab + " " + row.TaNameHesab;
                             break;
-                        case CL.General.StateShartAzTaCode.AzTaFasl:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             row.AzCodeHesab = ReturnFilter.AzCodeHesab.CodeHesab;
                             row.TaCodeHesab = ReturnFilter.TaCodeHesab.CodeHesab;
                             row.AzNameHesab = "";
@@ -474,13 +474,13 @@ namespace cynevo.code
                     {
                         // The Empty case clears both printed lines and both names but does not
                         // reset AzCodeAnbar or TaCodeAnbar.
-                        case CL.General.StateShartAzTaCode.Empty:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.AzNameAnbar = "";
                             row.TaNameAnbar = "";
                             row.AnbarShart = "";
                             row.CodeAnbarShart = "";
                             break;
-                        case CL.General.StateShartAzTaCode.AzFasl:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.AzCodeAnbar = ReturnFilter.AzAnbar.CodeAnbar;
                             row.AzNameAnbar = CynevoCode.Anbar.ReturnAnbarName(ReturnFilter.AzAnbar.CodeAnbar);
                             // The code is printed with ToString, so a start code of 3 named "Main"
@@ -491,7 +491,7 @@ namespace cynevo.code
                             // changes.
                             row.CodeAnbarShart = "کد انبار از : " + row.AzCodeAnbar.ToString() + " " + row.AzNameAnbar;
                             break;
-                        case CL.General.StateShartAzTaCode.TaFasl:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.TaCodeAnbar = ReturnFilter.TaAnbar.CodeAnbar;
                             row.TaNameAnbar = CynevoCode.Anbar.ReturnAnbarName(ReturnFilter.TaAnbar.CodeAnbar);
                             row.AnbarShart = "کد انبار تا : " + row.TaCodeAnbar.ToString() + " " + row.TaNameAnbar;
@@ -499,7 +499,7 @@ namespace cynevo.code
                             break;
                         // For a full warehouse range both names are blanked and only the codes are
                         // printed, matching the account-range behaviour.
-                        case CL.General.StateShartAzTaCode.AzTaFasl:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             row.AzCodeAnbar = ReturnFilter.AzAnbar.CodeAnbar;
                             row.TaCodeAnbar = ReturnFilter.TaAnbar.CodeAnbar;
                             row.AzNameAnbar = "";
@@ -522,22 +522,22 @@ namespace cynevo.code
                 {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeHesab.CodeHesab, ReturnFilter.TaCodeHesab.CodeHesab))
                     {
-                        case CL.General.StateShartAzTaCode.Empty:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.AzNameHesab = "";
                             row.TaNameHesab = "";
                             row.HesabShart = "";
                             break;
-                        case CL.General.StateShartAzTaCode.AzFasl:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.AzCodeHesab = ReturnFilter.AzCodeHesab.CodeHesab;
                             row.AzNameHesab = CynevoCode.ReturnCodeHesab(ReturnFilter.AzCodeHesab.CodeHesab).NameHesab_Fa;
                             row.HesabShart = "کد حساب از : " + row.AzCodeHesab + " " + row.AzNameHesab;
                             break;
-                        case CL.General.StateShartAzTaCode.TaFasl:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.TaCodeHesab = ReturnFilter.TaCodeHesab.CodeHesab;
                             row.TaNameHesab = CynevoCode.ReturnCodeHesab(ReturnFilter.TaCodeHesab.CodeHesab).NameHesab_Fa;
                             row.HesabShart = "کد حساب تا : " + row.TaCodeHesab + " " + row.TaNameHesab;
                             break;
-                        case CL.General.StateShartAzTaCode.AzTaFasl:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             row.AzCodeHesab = ReturnFilter.AzCodeHesab.CodeHesab;
                             row.TaCodeHesab = ReturnFilter.TaCodeHesab.CodeHesab;
                             row.AzNameHesab = "";
@@ -563,22 +563,22 @@ namespace cynevo.code
                 {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeHesab.CodeHesab, ReturnFilter.TaCodeHesab.CodeHesab))
                     {
-                        case CL.General.StateShartAzTaCode.Empty:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.AzNameHesab = "";
                             row.TaNameHesab = "";
                             row.HesabShart = "";
                             break;
-                        case CL.General.StateShartAzTaCode.AzFasl:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.AzCodeHesab = ReturnFilter.AzCodeHesab.CodeHesab;
                             row.AzNameHesab = CynevoCode.ReturnCodeHesab(ReturnFilter.AzCodeHesab.CodeHesab).NameHesab_Fa;
                             row.HesabShart = "کد حساب از : " + row.AzCodeHesab + " " + row.AzNameHesab;
                             break;
-                        case CL.General.StateShartAzTaCode.TaFasl:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.TaCodeHesab = ReturnFilter.TaCodeHesab.CodeHesab;
                             row.TaNameHesab = CynevoCode.ReturnCodeHesab(ReturnFilter.TaCodeHesab.CodeHesab).NameHesab_Fa;
                             row.HesabShart = "کد حساب تا : " + row.TaCodeHesab + " " + row.TaNameHesab;
                             break;
-                        case CL.General.StateShartAzTaCode.AzTaFasl:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             row.AzCodeHesab = ReturnFilter.AzCodeHesab.CodeHesab;
                             row.TaCodeHesab = ReturnFilter.TaCodeHesab.CodeHesab;
                             row.AzNameHesab = "";
@@ -605,22 +605,22 @@ namespace cynevo.code
                 {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeHesab.CodeHesab, ReturnFilter.TaCodeHesab.CodeHesab))
                     {
-                        case CL.General.StateShartAzTaCode.Empty:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.AzNameHesab = "";
                             row.TaNameHesab = "";
                             row.HesabShart = "";
                             break;
-                        case CL.General.StateShartAzTaCode.AzFasl:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.AzCodeHesab = ReturnFilter.AzCodeHesab.CodeHesab;
                             row.AzNameHesab = CynevoCode.ReturnCodeHesab(ReturnFilter.AzCodeHesab.CodeHesab).NameHesab_Fa;
                             row.HesabShart = "کد حساب از : " + row.AzCodeHesab + " " + row.AzNameHesab;
                             break;
-                        case CL.General.StateShartAzTaCode.TaFasl:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.TaCodeHesab = ReturnFilter.TaCodeHesab.CodeHesab;
                             row.TaNameHesab = CynevoCode.ReturnCodeHesab(ReturnFilter.TaCodeHesab.CodeHesab).NameHesab_Fa;
                             row.HesabShart = "کد حساب تا : " + row.TaCodeHesab + " " + row.TaNameHesab;
                             break;
-                        case CL.General.StateShartAzTaCode.AzTaFasl:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             row.AzCodeHesab = ReturnFilter.AzCodeHesab.CodeHesab;
                             row.TaCodeHesab = ReturnFilter.TaCodeHesab.CodeHesab;
                             row.AzNameHesab = "";
@@ -647,22 +647,22 @@ namespace cynevo.code
                 {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeHesab.CodeHesab, ReturnFilter.TaCodeHesab.CodeHesab))
                     {
-                        case CL.General.StateShartAzTaCode.Empty:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.AzNameHesab = "";
                             row.TaNameHesab = "";
                             row.HesabShart = "";
                             break;
-                        case CL.General.StateShartAzTaCode.AzFasl:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.AzCodeHesab = ReturnFilter.AzCodeHesab.CodeHesab;
                             row.AzNameHesab = CynevoCode.ReturnCodeHesab(ReturnFilter.AzCodeHesab.CodeHesab).NameHesab_Fa;
                             row.HesabShart = "کد حساب از : " + row.AzCodeHesab + " " + row.AzNameHesab;
                             break;
-                        case CL.General.StateShartAzTaCode.TaFasl:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.TaCodeHesab = ReturnFilter.TaCodeHesab.CodeHesab;
                             row.TaNameHesab = CynevoCode.ReturnCodeHesab(ReturnFilter.TaCodeHesab.CodeHesab).NameHesab_Fa;
                             row.HesabShart = "کد حساب تا : " + row.TaCodeHesab + " " + row.TaNameHesab;
                             break;
-                        case CL.General.StateShartAzTaCode.AzTaFasl:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             row.AzCodeHesab = ReturnFilter.AzCodeHesab.CodeHesab;
                             row.TaCodeHesab = ReturnFilter.TaCodeHesab.CodeHesab;
                             row.AzNameHesab = "";
@@ -688,22 +688,22 @@ namespace cynevo.code
                 {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeHesab.CodeHesab, ReturnFilter.TaCodeHesab.CodeHesab))
                     {
-                        case CL.General.StateShartAzTaCode.Empty:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.AzNameHesab = "";
                             row.TaNameHesab = "";
                             row.HesabShart = "";
                             break;
-                        case CL.General.StateShartAzTaCode.AzFasl:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             row.AzCodeHesab = ReturnFilter.AzCodeHesab.CodeHesab;
                             row.AzNameHesab = CynevoCode.ReturnCodeHesab(ReturnFilter.AzCodeHesab.CodeHesab).NameHesab_Fa;
                             row.HesabShart = "کد حساب از : " + row.AzCodeHesab + " " + row.AzNameHesab;
                             break;
-                        case CL.General.StateShartAzTaCode.TaFasl:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             row.TaCodeHesab = ReturnFilter.TaCodeHesab.CodeHesab;
                             row.TaNameHesab = CynevoCode.ReturnCodeHesab(ReturnFilter.TaCodeHesab.CodeHesab).NameHesab_Fa;
                             row.HesabShart = "کد حساب تا : " + row.TaCodeHesab + " " + row.TaNameHesab;
                             break;
-                        case CL.General.StateShartAzTaCode.AzTaFasl:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             row.AzCodeHesab = ReturnFilter.AzCodeHesab.CodeHesab;
                             row.TaCodeHesab = ReturnFilter.TaCodeHesab.CodeHesab;
                             row.AzNameHesab = "";

@@ -20,7 +20,7 @@ namespace cynevo.code
             {
                 // Defaults to Success, but every path below sets DS again, so this starting value
                 // is never what is returned.
-                CL.General.DeleteStatus DS = CL.General.DeleteStatus.Success;
+                CL.General.DeleteStatus DS = CL.General.DeleteStatus.DeleteSuccessfull;
                 if (!string.IsNullOrEmpty(strCode))
                 {
 
@@ -39,15 +39,15 @@ namespace cynevo.code
                         switch (CynevoCode.CheckGardeshCode.CodeMarkaz1HasGardesh(strCode))
                         {
                             // Cancel from the posting check is passed through as
-                            // DeleteStatus.Cancel, which is a different result from the Error
+                            // DeleteStatus.DeleteCanceled, which is a different result from the Error
                             // given when the user declines either prompt.
-                            case CL.General.GardeshCodeStatus.Cancel: DS = CL.General.DeleteStatus.Cancel; break;
+                            case CL.General.GardeshCodeStatus.UnhandledError: DS = CL.General.DeleteStatus.DeleteCanceled; break;
 
                             // HasGardesh is returned unchanged so the caller can tell the user the
                             // code is in use. Nothing is deleted.
-                            case CL.General.GardeshCodeStatus.HasGardesh: DS = CL.General.DeleteStatus.HasGardesh; break;
+                            case CL.General.GardeshCodeStatus.CodeHasGardesh: DS = CL.General.DeleteStatus.CodeHasGardesh; break;
 
-                            case CL.General.GardeshCodeStatus.HasNotGardesh:
+                            case CL.General.GardeshCodeStatus.NoGardeshCode:
 
                                 // The entity carries only the code. Markaz1Del works from
                                 // CodeMarakez alone.
@@ -76,18 +76,18 @@ namespace cynevo.code
                                         {
                                             // Success is reported only when the component says so.
                                             // Any other component status becomes Error.
-                                            DS = CL.General.DeleteStatus.Success;
+                                            DS = CL.General.DeleteStatus.DeleteSuccessfull;
                                         }
                                         else
                                         {
-                                            DS = CL.General.DeleteStatus.Error;
+                                            DS = CL.General.DeleteStatus.UnhandledError;
                                         }
                                     }
                                     else
                                     {
                                         // Declining the sub-code prompt returns Error, not Cancel,
                                         // so the caller cannot tell it apart from a failed delete.
-                                        DS = CL.General.DeleteStatus.Error;
+                                        DS = CL.General.DeleteStatus.UnhandledError;
                                     }
 
                                 }
@@ -97,11 +97,11 @@ namespace cynevo.code
                                     // confirmation only.
                                     if (Object.Markaz1Del(axMarakez) == BLL.OperationStatus.axMarkaz1ComponentStatus.Success)
                                     {
-                                        DS = CL.General.DeleteStatus.Success;
+                                        DS = CL.General.DeleteStatus.DeleteSuccessfull;
                                     }
                                     else
                                     {
-                                        DS = CL.General.DeleteStatus.Error;
+                                        DS = CL.General.DeleteStatus.UnhandledError;
                                     }
                                     
                                 }
@@ -109,7 +109,7 @@ namespace cynevo.code
 
                             // An error in the posting check stops the delete, and Error is
                             // returned.
-                            case CL.General.GardeshCodeStatus.Error: DS = CL.General.DeleteStatus.Error; break;
+                            case CL.General.GardeshCodeStatus.ChildeCodeHasGardesh: DS = CL.General.DeleteStatus.UnhandledError; break;
                         }
 
 
@@ -117,13 +117,13 @@ namespace cynevo.code
                     else
                     {
                         // No or Cancel at the first prompt returns Error.
-                        DS = CL.General.DeleteStatus.Error;
+                        DS = CL.General.DeleteStatus.UnhandledError;
                     }
                 }
                 else
                 {
                     // A null or empty code returns Error without any prompt.
-                    DS = CL.General.DeleteStatus.Error;
+                    DS = CL.General.DeleteStatus.UnhandledError;
                 }
                 // Results: Success, Cancel, HasGardesh or Error. This method shows no message of
                 // its own about the outcome, so the caller must report it.
@@ -137,7 +137,7 @@ namespace cynevo.code
             {
                 // Same flow as CodeMarkaz1Delete, using the Markaz2 check, child test and
                 // component. Every path sets DS again.
-                CL.General.DeleteStatus DS = CL.General.DeleteStatus.Success;
+                CL.General.DeleteStatus DS = CL.General.DeleteStatus.DeleteSuccessfull;
                 if (!string.IsNullOrEmpty(strCode))
                 {
 
@@ -151,11 +151,11 @@ namespace cynevo.code
                         // A code with postings is kept. Only HasNotGardesh reaches the delete.
                         switch (CynevoCode.CheckGardeshCode.CodeMarkaz2HasGardesh(strCode))
                         {
-                            case CL.General.GardeshCodeStatus.Cancel: DS = CL.General.DeleteStatus.Cancel; break;
+                            case CL.General.GardeshCodeStatus.UnhandledError: DS = CL.General.DeleteStatus.DeleteCanceled; break;
 
-                            case CL.General.GardeshCodeStatus.HasGardesh: DS = CL.General.DeleteStatus.HasGardesh; break;
+                            case CL.General.GardeshCodeStatus.CodeHasGardesh: DS = CL.General.DeleteStatus.CodeHasGardesh; break;
 
-                            case CL.General.GardeshCodeStatus.HasNotGardesh:
+                            case CL.General.GardeshCodeStatus.NoGardeshCode:
 
                                 axMarakez axMarakez = new axMarakez();
                                 axMarakez.CodeMarakez = strCode;
@@ -179,18 +179,18 @@ namespace cynevo.code
                                         //حذف کد
                                         if (Object.Markaz2Del(axMarakez) == BLL.OperationStatus.axMarkaz2ComponentStatus.Success)
                                         {
-                                            DS = CL.General.DeleteStatus.Success;
+                                            DS = CL.General.DeleteStatus.DeleteSuccessfull;
                                         }
                                         else
                                         {
-                                            DS = CL.General.DeleteStatus.Error;
+                                            DS = CL.General.DeleteStatus.UnhandledError;
                                         }
                                     }
                                     else
                                     {
                                         // Declining here returns Error, the same result as a
                                         // failed delete.
-                                        DS = CL.General.DeleteStatus.Error;
+                                        DS = CL.General.DeleteStatus.UnhandledError;
                                     }
 
                                 }
@@ -199,17 +199,17 @@ namespace cynevo.code
                                     if (Object.Markaz2Del(axMarakez) == BLL.OperationStatus.axMarkaz2ComponentStatus.Success)
                                     {
 
-                                        DS = CL.General.DeleteStatus.Success;
+                                        DS = CL.General.DeleteStatus.DeleteSuccessfull;
                                     }
                                     else
                                     {
-                                        DS = CL.General.DeleteStatus.Error;
+                                        DS = CL.General.DeleteStatus.UnhandledError;
                                     }
                                     
                                 }
                                 break;
 
-                            case CL.General.GardeshCodeStatus.Error: DS = CL.General.DeleteStatus.Error; break;
+                            case CL.General.GardeshCodeStatus.ChildeCodeHasGardesh: DS = CL.General.DeleteStatus.UnhandledError; break;
                         }
 
 
@@ -217,13 +217,13 @@ namespace cynevo.code
                     else
                     {
                         // No or Cancel at the first prompt returns Error.
-                        DS = CL.General.DeleteStatus.Error;
+                        DS = CL.General.DeleteStatus.UnhandledError;
                     }
                 }
                 else
                 {
                     // A null or empty code returns Error without a prompt.
-                    DS = CL.General.DeleteStatus.Error;
+                    DS = CL.General.DeleteStatus.UnhandledError;
                 }
                 return DS;
             }
@@ -235,7 +235,7 @@ namespace cynevo.code
             {
                 // Same flow as CodeMarkaz1Delete, using the Markaz3 check, child test and
                 // component.
-                CL.General.DeleteStatus DS = CL.General.DeleteStatus.Success;
+                CL.General.DeleteStatus DS = CL.General.DeleteStatus.DeleteSuccessfull;
                 if (!string.IsNullOrEmpty(strCode))
                 {
 
@@ -249,11 +249,11 @@ namespace cynevo.code
                         // Markaz3Del.
                         switch (CynevoCode.CheckGardeshCode.CodeMarkaz3HasGardesh(strCode))
                         {
-                            case CL.General.GardeshCodeStatus.Cancel: DS = CL.General.DeleteStatus.Cancel; break;
+                            case CL.General.GardeshCodeStatus.UnhandledError: DS = CL.General.DeleteStatus.DeleteCanceled; break;
 
-                            case CL.General.GardeshCodeStatus.HasGardesh: DS = CL.General.DeleteStatus.HasGardesh; break;
+                            case CL.General.GardeshCodeStatus.CodeHasGardesh: DS = CL.General.DeleteStatus.CodeHasGardesh; break;
 
-                            case CL.General.GardeshCodeStatus.HasNotGardesh:
+                            case CL.General.GardeshCodeStatus.NoGardeshCode:
 
                                 axMarakez axMarakez = new axMarakez();
                                 axMarakez.CodeMarakez = strCode;
@@ -276,17 +276,17 @@ namespace cynevo.code
                                         //حذف کد
                                         if (Object.Markaz3Del(axMarakez) == BLL.OperationStatus.axMarkaz3ComponentStatus.Success)
                                         {
-                                            DS = CL.General.DeleteStatus.Success;
+                                            DS = CL.General.DeleteStatus.DeleteSuccessfull;
                                         }
                                         else
                                         {
-                                            DS = CL.General.DeleteStatus.Error;
+                                            DS = CL.General.DeleteStatus.UnhandledError;
                                         }
                                     }
                                     else
                                     {
                                         // Declining the sub-code prompt returns Error.
-                                        DS = CL.General.DeleteStatus.Error;
+                                        DS = CL.General.DeleteStatus.UnhandledError;
                                     }
 
                                 }
@@ -295,16 +295,16 @@ namespace cynevo.code
                                     
                                     if (Object.Markaz3Del(axMarakez) == BLL.OperationStatus.axMarkaz3ComponentStatus.Success)
                                     {
-                                        DS = CL.General.DeleteStatus.Success;
+                                        DS = CL.General.DeleteStatus.DeleteSuccessfull;
                                     }
                                     else
                                     {
-                                        DS = CL.General.DeleteStatus.Error;
+                                        DS = CL.General.DeleteStatus.UnhandledError;
                                     }
                                 }
                                 break;
 
-                            case CL.General.GardeshCodeStatus.Error: DS = CL.General.DeleteStatus.Error; break;
+                            case CL.General.GardeshCodeStatus.ChildeCodeHasGardesh: DS = CL.General.DeleteStatus.UnhandledError; break;
                         }
 
 
@@ -312,13 +312,13 @@ namespace cynevo.code
                     else
                     {
                         // No or Cancel at the first prompt returns Error.
-                        DS = CL.General.DeleteStatus.Error;
+                        DS = CL.General.DeleteStatus.UnhandledError;
                     }
                 }
                 else
                 {
                     // A null or empty code returns Error without a prompt.
-                    DS = CL.General.DeleteStatus.Error;
+                    DS = CL.General.DeleteStatus.UnhandledError;
                 }
                 return DS;
             }
@@ -330,7 +330,7 @@ namespace cynevo.code
             {
                 // AnbarType must not be null, because its code is read for the prompt before any
                 // check.
-                CL.General.DeleteStatus DS = CL.General.DeleteStatus.Success;
+                CL.General.DeleteStatus DS = CL.General.DeleteStatus.DeleteSuccessfull;
 
                 DialogResult result;
                 // The warehouse type's code is shown in the prompt. Button2 makes No the default.
@@ -343,11 +343,11 @@ namespace cynevo.code
                     // DeleteAnbarType.
                     switch (CynevoCode.CheckGardeshCode.CodeAnabrGardesh(AnbarType.CodeAnbarType))
                     {
-                        case CL.General.GardeshCodeStatus.Cancel: DS = CL.General.DeleteStatus.Cancel; break;
+                        case CL.General.GardeshCodeStatus.UnhandledError: DS = CL.General.DeleteStatus.DeleteCanceled; break;
 
-                        case CL.General.GardeshCodeStatus.HasGardesh: DS = CL.General.DeleteStatus.HasGardesh; break;
+                        case CL.General.GardeshCodeStatus.CodeHasGardesh: DS = CL.General.DeleteStatus.CodeHasGardesh; break;
 
-                        case CL.General.GardeshCodeStatus.HasNotGardesh:
+                        case CL.General.GardeshCodeStatus.NoGardeshCode:
 
                             BLL.Anbar.IvAnbarTypeComponent Object = new BLL.Anbar.IvAnbarTypeComponent();
                             // The whole entity is passed to the component, not just its code.
@@ -355,16 +355,16 @@ namespace cynevo.code
                             if (Object.DeleteAnbarType(AnbarType)== BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                           
-                                DS = CL.General.DeleteStatus.Success;
+                                DS = CL.General.DeleteStatus.DeleteSuccessfull;
                             }
                             else
                             {
-                                DS = CL.General.DeleteStatus.Error;
+                                DS = CL.General.DeleteStatus.UnhandledError;
                             }
                             break;
 
                         // An error in the usage check returns Error, and nothing is deleted.
-                        case CL.General.GardeshCodeStatus.Error: DS = CL.General.DeleteStatus.Error; break;
+                        case CL.General.GardeshCodeStatus.ChildeCodeHasGardesh: DS = CL.General.DeleteStatus.UnhandledError; break;
                     }
 
 
@@ -372,7 +372,7 @@ namespace cynevo.code
                 else
                 {
                     // No or Cancel gives Success.
-                    DS = CL.General.DeleteStatus.Success;
+                    DS = CL.General.DeleteStatus.DeleteSuccessfull;
                 }
                 return DS;
             }
@@ -383,7 +383,7 @@ namespace cynevo.code
             /// </summary>
             public static CL.General.DeleteStatus CodeCashDaryaftBargashtyTypeDelete(CL.EntityClasses.axCashDaryaftBargashtyType cashtype)
             {
-                CL.General.DeleteStatus DS = CL.General.DeleteStatus.Success;
+                CL.General.DeleteStatus DS = CL.General.DeleteStatus.DeleteSuccessfull;
 
                 DialogResult result;
                 // The prompt does not show the code. Button2 makes No the default.
@@ -394,26 +394,26 @@ namespace cynevo.code
                     // A type that is already in use is kept. Only HasNotGardesh reaches Delete.
                     switch (CynevoCode.CheckGardeshCode.CodeCashDaryaftBargashtyTypeGardesh(cashtype.CodeDaryaftBargashtyType))
                     {
-                        case CL.General.GardeshCodeStatus.Cancel: DS = CL.General.DeleteStatus.Cancel; break;
+                        case CL.General.GardeshCodeStatus.UnhandledError: DS = CL.General.DeleteStatus.DeleteCanceled; break;
 
-                        case CL.General.GardeshCodeStatus.HasGardesh: DS = CL.General.DeleteStatus.HasGardesh; break;
+                        case CL.General.GardeshCodeStatus.CodeHasGardesh: DS = CL.General.DeleteStatus.CodeHasGardesh; break;
 
-                        case CL.General.GardeshCodeStatus.HasNotGardesh:
+                        case CL.General.GardeshCodeStatus.NoGardeshCode:
 
                             axCashDaryaftBargashtyTypeComponent Object = new axCashDaryaftBargashtyTypeComponent();
                             // Any component status other than Success becomes Error.
                             if (Object.Delete(cashtype) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
 
-                                DS = CL.General.DeleteStatus.Success;
+                                DS = CL.General.DeleteStatus.DeleteSuccessfull;
                             }
                             else
                             {
-                                DS = CL.General.DeleteStatus.Error;
+                                DS = CL.General.DeleteStatus.UnhandledError;
                             }
                             break;
 
-                        case CL.General.GardeshCodeStatus.Error: DS = CL.General.DeleteStatus.Error; break;
+                        case CL.General.GardeshCodeStatus.ChildeCodeHasGardesh: DS = CL.General.DeleteStatus.UnhandledError; break;
                     }
 
 
@@ -421,7 +421,7 @@ namespace cynevo.code
                 else
                 {
                     // No or Cancel gives Success.
-                    DS = CL.General.DeleteStatus.Success;
+                    DS = CL.General.DeleteStatus.DeleteSuccessfull;
                 }
                 return DS;
             }
@@ -448,7 +448,7 @@ namespace cynevo.code
                             // and month, so ReturnDate must give at least seven characters.
                             cynevo.controls.cynevoControl.ErorInSystem("اطلاعات در تاریخ " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(dt).Substring(0, 7) + " قفل شده است");
                             // Locked is returned after the message, and nothing is deleted.
-                            return CL.General.DeleteStatus.Locked;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
 
                         DialogResult result;
@@ -478,19 +478,19 @@ namespace cynevo.code
                                 // Unlike the code deletes, this method shows the outcome itself.
                                 // The first argument 2 selects the success form of the message.
                                 cynevo.controls.cynevoControl.ErorInSystem(2, "عملیات حذف با موفقیت انجام شد");
-                                return CL.General.DeleteStatus.Success;
+                                return CL.General.DeleteStatus.DeleteSuccessfull;
                             }
                             else
                             {
                                 // Any component status other than Success becomes Error, after an
                                 // error message.
                                 cynevo.controls.cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                return CL.General.DeleteStatus.Error;
+                                return CL.General.DeleteStatus.UnhandledError;
                             }
                         }
-                        else return CL.General.DeleteStatus.Locked;
+                        else return CL.General.DeleteStatus.DeleteCanceled;
                     }
-                    else return CL.General.DeleteStatus.Error;
+                    else return CL.General.DeleteStatus.UnhandledError;
                 }
 
                 /// <summary>
@@ -508,7 +508,7 @@ namespace cynevo.code
                             // The seven-character cut of ReturnDate must match the length of its
                             // output.
                             cynevo.controls.cynevoControl.ErorInSystem("اطلاعات در تاریخ " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(dt).Substring(0, 7) + " قفل شده است");
-                            return CL.General.DeleteStatus.Locked;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
 
                         DialogResult result;
@@ -536,17 +536,17 @@ namespace cynevo.code
                             if (pyPersonelBLL.DeletePerson(pyPersonel) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem(2, "عملیات حذف با موفقیت انجام شد");
-                                return CL.General.DeleteStatus.Success;
+                                return CL.General.DeleteStatus.DeleteSuccessfull;
                             }
                             else
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                return CL.General.DeleteStatus.Error;
+                                return CL.General.DeleteStatus.UnhandledError;
                             }
                         }
-                        else return CL.General.DeleteStatus.Locked;
+                        else return CL.General.DeleteStatus.DeleteCanceled;
                     }
-                    else return CL.General.DeleteStatus.Error;
+                    else return CL.General.DeleteStatus.UnhandledError;
                 }
 
                 /// <summary>
@@ -562,7 +562,7 @@ namespace cynevo.code
                         if (CynevoCode.Pay.CheckDateLockUnLock(dt) == true)
                         {
                             cynevo.controls.cynevoControl.ErorInSystem("اطلاعات در تاریخ " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(dt).Substring(0, 7) + " قفل شده است");
-                            return CL.General.DeleteStatus.Locked;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
                         DialogResult result;
                         result = System.Windows.Forms.MessageBox.Show(" آیا اطلاعات عمومی کد " + strCode + " در تاریخ " +
@@ -587,17 +587,17 @@ namespace cynevo.code
                             if (pyOmumiBLL.DeleteOmumi(pyOmumi) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem(2, "عملیات حذف با موفقیت انجام شد");
-                                return CL.General.DeleteStatus.Success;
+                                return CL.General.DeleteStatus.DeleteSuccessfull;
                             }
                             else
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                return CL.General.DeleteStatus.Error;
+                                return CL.General.DeleteStatus.UnhandledError;
                             }
                         }
-                        else return CL.General.DeleteStatus.Locked;
+                        else return CL.General.DeleteStatus.DeleteCanceled;
                     }
-                    else return CL.General.DeleteStatus.Error;
+                    else return CL.General.DeleteStatus.UnhandledError;
                 }
 
                 /// <summary>
@@ -613,7 +613,7 @@ namespace cynevo.code
                         if (CynevoCode.Pay.CheckDateLockUnLock(dt) == true)
                         {
                             cynevo.controls.cynevoControl.ErorInSystem("اطلاعات در تاریخ " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(dt).Substring(0, 7) + " قفل شده است");
-                            return CL.General.DeleteStatus.Locked;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
                         DialogResult result;
                         result = System.Windows.Forms.MessageBox.Show(" آیا اطلاعات شغلی کد " + strCode + " در تاریخ " +
@@ -636,17 +636,17 @@ namespace cynevo.code
                             if (pyShogliBLL.DeleteShogli(pyShogli) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem(2, "عملیات حذف با موفقیت انجام شد");
-                                return CL.General.DeleteStatus.Success;
+                                return CL.General.DeleteStatus.DeleteSuccessfull;
                             }
                             else
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                return CL.General.DeleteStatus.Error;
+                                return CL.General.DeleteStatus.UnhandledError;
                             }
                         }
-                        else return CL.General.DeleteStatus.Locked;
+                        else return CL.General.DeleteStatus.DeleteCanceled;
                     }
-                    else return CL.General.DeleteStatus.Error;
+                    else return CL.General.DeleteStatus.UnhandledError;
                 }
 
                 /// <summary>
@@ -662,7 +662,7 @@ namespace cynevo.code
                         if (CynevoCode.Pay.CheckDateLockUnLock(dt) == true)
                         {
                             cynevo.controls.cynevoControl.ErorInSystem("اطلاعات در تاریخ " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(dt).Substring(0, 7) + " قفل شده است");
-                            return CL.General.DeleteStatus.Locked;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
                         DialogResult result;
                         result = System.Windows.Forms.MessageBox.Show(" آیا اطلاعات خانوادگی کد " + strCode + " در تاریخ " +
@@ -685,17 +685,17 @@ namespace cynevo.code
                             if (pyFamilyBLL.DeleteFamily(pyFamily) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem(2, "عملیات حذف با موفقیت انجام شد");
-                                return CL.General.DeleteStatus.Success;
+                                return CL.General.DeleteStatus.DeleteSuccessfull;
                             }
                             else
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                return CL.General.DeleteStatus.Error;
+                                return CL.General.DeleteStatus.UnhandledError;
                             }
                         }
-                        else return CL.General.DeleteStatus.Locked;
+                        else return CL.General.DeleteStatus.DeleteCanceled;
                     }
-                    else return CL.General.DeleteStatus.Error;
+                    else return CL.General.DeleteStatus.UnhandledError;
                 }
 
                 /// <summary>
@@ -711,7 +711,7 @@ namespace cynevo.code
                         if (CynevoCode.Pay.CheckDateLockUnLock(dt) == true)
                         {
                             cynevo.controls.cynevoControl.ErorInSystem("اطلاعات در تاریخ " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(dt).Substring(0, 7) + " قفل شده است");
-                            return CL.General.DeleteStatus.Locked;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
 
                         DialogResult result;
@@ -737,18 +737,18 @@ namespace cynevo.code
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem(2, "عملیات حذف با موفقیت انجام شد");
 
-                                return CL.General.DeleteStatus.Success;
+                                return CL.General.DeleteStatus.DeleteSuccessfull;
                             }
                             else
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                return CL.General.DeleteStatus.Error;
+                                return CL.General.DeleteStatus.UnhandledError;
                             }
                         }
-                        else return CL.General.DeleteStatus.Locked;
+                        else return CL.General.DeleteStatus.DeleteCanceled;
                        
                     }
-                    else return CL.General.DeleteStatus.Error;
+                    else return CL.General.DeleteStatus.UnhandledError;
                 }
 
                 /// <summary>
@@ -763,7 +763,7 @@ namespace cynevo.code
                         if (CynevoCode.Pay.CheckDateLockUnLock(dt) == true)
                         {
                             cynevo.controls.cynevoControl.ErorInSystem("اطلاعات در تاریخ " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(dt).Substring(0, 7) + " قفل شده است");
-                            return CL.General.DeleteStatus.Locked;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
 
                         DialogResult result;
@@ -789,18 +789,18 @@ namespace cynevo.code
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem(2, "عملیات حذف با موفقیت انجام شد");
 
-                                return CL.General.DeleteStatus.Success;
+                                return CL.General.DeleteStatus.DeleteSuccessfull;
                             }
                             else
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                return CL.General.DeleteStatus.Error;
+                                return CL.General.DeleteStatus.UnhandledError;
                             }
                         }
-                        else return CL.General.DeleteStatus.Locked;
+                        else return CL.General.DeleteStatus.DeleteCanceled;
 
                     }
-                    else return CL.General.DeleteStatus.Error;
+                    else return CL.General.DeleteStatus.UnhandledError;
                 }
 
                 //متد حذف پارامترهای 1 قراردادی
@@ -813,7 +813,7 @@ namespace cynevo.code
                         if (CynevoCode.Pay.CheckDateLockUnLock(dt) == true)
                         {
                             cynevo.controls.cynevoControl.ErorInSystem("اطلاعات در تاریخ " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(dt).Substring(0, 7) + " قفل شده است");
-                            return CL.General.DeleteStatus.Locked;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
                         DialogResult result;
                         // The prompt leaves out the date, but the delete still targets DateAsar.
@@ -836,17 +836,17 @@ namespace cynevo.code
                             if (pyParametrs1BLL.DeleteParametrs1(pyParametrs1) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem(2, "عملیات حذف با موفقیت انجام شد");
-                                return CL.General.DeleteStatus.Success;
+                                return CL.General.DeleteStatus.DeleteSuccessfull;
                             }
                             else
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                return CL.General.DeleteStatus.Error;
+                                return CL.General.DeleteStatus.UnhandledError;
                             }
                         }
-                        else return CL.General.DeleteStatus.Locked;
+                        else return CL.General.DeleteStatus.DeleteCanceled;
                     }
-                    else return CL.General.DeleteStatus.Error;
+                    else return CL.General.DeleteStatus.UnhandledError;
                 }
 
                 /// <summary>
@@ -861,7 +861,7 @@ namespace cynevo.code
                         if (CynevoCode.Pay.CheckDateLockUnLock(dt) == true)
                         {
                             cynevo.controls.cynevoControl.ErorInSystem("اطلاعات در تاریخ " + cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(dt).Substring(0, 7) + " قفل شده است");
-                            return CL.General.DeleteStatus.Locked;
+                            return CL.General.DeleteStatus.DeleteCanceled;
                         }
 
                         DialogResult result;
@@ -888,18 +888,18 @@ namespace cynevo.code
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem(2, "عملیات حذف با موفقیت انجام شد");
 
-                                return CL.General.DeleteStatus.Success;
+                                return CL.General.DeleteStatus.DeleteSuccessfull;
                             }
                             else
                             {
                                 cynevo.controls.cynevoControl.ErorInSystem("اشکال در انجام عملیات");
-                                return CL.General.DeleteStatus.Error;
+                                return CL.General.DeleteStatus.UnhandledError;
                             }
                         }
-                        else return CL.General.DeleteStatus.Locked;
+                        else return CL.General.DeleteStatus.DeleteCanceled;
 
                     }
-                    else return CL.General.DeleteStatus.Error;
+                    else return CL.General.DeleteStatus.UnhandledError;
                 }
             }
         }

@@ -881,15 +881,15 @@ namespace cynevo.code
                     {
                         // With neither bound, the result is an empty string, so callers can append
                         // it without checking.
-                        case CL.General.StateShartAzTaCode.AzAndTaNull:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             return "";
-                        case CL.General.StateShartAzTaCode.Az:
+                        case CL.General.StateShartAzTaCode.AzShart:
                             // The Az-only phrase has no "گزارش" word, unlike the other two, so the
                             // header wording differs slightly by case.
                             return " تاریخ از : " + AzDate;
-                        case CL.General.StateShartAzTaCode.Ta:
+                        case CL.General.StateShartAzTaCode.TaShart:
                             return " تاریخ گزارش تا : " + TaDate;
-                        case CL.General.StateShartAzTaCode.AzAndTa:
+                        case CL.General.StateShartAzTaCode.BootShart:
                             // For example, Az "1400/01/01" and Ta "1400/12/29" give " تاریخ گزارش
                             // از : 1400/01/01 تا : 1400/12/29". The leading space separates it
                             // from preceding header text.

@@ -38,7 +38,7 @@ namespace cynevo.code
                         // Nothing chosen. The header text and both names are emptied, but both
                         // code fields are left untouched, so they keep whatever the row already
                         // held.
-                        case General.StateShartAzTaCode.KhodaliHameMikhad:
+                        case General.StateShartAzTaCode.NoShart:
                             row.AzNameMarkaz2 = "";
                             row.TaNameMarkaz2 = "";
                             row.Markaz2Shart = "";
@@ -46,7 +46,7 @@ namespace cynevo.code
                         // Only the start side is filled in this state: the start code, its
                         // looked-up name and a "from" line. The end code and end name are not set
                         // here.
-                        case General.StateShartAzTaCode.TaKhod:
+                        case General.StateShartAzTaCode.TaShart:
                             // The code and name go onto the row before the text is built, because
                             // the text below reads the row fields rather than the filter.
                             // Reversing these steps would put the row's earlier values into the
@@ -60,7 +60,7 @@ namespace cynevo.code
                             break;
                         // Only the end side is filled in this state: the end code, its looked-up
                         // name and a "to" line. The start code and start name are not set here.
-                        case General.StateShartAzTaCode.AzKhodTaAkharBazeh:
+                        case General.StateShartAzTaCode.BootShart:
                             // This must run before the text line, because the text reads the end
                             // code and name back from the row.
                             row.TaCodeMarkaz2 = ReturnFilter.TaCodeMarkaz2.CodeMarakez;
@@ -70,7 +70,7 @@ namespace cynevo.code
                             row.Markaz2Shart = "کد " + Entities.ManageApp.Titles.NameMarkaz2Used + " تا : " +
                                                row.TaCodeMarkaz2 + " " + row.TaNameMarkaz2;
                             break;
-                        case General.StateShartAzTaCode.AzKhodTaKhod:
+                        case General.StateShartAzTaCode.AzShart:
                             // When the start and end codes are equal, the range is a single
                             // centre. It is shown like a start-only filter: one code with its
                             // looked-up name, and the end code and end name are not written.
@@ -113,24 +113,24 @@ namespace cynevo.code
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeMarkaz2.CodeMarakez,
                         ReturnFilter.TaCodeMarkaz2.CodeMarakez))
                     {
-                        case General.StateShartAzTaCode.KhodaliHameMikhad:
+                        case General.StateShartAzTaCode.NoShart:
                             row.AzNameMarkaz2 = "";
                             row.TaNameMarkaz2 = "";
                             row.Markaz2Shart = "";
                             break;
-                        case General.StateShartAzTaCode.TaKhod:
+                        case General.StateShartAzTaCode.TaShart:
                             row.AzCodeMarkaz2 = ReturnFilter.AzCodeMarkaz2.CodeMarakez;
                             row.AzNameMarkaz2 = ReturnMarkaz2(ReturnFilter.AzCodeMarkaz2.CodeMarakez).NameMarakez_Fa;
                             row.Markaz2Shart = "کد " + Entities.ManageApp.Titles.NameMarkaz2Used + " از : " +
                                                row.AzCodeMarkaz2 + " " + row.AzNameMarkaz2;
                             break;
-                        case General.StateShartAzTaCode.AzKhodTaAkharBazeh:
+                        case General.StateShartAzTaCode.BootShart:
                             row.TaCodeMarkaz2 = ReturnFilter.TaCodeMarkaz2.CodeMarakez;
                             row.TaNameMarkaz2 = ReturnMarkaz2(ReturnFilter.TaCodeMarkaz2.CodeMarakez).NameMarakez_Fa;
                             row.Markaz2Shart = "کد " + Entities.ManageApp.Titles.NameMarkaz2Used + " تا : " +
                                                row.TaCodeMarkaz2 + " " + row.TaNameMarkaz2;
                             break;
-                        case General.StateShartAzTaCode.AzKhodTaKhod:
+                        case General.StateShartAzTaCode.AzShart:
                             if (ReturnFilter.AzCodeMarkaz2.CodeMarakez == ReturnFilter.TaCodeMarkaz2.CodeMarakez)
                             {
                                 row.AzCodeMarkaz2 = ReturnFilter.AzCodeMarkaz2.CodeMarakez;
@@ -164,24 +164,24 @@ namespace cynevo.code
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeMarkaz2.CodeMarakez,
                         ReturnFilter.TaCodeMarkaz2.CodeMarakez))
                     {
-                        case General.StateShartAzTaCode.KhodaliHameMikhad:
+                        case General.StateShartAzTaCode.NoShart:
                             row.AzNameMarkaz2 = "";
                             row.TaNameMarkaz2 = "";
                             row.Markaz2Shart = "";
                             break;
-                        case General.StateShartAzTaCode.TaKhod:
+                        case General.StateShartAzTaCode.TaShart:
                             row.AzCodeMarkaz2 = ReturnFilter.AzCodeMarkaz2.CodeMarakez;
                             row.AzNameMarkaz2 = ReturnMarkaz2(ReturnFilter.AzCodeMarkaz2.CodeMarakez).NameMarakez_Fa;
                             row.Markaz2Shart = "کد " + Entities.ManageApp.Titles.NameMarkaz2Used + " از : " +
                                                row.AzCodeMarkaz2 + " " + row.AzNameMarkaz2;
                             break;
-                        case General.StateShartAzTaCode.AzKhodTaAkharBazeh:
+                        case General.StateShartAzTaCode.BootShart:
                             row.TaCodeMarkaz2 = ReturnFilter.TaCodeMarkaz2.CodeMarakez;
                             row.TaNameMarkaz2 = ReturnMarkaz2(ReturnFilter.TaCodeMarkaz2.CodeMarakez).NameMarakez_Fa;
                             row.Markaz2Shart = "کد " + Entities.ManageApp.Titles.NameMarkaz2Used + " تا : " +
                                                row.TaCodeMarkaz2 + " " + row.TaNameMarkaz2;
                             break;
-                        case General.StateShartAzTaCode.AzKhodTaKhod:
+                        case General.StateShartAzTaCode.AzShart:
                             if (ReturnFilter.AzCodeMarkaz2.CodeMarakez == ReturnFilter.TaCodeMarkaz2.CodeMarakez)
                             {
                                 row.AzCodeMarkaz2 = ReturnFilter.AzCodeMarkaz2.CodeMarakez;
@@ -222,26 +222,26 @@ namespace cynevo.code
                     {
                         // The codes are not reset here. Only the names and the header text are
                         // emptied.
-                        case General.StateShartAzTaCode.KhodaliHameMikhad:
+                        case General.StateShartAzTaCode.NoShart:
                             row.AzNameMarkaz3 = "";
                             row.TaNameMarkaz3 = "";
                             row.Markaz3Shart = "";
                             break;
                         // Start side only: the end code and end name stay as the row had them.
-                        case General.StateShartAzTaCode.TaKhod:
+                        case General.StateShartAzTaCode.TaShart:
                             row.AzCodeMarkaz3 = ReturnFilter.AzCodeMarkaz3.CodeMarakez;
                             row.AzNameMarkaz3 = ReturnMarkaz3(ReturnFilter.AzCodeMarkaz3.CodeMarakez).NameMarakez_Fa;
                             row.Markaz3Shart = "کد " + Entities.ManageApp.Titles.NameMarkaz3Used + " از : " +
                                                row.AzCodeMarkaz3 + " " + row.AzNameMarkaz3;
                             break;
                         // End side only: the start code and start name stay as the row had them.
-                        case General.StateShartAzTaCode.AzKhodTaAkharBazeh:
+                        case General.StateShartAzTaCode.BootShart:
                             row.TaCodeMarkaz3 = ReturnFilter.TaCodeMarkaz3.CodeMarakez;
                             row.TaNameMarkaz3 = ReturnMarkaz3(ReturnFilter.TaCodeMarkaz3.CodeMarakez).NameMarakez_Fa;
                             row.Markaz3Shart = "کد " + Entities.ManageApp.Titles.NameMarkaz3Used + " تا : " +
                                                row.TaCodeMarkaz3 + " " + row.TaNameMarkaz3;
                             break;
-                        case General.StateShartAzTaCode.AzKhodTaKhod:
+                        case General.StateShartAzTaCode.AzShart:
                             // An equal start and end collapse to one code shown with its name. The
                             // end fields are not written.
                             if (ReturnFilter.AzCodeMarkaz3.CodeMarakez == ReturnFilter.TaCodeMarkaz3.CodeMarakez)
@@ -278,24 +278,24 @@ namespace cynevo.code
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeMarkaz3.CodeMarakez,
                         ReturnFilter.TaCodeMarkaz3.CodeMarakez))
                     {
-                        case General.StateShartAzTaCode.KhodaliHameMikhad:
+                        case General.StateShartAzTaCode.NoShart:
                             row.AzNameMarkaz3 = "";
                             row.TaNameMarkaz3 = "";
                             row.Markaz3Shart = "";
                             break;
-                        case General.StateShartAzTaCode.TaKhod:
+                        case General.StateShartAzTaCode.TaShart:
                             row.AzCodeMarkaz3 = ReturnFilter.AzCodeMarkaz3.CodeMarakez;
                             row.AzNameMarkaz3 = ReturnMarkaz3(ReturnFilter.AzCodeMarkaz3.CodeMarakez).NameMarakez_Fa;
                             row.Markaz3Shart = "کد " + Entities.ManageApp.Titles.NameMarkaz3Used + " از : " +
                                                row.AzCodeMarkaz3 + " " + row.AzNameMarkaz3;
                             break;
-                        case General.StateShartAzTaCode.AzKhodTaAkharBazeh:
+                        case General.StateShartAzTaCode.BootShart:
                             row.TaCodeMarkaz3 = ReturnFilter.TaCodeMarkaz3.CodeMarakez;
                             row.TaNameMarkaz3 = ReturnMarkaz3(ReturnFilter.TaCodeMarkaz3.CodeMarakez).NameMarakez_Fa;
                             row.Markaz3Shart = "کد " + Entities.ManageApp.Titles.NameMarkaz3Used + " تا : " +
                                                row.TaCodeMarkaz3 + " " + row.TaNameMarkaz3;
                             break;
-                        case General.StateShartAzTaCode.AzKhodTaKhod:
+                        case General.StateShartAzTaCode.AzShart:
                             if (ReturnFilter.AzCodeMarkaz3.CodeMarakez == ReturnFilter.TaCodeMarkaz3.CodeMarakez)
                             {
                                 row.AzCodeMarkaz3 = ReturnFilter.AzCodeMarkaz3.CodeMarakez;
@@ -326,24 +326,24 @@ namespace cynevo.code
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeMarkaz3.CodeMarakez,
                         ReturnFilter.TaCodeMarkaz3.CodeMarakez))
                     {
-                        case General.StateShartAzTaCode.KhodaliHameMikhad:
+                        case General.StateShartAzTaCode.NoShart:
                             row.AzNameMarkaz3 = "";
                             row.TaNameMarkaz3 = "";
                             row.Markaz3Shart = "";
                             break;
-                        case General.StateShartAzTaCode.TaKhod:
+                        case General.StateShartAzTaCode.TaShart:
                             row.AzCodeMarkaz3 = ReturnFilter.AzCodeMarkaz3.CodeMarakez;
                             row.AzNameMarkaz3 = ReturnMarkaz3(ReturnFilter.AzCodeMarkaz3.CodeMarakez).NameMarakez_Fa;
                             row.Markaz3Shart = "کد " + Entities.ManageApp.Titles.NameMarkaz3Used + " از : " +
                                                row.AzCodeMarkaz3 + " " + row.AzNameMarkaz3;
                             break;
-                        case General.StateShartAzTaCode.AzKhodTaAkharBazeh:
+                        case General.StateShartAzTaCode.BootShart:
                             row.TaCodeMarkaz3 = ReturnFilter.TaCodeMarkaz3.CodeMarakez;
                             row.TaNameMarkaz3 = ReturnMarkaz3(ReturnFilter.TaCodeMarkaz3.CodeMarakez).NameMarakez_Fa;
                             row.Markaz3Shart = "کد " + Entities.ManageApp.Titles.NameMarkaz3Used + " تا : " +
                                                row.TaCodeMarkaz3 + " " + row.TaNameMarkaz3;
                             break;
-                        case General.StateShartAzTaCode.AzKhodTaKhod:
+                        case General.StateShartAzTaCode.AzShart:
                             if (ReturnFilter.AzCodeMarkaz3.CodeMarakez == ReturnFilter.TaCodeMarkaz3.CodeMarakez)
                             {
                                 row.AzCodeMarkaz3 = ReturnFilter.AzCodeMarkaz3.CodeMarakez;
@@ -374,24 +374,24 @@ namespace cynevo.code
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeMarkaz3.CodeMarakez,
                         ReturnFilter.TaCodeMarkaz3.CodeMarakez))
                     {
-                        case General.StateShartAzTaCode.KhodaliHameMikhad:
+                        case General.StateShartAzTaCode.NoShart:
                             row.AzNameMarkaz3 = "";
                             row.TaNameMarkaz3 = "";
                             row.Markaz3Shart = "";
                             break;
-                        case General.StateShartAzTaCode.TaKhod:
+                        case General.StateShartAzTaCode.TaShart:
                             row.AzCodeMarkaz3 = ReturnFilter.AzCodeMarkaz3.CodeMarakez;
                             row.AzNameMarkaz3 = ReturnMarkaz3(ReturnFilter.AzCodeMarkaz3.CodeMarakez).NameMarakez_Fa;
                             row.Markaz3Shart = "کد " + Entities.ManageApp.Titles.NameMarkaz3Used + " از : " +
                                                row.AzCodeMarkaz3 + " " + row.AzNameMarkaz3;
                             break;
-                        case General.StateShartAzTaCode.AzKhodTaAkharBazeh:
+                        case General.StateShartAzTaCode.BootShart:
                             row.TaCodeMarkaz3 = ReturnFilter.TaCodeMarkaz3.CodeMarakez;
                             row.TaNameMarkaz3 = ReturnMarkaz3(ReturnFilter.TaCodeMarkaz3.CodeMarakez).NameMarakez_Fa;
                             row.Markaz3Shart = "کد " + Entities.ManageApp.Titles.NameMarkaz3Used + " تا : " +
                                                row.TaCodeMarkaz3 + " " + row.TaNameMarkaz3;
                             break;
-                        case General.StateShartAzTaCode.AzKhodTaKhod:
+                        case General.StateShartAzTaCode.AzShart:
                             if (ReturnFilter.AzCodeMarkaz3.CodeMarakez == ReturnFilter.TaCodeMarkaz3.CodeMarakez)
                             {
                                 row.AzCodeMarkaz3 = ReturnFilter.AzCodeMarkaz3.CodeMarakez;
@@ -423,24 +423,24 @@ namespace cynevo.code
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeMarkaz3.CodeMarakez,
                         ReturnFilter.TaCodeMarkaz3.CodeMarakez))
                     {
-                        case General.StateShartAzTaCode.KhodaliHameMikhad:
+                        case General.StateShartAzTaCode.NoShart:
                             row.AzNameMarkaz3 = "";
                             row.TaNameMarkaz3 = "";
                             row.Markaz3Shart = "";
                             break;
-                        case General.StateShartAzTaCode.TaKhod:
+                        case General.StateShartAzTaCode.TaShart:
                             row.AzCodeMarkaz3 = ReturnFilter.AzCodeMarkaz3.CodeMarakez;
                             row.AzNameMarkaz3 = ReturnMarkaz3(ReturnFilter.AzCodeMarkaz3.CodeMarakez).NameMarakez_Fa;
                             row.Markaz3Shart = "کد " + Entities.ManageApp.Titles.NameMarkaz3Used + " از : " +
                                                row.AzCodeMarkaz3 + " " + row.AzNameMarkaz3;
                             break;
-                        case General.StateShartAzTaCode.AzKhodTaAkharBazeh:
+                        case General.StateShartAzTaCode.BootShart:
                             row.TaCodeMarkaz3 = ReturnFilter.TaCodeMarkaz3.CodeMarakez;
                             row.TaNameMarkaz3 = ReturnMarkaz3(ReturnFilter.TaCodeMarkaz3.CodeMarakez).NameMarakez_Fa;
                             row.Markaz3Shart = "کد " + Entities.ManageApp.Titles.NameMarkaz3Used + " تا : " +
                                                row.TaCodeMarkaz3 + " " + row.TaNameMarkaz3;
                             break;
-                        case General.StateShartAzTaCode.AzKhodTaKhod:
+                        case General.StateShartAzTaCode.AzShart:
                             if (ReturnFilter.AzCodeMarkaz3.CodeMarakez == ReturnFilter.TaCodeMarkaz3.CodeMarakez)
                             {
                                 row.AzCodeMarkaz3 = ReturnFilter.AzCodeMarkaz3.CodeMarakez;
@@ -471,24 +471,24 @@ namespace cynevo.code
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeMarkaz3.CodeMarakez,
                         ReturnFilter.TaCodeMarkaz3.CodeMarakez))
                     {
-                        case General.StateShartAzTaCode.KhodaliHameMikhad:
+                        case General.StateShartAzTaCode.NoShart:
                             row.AzNameMarkaz3 = "";
                             row.TaNameMarkaz3 = "";
                             row.Markaz3Shart = "";
                             break;
-                        case General.StateShartAzTaCode.TaKhod:
+                        case General.StateShartAzTaCode.TaShart:
                             row.AzCodeMarkaz3 = ReturnFilter.AzCodeMarkaz3.CodeMarakez;
                             row.AzNameMarkaz3 = ReturnMarkaz3(ReturnFilter.AzCodeMarkaz3.CodeMarakez).NameMarakez_Fa;
                             row.Markaz3Shart = "کد " + Entities.ManageApp.Titles.NameMarkaz3Used + " از : " +
                                                row.AzCodeMarkaz3 + " " + row.AzNameMarkaz3;
                             break;
-                        case General.StateShartAzTaCode.AzKhodTaAkharBazeh:
+                        case General.StateShartAzTaCode.BootShart:
                             row.TaCodeMarkaz3 = ReturnFilter.TaCodeMarkaz3.CodeMarakez;
                             row.TaNameMarkaz3 = ReturnMarkaz3(ReturnFilter.TaCodeMarkaz3.CodeMarakez).NameMarakez_Fa;
                             row.Markaz3Shart = "کد " + Entities.ManageApp.Titles.NameMarkaz3Used + " تا : " +
                                                row.TaCodeMarkaz3 + " " + row.TaNameMarkaz3;
                             break;
-                        case General.StateShartAzTaCode.AzKhodTaKhod:
+                        case General.StateShartAzTaCode.AzShart:
                             if (ReturnFilter.AzCodeMarkaz3.CodeMarakez == ReturnFilter.TaCodeMarkaz3.CodeMarakez)
                             {
                                 row.AzCodeMarkaz3 = ReturnFilter.AzCodeMarkaz3.CodeMarakez;
@@ -519,24 +519,24 @@ namespace cynevo.code
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeMarkaz3.CodeMarakez,
                         ReturnFilter.TaCodeMarkaz3.CodeMarakez))
                     {
-                        case General.StateShartAzTaCode.KhodaliHameMikhad:
+                        case General.StateShartAzTaCode.NoShart:
                             row.AzNameMarkaz3 = "";
                             row.TaNameMarkaz3 = "";
                             row.Markaz3Shart = "";
                             break;
-                        case General.StateShartAzTaCode.TaKhod:
+                        case General.StateShartAzTaCode.TaShart:
                             row.AzCodeMarkaz3 = ReturnFilter.AzCodeMarkaz3.CodeMarakez;
                             row.AzNameMarkaz3 = ReturnMarkaz3(ReturnFilter.AzCodeMarkaz3.CodeMarakez).NameMarakez_Fa;
                             row.Markaz3Shart = "کد " + Entities.ManageApp.Titles.NameMarkaz3Used + " از : " +
                                                row.AzCodeMarkaz3 + " " + row.AzNameMarkaz3;
                             break;
-                        case General.StateShartAzTaCode.AzKhodTaAkharBazeh:
+                        case General.StateShartAzTaCode.BootShart:
                             row.TaCodeMarkaz3 = ReturnFilter.TaCodeMarkaz3.CodeMarakez;
                             row.TaNameMarkaz3 = ReturnMarkaz3(ReturnFilter.TaCodeMarkaz3.CodeMarakez).NameMarakez_Fa;
                             row.Markaz3Shart = "کد " + Entities.ManageApp.Titles.NameMarkaz3Used + " تا : " +
                                                row.TaCodeMarkaz3 + " " + row.TaNameMarkaz3;
                             break;
-                        case General.StateShartAzTaCode.AzKhodTaKhod:
+                        case General.StateShartAzTaCode.AzShart:
                             if (ReturnFilter.AzCodeMarkaz3.CodeMarakez == ReturnFilter.TaCodeMarkaz3.CodeMarakez)
                             {
                                 row.AzCodeMarkaz3 = ReturnFilter.AzCodeMarkaz3.CodeMarakez;

@@ -612,30 +612,30 @@ namespace cynevo.report
             {
                 if ((Az == 0 && Ta == 0))
                 {
-                    return StateShartAzTaCode.NotAzTa;
+                    return StateShartAzTaCode.NoShart;
                 }
                 else if ((Az != 0 && Ta == 0))
                 {
-                    return StateShartAzTaCode.OnlyAz;
+                    return StateShartAzTaCode.AzShart;
                 }
                 else if ((Az == 0 && Ta != 0))
                 {
-                    return StateShartAzTaCode.OnlyTa;
+                    return StateShartAzTaCode.TaShart;
                 }
                 else if ((Az != 0 && Ta != 0))
                 {
                     if ((Az != Ta))
                     {
-                        return StateShartAzTaCode.AzTa_notEqu;
+                        return StateShartAzTaCode.NoShart;
                     }
                     else
                     {
-                        return StateShartAzTaCode.OnlyAz;
+                        return StateShartAzTaCode.AzShart;
                     }
                 }
                 else
                 {
-                    return StateShartAzTaCode.NotAzTa;
+                    return StateShartAzTaCode.NoShart;
                 }
             }
 
@@ -652,30 +652,30 @@ namespace cynevo.report
 
                 if ((string.IsNullOrEmpty(Az) && string.IsNullOrEmpty(Ta)))
                 {
-                    return StateShartAzTaCode.NotAzTa;
+                    return StateShartAzTaCode.NoShart;
                 }
                 else if ((!string.IsNullOrEmpty(Az) && string.IsNullOrEmpty(Ta)))
                 {
-                    return StateShartAzTaCode.OnlyAz;
+                    return StateShartAzTaCode.AzShart;
                 }
                 else if ((string.IsNullOrEmpty(Az) && !string.IsNullOrEmpty(Ta)))
                 {
-                    return StateShartAzTaCode.OnlyTa;
+                    return StateShartAzTaCode.TaShart;
                 }
                 else if ((!string.IsNullOrEmpty(Az) && !string.IsNullOrEmpty(Ta)))
                 {
                     if ((Az != Ta))
                     {
-                        return StateShartAzTaCode.AzTa_notEqu;
+                        return StateShartAzTaCode.NoShart;
                     }
                     else
                     {
-                        return StateShartAzTaCode.OnlyAz;
+                        return StateShartAzTaCode.AzShart;
                     }
                 }
                 else
                 {
-                    return StateShartAzTaCode.NotAzTa;
+                    return StateShartAzTaCode.NoShart;
                 }
                 
             }
@@ -695,7 +695,7 @@ namespace cynevo.report
                 // If both inputs are empty, the method returns early before Length is read.
                 if (string.IsNullOrEmpty(AzDate + TaDate))
                 {
-                    return StateShartAzTaCode.NotAzTa;
+                    return StateShartAzTaCode.NoShart;
                 }
                 if (AzDate.Length < 10)
                 {
@@ -709,7 +709,7 @@ namespace cynevo.report
                 // test above.
                 if (string.IsNullOrEmpty(AzDate + TaDate))
                 {
-                    return StateShartAzTaCode.NotAzTa;
+                    return StateShartAzTaCode.NoShart;
                 }
 
                 DateRangState AzState = DateConvertor.CheckDateIsRangNotAzTaSalMali(AzDate);
@@ -717,22 +717,22 @@ namespace cynevo.report
 
                 if ((AzState != DateRangState.Validate) && (TaState != DateRangState.Validate))
                 {
-                    return StateShartAzTaCode.NotAzTa;
+                    return StateShartAzTaCode.NoShart;
                 }
                 else if ((AzState == DateRangState.Validate) && (TaState != DateRangState.Validate))
                 {
-                    return StateShartAzTaCode.OnlyAz;
+                    return StateShartAzTaCode.AzShart;
                 }
                 else if ((AzState != DateRangState.Validate) && (TaState == DateRangState.Validate))
                 {
-                    return StateShartAzTaCode.OnlyTa;
+                    return StateShartAzTaCode.TaShart;
                 }
                 else if ((AzState == DateRangState.Validate) && (TaState == DateRangState.Validate))
                 {
-                    return StateShartAzTaCode.AzTa;
+                    return StateShartAzTaCode.BootShart;
                 }
 
-                return StateShartAzTaCode.AzTa;
+                return StateShartAzTaCode.BootShart;
             }
             #endregion
             /// <summary>

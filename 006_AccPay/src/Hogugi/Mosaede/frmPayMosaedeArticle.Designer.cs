@@ -114,7 +114,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             this.txtCashType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCashType.CurentTypeCode = CL.General.TypeCode.CashTypePardakht;
             this.txtCashType.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.Name;
-            this.txtCashType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCashType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCashType.EditByF4Key = true;
             this.txtCashType.FK_tbl_IvAnbarType = 0;
             this.txtCashType.IsSelectCodeGrohi = false;

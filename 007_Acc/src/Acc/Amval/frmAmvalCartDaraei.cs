@@ -831,7 +831,7 @@ namespace Acc.Amval
 			// 
 			this.txtFK_tbl_axCodingGrohDaraei.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
 			this.txtFK_tbl_axCodingGrohDaraei.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-			this.txtFK_tbl_axCodingGrohDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Orginalpaye;
+			this.txtFK_tbl_axCodingGrohDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtFK_tbl_axCodingGrohDaraei.CurrentTypeCode = CL.General.TypeCode.KolMoeinTafzily;
 			this.txtFK_tbl_axCodingGrohDaraei.EditByF4Key = true;
 			this.txtFK_tbl_axCodingGrohDaraei.IsSelectCodeGrohi = false;
@@ -850,7 +850,7 @@ namespace Acc.Amval
 			this.txtFK_tbl_axKalaha.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtFK_tbl_axKalaha.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-			this.txtFK_tbl_axKalaha.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Orginalpaye;
+			this.txtFK_tbl_axKalaha.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtFK_tbl_axKalaha.CurrentTypeCode = CL.General.TypeCode.KolKala;
 			this.txtFK_tbl_axKalaha.EditByF4Key = true;
 			this.txtFK_tbl_axKalaha.IsSelectCodeGrohi = false;
@@ -1218,7 +1218,7 @@ namespace Acc.Amval
 			// 
 			this.txtFK_tbl_axCodingHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtFK_tbl_axCodingHesab.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-			this.txtFK_tbl_axCodingHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Orginalpaye;
+			this.txtFK_tbl_axCodingHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtFK_tbl_axCodingHesab.CurrentTypeCode = CL.General.TypeCode.KolMoeinTafzily;
 			this.txtFK_tbl_axCodingHesab.EditByF4Key = true;
 			this.txtFK_tbl_axCodingHesab.IsSelectCodeGrohi = false;
@@ -1236,7 +1236,7 @@ namespace Acc.Amval
 			// 
 			this.txtFK_tbl_axMarkaz1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtFK_tbl_axMarkaz1.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-			this.txtFK_tbl_axMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Orginalpaye;
+			this.txtFK_tbl_axMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtFK_tbl_axMarkaz1.CurrentTypeCode = CL.General.TypeCode.Markaz;
 			this.txtFK_tbl_axMarkaz1.EditByF4Key = true;
 			this.txtFK_tbl_axMarkaz1.IsSelectCodeGrohi = false;
@@ -1254,7 +1254,7 @@ namespace Acc.Amval
 			// 
 			this.txtFK_tbl_axMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtFK_tbl_axMarkaz2.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-			this.txtFK_tbl_axMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Orginalpaye;
+			this.txtFK_tbl_axMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtFK_tbl_axMarkaz2.CurrentTypeCode = CL.General.TypeCode.Karbargah;
 			this.txtFK_tbl_axMarkaz2.EditByF4Key = true;
 			this.txtFK_tbl_axMarkaz2.IsSelectCodeGrohi = false;
@@ -1272,7 +1272,7 @@ namespace Acc.Amval
 			// 
 			this.txtFK_tbl_axMarkaz3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtFK_tbl_axMarkaz3.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-			this.txtFK_tbl_axMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Orginalpaye;
+			this.txtFK_tbl_axMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtFK_tbl_axMarkaz3.CurrentTypeCode = CL.General.TypeCode.Product;
 			this.txtFK_tbl_axMarkaz3.EditByF4Key = true;
 			this.txtFK_tbl_axMarkaz3.IsSelectCodeGrohi = false;
@@ -1305,7 +1305,7 @@ namespace Acc.Amval
 			// 
 			this.txtFK_tbl_axGroh8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtFK_tbl_axGroh8.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-			this.txtFK_tbl_axGroh8.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Orginalpaye;
+			this.txtFK_tbl_axGroh8.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtFK_tbl_axGroh8.CurrentTypeCode = CL.General.TypeCode.TafzilyGroh8;
 			this.txtFK_tbl_axGroh8.EditByF4Key = true;
 			this.txtFK_tbl_axGroh8.IsSelectCodeGrohi = false;
@@ -1323,7 +1323,7 @@ namespace Acc.Amval
 			// 
 			this.txtFK_tbl_axGroh7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtFK_tbl_axGroh7.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-			this.txtFK_tbl_axGroh7.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Orginalpaye;
+			this.txtFK_tbl_axGroh7.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtFK_tbl_axGroh7.CurrentTypeCode = CL.General.TypeCode.TafzilyGroh7;
 			this.txtFK_tbl_axGroh7.EditByF4Key = true;
 			this.txtFK_tbl_axGroh7.IsSelectCodeGrohi = false;
@@ -1341,7 +1341,7 @@ namespace Acc.Amval
 			// 
 			this.txtFK_tbl_axGroh6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtFK_tbl_axGroh6.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-			this.txtFK_tbl_axGroh6.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Orginalpaye;
+			this.txtFK_tbl_axGroh6.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtFK_tbl_axGroh6.CurrentTypeCode = CL.General.TypeCode.TafzilyGroh6;
 			this.txtFK_tbl_axGroh6.EditByF4Key = true;
 			this.txtFK_tbl_axGroh6.IsSelectCodeGrohi = false;
@@ -1359,7 +1359,7 @@ namespace Acc.Amval
 			// 
 			this.txtFK_tbl_axGroh5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtFK_tbl_axGroh5.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-			this.txtFK_tbl_axGroh5.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Orginalpaye;
+			this.txtFK_tbl_axGroh5.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtFK_tbl_axGroh5.CurrentTypeCode = CL.General.TypeCode.TafzilyGroh5;
 			this.txtFK_tbl_axGroh5.EditByF4Key = true;
 			this.txtFK_tbl_axGroh5.IsSelectCodeGrohi = false;
@@ -1377,7 +1377,7 @@ namespace Acc.Amval
 			// 
 			this.txtCodeArz.CurentTypeCode = CL.General.TypeCode.axArz;
 			this.txtCodeArz.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-			this.txtCodeArz.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Orginalpaye;
+			this.txtCodeArz.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtCodeArz.EditByF4Key = true;
 			this.txtCodeArz.FK_tbl_IvAnbarType = 0;
 			this.txtCodeArz.ForeColor = System.Drawing.Color.Navy;

@@ -141,7 +141,7 @@ namespace Acc.Amval
             // 
             this.codehaViewKala.CurentTypeCode = CL.General.TypeCode.Kala;
             this.codehaViewKala.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codehaViewKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewKala.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaViewKala.EditByF4Key = true;
             this.codehaViewKala.FK_tbl_IvAnbarType = 0;
@@ -202,7 +202,7 @@ namespace Acc.Amval
             // 
             this.codehaViewCodeCart.CurentTypeCode = CL.General.TypeCode.AmvalCartDaraei;
             this.codehaViewCodeCart.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewCodeCart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codehaViewCodeCart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewCodeCart.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaViewCodeCart.EditByF4Key = true;
             this.codehaViewCodeCart.FK_tbl_IvAnbarType = 0;
@@ -224,7 +224,7 @@ namespace Acc.Amval
             // 
             this.codeMarkaz3.CurentTypeCode = CL.General.TypeCode.Markaz3;
             this.codeMarkaz3.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeMarkaz3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codeMarkaz3.EditByF4Key = true;
             this.codeMarkaz3.FK_tbl_IvAnbarType = 0;
@@ -247,7 +247,7 @@ namespace Acc.Amval
             // 
             this.codeMarkaz2.CurentTypeCode = CL.General.TypeCode.Markaz2;
             this.codeMarkaz2.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeMarkaz2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codeMarkaz2.EditByF4Key = true;
             this.codeMarkaz2.FK_tbl_IvAnbarType = 0;
@@ -270,7 +270,7 @@ namespace Acc.Amval
             // 
             this.codeMarkaz1.CurentTypeCode = CL.General.TypeCode.Markaz1;
             this.codeMarkaz1.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeMarkaz1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codeMarkaz1.EditByF4Key = true;
             this.codeMarkaz1.FK_tbl_IvAnbarType = 0;
@@ -293,7 +293,7 @@ namespace Acc.Amval
             // 
             this.codeHesab.CurentTypeCode = CL.General.TypeCode.Hesab;
             this.codeHesab.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeHesab.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codeHesab.EditByF4Key = true;
             this.codeHesab.FK_tbl_IvAnbarType = 0;
@@ -316,7 +316,7 @@ namespace Acc.Amval
             // 
             this.codehaViewGrohDaraei.CurentTypeCode = CL.General.TypeCode.Hesab;
             this.codehaViewGrohDaraei.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewGrohDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codehaViewGrohDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewGrohDaraei.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaViewGrohDaraei.EditByF4Key = true;
             this.codehaViewGrohDaraei.FK_tbl_IvAnbarType = 0;

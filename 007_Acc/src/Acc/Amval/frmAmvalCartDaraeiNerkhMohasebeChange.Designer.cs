@@ -279,7 +279,7 @@ namespace Acc.Amval
             // 
             this.txtFK_tbl_axCodingHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFK_tbl_axCodingHesab.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_axCodingHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtFK_tbl_axCodingHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axCodingHesab.CurrentTypeCode = CL.General.TypeCode.CodingHesab;
             this.txtFK_tbl_axCodingHesab.EditByF4Key = true;
             this.txtFK_tbl_axCodingHesab.IsSelectCodeGrohi = false;
@@ -298,7 +298,7 @@ namespace Acc.Amval
             // 
             this.txtFK_tbl_axMarkaz1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFK_tbl_axMarkaz1.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_axMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtFK_tbl_axMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axMarkaz1.CurrentTypeCode = CL.General.TypeCode.Markaz1;
             this.txtFK_tbl_axMarkaz1.EditByF4Key = true;
             this.txtFK_tbl_axMarkaz1.IsSelectCodeGrohi = false;
@@ -317,7 +317,7 @@ namespace Acc.Amval
             // 
             this.txtFK_tbl_axMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFK_tbl_axMarkaz2.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_axMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtFK_tbl_axMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axMarkaz2.CurrentTypeCode = CL.General.TypeCode.Markaz2;
             this.txtFK_tbl_axMarkaz2.EditByF4Key = true;
             this.txtFK_tbl_axMarkaz2.IsSelectCodeGrohi = false;
@@ -336,7 +336,7 @@ namespace Acc.Amval
             // 
             this.txtFK_tbl_axMarkaz3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFK_tbl_axMarkaz3.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_axMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtFK_tbl_axMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axMarkaz3.CurrentTypeCode = CL.General.TypeCode.Markaz3;
             this.txtFK_tbl_axMarkaz3.EditByF4Key = true;
             this.txtFK_tbl_axMarkaz3.IsSelectCodeGrohi = false;
@@ -456,7 +456,7 @@ namespace Acc.Amval
             // 
             this.txtFK_tbl_axKalaha.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFK_tbl_axKalaha.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_axKalaha.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtFK_tbl_axKalaha.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axKalaha.CurrentTypeCode = CL.General.TypeCode.Kalaha;
             this.txtFK_tbl_axKalaha.EditByF4Key = true;
             this.txtFK_tbl_axKalaha.IsSelectCodeGrohi = false;
@@ -475,7 +475,7 @@ namespace Acc.Amval
             // 
             this.txtFK_tbl_axCodingGrohDaraei.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFK_tbl_axCodingGrohDaraei.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_axCodingGrohDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtFK_tbl_axCodingGrohDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axCodingGrohDaraei.CurrentTypeCode = CL.General.TypeCode.CodingHesab;
             this.txtFK_tbl_axCodingGrohDaraei.EditByF4Key = true;
             this.txtFK_tbl_axCodingGrohDaraei.IsSelectCodeGrohi = false;
@@ -495,7 +495,7 @@ namespace Acc.Amval
             this.txtCodeDaraei.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeDaraei.CurentTypeCode = CL.General.TypeCode.CartAmval;
             this.txtCodeDaraei.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeDaraei.EditByF4Key = true;
             this.txtCodeDaraei.FK_tbl_IvAnbarType = 0;
             this.txtCodeDaraei.IsSelectCodeGrohi = false;

@@ -225,7 +225,7 @@ namespace Acc.Amval
             this.txtGrohDaraei.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGrohDaraei.AzCode = "";
             this.txtGrohDaraei.AzLenCode = 20;
-            this.txtGrohDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtGrohDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGrohDaraei.CurrentFormType = CL.General.TypeCode.GrohDaraei;
             this.txtGrohDaraei.EditByF4Key = true;
             this.txtGrohDaraei.IsSelectCodeGrohi = false;
@@ -246,7 +246,7 @@ namespace Acc.Amval
             // 
             this.txtAzCodeDaraei.CurentTypeCode = CL.General.TypeCode.CartDaraei;
             this.txtAzCodeDaraei.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtAzCodeDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtAzCodeDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtAzCodeDaraei.EditByF4Key = true;
             this.txtAzCodeDaraei.FK_tbl_IvAnbarType = 0;
             this.txtAzCodeDaraei.IsSelectCodeGrohi = false;
@@ -267,7 +267,7 @@ namespace Acc.Amval
             // 
             this.txtTaCodeDaraei.CurentTypeCode = CL.General.TypeCode.CartDaraei;
             this.txtTaCodeDaraei.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtTaCodeDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtTaCodeDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtTaCodeDaraei.EditByF4Key = true;
             this.txtTaCodeDaraei.FK_tbl_IvAnbarType = 0;
             this.txtTaCodeDaraei.IsSelectCodeGrohi = false;

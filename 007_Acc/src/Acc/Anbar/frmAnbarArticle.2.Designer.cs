@@ -209,7 +209,7 @@ namespace Acc.Anbar
             // 
             this.codehaGroh2.CurentTypeCode = CL.General.TypeCode.AdameGhatiyeAnbar;
             this.codehaGroh2.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaGroh2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.TotalSystem1395_96_AllForm;
+            this.codehaGroh2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaGroh2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaGroh2.EditByF4Key = true;
             this.codehaGroh2.FK_tbl_IvAnbarType = 0;
@@ -231,7 +231,7 @@ namespace Acc.Anbar
             // 
             this.codehaGroh4.CurentTypeCode = CL.General.TypeCode.AdameGhatiyeNobatdehi;
             this.codehaGroh4.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaGroh4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.TotalSystem1395_96_AllForm;
+            this.codehaGroh4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaGroh4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaGroh4.EditByF4Key = true;
             this.codehaGroh4.FK_tbl_IvAnbarType = 0;
@@ -253,7 +253,7 @@ namespace Acc.Anbar
             // 
             this.codehaGroh3.CurentTypeCode = CL.General.TypeCode.AdameGhatiyeNobatkar;
             this.codehaGroh3.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaGroh3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.TotalSystem1395_96_AllForm;
+            this.codehaGroh3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaGroh3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaGroh3.EditByF4Key = true;
             this.codehaGroh3.FK_tbl_IvAnbarType = 0;
@@ -275,7 +275,7 @@ namespace Acc.Anbar
             // 
             this.codehaGroh1.CurentTypeCode = CL.General.TypeCode.AdameGhatiyeKar;
             this.codehaGroh1.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaGroh1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.TotalSystem1395_96_AllForm;
+            this.codehaGroh1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaGroh1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaGroh1.EditByF4Key = true;
             this.codehaGroh1.FK_tbl_IvAnbarType = 0;
@@ -637,7 +637,7 @@ namespace Acc.Anbar
             // 
             this.codehaAnbarTaraf.CurentTypeCode = CL.General.TypeCode.AnbarTaraf;
             this.codehaAnbarTaraf.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaAnbarTaraf.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.TotalSystem1395_96_AllForm;
+            this.codehaAnbarTaraf.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaAnbarTaraf.EditByF4Key = true;
             this.codehaAnbarTaraf.FK_tbl_IvAnbarType = 0;
             this.codehaAnbarTaraf.IsSelectCodeGrohi = false;
@@ -659,7 +659,7 @@ namespace Acc.Anbar
             // 
             this.codehaAnbar.CurentTypeCode = CL.General.TypeCode.AnbarTaraf;
             this.codehaAnbar.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.TotalSystem1395_96_AllForm;
+            this.codehaAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaAnbar.EditByF4Key = true;
             this.codehaAnbar.FK_tbl_IvAnbarType = 0;
             this.codehaAnbar.IsSelectCodeGrohi = false;
@@ -1397,7 +1397,7 @@ namespace Acc.Anbar
             // 
             this.codehaGroh6.CurentTypeCode = CL.General.TypeCode.Groh6;
             this.codehaGroh6.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaGroh6.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.TotalSystem1395_96_AllForm;
+            this.codehaGroh6.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaGroh6.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaGroh6.EditByF4Key = true;
             this.codehaGroh6.FK_tbl_IvAnbarType = 0;
@@ -1419,7 +1419,7 @@ namespace Acc.Anbar
             // 
             this.codehaGroh8.CurentTypeCode = CL.General.TypeCode.Groh8;
             this.codehaGroh8.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaGroh8.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.TotalSystem1395_96_AllForm;
+            this.codehaGroh8.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaGroh8.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaGroh8.EditByF4Key = true;
             this.codehaGroh8.FK_tbl_IvAnbarType = 0;
@@ -1441,7 +1441,7 @@ namespace Acc.Anbar
             // 
             this.codehaGroh7.CurentTypeCode = CL.General.TypeCode.Groh7;
             this.codehaGroh7.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaGroh7.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.TotalSystem1395_96_AllForm;
+            this.codehaGroh7.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaGroh7.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaGroh7.EditByF4Key = true;
             this.codehaGroh7.FK_tbl_IvAnbarType = 0;
@@ -1463,7 +1463,7 @@ namespace Acc.Anbar
             // 
             this.codehaGroh5.CurentTypeCode = CL.General.TypeCode.Groh5;
             this.codehaGroh5.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaGroh5.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.TotalSystem1395_96_AllForm;
+            this.codehaGroh5.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaGroh5.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaGroh5.EditByF4Key = true;
             this.codehaGroh5.FK_tbl_IvAnbarType = 0;
@@ -1549,7 +1549,7 @@ namespace Acc.Anbar
             // 
             this.txtCodeArz.CurentTypeCode = CL.General.TypeCode.Arz;
             this.txtCodeArz.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeArz.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.TotalSystem1395_96_AllForm;
+            this.txtCodeArz.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeArz.EditByF4Key = true;
             this.txtCodeArz.FK_tbl_IvAnbarType = 0;
             this.txtCodeArz.IsSelectCodeGrohi = false;

@@ -205,7 +205,7 @@ namespace Acc.Anbar
                     // With no stock movement the ordinary edit role is enough. Once the product
                     // has movement a separate role is needed, and only that refusal shows a
                     // message.
-                    if (cynevo.code.CynevoCode.CheckGardeshCode.AnabrBOMGardesh(_ReturnIvAnbarBOM) == GardeshCodeStatus.HasNotGardesh)
+                    if (cynevo.code.CynevoCode.CheckGardeshCode.AnabrBOMGardesh(_ReturnIvAnbarBOM) == GardeshCodeStatus.NoGardeshCode)
                     {
                         if (!cynevo.pulse.CynevoPulse.User.IsInRole(AppRoles.Main.Tolid.BOMWithMahsol.EditeArticleBOM))
                         {

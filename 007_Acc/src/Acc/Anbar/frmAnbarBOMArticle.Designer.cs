@@ -246,7 +246,7 @@ namespace Acc.Anbar
             // 
             this.codeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.codeKala.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.codeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeKala.CurrentTypeCode = CL.General.TypeCode.Kala;
             this.codeKala.EditByF4Key = true;
             this.codeKala.Enabled = false;

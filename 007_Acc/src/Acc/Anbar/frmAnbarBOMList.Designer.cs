@@ -448,7 +448,7 @@ namespace Acc.Anbar
             // 
             this.codeKala1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));         
             this.codeKala1.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.codeKala1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.All;
+            this.codeKala1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeKala1.CurrentTypeCode = CL.General.TypeCode.CodeKala;
             this.codeKala1.CurrentTypeCodeInControl = CL.General.TypeCode.CodeKala;
             this.codeKala1.EditByF4Key = false;

@@ -391,19 +391,19 @@ namespace Acc.Anbar
         }
 
         /// <summary>
-        /// Returns true only for DeleteStatus.none. ExistFK and Fail show their message, and any
+        /// Returns true only for DeleteStatus.DeleteSuccessfull. ExistFK and Fail show their message, and any
         /// other status returns false without one.
         /// </summary>
         private bool DeleteThisRow(IvAnbarBOMList _ivDel,bool _ByQuestion)
         {
             switch (cynevo.code.CynevoCode.DeleteCode.AnbarBOMDelete(_ivDel.SN_tbl_IvAnbarBOMList, _ByQuestion))
             {
-                case DeleteStatus.none:
+                case DeleteStatus.DeleteSuccessfull:
                     return true;
-                case DeleteStatus.ExistFK:
+                case DeleteStatus.CodeHasGardesh:
                     cynevo.controls.cynevoControl.ErorInSystem("کالای ساخته انتخاب شده برای حذف در برگه های انبار گردش دارد");
                     break;
-                case DeleteStatus.Fail:
+                case DeleteStatus.UnhandledError:
                     cynevo.controls.cynevoControl.ErorInSystem("اشکال در انجام عملیات");
                     break;
             }

@@ -131,7 +131,7 @@ namespace Acc.Anbar {
             this.codeShartKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.codeShartKala.AzCode = "";
             this.codeShartKala.AzLenCode = 20;
-            this.codeShartKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.TwoLevelCodeSystem;
+            this.codeShartKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartKala.CurrentFormType = CL.General.TypeCode.BaseGoodGroup;
             this.codeShartKala.EditByF4Key = true;
             this.codeShartKala.IsSelectCodeGrohi = false;

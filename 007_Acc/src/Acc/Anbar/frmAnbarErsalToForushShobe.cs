@@ -265,7 +265,7 @@ namespace Acc.Anbar
             this.txtCodeForm.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeForm.CurentTypeCode = CL.General.TypeCode.Anbar;
             this.txtCodeForm.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtCodeForm.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Tafzili;
+            this.txtCodeForm.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeForm.EditByF4Key = true;
             this.txtCodeForm.FK_tbl_IvAnbarType = 0;
             this.txtCodeForm.IsSelectCodeGrohi = false;

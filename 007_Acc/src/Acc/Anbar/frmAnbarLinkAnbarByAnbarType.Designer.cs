@@ -60,7 +60,7 @@ namespace Acc.Anbar
             this.codeAnbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.codeAnbar.CurentTypeCode = CL.General.TypeCode.tbl_IvAnbar;
             this.codeAnbar.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.codeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeAnbar.EditByF4Key = true;
             this.codeAnbar.FK_tbl_IvAnbarType = 0;
             this.codeAnbar.IsSelectCodeGrohi = false;

@@ -311,7 +311,7 @@ namespace Acc.Anbar
             // 
             this.codehaViewAnbarType.CurentTypeCode = CL.General.TypeCode.None;
             this.codehaViewAnbarType.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewAnbarType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codehaViewAnbarType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewAnbarType.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaViewAnbarType.EditByF4Key = false;
             this.codehaViewAnbarType.FK_tbl_IvAnbarType = 0;
@@ -334,7 +334,7 @@ namespace Acc.Anbar
             // 
             this.codeGroh2.CurentTypeCode = CL.General.TypeCode.Groh2;
             this.codeGroh2.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeGroh2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codeGroh2.EditByF4Key = false;
             this.codeGroh2.FK_tbl_IvAnbarType = 0;
@@ -357,7 +357,7 @@ namespace Acc.Anbar
             // 
             this.codeGroh4.CurentTypeCode = CL.General.TypeCode.Groh4;
             this.codeGroh4.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeGroh4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codeGroh4.EditByF4Key = false;
             this.codeGroh4.FK_tbl_IvAnbarType = 0;
@@ -380,7 +380,7 @@ namespace Acc.Anbar
             // 
             this.codeGroh3.CurentTypeCode = CL.General.TypeCode.Groh3;
             this.codeGroh3.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeGroh3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codeGroh3.EditByF4Key = false;
             this.codeGroh3.FK_tbl_IvAnbarType = 0;
@@ -403,7 +403,7 @@ namespace Acc.Anbar
             // 
             this.codehaViewAnbar.CurentTypeCode = CL.General.TypeCode.Anbar;
             this.codehaViewAnbar.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codehaViewAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewAnbar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaViewAnbar.EditByF4Key = false;
             this.codehaViewAnbar.FK_tbl_IvAnbarType = 0;
@@ -426,7 +426,7 @@ namespace Acc.Anbar
             // 
             this.codeGroh1.CurentTypeCode = CL.General.TypeCode.Groh1;
             this.codeGroh1.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeGroh1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codeGroh1.EditByF4Key = false;
             this.codeGroh1.FK_tbl_IvAnbarType = 0;
@@ -1488,7 +1488,7 @@ namespace Acc.Anbar
             // txtCodeMarkaz3
             // 
             this.txtCodeMarkaz3.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz3.CurrentTypeCode = CL.General.TypeCode.Markaz3;
             this.txtCodeMarkaz3.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz3;
             this.txtCodeMarkaz3.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1508,7 +1508,7 @@ namespace Acc.Anbar
             // txtCodeKala
             // 
             this.txtCodeKala.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeKala.CurrentTypeCode = CL.General.TypeCode.Kala;
             this.txtCodeKala.CurrentTypeCodeInControl = CL.General.TypeCode.Kala;
             this.txtCodeKala.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1528,7 +1528,7 @@ namespace Acc.Anbar
             // txtCodeMarkaz2
             // 
             this.txtCodeMarkaz2.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz2.CurrentTypeCode = CL.General.TypeCode.Markaz2;
             this.txtCodeMarkaz2.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz2;
             this.txtCodeMarkaz2.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1548,7 +1548,7 @@ namespace Acc.Anbar
             // txtCodeMarkaz1
             // 
             this.txtCodeMarkaz1.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz1.CurrentTypeCode = CL.General.TypeCode.Markaz1;
             this.txtCodeMarkaz1.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz1;
             this.txtCodeMarkaz1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1568,7 +1568,7 @@ namespace Acc.Anbar
             // txtCodeHesab
             // 
             this.txtCodeHesab.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeHesab.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtCodeHesab.CurrentTypeCodeInControl = CL.General.TypeCode.Hesab;
             this.txtCodeHesab.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1807,7 +1807,7 @@ namespace Acc.Anbar
             // 
             this.codeGroh5.CurentTypeCode = CL.General.TypeCode.Groh5;
             this.codeGroh5.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh5.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeGroh5.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh5.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codeGroh5.EditByF4Key = true;
             this.codeGroh5.FK_tbl_IvAnbarType = 0;
@@ -1829,7 +1829,7 @@ namespace Acc.Anbar
             // 
             this.codeGroh6.CurentTypeCode = CL.General.TypeCode.Groh6;
             this.codeGroh6.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh6.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeGroh6.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh6.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codeGroh6.EditByF4Key = true;
             this.codeGroh6.FK_tbl_IvAnbarType = 0;
@@ -1851,7 +1851,7 @@ namespace Acc.Anbar
             // 
             this.codehaViewAnbar2.CurentTypeCode = CL.General.TypeCode.Anbar;
             this.codehaViewAnbar2.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewAnbar2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codehaViewAnbar2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewAnbar2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaViewAnbar2.EditByF4Key = true;
             this.codehaViewAnbar2.FK_tbl_IvAnbarType = 0;

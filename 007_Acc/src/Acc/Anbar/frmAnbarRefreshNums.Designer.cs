@@ -172,7 +172,7 @@ namespace Acc.Anbar
             // 
             this.txtCodeAnbarType.CurentTypeCode = CL.General.TypeCode.AccessLevel_User_ByFormCode;
             this.txtCodeAnbarType.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtCodeAnbarType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.AnbarType;
+            this.txtCodeAnbarType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAnbarType.EditByF4Key = false;
             this.txtCodeAnbarType.FK_tbl_IvAnbarType = 0;
             this.txtCodeAnbarType.IsSelectCodeGrohi = true;
@@ -193,7 +193,7 @@ namespace Acc.Anbar
             this.txtCodeAnbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAnbar.CurentTypeCode = CL.General.TypeCode.Anbar_Refresh_Nums_Kalakhord;
             this.txtCodeAnbar.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtCodeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.AnbarType;
+            this.txtCodeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAnbar.EditByF4Key = true;
             this.txtCodeAnbar.FK_tbl_IvAnbarType = 0;
             this.txtCodeAnbar.IsSelectCodeGrohi = true;

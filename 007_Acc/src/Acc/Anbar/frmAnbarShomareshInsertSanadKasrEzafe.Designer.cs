@@ -92,7 +92,7 @@ namespace Acc.Anbar
             this.txtCodeResidAnbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeResidAnbar.CurentTypeCode = CL.General.TypeCode.frmResidAnbar;
             this.txtCodeResidAnbar.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeResidAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeResidAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeResidAnbar.EditByF4Key = true;
             this.txtCodeResidAnbar.FK_tbl_IvAnbarType = 0;
             this.txtCodeResidAnbar.IsSelectCodeGrohi = false;
@@ -145,7 +145,7 @@ namespace Acc.Anbar
             this.txtCodeHavaleAnbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHavaleAnbar.CurentTypeCode = CL.General.TypeCode.frmHavaleAnbar;
             this.txtCodeHavaleAnbar.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeHavaleAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeHavaleAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeHavaleAnbar.EditByF4Key = true;
             this.txtCodeHavaleAnbar.FK_tbl_IvAnbarType = 0;
             this.txtCodeHavaleAnbar.IsSelectCodeGrohi = false;
@@ -262,7 +262,7 @@ namespace Acc.Anbar
             this.txtCodeAnbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAnbar.CurentTypeCode = CL.General.TypeCode.frmAnbar;
             this.txtCodeAnbar.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAnbar.EditByF4Key = true;
             this.txtCodeAnbar.FK_tbl_IvAnbarType = 0;
             this.txtCodeAnbar.IsSelectCodeGrohi = false;

@@ -416,7 +416,7 @@ namespace Acc.Anbar
             this.txtCodeAnbarType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAnbarType.CurentTypeCode = CL.General.TypeCode.AnbarList;
             this.txtCodeAnbarType.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeAnbarType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeAnbarType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAnbarType.EditByF4Key = true;
             this.txtCodeAnbarType.FK_tbl_IvAnbarType = 0;
             this.txtCodeAnbarType.IsSelectCodeGrohi = false;
@@ -438,7 +438,7 @@ namespace Acc.Anbar
             // 
             this.txtCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeKala.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeKala.CurrentTypeCode = CL.General.TypeCode.Kala;
             this.txtCodeKala.EditByF4Key = true;
             this.txtCodeKala.IsSelectCodeGrohi = false;

@@ -376,17 +376,17 @@ namespace Acc.Anbar
             // so it stays. A status not listed here shows no message at all.
             switch (CynevoCode.DeleteCode.CodeAnbarTypeDelete(anbarTypeClass))
             {
-                case CL.General.DeleteStatus.Ok:
+                case CL.General.DeleteStatus.DeleteSuccessfull:
                     CleareScreen();
                     lblInform.Text = "عملیات حذف با موفقیت انجام شد";
                     break;
-                case CL.General.DeleteStatus.ExistInHistory:
+                case CL.General.DeleteStatus.CodeHasGardesh:
                     cynevoControl.ErorInSystem("کد انتخابی دارای گردش اطلاعات میباشد");
                     break;
-                case CL.General.DeleteStatus.GeneralERROR:
+                case CL.General.DeleteStatus.UnhandledError:
                     cynevoControl.ErorInSystem();
                     break;
-                case CL.General.DeleteStatus.LogicERROR:
+                case CL.General.DeleteStatus.ChildeCodeHasGardesh:
                     cynevoControl.ErorInSystem("ناتوان از حذف کد انتخابی");
                     break;
             }

@@ -482,7 +482,7 @@ namespace Acc.Anbar
             this.codehaArz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.codehaArz.CurentTypeCode = CL.General.TypeCode.ارز;
             this.codehaArz.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.codehaArz.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.سال_جاری_استفاده_می_شود;
+            this.codehaArz.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaArz.EditByF4Key = true;
             this.codehaArz.FK_tbl_IvAnbarType = 0;
             this.codehaArz.IsSelectCodeGrohi = false;

@@ -342,7 +342,7 @@ namespace Acc.Anbar
 
             codehaViewGabegaei.CurentTypeCode = CL.General.TypeCode.AnbarSanadTypes;
             codehaViewGabegaei.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            codehaViewGabegaei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.NonGrohi;
+            codehaViewGabegaei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             codehaViewGabegaei.EditByF4Key = true;
             codehaViewGabegaei.FK_tbl_IvAnbarType = 0;
             codehaViewGabegaei.IsSelectCodeGrohi = false;
@@ -374,7 +374,7 @@ namespace Acc.Anbar
             codehaViewBargashtTolid.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             codehaViewBargashtTolid.CurentTypeCode = CL.General.TypeCode.AnbarSanadTypes;
             codehaViewBargashtTolid.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            codehaViewBargashtTolid.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.NonGrohi;
+            codehaViewBargashtTolid.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             codehaViewBargashtTolid.EditByF4Key = true;
             codehaViewBargashtTolid.FK_tbl_IvAnbarType = 0;
             codehaViewBargashtTolid.ForeColor = Color.Navy;
@@ -393,7 +393,7 @@ namespace Acc.Anbar
             codehaViewBargashtTolid.OnCodeChange += new Contorols.CodehaView._OnCodeChange(codehaViewBargashtTolid_OnCodeChange);
             codehaViewTolid.CurentTypeCode = CL.General.TypeCode.AnbarSanadTypes;
             codehaViewTolid.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            codehaViewTolid.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.NonGrohi;
+            codehaViewTolid.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             codehaViewTolid.EditByF4Key = true;
             codehaViewTolid.FK_tbl_IvAnbarType = 0;
             codehaViewTolid.IsSelectCodeGrohi = false;

@@ -2315,7 +2315,7 @@ namespace Acc.Anbar
             this.txtSpliteSerialAnbarTypeResidCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSpliteSerialAnbarTypeResidCode.CurentTypeCode = CL.General.TypeCode.tbl_IvAnbarType;
             this.txtSpliteSerialAnbarTypeResidCode.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtSpliteSerialAnbarTypeResidCode.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.csuGrohiAndGeneralTafzil;
+            this.txtSpliteSerialAnbarTypeResidCode.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtSpliteSerialAnbarTypeResidCode.EditByF4Key = true;
             this.txtSpliteSerialAnbarTypeResidCode.FK_tbl_IvAnbarType = 0;
             this.txtSpliteSerialAnbarTypeResidCode.IsSelectCodeGrohi = false;

@@ -445,7 +445,7 @@ namespace Acc.Cash
             // 
             this.txtCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeKala.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeKala.CurrentTypeCode = CL.General.TypeCode.Kala;
             this.txtCodeKala.CurrentTypeCodeInControl = CL.General.TypeCode.Kala;
             this.txtCodeKala.EditByF4Key = true;
@@ -658,7 +658,7 @@ namespace Acc.Cash
             this.txtCodeAnbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAnbar.CurentTypeCode = CL.General.TypeCode.Anbar;
             this.txtCodeAnbar.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtCodeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAnbar.EditByF4Key = true;
             this.txtCodeAnbar.FK_tbl_IvAnbarType = 0;
             this.txtCodeAnbar.IsSelectCodeGrohi = false;
@@ -783,7 +783,7 @@ namespace Acc.Cash
             this.txtCodeListGimatKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeListGimatKala.CurentTypeCode = CL.General.TypeCode.ListGimatKala;
             this.txtCodeListGimatKala.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeListGimatKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeListGimatKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeListGimatKala.EditByF4Key = true;
             this.txtCodeListGimatKala.Enabled = false;
             this.txtCodeListGimatKala.FK_tbl_IvAnbarType = 0;

@@ -1130,7 +1130,7 @@ namespace Acc.Cash
             this.CodehaBank.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.CodehaBank.CurentTypeCode = TypeCode.DBNull;
             this.CodehaBank.CurrentCodeAnbarNameMode = CodeSNameMode.LeftNameReaonly;
-            this.CodehaBank.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.SystemUsed;
+            this.CodehaBank.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.CodehaBank.EditByF4Key = true;
             this.CodehaBank.FK_tbl_IvAnbarType = 0;
             this.CodehaBank.IsSelectCodeGrohi = false;
@@ -1298,7 +1298,7 @@ namespace Acc.Cash
             this.lblSharh.Text = "شرح :";
             this.CodeHaGroh4Head.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.CodeHaGroh4Head.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.CodeHaGroh4Head.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.DataBaseUsed;
+            this.CodeHaGroh4Head.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.CodeHaGroh4Head.CurrentTypeCode = TypeCode.Byte;
             this.CodeHaGroh4Head.EditByF4Key = true;
             this.CodeHaGroh4Head.IsSelectCodeGrohi = false;
@@ -1313,7 +1313,7 @@ namespace Acc.Cash
             this.CodeHaGroh4Head.TabIndex = 0x12;
             this.CodeHaGroh3Head.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.CodeHaGroh3Head.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.CodeHaGroh3Head.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.DataBaseUsed;
+            this.CodeHaGroh3Head.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.CodeHaGroh3Head.CurrentTypeCode = TypeCode.SByte;
             this.CodeHaGroh3Head.EditByF4Key = true;
             this.CodeHaGroh3Head.IsSelectCodeGrohi = false;
@@ -1328,7 +1328,7 @@ namespace Acc.Cash
             this.CodeHaGroh3Head.TabIndex = 0x11;
             this.CodeHaGroh2Head.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.CodeHaGroh2Head.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.CodeHaGroh2Head.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.DataBaseUsed;
+            this.CodeHaGroh2Head.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.CodeHaGroh2Head.CurrentTypeCode = TypeCode.Int16;
             this.CodeHaGroh2Head.EditByF4Key = true;
             this.CodeHaGroh2Head.IsSelectCodeGrohi = false;
@@ -1414,7 +1414,7 @@ namespace Acc.Cash
             this.tpgM1.Text = "پرداخت/دریافت کننده";
             this.CodeHaGroh1M1New.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.CodeHaGroh1M1New.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.CodeHaGroh1M1New.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.DataBaseUsed;
+            this.CodeHaGroh1M1New.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.CodeHaGroh1M1New.CurrentTypeCode = TypeCode.Object;
             this.CodeHaGroh1M1New.EditByF4Key = true;
             this.CodeHaGroh1M1New.IsSelectCodeGrohi = false;
@@ -1442,7 +1442,7 @@ namespace Acc.Cash
             this.ckIsSanad1.UseVisualStyleBackColor = true;
             this.CodeHaGroh4M1.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.CodeHaGroh4M1.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.CodeHaGroh4M1.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.DataBaseUsed;
+            this.CodeHaGroh4M1.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.CodeHaGroh4M1.CurrentTypeCode = TypeCode.Byte;
             this.CodeHaGroh4M1.EditByF4Key = true;
             this.CodeHaGroh4M1.IsSelectCodeGrohi = false;
@@ -1457,7 +1457,7 @@ namespace Acc.Cash
             this.CodeHaGroh4M1.TabIndex = 3;
             this.CodeHaGroh3M1.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.CodeHaGroh3M1.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.CodeHaGroh3M1.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.DataBaseUsed;
+            this.CodeHaGroh3M1.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.CodeHaGroh3M1.CurrentTypeCode = TypeCode.SByte;
             this.CodeHaGroh3M1.EditByF4Key = true;
             this.CodeHaGroh3M1.IsSelectCodeGrohi = false;
@@ -1472,7 +1472,7 @@ namespace Acc.Cash
             this.CodeHaGroh3M1.TabIndex = 2;
             this.CodeHaGroh2M1.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.CodeHaGroh2M1.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.CodeHaGroh2M1.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.DataBaseUsed;
+            this.CodeHaGroh2M1.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.CodeHaGroh2M1.CurrentTypeCode = TypeCode.Int16;
             this.CodeHaGroh2M1.EditByF4Key = true;
             this.CodeHaGroh2M1.IsSelectCodeGrohi = false;
@@ -1528,7 +1528,7 @@ namespace Acc.Cash
             this.txtDatePishBini.TextAlign = HorizontalAlignment.Right;
             this.CodeHaGroh4M2.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.CodeHaGroh4M2.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.CodeHaGroh4M2.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.DataBaseUsed;
+            this.CodeHaGroh4M2.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.CodeHaGroh4M2.CurrentTypeCode = TypeCode.Byte;
             this.CodeHaGroh4M2.EditByF4Key = true;
             this.CodeHaGroh4M2.IsSelectCodeGrohi = false;
@@ -1543,7 +1543,7 @@ namespace Acc.Cash
             this.CodeHaGroh4M2.TabIndex = 0x13;
             this.CodeHaGroh3M2.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.CodeHaGroh3M2.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.CodeHaGroh3M2.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.DataBaseUsed;
+            this.CodeHaGroh3M2.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.CodeHaGroh3M2.CurrentTypeCode = TypeCode.SByte;
             this.CodeHaGroh3M2.EditByF4Key = true;
             this.CodeHaGroh3M2.IsSelectCodeGrohi = false;
@@ -1558,7 +1558,7 @@ namespace Acc.Cash
             this.CodeHaGroh3M2.TabIndex = 0x12;
             this.CodeHaGroh2M2.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.CodeHaGroh2M2.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.CodeHaGroh2M2.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.DataBaseUsed;
+            this.CodeHaGroh2M2.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.CodeHaGroh2M2.CurrentTypeCode = TypeCode.Int16;
             this.CodeHaGroh2M2.EditByF4Key = true;
             this.CodeHaGroh2M2.IsSelectCodeGrohi = false;
@@ -1573,7 +1573,7 @@ namespace Acc.Cash
             this.CodeHaGroh2M2.TabIndex = 0x11;
             this.CodeHaGroh1M2.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.CodeHaGroh1M2.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.CodeHaGroh1M2.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.DataBaseUsed;
+            this.CodeHaGroh1M2.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.CodeHaGroh1M2.CurrentTypeCode = TypeCode.Object;
             this.CodeHaGroh1M2.EditByF4Key = true;
             this.CodeHaGroh1M2.IsSelectCodeGrohi = false;
@@ -1643,7 +1643,7 @@ namespace Acc.Cash
             this.txtDateVagozari.TextAlign = HorizontalAlignment.Right;
             this.CodeHaGroh4M3.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.CodeHaGroh4M3.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.CodeHaGroh4M3.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.DataBaseUsed;
+            this.CodeHaGroh4M3.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.CodeHaGroh4M3.CurrentTypeCode = TypeCode.Byte;
             this.CodeHaGroh4M3.EditByF4Key = true;
             this.CodeHaGroh4M3.IsSelectCodeGrohi = false;
@@ -1658,7 +1658,7 @@ namespace Acc.Cash
             this.CodeHaGroh4M3.TabIndex = 0x13;
             this.CodeHaGroh3M3.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.CodeHaGroh3M3.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.CodeHaGroh3M3.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.DataBaseUsed;
+            this.CodeHaGroh3M3.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.CodeHaGroh3M3.CurrentTypeCode = TypeCode.SByte;
             this.CodeHaGroh3M3.EditByF4Key = true;
             this.CodeHaGroh3M3.IsSelectCodeGrohi = false;
@@ -1673,7 +1673,7 @@ namespace Acc.Cash
             this.CodeHaGroh3M3.TabIndex = 0x12;
             this.CodeHaGroh2M3.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.CodeHaGroh2M3.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.CodeHaGroh2M3.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.DataBaseUsed;
+            this.CodeHaGroh2M3.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.CodeHaGroh2M3.CurrentTypeCode = TypeCode.Int16;
             this.CodeHaGroh2M3.EditByF4Key = true;
             this.CodeHaGroh2M3.IsSelectCodeGrohi = false;
@@ -1688,7 +1688,7 @@ namespace Acc.Cash
             this.CodeHaGroh2M3.TabIndex = 0x11;
             this.CodeHaGroh1M3.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.CodeHaGroh1M3.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.CodeHaGroh1M3.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.DataBaseUsed;
+            this.CodeHaGroh1M3.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.CodeHaGroh1M3.CurrentTypeCode = TypeCode.Object;
             this.CodeHaGroh1M3.EditByF4Key = true;
             this.CodeHaGroh1M3.IsSelectCodeGrohi = false;
@@ -1802,7 +1802,7 @@ namespace Acc.Cash
             this.txtDateVosol.TextAlign = HorizontalAlignment.Right;
             this.CodeHaGroh4M4.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.CodeHaGroh4M4.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.CodeHaGroh4M4.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.DataBaseUsed;
+            this.CodeHaGroh4M4.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.CodeHaGroh4M4.CurrentTypeCode = TypeCode.Byte;
             this.CodeHaGroh4M4.EditByF4Key = true;
             this.CodeHaGroh4M4.IsSelectCodeGrohi = false;
@@ -1817,7 +1817,7 @@ namespace Acc.Cash
             this.CodeHaGroh4M4.TabIndex = 0x1c;
             this.CodeHaGroh3M4.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.CodeHaGroh3M4.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.CodeHaGroh3M4.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.DataBaseUsed;
+            this.CodeHaGroh3M4.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.CodeHaGroh3M4.CurrentTypeCode = TypeCode.SByte;
             this.CodeHaGroh3M4.EditByF4Key = true;
             this.CodeHaGroh3M4.IsSelectCodeGrohi = false;
@@ -1832,7 +1832,7 @@ namespace Acc.Cash
             this.CodeHaGroh3M4.TabIndex = 0x1b;
             this.CodeHaGroh2M4.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.CodeHaGroh2M4.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.CodeHaGroh2M4.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.DataBaseUsed;
+            this.CodeHaGroh2M4.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.CodeHaGroh2M4.CurrentTypeCode = TypeCode.Int16;
             this.CodeHaGroh2M4.EditByF4Key = true;
             this.CodeHaGroh2M4.IsSelectCodeGrohi = false;
@@ -1847,7 +1847,7 @@ namespace Acc.Cash
             this.CodeHaGroh2M4.TabIndex = 0x1a;
             this.CodeHaGroh1M4.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.CodeHaGroh1M4.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.CodeHaGroh1M4.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.DataBaseUsed;
+            this.CodeHaGroh1M4.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.CodeHaGroh1M4.CurrentTypeCode = TypeCode.Object;
             this.CodeHaGroh1M4.EditByF4Key = true;
             this.CodeHaGroh1M4.IsSelectCodeGrohi = false;
@@ -1875,7 +1875,7 @@ namespace Acc.Cash
             this.grpData.TabStop = false;
             this.txtCodeHesabAmaliat.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtCodeHesabAmaliat.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.txtCodeHesabAmaliat.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.DataBaseUsed;
+            this.txtCodeHesabAmaliat.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeHesabAmaliat.CurrentTypeCode = TypeCode.Object;
             this.txtCodeHesabAmaliat.EditByF4Key = true;
             this.txtCodeHesabAmaliat.IsSelectCodeGrohi = false;
@@ -1891,7 +1891,7 @@ namespace Acc.Cash
             this.txtCodeHesabAmaliat.OnCodeChange += new Code._OnCodeChange(this.txtCodeHesabAmaliat_OnCodeChange);
             this.txtCodeMarkaz1Amaliat.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtCodeMarkaz1Amaliat.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz1Amaliat.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.DataBaseUsed;
+            this.txtCodeMarkaz1Amaliat.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz1Amaliat.CurrentTypeCode = TypeCode.Int16;
             this.txtCodeMarkaz1Amaliat.EditByF4Key = true;
             this.txtCodeMarkaz1Amaliat.Enabled = false;
@@ -1907,7 +1907,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz1Amaliat.TabIndex = 4;
             this.txtCodeMarkaz2Amaliat.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtCodeMarkaz2Amaliat.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz2Amaliat.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.DataBaseUsed;
+            this.txtCodeMarkaz2Amaliat.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz2Amaliat.CurrentTypeCode = TypeCode.SByte;
             this.txtCodeMarkaz2Amaliat.EditByF4Key = true;
             this.txtCodeMarkaz2Amaliat.Enabled = false;
@@ -1923,7 +1923,7 @@ namespace Acc.Cash
             this.txtCodeMarkaz2Amaliat.TabIndex = 5;
             this.txtCodeMarkaz3Amaliat.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtCodeMarkaz3Amaliat.CurrentCodeNameMode = CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz3Amaliat.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.DataBaseUsed;
+            this.txtCodeMarkaz3Amaliat.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz3Amaliat.CurrentTypeCode = TypeCode.Byte;
             this.txtCodeMarkaz3Amaliat.EditByF4Key = true;
             this.txtCodeMarkaz3Amaliat.Enabled = false;

@@ -191,7 +191,7 @@ namespace Acc.Cash
             this.txtBankCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtBankCode.CurentTypeCode = CL.General.TypeCode.Bank;
             this.txtBankCode.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtBankCode.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtBankCode.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtBankCode.EditByF4Key = true;
             this.txtBankCode.FK_tbl_IvAnbarType = 0;
             this.txtBankCode.IsSelectCodeGrohi = false;
@@ -326,7 +326,7 @@ namespace Acc.Cash
             // 
             this.txtCodeBank.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeBank.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeBank.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeBank.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeBank.CurrentTypeCode = CL.General.TypeCode.HesabBank;
             this.txtCodeBank.EditByF4Key = true;
             this.txtCodeBank.IsSelectCodeGrohi = false;
@@ -393,7 +393,7 @@ namespace Acc.Cash
             this.codehaView1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.codehaView1.CurentTypeCode = CL.General.TypeCode.Bank;
             this.codehaView1.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaView1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codehaView1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaView1.EditByF4Key = true;
             this.codehaView1.FK_tbl_IvAnbarType = 0;
             this.codehaView1.IsSelectCodeGrohi = false;

@@ -485,7 +485,7 @@ namespace Acc.Cash
                         {
                             // Returns with no message from this method when the form's articles
                             // are unbalanced.
-                            if (cynevo.code.CynevoCode.CheckGardeshCode.CashListBalancedFaktorByArticleThisCashList(CashListForDelete.ID) == CL.General.GardeshCodeStatus.UnBalanced)
+                            if (cynevo.code.CynevoCode.CheckGardeshCode.CashListBalancedFaktorByArticleThisCashList(CashListForDelete.ID) == CL.General.GardeshCodeStatus.CodeHasGardesh)
                                 return;
                             if (cynevo.code.CynevoCode.Cash.IsHasNewRowData(CashListForDelete))
                             {

@@ -1378,7 +1378,7 @@ namespace Acc.Cash
             this.txtCashType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCashType.CurentTypeCode = CL.General.TypeCode.FormatNotebook;
             this.txtCashType.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCashType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Custom;
+            this.txtCashType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCashType.EditByF4Key = false;
             this.txtCashType.FK_tbl_IvAnbarType = 0;
             this.txtCashType.IsSelectCodeGrohi = true;
@@ -2040,7 +2040,7 @@ namespace Acc.Cash
             // 
             this.txtCodeBank.CurentTypeCode = CL.General.TypeCode.BankAccounts;
             this.txtCodeBank.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeBank.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Custom;
+            this.txtCodeBank.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeBank.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeBank.EditByF4Key = false;
             this.txtCodeBank.FK_tbl_IvAnbarType = 0;

@@ -212,19 +212,19 @@ namespace Acc.Cash
             // leaves both fields as they were.
             switch (cynevo.report.cynevoReport.Report.StateShartDateAzTa(dvAzDateForm.ReturnDateStr, dvTaDateForm.ReturnDateStr))
             {
-                case StateShartAzTaCode.BeNashodeh:
+                case StateShartAzTaCode.NoShart:
                     artFilter.AzDate1 = DefaultValues.DateDefaultValue;
                     artFilter.TaDate1 = DefaultValues.DateDefaultValue;
                     break;
-                case StateShartAzTaCode.FaghatAz:
+                case StateShartAzTaCode.AzShart:
                     artFilter.AzDate1 = dvAzDateForm.ReturnDate;
                     artFilter.TaDate1 = dvAzDateForm.ReturnDate;
                     break;
-                case StateShartAzTaCode.FaghatTa:
+                case StateShartAzTaCode.TaShart:
                     artFilter.AzDate1 = DefaultValues.DateDefaultValue;
                     artFilter.TaDate1 = dvTaDateForm.ReturnDate;
                     break;
-                case StateShartAzTaCode.AzTa:
+                case StateShartAzTaCode.BootShart:
                     artFilter.AzDate1 = dvAzDateForm.ReturnDate;
                     artFilter.TaDate1 = dvTaDateForm.ReturnDate;
                     break;
@@ -234,19 +234,19 @@ namespace Acc.Cash
 
             switch (cynevo.report.cynevoReport.Report.StateShartDateAzTa(dvAzDateCheck.ReturnDateStr, dvTaDateCheck.ReturnDateStr))
             {
-                case StateShartAzTaCode.BeNashodeh:
+                case StateShartAzTaCode.NoShart:
                     artFilter.AzDateChec = DefaultValues.DateDefaultValue;
                     artFilter.TaDateChec = DefaultValues.DateDefaultValue;
                     break;
-                case StateShartAzTaCode.FaghatAz:
+                case StateShartAzTaCode.AzShart:
                     artFilter.AzDateChec = dvAzDateCheck.ReturnDate;
                     artFilter.TaDateChec = dvAzDateCheck.ReturnDate;
                     break;
-                case StateShartAzTaCode.FaghatTa:
+                case StateShartAzTaCode.TaShart:
                     artFilter.AzDateChec = DefaultValues.DateDefaultValue;
                     artFilter.TaDateChec = dvTaDateCheck.ReturnDate;
                     break;
-                case StateShartAzTaCode.AzTa:
+                case StateShartAzTaCode.BootShart:
                     artFilter.AzDateChec = dvAzDateCheck.ReturnDate;
                     artFilter.TaDateChec = dvTaDateCheck.ReturnDate;
                     break;
@@ -261,21 +261,21 @@ namespace Acc.Cash
             {
                 switch (cynevo.report.cynevoReport.Report.StateShartDateAzTa(txtDateVosolAz.ReturnDateStr, txtDateVosolTa.ReturnDateStr))
                 {
-                    case StateShartAzTaCode.BeNashodeh:
+                    case StateShartAzTaCode.NoShart:
                         artFilter.AzDateVosol = DefaultValues.DateDefaultValue;
                         artFilter.TaDateVosol = DefaultValues.DateDefaultValue;
                         break;
-                    case StateShartAzTaCode.FaghatAz:
+                    case StateShartAzTaCode.AzShart:
                         // Both bounds get the same "from" date, so the order of these two
                         // assignments does not matter.
                         artFilter.TaDateVosol = txtDateVosolAz.ReturnDate;
                         artFilter.AzDateVosol = txtDateVosolAz.ReturnDate;
                         break;
-                    case StateShartAzTaCode.FaghatTa:
+                    case StateShartAzTaCode.TaShart:
                         artFilter.AzDateVosol = DefaultValues.DateDefaultValue;
                         artFilter.TaDateVosol = txtDateVosolTa.ReturnDate;
                         break;
-                    case StateShartAzTaCode.AzTa:
+                    case StateShartAzTaCode.BootShart:
                         artFilter.AzDateVosol = txtDateVosolAz.ReturnDate;
                         artFilter.TaDateVosol = txtDateVosolTa.ReturnDate;
                         break;
@@ -292,19 +292,19 @@ namespace Acc.Cash
             {
                 switch (cynevo.report.cynevoReport.Report.StateShartDateAzTa(txtDateVagozariAz.ReturnDateStr, txtDateVagozariTa.ReturnDateStr))
                 {
-                    case StateShartAzTaCode.BeNashodeh:
+                    case StateShartAzTaCode.NoShart:
                         artFilter.AzDateVagozari = DefaultValues.DateDefaultValue;
                         artFilter.TaDateVagozari = DefaultValues.DateDefaultValue;
                         break;
-                    case StateShartAzTaCode.FaghatAz:
+                    case StateShartAzTaCode.AzShart:
                         artFilter.AzDateVagozari = txtDateVagozariAz.ReturnDate;
                         artFilter.TaDateVagozari = txtDateVagozariAz.ReturnDate;
                         break;
-                    case StateShartAzTaCode.FaghatTa:
+                    case StateShartAzTaCode.TaShart:
                         artFilter.AzDateVagozari = DefaultValues.DateDefaultValue;
                         artFilter.TaDateVagozari = txtDateVagozariTa.ReturnDate;
                         break;
-                    case StateShartAzTaCode.AzTa:
+                    case StateShartAzTaCode.BootShart:
                         artFilter.AzDateVagozari = txtDateVagozariAz.ReturnDate;
                         artFilter.TaDateVagozari = txtDateVagozariTa.ReturnDate;
                         break;
@@ -320,19 +320,19 @@ namespace Acc.Cash
             {
                 switch (cynevo.report.cynevoReport.Report.StateShartDateAzTa(txtDateBargashtAz.ReturnDateStr, txtDateBargashtTa.ReturnDateStr))
                 {
-                    case StateShartAzTaCode.BeNashodeh:
+                    case StateShartAzTaCode.NoShart:
                         artFilter.AzDateBargasht = DefaultValues.DateDefaultValue;
                         artFilter.TaDateBargasht = DefaultValues.DateDefaultValue;
                         break;
-                    case StateShartAzTaCode.FaghatAz:
+                    case StateShartAzTaCode.AzShart:
                         artFilter.AzDateBargasht = txtDateBargashtAz.ReturnDate;
                         artFilter.TaDateBargasht = txtDateBargashtAz.ReturnDate;
                         break;
-                    case StateShartAzTaCode.FaghatTa:
+                    case StateShartAzTaCode.TaShart:
                         artFilter.AzDateBargasht = DefaultValues.DateDefaultValue;
                         artFilter.TaDateBargasht = txtDateBargashtTa.ReturnDate;
                         break;
-                    case StateShartAzTaCode.AzTa:
+                    case StateShartAzTaCode.BootShart:
                         artFilter.AzDateBargasht = txtDateBargashtAz.ReturnDate;
                         artFilter.TaDateBargasht = txtDateBargashtTa.ReturnDate;
                         break;

@@ -381,7 +381,7 @@ namespace Acc.Cash
                     CynevoCode.Cash.FetchCashList(r.CashList);
                     switch (CynevoCode.DeleteCode.CashArticleDelete(r))
                     {
-                        case DeleteStatus.Successful:
+                        case DeleteStatus.DeleteSuccessfull:
                             // On success only the current grid row is removed, which avoids a full
                             // reload. If removing it throws, the whole list is fetched again
                             // instead.
@@ -404,13 +404,13 @@ namespace Acc.Cash
                         // Err and ErrOutSide reload the list so the grid shows whatever the store
                         // holds after the failed delete. ErrAadade only shows a general error and
                         // leaves the grid as it is. Any other status does nothing.
-                        case DeleteStatus.Err:
+                        case DeleteStatus.UnhandledError:
                             FetchList();
                             break;
-                        case DeleteStatus.ErrOutSide:
+                        case DeleteStatus.CodeHasGardesh:
                             FetchList();
                             break;
-                        case DeleteStatus.ErrAadade:
+                        case DeleteStatus.ChildeCodeHasGardesh:
                             ErorInSystem("اشکال در انجام عملیات");
                             break;
                     }

@@ -33,7 +33,7 @@ namespace Acc.Cash
             // txtMarkaz2Vaset1
             // 
             this.txtMarkaz2Vaset1.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtMarkaz2Vaset1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.SelectGroh;
+            this.txtMarkaz2Vaset1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz2Vaset1.CurrentTypeCode = CL.General.TypeCode.MarkazHazine2;
             this.txtMarkaz2Vaset1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMarkaz2Vaset1.EditByF4Key = false;
@@ -52,7 +52,7 @@ namespace Acc.Cash
             // txtMarkaz3Vaset1
             // 
             this.txtMarkaz3Vaset1.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtMarkaz3Vaset1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.SelectGroh;
+            this.txtMarkaz3Vaset1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz3Vaset1.CurrentTypeCode = CL.General.TypeCode.MarkazHazine3;
             this.txtMarkaz3Vaset1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMarkaz3Vaset1.EditByF4Key = false;
@@ -71,7 +71,7 @@ namespace Acc.Cash
             // txtHesabVaset1
             // 
             this.txtHesabVaset1.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtHesabVaset1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.SelectGroh;
+            this.txtHesabVaset1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabVaset1.CurrentTypeCode = CL.General.TypeCode.HesabHazine2;
             this.txtHesabVaset1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtHesabVaset1.EditByF4Key = false;
@@ -90,7 +90,7 @@ namespace Acc.Cash
             // txtMarkaz1Vaset1
             // 
             this.txtMarkaz1Vaset1.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtMarkaz1Vaset1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.SelectGroh;
+            this.txtMarkaz1Vaset1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz1Vaset1.CurrentTypeCode = CL.General.TypeCode.MarkazHazine1;
             this.txtMarkaz1Vaset1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMarkaz1Vaset1.EditByF4Key = false;
@@ -143,7 +143,7 @@ namespace Acc.Cash
             // txtMarkaz2Vaset2
             // 
             this.txtMarkaz2Vaset2.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtMarkaz2Vaset2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.SelectGroh;
+            this.txtMarkaz2Vaset2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz2Vaset2.CurrentTypeCode = CL.General.TypeCode.MarkazHazine2;
             this.txtMarkaz2Vaset2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMarkaz2Vaset2.EditByF4Key = false;
@@ -162,7 +162,7 @@ namespace Acc.Cash
             // txtMarkaz3Vaset2
             // 
             this.txtMarkaz3Vaset2.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtMarkaz3Vaset2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.SelectGroh;
+            this.txtMarkaz3Vaset2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz3Vaset2.CurrentTypeCode = CL.General.TypeCode.MarkazHazine3;
             this.txtMarkaz3Vaset2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMarkaz3Vaset2.EditByF4Key = false;
@@ -181,7 +181,7 @@ namespace Acc.Cash
             // txtHesabVaset2
             // 
             this.txtHesabVaset2.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtHesabVaset2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.SelectGroh;
+            this.txtHesabVaset2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabVaset2.CurrentTypeCode = CL.General.TypeCode.HesabHazine2;
             this.txtHesabVaset2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtHesabVaset2.EditByF4Key = false;
@@ -200,7 +200,7 @@ namespace Acc.Cash
             // txtMarkaz1Vaset2
             // 
             this.txtMarkaz1Vaset2.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtMarkaz1Vaset2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.SelectGroh;
+            this.txtMarkaz1Vaset2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz1Vaset2.CurrentTypeCode = CL.General.TypeCode.MarkazHazine1;
             this.txtMarkaz1Vaset2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMarkaz1Vaset2.EditByF4Key = false;
@@ -255,7 +255,7 @@ namespace Acc.Cash
             // txtMarkaz2Magsad
             // 
             this.txtMarkaz2Magsad.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtMarkaz2Magsad.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.SelectGroh;
+            this.txtMarkaz2Magsad.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz2Magsad.CurrentTypeCode = CL.General.TypeCode.MarkazHazine2;
             this.txtMarkaz2Magsad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMarkaz2Magsad.EditByF4Key = false;
@@ -274,7 +274,7 @@ namespace Acc.Cash
             // txtMarkaz3Magsad
             // 
             this.txtMarkaz3Magsad.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtMarkaz3Magsad.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.SelectGroh;
+            this.txtMarkaz3Magsad.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz3Magsad.CurrentTypeCode = CL.General.TypeCode.MarkazHazine3;
             this.txtMarkaz3Magsad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMarkaz3Magsad.EditByF4Key = false;
@@ -293,7 +293,7 @@ namespace Acc.Cash
             // txtHesabMagsad
             // 
             this.txtHesabMagsad.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtHesabMagsad.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.SelectGroh;
+            this.txtHesabMagsad.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabMagsad.CurrentTypeCode = CL.General.TypeCode.HesabHazine2;
             this.txtHesabMagsad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtHesabMagsad.EditByF4Key = false;
@@ -312,7 +312,7 @@ namespace Acc.Cash
             // txtMarkaz1Magsad
             // 
             this.txtMarkaz1Magsad.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtMarkaz1Magsad.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.SelectGroh;
+            this.txtMarkaz1Magsad.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz1Magsad.CurrentTypeCode = CL.General.TypeCode.MarkazHazine1;
             this.txtMarkaz1Magsad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtMarkaz1Magsad.EditByF4Key = false;

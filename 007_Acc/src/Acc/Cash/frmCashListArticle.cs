@@ -357,7 +357,7 @@ namespace Acc.Cash
             txtMarkaz2Mabda.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
             // All four boxes use the Hesab group system. Only CurrentTypeCode tells them apart:
             // account 2 here, or cost centre 1, 2 or 3.
-            txtMarkaz2Mabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Hesab;
+            txtMarkaz2Mabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             txtMarkaz2Mabda.CurrentTypeCode = CL.General.TypeCode.CashCodingCostCenter2;
             txtMarkaz2Mabda.Dock = System.Windows.Forms.DockStyle.Fill;
             // F4 editing, group selection and form saving are all off for these filter boxes. The
@@ -382,7 +382,7 @@ namespace Acc.Cash
             // txtMarkaz3Mabda
             // 
             txtMarkaz3Mabda.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            txtMarkaz3Mabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Hesab;
+            txtMarkaz3Mabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             txtMarkaz3Mabda.CurrentTypeCode = CL.General.TypeCode.CashCodingCostCenter3;
             txtMarkaz3Mabda.Dock = System.Windows.Forms.DockStyle.Fill;
             txtMarkaz3Mabda.EditByF4Key = false;
@@ -401,7 +401,7 @@ namespace Acc.Cash
             // txtHesabMabda
             // 
             txtHesabMabda.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            txtHesabMabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Hesab;
+            txtHesabMabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             txtHesabMabda.CurrentTypeCode = CL.General.TypeCode.CashCodingAccount2;
             txtHesabMabda.Dock = System.Windows.Forms.DockStyle.Fill;
             txtHesabMabda.EditByF4Key = false;
@@ -421,7 +421,7 @@ namespace Acc.Cash
             // txtMarkaz1Mabda
             // 
             txtMarkaz1Mabda.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            txtMarkaz1Mabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Hesab;
+            txtMarkaz1Mabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             txtMarkaz1Mabda.CurrentTypeCode = CL.General.TypeCode.CashCodingCostCenter1;
             txtMarkaz1Mabda.Dock = System.Windows.Forms.DockStyle.Fill;
             txtMarkaz1Mabda.EditByF4Key = false;

@@ -159,7 +159,7 @@ namespace Acc.Cash
             this.txtCodeMoshtari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMoshtari.CurentTypeCode = CL.General.TypeCode.Hesab;
             this.txtCodeMoshtari.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMoshtari.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Moshtari;
+            this.txtCodeMoshtari.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMoshtari.EditByF4Key = true;
             this.txtCodeMoshtari.FK_tbl_IvAnbarType = 0;
             this.txtCodeMoshtari.IsSelectCodeGrohi = true;

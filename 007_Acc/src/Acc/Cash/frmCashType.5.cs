@@ -297,7 +297,7 @@ namespace Acc.Cash
             this.txtCodeArz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeArz.CurentTypeCode = CL.General.TypeCode.Arz;
             this.txtCodeArz.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeArz.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.adminAndSaderatAndVaredat;
+            this.txtCodeArz.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeArz.EditByF4Key = true;
             this.txtCodeArz.FK_tbl_IvAnbarType = 0;
             this.txtCodeArz.IsSelectCodeGrohi = false;
@@ -329,7 +329,7 @@ namespace Acc.Cash
             // 
             this.txtCodeHesabDarGaryan.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabDarGaryan.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeHesabDarGaryan.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.adminAndSaderatAndVaredat;
+            this.txtCodeHesabDarGaryan.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeHesabDarGaryan.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtCodeHesabDarGaryan.CurrentTypeCodeInControl = CL.General.TypeCode.Hesab;
             this.txtCodeHesabDarGaryan.EditByF4Key = true;

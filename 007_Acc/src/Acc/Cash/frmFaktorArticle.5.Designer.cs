@@ -217,7 +217,7 @@ namespace Acc.Cash
             btnChangetable.Click += new System.EventHandler(this.btnChangetable_Click);
             txtGroh2New.CurentTypeCode = CL.General.TypeCode.TypeGroup2;
             txtGroh2New.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            txtGroh2New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Ket;
+            txtGroh2New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             txtGroh2New.Dock = DockStyle.Fill;
             txtGroh2New.EditByF4Key = true;
             txtGroh2New.FK_tbl_IvAnbarType = 0;
@@ -235,7 +235,7 @@ namespace Acc.Cash
             txtGroh2New.OnCodeChange += new Contorols.CodehaView._OnCodeChange(this.txtGroh2New_OnCodeChange);
             txtGroh4New.CurentTypeCode = CL.General.TypeCode.TypeGroup4;
             txtGroh4New.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            txtGroh4New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Ket;
+            txtGroh4New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             txtGroh4New.Dock = DockStyle.Fill;
             txtGroh4New.EditByF4Key = true;
             txtGroh4New.FK_tbl_IvAnbarType = 0;
@@ -253,7 +253,7 @@ namespace Acc.Cash
             txtGroh4New.OnCodeChange += new Contorols.CodehaView._OnCodeChange(this.txtGroh4New_OnCodeChange);
             txtGroh3New.CurentTypeCode = CL.General.TypeCode.TypeGroup3;
             txtGroh3New.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            txtGroh3New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Ket;
+            txtGroh3New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             txtGroh3New.Dock = DockStyle.Fill;
             txtGroh3New.EditByF4Key = true;
             txtGroh3New.FK_tbl_IvAnbarType = 0;
@@ -271,7 +271,7 @@ namespace Acc.Cash
             txtGroh3New.OnCodeChange += new Contorols.CodehaView._OnCodeChange(this.txtGroh3New_OnCodeChange);
             txtGroh1New.CurentTypeCode = CL.General.TypeCode.TypeGroup1;
             txtGroh1New.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            txtGroh1New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Ket;
+            txtGroh1New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             txtGroh1New.Dock = DockStyle.Fill;
             txtGroh1New.EditByF4Key = true;
             txtGroh1New.FK_tbl_IvAnbarType = 0;
@@ -289,7 +289,7 @@ namespace Acc.Cash
             txtGroh1New.OnCodeChange += new Contorols.CodehaView._OnCodeChange(this.txtGroh1New_OnCodeChange);
             txtCodeAnbar.CurentTypeCode = CL.General.TypeCode.Anbar;
             txtCodeAnbar.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            txtCodeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Ket;
+            txtCodeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             txtCodeAnbar.Dock = DockStyle.Fill;
             txtCodeAnbar.EditByF4Key = true;
             txtCodeAnbar.FK_tbl_IvAnbarType = 0;

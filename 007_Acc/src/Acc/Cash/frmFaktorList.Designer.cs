@@ -1059,7 +1059,7 @@ namespace Acc.Cash
             // 
             this.codehaViewGroh4.CurentTypeCode = CL.General.TypeCode.gp4;
             this.codehaViewGroh4.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewGroh4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Baste;
+            this.codehaViewGroh4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewGroh4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaViewGroh4.EditByF4Key = false;
             this.codehaViewGroh4.FK_tbl_IvAnbarType = 0;
@@ -1082,7 +1082,7 @@ namespace Acc.Cash
             // 
             this.codehaViewGroh3.CurentTypeCode = CL.General.TypeCode.gp3;
             this.codehaViewGroh3.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewGroh3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Baste;
+            this.codehaViewGroh3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewGroh3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaViewGroh3.EditByF4Key = false;
             this.codehaViewGroh3.FK_tbl_IvAnbarType = 0;
@@ -1105,7 +1105,7 @@ namespace Acc.Cash
             // 
             this.codehaViewGroh2.CurentTypeCode = CL.General.TypeCode.gp2;
             this.codehaViewGroh2.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewGroh2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Baste;
+            this.codehaViewGroh2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewGroh2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaViewGroh2.EditByF4Key = false;
             this.codehaViewGroh2.FK_tbl_IvAnbarType = 0;
@@ -1128,7 +1128,7 @@ namespace Acc.Cash
             // 
             this.codehaViewFaktorType.CurentTypeCode = CL.General.TypeCode.None;
             this.codehaViewFaktorType.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewFaktorType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Baste;
+            this.codehaViewFaktorType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewFaktorType.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaViewFaktorType.EditByF4Key = false;
             this.codehaViewFaktorType.FK_tbl_IvAnbarType = 0;
@@ -1151,7 +1151,7 @@ namespace Acc.Cash
             // 
             this.codehaViewGroh1.CurentTypeCode = CL.General.TypeCode.gp1;
             this.codehaViewGroh1.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewGroh1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Baste;
+            this.codehaViewGroh1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewGroh1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaViewGroh1.EditByF4Key = false;
             this.codehaViewGroh1.FK_tbl_IvAnbarType = 0;
@@ -1668,7 +1668,7 @@ namespace Acc.Cash
             this.txtCodeAnbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAnbar.CurentTypeCode = CL.General.TypeCode.MarkazBastankar;
             this.txtCodeAnbar.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Baste;
+            this.txtCodeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAnbar.EditByF4Key = true;
             this.txtCodeAnbar.FK_tbl_IvAnbarType = 0;
             this.txtCodeAnbar.IsSelectCodeGrohi = true;
@@ -1720,7 +1720,7 @@ namespace Acc.Cash
             // txtCodeMarkaz3
             // 
             this.txtCodeMarkaz3.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Baste;
+            this.txtCodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz3.CurrentTypeCode = CL.General.TypeCode.enm_mrkz3;
             this.txtCodeMarkaz3.CurrentTypeCodeInControl = CL.General.TypeCode.enm_mrkz3;
             this.txtCodeMarkaz3.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1740,7 +1740,7 @@ namespace Acc.Cash
             // txtCodeKala
             // 
             this.txtCodeKala.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Baste;
+            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeKala.CurrentTypeCode = CL.General.TypeCode.Kala;
             this.txtCodeKala.CurrentTypeCodeInControl = CL.General.TypeCode.Kala;
             this.txtCodeKala.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1760,7 +1760,7 @@ namespace Acc.Cash
             // txtCodeMarkaz2
             // 
             this.txtCodeMarkaz2.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Baste;
+            this.txtCodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz2.CurrentTypeCode = CL.General.TypeCode.enm_mrkz2;
             this.txtCodeMarkaz2.CurrentTypeCodeInControl = CL.General.TypeCode.enm_mrkz2;
             this.txtCodeMarkaz2.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1780,7 +1780,7 @@ namespace Acc.Cash
             // txtCodeMarkaz1
             // 
             this.txtCodeMarkaz1.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Baste;
+            this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz1.CurrentTypeCode = CL.General.TypeCode.enm_mrkz1;
             this.txtCodeMarkaz1.CurrentTypeCodeInControl = CL.General.TypeCode.enm_mrkz1;
             this.txtCodeMarkaz1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1800,7 +1800,7 @@ namespace Acc.Cash
             // txtCodeHesab
             // 
             this.txtCodeHesab.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Baste;
+            this.txtCodeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeHesab.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtCodeHesab.CurrentTypeCodeInControl = CL.General.TypeCode.Hesab;
             this.txtCodeHesab.Dock = System.Windows.Forms.DockStyle.Fill;

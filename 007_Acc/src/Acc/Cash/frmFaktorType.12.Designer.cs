@@ -159,7 +159,7 @@ namespace Acc.Cash
 			this.txtCodeHesabProposal.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
 			this.txtCodeHesabProposal.CurentTypeCode = ((CL.General.TypeCode)(3));
 			this.txtCodeHesabProposal.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-			this.txtCodeHesabProposal.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.NotGrohCodes;
+			this.txtCodeHesabProposal.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtCodeHesabProposal.EditByF4Key = true;
 			this.txtCodeHesabProposal.FK_tbl_IvAnbarType = 0;
 			this.txtCodeHesabProposal.IsSelectCodeGrohi = false;
@@ -176,7 +176,7 @@ namespace Acc.Cash
 			this.txtCodeHesabProposal.TabIndex = 36;
 			this.txtFK_tbl_FaktorListTakhfif4Kala.CurentTypeCode = ((CL.General.TypeCode)(50));
 			this.txtFK_tbl_FaktorListTakhfif4Kala.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-			this.txtFK_tbl_FaktorListTakhfif4Kala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.NotGrohCodes;
+			this.txtFK_tbl_FaktorListTakhfif4Kala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtFK_tbl_FaktorListTakhfif4Kala.EditByF4Key = true;
 			this.txtFK_tbl_FaktorListTakhfif4Kala.Enabled = false;
 			this.txtFK_tbl_FaktorListTakhfif4Kala.FK_tbl_IvAnbarType = 0;
@@ -194,7 +194,7 @@ namespace Acc.Cash
 			this.txtFK_tbl_FaktorListTakhfif4Kala.TabIndex = 8;
 			this.txtFK_tbl_FaktorListTakhfif2Kala.CurentTypeCode = ((CL.General.TypeCode)(50));
 			this.txtFK_tbl_FaktorListTakhfif2Kala.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-			this.txtFK_tbl_FaktorListTakhfif2Kala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.NotGrohCodes;
+			this.txtFK_tbl_FaktorListTakhfif2Kala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtFK_tbl_FaktorListTakhfif2Kala.EditByF4Key = true;
 			this.txtFK_tbl_FaktorListTakhfif2Kala.Enabled = false;
 			this.txtFK_tbl_FaktorListTakhfif2Kala.FK_tbl_IvAnbarType = 0;
@@ -213,7 +213,7 @@ namespace Acc.Cash
 			this.txtFK_tbl_FaktorListTakhfif1Kala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
 			this.txtFK_tbl_FaktorListTakhfif1Kala.CurentTypeCode = ((CL.General.TypeCode)(50));
 			this.txtFK_tbl_FaktorListTakhfif1Kala.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-			this.txtFK_tbl_FaktorListTakhfif1Kala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.NotGrohCodes;
+			this.txtFK_tbl_FaktorListTakhfif1Kala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtFK_tbl_FaktorListTakhfif1Kala.EditByF4Key = true;
 			this.txtFK_tbl_FaktorListTakhfif1Kala.Enabled = false;
 			this.txtFK_tbl_FaktorListTakhfif1Kala.FK_tbl_IvAnbarType = 0;
@@ -233,7 +233,7 @@ namespace Acc.Cash
 			this.txtCodeFaktorListGimatKala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
 			this.txtCodeFaktorListGimatKala.CurentTypeCode = ((CL.General.TypeCode)(49));
 			this.txtCodeFaktorListGimatKala.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-			this.txtCodeFaktorListGimatKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.NotGrohCodes;
+			this.txtCodeFaktorListGimatKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtCodeFaktorListGimatKala.EditByF4Key = true;
 			this.txtCodeFaktorListGimatKala.Enabled = false;
 			this.txtCodeFaktorListGimatKala.FK_tbl_IvAnbarType = 0;

@@ -958,7 +958,7 @@ namespace Acc.Cash
             this.codeShartGoruh.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.codeShartGoruh.AzCode = "";
             this.codeShartGoruh.AzLenCode = 20;
-            this.codeShartGoruh.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShartGoruh.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartGoruh.CurrentFormType = CL.General.TypeCode.Code_Shenavar;
             this.codeShartGoruh.EditByF4Key = true;
             this.codeShartGoruh.IsSelectCodeGrohi = false;

@@ -1234,7 +1234,7 @@ namespace Acc.Cash
             this.txtCodeMoshtari.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMoshtari.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMoshtari.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeMoshtari.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMoshtari.CurrentTypeCode = CL.General.TypeCode._3_balance;
             this.txtCodeMoshtari.EditByF4Key = false;
             this.txtCodeMoshtari.IsSelectCodeGrohi = false;
@@ -1268,7 +1268,7 @@ namespace Acc.Cash
             // txtCodeHesab
             // 
             this.txtCodeHesab.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeHesab.CurrentTypeCode = CL.General.TypeCode._3_balance;
             this.txtCodeHesab.EditByF4Key = true;
             this.txtCodeHesab.Enabled = false;

@@ -1317,7 +1317,7 @@ namespace Acc.Cash
             // 
             this.txtCodeMoshtari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMoshtari.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMoshtari.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeMoshtari.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMoshtari.CurrentTypeCode = CL.General.TypeCode.Moshtari;
             this.txtCodeMoshtari.EditByF4Key = true;
             this.txtCodeMoshtari.IsSelectCodeGrohi = false;

@@ -393,7 +393,7 @@ namespace Acc.Cash
             this.txtCodeHesabFilteredForShowBalanceFaktor.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabFilteredForShowBalanceFaktor.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtCodeHesabFilteredForShowBalanceFaktor.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.DownGroh;
+            this.txtCodeHesabFilteredForShowBalanceFaktor.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeHesabFilteredForShowBalanceFaktor.CurrentTypeCode = CL.General.TypeCode.Moein;
             this.txtCodeHesabFilteredForShowBalanceFaktor.EditByF4Key = true;
             this.txtCodeHesabFilteredForShowBalanceFaktor.IsSelectCodeGrohi = false;

@@ -561,7 +561,7 @@ namespace Acc.ControlForm
             // 
             this.CodeShart.AzCode = "";
             this.CodeShart.AzLenCode = 20;
-            this.CodeShart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.CodeShart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShart.CurrentFormType = CL.General.TypeCode.CodingHesab;
             this.CodeShart.EditByF4Key = true;
             this.CodeShart.IsSelectCodeGrohi = true;

@@ -2865,10 +2865,10 @@ namespace Acc.ControlForm
                 ReturnSubReportFilter.ReportLevel = 0;
                 switch (ReturnSathNextReportTarazHesab(cynevo.Setup.Entities.ManageApp.System.SathTarazHesab))
                 {
-                    case ReportNextSathTaraz.MoeinOrCompany:
+                    case ReportNextSathTaraz.Gardesh:
                         LoadTarazFromSathReport(frmRep, accDt,  ReturnSubReportFilter, ReportMode.ReportGardesh);
                         break;
-                    case ReportNextSathTaraz.Manual:
+                    case ReportNextSathTaraz.SelectByForm:
                         frmSelectNextTarazReport frmSelect = new frmSelectNextTarazReport();
                         frmSelect.CurrentReportMode = CurrentReportMode;
                         frmSelect.Font = this.Font;
@@ -2876,22 +2876,22 @@ namespace Acc.ControlForm
                         {
                             switch (frmSelect.ReturnNextSathMode)
                             {
-                                case ReportNextSathTaraz.MoeinOrCompany:
+                                case ReportNextSathTaraz.Gardesh:
                                     LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.ReportGardesh);
                                     break;
-                                case ReportNextSathTaraz.Kol:
+                                case ReportNextSathTaraz.TarazHesab:
                                     LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazHesab);
                                     break;
-                                case ReportNextSathTaraz.Kala:
+                                case ReportNextSathTaraz.TarazKala:
                                     LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazKala);
                                     break;
-                                case ReportNextSathTaraz.Markaz1:
+                                case ReportNextSathTaraz.TarazMarkaz1:
                                     LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazMarkaz1);
                                     break;
-                                case ReportNextSathTaraz.Markaz2:
+                                case ReportNextSathTaraz.TarazMarkaz2:
                                     LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazMarkaz2);
                                     break;
-                                case ReportNextSathTaraz.Markaz3:
+                                case ReportNextSathTaraz.TarazMarkaz3:
                                     LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazMarkaz3);
                                     break;
                                 default:
@@ -2905,13 +2905,13 @@ namespace Acc.ControlForm
                             e.Handled = true;
                         }
                         break;
-                    case ReportNextSathTaraz.Markaz1:
+                    case ReportNextSathTaraz.TarazMarkaz1:
                         LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazMarkaz1);
                         break;
-                    case ReportNextSathTaraz.Markaz2:
+                    case ReportNextSathTaraz.TarazMarkaz2:
                         LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazMarkaz2);
                         break;
-                    case ReportNextSathTaraz.Markaz3:
+                    case ReportNextSathTaraz.TarazMarkaz3:
                         LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazMarkaz3);
                         break;
                     default:
@@ -2953,10 +2953,10 @@ namespace Acc.ControlForm
                 ReturnSubReportFilter.ReportLevel = 0;
                 switch (ReturnSathNextReportTarazKala(cynevo.Setup.Entities.ManageApp.System.SathTarazKala))
                 {
-                    case ReportNextSathTaraz.MoeinOrCompany:
+                    case ReportNextSathTaraz.Gardesh:
                         LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.ReportGardesh);
                         break;
-                    case ReportNextSathTaraz.Manual:
+                    case ReportNextSathTaraz.SelectByForm:
                         frmSelectNextTarazReport frmSelect = new frmSelectNextTarazReport();
                         frmSelect.CurrentReportMode = CurrentReportMode;
                         frmSelect.Font = this.Font;
@@ -2964,22 +2964,22 @@ namespace Acc.ControlForm
                         {
                             switch (frmSelect.ReturnNextSathMode)
                             {
-                                case ReportNextSathTaraz.MoeinOrCompany:
+                                case ReportNextSathTaraz.Gardesh:
                                     LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.ReportGardesh);
                                     break;
-                                case ReportNextSathTaraz.Kol:
+                                case ReportNextSathTaraz.TarazHesab:
                                     LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazHesab);
                                     break;
-                                case ReportNextSathTaraz.Kala:
+                                case ReportNextSathTaraz.TarazKala:
                                     LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazKala);
                                     break;
-                                case ReportNextSathTaraz.Markaz1:
+                                case ReportNextSathTaraz.TarazMarkaz1:
                                     LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazMarkaz1);
                                     break;
-                                case ReportNextSathTaraz.Markaz2:
+                                case ReportNextSathTaraz.TarazMarkaz2:
                                     LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazMarkaz2);
                                     break;
-                                case ReportNextSathTaraz.Markaz3:
+                                case ReportNextSathTaraz.TarazMarkaz3:
                                     LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazMarkaz3);
                                     break;
                                 default:
@@ -2991,13 +2991,13 @@ namespace Acc.ControlForm
                             e.Handled = true;
                         }
                         break;
-                    case ReportNextSathTaraz.Markaz1:
+                    case ReportNextSathTaraz.TarazMarkaz1:
                         LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazMarkaz1);
                         break;
-                    case ReportNextSathTaraz.Markaz2:
+                    case ReportNextSathTaraz.TarazMarkaz2:
                         LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazMarkaz2);
                         break;
-                    case ReportNextSathTaraz.Markaz3:
+                    case ReportNextSathTaraz.TarazMarkaz3:
                         LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazMarkaz3);
                         break;
                     default:
@@ -3219,27 +3219,27 @@ namespace Acc.ControlForm
         {
             if (p == 0)
             {
-                return ReportNextSathTaraz.MoeinOrCompany;
+                return ReportNextSathTaraz.Gardesh;
             }
             else if (p == 1)
             {
-                return ReportNextSathTaraz.Manual;
+                return ReportNextSathTaraz.SelectByForm;
             }
             else if (p == 2)
             {
-                return ReportNextSathTaraz.Markaz1;
+                return ReportNextSathTaraz.TarazMarkaz1;
             }
             else if (p == 3)
             {
-                return ReportNextSathTaraz.Markaz2;
+                return ReportNextSathTaraz.TarazMarkaz2;
             }
             else if (p == 4)
             {
-                return ReportNextSathTaraz.Markaz3;
+                return ReportNextSathTaraz.TarazMarkaz3;
             }
             else
             {
-                return ReportNextSathTaraz.Manual;
+                return ReportNextSathTaraz.SelectByForm;
             }
         }
 
@@ -3251,31 +3251,31 @@ namespace Acc.ControlForm
         {
             if (p == 0)
             {
-                return ReportNextSathTaraz.MoeinOrCompany;
+                return ReportNextSathTaraz.Gardesh;
             }
             else if (p == 1)
             {
-                return ReportNextSathTaraz.Manual;
+                return ReportNextSathTaraz.SelectByForm;
             }
             else if (p == 2)
             {
-                return ReportNextSathTaraz.Kol;
+                return ReportNextSathTaraz.TarazHesab;
             }
             else if (p == 3)
             {
-                return ReportNextSathTaraz.Markaz1;
+                return ReportNextSathTaraz.TarazMarkaz1;
             }
             else if (p == 4)
             {
-                return ReportNextSathTaraz.Markaz2;
+                return ReportNextSathTaraz.TarazMarkaz2;
             }
             else if (p == 5)
             {
-                return ReportNextSathTaraz.Markaz3;
+                return ReportNextSathTaraz.TarazMarkaz3;
             }
             else
             {
-                return ReportNextSathTaraz.Manual;
+                return ReportNextSathTaraz.SelectByForm;
             }
         }
 
@@ -3287,27 +3287,27 @@ namespace Acc.ControlForm
         {
             if (p == 0)
             {
-                return ReportNextSathTaraz.MoeinOrCompany;
+                return ReportNextSathTaraz.Gardesh;
             }
             else if (p == 1)
             {
-                return ReportNextSathTaraz.Manual;
+                return ReportNextSathTaraz.SelectByForm;
             }
             else if (p == 2)
             {
-                return ReportNextSathTaraz.Kol;
+                return ReportNextSathTaraz.TarazHesab;
             }
             else if (p == 3)
             {
-                return ReportNextSathTaraz.Markaz2;
+                return ReportNextSathTaraz.TarazMarkaz2;
             }
             else if (p == 4)
             {
-                return ReportNextSathTaraz.Markaz3;
+                return ReportNextSathTaraz.TarazMarkaz3;
             }
             else
             {
-                return ReportNextSathTaraz.Manual;
+                return ReportNextSathTaraz.SelectByForm;
             }
         }
 
@@ -3319,27 +3319,27 @@ namespace Acc.ControlForm
         {
             if (p == 0)
             {
-                return ReportNextSathTaraz.MoeinOrCompany;
+                return ReportNextSathTaraz.Gardesh;
             }
             else if (p == 1)
             {
-                return ReportNextSathTaraz.Manual;
+                return ReportNextSathTaraz.SelectByForm;
             }
             else if (p == 2)
             {
-                return ReportNextSathTaraz.Kol;
+                return ReportNextSathTaraz.TarazHesab;
             }
             else if (p == 3)
             {
-                return ReportNextSathTaraz.Markaz1;
+                return ReportNextSathTaraz.TarazMarkaz1;
             }
             else if (p == 4)
             {
-                return ReportNextSathTaraz.Markaz3;
+                return ReportNextSathTaraz.TarazMarkaz3;
             }
             else
             {
-                return ReportNextSathTaraz.Manual;
+                return ReportNextSathTaraz.SelectByForm;
             }
         }
 
@@ -3351,27 +3351,27 @@ namespace Acc.ControlForm
         {
             if (p == 0)
             {
-                return ReportNextSathTaraz.MoeinOrCompany;
+                return ReportNextSathTaraz.Gardesh;
             }
             else if (p == 1)
             {
-                return ReportNextSathTaraz.Manual;
+                return ReportNextSathTaraz.SelectByForm;
             }
             else if (p == 2)
             {
-                return ReportNextSathTaraz.Kol;
+                return ReportNextSathTaraz.TarazHesab;
             }
             else if (p == 3)
             {
-                return ReportNextSathTaraz.Markaz1;
+                return ReportNextSathTaraz.TarazMarkaz1;
             }
             else if (p == 4)
             {
-                return ReportNextSathTaraz.Markaz2;
+                return ReportNextSathTaraz.TarazMarkaz2;
             }
             else
             {
-                return ReportNextSathTaraz.Manual;
+                return ReportNextSathTaraz.SelectByForm;
             }
         }
 
@@ -3412,10 +3412,10 @@ namespace Acc.ControlForm
                 ReturnSubReportFilter.NumberFilter1 = 0;
                 switch (ReturnSathNextReportTarazMarkaz1(cynevo.Setup.Entities.ManageApp.System.SathTarazMarakez1))
                 {
-                    case ReportNextSathTaraz.MoeinOrCompany:
+                    case ReportNextSathTaraz.Gardesh:
                         LoadTarazFromSathReport(frmRep, accDt,  ReturnSubReportFilter, ReportMode.ReportGardesh);
                         break;
-                    case ReportNextSathTaraz.Manual:
+                    case ReportNextSathTaraz.SelectByForm:
                         frmSelectNextTarazReport frmSelect = new frmSelectNextTarazReport();
                         frmSelect.CurrentReportMode = CurrentReportMode;
                         frmSelect.Font = this.Font;
@@ -3423,19 +3423,19 @@ namespace Acc.ControlForm
                         {
                             switch (frmSelect.ReturnNextSathMode)
                             {
-                                case ReportNextSathTaraz.MoeinOrCompany:
+                                case ReportNextSathTaraz.Gardesh:
                                     LoadTarazFromSathReport(frmRep, accDt,  ReturnSubReportFilter, ReportMode.ReportGardesh);
                                     break;
-                                case ReportNextSathTaraz.Kol:
+                                case ReportNextSathTaraz.TarazHesab:
                                     LoadTarazFromSathReport(frmRep, accDt,  ReturnSubReportFilter, ReportMode.TarazHesab);
                                     break;
-                                case ReportNextSathTaraz.Markaz1:
+                                case ReportNextSathTaraz.TarazMarkaz1:
                                     LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazMarkaz1);
                                     break;
-                                case ReportNextSathTaraz.Markaz2:
+                                case ReportNextSathTaraz.TarazMarkaz2:
                                     LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazMarkaz2);
                                     break;
-                                case ReportNextSathTaraz.Markaz3:
+                                case ReportNextSathTaraz.TarazMarkaz3:
                                     LoadTarazFromSathReport(frmRep, accDt,  ReturnSubReportFilter, ReportMode.TarazMarkaz3);
                                     break;
                                 default:
@@ -3447,13 +3447,13 @@ namespace Acc.ControlForm
                             e.Handled = true;
                         }
                         break;
-                    case ReportNextSathTaraz.Kol:
+                    case ReportNextSathTaraz.TarazHesab:
                         LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazHesab);
                         break;
-                    case ReportNextSathTaraz.Markaz2:
+                    case ReportNextSathTaraz.TarazMarkaz2:
                         LoadTarazFromSathReport(frmRep, accDt,  ReturnSubReportFilter, ReportMode.TarazMarkaz2);
                         break;
-                    case ReportNextSathTaraz.Markaz3:
+                    case ReportNextSathTaraz.TarazMarkaz3:
                         LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazMarkaz3);
                         break;
                     default:
@@ -3496,10 +3496,10 @@ namespace Acc.ControlForm
 
                 switch (ReturnSathNextReportTarazMarkaz2(cynevo.Setup.Entities.ManageApp.System.SathTarazMarakez2))
                 {
-                    case ReportNextSathTaraz.MoeinOrCompany:
+                    case ReportNextSathTaraz.Gardesh:
                         LoadTarazFromSathReport(frmRep, accDt,  ReturnSubReportFilter, ReportMode.ReportGardesh);
                         break;
-                    case ReportNextSathTaraz.Manual:
+                    case ReportNextSathTaraz.SelectByForm:
                         frmSelectNextTarazReport frmSelect = new frmSelectNextTarazReport();
                         frmSelect.CurrentReportMode = CurrentReportMode;
                         frmSelect.Font = this.Font;
@@ -3507,19 +3507,19 @@ namespace Acc.ControlForm
                         {
                             switch (frmSelect.ReturnNextSathMode)
                             {
-                                case ReportNextSathTaraz.MoeinOrCompany:
+                                case ReportNextSathTaraz.Gardesh:
                                     LoadTarazFromSathReport(frmRep, accDt,  ReturnSubReportFilter, ReportMode.ReportGardesh);
                                     break;
-                                case ReportNextSathTaraz.Kol:
+                                case ReportNextSathTaraz.TarazHesab:
                                     LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazHesab);
                                     break;
-                                case ReportNextSathTaraz.Markaz1:
+                                case ReportNextSathTaraz.TarazMarkaz1:
                                     LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazMarkaz1);
                                     break;
-                                case ReportNextSathTaraz.Markaz2:
+                                case ReportNextSathTaraz.TarazMarkaz2:
                                     LoadTarazFromSathReport(frmRep, accDt,  ReturnSubReportFilter, ReportMode.TarazMarkaz2);
                                     break;
-                                case ReportNextSathTaraz.Markaz3:
+                                case ReportNextSathTaraz.TarazMarkaz3:
                                     LoadTarazFromSathReport(frmRep, accDt,  ReturnSubReportFilter, ReportMode.TarazMarkaz3);
                                     break;
                                 default:
@@ -3531,13 +3531,13 @@ namespace Acc.ControlForm
                             e.Handled = true;
                         }
                         break;
-                    case ReportNextSathTaraz.Kol:
+                    case ReportNextSathTaraz.TarazHesab:
                         LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazHesab);
                         break;
-                    case ReportNextSathTaraz.Markaz1:
+                    case ReportNextSathTaraz.TarazMarkaz1:
                         LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazMarkaz1);
                         break;
-                    case ReportNextSathTaraz.Markaz3:
+                    case ReportNextSathTaraz.TarazMarkaz3:
                         LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazMarkaz3);
                         break;
                     default:
@@ -3580,10 +3580,10 @@ namespace Acc.ControlForm
 
                 switch (ReturnSathNextReportTarazMarkaz3(cynevo.Setup.Entities.ManageApp.System.SathTarazMarakez3))
                 {
-                    case ReportNextSathTaraz.MoeinOrCompany:
+                    case ReportNextSathTaraz.Gardesh:
                         LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.ReportGardesh);
                         break;
-                    case ReportNextSathTaraz.Manual:
+                    case ReportNextSathTaraz.SelectByForm:
                         frmSelectNextTarazReport frmSelect = new frmSelectNextTarazReport();
                         frmSelect.CurrentReportMode = CurrentReportMode;
                         frmSelect.Font = this.Font;
@@ -3591,19 +3591,19 @@ namespace Acc.ControlForm
                         {
                             switch (frmSelect.ReturnNextSathMode)
                             {
-                                case ReportNextSathTaraz.MoeinOrCompany:
+                                case ReportNextSathTaraz.Gardesh:
                                     LoadTarazFromSathReport(frmRep, accDt,  ReturnSubReportFilter, ReportMode.ReportGardesh);
                                     break;
-                                case ReportNextSathTaraz.Kol:
+                                case ReportNextSathTaraz.TarazHesab:
                                     LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazHesab);
                                     break;
-                                case ReportNextSathTaraz.Markaz1:
+                                case ReportNextSathTaraz.TarazMarkaz1:
                                     LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazMarkaz1);
                                     break;
-                                case ReportNextSathTaraz.Markaz2:
+                                case ReportNextSathTaraz.TarazMarkaz2:
                                     LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazMarkaz2);
                                     break;
-                                case ReportNextSathTaraz.Markaz3:
+                                case ReportNextSathTaraz.TarazMarkaz3:
                                     LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazMarkaz3);
                                     break;
                                 default:
@@ -3615,13 +3615,13 @@ namespace Acc.ControlForm
                             e.Handled = true;
                         }
                         break;
-                    case ReportNextSathTaraz.Kol:
+                    case ReportNextSathTaraz.TarazHesab:
                         LoadTarazFromSathReport(frmRep, accDt,  ReturnSubReportFilter, ReportMode.TarazHesab);
                         break;
-                    case ReportNextSathTaraz.Markaz1:
+                    case ReportNextSathTaraz.TarazMarkaz1:
                         LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazMarkaz1);
                         break;
-                    case ReportNextSathTaraz.Markaz2:
+                    case ReportNextSathTaraz.TarazMarkaz2:
                         LoadTarazFromSathReport(frmRep, accDt, ReturnSubReportFilter, ReportMode.TarazMarkaz2);
                         break;
                     default:

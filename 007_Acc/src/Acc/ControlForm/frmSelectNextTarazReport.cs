@@ -24,7 +24,7 @@ namespace Acc.ControlForm
         /// Stays MainLevel when the dialog is cancelled, when no row is current, or when a row's
         /// tag matches no level.
         /// </summary>
-        CL.General.ReportNextSathTaraz _ReturnNextSathMode = CL.General.ReportNextSathTaraz.MainLevel;
+        CL.General.ReportNextSathTaraz _ReturnNextSathMode = CL.General.ReportNextSathTaraz.TarazHesab;
         public CL.General.ReportNextSathTaraz ReturnNextSathMode
         {
             get
@@ -61,11 +61,11 @@ namespace Acc.ControlForm
                     // a string, which btnOk_Click compares back to pick the level. The captions
                     // below are set by index, so their order must match the order the rows are
                     // added.
-                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.MainLevel.ToString();
-                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.Markaz1.ToString();
-                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.Markaz2.ToString();
-                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.Markaz3.ToString();
-                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.Kala.ToString();
+                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.TarazHesab.ToString();
+                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.TarazMarkaz1.ToString();
+                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.TarazMarkaz2.ToString();
+                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.TarazMarkaz3.ToString();
+                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.TarazKala.ToString();
                     GridList.Rows[0].Cells[0].Value = "گزارش گردش ";
                     GridList.Rows[1].Cells[0].Value = "تراز " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used;
                     GridList.Rows[2].Cells[0].Value = "تراز " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used;
@@ -76,11 +76,11 @@ namespace Acc.ControlForm
                 // indexes. Changing one list without the other throws or mislabels rows. A report
                 // mode not listed leaves the grid empty.
                 case CL.General.ReportMode.TarazMoagghat:
-                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.MainLevel.ToString();
-                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.Now.ToString();
-                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.Markaz1.ToString();
-                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.Markaz2.ToString();
-                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.Markaz3.ToString();
+                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.TarazHesab.ToString();
+                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.SelectByForm.ToString();
+                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.TarazMarkaz1.ToString();
+                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.TarazMarkaz2.ToString();
+                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.TarazMarkaz3.ToString();
                     GridList.Rows[0].Cells[0].Value = "گزارش گردش ";
                     GridList.Rows[1].Cells[0].Value = "تراز حسابها";
                     GridList.Rows[2].Cells[0].Value = "تراز " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used;
@@ -88,30 +88,30 @@ namespace Acc.ControlForm
                     GridList.Rows[4].Cells[0].Value = "تراز " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used;
                     break;
                 case CL.General.ReportMode.TarazArzeshAfzoodeh:
-                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.MainLevel.ToString();
-                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.Now.ToString();
-                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.Markaz2.ToString();
-                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.Markaz3.ToString();
+                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.TarazHesab.ToString();
+                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.SelectByForm.ToString();
+                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.TarazMarkaz2.ToString();
+                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.TarazMarkaz3.ToString();
                     GridList.Rows[0].Cells[0].Value = "گزارش گردش ";
                     GridList.Rows[1].Cells[0].Value = "تراز حسابها";
                     GridList.Rows[2].Cells[0].Value = "تراز " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used;
                     GridList.Rows[3].Cells[0].Value = "تراز " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used;
                     break;
                 case CL.General.ReportMode.TarazKhorosh:
-                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.MainLevel.ToString();
-                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.Now.ToString();
-                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.Markaz1.ToString();
-                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.Markaz3.ToString();
+                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.TarazHesab.ToString();
+                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.SelectByForm.ToString();
+                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.TarazMarkaz1.ToString();
+                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.TarazMarkaz3.ToString();
                     GridList.Rows[0].Cells[0].Value = "گزارش گردش ";
                     GridList.Rows[1].Cells[0].Value = "تراز حسابها";
                     GridList.Rows[2].Cells[0].Value = "تراز " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used;
                     GridList.Rows[3].Cells[0].Value = "تراز " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used;
                     break;
                 case CL.General.ReportMode.TarazMojoodi:
-                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.MainLevel.ToString();
-                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.Now.ToString();
-                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.Markaz1.ToString();
-                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.Markaz2.ToString();
+                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.TarazHesab.ToString();
+                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.SelectByForm.ToString();
+                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.TarazMarkaz1.ToString();
+                    GridList.Rows[GridList.Rows.Add()].Tag = CL.General.ReportNextSathTaraz.TarazMarkaz2.ToString();
                     GridList.Rows[0].Cells[0].Value = "گزارش گردش ";
                     GridList.Rows[1].Cells[0].Value = "تراز حسابها";
                     GridList.Rows[2].Cells[0].Value = "تراز " + cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used;
@@ -138,34 +138,34 @@ namespace Acc.ControlForm
                             // The tag is matched by name, so renaming an enum member still works,
                             // because both sides call ToString. A tag outside this chain keeps the
                             // previous ReturnNextSathMode.
-                            if (Tag == CL.General.ReportNextSathTaraz.MainLevel.ToString())
+                            if (Tag == CL.General.ReportNextSathTaraz.TarazHesab.ToString())
                             {
-                                ReturnNextSathMode = CL.General.ReportNextSathTaraz.MainLevel;
+                                ReturnNextSathMode = CL.General.ReportNextSathTaraz.TarazHesab;
                             }
                             else
-                                if (Tag == CL.General.ReportNextSathTaraz.Markaz1.ToString())
+                                if (Tag == CL.General.ReportNextSathTaraz.TarazMarkaz1.ToString())
                             {
-                                ReturnNextSathMode = CL.General.ReportNextSathTaraz.Markaz1;
+                                ReturnNextSathMode = CL.General.ReportNextSathTaraz.TarazMarkaz1;
                             }
                             else
-                                if (Tag == CL.General.ReportNextSathTaraz.Markaz2.ToString())
+                                if (Tag == CL.General.ReportNextSathTaraz.TarazMarkaz2.ToString())
                                 {
-                                    ReturnNextSathMode = CL.General.ReportNextSathTaraz.Markaz2;
+                                    ReturnNextSathMode = CL.General.ReportNextSathTaraz.TarazMarkaz2;
                                 }
                                 else
-                                    if (Tag == CL.General.ReportNextSathTaraz.Markaz3.ToString())
+                                    if (Tag == CL.General.ReportNextSathTaraz.TarazMarkaz3.ToString())
                                     {
-                                        ReturnNextSathMode = CL.General.ReportNextSathTaraz.Markaz3;
+                                        ReturnNextSathMode = CL.General.ReportNextSathTaraz.TarazMarkaz3;
                                     }
                                     else
-                                        if (Tag == CL.General.ReportNextSathTaraz.Kala.ToString())
+                                        if (Tag == CL.General.ReportNextSathTaraz.TarazKala.ToString())
                                         {
-                                            ReturnNextSathMode = CL.General.ReportNextSathTaraz.Kala;
+                                            ReturnNextSathMode = CL.General.ReportNextSathTaraz.TarazKala;
                                         }
                                         else
-                                            if (Tag == CL.General.ReportNextSathTaraz.Now.ToString())
+                                            if (Tag == CL.General.ReportNextSathTaraz.SelectByForm.ToString())
                                             {
-                                                ReturnNextSathMode = CL.General.ReportNextSathTaraz.Now;
+                                                ReturnNextSathMode = CL.General.ReportNextSathTaraz.SelectByForm;
                                             }
                             // The form closes only when the current row carries a non-empty tag.
                             this.Close();

@@ -653,7 +653,7 @@ namespace Acc.Emkanat
             // 
             this.codeHesabAz.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeHesabAz.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeHesabAz.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeHesabAz.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeHesabAz.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.codeHesabAz.CurrentTypeCodeInControl = CL.General.TypeCode.Hesab;
             this.codeHesabAz.EditByF4Key = true;
@@ -673,7 +673,7 @@ namespace Acc.Emkanat
             // 
             this.codeKalaAz.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeKalaAz.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeKalaAz.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeKalaAz.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeKalaAz.CurrentTypeCode = CL.General.TypeCode.Kala;
             this.codeKalaAz.CurrentTypeCodeInControl = CL.General.TypeCode.Kala;
             this.codeKalaAz.EditByF4Key = true;
@@ -693,7 +693,7 @@ namespace Acc.Emkanat
             // 
             this.codeMarkaz1Az.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeMarkaz1Az.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeMarkaz1Az.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeMarkaz1Az.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeMarkaz1Az.CurrentTypeCode = CL.General.TypeCode.Markaz1;
             this.codeMarkaz1Az.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz1;
             this.codeMarkaz1Az.EditByF4Key = true;
@@ -713,7 +713,7 @@ namespace Acc.Emkanat
             // 
             this.codeMarkaz3Az.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeMarkaz3Az.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeMarkaz3Az.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeMarkaz3Az.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeMarkaz3Az.CurrentTypeCode = CL.General.TypeCode.Markaz3;
             this.codeMarkaz3Az.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz3;
             this.codeMarkaz3Az.EditByF4Key = true;
@@ -733,7 +733,7 @@ namespace Acc.Emkanat
             // 
             this.codeMarkaz2Az.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeMarkaz2Az.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeMarkaz2Az.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeMarkaz2Az.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeMarkaz2Az.CurrentTypeCode = CL.General.TypeCode.Markaz2;
             this.codeMarkaz2Az.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz2;
             this.codeMarkaz2Az.EditByF4Key = true;
@@ -753,7 +753,7 @@ namespace Acc.Emkanat
             // 
             this.codeHesabBe.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeHesabBe.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeHesabBe.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeHesabBe.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeHesabBe.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.codeHesabBe.CurrentTypeCodeInControl = CL.General.TypeCode.Hesab;
             this.codeHesabBe.EditByF4Key = true;
@@ -773,7 +773,7 @@ namespace Acc.Emkanat
             // 
             this.codeMarkaz3Be.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeMarkaz3Be.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeMarkaz3Be.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeMarkaz3Be.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeMarkaz3Be.CurrentTypeCode = CL.General.TypeCode.Markaz3;
             this.codeMarkaz3Be.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz3;
             this.codeMarkaz3Be.EditByF4Key = true;
@@ -793,7 +793,7 @@ namespace Acc.Emkanat
             // 
             this.codeKalaBe.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeKalaBe.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeKalaBe.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeKalaBe.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeKalaBe.CurrentTypeCode = CL.General.TypeCode.Kala;
             this.codeKalaBe.CurrentTypeCodeInControl = CL.General.TypeCode.Kala;
             this.codeKalaBe.EditByF4Key = true;
@@ -813,7 +813,7 @@ namespace Acc.Emkanat
             // 
             this.codeMarkaz2Be.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeMarkaz2Be.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeMarkaz2Be.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeMarkaz2Be.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeMarkaz2Be.CurrentTypeCode = CL.General.TypeCode.Markaz2;
             this.codeMarkaz2Be.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz2;
             this.codeMarkaz2Be.EditByF4Key = true;
@@ -833,7 +833,7 @@ namespace Acc.Emkanat
             // 
             this.codeMarkaz1Be.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeMarkaz1Be.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeMarkaz1Be.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeMarkaz1Be.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeMarkaz1Be.CurrentTypeCode = CL.General.TypeCode.Markaz1;
             this.codeMarkaz1Be.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz1;
             this.codeMarkaz1Be.EditByF4Key = true;
@@ -853,7 +853,7 @@ namespace Acc.Emkanat
             // 
             this.codeGroh4Az.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeGroh4Az.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh4Az.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeGroh4Az.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh4Az.CurrentTypeCode = CL.General.TypeCode.Groh4;
             this.codeGroh4Az.CurrentTypeCodeInControl = CL.General.TypeCode.Groh4;
             this.codeGroh4Az.EditByF4Key = true;
@@ -872,7 +872,7 @@ namespace Acc.Emkanat
             // 
             this.codeGroh5Az.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeGroh5Az.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh5Az.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeGroh5Az.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh5Az.CurrentTypeCode = CL.General.TypeCode.Groh5;
             this.codeGroh5Az.CurrentTypeCodeInControl = CL.General.TypeCode.Groh5;
             this.codeGroh5Az.EditByF4Key = true;
@@ -891,7 +891,7 @@ namespace Acc.Emkanat
             // 
             this.codeGroh3Az.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeGroh3Az.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh3Az.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeGroh3Az.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh3Az.CurrentTypeCode = CL.General.TypeCode.Groh3;
             this.codeGroh3Az.CurrentTypeCodeInControl = CL.General.TypeCode.Groh3;
             this.codeGroh3Az.EditByF4Key = true;
@@ -910,7 +910,7 @@ namespace Acc.Emkanat
             // 
             this.codeGroh8Az.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeGroh8Az.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh8Az.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeGroh8Az.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh8Az.CurrentTypeCode = CL.General.TypeCode.Groh8;
             this.codeGroh8Az.CurrentTypeCodeInControl = CL.General.TypeCode.Groh8;
             this.codeGroh8Az.EditByF4Key = true;
@@ -929,7 +929,7 @@ namespace Acc.Emkanat
             // 
             this.codeGroh6Az.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeGroh6Az.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh6Az.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeGroh6Az.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh6Az.CurrentTypeCode = CL.General.TypeCode.Groh6;
             this.codeGroh6Az.CurrentTypeCodeInControl = CL.General.TypeCode.Groh6;
             this.codeGroh6Az.EditByF4Key = true;
@@ -948,7 +948,7 @@ namespace Acc.Emkanat
             // 
             this.codeGroh2Az.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeGroh2Az.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh2Az.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeGroh2Az.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh2Az.CurrentTypeCode = CL.General.TypeCode.Groh2;
             this.codeGroh2Az.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz1;
             this.codeGroh2Az.EditByF4Key = true;
@@ -967,7 +967,7 @@ namespace Acc.Emkanat
             // 
             this.codeGroh7Az.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeGroh7Az.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh7Az.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeGroh7Az.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh7Az.CurrentTypeCode = CL.General.TypeCode.Groh7;
             this.codeGroh7Az.CurrentTypeCodeInControl = CL.General.TypeCode.Groh7;
             this.codeGroh7Az.EditByF4Key = true;
@@ -986,7 +986,7 @@ namespace Acc.Emkanat
             // 
             this.codeGroh1Az.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeGroh1Az.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh1Az.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeGroh1Az.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh1Az.CurrentTypeCode = CL.General.TypeCode.Groh1;
             this.codeGroh1Az.CurrentTypeCodeInControl = CL.General.TypeCode.Hesab;
             this.codeGroh1Az.EditByF4Key = true;
@@ -1005,7 +1005,7 @@ namespace Acc.Emkanat
             // 
             this.codeGroh4Be.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeGroh4Be.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh4Be.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeGroh4Be.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh4Be.CurrentTypeCode = CL.General.TypeCode.Groh4;
             this.codeGroh4Be.CurrentTypeCodeInControl = CL.General.TypeCode.Groh4;
             this.codeGroh4Be.EditByF4Key = true;
@@ -1024,7 +1024,7 @@ namespace Acc.Emkanat
             // 
             this.codeGroh8Be.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeGroh8Be.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh8Be.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeGroh8Be.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh8Be.CurrentTypeCode = CL.General.TypeCode.Groh8;
             this.codeGroh8Be.CurrentTypeCodeInControl = CL.General.TypeCode.Groh8;
             this.codeGroh8Be.EditByF4Key = true;
@@ -1043,7 +1043,7 @@ namespace Acc.Emkanat
             // 
             this.codeGroh3Be.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeGroh3Be.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh3Be.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeGroh3Be.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh3Be.CurrentTypeCode = CL.General.TypeCode.Groh3;
             this.codeGroh3Be.CurrentTypeCodeInControl = CL.General.TypeCode.Groh3;
             this.codeGroh3Be.EditByF4Key = true;
@@ -1062,7 +1062,7 @@ namespace Acc.Emkanat
             // 
             this.codeGroh1Be.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeGroh1Be.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh1Be.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeGroh1Be.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh1Be.CurrentTypeCode = CL.General.TypeCode.Groh1;
             this.codeGroh1Be.CurrentTypeCodeInControl = CL.General.TypeCode.Hesab;
             this.codeGroh1Be.EditByF4Key = true;
@@ -1081,7 +1081,7 @@ namespace Acc.Emkanat
             // 
             this.codeGroh5Be.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeGroh5Be.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh5Be.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeGroh5Be.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh5Be.CurrentTypeCode = CL.General.TypeCode.Groh5;
             this.codeGroh5Be.CurrentTypeCodeInControl = CL.General.TypeCode.Groh5;
             this.codeGroh5Be.EditByF4Key = true;
@@ -1100,7 +1100,7 @@ namespace Acc.Emkanat
             // 
             this.codeGroh7Be.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeGroh7Be.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh7Be.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeGroh7Be.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh7Be.CurrentTypeCode = CL.General.TypeCode.Groh7;
             this.codeGroh7Be.CurrentTypeCodeInControl = CL.General.TypeCode.Groh7;
             this.codeGroh7Be.EditByF4Key = true;
@@ -1119,7 +1119,7 @@ namespace Acc.Emkanat
             // 
             this.codeGroh2Be.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeGroh2Be.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh2Be.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeGroh2Be.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh2Be.CurrentTypeCode = CL.General.TypeCode.Groh2;
             this.codeGroh2Be.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz1;
             this.codeGroh2Be.EditByF4Key = true;
@@ -1138,7 +1138,7 @@ namespace Acc.Emkanat
             // 
             this.codeGroh6Be.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.codeGroh6Be.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh6Be.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeGroh6Be.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh6Be.CurrentTypeCode = CL.General.TypeCode.Groh6;
             this.codeGroh6Be.CurrentTypeCodeInControl = CL.General.TypeCode.Groh6;
             this.codeGroh6Be.EditByF4Key = true;

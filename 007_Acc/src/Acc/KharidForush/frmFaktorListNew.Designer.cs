@@ -1188,7 +1188,7 @@ namespace Acc.KharidForush
             // 
             this.codehaViewFaktorType.CurentTypeCode = CL.General.TypeCode.FaktorType;
             this.codehaViewFaktorType.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewFaktorType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForoush;
+            this.codehaViewFaktorType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewFaktorType.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaViewFaktorType.EditByF4Key = false;
             this.codehaViewFaktorType.FK_tbl_IvAnbarType = 0;
@@ -1314,7 +1314,7 @@ namespace Acc.KharidForush
             // codehaViewGroh2New
             // 
             this.codehaViewGroh2New.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewGroh2New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForoush;
+            this.codehaViewGroh2New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewGroh2New.CurrentTypeCode = CL.General.TypeCode.Goroh2HesabKharidForoush;
             this.codehaViewGroh2New.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz1;
             this.codehaViewGroh2New.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1334,7 +1334,7 @@ namespace Acc.KharidForush
             // codehaViewGroh1New
             // 
             this.codehaViewGroh1New.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewGroh1New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForoush;
+            this.codehaViewGroh1New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewGroh1New.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.codehaViewGroh1New.CurrentTypeCodeInControl = CL.General.TypeCode.Hesab;
             this.codehaViewGroh1New.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1354,7 +1354,7 @@ namespace Acc.KharidForush
             // codehaViewGroh3New
             // 
             this.codehaViewGroh3New.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewGroh3New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForoush;
+            this.codehaViewGroh3New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewGroh3New.CurrentTypeCode = CL.General.TypeCode.Goroh3HesabKharidForoush;
             this.codehaViewGroh3New.CurrentTypeCodeInControl = CL.General.TypeCode.Goroh3HesabKharidForoush;
             this.codehaViewGroh3New.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1374,7 +1374,7 @@ namespace Acc.KharidForush
             // codehaViewGroh4New
             // 
             this.codehaViewGroh4New.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewGroh4New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForoush;
+            this.codehaViewGroh4New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewGroh4New.CurrentTypeCode = CL.General.TypeCode.Goroh4HesabKharidForoush;
             this.codehaViewGroh4New.CurrentTypeCodeInControl = CL.General.TypeCode.Goroh4HesabKharidForoush;
             this.codehaViewGroh4New.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1941,7 +1941,7 @@ namespace Acc.KharidForush
             this.txtCodeAnbarRadif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAnbarRadif.CurentTypeCode = CL.General.TypeCode.AnbarCode;
             this.txtCodeAnbarRadif.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeAnbarRadif.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForoush;
+            this.txtCodeAnbarRadif.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAnbarRadif.EditByF4Key = false;
             this.txtCodeAnbarRadif.FK_tbl_IvAnbarType = 0;
             this.txtCodeAnbarRadif.IsSelectCodeGrohi = true;
@@ -1964,7 +1964,7 @@ namespace Acc.KharidForush
             this.txtCodeAnbarBarge.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAnbarBarge.CurentTypeCode = CL.General.TypeCode.AnbarCode;
             this.txtCodeAnbarBarge.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeAnbarBarge.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForoush;
+            this.txtCodeAnbarBarge.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAnbarBarge.EditByF4Key = false;
             this.txtCodeAnbarBarge.FK_tbl_IvAnbarType = 0;
             this.txtCodeAnbarBarge.IsSelectCodeGrohi = true;
@@ -2017,7 +2017,7 @@ namespace Acc.KharidForush
             // txtCodeMarkaz3
             // 
             this.txtCodeMarkaz3.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForoush;
+            this.txtCodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz3.CurrentTypeCode = CL.General.TypeCode.Markaz3;
             this.txtCodeMarkaz3.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz3;
             this.txtCodeMarkaz3.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -2037,7 +2037,7 @@ namespace Acc.KharidForush
             // txtCodeKala
             // 
             this.txtCodeKala.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForoush;
+            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeKala.CurrentTypeCode = CL.General.TypeCode.Kalacode;
             this.txtCodeKala.CurrentTypeCodeInControl = CL.General.TypeCode.Kalacode;
             this.txtCodeKala.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -2058,7 +2058,7 @@ namespace Acc.KharidForush
             // txtCodeMarkaz2
             // 
             this.txtCodeMarkaz2.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForoush;
+            this.txtCodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz2.CurrentTypeCode = CL.General.TypeCode.Markaz2;
             this.txtCodeMarkaz2.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz2;
             this.txtCodeMarkaz2.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -2078,7 +2078,7 @@ namespace Acc.KharidForush
             // txtCodeMarkaz1
             // 
             this.txtCodeMarkaz1.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForoush;
+            this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz1.CurrentTypeCode = CL.General.TypeCode.Markaz1;
             this.txtCodeMarkaz1.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz1;
             this.txtCodeMarkaz1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -2098,7 +2098,7 @@ namespace Acc.KharidForush
             // txtCodeHesab
             // 
             this.txtCodeHesab.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForoush;
+            this.txtCodeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeHesab.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtCodeHesab.CurrentTypeCodeInControl = CL.General.TypeCode.Hesab;
             this.txtCodeHesab.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -134,7 +134,7 @@ namespace Acc.KharidForush
             this.txtCodeType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeType.CurentTypeCode = CL.General.TypeCode.None;
             this.txtCodeType.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtCodeType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeType.EditByF4Key = false;
             this.txtCodeType.FK_tbl_IvAnbarType = 0;
             this.txtCodeType.IsSelectCodeGrohi = false;

@@ -65,7 +65,7 @@ namespace Acc.KharidForush
             this.txtCodeFaktorType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeFaktorType.CurentTypeCode = CL.General.TypeCode.Acc_axFaktorTypeMablaghFaghatNaghdi;
             this.txtCodeFaktorType.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeFaktorType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeFaktorType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeFaktorType.EditByF4Key = true;
             this.txtCodeFaktorType.FK_tbl_IvAnbarType = 0;
             this.txtCodeFaktorType.IsSelectCodeGrohi = false;
@@ -184,7 +184,7 @@ namespace Acc.KharidForush
             this.txtFK_tbl_IvAnbarGhateMogodi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFK_tbl_IvAnbarGhateMogodi.CurentTypeCode = CL.General.TypeCode.Iv_IvAnbar;
             this.txtFK_tbl_IvAnbarGhateMogodi.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_IvAnbarGhateMogodi.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtFK_tbl_IvAnbarGhateMogodi.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_IvAnbarGhateMogodi.EditByF4Key = true;
             this.txtFK_tbl_IvAnbarGhateMogodi.FK_tbl_IvAnbarType = 0;
             this.txtFK_tbl_IvAnbarGhateMogodi.IsSelectCodeGrohi = false;
@@ -204,7 +204,7 @@ namespace Acc.KharidForush
             // 
             this.txtFK_tbl_IvAnbarMahsolMogodi.CurentTypeCode = CL.General.TypeCode.Iv_IvAnbar;
             this.txtFK_tbl_IvAnbarMahsolMogodi.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_IvAnbarMahsolMogodi.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtFK_tbl_IvAnbarMahsolMogodi.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_IvAnbarMahsolMogodi.EditByF4Key = true;
             this.txtFK_tbl_IvAnbarMahsolMogodi.FK_tbl_IvAnbarType = 0;
             this.txtFK_tbl_IvAnbarMahsolMogodi.IsSelectCodeGrohi = false;

@@ -323,7 +323,7 @@ namespace Acc.KharidForush
             // 
             this.txtCodeAnbar.CurentTypeCode = CL.General.TypeCode.Anbar;
             this.txtCodeAnbar.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Not;
+            this.txtCodeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAnbar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeAnbar.EditByF4Key = true;
             this.txtCodeAnbar.FK_tbl_IvAnbarType = 0;
@@ -345,7 +345,7 @@ namespace Acc.KharidForush
             // 
             this.txtGroh1New.CurentTypeCode = CL.General.TypeCode.Group1;
             this.txtGroh1New.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtGroh1New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Not;
+            this.txtGroh1New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh1New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtGroh1New.EditByF4Key = true;
             this.txtGroh1New.FK_tbl_IvAnbarType = 0;
@@ -367,7 +367,7 @@ namespace Acc.KharidForush
             // 
             this.txtGroh2New.CurentTypeCode = CL.General.TypeCode.Group2;
             this.txtGroh2New.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtGroh2New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Not;
+            this.txtGroh2New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtGroh2New.EditByF4Key = true;
             this.txtGroh2New.FK_tbl_IvAnbarType = 0;
@@ -389,7 +389,7 @@ namespace Acc.KharidForush
             // 
             this.txtGroh3New.CurentTypeCode = CL.General.TypeCode.Group3;
             this.txtGroh3New.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtGroh3New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Not;
+            this.txtGroh3New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh3New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtGroh3New.EditByF4Key = true;
             this.txtGroh3New.FK_tbl_IvAnbarType = 0;
@@ -411,7 +411,7 @@ namespace Acc.KharidForush
             // 
             this.txtGroh4New.CurentTypeCode = CL.General.TypeCode.Group4;
             this.txtGroh4New.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtGroh4New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Not;
+            this.txtGroh4New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh4New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtGroh4New.EditByF4Key = true;
             this.txtGroh4New.FK_tbl_IvAnbarType = 0;
@@ -650,7 +650,7 @@ namespace Acc.KharidForush
             this.txtPotentialCustomer.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtPotentialCustomer.CurentTypeCode = CL.General.TypeCode.PotentialCustomer;
             this.txtPotentialCustomer.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtPotentialCustomer.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Not;
+            this.txtPotentialCustomer.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtPotentialCustomer.EditByF4Key = true;
             this.txtPotentialCustomer.Enabled = false;
             this.txtPotentialCustomer.FK_tbl_IvAnbarType = 0;

@@ -1182,7 +1182,7 @@ namespace Acc.KharidForush
             // 
             this.codehaViewGroh4.CurentTypeCode = CL.General.TypeCode.CodeGroh4;
             this.codehaViewGroh4.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewGroh4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codehaViewGroh4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewGroh4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaViewGroh4.EditByF4Key = false;
             this.codehaViewGroh4.FK_tbl_IvAnbarType = 0;
@@ -1205,7 +1205,7 @@ namespace Acc.KharidForush
             // 
             this.codehaViewGroh3.CurentTypeCode = CL.General.TypeCode.CodeGroh3;
             this.codehaViewGroh3.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewGroh3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codehaViewGroh3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewGroh3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaViewGroh3.EditByF4Key = false;
             this.codehaViewGroh3.FK_tbl_IvAnbarType = 0;
@@ -1228,7 +1228,7 @@ namespace Acc.KharidForush
             // 
             this.codehaViewGroh2.CurentTypeCode = CL.General.TypeCode.CodeGroh2;
             this.codehaViewGroh2.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewGroh2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codehaViewGroh2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewGroh2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaViewGroh2.EditByF4Key = false;
             this.codehaViewGroh2.FK_tbl_IvAnbarType = 0;
@@ -1251,7 +1251,7 @@ namespace Acc.KharidForush
             // 
             this.codehaViewFaktorType.CurentTypeCode = CL.General.TypeCode.AccFaktorNoe;
             this.codehaViewFaktorType.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewFaktorType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codehaViewFaktorType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewFaktorType.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaViewFaktorType.EditByF4Key = false;
             this.codehaViewFaktorType.FK_tbl_IvAnbarType = 0;
@@ -1273,7 +1273,7 @@ namespace Acc.KharidForush
             // 
             this.codehaViewGroh1.CurentTypeCode = CL.General.TypeCode.CodeGroh1;
             this.codehaViewGroh1.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewGroh1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codehaViewGroh1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewGroh1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaViewGroh1.EditByF4Key = false;
             this.codehaViewGroh1.FK_tbl_IvAnbarType = 0;
@@ -1690,7 +1690,7 @@ namespace Acc.KharidForush
             this.txtCodeAnbarRadif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAnbarRadif.CurentTypeCode = CL.General.TypeCode.IvCodeAnbar;
             this.txtCodeAnbarRadif.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeAnbarRadif.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeAnbarRadif.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAnbarRadif.EditByF4Key = false;
             this.txtCodeAnbarRadif.FK_tbl_IvAnbarType = 0;
             this.txtCodeAnbarRadif.IsSelectCodeGrohi = true;
@@ -1713,7 +1713,7 @@ namespace Acc.KharidForush
             this.txtCodeAnbarBarge.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAnbarBarge.CurentTypeCode = CL.General.TypeCode.IvCodeAnbar;
             this.txtCodeAnbarBarge.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeAnbarBarge.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeAnbarBarge.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAnbarBarge.EditByF4Key = false;
             this.txtCodeAnbarBarge.FK_tbl_IvAnbarType = 0;
             this.txtCodeAnbarBarge.IsSelectCodeGrohi = true;
@@ -1765,7 +1765,7 @@ namespace Acc.KharidForush
             // txtCodeMarkaz3
             // 
             this.txtCodeMarkaz3.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz3.CurrentTypeCode = CL.General.TypeCode.MarkazHazine_3;
             this.txtCodeMarkaz3.CurrentTypeCodeInControl = CL.General.TypeCode.MarkazHazine_3;
             this.txtCodeMarkaz3.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1785,7 +1785,7 @@ namespace Acc.KharidForush
             // txtCodeKala
             // 
             this.txtCodeKala.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeKala.CurrentTypeCode = CL.General.TypeCode.Kala;
             this.txtCodeKala.CurrentTypeCodeInControl = CL.General.TypeCode.Kala;
             this.txtCodeKala.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1805,7 +1805,7 @@ namespace Acc.KharidForush
             // txtCodeMarkaz2
             // 
             this.txtCodeMarkaz2.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz2.CurrentTypeCode = CL.General.TypeCode.MarkazHazine_2;
             this.txtCodeMarkaz2.CurrentTypeCodeInControl = CL.General.TypeCode.MarkazHazine_2;
             this.txtCodeMarkaz2.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1825,7 +1825,7 @@ namespace Acc.KharidForush
             // txtCodeMarkaz1
             // 
             this.txtCodeMarkaz1.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz1.CurrentTypeCode = CL.General.TypeCode.MarkazHazine_1;
             this.txtCodeMarkaz1.CurrentTypeCodeInControl = CL.General.TypeCode.MarkazHazine_1;
             this.txtCodeMarkaz1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1845,7 +1845,7 @@ namespace Acc.KharidForush
             // txtCodeHesab
             // 
             this.txtCodeHesab.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeHesab.CurrentTypeCode = CL.General.TypeCode.AccHesabKol;
             this.txtCodeHesab.CurrentTypeCodeInControl = CL.General.TypeCode.AccHesabKol;
             this.txtCodeHesab.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -874,7 +874,7 @@ namespace Acc.KharidForush
             // 
             this.codeGroh4.CurentTypeCode = CL.General.TypeCode.ShowListGroh4;
             this.codeGroh4.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Nul;
+            this.codeGroh4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codeGroh4.EditByF4Key = true;
             this.codeGroh4.FK_tbl_IvAnbarType = 0;
@@ -895,7 +895,7 @@ namespace Acc.KharidForush
             // 
             this.codeGroh2.CurentTypeCode = CL.General.TypeCode.ShowListGroh2;
             this.codeGroh2.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Nul;
+            this.codeGroh2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codeGroh2.EditByF4Key = true;
             this.codeGroh2.FK_tbl_IvAnbarType = 0;
@@ -916,7 +916,7 @@ namespace Acc.KharidForush
             // 
             this.codeGroh3.CurentTypeCode = CL.General.TypeCode.ShowListGroh3;
             this.codeGroh3.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Nul;
+            this.codeGroh3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codeGroh3.EditByF4Key = true;
             this.codeGroh3.FK_tbl_IvAnbarType = 0;
@@ -937,7 +937,7 @@ namespace Acc.KharidForush
             // 
             this.codeGroh1.CurentTypeCode = CL.General.TypeCode.ShowListGroh1;
             this.codeGroh1.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeGroh1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Nul;
+            this.codeGroh1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeGroh1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codeGroh1.EditByF4Key = true;
             this.codeGroh1.FK_tbl_IvAnbarType = 0;

@@ -145,7 +145,7 @@ namespace Acc.Report
             this.codeShart0.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.codeShart0.AzCode = "";
             this.codeShart0.AzLenCode = 20;
-            this.codeShart0.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Gardesh;
+            this.codeShart0.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart0.CurrentFormType = global::CL.General.TypeCode.Tafsili;
             this.codeShart0.EditByF4Key = true;
             this.codeShart0.IsSelectCodeGrohi = true;
@@ -184,7 +184,7 @@ namespace Acc.Report
             this.cCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cCodeKala.AzCode = "";
             this.cCodeKala.AzLenCode = 20;
-            this.cCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Gardesh;
+            this.cCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.cCodeKala.CurrentFormType = global::CL.General.TypeCode.Kala;
             this.cCodeKala.EditByF4Key = true;
             this.cCodeKala.IsSelectCodeGrohi = true;
@@ -241,7 +241,7 @@ namespace Acc.Report
             this.codeShart3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.codeShart3.AzCode = "";
             this.codeShart3.AzLenCode = 20;
-            this.codeShart3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Gardesh;
+            this.codeShart3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart3.CurrentFormType = global::CL.General.TypeCode.Markaz3;
             this.codeShart3.EditByF4Key = true;
             this.codeShart3.IsSelectCodeGrohi = true;
@@ -286,7 +286,7 @@ namespace Acc.Report
             this.codeShart1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.codeShart1.AzCode = "";
             this.codeShart1.AzLenCode = 20;
-            this.codeShart1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Gardesh;
+            this.codeShart1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart1.CurrentFormType = global::CL.General.TypeCode.Sandouq;
             this.codeShart1.EditByF4Key = true;
             this.codeShart1.IsSelectCodeGrohi = true;
@@ -321,7 +321,7 @@ namespace Acc.Report
             this.codeShart2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.codeShart2.AzCode = "";
             this.codeShart2.AzLenCode = 20;
-            this.codeShart2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Gardesh;
+            this.codeShart2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart2.CurrentFormType = global::CL.General.TypeCode.Bank;
             this.codeShart2.EditByF4Key = true;
             this.codeShart2.IsSelectCodeGrohi = true;

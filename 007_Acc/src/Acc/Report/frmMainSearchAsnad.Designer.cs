@@ -314,7 +314,7 @@ namespace Acc.Report
             this.cHesabShart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cHesabShart.AzCode = "";
             this.cHesabShart.AzLenCode = 20;
-            this.cHesabShart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.cHesabShart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.cHesabShart.CurrentFormType = CL.General.TypeCode.Hesab;
             this.cHesabShart.EditByF4Key = true;
             this.cHesabShart.IsSelectCodeGrohi = true;
@@ -537,7 +537,7 @@ namespace Acc.Report
             this.cKalaShart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cKalaShart.AzCode = "";
             this.cKalaShart.AzLenCode = 20;
-            this.cKalaShart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.cKalaShart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.cKalaShart.CurrentFormType = CL.General.TypeCode.Kala;
             this.cKalaShart.EditByF4Key = true;
             this.cKalaShart.IsSelectCodeGrohi = true;
@@ -571,7 +571,7 @@ namespace Acc.Report
             this.cMarkaz3Shart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cMarkaz3Shart.AzCode = "";
             this.cMarkaz3Shart.AzLenCode = 20;
-            this.cMarkaz3Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.cMarkaz3Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.cMarkaz3Shart.CurrentFormType = CL.General.TypeCode.Markaz3;
             this.cMarkaz3Shart.EditByF4Key = true;
             this.cMarkaz3Shart.IsSelectCodeGrohi = true;
@@ -593,7 +593,7 @@ namespace Acc.Report
             this.cMarkaz2Shart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cMarkaz2Shart.AzCode = "";
             this.cMarkaz2Shart.AzLenCode = 20;
-            this.cMarkaz2Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.cMarkaz2Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.cMarkaz2Shart.CurrentFormType = CL.General.TypeCode.Markaz2;
             this.cMarkaz2Shart.EditByF4Key = true;
             this.cMarkaz2Shart.IsSelectCodeGrohi = true;
@@ -615,7 +615,7 @@ namespace Acc.Report
             this.cMarkaz1Shart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cMarkaz1Shart.AzCode = "";
             this.cMarkaz1Shart.AzLenCode = 20;
-            this.cMarkaz1Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.cMarkaz1Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.cMarkaz1Shart.CurrentFormType = CL.General.TypeCode.Markaz1;
             this.cMarkaz1Shart.EditByF4Key = true;
             this.cMarkaz1Shart.IsSelectCodeGrohi = true;

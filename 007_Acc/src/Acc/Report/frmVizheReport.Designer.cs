@@ -275,7 +275,7 @@ namespace Acc.Report
             this.txtCodeHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesab.AzCode = "";
             this.txtCodeHesab.AzLenCode = 20;
-            this.txtCodeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.SkhHesab;
+            this.txtCodeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeHesab.CurrentFormType = CL.General.TypeCode.frmTafsili;
             this.txtCodeHesab.EditByF4Key = true;
             this.txtCodeHesab.IsSelectCodeGrohi = true;
@@ -478,7 +478,7 @@ namespace Acc.Report
             this.txtCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeKala.AzCode = "";
             this.txtCodeKala.AzLenCode = 20;
-            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.SkhHesab;
+            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeKala.CurrentFormType = CL.General.TypeCode.frmKala;
             this.txtCodeKala.EditByF4Key = true;
             this.txtCodeKala.IsSelectCodeGrohi = true;
@@ -512,7 +512,7 @@ namespace Acc.Report
             this.txtCodeMarkaz3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3.AzCode = "";
             this.txtCodeMarkaz3.AzLenCode = 20;
-            this.txtCodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.SkhHesab;
+            this.txtCodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz3.CurrentFormType = CL.General.TypeCode.frmMarkaz3;
             this.txtCodeMarkaz3.EditByF4Key = true;
             this.txtCodeMarkaz3.IsSelectCodeGrohi = true;
@@ -534,7 +534,7 @@ namespace Acc.Report
             this.txtCodeMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz2.AzCode = "";
             this.txtCodeMarkaz2.AzLenCode = 20;
-            this.txtCodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.SkhHesab;
+            this.txtCodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz2.CurrentFormType = CL.General.TypeCode.frmMarkaz2;
             this.txtCodeMarkaz2.EditByF4Key = true;
             this.txtCodeMarkaz2.IsSelectCodeGrohi = true;
@@ -556,7 +556,7 @@ namespace Acc.Report
             this.txtCodeMarkaz1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz1.AzCode = "";
             this.txtCodeMarkaz1.AzLenCode = 20;
-            this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.SkhHesab;
+            this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz1.CurrentFormType = CL.General.TypeCode.frmMarkaz1;
             this.txtCodeMarkaz1.EditByF4Key = true;
             this.txtCodeMarkaz1.IsSelectCodeGrohi = true;

@@ -1556,7 +1556,7 @@ namespace Acc.Sanad
 			this.txtCodeHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtCodeHesab.AzCode = "";
 			this.txtCodeHesab.AzLenCode = 20;
-			this.txtCodeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.All_All;
+			this.txtCodeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtCodeHesab.CurrentFormType = CL.General.TypeCode.frmHesab;
 			this.txtCodeHesab.EditByF4Key = false;
 			this.txtCodeHesab.IsSelectCodeGrohi = true;
@@ -1579,7 +1579,7 @@ namespace Acc.Sanad
 			this.txtCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtCodeKala.AzCode = "";
 			this.txtCodeKala.AzLenCode = 20;
-			this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.All_All;
+			this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtCodeKala.CurrentFormType = CL.General.TypeCode.frmKala;
 			this.txtCodeKala.EditByF4Key = false;
 			this.txtCodeKala.IsSelectCodeGrohi = true;
@@ -1602,7 +1602,7 @@ namespace Acc.Sanad
 			this.txtCodeMarkaz3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtCodeMarkaz3.AzCode = "";
 			this.txtCodeMarkaz3.AzLenCode = 20;
-			this.txtCodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.All_All;
+			this.txtCodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtCodeMarkaz3.CurrentFormType = CL.General.TypeCode.frmMarkaz3;
 			this.txtCodeMarkaz3.EditByF4Key = false;
 			this.txtCodeMarkaz3.IsSelectCodeGrohi = true;
@@ -1625,7 +1625,7 @@ namespace Acc.Sanad
 			this.txtCodeMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtCodeMarkaz2.AzCode = "";
 			this.txtCodeMarkaz2.AzLenCode = 20;
-			this.txtCodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.All_All;
+			this.txtCodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtCodeMarkaz2.CurrentFormType = CL.General.TypeCode.frmMarkaz2;
 			this.txtCodeMarkaz2.EditByF4Key = false;
 			this.txtCodeMarkaz2.IsSelectCodeGrohi = true;
@@ -1648,7 +1648,7 @@ namespace Acc.Sanad
 			this.txtCodeMarkaz1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtCodeMarkaz1.AzCode = "";
 			this.txtCodeMarkaz1.AzLenCode = 20;
-			this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.All_All;
+			this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
 			this.txtCodeMarkaz1.CurrentFormType = CL.General.TypeCode.frmMarkaz1;
 			this.txtCodeMarkaz1.EditByF4Key = false;
 			this.txtCodeMarkaz1.IsSelectCodeGrohi = true;

@@ -312,7 +312,7 @@ namespace Acc.Warranty
             // 
             this.code8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.code8.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.code8.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.code8.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.code8.CurrentTypeCode = CL.General.TypeCode.GrohPeyman48;
             this.code8.EditByF4Key = true;
             this.code8.IsSelectCodeGrohi = false;
@@ -330,7 +330,7 @@ namespace Acc.Warranty
             // 
             this.code7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.code7.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.code7.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.code7.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.code7.CurrentTypeCode = CL.General.TypeCode.GrohPeyman47;
             this.code7.EditByF4Key = true;
             this.code7.IsSelectCodeGrohi = false;
@@ -348,7 +348,7 @@ namespace Acc.Warranty
             // 
             this.code6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.code6.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.code6.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.code6.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.code6.CurrentTypeCode = CL.General.TypeCode.GrohPeyman46;
             this.code6.EditByF4Key = true;
             this.code6.IsSelectCodeGrohi = false;
@@ -366,7 +366,7 @@ namespace Acc.Warranty
             // 
             this.code5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.code5.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.code5.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.code5.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.code5.CurrentTypeCode = CL.General.TypeCode.GrohPeyman45;
             this.code5.EditByF4Key = true;
             this.code5.IsSelectCodeGrohi = false;
@@ -384,7 +384,7 @@ namespace Acc.Warranty
             // 
             this.code4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.code4.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.code4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.code4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.code4.CurrentTypeCode = CL.General.TypeCode.GrohPeyman44;
             this.code4.EditByF4Key = true;
             this.code4.IsSelectCodeGrohi = false;
@@ -402,7 +402,7 @@ namespace Acc.Warranty
             // 
             this.code3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.code3.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.code3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.code3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.code3.CurrentTypeCode = CL.General.TypeCode.GrohPeyman43;
             this.code3.EditByF4Key = true;
             this.code3.IsSelectCodeGrohi = false;
@@ -420,7 +420,7 @@ namespace Acc.Warranty
             // 
             this.code2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.code2.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.code2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.code2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.code2.CurrentTypeCode = CL.General.TypeCode.GrohPeyman42;
             this.code2.EditByF4Key = true;
             this.code2.IsSelectCodeGrohi = false;
@@ -438,7 +438,7 @@ namespace Acc.Warranty
             // 
             this.code1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.code1.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.code1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.code1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.code1.CurrentTypeCode = CL.General.TypeCode.GrohPeyman41;
             this.code1.EditByF4Key = true;
             this.code1.IsSelectCodeGrohi = false;

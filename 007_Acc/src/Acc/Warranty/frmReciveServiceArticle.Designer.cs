@@ -1752,7 +1752,7 @@ namespace Acc.Warranty
             // codeKala
             // 
             this.codeKala.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.All;
+            this.codeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeKala.CurrentTypeCode = CL.General.TypeCode.Kala;
             this.codeKala.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codeKala.EditByF4Key = true;
@@ -1771,7 +1771,7 @@ namespace Acc.Warranty
             // code1
             // 
             this.code1.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.code1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.All;
+            this.code1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.code1.CurrentTypeCode = CL.General.TypeCode.SpasherWarrantyTechnichian;
             this.code1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.code1.EditByF4Key = true;
@@ -1790,7 +1790,7 @@ namespace Acc.Warranty
             // code2
             // 
             this.code2.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.code2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.All;
+            this.code2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.code2.CurrentTypeCode = CL.General.TypeCode.SpasherWarrantyIbmachinTechnichian;
             this.code2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.code2.EditByF4Key = true;
@@ -1809,7 +1809,7 @@ namespace Acc.Warranty
             // code3
             // 
             this.code3.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.code3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.All;
+            this.code3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.code3.CurrentTypeCode = CL.General.TypeCode.SpasherWarrantyEmployeeTechnichian;
             this.code3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.code3.EditByF4Key = true;
@@ -1828,7 +1828,7 @@ namespace Acc.Warranty
             // code4
             // 
             this.code4.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.code4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.All;
+            this.code4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.code4.CurrentTypeCode = CL.General.TypeCode.SpasherWarrantyPaiTechnichian;
             this.code4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.code4.EditByF4Key = true;
@@ -1847,7 +1847,7 @@ namespace Acc.Warranty
             // code5
             // 
             this.code5.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.code5.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.All;
+            this.code5.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.code5.CurrentTypeCode = CL.General.TypeCode.SpasherWarrantyMosas;
             this.code5.Dock = System.Windows.Forms.DockStyle.Fill;
             this.code5.EditByF4Key = true;
@@ -1866,7 +1866,7 @@ namespace Acc.Warranty
             // code6
             // 
             this.code6.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.code6.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.All;
+            this.code6.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.code6.CurrentTypeCode = CL.General.TypeCode.SpasherWarrantyRebiting;
             this.code6.Dock = System.Windows.Forms.DockStyle.Fill;
             this.code6.EditByF4Key = true;
@@ -1885,7 +1885,7 @@ namespace Acc.Warranty
             // code7
             // 
             this.code7.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.code7.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.All;
+            this.code7.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.code7.CurrentTypeCode = CL.General.TypeCode.SpasherWarrantyCountass;
             this.code7.Dock = System.Windows.Forms.DockStyle.Fill;
             this.code7.EditByF4Key = true;
@@ -1904,7 +1904,7 @@ namespace Acc.Warranty
             // code8
             // 
             this.code8.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.code8.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.All;
+            this.code8.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.code8.CurrentTypeCode = CL.General.TypeCode.SpasherWarrantySoratHesab;
             this.code8.Dock = System.Windows.Forms.DockStyle.Fill;
             this.code8.EditByF4Key = true;
@@ -2335,7 +2335,7 @@ namespace Acc.Warranty
             // 
             this.txtPotentialCustomerCode.CurentTypeCode = CL.General.TypeCode.ChanceCustomer;
             this.txtPotentialCustomerCode.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtPotentialCustomerCode.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.All;
+            this.txtPotentialCustomerCode.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtPotentialCustomerCode.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtPotentialCustomerCode.EditByF4Key = true;
             this.txtPotentialCustomerCode.IsSelectCodeGrohi = false;

@@ -104,7 +104,7 @@ namespace Anbar.Forms
             this.codeAnbar.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.codeAnbar.CurentTypeCode = CL.General.TypeCode.Anbar;
             this.codeAnbar.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.DownNameEditable;
-            this.codeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Default;
+            this.codeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeAnbar.EditByF4Key = true;
             this.codeAnbar.FK_tbl_IvAnbarType = 0;
             this.codeAnbar.IsSelectCodeGrohi = false;
@@ -364,7 +364,7 @@ namespace Anbar.Forms
             // 
             this.txtCodeMarkaz3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeMarkaz3.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtCodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Default;
+            this.txtCodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz3.CurrentTypeCode = CL.General.TypeCode.FixedMarkaz2;
             this.txtCodeMarkaz3.EditByF4Key = true;
             this.txtCodeMarkaz3.IsSelectCodeGrohi = false;
@@ -382,7 +382,7 @@ namespace Anbar.Forms
             // 
             this.txtCodeMarkaz2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeMarkaz2.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtCodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Default;
+            this.txtCodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz2.CurrentTypeCode = CL.General.TypeCode.FixedMarkaz1;
             this.txtCodeMarkaz2.EditByF4Key = true;
             this.txtCodeMarkaz2.IsSelectCodeGrohi = false;
@@ -400,7 +400,7 @@ namespace Anbar.Forms
             // 
             this.txtCodeMarkaz1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeMarkaz1.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Default;
+            this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz1.CurrentTypeCode = CL.General.TypeCode.MarkazHazine;
             this.txtCodeMarkaz1.EditByF4Key = true;
             this.txtCodeMarkaz1.IsSelectCodeGrohi = false;
@@ -418,7 +418,7 @@ namespace Anbar.Forms
             // 
             this.txtCodeHesab.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtCodeHesab.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtCodeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Default;
+            this.txtCodeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeHesab.CurrentTypeCode = CL.General.TypeCode.NotfixedHesab;
             this.txtCodeHesab.EditByF4Key = true;
             this.txtCodeHesab.IsSelectCodeGrohi = false;

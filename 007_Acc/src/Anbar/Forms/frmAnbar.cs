@@ -116,7 +116,7 @@ namespace Anbar.Forms
             IvAnbar iv = CynevoCode.ReturnAnbar(codeAnbar.ReturnIvAnbar().CodeAnbar);
             if (iv.ID != 0)
             {
-                if (CynevoCode.DeleteCode.CodeAnbarDelete(iv) == DeleteStatus.Success)
+                if (CynevoCode.DeleteCode.CodeAnbarDelete(iv) == DeleteStatus.DeleteSuccessfull)
                 {
                     ClearScreen();
                     codeAnbar.txtName.Focus();

@@ -164,7 +164,7 @@ namespace cynevo.am
             this.txtTaCodeDaraei.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTaCodeDaraei.CurentTypeCode = CL.General.TypeCode.AmvalCartDaraei;
             this.txtTaCodeDaraei.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtTaCodeDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.All;
+            this.txtTaCodeDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtTaCodeDaraei.EditByF4Key = true;
             this.txtTaCodeDaraei.FK_tbl_IvAnbarType = 0;
             this.txtTaCodeDaraei.IsSelectCodeGrohi = false;
@@ -222,7 +222,7 @@ namespace cynevo.am
             this.txtGrohDaraei.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGrohDaraei.AzCode = "";
             this.txtGrohDaraei.AzLenCode = 20;
-            this.txtGrohDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.All;
+            this.txtGrohDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGrohDaraei.CurrentFormType = CL.General.TypeCode.CodingHesab;
             this.txtGrohDaraei.EditByF4Key = true;
             this.txtGrohDaraei.IsSelectCodeGrohi = false;
@@ -295,7 +295,7 @@ namespace cynevo.am
             this.txtAzCodeDaraei.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtAzCodeDaraei.CurentTypeCode = CL.General.TypeCode.AmvalCartDaraei;
             this.txtAzCodeDaraei.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtAzCodeDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.All;
+            this.txtAzCodeDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtAzCodeDaraei.EditByF4Key = true;
             this.txtAzCodeDaraei.FK_tbl_IvAnbarType = 0;
             this.txtAzCodeDaraei.IsSelectCodeGrohi = false;

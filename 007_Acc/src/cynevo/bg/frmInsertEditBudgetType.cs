@@ -164,7 +164,7 @@ namespace cynevo.bg
             // is shown, and focus returns to the code.
             if (head.SN_tbl_bgBudgetType != 0)
             {
-                if (cynevo.code.CynevoCode.DeleteCode.CodeBudgetTypeDelete(head) == CL.General.DeleteStatus.Ok)
+                if (cynevo.code.CynevoCode.DeleteCode.CodeBudgetTypeDelete(head) == CL.General.DeleteStatus.DeleteSuccessfull)
                 {
                     // The code stays in txtCode after a delete. Only the name and type are
                     // cleared.

@@ -75,7 +75,7 @@ namespace syviRo.Control
             // 
             this.gadavelSelectCode1.CurentTypeCode = CL.General.TypeCode.Bank;
             this.gadavelSelectCode1.CurrentCodeAnbarNameMode = cynevo.renvivex.Control.CodeAnbarNameMode.LeftNameReaonly;
-            this.gadavelSelectCode1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.gadavelSelectCode1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.gadavelSelectCode1.EditByF4Key = true;
             this.gadavelSelectCode1.IsSelectCodeGrohi = false;
             this.gadavelSelectCode1.LabelText = "";

@@ -174,7 +174,7 @@ namespace Acc.Amval.Report
             this.txtCodeAssetMarkaz3Move.Controls.Add(this.labelFennotro10);
             this.txtCodeAssetMarkaz3Move.Controls.Add(this.labelFennotro11);
             this.txtCodeAssetMarkaz3Move.Controls.Add(this.labelFennotro12);
-            this.txtCodeAssetMarkaz3Move.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeAssetMarkaz3Move.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetMarkaz3Move.CurrentFormType = CL.General.TypeCode.Markaz3;
             this.txtCodeAssetMarkaz3Move.EditByF4Key = true;
             this.txtCodeAssetMarkaz3Move.IsSelectCodeGrohi = false;
@@ -241,7 +241,7 @@ namespace Acc.Amval.Report
             this.txtCodeAssetMarkaz2Move.Controls.Add(this.labelFennotro6);
             this.txtCodeAssetMarkaz2Move.Controls.Add(this.labelFennotro7);
             this.txtCodeAssetMarkaz2Move.Controls.Add(this.labelFennotro8);
-            this.txtCodeAssetMarkaz2Move.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeAssetMarkaz2Move.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetMarkaz2Move.CurrentFormType = CL.General.TypeCode.Markaz2;
             this.txtCodeAssetMarkaz2Move.EditByF4Key = true;
             this.txtCodeAssetMarkaz2Move.IsSelectCodeGrohi = false;
@@ -308,7 +308,7 @@ namespace Acc.Amval.Report
             this.txtCodeAssetMarkaz1Move.Controls.Add(this.labelFennotro2);
             this.txtCodeAssetMarkaz1Move.Controls.Add(this.labelFennotro3);
             this.txtCodeAssetMarkaz1Move.Controls.Add(this.labelFennotro4);
-            this.txtCodeAssetMarkaz1Move.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeAssetMarkaz1Move.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetMarkaz1Move.CurrentFormType = CL.General.TypeCode.Markaz1;
             this.txtCodeAssetMarkaz1Move.EditByF4Key = true;
             this.txtCodeAssetMarkaz1Move.IsSelectCodeGrohi = false;
@@ -375,7 +375,7 @@ namespace Acc.Amval.Report
             this.txtCodeAssetRoomMove.Controls.Add(this.labelFennotro14);
             this.txtCodeAssetRoomMove.Controls.Add(this.labelFennotro15);
             this.txtCodeAssetRoomMove.Controls.Add(this.labelFennotro16);
-            this.txtCodeAssetRoomMove.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeAssetRoomMove.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetRoomMove.CurrentFormType = CL.General.TypeCode.AssetRoom;
             this.txtCodeAssetRoomMove.EditByF4Key = true;
             this.txtCodeAssetRoomMove.IsSelectCodeGrohi = false;
@@ -442,7 +442,7 @@ namespace Acc.Amval.Report
             this.txtCodeAssetFloorMove.Controls.Add(this.label1);
             this.txtCodeAssetFloorMove.Controls.Add(this.lblName);
             this.txtCodeAssetFloorMove.Controls.Add(this.lblCode);
-            this.txtCodeAssetFloorMove.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeAssetFloorMove.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetFloorMove.CurrentFormType = CL.General.TypeCode.AssetFloor;
             this.txtCodeAssetFloorMove.EditByF4Key = true;
             this.txtCodeAssetFloorMove.IsSelectCodeGrohi = false;
@@ -505,7 +505,7 @@ namespace Acc.Amval.Report
             // 
             this.txtCodeAssetBuldingMove.AzCode = "";
             this.txtCodeAssetBuldingMove.AzLenCode = 20;
-            this.txtCodeAssetBuldingMove.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeAssetBuldingMove.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetBuldingMove.CurrentFormType = CL.General.TypeCode.AssetBuilding;
             this.txtCodeAssetBuldingMove.EditByF4Key = true;
             this.txtCodeAssetBuldingMove.IsSelectCodeGrohi = false;
@@ -541,7 +541,7 @@ namespace Acc.Amval.Report
             this.txtGroh5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGroh5.AzCode = "";
             this.txtGroh5.AzLenCode = 20;
-            this.txtGroh5.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtGroh5.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh5.CurrentFormType = CL.General.TypeCode.Groh5;
             this.txtGroh5.EditByF4Key = true;
             this.txtGroh5.IsSelectCodeGrohi = false;
@@ -563,7 +563,7 @@ namespace Acc.Amval.Report
             this.txtGroh6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGroh6.AzCode = "";
             this.txtGroh6.AzLenCode = 20;
-            this.txtGroh6.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtGroh6.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh6.CurrentFormType = CL.General.TypeCode.Groh6;
             this.txtGroh6.EditByF4Key = true;
             this.txtGroh6.IsSelectCodeGrohi = false;
@@ -585,7 +585,7 @@ namespace Acc.Amval.Report
             this.txtGroh7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGroh7.AzCode = "";
             this.txtGroh7.AzLenCode = 20;
-            this.txtGroh7.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtGroh7.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh7.CurrentFormType = CL.General.TypeCode.Groh7;
             this.txtGroh7.EditByF4Key = true;
             this.txtGroh7.IsSelectCodeGrohi = false;
@@ -607,7 +607,7 @@ namespace Acc.Amval.Report
             this.txtGroh8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGroh8.AzCode = "";
             this.txtGroh8.AzLenCode = 20;
-            this.txtGroh8.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtGroh8.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh8.CurrentFormType = CL.General.TypeCode.Groh8;
             this.txtGroh8.EditByF4Key = true;
             this.txtGroh8.IsSelectCodeGrohi = false;
@@ -724,7 +724,7 @@ namespace Acc.Amval.Report
             this.txtCodeHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesab.AzCode = "";
             this.txtCodeHesab.AzLenCode = 20;
-            this.txtCodeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeHesab.CurrentFormType = CL.General.TypeCode.CodeHesab;
             this.txtCodeHesab.EditByF4Key = true;
             this.txtCodeHesab.IsSelectCodeGrohi = false;
@@ -746,7 +746,7 @@ namespace Acc.Amval.Report
             this.txtCodeMarkaz3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3.AzCode = "";
             this.txtCodeMarkaz3.AzLenCode = 20;
-            this.txtCodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz3.CurrentFormType = CL.General.TypeCode.Markaz3;
             this.txtCodeMarkaz3.EditByF4Key = true;
             this.txtCodeMarkaz3.IsSelectCodeGrohi = false;
@@ -768,7 +768,7 @@ namespace Acc.Amval.Report
             this.txtCodeMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz2.AzCode = "";
             this.txtCodeMarkaz2.AzLenCode = 20;
-            this.txtCodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz2.CurrentFormType = CL.General.TypeCode.Markaz2;
             this.txtCodeMarkaz2.EditByF4Key = true;
             this.txtCodeMarkaz2.IsSelectCodeGrohi = false;
@@ -790,7 +790,7 @@ namespace Acc.Amval.Report
             this.txtCodeMarkaz1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz1.AzCode = "";
             this.txtCodeMarkaz1.AzLenCode = 20;
-            this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz1.CurrentFormType = CL.General.TypeCode.Markaz1;
             this.txtCodeMarkaz1.EditByF4Key = true;
             this.txtCodeMarkaz1.IsSelectCodeGrohi = false;
@@ -879,7 +879,7 @@ namespace Acc.Amval.Report
             this.txtCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeKala.AzCode = "";
             this.txtCodeKala.AzLenCode = 20;
-            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeKala.CurrentFormType = CL.General.TypeCode.Kala;
             this.txtCodeKala.EditByF4Key = true;
             this.txtCodeKala.IsSelectCodeGrohi = false;
@@ -901,7 +901,7 @@ namespace Acc.Amval.Report
             this.txtGrohDaraei.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtGrohDaraei.AzCode = "";
             this.txtGrohDaraei.AzLenCode = 20;
-            this.txtGrohDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtGrohDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGrohDaraei.CurrentFormType = CL.General.TypeCode.CodeHesab;
             this.txtGrohDaraei.EditByF4Key = true;
             this.txtGrohDaraei.IsSelectCodeGrohi = true;
@@ -933,7 +933,7 @@ namespace Acc.Amval.Report
             // 
             this.txtAzCodeDaraei.CurentTypeCode = CL.General.TypeCode.AmvalCartDaraei;
             this.txtAzCodeDaraei.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtAzCodeDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtAzCodeDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtAzCodeDaraei.EditByF4Key = true;
             this.txtAzCodeDaraei.FK_tbl_IvAnbarType = 0;
             this.txtAzCodeDaraei.IsSelectCodeGrohi = false;
@@ -953,7 +953,7 @@ namespace Acc.Amval.Report
             // 
             this.txtTaCodeDaraei.CurentTypeCode = CL.General.TypeCode.AmvalCartDaraei;
             this.txtTaCodeDaraei.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtTaCodeDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtTaCodeDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtTaCodeDaraei.EditByF4Key = true;
             this.txtTaCodeDaraei.FK_tbl_IvAnbarType = 0;
             this.txtTaCodeDaraei.IsSelectCodeGrohi = false;

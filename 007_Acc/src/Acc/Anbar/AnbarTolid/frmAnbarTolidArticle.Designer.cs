@@ -227,7 +227,7 @@ namespace Acc.Anbar.AnbarTolid
             // 
             this.txtCodeAnbarMaghsad.CurentTypeCode = CL.General.TypeCode.Anbar;
             this.txtCodeAnbarMaghsad.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeAnbarMaghsad.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeAnbarMaghsad.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAnbarMaghsad.EditByF4Key = true;
             this.txtCodeAnbarMaghsad.FK_tbl_IvAnbarType = 0;
             this.txtCodeAnbarMaghsad.IsSelectCodeGrohi = false;
@@ -248,7 +248,7 @@ namespace Acc.Anbar.AnbarTolid
             // 
             this.txtCodeAnbarMabda.CurentTypeCode = CL.General.TypeCode.Anbar;
             this.txtCodeAnbarMabda.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeAnbarMabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeAnbarMabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAnbarMabda.EditByF4Key = true;
             this.txtCodeAnbarMabda.FK_tbl_IvAnbarType = 0;
             this.txtCodeAnbarMabda.IsSelectCodeGrohi = false;
@@ -288,7 +288,7 @@ namespace Acc.Anbar.AnbarTolid
             // 
             this.txtCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeKala.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeKala.CurrentTypeCode = CL.General.TypeCode.Kala;
             this.txtCodeKala.EditByF4Key = true;
             this.txtCodeKala.IsSelectCodeGrohi = false;

@@ -366,7 +366,7 @@ namespace Acc.Anbar.BOM
             // 
             this.txtCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeKala.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeKala.CurrentTypeCode = CL.General.TypeCode.Kala;
             this.txtCodeKala.EditByF4Key = false;
             this.txtCodeKala.IsSelectCodeGrohi = false;

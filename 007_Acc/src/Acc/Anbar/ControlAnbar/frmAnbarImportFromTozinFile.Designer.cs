@@ -112,7 +112,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.txtCodeHavale.CurentTypeCode = CL.General.TypeCode.AnbarTypeHavale;
             this.txtCodeHavale.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtCodeHavale.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeHavale.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeHavale.EditByF4Key = true;
             this.txtCodeHavale.FK_tbl_IvAnbarType = 0;
             this.txtCodeHavale.IsSelectCodeGrohi = false;
@@ -132,7 +132,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.txtCodeResid.CurentTypeCode = CL.General.TypeCode.AnbarTypeResid;
             this.txtCodeResid.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtCodeResid.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeResid.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeResid.EditByF4Key = true;
             this.txtCodeResid.FK_tbl_IvAnbarType = 0;
             this.txtCodeResid.IsSelectCodeGrohi = false;
@@ -153,7 +153,7 @@ namespace Acc.Anbar.ControlAnbar
             this.txtCodeAnbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAnbar.CurentTypeCode = CL.General.TypeCode.Anbar;
             this.txtCodeAnbar.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAnbar.EditByF4Key = true;
             this.txtCodeAnbar.FK_tbl_IvAnbarType = 0;
             this.txtCodeAnbar.IsSelectCodeGrohi = false;

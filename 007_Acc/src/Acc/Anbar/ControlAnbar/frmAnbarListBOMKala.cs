@@ -306,7 +306,7 @@ namespace Acc.Anbar.ControlAnbar
             // 
             this.codeKala.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.codeKala.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.codeKala.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.None;
+            this.codeKala.CurrentCodesTypeGrohSystemUsed = CodesTypeGrohSystemUsed.KharidForush;
             this.codeKala.CurrentTypeCode = CL.General.TypeCode.Kala;
             this.codeKala.EditByF4Key = true;
             this.codeKala.IsSelectCodeGrohi = false;

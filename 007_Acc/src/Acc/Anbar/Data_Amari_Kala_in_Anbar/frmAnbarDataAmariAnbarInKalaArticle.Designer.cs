@@ -57,7 +57,7 @@ namespace Acc.Anbar.Data_Amari_Kala_in_Anbar
             // 
             this.txtCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeKala.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeKala.CurrentTypeCode = CL.General.TypeCode.KalaCode;
             this.txtCodeKala.EditByF4Key = true;
             this.txtCodeKala.Enabled = false;

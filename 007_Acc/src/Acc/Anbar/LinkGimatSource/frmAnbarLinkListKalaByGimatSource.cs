@@ -1094,7 +1094,7 @@ namespace Acc.Anbar.LinkGimatSource
             this.txtCodeAnbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAnbar.CurentTypeCode = CL.General.TypeCode.Anbar;
             this.txtCodeAnbar.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeMonadi_Type1;
+            this.txtCodeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAnbar.EditByF4Key = true;
             this.txtCodeAnbar.FK_tbl_IvAnbarType = 0;
             this.txtCodeAnbar.IsSelectCodeGrohi = false;
@@ -1114,7 +1114,7 @@ namespace Acc.Anbar.LinkGimatSource
             // 
             this.txtCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeKala.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeMonadi_Type1;
+            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeKala.CurrentTypeCode = CL.General.TypeCode.Kala;
             this.txtCodeKala.EditByF4Key = true;
             this.txtCodeKala.IsSelectCodeGrohi = false;

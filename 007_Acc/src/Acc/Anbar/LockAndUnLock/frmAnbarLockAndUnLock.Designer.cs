@@ -44,7 +44,7 @@ namespace Acc.Anbar.LockAndUnLock
             this.codehaViewAnbarAz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.codehaViewAnbarAz.CurentTypeCode = CL.General.TypeCode.Anbar;
             this.codehaViewAnbarAz.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewAnbarAz.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codehaViewAnbarAz.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewAnbarAz.EditByF4Key = true;
             this.codehaViewAnbarAz.FK_tbl_IvAnbarType = 0;
             this.codehaViewAnbarAz.IsSelectCodeGrohi = false;
@@ -75,7 +75,7 @@ namespace Acc.Anbar.LockAndUnLock
             this.codehaViewAnbarTa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.codehaViewAnbarTa.CurentTypeCode = CL.General.TypeCode.Anbar;
             this.codehaViewAnbarTa.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewAnbarTa.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codehaViewAnbarTa.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewAnbarTa.EditByF4Key = true;
             this.codehaViewAnbarTa.FK_tbl_IvAnbarType = 0;
             this.codehaViewAnbarTa.IsSelectCodeGrohi = false;

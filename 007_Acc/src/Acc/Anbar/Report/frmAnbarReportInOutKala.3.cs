@@ -408,7 +408,7 @@ namespace Acc.Anbar.Report
             this.codeShartHesabRadif.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.codeShartHesabRadif.AzCode = "";
             this.codeShartHesabRadif.AzLenCode = 20;
-            this.codeShartHesabRadif.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShartHesabRadif.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartHesabRadif.CurrentFormType = CL.General.TypeCode.Hesab;
             this.codeShartHesabRadif.EditByF4Key = true;
             this.codeShartHesabRadif.IsSelectCodeGrohi = false;
@@ -430,7 +430,7 @@ namespace Acc.Anbar.Report
             this.codeShartMarkaz3Radif.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.codeShartMarkaz3Radif.AzCode = "";
             this.codeShartMarkaz3Radif.AzLenCode = 20;
-            this.codeShartMarkaz3Radif.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShartMarkaz3Radif.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartMarkaz3Radif.CurrentFormType = CL.General.TypeCode.Markaz3;
             this.codeShartMarkaz3Radif.EditByF4Key = true;
             this.codeShartMarkaz3Radif.IsSelectCodeGrohi = false;
@@ -452,7 +452,7 @@ namespace Acc.Anbar.Report
             this.codeShartMarkaz2Radif.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.codeShartMarkaz2Radif.AzCode = "";
             this.codeShartMarkaz2Radif.AzLenCode = 20;
-            this.codeShartMarkaz2Radif.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShartMarkaz2Radif.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartMarkaz2Radif.CurrentFormType = CL.General.TypeCode.Markaz2;
             this.codeShartMarkaz2Radif.EditByF4Key = true;
             this.codeShartMarkaz2Radif.IsSelectCodeGrohi = false;
@@ -474,7 +474,7 @@ namespace Acc.Anbar.Report
             this.codeShartMarkaz1Radif.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.codeShartMarkaz1Radif.AzCode = "";
             this.codeShartMarkaz1Radif.AzLenCode = 20;
-            this.codeShartMarkaz1Radif.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShartMarkaz1Radif.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShartMarkaz1Radif.CurrentFormType = CL.General.TypeCode.Markaz1;
             this.codeShartMarkaz1Radif.EditByF4Key = true;
             this.codeShartMarkaz1Radif.IsSelectCodeGrohi = false;
@@ -496,7 +496,7 @@ namespace Acc.Anbar.Report
             this.codeShart1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.codeShart1.AzCode = "";
             this.codeShart1.AzLenCode = 20;
-            this.codeShart1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShart1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart1.CurrentFormType = CL.General.TypeCode.GrohKala1;
             this.codeShart1.EditByF4Key = true;
             this.codeShart1.IsSelectCodeGrohi = false;
@@ -518,7 +518,7 @@ namespace Acc.Anbar.Report
             this.codeShart4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.codeShart4.AzCode = "";
             this.codeShart4.AzLenCode = 20;
-            this.codeShart4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShart4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart4.CurrentFormType = CL.General.TypeCode.GrohKala4;
             this.codeShart4.EditByF4Key = true;
             this.codeShart4.IsSelectCodeGrohi = false;
@@ -540,7 +540,7 @@ namespace Acc.Anbar.Report
             this.codeShart2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.codeShart2.AzCode = "";
             this.codeShart2.AzLenCode = 20;
-            this.codeShart2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShart2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart2.CurrentFormType = CL.General.TypeCode.GrohKala2;
             this.codeShart2.EditByF4Key = true;
             this.codeShart2.IsSelectCodeGrohi = false;
@@ -562,7 +562,7 @@ namespace Acc.Anbar.Report
             this.codeShart3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.codeShart3.AzCode = "";
             this.codeShart3.AzLenCode = 20;
-            this.codeShart3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShart3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart3.CurrentFormType = CL.General.TypeCode.GrohKala3;
             this.codeShart3.EditByF4Key = true;
             this.codeShart3.IsSelectCodeGrohi = false;
@@ -940,7 +940,7 @@ namespace Acc.Anbar.Report
             this.codeShart8.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.codeShart8.AzCode = "";
             this.codeShart8.AzLenCode = 20;
-            this.codeShart8.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShart8.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart8.CurrentFormType = CL.General.TypeCode.GrohKala5;
             this.codeShart8.EditByF4Key = true;
             this.codeShart8.IsSelectCodeGrohi = false;
@@ -962,7 +962,7 @@ namespace Acc.Anbar.Report
             this.codeShart9.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.codeShart9.AzCode = "";
             this.codeShart9.AzLenCode = 20;
-            this.codeShart9.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShart9.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart9.CurrentFormType = CL.General.TypeCode.GrohKala8;
             this.codeShart9.EditByF4Key = true;
             this.codeShart9.IsSelectCodeGrohi = false;
@@ -984,7 +984,7 @@ namespace Acc.Anbar.Report
             this.codeShart10.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.codeShart10.AzCode = "";
             this.codeShart10.AzLenCode = 20;
-            this.codeShart10.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShart10.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart10.CurrentFormType = CL.General.TypeCode.GrohKala6;
             this.codeShart10.EditByF4Key = true;
             this.codeShart10.IsSelectCodeGrohi = false;
@@ -1006,7 +1006,7 @@ namespace Acc.Anbar.Report
             this.codeShart11.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.codeShart11.AzCode = "";
             this.codeShart11.AzLenCode = 20;
-            this.codeShart11.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShart11.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart11.CurrentFormType = CL.General.TypeCode.GrohKala7;
             this.codeShart11.EditByF4Key = true;
             this.codeShart11.IsSelectCodeGrohi = false;
@@ -1054,7 +1054,7 @@ namespace Acc.Anbar.Report
             this.CodeShartKala.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.CodeShartKala.AzCode = "";
             this.CodeShartKala.AzLenCode = 20;
-            this.CodeShartKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.CodeShartKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartKala.CurrentFormType = CL.General.TypeCode.Kala;
             this.CodeShartKala.EditByF4Key = true;
             this.CodeShartKala.IsSelectCodeGrohi = true;

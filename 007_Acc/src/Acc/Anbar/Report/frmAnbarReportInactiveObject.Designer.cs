@@ -60,7 +60,7 @@ namespace Acc.Anbar.Report
             this.codeShart1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.codeShart1.AzCode = "";
             this.codeShart1.AzLenCode = 20;
-            this.codeShart1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShart1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart1.CurrentFormType = CL.General.TypeCode.Groh1;
             this.codeShart1.EditByF4Key = true;
             this.codeShart1.IsSelectCodeGrohi = false;
@@ -82,7 +82,7 @@ namespace Acc.Anbar.Report
             this.codeShart4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.codeShart4.AzCode = "";
             this.codeShart4.AzLenCode = 20;
-            this.codeShart4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShart4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart4.CurrentFormType = CL.General.TypeCode.Groh4;
             this.codeShart4.EditByF4Key = true;
             this.codeShart4.IsSelectCodeGrohi = false;
@@ -114,7 +114,7 @@ namespace Acc.Anbar.Report
             this.codeShart2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.codeShart2.AzCode = "";
             this.codeShart2.AzLenCode = 20;
-            this.codeShart2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShart2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart2.CurrentFormType = CL.General.TypeCode.Groh2;
             this.codeShart2.EditByF4Key = true;
             this.codeShart2.IsSelectCodeGrohi = false;
@@ -155,7 +155,7 @@ namespace Acc.Anbar.Report
             this.codeShart3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.codeShart3.AzCode = "";
             this.codeShart3.AzLenCode = 20;
-            this.codeShart3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShart3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart3.CurrentFormType = CL.General.TypeCode.Groh3;
             this.codeShart3.EditByF4Key = true;
             this.codeShart3.IsSelectCodeGrohi = false;
@@ -203,7 +203,7 @@ namespace Acc.Anbar.Report
             this.CodeShartKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartKala.AzCode = "";
             this.CodeShartKala.AzLenCode = 20;
-            this.CodeShartKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.CodeShartKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartKala.CurrentFormType = CL.General.TypeCode.Kala;
             this.CodeShartKala.EditByF4Key = true;
             this.CodeShartKala.IsSelectCodeGrohi = true;

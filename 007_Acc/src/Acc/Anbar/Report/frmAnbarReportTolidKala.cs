@@ -379,7 +379,7 @@ namespace Acc.Anbar.Report
             this.txtCodeKalaAvalieShart.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtCodeKalaAvalieShart.AzCode = "";
             this.txtCodeKalaAvalieShart.AzLenCode = 20;
-            this.txtCodeKalaAvalieShart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeMaliPlusAndCodeKhadamatPlus;
+            this.txtCodeKalaAvalieShart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeKalaAvalieShart.CurrentFormType = CL.General.TypeCode.Kala;
             this.txtCodeKalaAvalieShart.EditByF4Key = true;
             this.txtCodeKalaAvalieShart.IsSelectCodeGrohi = true;
@@ -483,7 +483,7 @@ namespace Acc.Anbar.Report
             this.txtCodeKalaTolidShart.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtCodeKalaTolidShart.AzCode = "";
             this.txtCodeKalaTolidShart.AzLenCode = 20;
-            this.txtCodeKalaTolidShart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeMaliPlusAndCodeKhadamatPlus;
+            this.txtCodeKalaTolidShart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeKalaTolidShart.CurrentFormType = CL.General.TypeCode.Kala;
             this.txtCodeKalaTolidShart.EditByF4Key = true;
             this.txtCodeKalaTolidShart.IsSelectCodeGrohi = true;
@@ -527,7 +527,7 @@ namespace Acc.Anbar.Report
             this.txtHesabShart.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtHesabShart.AzCode = "";
             this.txtHesabShart.AzLenCode = 20;
-            this.txtHesabShart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeMaliPlusAndCodeKhadamatPlus;
+            this.txtHesabShart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabShart.CurrentFormType = CL.General.TypeCode.Hesab;
             this.txtHesabShart.EditByF4Key = true;
             this.txtHesabShart.IsSelectCodeGrohi = true;
@@ -546,7 +546,7 @@ namespace Acc.Anbar.Report
             this.txtMarkaz3Shart.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMarkaz3Shart.AzCode = "";
             this.txtMarkaz3Shart.AzLenCode = 20;
-            this.txtMarkaz3Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeMaliPlusAndCodeKhadamatPlus;
+            this.txtMarkaz3Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz3Shart.CurrentFormType = CL.General.TypeCode.Markaz3;
             this.txtMarkaz3Shart.EditByF4Key = true;
             this.txtMarkaz3Shart.IsSelectCodeGrohi = true;
@@ -565,7 +565,7 @@ namespace Acc.Anbar.Report
             this.txtMarkaz2Shart.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMarkaz2Shart.AzCode = "";
             this.txtMarkaz2Shart.AzLenCode = 20;
-            this.txtMarkaz2Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeMaliPlusAndCodeKhadamatPlus;
+            this.txtMarkaz2Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz2Shart.CurrentFormType = CL.General.TypeCode.Markaz2;
             this.txtMarkaz2Shart.EditByF4Key = true;
             this.txtMarkaz2Shart.IsSelectCodeGrohi = true;
@@ -584,7 +584,7 @@ namespace Acc.Anbar.Report
             this.txtMarkaz1Shart.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtMarkaz1Shart.AzCode = "";
             this.txtMarkaz1Shart.AzLenCode = 20;
-            this.txtMarkaz1Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeMaliPlusAndCodeKhadamatPlus;
+            this.txtMarkaz1Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz1Shart.CurrentFormType = CL.General.TypeCode.Markaz1;
             this.txtMarkaz1Shart.EditByF4Key = true;
             this.txtMarkaz1Shart.IsSelectCodeGrohi = true;
@@ -603,7 +603,7 @@ namespace Acc.Anbar.Report
             this.txtGroh1Shart.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtGroh1Shart.AzCode = "";
             this.txtGroh1Shart.AzLenCode = 20;
-            this.txtGroh1Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeMaliPlusAndCodeKhadamatPlus;
+            this.txtGroh1Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh1Shart.CurrentFormType = CL.General.TypeCode.CodeGroh1Kala;
             this.txtGroh1Shart.EditByF4Key = true;
             this.txtGroh1Shart.IsSelectCodeGrohi = true;
@@ -622,7 +622,7 @@ namespace Acc.Anbar.Report
             this.txtGroh4Shart.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtGroh4Shart.AzCode = "";
             this.txtGroh4Shart.AzLenCode = 20;
-            this.txtGroh4Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeMaliPlusAndCodeKhadamatPlus;
+            this.txtGroh4Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh4Shart.CurrentFormType = CL.General.TypeCode.CodeGroh4Hesab;
             this.txtGroh4Shart.EditByF4Key = true;
             this.txtGroh4Shart.IsSelectCodeGrohi = true;
@@ -641,7 +641,7 @@ namespace Acc.Anbar.Report
             this.txtGroh2Shart.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtGroh2Shart.AzCode = "";
             this.txtGroh2Shart.AzLenCode = 20;
-            this.txtGroh2Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeMaliPlusAndCodeKhadamatPlus;
+            this.txtGroh2Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh2Shart.CurrentFormType = CL.General.TypeCode.CodeGroh2Kala;
             this.txtGroh2Shart.EditByF4Key = true;
             this.txtGroh2Shart.IsSelectCodeGrohi = true;
@@ -660,7 +660,7 @@ namespace Acc.Anbar.Report
             this.txtGroh3Shart.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtGroh3Shart.AzCode = "";
             this.txtGroh3Shart.AzLenCode = 20;
-            this.txtGroh3Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeMaliPlusAndCodeKhadamatPlus;
+            this.txtGroh3Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh3Shart.CurrentFormType = CL.General.TypeCode.CodeGroh3Kala;
             this.txtGroh3Shart.EditByF4Key = true;
             this.txtGroh3Shart.IsSelectCodeGrohi = true;
@@ -690,7 +690,7 @@ namespace Acc.Anbar.Report
             this.txtGroh5Shart.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtGroh5Shart.AzCode = "";
             this.txtGroh5Shart.AzLenCode = 20;
-            this.txtGroh5Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeMaliPlusAndCodeKhadamatPlus;
+            this.txtGroh5Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh5Shart.CurrentFormType = CL.General.TypeCode.CodeGroh5Person;
             this.txtGroh5Shart.EditByF4Key = true;
             this.txtGroh5Shart.IsSelectCodeGrohi = true;
@@ -709,7 +709,7 @@ namespace Acc.Anbar.Report
             this.txtGroh8Shart.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtGroh8Shart.AzCode = "";
             this.txtGroh8Shart.AzLenCode = 20;
-            this.txtGroh8Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeMaliPlusAndCodeKhadamatPlus;
+            this.txtGroh8Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh8Shart.CurrentFormType = CL.General.TypeCode.CodeGroh8Person;
             this.txtGroh8Shart.EditByF4Key = true;
             this.txtGroh8Shart.IsSelectCodeGrohi = true;
@@ -728,7 +728,7 @@ namespace Acc.Anbar.Report
             this.txtGroh6Shart.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtGroh6Shart.AzCode = "";
             this.txtGroh6Shart.AzLenCode = 20;
-            this.txtGroh6Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeMaliPlusAndCodeKhadamatPlus;
+            this.txtGroh6Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh6Shart.CurrentFormType = CL.General.TypeCode.CodeGroh6Person;
             this.txtGroh6Shart.EditByF4Key = true;
             this.txtGroh6Shart.IsSelectCodeGrohi = true;
@@ -747,7 +747,7 @@ namespace Acc.Anbar.Report
             this.txtGroh7Shart.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.txtGroh7Shart.AzCode = "";
             this.txtGroh7Shart.AzLenCode = 20;
-            this.txtGroh7Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeMaliPlusAndCodeKhadamatPlus;
+            this.txtGroh7Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh7Shart.CurrentFormType = CL.General.TypeCode.CodeGroh7Person;
             this.txtGroh7Shart.EditByF4Key = true;
             this.txtGroh7Shart.IsSelectCodeGrohi = true;

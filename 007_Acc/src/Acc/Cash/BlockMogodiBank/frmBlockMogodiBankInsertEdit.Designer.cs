@@ -98,7 +98,7 @@ namespace Acc.Cash.BlockMogodiBank
             // 
             this.txtBankCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtBankCode.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtBankCode.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Bank;
+            this.txtBankCode.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Cash;
             this.txtBankCode.CurrentTypeCode = CL.General.TypeCode.HesabBankCode;
             this.txtBankCode.EditByF4Key = true;
             this.txtBankCode.IsSelectCodeGrohi = false;

@@ -307,7 +307,7 @@ namespace Acc.Cash.DasteCheq
             this.txtCodeBank.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeBank.CurentTypeCode = CL.General.TypeCode.BanckInTypeCode;
             this.txtCodeBank.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeBank.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeBank.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeBank.EditByF4Key = true;
             this.txtCodeBank.FK_tbl_IvAnbarType = 0;
             this.txtCodeBank.IsSelectCodeGrohi = false;
@@ -518,7 +518,7 @@ namespace Acc.Cash.DasteCheq
             // 
             this.txtMarkaz3Pardakhtani.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz3Pardakhtani.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtMarkaz3Pardakhtani.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.ObjectList;
+            this.txtMarkaz3Pardakhtani.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz3Pardakhtani.CurrentTypeCode = CL.General.TypeCode.BanckOutTypeCode;
             this.txtMarkaz3Pardakhtani.CurrentTypeCodeInControl = CL.General.TypeCode.BanckOutTypeCode;
             this.txtMarkaz3Pardakhtani.EditByF4Key = true;
@@ -537,7 +537,7 @@ namespace Acc.Cash.DasteCheq
             // 
             this.txtHesabPardakhtani.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHesabPardakhtani.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtHesabPardakhtani.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.ObjectList;
+            this.txtHesabPardakhtani.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabPardakhtani.CurrentTypeCode = CL.General.TypeCode.ShobBanckOutTypeCode;
             this.txtHesabPardakhtani.CurrentTypeCodeInControl = CL.General.TypeCode.HesabBankIn;
             this.txtHesabPardakhtani.EditByF4Key = true;
@@ -556,7 +556,7 @@ namespace Acc.Cash.DasteCheq
             // 
             this.txtMarkaz2Pardakhtani.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz2Pardakhtani.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtMarkaz2Pardakhtani.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.ObjectList;
+            this.txtMarkaz2Pardakhtani.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz2Pardakhtani.CurrentTypeCode = CL.General.TypeCode.Markaz2BankOutTypeCode;
             this.txtMarkaz2Pardakhtani.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz2BankOutTypeCode;
             this.txtMarkaz2Pardakhtani.EditByF4Key = true;
@@ -575,7 +575,7 @@ namespace Acc.Cash.DasteCheq
             // 
             this.txtMarkaz1Pardakhtani.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz1Pardakhtani.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtMarkaz1Pardakhtani.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.ObjectList;
+            this.txtMarkaz1Pardakhtani.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz1Pardakhtani.CurrentTypeCode = CL.General.TypeCode.Markaz1BankOutTypeCode;
             this.txtMarkaz1Pardakhtani.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz1BankIn;
             this.txtMarkaz1Pardakhtani.EditByF4Key = true;
@@ -610,7 +610,7 @@ namespace Acc.Cash.DasteCheq
             // 
             this.txtMarkaz3Bank.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz3Bank.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtMarkaz3Bank.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.ObjectList;
+            this.txtMarkaz3Bank.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz3Bank.CurrentTypeCode = CL.General.TypeCode.BanckOutTypeCode;
             this.txtMarkaz3Bank.CurrentTypeCodeInControl = CL.General.TypeCode.BanckOutTypeCode;
             this.txtMarkaz3Bank.EditByF4Key = true;
@@ -630,7 +630,7 @@ namespace Acc.Cash.DasteCheq
             // 
             this.txtHesabBank.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHesabBank.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtHesabBank.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.ObjectList;
+            this.txtHesabBank.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabBank.CurrentTypeCode = CL.General.TypeCode.ShobBanckOutTypeCode;
             this.txtHesabBank.CurrentTypeCodeInControl = CL.General.TypeCode.HesabBankIn;
             this.txtHesabBank.EditByF4Key = true;
@@ -649,7 +649,7 @@ namespace Acc.Cash.DasteCheq
             // 
             this.txtMarkaz2Bank.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz2Bank.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtMarkaz2Bank.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.ObjectList;
+            this.txtMarkaz2Bank.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz2Bank.CurrentTypeCode = CL.General.TypeCode.Markaz2BankOutTypeCode;
             this.txtMarkaz2Bank.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz2BankOutTypeCode;
             this.txtMarkaz2Bank.EditByF4Key = true;
@@ -669,7 +669,7 @@ namespace Acc.Cash.DasteCheq
             // 
             this.txtMarkaz1Bank.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz1Bank.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtMarkaz1Bank.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.ObjectList;
+            this.txtMarkaz1Bank.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz1Bank.CurrentTypeCode = CL.General.TypeCode.Markaz1BankOutTypeCode;
             this.txtMarkaz1Bank.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz1BankIn;
             this.txtMarkaz1Bank.EditByF4Key = true;

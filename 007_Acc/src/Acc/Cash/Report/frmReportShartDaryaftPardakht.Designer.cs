@@ -206,7 +206,7 @@ namespace Acc.Cash.Report
             this.txtHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHesab.AzCode = "";
             this.txtHesab.AzLenCode = 20;
-            this.txtHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Acc;
+            this.txtHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesab.CurrentFormType = CL.General.TypeCode.Hesab;
             this.txtHesab.EditByF4Key = true;
             this.txtHesab.IsSelectCodeGrohi = false;
@@ -228,7 +228,7 @@ namespace Acc.Cash.Report
             this.txtMarkaz1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz1.AzCode = "";
             this.txtMarkaz1.AzLenCode = 20;
-            this.txtMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Acc;
+            this.txtMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz1.CurrentFormType = CL.General.TypeCode.Markaz1;
             this.txtMarkaz1.EditByF4Key = true;
             this.txtMarkaz1.IsSelectCodeGrohi = false;
@@ -250,7 +250,7 @@ namespace Acc.Cash.Report
             this.txtMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz2.AzCode = "";
             this.txtMarkaz2.AzLenCode = 20;
-            this.txtMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Acc;
+            this.txtMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz2.CurrentFormType = CL.General.TypeCode.Markaz2;
             this.txtMarkaz2.EditByF4Key = true;
             this.txtMarkaz2.IsSelectCodeGrohi = false;
@@ -272,7 +272,7 @@ namespace Acc.Cash.Report
             this.txtMarkaz3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz3.AzCode = "";
             this.txtMarkaz3.AzLenCode = 20;
-            this.txtMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Acc;
+            this.txtMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz3.CurrentFormType = CL.General.TypeCode.Markaz3;
             this.txtMarkaz3.EditByF4Key = true;
             this.txtMarkaz3.IsSelectCodeGrohi = false;

@@ -268,7 +268,7 @@ namespace Acc.Cash.Report
             this.txtHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHesab.AzCode = "";
             this.txtHesab.AzLenCode = 20;
-            this.txtHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Acc;
+            this.txtHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesab.CurrentFormType = CL.General.TypeCode.PersonMoshtari;
             this.txtHesab.EditByF4Key = true;
             this.txtHesab.IsSelectCodeGrohi = true;
@@ -301,7 +301,7 @@ namespace Acc.Cash.Report
             this.txtMarkaz3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz3.AzCode = "";
             this.txtMarkaz3.AzLenCode = 20;
-            this.txtMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Acc;
+            this.txtMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz3.CurrentFormType = CL.General.TypeCode.PersonKarmand;
             this.txtMarkaz3.EditByF4Key = true;
             this.txtMarkaz3.IsSelectCodeGrohi = true;
@@ -323,7 +323,7 @@ namespace Acc.Cash.Report
             this.txtMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz2.AzCode = "";
             this.txtMarkaz2.AzLenCode = 20;
-            this.txtMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Acc;
+            this.txtMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz2.CurrentFormType = CL.General.TypeCode.PersonKarbar;
             this.txtMarkaz2.EditByF4Key = true;
             this.txtMarkaz2.IsSelectCodeGrohi = true;
@@ -345,7 +345,7 @@ namespace Acc.Cash.Report
             this.txtMarkaz1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMarkaz1.AzCode = "";
             this.txtMarkaz1.AzLenCode = 20;
-            this.txtMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Acc;
+            this.txtMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz1.CurrentFormType = CL.General.TypeCode.PersonMoarrefi;
             this.txtMarkaz1.EditByF4Key = true;
             this.txtMarkaz1.IsSelectCodeGrohi = true;
@@ -367,7 +367,7 @@ namespace Acc.Cash.Report
             this.txtMoshtariShart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtMoshtariShart.AzCode = "";
             this.txtMoshtariShart.AzLenCode = 20;
-            this.txtMoshtariShart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Acc;
+            this.txtMoshtariShart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMoshtariShart.CurrentFormType = CL.General.TypeCode.PersonMoshtari;
             this.txtMoshtariShart.EditByF4Key = true;
             this.txtMoshtariShart.IsSelectCodeGrohi = true;

@@ -288,7 +288,7 @@ namespace Acc.KharidForush.GadvalGimatKala
             // and was not removed.
             switch (cynevo.code.CynevoCode.DeleteCode.CodeListTakhfifKalaDelete(txtCode.TextInt))
             {
-                case CL.General.DeleteStatus.Sucessful:
+                case CL.General.DeleteStatus.UnhandledError:
                     {
                         cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                         // Only the name is cleared after a delete. The code stays selected so
@@ -300,7 +300,7 @@ namespace Acc.KharidForush.GadvalGimatKala
                     }
                     break;
 
-                case CL.General.DeleteStatus.RotationDelete:
+                case CL.General.DeleteStatus.CodeHasGardesh:
                     {
                         cynevo.controls.cynevoControl.ErorInSystem("کد انتخاب شده برای حذف دارای گردش می باشد");
                         txtCode.Focus();
@@ -309,16 +309,16 @@ namespace Acc.KharidForush.GadvalGimatKala
                     break;
                 // This outcome and ReferToAnotherTable below leave the form as it is and show no
                 // message.
-                case CL.General.DeleteStatus.WarehouseCreated:
+                case CL.General.DeleteStatus.DeleteSuccessfull:
                     break;
-                case CL.General.DeleteStatus.WasNotDelete:
+                case CL.General.DeleteStatus.DeleteCanceled:
                     {
                         cynevo.controls.cynevoControl.ErorInSystem("اشکال در انجام عملیات");
                         txtCode.Focus();
                         txtCode.SelectAll();
                     }
                     break;
-                case CL.General.DeleteStatus.ReferToAnotherTable:
+                case CL.General.DeleteStatus.ChildeCodeHasGardesh:
                     break;
                 default: break;
             }
@@ -331,7 +331,7 @@ namespace Acc.KharidForush.GadvalGimatKala
             // Same outcome handling as for discount codes, using the price-list delete.
             switch (cynevo.code.CynevoCode.DeleteCode.CodeListGimatKalaDelete(txtCode.TextInt))
             {
-                case CL.General.DeleteStatus.Sucessful:
+                case CL.General.DeleteStatus.UnhandledError:
                     {
                         cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                         ClearScreen();
@@ -340,23 +340,23 @@ namespace Acc.KharidForush.GadvalGimatKala
                     }
                     break;
 
-                case CL.General.DeleteStatus.RotationDelete:
+                case CL.General.DeleteStatus.CodeHasGardesh:
                     {
                         cynevo.controls.cynevoControl.ErorInSystem("کد انتخاب شده برای حذف دارای گردش می باشد");
                         txtCode.Focus();
                         txtCode.SelectAll();
                     }
                     break;
-                case CL.General.DeleteStatus.WarehouseCreated:
+                case CL.General.DeleteStatus.DeleteSuccessfull:
                     break;
-                case CL.General.DeleteStatus.WasNotDelete:
+                case CL.General.DeleteStatus.DeleteCanceled:
                     {
                         cynevo.controls.cynevoControl.ErorInSystem("اشکال در انجام عملیات");
                         txtCode.Focus();
                         txtCode.SelectAll();
                     }
                     break;
-                case CL.General.DeleteStatus.ReferToAnotherTable:
+                case CL.General.DeleteStatus.ChildeCodeHasGardesh:
                     break;
                 default: break;
             }

@@ -239,25 +239,25 @@ namespace Acc.KharidForush.ListGimatKala
 
                     switch (CynevoCode.DeleteCode.FaktorListGimatKalaHeadDelete(ivSanad))
                     {
-                        case DeleteStatus.OK:
+                        case DeleteStatus.DeleteSuccessfull:
                             // The list reloads before the success message, so the deleted row is
                             // already gone when the message appears.
                             FetchList();
                             cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                             break;
 
-                        case DeleteStatus.ExistGardesh:
+                        case DeleteStatus.CodeHasGardesh:
                             cynevoControl.ErorInSystem("ردیف انتخابی دارای گردش است");
                             break;
 
-                        case DeleteStatus.ExistCheck:
+                        case DeleteStatus.ChildeCodeHasGardesh:
                             break;
 
-                        case DeleteStatus.Faild:
+                        case DeleteStatus.UnhandledError:
                             cynevoControl.ErorInSystem("اشکال در انجام عملیات");
                             break;
 
-                        case DeleteStatus.ExistOperationInAccounting:
+                        case DeleteStatus.AttachedFile:
                             break;
                     }
                 }

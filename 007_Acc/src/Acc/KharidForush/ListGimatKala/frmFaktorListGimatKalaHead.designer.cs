@@ -290,7 +290,7 @@ namespace Acc.KharidForush.ListGimatKala
             this.txtFaktorListGimatKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFaktorListGimatKala.CurentTypeCode = CL.General.TypeCode.ListGimatKala;
             this.txtFaktorListGimatKala.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFaktorListGimatKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.NonSystemUsed;
+            this.txtFaktorListGimatKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFaktorListGimatKala.EditByF4Key = false;
             this.txtFaktorListGimatKala.FK_tbl_IvAnbarType = 0;
             this.txtFaktorListGimatKala.IsSelectCodeGrohi = false;

@@ -68,7 +68,7 @@ namespace Acc.KharidForush.ListGimatKala
             this.CodeShartKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartKala.AzCode = "";
             this.CodeShartKala.AzLenCode = 20;
-            this.CodeShartKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.CodeShartKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartKala.CurrentFormType = CL.General.TypeCode.Kala;
             this.CodeShartKala.EditByF4Key = true;
             this.CodeShartKala.IsSelectCodeGrohi = true;

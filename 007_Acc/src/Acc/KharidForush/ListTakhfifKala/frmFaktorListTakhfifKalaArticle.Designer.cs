@@ -173,7 +173,7 @@ namespace Acc.KharidForush.ListTakhfifKala
             this.txtFaktorListTakhfifKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFaktorListTakhfifKala.CurentTypeCode = CL.General.TypeCode.GimatKala;
             this.txtFaktorListTakhfifKala.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFaktorListTakhfifKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtFaktorListTakhfifKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFaktorListTakhfifKala.EditByF4Key = false;
             this.txtFaktorListTakhfifKala.Enabled = false;
             this.txtFaktorListTakhfifKala.FK_tbl_IvAnbarType = 0;

@@ -828,7 +828,7 @@ namespace Acc.KharidForush.Report
             this.CodeShartGroh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartGroh1.AzCode = "";
             this.CodeShartGroh1.AzLenCode = 20;
-            this.CodeShartGroh1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeParent;
+            this.CodeShartGroh1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartGroh1.CurrentFormType = CL.General.TypeCode.TarifGroh1;
             this.CodeShartGroh1.EditByF4Key = true;
             this.CodeShartGroh1.IsSelectCodeGrohi = true;
@@ -850,7 +850,7 @@ namespace Acc.KharidForush.Report
             this.CodeShartGroh2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartGroh2.AzCode = "";
             this.CodeShartGroh2.AzLenCode = 20;
-            this.CodeShartGroh2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeParent;
+            this.CodeShartGroh2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartGroh2.CurrentFormType = CL.General.TypeCode.TarifGroh2;
             this.CodeShartGroh2.EditByF4Key = true;
             this.CodeShartGroh2.IsSelectCodeGrohi = true;
@@ -872,7 +872,7 @@ namespace Acc.KharidForush.Report
             this.CodeShartGroh3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartGroh3.AzCode = "";
             this.CodeShartGroh3.AzLenCode = 20;
-            this.CodeShartGroh3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeParent;
+            this.CodeShartGroh3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartGroh3.CurrentFormType = CL.General.TypeCode.TarifGroh3;
             this.CodeShartGroh3.EditByF4Key = true;
             this.CodeShartGroh3.IsSelectCodeGrohi = true;
@@ -894,7 +894,7 @@ namespace Acc.KharidForush.Report
             this.CodeShartGroh4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartGroh4.AzCode = "";
             this.CodeShartGroh4.AzLenCode = 20;
-            this.CodeShartGroh4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeParent;
+            this.CodeShartGroh4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartGroh4.CurrentFormType = CL.General.TypeCode.TarifGroh4;
             this.CodeShartGroh4.EditByF4Key = true;
             this.CodeShartGroh4.IsSelectCodeGrohi = true;
@@ -945,7 +945,7 @@ namespace Acc.KharidForush.Report
             this.txtCodeHesasb.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesasb.AzCode = "";
             this.txtCodeHesasb.AzLenCode = 20;
-            this.txtCodeHesasb.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeParent;
+            this.txtCodeHesasb.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeHesasb.CurrentFormType = CL.General.TypeCode.Hesab;
             this.txtCodeHesasb.EditByF4Key = true;
             this.txtCodeHesasb.Enabled = false;
@@ -968,7 +968,7 @@ namespace Acc.KharidForush.Report
             this.txtCodeMarkaz3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3.AzCode = "";
             this.txtCodeMarkaz3.AzLenCode = 20;
-            this.txtCodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeParent;
+            this.txtCodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz3.CurrentFormType = CL.General.TypeCode.Markaz3;
             this.txtCodeMarkaz3.EditByF4Key = true;
             this.txtCodeMarkaz3.IsSelectCodeGrohi = true;
@@ -990,7 +990,7 @@ namespace Acc.KharidForush.Report
             this.txtCodeMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz2.AzCode = "";
             this.txtCodeMarkaz2.AzLenCode = 20;
-            this.txtCodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeParent;
+            this.txtCodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz2.CurrentFormType = CL.General.TypeCode.Markaz2;
             this.txtCodeMarkaz2.EditByF4Key = true;
             this.txtCodeMarkaz2.IsSelectCodeGrohi = true;
@@ -1012,7 +1012,7 @@ namespace Acc.KharidForush.Report
             this.txtCodeMarkaz1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz1.AzCode = "";
             this.txtCodeMarkaz1.AzLenCode = 20;
-            this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeParent;
+            this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz1.CurrentFormType = CL.General.TypeCode.Markaz1;
             this.txtCodeMarkaz1.EditByF4Key = true;
             this.txtCodeMarkaz1.IsSelectCodeGrohi = true;
@@ -1308,7 +1308,7 @@ namespace Acc.KharidForush.Report
             this.CodeShartKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartKala.AzCode = "";
             this.CodeShartKala.AzLenCode = 20;
-            this.CodeShartKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodeParent;
+            this.CodeShartKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartKala.CurrentFormType = CL.General.TypeCode.Kala;
             this.CodeShartKala.EditByF4Key = true;
             this.CodeShartKala.IsSelectCodeGrohi = true;

@@ -226,7 +226,7 @@ namespace Acc.Offical.CRM
             // txtCodeActuallyCustomer
             // 
             this.txtCodeActuallyCustomer.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeActuallyCustomer.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeActuallyCustomer.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeActuallyCustomer.CurrentTypeCode = CL.General.TypeCode.HesabTafzili;
             this.txtCodeActuallyCustomer.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeActuallyCustomer.EditByF4Key = false;

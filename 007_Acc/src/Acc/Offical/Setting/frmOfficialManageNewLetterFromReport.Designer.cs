@@ -376,7 +376,7 @@ namespace Acc.Offical.Setting
             this.codeFormType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.codeFormType.CurentTypeCode = CL.General.TypeCode.None;
             this.codeFormType.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codeFormType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeFormType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeFormType.EditByF4Key = true;
             this.codeFormType.FK_tbl_IvAnbarType = 0;
             this.codeFormType.IsSelectCodeGrohi = false;

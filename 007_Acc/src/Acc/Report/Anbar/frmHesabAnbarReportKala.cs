@@ -689,7 +689,7 @@ namespace Acc.Report.Anbar
             // 
             this.CodeMarkaz3.AzCode = "";
             this.CodeMarkaz3.AzLenCode = 20;
-            this.CodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.eeCodeMarkazi;
+            this.CodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeMarkaz3.CurrentFormType = CL.General.TypeCode.eeMarkaz3;
             this.CodeMarkaz3.EditByF4Key = true;
             this.CodeMarkaz3.IsSelectCodeGrohi = true;
@@ -710,7 +710,7 @@ namespace Acc.Report.Anbar
             // 
             this.CodeMarkaz2.AzCode = "";
             this.CodeMarkaz2.AzLenCode = 20;
-            this.CodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.eeCodeMarkazi;
+            this.CodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeMarkaz2.CurrentFormType = CL.General.TypeCode.eeMarkaz2;
             this.CodeMarkaz2.EditByF4Key = true;
             this.CodeMarkaz2.IsSelectCodeGrohi = true;
@@ -731,7 +731,7 @@ namespace Acc.Report.Anbar
             // 
             this.CodeMarkaz1.AzCode = "";
             this.CodeMarkaz1.AzLenCode = 20;
-            this.CodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.eeCodeMarkazi;
+            this.CodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeMarkaz1.CurrentFormType = CL.General.TypeCode.eeMarkaz1;
             this.CodeMarkaz1.EditByF4Key = true;
             this.CodeMarkaz1.IsSelectCodeGrohi = true;
@@ -752,7 +752,7 @@ namespace Acc.Report.Anbar
             // 
             this.CodeKalaShart.AzCode = "";
             this.CodeKalaShart.AzLenCode = 20;
-            this.CodeKalaShart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.eeCodeMarkazi;
+            this.CodeKalaShart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeKalaShart.CurrentFormType = CL.General.TypeCode.eeKala;
             this.CodeKalaShart.EditByF4Key = true;
             this.CodeKalaShart.IsSelectCodeGrohi = true;

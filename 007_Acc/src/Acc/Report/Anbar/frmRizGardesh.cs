@@ -538,7 +538,7 @@ namespace Acc.Report.Anbar
             // 
             this.CodeMarkaz3.AzCode = "";
             this.CodeMarkaz3.AzLenCode = 20;
-            this.CodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Nothing;
+            this.CodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeMarkaz3.CurrentFormType = CL.General.TypeCode.MarkazHazineh3;
             this.CodeMarkaz3.EditByF4Key = true;
             this.CodeMarkaz3.IsSelectCodeGrohi = true;
@@ -559,7 +559,7 @@ namespace Acc.Report.Anbar
             // 
             this.CodeMarkaz2.AzCode = "";
             this.CodeMarkaz2.AzLenCode = 20;
-            this.CodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Nothing;
+            this.CodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeMarkaz2.CurrentFormType = CL.General.TypeCode.MarkazHazineh2;
             this.CodeMarkaz2.EditByF4Key = true;
             this.CodeMarkaz2.IsSelectCodeGrohi = true;
@@ -580,7 +580,7 @@ namespace Acc.Report.Anbar
             // 
             this.CodeMarkaz1.AzCode = "";
             this.CodeMarkaz1.AzLenCode = 20;
-            this.CodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Nothing;
+            this.CodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeMarkaz1.CurrentFormType = CL.General.TypeCode.MarkazHazineh;
             this.CodeMarkaz1.EditByF4Key = true;
             this.CodeMarkaz1.IsSelectCodeGrohi = true;

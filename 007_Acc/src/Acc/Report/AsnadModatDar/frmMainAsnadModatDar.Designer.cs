@@ -340,7 +340,7 @@ namespace Acc.Report.AsnadModatDar
             this.cMarkaz3Shart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cMarkaz3Shart.AzCode = "";
             this.cMarkaz3Shart.AzLenCode = 20;
-            this.cMarkaz3Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.cMarkaz3Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.cMarkaz3Shart.CurrentFormType = CL.General.TypeCode.Markaz3;
             this.cMarkaz3Shart.EditByF4Key = true;
             this.cMarkaz3Shart.IsSelectCodeGrohi = true;
@@ -362,7 +362,7 @@ namespace Acc.Report.AsnadModatDar
             this.cMarkaz2Shart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cMarkaz2Shart.AzCode = "";
             this.cMarkaz2Shart.AzLenCode = 20;
-            this.cMarkaz2Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.cMarkaz2Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.cMarkaz2Shart.CurrentFormType = CL.General.TypeCode.Markaz2;
             this.cMarkaz2Shart.EditByF4Key = true;
             this.cMarkaz2Shart.IsSelectCodeGrohi = true;
@@ -384,7 +384,7 @@ namespace Acc.Report.AsnadModatDar
             this.cMarkaz1Shart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cMarkaz1Shart.AzCode = "";
             this.cMarkaz1Shart.AzLenCode = 20;
-            this.cMarkaz1Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.cMarkaz1Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.cMarkaz1Shart.CurrentFormType = CL.General.TypeCode.Markaz1;
             this.cMarkaz1Shart.EditByF4Key = true;
             this.cMarkaz1Shart.IsSelectCodeGrohi = true;

@@ -225,7 +225,7 @@ namespace Acc.Report.DaftarKol
             this.cMarkaz3Shart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cMarkaz3Shart.AzCode = "";
             this.cMarkaz3Shart.AzLenCode = 20;
-            this.cMarkaz3Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Moein;
+            this.cMarkaz3Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.cMarkaz3Shart.CurrentFormType = CL.General.TypeCode.FilterMarkaz3;
             this.cMarkaz3Shart.EditByF4Key = true;
             this.cMarkaz3Shart.IsSelectCodeGrohi = true;
@@ -247,7 +247,7 @@ namespace Acc.Report.DaftarKol
             this.cMarkaz2Shart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cMarkaz2Shart.AzCode = "";
             this.cMarkaz2Shart.AzLenCode = 20;
-            this.cMarkaz2Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Moein;
+            this.cMarkaz2Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.cMarkaz2Shart.CurrentFormType = CL.General.TypeCode.FilterMarkaz2;
             this.cMarkaz2Shart.EditByF4Key = true;
             this.cMarkaz2Shart.IsSelectCodeGrohi = true;
@@ -269,7 +269,7 @@ namespace Acc.Report.DaftarKol
             this.cMarkaz1Shart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cMarkaz1Shart.AzCode = "";
             this.cMarkaz1Shart.AzLenCode = 20;
-            this.cMarkaz1Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Moein;
+            this.cMarkaz1Shart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.cMarkaz1Shart.CurrentFormType = CL.General.TypeCode.FilterMarkaz1;
             this.cMarkaz1Shart.EditByF4Key = true;
             this.cMarkaz1Shart.IsSelectCodeGrohi = true;
@@ -301,7 +301,7 @@ namespace Acc.Report.DaftarKol
             this.cHesabShart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cHesabShart.AzCode = "";
             this.cHesabShart.AzLenCode = 20;
-            this.cHesabShart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Moein;
+            this.cHesabShart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.cHesabShart.CurrentFormType = CL.General.TypeCode.FilterHesabMoein;
             this.cHesabShart.EditByF4Key = true;
             this.cHesabShart.IsSelectCodeGrohi = true;

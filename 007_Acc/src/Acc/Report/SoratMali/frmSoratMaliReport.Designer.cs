@@ -61,7 +61,7 @@ namespace Acc.Report.SoratMali
             // 
             this.codeShart3.AzCode = "";
             this.codeShart3.AzLenCode = 20;
-            this.codeShart3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShart3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart3.CurrentFormType = CL.General.TypeCode.Moin3;
             this.codeShart3.EditByF4Key = true;
             this.codeShart3.IsSelectCodeGrohi = true;
@@ -82,7 +82,7 @@ namespace Acc.Report.SoratMali
             // 
             this.codeShart2.AzCode = "";
             this.codeShart2.AzLenCode = 20;
-            this.codeShart2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShart2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart2.CurrentFormType = CL.General.TypeCode.Moin2;
             this.codeShart2.EditByF4Key = true;
             this.codeShart2.IsSelectCodeGrohi = true;
@@ -103,7 +103,7 @@ namespace Acc.Report.SoratMali
             // 
             this.codeShart1.AzCode = "";
             this.codeShart1.AzLenCode = 20;
-            this.codeShart1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShart1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart1.CurrentFormType = CL.General.TypeCode.Moin1;
             this.codeShart1.EditByF4Key = true;
             this.codeShart1.IsSelectCodeGrohi = true;

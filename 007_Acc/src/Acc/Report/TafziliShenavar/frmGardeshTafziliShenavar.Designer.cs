@@ -660,7 +660,7 @@ namespace Acc.Report.TafziliShenavar
             this.cShartTafziliShenavar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cShartTafziliShenavar.AzCode = "";
             this.cShartTafziliShenavar.AzLenCode = 20;
-            this.cShartTafziliShenavar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Normal;
+            this.cShartTafziliShenavar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.cShartTafziliShenavar.CurrentFormType = CL.General.TypeCode.ReportGrohHesab;
             this.cShartTafziliShenavar.EditByF4Key = true;
             this.cShartTafziliShenavar.IsSelectCodeGrohi = false;
@@ -682,7 +682,7 @@ namespace Acc.Report.TafziliShenavar
             this.cSharHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cSharHesab.AzCode = "";
             this.cSharHesab.AzLenCode = 20;
-            this.cSharHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Normal;
+            this.cSharHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.cSharHesab.CurrentFormType = CL.General.TypeCode.ReportCodeHesabTafzili;
             this.cSharHesab.EditByF4Key = true;
             this.cSharHesab.IsSelectCodeGrohi = false;
@@ -704,7 +704,7 @@ namespace Acc.Report.TafziliShenavar
             this.cShartMarkaz1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cShartMarkaz1.AzCode = "";
             this.cShartMarkaz1.AzLenCode = 20;
-            this.cShartMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Normal;
+            this.cShartMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.cShartMarkaz1.CurrentFormType = CL.General.TypeCode.ReportCenter1;
             this.cShartMarkaz1.EditByF4Key = true;
             this.cShartMarkaz1.IsSelectCodeGrohi = true;
@@ -726,7 +726,7 @@ namespace Acc.Report.TafziliShenavar
             this.cShartMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cShartMarkaz2.AzCode = "";
             this.cShartMarkaz2.AzLenCode = 20;
-            this.cShartMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Normal;
+            this.cShartMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.cShartMarkaz2.CurrentFormType = CL.General.TypeCode.ReportCenter2;
             this.cShartMarkaz2.EditByF4Key = true;
             this.cShartMarkaz2.IsSelectCodeGrohi = true;
@@ -748,7 +748,7 @@ namespace Acc.Report.TafziliShenavar
             this.cShartMarkaz3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cShartMarkaz3.AzCode = "";
             this.cShartMarkaz3.AzLenCode = 20;
-            this.cShartMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Normal;
+            this.cShartMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.cShartMarkaz3.CurrentFormType = CL.General.TypeCode.ReportCenter3;
             this.cShartMarkaz3.EditByF4Key = true;
             this.cShartMarkaz3.IsSelectCodeGrohi = true;
@@ -805,7 +805,7 @@ namespace Acc.Report.TafziliShenavar
             this.cShartKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cShartKala.AzCode = "";
             this.cShartKala.AzLenCode = 20;
-            this.cShartKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Normal;
+            this.cShartKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.cShartKala.CurrentFormType = CL.General.TypeCode.ReportKala;
             this.cShartKala.EditByF4Key = true;
             this.cShartKala.IsSelectCodeGrohi = false;

@@ -131,7 +131,7 @@ namespace Acc.Report.Taraz
             this.codeShart4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.codeShart4.AzCode = "";
             this.codeShart4.AzLenCode = 20;
-            this.codeShart4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShart4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart4.CurrentFormType = CL.General.TypeCode.taraz_kala;
             this.codeShart4.EditByF4Key = true;
             this.codeShart4.IsSelectCodeGrohi = true;
@@ -152,7 +152,7 @@ namespace Acc.Report.Taraz
             // 
             this.codeShart3.AzCode = "";
             this.codeShart3.AzLenCode = 20;
-            this.codeShart3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShart3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart3.CurrentFormType = CL.General.TypeCode.taraz_markaz3;
             this.codeShart3.EditByF4Key = true;
             this.codeShart3.IsSelectCodeGrohi = true;
@@ -173,7 +173,7 @@ namespace Acc.Report.Taraz
             // 
             this.codeShart2.AzCode = "";
             this.codeShart2.AzLenCode = 20;
-            this.codeShart2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShart2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart2.CurrentFormType = CL.General.TypeCode.taraz_markaz2;
             this.codeShart2.EditByF4Key = true;
             this.codeShart2.IsSelectCodeGrohi = true;
@@ -194,7 +194,7 @@ namespace Acc.Report.Taraz
             // 
             this.codeShart1.AzCode = "";
             this.codeShart1.AzLenCode = 20;
-            this.codeShart1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShart1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart1.CurrentFormType = CL.General.TypeCode.taraz_markaz1;
             this.codeShart1.EditByF4Key = true;
             this.codeShart1.IsSelectCodeGrohi = true;
@@ -215,7 +215,7 @@ namespace Acc.Report.Taraz
             // 
             this.codeShart0.AzCode = "";
             this.codeShart0.AzLenCode = 20;
-            this.codeShart0.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codeShart0.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codeShart0.CurrentFormType = CL.General.TypeCode.taraz_hesab;
             this.codeShart0.EditByF4Key = true;
             this.codeShart0.IsSelectCodeGrohi = true;

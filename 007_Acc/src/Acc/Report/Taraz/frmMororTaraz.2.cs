@@ -588,12 +588,12 @@ namespace Acc.Report.Taraz
                 axSubReportFilter.ReportLevel = 0;
                 switch (ReturnSathNextReportTarazKala(cynevo.Setup.Entities.ManageApp.System.SathTarazKala))
                 {
-                    case ReportNextSathTaraz.GardeshTafsili:
+                    case ReportNextSathTaraz.Gardesh:
                         LoadGardeshHesab(axSubReportFilter);
                         break;
                     // AskarTanzimi lets the user pick the next report in a dialog. Cancelling the
                     // dialog opens nothing.
-                    case ReportNextSathTaraz.AskarTanzimi:
+                    case ReportNextSathTaraz.SelectByForm:
                         frmSelectNextTarazReport axForm = new frmSelectNextTarazReport();
                         axForm.CurrentReportMode = CurrentReportMode;
                         axForm.Font = this.Font;
@@ -601,7 +601,7 @@ namespace Acc.Report.Taraz
                         {
                             switch (axForm.ReturnNextSathMode)
                             {
-                                case ReportNextSathTaraz.GardeshTafsili:
+                                case ReportNextSathTaraz.Gardesh:
                                     LoadGardeshHesab(axSubReportFilter);
                                     break;
                                 case ReportNextSathTaraz.TarazHesab:
@@ -669,11 +669,11 @@ namespace Acc.Report.Taraz
             {
                 switch (ReturnSathNextReportTarazHesab(cynevo.Setup.Entities.ManageApp.System.SathTarazHesab))
                 {
-                    case ReportNextSathTaraz.GardeshTafsili:
+                    case ReportNextSathTaraz.Gardesh:
                         LoadGardeshHesab(axSubReportFilter);
                         break;
                     // The user picks the next report in a dialog. Cancelling it opens nothing.
-                    case ReportNextSathTaraz.AskarTanzimi:
+                    case ReportNextSathTaraz.SelectByForm:
                         frmSelectNextTarazReport axForm = new frmSelectNextTarazReport();
                         axForm.CurrentReportMode = CurrentReportMode;
                         axForm.Font = this.Font;
@@ -681,7 +681,7 @@ namespace Acc.Report.Taraz
                         {
                             switch (axForm.ReturnNextSathMode)
                             {
-                                case ReportNextSathTaraz.GardeshTafsili:
+                                case ReportNextSathTaraz.Gardesh:
                                     LoadGardeshHesab(axSubReportFilter);
                                     break;
                                 case ReportNextSathTaraz.TarazHesab:
@@ -752,12 +752,12 @@ namespace Acc.Report.Taraz
                 axSubReportFilter.NumberFilter1 = 0;
                 switch (ReturnSathNextReportTarazMarkaz1(cynevo.Setup.Entities.ManageApp.System.SathTarazMarakez1))
                 {
-                    case ReportNextSathTaraz.GardeshTafsili:
+                    case ReportNextSathTaraz.Gardesh:
                         LoadGardeshHesab(axSubReportFilter);
                         break;
                     // The user chooses the next report in a dialog. Center choices call back into
                     // the center drill-downs with ReportLevel 0.
-                    case ReportNextSathTaraz.AskarTanzimi:
+                    case ReportNextSathTaraz.SelectByForm:
                         frmSelectNextTarazReport axForm = new frmSelectNextTarazReport();
                         axForm.CurrentReportMode = CurrentReportMode;
                         axForm.Font = this.Font;
@@ -765,7 +765,7 @@ namespace Acc.Report.Taraz
                         {
                             switch (axForm.ReturnNextSathMode)
                             {
-                                case ReportNextSathTaraz.GardeshTafsili:
+                                case ReportNextSathTaraz.Gardesh:
                                     LoadGardeshHesab(axSubReportFilter);
                                     break;
                                 case ReportNextSathTaraz.TarazHesab:

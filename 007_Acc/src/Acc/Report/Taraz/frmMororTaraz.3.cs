@@ -69,7 +69,7 @@ namespace Acc.Report.Taraz
                         }
                     // Lets the user pick the next report. If the dialog is cancelled, no window
                     // opens.
-                    case CL.General.ReportNextSathTaraz.Taraz:
+                    case CL.General.ReportNextSathTaraz.SelectByForm:
                         {
                             Acc.ControlForm.frmSelectNextTarazReport frmSelectRpt1 = new Acc.ControlForm.frmSelectNextTarazReport();
                             frmSelectRpt1.CurrentReportMode = this.CurrentReportMode;
@@ -90,19 +90,19 @@ namespace Acc.Report.Taraz
                                             LoadTarazHesab(axSubReportFilter);
                                             break;
                                         }
-                                    case CL.General.ReportNextSathTaraz.TarazSathMarkaz1:
+                                    case CL.General.ReportNextSathTaraz.TarazMarkaz1:
                                         {
                                             // Passes 0 as the level, so the filter rebuilt there
                                             // starts at level 0 whatever this window's level was.
                                             ShowSubReportTarazMarkaz1(_Hesab, _Markaz1, _Markaz2, _Markaz3, _Kala, 0);
                                             break;
                                         }
-                                    case CL.General.ReportNextSathTaraz.TarazSathMarkaz2:
+                                    case CL.General.ReportNextSathTaraz.TarazMarkaz2:
                                         {
                                             ShowSubReportTarazMarkaz2(_Hesab, _Markaz1, _Markaz2, _Markaz3, _Kala, 0);
                                             break;
                                         }
-                                    case CL.General.ReportNextSathTaraz.TarazSathMarkaz3:
+                                    case CL.General.ReportNextSathTaraz.TarazMarkaz3:
                                         {
                                             ShowSubReportTarazMarkaz3(_Hesab, _Markaz1, _Markaz2, _Markaz3, _Kala, 0);
                                             break;
@@ -119,17 +119,17 @@ namespace Acc.Report.Taraz
                             LoadTarazHesab(axSubReportFilter);
                             break;
                         }
-                    case CL.General.ReportNextSathTaraz.TarazSathMarkaz1:
+                    case CL.General.ReportNextSathTaraz.TarazMarkaz1:
                         {
                             ShowSubReportTarazMarkaz1(_Hesab, _Markaz1, _Markaz2, _Markaz3, _Kala, 0);
                             break;
                         }
-                    case CL.General.ReportNextSathTaraz.TarazSathMarkaz2:
+                    case CL.General.ReportNextSathTaraz.TarazMarkaz2:
                         {
                             ShowSubReportTarazMarkaz2(_Hesab, _Markaz1, _Markaz2, _Markaz3, _Kala, 0);
                             break;
                         }
-                    case CL.General.ReportNextSathTaraz.TarazSathMarkaz3:
+                    case CL.General.ReportNextSathTaraz.TarazMarkaz3:
                         {
                             ShowSubReportTarazMarkaz3(_Hesab, _Markaz1, _Markaz2, _Markaz3, _Kala, 0);
                             break;
@@ -181,7 +181,7 @@ namespace Acc.Report.Taraz
                             LoadGardeshHesab(axSubReportFilter);
                             break;
                         }
-                    case CL.General.ReportNextSathTaraz.Taraz:
+                    case CL.General.ReportNextSathTaraz.SelectByForm:
                         {
                             Acc.ControlForm.frmSelectNextTarazReport frmSelectRpt1 = new Acc.ControlForm.frmSelectNextTarazReport();
                             frmSelectRpt1.CurrentReportMode = this.CurrentReportMode;
@@ -200,17 +200,17 @@ namespace Acc.Report.Taraz
                                             LoadTarazHesab(axSubReportFilter);
                                             break;
                                         }
-                                    case CL.General.ReportNextSathTaraz.TarazSathMarkaz1:
+                                    case CL.General.ReportNextSathTaraz.TarazMarkaz1:
                                         {
                                             ShowSubReportTarazMarkaz1(_Hesab, _Markaz1, _Markaz2, _Markaz3, _Kala, 0);
                                             break;
                                         }
-                                    case CL.General.ReportNextSathTaraz.TarazSathMarkaz2:
+                                    case CL.General.ReportNextSathTaraz.TarazMarkaz2:
                                         {
                                             ShowSubReportTarazMarkaz2(_Hesab, _Markaz1, _Markaz2, _Markaz3, _Kala, 0);
                                             break;
                                         }
-                                    case CL.General.ReportNextSathTaraz.TarazSathMarkaz3:
+                                    case CL.General.ReportNextSathTaraz.TarazMarkaz3:
                                         {
                                             ShowSubReportTarazMarkaz3(_Hesab, _Markaz1, _Markaz2, _Markaz3, _Kala, 0);
                                             break;
@@ -227,17 +227,17 @@ namespace Acc.Report.Taraz
                             LoadTarazHesab(axSubReportFilter);
                             break;
                         }
-                    case CL.General.ReportNextSathTaraz.TarazSathMarkaz1:
+                    case CL.General.ReportNextSathTaraz.TarazMarkaz1:
                         {
                             ShowSubReportTarazMarkaz1(_Hesab, _Markaz1, _Markaz2, _Markaz3, _Kala, 0);
                             break;
                         }
-                    case CL.General.ReportNextSathTaraz.TarazSathMarkaz2:
+                    case CL.General.ReportNextSathTaraz.TarazMarkaz2:
                         {
                             ShowSubReportTarazMarkaz2(_Hesab, _Markaz1, _Markaz2, _Markaz3, _Kala, 0);
                             break;
                         }
-                    case CL.General.ReportNextSathTaraz.TarazSathMarkaz3:
+                    case CL.General.ReportNextSathTaraz.TarazMarkaz3:
                         {
                             ShowSubReportTarazMarkaz3(_Hesab, _Markaz1, _Markaz2, _Markaz3, _Kala, 0);
                             break;
@@ -515,26 +515,26 @@ namespace Acc.Report.Taraz
             }
             if (p == 1)
             {
-                return CL.General.ReportNextSathTaraz.Taraz;
+                return CL.General.ReportNextSathTaraz.SelectByForm;
             }
             if (p == 2)
             {
-                return CL.General.ReportNextSathTaraz.TarazSathMarkaz1;
+                return CL.General.ReportNextSathTaraz.TarazMarkaz1;
             }
             if (p == 3)
             {
-                return CL.General.ReportNextSathTaraz.TarazSathMarkaz2;
+                return CL.General.ReportNextSathTaraz.TarazMarkaz2;
             }
             if (p == 4)
             {
-                return CL.General.ReportNextSathTaraz.TarazSathMarkaz3;
+                return CL.General.ReportNextSathTaraz.TarazMarkaz3;
             }
             if (p == 5)
             {
                 return CL.General.ReportNextSathTaraz.TarazKala;
             }
             // Any value outside 0 to 5 falls back to asking the user.
-            return CL.General.ReportNextSathTaraz.Taraz;
+            return CL.General.ReportNextSathTaraz.SelectByForm;
         }
         /// <summary>
         /// Goods numbering: 0 ledger, 1 ask, 2 account balance, 3 to 5 tiers 1 to 3. Other values
@@ -548,7 +548,7 @@ namespace Acc.Report.Taraz
             }
             if (p == 1)
             {
-                return CL.General.ReportNextSathTaraz.Taraz;
+                return CL.General.ReportNextSathTaraz.SelectByForm;
             }
             if (p == 2)
             {
@@ -556,17 +556,17 @@ namespace Acc.Report.Taraz
             }
             if (p == 3)
             {
-                return CL.General.ReportNextSathTaraz.TarazSathMarkaz1;
+                return CL.General.ReportNextSathTaraz.TarazMarkaz1;
             }
             if (p == 4)
             {
-                return CL.General.ReportNextSathTaraz.TarazSathMarkaz2;
+                return CL.General.ReportNextSathTaraz.TarazMarkaz2;
             }
             if (p == 5)
             {
-                return CL.General.ReportNextSathTaraz.TarazSathMarkaz3;
+                return CL.General.ReportNextSathTaraz.TarazMarkaz3;
             }
-            return CL.General.ReportNextSathTaraz.Taraz;
+            return CL.General.ReportNextSathTaraz.SelectByForm;
         }
         /// <summary>
         /// Tier-1 numbering: 0 ledger, 1 ask, 2 account balance, 3 tier 2, 4 tier 3. Other values
@@ -580,7 +580,7 @@ namespace Acc.Report.Taraz
             }
             if (p == 1)
             {
-                return CL.General.ReportNextSathTaraz.Taraz;
+                return CL.General.ReportNextSathTaraz.SelectByForm;
             }
             if (p == 2)
             {
@@ -588,13 +588,13 @@ namespace Acc.Report.Taraz
             }
             if (p == 3)
             {
-                return CL.General.ReportNextSathTaraz.TarazSathMarkaz2;
+                return CL.General.ReportNextSathTaraz.TarazMarkaz2;
             }
             if (p == 4)
             {
-                return CL.General.ReportNextSathTaraz.TarazSathMarkaz3;
+                return CL.General.ReportNextSathTaraz.TarazMarkaz3;
             }
-            return CL.General.ReportNextSathTaraz.Taraz;
+            return CL.General.ReportNextSathTaraz.SelectByForm;
         }
         /// <summary>
         /// Tier-2 numbering: 3 is tier 1 and 4 is tier 3, so setting 3 differs from tier 1's
@@ -608,7 +608,7 @@ namespace Acc.Report.Taraz
             }
             if (p == 1)
             {
-                return CL.General.ReportNextSathTaraz.Taraz;
+                return CL.General.ReportNextSathTaraz.SelectByForm;
             }
             if (p == 2)
             {
@@ -616,13 +616,13 @@ namespace Acc.Report.Taraz
             }
             if (p == 3)
             {
-                return CL.General.ReportNextSathTaraz.TarazSathMarkaz1;
+                return CL.General.ReportNextSathTaraz.TarazMarkaz1;
             }
             if (p == 4)
             {
-                return CL.General.ReportNextSathTaraz.TarazSathMarkaz3;
+                return CL.General.ReportNextSathTaraz.TarazMarkaz3;
             }
-            return CL.General.ReportNextSathTaraz.Taraz;
+            return CL.General.ReportNextSathTaraz.SelectByForm;
         }
         /// <summary>
         /// Tier-3 numbering: 3 is tier 1 and 4 is tier 2. Other values ask the user.
@@ -635,7 +635,7 @@ namespace Acc.Report.Taraz
             }
             if (p == 1)
             {
-                return CL.General.ReportNextSathTaraz.Taraz;
+                return CL.General.ReportNextSathTaraz.SelectByForm;
             }
             if (p == 2)
             {
@@ -643,13 +643,13 @@ namespace Acc.Report.Taraz
             }
             if (p == 3)
             {
-                return CL.General.ReportNextSathTaraz.TarazSathMarkaz1;
+                return CL.General.ReportNextSathTaraz.TarazMarkaz1;
             }
             if (p == 4)
             {
-                return CL.General.ReportNextSathTaraz.TarazSathMarkaz2;
+                return CL.General.ReportNextSathTaraz.TarazMarkaz2;
             }
-            return CL.General.ReportNextSathTaraz.Taraz;
+            return CL.General.ReportNextSathTaraz.SelectByForm;
         }
         private void btnOk_Click(object sender, EventArgs e)
         {

@@ -184,7 +184,7 @@ namespace Acc.Warranty.Report
             this.CodeShartMarkaz3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartMarkaz3.AzCode = "";
             this.CodeShartMarkaz3.AzLenCode = 20;
-            this.CodeShartMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.CodeShartMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartMarkaz3.CurrentFormType = CL.General.TypeCode.Markaz3;
             this.CodeShartMarkaz3.EditByF4Key = true;
             this.CodeShartMarkaz3.IsSelectCodeGrohi = false;
@@ -206,7 +206,7 @@ namespace Acc.Warranty.Report
             this.CodeShartMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartMarkaz2.AzCode = "";
             this.CodeShartMarkaz2.AzLenCode = 20;
-            this.CodeShartMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.CodeShartMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartMarkaz2.CurrentFormType = CL.General.TypeCode.Markaz2;
             this.CodeShartMarkaz2.EditByF4Key = true;
             this.CodeShartMarkaz2.IsSelectCodeGrohi = false;
@@ -228,7 +228,7 @@ namespace Acc.Warranty.Report
             this.CodeShartMarkaz1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartMarkaz1.AzCode = "";
             this.CodeShartMarkaz1.AzLenCode = 20;
-            this.CodeShartMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.CodeShartMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartMarkaz1.CurrentFormType = CL.General.TypeCode.Markaz1;
             this.CodeShartMarkaz1.EditByF4Key = true;
             this.CodeShartMarkaz1.IsSelectCodeGrohi = false;
@@ -250,7 +250,7 @@ namespace Acc.Warranty.Report
             this.CodeShartGroh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartGroh1.AzCode = "";
             this.CodeShartGroh1.AzLenCode = 20;
-            this.CodeShartGroh1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.CodeShartGroh1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartGroh1.CurrentFormType = CL.General.TypeCode.Groh1;
             this.CodeShartGroh1.EditByF4Key = true;
             this.CodeShartGroh1.IsSelectCodeGrohi = false;
@@ -272,7 +272,7 @@ namespace Acc.Warranty.Report
             this.CodeShartGroh4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartGroh4.AzCode = "";
             this.CodeShartGroh4.AzLenCode = 20;
-            this.CodeShartGroh4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.CodeShartGroh4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartGroh4.CurrentFormType = CL.General.TypeCode.Groh4;
             this.CodeShartGroh4.EditByF4Key = true;
             this.CodeShartGroh4.IsSelectCodeGrohi = false;
@@ -294,7 +294,7 @@ namespace Acc.Warranty.Report
             this.CodeShartGroh2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartGroh2.AzCode = "";
             this.CodeShartGroh2.AzLenCode = 20;
-            this.CodeShartGroh2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.CodeShartGroh2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartGroh2.CurrentFormType = CL.General.TypeCode.Groh2;
             this.CodeShartGroh2.EditByF4Key = true;
             this.CodeShartGroh2.IsSelectCodeGrohi = false;
@@ -316,7 +316,7 @@ namespace Acc.Warranty.Report
             this.CodeShartGroh3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartGroh3.AzCode = "";
             this.CodeShartGroh3.AzLenCode = 20;
-            this.CodeShartGroh3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.CodeShartGroh3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartGroh3.CurrentFormType = CL.General.TypeCode.Groh3;
             this.CodeShartGroh3.EditByF4Key = true;
             this.CodeShartGroh3.IsSelectCodeGrohi = false;
@@ -400,7 +400,7 @@ namespace Acc.Warranty.Report
             this.CodeShartGroh8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartGroh8.AzCode = "";
             this.CodeShartGroh8.AzLenCode = 20;
-            this.CodeShartGroh8.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.CodeShartGroh8.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartGroh8.CurrentFormType = CL.General.TypeCode.Groh8;
             this.CodeShartGroh8.EditByF4Key = true;
             this.CodeShartGroh8.IsSelectCodeGrohi = false;
@@ -422,7 +422,7 @@ namespace Acc.Warranty.Report
             this.CodeShartGroh7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartGroh7.AzCode = "";
             this.CodeShartGroh7.AzLenCode = 20;
-            this.CodeShartGroh7.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.CodeShartGroh7.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartGroh7.CurrentFormType = CL.General.TypeCode.Groh7;
             this.CodeShartGroh7.EditByF4Key = true;
             this.CodeShartGroh7.IsSelectCodeGrohi = false;
@@ -444,7 +444,7 @@ namespace Acc.Warranty.Report
             this.CodeShartGroh6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartGroh6.AzCode = "";
             this.CodeShartGroh6.AzLenCode = 20;
-            this.CodeShartGroh6.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.CodeShartGroh6.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartGroh6.CurrentFormType = CL.General.TypeCode.Groh6;
             this.CodeShartGroh6.EditByF4Key = true;
             this.CodeShartGroh6.IsSelectCodeGrohi = false;
@@ -466,7 +466,7 @@ namespace Acc.Warranty.Report
             this.CodeShartGroh5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartGroh5.AzCode = "";
             this.CodeShartGroh5.AzLenCode = 20;
-            this.CodeShartGroh5.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.CodeShartGroh5.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartGroh5.CurrentFormType = CL.General.TypeCode.Groh5;
             this.CodeShartGroh5.EditByF4Key = true;
             this.CodeShartGroh5.IsSelectCodeGrohi = false;
@@ -508,7 +508,7 @@ namespace Acc.Warranty.Report
             this.CodeShartSerial.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartSerial.AzCode = "";
             this.CodeShartSerial.AzLenCode = 20;
-            this.CodeShartSerial.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.CodeShartSerial.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartSerial.CurrentFormType = CL.General.TypeCode.SerialKala;
             this.CodeShartSerial.EditByF4Key = true;
             this.CodeShartSerial.IsSelectCodeGrohi = false;
@@ -530,7 +530,7 @@ namespace Acc.Warranty.Report
             this.CodeShartGhataat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartGhataat.AzCode = "";
             this.CodeShartGhataat.AzLenCode = 20;
-            this.CodeShartGhataat.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.CodeShartGhataat.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartGhataat.CurrentFormType = CL.General.TypeCode.Kala;
             this.CodeShartGhataat.EditByF4Key = true;
             this.CodeShartGhataat.IsSelectCodeGrohi = false;
@@ -563,7 +563,7 @@ namespace Acc.Warranty.Report
             this.CodeShartKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartKala.AzCode = "";
             this.CodeShartKala.AzLenCode = 20;
-            this.CodeShartKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.CodeShartKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartKala.CurrentFormType = CL.General.TypeCode.Kala;
             this.CodeShartKala.EditByF4Key = true;
             this.CodeShartKala.IsSelectCodeGrohi = false;

@@ -63,7 +63,7 @@ namespace cynevo.oc.PotentialCustomer
             this.txtCodeActuallyCustomer.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeActuallyCustomer.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtCodeActuallyCustomer.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeActuallyCustomer.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeActuallyCustomer.CurrentTypeCode = CL.General.TypeCode.EntityCompaniesCode;
             this.txtCodeActuallyCustomer.EditByF4Key = false;
             this.txtCodeActuallyCustomer.IsSelectCodeGrohi = false;

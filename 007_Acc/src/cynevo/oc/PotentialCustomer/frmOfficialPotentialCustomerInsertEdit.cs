@@ -345,7 +345,7 @@ namespace cynevo.oc.PotentialCustomer
                 // Only Success and CanNotUseCode change the screen; other statuses leave it as it
                 // is.
                 DeleteStatus deleteStatus = cynevo.code.CynevoCode.DeleteCode.PotentialCustomerCodeDelete(potentialCustomer);
-                if (deleteStatus == DeleteStatus.Success)
+                if (deleteStatus == DeleteStatus.DeleteSuccessfull)
                 {
                     ClearScreen();
                     txtCode.Focus();
@@ -353,7 +353,7 @@ namespace cynevo.oc.PotentialCustomer
                     // Set after ClearScreen, which resets it.
                     _DeletedCode = true;
                 }
-                else if (deleteStatus == DeleteStatus.CanNotUseCode)
+                else if (deleteStatus == DeleteStatus.CodeHasGardesh)
                 {
                     txtCode.Focus();
                     cynevoControl.ErorInSystem();

@@ -461,7 +461,7 @@ namespace cynevo.renvivex.Anbar
             // 
             this.txtGroh2New.CurentTypeCode = CL.General.TypeCode.FK_tbl_IvAnbarGroh2;
             this.txtGroh2New.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtGroh2New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtGroh2New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtGroh2New.EditByF4Key = true;
             this.txtGroh2New.FK_tbl_IvAnbarType = 0;
@@ -482,7 +482,7 @@ namespace cynevo.renvivex.Anbar
             // 
             this.txtGroh4New.CurentTypeCode = CL.General.TypeCode.FK_tbl_IvAnbarGroh4;
             this.txtGroh4New.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtGroh4New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtGroh4New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh4New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtGroh4New.EditByF4Key = true;
             this.txtGroh4New.FK_tbl_IvAnbarType = 0;
@@ -503,7 +503,7 @@ namespace cynevo.renvivex.Anbar
             // 
             this.txtGroh3New.CurentTypeCode = CL.General.TypeCode.FK_tbl_IvAnbarGroh3;
             this.txtGroh3New.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtGroh3New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtGroh3New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh3New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtGroh3New.EditByF4Key = true;
             this.txtGroh3New.FK_tbl_IvAnbarType = 0;
@@ -524,7 +524,7 @@ namespace cynevo.renvivex.Anbar
             // 
             this.txtGroh1New.CurentTypeCode = CL.General.TypeCode.FK_tbl_IvAnbarGroh1;
             this.txtGroh1New.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtGroh1New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtGroh1New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh1New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtGroh1New.EditByF4Key = true;
             this.txtGroh1New.FK_tbl_IvAnbarType = 0;

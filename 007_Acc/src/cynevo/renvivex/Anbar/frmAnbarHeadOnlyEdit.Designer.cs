@@ -699,7 +699,7 @@ namespace cynevo.renvivex.Anbar
             // 
             this.txtGroh2New.CurentTypeCode = CL.General.TypeCode.Groh2;
             this.txtGroh2New.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtGroh2New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtGroh2New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh2New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtGroh2New.EditByF4Key = true;
             this.txtGroh2New.FK_tbl_IvAnbarType = 0;
@@ -720,7 +720,7 @@ namespace cynevo.renvivex.Anbar
             // 
             this.txtGroh4New.CurentTypeCode = CL.General.TypeCode.Groh4;
             this.txtGroh4New.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtGroh4New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtGroh4New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh4New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtGroh4New.EditByF4Key = true;
             this.txtGroh4New.FK_tbl_IvAnbarType = 0;
@@ -741,7 +741,7 @@ namespace cynevo.renvivex.Anbar
             // 
             this.txtGroh3New.CurentTypeCode = CL.General.TypeCode.Groh3;
             this.txtGroh3New.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtGroh3New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtGroh3New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh3New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtGroh3New.EditByF4Key = true;
             this.txtGroh3New.FK_tbl_IvAnbarType = 0;
@@ -762,7 +762,7 @@ namespace cynevo.renvivex.Anbar
             // 
             this.txtGroh1New.CurentTypeCode = CL.General.TypeCode.Groh1;
             this.txtGroh1New.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtGroh1New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtGroh1New.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtGroh1New.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtGroh1New.EditByF4Key = true;
             this.txtGroh1New.FK_tbl_IvAnbarType = 0;

@@ -1082,7 +1082,7 @@ namespace cynevo.renvivex.Cash
             // txtMarkaz3Mabda
             // 
             this.txtMarkaz3Mabda.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtMarkaz3Mabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.dastei;
+            this.txtMarkaz3Mabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz3Mabda.CurrentTypeCode = CL.General.TypeCode.Markaz3;
             this.txtMarkaz3Mabda.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz3;
             this.txtMarkaz3Mabda.EditByF4Key = true;
@@ -1100,7 +1100,7 @@ namespace cynevo.renvivex.Cash
             // txtMarkaz2Mabda
             // 
             this.txtMarkaz2Mabda.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtMarkaz2Mabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.dastei;
+            this.txtMarkaz2Mabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz2Mabda.CurrentTypeCode = CL.General.TypeCode.Markaz2;
             this.txtMarkaz2Mabda.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz2;
             this.txtMarkaz2Mabda.EditByF4Key = true;
@@ -1118,7 +1118,7 @@ namespace cynevo.renvivex.Cash
             // txtMarkaz1Mabda
             // 
             this.txtMarkaz1Mabda.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtMarkaz1Mabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.dastei;
+            this.txtMarkaz1Mabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz1Mabda.CurrentTypeCode = CL.General.TypeCode.Markaz1;
             this.txtMarkaz1Mabda.CurrentTypeCodeInControl = CL.General.TypeCode.Taraf;
             this.txtMarkaz1Mabda.EditByF4Key = true;
@@ -1136,7 +1136,7 @@ namespace cynevo.renvivex.Cash
             // txtHesabMabda
             // 
             this.txtHesabMabda.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtHesabMabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.dastei;
+            this.txtHesabMabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabMabda.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtHesabMabda.CurrentTypeCodeInControl = CL.General.TypeCode.Moin;
             this.txtHesabMabda.EditByF4Key = true;
@@ -1156,7 +1156,7 @@ namespace cynevo.renvivex.Cash
             // txtMarkaz3Vaset1
             // 
             this.txtMarkaz3Vaset1.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtMarkaz3Vaset1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.dastei;
+            this.txtMarkaz3Vaset1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz3Vaset1.CurrentTypeCode = CL.General.TypeCode.Markaz3;
             this.txtMarkaz3Vaset1.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz3;
             this.txtMarkaz3Vaset1.EditByF4Key = true;
@@ -1175,7 +1175,7 @@ namespace cynevo.renvivex.Cash
             // txtMarkaz2Vaset1
             // 
             this.txtMarkaz2Vaset1.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtMarkaz2Vaset1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.dastei;
+            this.txtMarkaz2Vaset1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz2Vaset1.CurrentTypeCode = CL.General.TypeCode.Markaz2;
             this.txtMarkaz2Vaset1.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz2;
             this.txtMarkaz2Vaset1.EditByF4Key = true;
@@ -1194,7 +1194,7 @@ namespace cynevo.renvivex.Cash
             // txtMarkaz1Vaset1
             // 
             this.txtMarkaz1Vaset1.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtMarkaz1Vaset1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.dastei;
+            this.txtMarkaz1Vaset1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz1Vaset1.CurrentTypeCode = CL.General.TypeCode.Markaz1;
             this.txtMarkaz1Vaset1.CurrentTypeCodeInControl = CL.General.TypeCode.Taraf;
             this.txtMarkaz1Vaset1.EditByF4Key = true;
@@ -1213,7 +1213,7 @@ namespace cynevo.renvivex.Cash
             // txtHesabVaset1
             // 
             this.txtHesabVaset1.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtHesabVaset1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.dastei;
+            this.txtHesabVaset1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabVaset1.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtHesabVaset1.CurrentTypeCodeInControl = CL.General.TypeCode.Moin;
             this.txtHesabVaset1.EditByF4Key = true;
@@ -1233,7 +1233,7 @@ namespace cynevo.renvivex.Cash
             // txtMarkaz3Vaset2
             // 
             this.txtMarkaz3Vaset2.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtMarkaz3Vaset2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.dastei;
+            this.txtMarkaz3Vaset2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz3Vaset2.CurrentTypeCode = CL.General.TypeCode.Markaz3;
             this.txtMarkaz3Vaset2.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz3;
             this.txtMarkaz3Vaset2.EditByF4Key = true;
@@ -1252,7 +1252,7 @@ namespace cynevo.renvivex.Cash
             // txtMarkaz2Vaset2
             // 
             this.txtMarkaz2Vaset2.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtMarkaz2Vaset2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.dastei;
+            this.txtMarkaz2Vaset2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz2Vaset2.CurrentTypeCode = CL.General.TypeCode.Markaz2;
             this.txtMarkaz2Vaset2.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz2;
             this.txtMarkaz2Vaset2.EditByF4Key = true;
@@ -1271,7 +1271,7 @@ namespace cynevo.renvivex.Cash
             // txtMarkaz1Vaset2
             // 
             this.txtMarkaz1Vaset2.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtMarkaz1Vaset2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.dastei;
+            this.txtMarkaz1Vaset2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz1Vaset2.CurrentTypeCode = CL.General.TypeCode.Markaz1;
             this.txtMarkaz1Vaset2.CurrentTypeCodeInControl = CL.General.TypeCode.Taraf;
             this.txtMarkaz1Vaset2.EditByF4Key = true;
@@ -1290,7 +1290,7 @@ namespace cynevo.renvivex.Cash
             // txtHesabVaset2
             // 
             this.txtHesabVaset2.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtHesabVaset2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.dastei;
+            this.txtHesabVaset2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabVaset2.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtHesabVaset2.CurrentTypeCodeInControl = CL.General.TypeCode.Moin;
             this.txtHesabVaset2.EditByF4Key = true;
@@ -1310,7 +1310,7 @@ namespace cynevo.renvivex.Cash
             // txtMarkaz3Magsad
             // 
             this.txtMarkaz3Magsad.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtMarkaz3Magsad.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.dastei;
+            this.txtMarkaz3Magsad.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz3Magsad.CurrentTypeCode = CL.General.TypeCode.Markaz3;
             this.txtMarkaz3Magsad.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz3;
             this.txtMarkaz3Magsad.EditByF4Key = true;
@@ -1328,7 +1328,7 @@ namespace cynevo.renvivex.Cash
             // txtMarkaz2Magsad
             // 
             this.txtMarkaz2Magsad.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtMarkaz2Magsad.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.dastei;
+            this.txtMarkaz2Magsad.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz2Magsad.CurrentTypeCode = CL.General.TypeCode.Markaz2;
             this.txtMarkaz2Magsad.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz2;
             this.txtMarkaz2Magsad.EditByF4Key = true;
@@ -1346,7 +1346,7 @@ namespace cynevo.renvivex.Cash
             // txtMarkaz1Magsad
             // 
             this.txtMarkaz1Magsad.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtMarkaz1Magsad.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.dastei;
+            this.txtMarkaz1Magsad.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz1Magsad.CurrentTypeCode = CL.General.TypeCode.Markaz1;
             this.txtMarkaz1Magsad.CurrentTypeCodeInControl = CL.General.TypeCode.Taraf;
             this.txtMarkaz1Magsad.EditByF4Key = true;
@@ -1364,7 +1364,7 @@ namespace cynevo.renvivex.Cash
             // txtHesabMagsad
             // 
             this.txtHesabMagsad.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtHesabMagsad.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.dastei;
+            this.txtHesabMagsad.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabMagsad.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtHesabMagsad.CurrentTypeCodeInControl = CL.General.TypeCode.Moin;
             this.txtHesabMagsad.EditByF4Key = true;
@@ -1385,7 +1385,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtHesabMagsadE.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHesabMagsadE.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtHesabMagsadE.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.dastei;
+            this.txtHesabMagsadE.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabMagsadE.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtHesabMagsadE.CurrentTypeCodeInControl = CL.General.TypeCode.Moin;
             this.txtHesabMagsadE.EditByF4Key = true;
@@ -1405,7 +1405,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtHesabVaset2E.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHesabVaset2E.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtHesabVaset2E.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.dastei;
+            this.txtHesabVaset2E.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabVaset2E.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtHesabVaset2E.CurrentTypeCodeInControl = CL.General.TypeCode.Moin;
             this.txtHesabVaset2E.EditByF4Key = true;
@@ -1425,7 +1425,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtHesabVaset1E.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHesabVaset1E.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtHesabVaset1E.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.dastei;
+            this.txtHesabVaset1E.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabVaset1E.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtHesabVaset1E.CurrentTypeCodeInControl = CL.General.TypeCode.Moin;
             this.txtHesabVaset1E.EditByF4Key = true;
@@ -1445,7 +1445,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtHesabMabdaE.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtHesabMabdaE.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtHesabMabdaE.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.dastei;
+            this.txtHesabMabdaE.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabMabdaE.CurrentTypeCode = CL.General.TypeCode.Hesab;
             this.txtHesabMabdaE.CurrentTypeCodeInControl = CL.General.TypeCode.Moin;
             this.txtHesabMabdaE.EditByF4Key = true;
@@ -1466,7 +1466,7 @@ namespace cynevo.renvivex.Cash
             this.tlpMain.SetColumnSpan(this.txtCashType, 2);
             this.txtCashType.CurentTypeCode = CL.General.TypeCode.SmCashType;
             this.txtCashType.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCashType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.systemi;
+            this.txtCashType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCashType.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCashType.EditByF4Key = false;
             this.txtCashType.FK_tbl_IvAnbarType = ((short)(0));
@@ -1489,7 +1489,7 @@ namespace cynevo.renvivex.Cash
             this.tlpMain.SetColumnSpan(this.txtCodeArz, 2);
             this.txtCodeArz.CurentTypeCode = CL.General.TypeCode.Boedjeh;
             this.txtCodeArz.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeArz.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.systemi;
+            this.txtCodeArz.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeArz.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeArz.EditByF4Key = true;
             this.txtCodeArz.FK_tbl_IvAnbarType = ((short)(0));
@@ -1511,7 +1511,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtBankCode.CurentTypeCode = CL.General.TypeCode.Bank;
             this.txtBankCode.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtBankCode.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.systemi;
+            this.txtBankCode.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtBankCode.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtBankCode.EditByF4Key = true;
             this.txtBankCode.FK_tbl_IvAnbarType = ((short)(0));

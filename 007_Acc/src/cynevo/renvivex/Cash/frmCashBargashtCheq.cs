@@ -1862,7 +1862,7 @@ namespace cynevo.renvivex.Cash
             this.CodehaBank.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodehaBank.CurentTypeCode = CL.General.TypeCode.BankHesab;
             this.CodehaBank.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.CodehaBank.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.HesabSystem;
+            this.CodehaBank.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodehaBank.EditByF4Key = true;
             this.CodehaBank.FK_tbl_IvAnbarType = 0;
             this.CodehaBank.IsSelectCodeGrohi = false;
@@ -1898,7 +1898,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtCodeHesabVagozari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabVagozari.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeHesabVagozari.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.MarkazSystem;
+            this.txtCodeHesabVagozari.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeHesabVagozari.CurrentTypeCode = CL.General.TypeCode.MarkazHesab1;
             this.txtCodeHesabVagozari.CurrentTypeCodeInControl = CL.General.TypeCode.HesabSenadi;
             this.txtCodeHesabVagozari.EditByF4Key = true;
@@ -1918,7 +1918,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtCodeMarkaz1Vagozari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz1Vagozari.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz1Vagozari.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.MarkazSystem;
+            this.txtCodeMarkaz1Vagozari.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz1Vagozari.CurrentTypeCode = CL.General.TypeCode.MarkazHesab2;
             this.txtCodeMarkaz1Vagozari.CurrentTypeCodeInControl = CL.General.TypeCode.Activity;
             this.txtCodeMarkaz1Vagozari.EditByF4Key = true;
@@ -1938,7 +1938,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtCodeMarkaz2Vagozari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz2Vagozari.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz2Vagozari.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.MarkazSystem;
+            this.txtCodeMarkaz2Vagozari.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz2Vagozari.CurrentTypeCode = CL.General.TypeCode.MarkazHesab3;
             this.txtCodeMarkaz2Vagozari.CurrentTypeCodeInControl = CL.General.TypeCode.MarkazHesab3;
             this.txtCodeMarkaz2Vagozari.EditByF4Key = true;
@@ -1958,7 +1958,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtCodeMarkaz3Vagozari.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3Vagozari.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz3Vagozari.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.MarkazSystem;
+            this.txtCodeMarkaz3Vagozari.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz3Vagozari.CurrentTypeCode = CL.General.TypeCode.MarkazHesab4;
             this.txtCodeMarkaz3Vagozari.CurrentTypeCodeInControl = CL.General.TypeCode.MarkazHesab4;
             this.txtCodeMarkaz3Vagozari.EditByF4Key = true;
@@ -2091,7 +2091,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtCodeHesabAmaliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabAmaliat.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeHesabAmaliat.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.MarkazSystem;
+            this.txtCodeHesabAmaliat.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeHesabAmaliat.CurrentTypeCode = CL.General.TypeCode.MarkazHesab1;
             this.txtCodeHesabAmaliat.CurrentTypeCodeInControl = CL.General.TypeCode.HesabSenadi;
             this.txtCodeHesabAmaliat.EditByF4Key = true;
@@ -2111,7 +2111,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtCodeMarkaz1Amaliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz1Amaliat.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz1Amaliat.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.MarkazSystem;
+            this.txtCodeMarkaz1Amaliat.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz1Amaliat.CurrentTypeCode = CL.General.TypeCode.MarkazHesab2;
             this.txtCodeMarkaz1Amaliat.CurrentTypeCodeInControl = CL.General.TypeCode.Activity;
             this.txtCodeMarkaz1Amaliat.EditByF4Key = true;
@@ -2131,7 +2131,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtCodeMarkaz2Amaliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz2Amaliat.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz2Amaliat.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.MarkazSystem;
+            this.txtCodeMarkaz2Amaliat.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz2Amaliat.CurrentTypeCode = CL.General.TypeCode.MarkazHesab3;
             this.txtCodeMarkaz2Amaliat.CurrentTypeCodeInControl = CL.General.TypeCode.MarkazHesab3;
             this.txtCodeMarkaz2Amaliat.EditByF4Key = true;
@@ -2151,7 +2151,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtCodeMarkaz3Amaliat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3Amaliat.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz3Amaliat.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.MarkazSystem;
+            this.txtCodeMarkaz3Amaliat.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz3Amaliat.CurrentTypeCode = CL.General.TypeCode.MarkazHesab4;
             this.txtCodeMarkaz3Amaliat.CurrentTypeCodeInControl = CL.General.TypeCode.MarkazHesab4;
             this.txtCodeMarkaz3Amaliat.EditByF4Key = true;

@@ -388,7 +388,7 @@ namespace cynevo.renvivex.Cash
             // 
             this.txtCashTypeNewRow.CurentTypeCode = CL.General.TypeCode.CashType;
             this.txtCashTypeNewRow.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCashTypeNewRow.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Both;
+            this.txtCashTypeNewRow.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCashTypeNewRow.EditByF4Key = true;
             this.txtCashTypeNewRow.FK_tbl_IvAnbarType = 0;
             this.txtCashTypeNewRow.IsSelectCodeGrohi = false;

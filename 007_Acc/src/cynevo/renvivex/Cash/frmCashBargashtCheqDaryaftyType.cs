@@ -161,7 +161,7 @@ namespace cynevo.renvivex.Cash
             // only focus moves.
             if (entity.SN_tbl_axCashDaryaftBargashtyType != 0)
             {
-                if (CynevoCode.DeleteCode.CodeCashDaryaftBargashtyTypeDelete(entity) == CL.General.DeleteStatus.Ok)
+                if (CynevoCode.DeleteCode.CodeCashDaryaftBargashtyTypeDelete(entity) == CL.General.DeleteStatus.DeleteSuccessfull)
                 {
                     ClearScreen();
                     txtName.Focus();

@@ -352,7 +352,7 @@ namespace cynevo.renvivex.CodeForm {
             // 
             this.txtCodeMarkaz1.CurentTypeCode = CL.General.TypeCode.Group0101_57;
             this.txtCodeMarkaz1.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeMarkaz1.EditByF4Key = true;
             this.txtCodeMarkaz1.FK_tbl_IvAnbarType = 0;
@@ -373,7 +373,7 @@ namespace cynevo.renvivex.CodeForm {
             // 
             this.txtCodeMarkaz3.CurentTypeCode = CL.General.TypeCode.Group0101_59;
             this.txtCodeMarkaz3.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeMarkaz3.EditByF4Key = true;
             this.txtCodeMarkaz3.FK_tbl_IvAnbarType = 0;
@@ -394,7 +394,7 @@ namespace cynevo.renvivex.CodeForm {
             // 
             this.txtCodeMarkaz2.CurentTypeCode = CL.General.TypeCode.Group0101_58;
             this.txtCodeMarkaz2.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeMarkaz2.EditByF4Key = true;
             this.txtCodeMarkaz2.FK_tbl_IvAnbarType = 0;
@@ -415,7 +415,7 @@ namespace cynevo.renvivex.CodeForm {
             // 
             this.txtCodeHesab.CurentTypeCode = CL.General.TypeCode.Group0101_56;
             this.txtCodeHesab.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeHesab.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeHesab.EditByF4Key = true;
             this.txtCodeHesab.FK_tbl_IvAnbarType = 0;
@@ -1874,7 +1874,7 @@ namespace cynevo.renvivex.CodeForm {
             this.txtSectorAddress.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSectorAddress.CurentTypeCode = CL.General.TypeCode.Group2256_133;
             this.txtSectorAddress.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtSectorAddress.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtSectorAddress.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtSectorAddress.EditByF4Key = false;
             this.txtSectorAddress.FK_tbl_IvAnbarType = 0;
             this.txtSectorAddress.IsSelectCodeGrohi = false;

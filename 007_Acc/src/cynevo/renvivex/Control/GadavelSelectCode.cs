@@ -27,7 +27,7 @@ namespace cynevo.renvivex.Control
         /// Read only by FetchNaming, to decide whether Groh1 to Groh4 are served as Hesab or Markaz
         /// types. Assign it before CurentTypeCode.
         /// </summary>
-        public CL.General.CodesTypeGrohSystemUsed CurrentCodesTypeGrohSystemUsed { get; set; } = CL.General.CodesTypeGrohSystemUsed.AccountingDocument;
+        public CL.General.CodesTypeGrohSystemUsed CurrentCodesTypeGrohSystemUsed { get; set; } = CL.General.CodesTypeGrohSystemUsed.KharidForush;
         private CL.General.TypeCode _CurentTypeCode = CL.General.TypeCode.Anbar;
         /// <summary>
         /// This is the effective type that every switch in the class reads. It starts as Anbar and
@@ -1597,7 +1597,7 @@ namespace cynevo.renvivex.Control
                         // lookup, CheckCode, the pickers and the saved option key all behave as
                         // Hesab. Groh2 maps to Markaz1, Groh3 to Markaz2 and Groh4 to Markaz3
                         // under the matching flags. Groh5 to Groh8 are never remapped.
-                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.AccountingDocument && cynevo.Setup.Entities.ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush)
+                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.KharidForush && cynevo.Setup.Entities.ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush)
                         {
                             this.lblCode.Text = @"کد حساب :";
                             this.lblName.Text = @"نام حساب :";
@@ -1605,7 +1605,7 @@ namespace cynevo.renvivex.Control
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Hesab;
                             this.btnDerakhti.CheckRoleClick = true;
                         }
-                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.CashTransactions && cynevo.Setup.Entities.ManageApp.Naming.UseGroh1ForCodeHesabOnCash)
+                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.Cash && cynevo.Setup.Entities.ManageApp.Naming.UseGroh1ForCodeHesabOnCash)
                         {
                             this.lblCode.Text = @"کد حساب :";
                             this.lblName.Text = @"نام حساب :";
@@ -1622,7 +1622,7 @@ namespace cynevo.renvivex.Control
                         }
                         break;
                     case CL.General.TypeCode.Groh2:
-                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.AccountingDocument && cynevo.Setup.Entities.ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush)
+                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.KharidForush && cynevo.Setup.Entities.ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush)
                         {
                             this.lblCode.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " :";
                             this.lblName.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " :";
@@ -1630,7 +1630,7 @@ namespace cynevo.renvivex.Control
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz1;
                             this.btnDerakhti.CheckRoleClick = true;
                         }
-                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.CashTransactions && cynevo.Setup.Entities.ManageApp.Naming.UseGroh2ForCodeMarkaz1OnCash)
+                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.Cash && cynevo.Setup.Entities.ManageApp.Naming.UseGroh2ForCodeMarkaz1OnCash)
                         {
                             this.lblCode.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " :";
                             this.lblName.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz1Used + " :";
@@ -1647,7 +1647,7 @@ namespace cynevo.renvivex.Control
                         }
                         break;
                     case CL.General.TypeCode.Groh3:
-                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.AccountingDocument && cynevo.Setup.Entities.ManageApp.Naming.UseGroh3ForCodeMarkaz2OnKharidForush)
+                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.KharidForush && cynevo.Setup.Entities.ManageApp.Naming.UseGroh3ForCodeMarkaz2OnKharidForush)
                         {
                             this.lblCode.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " :";
                             this.lblName.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " :";
@@ -1655,7 +1655,7 @@ namespace cynevo.renvivex.Control
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz2;
                             this.btnDerakhti.CheckRoleClick = true;
                         }
-                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.CashTransactions && cynevo.Setup.Entities.ManageApp.Naming.UseGroh3ForCodeMarkaz2OnCash)
+                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.Cash && cynevo.Setup.Entities.ManageApp.Naming.UseGroh3ForCodeMarkaz2OnCash)
                         {
                             this.lblCode.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " :";
                             this.lblName.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz2Used + " :";
@@ -1672,7 +1672,7 @@ namespace cynevo.renvivex.Control
                         }
                         break;
                     case CL.General.TypeCode.Groh4:
-                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.AccountingDocument && cynevo.Setup.Entities.ManageApp.Naming.UseGroh4ForCodeMarkaz3OnKharidForush)
+                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.KharidForush && cynevo.Setup.Entities.ManageApp.Naming.UseGroh4ForCodeMarkaz3OnKharidForush)
                         {
                             this.lblCode.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " :";
                             this.lblName.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " :";
@@ -1680,7 +1680,7 @@ namespace cynevo.renvivex.Control
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz3;
                             this.btnDerakhti.CheckRoleClick = true;
                         }
-                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.CashTransactions && cynevo.Setup.Entities.ManageApp.Naming.UseGroh4ForCodeMarkaz3OnCash)
+                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.Cash && cynevo.Setup.Entities.ManageApp.Naming.UseGroh4ForCodeMarkaz3OnCash)
                         {
                             this.lblCode.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " :";
                             this.lblName.Text = cynevo.Setup.Entities.ManageApp.Titles.NameMarkaz3Used + " :";
@@ -1893,13 +1893,13 @@ namespace cynevo.renvivex.Control
                         this.CurrentTypeCodeInControl = CL.General.TypeCode.Faktor_DarkhastKharid;
                         break;
                     case CL.General.TypeCode.Groh1:
-                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.AccountingDocument && cynevo.Setup.Entities.ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush)
+                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.KharidForush && cynevo.Setup.Entities.ManageApp.Naming.UseGroh1ForCodeHesabOnKharidForush)
                         {
                             this.txtCode.HistoryType = HistoyType.Hesab;
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Hesab;
                             this.btnDerakhti.CheckRoleClick = true;
                         }
-                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.CashTransactions && cynevo.Setup.Entities.ManageApp.Naming.UseGroh1ForCodeHesabOnCash)
+                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.Cash && cynevo.Setup.Entities.ManageApp.Naming.UseGroh1ForCodeHesabOnCash)
                         {
                             this.txtCode.HistoryType = HistoyType.Hesab;
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Hesab;
@@ -1912,13 +1912,13 @@ namespace cynevo.renvivex.Control
                         }
                         break;
                     case CL.General.TypeCode.Groh2:
-                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.AccountingDocument && cynevo.Setup.Entities.ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush)
+                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.KharidForush && cynevo.Setup.Entities.ManageApp.Naming.UseGroh2ForCodeMarkaz1OnKharidForush)
                         {
                             this.txtCode.HistoryType = HistoyType.Markaz1;
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz1;
                             this.btnDerakhti.CheckRoleClick = true;
                         }
-                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.CashTransactions && cynevo.Setup.Entities.ManageApp.Naming.UseGroh2ForCodeMarkaz1OnCash)
+                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.Cash && cynevo.Setup.Entities.ManageApp.Naming.UseGroh2ForCodeMarkaz1OnCash)
                         {
                             this.txtCode.HistoryType = HistoyType.Markaz1;
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz1;
@@ -1931,13 +1931,13 @@ namespace cynevo.renvivex.Control
                         }
                         break;
                     case CL.General.TypeCode.Groh3:
-                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.AccountingDocument && cynevo.Setup.Entities.ManageApp.Naming.UseGroh3ForCodeMarkaz2OnKharidForush)
+                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.KharidForush && cynevo.Setup.Entities.ManageApp.Naming.UseGroh3ForCodeMarkaz2OnKharidForush)
                         {
                             this.txtCode.HistoryType = HistoyType.Markaz2;
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz2;
                             this.btnDerakhti.CheckRoleClick = true;
                         }
-                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.CashTransactions && cynevo.Setup.Entities.ManageApp.Naming.UseGroh3ForCodeMarkaz2OnCash)
+                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.Cash && cynevo.Setup.Entities.ManageApp.Naming.UseGroh3ForCodeMarkaz2OnCash)
                         {
                             this.txtCode.HistoryType = HistoyType.Markaz2;
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz2;
@@ -1950,13 +1950,13 @@ namespace cynevo.renvivex.Control
                         }
                         break;
                     case CL.General.TypeCode.Groh4:
-                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.AccountingDocument && cynevo.Setup.Entities.ManageApp.Naming.UseGroh4ForCodeMarkaz3OnKharidForush)
+                        if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.KharidForush && cynevo.Setup.Entities.ManageApp.Naming.UseGroh4ForCodeMarkaz3OnKharidForush)
                         {
                             this.txtCode.HistoryType = HistoyType.Markaz3;
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz3;
                             this.btnDerakhti.CheckRoleClick = true;
                         }
-                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.CashTransactions && cynevo.Setup.Entities.ManageApp.Naming.UseGroh4ForCodeMarkaz3OnCash)
+                        else if (CurrentCodesTypeGrohSystemUsed == CL.General.CodesTypeGrohSystemUsed.Cash && cynevo.Setup.Entities.ManageApp.Naming.UseGroh4ForCodeMarkaz3OnCash)
                         {
                             this.txtCode.HistoryType = HistoyType.Markaz3;
                             this.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz3;

@@ -1134,7 +1134,7 @@ namespace cynevo.renvivex.ControlAcc
             this.txtCodeAnbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAnbar.CurentTypeCode = CL.General.TypeCode.Anbar;
             this.txtCodeAnbar.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtCodeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeAnbar.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAnbar.EditByF4Key = true;
             this.txtCodeAnbar.Enabled = false;
             this.txtCodeAnbar.FK_tbl_IvAnbarType = 0;
@@ -1152,7 +1152,7 @@ namespace cynevo.renvivex.ControlAcc
             this.txtCodeAnbar.TabIndex = 1;
             this.txtCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeKala.CurrentCodeNameMode = Contorols.CodeSNameMode.DownNameReaonly;
-            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeKala.CurrentTypeCode = CL.General.TypeCode.Kala;
             this.txtCodeKala.CurrentTypeCodeInControl = CL.General.TypeCode.Kala;
             this.txtCodeKala.EditByF4Key = true;

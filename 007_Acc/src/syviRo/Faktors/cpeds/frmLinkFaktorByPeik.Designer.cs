@@ -137,7 +137,7 @@ namespace syviRo.Faktors.cpeds
             this.txtCodeShift.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeShift.CurentTypeCode = CL.General.TypeCode.faCashShiftWorks;
             this.txtCodeShift.CurrentCodeAnbarNameMode = cynevo.renvivex.Control.CodeAnbarNameMode.LeftNameReaonly;
-            this.txtCodeShift.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.NotUsed;
+            this.txtCodeShift.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeShift.EditByF4Key = true;
             this.txtCodeShift.IsSelectCodeGrohi = false;
             this.txtCodeShift.LabelText = "";
@@ -1326,7 +1326,7 @@ namespace syviRo.Faktors.cpeds
             // 
             this.txtCodePeik.CurentTypeCode = CL.General.TypeCode.faMadarekForoosh;
             this.txtCodePeik.CurrentCodeAnbarNameMode = cynevo.renvivex.Control.CodeAnbarNameMode.LeftNameReaonly;
-            this.txtCodePeik.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.NotUsed;
+            this.txtCodePeik.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodePeik.EditByF4Key = true;
             this.txtCodePeik.IsSelectCodeGrohi = false;
             this.txtCodePeik.LabelText = "";

@@ -596,7 +596,7 @@ namespace syviRo.Faktors.cpeds
             this.codehaViewFaktorType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.codehaViewFaktorType.CurentTypeCode = CL.General.TypeCode.GrohFaktorType;
             this.codehaViewFaktorType.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewFaktorType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codehaViewFaktorType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewFaktorType.EditByF4Key = false;
             this.codehaViewFaktorType.FK_tbl_IvAnbarType = 0;
             this.codehaViewFaktorType.IsSelectCodeGrohi = true;
@@ -723,7 +723,7 @@ namespace syviRo.Faktors.cpeds
             this.txtShiftWork.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtShiftWork.CurentTypeCode = CL.General.TypeCode.CashShiftWork;
             this.txtShiftWork.CurrentCodeAnbarNameMode = cynevo.renvivex.Control.CodeAnbarNameMode.LeftNameReaonly;
-            this.txtShiftWork.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtShiftWork.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtShiftWork.EditByF4Key = true;
             this.txtShiftWork.IsSelectCodeGrohi = false;
             this.txtShiftWork.LabelText = "";

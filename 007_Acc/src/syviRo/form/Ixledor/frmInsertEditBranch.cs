@@ -133,7 +133,7 @@ namespace syviRo.form.Ixledor
             // box and no message is shown.
             if (_axBranch.SN_tbl_axBranch != 0)
             {
-                if (CynevoCode.DeleteCode.CodeBranchDelete(_axBranch) == DeleteStatus.Succsess)
+                if (CynevoCode.DeleteCode.CodeBranchDelete(_axBranch) == DeleteStatus.DeleteSuccessfull)
                 {
                     ClearScreen();
                     txtName.Focus();

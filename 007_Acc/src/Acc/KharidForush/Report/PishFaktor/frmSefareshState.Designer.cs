@@ -98,7 +98,7 @@ namespace Acc.KharidForush.Report.PishFaktor
             this.CodeShartGroh4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartGroh4.AzCode = "";
             this.CodeShartGroh4.AzLenCode = 20;
-            this.CodeShartGroh4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.SystemUsedManual;
+            this.CodeShartGroh4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartGroh4.CurrentFormType = CL.General.TypeCode.Groh4;
             this.CodeShartGroh4.EditByF4Key = true;
             this.CodeShartGroh4.IsSelectCodeGrohi = false;
@@ -120,7 +120,7 @@ namespace Acc.KharidForush.Report.PishFaktor
             this.CodeShartGroh3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartGroh3.AzCode = "";
             this.CodeShartGroh3.AzLenCode = 20;
-            this.CodeShartGroh3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.SystemUsedManual;
+            this.CodeShartGroh3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartGroh3.CurrentFormType = CL.General.TypeCode.Groh3;
             this.CodeShartGroh3.EditByF4Key = true;
             this.CodeShartGroh3.IsSelectCodeGrohi = false;
@@ -142,7 +142,7 @@ namespace Acc.KharidForush.Report.PishFaktor
             this.CodeShartGroh2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartGroh2.AzCode = "";
             this.CodeShartGroh2.AzLenCode = 20;
-            this.CodeShartGroh2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.SystemUsedManual;
+            this.CodeShartGroh2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartGroh2.CurrentFormType = CL.General.TypeCode.Groh2;
             this.CodeShartGroh2.EditByF4Key = true;
             this.CodeShartGroh2.IsSelectCodeGrohi = false;
@@ -164,7 +164,7 @@ namespace Acc.KharidForush.Report.PishFaktor
             this.CodeShartGroh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartGroh1.AzCode = "";
             this.CodeShartGroh1.AzLenCode = 20;
-            this.CodeShartGroh1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.SystemUsedManual;
+            this.CodeShartGroh1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartGroh1.CurrentFormType = CL.General.TypeCode.Groh1;
             this.CodeShartGroh1.EditByF4Key = true;
             this.CodeShartGroh1.IsSelectCodeGrohi = false;
@@ -220,7 +220,7 @@ namespace Acc.KharidForush.Report.PishFaktor
             this.CodeShartKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CodeShartKala.AzCode = "";
             this.CodeShartKala.AzLenCode = 20;
-            this.CodeShartKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.SystemUsedManual;
+            this.CodeShartKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.CodeShartKala.CurrentFormType = CL.General.TypeCode.Kala;
             this.CodeShartKala.EditByF4Key = true;
             this.CodeShartKala.IsSelectCodeGrohi = false;

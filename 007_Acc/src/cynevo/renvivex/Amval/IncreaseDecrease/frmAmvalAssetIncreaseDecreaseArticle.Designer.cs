@@ -450,7 +450,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             this.txtCodeHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesab.CurentTypeCode = CL.General.TypeCode.Hesab;
             this.txtCodeHesab.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeHesab.EditByF4Key = true;
             this.txtCodeHesab.FK_tbl_IvAnbarType = 0;
             this.txtCodeHesab.IsSelectCodeGrohi = false;
@@ -472,7 +472,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             this.txtCodeMarkaz1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz1.CurentTypeCode = CL.General.TypeCode.Markaz1;
             this.txtCodeMarkaz1.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz1.EditByF4Key = true;
             this.txtCodeMarkaz1.FK_tbl_IvAnbarType = 0;
             this.txtCodeMarkaz1.IsSelectCodeGrohi = false;
@@ -493,7 +493,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             // 
             this.txtCodeMarkaz2.CurentTypeCode = CL.General.TypeCode.Markaz2;
             this.txtCodeMarkaz2.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz2.EditByF4Key = true;
             this.txtCodeMarkaz2.FK_tbl_IvAnbarType = 0;
             this.txtCodeMarkaz2.IsSelectCodeGrohi = false;
@@ -514,7 +514,7 @@ namespace cynevo.renvivex.Amval.IncreaseDecrease
             // 
             this.txtCodeMarkaz3.CurentTypeCode = CL.General.TypeCode.Markaz3;
             this.txtCodeMarkaz3.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz3.EditByF4Key = true;
             this.txtCodeMarkaz3.FK_tbl_IvAnbarType = 0;
             this.txtCodeMarkaz3.IsSelectCodeGrohi = false;

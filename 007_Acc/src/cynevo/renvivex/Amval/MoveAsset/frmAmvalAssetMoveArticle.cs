@@ -329,7 +329,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtFK_tbl_axCodingHesab.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFK_tbl_axCodingHesab.CurrentCodeNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_axCodingHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodingHesab;
+            this.txtFK_tbl_axCodingHesab.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axCodingHesab.CurrentTypeCode = CL.General.TypeCode.CodingHesab_Dararaiha;
             this.txtFK_tbl_axCodingHesab.CurrentTypeCodeInControl = CL.General.TypeCode.CodingHesab_Dararaiha;
             this.txtFK_tbl_axCodingHesab.EditByF4Key = true;
@@ -349,7 +349,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtFK_tbl_axMarkaz1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFK_tbl_axMarkaz1.CurrentCodeNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_axMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodingHesab;
+            this.txtFK_tbl_axMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axMarkaz1.CurrentTypeCode = CL.General.TypeCode.CodingHesab_Markaz1;
             this.txtFK_tbl_axMarkaz1.CurrentTypeCodeInControl = CL.General.TypeCode.CodingHesab_Markaz1;
             this.txtFK_tbl_axMarkaz1.EditByF4Key = true;
@@ -369,7 +369,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtFK_tbl_axMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFK_tbl_axMarkaz2.CurrentCodeNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_axMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodingHesab;
+            this.txtFK_tbl_axMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axMarkaz2.CurrentTypeCode = CL.General.TypeCode.CodingHesab_Markaz2;
             this.txtFK_tbl_axMarkaz2.CurrentTypeCodeInControl = CL.General.TypeCode.CodingHesab_Markaz2;
             this.txtFK_tbl_axMarkaz2.EditByF4Key = true;
@@ -389,7 +389,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtFK_tbl_axMarkaz3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFK_tbl_axMarkaz3.CurrentCodeNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_axMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodingHesab;
+            this.txtFK_tbl_axMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axMarkaz3.CurrentTypeCode = CL.General.TypeCode.CodingHesab_Markaz3;
             this.txtFK_tbl_axMarkaz3.CurrentTypeCodeInControl = CL.General.TypeCode.CodingHesab_Markaz3;
             this.txtFK_tbl_axMarkaz3.EditByF4Key = true;
@@ -616,7 +616,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtFK_tbl_axKalaha.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFK_tbl_axKalaha.CurrentCodeNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_axKalaha.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodingHesab;
+            this.txtFK_tbl_axKalaha.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axKalaha.CurrentTypeCode = CL.General.TypeCode.AmVal_KalaAmval;
             this.txtFK_tbl_axKalaha.CurrentTypeCodeInControl = CL.General.TypeCode.AmVal_KalaAmval;
             this.txtFK_tbl_axKalaha.EditByF4Key = true;
@@ -697,7 +697,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtFK_tbl_axCodingGrohDaraei.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtFK_tbl_axCodingGrohDaraei.CurrentCodeNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtFK_tbl_axCodingGrohDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodingHesab;
+            this.txtFK_tbl_axCodingGrohDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtFK_tbl_axCodingGrohDaraei.CurrentTypeCode = CL.General.TypeCode.CodingHesab_Dararaiha;
             this.txtFK_tbl_axCodingGrohDaraei.CurrentTypeCodeInControl = CL.General.TypeCode.CodingHesab_Dararaiha;
             this.txtFK_tbl_axCodingGrohDaraei.EditByF4Key = true;
@@ -718,7 +718,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtCodeDaraei.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeDaraei.CurentTypeCode = CL.General.TypeCode.AmVal_DaraeihaList;
             this.txtCodeDaraei.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodingHesab;
+            this.txtCodeDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeDaraei.EditByF4Key = true;
             this.txtCodeDaraei.FK_tbl_IvAnbarType = 0;
             this.txtCodeDaraei.IsSelectCodeGrohi = false;
@@ -761,7 +761,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastCodeAssetMarkaz3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastCodeAssetMarkaz3.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz3;
             this.txtLastCodeAssetMarkaz3.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtLastCodeAssetMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodingHesab;
+            this.txtLastCodeAssetMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtLastCodeAssetMarkaz3.EditByF4Key = true;
             this.txtLastCodeAssetMarkaz3.FK_tbl_IvAnbarType = 0;
             this.txtLastCodeAssetMarkaz3.IsSelectCodeGrohi = false;
@@ -782,7 +782,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastCodeAssetMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastCodeAssetMarkaz2.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz2;
             this.txtLastCodeAssetMarkaz2.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtLastCodeAssetMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodingHesab;
+            this.txtLastCodeAssetMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtLastCodeAssetMarkaz2.EditByF4Key = true;
             this.txtLastCodeAssetMarkaz2.FK_tbl_IvAnbarType = 0;
             this.txtLastCodeAssetMarkaz2.IsSelectCodeGrohi = false;
@@ -927,7 +927,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastCodeAssetRoom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastCodeAssetRoom.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz6;
             this.txtLastCodeAssetRoom.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtLastCodeAssetRoom.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodingHesab;
+            this.txtLastCodeAssetRoom.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtLastCodeAssetRoom.EditByF4Key = true;
             this.txtLastCodeAssetRoom.FK_tbl_IvAnbarType = 0;
             this.txtLastCodeAssetRoom.IsSelectCodeGrohi = false;
@@ -979,7 +979,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastCodeAssetBulding.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastCodeAssetBulding.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz4;
             this.txtLastCodeAssetBulding.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtLastCodeAssetBulding.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodingHesab;
+            this.txtLastCodeAssetBulding.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtLastCodeAssetBulding.EditByF4Key = true;
             this.txtLastCodeAssetBulding.FK_tbl_IvAnbarType = 0;
             this.txtLastCodeAssetBulding.IsSelectCodeGrohi = false;
@@ -1026,7 +1026,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastCodeAssetFloor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastCodeAssetFloor.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz5;
             this.txtLastCodeAssetFloor.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtLastCodeAssetFloor.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodingHesab;
+            this.txtLastCodeAssetFloor.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtLastCodeAssetFloor.EditByF4Key = true;
             this.txtLastCodeAssetFloor.FK_tbl_IvAnbarType = 0;
             this.txtLastCodeAssetFloor.IsSelectCodeGrohi = false;
@@ -1047,7 +1047,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtLastCodeAssetPerson.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtLastCodeAssetPerson.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz1;
             this.txtLastCodeAssetPerson.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtLastCodeAssetPerson.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodingHesab;
+            this.txtLastCodeAssetPerson.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtLastCodeAssetPerson.EditByF4Key = true;
             this.txtLastCodeAssetPerson.FK_tbl_IvAnbarType = 0;
             this.txtLastCodeAssetPerson.IsSelectCodeGrohi = false;
@@ -1090,7 +1090,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtCodeAssetMarkaz2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAssetMarkaz2.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz2;
             this.txtCodeAssetMarkaz2.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeAssetMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodingHesab;
+            this.txtCodeAssetMarkaz2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetMarkaz2.EditByF4Key = true;
             this.txtCodeAssetMarkaz2.FK_tbl_IvAnbarType = 0;
             this.txtCodeAssetMarkaz2.IsSelectCodeGrohi = false;
@@ -1111,7 +1111,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtCodeAssetMarkaz3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAssetMarkaz3.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz3;
             this.txtCodeAssetMarkaz3.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeAssetMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodingHesab;
+            this.txtCodeAssetMarkaz3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetMarkaz3.EditByF4Key = true;
             this.txtCodeAssetMarkaz3.FK_tbl_IvAnbarType = 0;
             this.txtCodeAssetMarkaz3.IsSelectCodeGrohi = false;
@@ -1194,7 +1194,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtCodeAssetPerson.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAssetPerson.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz1;
             this.txtCodeAssetPerson.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeAssetPerson.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodingHesab;
+            this.txtCodeAssetPerson.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetPerson.EditByF4Key = true;
             this.txtCodeAssetPerson.FK_tbl_IvAnbarType = 0;
             this.txtCodeAssetPerson.IsSelectCodeGrohi = false;
@@ -1215,7 +1215,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtCodeAssetFloor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAssetFloor.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz5;
             this.txtCodeAssetFloor.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeAssetFloor.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodingHesab;
+            this.txtCodeAssetFloor.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetFloor.EditByF4Key = true;
             this.txtCodeAssetFloor.FK_tbl_IvAnbarType = 0;
             this.txtCodeAssetFloor.IsSelectCodeGrohi = false;
@@ -1236,7 +1236,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtCodeAssetRoom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAssetRoom.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz6;
             this.txtCodeAssetRoom.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeAssetRoom.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodingHesab;
+            this.txtCodeAssetRoom.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetRoom.EditByF4Key = true;
             this.txtCodeAssetRoom.FK_tbl_IvAnbarType = 0;
             this.txtCodeAssetRoom.IsSelectCodeGrohi = false;
@@ -1257,7 +1257,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             this.txtCodeAssetBulding.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAssetBulding.CurentTypeCode = CL.General.TypeCode.CodingHesab_Markaz4;
             this.txtCodeAssetBulding.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeAssetBulding.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.CodingHesab;
+            this.txtCodeAssetBulding.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetBulding.EditByF4Key = true;
             this.txtCodeAssetBulding.FK_tbl_IvAnbarType = 0;
             this.txtCodeAssetBulding.IsSelectCodeGrohi = false;

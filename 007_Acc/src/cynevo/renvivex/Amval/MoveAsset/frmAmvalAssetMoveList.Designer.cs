@@ -95,7 +95,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtCodeCart.CurentTypeCode = CL.General.TypeCode.AmvalCart;
             this.txtCodeCart.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeCart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeCart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeCart.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeCart.EditByF4Key = true;
             this.txtCodeCart.FK_tbl_IvAnbarType = 0;
@@ -116,7 +116,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtCodeGrohDaraei.CurentTypeCode = CL.General.TypeCode.GrohDaraei;
             this.txtCodeGrohDaraei.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeGrohDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeGrohDaraei.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeGrohDaraei.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeGrohDaraei.EditByF4Key = true;
             this.txtCodeGrohDaraei.FK_tbl_IvAnbarType = 0;
@@ -138,7 +138,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtCodeAssetFloor.CurentTypeCode = CL.General.TypeCode.AssetFloor;
             this.txtCodeAssetFloor.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeAssetFloor.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeAssetFloor.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetFloor.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeAssetFloor.EditByF4Key = true;
             this.txtCodeAssetFloor.FK_tbl_IvAnbarType = 0;
@@ -159,7 +159,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtCodeAssetBulding.CurentTypeCode = CL.General.TypeCode.AssetBulding;
             this.txtCodeAssetBulding.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeAssetBulding.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeAssetBulding.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetBulding.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeAssetBulding.EditByF4Key = true;
             this.txtCodeAssetBulding.FK_tbl_IvAnbarType = 0;
@@ -180,7 +180,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtCodeAssetRoom.CurentTypeCode = CL.General.TypeCode.AssetRoom;
             this.txtCodeAssetRoom.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeAssetRoom.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeAssetRoom.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAssetRoom.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeAssetRoom.EditByF4Key = true;
             this.txtCodeAssetRoom.FK_tbl_IvAnbarType = 0;
@@ -201,7 +201,7 @@ namespace cynevo.renvivex.Amval.MoveAsset
             // 
             this.txtCodeMarkaz1.CurentTypeCode = CL.General.TypeCode.Markaz1;
             this.txtCodeMarkaz1.CurrentCodeAnbarNameMode = cynevo.renvivex.Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeMarkaz1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtCodeMarkaz1.EditByF4Key = true;
             this.txtCodeMarkaz1.FK_tbl_IvAnbarType = 0;

@@ -131,7 +131,7 @@ namespace cynevo.renvivex.Anbar.Report
             this.txtCodeKala.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeKala.AzCode = "";
             this.txtCodeKala.AzLenCode = 20;
-            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Imdn;
+            this.txtCodeKala.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeKala.CurrentFormType = CL.General.TypeCode.Kala;
             this.txtCodeKala.EditByF4Key = true;
             this.txtCodeKala.IsSelectCodeGrohi = false;
@@ -230,7 +230,7 @@ namespace cynevo.renvivex.Anbar.Report
             this.txtCodeHesabRadif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeHesabRadif.AzCode = "";
             this.txtCodeHesabRadif.AzLenCode = 20;
-            this.txtCodeHesabRadif.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Imdn;
+            this.txtCodeHesabRadif.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeHesabRadif.CurrentFormType = CL.General.TypeCode.HesabRadif;
             this.txtCodeHesabRadif.EditByF4Key = true;
             this.txtCodeHesabRadif.IsSelectCodeGrohi = false;
@@ -252,7 +252,7 @@ namespace cynevo.renvivex.Anbar.Report
             this.txtCodeMarkaz3Radif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz3Radif.AzCode = "";
             this.txtCodeMarkaz3Radif.AzLenCode = 20;
-            this.txtCodeMarkaz3Radif.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Imdn;
+            this.txtCodeMarkaz3Radif.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz3Radif.CurrentFormType = CL.General.TypeCode.Markaze3Radif;
             this.txtCodeMarkaz3Radif.EditByF4Key = true;
             this.txtCodeMarkaz3Radif.IsSelectCodeGrohi = false;
@@ -274,7 +274,7 @@ namespace cynevo.renvivex.Anbar.Report
             this.txtCodeMarkaz2Radif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz2Radif.AzCode = "";
             this.txtCodeMarkaz2Radif.AzLenCode = 20;
-            this.txtCodeMarkaz2Radif.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Imdn;
+            this.txtCodeMarkaz2Radif.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz2Radif.CurrentFormType = CL.General.TypeCode.MarkazeDovomRadif;
             this.txtCodeMarkaz2Radif.EditByF4Key = true;
             this.txtCodeMarkaz2Radif.IsSelectCodeGrohi = false;
@@ -296,7 +296,7 @@ namespace cynevo.renvivex.Anbar.Report
             this.txtCodeMarkaz1Radif.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeMarkaz1Radif.AzCode = "";
             this.txtCodeMarkaz1Radif.AzLenCode = 20;
-            this.txtCodeMarkaz1Radif.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Imdn;
+            this.txtCodeMarkaz1Radif.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMarkaz1Radif.CurrentFormType = CL.General.TypeCode.MarkazRadif;
             this.txtCodeMarkaz1Radif.EditByF4Key = true;
             this.txtCodeMarkaz1Radif.IsSelectCodeGrohi = false;
@@ -318,7 +318,7 @@ namespace cynevo.renvivex.Anbar.Report
             this.txtCodeGoruh1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeGoruh1.AzCode = "";
             this.txtCodeGoruh1.AzLenCode = 20;
-            this.txtCodeGoruh1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Imdn;
+            this.txtCodeGoruh1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeGoruh1.CurrentFormType = CL.General.TypeCode.Goruh1;
             this.txtCodeGoruh1.EditByF4Key = true;
             this.txtCodeGoruh1.IsSelectCodeGrohi = false;
@@ -340,7 +340,7 @@ namespace cynevo.renvivex.Anbar.Report
             this.txtCodeGoruh4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeGoruh4.AzCode = "";
             this.txtCodeGoruh4.AzLenCode = 20;
-            this.txtCodeGoruh4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Imdn;
+            this.txtCodeGoruh4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeGoruh4.CurrentFormType = CL.General.TypeCode.Goruh4;
             this.txtCodeGoruh4.EditByF4Key = true;
             this.txtCodeGoruh4.IsSelectCodeGrohi = false;
@@ -362,7 +362,7 @@ namespace cynevo.renvivex.Anbar.Report
             this.txtCodeGoruh2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeGoruh2.AzCode = "";
             this.txtCodeGoruh2.AzLenCode = 20;
-            this.txtCodeGoruh2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Imdn;
+            this.txtCodeGoruh2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeGoruh2.CurrentFormType = CL.General.TypeCode.Goruh2;
             this.txtCodeGoruh2.EditByF4Key = true;
             this.txtCodeGoruh2.IsSelectCodeGrohi = false;
@@ -384,7 +384,7 @@ namespace cynevo.renvivex.Anbar.Report
             this.txtCodeGoruh3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeGoruh3.AzCode = "";
             this.txtCodeGoruh3.AzLenCode = 20;
-            this.txtCodeGoruh3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Imdn;
+            this.txtCodeGoruh3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeGoruh3.CurrentFormType = CL.General.TypeCode.Goruh3;
             this.txtCodeGoruh3.EditByF4Key = true;
             this.txtCodeGoruh3.IsSelectCodeGrohi = false;
@@ -725,7 +725,7 @@ namespace cynevo.renvivex.Anbar.Report
             this.txtCodeGoruh5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeGoruh5.AzCode = "";
             this.txtCodeGoruh5.AzLenCode = 20;
-            this.txtCodeGoruh5.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Imdn;
+            this.txtCodeGoruh5.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeGoruh5.CurrentFormType = CL.General.TypeCode.Goruh5;
             this.txtCodeGoruh5.EditByF4Key = true;
             this.txtCodeGoruh5.IsSelectCodeGrohi = false;
@@ -747,7 +747,7 @@ namespace cynevo.renvivex.Anbar.Report
             this.txtCodeGoruh8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeGoruh8.AzCode = "";
             this.txtCodeGoruh8.AzLenCode = 20;
-            this.txtCodeGoruh8.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Imdn;
+            this.txtCodeGoruh8.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeGoruh8.CurrentFormType = CL.General.TypeCode.Goruh8;
             this.txtCodeGoruh8.EditByF4Key = true;
             this.txtCodeGoruh8.IsSelectCodeGrohi = false;
@@ -769,7 +769,7 @@ namespace cynevo.renvivex.Anbar.Report
             this.txtCodeGoruh6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeGoruh6.AzCode = "";
             this.txtCodeGoruh6.AzLenCode = 20;
-            this.txtCodeGoruh6.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Imdn;
+            this.txtCodeGoruh6.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeGoruh6.CurrentFormType = CL.General.TypeCode.Goruh6;
             this.txtCodeGoruh6.EditByF4Key = true;
             this.txtCodeGoruh6.IsSelectCodeGrohi = false;
@@ -791,7 +791,7 @@ namespace cynevo.renvivex.Anbar.Report
             this.txtCodeGoruh7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeGoruh7.AzCode = "";
             this.txtCodeGoruh7.AzLenCode = 20;
-            this.txtCodeGoruh7.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Imdn;
+            this.txtCodeGoruh7.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeGoruh7.CurrentFormType = CL.General.TypeCode.Goruh7;
             this.txtCodeGoruh7.EditByF4Key = true;
             this.txtCodeGoruh7.IsSelectCodeGrohi = false;

@@ -73,7 +73,7 @@ namespace cynevo.renvivex.Cash.New
             // txtHesabMabda
             // 
             this.txtHesabMabda.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtHesabMabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Hesabdari;
+            this.txtHesabMabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtHesabMabda.CurrentTypeCode = CL.General.TypeCode.HesabMabda;
             this.txtHesabMabda.CurrentTypeCodeInControl = CL.General.TypeCode.Hesab;
             this.txtHesabMabda.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -93,7 +93,7 @@ namespace cynevo.renvivex.Cash.New
             // txtMarkaz1Mabda
             // 
             this.txtMarkaz1Mabda.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtMarkaz1Mabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Hesabdari;
+            this.txtMarkaz1Mabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz1Mabda.CurrentTypeCode = CL.General.TypeCode.Markaz1Mabda;
             this.txtMarkaz1Mabda.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz1;
             this.txtMarkaz1Mabda.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -113,7 +113,7 @@ namespace cynevo.renvivex.Cash.New
             // txtMarkaz2Mabda
             // 
             this.txtMarkaz2Mabda.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtMarkaz2Mabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Hesabdari;
+            this.txtMarkaz2Mabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz2Mabda.CurrentTypeCode = CL.General.TypeCode.Markaz2Mabda;
             this.txtMarkaz2Mabda.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz2Mabda;
             this.txtMarkaz2Mabda.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -133,7 +133,7 @@ namespace cynevo.renvivex.Cash.New
             // txtMarkaz3Mabda
             // 
             this.txtMarkaz3Mabda.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtMarkaz3Mabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Hesabdari;
+            this.txtMarkaz3Mabda.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMarkaz3Mabda.CurrentTypeCode = CL.General.TypeCode.Markaz3Mabda;
             this.txtMarkaz3Mabda.CurrentTypeCodeInControl = CL.General.TypeCode.Markaz3Mabda;
             this.txtMarkaz3Mabda.Dock = System.Windows.Forms.DockStyle.Fill;

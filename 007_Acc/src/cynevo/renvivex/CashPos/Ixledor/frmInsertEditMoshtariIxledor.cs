@@ -1225,7 +1225,7 @@ namespace cynevo.renvivex.CashPos.Ixledor
             this.txtSectorAddress.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.txtSectorAddress.CurentTypeCode = CL.General.TypeCode.Ixledor_SectorAddress;
             this.txtSectorAddress.CurrentCodeAnbarNameMode = cynevo.renvivex.Control.CodeAnbarNameMode.LeftNameReaonly;
-            this.txtSectorAddress.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtSectorAddress.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtSectorAddress.EditByF4Key = true;
             this.txtSectorAddress.IsSelectCodeGrohi = false;
             this.txtSectorAddress.LabelText = "محله :";

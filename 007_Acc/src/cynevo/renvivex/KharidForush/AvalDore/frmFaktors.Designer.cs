@@ -506,7 +506,7 @@ namespace cynevo.renvivex.KharidForush.AvalDore
             this.txtCodeAnbarBarge.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCodeAnbarBarge.CurentTypeCode = CL.General.TypeCode.Codes_Anbar;
             this.txtCodeAnbarBarge.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeAnbarBarge.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeAnbarBarge.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeAnbarBarge.EditByF4Key = false;
             this.txtCodeAnbarBarge.FK_tbl_IvAnbarType = 0;
             this.txtCodeAnbarBarge.IsSelectCodeGrohi = true;
@@ -736,7 +736,7 @@ namespace cynevo.renvivex.KharidForush.AvalDore
             // 
             this.codehaViewGroh4.CurentTypeCode = CL.General.TypeCode.Codes_Groh4;
             this.codehaViewGroh4.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewGroh4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codehaViewGroh4.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewGroh4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaViewGroh4.EditByF4Key = false;
             this.codehaViewGroh4.FK_tbl_IvAnbarType = 0;
@@ -759,7 +759,7 @@ namespace cynevo.renvivex.KharidForush.AvalDore
             // 
             this.codehaViewGroh3.CurentTypeCode = CL.General.TypeCode.Codes_Groh3;
             this.codehaViewGroh3.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewGroh3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codehaViewGroh3.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewGroh3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaViewGroh3.EditByF4Key = false;
             this.codehaViewGroh3.FK_tbl_IvAnbarType = 0;
@@ -782,7 +782,7 @@ namespace cynevo.renvivex.KharidForush.AvalDore
             // 
             this.codehaViewGroh2.CurentTypeCode = CL.General.TypeCode.Codes_Groh2;
             this.codehaViewGroh2.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewGroh2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codehaViewGroh2.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewGroh2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaViewGroh2.EditByF4Key = false;
             this.codehaViewGroh2.FK_tbl_IvAnbarType = 0;
@@ -805,7 +805,7 @@ namespace cynevo.renvivex.KharidForush.AvalDore
             // 
             this.codehaViewFaktorType.CurentTypeCode = CL.General.TypeCode.KharidForush_Faktor_KharidE_tebariMahsoolat;
             this.codehaViewFaktorType.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewFaktorType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codehaViewFaktorType.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewFaktorType.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaViewFaktorType.EditByF4Key = false;
             this.codehaViewFaktorType.FK_tbl_IvAnbarType = 0;
@@ -828,7 +828,7 @@ namespace cynevo.renvivex.KharidForush.AvalDore
             // 
             this.codehaViewGroh1.CurentTypeCode = CL.General.TypeCode.Codes_Groh1;
             this.codehaViewGroh1.CurrentCodeAnbarNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.codehaViewGroh1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.codehaViewGroh1.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.codehaViewGroh1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codehaViewGroh1.EditByF4Key = false;
             this.codehaViewGroh1.FK_tbl_IvAnbarType = 0;

@@ -327,7 +327,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // txtCodeMoshtari
             // 
             this.txtCodeMoshtari.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMoshtari.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeMoshtari.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMoshtari.CurrentTypeCode = CL.General.TypeCode.Moshtari;
             this.txtCodeMoshtari.EditByF4Key = true;
             this.txtCodeMoshtari.IsSelectCodeGrohi = false;

@@ -573,7 +573,7 @@ namespace cynevo.renvivex.KharidForush.DataSaleMoshtari
             // txtCodeMoshtari
             // 
             this.txtCodeMoshtari.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeMoshtari.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeMoshtari.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeMoshtari.CurrentTypeCode = CL.General.TypeCode.CodeTaraf1;
             this.txtCodeMoshtari.CurrentTypeCodeInControl = CL.General.TypeCode.CodeTaraf1;
             this.txtCodeMoshtari.Dock = System.Windows.Forms.DockStyle.Fill;

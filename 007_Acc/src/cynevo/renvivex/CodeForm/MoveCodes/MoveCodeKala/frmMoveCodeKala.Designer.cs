@@ -120,7 +120,7 @@ namespace cynevo.renvivex.CodeForm.MoveCodes.MoveCodeKala
             // txtCodeSource
             // 
             this.txtCodeSource.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeSource.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeSource.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeSource.CurrentTypeCode = CL.General.TypeCode.Kala;
             this.txtCodeSource.CurrentTypeCodeInControl = CL.General.TypeCode.Kala;
             this.txtCodeSource.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -139,7 +139,7 @@ namespace cynevo.renvivex.CodeForm.MoveCodes.MoveCodeKala
             // txtCodeDestination
             // 
             this.txtCodeDestination.CurrentCodeNameMode = Contorols.CodeSNameMode.LeftNameReaonly;
-            this.txtCodeDestination.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.None;
+            this.txtCodeDestination.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtCodeDestination.CurrentTypeCode = CL.General.TypeCode.Kala;
             this.txtCodeDestination.CurrentTypeCodeInControl = CL.General.TypeCode.Kala;
             this.txtCodeDestination.Dock = System.Windows.Forms.DockStyle.Fill;

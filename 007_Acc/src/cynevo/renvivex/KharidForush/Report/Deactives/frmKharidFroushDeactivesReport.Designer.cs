@@ -126,7 +126,7 @@ namespace cynevo.renvivex.KharidForush.Report.Deactives
             this.txtMoshtariShart.Controls.Add(this.label1);
             this.txtMoshtariShart.Controls.Add(this.lblName);
             this.txtMoshtariShart.Controls.Add(this.lblCode);
-            this.txtMoshtariShart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.Kala;
+            this.txtMoshtariShart.CurrentCodesTypeGrohSystemUsed = CL.General.CodesTypeGrohSystemUsed.KharidForush;
             this.txtMoshtariShart.CurrentFormType = CL.General.TypeCode.CodingKalaG1;
             this.txtMoshtariShart.EditByF4Key = true;
             this.txtMoshtariShart.IsSelectCodeGrohi = true;
