@@ -14,7 +14,7 @@ namespace cynevo.code {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh1.CodeGroh, ReturnFilter.TaCodeGroh1.CodeGroh)) {
                         // When neither end is given, the names and the caption are emptied, but
                         // AzCodeGroh1 and TaCodeGroh1 are left as they were in the row.
-                        case CL.General.StateShartAzTaCode.@null:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.AzNameGroh1 = "";
                             row.TaNameGroh1 = "";
                             row.Groh1Shart = "";
@@ -73,7 +73,7 @@ namespace cynevo.code {
                 /// </summary>
                 private static void FetchCodeGroh1Shart(cynevo.DataSet.WarDataSet.sp_tbl_axSetupSqlRow row, CL.EntityClasses.axReportFilterNew ReturnFilter) {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh1.CodeGroh, ReturnFilter.TaCodeGroh1.CodeGroh)) {
-                        case CL.General.StateShartAzTaCode.@null:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.AzNameGroh1 = "";
                             row.TaNameGroh1 = "";
                             row.Groh1Shart = "";
@@ -114,7 +114,7 @@ namespace cynevo.code {
                 /// </summary>
                 private static void FetchCodeGroh1Shart(cynevo.DataSet.CashDataSet.sp_tbl_axSetupSqlRow row, CL.EntityClasses.axReportFilterNew ReturnFilter) {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh1.CodeGroh, ReturnFilter.TaCodeGroh1.CodeGroh)) {
-                        case CL.General.StateShartAzTaCode.@null:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.AzNameGroh1 = "";
                             row.TaNameGroh1 = "";
                             row.Groh1Shart = "";
@@ -155,7 +155,7 @@ namespace cynevo.code {
                 /// </summary>
                 private static void FetchCodeGroh1Shart(cynevo.DataSet.FrDataSet.sp_tbl_axSetupSqlRow row, CL.EntityClasses.axReportFilterNew ReturnFilter) {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh1.CodeGroh, ReturnFilter.TaCodeGroh1.CodeGroh)) {
-                        case CL.General.StateShartAzTaCode.@null:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.AzNameGroh1 = "";
                             row.TaNameGroh1 = "";
                             row.Groh1Shart = "";
@@ -196,7 +196,7 @@ namespace cynevo.code {
                 /// </summary>
                 private static void FetchCodeGroh1Shart(cynevo.DataSet.AmvalDataSet.sp_tbl_axSetupSqlRow row, CL.EntityClasses.axReportFilterNew ReturnFilter) {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh1.CodeGroh, ReturnFilter.TaCodeGroh1.CodeGroh)) {
-                        case CL.General.StateShartAzTaCode.@null:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.AzNameGroh1 = "";
                             row.TaNameGroh1 = "";
                             row.Groh1Shart = "";
@@ -240,7 +240,7 @@ namespace cynevo.code {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh2.CodeGroh, ReturnFilter.TaCodeGroh2.CodeGroh)) {
                         // When neither end is given, the names and the caption are emptied, but
                         // the code fields keep whatever the row already held.
-                        case CL.General.StateShartAzTaCode.@null:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.AzNameGroh2 = "";
                             row.TaNameGroh2 = "";
                             row.Groh2Shart = "";
@@ -285,7 +285,7 @@ namespace cynevo.code {
                 /// </summary>
                 private static void FetchCodeGroh2Shart(cynevo.DataSet.PayDataSet.sp_tbl_axSetupSqlRow row, CL.EntityClasses.axReportFilterNew ReturnFilter) {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh2.CodeGroh, ReturnFilter.TaCodeGroh2.CodeGroh)) {
-                        case CL.General.StateShartAzTaCode.@null:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.AzNameGroh2 = "";
                             row.TaNameGroh2 = "";
                             row.Groh2Shart = "";
@@ -326,7 +326,7 @@ namespace cynevo.code {
                 /// </summary>
                 private static void FetchCodeGroh2Shart(cynevo.DataSet.IvDataSet.sp_tbl_axSetupSqlRow row, CL.EntityClasses.axReportFilterNew ReturnFilter) {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh2.CodeGroh, ReturnFilter.TaCodeGroh2.CodeGroh)) {
-                        case CL.General.StateShartAzTaCode.@null:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.AzNameGroh2 = "";
                             row.TaNameGroh2 = "";
                             row.Groh2Shart = "";
@@ -367,7 +367,7 @@ namespace cynevo.code {
                 /// </summary>
                 private static void FetchCodeGroh2Shart(cynevo.DataSet.WarDataSet.sp_tbl_axSetupSqlRow row, CL.EntityClasses.axReportFilterNew ReturnFilter) {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh2.CodeGroh, ReturnFilter.TaCodeGroh2.CodeGroh)) {
-                        case CL.General.StateShartAzTaCode.@null:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.AzNameGroh2 = "";
                             row.TaNameGroh2 = "";
                             row.Groh2Shart = "";
@@ -408,7 +408,7 @@ namespace cynevo.code {
                 /// </summary>
                 private static void FetchCodeGroh2Shart(cynevo.DataSet.CashDataSet.sp_tbl_axSetupSqlRow row, CL.EntityClasses.axReportFilterNew ReturnFilter) {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh2.CodeGroh, ReturnFilter.TaCodeGroh2.CodeGroh)) {
-                        case CL.General.StateShartAzTaCode.@null:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.AzNameGroh2 = "";
                             row.TaNameGroh2 = "";
                             row.Groh2Shart = "";
@@ -449,7 +449,7 @@ namespace cynevo.code {
                 /// </summary>
                 private static void FetchCodeGroh2Shart(cynevo.DataSet.FrDataSet.sp_tbl_axSetupSqlRow row, CL.EntityClasses.axReportFilterNew ReturnFilter) {
                     switch (cynevo.report.cynevoReport.Report.StateShartCodeAzTa(ReturnFilter.AzCodeGroh2.CodeGroh, ReturnFilter.TaCodeGroh2.CodeGroh)) {
-                        case CL.General.StateShartAzTaCode.@null:
+                        case CL.General.StateShartAzTaCode.NoShart:
                             row.AzNameGroh2 = "";
                             row.TaNameGroh2 = "";
                             row.Groh2Shart = "";
