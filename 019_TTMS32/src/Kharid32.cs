@@ -2,7 +2,6 @@ using System;
 using System.Data.OleDb;
 using System.Data;
 using cynevo.Setup.Utility;
-using cynevo.CacheApp;
 
 namespace TTMS32
 {

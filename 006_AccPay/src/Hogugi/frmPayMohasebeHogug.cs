@@ -6,8 +6,6 @@ using Acc.Common;
 using Acc.ControlForm;
 using cynevo.CacheApp;
 using cynevo.controls;
-using cynevo.DataSet.Pay;
-using cynevo.DataSet.Pay.DSPMohasebeHogugTableAdapters;
 using static cynevo.report.cynevoReport;
 using cynevo.Setup.Entities;
 using static cynevo.Setup.Entities.ManageCTL;

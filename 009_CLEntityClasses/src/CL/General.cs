@@ -610,7 +610,9 @@ namespace CL {
             Integration=0x08000000,
             InformationSystem=0x10000000,
             Edgham=0x20000000,
-            Contracts=0x40000000
+            Contracts=0x40000000,
+            // The state ManageObject.SetCurrentMainForm starts the main window in: no system chosen yet.
+            RL=None
             
         }
 

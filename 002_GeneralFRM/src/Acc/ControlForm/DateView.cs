@@ -4,10 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using cynevo.controls;
 using static cynevo.controls.cynevoControl;
-using cynevo.resources.Properties;
 using cynevo.Setup.Utility;
-using cynevo.UserSaveForm;
-using cynevo.UserSaveForm.Entities;
 using static CL.General;
 using GeneralFRM.FennotroControl.PayControl;
 

@@ -15,7 +15,7 @@ using BLL.Hesab;
 
 using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 
 
 using static CL.General;

@@ -557,7 +557,7 @@ namespace GeneralFRM.Forms
         /// <summary>
         /// Same steps in the same order as the TextBox constructor. The two must be kept in step.
         /// </summary>
-        public frmHistory(HistoryFormMode HisFormMode, DateTextBox txt, HistoyType HisType, String strHistFil)
+        public frmHistory(HistoryFormMode HisFormMode, GeneralFRM.AminControl.DateTextBox txt, HistoyType HisType, String strHistFil)
         {
             InitializeComponent();
 
