@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.Setup.Utility;
 using BLL.Pay;
 using BLL.User;

@@ -1,4 +1,4 @@
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using static CL.General;
 using System;
 using System.Collections.Generic;

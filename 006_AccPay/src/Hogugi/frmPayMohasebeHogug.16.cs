@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using Acc.Pay.EntityManagePay;
 using System.IO;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using CL.EntityClasses;
 using CL.EntityClasses.Pay;
 using CL.EntityClasses.Pay.ShartTedadZarib;

@@ -4,7 +4,7 @@ using System.Text;
 using System.Windows.Forms;
 using BLL.Pay;
 using CL.EntityClasses.Pay;
-using cynevo.controls.cynevoControl.ObjectSet;
+using static cynevo.controls.cynevoControl.ObjectSet;
 using GeneralFRM.AminControl;
 using BLL.reports;
 using static cynevo.Setup.Entities.ManageApp;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using cynevo.controls;
-using cynevo.controls.cynevoControl.ObjectSet;
+using static cynevo.controls.cynevoControl.ObjectSet;
 using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Utility.NativeMethods;
 using BLL;

@@ -6,7 +6,7 @@ using BLL.Pay;
 using CL.EntityClasses;
 using GeneralFRM.FennotroControl;
 using cynevo.controls;
-using cynevo.controls.cynevoControl.ObjectSet;
+using static cynevo.controls.cynevoControl.ObjectSet;
 using cynevo.controls.cynevoParentControl;
 using GeneralFRM.AminControl;
 

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 using static CL.General;
 using BLL;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.code;
 using GeneralFRM.FormError;
 

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using cynevo.controls.cynevoHelper;
 using cynevo.controls.cynevoMessageBox;
-using cynevo.controls.cynevoControl.ObjectSet;
+using static cynevo.controls.cynevoControl.ObjectSet;
 using CL.Menu;
 using static CL.General;
 using CL.EntityClasses.Pay;

@@ -5,7 +5,7 @@ using GeneralFRM;
 using GeneralFRM.AminControl;
 using cynevo.Setup.Utility;
 using static cynevo.Setup.Utility.cynevoUtility;
-using cynevo.controls.cynevoControl.ObjectSet;
+using static cynevo.controls.cynevoControl.ObjectSet;
 using static CL.General;
 using CL.General.PublicEnum;
 

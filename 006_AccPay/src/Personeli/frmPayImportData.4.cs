@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml;
-using cynevo.controls.cynevoControl.ObjectSet;
+using static cynevo.controls.cynevoControl.ObjectSet;
 using BLL.Pay;
 using static CL.General;
 using CL.EntityClasses.Pay;

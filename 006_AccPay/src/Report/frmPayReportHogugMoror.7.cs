@@ -10,7 +10,7 @@ using cynevo.DataSet;
 using GeneralFRM.FennotroControl;
 using cynevo.gridHelper;
 using AcsFingerprint.Common;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using Acc.ControlForm;
 using Acc.EntityClasses;
 using cynevo.CacheApp;

@@ -10,7 +10,7 @@ using Acc.ControlForm;
 using cynevo.DataSet;
 using CL;
 using static cynevo.report.cynevoReport;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.Setup.Entities;
 using CL.EntityClasses.Core;
 using CL.EntityClasses;

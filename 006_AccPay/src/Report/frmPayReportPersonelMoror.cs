@@ -1,4 +1,4 @@
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using CL.EntityClasses;
 using GeneralFRM.FennotroControl;
 using System;

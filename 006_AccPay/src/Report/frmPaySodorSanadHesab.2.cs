@@ -3,8 +3,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using cynevo.controls.cynevoControl;
-using cynevo.controls.cynevoControl.ObjectSet;
+using static cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl.ObjectSet;
 using cynevo.manageworkflow.Shared;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;

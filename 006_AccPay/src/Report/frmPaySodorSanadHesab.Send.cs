@@ -5,7 +5,7 @@ using CL.EntityClasses;
 using CL.EntityClasses.Pay;
 using System.Windows.Forms;
 using GeneralFRM.FennotroControl;
-using cynevo.controls.cynevoControl.ObjectSet;
+using static cynevo.controls.cynevoControl.ObjectSet;
 using BLL.Pay;
 using cynevo.pulse.ModulePay;
 using static cynevo.Setup.Entities.ManageApp;

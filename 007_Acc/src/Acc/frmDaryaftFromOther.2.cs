@@ -11,7 +11,7 @@ using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Utility;
 using BLL;
 using DALC;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using System.Text;
 namespace Acc
 {

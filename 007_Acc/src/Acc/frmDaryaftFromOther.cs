@@ -9,7 +9,7 @@ using System.Text;
 using cynevo.Setup.Entities;
 using GeneralFRM.AminControl;
 using CL.EntityClasses;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using BLL.Base;
 using BLL.Setting;
 using cynevo.Setup.BLL.Logon;

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Acc.ControlForm;
 using cynevo.code;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using static cynevo.Setup.Utility.cynevoUtility;
 using BLL;
 using CL.EntityClasses;

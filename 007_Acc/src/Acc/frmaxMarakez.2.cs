@@ -1,5 +1,5 @@
 using cynevo.code;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.controls.PayControl;
 using CL.Security;
 using GeneralFRM.AminControl;

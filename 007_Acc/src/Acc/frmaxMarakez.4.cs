@@ -8,7 +8,7 @@ using cynevo.DataSet;
 using DALC;
 using GeneralFRM.Forms;
 using GeneralFRM.AminControl;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.code;
 using DALC.Warehouse;
 using cynevo.CacheApp;

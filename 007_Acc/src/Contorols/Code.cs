@@ -1,5 +1,5 @@
 using cynevo.controls;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.code;
 using BLL;
 using CL.EntityClasses;

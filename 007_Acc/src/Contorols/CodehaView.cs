@@ -7,7 +7,7 @@ using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 using GeneralFRM.AminControl;
 using cynevo.code;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.Setup.Entities;
 using GeneralFRM.FennotroControl;
 using TypeCode = CL.General.TypeCode;

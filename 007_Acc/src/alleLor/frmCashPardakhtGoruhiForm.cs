@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 
 
 

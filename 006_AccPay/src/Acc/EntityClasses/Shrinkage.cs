@@ -10,7 +10,7 @@ using System.Data.SqlClient;
 using CL;
 using DALC.Payment;
 using CL.Payment;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using System.Drawing;
 using cynevo.controls.Filter;
 using GeneralFRM.FennotroControl;

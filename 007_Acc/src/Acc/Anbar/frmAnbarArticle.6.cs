@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using static cynevo.code.NewListShow;
 using System.Drawing;
 using static cynevo.Setup.Utility.cynevoUtility;

@@ -6,7 +6,7 @@ using GeneralFRM.AminControl;
 using BLL;
 using BLL.LIB;
 using cynevo.controls;
-using cynevo.controls.cynevoControl.ObjectSet;
+using static cynevo.controls.cynevoControl.ObjectSet;
 using CL;
 using static CL.General;
 using CodeRangeCheck = CL.General.CodeRangeCheck;

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using CL.EntityClasses.Anbar;
 using CL.EntityClasses;
 using DALC.Officail.Anbar;

@@ -8,7 +8,7 @@ using BLL;
 using cynevo.controls;
 using Acc.ControlForm;
 using Acc.Anbar.ControlAnbar;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 

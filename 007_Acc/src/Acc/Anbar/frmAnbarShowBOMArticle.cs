@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using cynevo.controls;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using CL;
 
 namespace Acc.Anbar

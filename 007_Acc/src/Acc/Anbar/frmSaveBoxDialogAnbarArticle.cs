@@ -6,7 +6,7 @@ using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
 using BLL.Anbar;
 using cynevo.code;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using static CL.General;
 using BLL;
 using static Acc.Cash.GeneralFAK;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using BLL;
 using System.Collections.Generic;
 using GeneralFRM.FennotroControl;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using static cynevo.code.NewListShow;
 using cynevo.Setup.Entities;
 using static cynevo.Setup.Utility.cynevoUtility;

@@ -7,7 +7,7 @@ using CL.EntityClasses;
 using System.Data.SqlClient;
 using GeneralFRM.AminControl;
 using Priroto;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using static CL.General;
 using cynevo.code;
 using BLL;

@@ -7,7 +7,7 @@ using System.Text;
 
 using GeneralFRM.AminControl;
 
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using static cynevo.report.cynevoReport;
 using cynevo.Setup.Entities;
 using static CL.General;

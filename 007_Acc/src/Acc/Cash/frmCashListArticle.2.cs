@@ -9,7 +9,7 @@ using DAL;
 using cynevo.mivinor.Business;
 using DAL.Output;
 using Priroto_Object;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using CL.Security;
 using CL.AddTekState;
 using CL.Accounting;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using cynevo.OfficialDocument;
 using System.Windows.Forms;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using CrystalDecisions.CrystalReports.Engine;
 using cynevo.Setup.Entities;
 using static cynevo.report.cynevoReport;

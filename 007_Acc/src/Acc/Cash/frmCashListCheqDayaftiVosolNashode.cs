@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using System;
 using System.Data;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using System.Collections.Generic;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;

@@ -9,7 +9,7 @@ using cynevo.code;
 using CL;
 using cynevo.Setup;
 using cynevo.Setup.Entities;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.Setup.Utility;
 
 namespace Acc.Cash

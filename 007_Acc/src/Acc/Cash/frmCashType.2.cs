@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using code;
 using static cynevo.Setup.Utility.cynevoUtility;
 using static CL.General;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.controls;
 using cynevo.Setup.Utility;
 using Contorols;

@@ -1,6 +1,6 @@
 namespace Acc.Cash
 {
-    using cynevo.controls.cynevoControl;
+    using static cynevo.controls.cynevoControl;
     using cynevo.Dalc.Official.Dictionary.Dtm.BLL.DataSets;
     using cynevo.renvivex.KharidForush;
     using cynevo.renvivex.KharidForush.Faktor;

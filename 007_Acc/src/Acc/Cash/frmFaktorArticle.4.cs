@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using cynevo.code;
 using cynevo.controls;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.oc;
 using cynevo.mivinor.admIndexControl;
 using cynevo.mivinor.ClassContracts;

@@ -7,7 +7,7 @@ using GeneralFRM.AminControl;
 using CL;
 using static CL.General;
 using CL.EntityClasses;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.controls.LineObjectProperties;
 using GeneralFRM;
 using CL.EntityClasses.KharidForush;

@@ -50,7 +50,7 @@ using cynevo.Setup.Utility;
 
 using static cynevo.Setup.Utility.cynevoUtility;
 
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 
 
 

@@ -3,7 +3,7 @@ using CL.StaticClasses.Action_Refresh;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 
 namespace Acc.Cash
 {

@@ -9,7 +9,7 @@ using static CL.General;
 using System.Data.SqlClient;
 using cynevo.oc;
 using CL;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using CL.EntityClasses.GeneralReports;
 using Acc.Cash.Contorols;
 using Acc.Cash;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using CL;
 using static CL.General;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.controls;
 using cynevoControl = cynevo.controls.cynevoControl;
 using cynevo.pulse;

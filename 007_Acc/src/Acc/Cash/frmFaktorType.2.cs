@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using CL;
 using CL.Properties;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.code;
 using GeneralFRM;
 using GeneralFRM.AminControl;

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using static cynevo.Setup.Utility.cynevoUtility;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 
 namespace Acc.Cash
 {

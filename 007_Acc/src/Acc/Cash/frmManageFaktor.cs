@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using cynevo.oc;
 using GeneralFRM.AminControl;
 using cynevo.controls;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.Setup.Kala;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Karbar;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using cynevo.controls;
 using GeneralFRM.AminControl;
 using cynevo.code;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using static CL.General;
 using CL.EntityClasses;
 using GeneralFRM.FennotroControl;

@@ -10,7 +10,7 @@ using GeneralFRM.Forms;
 using GeneralFRM.FennotroControl.PayControl;
 using GeneralFRM.AminControl;
 using CL.EntityClasses;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using static Acc.Cash.GeneralFAK;
 using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;

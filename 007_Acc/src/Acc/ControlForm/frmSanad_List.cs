@@ -9,7 +9,7 @@ using CL;
 using CL.EntityClasses;
 using GeneralFRM.FennotroControl;
 using DALC;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using GeneralFRM.AminControl;
 
 namespace Acc.ControlForm

@@ -1,6 +1,6 @@
 using System;
 using GeneralFRM.AminControl;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 namespace Acc.ControlForm
 {
     public partial class frmShowAlarmList : FormAmin

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Drawing;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using GeneralFRM;
 using GeneralFRM.AminControl;
 using cynevo.DataSet;

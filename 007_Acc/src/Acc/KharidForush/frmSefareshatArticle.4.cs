@@ -7,7 +7,7 @@ using CL.Language;
 using GeneralFRM.AminControl;
 using cynevo.Setup.Language;
 using cynevo.code;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using GeneralFRM;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Services;

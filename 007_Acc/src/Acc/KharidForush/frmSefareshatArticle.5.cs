@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using cynevo.controls;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using DALC.Freamwork;
 using System.Data.SqlClient;
 using System.Data.OleDb;

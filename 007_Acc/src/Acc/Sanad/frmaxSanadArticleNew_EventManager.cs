@@ -5,7 +5,7 @@ using cynevo.Setup.Entities;
 using static cynevo.code.CynevoCode;
 using static cynevo.code.CynevoCode.VizheCode;
 using cynevo.code;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using Acc.Report.Anbar;
 
 namespace Acc.Sanad

@@ -15,7 +15,7 @@ using BLL.Budget;
 using CL.EntityClasses.Budget;
 using CL.Budget;
 using static BLL.LIB.GeneralBLL;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.pulse;
 using BLL.Global;
 

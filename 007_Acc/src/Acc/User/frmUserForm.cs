@@ -7,7 +7,7 @@ using CL.EntityClasses.Languages;
 using static CL.General;
 using CL.Security;
 using GeneralFRM.FennotroControl;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.Setup;
 using cynevo.Setup.Entities;
 using BLL.Languages;

@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using DALC.DataAccess;
 using static CL.General;
 using static cynevo.Setup.Entities.ManageApp;

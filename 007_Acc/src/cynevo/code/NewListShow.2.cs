@@ -7,7 +7,7 @@ using CL.Security;
 using Acc;
 using Acc.ControlForm;
 using static CL.General;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using GeneralFRM;
 using cynevo.Setup.Utility;
 using cynevo.Setup.Entities;

@@ -1,7 +1,7 @@
 namespace cynevo.code
 {
     using static cynevo.code.CynevoCode;
-    using cynevo.controls.cynevoControl;
+    using static cynevo.controls.cynevoControl;
     using static cynevo.Setup.Entities.ManageApp;
     using static cynevo.Setup.Utility.cynevoUtility;
     using cynevo.renvivex.CashPos.Ixledor;

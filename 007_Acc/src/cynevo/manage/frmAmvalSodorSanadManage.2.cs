@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using BLL;
 using GeneralFRM;
 

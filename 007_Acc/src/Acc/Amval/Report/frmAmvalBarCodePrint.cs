@@ -12,7 +12,7 @@ using GeneralFRM.DataGridListTools;
 using System.IO;
 using CL.Utilities;
 using cynevo.Setup.Entities;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using static cynevo.report.cynevoReport;
 using GeneralFRM;
 using GeneralFRM.Forms;

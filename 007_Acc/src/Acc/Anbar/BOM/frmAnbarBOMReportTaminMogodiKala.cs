@@ -7,7 +7,7 @@ using Contorols;
 using BLL.Anbar;
 using CL.EntityClasses.Anbar;
 using BLL.LIB;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.Setup.Entities;
 using cynevo.Setup;
 using cynevo.Setup.Utility;

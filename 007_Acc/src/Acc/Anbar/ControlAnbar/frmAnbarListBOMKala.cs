@@ -8,7 +8,7 @@ using static CL.General;
 using BLL;
 using BLL.LIB;
 using BLL.Anbar;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.controls;
 using GeneralFRM.FennotroControl;
 

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using static cynevo.Setup.Utility.cynevoUtility;
 using static cynevo.Setup.Entities.ManageApp;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using CL.EntityClasses.Anbar;
 using GeneralFRM.AminControl;
 using static CL.General;

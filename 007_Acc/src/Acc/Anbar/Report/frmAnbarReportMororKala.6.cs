@@ -6,7 +6,7 @@ using static CL.General;
 using BLL.General;
 using BLL.Anbar;
 using Acc.Anbar.Reports;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.oc;
 using CL.Anbar;
 using CL.Manufacture;

@@ -8,7 +8,7 @@ using Acc.View;
 using Acc.DAL;
 using Acc.Sale;
 using Acc.Report;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using CL.Dal;
 using CL.Helper.ProjectManaging;
 using Acc.DAL;

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
 using cynevo.DataSet;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using CL.EntityClasses;
 using static CL.General;
 using GeneralFRM.FennotroControl;

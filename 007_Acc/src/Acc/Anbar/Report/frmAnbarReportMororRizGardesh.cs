@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using cynevo.resources;
 using static cynevo.report.cynevoReport;
 using cynevo.APIs;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.code.CalendarExtended;
 
 using CL.Tables;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using cynevo.Setup.Utility;
 using cynevo.code;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 
 namespace Acc.Cash.DasteCheq
 {

@@ -6,7 +6,7 @@ using BLL;
 using BLL.LIB;
 using CL;
 using CL.EntityClasses;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using System.Collections.Generic;
 using GeneralFRM.FennotroControl;
 

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using CL.EntityClasses;
 using System.Data;
 using static CL.General;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.controls.PayControl;
 using cynevo.mivinor.PublicClass;
 using DALC.SqlCommandCynevo;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using cynevo.resources;
 using GeneralFRM.AminControl;
 using CL.General.Variable;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using CL.Strings.Data.TypeNames;
 using CL.Strings.Data.MethodNames;
 using cynevo.controls.UserControl;

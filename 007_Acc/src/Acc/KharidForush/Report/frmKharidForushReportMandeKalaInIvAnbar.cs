@@ -11,7 +11,7 @@ using CL.EntityClasses.Anbar;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Utility;
 using static cynevo.Setup.Utility.cynevoUtility;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 
 using DB_Access.adodbStandard;
 using cynevo.oc.cynevoUnits;

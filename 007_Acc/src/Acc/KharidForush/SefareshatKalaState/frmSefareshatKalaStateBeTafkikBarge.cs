@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using cynevo.controls;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.controls.Janus;
 using cynevo.controls.Janus.LayoutManager;
 using cynevo.controls.Janus.Utilities.Tree;

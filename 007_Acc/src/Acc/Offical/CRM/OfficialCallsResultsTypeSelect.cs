@@ -4,7 +4,7 @@ using CL.EntityClasses.Official;
 using BLL.Official;
 using cynevo.code;
 using static CL.General;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 
 namespace Acc.Offical.CRM
 {

@@ -10,7 +10,7 @@ using GeneralFRM.AminControl;
 using CL.EntityClasses.Official;
 using Acc.Offical;
 using cynevo.oc.PotentialCustomerContact;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.Offical.CRM

@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using GeneralFRM.AminControl;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using BLL.Official;
 using CL.EntityClasses.Official;
 using cynevo;

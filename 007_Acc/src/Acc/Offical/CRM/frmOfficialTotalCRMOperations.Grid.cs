@@ -13,7 +13,7 @@ using cynevo.oc;
 using cynevoDataSet;
 using cynevo.CacheApp;
 using cynevo.controls;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using GeneralFRM.AminControl;
 
 namespace Acc.Offical.CRM

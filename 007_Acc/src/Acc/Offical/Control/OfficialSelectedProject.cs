@@ -17,7 +17,7 @@ using cynevo.Setup.Entities;
 using ACC;
 using BLL.Official;
 using CL.EntityClasses.Official;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 
 
 namespace Acc.Offical.Control

@@ -13,7 +13,7 @@ using CL.LanguageStyle;
 using cynevo.report;
 using System.Collections.Generic;
 using System.IO;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.Offical.Control

@@ -6,7 +6,7 @@ using CL.EntityClasses;
 using BLL;
 using BLL.OperationStatus;
 using cynevo.DataSet;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 
 using CL;
 using Acc.Object.Hesabdari;

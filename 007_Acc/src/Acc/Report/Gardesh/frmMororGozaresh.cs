@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using static cynevo.Setup.Entities.ManageUser;
 using static cynevo.Setup.Entities.ManageApp;
 using static cynevo.code.NewListShow;

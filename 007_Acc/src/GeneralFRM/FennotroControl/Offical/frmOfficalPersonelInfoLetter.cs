@@ -9,7 +9,7 @@ using CL.EntityClasses.Production;
 using DALC.Warehouse;
 using BLL.PaySystem.CoreHR;
 using BLL.PaySystem;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using CL.EntityClasses.Official;
 using GeneralFRM.AminControl;
 

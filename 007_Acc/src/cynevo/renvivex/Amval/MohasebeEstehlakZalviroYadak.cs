@@ -5,7 +5,7 @@ using CL.EntityClasses.Amval;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using cynevo.controls.cynevoControl.ObjectSet;
+using static cynevo.controls.cynevoControl.ObjectSet;
 using static CL.General;
 
 using System.Windows.Forms;

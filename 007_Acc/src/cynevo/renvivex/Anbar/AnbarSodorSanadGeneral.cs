@@ -27,7 +27,7 @@ using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.oc.Base;
 using DALC.Warehouse;
 using cynevo.controls.Hesabdari;
-using cynevo.controls.cynevoControl.ObjectSet;
+using static cynevo.controls.cynevoControl.ObjectSet;
 using GeneralFRM;
 using cynevo.Setup.Utility.xSetInit;
 using static BLL.CynevoCheckCodeS;
@@ -36,7 +36,7 @@ using static cynevo.Setup.Entities.ManageObject;
 using cynevo.Setup.Entities.ManageMsg;
 using cynevo.Setup.Entities.ManageForm;
 using DALC;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 
 namespace cynevo.renvivex.Anbar
 {

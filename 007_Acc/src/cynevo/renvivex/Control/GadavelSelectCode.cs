@@ -1,5 +1,5 @@
 using cynevo.code;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

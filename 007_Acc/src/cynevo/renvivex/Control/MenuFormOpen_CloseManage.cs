@@ -11,7 +11,7 @@ namespace cynevo.renvivex.Control {
     using static cynevo.code.NewListShow;
     using static GeneralFRM.GeneralACT;
     using GeneralFRM.AminControl;
-    using cynevo.controls.cynevoControl;
+    using static cynevo.controls.cynevoControl;
     using cynevo.renvivex.Official;
     using System.Linq;
     using cynevo.pulse;

@@ -10,7 +10,7 @@ using System.Globalization;
 using System.Drawing;
 using cynevo.Setup.Utility;
 using CL.EntityClasses;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using BLL.LIB;
 using BLL.TabdiliKala;
 using GeneralFRM.FennotroControl;

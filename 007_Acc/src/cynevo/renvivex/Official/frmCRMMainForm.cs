@@ -8,7 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Acc.Offical.CRM.CRMMainForm;
 using cynevo.CacheApp.Cache;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.oc.PotentialCustomer;
 using cynevo.Setup;
 using cynevo.Setup.Entities;

@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Utility.cynevoUtility.Convertor;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.DataSet;
 using Acc.OptionClass;
 using CL.OptionClass;

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Acc.ControlForm;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using static CL.General;
 using CL.EntityClasses;
 using cynevo.DataSet;

@@ -13,7 +13,7 @@ using GeneralFRM.AminControl;
 using BLL.LIB;
 using DALC.Freamwork.LIB;
 using cynevo.pulse;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.Offical.CRM.Event

@@ -4,7 +4,7 @@ using CL;
 using static CL.General;
 using CL.EntityClasses.Amval;
 
-using cynevo.controls.cynevoControl.ObjectSet;
+using static cynevo.controls.cynevoControl.ObjectSet;
 using System;
 using System.Windows.Forms;
 using TypeCode = CL.General.TypeCode;

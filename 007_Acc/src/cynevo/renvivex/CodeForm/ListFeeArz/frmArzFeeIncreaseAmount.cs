@@ -17,7 +17,7 @@ using GeneralFRM.DataControls;
 using GeneralFRM.Dialogs;
 using GeneralFRM.OtherControl;
 using GeneralFRM.Utilities;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 
 #endregion
 

@@ -5,7 +5,7 @@ using TypeCode = CL.General.TypeCode;
 
 using cynevo.code;
 
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using GeneralFRM.AminControl;
 
 namespace cynevo.renvivex.ControlAcc.SelectCode

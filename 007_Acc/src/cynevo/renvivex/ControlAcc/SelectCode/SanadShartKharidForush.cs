@@ -1,4 +1,4 @@
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.code;
 using GeneralFRM.AminControl;
 using GeneralFRM.FennotroControl.PayControl;

@@ -7,7 +7,7 @@ using CL.EntityClasses.KharidForush.AvalDore;
 using CL.EntityClasses.KharidForush;
 using cynevo.Setup.Entities;
 using cynevo.CacheApp;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.renvivex.Properties;
 using BLL;
 using BLL.KharidForush.AvalDore;

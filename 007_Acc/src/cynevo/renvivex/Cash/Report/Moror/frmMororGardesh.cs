@@ -5,7 +5,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using CL.EntityClasses;
 using CL.EntityClasses.Cash.ReportTaraz;
 using static cynevo.code.NewListShow;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using static cynevo.report.cynevoReport;
 using static cynevo.Setup.Entities.ManageUser;
 using DALC;

@@ -11,7 +11,7 @@ using CL.EntityClasses.KharidForush.Report.Deactives;
 using CL.EntityClasses.BaseGroup.Codes;
 using CL.EntityClasses.KharidForush.Report.Sale;
 using BLL;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using GeneralFRM.FennotroControl;
 
 

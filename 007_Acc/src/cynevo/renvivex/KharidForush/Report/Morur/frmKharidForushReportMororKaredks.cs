@@ -10,7 +10,7 @@ using System.Windows.Forms;
 using Acc.ControlForm;
 using Acc.KharidForush;
 using Acc.KharidForush.Report;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.Setup;
 using cynevo.Setup.Entities;
 using BLL;
