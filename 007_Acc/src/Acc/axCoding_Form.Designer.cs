@@ -305,12 +305,12 @@ namespace Acc
             axForInsUpd.TakhfifIn = cmbTakhfifIn.SelectedIndex;
             axForInsUpd.TakhfifOut = cmbTakhfifOut.SelectedIndex;
             axForInsUpd.SharhArticleSanad = txtSharhArticleSanad.Text;
-            if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(txtDateAz.Text) != CL.General.DateRangState.OutRange)
+            if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(txtDateAz.Text) != CL.General.DateRangState.DateNotToRang)
             {
                 axForInsUpd.DateAz = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(txtDateAz.Text);
                 axForInsUpd.DateAzstr = txtDateAz.Text;
             }
-            if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(txtDateTa.Text) != CL.General.DateRangState.OutRange)
+            if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(txtDateTa.Text) != CL.General.DateRangState.DateNotToRang)
             {
                 axForInsUpd.DateTa = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(txtDateTa.Text);
                 axForInsUpd.DateTastr = txtDateTa.Text;

@@ -178,7 +178,7 @@ namespace Acc.ControlForm
             {
                 var objDataRangState = cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(this.ReturnDateStr);
 
-                if (objDataRangState == DateRangState.Infuns)
+                if (objDataRangState == DateRangState.DateToRang)
                 {
                     OnDateChangeNoEror(objDateTimeMil, objDateTimeShmt);
                 }
@@ -218,7 +218,7 @@ namespace Acc.ControlForm
 
                 // اگر تاریخ پيش فرض باشد تاریخ روز "امروز" را به فیلد اصلی فرستاده و تاریخ پيش فرض را انتخاب
                 //  ميکند.
-                if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(ReturnDateStr) != DateRangState.fault)
+                if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(ReturnDateStr) != DateRangState.DateNotToRang)
                 {
                     objfrmTaghvim.ReturnDateSelect = ReturnDate;
                 }
@@ -269,21 +269,21 @@ namespace Acc.ControlForm
             {
                 switch (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(ReturnDateStr))
                 {
-                    case DateRangState.Infuns:
+                    case DateRangState.DateToRang:
                         objBit = true;
                         break;
 
-                    case DateRangState.fault:
+                    case DateRangState.DateNotToRang:
                         objBit = false;
                         objStr = "تاریخ معتبر نیست";
                         break;
 
-                    case DateRangState.Abtadore:
+                    case DateRangState.DateIsBeforPeriod:
                         objBit = false;
                         objStr = "تاریخ وارد شده قبل از شروع دوره مالی میباشد";
                         break;
 
-                    case DateRangState.BadAzPayanDore:
+                    case DateRangState.DateIsAfterPeriod:
                         objBit = false;
                         objStr = "تاریخ وارد شده بعد از پایان دوره مالی میباشد";
                         break;
@@ -301,11 +301,11 @@ namespace Acc.ControlForm
                     // telling the user.
                     switch (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(ReturnDateStr, false))
                     {
-                        case DateRangState.Infuns:
+                        case DateRangState.DateToRang:
                             objBit = true;
                             break;
 
-                        case DateRangState.fault:
+                        case DateRangState.DateNotToRang:
                             objBit = false;
                             objStr = "تاریخ معتبر نیست";
                             break;
@@ -348,17 +348,17 @@ namespace Acc.ControlForm
             {
                 switch (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(ReturnDateStr))
                 {
-                    case DateRangState.Infuns:
-                        return DateRangState.Infuns;
+                    case DateRangState.DateToRang:
+                        return DateRangState.DateToRang;
 
-                    case DateRangState.fault:
-                        return DateRangState.fault;
+                    case DateRangState.DateNotToRang:
+                        return DateRangState.DateNotToRang;
 
-                    case DateRangState.Abtadore:
-                        return DateRangState.Abtadore;
+                    case DateRangState.DateIsBeforPeriod:
+                        return DateRangState.DateIsBeforPeriod;
 
-                    case DateRangState.BadAzPayanDore:
-                        return DateRangState.BadAzPayanDore;
+                    case DateRangState.DateIsAfterPeriod:
+                        return DateRangState.DateIsAfterPeriod;
 
                     default:
                         break;
@@ -370,26 +370,26 @@ namespace Acc.ControlForm
                 {
                     switch (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(ReturnDateStr, false))
                     {
-                        case DateRangState.Infuns:
-                            return DateRangState.Infuns;
+                        case DateRangState.DateToRang:
+                            return DateRangState.DateToRang;
 
-                        case DateRangState.fault:
-                            return DateRangState.fault;
+                        case DateRangState.DateNotToRang:
+                            return DateRangState.DateNotToRang;
                     }
                 }
                 else
                 {
                     if (CheckDateOnEmptyNoEror)
                     {
-                        return DateRangState.Infuns;
+                        return DateRangState.DateToRang;
                     }
                     else
                     {
-                        return DateRangState.fault;
+                        return DateRangState.DateNotToRang;
                     }
                 }
             }
-            return DateRangState.fault;
+            return DateRangState.DateNotToRang;
         }
 
         public void Clear()
@@ -488,7 +488,7 @@ namespace Acc.ControlForm
             {
                 if (e.KeyCode == Keys.Return && e.Control == false && e.Shift == false && e.Alt == false)
                 {
-                    if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(this.ReturnDateStr) != DateRangState.Infuns)
+                    if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(this.ReturnDateStr) != DateRangState.DateToRang)
                     {
                         // Marking Enter as an input key keeps the form from handling it as a
                         // dialog key before the picker opens. Only a plain Enter with a date the

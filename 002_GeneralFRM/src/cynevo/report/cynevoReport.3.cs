@@ -702,19 +702,19 @@ namespace cynevo.report
                 DateRangState AzState = DateConvertor.CheckDateIsRangNotAzTaSalMali(AzDate);
                 DateRangState TaState = DateConvertor.CheckDateIsRangNotAzTaSalMali(TaDate);
 
-                if ((AzState != DateRangState.Validate) && (TaState != DateRangState.Validate))
+                if ((AzState != DateRangState.DateToRang) && (TaState != DateRangState.DateToRang))
                 {
                     return StateShartAzTaCode.NoShart;
                 }
-                else if ((AzState == DateRangState.Validate) && (TaState != DateRangState.Validate))
+                else if ((AzState == DateRangState.DateToRang) && (TaState != DateRangState.DateToRang))
                 {
                     return StateShartAzTaCode.AzShart;
                 }
-                else if ((AzState != DateRangState.Validate) && (TaState == DateRangState.Validate))
+                else if ((AzState != DateRangState.DateToRang) && (TaState == DateRangState.DateToRang))
                 {
                     return StateShartAzTaCode.TaShart;
                 }
-                else if ((AzState == DateRangState.Validate) && (TaState == DateRangState.Validate))
+                else if ((AzState == DateRangState.DateToRang) && (TaState == DateRangState.DateToRang))
                 {
                     return StateShartAzTaCode.BootShart;
                 }

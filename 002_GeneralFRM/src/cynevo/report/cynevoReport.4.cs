@@ -45,7 +45,7 @@ namespace cynevo.report
                     {
                         CL.General.DateRangState DrangRet;
                         DrangRet = cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(Static);
-                        if (DrangRet != CL.General.DateRangState.OutOfRang)
+                        if (DrangRet != CL.General.DateRangState.DateNotToRang)
                         {
                             _FakHead.Date1str = Static;
                             // Parsing the date and then formatting it back rewrites the stored
@@ -137,7 +137,7 @@ namespace cynevo.report
                     {
                         CL.General.DateRangState DrangRet;
                         DrangRet = cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(Static);
-                        if (DrangRet != CL.General.DateRangState.OutOfRang)
+                        if (DrangRet != CL.General.DateRangState.DateNotToRang)
                         {
                             _FakHead.Date2str = Static;
                             _FakHead.Date2 = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(_FakHead.Date2str);
@@ -148,7 +148,7 @@ namespace cynevo.report
                     {
                         CL.General.DateRangState DrangRet;
                         DrangRet = cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(Static);
-                        if (DrangRet != CL.General.DateRangState.OutOfRang)
+                        if (DrangRet != CL.General.DateRangState.DateNotToRang)
                         {
                             _FakHead.ParametrsDate1str = Static;
                             _FakHead.ParametrsDate1 = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(_FakHead.ParametrsDate1str);
@@ -159,7 +159,7 @@ namespace cynevo.report
                     {
                         CL.General.DateRangState DrangRet;
                         DrangRet = cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(Static);
-                        if (DrangRet != CL.General.DateRangState.OutOfRang)
+                        if (DrangRet != CL.General.DateRangState.DateNotToRang)
                         {
                             _FakHead.ParametrsDate2str = Static;
                             _FakHead.ParametrsDate2 = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(_FakHead.ParametrsDate2str);
@@ -170,7 +170,7 @@ namespace cynevo.report
                     {
                         CL.General.DateRangState DrangRet;
                         DrangRet = cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(Static);
-                        if (DrangRet != CL.General.DateRangState.OutOfRang)
+                        if (DrangRet != CL.General.DateRangState.DateNotToRang)
                         {
                             _FakHead.ParametrsDate3str = Static;
                             _FakHead.ParametrsDate3 = cynevo.Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(_FakHead.ParametrsDate3str);

@@ -59,7 +59,7 @@ namespace Acc.Pay.Hogugi.Mosaede
         {
             InitializeComponent();
             cmbMah.LoadAllItem();
-            _ReturnFormMode = CL.General.FormMode.New;
+            _ReturnFormMode = CL.General.FormMode.InsertMode;
             // Amounts display with no decimals and are held as Long values.
             clmnMablagMosaede.DefaultCellStyle.Format = "N0";
             GridView.ReturnColumnFirst = clmnCodePersoneli;
@@ -672,7 +672,7 @@ namespace Acc.Pay.Hogugi.Mosaede
                         // The snapshot and mode are only refreshed after both writes succeed. On
                         // failure the form still counts as changed and will prompt again on close.
                         _ReturnPyDarkhastMosaedeListCheackChange = new pyMosaedeDarkhastList(_ReturnPyDarkhastMosaedeList);
-                        _ReturnFormMode = CL.General.FormMode.Edit;
+                        _ReturnFormMode = CL.General.FormMode.UpdateMode;
                     
                 }
                 else

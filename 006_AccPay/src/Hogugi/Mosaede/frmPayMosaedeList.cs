@@ -50,7 +50,7 @@ namespace Acc.Pay.Hogugi.Mosaede
             // ignored.
             if (GridView.CurrentRow != null && GridView.CurrentRow.Tag != null && GridView.CurrentRow.Tag is pyMosaedeDarkhastList)
             {
-                frmPayMosaedeArticle frm = new frmPayMosaedeArticle(GridView.CurrentRow.Tag as pyMosaedeDarkhastList, CL.General.FormMode.Edit);
+                frmPayMosaedeArticle frm = new frmPayMosaedeArticle(GridView.CurrentRow.Tag as pyMosaedeDarkhastList, CL.General.FormMode.UpdateMode);
                 frm.MdiParent = MdiParent;
                 frm.Show();
             }

@@ -159,10 +159,10 @@ namespace Acc.Anbar {
                     // An empty value means nothing was saved. A saved date is applied only when
                     // the range check returns NotError; otherwise the control keeps its current
                     // date.
-                    if (LastActiveDateAz != "" && cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(LastActiveDateAz) == DateRangState.NotError) {
+                    if (LastActiveDateAz != "" && cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(LastActiveDateAz) == DateRangState.DateToRang) {
                         txtDateAz.ReturnDateStr = LastActiveDateAz;
                     }
-                    if (LastActiveDateTa != "" && cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(LastActiveDateTa) == DateRangState.NotError) {
+                    if (LastActiveDateTa != "" && cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(LastActiveDateTa) == DateRangState.DateToRang) {
                         txtDateTa.ReturnDateStr = LastActiveDateTa;
                     }
                 }
@@ -498,7 +498,7 @@ namespace Acc.Anbar {
                             // the list stays usable. The warehouse is looked up from its picker's
                             // code.
                             frmAnbarArticle frm = new frmAnbarArticle(base.CurrentFormTypeCode);
-                            frm.CurrentFormMode = FormMode.NewMode;
+                            frm.CurrentFormMode = FormMode.InsertMode;
                             frm.ReturnAnbarType = curretAnbarType;
                             frm.ReturnAnbar = CynevoCode.ReturnAnbar(codehaViewAnbar.txtCode.TextInt);
                             frm.MdiParent = base.MdiParent;

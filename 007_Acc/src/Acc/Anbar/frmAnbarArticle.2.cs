@@ -37,7 +37,7 @@ namespace Acc.Anbar
             this.txtDarSadAvarez.TextChanged -= new EventHandler(txtDarSadAvarez_TextChanged);
             this.txtDarSadTakhfif.TextChanged -= new EventHandler(txtDarSadTakhfif_TextChanged);
 
-            CurrentFormMode = CL.General.FormMode.New;
+            CurrentFormMode = CL.General.FormMode.InsertMode;
             cynevo.controls.cynevoControl.GridListManage.FetchColor(this.GridView);
             txtCommentForm.ReturnCommentForms = new frCommentForms();
 
@@ -207,7 +207,7 @@ namespace Acc.Anbar
             this.txtDarSadAvarez.TextChanged -= new EventHandler(txtDarSadAvarez_TextChanged);
             this.txtDarSadTakhfif.TextChanged -= new EventHandler(txtDarSadTakhfif_TextChanged);
 
-            CurrentFormMode = CL.General.FormMode.New;
+            CurrentFormMode = CL.General.FormMode.InsertMode;
             cynevo.controls.cynevoControl.GridListManage.FetchColor(this.GridView);
             txtCommentForm.ReturnCommentForms = new frCommentForms();
 
@@ -314,7 +314,7 @@ namespace Acc.Anbar
             this.txtDarSadAvarez.TextChanged -= new EventHandler(txtDarSadAvarez_TextChanged);
             this.txtDarSadTakhfif.TextChanged -= new EventHandler(txtDarSadTakhfif_TextChanged);
 
-            CurrentFormMode = CL.General.FormMode.New;
+            CurrentFormMode = CL.General.FormMode.InsertMode;
             cynevo.controls.cynevoControl.GridListManage.FetchColor(this.GridView);
             txtCommentForm.ReturnCommentForms = new frCommentForms();
             this.ReturnAnbarListInsUpd.Tashkis = CL.General.AnbarFormType(typeCode);
@@ -365,7 +365,7 @@ namespace Acc.Anbar
             this.txtDarSadTakhfif.TextChanged -= new EventHandler(txtDarSadTakhfif_TextChanged);
 
 
-            CurrentFormMode = CL.General.FormMode.Edit;
+            CurrentFormMode = CL.General.FormMode.UpdateMode;
             cynevo.controls.cynevoControl.GridListManage.FetchColor(this.GridView);
             txtCommentForm.ReturnCommentForms = new frCommentForms();
 
@@ -438,7 +438,7 @@ namespace Acc.Anbar
             this.txtDarSadAvarez.TextChanged -= new EventHandler(txtDarSadAvarez_TextChanged);
             this.txtDarSadTakhfif.TextChanged -= new EventHandler(txtDarSadTakhfif_TextChanged);
 
-            CurrentFormMode = CL.General.FormMode.New;
+            CurrentFormMode = CL.General.FormMode.InsertMode;
             cynevo.controls.cynevoControl.GridListManage.FetchColor(this.GridView);
             txtCommentForm.ReturnCommentForms = new frCommentForms();
 

@@ -108,7 +108,7 @@ namespace Acc.Anbar
             {
                 txtCodeArz.ReadOnly = false;
                 txtCodeArz.TabStop = true;
-                if (CurrentFormMode == FormMode.Add)
+                if (CurrentFormMode == FormMode.InsertMode)
                     txtCodeArz.txtCode.SetTextInt(ReturnAnbarType.FK_tbl_axArz.CodeArz);
             }
 

@@ -508,7 +508,7 @@ namespace Acc.Anbar
             if (_bNewFaktor)
             {
                 var form = new frmAnbarArticle(this.CurrentFormTypeCode);
-                form.CurrentFormMode = FormMode.Insert;
+                form.CurrentFormMode = FormMode.InsertMode;
                 form.ReturnAnbarType = ReturnAnbarType;
                 form.ReturnAnbar = ReturnAnbar;
                 form.MdiParent = this.MdiParent;

@@ -297,7 +297,7 @@ namespace Acc.Anbar
             txtDarSadTakhfif.TextChanged -= new EventHandler(txtDarSadTakhfif_TextChanged);
             #endregion
             // A form built by this constructor always starts as a new document.
-            CurrentFormMode = CL.General.FormMode.InsertNew;
+            CurrentFormMode = CL.General.FormMode.InsertMode;
             txtCommentForm.ReturnCommentForms = new frCommentForms();
             #region "Form Info"
             // Tashkis of the new list follows the form type, not the order.

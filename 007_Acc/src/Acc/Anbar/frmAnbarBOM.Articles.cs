@@ -67,7 +67,7 @@ namespace Acc.Anbar
         {
             InitializeComponent();
             //از این فرم جز ایجاد و ویرایش برای چیز دیگری فراخوانی نمی شود
-            this._ReturnFormMode = FormMode.Edit;
+            this._ReturnFormMode = FormMode.UpdateMode;
             GridView.ReturnColumnFirst = this.clmnKala;
             IvAnbarBOMListComponent bomListComponent = new IvAnbarBOMListComponent();
             //در حالت ایف ایجاد میشه
@@ -187,11 +187,11 @@ namespace Acc.Anbar
             // and roles. The print button is set by role in every mode.
             switch (_ReturnFormMode)
             {
-                case FormMode.None:
+                case FormMode.InsertMode:
                     break;
-                case FormMode.New:
+                case FormMode.UpdateMode:
                     break;
-                case FormMode.Edit:
+                case FormMode.SodorFaktor:
                     //اگر قفل بود
                     if (_ReturnIvAnbarBOM.IsLockBom)
                     {
@@ -533,7 +533,7 @@ namespace Acc.Anbar
                         {
                             this.txtSharhBOM.Focus();
                             _ReturnBOMForCheackChange = new IvAnbarBOMList(this._ReturnIvAnbarBOM);//کپی کردن مقادیر برای چک کردن تغییرات
-                            _ReturnFormMode = FormMode.Edit;
+                            _ReturnFormMode = FormMode.UpdateMode;
                         }
                         else
                         {

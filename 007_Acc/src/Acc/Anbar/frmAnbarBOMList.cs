@@ -222,7 +222,7 @@ namespace Acc.Anbar
                 // The new entry starts with the code currently in the filter.
                 _ivBOM.FK_tbl_axKalahaBOM.Code_Kala = codeKala1.txtCode.Text;
 
-                frmAnbarBOMArticle KalaBOMs = new frmAnbarBOMArticle(_ivBOM, FormMode.New);
+                frmAnbarBOMArticle KalaBOMs = new frmAnbarBOMArticle(_ivBOM, FormMode.InsertMode);
                 KalaBOMs.MdiParent = MdiParent;
                 KalaBOMs.Show();
             }
@@ -310,7 +310,7 @@ namespace Acc.Anbar
         {
             if (GridView.CurrentRow != null && GridView.CurrentRow.Tag != null && GridView.CurrentRow.Tag is IvAnbarBOMList)
             {
-                frmAnbarBOMArticle KalaBOMs = new frmAnbarBOMArticle((GridView.CurrentRow.Tag as IvAnbarBOMList), FormMode.Edite);
+                frmAnbarBOMArticle KalaBOMs = new frmAnbarBOMArticle((GridView.CurrentRow.Tag as IvAnbarBOMList), FormMode.UpdateMode);
                 KalaBOMs.MdiParent = MdiParent;
                 KalaBOMs.Show();
             }

@@ -458,7 +458,7 @@ namespace Acc.Anbar
         {
             // The date is saved only when the check returns Good or the date is the default value,
             // so saving the default value clears the stored filter.
-            if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(this.txtDateAz.ReturnDateStr)==DateRangState.Good
+            if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(this.txtDateAz.ReturnDateStr)==DateRangState.DateToRang
                 || this.txtDateAz.ReturnDate == DefaultValues.DateDefaultValue)
             {
                 // The option key joins the form name, the form type code, the active database ID
@@ -471,7 +471,7 @@ namespace Acc.Anbar
 
         private void txtDateTa_OnMouseMiddleButtonClick()
         {
-            if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(this.txtDateTa.ReturnDateStr) == DateRangState.Good
+            if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(this.txtDateTa.ReturnDateStr) == DateRangState.DateToRang
                 || this.txtDateTa.ReturnDate == DefaultValues.DateDefaultValue)
             {
                 // The end date uses the same key with "TaDate" at the end.

@@ -29,7 +29,7 @@ namespace Acc.Anbar
             GridView.ReturnColumnFirst = clmnCodeKala;
             clmnCodeKala.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
-            CurrentFormMode = CL.General.FormMode.Insert;
+            CurrentFormMode = CL.General.FormMode.InsertMode;
             txtCodeAnbar.txtCode.SetTextInt(iCodeAnbar);
             SetAnbarShomareshType(typeShomaresh);
 
@@ -97,7 +97,7 @@ namespace Acc.Anbar
             GridView.ReturnColumnFirst = clmnCodeKala;
             clmnCodeKala.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
-            CurrentFormMode = CL.General.FormMode.Update;
+            CurrentFormMode = CL.General.FormMode.UpdateMode;
             // Unsubscribed while the sheet is loaded so that filling cells does not run the
             // cell-change handler against the loaded article objects. It is attached again only
             // after the change baseline has been taken.
@@ -576,7 +576,7 @@ namespace Acc.Anbar
                             // This is the new baseline. A later close or print saves again only if
                             // something has changed since.
                             IvAnbarShomareshListCheckForChange = new IvAnbarShomareshList(ReturnAnbarShomareshListInsUpd);
-                            CurrentFormMode = CL.General.FormMode.Update;
+                            CurrentFormMode = CL.General.FormMode.UpdateMode;
                             txtDate.Focus();
                         }
                         else
@@ -630,15 +630,15 @@ namespace Acc.Anbar
                 // Any date state other than the three listed passes.
                 switch (txtDate.CheckDataeState())
                 {
-                    case DateRangState.EmptyOrInvalid:
+                    case DateRangState.Null:
                         cynevo.controls.cynevoControl.ErorInSystem("اخطار--> تاریخ وارد شده معتبر نیست");
                         txtDate.Focus();
                         return false;
-                    case DateRangState.LiesBeforStartDoreMali:
+                    case DateRangState.DateIsBeforPeriod:
                         cynevo.controls.cynevoControl.ErorInSystem("اخطار--> تاریخ وارد شده قبل از شروع دوره مالی میباشد");
                         txtDate.Focus();
                         return false;
-                    case DateRangState.LiesAfterStartDoreMali:
+                    case DateRangState.DateIsAfterPeriod:
                         cynevo.controls.cynevoControl.ErorInSystem("اخطار--> تاریخ وارد شده بعد از شروع دوره مالی میباشد");
                         txtDate.Focus();
                         return false;

@@ -331,7 +331,7 @@ namespace Acc.Anbar
                     // changes.
                     frm.IvAnbarListCheckForChange = new IvAnbarList(frm.ReturnAnbarListInsUpd);
                     AddThisText("اطلاعات با موفقیت ثبت شد");
-                    frm.CurrentFormMode = CL.General.FormMode.EditMode;
+                    frm.CurrentFormMode = CL.General.FormMode.UpdateMode;
                     // The saved serial is remembered under a key per document kind: Tashkis 2
                     // under the issue key, any other value under the receipt key.
                     FormOptionSet.SetFormOptionID("frmAnbarList" + (frm.ReturnAnbarListInsUpd.Tashkis == 2 ? "AnbarTypeHavale" : "AnbarTypeResid"), frm.ReturnAnbarListInsUpd.SN_tbl_IvAnbarList);
@@ -774,15 +774,15 @@ namespace Acc.Anbar
                     ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(pgbInform);
                     switch (frm.txtDate.CheckDataeState())
                     {
-                        case DateRangState.NotValid:
+                        case DateRangState.DateNotToRang:
                             AddThisText("اخطار--> تاریخ وارد شده معتبر نیست");
                             frm.SetFocus(frm.tpgSanad, frm.txtDate);
                             return false;
-                        case DateRangState.BeforeFinancialYear:
+                        case DateRangState.DateIsBeforPeriod:
                             AddThisText("اخطار--> تاریخ وارد شده قبل از شروع دوره مالی میباشد");
                             frm.SetFocus(frm.tpgSanad, frm.txtDate);
                             return false;
-                        case DateRangState.AftarFinancialYear:
+                        case DateRangState.DateIsAfterPeriod:
                             AddThisText("اخطار--> تاریخ وارد شده بعد از شروع دوره مالی میباشد");
                             frm.SetFocus(frm.tpgSanad, frm.txtDate);
                             return false;
@@ -850,15 +850,15 @@ namespace Acc.Anbar
                     ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(pgbInform);
                     switch (frm.txtDate.CheckDataeState())
                     {
-                        case DateRangState.NotValid:
+                        case DateRangState.DateNotToRang:
                             AddThisText("اخطار--> تاریخ 2 وارد شده معتبر نیست");
                             frm.SetFocus(frm.tpgTakhfifAvarez, frm.txtDate2);
                             return false;
-                        case DateRangState.BeforeFinancialYear:
+                        case DateRangState.DateIsBeforPeriod:
                             AddThisText("اخطار--> تاریخ 2 وارد شده قبل از شروع دوره مالی میباشد");
                             frm.SetFocus(frm.tpgTakhfifAvarez, frm.txtDate2);
                             return false;
-                        case DateRangState.AftarFinancialYear:
+                        case DateRangState.DateIsAfterPeriod:
                             AddThisText("اخطار--> تاریخ 2 وارد شده بعد از شروع دوره مالی میباشد");
                             frm.SetFocus(frm.tpgTakhfifAvarez, frm.txtDate2);
                             return false;
@@ -935,13 +935,13 @@ namespace Acc.Anbar
                 ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(pgbInform);
                 switch (DateConvertor.CheckDateIsRang(ReturnIvAnbarListDataForSave.Date1str))
                 {
-                    case DateRangState.NotValid:
+                    case DateRangState.DateNotToRang:
                         AddThisText("اخطار--> تاریخ وارد شده معتبر نیست");
                         return false;
-                    case DateRangState.BeforeFinancialYear:
+                    case DateRangState.DateIsBeforPeriod:
                         AddThisText("اخطار--> تاریخ وارد شده قبل از شروع دوره مالی میباشد");
                         return false;
-                    case DateRangState.AftarFinancialYear:
+                    case DateRangState.DateIsAfterPeriod:
                         AddThisText("اخطار--> تاریخ وارد شده بعد از شروع دوره مالی میباشد");
                         return false;
                 }
@@ -1006,7 +1006,7 @@ namespace Acc.Anbar
 
                 ObjectSet.ProgressBarSet.SetCurrentValueProgressBar(pgbInform);
                 // For Date2 only NotValid is rejected; every other state passes.
-                if (DateConvertor.CheckDateIsRangNotAzTaSalMali(ReturnIvAnbarListDataForSave.Date2str, true) == DateRangState.NotValid)
+                if (DateConvertor.CheckDateIsRangNotAzTaSalMali(ReturnIvAnbarListDataForSave.Date2str, true) == DateRangState.DateNotToRang)
                 {
                     AddThisText("اخطار--> تاریخ وارد شده معتبر نیست");
                     return false;

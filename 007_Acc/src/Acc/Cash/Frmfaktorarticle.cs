@@ -394,7 +394,7 @@ namespace Acc.Cash
             // The cash and barcode layout is used only when creating a new invoice. Opening an
             // existing invoice of a cash type still shows the data-group panel and hides
             // grpCashData.
-            if (_ReturnFaktorListUpdate.FK_tbl_axFaktorType.CashAndBarCodeTypeFaktor && CurrentFormMode == CL.General.FormMode.Newly)
+            if (_ReturnFaktorListUpdate.FK_tbl_axFaktorType.CashAndBarCodeTypeFaktor && CurrentFormMode == CL.General.FormMode.InsertMode)
             {
                 FetchFormCashAndBarCodeTypeFaktorTo(_ReturnFaktorListUpdate.FK_tbl_axFaktorType.CashAndBarCodeTypeFaktorMode);
             }

@@ -483,25 +483,25 @@ namespace Acc.Cash
         {
             if (_dtCash.DateChecstr != "")
             {
-                return (DateConvertor.CheckDateIsRangNotAzTaSalMali(_dtCash.DateChecstr) == DateRangState.InnerRang);
+                return (DateConvertor.CheckDateIsRangNotAzTaSalMali(_dtCash.DateChecstr) == DateRangState.DateToRang);
             }
             else
             {
                 if (_ReturnBasedArt.CashType.ReportCashType == 2)
                 {
-                    return (DateConvertor.CheckDateIsRangNotAzTaSalMali(_dtCash.DateChecstr) == DateRangState.InnerRang);
+                    return (DateConvertor.CheckDateIsRangNotAzTaSalMali(_dtCash.DateChecstr) == DateRangState.DateToRang);
                 }
                 else if (_ReturnBasedArt.CashType.ReportCashType == 3)
                 {
-                    return (DateConvertor.CheckDateIsRangNotAzTaSalMali(_dtCash.DateChecstr) == DateRangState.InnerRang);
+                    return (DateConvertor.CheckDateIsRangNotAzTaSalMali(_dtCash.DateChecstr) == DateRangState.DateToRang);
                 }
                 else if (_ReturnBasedArt.CashType.ReportCashType == 4)
                 {
-                    return (DateConvertor.CheckDateIsRangNotAzTaSalMali(_dtCash.DateChecstr) == DateRangState.InnerRang);
+                    return (DateConvertor.CheckDateIsRangNotAzTaSalMali(_dtCash.DateChecstr) == DateRangState.DateToRang);
                 }
                 else if (_ReturnBasedArt.CashType.ReportCashType == 10)
                 {
-                    return (DateConvertor.CheckDateIsRangNotAzTaSalMali(_dtCash.DateChecstr) == DateRangState.InnerRang);
+                    return (DateConvertor.CheckDateIsRangNotAzTaSalMali(_dtCash.DateChecstr) == DateRangState.DateToRang);
                 }
                 else
                 {

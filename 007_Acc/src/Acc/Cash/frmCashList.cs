@@ -640,7 +640,7 @@ namespace Acc.Cash
         {
             // The date is stored only when the range check reports RangLogicNotAzTaMali or the
             // field holds the default date. Otherwise nothing is saved and no message is shown.
-            if (cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(txtDateAz.ReturnDateStr) == CL.General.DateRangState.RangLogicNotAzTaMali || txtDateAz.ReturnDate == CL.General.DefaultValues.DateDefaultValue)
+            if (cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(txtDateAz.ReturnDateStr) == CL.General.DateRangState.DateNotToRang || txtDateAz.ReturnDate == CL.General.DefaultValues.DateDefaultValue)
             {
                 FormOptionSet.SetFormOption(this.Name + this.CurrentTashkisMode.ToString() + ActiveDataBaseInformation.GetDataBase().ID.ToString() + "AzDate", this.txtDateAz.ReturnDateStr, true);
                 cynevo.controls.cynevoControl.ErorInSystem(2, "فیلتر از تاریخ در سیستم ثبت شد");
@@ -649,7 +649,7 @@ namespace Acc.Cash
 
         private void txtDateTa_OnMouseMiddleButtonClick()
         {
-            if (cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(txtDateTa.ReturnDateStr) == CL.General.DateRangState.RangLogicNotAzTaMali || txtDateTa.ReturnDate == CL.General.DefaultValues.DateDefaultValue)
+            if (cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(txtDateTa.ReturnDateStr) == CL.General.DateRangState.DateNotToRang || txtDateTa.ReturnDate == CL.General.DefaultValues.DateDefaultValue)
             {
                 FormOptionSet.SetFormOption(this.Name + this.CurrentTashkisMode.ToString() + ActiveDataBaseInformation.GetDataBase().ID.ToString() + "TaDate", this.txtDateTa.ReturnDateStr, true);
                 cynevo.controls.cynevoControl.ErorInSystem(2, "فیلتر تا تاریخ در سیستم ثبت شد");

@@ -140,9 +140,9 @@ namespace Acc.Cash
             {
                 if (txtAzDate.Text != "13  /  /" || txtAzDate.Text != "1   /  /")
             {
-                // Only DateRangState.Error rejects the date. Any other state is accepted.
+                // Only DateRangState.DateNotToRang rejects the date. Any other state is accepted.
                 if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(txtAzDate.Text)
-                                 == CL.General.DateRangState.Error)
+                                 == CL.General.DateRangState.DateNotToRang)
                 {
                     Status = false;
                     cynevoControl.ErorInSystem("تاریخ معتبر نیست");
@@ -165,7 +165,7 @@ namespace Acc.Cash
                 if (txtTaDate.Text != "13  /  /" || txtTaDate.Text != "1   /  /")
                 {
                     if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(txtTaDate.Text)
-                             == CL.General.DateRangState.Error)
+                             == CL.General.DateRangState.DateNotToRang)
                     {
                         Status = false;
                         cynevo.controls.cynevoControl.ErorInSystem("تاریخ معتبر نیست");

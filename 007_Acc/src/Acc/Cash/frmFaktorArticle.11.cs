@@ -665,7 +665,7 @@ namespace Acc.Cash
                         {
                             // The new form is created with the same invoice type code as the one
                             // just closed.
-                            var frm = new frmFaktorArticle(FaktorType.Kharid, FormMode.AddNew, ReturnFaktorListUpdate.FK_tbl_axFaktorType.CodeFaktorType);
+                            var frm = new frmFaktorArticle(FaktorType.Kharid, FormMode.InsertMode, ReturnFaktorListUpdate.FK_tbl_axFaktorType.CodeFaktorType);
 
                             // Only cash-and-barcode types in mode 1 pass the last date and first
                             // number on to the new form. Other types do not receive these values.
@@ -686,7 +686,7 @@ namespace Acc.Cash
                         // InsertFaktorFrosh role.
                         if (CynevoPulse.User.IsInRole(AppRoles.Main.FormHa.KharidFrosh.FaktorOut.InsertFaktorFrosh))
                         {
-                            var frm = new frmFaktorArticle(FaktorType.Foroush, FormMode.AddNew, ReturnFaktorListUpdate.FK_tbl_axFaktorType.CodeFaktorType);
+                            var frm = new frmFaktorArticle(FaktorType.Foroush, FormMode.InsertMode, ReturnFaktorListUpdate.FK_tbl_axFaktorType.CodeFaktorType);
 
                             if (ReturnFaktorListUpdate.FK_tbl_axFaktorType.CashAndBarCodeTypeFaktor && ReturnFaktorListUpdate.FK_tbl_axFaktorType.CashAndBarCodeTypeFaktorMode == 1)
                             {

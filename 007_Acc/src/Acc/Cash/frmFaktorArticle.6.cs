@@ -367,7 +367,7 @@ namespace Acc.Cash
             // rejected.
             if (!CheckHasChangedData())
             {
-                if (CurrentFormMode == FormMode.Edit)
+                if (CurrentFormMode == FormMode.UpdateMode)
                 {
                     return true;
                 }
@@ -416,7 +416,7 @@ namespace Acc.Cash
                     InsertLinkFormAnarByFaktor(ReturnFaktorListUpdate);
                     InsertAssests();
                     LoadAfterSave();
-                    CurrentFormMode = FormMode.Edit;
+                    CurrentFormMode = FormMode.UpdateMode;
 
                  
  

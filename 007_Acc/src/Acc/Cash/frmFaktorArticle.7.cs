@@ -93,7 +93,7 @@ namespace Acc.Cash
         /// </summary>
         private void InsertLinkFormAnarByFaktor(axFaktorList ReturnFaktorListUpdate)
         {
-            if (ReturnListAnbarListIDForLink != null && ReturnListAnbarListIDForLink.Count > 0 && CurrentFormMode == FormMode.NewForm)
+            if (ReturnListAnbarListIDForLink != null && ReturnListAnbarListIDForLink.Count > 0 && CurrentFormMode == FormMode.InsertMode)
             {
                 foreach (var s in ReturnListAnbarListIDForLink)
                 {
@@ -107,7 +107,7 @@ namespace Acc.Cash
         /// </summary>
         private void InsertLinkFormSefareshatByFaktor(axFaktorList ReturnFaktorListUpdate)
         {
-            if (ReturnListSefareshatIDForLink != null && ReturnListSefareshatIDForLink.Count > 0 && CurrentFormMode == FormMode.NewForm)
+            if (ReturnListSefareshatIDForLink != null && ReturnListSefareshatIDForLink.Count > 0 && CurrentFormMode == FormMode.InsertMode)
             {
                 // for link sefaresh and faktor
                 foreach (var s in ReturnListSefareshatIDForLink)

@@ -767,7 +767,7 @@ namespace Acc.Cash
 
                 {
 
-                    if (CurrentFormMode == CL.General.FormMode.newForm)
+                    if (CurrentFormMode == CL.General.FormMode.InsertMode)
 
                     {
 
@@ -1225,13 +1225,13 @@ namespace Acc.Cash
 
             {
 
-                case DateRangState.right:
+                case DateRangState.DateToRang:
 
                     success = true;
 
                     break;
 
-                case DateRangState.rightFormat:
+                case DateRangState.DateNotToRang:
 
                     cynevo.controls.cynevoControl.MessageBoxSelf.Show(cynevo.Setup.Entities.ManageLaguageChange.Instance.IsForeignLanguage ? "selected date is incorrect" : "تاریخ وارد شده معتبر نیست");
 
@@ -1243,7 +1243,7 @@ namespace Acc.Cash
 
                     break;
 
-                case DateRangState.rightStartYear:
+                case DateRangState.DateIsBeforPeriod:
 
                     cynevo.controls.cynevoControl.MessageBoxSelf.Show(cynevo.Setup.Entities.ManageLaguageChange.Instance.IsForeignLanguage ? "selected date is incorrect" : "تاریخ وارد شده قبل از شروع دوره مالی میباشد");
 
@@ -1255,7 +1255,7 @@ namespace Acc.Cash
 
                     break;
 
-                case DateRangState.rightFinishYear:
+                case DateRangState.DateIsAfterPeriod:
 
                     cynevo.controls.cynevoControl.MessageBoxSelf.Show(cynevo.Setup.Entities.ManageLaguageChange.Instance.IsForeignLanguage ? "selected date is incorrect" : "تاریخ وارد شده بعد از پایان دوره مالی میباشد");
 
@@ -1298,13 +1298,13 @@ namespace Acc.Cash
 
                 {
 
-                    case DateRangState.right:
+                    case DateRangState.DateToRang:
 
                         success = true;
 
                         break;
 
-                    case DateRangState.rightFormat:
+                    case DateRangState.DateNotToRang:
 
                         cynevo.controls.cynevoControl.MessageBoxSelf.Show(cynevo.Setup.Entities.ManageLaguageChange.Instance.IsForeignLanguage ? "selected date is incorrect" : "تاریخ وارد شده معتبر نیست");
 
@@ -1316,13 +1316,13 @@ namespace Acc.Cash
 
                         break;
 
-                    case DateRangState.rightStartYear:
+                    case DateRangState.DateIsBeforPeriod:
 
                         success = true;
 
                         break;
 
-                    case DateRangState.rightFinishYear:
+                    case DateRangState.DateIsAfterPeriod:
 
                         success = true;
 

@@ -271,7 +271,7 @@ namespace Acc.Cash
             // Default accounts are filled only for a new invoice whose account code is still
             // empty, so a code the user typed is never replaced. A non-empty CodeHesabProposal on
             // the invoice type takes priority over the app-wide setting.
-            if (CurrentFormMode == FormMode.Insert && txtGroh1New.txtCode.Text == "")
+            if (CurrentFormMode == FormMode.InsertMode && txtGroh1New.txtCode.Text == "")
             {
                 if (ReturnFaktorListUpdate.FK_tbl_axFaktorType.CodeHesabProposal != "")
                 {

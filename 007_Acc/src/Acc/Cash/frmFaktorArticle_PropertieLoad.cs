@@ -673,7 +673,7 @@ namespace Acc.Cash
             {
                 txtDarSadAvarezNew.ReadOnly = true;
 
-                if (CurrentFormMode == CL.General.FormMode.AddNew)
+                if (CurrentFormMode == CL.General.FormMode.InsertMode)
                 {
                     txtDarSadAvarezNew.TextString = ReturnFaktorListUpdate.FK_tbl_axFaktorType.DarsadAvarez2.ToString();
                 }
@@ -704,7 +704,7 @@ namespace Acc.Cash
 
             // The default discount percent is filled in on new invoices whenever it is above 0,
             // whether or not Takhfif2EditType locked the box above.
-            if (CurrentFormMode == CL.General.FormMode.AddNew)
+            if (CurrentFormMode == CL.General.FormMode.InsertMode)
             {
                 if (ReturnFaktorListUpdate.FK_tbl_axFaktorType.DarsadTakhfif2 > 0)
                 {
@@ -737,7 +737,7 @@ namespace Acc.Cash
 
                         // On Edit the stored settlement stays selected; the combo is cleared only
                         // when creating an invoice.
-                        if (CurrentFormMode == CL.General.FormMode.AddNew)
+                        if (CurrentFormMode == CL.General.FormMode.InsertMode)
                         {
                             this.cmbPardakhTypeNew.ClearSelectedIndex();
                         }
@@ -782,7 +782,7 @@ namespace Acc.Cash
 
             switch (this.CurrentFormMode)
             {
-                case CL.General.FormMode.AddNew:
+                case CL.General.FormMode.InsertMode:
                     {
                         #region
                         // Date type 1 fills today's date and leaves it editable. Type 2 fills it
@@ -810,7 +810,7 @@ namespace Acc.Cash
                         break;
                     }
 
-                case CL.General.FormMode.Edit:
+                case CL.General.FormMode.UpdateMode:
                     {
                         if (ReturnFaktorListUpdate.FK_tbl_axFaktorType.AutoNumber)
                         {

@@ -440,7 +440,7 @@ namespace Acc.Cash
             {
                 if (CheckCode.CheckFormTypeAndRoleUser(codehaViewFaktorType.txtCode.TextInt, ReturnTypeFaktor))
                 {
-                    frmFaktorArticle newfrm = new frmFaktorArticle(CurrentFaktorType, CL.General.FormMode.Neww,
+                    frmFaktorArticle newfrm = new frmFaktorArticle(CurrentFaktorType, CL.General.FormMode.InsertMode,
                         cynevo.Setup.Utility.cynevoUtility.NumbersTools.ConvertString2Int(codehaViewFaktorType.txtCode.Text));
                     newfrm.MdiParent = this.MdiParent;
                     newfrm.Show();

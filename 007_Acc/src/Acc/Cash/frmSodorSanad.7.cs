@@ -208,7 +208,7 @@ namespace Acc.Cash
                 // A date for which CheckDateIsFree returns true is accepted without a range check.
                 if (!DateConvertor.CheckDateIsFree(txtAzDateNew.Text))
                 {
-                    if (DateConvertor.CheckDateIsRang(txtAzDateNew.Text) == CL.General.DateRangState.NotValied)
+                    if (DateConvertor.CheckDateIsRang(txtAzDateNew.Text) == CL.General.DateRangState.DateNotToRang)
                     {
                         IsOk = false;
                         cynevoControl.ErorInSystem("تاریخ معتبر نیست");
@@ -232,7 +232,7 @@ namespace Acc.Cash
                 {
                     if (!DateConvertor.CheckDateIsFree(txtTaDateNew.Text))
                     {
-                        if (DateConvertor.CheckDateIsRang(txtTaDateNew.Text) == CL.General.DateRangState.NotValied)
+                        if (DateConvertor.CheckDateIsRang(txtTaDateNew.Text) == CL.General.DateRangState.DateNotToRang)
                         {
                             IsOk = false;
                             cynevoControl.ErorInSystem("تاریخ معتبر نیست");

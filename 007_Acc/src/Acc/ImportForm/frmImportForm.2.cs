@@ -53,7 +53,7 @@ namespace Acc.ImportForm
 
                     if (strFildName == "Date".ToUpper())
                     {
-                        if (DateConvertor.CheckDateIsRang(strValue) != DateRangState.Invalid)
+                        if (DateConvertor.CheckDateIsRang(strValue) != DateRangState.DateNotToRang)
                         {
                             NewFrSef.Date1str = strValue;
                             NewFrSef.Date1 = DateConvertor.ReturnDate(NewFrSef.Date1str);
@@ -104,7 +104,7 @@ namespace Acc.ImportForm
                     }
                     else if (strFildName == "Date2".ToUpper())
                     {
-                        if (DateConvertor.CheckDateIsRang(strValue) != DateRangState.Invalid)
+                        if (DateConvertor.CheckDateIsRang(strValue) != DateRangState.DateNotToRang)
                         {
                             NewFrSef.Date2str = strValue;
                             NewFrSef.Date2 = DateConvertor.ReturnDate(NewFrSef.Date2str);
@@ -619,7 +619,7 @@ namespace Acc.ImportForm
                     // Date1 and Date are aliases. The later one in the record wins if both parse.
                     if (strFildName == "Date1".ToUpper() || strFildName == "Date".ToUpper())
                     {
-                        if (DateConvertor.CheckDateIsRang(strValue) != DateRangState.Invalid)
+                        if (DateConvertor.CheckDateIsRang(strValue) != DateRangState.DateNotToRang)
                         {
                             NewFak.Date1str = strValue;
                             NewFak.Date1 = DateConvertor.ReturnDate(NewFak.Date1str);
@@ -660,7 +660,7 @@ namespace Acc.ImportForm
                     }
                     else if (strFildName == "DateRas".ToUpper())
                     {
-                        if (DateConvertor.CheckDateIsRang(strValue) != DateRangState.Invalid)
+                        if (DateConvertor.CheckDateIsRang(strValue) != DateRangState.DateNotToRang)
                         {
                             NewFak.DateRasstr = strValue;
                             NewFak.DateRas = DateConvertor.ReturnDate(NewFak.DateRasstr);

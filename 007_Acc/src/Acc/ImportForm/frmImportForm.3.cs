@@ -50,7 +50,7 @@ namespace Acc.ImportForm
                 }
                 else if (strProperty == "DateBargasht".ToUpper())
                 {
-                    if (DateConvertor.CheckDateIsRang(strValue) != General.DateRangState.InRange)
+                    if (DateConvertor.CheckDateIsRang(strValue) != General.DateRangState.DateToRang)
                     {
                         // The string is parsed into a date, and the string is then replaced by
                         // that date formatted back. The text field and the date field therefore
@@ -60,28 +60,28 @@ namespace Acc.ImportForm
                 }
                 else if (strProperty == "DateChec".ToUpper() || strProperty == "DateCheq".ToUpper())
                 {
-                    if (DateConvertor.CheckDateIsRang(strValue) != General.DateRangState.InRange)
+                    if (DateConvertor.CheckDateIsRang(strValue) != General.DateRangState.DateToRang)
                     {
                         axArt.DateChecstr = strValue; axArt.DateChec = DateConvertor.ReturnDate(axArt.DateChecstr); axArt.DateChecstr = DateConvertor.ReturnDate(axArt.DateChec);
                     }
                 }
                 else if (strProperty == "DatePishBini".ToUpper())
                 {
-                    if (DateConvertor.CheckDateIsRang(strValue) != General.DateRangState.InRange)
+                    if (DateConvertor.CheckDateIsRang(strValue) != General.DateRangState.DateToRang)
                     {
                         axArt.DatePishBinistr = strValue; axArt.DatePishBini = DateConvertor.ReturnDate(axArt.DatePishBinistr); axArt.DatePishBinistr = DateConvertor.ReturnDate(axArt.DatePishBini);
                     }
                 }
                 else if (strProperty == "DateVagozari".ToUpper())
                 {
-                    if (DateConvertor.CheckDateIsRang(strValue) != General.DateRangState.InRange)
+                    if (DateConvertor.CheckDateIsRang(strValue) != General.DateRangState.DateToRang)
                     {
                         axArt.DateVagozaristr = strValue; axArt.DateVagozari = DateConvertor.ReturnDate(axArt.DateVagozaristr); axArt.DateVagozaristr = DateConvertor.ReturnDate(axArt.DateVagozari);
                     }
                 }
                 else if (strProperty == "DateVosol".ToUpper())
                 {
-                    if (DateConvertor.CheckDateIsRang(strValue) != General.DateRangState.InRange)
+                    if (DateConvertor.CheckDateIsRang(strValue) != General.DateRangState.DateToRang)
                     {
                         axArt.DateVosolstr = strValue; axArt.DateVosol = DateConvertor.ReturnDate(axArt.DateVosolstr); axArt.DateVosolstr = DateConvertor.ReturnDate(axArt.DateVosol);
                     }

@@ -242,7 +242,7 @@ namespace Acc.KharidForush
                             break;
                     }
 
-                    Acc.Cash.frmFaktorArticle frF = new Acc.Cash.frmFaktorArticle(ft, CL.General.FormMode.FormInsertNew, (int)codehaViewFaktorType.txtCode.TextInt);
+                    Acc.Cash.frmFaktorArticle frF = new Acc.Cash.frmFaktorArticle(ft, CL.General.FormMode.InsertMode, (int)codehaViewFaktorType.txtCode.TextInt);
                     frF.CurrentFormTypeCode = CurrentFormTypeCode;
                     // The asset flag is set only for KharidAmval. KharidKala and Kharid open the
                     // same article form without it.

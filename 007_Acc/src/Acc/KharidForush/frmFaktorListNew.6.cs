@@ -624,7 +624,7 @@ namespace Acc.KharidForush
         {
             // The from-date filter is saved only when it falls inside the fiscal year or equals
             // the default date, so the default can be saved to clear the filter.
-            if (DateConvertor.CheckDateIsRangNotAzTaSalMali(dateViewAzDate.ReturnDateStr)== DateRangState.Normal
+            if (DateConvertor.CheckDateIsRangNotAzTaSalMali(dateViewAzDate.ReturnDateStr)== DateRangState.DateToRang
                 || dateViewAzDate.ReturnDate== DefaultValues.DateDefaultValue)
             { 
                 // The option key joins the form name, the form type code, the active database ID
@@ -636,7 +636,7 @@ namespace Acc.KharidForush
         }
         private void dateViewTaDate_OnMouseMiddleButtonClick()
         {
-            if (DateConvertor.CheckDateIsRangNotAzTaSalMali(dateViewTaDate.ReturnDateStr) == DateRangState.Normal
+            if (DateConvertor.CheckDateIsRangNotAzTaSalMali(dateViewTaDate.ReturnDateStr) == DateRangState.DateToRang
                 || dateViewTaDate.ReturnDate == DefaultValues.DateDefaultValue)
             {
                 // Same key layout as the from-date, ending in "TaDate", so the two dates are

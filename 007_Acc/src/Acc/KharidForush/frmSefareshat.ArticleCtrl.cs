@@ -123,7 +123,7 @@ namespace Acc.KharidForush
             FetchGrohName();
 
             #region TxtCode Naming
-            if (CurrentFormMode == FormMode.Normal && txtGroh1New.txtCode.Text == "")// LockMeshtari925
+            if (CurrentFormMode == FormMode.InsertMode && txtGroh1New.txtCode.Text == "")// LockMeshtari925
             {   //روش جدید
                 // A proposal stored on the order type always wins over the debtor/creditor default
                 // below.

@@ -441,7 +441,7 @@ namespace Acc.KharidForush
                 cmbPardakhTypeNew.Enabled = true;
                 // With payment source 3, a new document starts with no payment type selected.
                 // Documents being edited keep theirs.
-                if (CurrentFormMode == FormMode.AddNew)
+                if (CurrentFormMode == FormMode.InsertMode)
                     cmbPardakhTypeNew.ClearSelectedIndex();
             }
             else
@@ -470,7 +470,7 @@ namespace Acc.KharidForush
                 // only for new documents, so an edited document keeps its stored rate. Zero or
                 // less leaves the field editable and untouched.
                 txtDarSadAvarez.ReadOnly = true;
-                if (CurrentFormMode == FormMode.AddNew)
+                if (CurrentFormMode == FormMode.InsertMode)
                     txtDarSadAvarez.Text = ReturnFaktorType.DarsadAvarez2.ToString();
             }
             else txtDarSadAvarez.ReadOnly = false;
@@ -486,7 +486,7 @@ namespace Acc.KharidForush
             }
             // The default discount rate is applied to new documents whether or not
             // Takhfif2EditType locked the field. Zero or less leaves the field as it is.
-            if (CurrentFormMode == FormMode.AddNew && ReturnFaktorType.DarsadTakhfif2 > 0)
+            if (CurrentFormMode == FormMode.InsertMode && ReturnFaktorType.DarsadTakhfif2 > 0)
             {
                 txtDarSadTakhfif.Text = ReturnFaktorType.DarsadTakhfif2.ToString();
             }
@@ -520,7 +520,7 @@ namespace Acc.KharidForush
 
             switch (CurrentFormMode)
             {
-                case FormMode.AddNew:
+                case FormMode.InsertMode:
 
                     // تاریخ صدور
                     if (ReturnFaktorType.FaktorDate1Type == 1 || ReturnFaktorType.FaktorDate1Type == 2)
@@ -536,10 +536,10 @@ namespace Acc.KharidForush
                     // edited.
                     if (ReturnFaktorType.AutoNumber) txtSh1.Enabled = false;
                     break;
-                case FormMode.Edit:
+                case FormMode.UpdateMode:
                     if (ReturnFaktorType.AutoNumber) txtSh1.Enabled = false;
                     break;
-                case FormMode.RemoveEdit:
+                case FormMode.SodorFaktor:
                     // The print button is hidden and disabled in RemoveEdit mode.
                     btnPrintArticleSanad.Enabled = false;
                     btnPrintArticleSanad.Visible = false;

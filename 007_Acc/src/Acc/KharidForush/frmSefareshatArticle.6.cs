@@ -465,7 +465,7 @@ namespace Acc.KharidForush
             bool blnHasRole = false;
             if (CurrentFaktorType == General.FaktorType.SefareshatKharidArticle)
             {
-                if (CurrentFormMode == General.FormMode.Insert)
+                if (CurrentFormMode == General.FormMode.InsertMode)
                 {
                     if (CynevoPulse.User.IsInRole(AppRoles.Main.FormHa.Sefareshat.SefareshatKharid.InsertSefareshKharid))
                     {
@@ -476,7 +476,7 @@ namespace Acc.KharidForush
                         blnHasRole = false;
                     }
                 }
-                else if (CurrentFormMode == General.FormMode.Edit)
+                else if (CurrentFormMode == General.FormMode.UpdateMode)
                 {
                     if (CynevoPulse.User.IsInRole(AppRoles.Main.FormHa.Sefareshat.SefareshatKharid.EditSefareshKharid))
                     {
@@ -487,14 +487,14 @@ namespace Acc.KharidForush
                         blnHasRole = false;
                     }
                 }
-                else if (CurrentFormMode == General.FormMode.Preview)
+                else if (CurrentFormMode == General.FormMode.UpdateMode)
                 {
                     blnHasRole = true;
                 }
             }
             else if (CurrentFaktorType == General.FaktorType.SefareshatForushArticle)
             {
-                if (CurrentFormMode == General.FormMode.Insert)
+                if (CurrentFormMode == General.FormMode.InsertMode)
                 {
                     if (CynevoPulse.User.IsInRole(AppRoles.Main.FormHa.Sefareshat.SefareshatForush.InsertSefareshForush))
                     {
@@ -505,7 +505,7 @@ namespace Acc.KharidForush
                         blnHasRole = false;
                     }
                 }
-                else if (CurrentFormMode == General.FormMode.Edit)
+                else if (CurrentFormMode == General.FormMode.UpdateMode)
                 {
                     if (CynevoPulse.User.IsInRole(AppRoles.Main.FormHa.Sefareshat.SefareshatForush.EditSefareshForush))
                     {
@@ -516,7 +516,7 @@ namespace Acc.KharidForush
                         blnHasRole = false;
                     }
                 }
-                else if (CurrentFormMode == General.FormMode.Preview)
+                else if (CurrentFormMode == General.FormMode.UpdateMode)
                 {
                     blnHasRole = true;
                 }

@@ -172,7 +172,7 @@ namespace Acc.KharidForush
 
             // EditForFaktor is only ever set to true here. Outside edit mode it keeps whatever
             // value the record already had.
-            if (this.CurrentFormMode == CL.General.FormMode.Edit)
+            if (this.CurrentFormMode == CL.General.FormMode.UpdateMode)
             {
                 frList.EditForFaktor = true;
             }

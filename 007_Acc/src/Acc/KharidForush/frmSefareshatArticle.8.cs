@@ -233,10 +233,10 @@ namespace Acc.KharidForush
             {
                 switch (CurrentFormMode)
                 {
-                    case FormMode.New:
+                    case FormMode.InsertMode:
                         SaveSefaresh();
                         break;
-                    case FormMode.Edit:
+                    case FormMode.UpdateMode:
                         SaveSefaresh();
                         break;
                     case FormMode.SodorFaktor:
@@ -493,7 +493,7 @@ namespace Acc.KharidForush
                                 // New, because both link methods do nothing in any other mode.
                                 // Moving this mode change above them would silently skip the
                                 // links, and later Edit-mode saves never insert them again.
-                                CurrentFormMode = FormMode.Edit;
+                                CurrentFormMode = FormMode.UpdateMode;
                                 txtDateNew.Focus();
                                 _IsFaktorChange = false;
                                 resultSave = true;
@@ -532,7 +532,7 @@ namespace Acc.KharidForush
 
         private void InsertLinkFormReciveServiceHeadBySefareshat()
         {
-            if (ReturnListReciveServiceHeadIDForLink != null && ReturnListReciveServiceHeadIDForLink.Count > 0 && CurrentFormMode == FormMode.New)
+            if (ReturnListReciveServiceHeadIDForLink != null && ReturnListReciveServiceHeadIDForLink.Count > 0 && CurrentFormMode == FormMode.InsertMode)
             {
                 foreach (int ReciveServiceHeadID in ReturnListReciveServiceHeadIDForLink)
                 {
@@ -544,7 +544,7 @@ namespace Acc.KharidForush
 
         private void InsertLinkFormSefareshBySefareshat()
         {
-            if (ReturnListSefareshatIDForLink != null && ReturnListSefareshatIDForLink.Count > 0 && CurrentFormMode == FormMode.New)
+            if (ReturnListSefareshatIDForLink != null && ReturnListSefareshatIDForLink.Count > 0 && CurrentFormMode == FormMode.InsertMode)
             {
                 foreach (int SefareshatID in ReturnListSefareshatIDForLink)
                 {

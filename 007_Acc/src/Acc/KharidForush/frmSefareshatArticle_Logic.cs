@@ -296,7 +296,7 @@ namespace Acc.KharidForush
             {
                 if (string.IsNullOrEmpty(txtSh1.Text) == false)
                 {
-                    if (CurrentFormMode == FormMode.Add)
+                    if (CurrentFormMode == FormMode.InsertMode)
                     {
 
                         frSefareshatList ArticleCheack = new frSefareshatList();
@@ -495,25 +495,25 @@ namespace Acc.KharidForush
             bool State = true;
             switch (cynevoUtility.DateConvertor.CheckDateIsRang(txtDateNew.ReturnDateStr))
             {
-                case DateRangState.DateIsCoorect:
+                case DateRangState.DateToRang:
                     State = true;
                     break;
 
-                case DateRangState.InvalidDate:
+                case DateRangState.DateNotToRang:
                     cynevoControl.ErorInSystem("تاریخ وارد شده معتبر نیست");
                     txtDateNew.Focus();
                     txtDateNew.Select(0, 0);
                     State = false;
                     break;
 
-                case DateRangState.SmallDate:
+                case DateRangState.DateIsBeforPeriod:
                     cynevoControl.ErorInSystem("تاریخ وارد شده قبل از شروع دوره مالی میباشد");
                     txtDateNew.Focus();
                     txtDateNew.Select(0, 0);
                     State = false;
                     break;
 
-                case DateRangState.LargeDate:
+                case DateRangState.DateIsAfterPeriod:
                     cynevoControl.ErorInSystem("تاریخ وارد شده بعد از پایان دوره مالی میباشد");
                     txtDateNew.Focus();
                     txtDateNew.Select(0, 0);
@@ -563,7 +563,7 @@ namespace Acc.KharidForush
                 // In ViewReport mode the order is loaded through the invoice-issuing loader and
                 // shown with the SodorFaktor fill methods. Every other mode uses the plain loader
                 // and fill methods.
-                if (this.CurrentFormMode == FormMode.ViewReport)
+                if (this.CurrentFormMode == FormMode.UpdateMode)
                 {
                     if (BllFakListLoader.SefareshatListLoadSodorFaktor(ReturnSefareshatListUpdate) == BLL.OperationStatus.frSefareshatListComponentStatus.NoError)
                     {

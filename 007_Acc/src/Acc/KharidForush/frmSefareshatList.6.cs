@@ -366,7 +366,7 @@ namespace Acc.KharidForush
                             {
                                 frmSefareshatArticle frm = new frmSefareshatArticle();
                                 frm.CurrentFaktorType = CurrentFaktorType;
-                                frm.CurrentFormMode = CL.General.FormMode.NewForm;
+                                frm.CurrentFormMode = CL.General.FormMode.InsertMode;
                                 frm.ReturnFormNum = codehaViewFaktorType.txtCode.TextInt;
                                 frm.MdiParent = this.MdiParent;
                                 frm.Show();

@@ -447,7 +447,7 @@ namespace Acc.KharidForush
 
 
 
-                                        Acc.Cash.frmFaktorArticle frmAxFakLis = new Cash.frmFaktorArticle(CL.General.FaktorType.Forush, CL.General.FormMode.Add, iCodeFaktor);
+                                        Acc.Cash.frmFaktorArticle frmAxFakLis = new Cash.frmFaktorArticle(CL.General.FaktorType.Forush, CL.General.FormMode.InsertMode, iCodeFaktor);
                                         frmAxFakLis.MdiParent = MdiParent;
                                         // The form is shown first. Link IDs, header and articles
                                         // are pushed into it after Show, so they are set on a

@@ -349,7 +349,7 @@ namespace Acc.KharidForush
                                     // The code is set on axFak before this call, because
                                     // FetchHeaderToaxFaktorList looks the invoice type up from it.
                                     FetchHeaderToaxFaktorList(axFak, axSef, CL.General.TypeCode.SodorFaktorKharid);
-                                    frmFaktorArticle frmNew = new frmFaktorArticle(CL.General.FaktorType.Kharid, CL.General.FormMode.New, code);
+                                    frmFaktorArticle frmNew = new frmFaktorArticle(CL.General.FaktorType.Kharid, CL.General.FormMode.InsertMode, code);
                                     frmNew.InsertNewFaktorRoleCheck = CheckState.Unchecked;
                                     frmNew.MdiParent = this.MdiParent;
                                     // Show runs before links, header and lines are handed over, so

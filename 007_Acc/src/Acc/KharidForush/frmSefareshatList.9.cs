@@ -129,7 +129,7 @@ namespace Acc.KharidForush
 
             // The date is saved only if it falls inside the fiscal year or equals the default date
             // value.
-            if (cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(dateViewAzDate.ReturnDateStr) == DateRangState.Ok ||
+            if (cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(dateViewAzDate.ReturnDateStr) == DateRangState.DateToRang ||
                 dateViewAzDate.ReturnDate == DefaultValues.DateDefaultValue)
             {
 
@@ -144,7 +144,7 @@ namespace Acc.KharidForush
         private void dateViewTaDate_OnMouseMiddleButtonClick()
         {
 
-            if (cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(dateViewTaDate.ReturnDateStr) == DateRangState.Ok ||
+            if (cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(dateViewTaDate.ReturnDateStr) == DateRangState.DateToRang ||
                 dateViewTaDate.ReturnDate == DefaultValues.DateDefaultValue)
             {
 
@@ -269,7 +269,7 @@ namespace Acc.KharidForush
                                     // TashkisSefaresh is cast straight to FaktorType, so its
                                     // stored values must match that enum.
                                     Form.CurrentFaktorType = (CL.General.FaktorType)ReturnfrSefaresh.TashkisSefaresh;
-                                    Form.CurrentFormMode = CL.General.FormMode.Add;
+                                    Form.CurrentFormMode = CL.General.FormMode.InsertMode;
                                     Form.MdiParent = this.MdiParent;
                                     // The form is shown before the link list and articles are set,
                                     // so its own load runs without them. Only the source order's

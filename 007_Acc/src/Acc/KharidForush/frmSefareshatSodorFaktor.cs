@@ -382,7 +382,7 @@ namespace Acc.KharidForush
                 frm.ReturnFormNum = ReturnSefareshatListSodor.FK_tbl_axFaktorType.CodeFaktorType;
                 frm.ReturnFaktorType = ReturnFaktorListProperties.ReturnFormProperties(ReturnSefareshatListSodor.FK_tbl_axFaktorType.CodeFaktorType, (int)this.CurrentSefareshType);
                 frm.CurrentFaktorType = CurrentSefareshType;
-                frm.CurrentFormMode = FormMode.Edit;
+                frm.CurrentFormMode = FormMode.UpdateMode;
 
                 if (frm.FetchArticleToGridView(SefArts, Sefaresh) == true)
                 {
@@ -430,20 +430,20 @@ namespace Acc.KharidForush
                     {
                         switch (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(txtDate.Text))
                         {
-                            case DateRangState.Ok:
+                            case DateRangState.DateToRang:
                                 cynevo.controls.cynevoControl.KeyDownManage.SendTabKey();
                                 break;
-                            case DateRangState.Erorr:
+                            case DateRangState.DateNotToRang:
                                 cynevo.controls.cynevoControl.MessageBoxSelf.Show("تاریخ وارد شده معتبر نیست");
                                 txtDate.Focus();
                                 txtDate.Select(0, 0);
                                 break;
-                            case DateRangState.ErorBeforDate:
+                            case DateRangState.DateIsBeforPeriod:
                                 cynevo.controls.cynevoControl.MessageBoxSelf.Show("تاریخ وارد شده قبل از شروع دوره مالی میباشد");
                                 txtDate.Focus();
                                 txtDate.Select(0, 0);
                                 break;
-                            case DateRangState.ErorAfterDate:
+                            case DateRangState.DateIsAfterPeriod:
                                 cynevo.controls.cynevoControl.MessageBoxSelf.Show("تاریخ وارد شده بعد از پایان دوره مالی میباشد");
                                 txtDate.Focus();
                                 txtDate.Select(0, 0);
@@ -941,22 +941,22 @@ namespace Acc.KharidForush
             // All three failures block the save here, including dates outside the fiscal period.
             switch (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(this.txtDate.Text))
             {
-                case DateRangState.Ok:
+                case DateRangState.DateToRang:
                     IsOk = true;
                     break;
-                case DateRangState.Erorr:
+                case DateRangState.DateNotToRang:
                     cynevoControl.MessageBoxSelf.Show("تاریخ وارد شده معتبر نیست");
                     this.txtDate.Focus();
                     this.txtDate.Select(0, 0);
                     IsOk = false;
                     break;
-                case DateRangState.ErorBeforDate:
+                case DateRangState.DateIsBeforPeriod:
                     cynevoControl.MessageBoxSelf.Show("تاریخ وارد شده قبل از شروع دوره مالی میباشد");
                     this.txtDate.Focus();
                     this.txtDate.Select(0, 0);
                     IsOk = false;
                     break;
-                case DateRangState.ErorAfterDate:
+                case DateRangState.DateIsAfterPeriod:
                     cynevoControl.MessageBoxSelf.Show("تاریخ وارد شده بعد از پایان دوره مالی میباشد");
                     this.txtDate.Focus();
                     this.txtDate.Select(0, 0);
@@ -976,19 +976,19 @@ namespace Acc.KharidForush
             {
                 switch (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(this.txtDate2.Text))
                 {
-                    case DateRangState.Ok:
+                    case DateRangState.DateToRang:
                         IsOk = true;
                         break;
-                    case DateRangState.Erorr:
+                    case DateRangState.DateNotToRang:
                         cynevoControl.MessageBoxSelf.Show("تاریخ وارد شده معتبر نیست");
                         this.txtDate2.Focus();
                         this.txtDate2.SelectAll();
                         IsOk = false;
                         break;
-                    case DateRangState.ErorBeforDate:
+                    case DateRangState.DateIsBeforPeriod:
                         IsOk = true;
                         break;
-                    case DateRangState.ErorAfterDate:
+                    case DateRangState.DateIsAfterPeriod:
                         IsOk = true;
                         break;
                 }

@@ -59,11 +59,11 @@ namespace Acc.Report
             switch (CurrentSathReport)
             {
                 // Focus goes to the level only when cost centres are not used in reports.
-                case SathReport.KolMoeenTafsili: { rbSathKol.Checked = true; if (!cynevo.Setup.Entities.ManageApp.System.UseMarakezInReport) { this.ActiveControl = rbSathKol; rbSathKol.Focus(); } break; }
-                case SathReport.Moeen1: { rbSathMooen1.Checked = true; if (!cynevo.Setup.Entities.ManageApp.System.UseMarakezInReport) { this.ActiveControl = rbSathMooen1; rbSathMooen1.Focus(); } break; }
-                case SathReport.Moeen2: { rbSathMooen2.Checked = true; if (!cynevo.Setup.Entities.ManageApp.System.UseMarakezInReport) { this.ActiveControl = rbSathMooen2; rbSathMooen2.Focus(); } break; }
-                case SathReport.Moeen3: { rbSathMooen3.Checked = true; if (!cynevo.Setup.Entities.ManageApp.System.UseMarakezInReport) { this.ActiveControl = rbSathMooen3; rbSathMooen3.Focus(); } break; }
-                case SathReport.Moeen4: { rbSathMooen4.Checked = true; if (!cynevo.Setup.Entities.ManageApp.System.UseMarakezInReport) { this.ActiveControl = rbSathMooen4; rbSathMooen4.Focus(); } break; }
+                case SathReport.ReportTagmiei: { rbSathKol.Checked = true; if (!cynevo.Setup.Entities.ManageApp.System.UseMarakezInReport) { this.ActiveControl = rbSathKol; rbSathKol.Focus(); } break; }
+                case SathReport.ReportMoeen1: { rbSathMooen1.Checked = true; if (!cynevo.Setup.Entities.ManageApp.System.UseMarakezInReport) { this.ActiveControl = rbSathMooen1; rbSathMooen1.Focus(); } break; }
+                case SathReport.ReportMoeen2: { rbSathMooen2.Checked = true; if (!cynevo.Setup.Entities.ManageApp.System.UseMarakezInReport) { this.ActiveControl = rbSathMooen2; rbSathMooen2.Focus(); } break; }
+                case SathReport.ReportMoeen3: { rbSathMooen3.Checked = true; if (!cynevo.Setup.Entities.ManageApp.System.UseMarakezInReport) { this.ActiveControl = rbSathMooen3; rbSathMooen3.Focus(); } break; }
+                case SathReport.ReportMoeen4: { rbSathMooen4.Checked = true; if (!cynevo.Setup.Entities.ManageApp.System.UseMarakezInReport) { this.ActiveControl = rbSathMooen4; rbSathMooen4.Focus(); } break; }
             }
             // Needed when the restored type is accounts: it is already checked by the designer, so
             // no CheckedChanged fires.
@@ -123,12 +123,12 @@ namespace Acc.Report
         {
             get
             {
-                if (rbSathKol.Checked) { return SathReport.KolMoeenTafsili; }
-                else if (rbSathMooen1.Checked) { return SathReport.Moeen1; }
-                else if (rbSathMooen2.Checked) { return SathReport.Moeen2; }
-                else if (rbSathMooen3.Checked) { return SathReport.Moeen3; }
-                else if (rbSathMooen4.Checked) { return SathReport.Moeen4; }
-                else { return SathReport.KolMoeenTafsili; }
+                if (rbSathKol.Checked) { return SathReport.ReportTagmiei; }
+                else if (rbSathMooen1.Checked) { return SathReport.ReportMoeen1; }
+                else if (rbSathMooen2.Checked) { return SathReport.ReportMoeen2; }
+                else if (rbSathMooen3.Checked) { return SathReport.ReportMoeen3; }
+                else if (rbSathMooen4.Checked) { return SathReport.ReportMoeen4; }
+                else { return SathReport.ReportTagmiei; }
             }
         }
         /// <summary>

@@ -237,7 +237,7 @@ namespace Acc.Sanad
         {
             switch (frm.CurrentFormMode)
             { 
-                case CL.General.FormMode.NewRecord:
+                case CL.General.FormMode.InsertMode:
                     if (!cynevo.pulse.CynevoPulse.User.IsInRole(CL.Security.AppRoles.Main.Asnad.SanadHesabdari.InsertSanad))
                     {
                         this.AddThisText("دسترسی ایجاد سند برای کاربر شما وجود ندارد");
@@ -245,7 +245,7 @@ namespace Acc.Sanad
                     }
                     return true;
                    
-                case CL.General.FormMode.EditMode:
+                case CL.General.FormMode.UpdateMode:
                     if (!cynevo.pulse.CynevoPulse.User.IsInRole(CL.Security.AppRoles.Main.Asnad.SanadHesabdari.EditSanadMovaghat))
                     {
                         this.AddThisText("دسترسی تصحیح سند برای کاربر شما وجود ندارد");
@@ -323,7 +323,7 @@ namespace Acc.Sanad
                     this.AddThisText("اطلاعات با موفقیت ثبت شد");
                     this.AddThisText("درحال شماره گذاری اسناد");
                     cynevo.renvivex.InsertUpdateSanad instInsUpSanad = new cynevo.renvivex.InsertUpdateSanad();
-                    if (frm.CurrentFormMode == CL.General.FormMode.NewRecord)
+                    if (frm.CurrentFormMode == CL.General.FormMode.InsertMode)
                     {
                         instInsUpSanad.RefreshNumSanad(this, frm.ReturnHeaderSanadEdit);
                     }
@@ -341,7 +341,7 @@ namespace Acc.Sanad
                     //بارگذاری مشخصات سند
                     this.LoadNumSanad(frm);
 
-                    frm.CurrentFormMode = CL.General.FormMode.EditMode;
+                    frm.CurrentFormMode = CL.General.FormMode.UpdateMode;
                     this.CloseThis();
                     return System.Windows.Forms.DialogResult.OK;
                 }
@@ -994,7 +994,7 @@ namespace Acc.Sanad
                     this.AddThisText("       لطفا تاریخ چک را مجدد وارد نمائید ");
                     return false;
                 }
-                if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(axArt.DateAtf_Article_Sanadstr) != CL.General.DateRangState.OK)
+                if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(axArt.DateAtf_Article_Sanadstr) != CL.General.DateRangState.DateToRang)
                 {
                     this.AddThisText("       تاریخ چک وارد شده معتبر نیست");
                     this.AddThisText("       لطفا تاریخ چک را مجدد وارد نمائید ");
@@ -1258,17 +1258,17 @@ namespace Acc.Sanad
             switch (frm.txtDate.CheckDataeState())
             {
 
-                case CL.General.DateRangState.Invalid:
+                case CL.General.DateRangState.DateNotToRang:
                     this.AddThisText("       اخطار--> تاریخ وارد شده معتبر نیست");
                     this.ActiveControlForm = frm.txtDate;
                     return false;
 
-                case CL.General.DateRangState.Beforestart:
+                case CL.General.DateRangState.DateIsBeforPeriod:
                     this.AddThisText("       اخطار--> تاریخ وارد شده قبل از شروع دوره مالی میباشد");
                     this.ActiveControlForm = frm.txtDate;
                     return false;
 
-                case CL.General.DateRangState.AfterEnd:
+                case CL.General.DateRangState.DateIsAfterPeriod:
                     this.AddThisText("       اخطار--> تاریخ وارد شده بعد از پایان دوره مالی میباشد");
                     this.ActiveControlForm = frm.txtDate;
                     return false;

@@ -100,7 +100,7 @@ namespace Acc.Sanad
                     // A Gregorian date is converted to a Persian date first, because the
                     // fiscal-year range check takes the Persian string form.
                     var dateRangeState = cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(date.ToPersianDate());
-                    if (dateRangeState != DateRangState.OutOfRange)
+                    if (dateRangeState != DateRangState.DateNotToRang)
                     {
                         GotoNextCell();
                     }
@@ -119,7 +119,7 @@ namespace Acc.Sanad
                 // In Persian date mode the cell text goes straight to the range check with no
                 // separate parse step.
                 var dateRangeState = cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(sender.Text);
-                if (dateRangeState != DateRangState.OutOfRange)
+                if (dateRangeState != DateRangState.DateNotToRang)
                 {
                     GotoNextCell();
                 }

@@ -432,7 +432,7 @@ namespace Acc.Sanad
                 else
                 {
                     #region Can Edit By Role?
-                    if (CurrentFormMode == FormMode.New)
+                    if (CurrentFormMode == FormMode.InsertMode)
                     {
                         axHeaderSanadComponent BLLSanad = new axHeaderSanadComponent();
                         // The comparison below reads ReturnLastSanadGhatei after this call.

@@ -244,7 +244,7 @@ namespace Acc.Sanad
             ReturnHeaderSanadEdit = new axHeaderSanad();
             ReturnListDeletedArticle = new List<axArticleSanad>();
             ReturnArticleSanad = new axArticleSanad();
-            CurrentFormMode = CL.General.FormMode.Editing;
+            CurrentFormMode = CL.General.FormMode.UpdateMode;
 
             ReturnHeaderSanadOrginal = axHeaderSanad;
 

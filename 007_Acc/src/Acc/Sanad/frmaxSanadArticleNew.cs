@@ -101,7 +101,7 @@ namespace Acc.Sanad
             // after loading, so filling the grid does not set them off.
             AddGridViewEvantBeforLoad();
 
-            CurrentFormMode = FormMode.New;
+            CurrentFormMode = FormMode.InsertMode;
 
             // This must stay after the form mode and any loading. Moving it earlier makes the load
             // run the cell and row handlers.
@@ -121,7 +121,7 @@ namespace Acc.Sanad
 
             AddGridViewEvantBeforLoad();
 
-            CurrentFormMode = FormMode.Edit;
+            CurrentFormMode = FormMode.UpdateMode;
 
             ReturnArticleSanad = axArt;
             BLL.axArticleSanadComponent axArtSanCmpn = new BLL.axArticleSanadComponent();
@@ -150,7 +150,7 @@ namespace Acc.Sanad
 
             AddGridViewEvantBeforLoad();
 
-            CurrentFormMode = FormMode.Edit;
+            CurrentFormMode = FormMode.UpdateMode;
             ReturnHeaderSanadOrginal = axHead;
 
 
@@ -168,7 +168,7 @@ namespace Acc.Sanad
 
             AddGridViewEvantBeforLoad();
 
-            CurrentFormMode = FormMode.Edit;
+            CurrentFormMode = FormMode.UpdateMode;
             ReturnHeaderSanadOrginal = axHead;
 
 

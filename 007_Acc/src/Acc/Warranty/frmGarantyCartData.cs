@@ -242,22 +242,22 @@ namespace Acc.Warranty
             bool exit = true;
             switch (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(txtDateFaktor.Text))
             {
-                case DateRangState.True:
+                case DateRangState.DateToRang:
                     exit = true;
                     break;
-                case DateRangState.NotValid:
+                case DateRangState.DateNotToRang:
                     cynevoControl.ErorInSystem("تاریخ وارد شده معتبر نیست");
                     txtDateFaktor.Focus();
                     txtDateFaktor.Select(0,0);
                     exit = false;
                     break;
-                case DateRangState.YearMoreFrom:
+                case DateRangState.DateIsAfterPeriod:
                     cynevoControl.ErorInSystem("تاریخ وارد شده قبل از شروع دوره مالی میباشد");
                     txtDateFaktor.Focus();
                     txtDateFaktor.Select(0, 0);
                     exit = false;
                     break;
-                case DateRangState.YearLessFrom:
+                case DateRangState.DateIsBeforPeriod:
                     cynevoControl.ErorInSystem("تاریخ وارد شده بعد از پایان دوره مالی میباشد");
                     txtDateFaktor.Focus();
                     txtDateFaktor.Select(0, 0);
@@ -475,19 +475,19 @@ namespace Acc.Warranty
             {
                 switch (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRang(txt.Text))
                 {
-                    case DateRangState.True:
+                    case DateRangState.DateToRang:
                         exit = true;
                         break;
-                    case DateRangState.NotValid:
+                    case DateRangState.DateNotToRang:
                         cynevoControl.MessageBoxSelf.Show("تاریخ وارد شده معتبر نیست");
                         txt.Focus();
                         txt.SelectAll();
                         exit = false;
                         break;
-                    case DateRangState.YearMoreFrom:
+                    case DateRangState.DateIsAfterPeriod:
                         exit = true;
                         break;
-                    case DateRangState.YearLessFrom:
+                    case DateRangState.DateIsBeforPeriod:
                         exit = true;
                         break;
                 }
@@ -573,7 +573,7 @@ namespace Acc.Warranty
                 {
                     // An invoice date outside the financial period opens the date picker instead
                     // of moving on.
-                    if (cynevoUtility.DateConvertor.CheckDateIsRang(txtDateFaktor.Text) == DateRangState.True)
+                    if (cynevoUtility.DateConvertor.CheckDateIsRang(txtDateFaktor.Text) == DateRangState.DateToRang)
                     {
                         cynevoControl.KeyDownManage.SendTabKey();
                     }
@@ -866,7 +866,7 @@ namespace Acc.Warranty
             {
                 // The end date is only recalculated when the start date passes this check.
                 // Otherwise the end date is left as it is.
-                if (cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(this.txtGarantyStart.Text) == DateRangState.True)
+                if (cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(this.txtGarantyStart.Text) == DateRangState.DateToRang)
                 {
                     // Any exception here is swallowed and the end date is left unchanged. This
                     // includes a month count that AddMonths rejects as out of range.

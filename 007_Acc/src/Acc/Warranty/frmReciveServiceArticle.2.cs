@@ -377,7 +377,7 @@ namespace Acc.Warranty
         {
             if (GridViewTamas.Columns[GridViewTamas.CurrentCell.ColumnIndex] == clmnTamasDate)
             {
-                if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(sender.Text, false) == CL.General.DateRangState.Ok)
+                if (cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(sender.Text, false) == CL.General.DateRangState.DateToRang)
                 {
                     GotoNextCell(GridViewTamas);
                 }
@@ -511,7 +511,7 @@ namespace Acc.Warranty
                                 Acc.KharidForush.frmSefareshatArticle if_1 = new Acc.KharidForush.frmSefareshatArticle();
 
                                 if_1.CurrentFaktorType = FaktorType.ReciveServiceSefaresh;
-                                if_1.CurrentFormMode = FormMode.Add;
+                                if_1.CurrentFormMode = FormMode.InsertMode;
                                 if_1.ReturnFormNum = iCodeSef;
 
                                 if_1.MdiParent = MdiParent;
@@ -624,7 +624,7 @@ namespace Acc.Warranty
                             int iCodeFak = ReturnReplacedCode(ReturnFaktorType.FK_tbl_IvAnbarFaktorToAnbarType.WarrantySodorFaktorCodeNoeBarge, CL.General.TypeCode.FrushArticle);
                             if (CheckCode.CheckFormType(iCodeFak, CL.General.TypeCode.FrushArticle))
                             {
-                                Acc.Cash.frmFaktorArticle if_1 = new frmFaktorArticle(FaktorType.WarReciveServiceHeadFaktor, FormMode.Add, iCodeFak);
+                                Acc.Cash.frmFaktorArticle if_1 = new frmFaktorArticle(FaktorType.WarReciveServiceHeadFaktor, FormMode.InsertMode, iCodeFak);
                                 if_1.ReturnReciveServiceHead = ReturnWarResciveServiceHeadUpdate.ID;
                                 // Here the group flags come from the new invoice form's own faktor
                                 // type rather than from a lookup by code.

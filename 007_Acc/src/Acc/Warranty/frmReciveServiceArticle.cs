@@ -63,7 +63,7 @@ namespace Acc.Warranty
 
                         DALC.InsertUpdateFaktors fakSrv = new DALC.InsertUpdateFaktors();
 
-                        if (CurrentFormMode == FormMode.Insert)
+                        if (CurrentFormMode == FormMode.InsertMode)
                         {
                             // This runs after FetchHeaderToaxFaktorList on purpose: it overwrites
                             // the Num1 copied from txtNum1 with the next number. Moving it above
@@ -85,7 +85,7 @@ namespace Acc.Warranty
                             // Once saved, the form is in Edit mode. A second OK then checks the
                             // edit role, skips auto-numbering and skips the duplicate-number check
                             // instead of inserting again.
-                            CurrentFormMode = FormMode.Edit;
+                            CurrentFormMode = FormMode.UpdateMode;
                             cynevoControl.FormOptionSet.SetFormOptionID("frmReciveServiceListNone", ReturnWarResciveServiceHeadUpdate.ID);
 
                             // LoadAfterSave also clears this flag, but only when the reload
@@ -141,9 +141,9 @@ namespace Acc.Warranty
             // shows no message.
             switch (CurrentFormMode)
             {
-                case FormMode.Insert:
+                case FormMode.InsertMode:
                     return CynevoPulse.User.IsInRole(AppRoles.Main.Warranty.Sanad.DarkhastKar.InsertWarDarkhastKar);
-                case FormMode.Edit:
+                case FormMode.UpdateMode:
                     return CynevoPulse.User.IsInRole(AppRoles.Main.Warranty.Sanad.DarkhastKar.EditWarDarkhastKar);
                 default:
                     return false;
@@ -436,7 +436,7 @@ namespace Acc.Warranty
                 {
                     // The duplicate check runs only for new records. In Edit mode the record's own
                     // stored number would otherwise count as a duplicate.
-                    if (CurrentFormMode == FormMode.Insert)
+                    if (CurrentFormMode == FormMode.InsertMode)
                     {
 
                         warReciveServiceHead BuySaleHeadChek = new warReciveServiceHead();
@@ -652,11 +652,11 @@ namespace Acc.Warranty
             switch (cynevoUtility.DateConvertor.CheckDateIsRang(txtDate.Text))
             {
 
-                case DateRangState.Pass:
+                case DateRangState.DateToRang:
                     bRet = true;
                     break;
 
-                case DateRangState.Error:
+                case DateRangState.DateNotToRang:
                     {
                         cynevoControl.MessageBoxSelf.Show("تاریخ وارد شده معتبر نیست");
                         txtDate.Focus();
@@ -664,7 +664,7 @@ namespace Acc.Warranty
                         bRet = false;
                         break;
                     }
-                case DateRangState.BeforFinStarDate:
+                case DateRangState.DateIsBeforPeriod:
                     {
                         cynevoControl.MessageBoxSelf.Show("تاریخ وارد شده قبل از شروع دوره مالی میباشد");
                         txtDate.Focus();
@@ -672,7 +672,7 @@ namespace Acc.Warranty
                         bRet = false;
                         break;
                     }
-                case DateRangState.PostFinEndDate:
+                case DateRangState.DateIsAfterPeriod:
                     {
                         cynevoControl.MessageBoxSelf.Show("تاریخ وارد شده بعد از پایان دوره مالی میباشد");
                         txtDate.Focus();
@@ -693,11 +693,11 @@ namespace Acc.Warranty
                 switch (cynevoUtility.DateConvertor.CheckDateIsRang(txt.Text))
                 {
 
-                    case DateRangState.Pass:
+                    case DateRangState.DateToRang:
                         bRet = true;
                         break;
 
-                    case DateRangState.Error:
+                    case DateRangState.DateNotToRang:
                         {
                             cynevoControl.MessageBoxSelf.Show("تاریخ وارد شده معتبر نیست");
                             txt.Focus();
@@ -707,12 +707,12 @@ namespace Acc.Warranty
                         }
                     // Unlike the main date, these extra dates are accepted even when they fall
                     // before or after the financial period. Only an unreadable date is rejected.
-                    case DateRangState.BeforFinStarDate:
+                    case DateRangState.DateIsBeforPeriod:
                         {
                             bRet = true;
                             break;
                         }
-                    case DateRangState.PostFinEndDate:
+                    case DateRangState.DateIsAfterPeriod:
                         {
                             bRet = true;
                             break;

@@ -463,7 +463,7 @@ namespace Acc.Warranty
                     frmReciveServiceArticle frm = new frmReciveServiceArticle(txtTypeReciveService.txtCode.TextInt);
                     // ReadyForNew makes the form start on a blank new record rather than an
                     // existing one.
-                    frm.CurrentFormMode = CL.General.FormMode.ReadyForNew;
+                    frm.CurrentFormMode = CL.General.FormMode.InsertMode;
                     // The new form gets the same MDI parent as this list, so it opens in the same
                     // container as a sibling, not as a separate top-level window.
                     frm.MdiParent = this.MdiParent;

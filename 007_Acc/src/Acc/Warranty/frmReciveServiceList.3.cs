@@ -280,7 +280,7 @@ namespace Acc.Warranty
                     // general error is shown.
                     if (frm.LoadAfterSave(war))
                     {
-                        frm.CurrentFormMode = FormMode.ForEdit;
+                        frm.CurrentFormMode = FormMode.UpdateMode;
                         frm.MdiParent = this.MdiParent;
                         frm.Show();
                     }

@@ -501,10 +501,10 @@ namespace Acc.Warranty
                         // txtDate.
                         switch (cynevoUtility.DateConvertor.CheckDateIsRang(this.txtDate.Text))
                         {
-                            case DateRangState.DateIsOK:
+                            case DateRangState.DateToRang:
                                 cynevoControl.KeyDownManage.SendTabKey();
                                 break;
-                            case DateRangState.DateIsBadFormat:
+                            case DateRangState.DateNotToRang:
                                 cynevoControl.MessageBoxSelf.Show("تاریخ وارد شده معتبر نیست");
                                 this.txtDate.Focus();
                                 // After a rejected date, focus comes back with the caret at the
@@ -512,12 +512,12 @@ namespace Acc.Warranty
                                 // focus on.
                                 this.txtDate.Select(0, 0);
                                 break;
-                            case DateRangState.DateIsSmallFirstPursedDate:
+                            case DateRangState.DateIsBeforPeriod:
                                 cynevoControl.MessageBoxSelf.Show("تاریخ وارد شده قبل از شروع دوره مالی میباشد");
                                 this.txtDate.Focus();
                                 this.txtDate.Select(0, 0);
                                 break;
-                            case DateRangState.DateIsLargEndPursedDate:
+                            case DateRangState.DateIsAfterPeriod:
                                 cynevoControl.MessageBoxSelf.Show("تاریخ وارد شده بعد از پایان دوره مالی میباشد");
                                 this.txtDate.Focus();
                                 this.txtDate.Select(0, 0);

@@ -148,17 +148,17 @@ namespace cynevo.code
                         // order. Any value outside 0 to 5 leaves the form's own default level.
                         // Only the account trial balance sets a level here.
                         if (iCodeSath == 0)
-                            frmTaraz.CurrentSathTaraz = CL.General.SathReport.First;
+                            frmTaraz.CurrentSathTaraz = CL.General.SathReport.ReportKol;
                         else if (iCodeSath == 1)
-                            frmTaraz.CurrentSathTaraz = CL.General.SathReport.Second;
+                            frmTaraz.CurrentSathTaraz = CL.General.SathReport.ReportMoeen1;
                         else if (iCodeSath == 2)
-                            frmTaraz.CurrentSathTaraz = CL.General.SathReport.Thierd;
+                            frmTaraz.CurrentSathTaraz = CL.General.SathReport.ReportMoeen2;
                         else if (iCodeSath == 3)
-                            frmTaraz.CurrentSathTaraz = CL.General.SathReport.FourSath;
+                            frmTaraz.CurrentSathTaraz = CL.General.SathReport.ReportMoeen4;
                         else if (iCodeSath == 4)
-                            frmTaraz.CurrentSathTaraz = CL.General.SathReport.FiveSath;
+                            frmTaraz.CurrentSathTaraz = CL.General.SathReport.ReportTagmiei;
                         else if (iCodeSath == 5)
-                            frmTaraz.CurrentSathTaraz = CL.General.SathReport.FiveSath;
+                            frmTaraz.CurrentSathTaraz = CL.General.SathReport.ReportTagmiei;
                         frmTaraz.Show();
                         break;
                     // Cost-centre trial balances take no level from iCodeSath, so the form's

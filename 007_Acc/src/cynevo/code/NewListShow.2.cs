@@ -37,7 +37,7 @@ namespace cynevo.code
                 {
                     // A range state of Finish, or text that does not parse, starts the calendar at
                     // ManageObject.DateTimeServerFinaly instead of the typed date.
-                    if (DateConvertor.CheckDateIsRangNotAzTaSalMali(valueDate.ToPersianDate()) != DateRangState.Finish)
+                    if (DateConvertor.CheckDateIsRangNotAzTaSalMali(valueDate.ToPersianDate()) != DateRangState.DateNotToRang)
                     {
                         frmTghvim.ReturnDateSelect = valueDate;
                     }
@@ -56,7 +56,7 @@ namespace cynevo.code
 
                 // In Persian mode the raw text goes straight to the range check and to ReturnDate,
                 // without a parse step.
-                if (DateConvertor.CheckDateIsRangNotAzTaSalMali(txt.Text) != DateRangState.Finish)
+                if (DateConvertor.CheckDateIsRangNotAzTaSalMali(txt.Text) != DateRangState.DateNotToRang)
                 {
                     frmTghvim.ReturnDateSelect = DateConvertor.ReturnDate(txt.Text);
                 }
@@ -103,7 +103,7 @@ namespace cynevo.code
             int left = frm.Left + txt.Left - (frmTghvim.Height - 30);
             frmTghvim.Left = left > 0 ? left : 100;
             frmTghvim.Top = txt.Top + 80;
-            if (DateConvertor.CheckDateIsRangNotAzTaSalMali(txt.Text) != DateRangState.Finish)
+            if (DateConvertor.CheckDateIsRangNotAzTaSalMali(txt.Text) != DateRangState.DateNotToRang)
             {
                 frmTghvim.ReturnDateSelect = DateConvertor.ReturnDate(txt.Text);
             }

@@ -695,7 +695,7 @@ namespace cynevo.code
                         axFaktorArticleComponent faktorArticleLoad = new axFaktorArticleComponent();
                         if (faktorArticleLoad.FaktorListLoad(lstFaktorArticle, axFakList) == OperationStatus.axFaktorArticleComponentStatus.SuccessOperation)
                         {
-                            frmFaktorArticle frmFakt = new frmFaktorArticle((FaktorType)axFakList.TashkisFaktor, FormMode.Edit, axFakList.FK_tbl_axFaktorType.CodeFaktorType);
+                            frmFaktorArticle frmFakt = new frmFaktorArticle((FaktorType)axFakList.TashkisFaktor, FormMode.UpdateMode, axFakList.FK_tbl_axFaktorType.CodeFaktorType);
                             frmFakt.ReturnReciveServiceHead = axFakList.FK_tbl_warReciveServiceHead;
                             // The invoice type is taken from the form built for this type code
                             // before the articles are filled in, so the state checks below use the

@@ -48,7 +48,7 @@ namespace cynevo.code
                             // TashkisSefaresh codes (3 and 4 here) for the form to match the role
                             // chosen above.
                             frm2.CurrentFaktorType = (CL.General.FaktorType)axFakList.TashkisSefaresh;
-                            frm2.CurrentFormMode = CL.General.FormMode.View;
+                            frm2.CurrentFormMode = CL.General.FormMode.UpdateMode;
                             // The form opens beside the list form, under the same MDI parent.
                             frm2.MdiParent = frm.MdiParent;
                             if (frm2.FetchArticleToGridView(axArtList, axFakList))

@@ -766,7 +766,7 @@ namespace cynevo.code
                 if (DateTime.TryParse(txt.Text, out m))
                 {
                     //اگر خالی باشد مشکل متوقف شدن برنامه ایجاد می کند
-                    if (Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(m.ToPersianDate()) != CL.General.DateRangState.NotInRang)
+                    if (Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(m.ToPersianDate()) != CL.General.DateRangState.DateNotToRang)
                     {
                         frDate.ReturnDateSelect = m;
                     }
@@ -782,7 +782,7 @@ namespace cynevo.code
             }
             else
             {
-                if (Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(txt.Text) != CL.General.DateRangState.NotInRang)
+                if (Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(txt.Text) != CL.General.DateRangState.DateNotToRang)
                 {
                     frDate.ReturnDateSelect = Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(txt.Text);
                 }
@@ -826,7 +826,7 @@ namespace cynevo.code
                 DateTime m;
                 if (DateTime.TryParse(txt.Text, out m))
                 {//اگر خالی باشد مشکل متوقف شدن برنامه ایجاد می کند
-                    if (Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(m.ToPersianDate()) != CL.General.DateRangState.NotInRang)
+                    if (Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(m.ToPersianDate()) != CL.General.DateRangState.DateNotToRang)
                     {
                         frDate.ReturnDateSelect = m;
                     }
@@ -842,7 +842,7 @@ namespace cynevo.code
             }
             else
             {
-                if (Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(txt.Text) != CL.General.DateRangState.NotInRang)
+                if (Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(txt.Text) != CL.General.DateRangState.DateNotToRang)
                 {
                     frDate.ReturnDateSelect = Setup.Utility.cynevoUtility.DateConvertor.ReturnDate(txt.Text);
                 }

@@ -256,7 +256,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             {
                 if (e.KeyCode == Keys.Return && !e.Control && !e.Shift && !e.Alt)
                 {
-                    if (cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(this.ReturnDateStr)!= DateRangState.Ok)
+                    if (cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(this.ReturnDateStr)!= DateRangState.DateToRang)
                     {
                         e.IsInputKey = true;
                         this.btnCalender_Click(null, null);
@@ -273,7 +273,7 @@ namespace GeneralFRM.FennotroControl.PayControl
                 return false;
             }
 
-            if (cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(this.ReturnDateStr) != DateRangState.Ok)
+            if (cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(this.ReturnDateStr) != DateRangState.DateToRang)
             {
                 cynevoControl.ErorInSystem(lblSharh.Text.Replace(":", "") + @" وارد شده معتبر نیست");
                 return false;
@@ -283,7 +283,7 @@ namespace GeneralFRM.FennotroControl.PayControl
 
         public bool CheckDate()
         {
-            if (cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(txtValue.Text, true) != DateRangState.Ok)
+            if (cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(txtValue.Text, true) != DateRangState.DateToRang)
             {
                 cynevoControl.ErorInSystem(lblSharh.Text.Replace(":", "") + @" وارد شده معتبر نیست");
                 return false;
@@ -401,7 +401,7 @@ namespace GeneralFRM.FennotroControl.PayControl
             DateTime currentDate = ReturnDate;
             OnDateChange?.Invoke(currentDate, ReturnDateStr);
             if (OnDateChangeNoEror != null)
-                if (cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(ReturnDateStr) == DateRangState.Ok)
+                if (cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(ReturnDateStr) == DateRangState.DateToRang)
                 {
                     OnDateChangeNoEror(currentDate, txtValue.Text);
                 }
@@ -431,18 +431,18 @@ namespace GeneralFRM.FennotroControl.PayControl
             {
                 switch (cynevoUtility.DateConvertor.CheckDateIsRang(ReturnDateStr))
                 {
-                    case DateRangState.Ok:
+                    case DateRangState.DateToRang:
                         returnValue = true;
                         break;
-                    case DateRangState.IncorrectDate:
+                    case DateRangState.DateNotToRang:
                         returnValue = false;
                         erorStr = ManageLaguageChange.Instance.IsForeignLanguage ? "Date is incorrect" : "تاریخ معتبر نیست";
                         break;
-                    case DateRangState.AzoDoreMaliGozashteTar:
+                    case DateRangState.DateIsBeforPeriod:
                         returnValue = false;
                         erorStr = ManageLaguageChange.Instance.IsForeignLanguage ? "Date is incorrect" : "تاریخ وارد شده قبل از شروع دوره مالی میباشد";
                         break;
-                    case DateRangState.AzoDoreMaliGozashteBishtar:
+                    case DateRangState.DateIsAfterPeriod:
                         returnValue = false;
                         erorStr = ManageLaguageChange.Instance.IsForeignLanguage ? "Date is incorrect" : "تاریخ وارد شده بعد از پایان دوره مالی میباشد";
                         break;
@@ -466,10 +466,10 @@ namespace GeneralFRM.FennotroControl.PayControl
                 {
                     switch (cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(ReturnDateStr, false))
                     {
-                        case DateRangState.Ok:
+                        case DateRangState.DateToRang:
                             returnValue = true;
                             break;
-                        case DateRangState.IncorrectDate:
+                        case DateRangState.DateNotToRang:
                             returnValue = false;
                             erorStr = ManageLaguageChange.Instance.IsForeignLanguage ? "Date is incorrect" : "تاریخ معتبر نیست";
                             break;
@@ -530,14 +530,14 @@ namespace GeneralFRM.FennotroControl.PayControl
             {
                 switch (cynevoUtility.DateConvertor.CheckDateIsRang(ReturnDateStr))
                 {
-                    case DateRangState.Ok:
-                        return DateRangState.Ok;
-                    case DateRangState.IncorrectDate:
-                        return DateRangState.IncorrectDate;
-                    case DateRangState.AzoDoreMaliGozashteTar:
-                        return DateRangState.AzoDoreMaliGozashteTar;
-                    case DateRangState.AzoDoreMaliGozashteBishtar:
-                        return DateRangState.AzoDoreMaliGozashteBishtar;
+                    case DateRangState.DateToRang:
+                        return DateRangState.DateToRang;
+                    case DateRangState.DateNotToRang:
+                        return DateRangState.DateNotToRang;
+                    case DateRangState.DateIsBeforPeriod:
+                        return DateRangState.DateIsBeforPeriod;
+                    case DateRangState.DateIsAfterPeriod:
+                        return DateRangState.DateIsAfterPeriod;
                 }
             }
             else
@@ -546,25 +546,25 @@ namespace GeneralFRM.FennotroControl.PayControl
                 {
                     if (CheckDateOnEmptyNoEror)
                     {
-                        return DateRangState.Ok;
+                        return DateRangState.DateToRang;
                     }
                     else
                     {
-                        return DateRangState.IncorrectDate;
+                        return DateRangState.DateNotToRang;
                     }
                 }
                 else
                 {
                     switch (cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(ReturnDateStr, false))
                     {
-                        case DateRangState.Ok:
-                            return DateRangState.Ok;
-                        case DateRangState.IncorrectDate:
-                            return DateRangState.IncorrectDate;
+                        case DateRangState.DateToRang:
+                            return DateRangState.DateToRang;
+                        case DateRangState.DateNotToRang:
+                            return DateRangState.DateNotToRang;
                     }
                 }
             }
-            return DateRangState.IncorrectDate;
+            return DateRangState.DateNotToRang;
         }
 
 
@@ -593,7 +593,7 @@ namespace GeneralFRM.FennotroControl.PayControl
                 taghvim.Font = FindForm().Font;
                 switch (cynevoUtility.DateConvertor.CheckDateIsRang(ReturnDateStr))
                 {
-                    case DateRangState.IncorrectDate:
+                    case DateRangState.DateNotToRang:
                         taghvim.ReturnDateSelect = DateTime.Now;
                         break;
                     default:
@@ -665,7 +665,7 @@ namespace GeneralFRM.FennotroControl.PayControl
         {
 
 
-            if (ValueCheck > 0 && ValueCheck <= 2 && cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(ReturnDateStr, false) != DateRangState.Ok)
+            if (ValueCheck > 0 && ValueCheck <= 2 && cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(ReturnDateStr, false) != DateRangState.DateToRang)
             {
                 if (ValueCheck == 2)
                 {

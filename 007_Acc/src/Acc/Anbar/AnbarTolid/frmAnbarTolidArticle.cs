@@ -52,7 +52,7 @@ namespace Acc.Anbar.AnbarTolid
             InitializeComponent();
 
             cynevo.controls.cynevoControl.GridListManage.FetchColor(GridView);
-            _ReturnFormMode = CL.General.FormMode.Insert;
+            _ReturnFormMode = CL.General.FormMode.InsertMode;
             GridView.ReturnColumnFirst = clmnKala;
             ReturnIvAnbarTolidList = new IvAnbarTolidList();
             _ReturnIvAnbarTolidListCheackChange = new IvAnbarTolidList();
@@ -650,7 +650,7 @@ namespace Acc.Anbar.AnbarTolid
                         // rows were written. After any failure the form still counts as changed,
                         // and closing it will prompt again.
                         _ReturnIvAnbarTolidListCheackChange = new IvAnbarTolidList(_ReturnIvAnbarTolidList);
-                        _ReturnFormMode = CL.General.FormMode.Update;
+                        _ReturnFormMode = CL.General.FormMode.UpdateMode;
                     }
                     else
                     {

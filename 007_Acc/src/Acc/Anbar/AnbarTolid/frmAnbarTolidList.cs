@@ -47,7 +47,7 @@ namespace Acc.Anbar.AnbarTolid
 
             if (this.GridView.CurrentRow != null && this.GridView.CurrentRow.Tag != null && this.GridView.CurrentRow.Tag is IvAnbarTolidList)
             {
-                frmAnbarTolidArticle frmInsert = new frmAnbarTolidArticle((this.GridView.CurrentRow.Tag as IvAnbarTolidList), FormMode.Update);
+                frmAnbarTolidArticle frmInsert = new frmAnbarTolidArticle((this.GridView.CurrentRow.Tag as IvAnbarTolidList), FormMode.UpdateMode);
                 frmInsert.MdiParent = MdiParent;
                 frmInsert.Show();
             }

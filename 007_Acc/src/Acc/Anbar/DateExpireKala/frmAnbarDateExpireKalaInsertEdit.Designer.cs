@@ -357,7 +357,7 @@ namespace Acc.Anbar.DateExpireKala
         }
         private bool CheckDate(IvAnbarDateExpireKala _dtExpire)
         {
-            return cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(_dtExpire.DateExpireKalaStr) == DateRangState.NoErorr;
+            return cynevo.Setup.Utility.cynevoUtility.DateConvertor.CheckDateIsRangNotAzTaSalMali(_dtExpire.DateExpireKalaStr) == DateRangState.DateToRang;
         }
 
         private void dgvList_OnCellEndEditValue(DataGridViewCellEventArgs e)

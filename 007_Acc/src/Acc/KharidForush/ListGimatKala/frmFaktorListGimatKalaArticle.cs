@@ -183,9 +183,9 @@ namespace Acc.KharidForush.ListGimatKala
         {
             switch (ReturnFormMode)
             {
-                case FormMode.New:
+                case FormMode.InsertMode:
                     break;
-                case FormMode.Edit:
+                case FormMode.UpdateMode:
                     if (!CynevoPulse.User.IsInRole(AppRoles.Main.EtelatPaye.GimatGozariKala.ListGimatFaktorKala.EditeListGimatFaktorKala))
                     {
                         FetchFormReadOnly();
@@ -427,7 +427,7 @@ namespace Acc.KharidForush.ListGimatKala
                                 // form right afterwards does not ask again, and the form switches
                                 // to Edit mode.
                                 _ReturnFaktorListGimatKalaHeadForCheackChange = new frFaktorListGimatKalaHead(_ReturnFaktorListGimatKalaHead);
-                                this.ReturnFormMode = FormMode.Edit;
+                                this.ReturnFormMode = FormMode.UpdateMode;
                             }
                             else
                             {

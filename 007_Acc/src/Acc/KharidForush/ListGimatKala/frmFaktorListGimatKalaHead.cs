@@ -83,7 +83,7 @@ namespace Acc.KharidForush.ListGimatKala
                 frFaktorListGimatKalaHead ivSanad = new frFaktorListGimatKalaHead();
                 ivSanad.FK_tbl_FaktorListGimatKala.CodeListGimat = txtFaktorListGimatKala.txtCode.TextInt;
 
-                var frm = new frmFaktorListGimatKalaArticle(ivSanad, FormMode.New)
+                var frm = new frmFaktorListGimatKalaArticle(ivSanad, FormMode.InsertMode)
                 {
                     MdiParent = MdiParent
                 };
@@ -221,7 +221,7 @@ namespace Acc.KharidForush.ListGimatKala
             {
                 var ivSanad = (dgvList.CurrentRow.Tag as frFaktorListGimatKalaHead);
 
-                var frm = new frmFaktorListGimatKalaArticle(ivSanad, FormMode.Update)
+                var frm = new frmFaktorListGimatKalaArticle(ivSanad, FormMode.UpdateMode)
                 {
                     MdiParent = MdiParent
                 };
@@ -326,7 +326,7 @@ namespace Acc.KharidForush.ListGimatKala
                     item.SN_tbl_frFaktorListGimatKalaArticle = 0;
                 }
 
-                var frm = new frmFaktorListGimatKalaArticle(ivSanad, FormMode.New)
+                var frm = new frmFaktorListGimatKalaArticle(ivSanad, FormMode.InsertMode)
                 {
                     MdiParent = MdiParent
                 };

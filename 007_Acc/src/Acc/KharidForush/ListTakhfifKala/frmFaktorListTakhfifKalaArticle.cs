@@ -141,9 +141,9 @@ namespace Acc.KharidForush.ListTakhfifKala
         {
             switch (_ReturnFormMode)
             {
-                case FormMode.New:
+                case FormMode.InsertMode:
                     break;
-                case FormMode.Edit:
+                case FormMode.UpdateMode:
                     if (!CynevoPulse.User.IsInRole(CL.Security.AppRoles.Main.EtelatPaye.TakhfifGozariKala.ListTakhfifFaktorKala.EditeListTakhfifFaktorKala))
                     {
                         FetchFormReadOnly();
@@ -465,7 +465,7 @@ namespace Acc.KharidForush.ListTakhfifKala
                         // Only a fully successful save refreshes the baseline and switches to Edit
                         // mode. After a failure the form still counts as changed.
                         _ReturnFaktorListTakhfifKalaHeadForCheackChange = new frFaktorListTakhfifKalaHead(_ReturnFaktorListTakhfifKalaHead);
-                        _ReturnFormMode = FormMode.Edit;
+                        _ReturnFormMode = FormMode.UpdateMode;
                     }
                     else
                     {

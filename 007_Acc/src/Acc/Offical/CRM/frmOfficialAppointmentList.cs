@@ -964,7 +964,7 @@ namespace Acc.Offical.CRM
                 if (CheckCode.CheckFormType(WarCode, CL.General.TypeCode.Warranty))
                 {
                     Acc.Warranty.frmReciveServiceArticle warLet = new Acc.Warranty.frmReciveServiceArticle(WarCode, appo);
-                    warLet.CurrentFormMode = CL.General.FormMode.New;
+                    warLet.CurrentFormMode = CL.General.FormMode.InsertMode;
                     warLet.MdiParent = this.MdiParent;
                     warLet.Show();
                 }

@@ -25,34 +25,34 @@ namespace Acc.Report.DaftarKol
             {
                 if (!string.IsNullOrEmpty(strCurrentReportType))
                 {
-                    if (strCurrentReportType == CL.General.SathReport.MoeinLevel1.ToString())
+                    if (strCurrentReportType == CL.General.SathReport.ReportMoeen1.ToString())
                     {
-                        return CL.General.SathReport.MoeinLevel1;
+                        return CL.General.SathReport.ReportMoeen1;
                     }
-                    else if (strCurrentReportType == CL.General.SathReport.MoeinLevel2.ToString())
+                    else if (strCurrentReportType == CL.General.SathReport.ReportMoeen2.ToString())
                     {
-                        return CL.General.SathReport.MoeinLevel2;
+                        return CL.General.SathReport.ReportMoeen2;
                     }
-                    else if (strCurrentReportType == CL.General.SathReport.MoeinLevel3.ToString())
+                    else if (strCurrentReportType == CL.General.SathReport.ReportMoeen3.ToString())
                     {
-                        return CL.General.SathReport.MoeinLevel3;
+                        return CL.General.SathReport.ReportMoeen3;
                     }
-                    else if (strCurrentReportType == CL.General.SathReport.MoeinLevel4.ToString())
+                    else if (strCurrentReportType == CL.General.SathReport.ReportMoeen4.ToString())
                     {
-                        return CL.General.SathReport.MoeinLevel4;
+                        return CL.General.SathReport.ReportMoeen4;
                     }
-                    else if (strCurrentReportType == CL.General.SathReport.DaftarKol.ToString())
+                    else if (strCurrentReportType == CL.General.SathReport.ReportKol.ToString())
                     {
-                        return CL.General.SathReport.DaftarKol;
+                        return CL.General.SathReport.ReportKol;
                     }
                     else
                     {
-                        return CL.General.SathReport.DaftarKol;
+                        return CL.General.SathReport.ReportKol;
                     }
                 }
                 else
                 {
-                    return CL.General.SathReport.DaftarKol;
+                    return CL.General.SathReport.ReportKol;
                 }
             }
             set { strCurrentReportType = value.ToString(); }
@@ -66,19 +66,19 @@ namespace Acc.Report.DaftarKol
             // first.
             switch (CurrentReportType)
             {
-                case CL.General.SathReport.DaftarKol:
+                case CL.General.SathReport.ReportKol:
                     cmbReportType.SelectedIndex = 0;
                     break;
-                case CL.General.SathReport.MoeinLevel1:
+                case CL.General.SathReport.ReportMoeen1:
                     cmbReportType.SelectedIndex = 1;
                     break;
-                case CL.General.SathReport.MoeinLevel2:
+                case CL.General.SathReport.ReportMoeen2:
                     cmbReportType.SelectedIndex = 2;
                     break;
-                case CL.General.SathReport.MoeinLevel3:
+                case CL.General.SathReport.ReportMoeen3:
                     cmbReportType.SelectedIndex = 3;
                     break;
-                case CL.General.SathReport.MoeinLevel4:
+                case CL.General.SathReport.ReportMoeen4:
                     cmbReportType.SelectedIndex = 4;
                     break;
 
@@ -103,31 +103,31 @@ namespace Acc.Report.DaftarKol
             switch (cmbReportType.SelectedIndex)
             {
                 case 0:
-                    CurrentReportType = CL.General.SathReport.DaftarKol;
+                    CurrentReportType = CL.General.SathReport.ReportKol;
                     cmbSharhType.Visible = false;
                     lblTypeSharh.Visible = false;
                     cmbSharhType.SelectedIndex = 0;
                     break;
                 case 1:
-                    CurrentReportType = CL.General.SathReport.MoeinLevel1;
+                    CurrentReportType = CL.General.SathReport.ReportMoeen1;
                     cmbSharhType.Visible = false;
                     lblTypeSharh.Visible = false;
                     cmbSharhType.SelectedIndex = 0;
                     break;
                 case 2:
-                    CurrentReportType = CL.General.SathReport.MoeinLevel2;
+                    CurrentReportType = CL.General.SathReport.ReportMoeen2;
                     cmbSharhType.Visible = false;
                     lblTypeSharh.Visible = false;
                     cmbSharhType.SelectedIndex = 0;
                     break;
                 case 3:
-                    CurrentReportType = CL.General.SathReport.MoeinLevel3;
+                    CurrentReportType = CL.General.SathReport.ReportMoeen3;
                     cmbSharhType.Visible = false;
                     lblTypeSharh.Visible = false;
                     cmbSharhType.SelectedIndex = 0;
                     break;
                 case 4:
-                    CurrentReportType = CL.General.SathReport.MoeinLevel4;
+                    CurrentReportType = CL.General.SathReport.ReportMoeen4;
                     cmbSharhType.Visible = true;
                     lblTypeSharh.Visible = true;
                     // Level 4 defaults to article description. Through

@@ -29,21 +29,21 @@ namespace Acc.Report.Rozaname
             // level.
             if (!string.IsNullOrEmpty(strReportSath))
             {
-               if (strReportSath == General.SathReport.Koll.ToString())
-                  return General.SathReport.Koll;
-               else if (strReportSath == General.SathReport.Moeen1.ToString())
-                  return General.SathReport.Moeen1;
-               else if (strReportSath == General.SathReport.Moeen2.ToString())
-                  return General.SathReport.Moeen2;
-               else if (strReportSath == General.SathReport.Moeen3.ToString())
-                  return General.SathReport.Moeen3;
-               else if (strReportSath == General.SathReport.Moeen4.ToString())
-                  return General.SathReport.Moeen4;
+               if (strReportSath == General.SathReport.ReportKol.ToString())
+                  return General.SathReport.ReportKol;
+               else if (strReportSath == General.SathReport.ReportMoeen1.ToString())
+                  return General.SathReport.ReportMoeen1;
+               else if (strReportSath == General.SathReport.ReportMoeen2.ToString())
+                  return General.SathReport.ReportMoeen2;
+               else if (strReportSath == General.SathReport.ReportMoeen3.ToString())
+                  return General.SathReport.ReportMoeen3;
+               else if (strReportSath == General.SathReport.ReportMoeen4.ToString())
+                  return General.SathReport.ReportMoeen4;
                else
-                  return General.SathReport.Koll;
+                  return General.SathReport.ReportKol;
             }
             else
-               return General.SathReport.Koll;
+               return General.SathReport.ReportKol;
          }
          set
          {
@@ -67,19 +67,19 @@ namespace Acc.Report.Rozaname
          // SelectedIndexChanged, which writes the level back and sets the form title.
          switch (CurrentSathReport)
          {
-            case General.SathReport.Koll:
+            case General.SathReport.ReportKol:
                cmbReportType.SelectedIndex = 0;
                break;
-            case General.SathReport.Moeen1:
+            case General.SathReport.ReportMoeen1:
                cmbReportType.SelectedIndex = 1;
                break;
-            case General.SathReport.Moeen2:
+            case General.SathReport.ReportMoeen2:
                cmbReportType.SelectedIndex = 2;
                break;
-            case General.SathReport.Moeen3:
+            case General.SathReport.ReportMoeen3:
                cmbReportType.SelectedIndex = 3;
                break;
-            case General.SathReport.Moeen4:
+            case General.SathReport.ReportMoeen4:
                cmbReportType.SelectedIndex = 4;
                break;
             default:
@@ -92,19 +92,19 @@ namespace Acc.Report.Rozaname
          switch (cmbReportType.SelectedIndex)
          {
             case 0:
-               this.CurrentSathReport = General.SathReport.Koll;
+               this.CurrentSathReport = General.SathReport.ReportKol;
                break;
             case 1:
-               this.CurrentSathReport = General.SathReport.Moeen1;
+               this.CurrentSathReport = General.SathReport.ReportMoeen1;
                break;
             case 2:
-               this.CurrentSathReport = General.SathReport.Moeen2;
+               this.CurrentSathReport = General.SathReport.ReportMoeen2;
                break;
             case 3:
-               this.CurrentSathReport = General.SathReport.Moeen3;
+               this.CurrentSathReport = General.SathReport.ReportMoeen3;
                break;
             case 4:
-               this.CurrentSathReport = General.SathReport.Moeen4;
+               this.CurrentSathReport = General.SathReport.ReportMoeen4;
                break;
             default:
                break;

@@ -37,7 +37,7 @@ namespace Acc.Report.SoratMali
             InitializeComponent();
 
             // Kol matches index 0, the designer's default selection in cmbReportType.
-            _CurrentSathReport = SathReport.Kol;
+            _CurrentSathReport = SathReport.ReportKol;
             _CurrentSoratMaliReportFormType = _Current;
 
             switch (_CurrentSoratMaliReportFormType)
@@ -331,11 +331,11 @@ namespace Acc.Report.SoratMali
             // unchanged.
             switch (cmbReportType.SelectedIndex)
             {
-                case 0: CurrentSathMode = SathReport.Kol; break;
-                case 1: CurrentSathMode = SathReport.Moin1; break;
-                case 2: CurrentSathMode = SathReport.Moin2; break;
-                case 3: CurrentSathMode = SathReport.Moin3; break;
-                case 4: CurrentSathMode = SathReport.TedadSanad; break;
+                case 0: CurrentSathMode = SathReport.ReportKol; break;
+                case 1: CurrentSathMode = SathReport.ReportMoeen1; break;
+                case 2: CurrentSathMode = SathReport.ReportMoeen2; break;
+                case 3: CurrentSathMode = SathReport.ReportMoeen3; break;
+                case 4: CurrentSathMode = SathReport.ReportKol; break;
                 default:
                     break;
             }

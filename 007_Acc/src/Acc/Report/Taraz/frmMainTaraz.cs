@@ -76,30 +76,30 @@ namespace Acc.Report.Taraz
             {
                 if (strCurrentSathTaraz != null)
                 {
-                    if (strCurrentSathTaraz.ToString() == CL.General.SathReport.sath_taraz_kol.ToString())
-                        return CL.General.SathReport.sath_taraz_kol;
-                    else if (strCurrentSathTaraz.ToString() == CL.General.SathReport.sath_taraz_moin_1.ToString())
-                        return CL.General.SathReport.sath_taraz_moin_1;
-                    else if (strCurrentSathTaraz.ToString() == CL.General.SathReport.sath_taraz_moin_2.ToString())
-                        return CL.General.SathReport.sath_taraz_moin_2;
-                    else if (strCurrentSathTaraz.ToString() == CL.General.SathReport.sath_taraz_moin_3.ToString())
-                        return CL.General.SathReport.sath_taraz_moin_3;
-                    else if (strCurrentSathTaraz.ToString() == CL.General.SathReport.sath_taraz_moin_4.ToString())
-                        return CL.General.SathReport.sath_taraz_moin_4;
-                    else if (strCurrentSathTaraz.ToString() == CL.General.SathReport.sath_taraz_markaz_1.ToString())
-                        return CL.General.SathReport.sath_taraz_markaz_1;
-                    else if (strCurrentSathTaraz.ToString() == CL.General.SathReport.sath_taraz_markaz_2.ToString())
-                        return CL.General.SathReport.sath_taraz_markaz_2;
-                    else if (strCurrentSathTaraz.ToString() == CL.General.SathReport.sath_taraz_markaz_3.ToString())
-                        return CL.General.SathReport.sath_taraz_markaz_3;
-                    else if (strCurrentSathTaraz.ToString() == CL.General.SathReport.sath_taraz_tajmii.ToString())
-                        return CL.General.SathReport.sath_taraz_tajmii;
+                    if (strCurrentSathTaraz.ToString() == CL.General.SathReport.ReportKol.ToString())
+                        return CL.General.SathReport.ReportKol;
+                    else if (strCurrentSathTaraz.ToString() == CL.General.SathReport.ReportMoeen1.ToString())
+                        return CL.General.SathReport.ReportMoeen1;
+                    else if (strCurrentSathTaraz.ToString() == CL.General.SathReport.ReportMoeen2.ToString())
+                        return CL.General.SathReport.ReportMoeen2;
+                    else if (strCurrentSathTaraz.ToString() == CL.General.SathReport.ReportMoeen3.ToString())
+                        return CL.General.SathReport.ReportMoeen3;
+                    else if (strCurrentSathTaraz.ToString() == CL.General.SathReport.ReportMoeen4.ToString())
+                        return CL.General.SathReport.ReportMoeen4;
+                    else if (strCurrentSathTaraz.ToString() == CL.General.SathReport.ReportTaMarkaz1.ToString())
+                        return CL.General.SathReport.ReportTaMarkaz1;
+                    else if (strCurrentSathTaraz.ToString() == CL.General.SathReport.ReportTaMarkaz2.ToString())
+                        return CL.General.SathReport.ReportTaMarkaz2;
+                    else if (strCurrentSathTaraz.ToString() == CL.General.SathReport.ReportTaMarkaz3.ToString())
+                        return CL.General.SathReport.ReportTaMarkaz3;
+                    else if (strCurrentSathTaraz.ToString() == CL.General.SathReport.ReportTagmiei.ToString())
+                        return CL.General.SathReport.ReportTagmiei;
                     else
-                        return CL.General.SathReport.sath_taraz_kol;
+                        return CL.General.SathReport.ReportKol;
                 }
                 else
                 {
-                    return CL.General.SathReport.sath_taraz_kol;
+                    return CL.General.SathReport.ReportKol;
                 }
             }
             set { strCurrentSathTaraz = value.ToString(); }
@@ -220,47 +220,47 @@ namespace Acc.Report.Taraz
             // cmbSathTaraz_SelectedIndexChanged.
             switch (CurrentSathTaraz)
             {
-                case CL.General.SathReport.sath_taraz_kol:
+                case CL.General.SathReport.ReportKol:
                     {
                         cmbSathTaraz.SelectedIndex = 0;
                         break;
                     }
-                case CL.General.SathReport.sath_taraz_moin_1:
+                case CL.General.SathReport.ReportMoeen1:
                     {
                         cmbSathTaraz.SelectedIndex = 1;
                         break;
                     }
-                case CL.General.SathReport.sath_taraz_moin_2:
+                case CL.General.SathReport.ReportMoeen2:
                     {
                         cmbSathTaraz.SelectedIndex = 2;
                         break;
                     }
-                case CL.General.SathReport.sath_taraz_moin_3:
+                case CL.General.SathReport.ReportMoeen3:
                     {
                         cmbSathTaraz.SelectedIndex = 3;
                         break;
                     }
-                case CL.General.SathReport.sath_taraz_moin_4:
+                case CL.General.SathReport.ReportMoeen4:
                     {
                         cmbSathTaraz.SelectedIndex = 4;
                         break;
                     }
-                case CL.General.SathReport.sath_taraz_markaz_1:
+                case CL.General.SathReport.ReportTaMarkaz1:
                     {
                         cmbSathTaraz.SelectedIndex = 5;
                         break;
                     }
-                case CL.General.SathReport.sath_taraz_markaz_2:
+                case CL.General.SathReport.ReportTaMarkaz2:
                     {
                         cmbSathTaraz.SelectedIndex = 6;
                         break;
                     }
-                case CL.General.SathReport.sath_taraz_markaz_3:
+                case CL.General.SathReport.ReportTaMarkaz3:
                     {
                         cmbSathTaraz.SelectedIndex = 7;
                         break;
                     }
-                case CL.General.SathReport.sath_taraz_tajmii:
+                case CL.General.SathReport.ReportTagmiei:
                     {
                         cmbSathTaraz.SelectedIndex = 8;
                         break;
@@ -331,52 +331,52 @@ namespace Acc.Report.Taraz
             {
                 case 0:
                     {
-                        this.CurrentSathTaraz = CL.General.SathReport.sath_taraz_kol;
+                        this.CurrentSathTaraz = CL.General.SathReport.ReportKol;
                         break;
                     }
                 case 1:
                     {
-                        this.CurrentSathTaraz = CL.General.SathReport.sath_taraz_moin_1;
+                        this.CurrentSathTaraz = CL.General.SathReport.ReportMoeen1;
                         break;
                     }
                 case 2:
                     {
-                        this.CurrentSathTaraz = CL.General.SathReport.sath_taraz_moin_2;
+                        this.CurrentSathTaraz = CL.General.SathReport.ReportMoeen2;
                         break;
                     }
                 case 3:
                     {
-                        this.CurrentSathTaraz = CL.General.SathReport.sath_taraz_moin_3;
+                        this.CurrentSathTaraz = CL.General.SathReport.ReportMoeen3;
                         break;
                     }
                 case 4:
                     {
-                        this.CurrentSathTaraz = CL.General.SathReport.sath_taraz_moin_4;
+                        this.CurrentSathTaraz = CL.General.SathReport.ReportMoeen4;
                         break;
                     }
                 case 5:
                     {
-                        this.CurrentSathTaraz = CL.General.SathReport.sath_taraz_markaz_1;
+                        this.CurrentSathTaraz = CL.General.SathReport.ReportTaMarkaz1;
                         break;
                     }
                 case 6:
                     {
-                        this.CurrentSathTaraz = CL.General.SathReport.sath_taraz_markaz_2;
+                        this.CurrentSathTaraz = CL.General.SathReport.ReportTaMarkaz2;
                         break;
                     }
                 case 7:
                     {
-                        this.CurrentSathTaraz = CL.General.SathReport.sath_taraz_markaz_3;
+                        this.CurrentSathTaraz = CL.General.SathReport.ReportTaMarkaz3;
                         break;
                     }
                 case 8:
                     {
-                        this.CurrentSathTaraz = CL.General.SathReport.sath_taraz_tajmii;
+                        this.CurrentSathTaraz = CL.General.SathReport.ReportTagmiei;
                         break;
                     }
                 default:
                     {
-                        this.CurrentSathTaraz = CL.General.SathReport.sath_taraz_kol;
+                        this.CurrentSathTaraz = CL.General.SathReport.ReportKol;
                         break;
                     }
             }
@@ -788,49 +788,49 @@ namespace Acc.Report.Taraz
             // CurrentSathTaraz can return has a case, so ReportLevel is always assigned.
             switch (CurrentSathTaraz)
             {
-                case CL.General.SathReport.sath_taraz_kol:
+                case CL.General.SathReport.ReportKol:
                     {
-                        artForFilter.ReportLevel = (int)SathReport.sath_taraz_kol;
+                        artForFilter.ReportLevel = (int)SathReport.ReportKol;
                         break;
                     }
-                case CL.General.SathReport.sath_taraz_moin_1:
+                case CL.General.SathReport.ReportMoeen1:
                     {
-                        artForFilter.ReportLevel = (int)SathReport.sath_taraz_moin_1;
+                        artForFilter.ReportLevel = (int)SathReport.ReportMoeen1;
                         break;
                     }
-                case CL.General.SathReport.sath_taraz_moin_2:
+                case CL.General.SathReport.ReportMoeen2:
                     {
-                        artForFilter.ReportLevel = (int)SathReport.sath_taraz_moin_2;
+                        artForFilter.ReportLevel = (int)SathReport.ReportMoeen2;
                         break;
                     }
-                case CL.General.SathReport.sath_taraz_moin_3:
+                case CL.General.SathReport.ReportMoeen3:
                     {
-                        artForFilter.ReportLevel = (int)SathReport.sath_taraz_moin_3;
+                        artForFilter.ReportLevel = (int)SathReport.ReportMoeen3;
                         break;
                     }
-                case CL.General.SathReport.sath_taraz_moin_4:
+                case CL.General.SathReport.ReportMoeen4:
                     {
-                        artForFilter.ReportLevel = (int)SathReport.sath_taraz_moin_4;
+                        artForFilter.ReportLevel = (int)SathReport.ReportMoeen4;
                         break;
                     }
-                case CL.General.SathReport.sath_taraz_markaz_1:
+                case CL.General.SathReport.ReportTaMarkaz1:
                     {
-                        artForFilter.ReportLevel = (int)SathReport.sath_taraz_markaz_1;
+                        artForFilter.ReportLevel = (int)SathReport.ReportTaMarkaz1;
                         break;
                     }
-                case CL.General.SathReport.sath_taraz_markaz_2:
+                case CL.General.SathReport.ReportTaMarkaz2:
                     {
-                        artForFilter.ReportLevel = (int)SathReport.sath_taraz_markaz_2;
+                        artForFilter.ReportLevel = (int)SathReport.ReportTaMarkaz2;
                         break;
                     }
-                case CL.General.SathReport.sath_taraz_markaz_3:
+                case CL.General.SathReport.ReportTaMarkaz3:
                     {
-                        artForFilter.ReportLevel = (int)SathReport.sath_taraz_markaz_3;
+                        artForFilter.ReportLevel = (int)SathReport.ReportTaMarkaz3;
                         break;
                     }
-                case CL.General.SathReport.sath_taraz_tajmii:
+                case CL.General.SathReport.ReportTagmiei:
                     {
-                        artForFilter.ReportLevel = (int)SathReport.sath_taraz_tajmii;
+                        artForFilter.ReportLevel = (int)SathReport.ReportTagmiei;
                         break;
                     }
             }

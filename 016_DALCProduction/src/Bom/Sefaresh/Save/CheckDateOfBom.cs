@@ -45,11 +45,11 @@ namespace DALC.Production.Bom.Sefaresh.Save
         private void CheckDateToRange() {
             switch (cynevoUtility.DateConvertor.CheckDateIsRang(SaveHead.Date))
             {
-                case CL.General.DateRangState.DateIncorrect:
+                case CL.General.DateRangState.DateNotToRang:
                     Result.AddThisMessage("تاریخ برگه کالای ساخته شده وارد شده معتبر نیست"); break;
-                case CL.General.DateRangState.DateSmallness:
+                case CL.General.DateRangState.DateIsBeforPeriod:
                     Result.AddThisMessage("تاریخ برگه کالای ساخته شده وارد شده قبل از شروع دوره مالی میباشد"); break;
-                case CL.General.DateRangState.DateMore:
+                case CL.General.DateRangState.DateIsAfterPeriod:
                     Result.AddThisMessage("تاریخ برگه کالای ساخته شده وارد شده بعد از شروع دوره مالی میباشد"); break;
             }
 

@@ -192,7 +192,7 @@ namespace cynevo.renvivex.Anbar.BOM
                 IvAnbarBOMList bomLine = new IvAnbarBOMList();
                 // The recipe form gets an object whose only value set is the serial.
                 bomLine.SN_tbl_IvAnbarBOMList = (contextMenuStrip1.Tag as IvAnbarBOMReportSarbarHead).SN_tbl_IvAnbarBOMList;
-                var frm = new Acc.Anbar.frmAnbarBOMArticle(bomLine, FormMode.ViewMode) { MdiParent = this.MdiParent };
+                var frm = new Acc.Anbar.frmAnbarBOMArticle(bomLine, FormMode.UpdateMode) { MdiParent = this.MdiParent };
                 frm.Show();
             }
         }

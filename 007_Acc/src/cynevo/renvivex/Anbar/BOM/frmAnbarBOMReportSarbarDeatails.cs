@@ -213,7 +213,7 @@ namespace cynevo.renvivex.Anbar.BOM
                 var bll = new BLL.Anbar.IvAnbarBOMListComponent();
                 // Fills the article from its serial before the form shows it.
                 bll.LoadIvBOMListBySerial(article);
-                var frm= new Acc.Anbar.frmAnbarBOMArticle(article,CL.General. FormMode.TwoProperty) { Font = this.Font };
+                var frm= new Acc.Anbar.frmAnbarBOMArticle(article,CL.General. FormMode.InsertMode) { Font = this.Font };
                 frm.Show(this);
             }
         }

@@ -59,11 +59,11 @@ namespace cynevo.renvivex.Anbar.SendCargo
             {
                 if (returnHead.id > 0)
                 {
-                    return FormMode.ModifyData;
+                    return FormMode.UpdateMode;
                 }
                 else
                 {
-                    return FormMode.AddNewRow;
+                    return FormMode.InsertMode;
                 }
             }
         }
@@ -166,9 +166,9 @@ namespace cynevo.renvivex.Anbar.SendCargo
         {
             switch (ReturnFormMode)
             {
-                case FormMode.AddNewRow:
+                case FormMode.InsertMode:
                     break;
-                case FormMode.ModifyData:
+                case FormMode.UpdateMode:
                     break;
                 default:
                     break;

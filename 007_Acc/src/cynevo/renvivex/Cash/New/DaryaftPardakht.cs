@@ -246,7 +246,7 @@ namespace cynevo.renvivex.Cash.New
             if (_dtCash.DateChecstr != "")
             {
                 if (DateConvertor.CheckDateIsRangNotAzTaSalMali(_dtCash.DateChecstr)
-                        != DateRangState.Acceptable)
+                        != DateRangState.DateToRang)
                     return false;
                 return true;
             }
