@@ -50,7 +50,7 @@ namespace Acc.Pay.Personeli
         {
             // The record is found by personnel code and active period date, the same pair
             // LoadPyOmumi reads. The screen is refreshed only when the delete completes.
-            if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteOmumi(payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate()) == DeleteStatus.DeleteComplete)
+            if (cynevo.code.CynevoCode.DeleteCode.Pay.DeleteOmumi(payPersonelHeader1.CurrentPersonel.CodePersonel, paySalMahActive1.ReturnDate()) == DeleteStatus.DeleteSuccessfull)
             {
                 LoadPyOmumi();
             }
@@ -118,7 +118,7 @@ namespace Acc.Pay.Personeli
 
                 BLL.Pay.pyOmumiComponent pyOmumiCom = new pyOmumiComponent();
                 // Nothing is reloaded on success, so the fields keep exactly what was just saved.
-                if (pyOmumiCom.InsertOmumi(p) == BLL.LIB.GeneralBLL.ComponentStatus.Succesfuly)
+                if (pyOmumiCom.InsertOmumi(p) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
                 {
                     payPersonelHeader1.Focus();
                     cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");

@@ -67,7 +67,7 @@ namespace Acc.Anbar
         {
             InitializeComponent();
             //از این فرم جز ایجاد و ویرایش برای چیز دیگری فراخوانی نمی شود
-            this._ReturnFormMode = FormMode.Edit;
+            this._ReturnFormMode = FormMode.UpdateMode;
             GridView.ReturnColumnFirst = this.clmnKala;
             IvAnbarBOMListComponent bomListComponent = new IvAnbarBOMListComponent();
             //در حالت ایف ایجاد میشه
@@ -126,7 +126,7 @@ namespace Acc.Anbar
                 IvAnbarBOMArticleComponent artComp = new IvAnbarBOMArticleComponent();
 
                 // If the articles fail to load, the grid stays empty.
-                if (artComp.LoadBOMArticle(_ReturnIvAnbarBOM) == ComponentStatus.Successful)
+                if (artComp.LoadBOMArticle(_ReturnIvAnbarBOM) == ComponentStatus.OperationSuccessful)
                 {
                     FetchArtToGrid();
                 }
@@ -187,11 +187,11 @@ namespace Acc.Anbar
             // and roles. The print button is set by role in every mode.
             switch (_ReturnFormMode)
             {
-                case FormMode.None:
+                case FormMode.InsertMode:
                     break;
-                case FormMode.New:
+                case FormMode.UpdateMode:
                     break;
-                case FormMode.Edit:
+                case FormMode.SodorFaktor:
                     //اگر قفل بود
                     if (_ReturnIvAnbarBOM.IsLockBom)
                     {
@@ -205,7 +205,7 @@ namespace Acc.Anbar
                     // With no stock movement the ordinary edit role is enough. Once the product
                     // has movement a separate role is needed, and only that refusal shows a
                     // message.
-                    if (cynevo.code.CynevoCode.CheckGardeshCode.AnabrBOMGardesh(_ReturnIvAnbarBOM) == GardeshCodeStatus.HasNotGardesh)
+                    if (cynevo.code.CynevoCode.CheckGardeshCode.AnabrBOMGardesh(_ReturnIvAnbarBOM) == GardeshCodeStatus.NoGardeshCode)
                     {
                         if (!cynevo.pulse.CynevoPulse.User.IsInRole(AppRoles.Main.Tolid.BOMWithMahsol.EditeArticleBOM))
                         {
@@ -369,7 +369,7 @@ namespace Acc.Anbar
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(txt.Text))
             {
-                case CL.General.CodeRangeCheck.CodeIsOk:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     GotoNextCell();
                     break;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
@@ -533,7 +533,7 @@ namespace Acc.Anbar
                         {
                             this.txtSharhBOM.Focus();
                             _ReturnBOMForCheackChange = new IvAnbarBOMList(this._ReturnIvAnbarBOM);//کپی کردن مقادیر برای چک کردن تغییرات
-                            _ReturnFormMode = FormMode.Edit;
+                            _ReturnFormMode = FormMode.UpdateMode;
                         }
                         else
                         {
@@ -635,7 +635,7 @@ namespace Acc.Anbar
         {
             switch (BLL.CynevoCheckCodeS.CheckCodeKala(ivArt.FK_tbl_axKalahaGhate.Code_Kala))
             {
-                case CL.General.CodeRangeCheck.CodeIsOk:
+                case CL.General.CodeRangeCheck.CodeIsRang:
                     return true;
                 case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevoControl.ErorInSystem("کد کالا سرفصل جزء دارد");

@@ -50,7 +50,7 @@ using cynevo.Setup.Utility;
 
 using static cynevo.Setup.Utility.cynevoUtility;
 
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 
 
 
@@ -288,13 +288,13 @@ namespace Acc.Cash
 
                 {
 
-                    case CL.General.CodeRangeCheck.RangCode:
+                    case CL.General.CodeRangeCheck.CodeIsRang:
 
                         Rang = true;
 
                         break;
 
-                    case CL.General.CodeRangeCheck.NonRangCodeLenght:
+                    case CL.General.CodeRangeCheck.CodeIsNotRang:
 
                         cynevo.controls.cynevoControl.MessageBoxSelf.Error(cynevo.Setup.Entities.ManageLaguageChange.Instance.IsForeignLanguage ? "code is incorrect" : "کد " + CellName + " . معتبر نیست");
 
@@ -304,7 +304,7 @@ namespace Acc.Cash
 
                         break;
 
-                    case CL.General.CodeRangeCheck.NonRangDetail:
+                    case CL.General.CodeRangeCheck.CodeIsHasChilde:
 
                         cynevo.controls.cynevoControl.MessageBoxSelf.Error(cynevo.Setup.Entities.ManageLaguageChange.Instance.IsForeignLanguage ? "code is incorrect" : "کد " + CellName + " . معتبر نیست");
 
@@ -314,7 +314,7 @@ namespace Acc.Cash
 
                         break;
 
-                    case CL.General.CodeRangeCheck.NonRangCodeIsDefault:
+                    case CL.General.CodeRangeCheck.CodeIsInActive:
 
                         cynevo.controls.cynevoControl.MessageBoxSelf.Error(cynevo.Setup.Entities.ManageLaguageChange.Instance.IsForeignLanguage ? "code is incorrect" : "کد " + CellName + " . معتبر نیست");
 
@@ -767,7 +767,7 @@ namespace Acc.Cash
 
                 {
 
-                    if (CurrentFormMode == CL.General.FormMode.newForm)
+                    if (CurrentFormMode == CL.General.FormMode.InsertMode)
 
                     {
 
@@ -1225,13 +1225,13 @@ namespace Acc.Cash
 
             {
 
-                case DateRangState.right:
+                case DateRangState.DateToRang:
 
                     success = true;
 
                     break;
 
-                case DateRangState.rightFormat:
+                case DateRangState.DateNotToRang:
 
                     cynevo.controls.cynevoControl.MessageBoxSelf.Show(cynevo.Setup.Entities.ManageLaguageChange.Instance.IsForeignLanguage ? "selected date is incorrect" : "تاریخ وارد شده معتبر نیست");
 
@@ -1243,7 +1243,7 @@ namespace Acc.Cash
 
                     break;
 
-                case DateRangState.rightStartYear:
+                case DateRangState.DateIsBeforPeriod:
 
                     cynevo.controls.cynevoControl.MessageBoxSelf.Show(cynevo.Setup.Entities.ManageLaguageChange.Instance.IsForeignLanguage ? "selected date is incorrect" : "تاریخ وارد شده قبل از شروع دوره مالی میباشد");
 
@@ -1255,7 +1255,7 @@ namespace Acc.Cash
 
                     break;
 
-                case DateRangState.rightFinishYear:
+                case DateRangState.DateIsAfterPeriod:
 
                     cynevo.controls.cynevoControl.MessageBoxSelf.Show(cynevo.Setup.Entities.ManageLaguageChange.Instance.IsForeignLanguage ? "selected date is incorrect" : "تاریخ وارد شده بعد از پایان دوره مالی میباشد");
 
@@ -1298,13 +1298,13 @@ namespace Acc.Cash
 
                 {
 
-                    case DateRangState.right:
+                    case DateRangState.DateToRang:
 
                         success = true;
 
                         break;
 
-                    case DateRangState.rightFormat:
+                    case DateRangState.DateNotToRang:
 
                         cynevo.controls.cynevoControl.MessageBoxSelf.Show(cynevo.Setup.Entities.ManageLaguageChange.Instance.IsForeignLanguage ? "selected date is incorrect" : "تاریخ وارد شده معتبر نیست");
 
@@ -1316,13 +1316,13 @@ namespace Acc.Cash
 
                         break;
 
-                    case DateRangState.rightStartYear:
+                    case DateRangState.DateIsBeforPeriod:
 
                         success = true;
 
                         break;
 
-                    case DateRangState.rightFinishYear:
+                    case DateRangState.DateIsAfterPeriod:
 
                         success = true;
 

@@ -93,7 +93,7 @@ namespace syviRo.Control
             List<CL.EntityClasses.KharidForush.frKalaCashGoruh> _listab = new List<CL.EntityClasses.KharidForush.frKalaCashGoruh>();
             BLL.KharidForush.frKalaCashGoruhComponent tt = new BLL.KharidForush.frKalaCashGoruhComponent();
             // When loading fails or returns no groups, the grid is left as it was.
-            if (tt.Load(_listab, new CL.EntityClasses.KharidForush.frKalaCashGoruh()) == BLL.LIB.GeneralBLL.ComponentStatus.Ok && (_listab.Count > 0))
+            if (tt.Load(_listab, new CL.EntityClasses.KharidForush.frKalaCashGoruh()) == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful && (_listab.Count > 0))
             {
                 // Groups go four per row. Example: 10 groups give ceil(10 / 4.0) = 3 rows, each
                 // (124 - 4) / 3 = 40 px on a 124 px grid. The Count > 0 test keeps the divisor
@@ -424,7 +424,7 @@ namespace syviRo.Control
             CL.General.CodeRangeCheck result = BLL.CynevoCheckCodeS.CheckCodeKala(this.txtCodeKala.Text, cynevo.Setup.Entities.ManageObject.DateTimeServerFinaly);
             switch (result)
             {
-                case CL.General.CodeRangeCheck.OK:
+                case CL.General.CodeRangeCheck.CodeIsRang:
 
                     if (OnClickKala != null)
                         OnClickKala(cynevo.code.CynevoCode.ReturnKala(this.txtCodeKala.Text), 1);
@@ -432,16 +432,16 @@ namespace syviRo.Control
                     // Selecting the text lets the next typed or scanned code replace it.
                     this.txtCodeKala.SelectAll();
                     break;
-                case CL.General.CodeRangeCheck.WrongCodeSarfasl:
+                case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevo.controls.cynevoControl.ErorInSystem("کد سرفصل جزء دارد");
                     break;
-                case CL.General.CodeRangeCheck.WrongKalaStat:
+                case CL.General.CodeRangeCheck.CodeIsInActive:
                     cynevo.controls.cynevoControl.ErorInSystem("کد کالا غیر فعال میباشد");
                     break;
-                case CL.General.CodeRangeCheck.WrongSarfaslUp:
+                case CL.General.CodeRangeCheck.CodeIsNotParrent:
                     cynevo.controls.cynevoControl.ErorInSystem("سرفصل بالاتر وجود ندارد");
                     break;
-                case CL.General.CodeRangeCheck.Wrong:
+                case CL.General.CodeRangeCheck.CodeIsNotRang:
                     cynevo.controls.cynevoControl.ErorInSystem("کد کالا معتبر نیست");
                     break;
                 // Any other result is ignored without a message.
@@ -517,23 +517,23 @@ namespace syviRo.Control
             CL.General.CodeRangeCheck result = BLL.CynevoCheckCodeS.CheckCodeKala(_code, cynevo.Setup.Entities.ManageObject.DateTimeServerFinaly);
             switch (result)
             {
-                case CL.General.CodeRangeCheck.OK:
+                case CL.General.CodeRangeCheck.CodeIsRang:
 
                     if (OnClickKala != null)
                         OnClickKala(cynevo.code.CynevoCode.ReturnKala(_code), 1);
 
                     this.txtBarCodeKala.SelectAll();
                     break;
-                case CL.General.CodeRangeCheck.WrongCodeSarfasl:
+                case CL.General.CodeRangeCheck.CodeIsHasChilde:
                     cynevo.controls.cynevoControl.ErorInSystem("کد سرفصل جزء دارد");
                     break;
-                case CL.General.CodeRangeCheck.WrongKalaStat:
+                case CL.General.CodeRangeCheck.CodeIsInActive:
                     cynevo.controls.cynevoControl.ErorInSystem("کد کالا غیر فعال میباشد");
                     break;
-                case CL.General.CodeRangeCheck.WrongSarfaslUp:
+                case CL.General.CodeRangeCheck.CodeIsNotParrent:
                     cynevo.controls.cynevoControl.ErorInSystem("سرفصل بالاتر وجود ندارد");
                     break;
-                case CL.General.CodeRangeCheck.Wrong:
+                case CL.General.CodeRangeCheck.CodeIsNotRang:
                     cynevo.controls.cynevoControl.ErorInSystem("کد کالا معتبر نیست");
                     break;
                 default:

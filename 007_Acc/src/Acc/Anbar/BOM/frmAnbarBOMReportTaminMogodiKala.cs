@@ -7,7 +7,7 @@ using Contorols;
 using BLL.Anbar;
 using CL.EntityClasses.Anbar;
 using BLL.LIB;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.Setup.Entities;
 using cynevo.Setup;
 using cynevo.Setup.Utility;
@@ -57,7 +57,7 @@ namespace Acc.Anbar.BOM
         #region BOM
         private void txtCodeKala_OnCodeChange(string txtCode)
         {
-            if (txtCodeKala.CheckCode() == CL.General.CodeRangeCheck.OK)
+            if (txtCodeKala.CheckCode() == CL.General.CodeRangeCheck.CodeIsRang)
             {
                 FetchEnableCodeBOM(true);
             }
@@ -133,7 +133,7 @@ namespace Acc.Anbar.BOM
             List<IvAnbar> lst = new List<IvAnbar>();
             IvAnbarBOMReportTaminMogodiKalaComponent _BOMGardeshComponent = new IvAnbarBOMReportTaminMogodiKalaComponent();
             axReportFilterNew _filter = FetchReportFilter(ivAnb);
-            if (_BOMGardeshComponent.LoadListAnbarHasGardesh(lst, _filter) == GeneralBLL.ComponentStatus.OK)
+            if (_BOMGardeshComponent.LoadListAnbarHasGardesh(lst, _filter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (TreeNode node in treeViewAnbar.Nodes)
                 {
@@ -196,7 +196,7 @@ namespace Acc.Anbar.BOM
             List<IvAnbarReportMororClass> lst = new List<IvAnbarReportMororClass>();
             IvAnbarBOMReportTaminMogodiKalaComponent _BOMGardeshComponent = new IvAnbarBOMReportTaminMogodiKalaComponent();
             axReportFilterNew _filter = FetchReportFilter(ivAnb);
-            if (_BOMGardeshComponent.LoadReportAnbarMogodi(lst, _filter) == GeneralBLL.ComponentStatus.OK)
+            if (_BOMGardeshComponent.LoadReportAnbarMogodi(lst, _filter) == GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 foreach (IvAnbarReportMororClass sh in lst)
                 {

@@ -13,7 +13,7 @@ using CL.LanguageStyle;
 using cynevo.report;
 using System.Collections.Generic;
 using System.IO;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using GeneralFRM.FennotroControl;
 
 namespace Acc.Offical.Control
@@ -203,7 +203,7 @@ namespace Acc.Offical.Control
                                 _Item.NameImage = dgvList.ReturnValueCell(row, clmnNameFile);
                                 _Item.SharhImage = dgvList.ReturnValueCell(row, clmnSharh);
 
-                                if (_ComponentImage.InsertOfficialCommunicationImageLetter(_Item) == GeneralBLL.ComponentStatus.OK)
+                                if (_ComponentImage.InsertOfficialCommunicationImageLetter(_Item) == GeneralBLL.ComponentStatus.OperationSuccessful)
                                 {
                                     _List.Add(_Item);
                                 }

@@ -8,7 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Acc.Offical.CRM.CRMMainForm;
 using cynevo.CacheApp.Cache;
-using cynevo.controls.cynevoControl;
+using static cynevo.controls.cynevoControl;
 using cynevo.oc.PotentialCustomer;
 using cynevo.Setup;
 using cynevo.Setup.Entities;
@@ -909,7 +909,7 @@ namespace cynevo.renvivex.Official
             var comp = new OfficialPotentialCustomerComponent();
             BLL.LIB.GeneralBLL.ComponentStatus result = comp.LoadLastUsed(listItem);
 
-            if (result == BLL.LIB.GeneralBLL.ComponentStatus.OK)
+            if (result == BLL.LIB.GeneralBLL.ComponentStatus.OperationSuccessful)
             {
                 statusStrip1.Items.Clear();
                 statusStrip1.Items.Add(toolStripSplitButtonClose);
