@@ -19,7 +19,7 @@ using CL.EntityClasses.Anbar;
 using CL.EntityClasses.Official;
 
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 
 using cynevo.controls;
 
@@ -869,7 +869,7 @@ namespace GeneralFRM
             /// بررسی شرایط و سطوح دسترسی مختلف برای در دسترس قرار گرفتن هشدارها
             /// </summary>
             private static bool _bCheckedRole;
-            public static StateShowAlarm.NotifyMessageFilter filterStates {  get; private set; }
+            public static CL.EntityClasses.Accounting.StateShowAlarm.NotifyMessageFilter filterStates {  get; private set; }
 
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using cynevo.Resources;
-using InputForms = GeneralFRM.FennotroControl.InputForms;
 using BLL;
 using DALC;
 using BLL.Anbar;

@@ -14,7 +14,7 @@ using cynevo.Setup.Utility;
 
 
 using cynevo.resources;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using System.Net;
 using System.Net.NetworkInformation;
 using BarcodeLib;

@@ -4,7 +4,7 @@ using System.IO;
 using CL.EntityClasses;
 using System.Xml.Serialization;
 using System.Threading;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using System.Reflection;
 using System.Data.SqlClient;
 using BarcodeLib;

@@ -1,7 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using CL.EntityClasses;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 
 namespace GeneralFRM.Forms
 {

@@ -3,7 +3,7 @@ using System.Drawing.Printing;
 using cynevo.Resources;
 using BarcodeLib;
 using System.Drawing.Imaging;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses;
 using DALC;
 using cynevo.Setup;

@@ -5,7 +5,7 @@ using System.IO;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using BLL;
 using cynevo.code;
 using DALC;

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using cynevo.controls;
 using static CL.General;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM.FennotroControl;
 
 namespace GeneralFRM.AminControl

@@ -4,16 +4,14 @@ using System.Windows.Forms;
 
 using CL.EntityClasses;
 using CL.EntityClasses.Anbar;
-using CL.EntityClasses.Hesab;
 using CL.Security;
 
 
 using BLL;
 using BLL.LIB;
 using BLL.Anbar;
-using BLL.Hesab;
 
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
 using static cynevo.controls.cynevoControl;
 

@@ -103,7 +103,7 @@ namespace GeneralFRM.Forms
                     {
                         txtFileName.ClearText();
                         txtTozihat.ClearText();
-                        cynevo.controls.cynevoControl.ErorInSystem(cynevo.controls.cynevoControl.ERORS.Information, "عملیات با موفقیت انجام شد");
+                        cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                     }
                     else
                     {
@@ -378,7 +378,7 @@ namespace GeneralFRM.Forms
                 if( Rep.DeleteAttachFileToDataBase (axAtt)== BLL.LIB.GeneralBLL.ComponentStatus.Susccessfuly)
                 {
                     LoadAttachedFile();
-                    cynevo.controls.cynevoControl.ErorInSystem(cynevo.controls.cynevoControl.ERORS.Information, "عملیات با موفقیت انجام شد");
+                    cynevo.controls.cynevoControl.ErorInSystem(1, "عملیات با موفقیت انجام شد");
                 }
                 else
                 {

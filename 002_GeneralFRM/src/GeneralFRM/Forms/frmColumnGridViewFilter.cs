@@ -5,7 +5,7 @@ using static cynevo.controls.cynevoControl;
 using static CL.General;
 using GeneralFRM.FennotroControl;
 using GeneralFRM.FennotroControl.PayControl;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM.Forms.GridView;
 using GeneralFRM.AminControl;
 

@@ -6,7 +6,7 @@ using cynevo.controls;
 using CrystalDecisions.Shared;
 using static CL.General;
 using GeneralFRM.FennotroControl;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using System.Linq;
 using cynevo.DataSet;
 using GeneralFRM.AminControl;

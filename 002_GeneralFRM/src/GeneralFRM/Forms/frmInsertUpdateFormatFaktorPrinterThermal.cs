@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using cynevo.controls;
 using cynevo.Setup.Entities;
 using cynevo.report;
-using BLL.General;
 using static CL.General;
 using CL.EntityClasses;
 namespace GeneralFRM.Forms

@@ -1,5 +1,5 @@
 using System;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 
 namespace GeneralFRM.Forms
 {

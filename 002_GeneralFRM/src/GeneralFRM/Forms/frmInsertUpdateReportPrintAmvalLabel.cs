@@ -16,7 +16,7 @@ using static cynevo.Setup.Entities.ManageCTL;
 using System.Text;
 using System.Xml;
 using cynevo.report;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using GeneralFRM.FennotroControl;
 
 #endregion

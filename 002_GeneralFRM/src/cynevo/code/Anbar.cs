@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using BLL.Anbar;
 using CL.EntityClasses.Anbar;
 using cynevo.Setup.Utility;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using static cynevo.Setup.Entities.ManageApp;
 
 namespace cynevo.code

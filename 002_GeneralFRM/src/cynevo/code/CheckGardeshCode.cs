@@ -10,7 +10,7 @@ using CL.EntityClasses.KharidForush;
 using CL.EntityClasses.KharidForush.ListGimatKala;
 using CL.EntityClasses.Official;
 using static CL.General;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevo.controls;
 
 namespace cynevo.code

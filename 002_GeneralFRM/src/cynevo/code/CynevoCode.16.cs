@@ -5,7 +5,7 @@ using BLL;
 using System.Data.SqlClient;
 using DALC.Freamwork;
 using CL.EntityClasses.Anbar;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using cynevoUtility = cynevo.Setup.Utility.cynevoUtility;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;

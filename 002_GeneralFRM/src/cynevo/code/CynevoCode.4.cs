@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses;
 using cynevo.DataSet;
 using cynevo.Setup.Utility;

@@ -4,7 +4,7 @@ using cynevo.Setup.Utility;
 using static cynevo.Setup.Entities.ManageApp;
 using static cynevo.Setup.Entities.ManageUser;
 using cynevo.DataSet;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using static cynevo.Setup.Entities.ManageCTL;
 
 namespace cynevo.code

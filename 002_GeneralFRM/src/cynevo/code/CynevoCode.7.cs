@@ -2,13 +2,9 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using cynevo.Setup.UI.General;
 using cynevo.Setup.Entities;
 using cynevo.Setup.Utility;
-using cynevo.Setup.UI.Cash;
-using cynevo.Setup.UI.Kala;
 using CL.EntityClasses;
-using CL.EntityClasses.Kala;
 
 
 namespace cynevo.code

@@ -1,4 +1,4 @@
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 namespace cynevo.code
 {
     public partial class CynevoCode

@@ -6,13 +6,11 @@ using BLL;
 using System.Windows.Forms;
 using cynevo.Setup;
 using CL.EntityClasses.Accounting;
-using cynevo.pulse.Setup;
 using CL.EntityClasses.Pay;
 using DALC;
 using cynevo.Setup.Entities;
 using static BLL.CynevoCheckCodeS;
 using cynevo.Setup.Utility;
-using CL.Utility;
 
 namespace cynevo.code
 {

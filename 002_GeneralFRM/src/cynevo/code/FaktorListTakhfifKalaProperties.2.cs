@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.controls;
 using GeneralFRM.AminControl;

@@ -6,7 +6,7 @@ using CL.EntityClasses.KharidForush.ListGimatKala;
 using cynevo.Setup.Utility;
 using static cynevo.Setup.Entities.ManageApp;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses;
 
 namespace cynevo.code

@@ -6,7 +6,7 @@ using System.Data;
 using CL.EntityClasses;
 using System.Windows.Forms;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using CL.EntityClasses.Anbar;
 using BLL.Anbar;
 using cynevo.code;

@@ -5,7 +5,7 @@ using cynevo.Setup.Utility;
 using static CL.General;
 using System.Collections.Generic;
 using CL.EntityClasses;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 
 namespace cynevo.report
 {

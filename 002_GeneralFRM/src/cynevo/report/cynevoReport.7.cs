@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml;
 using cynevo.resources;
-using CL.EntityClasses.Systems;
 
 namespace cynevo.report
 {

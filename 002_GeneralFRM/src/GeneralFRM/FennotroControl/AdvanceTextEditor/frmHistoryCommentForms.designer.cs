@@ -30,19 +30,19 @@ namespace GeneralFRM.FennotroControl.AdvanceTextEditor
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmHistoryCommentForms));
-            this.groupBoxFennotro1 = new cynevo.controls.GroupBoxAmin();
-            this.txtHistoryCommentFormOnvan = new cynevo.controls.TextBoxFennotro();
-            this.lblHistoryCommentFormOnvan = new cynevo.controls.LabelAmin(this.components);
-            this.btnCodeHistoryCommentForms = new cynevo.controls.ButtonFennotro();
-            this.txtCodeHistoryCommentForms = new cynevo.controls.TextBoxFennotro();
-            this.lblCodeHistoryCommentForms = new cynevo.controls.LabelAmin(this.components);
-            this.groupBoxFennotro2 = new cynevo.controls.GroupBoxAmin();
+            this.groupBoxFennotro1 = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.txtHistoryCommentFormOnvan = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.lblHistoryCommentFormOnvan = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.btnCodeHistoryCommentForms = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtCodeHistoryCommentForms = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.lblCodeHistoryCommentForms = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.groupBoxFennotro2 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtHistoryCommentForm = new TextRuler.AdvancedTextEditorControl.AdvancedTextEditor();
-            this.groupBoxFennotro3 = new cynevo.controls.GroupBoxAmin();
-            this.btnNewCode = new cynevo.controls.ButtonFennotro();
-            this.btnCancel = new cynevo.controls.ButtonFennotro();
-            this.btnDelete = new cynevo.controls.ButtonFennotro();
-            this.btnOk = new cynevo.controls.ButtonFennotro();
+            this.groupBoxFennotro3 = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.btnNewCode = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.groupBoxFennotro1.SuspendLayout();
             this.groupBoxFennotro2.SuspendLayout();
             this.groupBoxFennotro3.SuspendLayout();
@@ -293,18 +293,18 @@ namespace GeneralFRM.FennotroControl.AdvanceTextEditor
 
         #endregion
 
-        private cynevo.controls.GroupBoxAmin groupBoxFennotro1;
-        private cynevo.controls.TextBoxFennotro txtCodeHistoryCommentForms;
-        private cynevo.controls.LabelAmin lblCodeHistoryCommentForms;
-        private cynevo.controls.GroupBoxAmin groupBoxFennotro2;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxFennotro1;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtCodeHistoryCommentForms;
+        private GeneralFRM.AminControl.LabelAmin lblCodeHistoryCommentForms;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxFennotro2;
         private TextRuler.AdvancedTextEditorControl.AdvancedTextEditor txtHistoryCommentForm;
-        private cynevo.controls.GroupBoxAmin groupBoxFennotro3;
-        internal cynevo.controls.ButtonFennotro btnCodeHistoryCommentForms;
-        private cynevo.controls.TextBoxFennotro txtHistoryCommentFormOnvan;
-        private cynevo.controls.LabelAmin lblHistoryCommentFormOnvan;
-        private cynevo.controls.ButtonFennotro btnNewCode;
-        private cynevo.controls.ButtonFennotro btnCancel;
-        private cynevo.controls.ButtonFennotro btnDelete;
-        private cynevo.controls.ButtonFennotro btnOk;
+        private GeneralFRM.AminControl.GroupBoxAmin groupBoxFennotro3;
+        internal GeneralFRM.FennotroControl.ButtonFennotro btnCodeHistoryCommentForms;
+        private GeneralFRM.FennotroControl.TextBoxFennotro txtHistoryCommentFormOnvan;
+        private GeneralFRM.AminControl.LabelAmin lblHistoryCommentFormOnvan;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnNewCode;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnDelete;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
     }
 }

@@ -29,13 +29,13 @@ namespace GeneralFRM.FennotroControl.Offical
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOfficialSelectMultiCompaniesForLinkByContactNumber));
-            this.btnCancel = new cynevo.controls.cynevoControl.ButtonFennotro();
-            this.btnOk = new cynevo.controls.cynevoControl.ButtonFennotro();
-            this.grpPrintSelect = new cynevo.controls.cynevoControl.GroupBoxAmin();
-            this.GridViewSelectReport = new cynevo.controls.cynevoControl.GridViewFennotro();
-            this.clmnCode = new cynevo.controls.cynevoControl.GridViewTextBoxColumnAmin();
-            this.clmnName = new cynevo.controls.cynevoControl.GridViewTextBoxColumnAmin();
-            this.clmnType = new cynevo.controls.cynevoControl.GridViewTextBoxColumnAmin();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.grpPrintSelect = new GeneralFRM.AminControl.GroupBoxAmin();
+            this.GridViewSelectReport = new GeneralFRM.FennotroControl.GridViewFennotro();
+            this.clmnCode = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnName = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
+            this.clmnType = new GeneralFRM.AminControl.GridViewTextBoxColumnAmin();
             this.grpPrintSelect.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.GridViewSelectReport)).BeginInit();
             this.SuspendLayout();
@@ -46,7 +46,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.btnCancel.CheckRoleClick = true;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
-            this.btnCancel.ImageTypeButtonCynevo = cynevo.controls.cynevoControl.IconTypeButtonFennotro.Esc;
+            this.btnCancel.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.Esc;
             this.btnCancel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnCancel.KeyDownUp2Tab = false;
             this.btnCancel.KeyLeftRight2DownUp = true;
@@ -65,7 +65,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOk.CheckRoleClick = true;
             this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject("btnOk.Image")));
-            this.btnOk.ImageTypeButtonCynevo = cynevo.controls.cynevoControl.IconTypeButtonFennotro.OK;
+            this.btnOk.ImageTypeButtonCynevo = GeneralFRM.FennotroControl.IconTypeButtonFennotro.OK;
             this.btnOk.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnOk.KeyDownUp2Tab = false;
             this.btnOk.KeyLeftRight2DownUp = true;
@@ -112,7 +112,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.GridViewSelectReport.ReadOnly = true;
             this.GridViewSelectReport.ReturnColumnFirst = null;
             this.GridViewSelectReport.ColumnRadif = "";
-            this.GridViewSelectReport.ReturnSearchTypeColumn = cynevo.controls.cynevoControl.SearchTypeColumn.And;
+            this.GridViewSelectReport.ReturnSearchTypeColumn = GeneralFRM.FennotroControl.SearchTypeColumn.And;
             this.GridViewSelectReport.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.GridViewSelectReport.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.GridViewSelectReport.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -124,7 +124,7 @@ namespace GeneralFRM.FennotroControl.Offical
             // 
             // clmnCode
             // 
-            this.clmnCode.ColumnValueType = cynevo.controls.cynevoControl.GridViewTextBoxColumnFennotroColumnType.None;
+            this.clmnCode.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnCode.Filtering = true;
             this.clmnCode.FilterNumberAz = 0D;
             this.clmnCode.FilterNumberTa = 0D;
@@ -142,14 +142,14 @@ namespace GeneralFRM.FennotroControl.Offical
             this.clmnCode.NameFieldInSetupBool = null;
             this.clmnCode.NameFieldInSetupString = "";
             this.clmnCode.ReadOnly = true;
-            this.clmnCode.SearchColumnType = cynevo.controls.cynevoControl.FilterTypeColumn.InText;
+            this.clmnCode.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnCode.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnCode.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
             // clmnName
             // 
             this.clmnName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.clmnName.ColumnValueType = cynevo.controls.cynevoControl.GridViewTextBoxColumnFennotroColumnType.None;
+            this.clmnName.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnName.Filtering = true;
             this.clmnName.FilterNumberAz = 0D;
             this.clmnName.FilterNumberTa = 0D;
@@ -167,13 +167,13 @@ namespace GeneralFRM.FennotroControl.Offical
             this.clmnName.NameFieldInSetupBool = null;
             this.clmnName.NameFieldInSetupString = "";
             this.clmnName.ReadOnly = true;
-            this.clmnName.SearchColumnType = cynevo.controls.cynevoControl.FilterTypeColumn.InText;
+            this.clmnName.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnName.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnName.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
             // clmnType
             // 
-            this.clmnType.ColumnValueType = cynevo.controls.cynevoControl.GridViewTextBoxColumnFennotroColumnType.None;
+            this.clmnType.ColumnValueType = GeneralFRM.FennotroControl.GridViewTextBoxColumnFennotroColumnType.None;
             this.clmnType.Filtering = true;
             this.clmnType.FilterNumberAz = 0D;
             this.clmnType.FilterNumberTa = 0D;
@@ -191,7 +191,7 @@ namespace GeneralFRM.FennotroControl.Offical
             this.clmnType.NameFieldInSetupBool = null;
             this.clmnType.NameFieldInSetupString = "";
             this.clmnType.ReadOnly = true;
-            this.clmnType.SearchColumnType = cynevo.controls.cynevoControl.FilterTypeColumn.InText;
+            this.clmnType.SearchColumnType = GeneralFRM.FennotroControl.FilterTypeColumn.InText;
             this.clmnType.SetFilterDateAz(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             this.clmnType.SetFilterDateTa(new System.DateTime(1800, 1, 1, 0, 0, 0, 0));
             // 
@@ -237,12 +237,12 @@ namespace GeneralFRM.FennotroControl.Offical
         }
         #endregion
 
-        private cynevo.controls.cynevoControl.ButtonFennotro btnCancel;
-        private cynevo.controls.cynevoControl.ButtonFennotro btnOk;
-        private cynevo.controls.cynevoControl.GroupBoxAmin grpPrintSelect;
-        private cynevo.controls.cynevoControl.GridViewFennotro GridViewSelectReport;
-        private cynevo.controls.cynevoControl.GridViewTextBoxColumnAmin clmnCode;
-        private cynevo.controls.cynevoControl.GridViewTextBoxColumnAmin clmnName;
-        private cynevo.controls.cynevoControl.GridViewTextBoxColumnAmin clmnType;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnCancel;
+        private GeneralFRM.FennotroControl.ButtonFennotro btnOk;
+        private GeneralFRM.AminControl.GroupBoxAmin grpPrintSelect;
+        private GeneralFRM.FennotroControl.GridViewFennotro GridViewSelectReport;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnCode;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnName;
+        private GeneralFRM.AminControl.GridViewTextBoxColumnAmin clmnType;
     }
 }

@@ -8,7 +8,7 @@ using CL.EntityClasses.Pay;
 using static CL.General;
 using cynevo.pulse;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using BLL.Pay;
 using cynevo.controls.PayControl;
 using cynevo.Setup.Utility;
@@ -24,7 +24,7 @@ namespace GeneralFRM.FennotroControl.PayControl
         #endregion
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
-        public cynevo.controls.ButtonFennotro btnCalender;
+        public GeneralFRM.FennotroControl.ButtonFennotro btnCalender;
         private GeneralFRM.AminControl.DateTextBox txtValue;
 
         [DefaultValue(false)]
@@ -53,7 +53,7 @@ namespace GeneralFRM.FennotroControl.PayControl
 
             //InitializeControl
             tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
-            this.btnCalender = new cynevo.controls.ButtonFennotro();
+            this.btnCalender = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtValue = new GeneralFRM.AminControl.DateTextBox();
 
             SetControlValue(tableLayoutPanel2);
@@ -147,7 +147,7 @@ namespace GeneralFRM.FennotroControl.PayControl
 
             //InitializeControl
             tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
-            this.btnCalender = new cynevo.controls.ButtonFennotro();
+            this.btnCalender = new GeneralFRM.FennotroControl.ButtonFennotro();
             this.txtValue = new GeneralFRM.AminControl.DateTextBox();
 
             if (ManageLaguageChange.Instance.IsForeignLanguage && !ManageLaguageChange.Instance.CurrentLanguage.IsRightToLeft)

@@ -7,7 +7,7 @@ using CL.EntityClasses.Pay;
 using static CL.General;
 using cynevo.pulse;
 using cynevo.Setup.Entities;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 using BLL.Pay;
 using cynevo.controls.PayControl;
 using cynevo.Setup.Utility;

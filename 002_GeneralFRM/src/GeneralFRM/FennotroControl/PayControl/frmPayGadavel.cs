@@ -231,16 +231,16 @@ namespace GeneralFRM.FennotroControl.PayControl
 		{
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPayGadavel));
-            this.lblCode = new cynevo.controls.LabelAmin(this.components);
-            this.txtCode = new cynevo.controls.TextBoxFennotro();
-            this.btnCode = new cynevo.controls.ButtonFennotro();
-            this.txtSharh = new cynevo.controls.TextBoxFennotro();
-            this.lblSharh = new cynevo.controls.LabelAmin(this.components);
-            this.btnNewCode = new cynevo.controls.ButtonFennotro();
-            this.btnCancel = new cynevo.controls.ButtonFennotro();
-            this.btnDelete = new cynevo.controls.ButtonFennotro();
-            this.btnOk = new cynevo.controls.ButtonFennotro();
-            this.groupBox1 = new cynevo.controls.GroupBoxAmin();
+            this.lblCode = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.txtCode = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.btnCode = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.txtSharh = new GeneralFRM.FennotroControl.TextBoxFennotro();
+            this.lblSharh = new GeneralFRM.AminControl.LabelAmin(this.components);
+            this.btnNewCode = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnCancel = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnDelete = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.btnOk = new GeneralFRM.FennotroControl.ButtonFennotro();
+            this.groupBox1 = new GeneralFRM.AminControl.GroupBoxAmin();
             this.txtGadavelCodeMarkaz3 = new CL.General.PayLabelAndTextBox();
             this.txtGadavelCodeMarkaz2 = new CL.General.PayLabelAndTextBox();
             this.txtGadavelCodeMarkaz1 = new CL.General.PayLabelAndTextBox();

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using KeyDownManage = cynevo.controls.cynevoControl.KeyDownManage;
-using cynevo.Setup.Utility.cynevoUtility;
+using static cynevo.Setup.Utility.cynevoUtility;
 
 namespace GeneralFRM.Forms.DGVPrint
 {

@@ -4,7 +4,7 @@ namespace cynevo.controls.Control
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using cynevo.Setup.Utility.cynevoUtility;
+    using static cynevo.Setup.Utility.cynevoUtility;
     using cynevo.Setup.Utility;
     using GeneralFRM.FennotroControl;
     using GeneralFRM.AminControl;

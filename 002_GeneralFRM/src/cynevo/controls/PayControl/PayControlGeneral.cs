@@ -16,8 +16,8 @@ namespace cynevo.controls.PayControl
         /// without a null check, and the empty catch in the Load handler hides the resulting
         /// exception.
         /// </summary>
-        private Control _ControlValue = null;
-        public Control Control1ShowHide { get; set; }
+        private System.Windows.Forms.Control _ControlValue = null;
+        public System.Windows.Forms.Control Control1ShowHide { get; set; }
         public string NameField
         {
             // ReturnNaming is created with the control and never replaced, so this getter cannot
@@ -171,7 +171,7 @@ namespace cynevo.controls.PayControl
             {
             }
         }
-        protected void SetControlValue(Control _cntValue)
+        protected void SetControlValue(System.Windows.Forms.Control _cntValue)
         {
             _ControlValue = _cntValue;
         }

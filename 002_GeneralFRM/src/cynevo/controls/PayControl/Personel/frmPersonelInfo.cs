@@ -5,14 +5,12 @@ using System.Windows.Forms;
 using cynevo.Setup.Entities;
 using CL.EntityClasses;
 using System.Data.SqlClient;
-using DALC.General.General;
 using GeneralFRM.FennotroControl;
-using CL.uReports.Pay.Reports.Person.Report;
 using DALC.Pay.Report.Personeli;
 using CL.EntityClasses.Pay.Personel;
 using GeneralFRM.AminControl;
 using ListColumns = cynevo.Setup.Entities.ManageUser.ListColumns;
-using KeyDownManage = cynevoControl.KeyDownManage;
+using KeyDownManage = cynevo.controls.cynevoControl.KeyDownManage;
 
 namespace cynevo.controls.PayControl.Personel
 {
